@@ -26,7 +26,7 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR2_Ammendment : Form
     {
-        private void OnPeriodComboChanged(object sender, EventArgs e)
+        partial void OnPeriodComboChanged(object sender, EventArgs e)
         {
             if (Sentinel053.goqw(periodCombo) > ConstantLookup.ConstantLookup2(1242720))
             {
@@ -52,7 +52,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnGenerateClick(object sender, EventArgs e)
+        partial void OnGenerateClick(object sender, EventArgs e)
         {
             int selectedValue;
             int otherValue;
@@ -82,7 +82,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnMonthComboChanged(object sender, EventArgs e)
+        partial void OnMonthComboChanged(object sender, EventArgs e)
         {
             // This handler follows the same rules as OnPeriodComboChanged, but it reads CbbGSTYear and
             // rebinds the party summary instead of the period details.

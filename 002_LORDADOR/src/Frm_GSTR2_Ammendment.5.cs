@@ -8,7 +8,7 @@ namespace LORDADOR
     public partial class Frm_GSTR2_Ammendment : Form
     {
         #region Control Event
-        private void HandleListKeyDown(object sender, KeyEventArgs e)
+        partial void HandleListKeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F9)
             {
@@ -29,7 +29,7 @@ namespace LORDADOR
             }
         }
 
-        private void OnWebListSelectionChanged(object sender, EventArgs e)
+        partial void OnWebListSelectionChanged(object sender, EventArgs e)
         {
             if (m_wl.SelectedItems.Count > 0)
             {
@@ -38,7 +38,7 @@ namespace LORDADOR
             }
         }
 
-        private void HandleFormClosing(object sender, FormClosingEventArgs e)
+        partial void HandleFormClosing(object sender, FormClosingEventArgs e)
         {
             SaveWindowState();
         }

@@ -73,13 +73,13 @@ namespace LORDADOR
             this.captionLabel4 = InstanceHolder15516.hayp();
             this.captionLabel5 = InstanceHolder15516.hayp();
             this.captionLabel6 = InstanceHolder15516.hayp();
-            this.summaryGroup = Token0812.gqaj();
+            this.GroupBox5 = Token0812.gqaj();
             this.infoLabel = InstanceHolder15516.hayp();
             this.partyCombo = Singleton3773.irbm();
             this.submitButton = Sentinel229.iybr();
             this.saveButton = Sentinel229.iybr();
             this.titleLabel = Singleton3835.geeu();
-            this.itemList = InstanceHolder076.iczd();
+            this.lstSearchedPartyPurchase = InstanceHolder076.iczd();
             this.itemColumn1 = SingletonHolder47.gmci();
             this.itemColumn2 = SingletonHolder47.gmci();
             this.itemColumn3 = SingletonHolder47.gmci();
@@ -88,10 +88,10 @@ namespace LORDADOR
             this.itemTaxLabel = InstanceHolder15516.hayp();
             this.gstinValueLabel = InstanceHolder15516.hayp();
             this.itemCountLabel = InstanceHolder15516.hayp();
-            this.showButton = Sentinel229.iybr();
-            this.searchTextBox = Sentinel035.gopi();
+            this.cmdSearchpartyPurchase = Sentinel229.iybr();
+            this.txtFilterInputPurchase = Sentinel035.gopi();
             this.searchLabel = InstanceHolder15516.hayp();
-            this.summaryList = Holder3423.gnmy();
+            this.lstItemsAtPartybasis = Holder3423.gnmy();
             this.summaryColumn1 = SingletonHolder47.gmci();
             this.summaryColumn2 = SingletonHolder47.gmci();
             this.summaryColumn3 = SingletonHolder47.gmci();
@@ -108,7 +108,7 @@ namespace LORDADOR
             this.summaryColumn14 = SingletonHolder47.gmci();
             this.summaryColumn15 = SingletonHolder47.gmci();
             this.detailGroup = Token0812.gqaj();
-            this.detailPanel = Holder3063.gnjy();
+            this.Panel1 = Holder3063.gnjy();
             this.panelTitleLabel = InstanceHolder15516.hayp();
             this.detailTaxLabel = InstanceHolder15516.hayp();
             this.detailList = Holder3423.gnmy();
@@ -128,7 +128,7 @@ namespace LORDADOR
             this.periodButton = Sentinel229.iybr();
             this.detailLabel = InstanceHolder15516.hayp();
             this.matchedTaxLabel = InstanceHolder15516.hayp();
-            this.matchedList = Holder3423.gnmy();
+            this.lstAmendedItems = Holder3423.gnmy();
             this.matchedColumn1 = SingletonHolder47.gmci();
             this.matchedColumn2 = SingletonHolder47.gmci();
             this.matchedColumn3 = SingletonHolder47.gmci();
@@ -142,11 +142,11 @@ namespace LORDADOR
             this.matchedColumn11 = SingletonHolder47.gmci();
             this.matchedColumn12 = SingletonHolder47.gmci();
             this.matchedColumn13 = SingletonHolder47.gmci();
-            this.detailTotalLabel = InstanceHolder15516.hayp();
-            this.matchedTotalLabel = InstanceHolder15516.hayp();
+            this.Label13 = InstanceHolder15516.hayp();
+            this.Label9 = InstanceHolder15516.hayp();
             this.closeButton = Sentinel229.iybr();
             this.approveButton = Sentinel229.iybr();
-            this.reviewList = Holder3423.gnmy();
+            this.lstItemsWisepurchase = Holder3423.gnmy();
             this.reviewColumn1 = SingletonHolder47.gmci();
             this.reviewColumn2 = SingletonHolder47.gmci();
             this.reviewColumn3 = SingletonHolder47.gmci();
@@ -185,13 +185,13 @@ namespace LORDADOR
             this.reviewColumn36 = SingletonHolder47.gmci();
             this.reviewColumn37 = SingletonHolder47.gmci();
             this.exportButton = Sentinel229.iybr();
-            this.monthGroup = Token0812.gqaj();
+            this.GroupBox8 = Token0812.gqaj();
             this.monthButton = Sentinel229.iybr();
             this.monthLabel = InstanceHolder15516.hayp();
             this.monthCombo = Singleton3773.irbm();
             this.saveMonthButton = Sentinel229.iybr();
             this.loadButton = Sentinel229.iybr();
-            this.partyList = Holder3423.gnmy();
+            this.lstPartyinvoice = Holder3423.gnmy();
             this.partyColumn1 = SingletonHolder47.gmci();
             this.partyColumn2 = SingletonHolder47.gmci();
             this.partyColumn3 = SingletonHolder47.gmci();
@@ -205,17 +205,17 @@ namespace LORDADOR
             this.partyColumn11 = SingletonHolder47.gmci();
             this.partyColumn12 = SingletonHolder47.gmci();
             this.partyColumn13 = SingletonHolder47.gmci();
-            this.listContextMenu = Sentinel211.ixyp(this.components);
-            this.generateMenuItem = Sentinel193.ixvn();
-            this.selectionContextMenu = Sentinel211.ixyp(this.components);
-            this.selectMenuItem = Sentinel193.ixvn();
+            this.CmStrip1 = Sentinel211.ixyp(this.components);
+            this.Inspect = Sentinel193.ixvn();
+            this.CmStrip2 = Sentinel211.ixyp(this.components);
+            this.CmdviewWebDetail = Sentinel193.ixvn();
             this.noticeLabel = InstanceHolder15516.hayp();
-            Sentinel157.ixpj(this.summaryGroup);
+            Sentinel157.ixpj(this.GroupBox5);
             Sentinel157.ixpj(this.detailGroup);
-            Sentinel157.ixpj(this.detailPanel);
-            Sentinel157.ixpj(this.monthGroup);
-            Sentinel157.ixpj(this.listContextMenu);
-            Sentinel157.ixpj(this.selectionContextMenu);
+            Sentinel157.ixpj(this.Panel1);
+            Sentinel157.ixpj(this.GroupBox8);
+            Sentinel157.ixpj(this.CmStrip1);
+            Sentinel157.ixpj(this.CmStrip2);
             Sentinel157.ixpi(this);
             // 
             // captionLabel1
@@ -291,34 +291,34 @@ namespace LORDADOR
             Singleton2493.iqdo(this.captionLabel6, ConstantAt(1243900));
             ComboLoader.gvhq(this.captionLabel6, LookupText(237170));
             // 
-            // summaryGroup
+            // GroupBox5
             // 
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.noticeLabel);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.infoLabel);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.partyCombo);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.captionLabel4);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.captionLabel2);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.submitButton);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.captionLabel1);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.saveButton);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.captionLabel3);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.titleLabel);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.itemList);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.captionLabel5);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.itemTotalLabel);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.captionLabel6);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.itemTaxLabel);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.gstinValueLabel);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.itemCountLabel);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.showButton);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.searchTextBox);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.searchLabel);
-            Holder235.ikxj(Holder253.ilav(this.summaryGroup), this.summaryList);
-            Singleton2673.iqgy(this.summaryGroup, PointAt(1243904));
-            Holder217.iktz(this.summaryGroup, LookupText(1116455));
-            Singleton0293.ionk(this.summaryGroup, SizeAt(1243912));
-            Singleton2493.iqdo(this.summaryGroup, ConstantAt(1243920));
-            SingletonHolder4157.gney(this.summaryGroup, FlagAt(1243924));
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.noticeLabel);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.infoLabel);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.partyCombo);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.captionLabel4);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.captionLabel2);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.submitButton);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.captionLabel1);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.saveButton);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.captionLabel3);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.titleLabel);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.lstSearchedPartyPurchase);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.captionLabel5);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.itemTotalLabel);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.captionLabel6);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.itemTaxLabel);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.gstinValueLabel);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.itemCountLabel);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.cmdSearchpartyPurchase);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.txtFilterInputPurchase);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.searchLabel);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.lstItemsAtPartybasis);
+            Singleton2673.iqgy(this.GroupBox5, PointAt(1243904));
+            Holder217.iktz(this.GroupBox5, LookupText(1116455));
+            Singleton0293.ionk(this.GroupBox5, SizeAt(1243912));
+            Singleton2493.iqdo(this.GroupBox5, ConstantAt(1243920));
+            SingletonHolder4157.gney(this.GroupBox5, FlagAt(1243924));
             // 
             // infoLabel
             // 
@@ -357,7 +357,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.submitButton, ConstantAt(1244052));
             ComboLoader.gvhq(this.submitButton, LookupText(574416));
             SelfInstanceHolder289.jmzn(this.submitButton, FlagAt(1244056));
-            InstanceHolder0306.jhuq(this.submitButton, new System.EventHandler(this.OnSubmitClick));
+            InstanceHolder0306.jhuq(this.submitButton, new System.EventHandler((s, e) => this.OnSubmitClick(s, e)));
             // 
             // saveButton
             // 
@@ -367,7 +367,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.saveButton, ConstantAt(1244076));
             ComboLoader.gvhq(this.saveButton, LookupText(273706));
             SelfInstanceHolder289.jmzn(this.saveButton, FlagAt(1244080));
-            InstanceHolder0306.jhuq(this.saveButton, new System.EventHandler(this.OnSaveButtonClick));
+            InstanceHolder0306.jhuq(this.saveButton, new System.EventHandler((s, e) => this.OnSaveButtonClick(s, e)));
             // 
             // titleLabel
             // 
@@ -388,28 +388,28 @@ namespace LORDADOR
             Singleton2493.iqdo(this.titleLabel, ConstantAt(1244136));
             ComboLoader.gvhq(this.titleLabel, LookupText(286701));
             // 
-            // itemList
+            // lstSearchedPartyPurchase
             // 
             SetUpToolTip(itemToolTip, 1244140);
-            SingletonHolder4102.icrx(this.itemList, itemToolTip);
-            System.Windows.Forms.ListView.ColumnHeaderCollection itemColumns = Sentinel0272.hhsn(this.itemList);
+            SingletonHolder4102.icrx(this.lstSearchedPartyPurchase, itemToolTip);
+            System.Windows.Forms.ListView.ColumnHeaderCollection itemColumns = Sentinel0272.hhsn(this.lstSearchedPartyPurchase);
             System.Windows.Forms.ColumnHeader[] itemHeaders = new System.Windows.Forms.ColumnHeader[ConstantAt(1244172)];
             itemHeaders[ConstantAt(1244176)] = this.itemColumn1;
             itemHeaders[ConstantAt(1244180)] = this.itemColumn2;
             itemHeaders[ConstantAt(1244184)] = this.itemColumn3;
             itemHeaders[ConstantAt(1244188)] = this.itemColumn4;
             SelfInstanceHolder025.jlfj(itemColumns, itemHeaders);
-            SharedInstanceHolder062.igbp(this.itemList, ConstantAt(1244192));
-            SingletonHolder13713.hkqf(this.itemList, FlagAt(1244196));
-            SharedHolder0062.hgjb(this.itemList, FlagAt(1244200));
-            Singleton2673.iqgy(this.itemList, PointAt(1244204));
-            Holder217.iktz(this.itemList, LookupText(293259));
-            Singleton0293.ionk(this.itemList, SizeAt(1244212));
-            Singleton2493.iqdo(this.itemList, ConstantAt(1244220));
-            SingletonHolder37812.heyh(this.itemList, null);
-            SingletonHolder1795.jgah(this.itemList, FlagAt(1244224));
-            InstanceHolder2976.javb(this.itemList, (System.Windows.Forms.View)ConstantAt(1244228));
-            Token3744.gqxx(this.itemList, new System.EventHandler(this.OnWebListSelectionChanged));
+            SharedInstanceHolder062.igbp(this.lstSearchedPartyPurchase, ConstantAt(1244192));
+            SingletonHolder13713.hkqf(this.lstSearchedPartyPurchase, FlagAt(1244196));
+            SharedHolder0062.hgjb(this.lstSearchedPartyPurchase, FlagAt(1244200));
+            Singleton2673.iqgy(this.lstSearchedPartyPurchase, PointAt(1244204));
+            Holder217.iktz(this.lstSearchedPartyPurchase, LookupText(293259));
+            Singleton0293.ionk(this.lstSearchedPartyPurchase, SizeAt(1244212));
+            Singleton2493.iqdo(this.lstSearchedPartyPurchase, ConstantAt(1244220));
+            SingletonHolder37812.heyh(this.lstSearchedPartyPurchase, null);
+            SingletonHolder1795.jgah(this.lstSearchedPartyPurchase, FlagAt(1244224));
+            InstanceHolder2976.javb(this.lstSearchedPartyPurchase, (System.Windows.Forms.View)ConstantAt(1244228));
+            Token3744.gqxx(this.lstSearchedPartyPurchase, new System.EventHandler((s, e) => this.OnWebListSelectionChanged(s, e)));
             InstanceHolder0394.ityg(this.itemColumn1, LookupText(69729));
             Marker0073.gkru(this.itemColumn1, ConstantAt(1244232));
             InstanceHolder0394.ityg(this.itemColumn2, LookupText(279113));
@@ -463,53 +463,53 @@ namespace LORDADOR
             ComboLoader.gvhq(this.itemCountLabel, LookupText(400621));
             SingletonHolder3259.gmxx(this.itemCountLabel, FlagAt(1244420));
             // 
-            // showButton
+            // cmdSearchpartyPurchase
             // 
-            Singleton2673.iqgy(this.showButton, PointAt(1244424));
-            Holder217.iktz(this.showButton, LookupText(1012170));
-            Singleton0293.ionk(this.showButton, SizeAt(1244432));
-            Singleton2493.iqdo(this.showButton, ConstantAt(1244440));
-            ComboLoader.gvhq(this.showButton, LookupText(758634));
-            SelfInstanceHolder289.jmzn(this.showButton, FlagAt(1244444));
-            InstanceHolder0306.jhuq(this.showButton, new System.EventHandler(this.OnShowClick));
+            Singleton2673.iqgy(this.cmdSearchpartyPurchase, PointAt(1244424));
+            Holder217.iktz(this.cmdSearchpartyPurchase, LookupText(1012170));
+            Singleton0293.ionk(this.cmdSearchpartyPurchase, SizeAt(1244432));
+            Singleton2493.iqdo(this.cmdSearchpartyPurchase, ConstantAt(1244440));
+            ComboLoader.gvhq(this.cmdSearchpartyPurchase, LookupText(758634));
+            SelfInstanceHolder289.jmzn(this.cmdSearchpartyPurchase, FlagAt(1244444));
+            InstanceHolder0306.jhuq(this.cmdSearchpartyPurchase, new System.EventHandler(this.OnShowClick));
             // 
-            // searchTextBox
+            // txtFilterInputPurchase
             // 
-            Marker3753.glui(this.searchTextBox, (WebControl.WebTextBox.AUTOFORMAT_SETTINGS)ConstantAt(1244448));
-            InstanceHolder3458.jkxj(this.searchTextBox, InstanceHolder3794.iwhb());
-            SingletonHolder0834.jfsf(this.searchTextBox, InstanceHolder3794.iwhb());
-            InstanceHolder2016.jand(this.searchTextBox, (short)ConstantAt(1244452));
-            Singleton3694.itqg(this.searchTextBox, FlagAt(1244456));
-            SharedHolder084.imkt(this.searchTextBox, null);
-            InstanceHolder32411.gkjs(this.searchTextBox, InstanceHolder3794.iwhb());
-            InstanceHolder23310.ghoq(this.searchTextBox, SingletonHolder2868.gize());
-            SingletonHolder1720.ggdy(this.searchTextBox, Sentinel2373.hiiz());
-            SharedInstanceHolder1532.geti(this.searchTextBox, Sentinel2373.hiiz());
-            Singleton1075.gdim(this.searchTextBox, "");
-            SingletonHolder0616.gbxw(this.searchTextBox, (WebControl.WebTextBox.INPUTTYPES_SETTINGS)ConstantAt(1244460));
-            InstanceHost018.ganm(this.searchTextBox, FlagAt(1244464));
-            SelfHolder194.iffp(this.searchTextBox, InstanceHolder3794.iwhb());
-            SingletonHolder27413.hjtz(this.searchTextBox, InstanceHolder3794.iwhb());
-            SharedHolder1942.hgxx(this.searchTextBox, Sentinel2373.hiiz());
-            CedarHarvestHolder.hfmv(this.searchTextBox, this.itemList);
-            Singleton2673.iqgy(this.searchTextBox, PointAt(1244468));
-            Singleton0526.hcrt(this.searchTextBox, SingletonHolder10211.hecf());
-            SingletonHolder0049.hbgz(this.searchTextBox, FlagAt(1244476));
-            Tag391.gzwc(this.searchTextBox, ConstantLookup.jnmq(1244480));
-            InstanceHolder29412.gxaq(this.searchTextBox, ConstantLookup.jnmq(1244488));
-            Holder217.iktz(this.searchTextBox, LookupText(1012193));
-            SingletonHolder07719.gvqa(this.searchTextBox, FlagAt(1244496));
-            QueueFactory.gufg(this.searchTextBox, FlagAt(1244500));
-            SingletonHolder15310.gsum(this.searchTextBox, (WebControl.WebTextBox.PRECISION_SETTINGS)ConstantAt(1244504));
-            InstanceHolder11212.grjr(this.searchTextBox, null);
-            Token0632.gpyv(this.searchTextBox, null);
-            Sentinel017.gony(this.searchTextBox, ConstantAt(1244508));
-            SingletonHolder3979.gndm(this.searchTextBox, FlagAt(1244512));
-            Marker3573.glsy(this.searchTextBox, FlagAt(1244516));
-            Singleton0293.ionk(this.searchTextBox, SizeAt(1244520));
-            Singleton2493.iqdo(this.searchTextBox, ConstantAt(1244528));
-            SingletonHolder15722.goeu(this.searchTextBox, new System.EventHandler(this.OnSearchTextChanged));
-            Holder091.ijvx(this.searchTextBox, new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown));
+            Marker3753.glui(this.txtFilterInputPurchase, (WebControl.WebTextBox.AUTOFORMAT_SETTINGS)ConstantAt(1244448));
+            InstanceHolder3458.jkxj(this.txtFilterInputPurchase, InstanceHolder3794.iwhb());
+            SingletonHolder0834.jfsf(this.txtFilterInputPurchase, InstanceHolder3794.iwhb());
+            InstanceHolder2016.jand(this.txtFilterInputPurchase, (short)ConstantAt(1244452));
+            Singleton3694.itqg(this.txtFilterInputPurchase, FlagAt(1244456));
+            SharedHolder084.imkt(this.txtFilterInputPurchase, null);
+            InstanceHolder32411.gkjs(this.txtFilterInputPurchase, InstanceHolder3794.iwhb());
+            InstanceHolder23310.ghoq(this.txtFilterInputPurchase, SingletonHolder2868.gize());
+            SingletonHolder1720.ggdy(this.txtFilterInputPurchase, Sentinel2373.hiiz());
+            SharedInstanceHolder1532.geti(this.txtFilterInputPurchase, Sentinel2373.hiiz());
+            Singleton1075.gdim(this.txtFilterInputPurchase, "");
+            SingletonHolder0616.gbxw(this.txtFilterInputPurchase, (WebControl.WebTextBox.INPUTTYPES_SETTINGS)ConstantAt(1244460));
+            InstanceHost018.ganm(this.txtFilterInputPurchase, FlagAt(1244464));
+            SelfHolder194.iffp(this.txtFilterInputPurchase, InstanceHolder3794.iwhb());
+            SingletonHolder27413.hjtz(this.txtFilterInputPurchase, InstanceHolder3794.iwhb());
+            SharedHolder1942.hgxx(this.txtFilterInputPurchase, Sentinel2373.hiiz());
+            CedarHarvestHolder.hfmv(this.txtFilterInputPurchase, this.lstSearchedPartyPurchase);
+            Singleton2673.iqgy(this.txtFilterInputPurchase, PointAt(1244468));
+            Singleton0526.hcrt(this.txtFilterInputPurchase, SingletonHolder10211.hecf());
+            SingletonHolder0049.hbgz(this.txtFilterInputPurchase, FlagAt(1244476));
+            Tag391.gzwc(this.txtFilterInputPurchase, ConstantLookup.jnmq(1244480));
+            InstanceHolder29412.gxaq(this.txtFilterInputPurchase, ConstantLookup.jnmq(1244488));
+            Holder217.iktz(this.txtFilterInputPurchase, LookupText(1012193));
+            SingletonHolder07719.gvqa(this.txtFilterInputPurchase, FlagAt(1244496));
+            QueueFactory.gufg(this.txtFilterInputPurchase, FlagAt(1244500));
+            SingletonHolder15310.gsum(this.txtFilterInputPurchase, (WebControl.WebTextBox.PRECISION_SETTINGS)ConstantAt(1244504));
+            InstanceHolder11212.grjr(this.txtFilterInputPurchase, null);
+            Token0632.gpyv(this.txtFilterInputPurchase, null);
+            Sentinel017.gony(this.txtFilterInputPurchase, ConstantAt(1244508));
+            SingletonHolder3979.gndm(this.txtFilterInputPurchase, FlagAt(1244512));
+            Marker3573.glsy(this.txtFilterInputPurchase, FlagAt(1244516));
+            Singleton0293.ionk(this.txtFilterInputPurchase, SizeAt(1244520));
+            Singleton2493.iqdo(this.txtFilterInputPurchase, ConstantAt(1244528));
+            SingletonHolder15722.goeu(this.txtFilterInputPurchase, new System.EventHandler(this.OnSearchTextChanged));
+            Holder091.ijvx(this.txtFilterInputPurchase, new System.Windows.Forms.KeyEventHandler(this.HandleKeyDown));
             // 
             // searchLabel
             // 
@@ -521,10 +521,10 @@ namespace LORDADOR
             Singleton2493.iqdo(this.searchLabel, ConstantAt(1244568));
             ComboLoader.gvhq(this.searchLabel, LookupText(1012218));
             // 
-            // summaryList
+            // lstItemsAtPartybasis
             // 
-            InstanceHolder346.idtz(this.summaryList, FlagAt(1244572));
-            System.Windows.Forms.ListView.ColumnHeaderCollection summaryColumns = Sentinel0272.hhsn(this.summaryList);
+            InstanceHolder346.idtz(this.lstItemsAtPartybasis, FlagAt(1244572));
+            System.Windows.Forms.ListView.ColumnHeaderCollection summaryColumns = Sentinel0272.hhsn(this.lstItemsAtPartybasis);
             System.Windows.Forms.ColumnHeader[] summaryHeaders = new System.Windows.Forms.ColumnHeader[ConstantAt(1244576)];
             summaryHeaders[ConstantAt(1244580)] = this.summaryColumn1;
             summaryHeaders[ConstantAt(1244584)] = this.summaryColumn2;
@@ -542,14 +542,14 @@ namespace LORDADOR
             summaryHeaders[ConstantAt(1244632)] = this.summaryColumn14;
             summaryHeaders[ConstantAt(1244636)] = this.summaryColumn15;
             SelfInstanceHolder025.jlfj(summaryColumns, summaryHeaders);
-            SingletonHolder13713.hkqf(this.summaryList, FlagAt(1244640));
-            Singleton2673.iqgy(this.summaryList, PointAt(1244644));
-            Holder217.iktz(this.summaryList, LookupText(1116472));
-            Singleton0293.ionk(this.summaryList, SizeAt(1244652));
-            Singleton2493.iqdo(this.summaryList, ConstantAt(1244660));
-            SingletonHolder1795.jgah(this.summaryList, FlagAt(1244664));
-            InstanceHolder2976.javb(this.summaryList, (System.Windows.Forms.View)ConstantAt(1244668));
-            Sentinel13.iwqo(this.summaryList, new System.Windows.Forms.MouseEventHandler(this.OnSummaryMouseUp));
+            SingletonHolder13713.hkqf(this.lstItemsAtPartybasis, FlagAt(1244640));
+            Singleton2673.iqgy(this.lstItemsAtPartybasis, PointAt(1244644));
+            Holder217.iktz(this.lstItemsAtPartybasis, LookupText(1116472));
+            Singleton0293.ionk(this.lstItemsAtPartybasis, SizeAt(1244652));
+            Singleton2493.iqdo(this.lstItemsAtPartybasis, ConstantAt(1244660));
+            SingletonHolder1795.jgah(this.lstItemsAtPartybasis, FlagAt(1244664));
+            InstanceHolder2976.javb(this.lstItemsAtPartybasis, (System.Windows.Forms.View)ConstantAt(1244668));
+            Sentinel13.iwqo(this.lstItemsAtPartybasis, new System.Windows.Forms.MouseEventHandler(this.OnSummaryMouseUp));
             InstanceHolder0394.ityg(this.summaryColumn1, LookupText(287779));
             Marker0073.gkru(this.summaryColumn1, ConstantAt(1244672));
             InstanceHolder0394.ityg(this.summaryColumn2, LookupText(237197));
@@ -597,10 +597,10 @@ namespace LORDADOR
             // 
             // detailGroup
             // 
-            Holder235.ikxj(Holder253.ilav(this.detailGroup), this.detailPanel);
+            Holder235.ikxj(Holder253.ilav(this.detailGroup), this.Panel1);
             Holder235.ikxj(Holder253.ilav(this.detailGroup), this.closeButton);
             Holder235.ikxj(Holder253.ilav(this.detailGroup), this.approveButton);
-            Holder235.ikxj(Holder253.ilav(this.detailGroup), this.reviewList);
+            Holder235.ikxj(Holder253.ilav(this.detailGroup), this.lstItemsWisepurchase);
             Holder235.ikxj(Holder253.ilav(this.detailGroup), this.exportButton);
             Singleton2673.iqgy(this.detailGroup, PointAt(1244788));
             Holder217.iktz(this.detailGroup, LookupText(1012277));
@@ -608,22 +608,22 @@ namespace LORDADOR
             Singleton2493.iqdo(this.detailGroup, ConstantAt(1244804));
             SingletonHolder4157.gney(this.detailGroup, FlagAt(1244808));
             // 
-            // detailPanel
+            // Panel1
             // 
-            Holder235.ikxj(Holder253.ilav(this.detailPanel), this.panelTitleLabel);
-            Holder235.ikxj(Holder253.ilav(this.detailPanel), this.detailTaxLabel);
-            Holder235.ikxj(Holder253.ilav(this.detailPanel), this.detailList);
-            Holder235.ikxj(Holder253.ilav(this.detailPanel), this.periodCombo);
-            Holder235.ikxj(Holder253.ilav(this.detailPanel), this.periodButton);
-            Holder235.ikxj(Holder253.ilav(this.detailPanel), this.detailLabel);
-            Holder235.ikxj(Holder253.ilav(this.detailPanel), this.matchedTaxLabel);
-            Holder235.ikxj(Holder253.ilav(this.detailPanel), this.matchedList);
-            Holder235.ikxj(Holder253.ilav(this.detailPanel), this.detailTotalLabel);
-            Holder235.ikxj(Holder253.ilav(this.detailPanel), this.matchedTotalLabel);
-            Singleton2673.iqgy(this.detailPanel, PointAt(1244812));
-            Holder217.iktz(this.detailPanel, LookupText(289055));
-            Singleton0293.ionk(this.detailPanel, SizeAt(1244820));
-            Singleton2493.iqdo(this.detailPanel, ConstantAt(1244828));
+            Holder235.ikxj(Holder253.ilav(this.Panel1), this.panelTitleLabel);
+            Holder235.ikxj(Holder253.ilav(this.Panel1), this.detailTaxLabel);
+            Holder235.ikxj(Holder253.ilav(this.Panel1), this.detailList);
+            Holder235.ikxj(Holder253.ilav(this.Panel1), this.periodCombo);
+            Holder235.ikxj(Holder253.ilav(this.Panel1), this.periodButton);
+            Holder235.ikxj(Holder253.ilav(this.Panel1), this.detailLabel);
+            Holder235.ikxj(Holder253.ilav(this.Panel1), this.matchedTaxLabel);
+            Holder235.ikxj(Holder253.ilav(this.Panel1), this.lstAmendedItems);
+            Holder235.ikxj(Holder253.ilav(this.Panel1), this.Label13);
+            Holder235.ikxj(Holder253.ilav(this.Panel1), this.Label9);
+            Singleton2673.iqgy(this.Panel1, PointAt(1244812));
+            Holder217.iktz(this.Panel1, LookupText(289055));
+            Singleton0293.ionk(this.Panel1, SizeAt(1244820));
+            Singleton2493.iqdo(this.Panel1, ConstantAt(1244828));
             // 
             // panelTitleLabel
             // 
@@ -735,7 +735,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.periodButton, ConstantAt(1245160));
             ComboLoader.gvhq(this.periodButton, LookupText(1012436));
             SelfInstanceHolder289.jmzn(this.periodButton, FlagAt(1245164));
-            InstanceHolder0306.jhuq(this.periodButton, new System.EventHandler(this.OnPeriodComboChanged));
+            InstanceHolder0306.jhuq(this.periodButton, new System.EventHandler((s, e) => this.OnPeriodComboChanged(s, e)));
             // 
             // detailLabel
             // 
@@ -757,10 +757,10 @@ namespace LORDADOR
             Singleton2493.iqdo(this.matchedTaxLabel, ConstantAt(1245244));
             ComboLoader.gvhq(this.matchedTaxLabel, LookupText(400621));
             // 
-            // matchedList
+            // lstAmendedItems
             // 
-            Singleton2386.hdgr(this.matchedList, FlagAt(1245248));
-            System.Windows.Forms.ListView.ColumnHeaderCollection matchedColumns = Sentinel0272.hhsn(this.matchedList);
+            Singleton2386.hdgr(this.lstAmendedItems, FlagAt(1245248));
+            System.Windows.Forms.ListView.ColumnHeaderCollection matchedColumns = Sentinel0272.hhsn(this.lstAmendedItems);
             System.Windows.Forms.ColumnHeader[] matchedHeaders = new System.Windows.Forms.ColumnHeader[ConstantAt(1245252)];
             matchedHeaders[ConstantAt(1245256)] = this.matchedColumn1;
             matchedHeaders[ConstantAt(1245260)] = this.matchedColumn2;
@@ -776,18 +776,18 @@ namespace LORDADOR
             matchedHeaders[ConstantAt(1245300)] = this.matchedColumn12;
             matchedHeaders[ConstantAt(1245304)] = this.matchedColumn13;
             SelfInstanceHolder025.jlfj(matchedColumns, matchedHeaders);
-            SingletonHolder13713.hkqf(this.matchedList, FlagAt(1245308));
-            Singleton2673.iqgy(this.matchedList, PointAt(1245312));
-            Sentinel3992.gpsj(this.matchedList, FlagAt(1245320));
-            Holder217.iktz(this.matchedList, LookupText(1012492));
-            Singleton0293.ionk(this.matchedList, SizeAt(1245324));
-            Singleton2493.iqdo(this.matchedList, ConstantAt(1245332));
-            SingletonHolder1795.jgah(this.matchedList, FlagAt(1245336));
-            InstanceHolder2976.javb(this.matchedList, (System.Windows.Forms.View)ConstantAt(1245340));
-            SingletonHolder952.hjfz(this.matchedList, new System.Windows.Forms.ItemDragEventHandler(this.OnMatchedItemDrag));
-            Sentinel0582.hhvb(this.matchedList, new System.Windows.Forms.DragEventHandler(this.OnMatchedDragDrop));
-            SharedHolder0152.hgjt(this.matchedList, new System.Windows.Forms.DragEventHandler(this.OnMatchedDragEnter));
-            SingletonHolder04711.hkjb(this.matchedList, new System.Windows.Forms.DragEventHandler(this.OnMatchedDragOver));
+            SingletonHolder13713.hkqf(this.lstAmendedItems, FlagAt(1245308));
+            Singleton2673.iqgy(this.lstAmendedItems, PointAt(1245312));
+            Sentinel3992.gpsj(this.lstAmendedItems, FlagAt(1245320));
+            Holder217.iktz(this.lstAmendedItems, LookupText(1012492));
+            Singleton0293.ionk(this.lstAmendedItems, SizeAt(1245324));
+            Singleton2493.iqdo(this.lstAmendedItems, ConstantAt(1245332));
+            SingletonHolder1795.jgah(this.lstAmendedItems, FlagAt(1245336));
+            InstanceHolder2976.javb(this.lstAmendedItems, (System.Windows.Forms.View)ConstantAt(1245340));
+            SingletonHolder952.hjfz(this.lstAmendedItems, new System.Windows.Forms.ItemDragEventHandler(this.OnAmendedItemDrag));
+            Sentinel0582.hhvb(this.lstAmendedItems, new System.Windows.Forms.DragEventHandler(this.OnAmendedDragDrop));
+            SharedHolder0152.hgjt(this.lstAmendedItems, new System.Windows.Forms.DragEventHandler(this.OnAmendedDragEnter));
+            SingletonHolder04711.hkjb(this.lstAmendedItems, new System.Windows.Forms.DragEventHandler(this.OnAmendedDragOver));
             InstanceHolder0394.ityg(this.matchedColumn1, LookupText(200874));
             Marker0073.gkru(this.matchedColumn1, ConstantAt(1245344));
             InstanceHolder0394.ityg(this.matchedColumn2, LookupText(399170));
@@ -822,25 +822,25 @@ namespace LORDADOR
             InstanceHolder0394.ityg(this.matchedColumn13, LookupText(505133));
             SharedHolder180.imsw(this.matchedColumn13, (System.Windows.Forms.HorizontalAlignment)ConstantAt(1245420));
             // 
-            // detailTotalLabel
+            // Label13
             // 
-            Tag283.gznu(this.detailTotalLabel, FlagAt(1245424));
-            InstanceHolder00410.grbj(this.detailTotalLabel, FontAt(227289, 1245428));
-            Singleton2673.iqgy(this.detailTotalLabel, PointAt(1245444));
-            Holder217.iktz(this.detailTotalLabel, LookupText(1012529));
-            Singleton0293.ionk(this.detailTotalLabel, SizeAt(1245452));
-            Singleton2493.iqdo(this.detailTotalLabel, ConstantAt(1245460));
-            ComboLoader.gvhq(this.detailTotalLabel, LookupText(166713));
+            Tag283.gznu(this.Label13, FlagAt(1245424));
+            InstanceHolder00410.grbj(this.Label13, FontAt(227289, 1245428));
+            Singleton2673.iqgy(this.Label13, PointAt(1245444));
+            Holder217.iktz(this.Label13, LookupText(1012529));
+            Singleton0293.ionk(this.Label13, SizeAt(1245452));
+            Singleton2493.iqdo(this.Label13, ConstantAt(1245460));
+            ComboLoader.gvhq(this.Label13, LookupText(166713));
             // 
-            // matchedTotalLabel
+            // Label9
             // 
-            Tag283.gznu(this.matchedTotalLabel, FlagAt(1245464));
-            InstanceHolder00410.grbj(this.matchedTotalLabel, FontAt(227289, 1245468));
-            Singleton2673.iqgy(this.matchedTotalLabel, PointAt(1245484));
-            Holder217.iktz(this.matchedTotalLabel, LookupText(1012560));
-            Singleton0293.ionk(this.matchedTotalLabel, SizeAt(1245492));
-            Singleton2493.iqdo(this.matchedTotalLabel, ConstantAt(1245500));
-            ComboLoader.gvhq(this.matchedTotalLabel, LookupText(166713));
+            Tag283.gznu(this.Label9, FlagAt(1245464));
+            InstanceHolder00410.grbj(this.Label9, FontAt(227289, 1245468));
+            Singleton2673.iqgy(this.Label9, PointAt(1245484));
+            Holder217.iktz(this.Label9, LookupText(1012560));
+            Singleton0293.ionk(this.Label9, SizeAt(1245492));
+            Singleton2493.iqdo(this.Label9, ConstantAt(1245500));
+            ComboLoader.gvhq(this.Label9, LookupText(166713));
             // 
             // closeButton
             // 
@@ -862,10 +862,10 @@ namespace LORDADOR
             SelfInstanceHolder289.jmzn(this.approveButton, FlagAt(1245548));
             InstanceHolder0306.jhuq(this.approveButton, new System.EventHandler(this.OnApproveClick));
             // 
-            // reviewList
+            // lstItemsWisepurchase
             // 
-            InstanceHolder346.idtz(this.reviewList, FlagAt(1245552));
-            System.Windows.Forms.ListView.ColumnHeaderCollection reviewColumns = Sentinel0272.hhsn(this.reviewList);
+            InstanceHolder346.idtz(this.lstItemsWisepurchase, FlagAt(1245552));
+            System.Windows.Forms.ListView.ColumnHeaderCollection reviewColumns = Sentinel0272.hhsn(this.lstItemsWisepurchase);
             System.Windows.Forms.ColumnHeader[] reviewHeaders = new System.Windows.Forms.ColumnHeader[ConstantAt(1245556)];
             reviewHeaders[ConstantAt(1245560)] = this.reviewColumn1;
             reviewHeaders[ConstantAt(1245564)] = this.reviewColumn2;
@@ -905,14 +905,14 @@ namespace LORDADOR
             reviewHeaders[ConstantAt(1245700)] = this.reviewColumn36;
             reviewHeaders[ConstantAt(1245704)] = this.reviewColumn37;
             SelfInstanceHolder025.jlfj(reviewColumns, reviewHeaders);
-            SingletonHolder13713.hkqf(this.reviewList, FlagAt(1245708));
-            Singleton2673.iqgy(this.reviewList, PointAt(1245712));
-            Holder217.iktz(this.reviewList, LookupText(734765));
-            Singleton0293.ionk(this.reviewList, SizeAt(1245720));
-            Singleton2493.iqdo(this.reviewList, ConstantAt(1245728));
-            SingletonHolder1795.jgah(this.reviewList, FlagAt(1245732));
-            InstanceHolder2976.javb(this.reviewList, (System.Windows.Forms.View)ConstantAt(1245736));
-            Sentinel13.iwqo(this.reviewList, new System.Windows.Forms.MouseEventHandler(this.OnListMouseClick));
+            SingletonHolder13713.hkqf(this.lstItemsWisepurchase, FlagAt(1245708));
+            Singleton2673.iqgy(this.lstItemsWisepurchase, PointAt(1245712));
+            Holder217.iktz(this.lstItemsWisepurchase, LookupText(734765));
+            Singleton0293.ionk(this.lstItemsWisepurchase, SizeAt(1245720));
+            Singleton2493.iqdo(this.lstItemsWisepurchase, ConstantAt(1245728));
+            SingletonHolder1795.jgah(this.lstItemsWisepurchase, FlagAt(1245732));
+            InstanceHolder2976.javb(this.lstItemsWisepurchase, (System.Windows.Forms.View)ConstantAt(1245736));
+            Sentinel13.iwqo(this.lstItemsWisepurchase, new System.Windows.Forms.MouseEventHandler(this.OnListMouseClick));
             InstanceHolder0394.ityg(this.reviewColumn1, LookupText(287779));
             Marker0073.gkru(this.reviewColumn1, ConstantAt(1245740));
             InstanceHolder0394.ityg(this.reviewColumn2, LookupText(237197));
@@ -1042,21 +1042,21 @@ namespace LORDADOR
             Singleton2493.iqdo(this.exportButton, ConstantAt(1246088));
             ComboLoader.gvhq(this.exportButton, LookupText(538039));
             SelfInstanceHolder289.jmzn(this.exportButton, FlagAt(1246092));
-            InstanceHolder0306.jhuq(this.exportButton, new System.EventHandler(this.OnExportClick));
+            InstanceHolder0306.jhuq(this.exportButton, new System.EventHandler((s, e) => this.OnExportClick(s, e)));
             // 
-            // monthGroup
+            // GroupBox8
             // 
-            Holder235.ikxj(Holder253.ilav(this.monthGroup), this.monthButton);
-            Holder235.ikxj(Holder253.ilav(this.monthGroup), this.monthLabel);
-            Holder235.ikxj(Holder253.ilav(this.monthGroup), this.monthCombo);
-            Holder235.ikxj(Holder253.ilav(this.monthGroup), this.saveMonthButton);
-            Holder235.ikxj(Holder253.ilav(this.monthGroup), this.loadButton);
-            Holder235.ikxj(Holder253.ilav(this.monthGroup), this.partyList);
-            Singleton2673.iqgy(this.monthGroup, PointAt(1246096));
-            Holder217.iktz(this.monthGroup, LookupText(1012730));
-            Singleton0293.ionk(this.monthGroup, SizeAt(1246104));
-            Singleton2493.iqdo(this.monthGroup, ConstantAt(1246112));
-            SingletonHolder4157.gney(this.monthGroup, FlagAt(1246116));
+            Holder235.ikxj(Holder253.ilav(this.GroupBox8), this.monthButton);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox8), this.monthLabel);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox8), this.monthCombo);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox8), this.saveMonthButton);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox8), this.loadButton);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox8), this.lstPartyinvoice);
+            Singleton2673.iqgy(this.GroupBox8, PointAt(1246096));
+            Holder217.iktz(this.GroupBox8, LookupText(1012730));
+            Singleton0293.ionk(this.GroupBox8, SizeAt(1246104));
+            Singleton2493.iqdo(this.GroupBox8, ConstantAt(1246112));
+            SingletonHolder4157.gney(this.GroupBox8, FlagAt(1246116));
             // 
             // monthButton
             // 
@@ -1066,7 +1066,7 @@ namespace LORDADOR
             Singleton2493.iqdo(this.monthButton, ConstantAt(1246136));
             ComboLoader.gvhq(this.monthButton, LookupText(1012436));
             SelfInstanceHolder289.jmzn(this.monthButton, FlagAt(1246140));
-            InstanceHolder0306.jhuq(this.monthButton, new System.EventHandler(this.OnMonthComboChanged));
+            InstanceHolder0306.jhuq(this.monthButton, new System.EventHandler((s, e) => this.OnMonthComboChanged(s, e)));
             // 
             // monthLabel
             // 
@@ -1117,9 +1117,9 @@ namespace LORDADOR
             SelfInstanceHolder289.jmzn(this.loadButton, FlagAt(1246296));
             InstanceHolder0306.jhuq(this.loadButton, new System.EventHandler(this.OnSummaryListLoad));
             // 
-            // partyList
+            // lstPartyinvoice
             // 
-            System.Windows.Forms.ListView.ColumnHeaderCollection partyColumns = Sentinel0272.hhsn(this.partyList);
+            System.Windows.Forms.ListView.ColumnHeaderCollection partyColumns = Sentinel0272.hhsn(this.lstPartyinvoice);
             System.Windows.Forms.ColumnHeader[] partyHeaders = new System.Windows.Forms.ColumnHeader[ConstantAt(1246300)];
             partyHeaders[ConstantAt(1246304)] = this.partyColumn1;
             partyHeaders[ConstantAt(1246308)] = this.partyColumn2;
@@ -1135,15 +1135,15 @@ namespace LORDADOR
             partyHeaders[ConstantAt(1246348)] = this.partyColumn12;
             partyHeaders[ConstantAt(1246352)] = this.partyColumn13;
             SelfInstanceHolder025.jlfj(partyColumns, partyHeaders);
-            SingletonHolder13713.hkqf(this.partyList, FlagAt(1246356));
-            Singleton2673.iqgy(this.partyList, PointAt(1246360));
-            Holder217.iktz(this.partyList, LookupText(1012860));
-            Singleton0293.ionk(this.partyList, SizeAt(1246368));
-            Singleton2493.iqdo(this.partyList, ConstantAt(1246376));
-            SingletonHolder1795.jgah(this.partyList, FlagAt(1246380));
-            InstanceHolder2976.javb(this.partyList, (System.Windows.Forms.View)ConstantAt(1246384));
-            Token3744.gqxx(this.partyList, new System.EventHandler(this.OnCommitRow));
-            Holder091.ijvx(this.partyList, new System.Windows.Forms.KeyEventHandler(this.HandleListKeyDown));
+            SingletonHolder13713.hkqf(this.lstPartyinvoice, FlagAt(1246356));
+            Singleton2673.iqgy(this.lstPartyinvoice, PointAt(1246360));
+            Holder217.iktz(this.lstPartyinvoice, LookupText(1012860));
+            Singleton0293.ionk(this.lstPartyinvoice, SizeAt(1246368));
+            Singleton2493.iqdo(this.lstPartyinvoice, ConstantAt(1246376));
+            SingletonHolder1795.jgah(this.lstPartyinvoice, FlagAt(1246380));
+            InstanceHolder2976.javb(this.lstPartyinvoice, (System.Windows.Forms.View)ConstantAt(1246384));
+            Token3744.gqxx(this.lstPartyinvoice, new System.EventHandler(this.OnCommitRow));
+            Holder091.ijvx(this.lstPartyinvoice, new System.Windows.Forms.KeyEventHandler((s, e) => this.HandleListKeyDown(s, e)));
             InstanceHolder0394.ityg(this.partyColumn1, LookupText(200874));
             Marker0073.gkru(this.partyColumn1, ConstantAt(1246388));
             InstanceHolder0394.ityg(this.partyColumn2, LookupText(399170));
@@ -1185,37 +1185,37 @@ namespace LORDADOR
             SharedHolder180.imsw(this.partyColumn13, (System.Windows.Forms.HorizontalAlignment)ConstantAt(1246488));
             Marker0073.gkru(this.partyColumn13, ConstantAt(1246492));
             // 
-            // listContextMenu
+            // CmStrip1
             // 
-            System.Windows.Forms.ToolStripItemCollection listMenuItems = SingletonHolder1463.jcph(this.listContextMenu);
+            System.Windows.Forms.ToolStripItemCollection listMenuItems = SingletonHolder1463.jcph(this.CmStrip1);
             System.Windows.Forms.ToolStripItem[] listMenuEntries = new System.Windows.Forms.ToolStripItem[ConstantAt(1246496)];
-            listMenuEntries[ConstantAt(1246500)] = this.generateMenuItem;
+            listMenuEntries[ConstantAt(1246500)] = this.Inspect;
             InstanceHolder3034.ivsj(listMenuItems, listMenuEntries);
-            Holder217.iktz(this.listContextMenu, LookupText(401266));
-            Singleton0293.ionk(this.listContextMenu, SizeAt(1246504));
+            Holder217.iktz(this.CmStrip1, LookupText(401266));
+            Singleton0293.ionk(this.CmStrip1, SizeAt(1246504));
             // 
-            // generateMenuItem
+            // Inspect
             // 
-            Singleton1953.ipti(this.generateMenuItem, LookupText(1012879));
-            Singleton1773.ippy(this.generateMenuItem, SizeAt(1246512));
-            Singleton1593.ipmm(this.generateMenuItem, LookupText(1021471));
-            Singleton1413.ipjc(this.generateMenuItem, new System.EventHandler(this.OnGenerateClick));
+            Singleton1953.ipti(this.Inspect, LookupText(1012879));
+            Singleton1773.ippy(this.Inspect, SizeAt(1246512));
+            Singleton1593.ipmm(this.Inspect, LookupText(1021471));
+            Singleton1413.ipjc(this.Inspect, new System.EventHandler((s, e) => this.OnGenerateClick(s, e)));
             // 
-            // selectionContextMenu
+            // CmStrip2
             // 
-            System.Windows.Forms.ToolStripItemCollection selectionMenuItems = SingletonHolder1463.jcph(this.selectionContextMenu);
+            System.Windows.Forms.ToolStripItemCollection selectionMenuItems = SingletonHolder1463.jcph(this.CmStrip2);
             System.Windows.Forms.ToolStripItem[] selectionMenuEntries = new System.Windows.Forms.ToolStripItem[ConstantAt(1246520)];
-            selectionMenuEntries[ConstantAt(1246524)] = this.selectMenuItem;
+            selectionMenuEntries[ConstantAt(1246524)] = this.CmdviewWebDetail;
             InstanceHolder3034.ivsj(selectionMenuItems, selectionMenuEntries);
-            Holder217.iktz(this.selectionContextMenu, LookupText(478130));
-            Singleton0293.ionk(this.selectionContextMenu, SizeAt(1246528));
+            Holder217.iktz(this.CmStrip2, LookupText(478130));
+            Singleton0293.ionk(this.CmStrip2, SizeAt(1246528));
             // 
-            // selectMenuItem
+            // CmdviewWebDetail
             // 
-            Singleton1953.ipti(this.selectMenuItem, LookupText(272093));
-            Singleton1773.ippy(this.selectMenuItem, SizeAt(1246536));
-            Singleton1593.ipmm(this.selectMenuItem, LookupText(1013009));
-            Singleton1413.ipjc(this.selectMenuItem, new System.EventHandler(this.OnSelectionChanged));
+            Singleton1953.ipti(this.CmdviewWebDetail, LookupText(272093));
+            Singleton1773.ippy(this.CmdviewWebDetail, SizeAt(1246536));
+            Singleton1593.ipmm(this.CmdviewWebDetail, LookupText(1013009));
+            Singleton1413.ipjc(this.CmdviewWebDetail, new System.EventHandler(this.OnSelectionChanged));
             // 
             // noticeLabel
             // 
@@ -1236,26 +1236,26 @@ namespace LORDADOR
             Singleton1053.ipci(this, (System.Windows.Forms.AutoScaleMode)ConstantAt(1246600));
             Holder271.ileh(this, SizeAt(1246604));
             Holder235.ikxj(Holder253.ilau(this), this.detailGroup);
-            Holder235.ikxj(Holder253.ilau(this), this.monthGroup);
-            Holder235.ikxj(Holder253.ilau(this), this.summaryGroup);
+            Holder235.ikxj(Holder253.ilau(this), this.GroupBox8);
+            Holder235.ikxj(Holder253.ilau(this), this.GroupBox5);
             SingletonHolder0654.jfqs(this, (System.Windows.Forms.FormBorderStyle)ConstantAt(1246612));
             InstanceHost391.gbqw(this, FlagAt(1246616));
             Holder217.ikty(this, LookupText(1127156));
             SingletonHolder2688.gixs(this, FlagAt(1246620));
             Holder163.ikjp(this, (System.Windows.Forms.FormStartPosition)ConstantAt(1246624));
             ComboLoader.gvhq(this, LookupText(1127197));
-            SableIslandHolder.hfpv(this, new System.Windows.Forms.FormClosingEventHandler(this.HandleFormClosing));
+            SableIslandHolder.hfpv(this, new System.Windows.Forms.FormClosingEventHandler((s, e) => this.HandleFormClosing(s, e)));
             Holder127.ikct(this, new System.EventHandler(this.OnWindowStateChanged));
-            Holder091.ijvw(this, new System.Windows.Forms.KeyEventHandler(this.OnFormKeyDown));
-            Holder019.ijhz(this.summaryGroup, FlagAt(1246628));
-            InstanceHolder21510.ghnd(this.summaryGroup);
+            Holder091.ijvw(this, new System.Windows.Forms.KeyEventHandler((s, e) => this.OnFormKeyDown(s, e)));
+            Holder019.ijhz(this.GroupBox5, FlagAt(1246628));
+            InstanceHolder21510.ghnd(this.GroupBox5);
             Holder019.ijhz(this.detailGroup, FlagAt(1246632));
-            Holder019.ijhz(this.detailPanel, FlagAt(1246636));
-            InstanceHolder21510.ghnd(this.detailPanel);
-            Holder019.ijhz(this.monthGroup, FlagAt(1246640));
-            InstanceHolder21510.ghnd(this.monthGroup);
-            Holder019.ijhz(this.listContextMenu, FlagAt(1246644));
-            Holder019.ijhz(this.selectionContextMenu, FlagAt(1246648));
+            Holder019.ijhz(this.Panel1, FlagAt(1246636));
+            InstanceHolder21510.ghnd(this.Panel1);
+            Holder019.ijhz(this.GroupBox8, FlagAt(1246640));
+            InstanceHolder21510.ghnd(this.GroupBox8);
+            Holder019.ijhz(this.CmStrip1, FlagAt(1246644));
+            Holder019.ijhz(this.CmStrip2, FlagAt(1246648));
             Holder019.ijhy(this, FlagAt(1246652));
         }
     }
