@@ -75,7 +75,7 @@ namespace LORDADOR
             this.captionLabel6 = InstanceHolder15516.hayp();
             this.GroupBox5 = Token0812.gqaj();
             this.infoLabel = InstanceHolder15516.hayp();
-            this.partyCombo = Singleton3773.irbm();
+            this.CbbGSTMonth = Singleton3773.irbm();
             this.submitButton = Sentinel229.iybr();
             this.saveButton = Sentinel229.iybr();
             this.titleLabel = Singleton3835.geeu();
@@ -188,7 +188,7 @@ namespace LORDADOR
             this.GroupBox8 = Token0812.gqaj();
             this.monthButton = Sentinel229.iybr();
             this.monthLabel = InstanceHolder15516.hayp();
-            this.monthCombo = Singleton3773.irbm();
+            this.CbbGSTYear = Singleton3773.irbm();
             this.saveMonthButton = Sentinel229.iybr();
             this.loadButton = Sentinel229.iybr();
             this.lstPartyinvoice = Holder3423.gnmy();
@@ -295,7 +295,7 @@ namespace LORDADOR
             // 
             Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.noticeLabel);
             Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.infoLabel);
-            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.partyCombo);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.CbbGSTMonth);
             Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.captionLabel4);
             Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.captionLabel2);
             Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.submitButton);
@@ -329,25 +329,25 @@ namespace LORDADOR
             Singleton0293.ionk(this.infoLabel, SizeAt(1243952));
             Singleton2493.iqdo(this.infoLabel, ConstantAt(1243960));
             // 
-            // partyCombo
+            // CbbGSTMonth
             // 
-            Singleton3033.iqns(this.partyCombo, (System.Windows.Forms.AnchorStyles)ConstantAt(1243964));
-            SingletonHolder15411.hbtl(this.partyCombo, (WebControl.WebCombo.AUTOFORMAT_SETTINGS)ConstantAt(1243968));
-            InstanceHolder3458.jkxj(this.partyCombo, InstanceHolder3794.iwhb());
+            Singleton3033.iqns(this.CbbGSTMonth, (System.Windows.Forms.AnchorStyles)ConstantAt(1243964));
+            SingletonHolder15411.hbtl(this.CbbGSTMonth, (WebControl.WebCombo.AUTOFORMAT_SETTINGS)ConstantAt(1243968));
+            InstanceHolder3458.jkxj(this.CbbGSTMonth, InstanceHolder3794.iwhb());
             SetUpToolTip(partyToolTip, 1243972);
-            SelfInstanceHolder061.jlid(this.partyCombo, partyToolTip);
-            SingletonHolder18910.gsxk(this.partyCombo, (System.Windows.Forms.ComboBoxStyle)ConstantAt(1244004));
-            Sentinel2572.gphl(this.partyCombo, FlagAt(1244008));
-            SingletonHolder2155.jgdd(this.partyCombo, SingletonHolder2868.gize());
-            InstanceHolder3336.jaxv(this.partyCombo, Sentinel2373.hiiz());
-            SharedInstanceHolder1532.geti(this.partyCombo, Sentinel2373.hiiz());
-            SingletonHolder40117.grmr(this.partyCombo, FlagAt(1244012));
-            InstanceHolder0754.iuba(this.partyCombo, InstanceHolder3794.iwhb());
-            SharedHolder216.imvq(this.partyCombo, Sentinel2373.hiiz());
-            Singleton2673.iqgy(this.partyCombo, PointAt(1244016));
-            Holder217.iktz(this.partyCombo, LookupText(287733));
-            Singleton0293.ionk(this.partyCombo, SizeAt(1244024));
-            Singleton2493.iqdo(this.partyCombo, ConstantAt(1244032));
+            SelfInstanceHolder061.jlid(this.CbbGSTMonth, partyToolTip);
+            SingletonHolder18910.gsxk(this.CbbGSTMonth, (System.Windows.Forms.ComboBoxStyle)ConstantAt(1244004));
+            Sentinel2572.gphl(this.CbbGSTMonth, FlagAt(1244008));
+            SingletonHolder2155.jgdd(this.CbbGSTMonth, SingletonHolder2868.gize());
+            InstanceHolder3336.jaxv(this.CbbGSTMonth, Sentinel2373.hiiz());
+            SharedInstanceHolder1532.geti(this.CbbGSTMonth, Sentinel2373.hiiz());
+            SingletonHolder40117.grmr(this.CbbGSTMonth, FlagAt(1244012));
+            InstanceHolder0754.iuba(this.CbbGSTMonth, InstanceHolder3794.iwhb());
+            SharedHolder216.imvq(this.CbbGSTMonth, Sentinel2373.hiiz());
+            Singleton2673.iqgy(this.CbbGSTMonth, PointAt(1244016));
+            Holder217.iktz(this.CbbGSTMonth, LookupText(287733));
+            Singleton0293.ionk(this.CbbGSTMonth, SizeAt(1244024));
+            Singleton2493.iqdo(this.CbbGSTMonth, ConstantAt(1244032));
             // 
             // submitButton
             // 
@@ -1048,7 +1048,7 @@ namespace LORDADOR
             // 
             Holder235.ikxj(Holder253.ilav(this.GroupBox8), this.monthButton);
             Holder235.ikxj(Holder253.ilav(this.GroupBox8), this.monthLabel);
-            Holder235.ikxj(Holder253.ilav(this.GroupBox8), this.monthCombo);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox8), this.CbbGSTYear);
             Holder235.ikxj(Holder253.ilav(this.GroupBox8), this.saveMonthButton);
             Holder235.ikxj(Holder253.ilav(this.GroupBox8), this.loadButton);
             Holder235.ikxj(Holder253.ilav(this.GroupBox8), this.lstPartyinvoice);
@@ -1078,24 +1078,24 @@ namespace LORDADOR
             Singleton2493.iqdo(this.monthLabel, ConstantAt(1246180));
             ComboLoader.gvhq(this.monthLabel, LookupText(1012463));
             // 
-            // monthCombo
+            // CbbGSTYear
             // 
-            Singleton3033.iqns(this.monthCombo, (System.Windows.Forms.AnchorStyles)ConstantAt(1246184));
-            SingletonHolder15411.hbtl(this.monthCombo, (WebControl.WebCombo.AUTOFORMAT_SETTINGS)ConstantAt(1246188));
-            InstanceHolder3458.jkxj(this.monthCombo, InstanceHolder3794.iwhb());
+            Singleton3033.iqns(this.CbbGSTYear, (System.Windows.Forms.AnchorStyles)ConstantAt(1246184));
+            SingletonHolder15411.hbtl(this.CbbGSTYear, (WebControl.WebCombo.AUTOFORMAT_SETTINGS)ConstantAt(1246188));
+            InstanceHolder3458.jkxj(this.CbbGSTYear, InstanceHolder3794.iwhb());
             SetUpToolTip(monthToolTip, 1246192);
-            SelfInstanceHolder061.jlid(this.monthCombo, monthToolTip);
-            SingletonHolder18910.gsxk(this.monthCombo, (System.Windows.Forms.ComboBoxStyle)ConstantAt(1246224));
-            SingletonHolder2155.jgdd(this.monthCombo, SingletonHolder2868.gize());
-            InstanceHolder3336.jaxv(this.monthCombo, Sentinel2373.hiiz());
-            SharedInstanceHolder1532.geti(this.monthCombo, Sentinel2373.hiiz());
-            SingletonHolder40117.grmr(this.monthCombo, FlagAt(1246228));
-            InstanceHolder0754.iuba(this.monthCombo, InstanceHolder3794.iwhb());
-            SharedHolder216.imvq(this.monthCombo, Sentinel2373.hiiz());
-            Singleton2673.iqgy(this.monthCombo, PointAt(1246232));
-            Holder217.iktz(this.monthCombo, LookupText(1012792));
-            Singleton0293.ionk(this.monthCombo, SizeAt(1246240));
-            Singleton2493.iqdo(this.monthCombo, ConstantAt(1246248));
+            SelfInstanceHolder061.jlid(this.CbbGSTYear, monthToolTip);
+            SingletonHolder18910.gsxk(this.CbbGSTYear, (System.Windows.Forms.ComboBoxStyle)ConstantAt(1246224));
+            SingletonHolder2155.jgdd(this.CbbGSTYear, SingletonHolder2868.gize());
+            InstanceHolder3336.jaxv(this.CbbGSTYear, Sentinel2373.hiiz());
+            SharedInstanceHolder1532.geti(this.CbbGSTYear, Sentinel2373.hiiz());
+            SingletonHolder40117.grmr(this.CbbGSTYear, FlagAt(1246228));
+            InstanceHolder0754.iuba(this.CbbGSTYear, InstanceHolder3794.iwhb());
+            SharedHolder216.imvq(this.CbbGSTYear, Sentinel2373.hiiz());
+            Singleton2673.iqgy(this.CbbGSTYear, PointAt(1246232));
+            Holder217.iktz(this.CbbGSTYear, LookupText(1012792));
+            Singleton0293.ionk(this.CbbGSTYear, SizeAt(1246240));
+            Singleton2493.iqdo(this.CbbGSTYear, ConstantAt(1246248));
             // 
             // saveMonthButton
             // 

@@ -48,7 +48,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label matchedTaxLabel;
         private global::System.Data.DataSet mds_ds;
         internal global::System.Windows.Forms.Button monthButton;
-        internal global::WebControl.WebCombo monthCombo;
         internal global::System.Windows.Forms.Label monthLabel;
         internal global::System.Windows.Forms.Label noticeLabel;
         private global::GSTBLL.GST_2PurchageRegisterMaster_BLL objGST_2PurchageRegisterMaster_BLL;
@@ -66,7 +65,6 @@ namespace LORDADOR
         internal global::System.Windows.Forms.ColumnHeader partyColumn7;
         internal global::System.Windows.Forms.ColumnHeader partyColumn8;
         internal global::System.Windows.Forms.ColumnHeader partyColumn9;
-        internal global::WebControl.WebCombo partyCombo;
         internal global::System.Windows.Forms.Button periodButton;
         internal global::System.Windows.Forms.ColumnHeader reviewColumn10;
         internal global::System.Windows.Forms.ColumnHeader reviewColumn11;
