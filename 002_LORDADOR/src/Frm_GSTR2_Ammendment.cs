@@ -183,6 +183,11 @@ namespace LORDADOR
         private ColumnHeader ColumnHeader90;
         private Label lblmessage2;
 
+        public Frm_GSTR2_Ammendment()
+        {
+            InitializeComponent();
+        }
+
         void ResetState()
         {
             partyid = -1;
