@@ -1,68 +1,23 @@
 using System;
 using System.Windows.Forms;
-using Singletons;
-using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
     public partial class Frm_GSTR2_Ammendment : Form
     {
         #region Control Event
-        partial void HandleListKeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.F9)
-            {
-                if (lvwHeader.SelectedItems.Count > 0)
-                {
-                    // Column index 10 must exist on the selected entry, or SubItems throws;
-                    // entries with empty text there are not reloaded.
-                    if (lvwHeader.SelectedItems[0].SubItems[10].Text.Length > 0)
-                    {
-                        AddSourceRow();
-                        // m_iRow must index an existing item in lvwData when this runs, or the
-                        // indexer throws.
-                        DisplayGSTR2Data(lvwData.Items[m_iRow]);
-                        m_bBuyerFound = false;
-                        m_bSuppFound = false;
-                    }
-                }
-            }
-        }
-
         partial void OnWebListSelectionChanged(object sender, EventArgs e)
         {
-            if (m_wl.SelectedItems.Count > 0)
+            if (lstSearchedPartyPurchase.SelectedItems.Count > 0)
             {
-                ShowItemDetails(m_wl.SelectedItems[0]);
-                btnAdd.Focus();
+                ShowItemDetails(lstSearchedPartyPurchase.SelectedItems[0]);
+                cmdSearchpartyPurchase.Focus();
             }
         }
 
         partial void HandleFormClosing(object sender, FormClosingEventArgs e)
         {
             SaveWindowState();
-        }
-
-        private void SaveWindowState()
-        {
-            // Each helper form is touched only when it is non-null and IsAccessible is true.
-            if (StatusBar.ComputationForm != null)
-            {
-                if (StatusBar.ComputationForm.IsAccessible)
-                {
-                    FlashMessageAlert.StopFlashMessageAlert(StatusBar.ComputationForm, VerticalAlignment.Top, HorizontalAlignment.Center, true);
-                    StatusBar.ComputationForm.ReloadGrid();
-                }
-            }
-
-            if (StatusBar.PartywiseDetailForm != null)
-            {
-                if (StatusBar.PartywiseDetailForm.IsAccessible)
-                {
-                    StatusBar.PartywiseDetailForm.Close();
-                }
-            }
-
         }
 
         #endregion

@@ -31,7 +31,6 @@ namespace LORDADOR
         private global::System.Windows.Forms.ListBox lvwHeader;
         private bool m_bBuyerFound;
         private bool m_bSuppFound;
-        private global::System.Windows.Forms.ListBox m_wl;
         internal global::System.Windows.Forms.ColumnHeader matchedColumn1;
         internal global::System.Windows.Forms.ColumnHeader matchedColumn10;
         internal global::System.Windows.Forms.ColumnHeader matchedColumn11;

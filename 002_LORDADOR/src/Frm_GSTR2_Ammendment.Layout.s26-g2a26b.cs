@@ -9,8 +9,9 @@ namespace LORDADOR
     /// a lambda; while a handler has no body, its button, key or menu does nothing.
     /// - Waiting in Frm_GSTR2_Ammendment.3.Periods.s26-g2a26.cs: the period and month buttons' reloads and the
     ///   summary list's generate menu item.
-    /// - Waiting in Frm_GSTR2_Ammendment.5.cs: the party list's key handler, the party search list's selection and
-    ///   the form's closing.
+    /// - Waiting in Frm_GSTR2_Ammendment.5.Keys.s26-g2a26b.cs: the party list's F9 key handler.
+    /// - In Frm_GSTR2_Ammendment.5.cs (built): the party search list's selection and the form's closing, made partial
+    ///   when the layout was let in; they keep their bodies there.
     /// - Held by no file: the submit, save and export buttons of the two groups and the form's own key handler.
     /// </summary>
     public partial class Frm_GSTR2_Ammendment
@@ -34,5 +35,10 @@ namespace LORDADOR
         partial void OnExportClick(object sender, EventArgs e);
 
         partial void OnFormKeyDown(object sender, KeyEventArgs e);
+
+        /// <summary>
+        /// The closing step that HandleFormClosing (.5) runs; it waits in Frm_GSTR2_Ammendment.5.Keys.s26-g2a26b.cs.
+        /// </summary>
+        partial void SaveWindowState();
     }
 }

@@ -11,8 +11,8 @@ namespace LORDADOR.Tests
 {
     public class G2a26Tests
     {
-        // The GSTR-2 amendment form can't be made: its constructor and SendOption wait with the loads, and its layout
-        // (.6) waits for handlers of the waiting parts. The tests run the built commit step (.4) on an unbuilt form
+        // The GSTR-2 amendment form can't be made: its layout (.6) stops under the ConstantLookup stand-in (it stores
+        // column headers at index 2 of an array of 2), and its SendOption waits with the loads. The tests run the built commit step (.4) on an unbuilt form
         // object with the lists and panels that the step reads. Under the ConstantLookup stand-in every cell index is
         // the same value, so each cell of the comparison row is the source's or the chosen invoice's cell at that index.
         // Mono keeps a list's selection only once the list has a window, so the two lists are shown on a host form.
