@@ -209,7 +209,7 @@ namespace LORDADOR
             this.Inspect = Sentinel193.ixvn();
             this.CmStrip2 = Sentinel211.ixyp(this.components);
             this.CmdviewWebDetail = Sentinel193.ixvn();
-            this.noticeLabel = InstanceHolder15516.hayp();
+            this.lblmessage2 = InstanceHolder15516.hayp();
             Sentinel157.ixpj(this.GroupBox5);
             Sentinel157.ixpj(this.detailGroup);
             Sentinel157.ixpj(this.Panel1);
@@ -293,7 +293,7 @@ namespace LORDADOR
             // 
             // GroupBox5
             // 
-            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.noticeLabel);
+            Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.lblmessage2);
             Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.infoLabel);
             Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.CbbGSTMonth);
             Holder235.ikxj(Holder253.ilav(this.GroupBox5), this.captionLabel4);
@@ -1217,18 +1217,18 @@ namespace LORDADOR
             Singleton1593.ipmm(this.CmdviewWebDetail, LookupText(1013009));
             Singleton1413.ipjc(this.CmdviewWebDetail, new System.EventHandler(this.OnSelectionChanged));
             // 
-            // noticeLabel
+            // lblmessage2
             // 
-            Tag283.gznu(this.noticeLabel, FlagAt(1246544));
-            InstanceHolder00410.grbj(this.noticeLabel, FontAt(52406, 1246548));
-            SharedInstanceHolder1532.geti(this.noticeLabel, SingletonHolder05217.gnws());
-            Holder313.ilxn(this.noticeLabel, (System.Drawing.ContentAlignment)ConstantAt(1246564));
-            Singleton2673.iqgy(this.noticeLabel, PointAt(1246568));
-            Holder217.iktz(this.noticeLabel, LookupText(398897));
-            Singleton0293.ionk(this.noticeLabel, SizeAt(1246576));
-            Singleton2493.iqdo(this.noticeLabel, ConstantAt(1246584));
-            InstanceHolder0109.ggxf(this.noticeLabel, LookupText(71218));
-            MapBuilder.gtww(this.noticeLabel, (System.Drawing.ContentAlignment)ConstantAt(1246588));
+            Tag283.gznu(this.lblmessage2, FlagAt(1246544));
+            InstanceHolder00410.grbj(this.lblmessage2, FontAt(52406, 1246548));
+            SharedInstanceHolder1532.geti(this.lblmessage2, SingletonHolder05217.gnws());
+            Holder313.ilxn(this.lblmessage2, (System.Drawing.ContentAlignment)ConstantAt(1246564));
+            Singleton2673.iqgy(this.lblmessage2, PointAt(1246568));
+            Holder217.iktz(this.lblmessage2, LookupText(398897));
+            Singleton0293.ionk(this.lblmessage2, SizeAt(1246576));
+            Singleton2493.iqdo(this.lblmessage2, ConstantAt(1246584));
+            InstanceHolder0109.ggxf(this.lblmessage2, LookupText(71218));
+            MapBuilder.gtww(this.lblmessage2, (System.Drawing.ContentAlignment)ConstantAt(1246588));
             // 
             // Frm_GSTR2_Ammendment
             // 

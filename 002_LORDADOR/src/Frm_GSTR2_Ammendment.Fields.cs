@@ -48,7 +48,6 @@ namespace LORDADOR
         private global::System.Data.DataSet mds_ds;
         internal global::System.Windows.Forms.Button monthButton;
         internal global::System.Windows.Forms.Label monthLabel;
-        internal global::System.Windows.Forms.Label noticeLabel;
         private global::GSTBLL.GST_2PurchageRegisterMaster_BLL objGST_2PurchageRegisterMaster_BLL;
         internal global::System.Windows.Forms.Label panelTitleLabel;
         internal global::System.Windows.Forms.ColumnHeader partyColumn1;
