@@ -1,0 +1,214 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTBLL.GST_2PurchaseRegisterDump_BLL.UpdateItemWisePurchaseRegister(): every caller hands it the dump BLL
+    /// right after an item line of DataGST_2ItemwisepurchaseRegister is filled or flagged DeleteRow, at the place
+    /// where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) calls UpdateItemWisePurchaseRegister; every
+    /// member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder26212
+    {
+        public static void heph(GSTBLL.GST_2PurchaseRegisterDump_BLL registerDumpBll)
+        {
+            registerDumpBll.UpdateItemWisePurchaseRegister();
+        }
+
+        public static void Invoke(GSTBLL.GST_2PurchaseRegisterDump_BLL registerDumpBll)
+        {
+            registerDumpBll.UpdateItemWisePurchaseRegister();
+        }
+
+        public static void SaveItem(GSTBLL.GST_2PurchaseRegisterDump_BLL registerDumpBll)
+        {
+            registerDumpBll.UpdateItemWisePurchaseRegister();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_2PurchaseRegisterDump_BLL.UpdatePurchaseRegisterMaster(): the callers hand it the dump BLL
+    /// once a document's master (DataGST_2PurchageRegisterMaster) is filled or reset, after its item lines, where
+    /// Frm_ViewPurchaseImpgTrans.8.cs calls UpdatePurchaseRegisterMaster; every member below is that one call under
+    /// the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder16411
+    {
+        public static void hbuf(GSTBLL.GST_2PurchaseRegisterDump_BLL registerDumpBll)
+        {
+            registerDumpBll.UpdatePurchaseRegisterMaster();
+        }
+
+        public static void Invoke(GSTBLL.GST_2PurchaseRegisterDump_BLL registerDumpBll)
+        {
+            registerDumpBll.UpdatePurchaseRegisterMaster();
+        }
+
+        public static void SaveMaster(GSTBLL.GST_2PurchaseRegisterDump_BLL registerDumpBll)
+        {
+            registerDumpBll.UpdatePurchaseRegisterMaster();
+        }
+
+        public static void Commit(GSTBLL.GST_2PurchaseRegisterDump_BLL registerDumpBll)
+        {
+            registerDumpBll.UpdatePurchaseRegisterMaster();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_2PurchaseRegisterDump_BLL.GetPurchaseRegisterMasterCollectionValue(): the callers hand it
+    /// the dump BLL after a dump item line (DataGST_2itemwisepurchaseregisterDump) gets its Rowid and DeleteRow, the
+    /// step that Frm_ViewPurchaseImpgTrans.8.cs writes as GetPurchaseRegisterMasterCollectionValue; every member
+    /// below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder3616
+    {
+        public static void jbab(GSTBLL.GST_2PurchaseRegisterDump_BLL registerDumpBll)
+        {
+            registerDumpBll.GetPurchaseRegisterMasterCollectionValue();
+        }
+
+        public static void Invoke(GSTBLL.GST_2PurchaseRegisterDump_BLL registerDumpBll)
+        {
+            registerDumpBll.GetPurchaseRegisterMasterCollectionValue();
+        }
+
+        public static void SaveDumpItem(GSTBLL.GST_2PurchaseRegisterDump_BLL registerDumpBll)
+        {
+            registerDumpBll.GetPurchaseRegisterMasterCollectionValue();
+        }
+
+        public static void SaveItemDump(GSTBLL.GST_2PurchaseRegisterDump_BLL registerDumpBll)
+        {
+            registerDumpBll.GetPurchaseRegisterMasterCollectionValue();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_2PurchaseRegisterDump_BLL.DeletePurchaseRegisterMaster(): the callers hand it the dump BLL
+    /// once for the document, right after the master's save (SingletonHolder16411) and after the dump master was
+    /// flagged DeleteRow, where Frm_ViewPurchaseImpgTrans.8.cs calls DeletePurchaseRegisterMaster; every member
+    /// below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder1034
+    {
+        public static void iude(GSTBLL.GST_2PurchaseRegisterDump_BLL registerDumpBll)
+        {
+            registerDumpBll.DeletePurchaseRegisterMaster();
+        }
+
+        public static void Invoke(GSTBLL.GST_2PurchaseRegisterDump_BLL registerDumpBll)
+        {
+            registerDumpBll.DeletePurchaseRegisterMaster();
+        }
+
+        public static void SaveDumpMaster(GSTBLL.GST_2PurchaseRegisterDump_BLL registerDumpBll)
+        {
+            registerDumpBll.DeletePurchaseRegisterMaster();
+        }
+
+        public static void SaveMasterDump(GSTBLL.GST_2PurchaseRegisterDump_BLL registerDumpBll)
+        {
+            registerDumpBll.DeletePurchaseRegisterMaster();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_2purchaseregistermaster.TotalInvValue (read): the restore paths test it for 0 with the
+    /// rule types, where Frm_ViewPurchaseImpgTrans.8.cs tests objBLLPurchaseRegisterMaster.TotalInvValue == 0; every
+    /// member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder08011
+    {
+        public static int gwka(GSTEntity.GST_2purchaseregistermaster purchaseregistermaster)
+        {
+            return purchaseregistermaster.TotalInvValue;
+        }
+
+        public static int Invoke(GSTEntity.GST_2purchaseregistermaster purchaseregistermaster)
+        {
+            return purchaseregistermaster.TotalInvValue;
+        }
+
+        public static int Get(GSTEntity.GST_2purchaseregistermaster purchaseregistermaster)
+        {
+            return purchaseregistermaster.TotalInvValue;
+        }
+
+        public static int GetContentTypeDetail(GSTEntity.GST_2purchaseregistermaster purchaseregistermaster)
+        {
+            return purchaseregistermaster.TotalInvValue;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_2purchaseregistermasterDump.Rowid (read): the restore paths put it on the dump master that
+    /// they flag DeleteRow (XmlCursor), as Frm_ViewPurchaseImpgTrans.8.cs sets DataGST_2purchaseregistermasterDump.Rowid
+    /// from the matched dump's Rowid; Frm_GSTR2CompletedMonthlyNew's dump loop reads it where its master loop reads the
+    /// master's key (Sentinel166); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton2685
+    {
+        public static long gdvs(GSTEntity.GST_2purchaseregistermasterDump purchaseregistermasterDump)
+        {
+            return purchaseregistermasterDump.Rowid;
+        }
+
+        public static long Invoke(GSTEntity.GST_2purchaseregistermasterDump purchaseregistermasterDump)
+        {
+            return purchaseregistermasterDump.Rowid;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_2purchaseregistermasterDump.Rowid (write), the key of the dump master that the restore
+    /// paths then flag DeleteRow (Frm_ViewPurchaseImpgTrans.8.cs: DataGST_2purchaseregistermasterDump.Rowid = ...First().Rowid;
+    /// DeleteRow = 1); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class XmlCursor
+    {
+        public static void guwq(GSTEntity.GST_2purchaseregistermasterDump purchaseregistermasterDump, long value)
+        {
+            purchaseregistermasterDump.Rowid = value;
+        }
+
+        public static void Invoke(GSTEntity.GST_2purchaseregistermasterDump purchaseregistermasterDump, long value)
+        {
+            purchaseregistermasterDump.Rowid = value;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_2itemwisepurchaseregisterDump.Rowid (read), handed to InstanceHolder773 for each dump item
+    /// line that is then flagged DeleteRow (Frm_ViewPurchaseImpgTrans.8.cs: DataGST_2itemwisepurchaseregisterDump.Rowid =
+    /// objItemWisePurchaseRegisterDataset.Rowid); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Tag124
+    {
+        public static string gzbk(GSTEntity.GST_2itemwisepurchaseregisterDump itemwisepurchaseregisterDump)
+        {
+            return itemwisepurchaseregisterDump.Rowid;
+        }
+
+        public static string Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump itemwisepurchaseregisterDump)
+        {
+            return itemwisepurchaseregisterDump.Rowid;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_2itemwisepurchaseregisterDump.Rowid (write), the key of the dump item line that is then
+    /// flagged DeleteRow (the step of Frm_ViewPurchaseImpgTrans.8.cs named at Tag124); every member below is that one
+    /// call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder773
+    {
+        public static void gxqs(GSTEntity.GST_2itemwisepurchaseregisterDump itemwisepurchaseregisterDump, string value)
+        {
+            itemwisepurchaseregisterDump.Rowid = value;
+        }
+
+        public static void Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump itemwisepurchaseregisterDump, string value)
+        {
+            itemwisepurchaseregisterDump.Rowid = value;
+        }
+    }
+}
