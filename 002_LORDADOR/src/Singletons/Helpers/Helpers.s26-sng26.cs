@@ -211,4 +211,172 @@ namespace Singletons
             itemwisepurchaseregisterDump.Rowid = value;
         }
     }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_PurchaseIMPG.FYear (read): .9 tests it against ExpectedPartyCode and copies it with SingletonHolder361
+    /// where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) tests objPurchaseBllIMPG.FYear != ExpectedPartyCode and copies FYear; the IMPG saves hand it to
+    /// the register master's MonthId (InstanceHolder05213), as the form keeps the month there; every member below is
+    /// that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder153
+    {
+        public static int Invoke(GSTEntity.GST_PurchaseIMPG purchaseIMPG)
+        {
+            return purchaseIMPG.FYear;
+        }
+
+        public static int Get(GSTEntity.GST_PurchaseIMPG purchaseIMPG)
+        {
+            return purchaseIMPG.FYear;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_PurchaseIMPG.FYear (read), the value .9 puts into Month (SelfInstanceHolder229) on the
+    /// gblHigherVersion path, where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) writes Month = Convert.ToInt32(objPurchaseBllIMPG.FYear); every member
+    /// below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder1742
+    {
+        public static int Invoke(GSTEntity.GST_PurchaseIMPG purchaseIMPG)
+        {
+            return purchaseIMPG.FYear;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_PurchaseIMPG.Month (read): .9 tests it against ExpectedSerialNo and copies it with
+    /// SelfInstanceHolder229 where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) tests objPurchaseBllIMPG.Month != ExpectedSerialNo and copies Month; the
+    /// IMPG saves hand it to the register master's FYear (Token1743); every member below is that one call under the
+    /// name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder103
+    {
+        public static int Invoke(GSTEntity.GST_PurchaseIMPG purchaseIMPG)
+        {
+            return purchaseIMPG.Month;
+        }
+
+        public static int Get(GSTEntity.GST_PurchaseIMPG purchaseIMPG)
+        {
+            return purchaseIMPG.Month;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_PurchaseIMPG.Month (read): .9 shifts it into FYear (SingletonHolder361) when it lies in a
+    /// range, where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) writes FYear = Month - 1 for a Month from 1 to 12; every member below is that one call
+    /// under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder2522
+    {
+        public static int Invoke(GSTEntity.GST_PurchaseIMPG purchaseIMPG)
+        {
+            return purchaseIMPG.Month;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_PurchaseIMPG.FYear (write), beside AddUpdateColumn of its column (the annual import reads
+    /// it from column 207531), where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) sets DataGST_PurchaseIMPG.FYear; every member below is that one call
+    /// under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder361
+    {
+        public static void Invoke(GSTEntity.GST_PurchaseIMPG purchaseIMPG, int value)
+        {
+            purchaseIMPG.FYear = value;
+        }
+
+        public static void Set(GSTEntity.GST_PurchaseIMPG purchaseIMPG, int value)
+        {
+            purchaseIMPG.FYear = value;
+        }
+
+        public static void ibht(GSTEntity.GST_PurchaseIMPG purchaseIMPG, int value)
+        {
+            purchaseIMPG.FYear = value;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_PurchaseIMPG.Month (write), beside AddUpdateColumn of its column (the annual import reads
+    /// it from column 207554), where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) sets DataGST_PurchaseIMPG.Month; every member below is that one call
+    /// under the name a caller uses.
+    /// </summary>
+    public static class SelfInstanceHolder229
+    {
+        public static void Invoke(GSTEntity.GST_PurchaseIMPG purchaseIMPG, int value)
+        {
+            purchaseIMPG.Month = value;
+        }
+
+        public static void Set(GSTEntity.GST_PurchaseIMPG purchaseIMPG, int value)
+        {
+            purchaseIMPG.Month = value;
+        }
+
+        public static void jmlh(GSTEntity.GST_PurchaseIMPG purchaseIMPG, int value)
+        {
+            purchaseIMPG.Month = value;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_PurchaseIMPG.GSTR1Month (write): the month number of today's date, or a constant on the
+    /// path where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) sets GSTR1Month = Convert.ToInt32(dt.Month) or 0; every member below is that one call
+    /// under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder387
+    {
+        public static void Invoke(GSTEntity.GST_PurchaseIMPG purchaseIMPG, int value)
+        {
+            purchaseIMPG.GSTR1Month = value;
+        }
+
+        public static void Set(GSTEntity.GST_PurchaseIMPG purchaseIMPG, int value)
+        {
+            purchaseIMPG.GSTR1Month = value;
+        }
+
+        public static void ibjt(GSTEntity.GST_PurchaseIMPG purchaseIMPG, int value)
+        {
+            purchaseIMPG.GSTR1Month = value;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_PurchaseIMPG_BLL.GetPurchase_IMPG_CollectionValue(), the first of the two calls that follow
+    /// each filled DataGST_PurchaseIMPG, as in Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9); every member below is that one call under the name a
+    /// caller uses.
+    /// </summary>
+    public static class InstanceHolder4036
+    {
+        public static void Invoke(GSTBLL.GST_PurchaseIMPG_BLL purchaseIMPGBll)
+        {
+            purchaseIMPGBll.GetPurchase_IMPG_CollectionValue();
+        }
+
+        public static void Save(GSTBLL.GST_PurchaseIMPG_BLL purchaseIMPGBll)
+        {
+            purchaseIMPGBll.GetPurchase_IMPG_CollectionValue();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_PurchaseIMPG_BLL.InsertGST_PurchaseIMPG(), the second of the two calls that follow each filled
+    /// DataGST_PurchaseIMPG, as in Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder1454
+    {
+        public static void Invoke(GSTBLL.GST_PurchaseIMPG_BLL purchaseIMPGBll)
+        {
+            purchaseIMPGBll.InsertGST_PurchaseIMPG();
+        }
+
+        public static void Apply(GSTBLL.GST_PurchaseIMPG_BLL purchaseIMPGBll)
+        {
+            purchaseIMPGBll.InsertGST_PurchaseIMPG();
+        }
+    }
 }
