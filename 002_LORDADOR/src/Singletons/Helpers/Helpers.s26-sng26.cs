@@ -379,4 +379,75 @@ namespace Singletons
             purchaseIMPGBll.InsertGST_PurchaseIMPG();
         }
     }
+
+    /// <summary>
+    /// Calls System.Collections.Generic.List&lt;GSTEntity.GST_2purchaseregistermaster&gt;.Count (read): the register masters
+    /// matched for a grid row, tested against a constant before First() (Frm_ViewPurchaseImpgTrans.8.cs: List_Purchase_Transaction.Count() &gt; 0);
+    /// every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder47
+    {
+        public static int Invoke(System.Collections.Generic.List<GSTEntity.GST_2purchaseregistermaster> list)
+        {
+            return list.Count;
+        }
+
+        public static int jaaz(System.Collections.Generic.List<GSTEntity.GST_2purchaseregistermaster> list)
+        {
+            return list.Count;
+        }
+    }
+
+    /// <summary>
+    /// Calls System.Collections.Generic.List&lt;GSTEntity.GST_2purchaseregistermasterDump&gt;.Count (read): the dump masters
+    /// matched for a grid row, tested before First() (Frm_ViewPurchaseImpgTrans.8.cs: List_PurchaseRegisterDump.Count() &gt; 0); every member
+    /// below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder432
+    {
+        public static int Invoke(System.Collections.Generic.List<GSTEntity.GST_2purchaseregistermasterDump> list)
+        {
+            return list.Count;
+        }
+
+        public static int hjbv(System.Collections.Generic.List<GSTEntity.GST_2purchaseregistermasterDump> list)
+        {
+            return list.Count;
+        }
+    }
+
+    /// <summary>
+    /// Calls System.Collections.Generic.List&lt;GSTEntity.GST_2itemwisepurchaseregisterDump&gt;.Count (read): the dump item lines
+    /// of a document (Frm_ViewPurchaseImpgTrans.8.cs: List_ItemWisePurchaseRegisterDumpdelete.Count() &gt; 1); every member below is that one
+    /// call under the name a caller uses.
+    /// </summary>
+    public static class SelfHolder355
+    {
+        public static int Invoke(System.Collections.Generic.List<GSTEntity.GST_2itemwisepurchaseregisterDump> list)
+        {
+            return list.Count;
+        }
+
+        public static int ifsp(System.Collections.Generic.List<GSTEntity.GST_2itemwisepurchaseregisterDump> list)
+        {
+            return list.Count;
+        }
+    }
+
+    /// <summary>
+    /// Calls the GSTEntity.GST_2purchaseregistermaster() constructor (the stand-in master when none matches, as kui.grlb and
+    /// Frm_ViewPurchaseImpgTrans.8.cs: new GST_2purchaseregistermaster()); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder38218
+    {
+        public static GSTEntity.GST_2purchaseregistermaster Invoke()
+        {
+            return new GSTEntity.GST_2purchaseregistermaster();
+        }
+
+        public static GSTEntity.GST_2purchaseregistermaster grlb()
+        {
+            return new GSTEntity.GST_2purchaseregistermaster();
+        }
+    }
 }
