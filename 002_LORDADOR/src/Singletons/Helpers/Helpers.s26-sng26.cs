@@ -450,4 +450,60 @@ namespace Singletons
             return new GSTEntity.GST_2purchaseregistermaster();
         }
     }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_2purchaseregistermaster.InvoiceNo (read): the IMPG saves copy it into the rebuilt master's InvoiceNo
+    /// (InstanceHolder40512), and the completed-return and comparison lists into the summary's InvoiceNo (InstanceHolder053) and
+    /// the GSTIN + invoice key; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel202
+    {
+        public static string Get(GSTEntity.GST_2purchaseregistermaster purchaseregistermaster)
+        {
+            return purchaseregistermaster.InvoiceNo;
+        }
+
+        public static string GetUploadPeriodCode(GSTEntity.GST_2purchaseregistermaster purchaseregistermaster)
+        {
+            return purchaseregistermaster.InvoiceNo;
+        }
+
+        public static string Invoke(GSTEntity.GST_2purchaseregistermaster purchaseregistermaster)
+        {
+            return purchaseregistermaster.InvoiceNo;
+        }
+
+        public static string ixwf(GSTEntity.GST_2purchaseregistermaster purchaseregistermaster)
+        {
+            return purchaseregistermaster.InvoiceNo;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_2purchaseregistermaster.InvoiceValue (read): the IMPG saves copy it into the rebuilt master's
+    /// InvoiceValue (Sentinel1282), and the completed-return and comparison lists into the summary's InvoiceValue
+    /// (OnyxLagoonHolder); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton4004
+    {
+        public static decimal Get(GSTEntity.GST_2purchaseregistermaster purchaseregistermaster)
+        {
+            return purchaseregistermaster.InvoiceValue;
+        }
+
+        public static decimal GetReturnYear(GSTEntity.GST_2purchaseregistermaster purchaseregistermaster)
+        {
+            return purchaseregistermaster.InvoiceValue;
+        }
+
+        public static decimal Invoke(GSTEntity.GST_2purchaseregistermaster purchaseregistermaster)
+        {
+            return purchaseregistermaster.InvoiceValue;
+        }
+
+        public static decimal gegc(GSTEntity.GST_2purchaseregistermaster purchaseregistermaster)
+        {
+            return purchaseregistermaster.InvoiceValue;
+        }
+    }
 }
