@@ -1,5 +1,6 @@
 // Split off from Frm_GSTR4ViewSettledInvoices.5.cs unchanged (PopulateSheet and WriteSummaryRow, which .4's
-// LoadSettledInvoices2 calls): they wait for the four sort keys (SettledInvoiceDelegates) and Sentinel3983.
+// LoadSettledInvoices2 calls). The four sort keys (SettledInvoiceDelegates, Frm_GSTR4ViewSettledInvoices.s27-pur27.cs)
+// are the GSTR-2 twin's; Sentinel3983 reads the port code.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,5 +1,6 @@
 // Split off from Frm_ViewSettledInvoices.6.cs unchanged but for "partial" (FillGrid and FillRow, which the load
-// calls): they wait for the summary's sort keys and two summary readers.
+// calls). The summary's sort keys (Pname, ptax, pdealertype, pgstin) and the port code reader Sentinel3983 are
+// joined in PartywisePurchageSummary.s27-pur27.cs and Singletons/Helpers/Sentinel3983.s27-pur27.cs.
 using System;
 using System.Linq;
 using System.Windows.Forms;
