@@ -346,7 +346,7 @@ namespace LORDADOR
             this.searchButton.Size = new Size(ConstantLookup.ConstantLookup2(429504), ConstantLookup.ConstantLookup2(429508));
             this.searchButton.TabIndex = ConstantLookup.ConstantLookup2(429512);
             this.searchButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(429516) != 0;
-            this.searchButton.Click += new System.EventHandler(this.OnSearchClick);
+            this.searchButton.Click += new System.EventHandler((s, e) => this.OnSearchClick(s, e));
             // 
             // selectAllCheckBox
             // 
@@ -368,7 +368,7 @@ namespace LORDADOR
             this.sendButton.Size = new Size(ConstantLookup.ConstantLookup2(429564), ConstantLookup.ConstantLookup2(429568));
             this.sendButton.TabIndex = ConstantLookup.ConstantLookup2(429572);
             this.sendButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(429576) != 0;
-            this.sendButton.Click += new System.EventHandler(this.OnSendButtonClick);
+            this.sendButton.Click += new System.EventHandler((s, e) => this.OnSendButtonClick(s, e));
             // 
             // vendorLabel
             // 
@@ -388,7 +388,7 @@ namespace LORDADOR
             this.addButton.TabIndex = ConstantLookup.ConstantLookup2(429636);
             this.addButton.Text = StringTable.LookupString(580506);
             this.addButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(429640) != 0;
-            this.addButton.Click += new System.EventHandler(this.OnSendMailClick);
+            this.addButton.Click += new System.EventHandler((s, e) => this.OnSendMailClick(s, e));
             // 
             // removeButton
             // 
@@ -400,7 +400,7 @@ namespace LORDADOR
             this.removeButton.Size = new Size(ConstantLookup.ConstantLookup2(429672), ConstantLookup.ConstantLookup2(429676));
             this.removeButton.TabIndex = ConstantLookup.ConstantLookup2(429680);
             this.removeButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(429684) != 0;
-            this.removeButton.Click += new System.EventHandler(this.OnRemoveClick);
+            this.removeButton.Click += new System.EventHandler(this.btnReset_Click);
             // 
             // mailLabel
             // 
@@ -420,7 +420,7 @@ namespace LORDADOR
             this.selectAllButton.Size = new Size(ConstantLookup.ConstantLookup2(429740), ConstantLookup.ConstantLookup2(429744));
             this.selectAllButton.TabIndex = ConstantLookup.ConstantLookup2(429748);
             this.selectAllButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(429752) != 0;
-            this.selectAllButton.Click += new System.EventHandler(this.OnSelectAllClick);
+            this.selectAllButton.Click += new System.EventHandler((s, e) => this.OnSelectAllClick(s, e));
             // 
             // clearAllButton
             // 
@@ -432,7 +432,7 @@ namespace LORDADOR
             this.clearAllButton.Size = new Size(ConstantLookup.ConstantLookup2(429792), ConstantLookup.ConstantLookup2(429796));
             this.clearAllButton.TabIndex = ConstantLookup.ConstantLookup2(429800);
             this.clearAllButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(429804) != 0;
-            this.clearAllButton.Click += new System.EventHandler(this.OnClearAllClick);
+            this.clearAllButton.Click += new System.EventHandler((s, e) => this.OnClearAllClick(s, e));
             // 
             // statusLabel
             // 
@@ -557,21 +557,21 @@ namespace LORDADOR
             this.copyMenuItem.Name = StringTable.LookupString(576328);
             this.copyMenuItem.Size = new Size(ConstantLookup.ConstantLookup2(430192), ConstantLookup.ConstantLookup2(430196));
             this.copyMenuItem.Text = StringTable.LookupString(580525);
-            this.copyMenuItem.Click += new System.EventHandler(this.OnCopyMenuClick);
+            this.copyMenuItem.Click += new System.EventHandler(this.btnDeSelectAll_Click);
             // 
             // selectMenuItem
             // 
             this.selectMenuItem.Name = StringTable.LookupString(580546);
             this.selectMenuItem.Size = new Size(ConstantLookup.ConstantLookup2(430200), ConstantLookup.ConstantLookup2(430204));
             this.selectMenuItem.Text = StringTable.LookupString(580605);
-            this.selectMenuItem.Click += new System.EventHandler(this.OnSelectMenuClick);
+            this.selectMenuItem.Click += new System.EventHandler(this.btnSelectAll_Click);
             // 
             // clearMenuItem
             // 
             this.clearMenuItem.Name = StringTable.LookupString(580632);
             this.clearMenuItem.Size = new Size(ConstantLookup.ConstantLookup2(430208), ConstantLookup.ConstantLookup2(430212));
             this.clearMenuItem.Text = StringTable.LookupString(580685);
-            this.clearMenuItem.Click += new System.EventHandler(this.OnClearMenuClick);
+            this.clearMenuItem.Click += new System.EventHandler(this.btnSelectMatched_Click);
             // 
             // detailGrid
             // 
