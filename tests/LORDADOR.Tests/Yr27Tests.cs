@@ -55,6 +55,49 @@ namespace LORDADOR.Tests
             Assert.Equal(2023, pending[1].Fyear);
         }
 
+        // The same report's stored B2CL summary load LoadB2clRecords (.11): each month up to the cut-off takes the
+        // active stored row of its year and month; a summary that reads "success" or "initiated" is kept with its
+        // stored data and period (MMYYYY), and, when the row's error flag is 0, with the line "Summary not
+        // available", unless its status says "Retry later", which queues the month instead; a month with no row
+        // is queued; any other summary is dropped without a queue.
+        [Fact]
+        public void TheStoredB2clSummariesAreKeptOrQueuedByTheirState()
+        {
+            frm_3bVs1YearlyReport form = (frm_3bVs1YearlyReport)FormatterServices.GetUninitializedObject(typeof(frm_3bVs1YearlyReport));
+            GC.SuppressFinalize(form);
+            DataTable stored = new DataTable("B2CL");
+            foreach (string column in new[] { "isdeleted", "isactive", "fin_year", "action_required", "getsummaryjsonerror" })
+                stored.Columns.Add(column, typeof(int));
+            foreach (string column in new[] { "getsummaryjsondata", "getsummaryjsonresponse", "getsummaryjsonstatus" })
+                stored.Columns.Add(column, typeof(string));
+            stored.Rows.Add(0, 1, 2023, 4, 1, "Success", "{\"gstin\":\"APRIL\"}", "Filed");
+            stored.Rows.Add(1, 1, 2023, 5, 1, "Success", "{\"gstin\":\"DELETED\"}", "Filed");
+            stored.Rows.Add(0, 1, 2023, 5, 0, "INITIATED", "{}", "Retry later");
+            stored.Rows.Add(0, 1, 2023, 6, 0, "SUCCESS", "{\"gstin\":\"JUNE\"}", "Filed");
+            stored.Rows.Add(0, 1, 2023, 8, 1, "failed", "{}", "Filed");
+            DataSet data = new DataSet();
+            data.Tables.Add(stored);
+            List<GSTNResultOfGSTR1Total> results = new List<GSTNResultOfGSTR1Total>();
+            List<PendingJsons> pending = new List<PendingJsons>();
+            Set(form, "sourceData", data);
+            Set(form, "FirstPeriod", 2023);
+            Set(form, "EndPeriod", 2023);
+            Set(form, "SecondaryRecords", new ArrayList { 4, 5, 6, 7, 8, 9 });
+            Set(form, "CutoffValue", "202308");
+            Set(form, "CutoffPeriod", "202308");
+            Set(form, "B2clAmendedResults", results);
+            Set(form, "PendingUploads", pending);
+
+            form.GetType().GetMethod("LoadB2clRecords", Members).Invoke(form, null);
+
+            Assert.Equal(new[] { "042023", "062023" }, results.ConvertAll(r => r.SubCategory).ToArray());
+            Assert.Equal("APRIL", results[0].rGSTR1Total.gstin);
+            Assert.Null(results[0].ErrorList);
+            Assert.Equal("JUNE", results[1].rGSTR1Total.gstin);
+            Assert.Equal(new[] { "Summary not available" }, results[1].ErrorList.ToArray());
+            Assert.Equal(new[] { "052023", "072023" }, pending.ConvertAll(p => p.ReturnPd).ToArray());
+        }
+
         private static void Set(object form, string name, object value)
         {
             form.GetType().GetField(name, Members).SetValue(form, value);

@@ -48,6 +48,6 @@ namespace LORDADOR.selvinex
         [XmlIgnore] public double iamt { get; set; }
         [XmlIgnore] public string sek { get; set; }
         [XmlIgnore] public string monthyearstring { get; set; }
-        [XmlIgnore] public GSTNResultOfGSTR1Total rGSTR1Total { get; set; }
+        [XmlIgnore] public GSTR1Total rGSTR1Total { get; set; }
     }
 }
