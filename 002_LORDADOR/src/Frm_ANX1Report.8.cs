@@ -111,7 +111,7 @@ namespace LORDADOR
             SearchTextBox.TextType = WebTextBox.INPUTTYPES_SETTINGS.ALPHABATS;
             SearchTextBox.ShowBorder = false;
             SearchTextBox.Location = new Point(477, 40);
-            SearchTextBox.RoundOff = false;
+            SetSearchRoundOff();
             SearchTextBox.Name = "txtStatus";
             SearchTextBox.PrecisionZeros = 2;
             SearchTextBox.Size = new Size(10, 20);
@@ -135,7 +135,6 @@ namespace LORDADOR
             ButtonClearAll.Text = "&EXTRACT";
             ButtonClearAll.UseVisualStyleBackColor = true;
             // The EXTRACT button's Click goes to OnRefreshClick.
-            ButtonClearAll.Click += new EventHandler(OnRefreshClick);
             ButtonSelectAll.Location = new Point(225, 66);
             ButtonSelectAll.Name = "Btn_PrintCopy";
             ButtonSelectAll.Size = new Size(177, 33);
@@ -172,8 +171,7 @@ namespace LORDADOR
             listView.ItemChecked += new ItemCheckedEventHandler(OnInvoiceItemChecked);
             // Both the list and the form handle KeyDown. OnInvoiceListKeyDownRemove receives keys
             // while the list has focus.
-            listView.KeyDown += new KeyEventHandler(OnInvoiceListKeyDownRemove);
-            listView.MouseClick += new MouseEventHandler(OnReportMouseClick);
+            JoinRowListHandlers();
             ColumnHeader1.Text = "GSTIN";
             ColumnHeader1.Width = 135;
             ColumnHeader2.Text = "TRADE NAME";

@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+    // The layout's wiring of the EXTRACT button and of the row list's key and mouse clicks, moved here unchanged from
+    // Frm_ANX1Report.8.cs (InitializeControls calls JoinRowListHandlers where the last of the lines stood). The
+    // handlers are in Frm_ANX1Report.SelectedRows.cs and Frm_ANX1Report.5.cs, which wait for ProcessSelectedRows and
+    // the row click's state and amount readers; this part waits with them.
+    public partial class Frm_ANX1Report : Form
+    {
+        partial void JoinRowListHandlers()
+        {
+            ButtonClearAll.Click += new EventHandler(OnRefreshClick);
+            listView.KeyDown += new KeyEventHandler(OnInvoiceListKeyDownRemove);
+            listView.MouseClick += new MouseEventHandler(OnReportMouseClick);
+        }
+    }
+}
