@@ -177,7 +177,6 @@ namespace LORDADOR
             this.ButtonGenerateToken.TabIndex = 36;
             this.ButtonGenerateToken.Text = StringTable.LookupString(1229334);
             this.ButtonGenerateToken.UseVisualStyleBackColor = true;
-            this.ButtonGenerateToken.Click += new System.EventHandler(this.ButtonGenerateToken_Clicked);
             // 
             // ButtonSelectedPremise
             // 
@@ -190,7 +189,7 @@ namespace LORDADOR
             this.ButtonSelectedPremise.TabIndex = 33;
             this.ButtonSelectedPremise.Text = "Ok";
             this.ButtonSelectedPremise.UseVisualStyleBackColor = true;
-            this.ButtonSelectedPremise.Click += new System.EventHandler(this.ButtonSelectedPremise_Clicked);
+            JoinTransferHandlers();
             // 
             // CloseButton
             // 
