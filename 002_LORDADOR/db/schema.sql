@@ -9518,3 +9518,17 @@ CREATE TABLE IF NOT EXISTS gst_certificateb1masterdetails (
     documenttype integer,
     remarks text
 );
+CREATE TABLE IF NOT EXISTS gst_uploaddocuments (
+    taxpaymentid bigserial PRIMARY KEY,
+    assesseeid bigint,
+    premiseid bigint,
+    fyear integer,
+    formtype integer,
+    filename text,
+    documenttype integer,
+    referencenumber text
+);
+CREATE TABLE IF NOT EXISTS gst_uploaddocumentfiles (
+    referencenumber text PRIMARY KEY,
+    content bytea
+);
