@@ -50,13 +50,13 @@ namespace GSTBLL
             }
         }
 
-        /// <summary>Deletes the kept records (marked DeleteRow) and the file kept under the reference; true when all went through.</summary>
+        /// <summary>Deletes the kept records (by their TaxPaymentId) and the file kept under the reference; true when all went through.</summary>
         public bool Delete(string referenceNumber, ref global::WebtelException.WebtelException error)
         {
             try
             {
                 long result = 0;
-                foreach (GSTEntity.GST_UploadDocuments document in pending) result += EntityStore.Save(document);
+                foreach (GSTEntity.GST_UploadDocuments document in pending) result += EntityStore.Delete(document);
                 pending.Clear();
                 DALC.Execute("DELETE FROM gst_uploaddocumentfiles WHERE referencenumber = @p0", DALC.Params(referenceNumber));
                 BLLResult.Succeed(ref error, result);
