@@ -9,5 +9,10 @@ namespace Singletons
         {
             result.retperiod = period;
         }
+
+        public static void SetReturnPeriod(LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdna result, string period)
+        {
+            result.retperiod = period;
+        }
     }
 }

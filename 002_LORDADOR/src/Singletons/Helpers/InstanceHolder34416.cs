@@ -9,5 +9,10 @@ namespace Singletons
         {
             result.retperiod = period;
         }
+
+        public static void SetReturnPeriod(LORDADOR.selvinex.GstnResultGstr2aB2bAmendedList result, string period)
+        {
+            result.retperiod = period;
+        }
     }
 }

@@ -1,7 +1,9 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn.Message (read); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn.Message (GetEntries) and its Error (GetError, GetMessageInfo: their callers set the
+    /// error object's code or read it, as on the other result types); every member below is one of these reads under
+    /// the name a caller uses.
     /// </summary>
     public static class SingletonHolder0116
     {
@@ -10,14 +12,14 @@ namespace Singletons
             return gSTNResultOfListOfGSTR2ACdn.Message;
         }
 
-        public static string GetError(LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn gSTNResultOfListOfGSTR2ACdn)
+        public static LORDADOR.selvinex.ErrorInfo GetError(LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn gSTNResultOfListOfGSTR2ACdn)
         {
-            return gSTNResultOfListOfGSTR2ACdn.Message;
+            return gSTNResultOfListOfGSTR2ACdn.Error;
         }
 
-        public static string GetMessageInfo(LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn gSTNResultOfListOfGSTR2ACdn)
+        public static LORDADOR.selvinex.ErrorInfo GetMessageInfo(LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn gSTNResultOfListOfGSTR2ACdn)
         {
-            return gSTNResultOfListOfGSTR2ACdn.Message;
+            return gSTNResultOfListOfGSTR2ACdn.Error;
         }
     }
 }

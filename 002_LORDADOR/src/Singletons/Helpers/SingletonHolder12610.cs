@@ -1,18 +1,20 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn.Message (write); every member below is that one call under the name a caller uses.
+    /// Writes LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn.Error (its callers hand it a new error object and then set that object's
+    /// code, as SingletonHolder03111 does on the GSTR-1 result); every member below is that one call under the name a
+    /// caller uses.
     /// </summary>
     public static class SingletonHolder12610
     {
-        public static void SetMessageInfo(LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn gSTNResultOfListOfGSTR2ACdn, string newValue)
+        public static void SetMessageInfo(LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn gSTNResultOfListOfGSTR2ACdn, LORDADOR.selvinex.ErrorInfo newValue)
         {
-            gSTNResultOfListOfGSTR2ACdn.Message = newValue;
+            gSTNResultOfListOfGSTR2ACdn.Error = newValue;
         }
 
-        public static void SetTimestamp(LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn gSTNResultOfListOfGSTR2ACdn, string newValue)
+        public static void SetTimestamp(LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn gSTNResultOfListOfGSTR2ACdn, LORDADOR.selvinex.ErrorInfo newValue)
         {
-            gSTNResultOfListOfGSTR2ACdn.Message = newValue;
+            gSTNResultOfListOfGSTR2ACdn.Error = newValue;
         }
     }
 }
