@@ -1,8 +1,7 @@
 // Split off unchanged from part .Designer in session 19 (part ann19c): the two GSTR-2A walks BuildSection8aRows
-// (B2B and credit/debit notes) match the downloads of a month through Gstr2AbContext / Gstr2AcContext, which
-// carry only the form and a month index and are declared by no part (their key rule is not shown), and fetch
-// through MapleEchoHolder / Token0132 and more helpers; the GSTR-1 walk ProcessGstr1Totals stays in .Designer
-// and builds.
+// (B2B and credit/debit notes) match the downloads of a month through Gstr2AbContext / Gstr2AcContext (written in
+// Frm_AnnualReturn.Designer.Contexts.s27-ann27.cs, session 27) and fetch through MapleEchoHolder / Token0132; the
+// GSTR-1 walk ProcessGstr1Totals stays in .Designer. Both parts build.
 using System;
 using System.Collections.Generic;
 using System.Linq;

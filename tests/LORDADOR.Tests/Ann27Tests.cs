@@ -64,5 +64,37 @@ namespace LORDADOR.Tests
             Assert.Equal(new object[] { key, failed, message, code }, new object[] { b2ba.retperiod, b2ba.Status, b2ba.Message, b2ba.Error.error_cd });
             Assert.Equal(new object[] { key, failed, message, code }, new object[] { cdna.retperiod, cdna.Status, cdna.Message, cdna.Error.error_cd });
         }
+
+        // .Designer.Wait's BuildSection8aRows over the GSTR-2A B2B downloads (a pending check of the year's downloads, run
+        // by .62) on the form's object: the month's downloads are those whose retperiod is the key the walk fetches the
+        // month under; when the one the walk reads is in the error state with an unknown code it is taken out of the list,
+        // and with the code the placeholders carry it stays. Under the ConstantLookup stand-in (2 for every id) the walk
+        // visits the third month of ccoe, needs more than two downloads of it and reads the third; the key's year is
+        // retryCount + 2. Fails if the downloads of another period are counted (the third read is then a settled one) or
+        // none is matched, or if the error code is not read from the download's Error.
+        [Fact]
+        public void TheInwardB2bCheckTakesOutTheMonthsFailedDownloadUnlessItCarriesTheKnownCode()
+        {
+            string key = 6.ToString(StringTable.LookupString(73135)) + "2021", otherKey = 6.ToString(StringTable.LookupString(73135)) + "2020";
+            string settled = StringTable.LookupString(65617), failed = StringTable.LookupString(65568);
+            foreach (string code in new[] { "unknown", StringTable.LookupString(71688) })
+            {
+                Frm_AnnualReturn form = (Frm_AnnualReturn)FormatterServices.GetUninitializedObject(typeof(Frm_AnnualReturn));
+                SetField(form, "ccoe", new ArrayList { 4, 5, 6 });
+                SetField(form, "retryCount", 2019);
+                GstnResultGstr2aB2bList failedDownload = new GstnResultGstr2aB2bList { retperiod = key, Status = failed, Error = new ErrorInfo { error_cd = code } };
+                List<GstnResultGstr2aB2bList> records = new List<GstnResultGstr2aB2bList>
+                {
+                    new GstnResultGstr2aB2bList { retperiod = otherKey, Status = settled },
+                    new GstnResultGstr2aB2bList { retperiod = key, Status = settled },
+                    new GstnResultGstr2aB2bList { retperiod = key, Status = settled },
+                    failedDownload,
+                };
+                typeof(Frm_AnnualReturn).GetMethod("BuildSection8aRows", Flags, null, new[] { typeof(List<GstnResultGstr2aB2bList>) }, null).Invoke(form, new object[] { records });
+
+                Assert.Equal(code == "unknown" ? 3 : 4, records.Count);
+                Assert.Equal(code != "unknown", records.Contains(failedDownload));
+            }
+        }
     }
 }

@@ -57,3 +57,43 @@ namespace Singletons
         }
     }
 }
+
+namespace Singletons
+{
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GstnResultGstr2aB2bList.retperiod (the month key whose month a walk slices out, as
+    /// InstanceHolder078 reads it on the note result); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder00417
+    {
+        public static string GetValue(LORDADOR.selvinex.GstnResultGstr2aB2bList result)
+        {
+            return result.retperiod;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GstnResultGstr2aB2bList.FileToken (the large-file token of a download still being
+    /// prepared, whose token and count a pending month is logged with, as Singleton0575 reads it on the note result);
+    /// every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder262
+    {
+        public static LORDADOR.selvinex.TokenResponse GetDetails(LORDADOR.selvinex.GstnResultGstr2aB2bList result)
+        {
+            return result.FileToken;
+        }
+    }
+
+    /// <summary>
+    /// Calls LORDADOR.APIUtility.GSTR2A_GetB2BInvoices (one month's GSTR-2A B2B download, with the arguments
+    /// Token0132 hands the note download); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class MapleEchoHolder
+    {
+        public static LORDADOR.selvinex.GstnResultGstr2aB2bList Fetch(LORDADOR.selvinex.Users userData, string gstin, int month, int finYear, string partyTin, string retPeriod, string txnId, string token, long tokenId, out int res, bool isShowMessage)
+        {
+            return LORDADOR.APIUtility.GSTR2A_GetB2BInvoices(userData, gstin, month, finYear, partyTin, retPeriod, txnId, token, tokenId, out res, isShowMessage);
+        }
+    }
+}

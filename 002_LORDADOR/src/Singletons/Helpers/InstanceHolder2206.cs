@@ -19,5 +19,10 @@ namespace Singletons
         {
             return value.est;
         }
+
+        public static int GetValue(LORDADOR.selvinex.TokenResponse value)
+        {
+            return value.est;
+        }
     }
 }

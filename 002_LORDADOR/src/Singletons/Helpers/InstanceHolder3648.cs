@@ -19,5 +19,10 @@ namespace Singletons
         {
             return value.token;
         }
+
+        public static string GetValue(LORDADOR.selvinex.TokenResponse value)
+        {
+            return value.token;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return value.FileToken;
         }
+
+        public static LORDADOR.selvinex.TokenResponse GetDetails(LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn value)
+        {
+            return value.FileToken;
+        }
     }
 }

@@ -11,5 +11,10 @@ namespace Singletons
         {
             return LORDADOR.APIUtility.GSTR2A_GetCDNInvoices(userData, gstin, month, finYear, partyTin, retPeriod, txnId, token, tokenId, out res, isShowMessage);
         }
+
+        public static LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn Fetch(LORDADOR.selvinex.Users userData, string gstin, int month, int finYear, string partyTin, string retPeriod, string txnId, string token, long tokenId, out int res, bool isShowMessage)
+        {
+            return LORDADOR.APIUtility.GSTR2A_GetCDNInvoices(userData, gstin, month, finYear, partyTin, retPeriod, txnId, token, tokenId, out res, isShowMessage);
+        }
     }
 }
