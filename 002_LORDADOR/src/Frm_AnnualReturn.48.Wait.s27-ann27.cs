@@ -1,6 +1,6 @@
-// Split off from Frm_AnnualReturn.48.cs to wait (session 27), moved unchanged: FetchAnnualReturn saves the taxpayer
-// search's status and the final status through InstanceHolder3056 and SharedHolder188 and reads the search flag's
-// status through InstanceHolder2806.GetStatus, which no file holds. Only .6 (waiting) calls it.
+// Split off from Frm_AnnualReturn.48.cs to wait (session 27), moved unchanged: FetchAnnualReturn sends the year's
+// downloads through InstanceHolder3056 and SharedHolder188 (APIUtility's GSTR-9 batch sends, written in
+// AnnualReturnSends.s27-ann27.cs, which waits with APIUtility .25/.26). Only .6 (waiting) calls it.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -2,6 +2,7 @@
 // into the counter that names the section and hands their periods to one helper with APIUtility's async-send
 // arguments (user, GSTIN, month, year, periods, transaction id, check-login). Each helper is APIUtility's send of
 // that section, the one whose completion counts into the same form's counter.
+// The last two classes are the year's batch sends of .48 (FetchAnnualReturn) and .61 (LoadReturnData).
 namespace Singletons
 {
     /// <summary>
@@ -409,6 +410,39 @@ namespace Singletons
         public static void gaxo(LORDADOR.selvinex.Users userData, string gstin, int month, int year, string periods, string transactionId, bool checkLogin)
         {
             LORDADOR.APIUtility.GSTR9_8A_Async(userData, gstin, month, year, periods, transactionId, checkLogin);
+        }
+    }
+
+    /// <summary>
+    /// Calls LORDADOR.APIUtility.GSTR9_GetGSTR9AutoCalAsync (the year's downloads of the form's months and of its
+    /// separate months, the two period lists that Frm_AnnualReturn.48's FetchAnnualReturn builds from PeriodList and
+    /// the separate period list and hands here, with the user, GSTIN, month, year and transaction id); every member
+    /// below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder3056
+    {
+        public static void SaveSearchStatus(LORDADOR.selvinex.Users userData, string gstin, int month, int year, string periods, string separatePeriods, string transactionId)
+        {
+            LORDADOR.APIUtility.GSTR9_GetGSTR9AutoCalAsync(userData, gstin, month, year, periods, separatePeriods, transactionId);
+        }
+    }
+
+    /// <summary>
+    /// Calls LORDADOR.APIUtility.GSTR9_GetGSTR9AutoCalSepAsync (the separate downloads of the months handed in: it
+    /// resets the separate counters and asks each month's GSTR-1 and GSTR-2A sections; Frm_AnnualReturn.48 hands it
+    /// the separate period list, .61's LoadReturnData the months of ccoe after resetting the six separate GSTR-1
+    /// lists); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder188
+    {
+        public static void SaveFinalStatus(LORDADOR.selvinex.Users userData, string gstin, int month, int year, string periods, string transactionId)
+        {
+            LORDADOR.APIUtility.GSTR9_GetGSTR9AutoCalSepAsync(userData, gstin, month, year, periods, transactionId);
+        }
+
+        public static void FetchExtracts(LORDADOR.selvinex.Users userData, string gstin, int month, int year, string periods, string transactionId)
+        {
+            LORDADOR.APIUtility.GSTR9_GetGSTR9AutoCalSepAsync(userData, gstin, month, year, periods, transactionId);
         }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return taxpayer.TaxpayerType;
         }
+
+        public static string GetStatus(LORDADOR.selvinex.SearchTaxpayer taxpayer)
+        {
+            return taxpayer.TaxpayerType;
+        }
     }
 }
