@@ -5,6 +5,8 @@ namespace LORDADOR
     partial class FrmGSTR2MonthlyComparison
     {
         private global::unvell.ReoGrid.ReoGridControl reoGridControl;
-        private global::unvell.ReoGrid.Worksheet ckcu;
+        // The report sheet: InitializeSheet (.14) sets it and the sheet fill (.15) writes it under this name; the mouse-down
+        // handler, the filters (.16) and the totals read it as worksheet (.2).
+        private global::unvell.ReoGrid.Worksheet ckcu { get { return worksheet; } set { worksheet = value; } }
     }
 }

@@ -55,6 +55,9 @@ namespace LORDADOR
             chargeableRadio = new RadioButton(); ckin = new RadioButton(); ckge = new RadioButton(); ckgy = new RadioButton();
             searchTextBox = new WebControl.WebTextBox();
             reoGridControl1 = new unvell.ReoGrid.ReoGridControl();
+            // The party view's two panels and two buttons (session 27): the sheet's mouse-down (.16) shows them and
+            // the toggle (.14 UpdateControlStates, on ckie's click) switches them back, as the twins' layouts have them.
+            ckir = new TableLayoutPanel(); ckih = new TableLayoutPanel(); ckfa = new Button(); ckie = new Button();
             SuspendLayout();
             Place(headerGroupBox, "headerGroupBox", label1, companyLabel, assesseeLabel, financialYearLabel, periodLabel, monthLabel, InfoLabel, titleLabel3D);
             Place(groupBox1, "groupBox1", allRadioButton, radioButton1, radioButton2, radioButton3, chargeableRadio, radioButton4, radioButton5,
@@ -65,7 +68,8 @@ namespace LORDADOR
             Place(groupBox3, "groupBox3", label2, differenceLabel, label3, label4, label5, label6, label7, label8, label9, label10, label11, label12,
                 label13, label14, label15, mCountLabel, iCountLabel, ckez);
             Place(groupBox4, "groupBox4", panel1, ckik);
-            Place(groupBox5, "groupBox5");
+            Place(groupBox5, "groupBox5", ckir, ckih, ckfa, ckie);
+            ckie.Text = Singletons.StringTable.LookupString(534896);
             contextMenuStrip1.Items.AddRange(new ToolStripItem[] { toolStripMenuItem1, toolStripMenuItem2, toolStripMenuItem3 });
             cket.Items.AddRange(new ToolStripItem[] { ckfe, ckeu, deleteRowItem, filterMenuItem, clearItem, detailMenuItem, ckfi, hideItem,
                 showItem, ledgerMenuItem, ledgerCodeMenuItem, resetItem });
@@ -104,6 +108,7 @@ namespace LORDADOR
             SecondaryGrid.Scroll += OnRightGridScroll;
             searchTextBox.KeyDown += HandleSearchKeyDown;
             ckgy.CheckedChanged += HandleShowAllClick;
+            ckie.Click += UpdateControlStates;
             Controls.Add(gridGroupBox);
             Controls.Add(tableLayoutPanel7);
             foreach (GroupBox box in new[] { groupBox4, groupBox3, groupBox2, groupBox1, headerGroupBox })
