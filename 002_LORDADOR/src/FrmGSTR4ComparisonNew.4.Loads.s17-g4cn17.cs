@@ -22,7 +22,8 @@ namespace LORDADOR
 {
     public partial class FrmGSTR4ComparisonNew : Form
     {
-        // The load and the row-menu steps, split off from .4 to wait (text unchanged); see FrmGSTR4ComparisonNew.s17-g4cn17.cs.
+        // The row menu's party lookup, split off from .4 (text unchanged; see FrmGSTR4ComparisonNew.s17-g4cn17.cs); the menu's
+        // other steps and the load wait in .4.Loads.Wait.s27-cmp27.
         partial void OnUploadClick(object sender, EventArgs e)
         {
             if (mismatchLimit > ConstantLookup.ConstantLookup2(1340936))
@@ -151,91 +152,6 @@ namespace LORDADOR
                 }
             }
             mismatchLimit = ConstantLookup.ConstantLookup2(1341184);
-        }
-
-        partial void OnRefreshClick(object sender, EventArgs e)
-        {
-            if (StatusBar.bbil(toMonth, (double)startInvoiceNumber, (double)endInvoiceNumber, ConstantLookup.ConstantLookup2(1341188),
-                               (long)ConstantLookup.ConstantLookup2(1341192), fromMonth, ConstantLookup.ConstantLookup2(1341196) != 0))
-            {
-                LoadComparison(InstanceHolder3647.jjbx());
-            }
-            mismatchLimit = ConstantLookup.ConstantLookup2(1341200);
-        }
-
-        partial void OnEditClick(object sender, EventArgs e)
-        {
-            if (mismatchLimit > ConstantLookup.ConstantLookup2(1341204))
-            {
-                if (SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(csay), mismatchLimit)), ConstantLookup.ConstantLookup2(1341208)))) > ConstantLookup.ConstantLookup2(1341212))
-                {
-                    string period = InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(csay), mismatchLimit)), StringTable.LookupString(1061559))));
-                    period = GraphFilter.gucm(period,
-                                              SingletonHolder15022.gvwc(period, StringTable.LookupString(83417)) + ConstantLookup.ConstantLookup2(1341216),
-                                              SingletonHolder15022.gvwc(period, StringTable.LookupString(83420)) - SingletonHolder15022.gvwc(period, StringTable.LookupString(83417)) - ConstantLookup.ConstantLookup2(1341220));
-                    if (StatusBar.bbil(toMonth, startInvoiceNumber, endInvoiceNumber, ConstantLookup.ConstantLookup2(1341224),
-                                       SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(csay), mismatchLimit)), ConstantLookup.ConstantLookup2(1341228)))),
-                                       TextNormalizer.jnnx(period), ConstantLookup.ConstantLookup2(1341232) != 0))
-                    {
-                        LoadComparison(InstanceHolder3647.jjbx());
-                    }
-                }
-            }
-            mismatchLimit = ConstantLookup.ConstantLookup2(1341236);
-        }
-
-        partial void OnSaveClick(object sender, EventArgs e)
-        {
-            if (mismatchLimit > ConstantLookup.ConstantLookup2(1341240))
-            {
-                if (SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(csax), mismatchLimit)), ConstantLookup.ConstantLookup2(1341244)))) > ConstantLookup.ConstantLookup2(1341248))
-                {
-                    StatusBar.bbin(startInvoiceNumber, endInvoiceNumber, toMonth, fromMonth,
-                                   SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(csax), mismatchLimit)), ConstantLookup.ConstantLookup2(1341252)))));
-                }
-            }
-        }
-
-        partial void LoadComparison(int mode)
-        {
-            TextNormalizer.ayxq(StringTable.LookupString(1152146), StringTable.LookupString(54827));
-            master4Bll = Sentinel075.gosu();
-            sourceData4 = SingletonHolder3092.ickd(master4Bll, startInvoiceNumber, endInvoiceNumber, toMonth, fromMonth, ref lastError);
-            master4Bll = null;
-            masterBll = InstanceHolder05214.haqm();
-            int purchaseMode;
-            if ((int)SingletonHolder15712.hegt() != ConstantLookup.ConstantLookup2(1341512))
-            {
-                purchaseMode = ConstantLookup.ConstantLookup2(1341516);
-            }
-            else
-            {
-                purchaseMode = ConstantLookup.ConstantLookup2(1341520);
-            }
-            sourceData = SingletonHolder4114.jhin(masterBll, (double)startInvoiceNumber, (double)endInvoiceNumber, toMonth, fromMonth, mode, purchaseMode, ref lastError);
-            masterBll = null;
-            TextNormalizer.ayxq(StringTable.LookupString(1152181), StringTable.LookupString(54827));
-
-            if (sourceData4 != null && sourceData != null)
-            {
-                if (InstanceHolder2738.jkrt(Singleton2974.itkp(sourceData4)) > ConstantLookup.ConstantLookup2(1341524) || InstanceHolder2738.jkrt(Singleton2974.itkp(sourceData)) > ConstantLookup.ConstantLookup2(1341528))
-                {
-                    if (TableLookup.grxb(Singleton2974.itkp(sourceData), StringTable.LookupString(1063595)) != null)
-                    {
-                        InstanceHolder145.iden(TableLookup.grxb(Singleton2974.itkp(sourceData), StringTable.LookupString(207640)), TableLookup.grxb(Singleton2974.itkp(sourceData), StringTable.LookupString(1063595)));
-                    }
-                    if (TableLookup.grxb(Singleton2974.itkp(sourceData), StringTable.LookupString(1063652)) != null)
-                    {
-                        InstanceHolder145.iden(TableLookup.grxb(Singleton2974.itkp(sourceData), StringTable.LookupString(196622)), TableLookup.grxb(Singleton2974.itkp(sourceData), StringTable.LookupString(1063652)));
-                    }
-                    LoadComparisonData();
-                }
-            }
-
-            if (csab && (int)GlobalVariable.Global_PartyMasterType == ConstantLookup.ConstantLookup2(1341532))
-            {
-                SingletonHolder3259.gmxx(collapseButton, ConstantLookup.ConstantLookup2(1341536) != 0);
-            }
         }
     }
 }
