@@ -9,6 +9,14 @@ namespace Singletons
         public static void EnableDisableEwlLabel() { ShowScreen(); }
 
         /// <summary>
+        /// The wait screen's heading and line as the GSTR-2B monthly comparison's party look-up names them: the GSTR-4
+        /// comparison's same look-up sets them with bbik and bbil, with the same strings (539541, 53112).
+        /// </summary>
+        public static void LogHeader(string text) { SetHeading(text); }
+
+        public static void LogLine(string text) { SetLine(text); }
+
+        /// <summary>
         /// Opens a purchase invoice of a comparison row on frm_SinglePurchaseRegister, whose SendOption takes the same
         /// values (InvoiceId, MonthId, FinancialYear, AsseesseID, PremiseID, IsFrom2A2B). The wait screen that the
         /// caller showed goes before the dialog, as the note branch of the same step closes it before its dialog.
