@@ -16,7 +16,7 @@ namespace LORDADOR
 
         // The bodies of OnSaveClick, OnPrintClick and OnHelpClick (wired by part 16) stand in their own parts:
         // frm_Computation.15.ComputationRequest.cs (waits for SummaryReportModel.GetStateMonthList*,
-        // Marker.SubmitRequests), frm_Computation.15.Print.cs (waits for PartywiseSaleReport.ShowReport) and
+        // Marker.SubmitRequests), frm_Computation.15.Print.cs (PartywiseSaleReport.ShowReport) and
         // frm_Computation.15.Help.cs (StatusBar.ShowHelp, the user manual). Until a part builds, its click does nothing.
         partial void OnSaveClickBody(object sender, EventArgs e);
         partial void OnPrintClickBody(object sender, EventArgs e);

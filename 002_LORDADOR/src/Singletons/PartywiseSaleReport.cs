@@ -12,7 +12,7 @@ namespace Singletons
 	/// <summary>
 	/// Sealed, so no subclass can add to or depend on this report's working state.
 	/// </summary>
-	sealed class PartywiseSaleReport : ReportBase
+	sealed partial class PartywiseSaleReport : ReportBase
 	{
 		/// <summary>
 		/// Decimal fields start at 0m, so every running total begins at zero. Unlike the double
