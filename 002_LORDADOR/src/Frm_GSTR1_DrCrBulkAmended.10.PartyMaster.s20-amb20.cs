@@ -1,6 +1,6 @@
-// Split off from Frm_GSTR1_DrCrBulkAmended.10.cs unchanged (session 20): the two party-master builders, which set
-// GST_PartyMaster through InstanceHost398, and IsPostingDelayExceeded, which reads the note through
-// SharedInstanceHolder1452; no file shows the member either helper stands for. Their callers (.6 and .7) wait too.
+// Split off from Frm_GSTR1_DrCrBulkAmended.10.cs unchanged (session 20): the two party-master builders. They set
+// GST_PartyMaster through InstanceHost398 (State_Code, session 27). IsPostingDelayExceeded, which stood here and reads
+// the note through SharedInstanceHolder1452, moved on to Frm_GSTR1_DrCrBulkAmended.7.PostingDelay, its only caller's part.
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -47,20 +47,6 @@ namespace LORDADOR
 			}
 			SingletonHolder01910.hdvv(gST_PartyMaster, SharedInstanceHolder3702.gfky(stateCode));
 			return gST_PartyMaster;
-		}
-
-		/// <summary>
-		/// Compares the note's value from SharedInstanceHolder1452.gess, as an integer, with the
-		/// form field bott. The integer conversion only runs when the value passes the threshold;
-		/// otherwise the fixed fallback result is returned.
-		/// </summary>
-		private bool IsPostingDelayExceeded(cls_CreditDebitNoteRegister f)
-		{
-			if (SingletonHolder1529.gmkm(SharedInstanceHolder1452.gess(f)) > ConstantLookup.jnmq(385452))
-			{
-				return IntConverter.ggbc(SharedInstanceHolder1452.gess(f)) > bott;
-			}
-			return ConstantLookup.ConstantLookup2(385460) != 0;
 		}
 
 		/// <summary>

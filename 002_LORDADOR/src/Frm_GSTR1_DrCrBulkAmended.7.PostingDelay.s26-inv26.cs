@@ -1,7 +1,7 @@
 // Split off from Frm_GSTR1_DrCrBulkAmended.7.cs unchanged (session 26): the posting-delay rule of ExportCreditDebitNotes,
-// which .7 calls where these lines stood. Its filter IsPostingDelayExceeded is in Frm_GSTR1_DrCrBulkAmended.10.PartyMaster,
-// which waits for SharedInstanceHolder1452 (the note member that .3 reads back from the sheet cell 483085); this part
-// waits with it.
+// which .7 calls where these lines stood. Its filter IsPostingDelayExceeded, moved here unchanged from
+// Frm_GSTR1_DrCrBulkAmended.10.PartyMaster (session 27), waits for SharedInstanceHolder1452 (the note member that .3
+// reads back from the sheet cell 483085); this part waits with it.
 namespace LORDADOR
 {
     using System.Collections.Generic;
@@ -30,6 +30,20 @@ namespace LORDADOR
                     this.validatediag.ShowDialog(StringTable.LookupString(524565), StringTable.LookupString(524703), ConstantLookup.ConstantLookup2(380788) != 0, ConstantLookup.ConstantLookup2(380792) != 0);
                 }
             }
+        }
+
+        /// <summary>
+        /// Compares the note's value from SharedInstanceHolder1452.gess, as an integer, with the
+        /// form field bott. The integer conversion only runs when the value passes the threshold;
+        /// otherwise the fixed fallback result is returned.
+        /// </summary>
+        private bool IsPostingDelayExceeded(cls_CreditDebitNoteRegister f)
+        {
+            if (SingletonHolder1529.gmkm(SharedInstanceHolder1452.gess(f)) > ConstantLookup.jnmq(385452))
+            {
+                return IntConverter.ggbc(SharedInstanceHolder1452.gess(f)) > bott;
+            }
+            return ConstantLookup.ConstantLookup2(385460) != 0;
         }
     }
 }
