@@ -122,7 +122,7 @@ namespace LORDADOR
         /// <summary>
         /// Asks first; any answer other than Yes leaves the grid untouched.
         /// </summary>
-        private void ConfirmAndDelete(object sender, EventArgs e)
+        partial void ConfirmAndDelete(object sender, EventArgs e)
         {
             DialogResult Data = MessageBox.Show("Any unsaved data will be lost do you want to proceed with delete ?", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo);
 
@@ -216,7 +216,7 @@ namespace LORDADOR
             this.clickedColumn = -1;
         }
 
-        private void CloseForm(object sender, EventArgs e)
+        partial void CloseForm(object sender, EventArgs e)
         {
             Miscellaneous.ExitCurrentFrmWithClose(this);
         }
@@ -479,7 +479,7 @@ namespace LORDADOR
         /// hasSelection and ProcessSaleRegisters returns true; otherwise the grid is shown for
         /// editing.
         /// </summary>
-        private void OnFormLoad(Object sender, EventArgs e)
+        partial void OnFormLoad(Object sender, EventArgs e)
         {
             this.cfod.Enabled = false;
             Singletons.StatusBar.Show();
@@ -512,7 +512,7 @@ namespace LORDADOR
             Application.DoEvents();
         }
 
-        private void UpdateModeLabels(object sender, EventArgs e)
+        partial void UpdateModeLabels(object sender, EventArgs e)
         {
             if (this.reportMode == 1)
             {

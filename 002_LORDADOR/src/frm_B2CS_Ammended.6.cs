@@ -14,7 +14,7 @@ namespace LORDADOR
 {
     public partial class frm_B2CS_Ammended : Form
     {
-        private void DeleteRowsAndSave(object sender, EventArgs e)
+        partial void DeleteRowsAndSave(object sender, EventArgs e)
         {
             if (MessageBox.Show("Do you want to Save Changes??", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question,
                 MessageBoxDefaultButton.Button1) == DialogResult.Yes)
@@ -82,7 +82,7 @@ namespace LORDADOR
             for (int i = 0; i < sheet.RowCount - 1; i++)
                 sheet.Cells["A" + (i)].Tag = null;
         }
-        private void OnPartyChanged(object sender, EventArgs e)
+        partial void OnPartyChanged(object sender, EventArgs e)
         {
             // Index 0 is the "--Select Files--" placeholder added by LoadPartyList and maps to an
             // empty filter. SelectedIndex -1 leaves fallbackValue unchanged.
@@ -98,7 +98,7 @@ namespace LORDADOR
             // placeholder.
             LoadSaleRegister();
         }
-        private void ExportToExcel(object sender, EventArgs e)
+        partial void ExportToExcel(object sender, EventArgs e)
         {
             MouseOps.SetWaitCursor();
             MouseOps.SetCursorText("Exporting Excel...");
@@ -133,7 +133,7 @@ namespace LORDADOR
             MouseOps.RestoreCursor();
             DialogResult dr_SaveAs = MessageBox.Show("Excel Created", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
-        private void ImportFileClick(object sender, EventArgs e)
+        partial void ImportFileClick(object sender, EventArgs e)
         {
             OpenFileDialog ofd_B2csExcel_Open = new OpenFileDialog();
             ofd_B2csExcel_Open.Title = "<--Select A Excel File-->";
@@ -343,12 +343,12 @@ namespace LORDADOR
                 }
             }
         }
-        private void CellEditEnded(object sender, EventArgs e)
+        partial void CellEditEnded(object sender, EventArgs e)
         {
             bool Boolean_Savingtoexcel;
             Boolean_Savingtoexcel = CommonCSGST.Boolean_SavingToTable(sheet, unvell.ReoGrid.EndEditReason.NormalFinish);
         }
-        private void ExportTemplateClick(object sender, EventArgs e)
+        partial void ExportTemplateClick(object sender, EventArgs e)
         {
             SaveFileDialog sfd_Template = new SaveFileDialog();
             sfd_Template.Title = "Select Template Path";

@@ -93,7 +93,7 @@ namespace LORDADOR
             this.exportButton.Text = StringTable.avly(526765);
             this.exportButton.TextAlign = (ContentAlignment)ConstantLookup.avls(962140);
             this.exportButton.UseVisualStyleBackColor = ConstantLookup.avls(962144) != 0;
-            this.exportButton.Click += new EventHandler(this.ImportFileClick);
+            this.exportButton.Click += (sender, e) => this.ImportFileClick(sender, e);
             // 
             // closeButton
             // 
@@ -110,7 +110,7 @@ namespace LORDADOR
             this.closeButton.Text = StringTable.avly(398806);
             this.closeButton.TextAlign = (ContentAlignment)ConstantLookup.avls(962196);
             this.closeButton.UseVisualStyleBackColor = ConstantLookup.avls(962200) != 0;
-            this.closeButton.Click += new EventHandler(this.ExportTemplateClick);
+            this.closeButton.Click += (sender, e) => this.ExportTemplateClick(sender, e);
             // 
             // printButton
             // 
@@ -125,7 +125,7 @@ namespace LORDADOR
             this.printButton.Text = StringTable.avly(1009210);
             this.printButton.TextAlign = (ContentAlignment)ConstantLookup.avls(962244);
             this.printButton.UseVisualStyleBackColor = ConstantLookup.avls(962248) != 0;
-            this.printButton.Click += new EventHandler(this.ExportToExcel);
+            this.printButton.Click += (sender, e) => this.ExportToExcel(sender, e);
             // 
             // messageLabel
             // 
@@ -153,7 +153,7 @@ namespace LORDADOR
             this.loadButton.Text = StringTable.avly(281658);
             this.loadButton.TextAlign = (ContentAlignment)ConstantLookup.avls(962340);
             this.loadButton.UseVisualStyleBackColor = ConstantLookup.avls(962344) != 0;
-            this.loadButton.Click += new EventHandler(this.OnFormLoad);
+            this.loadButton.Click += (sender, e) => this.OnFormLoad(sender, e);
             // 
             // fileButton
             // 
@@ -168,7 +168,7 @@ namespace LORDADOR
             this.fileButton.Text = StringTable.avly(351741);
             this.fileButton.TextAlign = (ContentAlignment)ConstantLookup.avls(962388);
             this.fileButton.UseVisualStyleBackColor = ConstantLookup.avls(962392) != 0;
-            this.fileButton.Click += new EventHandler(this.CloseForm);
+            this.fileButton.Click += (sender, e) => this.CloseForm(sender, e);
             // 
             // deleteMenuItem
             // 
@@ -176,7 +176,7 @@ namespace LORDADOR
             this.deleteMenuItem.Name = StringTable.avly(397934);
             this.deleteMenuItem.Size = new Size(ConstantLookup.avls(962396), ConstantLookup.avls(962400));
             this.deleteMenuItem.Text = StringTable.avly(297371);
-            this.deleteMenuItem.Click += new EventHandler(this.ConfirmAndDelete);
+            this.deleteMenuItem.Click += (sender, e) => this.ConfirmAndDelete(sender, e);
             // 
             // titleLabel
             // 
@@ -307,7 +307,7 @@ namespace LORDADOR
             this.reoGridControl.Size = new Size(ConstantLookup.avls(962784), ConstantLookup.avls(962788));
             this.reoGridControl.TabIndex = ConstantLookup.avls(962792);
             this.reoGridControl.Text = StringTable.avly(294479);
-            SingletonHolder08717.jejm(this.reoGridControl, new EventHandler(this.CellEditEnded));
+            SingletonHolder08717.jejm(this.reoGridControl, (sender, e) => this.CellEditEnded(sender, e));
             // 
             // sheetControl
             // 
@@ -413,7 +413,7 @@ namespace LORDADOR
             this.exportMenuItem.Name = StringTable.avly(393133);
             this.exportMenuItem.Size = new Size(ConstantLookup.avls(963092), ConstantLookup.avls(963096));
             this.exportMenuItem.Text = StringTable.avly(393186);
-            this.exportMenuItem.Click += new EventHandler(this.DeleteRowsAndSave);
+            this.exportMenuItem.Click += (sender, e) => this.DeleteRowsAndSave(sender, e);
             // 
             // optionsGroupBox
             // 
@@ -443,7 +443,7 @@ namespace LORDADOR
             this.categoryBox.Name = StringTable.avly(429405);
             this.categoryBox.Size = new Size(ConstantLookup.avls(963144), ConstantLookup.avls(963148));
             this.categoryBox.TabIndex = ConstantLookup.avls(963152);
-            Marker0433.gkuo(this.categoryBox, new EventHandler(this.OnPartyChanged));
+            Marker0433.gkuo(this.categoryBox, (sender, e) => this.OnPartyChanged(sender, e));
             // 
             // PartyLabel
             // 
@@ -494,7 +494,7 @@ namespace LORDADOR
             this.Text = StringTable.avly(1009338);
             this.WindowState = (FormWindowState)ConstantLookup.avls(963296);
             this.FormClosing += new FormClosingEventHandler(this.HandleFormClosing);
-            Holder127.ikct(this, new EventHandler(this.UpdateModeLabels));
+            Holder127.ikct(this, (sender, e) => this.UpdateModeLabels(sender, e));
             this.buttonPanel.ResumeLayout(ConstantLookup.avls(963300) != 0);
             this.buttonPanel.PerformLayout();
             this.mainSplitContainer.Panel1.ResumeLayout(ConstantLookup.avls(963304) != 0);
