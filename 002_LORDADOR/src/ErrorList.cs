@@ -76,6 +76,7 @@ namespace LORDADOR
         public int MaxRow { get => RowCount; set => RowCount = value; }
         public int SheetRowCount { get => RowCount; set => RowCount = value; }
         public int DisplayRowCount { get => RowCount; set => RowCount = value; }
+        public int LineCount { get => RowCount; set => RowCount = value; }
         public void SetRowCount(int rowCount) => RowCount = rowCount;
         public void ReadyToShow(int rowCount) => RowCount = rowCount;
         public void SetTotalRows(int rowCount) => RowCount = rowCount;

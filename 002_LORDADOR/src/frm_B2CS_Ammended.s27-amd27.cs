@@ -1,9 +1,10 @@
-// The layout's handlers of frm_B2CS_Ammended whose parts wait (session 27). The layout and constructor
-// (frm_B2CS_Ammended.7.cs) wire ten handlers that stand in frm_B2CS_Ammended.3.cs (OnFormLoad, CloseForm,
-// ConfirmAndDelete, UpdateModeLabels) and frm_B2CS_Ammended.6.cs (ImportFileClick, ExportTemplateClick, ExportToExcel,
-// CellEditEnded, DeleteRowsAndSave, OnPartyChanged), both still waiting. As for frm_GSTR1Sale_AmmendBulk's layout
-// (session 21), each is a partial method declared here and hooked through a lambda, so that while its part waits the
-// event does nothing; the headers in .3 and .6 became `partial void` and nothing else in them changed.
+// The layout's handlers of frm_B2CS_Ammended whose parts waited (session 27). The layout and constructor
+// (frm_B2CS_Ammended.7.cs) wire ten handlers of frm_B2CS_Ammended.3.cs (OnFormLoad, CloseForm, ConfirmAndDelete,
+// UpdateModeLabels) and frm_B2CS_Ammended.6.cs (ImportFileClick, ExportTemplateClick, ExportToExcel, CellEditEnded,
+// DeleteRowsAndSave, OnPartyChanged). As for frm_GSTR1Sale_AmmendBulk's layout (session 21), each is a partial method
+// declared here and hooked through a lambda, so that while its part waits the event does nothing; only their headers
+// became `partial void`. ConfirmAndDelete builds (.3); OnFormLoad, CloseForm and UpdateModeLabels wait in
+// frm_B2CS_Ammended.3.Load.s27-amd27.cs, the six others in .6.
 using System;
 using System.Windows.Forms;
 
