@@ -3,8 +3,8 @@
 // UpdateModeLabels) and frm_B2CS_Ammended.6.cs (ImportFileClick, ExportTemplateClick, ExportToExcel, CellEditEnded,
 // DeleteRowsAndSave, OnPartyChanged). As for frm_GSTR1Sale_AmmendBulk's layout (session 21), each is a partial method
 // declared here and hooked through a lambda, so that while its part waits the event does nothing; only their headers
-// became `partial void`. ConfirmAndDelete builds (.3); OnFormLoad, CloseForm and UpdateModeLabels wait in
-// frm_B2CS_Ammended.3.Load.s27-amd27.cs, the six others in .6.
+// became `partial void`. ConfirmAndDelete (.3), OnPartyChanged and ExportTemplateClick (.6) build; OnFormLoad, CloseForm
+// and UpdateModeLabels wait in frm_B2CS_Ammended.3.Load.s27-amd27.cs, the four others in frm_B2CS_Ammended.6.Import.s27-amd27.cs.
 using System;
 using System.Windows.Forms;
 
