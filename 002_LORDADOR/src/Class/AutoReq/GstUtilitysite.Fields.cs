@@ -6,7 +6,7 @@ namespace LORDADOR.Class.AutoReq
     {
         private string acvv;
         internal string batchState;
-        private string dkag;
+        private int dkag;
         internal global::System.Collections.Generic.Dictionary<string, string> errors;
     }
 }
