@@ -422,12 +422,12 @@ namespace LORDADOR
             public Frm_GSTR2AAnnual Owner;
         }
 
-        private sealed class GroupFilter
+        private sealed partial class GroupFilter
         {
             public string Text;
         }
 
-        private sealed class ReconcileScope
+        private sealed partial class ReconcileScope
         {
             public GSTR2AReconcile Reconcile;
         }

@@ -60,5 +60,13 @@ namespace Singletons
         {
             return d1 < d2;
         }
+
+        /// <summary>The LessThan operator under the name frm_GSTR2AAnnual.8 uses: a supplier row's tax sum against
+        /// its non-GST, advance and reverse-charge sum, the second of the two comparisons (InstanceHolder10113.IsMatch,
+        /// the GreaterThan operator, is the first).</summary>
+        public static bool IsMatch(decimal d1, decimal d2)
+        {
+            return d1 < d2;
+        }
     }
 }
