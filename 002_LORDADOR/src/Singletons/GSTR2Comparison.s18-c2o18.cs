@@ -24,5 +24,13 @@ namespace Singletons
         {
             return bll.FillPurchagePurchagRegisterDateset(assesseeId, premiseId, fYear, monthId, billType, option, ref error);
         }
+
+        /// <summary>The same read for FrmGSTR4ComparisonNew's load, which hands the ids as doubles and keeps its result in a DordaviaException.</summary>
+        public static System.Data.DataSet jhin(GSTBLL.GST_PurchageRegisterMaster_BLL bll, double assesseeId, double premiseId, int fYear, int monthId, int billType, int option, ref global::DordaviaException.DordaviaException error)
+        {
+            if (error == null) error = new global::DordaviaException.DordaviaException();
+            global::WebtelException.WebtelException status = error;
+            return bll.FillPurchagePurchagRegisterDateset((long)assesseeId, (long)premiseId, fYear, monthId, billType, option, ref status);
+        }
     }
 }
