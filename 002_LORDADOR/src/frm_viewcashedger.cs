@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using MyGSTAPIUtility;
-using Newtonsoft.Json;
 
 namespace LORDADOR
 {
@@ -52,71 +51,7 @@ namespace LORDADOR
 
         internal void SearchButton_Click(object sender, EventArgs e)
         {
-            DateTime tmpid = System.DateTime.Now;
-
-            TimeSpan tsnd = endDatePicker.Value - startDatePicker.Value;
-            // The comparison includes the time of day. With the Load defaults (today at midnight
-            // to now), the range passes.
-            if (tsnd.TotalDays <= 0)
-            {
-                DialogResult dr = MessageBox.Show("Invalid Date....");
-
-                return;
-            }
-            string tmpDateFrom_ = startDatePicker.Value.ToString("dd/MM/yyyy");
-            string tmpDateTo_ = endDatePicker.Value.ToString("dd/MM/yyyy");
-            Generatechalan gnew = new Generatechalan();
-            LORDADOR.frmcaptcha f = new frmcaptcha(gnew, null);
-
-            DialogResult dr1 = f.ShowDialog();
-
-            // The portal is contacted only when f.strcaptcha converts to 5.
-            if (MyGSTAPIUtility.Validate.ToInt32(f.strcaptcha) == 5)
-            {
-                string strresult = "";
-
-
-                if (gnew.callhttppost_maincaptcha_check(CommonFunc.prefixphy, MyGSTAPIUtility.Validate.GetContext(), f.strcaptcha, out strresult))
-                {
-
-
-
-                    // These calls form a chain: each one takes the previous strresult and the
-                    // cookies set during the captcha check. They must stay in this order.
-                    strresult = gnew.calienter_call("common/handleminimum.php", CommonFunc.prefixphy, gnew.cookies, "application/x-www-form-urlencoded", "", "Host: gathuat.gst.gov.in", "", strresult, new string[5] { "command", "processfun", "command", "processfun1", "itemreturn1_ledgerid" });
-
-                    strresult = gnew.calienter_call("common/handleminimum.php", "command=common&processfun=From&processfun1=from=" + tmpDateFrom_ + "&to=" + tmpDateTo_, CommonFunc.prefixphy, true, "command", gnew.cookies, "application/x-www-form-urlencoded; charset=UTF-8", "Host: gathuat.gst.gov.in", "", strresult, new string[4] { "command", "processfun", "processfun1", "itemreturn1_ledgerid" });
-                    cashledger random = JsonConvert.DeserializeObject<cashledger>(strresult);
-                    // If strvalidation is empty rather than null, no message is shown and the list
-                    // is left unchanged.
-                    if (random.strvalidation != null)
-                    {
-                        if (!MyGSTAPIUtility.Validate.EqualString(random.strvalidation, ""))
-                        {
-                            DialogResult dr = MessageBox.Show(random.strvalidation);
-                            return;
-                        }
-                    }
-                    else
-                    {
-                        this.CashLedger = random;
-                        capturedata(CashLedger);
-                        return;
-                    }
-                }
-
-                else
-                {
-
-                    DialogResult dr = MessageBox.Show("Please Try Again...");
-                    return;
-
-                }
-            }
-            else
-            {
-                DialogResult dr2 = MessageBox.Show("Captcha is Incorrect, Please Enter the right Captcha");
-            }
+            SearchButton_ClickBody(sender, e);
         }
 
         private void capturedata(cashledger cshlgr)
@@ -188,8 +123,7 @@ namespace LORDADOR
         }
         private void buttoncss(object sender, EventArgs e)
         {
-            form1._.createButtonCSS();
-            form1._.endButtonCSS();
+            buttoncssBody(sender, e);
         }
         private void Mybtn_Closeclick(object sender, EventArgs e)
         {
