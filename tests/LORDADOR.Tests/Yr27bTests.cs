@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -17,47 +16,40 @@ namespace LORDADOR.Tests
         // listed one row an entry, in the order of the reply: its number, date, period, description and amounts,
         // the last entry (the closing line) in bold, under a title with the period. A period of seven digits is
         // shown as the month it holds. The search's portal calls wait, so the reply is handed to the step directly.
-        // The form runs on its own thread, since its load sets the thread's culture.
+        // The load sets the thread's culture, which the test puts back.
         [Fact]
         public void TheFetchedCashLedgerIsListedOneRowAnEntryWithTheClosingLineInBold()
         {
             cashledger ledger = new cashledger { trans = new List<TaxRecord>() };
             ledger.trans.Add(new TaxRecord { rn = "R1", trdt = "05/06/2023", pd = "1052023", desc = "Deposit", tramt = "1200.50", uiamt = "700", closebal = "1200.5" });
             ledger.trans.Add(new TaxRecord { rn = "R2", trdt = "30/06/2023", pd = "-", desc = "Closing balance", closebal = "1200.5" });
-            string[][] rows = null;
-            bool[] bold = null;
-            string title = null;
-            Exception failure = null;
-            Thread thread = new Thread(() =>
+            string[][] rows;
+            bool[] bold;
+            string title;
+            System.Globalization.CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            try
             {
-                try
+                using (frm_viewcashedger form = new frm_viewcashedger())
                 {
-                    using (frm_viewcashedger form = new frm_viewcashedger())
+                    typeof(frm_viewcashedger).GetMethod("frm_viewcashedger_Load", Members).Invoke(form, new object[] { form, EventArgs.Empty });
+                    typeof(frm_viewcashedger).GetMethod("capturedata", Members).Invoke(form, new object[] { ledger });
+                    ListView list = (ListView)typeof(frm_viewcashedger).GetField("listView1", Members).GetValue(form);
+                    rows = new string[list.Items.Count][];
+                    bold = new bool[list.Items.Count];
+                    for (int i = 0; i < list.Items.Count; i++)
                     {
-                        typeof(frm_viewcashedger).GetMethod("frm_viewcashedger_Load", Members).Invoke(form, new object[] { form, EventArgs.Empty });
-                        typeof(frm_viewcashedger).GetMethod("capturedata", Members).Invoke(form, new object[] { ledger });
-                        ListView list = (ListView)typeof(frm_viewcashedger).GetField("listView1", Members).GetValue(form);
-                        rows = new string[list.Items.Count][];
-                        bold = new bool[list.Items.Count];
-                        for (int i = 0; i < list.Items.Count; i++)
-                        {
-                            rows[i] = new string[list.Items[i].SubItems.Count];
-                            for (int j = 0; j < rows[i].Length; j++)
-                                rows[i][j] = list.Items[i].SubItems[j].Text;
-                            bold[i] = list.Items[i].Font.Bold;
-                        }
-                        title = ((Label)typeof(frm_viewcashedger).GetField("label12", Members).GetValue(form)).Text;
+                        rows[i] = new string[list.Items[i].SubItems.Count];
+                        for (int j = 0; j < rows[i].Length; j++)
+                            rows[i][j] = list.Items[i].SubItems[j].Text;
+                        bold[i] = list.Items[i].Font.Bold;
                     }
+                    title = ((Label)typeof(frm_viewcashedger).GetField("label12", Members).GetValue(form)).Text;
                 }
-                catch (Exception e)
-                {
-                    failure = e;
-                }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
-            Assert.Null(failure);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
 
             Assert.Equal(2, rows.Length);
             Assert.Equal(new[] { "R1", "05/06/2023", "01-May-2023 10", "Deposit", "1200.5", "0", "0", "700", "0", "0", "0", "0", "0", "0", "1200.5" }, rows[0]);
