@@ -35,7 +35,10 @@ namespace LORDADOR
         private global::System.Collections.Generic.List<global::GSTEntity.GST2_DbCrPurchaseDetails> objEditData;
         private global::WebControl.WebTextBox orderNoBox;
         private global::WebControl.WebLabel partyNoCaptionLabel;
-        private int periodYear;
+        // The calendar year of the return month, which the constructor and SendOption keep in returnYear
+        // (the financial year, shifted by a looked-up offset for the months below a looked-up id), and that
+        // ValidateNote reads under this name.
+        private int periodYear { get { return returnYear; } }
         internal bool printOptions;
         private global::WebControl.WebTextBox profitBox;
         private global::System.Windows.Forms.ContextMenuStrip reasonContextMenu;
