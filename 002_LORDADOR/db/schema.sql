@@ -9518,6 +9518,19 @@ CREATE TABLE IF NOT EXISTS gst_certificateb1masterdetails (
     documenttype integer,
     remarks text
 );
+CREATE TABLE IF NOT EXISTS gst_certificateb2 (
+    gst_certificateb2id bigserial PRIMARY KEY,
+    root_entity_id bigint,
+    entity_id bigint,
+    mastername text,
+    user_id text,
+    user_ip text,
+    fk_folio_unique_id text,
+    master_value_4 text,
+    master_value_5 text,
+    master_value_6 text,
+    master_value_7 text
+);
 CREATE TABLE IF NOT EXISTS gst_uploaddocuments (
     taxpaymentid bigserial PRIMARY KEY,
     assesseeid bigint,

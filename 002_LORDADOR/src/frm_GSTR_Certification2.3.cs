@@ -259,26 +259,5 @@ namespace LORDADOR
                 VBSample = StringTable.LookupString(65571);
             return VBSample;
         }
-        private string LookupValueByKey(string a)
-        {
-            try
-            {
-                if (GlobalVariable.GSTCertificate != null)
-                {
-                    if (a != "")
-                    {
-                        DataRow[] Row = GlobalVariable.GSTCertificate.Select("GSTIN ='" + a + "'");
-                        if (Row.Length > 0)
-                        {
-                            return Convert.ToString(Row[0]["AuthCode"]);
-                        }
-                    }
-                }
-            }
-            catch (Exception)
-            {
-            }
-            return "";
-        }
     }
 }
