@@ -207,7 +207,7 @@ namespace LORDADOR
             }
         }
 
-        private void ProcessReturnSubmission()
+        partial void ProcessReturnSubmission()
         {
             DataSet gds = null;
             // A false result is the normal path. A true result means the saved data names GSTINs
