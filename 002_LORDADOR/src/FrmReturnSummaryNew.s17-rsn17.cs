@@ -4,7 +4,7 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The buttons that InitializeComponent (part .11) hooks to handlers of the waiting parts .4 and .7: each
+    /// The buttons that InitializeComponent (part .11) hooks to handlers of the waiting parts .4.Generate.s28-open28 and .7: each
     /// handler calls its body, a partial void in that part, so the button does nothing until the part builds.
     /// OnCloseClick is moved here unchanged from part .4. The loads of parts .2 and .3 that FillSummaryList calls are
     /// partial voids in the same way.
