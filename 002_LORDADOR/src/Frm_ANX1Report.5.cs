@@ -91,14 +91,14 @@ namespace LORDADOR
 				{
 				}
 
-				private void OnReportMouseClick(object sender, MouseEventArgs e)
+				partial void OnReportMouseClick(object sender, MouseEventArgs e)
 				{
 						// Runs on every mouse click, including a click that only toggles a
 						// checkbox.
 						this.ProcessSelectedRows();
 				}
 
-				private void ProcessSelectedRows()
+				partial void ProcessSelectedRows()
 				{
 						try
 						{
