@@ -522,23 +522,6 @@ namespace LORDADOR
 			SharedInstanceHolder227.AddToTaskBar(tallyConfiguration, SingletonHolder36011.Combine(SingletonHolder05919.GetApplicationPath(), StringTable.LookupString(86952)), StringTable.LookupString(233088), StringTable.LookupString(233119), StringTable.LookupString(96400));
 			DialogResult dialogResult = SelfHolder140.ShowDialog(tallyConfiguration);
 		}
-		/// <summary>
-		/// Needs both a selected year and a company. Failing either one shows the same message and
-		/// then opens the module screen.
-		/// </summary>
-		private void ShowPartyListClick(object sender, EventArgs e)
-		{
-			if (SharedInstanceHolder258.GetFinancialYearId() > ConstantLookup.ConstantLookup2(117336))
-			{
-				if (SharedInstanceHolder276.GetCompanyId() > ConstantLookup.ConstantLookup2(117340))
-				{
-					bool opened = StatusBar.OpenPartyList(SharedInstanceHolder276.GetCompanyId(), SharedInstanceHolder258.GetFinancialYearId(), SharedInstanceHolder294.GetFinancialYearStart(), Sentinel4173.CurrentSessionKey(), Singleton2336.GetUserId(), SingletonHolder15712.GetPackage());
-					return;
-				}
-			}
-			DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(229267), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(117344), (MessageBoxIcon)ConstantLookup.ConstantLookup2(117348));
-			StatusBar.OpenModule(ConstantLookup.ConstantLookup2(117352));
-		}
 		private void ExportSummaryClick(object sender, EventArgs e)
 		{
 			if (this.isBusy)

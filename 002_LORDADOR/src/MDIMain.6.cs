@@ -38,23 +38,6 @@ namespace LORDADOR
             StatusBar.activate_GetCDNURWithHoldingCalFigure(SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType());
         }
 
-        private void ShowReportWithLog(object a, EventArgs b)
-        {
-            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(117944))
-            {
-                GST_R2R2A_Report_Qry gst_R2R2A_Report_Qry = InstanceHolder29411.Create();
-                SingletonHolder2568.R2A_GetConsolidatedREportR2(gst_R2R2A_Report_Qry, ConstantLookup.ConstantLookup2(117948));
-                InstanceHolder20310.FormText(gst_R2R2A_Report_Qry, StringTable.LookupString(235287));
-                // This variant hands the query form to activate_ConsolidatedReportR2_2018 rather
-                // than activate_ReturnAutoPopulation.
-                StatusBar.activate_ConsolidatedReportR2_2018(gst_R2R2A_Report_Qry, SharedInstanceHolder294.GetCalMonth(), SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), Marker3943.GetCalType());
-            }
-            else
-            {
-                StatusBar.activateCommonForm();
-            }
-        }
-
         private void ProcessBatch(object a, EventArgs b)
         {
             StatusBar.Get_GSTR2A_ReturnAutoPopulation(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(117952));
@@ -227,42 +210,6 @@ namespace LORDADOR
             }
         }
 
-
-        private void SubmitEwayBill(object a, EventArgs b)
-        {
-            // The gates here are the same as in GenerateEwayBill1. The accepted path calls
-            // GenerateEwayResponse directly instead of opening a form.
-            bool flag = ConstantLookup.ConstantLookup2(118100) != 0;
-            if (SharedInstanceHolder258.GetRegistrationType() > ConstantLookup.ConstantLookup2(118104))
-            {
-                if (SharedInstanceHolder3522.GstCookieExists())
-                {
-                    if (Marker3943.GetCalType() == 0)
-                    {
-                        DateTime toDateTime = Singleton1606.DateTimeSystem();
-                        toDateTime = Marker0553.RoundToNearestFifteen(ref toDateTime);
-                        DuneRidgeHolder.WB_CaptureCalType(SelfInstanceHolder146.aRndmChars(ref toDateTime));
-                    }
-                }
-                if ((Marker3943.GetCalType() < ConstantLookup.ConstantLookup2(118108) || Marker3943.GetCalType() > ConstantLookup.ConstantLookup2(118112)) && SharedInstanceHolder294.GetCalMonth() == ConstantLookup.ConstantLookup2(118116))
-                {
-                    DialogResult dr = SingletonHolder0436.ShowMessage(StringTable.LookupString(231550), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(118120), (MessageBoxIcon)ConstantLookup.ConstantLookup2(118124));
-                    flag = ConstantLookup.ConstantLookup2(118128) != 0;
-                }
-                else
-                {
-                    StatusBar.GenerateEwayResponse(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), (long)ConstantLookup.ConstantLookup2(118132));
-                }
-            }
-            else
-            {
-                StatusBar.activateCommonForm();
-            }
-            if (flag)
-            {
-                this.CloseOpenWindowsClick(null, null);
-            }
-        }
 
         private void CreateEwayConsolidated(object a, EventArgs b)
         {
