@@ -99,7 +99,7 @@ namespace LORDADOR.Tests
         // sheet layout stops at the ConstantLookup stand-in before it keeps the query (as Mdi12Tests
         // says), so what it stored before that step is checked.
         [Fact]
-        public void ConsolidatedR2ReportShowsTheHandlersQueryInTheMainWindow()
+        public void ConsolidatedR2ReportOpensInTheMainWindowForTheOpenPeriod()
         {
             FieldInfo slot = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetField("Gstr2AReport2Form");
             slot.SetValue(null, null);
