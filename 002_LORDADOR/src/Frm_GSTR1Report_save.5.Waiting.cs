@@ -13,51 +13,13 @@ using Singletons;
 using LORDADOR.selvinex;
 using StatusBar = Singletons.StatusBar;
 
-// Three branches of OpenForm (Frm_GSTR1Report_save.5.cs), moved here unchanged as partial methods so
+// Two branches of OpenForm (Frm_GSTR1Report_save.5.cs), moved here unchanged as partial methods so
 // that the rest of OpenForm (the sections' review dialogs) builds; each waits for what its comment names.
+// The third, the B2CL review, builds in Frm_GSTR1Report_save.5.B2cl.s28-inv28.cs.
 namespace LORDADOR
 {
     public partial class Frm_GSTR1Report_save : Form
     {
-        // The B2CL review of the listed counterparties: their key is cut from each entry and compared, through
-        // _Val.Conversion_int, with the invoice group's Pid, which no class holds (the twin Frm_GSTR1Report.5
-        // compares the first two characters with state_cd).
-        partial void OpenB2clInvoices(ArrayList ctinnolist, string strtitle, ref bool isinvoking)
-                    {
-                        if (Totals.B2cl == null)
-                        {
-                            CommonMethod.ntfStatus(this, StringTable.LookupString(100586));
-                        }
-
-                        // Unlike B2B, B2CL shows nothing when the filter list is null or empty.
-                        if (Totals.B2cl != null && ctinnolist != null && ctinnolist.Count > 0)
-                        {
-                            List<GSTR1B2CLInvoicedata> lst = Totals.B2cl.ToList();
-                            List<GSTR1B2CLInvoicedata> lstresult = new List<GSTR1B2CLInvoicedata>();
-
-                            foreach (string pid in ctinnolist)
-                            {
-                                // Substring throws when pid is shorter than the looked-up start
-                                // plus length. The cut text is converted with _Val.Conversion_int
-                                // and compared with Pid.
-                                string key = pid.Substring(ConstantLookup.ConstantLookup2(369380), ConstantLookup.ConstantLookup2(369384));
-                                foreach (GSTR1B2CLInvoicedata data in lst.Where(p => p.Pid == _Val.Conversion_int(key)))
-                                {
-                                    lstresult.Add(data);
-                                }
-                            }
-
-                            if (lstresult != null && lstresult.Count > 0)
-                            {
-                                frm_InvoiceDetails_savedata dialog = new frm_InvoiceDetails_savedata(strtitle, Totals);
-                                dialog.ModeInvoice = StringTable.LookupString(100586);
-                                dialog.lstB2clInvoices = lstresult;
-                                DialogResult result = dialog.ShowDialog();
-                                isinvoking = dialog.IsAnyUpdate;
-                            }
-                        }
-                    }
-
         // The export invoices saved straight into the sale register: GetInvoiceParty (a party tuple looked up
         // in borx) is held by no file, the register's VoucherType is a number where this step writes text, and
         // the group's invoices are read as an array (Length) where the entity holds a list.
