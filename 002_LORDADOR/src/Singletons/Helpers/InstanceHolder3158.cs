@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls WebGSTUtil.ClsMain.CDId (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder3158
+    public static partial class InstanceHolder3158
     {
         public static string jkuz(WebGSTUtil.ClsMain main)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls WebGSTUtil.ClsMain.RegId (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Marker3453
+    public static partial class Marker3453
     {
         public static string glsa(WebGSTUtil.ClsMain main)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls WebGSTUtil.ClsMain.IsActivate_2018 (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Sentinel005
+    public static partial class Sentinel005
     {
         public static bool gona(WebGSTUtil.ClsMain main)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls the GSTBLL.GSTApplicatationClass() constructor; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Sentinel3412
+    public static partial class Sentinel3412
     {
         public static GSTBLL.GSTApplicatationClass gpnx()
         {

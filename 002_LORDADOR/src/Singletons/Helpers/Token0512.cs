@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls WebGSTUtil.ClsMain.IsActivate_2017 (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Token0512
+    public static partial class Token0512
     {
         public static bool gpxx(WebGSTUtil.ClsMain main)
         {
