@@ -141,14 +141,6 @@ namespace Singletons
         }
     }
 
-    public static partial class SingletonHolder04915
-    {
-        public static long GetId(GSTEntity.GST_AdvanceTaxImpDetails d)
-        {
-            return d.AdvanceTaxDetailId;
-        }
-    }
-
     public static partial class SharedInstanceHolder0372
     {
         public static bool Save(GSTBLL.GST_AdvanceTaxImp_BLL bll, ref WebtelException.WebtelException error)
@@ -281,6 +273,130 @@ namespace Singletons
         public static string GetFileVersion(System.Diagnostics.FileVersionInfo info)
         {
             return info.FileVersion;
+        }
+    }
+
+    // The ANX-1 JSON's supplies to special economic zones without payment and exports with payment (cls_ANX1Json.5):
+    // the report's two lists, a zone document's type and items, and an export's type, refund flag, item list and its
+    // items' taxable value, rate and IGST (the item classes hold exactly these amounts, in the order the callers
+    // read them from the summary row: taxable value, IGST rate, IGST value).
+    public static class SingletonHolder3101
+    {
+        public static System.Collections.Generic.List<LORDADOR.SezWithoutPaymentSupplier> Create()
+        {
+            return new System.Collections.Generic.List<LORDADOR.SezWithoutPaymentSupplier>();
+        }
+    }
+
+    public static class Sentinel2954
+    {
+        public static System.Collections.Generic.List<LORDADOR.SezWithoutPaymentSupplier> Read(LORDADOR.ANX1_Total aNX1_Total)
+        {
+            return aNX1_Total.SezWithoutPayment;
+        }
+    }
+
+    public static class Sentinel0133
+    {
+        public static void Assign(LORDADOR.ANX1_Sezwop_Doc aNX1_Sezwop_Doc, string newValue)
+        {
+            aNX1_Sezwop_Doc.doctyp = newValue;
+        }
+    }
+
+    public static class Token2413
+    {
+        public static System.Collections.Generic.List<LORDADOR.ANX1_Sezwop_Item> Read(LORDADOR.ANX1_Sezwop_Doc aNX1_Sezwop_Doc)
+        {
+            return aNX1_Sezwop_Doc.items;
+        }
+    }
+
+    public static class InstanceHolder0188
+    {
+        public static void Assign(LORDADOR.ANX1_Sezwop_Item aNX1_Sezwop_Item, double newValue)
+        {
+            aNX1_Sezwop_Item.Rate = newValue;
+        }
+    }
+
+    public static class Token029
+    {
+        public static void Add(System.Collections.Generic.List<LORDADOR.ANX1_Sezwop_Item> list, LORDADOR.ANX1_Sezwop_Item item)
+        {
+            list.Add(item);
+        }
+    }
+
+    public static class Marker2482
+    {
+        public static System.Collections.Generic.List<LORDADOR.Annex1ExportWithPayment> Create()
+        {
+            return new System.Collections.Generic.List<LORDADOR.Annex1ExportWithPayment>();
+        }
+    }
+
+    public static class Marker0402
+    {
+        public static void Assign(LORDADOR.ANX1_Total aNX1_Total, System.Collections.Generic.List<LORDADOR.Annex1ExportWithPayment> newValue)
+        {
+            aNX1_Total.ExportWithPayment = newValue;
+        }
+    }
+
+    public static class Marker041
+    {
+        public static void Assign(LORDADOR.Annex1ExportWithPayment annex1ExportWithPayment, string newValue)
+        {
+            annex1ExportWithPayment.doctyp = newValue;
+        }
+    }
+
+    public static class Token251
+    {
+        public static void Assign(LORDADOR.Annex1ExportWithPayment annex1ExportWithPayment, string newValue)
+        {
+            annex1ExportWithPayment.rfndelg = newValue;
+        }
+    }
+
+    public static class SingletonHolder2396
+    {
+        public static System.Collections.Generic.List<LORDADOR.ANX1_Expwp_Item> Create()
+        {
+            return new System.Collections.Generic.List<LORDADOR.ANX1_Expwp_Item>();
+        }
+    }
+
+    public static class InstanceHolder2412
+    {
+        public static void Assign(LORDADOR.ANX1_Expwp_Item aNX1_Expwp_Item, double newValue)
+        {
+            aNX1_Expwp_Item.txval = newValue;
+        }
+    }
+
+    public static class SingletonHolder33614
+    {
+        public static void Assign(LORDADOR.ANX1_Expwp_Item aNX1_Expwp_Item, double newValue)
+        {
+            aNX1_Expwp_Item.rate = newValue;
+        }
+    }
+
+    public static class SingletonHolder12815
+    {
+        public static void Assign(LORDADOR.ANX1_Expwp_Item aNX1_Expwp_Item, double newValue)
+        {
+            aNX1_Expwp_Item.igst = newValue;
+        }
+    }
+
+    public static class Holder3602
+    {
+        public static void Add(System.Collections.Generic.List<LORDADOR.ANX1_Expwp_Item> list, LORDADOR.ANX1_Expwp_Item item)
+        {
+            list.Add(item);
         }
     }
 }

@@ -60,7 +60,7 @@ namespace Singletons
     public static class Token022 { public static decimal ReadValue(GSTEntity.GST_AdvanceTaxImpDetails d) { return d.CessRate; } }
     public static class HolderEighty { public static decimal ReadValue(GSTEntity.GST_AdvanceTaxImpDetails d) { return d.CessAmount; } }
     public static class SingletonHolder2086 { public static decimal ReadValue(GSTEntity.GST_AdvanceTaxImpDetails d) { return d.GrossValue; } }
-    public static partial class SingletonHolder04915 { public static long ReadValue(GSTEntity.GST_AdvanceTaxImpDetails d) { return d.AdvanceTaxDetailId; } }
+    public static class SingletonHolder04915 { public static long ReadValue(GSTEntity.GST_AdvanceTaxImpDetails d) { return d.AdvanceTaxDetailId; } }
 }
 
 namespace Singletons
