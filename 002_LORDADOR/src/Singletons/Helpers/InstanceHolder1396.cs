@@ -9,5 +9,10 @@ namespace Singletons
         {
             return cls_CreditDebitNoteRegister.OrgNoteDate;
         }
+
+        public static string Get(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister)
+        {
+            return cls_CreditDebitNoteRegister.OrgNoteDate;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return System.Convert.ToInt64(value);
         }
+
+        public static long Invoke(object value)
+        {
+            return System.Convert.ToInt64(value);
+        }
     }
 }

@@ -14,5 +14,10 @@ namespace Singletons
         {
             return entity.NoteType;
         }
+
+        public static string Get(LORDADOR.cls_CreditDebitNoteRegister entity)
+        {
+            return entity.NoteType;
+        }
     }
 }

@@ -16,5 +16,10 @@ namespace Singletons
         {
             return partywisePurchageSummary.InvoiceNo;
         }
+
+        public static string Get(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
+        {
+            return partywisePurchageSummary.InvoiceNo;
+        }
     }
 }

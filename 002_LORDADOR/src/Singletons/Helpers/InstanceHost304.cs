@@ -9,5 +9,10 @@ namespace Singletons
         {
             return list.Count;
         }
+
+        public static int Invoke(System.Collections.Generic.List<GSTEntity.GST2_DbCrPurchaseDetails> list)
+        {
+            return list.Count;
+        }
     }
 }

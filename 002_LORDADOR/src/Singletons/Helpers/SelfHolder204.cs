@@ -24,5 +24,10 @@ namespace Singletons
         {
             return new System.Collections.Generic.List<LORDADOR.ExportToExcel>();
         }
+
+        public static System.Collections.Generic.List<LORDADOR.ExportToExcel> Create()
+        {
+            return new System.Collections.Generic.List<LORDADOR.ExportToExcel>();
+        }
     }
 }

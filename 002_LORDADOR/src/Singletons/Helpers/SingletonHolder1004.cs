@@ -11,5 +11,15 @@ namespace Singletons
         {
             item.SupplyType = newValue;
         }
+
+        public static void Apply(GSTEntity.GST_2itemwisepurchaseregister item, int newValue)
+        {
+            item.SupplyType = newValue;
+        }
+
+        public static void Set(GSTEntity.GST_2itemwisepurchaseregister item, int newValue)
+        {
+            item.SupplyType = newValue;
+        }
     }
 }

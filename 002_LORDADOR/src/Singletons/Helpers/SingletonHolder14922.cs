@@ -10,5 +10,10 @@ namespace Singletons
         {
             return exporter.Message;
         }
+
+        public static string GetValue(LORDADOR.ExportToExcel exporter)
+        {
+            return exporter.Message;
+        }
     }
 }

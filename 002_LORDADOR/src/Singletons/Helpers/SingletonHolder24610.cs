@@ -19,5 +19,10 @@ namespace Singletons
         {
             bll.StoreStatusUpdates();
         }
+
+        public static void Reset(GSTBLL.GST_2PurchageRegisterMaster_BLL bll)
+        {
+            bll.StoreStatusUpdates();
+        }
     }
 }

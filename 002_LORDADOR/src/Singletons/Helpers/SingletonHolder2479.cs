@@ -24,5 +24,10 @@ namespace Singletons
         {
             return entity.OrgNoteNo;
         }
+
+        public static string Get(LORDADOR.cls_CreditDebitNoteRegister entity)
+        {
+            return entity.OrgNoteNo;
+        }
     }
 }

@@ -14,5 +14,10 @@ namespace Singletons
         {
             return error.Error;
         }
+
+        public static string GetValue(LORDADOR.cls_Error error)
+        {
+            return error.Error;
+        }
     }
 }
