@@ -93,3 +93,143 @@ namespace Singletons
         public static decimal ieuj(LORDADOR.cls_CrDbPurchaseRegister register) { return Get(register); }
     }
 }
+
+namespace Singletons
+{
+    /// <summary>
+    /// Reads LORDADOR.PartywisePurchageSummary.IsPartyRegistered. The purchase register's vendor saves
+    /// (frm_DetailsSuppliesPurchasesReceived.PartySave and its ANX-1 twin's VendorSave) hand it through
+    /// SharedInstanceHolder3702 to the vendor master's Token0912, at the place where the note register's and the
+    /// advance tax form's vendor saves hand their record's IsPartyRegistered (SingletonHolder39318,
+    /// SingletonHolder2068); the ANX-1 summary row writes the registered text when it matches.
+    /// </summary>
+    public static class InstanceHolder25715
+    {
+        public static int gzza(LORDADOR.PartywisePurchageSummary summary)
+        {
+            return summary.IsPartyRegistered;
+        }
+    }
+
+    /// <summary>
+    /// Calls the System.Collections.Generic.List&lt;LORDADOR.cls_Error&gt;() constructor: the GSTR-4 note form's
+    /// check (.8) collects its errors in it.
+    /// </summary>
+    public static class InstanceHost028
+    {
+        public static System.Collections.Generic.List<LORDADOR.cls_Error> CreateErrorList()
+        {
+            return new System.Collections.Generic.List<LORDADOR.cls_Error>();
+        }
+    }
+
+    /// <summary>
+    /// Calls the System.Collections.Generic.List&lt;Task&lt;int&gt;&gt;() constructor: the yearly SEZ import
+    /// collects its save tasks in it.
+    /// </summary>
+    public static class InstanceHolder0143
+    {
+        public static System.Collections.Generic.List<System.Threading.Tasks.Task<int>> ipvw()
+        {
+            return new System.Collections.Generic.List<System.Threading.Tasks.Task<int>>();
+        }
+    }
+
+    /// <summary>
+    /// Calls the System.Collections.Generic.List&lt;long&gt;() constructor: the ids that a row group has taken
+    /// (the import-of-goods matches, the 2B comparison's processed ids, the bulk amendment's original ids);
+    /// every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder27812
+    {
+        public static System.Collections.Generic.List<long> gwzi()
+        {
+            return new System.Collections.Generic.List<long>();
+        }
+
+        public static System.Collections.Generic.List<long> Create()
+        {
+            return new System.Collections.Generic.List<long>();
+        }
+
+        public static System.Collections.Generic.List<long> CreateIdList()
+        {
+            return new System.Collections.Generic.List<long>();
+        }
+
+        public static System.Collections.Generic.List<long> Invoke()
+        {
+            return new System.Collections.Generic.List<long>();
+        }
+    }
+
+    /// <summary>
+    /// Calls the System.Collections.Generic.List&lt;DataGridViewRow&gt;() constructor: the grid rows that a
+    /// match pass collects; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder1169
+    {
+        public static System.Collections.Generic.List<System.Windows.Forms.DataGridViewRow> Create()
+        {
+            return new System.Collections.Generic.List<System.Windows.Forms.DataGridViewRow>();
+        }
+
+        public static System.Collections.Generic.List<System.Windows.Forms.DataGridViewRow> CreateRowList()
+        {
+            return new System.Collections.Generic.List<System.Windows.Forms.DataGridViewRow>();
+        }
+
+        public static System.Collections.Generic.List<System.Windows.Forms.DataGridViewRow> Invoke()
+        {
+            return new System.Collections.Generic.List<System.Windows.Forms.DataGridViewRow>();
+        }
+    }
+
+    /// <summary>
+    /// Calls the System.Collections.Generic.List&lt;LORDADOR.RegisterSummary&gt;() constructor: the unregistered
+    /// dealer form's summary rows (registerSummaries).
+    /// </summary>
+    public static class Sentinel3253
+    {
+        public static System.Collections.Generic.List<LORDADOR.RegisterSummary> hiqj()
+        {
+            return new System.Collections.Generic.List<LORDADOR.RegisterSummary>();
+        }
+    }
+
+    /// <summary>
+    /// Calls List&lt;LORDADOR.RegisterSummary&gt;.Add: the unregistered dealer form adds each filled summary row
+    /// to registerSummaries.
+    /// </summary>
+    public static class InstanceHolder31016
+    {
+        public static void hadk(System.Collections.Generic.List<LORDADOR.RegisterSummary> list, LORDADOR.RegisterSummary item)
+        {
+            list.Add(item);
+        }
+    }
+
+    /// <summary>
+    /// Calls List&lt;GSTEntity.GST_2DbCrPurchaseRegister_Dump&gt;.Count: the GSTR-2 settled note view checks that
+    /// a row's dump matches are there before it takes the first.
+    /// </summary>
+    public static class InstanceHolder21015
+    {
+        public static int Invoke(System.Collections.Generic.List<GSTEntity.GST_2DbCrPurchaseRegister_Dump> list)
+        {
+            return list.Count;
+        }
+    }
+
+    /// <summary>
+    /// Calls LORDADOR.ErrorList.ClearErrors, as TidyGlacier.Clear does: the purchase register and its ANX-1 twin
+    /// empty the error list before they write the report file.
+    /// </summary>
+    public static class Singleton3864
+    {
+        public static void Clear(LORDADOR.ErrorList errorList)
+        {
+            errorList.ClearErrors();
+        }
+    }
+}
