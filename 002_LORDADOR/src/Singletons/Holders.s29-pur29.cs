@@ -233,3 +233,103 @@ namespace Singletons
         }
     }
 }
+
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.GST_2purchaseregistermasterDump.Assesseeid (write), the assessee id of a dump master row:
+    /// FrmGSTR2ComparisonNew.10 names it SetAssesseeId and passes assesseeId, the import-of-goods saves pass the
+    /// form's assessee (totalRecordCount, set from _AssesseeId), FrmGSTR2Comparison.6 passes fromDate, which holds
+    /// GlobalVariable.Global_AsseesseID; as SingletonHolder26410 does for the master row. Every member below is that
+    /// one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder02611
+    {
+        public static void SetAssesseeId(GSTEntity.GST_2purchaseregistermasterDump dump, long value)
+        {
+            dump.Assesseeid = value;
+        }
+
+        public static void Set(GSTEntity.GST_2purchaseregistermasterDump dump, long value)
+        {
+            dump.Assesseeid = value;
+        }
+
+        public static void Invoke(GSTEntity.GST_2purchaseregistermasterDump dump, long value)
+        {
+            dump.Assesseeid = value;
+        }
+
+        public static void gwfw(GSTEntity.GST_2purchaseregistermasterDump dump, long value)
+        {
+            dump.Assesseeid = value;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_2itemwisepurchaseregisterDump.Assesseeid (write), the assessee id of a dump item row,
+    /// with the same callers and values as InstanceHolder02611 (and as InstanceHolder2946 for the item row). Every
+    /// member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHost196
+    {
+        public static void SetAssesseeId(GSTEntity.GST_2itemwisepurchaseregisterDump item, long value)
+        {
+            item.Assesseeid = value;
+        }
+
+        public static void Set(GSTEntity.GST_2itemwisepurchaseregisterDump item, long value)
+        {
+            item.Assesseeid = value;
+        }
+
+        public static void Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump item, long value)
+        {
+            item.Assesseeid = value;
+        }
+
+        public static void gbbw(GSTEntity.GST_2itemwisepurchaseregisterDump item, long value)
+        {
+            item.Assesseeid = value;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_2purchaseregistermaster.GetEntityType(): FrmGSTR2ComparisonNew.10 names it GetEntityType
+    /// and hands it to InstanceHolder11612.SetEntityType; every member below is that one call under the name a
+    /// caller uses.
+    /// </summary>
+    public static class InstanceHolder11111
+    {
+        public static long GetEntityType(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.GetEntityType();
+        }
+
+        public static long Get(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.GetEntityType();
+        }
+
+        public static long Invoke(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.GetEntityType();
+        }
+    }
+}
+
+namespace Singletons
+{
+    /// <summary>
+    /// Reads Item6 of the eligible-ITC form's tax detail record (InvoiceTaxDetail&lt;decimal x5, string, short&gt;),
+    /// its one text value, which DelegateCache.ToItemAmounts (.21.Items) takes from the party key: frm_eligibleitc.14
+    /// names it GetParty, keeps one row per value and writes it in the party column.
+    /// </summary>
+    public static class InstanceHolder335
+    {
+        public static string GetParty(InvoiceTaxDetail<decimal, decimal, decimal, decimal, decimal, string, short> detail)
+        {
+            return detail.Item6;
+        }
+    }
+}
