@@ -64,7 +64,7 @@ namespace Singletons
     /// Reads LORDADOR.selvinex.GstnResultGstr2aB2bList.retperiod (the month key whose month a walk slices out, as
     /// InstanceHolder078 reads it on the note result); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder00417
+    public static partial class SingletonHolder00417
     {
         public static string GetValue(LORDADOR.selvinex.GstnResultGstr2aB2bList result)
         {

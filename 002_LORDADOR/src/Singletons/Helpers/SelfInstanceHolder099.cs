@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.GSTR1_CDNRANt.ntty (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.GSTR1_CDNRANt.val (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SelfInstanceHolder099
     {
-        public static string jlld(LORDADOR.selvinex.GSTR1_CDNRANt gSTR1_CDNRANt)
+        public static double jlld(LORDADOR.selvinex.GSTR1_CDNRANt gSTR1_CDNRANt)
         {
-            return gSTR1_CDNRANt.ntty;
+            return gSTR1_CDNRANt.val;
         }
     }
 }

@@ -4,7 +4,7 @@ namespace Singletons
     /// Calls Singletons.ExportRecord.MonthId (write), the month that Frm_AnnualReturn's rate-wise summaries cut from the
     /// result's period; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Sentinel261
+    public static partial class Sentinel261
     {
         internal static void iyfv(Singletons.ExportRecord exportRecord, int newValue)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR2AB2bInv.idt (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Singleton0523
+    public static partial class Singleton0523
     {
         public static string Get(LORDADOR.selvinex.GSTR2AB2bInv record)
         {
