@@ -636,7 +636,7 @@ namespace LORDADOR
         public static string requestFailureMessage = string.Empty;
         public static string setForm_Height = string.Empty;
         public static string setForm_Width = string.Empty;
-        public static string showAPI = string.Empty;
+        public static bool showAPI;
         public static string showlFinancialMonthOnly = string.Empty;
         public static int stateinmachinecode;
         public static string strConnectionString = string.Empty;

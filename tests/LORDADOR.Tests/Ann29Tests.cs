@@ -59,5 +59,40 @@ namespace LORDADOR.Tests
             Assert.NotSame(before, after);
             Assert.Equal(new object[] { Singletons.StringTable.LookupString(930469) }, after.ToArray());
         }
+
+        // The annual return form's key handler (HandleKeyPress, which its layout hooks; the body is part .57) collects
+        // the typed characters: when they spell the current year the first button takes the API switch
+        // (GlobalVariable.showAPI) and the characters are kept; when they spell the previous year the second button
+        // takes it and the characters are cleared.
+        [Fact]
+        public void TypingTheYearSetsTheButtonsFromTheApiSwitch()
+        {
+            Frm_AnnualReturn form = (Frm_AnnualReturn)FormatterServices.GetUninitializedObject(typeof(Frm_AnnualReturn));
+            Button first = new Button { Enabled = false }, second = new Button { Enabled = false };
+            typeof(Frm_AnnualReturn).GetField("logoutButton", Own).SetValue(form, first);
+            typeof(Frm_AnnualReturn).GetField("clearFilterButton", Own).SetValue(form, second);
+            FieldInfo typed = typeof(Frm_AnnualReturn).GetField("gstinText", Own);
+            MethodInfo keyPress = typeof(Frm_AnnualReturn).GetMethod("HandleKeyPress", Own);
+            Action<string> type = text => { foreach (char c in text) keyPress.Invoke(form, new object[] { form, new KeyPressEventArgs(c) }); };
+            bool switchBefore = GlobalVariable.showAPI;
+            GlobalVariable.showAPI = true;
+            try
+            {
+                typed.SetValue(form, "");
+                type(DateTime.Now.Year.ToString());
+                Assert.True(first.Enabled);
+                Assert.False(second.Enabled);
+                Assert.Equal(DateTime.Now.Year.ToString(), typed.GetValue(form));
+
+                typed.SetValue(form, "");
+                type((DateTime.Now.Year - 1).ToString());
+                Assert.True(second.Enabled);
+                Assert.Equal("", typed.GetValue(form));
+            }
+            finally
+            {
+                GlobalVariable.showAPI = switchBefore;
+            }
+        }
     }
 }
