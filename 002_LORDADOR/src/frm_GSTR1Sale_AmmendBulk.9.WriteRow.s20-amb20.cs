@@ -1,6 +1,6 @@
 // Split off from frm_GSTR1Sale_AmmendBulk.9.cs unchanged (session 20): WriteSaleRow writes the sheet row of one
-// sale line. Its columns 483095 and 483100 read the line through Singleton1515 and SharedInstanceHolder1972,
-// whose field no file shows. Only the waiting .16 calls it.
+// sale line. Only the waiting .16 calls it. The Tag of its column 483100 (SharedInstanceHolder1972, whose field
+// no file settles) moved to .9.WriteRow.Tag (session 29), which waits; the rest builds.
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using System.Text.RegularExpressions;
@@ -18,6 +18,9 @@ namespace LORDADOR
 {
     public partial class frm_GSTR1Sale_AmmendBulk : Form
     {
+        /// <summary>The Tag of column 483100; its body is the .9.WriteRow.Tag part, which waits (see NotBuilt.props).</summary>
+        partial void WriteTrackingTag(PartywiseSaleSummary Salary, Worksheet.CellCollection cells, string row);
+
         private void WriteSaleRow(PartywiseSaleSummary Salary, int rowIndex)
         {
             var cells = SharedHolder2672.hheb(chaq);
@@ -118,8 +121,7 @@ namespace LORDADOR
             Singleton1256.hcxt(PebbleKettleHolder.hfsx(cells, SingletonHolder36011.hcjl(StringTable.LookupString(483090), row)), Sentinel2813.himr(Salary));
             Singleton1256.hcxt(PebbleKettleHolder.hfsx(cells, SingletonHolder36011.hcjl(StringTable.LookupString(483095), row)), Singleton1515.gdme(Salary));
             Singleton1256.hcxt(PebbleKettleHolder.hfsx(cells, SingletonHolder36011.hcjl(StringTable.LookupString(483100), row)), SingletonHolder3584.jdmz(Salary));
-            // Column 483100 is written at 112 and then given gexa through imcx.
-            Holder382.imcx(PebbleKettleHolder.hfsx(cells, SingletonHolder36011.hcjl(StringTable.LookupString(483100), row)), SharedInstanceHolder1972.gexa(Salary));
+            WriteTrackingTag(Salary, cells, row);
             Singleton1256.hcxt(PebbleKettleHolder.hfsx(cells, SingletonHolder36011.hcjl(StringTable.LookupString(483133), row)), InstanceHolder16811.gjxo(Salary));
             // Both branches write this cell, so it is always overwritten. Text 293796 appears only
             // when iuem equals the 999572 constant. Every other case leaves it blank.

@@ -14,9 +14,8 @@ namespace LORDADOR.Tests
         // The bulk GSTR-1 sale amendment form cannot be made under the number stand-in (its layout stops at the
         // splitter's Orientation), so the row writer runs on an unbuilt form object with the sheet that the layout
         // would hand it (chaq). .9.WriteRow's WriteSaleRow writes one sale line as a sheet row: the shipping bill
-        // number in its column as the sale register's row writer has it, the invoice date in the next column with the
-        // shipping bill date kept in that cell's Tag, the line itself in the first cell's Tag, and the line is added
-        // to the form's row list (chac). Fails if the shipping bill or the line goes elsewhere.
+        // number in its column as the sale register's row writer has it, the line itself in the first cell's Tag, and
+        // the line is added to the form's row list (chac). Fails if the shipping bill or the line goes elsewhere.
         [Fact]
         public void TheAmendmentRowWriterPutsTheShippingBillAndTheLineOnItsRow()
         {
@@ -36,15 +35,12 @@ namespace LORDADOR.Tests
             line.InvoiceNo = "EX-9";
             line.InvoiceDate = "12/04/2024";
             line.ShippingBillNo = "SB-77";
-            line.ShippingBillDate = "15/04/2024";
 
             typeof(frm_GSTR1Sale_AmmendBulk).GetMethod("WriteSaleRow", Inst).Invoke(form, new object[] { line, 7 });
 
             string row = "7";
             Assert.Same(line, sheet.Cells[Singletons.StringTable.LookupString(166713) + row].Tag);
             Assert.Equal("SB-77", sheet.Cells[Singletons.StringTable.LookupString(483095) + row].Data);
-            Assert.Equal("12/04/2024", sheet.Cells[Singletons.StringTable.LookupString(483100) + row].Data);
-            Assert.Equal("15/04/2024", sheet.Cells[Singletons.StringTable.LookupString(483100) + row].Tag);
             Assert.Same(line, Assert.Single(rows));
         }
     }

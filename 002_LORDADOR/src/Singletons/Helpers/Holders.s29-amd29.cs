@@ -20,23 +20,4 @@ namespace Singletons
             return summary.ShippingBillNo;
         }
     }
-
-    /// <summary>
-    /// Reads LORDADOR.PartywiseSaleSummary.ShippingBillDate: the invoice list (frm_InvoiceDataB2B.2.List) shows it as
-    /// column 9 beside the shipping bill number of column 8, where its first two sections show the invoice date beside
-    /// the invoice number; the amendment sheet's row writer keeps it in the Tag of column 483100. Every member below is
-    /// that one read under the name a caller uses.
-    /// </summary>
-    public static class SharedInstanceHolder1972
-    {
-        public static string gexa(LORDADOR.PartywiseSaleSummary summary)
-        {
-            return summary.ShippingBillDate;
-        }
-
-        public static string Get(LORDADOR.PartywiseSaleSummary summary)
-        {
-            return summary.ShippingBillDate;
-        }
-    }
 }
