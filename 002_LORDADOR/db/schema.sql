@@ -6629,7 +6629,14 @@ CREATE TABLE IF NOT EXISTS gst_jobworkdetails (
     companyid bigint,
     branchid bigint,
     financialyear integer,
-    periodtype integer
+    periodtype integer,
+    itemid bigint,
+    description text,
+    uqc text,
+    quantity numeric,
+    taxablevalue numeric,
+    cgstrate numeric,
+    sgstrate numeric
 );
 CREATE TABLE IF NOT EXISTS gst_jobworkmaster (
     id bigserial PRIMARY KEY,
@@ -6638,7 +6645,10 @@ CREATE TABLE IF NOT EXISTS gst_jobworkmaster (
     companyid bigint,
     branchid bigint,
     financialyear integer,
-    periodtype integer
+    periodtype integer,
+    gstin text,
+    partyname text,
+    state text
 );
 CREATE TABLE IF NOT EXISTS gst_kmp (
     aadhaarno text,

@@ -8,5 +8,12 @@ namespace GSTEntity
         public long BranchId { get; set; }
         public int FinancialYear { get; set; }
         public int PeriodType { get; set; }
+        public long ItemId { get; set; }
+        public string Description { get; set; }
+        public string UQC { get; set; }
+        public decimal Quantity { get; set; }
+        public decimal TaxableValue { get; set; }
+        public decimal CGSTRate { get; set; }
+        public decimal SGSTRate { get; set; }
     }
 }

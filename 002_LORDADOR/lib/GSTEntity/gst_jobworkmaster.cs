@@ -8,5 +8,8 @@ namespace GSTEntity
         public long BranchId { get; set; }
         public int FinancialYear { get; set; }
         public int PeriodType { get; set; }
+        public string GSTIN { get; set; }
+        public string PartyName { get; set; }
+        public string State { get; set; }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return detail.CESSAmt;
         }
+
+        public static decimal gwtm(GSTEntity.GST2_DbCrPurchaseDetails detail)
+        {
+            return detail.CESSAmt;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             gst_jobwork_to_mfgmaster.quantity = newValue;
         }
+
+        public static void Set(GSTEntity.gst_jobwork_to_mfgmaster gst_jobwork_to_mfgmaster, decimal newValue)
+        {
+            gst_jobwork_to_mfgmaster.quantity = newValue;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.Status = (short)value;
         }
+
+        public static void gqzr(GSTEntity.GST2_DbCrPurchaseRegister entity, int value)
+        {
+            entity.Status = (short)value;
+        }
     }
 }
