@@ -349,12 +349,12 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets LORDADOR.PartywiseSaleSummary.ShippingBillNo: the amendment form's sheet read (frm_GSTR1Sale_AmmendBulk.4)
+    /// Sets LORDADOR.xls_PartywiseSaleSummary.ShippingBillNo: the amendment form's sheet read (frm_GSTR1Sale_AmmendBulk.4)
     /// reads it back from column 483095, where the form's row writer (.9.WriteRow) puts the shipping bill number.
     /// </summary>
     public static class SingletonHolder13222
     {
-        public static void gocw(LORDADOR.PartywiseSaleSummary summary, string value)
+        public static void gocw(LORDADOR.xls_PartywiseSaleSummary summary, string value)
         {
             summary.ShippingBillNo = value;
         }
