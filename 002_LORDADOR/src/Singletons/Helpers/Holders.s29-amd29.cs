@@ -359,4 +359,17 @@ namespace Singletons
             summary.ShippingBillNo = value;
         }
     }
+
+    /// <summary>
+    /// Calls GSTBLL.gst_ITC_04_BLL.AddRecord(): Frm_JobWorkMaster's save (SaveJobWork) fills the BLL's one detail entity
+    /// per row and hands the BLL here once that row's fields are all set, as the form's plain SaveCurrentRow calls
+    /// AddRecord after setting the detail; AddRecord is the BLL's one step that keeps a copy of the detail for the save.
+    /// </summary>
+    public static class Marker143
+    {
+        public static void hxhi(GSTBLL.gst_ITC_04_BLL bll)
+        {
+            bll.AddRecord();
+        }
+    }
 }
