@@ -3,10 +3,11 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.PartywiseSaleSummary.ShippingBillNo: the amendment sheet's row writer (frm_GSTR1Sale_AmmendBulk.9.WriteRow)
-    /// puts it in column 483095, where its twin frm_SaleRegister.SaleRows writes summary.ShippingBillNo, and the invoice
-    /// list (frm_InvoiceDataB2B.2.List) shows it as column 8 of its last two sections, where the first two show the
-    /// invoice number; every member below is that one read under the name a caller uses.
+    /// Reads LORDADOR.PartywiseSaleSummary.ShippingBillNo: the amendment sheet's row writer
+    /// (frm_GSTR1Sale_AmmendBulk.9.WriteRow) puts it in column 483095, where its twin frm_SaleRegister.SaleRows writes
+    /// summary.ShippingBillNo, and the invoice list (frm_InvoiceDataB2B.2.List) shows it as column 8 of its last two
+    /// sections, where the first two show the invoice number; every member below is that one read under the name a
+    /// caller uses.
     /// </summary>
     public static class Singleton1515
     {
@@ -22,9 +23,10 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkmaster.Col_JobWork_ITCID, the master's key: Frm_JobWorkMaster's save (SaveJobWork) fills one master per party and process from the group's first row,
-    /// starting with the row's id, where the form's plain SaveCurrentRow sets Col_JobWork_ITCID first; every member
-    /// below is that one call under the name a caller uses.
+    /// Sets GSTEntity.gst_jobworkmaster.Col_JobWork_ITCID, the master's key: Frm_JobWorkMaster's save (SaveJobWork)
+    /// fills one master per party and process from the group's first row, starting with the row's id, where the form's
+    /// plain SaveCurrentRow sets Col_JobWork_ITCID first; every member below is that one call under the name a caller
+    /// uses.
     /// </summary>
     public static class Marker3502
     {
@@ -35,7 +37,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkmaster.CompanyId: Frm_JobWorkMaster's save (SaveJobWork) fills one master per party and process from the group's first row and hands it the form's CompanyId.
+    /// Sets GSTEntity.gst_jobworkmaster.CompanyId: Frm_JobWorkMaster's save (SaveJobWork) fills one master per party
+    /// and process from the group's first row and hands it the form's CompanyId.
     /// </summary>
     public static class Token361
     {
@@ -46,7 +49,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkmaster.BranchId: Frm_JobWorkMaster's save (SaveJobWork) fills one master per party and process from the group's first row and hands it the form's BranchId.
+    /// Sets GSTEntity.gst_jobworkmaster.BranchId: Frm_JobWorkMaster's save (SaveJobWork) fills one master per party and
+    /// process from the group's first row and hands it the form's BranchId.
     /// </summary>
     public static class Token1534
     {
@@ -57,7 +61,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkmaster.FinancialYear: Frm_JobWorkMaster's save (SaveJobWork) fills one master per party and process from the group's first row and hands it the form's FinancialYear.
+    /// Sets GSTEntity.gst_jobworkmaster.FinancialYear: Frm_JobWorkMaster's save (SaveJobWork) fills one master per
+    /// party and process from the group's first row and hands it the form's FinancialYear.
     /// </summary>
     public static class SingletonHolder37517
     {
@@ -68,7 +73,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkmaster.PeriodType: Frm_JobWorkMaster's save (SaveJobWork) fills one master per party and process from the group's first row and hands it the form's PeriodType.
+    /// Sets GSTEntity.gst_jobworkmaster.PeriodType: Frm_JobWorkMaster's save (SaveJobWork) fills one master per party
+    /// and process from the group's first row and hands it the form's PeriodType.
     /// </summary>
     public static class SingletonHolder16718
     {
@@ -79,7 +85,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkmaster.GSTIN: Frm_JobWorkMaster's save (SaveJobWork) fills one master per party and process from the group's first row and hands it the row's GSTIN in capitals.
+    /// Sets GSTEntity.gst_jobworkmaster.GSTIN: Frm_JobWorkMaster's save (SaveJobWork) fills one master per party and
+    /// process from the group's first row and hands it the row's GSTIN in capitals.
     /// </summary>
     public static class InstanceHolder39514
     {
@@ -90,7 +97,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkmaster.PartyName: Frm_JobWorkMaster's save (SaveJobWork) fills one master per party and process from the group's first row and hands it the row's PartyName.
+    /// Sets GSTEntity.gst_jobworkmaster.PartyName: Frm_JobWorkMaster's save (SaveJobWork) fills one master per party
+    /// and process from the group's first row and hands it the row's PartyName.
     /// </summary>
     public static class InstanceHolder18714
     {
@@ -101,7 +109,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkmaster.State: Frm_JobWorkMaster's save (SaveJobWork) fills one master per party and process from the group's first row and hands it the row's State, normalized.
+    /// Sets GSTEntity.gst_jobworkmaster.State: Frm_JobWorkMaster's save (SaveJobWork) fills one master per party and
+    /// process from the group's first row and hands it the row's State, normalized.
     /// </summary>
     public static class SingletonHolder20017
     {
@@ -112,8 +121,9 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkdetails.Col_JobWork_ParentID, the detail's link to its master: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of the group and
-    /// sets it twice, last to the master's id, where the form's plain SaveCurrentRow sets Col_JobWork_ParentID.
+    /// Sets GSTEntity.gst_jobworkdetails.Col_JobWork_ParentID, the detail's link to its master: Frm_JobWorkMaster's
+    /// save (SaveJobWork) fills one detail per row of the group and sets it twice, last to the master's id, where the
+    /// form's plain SaveCurrentRow sets Col_JobWork_ParentID.
     /// </summary>
     public static class SingletonSlot427
     {
@@ -124,7 +134,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkdetails.CompanyId: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of the group and hands it the form's CompanyId.
+    /// Sets GSTEntity.gst_jobworkdetails.CompanyId: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of
+    /// the group and hands it the form's CompanyId.
     /// </summary>
     public static class SingletonHolder21816
     {
@@ -135,7 +146,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkdetails.BranchId: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of the group and hands it the form's BranchId.
+    /// Sets GSTEntity.gst_jobworkdetails.BranchId: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of
+    /// the group and hands it the form's BranchId.
     /// </summary>
     public static class SingletonHolder3496
     {
@@ -146,7 +158,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkdetails.FinancialYear: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of the group and hands it the form's FinancialYear.
+    /// Sets GSTEntity.gst_jobworkdetails.FinancialYear: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row
+    /// of the group and hands it the form's FinancialYear.
     /// </summary>
     public static class Token1442
     {
@@ -157,7 +170,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkdetails.PeriodType: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of the group and hands it the form's PeriodType (as a short).
+    /// Sets GSTEntity.gst_jobworkdetails.PeriodType: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of
+    /// the group and hands it the form's PeriodType (as a short).
     /// </summary>
     public static class SingletonHolder3623
     {
@@ -168,7 +182,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkdetails.ItemId: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of the group and hands it the row's ItemId.
+    /// Sets GSTEntity.gst_jobworkdetails.ItemId: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of the
+    /// group and hands it the row's ItemId.
     /// </summary>
     public static class Marker351
     {
@@ -179,7 +194,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkdetails.Description: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of the group and hands it the row's Description.
+    /// Sets GSTEntity.gst_jobworkdetails.Description: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row
+    /// of the group and hands it the row's Description.
     /// </summary>
     public static class InstanceHolder3512
     {
@@ -190,7 +206,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkdetails.UQC: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of the group and hands it the row's UQC.
+    /// Sets GSTEntity.gst_jobworkdetails.UQC: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of the
+    /// group and hands it the row's UQC.
     /// </summary>
     public static class SingletonHolder01013
     {
@@ -201,7 +218,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkdetails.Quantity: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of the group and hands it the row's Quantity.
+    /// Sets GSTEntity.gst_jobworkdetails.Quantity: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of
+    /// the group and hands it the row's Quantity.
     /// </summary>
     public static class SingletonHolder23815
     {
@@ -212,7 +230,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkdetails.TaxableValue: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of the group and hands it the row's TaxableValue.
+    /// Sets GSTEntity.gst_jobworkdetails.TaxableValue: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row
+    /// of the group and hands it the row's TaxableValue.
     /// </summary>
     public static class SingletonHolder03012
     {
@@ -223,7 +242,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkdetails.CGSTRate: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of the group and hands it the row's CGSTRate.
+    /// Sets GSTEntity.gst_jobworkdetails.CGSTRate: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of
+    /// the group and hands it the row's CGSTRate.
     /// </summary>
     public static class Holder2622
     {
@@ -234,7 +254,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.gst_jobworkdetails.SGSTRate: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of the group and hands it the row's SGSTRate.
+    /// Sets GSTEntity.gst_jobworkdetails.SGSTRate: Frm_JobWorkMaster's save (SaveJobWork) fills one detail per row of
+    /// the group and hands it the row's SGSTRate.
     /// </summary>
     public static class Holder0542
     {
@@ -245,7 +266,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST2_DbCrPurchaseDetails.CESSRate: the GSTR-6 amended note's save (frm_GSTR6_SingleDebitCreditNoteAmmended.2) copies each listed line into the BLL's detail member by member,
+    /// Reads GSTEntity.GST2_DbCrPurchaseDetails.CESSRate: the GSTR-6 amended note's save
+    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.2) copies each listed line into the BLL's detail member by member,
     /// handing this value to LinkBuilder (CESSRate), as FrmGSTR2DrCrComparisonNew.11 does; every member below is that
     /// one read under the name a caller uses.
     /// </summary>
@@ -263,7 +285,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITCMonth_IGST: the GSTR-6 amended note's save (frm_GSTR6_SingleDebitCreditNoteAmmended.2) copies each listed line into the BLL's detail member by member,
+    /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITCMonth_IGST: the GSTR-6 amended note's save
+    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.2) copies each listed line into the BLL's detail member by member,
     /// handing this value to Sentinel3483 (ITCMonth_IGST).
     /// </summary>
     public static class InstanceHolder431
@@ -275,7 +298,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITCMonth_CGST: the GSTR-6 amended note's save (frm_GSTR6_SingleDebitCreditNoteAmmended.2) copies each listed line into the BLL's detail member by member,
+    /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITCMonth_CGST: the GSTR-6 amended note's save
+    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.2) copies each listed line into the BLL's detail member by member,
     /// handing this value to SharedHolder3052 (ITCMonth_CGST).
     /// </summary>
     public static class InstanceHolder37610
@@ -287,7 +311,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITCMonth_SGST: the GSTR-6 amended note's save (frm_GSTR6_SingleDebitCreditNoteAmmended.2) copies each listed line into the BLL's detail member by member,
+    /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITCMonth_SGST: the GSTR-6 amended note's save
+    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.2) copies each listed line into the BLL's detail member by member,
     /// handing this value to NectarMeadowHolder (ITCMonth_SGST).
     /// </summary>
     public static class SingletonHolder16021
@@ -299,7 +324,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITCMonth_Cess: the GSTR-6 amended note's save (frm_GSTR6_SingleDebitCreditNoteAmmended.2) copies each listed line into the BLL's detail member by member,
+    /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITCMonth_Cess: the GSTR-6 amended note's save
+    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.2) copies each listed line into the BLL's detail member by member,
     /// handing this value to Singleton2505 (ITCMonth_Cess).
     /// </summary>
     public static class SharedInstanceHolder2962
@@ -324,8 +350,8 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTBLL.GST_DebitCreditNoteRegister_BLL.G_CreditDebitNoteRegister: the saved notes of the assessee's
-    /// premises, which the bulk amended note form's sheet read (Frm_GSTR1_DrCrBulkAmended.3) takes before its rows, in the
-    /// place and with the arguments of InstanceHolder2422.ingt in the note register's sheet read; no month (0).
+    /// premises, which the bulk amended note form's sheet read (Frm_GSTR1_DrCrBulkAmended.3) takes before its rows, in
+    /// the place and with the arguments of InstanceHolder2422.ingt in the note register's sheet read; no month (0).
     /// </summary>
     public static class SingletonHolder0716
     {
@@ -349,8 +375,9 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets LORDADOR.xls_PartywiseSaleSummary.ShippingBillNo: the amendment form's sheet read (frm_GSTR1Sale_AmmendBulk.4)
-    /// reads it back from column 483095, where the form's row writer (.9.WriteRow) puts the shipping bill number.
+    /// Sets LORDADOR.xls_PartywiseSaleSummary.ShippingBillNo: the amendment form's sheet read
+    /// (frm_GSTR1Sale_AmmendBulk.4) reads it back from column 483095, where the form's row writer (.9.WriteRow) puts
+    /// the shipping bill number.
     /// </summary>
     public static class SingletonHolder13222
     {
@@ -361,9 +388,10 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTBLL.gst_ITC_04_BLL.AddRecord(): Frm_JobWorkMaster's save (SaveJobWork) fills the BLL's one detail entity
-    /// per row and hands the BLL here once that row's fields are all set, as the form's plain SaveCurrentRow calls
-    /// AddRecord after setting the detail; AddRecord is the BLL's one step that keeps a copy of the detail for the save.
+    /// Calls GSTBLL.gst_ITC_04_BLL.AddRecord(): Frm_JobWorkMaster's save (SaveJobWork) fills the BLL's one detail
+    /// entity per row and hands the BLL here once that row's fields are all set, as the form's plain SaveCurrentRow
+    /// calls AddRecord after setting the detail; AddRecord is the BLL's one step that keeps a copy of the detail for
+    /// the save.
     /// </summary>
     public static class Marker143
     {
