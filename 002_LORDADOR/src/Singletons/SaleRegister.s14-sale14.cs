@@ -21,7 +21,7 @@ namespace Singletons
     /// daxp, the assessee id, as DeleteSaleRegister and the register's REGISTRATION_ID/COMPANY_ID show);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder12311
+    public static partial class SingletonHolder12311
     {
         public static void hedz(GSTEntity.GST_SaleRegisterMaster gST_SaleRegisterMaster, long newValue)
         {
@@ -47,7 +47,7 @@ namespace Singletons
     /// daxp, the assessee id, as DeleteSaleRegister and the register's REGISTRATION_ID/COMPANY_ID show);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder0864
+    public static partial class SingletonHolder0864
     {
         public static void jfsn(GSTEntity.GST_ItemwiseSaleRegister gST_ItemwiseSaleRegister, long newValue)
         {

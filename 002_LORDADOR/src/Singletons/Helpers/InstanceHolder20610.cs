@@ -4,7 +4,7 @@ namespace Singletons
     /// Reads LORDADOR.cls_CrDbPurchaseRegister.ITC_SGST, the SGST input tax credit of a note: the amended note
     /// view lists it in the place where its readable part (Frm_GSTR2_DbCrAmmendment.5) lists ITC SGST.
     /// </summary>
-    public static class InstanceHolder20610
+    public static partial class InstanceHolder20610
     {
         public static decimal ghmk(LORDADOR.cls_CrDbPurchaseRegister register)
         {

@@ -5,7 +5,7 @@ namespace Singletons
     /// it against text 65617, as the twin Frm_InwardSuppliesAmmended's AddListItem does); every member below
     /// is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder3718
+    public static partial class InstanceHolder3718
     {
         public static string Read(LORDADOR.PartywisePurchageSummary summary)
         {

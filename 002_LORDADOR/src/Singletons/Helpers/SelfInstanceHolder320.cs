@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR3B_GET_ItcElg.itc_rev (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SelfInstanceHolder320
+    public static partial class SelfInstanceHolder320
     {
         public static LORDADOR.selvinex.GSTR3B_GET_ItcRev[] GetItcRev(LORDADOR.selvinex.GSTR3B_GET_ItcElg value)
         {

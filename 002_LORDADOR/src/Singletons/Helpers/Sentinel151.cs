@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.gst_ITCYearly3bReport.o_Igst (write); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Sentinel151
+    public static partial class Sentinel151
     {
         public static void Set(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
         {

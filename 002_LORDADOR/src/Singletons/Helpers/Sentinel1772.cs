@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Reads GSTEntity.GST_DbCrPurchaseDetails.ITM_CESS_RATE (the line's cess rate: FrmGSTR2DrCrComparisonNew copies it into the 2B line's CESSRate); every member below is that one read under the name a caller uses.
     /// </summary>
-    public static class Sentinel1772
+    public static partial class Sentinel1772
     {
         public static decimal Get(GSTEntity.GST_DbCrPurchaseDetails value)
         {

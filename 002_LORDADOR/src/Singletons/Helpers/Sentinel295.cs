@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.gst_ITCYearly3bReport.aoi_Cess (write); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Sentinel295
+    public static partial class Sentinel295
     {
         public static void Set(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
         {

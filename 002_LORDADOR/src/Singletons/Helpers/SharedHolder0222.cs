@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.GSTR2B_Docdata.B2bInvoices (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SharedHolder0222
+    public static partial class SharedHolder0222
     {
         public static System.Collections.Generic.List<LORDADOR.selvinex.B2bInvoiceRecord> hgkh(LORDADOR.GSTR2B_Docdata gSTR2B_Docdata)
         {

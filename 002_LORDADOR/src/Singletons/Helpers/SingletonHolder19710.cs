@@ -6,7 +6,7 @@ namespace Singletons
     /// Frm_InwardSuppliesAmmended maps to MonthId); every member below is that one call under the name a
     /// caller uses.
     /// </summary>
-    public static class SingletonHolder19710
+    public static partial class SingletonHolder19710
     {
         public static int Read(LORDADOR.PartywisePurchageSummary summary)
         {

@@ -5,7 +5,7 @@ namespace Singletons
     /// row they come back to after a refill, before WindowAdapter scrolls the sheet to it; every member below is that
     /// one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder21323
+    public static partial class SingletonHolder21323
     {
         public static void ScrollTo(unvell.ReoGrid.Worksheet sheet, int row, int col)
         {

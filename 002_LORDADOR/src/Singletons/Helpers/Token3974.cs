@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTEntity.GST2_DbCrPurchaseRegister.Status (write); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Token3974
+    public static partial class Token3974
     {
         public static void UpdateStatus(GSTEntity.GST2_DbCrPurchaseRegister entity, int value)
         {
