@@ -323,11 +323,6 @@ namespace Singletons
         public static int Get(LORDADOR.PartywisePurchageSummary summary) { return Read(summary); }
     }
 
-    public static partial class SingletonHolder21323
-    {
-        public static void gwbg(unvell.ReoGrid.Worksheet sheet, int row, int col) { ScrollTo(sheet, row, col); }
-    }
-
     public static partial class SingletonHolder29513
     {
         public static void Set(GSTEntity.GST_SaleRegisterMaster entity, string value) { hjvt(entity, value); }

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls .Count (read) of the collection it is handed (System.ComponentModel.PropertyDescriptorCollection, or the GSTR-2B statement's B2B list for Frm_3bComparison2B.3); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Sentinel0652
+    public static partial class Sentinel0652
     {
         public static int Count(System.ComponentModel.PropertyDescriptorCollection propertyDescriptorCollection)
         {
