@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls WebControlCS.WebTreeGridView.WebTreeGridNode.Expand(); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder13913
+    public static partial class InstanceHolder13913
     {
         public static bool ExpandNode(WebControlCS.WebTreeGridView.WebTreeGridNode node)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Reads WebControlCS.WebTreeGridView.WebTreeGridNodeCollection.Count; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder15213
+    public static partial class InstanceHolder15213
     {
         public static int CountOf(WebControlCS.WebTreeGridView.WebTreeGridNodeCollection nodes)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls WebControlCS.WebTreeGridView.WebTreeGridNodeCollection.Add(string); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder20015
+    public static partial class InstanceHolder20015
     {
         public static WebControlCS.WebTreeGridView.WebTreeGridNode AddNode(WebControlCS.WebTreeGridView.WebTreeGridNodeCollection nodes, string text)
         {

@@ -1,0 +1,701 @@
+// The numbered Singletons helpers of part yr29 (session 29): the yearly GSTR-3B vs GSTR-1 reports and the
+// yearly GSTR-2A/4A views. Each member is written from its call sites; see the summary of each class.
+namespace Singletons
+{
+    /// <summary>
+    /// Sets LORDADOR.GSTR4AReconcile.RCM2: Frm_GSTR4A_Annual (.2, .7) fill it from column 459142 of the purchase register rows and .3 from the purchase-side summary's ReverseCharge (Token1813); the same column of the GSTR-4A side goes to RCM2a (InstanceHolder3748); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder13111
+    {
+        public static void Set(LORDADOR.GSTR4AReconcile gSTR4AReconcile, string newValue)
+        {
+            gSTR4AReconcile.RCM2 = newValue;
+        }
+
+        public static void heeq(LORDADOR.GSTR4AReconcile gSTR4AReconcile, string newValue)
+        {
+            gSTR4AReconcile.RCM2 = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Sets LORDADOR.GSTR4AReconcile.RCM2a: Frm_GSTR4A_Annual (.2, .7) fill it from column 459142 of the GSTR-4A (summary) rows and .3 from the summary's ReverseCharge (Token1813); the same column of the purchase side goes to RCM2 (SingletonHolder13111); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder3748
+    {
+        public static void Set(LORDADOR.GSTR4AReconcile gSTR4AReconcile, string newValue)
+        {
+            gSTR4AReconcile.RCM2a = newValue;
+        }
+
+        public static void jkzu(LORDADOR.GSTR4AReconcile gSTR4AReconcile, string newValue)
+        {
+            gSTR4AReconcile.RCM2a = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Sets LORDADOR.GSTR4AReconcile.ActionId: Frm_GSTR4A_Annual.2 gives it the id (column 52876) of the saved action row, .3 the id it looks up for the row, and .7 a fixed number for a row built without an action; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder37313
+    {
+        public static void Set(LORDADOR.GSTR4AReconcile gSTR4AReconcile, long newValue)
+        {
+            gSTR4AReconcile.ActionId = newValue;
+        }
+
+        public static void gynt(LORDADOR.GSTR4AReconcile gSTR4AReconcile, long newValue)
+        {
+            gSTR4AReconcile.ActionId = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.PartywisePurchageSummary2A.ReverseCharge: Frm_GSTR4A_Annual.3 puts it into the reconcile row's RCM2 / RCM2a, which .2 and .7 fill from column 459142, the column that the GSTR-2A/4A summary mappers store as the reverse-charge text; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Token1813
+    {
+        public static string Get(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A)
+        {
+            return partywisePurchageSummary2A.ReverseCharge;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.PartywisePurchageSummary2A.PartyName: Frm_GSTR4A_Annual.3 puts it into the reconcile row's PartyName (InstanceHolder26210); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder22012
+    {
+        public static string Get(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A)
+        {
+            return partywisePurchageSummary2A.PartyName;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.PartywisePurchageSummary2A.UnitCode: Frm_GSTR4A_Annual.3 puts it into the reconcile row's UnitCode (SingletonHolder1124); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Sentinel1352
+    {
+        public static string Get(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A)
+        {
+            return partywisePurchageSummary2A.UnitCode;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.PartywisePurchageSummary2A.InvoiceNo: Frm_GSTR4A_Annual.3 matches invoices on it and puts the match's into the reconcile row's InvoiceNo2 (Singleton1365); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SharedHolder184
+    {
+        public static string Get(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A)
+        {
+            return partywisePurchageSummary2A.InvoiceNo;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.PartywisePurchageSummary2A.TaxableValue: Frm_GSTR4A_Annual.3 puts the match's into the reconcile row's Txval2 (SelfHolder223), which .7 fills from column 163312, the column that the summary mappers store in TaxableValue; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder41210
+    {
+        public static decimal Get(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A)
+        {
+            return partywisePurchageSummary2A.TaxableValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.PartywisePurchageSummary2A.SGSTValue: Frm_GSTR4A_Annual.3 puts the match's into the reconcile row's Samt2 (SharedHolder2232), which .7 fills from column 163362, the column that the summary mappers store in SGSTValue; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder27110
+    {
+        public static decimal Get(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A)
+        {
+            return partywisePurchageSummary2A.SGSTValue;
+        }
+    }
+
+    /// <summary>
+    /// Sets LORDADOR.PartywisePurchageSummary2A.InvoiceId: the summary mappers of the yearly GSTR-2A and GSTR-4A views fill it from column 52876 (a long), the invoice id that Frm_GSTR4A_Annual.7 puts into InvoiceId2 / InvoiceId2A; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder05113
+    {
+        public static void grsz(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A, long newValue)
+        {
+            partywisePurchageSummary2A.InvoiceId = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Sets LORDADOR.PartywisePurchageSummary2A.TinNo: the summary mappers of the yearly GSTR-2A and GSTR-4A views fill it from column 207737, which the plain twin Frm_GSTR2AAnnual.29 stores as the party summary's GSTIN; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHost128
+    {
+        public static void gawq(LORDADOR.PartywisePurchageSummary2A partywisePurchageSummary2A, string newValue)
+        {
+            partywisePurchageSummary2A.TinNo = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.Dashboard3BVs1.Monthid: frm_3bVs1YearlyReport.18 writes it to slot 0 of the row, the Month column; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder3217
+    {
+        public static int Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.Monthid;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.Dashboard3BVs1.TaxableExpectZero: frm_3bVs1YearlyReport.18 writes it to slot 1 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHost278
+    {
+        public static decimal Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.TaxableExpectZero;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.Dashboard3BVs1.TaxableZero: frm_3bVs1YearlyReport.18 writes it to slot 2 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SharedInstanceHolder046
+    {
+        public static decimal Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.TaxableZero;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.Dashboard3BVs1.IgstValue: frm_3bVs1YearlyReport.18 writes it to slot 3 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder09011
+    {
+        public static decimal Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.IgstValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.Dashboard3BVs1.CgstValue: frm_3bVs1YearlyReport.18 writes it to slot 4 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder12113
+    {
+        public static decimal Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.CgstValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.Dashboard3BVs1.SgstValue: frm_3bVs1YearlyReport.18 writes it to slot 5 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder702
+    {
+        public static decimal Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.SgstValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.Dashboard3BVs1.TotalTax: frm_3bVs1YearlyReport.18 writes it to slot 6 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Sentinel0332
+    {
+        public static decimal Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.TotalTax;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.Dashboard3BVs1.TotalTaxes: frm_3bVs1YearlyReport.18 writes it to slot 7 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Tag187
+    {
+        public static decimal Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.TotalTaxes;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_TaxableZero: frm_3bVs1YearlyReport.18 writes it to slot 16 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder36212
+    {
+        public static decimal Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.Gstr3B_TaxableZero;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_IgstValue: frm_3bVs1YearlyReport.18 writes it to slot 17 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder29318
+    {
+        public static decimal Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.Gstr3B_IgstValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_CgstValue: frm_3bVs1YearlyReport.18 writes it to slot 18 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Singleton3126
+    {
+        public static decimal Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.Gstr3B_CgstValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_SgstValue: frm_3bVs1YearlyReport.18 writes it to slot 19 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder26411
+    {
+        public static decimal Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.Gstr3B_SgstValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_TotalTax: frm_3bVs1YearlyReport.18 writes it to slot 20 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder05914
+    {
+        public static decimal Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.Gstr3B_TotalTax;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_TotalTaxes: frm_3bVs1YearlyReport.18 writes it to slot 21 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder14013
+    {
+        public static decimal Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.Gstr3B_TotalTaxes;
+        }
+    }
+
+    /// <summary>
+    /// Sets LORDADOR.Dashboard3BVs1.Monthid: frm_3bVs1YearlyReport.2 gives it the period label as a number, and .18 writes it to the Month column; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder31213
+    {
+        public static void SetMonth(LORDADOR.Dashboard3BVs1 dashboard3BVs1, int newValue)
+        {
+            dashboard3BVs1.Monthid = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Sets LORDADOR.Dashboard3BVs1.count, the class's other int: frm_3bVs1YearlyReport.2 stores a number that grows by a fixed step per period, and .18 orders the rows by it; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Sentinel055
+    {
+        public static void SetRowNumber(LORDADOR.Dashboard3BVs1 dashboard3BVs1, int newValue)
+        {
+            dashboard3BVs1.count = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Calls the System.Collections.Generic.List&lt;LORDADOR.Dashboard3BVs1&gt;() constructor: the yearly reports rebuild their dashboard list on each refresh and add the period entries to it; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Sentinel3893
+    {
+        public static System.Collections.Generic.List<LORDADOR.Dashboard3BVs1> Create()
+        {
+            return new System.Collections.Generic.List<LORDADOR.Dashboard3BVs1>();
+        }
+
+        public static System.Collections.Generic.List<LORDADOR.Dashboard3BVs1> CreateDashboardList()
+        {
+            return new System.Collections.Generic.List<LORDADOR.Dashboard3BVs1>();
+        }
+    }
+
+    /// <summary>
+    /// Calls System.Collections.Generic.List&lt;LORDADOR.gst_Yearly3bReport&gt;.Add(LORDADOR.gst_Yearly3bReport); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SelfHolder346
+    {
+        public static void AddReport(System.Collections.Generic.List<LORDADOR.gst_Yearly3bReport> list, LORDADOR.gst_Yearly3bReport item)
+        {
+            list.Add(item);
+        }
+    }
+
+    /// <summary>
+    /// Calls the System.Collections.Generic.List&lt;LORDADOR.gst_Yearly3bReportInvoice&gt;() constructor: frm_3bVs1InvoicewiseReport uses an empty list where a return type has no rows; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SelfHolder328
+    {
+        public static System.Collections.Generic.List<LORDADOR.gst_Yearly3bReportInvoice> ifqn()
+        {
+            return new System.Collections.Generic.List<LORDADOR.gst_Yearly3bReportInvoice>();
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.gst_Yearly3bReportInvoice.InvoiceValue: frm_3bVs1InvoicewiseReport writes the six amounts of an invoice row in the order in which the class declares them, and this is amount 1 (the one the total boxes leave out); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Singleton1866
+    {
+        public static double hdcr(LORDADOR.gst_Yearly3bReportInvoice gst_Yearly3bReportInvoice)
+        {
+            return gst_Yearly3bReportInvoice.InvoiceValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.gst_Yearly3bReportInvoice.TaxableValue: frm_3bVs1InvoicewiseReport writes the six amounts of an invoice row in the order in which the class declares them, and this is amount 2; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder3176
+    {
+        public static double jawp(LORDADOR.gst_Yearly3bReportInvoice gst_Yearly3bReportInvoice)
+        {
+            return gst_Yearly3bReportInvoice.TaxableValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.gst_Yearly3bReportInvoice.IGSTValue: frm_3bVs1InvoicewiseReport writes the six amounts of an invoice row in the order in which the class declares them, and this is amount 3; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder0594
+    {
+        public static double itzu(LORDADOR.gst_Yearly3bReportInvoice gst_Yearly3bReportInvoice)
+        {
+            return gst_Yearly3bReportInvoice.IGSTValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.gst_Yearly3bReportInvoice.CGSTValue: frm_3bVs1InvoicewiseReport writes the six amounts of an invoice row in the order in which the class declares them, and this is amount 4; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SharedHolder200
+    {
+        public static double imuk(LORDADOR.gst_Yearly3bReportInvoice gst_Yearly3bReportInvoice)
+        {
+            return gst_Yearly3bReportInvoice.CGSTValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.gst_Yearly3bReportInvoice.SGSTValue: frm_3bVs1InvoicewiseReport writes the six amounts of an invoice row in the order in which the class declares them, and this is amount 5; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Marker0273
+    {
+        public static double gkti(LORDADOR.gst_Yearly3bReportInvoice gst_Yearly3bReportInvoice)
+        {
+            return gst_Yearly3bReportInvoice.SGSTValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.gst_Yearly3bReportInvoice.CESSValue: frm_3bVs1InvoicewiseReport writes the six amounts of an invoice row in the order in which the class declares them, and this is amount 6; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder4027
+    {
+        public static double gjiu(LORDADOR.gst_Yearly3bReportInvoice gst_Yearly3bReportInvoice)
+        {
+            return gst_Yearly3bReportInvoice.CESSValue;
+        }
+    }
+
+    /// <summary>
+    /// Sets Singletons.ReportRow.SerialNo: BuildReturnRows gives each of a month's 23 section rows its own number first, before the month id, as the class declares them; the row lookups pick a section by it; every member below is that one call under the name a caller uses.
+    /// </summary>
+    internal static partial class InstanceHolder09313
+    {
+        public static void grwg(Singletons.ReportRow reportRow, int newValue)
+        {
+            reportRow.SerialNo = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Sets Singletons.ReportRow.monthName: BuildReturnRows gives every row the month's label (TextNormalizer.jnnp of the month id); every member below is that one call under the name a caller uses.
+    /// </summary>
+    internal static partial class Sentinel1692
+    {
+        public static void gpao(Singletons.ReportRow reportRow, string newValue)
+        {
+            reportRow.monthName = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Sets Singletons.ReportRow.HeadingDesc: BuildReturnRows gives each section row its caption; every member below is that one call under the name a caller uses.
+    /// </summary>
+    internal static partial class Holder3803
+    {
+        public static void gnpx(Singletons.ReportRow reportRow, string newValue)
+        {
+            reportRow.HeadingDesc = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Sets Singletons.ReportRow.Section, the row's GSTUtility.ReturnModule; every member below is that one call under the name a caller uses.
+    /// </summary>
+    internal static partial class SelfInstanceHolder063
+    {
+        public static void jlii(Singletons.ReportRow reportRow, GSTUtility.ReturnModule newValue)
+        {
+            reportRow.Section = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads Singletons.ReportRow.ItemLavel: FillNodes starts a parent node for a row at level 0 and puts the child level under it; every member below is that one call under the name a caller uses.
+    /// </summary>
+    internal static partial class SharedInstanceHolder2872
+    {
+        public static int gfek(Singletons.ReportRow reportRow)
+        {
+            return reportRow.ItemLavel;
+        }
+    }
+
+    /// <summary>
+    /// Reads Singletons.ReportRow.HeadingDesc: FillNodes writes it to the caption cell of each node, and ShowSelectedNode compares the selected row's with a section's; every member below is that one call under the name a caller uses.
+    /// </summary>
+    internal static partial class SingletonHolder1957
+    {
+        public static string gciw(Singletons.ReportRow reportRow)
+        {
+            return reportRow.HeadingDesc;
+        }
+    }
+
+    /// <summary>
+    /// Reads Singletons.ReportRow.monthName: FillNodes gives it to a month's parent node as its first cell, where child nodes get ""; every member below is that one call under the name a caller uses.
+    /// </summary>
+    internal static partial class SingletonHolder15121
+    {
+        public static string ggoy(Singletons.ReportRow reportRow)
+        {
+            return reportRow.monthName;
+        }
+    }
+
+    /// <summary>
+    /// Reads WebControlCS.WebTreeGridView.WebTreeGridView.Nodes, the grid's top-level nodes; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder018
+    {
+        public static WebControlCS.WebTreeGridView.WebTreeGridNodeCollection icun(WebControlCS.WebTreeGridView.WebTreeGridView webTreeGridView)
+        {
+            return webTreeGridView.Nodes;
+        }
+    }
+
+    public static partial class InstanceHolder20015
+    {
+        public static WebControlCS.WebTreeGridView.WebTreeGridNode gser(WebControlCS.WebTreeGridView.WebTreeGridNodeCollection nodes, string text)
+        {
+            return nodes.Add(text);
+        }
+    }
+
+    public static partial class SharedInstanceHolder058
+    {
+        public static WebControlCS.WebTreeGridView.WebTreeGridNodeCollection igbh(WebControlCS.WebTreeGridView.WebTreeGridNode webTreeGridNode)
+        {
+            return webTreeGridNode.Nodes;
+        }
+    }
+
+    public static partial class InstanceHolder15213
+    {
+        public static int gxwm(WebControlCS.WebTreeGridView.WebTreeGridNodeCollection webTreeGridNodeCollection)
+        {
+            return webTreeGridNodeCollection.Count;
+        }
+    }
+
+    public static partial class InstanceHolder13913
+    {
+        public static bool gxvm(WebControlCS.WebTreeGridView.WebTreeGridNode webTreeGridNode)
+        {
+            return webTreeGridNode.Expand();
+        }
+    }
+
+    public static partial class SingletonHolder4129
+    {
+        public static WebControlCS.WebTreeGridView.WebTreeGridNode gtpg(WebControlCS.WebTreeGridView.WebTreeGridView webTreeGridView)
+        {
+            return webTreeGridView.CurrentNode;
+        }
+    }
+
+    public static partial class InstanceHolder08911
+    {
+        public static void gwks(WebControlCS.WebTreeGridView.WebTreeGridNodeCollection webTreeGridNodeCollection)
+        {
+            webTreeGridNodeCollection.Clear();
+        }
+    }
+
+    public static partial class SingletonHolder36112
+    {
+        public static void hewx(WebControlCS.WebTreeGridView.WebTreeGridColumn webTreeGridColumn, System.Drawing.Image newValue)
+        {
+            webTreeGridColumn.DefaultNodeImage = newValue;
+        }
+    }
+
+    public static partial class SingletonHolder692
+    {
+        public static void hjdx(WebControlCS.WebTreeGridView.WebTreeGridView webTreeGridView, System.Windows.Forms.ImageList newValue)
+        {
+            webTreeGridView.ImageList = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads System.Windows.Forms.DataGridView.Rows of a tree grid; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder29218
+    {
+        public static System.Windows.Forms.DataGridViewRowCollection gvac(WebControlCS.WebTreeGridView.WebTreeGridView webTreeGridView)
+        {
+            return webTreeGridView.Rows;
+        }
+    }
+
+    /// <summary>
+    /// Reads System.Windows.Forms.DataGridViewRow.Cells of a tree node; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Tag199
+    {
+        public static System.Windows.Forms.DataGridViewCellCollection gzhg(WebControlCS.WebTreeGridView.WebTreeGridNode webTreeGridNode)
+        {
+            return webTreeGridNode.Cells;
+        }
+    }
+
+    /// <summary>
+    /// Sets System.Windows.Forms.DataGridViewRow.Tag: FillNodes keeps the ReportRow of each node on it; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SharedInstanceHolder009
+    {
+        public static void ifxj(WebControlCS.WebTreeGridView.WebTreeGridNode webTreeGridNode, object newValue)
+        {
+            webTreeGridNode.Tag = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads System.Windows.Forms.DataGridViewRow.Tag: ShowSelectedNode reads back the ReportRow that FillNodes keeps there (SharedInstanceHolder009); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder662
+    {
+        public static object gjps(System.Windows.Forms.DataGridViewRow dataGridViewRow)
+        {
+            return dataGridViewRow.Tag;
+        }
+    }
+
+    /// <summary>
+    /// Reads System.Windows.Forms.ColumnHeader.Width: the list's HTML export counts the columns whose width is not 0; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SharedInstanceHolder040
+    {
+        public static int ifzv(System.Windows.Forms.ColumnHeader columnHeader)
+        {
+            return columnHeader.Width;
+        }
+    }
+
+    /// <summary>
+    /// Reads System.Windows.Forms.ColumnHeader.Text: the list's HTML export writes it into a header cell; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder2059
+    {
+        public static string gmoo(System.Windows.Forms.ColumnHeader columnHeader)
+        {
+            return columnHeader.Text;
+        }
+    }
+
+    public static partial class InstanceHolder168
+    {
+        public static void SetDataFormat(unvell.ReoGrid.Cell cell, unvell.ReoGrid.DataFormat.CellDataFormatFlag newValue)
+        {
+            cell.DataFormat = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Calls Microsoft.Office.Interop.Excel.Workbooks.Open(string): the yearly 2A/4A exports open the template and the data file; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder234
+    {
+        public static Microsoft.Office.Interop.Excel.Workbook idlj(Microsoft.Office.Interop.Excel.Workbooks workbooks, string fileName)
+        {
+            return workbooks.Open(fileName);
+        }
+    }
+
+    /// <summary>
+    /// Reads Microsoft.Office.Interop.Excel.Workbooks[index], an open workbook by its 1-based index; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder23011
+    {
+        public static Microsoft.Office.Interop.Excel.Workbook hbzh(Microsoft.Office.Interop.Excel.Workbooks workbooks, object index)
+        {
+            return workbooks[index];
+        }
+    }
+
+    /// <summary>
+    /// Reads Microsoft.Office.Interop.Excel.Workbook.Worksheets; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Token2894
+    {
+        public static Microsoft.Office.Interop.Excel.Sheets gqrf(Microsoft.Office.Interop.Excel.Workbook workbook)
+        {
+            return workbook.Worksheets;
+        }
+    }
+
+    /// <summary>
+    /// Calls Microsoft.Office.Interop.Excel.Sheets.get_Item(object), a sheet by its 1-based index; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SharedHolder3842
+    {
+        public static object hhnn(Microsoft.Office.Interop.Excel.Sheets sheets, object index)
+        {
+            return sheets.get_Item(index);
+        }
+    }
+
+    /// <summary>
+    /// Reads Microsoft.Office.Interop.Excel.Sheets.Count: the yearly 2A/4A exports copy a sheet after the last one (SharedHolder3842 of the count); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder16715
+    {
+        public static int gsbz(Microsoft.Office.Interop.Excel.Sheets sheets)
+        {
+            return sheets.Count;
+        }
+    }
+}
