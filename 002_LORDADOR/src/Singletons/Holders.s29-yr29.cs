@@ -698,4 +698,393 @@ namespace Singletons
             return sheets.Count;
         }
     }
+
+    public static partial class Holder4132
+    {
+        public static LORDADOR.selvinex.GSTR1GSTR1ItmDet GetDetail(LORDADOR.selvinex.CreditNoteItem creditNoteItem)
+        {
+            return creditNoteItem.itm_det;
+        }
+    }
+
+    public static partial class InstanceHolder00614
+    {
+        public static double GetValue(LORDADOR.selvinex.B2clItemDetail b2clItemDetail)
+        {
+            return b2clItemDetail.txval;
+        }
+    }
+
+    public static partial class InstanceHolder0784
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1SecSum summary)
+        {
+            return summary.ttl_ngsup_amt;
+        }
+    }
+
+    public static partial class InstanceHolder0974
+    {
+        public static string Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.POS2A;
+        }
+    }
+
+    public static partial class InstanceHolder10212
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
+        {
+            return gSTR1GSTR1ItmDet.txval;
+        }
+    }
+
+    public static partial class InstanceHolder11317
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
+        {
+            return gSTR1GSTR1ItmDet.IntegratedTaxAmount;
+        }
+    }
+
+    public static partial class InstanceHolder14412
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
+        {
+            return value.csamt;
+        }
+    }
+
+    public static partial class InstanceHolder14815
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1ATitemdtl gSTR1ATitemdtl)
+        {
+            return gSTR1ATitemdtl.csamt;
+        }
+    }
+
+    public static partial class InstanceHolder1611
+    {
+        public static long Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.InvoiceId2;
+        }
+    }
+
+    public static partial class InstanceHolder2887
+    {
+        public static string GetValue(LORDADOR.selvinex.B2BInvoice record)
+        {
+            return record.Flag;
+        }
+    }
+
+    public static partial class InstanceHolder3366
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1SecSum summary)
+        {
+            return summary.ttl_expt_amt;
+        }
+    }
+
+    public static partial class InstanceHolder3967
+    {
+        public static string GetValue(LORDADOR.selvinex.B2BInvoice value)
+        {
+            return value.inv_typ;
+        }
+    }
+
+    public static partial class InstanceHolder873
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1ATitemdtl gSTR1ATitemdtl)
+        {
+            return gSTR1ATitemdtl.ad_amt;
+        }
+    }
+
+    public static partial class InstanceHost008
+    {
+        public static string GetValue(LORDADOR.selvinex.CreditNoteNote creditNoteNote)
+        {
+            return creditNoteNote.ntty;
+        }
+    }
+
+    public static partial class InstanceHost242
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1B2CSInvoiceData gSTR1B2CSInvoiceData)
+        {
+            return gSTR1B2CSInvoiceData.IntegratedTaxAmount;
+        }
+    }
+
+    public static partial class InstanceHost297
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1B2BAItemDetail gSTR1B2BAItemDetail)
+        {
+            return gSTR1B2BAItemDetail.samt;
+        }
+    }
+
+    public static partial class Marker1903
+    {
+        public static double GetValue(LORDADOR.selvinex.B2csItem value)
+        {
+            return value.iamt;
+        }
+    }
+
+    public static partial class SelfInstanceHolder118
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1itmsTxp gSTR1itmsTxp)
+        {
+            return gSTR1itmsTxp.csamt;
+        }
+    }
+
+    public static partial class Sentinel007
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
+        {
+            return gSTR1GSTR1ItmDet.Rate;
+        }
+    }
+
+    public static partial class Sentinel2152
+    {
+        public static long Invoke(string value)
+        {
+            return System.Convert.ToInt64(value);
+        }
+
+        public static long gped(string value)
+        {
+            return System.Convert.ToInt64(value);
+        }
+    }
+
+    public static partial class Sentinel3142
+    {
+        public static double GetValue(LORDADOR.selvinex.B2csItem value)
+        {
+            return value.txval;
+        }
+    }
+
+    public static partial class SharedInstanceHolder135
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1B2BAItemDetail value)
+        {
+            return value.csamt;
+        }
+    }
+
+    public static partial class SharedInstanceHolder3772
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1B2CSInvoiceData gSTR1B2CSInvoiceData)
+        {
+            return gSTR1B2CSInvoiceData.IntegratedTaxAmount;
+        }
+    }
+
+    public static partial class Singleton1886
+    {
+        public static decimal Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.SgstValue;
+        }
+    }
+
+    public static partial class Singleton3315
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1B2CSInvoiceData gSTR1B2CSInvoiceData)
+        {
+            return gSTR1B2CSInvoiceData.Rate;
+        }
+    }
+
+    public static partial class Singleton3865
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1B2BAItemDetail gSTR1B2BAItemDetail)
+        {
+            return gSTR1B2BAItemDetail.csamt;
+        }
+    }
+
+    public static partial class SingletonHolder06719
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
+        {
+            return value.iamt;
+        }
+    }
+
+    public static partial class SingletonHolder10922
+    {
+        public static double GetValue(LORDADOR.selvinex.B2csItem value)
+        {
+            return value.camt;
+        }
+    }
+
+    public static partial class SingletonHolder1967
+    {
+        public static string GetValue(LORDADOR.selvinex.GSTR1SecSum value)
+        {
+            return value.sec_nm;
+        }
+    }
+
+    public static partial class SingletonHolder21111
+    {
+        public static double GetValue(LORDADOR.selvinex.B2clItemDetail b2clItemDetail)
+        {
+            return b2clItemDetail.iamt;
+        }
+    }
+
+    public static partial class SingletonHolder2157
+    {
+        public static decimal Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.CessValue;
+        }
+    }
+
+    public static partial class SingletonHolder2185
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1SecSum summary)
+        {
+            return summary.ttl_nilsup_amt;
+        }
+    }
+
+    public static partial class SingletonHolder22622
+    {
+        public static LORDADOR.selvinex.GSTR1GSTR1ItmDet GetDetail(LORDADOR.selvinex.CreditNoteItem creditNoteItem)
+        {
+            return creditNoteItem.itm_det;
+        }
+    }
+
+    public static partial class SingletonHolder2309
+    {
+        public static double GetValue(LORDADOR.selvinex.B2csItem value)
+        {
+            return value.samt;
+        }
+    }
+
+    public static partial class SingletonHolder23812
+    {
+        public static decimal Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.CgstValue;
+        }
+    }
+
+    public static partial class SingletonHolder2588
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1items value)
+        {
+            return value.iamt;
+        }
+    }
+
+    public static partial class SingletonHolder2857
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1B2CSInvoiceData gSTR1B2CSInvoiceData)
+        {
+            return gSTR1B2CSInvoiceData.txval;
+        }
+    }
+
+    public static partial class SingletonHolder31811
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
+        {
+            return gSTR1GSTR1ItmDet.Rate;
+        }
+    }
+
+    public static partial class SingletonHolder32510
+    {
+        public static string Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.POS2;
+        }
+    }
+
+    public static partial class SingletonHolder33411
+    {
+        public static System.Collections.Generic.IEnumerable<unvell.ReoGrid.Cell> GetCells(unvell.ReoGrid.ReferenceRange range)
+        {
+            return range.Cells;
+        }
+    }
+
+    public static partial class SingletonHolder3407
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1B2BAItemDetail gSTR1B2BAItemDetail)
+        {
+            return gSTR1B2BAItemDetail.camt;
+        }
+    }
+
+    public static partial class SingletonHolder34718
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
+        {
+            return gSTR1GSTR1ItmDet.txval;
+        }
+    }
+
+    public static partial class SingletonHolder36010
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1ATitemdtl gSTR1ATitemdtl)
+        {
+            return gSTR1ATitemdtl.samt;
+        }
+    }
+
+    public static partial class SingletonHolder3864
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
+        {
+            return gSTR1GSTR1ItmDet.txval;
+        }
+    }
+
+    public static partial class SingletonHolder3868
+    {
+        public static long Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.InvoiceId2A;
+        }
+    }
+
+    public static partial class Tag134
+    {
+        public static double GetValue(LORDADOR.selvinex.B2clItemDetail b2clItemDetail)
+        {
+            return b2clItemDetail.csamt;
+        }
+    }
+
+    public static partial class Tag241
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
+        {
+            return gSTR1GSTR1ItmDet.CessAmount;
+        }
+    }
+
+    public static partial class Token0532
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
+        {
+            return gSTR1GSTR1ItmDet.IntegratedTaxAmount;
+        }
+    }
 }

@@ -5,7 +5,7 @@ namespace Singletons
     /// and frm_ANX1GetSummary shows it after the section's count; both read the three amounts of that section, which
     /// the GSTR-1 summary lists as nil-rated, exempted and non-GST (frm_ANX1GetSummary's order: jgdj, jayb, iubg).
     /// </summary>
-    public static class InstanceHolder0784
+    public static partial class InstanceHolder0784
     {
         public static double iubg(LORDADOR.selvinex.GSTR1SecSum summary)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.GSTR2AReconcile.POS2A (read), the GSTR-2A side's place of supply (the annual view reads it as the recipient state of its summary grid); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder0974
+    public static partial class InstanceHolder0974
     {
         public static string iucs(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
         {

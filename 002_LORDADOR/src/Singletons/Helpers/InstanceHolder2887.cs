@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.B2BInvoice.Flag (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder2887
+    public static partial class InstanceHolder2887
     {
         public static string Get(LORDADOR.selvinex.B2BInvoice record)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.B2BInvoice.inv_typ (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class InstanceHolder3967
+    public static partial class InstanceHolder3967
     {
         public static string Get(LORDADOR.selvinex.B2BInvoice value)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.GSTR2AReconcile.SgstValue (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class Singleton1886
+    public static partial class Singleton1886
     {
         public static decimal GetSgstValue(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
         {

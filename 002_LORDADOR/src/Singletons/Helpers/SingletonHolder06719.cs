@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls gets LORDADOR.selvinex.GSTR1GSTR1ItmDet.iamt; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder06719
+    public static partial class SingletonHolder06719
     {
         public static double GetIgstAmount(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
         {

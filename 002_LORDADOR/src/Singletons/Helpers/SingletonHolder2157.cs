@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.GSTR2AReconcile.CessValue (read); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder2157
+    public static partial class SingletonHolder2157
     {
         public static decimal GetCessValue(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
         {

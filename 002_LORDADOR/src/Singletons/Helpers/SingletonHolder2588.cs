@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls gets LORDADOR.selvinex.GSTR1items.iamt; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder2588
+    public static partial class SingletonHolder2588
     {
         public static double GetIgstAmount(LORDADOR.selvinex.GSTR1items value)
         {

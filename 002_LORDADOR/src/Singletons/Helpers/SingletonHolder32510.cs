@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.GSTR2AReconcile.POS2 (read), the books side's place of supply (the annual view reads it as the supply state of its invoice grid); every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder32510
+    public static partial class SingletonHolder32510
     {
         public static string gtim(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
         {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.GSTR2AReconcile.InvoiceId2A (read), the GSTR-2A side's invoice id that the vendor mail's right grid shows beside the 2A invoice number; every member below is that one call under the name a caller uses.
     /// </summary>
-    public static class SingletonHolder3868
+    public static partial class SingletonHolder3868
     {
         public static long gjho(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
         {
