@@ -1087,4 +1087,30 @@ namespace Singletons
             return gSTR1GSTR1ItmDet.IntegratedTaxAmount;
         }
     }
+
+    // Three named one-call classes that frm_3bVs1YearlyReport.26 calls under GetValue: the same call as their
+    // other members.
+    public static partial class GraphFactory
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
+        {
+            return gSTR1GSTR1ItmDet.CessAmount;
+        }
+    }
+
+    public static partial class PathCursor
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1ATitemdtl gSTR1ATitemdtl)
+        {
+            return gSTR1ATitemdtl.camt;
+        }
+    }
+
+    public static partial class NimbleVoyage
+    {
+        public static double GetValue(LORDADOR.selvinex.GSTR1B2BAItemDetail gSTR1B2BAItemDetail)
+        {
+            return gSTR1B2BAItemDetail.txval;
+        }
+    }
 }
