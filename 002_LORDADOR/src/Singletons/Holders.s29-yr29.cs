@@ -699,6 +699,64 @@ namespace Singletons
         }
     }
 
+    /// <summary>
+    /// Reads LORDADOR.GSTR2AReconcile.MonthId2, the month of the invoice grid's period. The row writers of the yearly 2A view (Frm_GSTR2AAnnual.4) and of the vendor mail (frm_GSTR2AVendorMail.2.Rows) build a period cell from it when the month is above 0: the year, the next year cut by LinkPolicy, and the month through DescribeCount, which is the shape of a financial-year period; the invoice grid reads the books side (InvoiceId2, InvoiceNo2, POS2) and the summary grid the 2A side (InvoiceId2A, InvoiceNo2A, POS2A); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Sentinel1892
+    {
+        public static int Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.MonthId2;
+        }
+
+        public static int gpcd(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.MonthId2;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.GSTR2AReconcile.Fyear2, the year of the invoice grid's period. The row writers of the yearly 2A view (Frm_GSTR2AAnnual.4) and of the vendor mail (frm_GSTR2AVendorMail.2.Rows) build a period cell from it when the month is above 0: the year, the next year cut by LinkPolicy, and the month through DescribeCount, which is the shape of a financial-year period; the invoice grid reads the books side (InvoiceId2, InvoiceNo2, POS2) and the summary grid the 2A side (InvoiceId2A, InvoiceNo2A, POS2A); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Token2354
+    {
+        public static int Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.Fyear2;
+        }
+
+        public static int gqnb(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.Fyear2;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.GSTR2AReconcile.MonthId2A, the month of the summary grid's period. The row writers of the yearly 2A view (Frm_GSTR2AAnnual.4) and of the vendor mail (frm_GSTR2AVendorMail.2.Rows) build a period cell from it when the month is above 0: the year, the next year cut by LinkPolicy, and the month through DescribeCount, which is the shape of a financial-year period; the invoice grid reads the books side (InvoiceId2, InvoiceNo2, POS2) and the summary grid the 2A side (InvoiceId2A, InvoiceNo2A, POS2A); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SharedInstanceHolder3072
+    {
+        public static int Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.MonthId2A;
+        }
+
+        public static int gfga(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.MonthId2A;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.GSTR2AReconcile.Fyear2a, the year of the summary grid's period. The row writers of the yearly 2A view (Frm_GSTR2AAnnual.4) and of the vendor mail (frm_GSTR2AVendorMail.2.Rows) build a period cell from it when the month is above 0: the year, the next year cut by LinkPolicy, and the month through DescribeCount, which is the shape of a financial-year period; the invoice grid reads the books side (InvoiceId2, InvoiceNo2, POS2) and the summary grid the 2A side (InvoiceId2A, InvoiceNo2A, POS2A); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder17121
+    {
+        public static int ggqo(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.Fyear2a;
+        }
+    }
     public static partial class Holder4132
     {
         public static LORDADOR.selvinex.GSTR1GSTR1ItmDet GetDetail(LORDADOR.selvinex.CreditNoteItem creditNoteItem)
