@@ -757,6 +757,81 @@ namespace Singletons
             return gSTR2AReconcile.Fyear2a;
         }
     }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_PurchageRegisterMaster_BLL.Datatable_GST_2AnnualAction(), which queues the action on screen: the yearly 2A and 4A views call it after filling DataGST_2AnnualAction, once per row, and save afterwards, as the plain twin Frm_GSTR2A_ViewCompleted.2 (SubmitAnnualActions / SubmitPanAnnualActions) does: it sets the action's fields, queues it, and saves the queue with SaveReconciliation; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Singleton2975
+    {
+        public static void AddAction(GSTBLL.GST_PurchageRegisterMaster_BLL gST_PurchageRegisterMaster_BLL)
+        {
+            gST_PurchageRegisterMaster_BLL.Datatable_GST_2AnnualAction();
+        }
+
+        public static void gdxy(GSTBLL.GST_PurchageRegisterMaster_BLL gST_PurchageRegisterMaster_BLL)
+        {
+            gST_PurchageRegisterMaster_BLL.Datatable_GST_2AnnualAction();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_PurchageRegisterMaster_BLL.Datatable_GST_2AnnualactionsPAN(), which queues the PAN-level action on screen: the yearly 2A and 4A views call it after filling DataGST_2AnnualactionsPAN, as the plain twin Frm_GSTR2A_ViewCompleted.2 (SubmitAnnualActions / SubmitPanAnnualActions) does: it sets the action's fields, queues it, and saves the queue with SaveReconciliation; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHost208
+    {
+        public static void AddPanAction(GSTBLL.GST_PurchageRegisterMaster_BLL gST_PurchageRegisterMaster_BLL)
+        {
+            gST_PurchageRegisterMaster_BLL.Datatable_GST_2AnnualactionsPAN();
+        }
+
+        public static void gbcu(GSTBLL.GST_PurchageRegisterMaster_BLL gST_PurchageRegisterMaster_BLL)
+        {
+            gST_PurchageRegisterMaster_BLL.Datatable_GST_2AnnualactionsPAN();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_PurchageRegisterMaster_BLL.Datatable_GST_4AnnualAction(), which queues the GSTR-4A action on screen: the yearly 4A view calls it after filling DataGST_4AnnualAction, the 4A form of the 2A views' queue step; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Tag010
+    {
+        public static void gysi(GSTBLL.GST_PurchageRegisterMaster_BLL gST_PurchageRegisterMaster_BLL)
+        {
+            gST_PurchageRegisterMaster_BLL.Datatable_GST_4AnnualAction();
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_2AnnualAction.GSTR2ATaxidPK, the key of the action row: the yearly 2A view's delete step sets it from the row's key and then DeleteRow before queueing the action, where Frm_GSTR2A_ViewCompleted.2 sets GSTR2ATaxidPK from the grid's key cell; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SharedInstanceHolder3432
+    {
+        public static void SetActionKey(GSTEntity.GST_2AnnualAction gST_2AnnualAction, long newValue)
+        {
+            gST_2AnnualAction.GSTR2ATaxidPK = newValue;
+        }
+
+        public static void gfiu(GSTEntity.GST_2AnnualAction gST_2AnnualAction, long newValue)
+        {
+            gST_2AnnualAction.GSTR2ATaxidPK = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_2AnnualactionsPAN.GSTR2ATaxidPK, the key of the PAN-level action row: the yearly 2A view's delete step sets it from the row's key and then DeleteRow before queueing the action, where Frm_GSTR2A_ViewCompleted.2 sets GSTR2ATaxidPK from the grid's key cell; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder2517
+    {
+        public static void SetPanActionKey(GSTEntity.GST_2AnnualactionsPAN gST_2AnnualactionsPAN, long newValue)
+        {
+            gST_2AnnualactionsPAN.GSTR2ATaxidPK = newValue;
+        }
+
+        public static void gcne(GSTEntity.GST_2AnnualactionsPAN gST_2AnnualactionsPAN, long newValue)
+        {
+            gST_2AnnualactionsPAN.GSTR2ATaxidPK = newValue;
+        }
+    }
     public static partial class Holder4132
     {
         public static LORDADOR.selvinex.GSTR1GSTR1ItmDet GetDetail(LORDADOR.selvinex.CreditNoteItem creditNoteItem)
