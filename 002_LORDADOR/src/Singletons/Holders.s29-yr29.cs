@@ -832,6 +832,54 @@ namespace Singletons
             gST_2AnnualactionsPAN.GSTR2ATaxidPK = newValue;
         }
     }
+
+    /// <summary>
+    /// Reads LORDADOR.GenericretStatusData.Monthid: the 2B downloads of the yearly 2A view and of the yearly SEZ import view hand it on as the month of the period they load, and the SEZ view tests it against a range of months to pick the calendar year; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder3253
+    {
+        public static int GetMonthValue(LORDADOR.GenericretStatusData genericretStatusData)
+        {
+            return genericretStatusData.Monthid;
+        }
+
+        public static int irkq(LORDADOR.GenericretStatusData genericretStatusData)
+        {
+            return genericretStatusData.Monthid;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.GenericretStatusData.returnPrd, the period text (month and year) that the 2B downloads hand to the portal fetch; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class InstanceHolder3773
+    {
+        public static string GetReferenceValue(LORDADOR.GenericretStatusData genericretStatusData)
+        {
+            return genericretStatusData.returnPrd;
+        }
+
+        public static string irrk(LORDADOR.GenericretStatusData genericretStatusData)
+        {
+            return genericretStatusData.returnPrd;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTNResultOfGSTR2B_GetAllDetails.Status (status_cd), the portal result's status that the 2B downloads compare before saving the details; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Sentinel1703
+    {
+        public static string GetStatusCode(LORDADOR.selvinex.GSTNResultOfGSTR2B_GetAllDetails result)
+        {
+            return result.Status;
+        }
+
+        public static string hidr(LORDADOR.selvinex.GSTNResultOfGSTR2B_GetAllDetails result)
+        {
+            return result.Status;
+        }
+    }
     public static partial class Holder4132
     {
         public static LORDADOR.selvinex.GSTR1GSTR1ItmDet GetDetail(LORDADOR.selvinex.CreditNoteItem creditNoteItem)
