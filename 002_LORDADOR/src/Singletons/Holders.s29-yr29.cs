@@ -880,6 +880,38 @@ namespace Singletons
             return result.Status;
         }
     }
+
+    /// <summary>
+    /// Calls LORDADOR.APIUtility.GSTR2B_GetJSON(Users, string, int, int, string, string, string, out int, bool), the portal's GSTR-2B download: the 2B downloads of the yearly 2A and SEZ import views pass the user, the GSTIN (Sentinel4173), the month and year of the status data, an empty party GSTIN, the period text, the transaction id, the result count and the message flag in the same places, as CommanMethodGSTCalculation.GetGSTR2BDATAKeyRefreshApi does; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class SingletonHolder20713
+    {
+        public static LORDADOR.selvinex.GSTNResultOfGSTR2B_GetAllDetails ZalleLiar2BDetails(LORDADOR.selvinex.Users userData, string gstin, int month, int financialYear, string partyTin, string returnPeriod, string transactionId, out int res, bool showMessage)
+        {
+            return LORDADOR.APIUtility.GSTR2B_GetJSON(userData, gstin, month, financialYear, partyTin, returnPeriod, transactionId, out res, showMessage);
+        }
+
+        public static LORDADOR.selvinex.GSTNResultOfGSTR2B_GetAllDetails hjop(LORDADOR.selvinex.Users userData, string gstin, int month, int financialYear, string partyTin, string returnPeriod, string transactionId, out int res, bool showMessage)
+        {
+            return LORDADOR.APIUtility.GSTR2B_GetJSON(userData, gstin, month, financialYear, partyTin, returnPeriod, transactionId, out res, showMessage);
+        }
+    }
+
+    /// <summary>
+    /// Calls LORDADOR.SaveGSTR2BFromGSTN.GetGSTR2BDATA(Generatechalan, string, out int, out string), the GSTR-2B download through the filing session: the yearly 2A and SEZ import views pass the saver, the session, the period text and the two outs in the same places; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static partial class Holder095
+    {
+        public static LORDADOR.GSTR2B_GetAllDetails FetchDetails(LORDADOR.SaveGSTR2BFromGSTN saver, LORDADOR.Generatechalan challan, string returnPeriod, out int success, out string errmsg)
+        {
+            return saver.GetGSTR2BDATA(challan, returnPeriod, out success, out errmsg);
+        }
+
+        public static LORDADOR.GSTR2B_GetAllDetails ijwg(LORDADOR.SaveGSTR2BFromGSTN saver, LORDADOR.Generatechalan challan, string returnPeriod, out int success, out string errmsg)
+        {
+            return saver.GetGSTR2BDATA(challan, returnPeriod, out success, out errmsg);
+        }
+    }
     public static partial class Holder4132
     {
         public static LORDADOR.selvinex.GSTR1GSTR1ItmDet GetDetail(LORDADOR.selvinex.CreditNoteItem creditNoteItem)
