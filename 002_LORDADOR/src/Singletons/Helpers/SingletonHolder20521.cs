@@ -9,5 +9,10 @@ namespace Singletons
         {
             return result.Data;
         }
+
+        public static LORDADOR.selvinex.GSTR1SummaryOutward ggte(LORDADOR.selvinex.GSTNResultOfGSTR1SummaryOutward result)
+        {
+            return result.Data;
+        }
     }
 }
