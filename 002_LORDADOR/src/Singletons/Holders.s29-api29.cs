@@ -1,6 +1,7 @@
 // Singletons helpers of the portal API forms (part api29): the GSTR-9 portal save's summary-count
 // reads (SaveGSTR9_Captcha .cs and .2), the GSTR-1 / GSTR-2 summary reads of frm_ANX1GetSummary and
-// Frm_ANX1Report.3, the bulk e-way bill screen's text comparer and the GSTR-9 save's task wait.
+// Frm_ANX1Report.3, the GSTR-9C document upload's reply read, the bulk e-way bill screen's text
+// comparer and the GSTR-9 save's task wait.
 // Each member is the one plain call that its call sites show, under the name a caller uses.
 namespace Singletons
 {
@@ -241,6 +242,17 @@ namespace Singletons
         public static int hdct(System.Windows.Forms.ColumnHeader column)
         {
             return column.Index;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTNResultOfPostdocuploadInfo.Data, the document upload's reply; every member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder03811
+    {
+        public static LORDADOR.selvinex.PostdocuploadInfo hkij(LORDADOR.selvinex.GSTNResultOfPostdocuploadInfo result)
+        {
+            return result.Data;
         }
     }
 }
