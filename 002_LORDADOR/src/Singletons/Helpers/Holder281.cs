@@ -9,5 +9,10 @@ namespace Singletons
         {
             return bll.FuncSaveInvoiceDetailsModultion(ref error);
         }
+
+        public static bool ilfb(GSTBLL.GST_AdvAdjBulk_BLL bll, ref DordaviaException.DordaviaException error)
+        {
+            return bll.FuncSaveInvoiceDetailsModultion(ref error);
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.FYear = value;
         }
+
+        public static void jhvl(GSTEntity.Gst_AdvAdjBulk entity, int value)
+        {
+            entity.FYear = value;
+        }
     }
 }

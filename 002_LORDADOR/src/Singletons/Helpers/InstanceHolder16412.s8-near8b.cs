@@ -7,5 +7,10 @@ namespace Singletons
         {
             entity.Status = value;
         }
+
+        public static void gwqm(GSTEntity.GST_SaleRegisterMaster entity, short value)
+        {
+            entity.Status = value;
+        }
     }
 }

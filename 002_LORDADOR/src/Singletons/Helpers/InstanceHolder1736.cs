@@ -9,5 +9,20 @@ namespace Singletons
         {
             return value.exp_typ;
         }
+
+        public static string jakx(LORDADOR.selvinex.GSTR1ExportData value)
+        {
+            return value.exp_typ;
+        }
+
+        public static string GetKey(LORDADOR.selvinex.GSTR1ExportData value)
+        {
+            return value.exp_typ;
+        }
+
+        public static string Get(LORDADOR.selvinex.GSTR1ExportData value)
+        {
+            return value.exp_typ;
+        }
     }
 }

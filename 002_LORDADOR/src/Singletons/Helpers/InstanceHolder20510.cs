@@ -9,5 +9,10 @@ namespace Singletons
         {
             return value.rt;
         }
+
+        public static double ghmi(LORDADOR.selvinex.GSTR1items value)
+        {
+            return value.rt;
+        }
     }
 }

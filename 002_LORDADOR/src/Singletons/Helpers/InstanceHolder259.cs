@@ -12,5 +12,10 @@ namespace Singletons
         {
             return new List<cls_HSN_summary_outwardsupplies>();
         }
+
+        public static List<cls_HSN_summary_outwardsupplies> Create()
+        {
+            return new List<cls_HSN_summary_outwardsupplies>();
+        }
     }
 }

@@ -9,5 +9,20 @@ namespace Singletons
         {
             return gSTR1Total.exp;
         }
+
+        public static LORDADOR.selvinex.GSTR1ExportData[] GetExports(LORDADOR.selvinex.GSTR1Total gSTR1Total)
+        {
+            return gSTR1Total.exp;
+        }
+
+        public static LORDADOR.selvinex.GSTR1ExportData[] GetExportData(LORDADOR.selvinex.GSTR1Total gSTR1Total)
+        {
+            return gSTR1Total.exp;
+        }
+
+        public static LORDADOR.selvinex.GSTR1ExportData[] Get(LORDADOR.selvinex.GSTR1Total gSTR1Total)
+        {
+            return gSTR1Total.exp;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.PlaceOfSupply = value;
         }
+
+        public static void ivtd(GSTEntity.Gst_AdvAdjBulk entity, string value)
+        {
+            entity.PlaceOfSupply = value;
+        }
     }
 }

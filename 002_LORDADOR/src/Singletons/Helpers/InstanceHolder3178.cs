@@ -9,5 +9,10 @@ namespace Singletons
         {
             return gSTR1ExpInv.val;
         }
+
+        public static double GetInvoiceValue(LORDADOR.selvinex.GSTR1ExpInv gSTR1ExpInv)
+        {
+            return gSTR1ExpInv.val;
+        }
     }
 }

@@ -10,5 +10,15 @@ namespace Singletons
         {
             return hsnsum.data;
         }
+
+        public static LORDADOR.selvinex.GSTR1GSTR1HsnSumDet[] GetDetails(LORDADOR.selvinex.GSTR1Hsnsum hsnsum)
+        {
+            return hsnsum.data;
+        }
+
+        public static LORDADOR.selvinex.GSTR1GSTR1HsnSumDet[] Get(LORDADOR.selvinex.GSTR1Hsnsum hsnsum)
+        {
+            return hsnsum.data;
+        }
     }
 }

@@ -9,5 +9,15 @@ namespace Singletons
         {
             return gSTR1_Cdnr.nt;
         }
+
+        public static LORDADOR.selvinex.CreditNoteNote[] GetNotes(LORDADOR.selvinex.GSTR1_Cdnr gSTR1_Cdnr)
+        {
+            return gSTR1_Cdnr.nt;
+        }
+
+        public static LORDADOR.selvinex.CreditNoteNote[] Get(LORDADOR.selvinex.GSTR1_Cdnr gSTR1_Cdnr)
+        {
+            return gSTR1_Cdnr.nt;
+        }
     }
 }

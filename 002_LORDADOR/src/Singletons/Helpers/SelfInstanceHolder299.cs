@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.PremiseId = value;
         }
+
+        public static void jnah(GSTEntity.Gst_AdvAdjBulk entity, long value)
+        {
+            entity.PremiseId = value;
+        }
     }
 }

@@ -9,5 +9,15 @@ namespace Singletons
         {
             return gSTR1B2BInvoiceData.SupplierGstin;
         }
+
+        public static string GetKey(LORDADOR.selvinex.GSTR1B2BInvoiceData gSTR1B2BInvoiceData)
+        {
+            return gSTR1B2BInvoiceData.SupplierGstin;
+        }
+
+        public static string Get(LORDADOR.selvinex.GSTR1B2BInvoiceData gSTR1B2BInvoiceData)
+        {
+            return gSTR1B2BInvoiceData.SupplierGstin;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             bll.FuncAddGST_AdvAdjBulk_BLL();
         }
+
+        public static void ihdq(GSTBLL.GST_AdvAdjBulk_BLL bll)
+        {
+            bll.FuncAddGST_AdvAdjBulk_BLL();
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             return value.nt_num;
         }
+
+        public static string hcpp(LORDADOR.selvinex.Gstr1CdnurRecord value)
+        {
+            return value.nt_num;
+        }
     }
 }

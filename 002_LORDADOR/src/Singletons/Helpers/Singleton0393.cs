@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.TaxableValue = value;
         }
+
+        public static void iooe(GSTEntity.Gst_AdvAdjBulk entity, decimal value)
+        {
+            entity.TaxableValue = value;
+        }
     }
 }

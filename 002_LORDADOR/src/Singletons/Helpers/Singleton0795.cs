@@ -9,5 +9,10 @@ namespace Singletons
         {
             return gSTR1ExpInv.itms == null ? null : gSTR1ExpInv.itms.ToArray();
         }
+
+        public static LORDADOR.selvinex.GSTR1items[] GetItems(LORDADOR.selvinex.GSTR1ExpInv gSTR1ExpInv)
+        {
+            return gSTR1ExpInv.itms == null ? null : gSTR1ExpInv.itms.ToArray();
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.CESSAMT = value;
         }
+
+        public static void ipdc(GSTEntity.Gst_AdvAdjBulk entity, decimal value)
+        {
+            entity.CESSAMT = value;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.CESSRATE = value;
         }
+
+        public static void ipgm(GSTEntity.Gst_AdvAdjBulk entity, decimal value)
+        {
+            entity.CESSRATE = value;
+        }
     }
 }

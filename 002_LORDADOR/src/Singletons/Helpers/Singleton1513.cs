@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.SGSTAMT = value;
         }
+
+        public static void ipjw(GSTEntity.Gst_AdvAdjBulk entity, decimal value)
+        {
+            entity.SGSTAMT = value;
+        }
     }
 }

@@ -10,6 +10,11 @@ namespace Singletons
             return partywiseSaleSummary.value;
         }
 
+        public static decimal GetLocalInvoiceValue(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        {
+            return partywiseSaleSummary.value;
+        }
+
         public static decimal Get(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
         {
             return partywiseSaleSummary.value;

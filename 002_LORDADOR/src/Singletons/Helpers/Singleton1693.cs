@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.SGSTRATE = value;
         }
+
+        public static void ipng(GSTEntity.Gst_AdvAdjBulk entity, decimal value)
+        {
+            entity.SGSTRATE = value;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.CGSTAMT = value;
         }
+
+        public static void ipqs(GSTEntity.Gst_AdvAdjBulk entity, decimal value)
+        {
+            entity.CGSTAMT = value;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.CGSTRATE = value;
         }
+
+        public static void ipuc(GSTEntity.Gst_AdvAdjBulk entity, decimal value)
+        {
+            entity.CGSTRATE = value;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.IGSTAMT = value;
         }
+
+        public static void ipxm(GSTEntity.Gst_AdvAdjBulk entity, decimal value)
+        {
+            entity.IGSTAMT = value;
+        }
     }
 }

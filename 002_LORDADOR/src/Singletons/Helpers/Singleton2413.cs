@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.IGSTRATE = value;
         }
+
+        public static void iqay(GSTEntity.Gst_AdvAdjBulk entity, decimal value)
+        {
+            entity.IGSTRATE = value;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.AssesseeId = value;
         }
+
+        public static void iqei(GSTEntity.Gst_AdvAdjBulk entity, long value)
+        {
+            entity.AssesseeId = value;
+        }
     }
 }

@@ -9,5 +9,15 @@ namespace Singletons
         {
             return gSTR1B2CLInvoicedata.pos;
         }
+
+        public static string GetKey(LORDADOR.selvinex.GSTR1B2CLInvoicedata gSTR1B2CLInvoicedata)
+        {
+            return gSTR1B2CLInvoicedata.pos;
+        }
+
+        public static string Get(LORDADOR.selvinex.GSTR1B2CLInvoicedata gSTR1B2CLInvoicedata)
+        {
+            return gSTR1B2CLInvoicedata.pos;
+        }
     }
 }

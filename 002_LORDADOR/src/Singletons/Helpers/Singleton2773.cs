@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.Id = value;
         }
+
+        public static void iqhs(GSTEntity.Gst_AdvAdjBulk entity, long value)
+        {
+            entity.Id = value;
+        }
     }
 }

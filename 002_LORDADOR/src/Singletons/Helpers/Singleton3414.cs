@@ -9,5 +9,15 @@ namespace Singletons
         {
             return record.idt;
         }
+
+        public static string itoa(LORDADOR.selvinex.GSTR1ExpInv record)
+        {
+            return record.idt;
+        }
+
+        public static string GetInvoiceDate(LORDADOR.selvinex.GSTR1ExpInv record)
+        {
+            return record.idt;
+        }
     }
 }

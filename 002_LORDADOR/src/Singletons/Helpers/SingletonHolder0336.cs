@@ -9,5 +9,15 @@ namespace Singletons
         {
             return gSTR1ExportData.inv == null ? null : gSTR1ExportData.inv.ToArray();
         }
+
+        public static LORDADOR.selvinex.GSTR1ExpInv[] GetInvoices(LORDADOR.selvinex.GSTR1ExportData gSTR1ExportData)
+        {
+            return gSTR1ExportData.inv == null ? null : gSTR1ExportData.inv.ToArray();
+        }
+
+        public static LORDADOR.selvinex.GSTR1ExpInv[] Get(LORDADOR.selvinex.GSTR1ExportData gSTR1ExportData)
+        {
+            return gSTR1ExportData.inv == null ? null : gSTR1ExportData.inv.ToArray();
+        }
     }
 }

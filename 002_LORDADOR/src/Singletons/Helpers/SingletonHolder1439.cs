@@ -9,5 +9,10 @@ namespace Singletons
         {
             return value.rt;
         }
+
+        public static double gsts(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
+        {
+            return value.rt;
+        }
     }
 }

@@ -9,5 +9,10 @@ namespace Singletons
         {
             entity.MonthId = value;
         }
+
+        public static void jcqb(GSTEntity.Gst_AdvAdjBulk entity, int value)
+        {
+            entity.MonthId = value;
+        }
     }
 }

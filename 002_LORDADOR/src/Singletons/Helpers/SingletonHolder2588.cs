@@ -9,5 +9,10 @@ namespace Singletons
         {
             return value.iamt;
         }
+
+        public static double giwy(LORDADOR.selvinex.GSTR1items value)
+        {
+            return value.iamt;
+        }
     }
 }

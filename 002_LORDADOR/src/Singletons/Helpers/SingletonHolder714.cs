@@ -9,5 +9,20 @@ namespace Singletons
         {
             return gSTR1_Cdnr.ctin;
         }
+
+        public static string GetCounterpartyGstin(LORDADOR.selvinex.GSTR1_Cdnr gSTR1_Cdnr)
+        {
+            return gSTR1_Cdnr.ctin;
+        }
+
+        public static string GetKey(LORDADOR.selvinex.GSTR1_Cdnr gSTR1_Cdnr)
+        {
+            return gSTR1_Cdnr.ctin;
+        }
+
+        public static string Get(LORDADOR.selvinex.GSTR1_Cdnr gSTR1_Cdnr)
+        {
+            return gSTR1_Cdnr.ctin;
+        }
     }
 }
