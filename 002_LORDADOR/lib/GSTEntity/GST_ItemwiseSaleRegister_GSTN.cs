@@ -2,5 +2,15 @@ namespace GSTEntity
 {
     public class GST_ItemwiseSaleRegister_GSTN : EntityBaseNew
     {
+        public decimal CessRate { get; set; }
+        public decimal CGSTAmount { get; set; }
+        public string HsnCode { get; set; }
+        public long Id { get; set; }
+        public decimal IGSTAmount { get; set; }
+        public string ItemType { get; set; }
+        public decimal Quantity { get; set; }
+        public string Remarks { get; set; }
+        public long SaleRegisterMaster_ID { get; set; }
+        public decimal TotalValue { get; set; }
     }
 }

@@ -6,6 +6,13 @@ namespace GSTEntity
         public int CompFinYearDateId { get; set; }
         public string Comp_Id { get; set; }
         public int DeleteRow { get; set; }
+        public string ECommerceGSTIN { get; set; }
         public long Id { get; set; }
+        public decimal InvValue { get; set; }
+        public string PartyGstin { get; set; }
+        public string PartyName { get; set; }
+        public string PlaceOfSupply { get; set; }
+        public string PortCode { get; set; }
+        public string ShippingBillNo { get; set; }
     }
 }
