@@ -265,4 +265,282 @@ namespace Singletons
             entity.ReverseCharge = value;
         }
     }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMaster.InvoiceValue: frm_SaleRegister.6 gives it the invoice's value when
+    /// it closes an invoice (the first line's value, or the summed lines under IsInvoiceValCal), at the step where
+    /// the plain twin frm_GSTR1Sale_AmmendBulk.8 sets InvoiceValue the same way; Frm_ViewCompletedData_GSTR1A.5
+    /// reads it from column 208035, the column that the purchase register converters put into InvoiceValue.
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton1285
+    {
+        public static void gdkg(GSTEntity.GST_SaleRegisterMaster entity, decimal value)
+        {
+            entity.InvoiceValue = value;
+        }
+
+        public static void Set(GSTEntity.GST_SaleRegisterMaster entity, decimal value)
+        {
+            entity.InvoiceValue = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMaster.UploadSource: frm_SaleRegister.6 sets it to string 74216 and then
+    /// marks column 1029054 as written, as the plain twin frm_GSTR1Sale_AmmendBulk.8 sets UploadSource to the
+    /// same string 74216 next to the same column name 1029054; Frm_ViewCompletedData_GSTR1A.5 reads it from
+    /// column 1029054.
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SelfHolder215
+    {
+        public static void ifhj(GSTEntity.GST_SaleRegisterMaster entity, string value)
+        {
+            entity.UploadSource = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.TaxabilityType: frm_SaleRegister.6 sets string 508222 when the
+    /// line's IGST, CGST and SGST add up to zero and string 508231 otherwise, as the plain twin
+    /// frm_GSTR1Sale_AmmendBulk.8 sets TaxabilityType; Frm_ViewCompletedData_GSTR1A.5 reads it from column 1271296.
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder1428
+    {
+        public static void jjrn(GSTEntity.GST_ItemwiseSaleRegister entity, string value)
+        {
+            entity.TaxabilityType = value;
+        }
+    }
+
+    // The export invoice save of frm_InvoiceDataB2B (ProcessB2bInvoices in .7) fills the e-invoice sale register
+    // header in the order in which the plain B2B save of the same form (SaveSaleRegister in .6) sets the fields
+    // of GST_SaleRegisterMasterEinv by name; each helper below is the field at the same place whose type the
+    // caller's value has. The date fields (hgnn, hdsd) take a number in .7 where .6 stores text, and yr takes
+    // the form's number btun where the entity holds text, so those are not written.
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMasterEinv.depid (ProcessB2bInvoices passes the form's btum, as the B2B save sets depid).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder0222
+    {
+        public static void gejc(GSTEntity.GST_SaleRegisterMasterEinv entity, string value)
+        {
+            entity.depid = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMasterEinv.mth (ProcessB2bInvoices passes the period month, as the B2B save sets mth).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHost350
+    {
+        public static void gbns(GSTEntity.GST_SaleRegisterMasterEinv entity, int value)
+        {
+            entity.mth = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMasterEinv.partytinnumber (ProcessB2bInvoices passes empty for an export invoice, where the B2B save puts the party's GSTIN).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder2969
+    {
+        public static void gadg(GSTEntity.GST_SaleRegisterMasterEinv entity, string value)
+        {
+            entity.partytinnumber = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMasterEinv.partyid (ProcessB2bInvoices passes the party id, as the B2B save sets partyid).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SelfHolder063
+    {
+        public static void ievh(GSTEntity.GST_SaleRegisterMasterEinv entity, long value)
+        {
+            entity.partyid = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMasterEinv.partyname (ProcessB2bInvoices passes empty for an export invoice, where the B2B save puts the party's name).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder14312
+    {
+        public static void hjjr(GSTEntity.GST_SaleRegisterMasterEinv entity, string value)
+        {
+            entity.partyname = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMasterEinv.billseriesname (ProcessB2bInvoices passes the invoice number, as the B2B save sets billseriesname from inum).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel1063
+    {
+        public static void hhyt(GSTEntity.GST_SaleRegisterMasterEinv entity, string value)
+        {
+            entity.billseriesname = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMasterEinv.eInvoiceIRN (ProcessB2bInvoices passes string 74216, the value that the B2B save stores for an empty IRN).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder13216
+    {
+        public static void hawt(GSTEntity.GST_SaleRegisterMasterEinv entity, string value)
+        {
+            entity.eInvoiceIRN = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMasterEinv.billtotalamount (ProcessB2bInvoices passes the invoice value; the B2B save gives billtotalamount and invoicevalue both the invoice value).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Tag260
+    {
+        public static void gzma(GSTEntity.GST_SaleRegisterMasterEinv entity, decimal value)
+        {
+            entity.billtotalamount = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMasterEinv.invoicevalue (ProcessB2bInvoices passes the invoice value, the second of the two that the B2B save fills from it).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder21313
+    {
+        public static void gybe(GSTEntity.GST_SaleRegisterMasterEinv entity, decimal value)
+        {
+            entity.invoicevalue = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMasterEinv.matchstatus (ProcessB2bInvoices passes a constant, as the B2B save sets matchstatus).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel3502
+    {
+        public static void gpop(GSTEntity.GST_SaleRegisterMasterEinv entity, int value)
+        {
+            entity.matchstatus = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMasterEinv.docstatus (ProcessB2bInvoices passes string 74216, as the B2B save sets docstatus).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder14522
+    {
+        public static void godw(GSTEntity.GST_SaleRegisterMasterEinv entity, string value)
+        {
+            entity.docstatus = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMasterEinv.fiscalyear (ProcessB2bInvoices passes a constant, as the B2B save sets fiscalyear).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder2669
+    {
+        public static void gmtg(GSTEntity.GST_SaleRegisterMasterEinv entity, short value)
+        {
+            entity.fiscalyear = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMasterEinv.entrydate (ProcessB2bInvoices passes the last header value, where the B2B save sets entrydate).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Holder351
+    {
+        public static void imal(GSTEntity.GST_SaleRegisterMasterEinv entity, int value)
+        {
+            entity.entrydate = value;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTR1ExpInv.inum, the export invoice's number (ProcessB2bInvoices stores it as the
+    /// bill series name and looks the invoice up by it; Frm_GSTR1_Reconcile.4 reads it as the invoice number).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder056
+    {
+        public static string imin(LORDADOR.selvinex.GSTR1ExpInv invoice)
+        {
+            return invoice.inum;
+        }
+
+        public static string GetInvoiceNumber(LORDADOR.selvinex.GSTR1ExpInv invoice)
+        {
+            return invoice.inum;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_SaleRegisterMasterEinv_BLL.SaveDataGST_SaleRegisterMasterEinv() (ProcessB2bInvoices calls it after the header's fields, where the B2B save calls it).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder1968
+    {
+        public static void jklt(GSTBLL.GST_SaleRegisterMasterEinv_BLL bll)
+        {
+            bll.SaveDataGST_SaleRegisterMasterEinv();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_SaleRegisterMasterEinv_BLL.SaveDataGST_ItemwiseSaleRegisterEinv() (ProcessB2bInvoices calls it after each item line's fields, where the B2B save calls it).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder19613
+    {
+        public static void gxzw(GSTBLL.GST_SaleRegisterMasterEinv_BLL bll)
+        {
+            bll.SaveDataGST_ItemwiseSaleRegisterEinv();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_SaleRegisterMasterEinv_BLL.AddGST_SaleRegisterMasterEinv() (ProcessB2bInvoices calls it after the invoice's item lines, where the B2B save calls it).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder14612
+    {
+        public static void gwpc(GSTBLL.GST_SaleRegisterMasterEinv_BLL bll)
+        {
+            bll.AddGST_SaleRegisterMasterEinv();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_SaleRegisterMasterEinv_BLL.Save_GST_SaleRegisterMasterEinv_Update(ref error) (ProcessB2bInvoices calls it once some export
+    /// invoice was added, as the B2B save does after its loop, and returns its result).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder34918
+    {
+        public static bool gvem(GSTBLL.GST_SaleRegisterMasterEinv_BLL bll, ref WebtelException.WebtelException error)
+        {
+            return bll.Save_GST_SaleRegisterMasterEinv_Update(ref error);
+        }
+    }
 }
