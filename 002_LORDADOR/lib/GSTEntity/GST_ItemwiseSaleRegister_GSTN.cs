@@ -2,6 +2,7 @@ namespace GSTEntity
 {
     public class GST_ItemwiseSaleRegister_GSTN : EntityBaseNew
     {
+        public short AmendmentFlag { get; set; }
         public decimal CessRate { get; set; }
         public decimal CGSTAmount { get; set; }
         public string HsnCode { get; set; }
@@ -11,6 +12,7 @@ namespace GSTEntity
         public decimal Quantity { get; set; }
         public string Remarks { get; set; }
         public long SaleRegisterMaster_ID { get; set; }
+        public string TaxabilityType { get; set; }
         public decimal TotalValue { get; set; }
     }
 }

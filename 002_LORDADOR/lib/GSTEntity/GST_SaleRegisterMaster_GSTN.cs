@@ -8,11 +8,14 @@ namespace GSTEntity
         public int DeleteRow { get; set; }
         public string ECommerceGSTIN { get; set; }
         public long Id { get; set; }
+        public string InvoiceNo { get; set; }
+        public decimal InvoiceValue { get; set; }
         public decimal InvValue { get; set; }
         public string PartyGstin { get; set; }
         public string PartyName { get; set; }
         public string PlaceOfSupply { get; set; }
         public string PortCode { get; set; }
+        public string ReverseCharge { get; set; }
         public string ShippingBillNo { get; set; }
     }
 }

@@ -229,6 +229,66 @@ namespace Singletons
     }
 
     /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMaster_GSTN.InvoiceNo (column 400481, which the book-side converter puts into the same field through SingletonHolder3820, below).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder1178
+    {
+        public static void jjpp(GSTEntity.GST_SaleRegisterMaster_GSTN entity, string value)
+        {
+            entity.InvoiceNo = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMaster_GSTN.ReverseCharge (column 213540, which the book-side converter puts into the same field through InstanceHost039, below).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder0277
+    {
+        public static void jjir(GSTEntity.GST_SaleRegisterMaster_GSTN entity, string value)
+        {
+            entity.ReverseCharge = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMaster_GSTN.InvoiceValue (column 208035, which the book-side converter puts into the same field through Singleton1285, below).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder4146
+    {
+        public static void jjfv(GSTEntity.GST_SaleRegisterMaster_GSTN entity, decimal value)
+        {
+            entity.InvoiceValue = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister_GSTN.TaxabilityType (column 1271296, which the book-side converter puts into the same field through InstanceHolder1428, below).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder1535
+    {
+        public static void ixqv(GSTEntity.GST_ItemwiseSaleRegister_GSTN entity, string value)
+        {
+            entity.TaxabilityType = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister_GSTN.AmendmentFlag (column 208788, which the book-side converter puts into the same field through Sentinel365, below).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder2415
+    {
+        public static void iydd(GSTEntity.GST_ItemwiseSaleRegister_GSTN entity, short value)
+        {
+            entity.AmendmentFlag = value;
+        }
+    }
+
+    /// <summary>
     /// Sets GSTEntity.GST_SaleRegisterMaster.InvoiceNo: frm_SaleRegister.6 passes the sheet row's InvoiceNo (Tag230),
     /// Frm_ViewCompletedData_GSTR1A.5 column 400481 (the column that the purchase register converters put into
     /// InvoiceNo), and FrmGSTR1ComparisonNew.7 the grid's invoice cell, after which it announces column 400481.
@@ -541,6 +601,36 @@ namespace Singletons
         public static bool gvem(GSTBLL.GST_SaleRegisterMasterEinv_BLL bll, ref WebtelException.WebtelException error)
         {
             return bll.Save_GST_SaleRegisterMasterEinv_Update(ref error);
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMaster.EntryStatus: frm_SaleRegister.6 sets a constant when the sheet row's
+    /// InputType has one value, at the step where the plain twin frm_GSTR1Sale_AmmendBulk.8 sets EntryStatus to a
+    /// constant when the row's VoucherType (its insert-or-update switch) has one value; Frm_ViewCompletedData_GSTR1A.5
+    /// reads it from column 1156530.
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder08510
+    {
+        public static void grhp(GSTEntity.GST_SaleRegisterMaster entity, int value)
+        {
+            entity.EntryStatus = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.AmendmentFlag: frm_SaleRegister.6 sets a short constant when the
+    /// row's register id is above a constant, where the plain twin frm_GSTR1Sale_AmmendBulk.8 sets AmendmentFlag to
+    /// a short constant when the row's SaleMasterPK is above one; Frm_ViewCompletedData_GSTR1A.5 reads it from
+    /// column 208788.
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel365
+    {
+        public static void iyxz(GSTEntity.GST_ItemwiseSaleRegister entity, short value)
+        {
+            entity.AmendmentFlag = value;
         }
     }
 }
