@@ -633,4 +633,31 @@ namespace Singletons
             entity.AmendmentFlag = value;
         }
     }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTR1B2BInvoiceData.CheckFlagStatus, the party group's filing status (its element
+    /// is cfs). frm_InvoiceDetails.7 passes it with the group's GSTIN to BuildB2BInvoiceXml, whose third parameter
+    /// frm_InvoiceDetails.4 names cfs, as the GSTR-2 twin Frm_GSTR2InvoiceDetails passes the group's ctin and cfs.
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton0555
+    {
+        public static string Get(LORDADOR.selvinex.GSTR1B2BInvoiceData group)
+        {
+            return group.CheckFlagStatus;
+        }
+    }
+
+    /// <summary>
+    /// Calls LORDADOR.frm_InvoiceDetails.BindB2clInvoices(List&lt;GSTR1B2CLInvoicedata&gt;): frm_InvoiceDetails.7 rebinds
+    /// the B2CL list after a submission with it, as Sentinel2422 rebinds the CDNUR list with BindCDNURInvoices.
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton3505
+    {
+        public static void Refresh(LORDADOR.frm_InvoiceDetails form, System.Collections.Generic.List<LORDADOR.selvinex.GSTR1B2CLInvoicedata> invoices)
+        {
+            form.BindB2clInvoices(invoices);
+        }
+    }
 }
