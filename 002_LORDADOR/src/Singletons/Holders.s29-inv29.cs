@@ -660,4 +660,45 @@ namespace Singletons
             form.BindB2clInvoices(invoices);
         }
     }
+
+    // The GSTN import's business places from a taxpayer search (Frm_ImportGSTNData.7.Wait), joined to the plain
+    // importer of the same places (Frm_ImportGSTNData.5): after a place's fields it adds the place
+    // (AddBusinessPlace), gives each nature its code (NatureOfBusinessCode) before AddBussinessNature, and stores
+    // the set with Save() before Save_GSTN.
+
+    /// <summary>
+    /// Sets GSTEntity.GST_BussinessNature.NatureOfBusinessCode (the nature's code from the nature table).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton0564
+    {
+        public static void Set(GSTEntity.GST_BussinessNature entity, string value)
+        {
+            entity.NatureOfBusinessCode = value;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_BusinessPlace_BLL.AddBusinessPlace() (after the place's fields).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Token1603
+    {
+        public static void Add(GSTBLL.GST_BusinessPlace_BLL bll)
+        {
+            bll.AddBusinessPlace();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_BusinessPlace_BLL.Save() (after the natures, before the save that reports its error).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SelfInstanceHolder008
+    {
+        public static void Apply(GSTBLL.GST_BusinessPlace_BLL bll)
+        {
+            bll.Save();
+        }
+    }
 }
