@@ -701,4 +701,57 @@ namespace Singletons
             bll.Save();
         }
     }
+
+    // The GSTN import's primary signatory (Frm_ImportGSTNData.cs ImportRecords), joined to the plain primary
+    // signatory save of Frm_KMP (OnSavePrimary): KMP_ID on the entity, then AddEntity and NewEntity, and at the end
+    // Save(ref error). The left-out other version KmpForm.2 makes the same calls in the same order under the names
+    // CheckExisting, Insert and Commit.
+
+    /// <summary>
+    /// Sets GSTEntity.GST_PrimaryAuthorisedSignatory.KMP_ID (the person's id, read from the signatory list).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder2986
+    {
+        public static void Set(GSTEntity.GST_PrimaryAuthorisedSignatory entity, long value)
+        {
+            entity.KMP_ID = value;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_PrimaryAuthorisedSignatory_BLL.AddEntity() (after the signatory's fields).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder0404
+    {
+        public static void Prepare(GSTBLL.GST_PrimaryAuthorisedSignatory_BLL bll)
+        {
+            bll.AddEntity();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_PrimaryAuthorisedSignatory_BLL.NewEntity() (right after AddEntity).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder181
+    {
+        public static void Apply(GSTBLL.GST_PrimaryAuthorisedSignatory_BLL bll)
+        {
+            bll.NewEntity();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_PrimaryAuthorisedSignatory_BLL.Save(ref error) (the store, whose failure the import reports).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Marker0083
+    {
+        public static bool Save(GSTBLL.GST_PrimaryAuthorisedSignatory_BLL bll, ref WebtelException.WebtelException error)
+        {
+            return bll.Save(ref error);
+        }
+    }
 }
