@@ -754,4 +754,83 @@ namespace Singletons
             return bll.Save(ref error);
         }
     }
+
+    // The GSTN import's people (Frm_ImportGSTNData.cs ImportRecords), joined to the plain KMP form Frm_KMP, which
+    // reads the assessee's people with GetKMPDetails(assesseeId, ref error) and ends its save with AddEntity,
+    // NewEntity and Save; and to frm_UploadGSTNDoc, which fills a signatory or partner link with Assessee_RowId,
+    // then BusinessVertical_RowId. The import hands the assessee id (mbjSNO, the id it lists the people by) and
+    // the premise row's id to the links in that order.
+
+    /// <summary>
+    /// Calls GSTBLL.GST_KMP_BLL.GetKMPDetails(assesseeId, ref error), the assessee's people (read before the
+    /// import's duplicate check).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder3838
+    {
+        public static System.Data.DataSet GetKmpList(GSTBLL.GST_KMP_BLL bll, long assesseeId, ref WebtelException.WebtelException error)
+        {
+            return bll.GetKMPDetails(assesseeId, ref error);
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_KMP_BLL.NewEntity() (the second of the two calls before Save, as Frm_KMP makes them).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Tag024
+    {
+        public static void Apply(GSTBLL.GST_KMP_BLL bll)
+        {
+            bll.NewEntity();
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_AuthorisedSignatory.Assessee_RowId (the assessee id).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel3343
+    {
+        public static void Set(GSTEntity.GST_AuthorisedSignatory entity, long value)
+        {
+            entity.Assessee_RowId = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_AuthorisedSignatory.BusinessVertical_RowId (the premise row's id).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder2912
+    {
+        public static void Set(GSTEntity.GST_AuthorisedSignatory entity, long value)
+        {
+            entity.BusinessVertical_RowId = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_Partner.Assessee_RowId (the assessee id).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder19912
+    {
+        public static void Set(GSTEntity.GST_Partner entity, long value)
+        {
+            entity.Assessee_RowId = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_Partner.BusinessVertical_RowId (the premise row's id).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton1496
+    {
+        public static void Set(GSTEntity.GST_Partner entity, long value)
+        {
+            entity.BusinessVertical_RowId = value;
+        }
+    }
 }
