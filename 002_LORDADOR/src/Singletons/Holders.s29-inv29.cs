@@ -833,4 +833,31 @@ namespace Singletons
             entity.BusinessVertical_RowId = value;
         }
     }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_KMP.IsPrimarySignatory: the import gives it a default and then a flag from the person's
+    /// row; the other version KmpForm.2 sets it from a check box right after BusinessVerticalID, where Frm_KMP sets
+    /// IsPrimarySignatory from its primary check box.
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder190
+    {
+        public static void Set(GSTEntity.GST_KMP entity, int value)
+        {
+            entity.IsPrimarySignatory = value;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_KMP.IsPrimarySignatory: the import writes a signatory link for each premise only when
+    /// the person's flag has one value (the number flag that SharedInstanceHolder190 sets).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder37113
+    {
+        public static int Get(GSTEntity.GST_KMP entity)
+        {
+            return entity.IsPrimarySignatory;
+        }
+    }
 }
