@@ -860,4 +860,80 @@ namespace Singletons
             return entity.IsPrimarySignatory;
         }
     }
+
+    // The export save's item lines (ProcessB2bInvoices in frm_InvoiceDataB2B.7), at the places where the plain B2B
+    // save of .6 sets compid and mth first, tests cgstrate, sgstrate and igstrate in that order and then sets
+    // gsttaxcategory from the test.
+
+    /// <summary>
+    /// Sets GSTEntity.GST_ItemwiseSaleRegisterEinv.compid (the form's btul, as the B2B save sets compid).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder17920
+    {
+        public static void jfgp(GSTEntity.GST_ItemwiseSaleRegisterEinv entity, string value)
+        {
+            entity.compid = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_ItemwiseSaleRegisterEinv.mth (the period month, as the B2B save sets mth).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Holder334
+    {
+        public static void ilzd(GSTEntity.GST_ItemwiseSaleRegisterEinv entity, int value)
+        {
+            entity.mth = value;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_ItemwiseSaleRegisterEinv.cgstrate (the first of the three rates tested).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton3686
+    {
+        public static int hdqv(GSTEntity.GST_ItemwiseSaleRegisterEinv entity)
+        {
+            return entity.cgstrate;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_ItemwiseSaleRegisterEinv.sgstrate (the second of the three rates tested).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder32011
+    {
+        public static int hcgh(GSTEntity.GST_ItemwiseSaleRegisterEinv entity)
+        {
+            return entity.sgstrate;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_ItemwiseSaleRegisterEinv.igstrate (the third of the three rates tested).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder11517
+    {
+        public static int havl(GSTEntity.GST_ItemwiseSaleRegisterEinv entity)
+        {
+            return entity.igstrate;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_ItemwiseSaleRegisterEinv.gsttaxcategory (one of strings 508222 and 508231, after the three rates' test).
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Tag243
+    {
+        public static void gzks(GSTEntity.GST_ItemwiseSaleRegisterEinv entity, string value)
+        {
+            entity.gsttaxcategory = value;
+        }
+    }
 }
