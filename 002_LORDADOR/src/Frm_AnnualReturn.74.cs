@@ -11,6 +11,7 @@ using System.Threading;
 using System.Windows.Forms;
 using WebControlCSGST;
 using LORDADOR.selvinex;
+using MdlProcess = Singletons.StatusBar;
 
 namespace LORDADOR
 {
