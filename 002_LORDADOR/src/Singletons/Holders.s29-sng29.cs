@@ -467,4 +467,31 @@ namespace Singletons
             return summary.ctin;
         }
     }
+    // "The company and year always come from this form's fields": the note register's company.
+    public static class csc
+    {
+        public static void gayc(GSTEntity.GST2_DbCrPurchaseRegister register, long companyId)
+        {
+            register.CompanyID = companyId;
+        }
+    }
+
+    // The sale register's party, whose opening, closing and party amounts the import looks up next
+    // (GetOpeningAmount(long PartyId) ...).
+    public static class aqog
+    {
+        public static long jdrb(GSTEntity.GST_SaleRegisterMaster master)
+        {
+            return master.PartyId;
+        }
+    }
+
+    // The GSTR-3B total's tax payment, whose cash and ITC parts the audit report reads.
+    public static class IrisWillowHolder
+    {
+        public static GSTN.API.GSTR3B.GSTR3B_TxPmt hgih(GSTN.API.GSTR3B.GSTR3B_GETTOTAL total)
+        {
+            return total.tx_pmt;
+        }
+    }
 }
