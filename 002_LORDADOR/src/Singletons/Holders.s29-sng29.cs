@@ -223,7 +223,10 @@ namespace Singletons
     }
 
     // Setters of the GSTR-2 register master (the import of special-economic-zone imports reads them
-    // from the row's columns; the completed-monthly save from the dump master).
+    // from the row's columns; the completed-monthly save from the dump master). FrmITCShareMaster
+    // fills the same master from the same columns in the same order through the helpers
+    // SingletonHolder17721 (Eligibility), Holder3393 (PlaceOfSupply), SingletonHolder18823
+    // (Invoice_Date) and InstanceHolder05213 (MonthId).
     public static class fnc
     {
         public static void ggra(GSTEntity.GST_2purchaseregistermaster master, string value)
@@ -492,6 +495,126 @@ namespace Singletons
         public static GSTN.API.GSTR3B.GSTR3B_TxPmt hgih(GSTN.API.GSTR3B.GSTR3B_GETTOTAL total)
         {
             return total.tx_pmt;
+        }
+    }
+    // Members that another built helper holds under the same member name for the same record and value
+    // types (the program names a wrapped call the same in every class that wraps it: the settled-invoice
+    // view fills the register master through SingletonHolder18823.gvzi, SingletonHolder17721.ggra,
+    // InstanceHolder05213.grtb ... where the completed-monthly save calls mzu.gvzi, fnc.ggra, kxy.grtb).
+    public static class fhy
+    {
+        // as SingletonHolder438.gggc
+        public static void gggc(GSTEntity.GST_2purchaseregistermaster master, string value)
+        {
+            master.SupplierName = value;
+        }
+    }
+
+    public static class lev
+    {
+        // as InstanceHolder23015.gsgz (the settled-invoice view's same two-step amount conversion)
+        public static long gsgz(object value)
+        {
+            return Convert.ToInt64(value);
+        }
+    }
+
+    public static class kyq
+    {
+        // as InstanceHolder07013.grul: "Detail lines are stamped with the selected period"
+        public static void grul(GSTEntity.GST2_DbCrPurchaseDetails details, short value)
+        {
+            details.Month = value;
+        }
+    }
+
+    public static class flf
+    {
+        // as SingletonHolder12821.ggne
+        public static void ggne(GSTEntity.GST2_DbCrPurchaseDetails details, decimal value)
+        {
+            details.SGSTRate = value;
+        }
+    }
+
+    public static class jbs
+    {
+        // the detail dump's SGST rate, which flf.ggne stores
+        public static decimal gnxo(GSTEntity.GST_2DbCrPurchaseDetails_Dump dump)
+        {
+            return dump.SGSTRate;
+        }
+    }
+
+    public static class crj
+    {
+        // as InstanceHost129.gaws
+        public static void gaws(GSTEntity.GST2_DbCrPurchaseDetails details, decimal value)
+        {
+            details.ITC_IGST = value;
+        }
+    }
+
+    public static class coa
+    {
+        // as InstanceHost044.gapo
+        public static void gapo(GSTEntity.GST2_DbCrPurchaseRegister register, string value)
+        {
+            register.LedgerName = value;
+        }
+    }
+
+    public static class pcq
+    {
+        // as InstanceHolder35116.hagu
+        public static void hagu(GSTEntity.GST2_DbCrPurchaseRegister register, short value)
+        {
+            register.Status = value;
+        }
+    }
+
+    public static class cph
+    {
+        // as InstanceHost075.gase
+        public static void gase(GSTEntity.GST_PurchageRegisterMaster master, long value)
+        {
+            master.PremiseId = value;
+        }
+    }
+
+    public static class cpy
+    {
+        // as InstanceHost092.gatq
+        public static void gatq(LORDADOR.PartywisePurchageSummary summary, int value)
+        {
+            summary.Period = Convert.ToString(value);
+        }
+    }
+
+    public static class cpg
+    {
+        // as InstanceHost074.gasc
+        public static void gasc(LORDADOR.PartywisePurchageSummary summary, string value)
+        {
+            summary.PartyCode = value;
+        }
+    }
+
+    public static class mzb
+    {
+        // as SingletonHolder16922.gvxu
+        public static void gvxu(LORDADOR.PartywisePurchageSummary summary, string value)
+        {
+            summary.ReverseCharge = value;
+        }
+    }
+
+    public static class faj
+    {
+        // as OpalWillow.gfqu
+        public static decimal gfqu(GSTEntity.GST_2itemwisepurchaseregister item)
+        {
+            return item.SgstAmount;
         }
     }
 }
