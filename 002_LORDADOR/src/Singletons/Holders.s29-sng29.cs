@@ -617,4 +617,28 @@ namespace Singletons
             return item.SgstAmount;
         }
     }
+    // The purchase master's month (an int, set against the selected month and copied to the register's
+    // month and the summary's GSTR-2B month; the GSTR-4 summary stores it as a short).
+    public static class QuartzSummitHolder
+    {
+        public static int hgeb(GSTEntity.GST_PurchageRegisterMaster master)
+        {
+            return master.MonthId;
+        }
+
+        public static int Get(GSTEntity.GST_PurchageRegisterMaster master)
+        {
+            return master.MonthId;
+        }
+
+        public static int GetPrimaryCode(GSTEntity.GST_PurchageRegisterMaster master)
+        {
+            return master.MonthId;
+        }
+
+        public static int Read(GSTEntity.GST_PurchageRegisterMaster master)
+        {
+            return master.MonthId;
+        }
+    }
 }
