@@ -641,4 +641,27 @@ namespace Singletons
             return master.MonthId;
         }
     }
+    // The invoice details form's registered credit notes: bound by the form's own BindCDNRInvoices, as the
+    // other sections beside it are (Sentinel2422.Refresh binds the unregistered ones through
+    // BindCDNURInvoices); and the GSTR-1 total's HSN summary, whose details the HSN export filters.
+    public static class HarborTundraHolder
+    {
+        public static void Refresh(LORDADOR.frm_InvoiceDetails form, List<LORDADOR.selvinex.CreditNoteNote> invoices)
+        {
+            form.BindCDNRInvoices(invoices);
+        }
+    }
+
+    public static class LanternRidgeHolder
+    {
+        public static LORDADOR.selvinex.GSTR1Hsnsum Get(LORDADOR.selvinex.GSTR1Total total)
+        {
+            return total.HsnSummary;
+        }
+
+        public static LORDADOR.selvinex.GSTR1Hsnsum GetHsn(LORDADOR.selvinex.GSTR1Total total)
+        {
+            return total.HsnSummary;
+        }
+    }
 }
