@@ -154,4 +154,103 @@ namespace Singletons
             return entity.CessAmount;
         }
     }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.IGSTRate: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump from SharedInstanceHolder0622 (the note line's IGSTRate).
+    /// </summary>
+    public static class Singleton0165
+    {
+        public static void Set(GSTEntity.GST_2DbCrPurchaseDetails_Dump entity, decimal value)
+        {
+            entity.IGSTRate = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.IGSTAmount: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump from InstanceHost390 (the note line's IGSTAmt).
+    /// </summary>
+    public static class InstanceHolder3369
+    {
+        public static void Set(GSTEntity.GST_2DbCrPurchaseDetails_Dump entity, decimal value)
+        {
+            entity.IGSTAmount = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.CGSTRate: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump from SelfHolder103 (the note line's CGSTRate).
+    /// </summary>
+    public static class SingletonHolder18313
+    {
+        public static void Set(GSTEntity.GST_2DbCrPurchaseDetails_Dump entity, decimal value)
+        {
+            entity.CGSTRate = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.CGSTAmount: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump from Sentinel1463 (the note line's CGSTAmt).
+    /// </summary>
+    public static class SharedHolder1032
+    {
+        public static void Set(GSTEntity.GST_2DbCrPurchaseDetails_Dump entity, decimal value)
+        {
+            entity.CGSTAmount = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.SGSTRate: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump in the order rate, amount for each tax, and this call stands between the CGST amount and the SGST amount (InstanceHolder17216).
+    /// </summary>
+    public static class SingletonHolder01110
+    {
+        public static void Set(GSTEntity.GST_2DbCrPurchaseDetails_Dump entity, decimal value)
+        {
+            entity.SGSTRate = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.SGSTAmount: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump from SingletonHolder37711 (the note line's SGSTAmt).
+    /// </summary>
+    public static class InstanceHolder17216
+    {
+        public static void Set(GSTEntity.GST_2DbCrPurchaseDetails_Dump entity, decimal value)
+        {
+            entity.SGSTAmount = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.CessRate: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump from Tag300 (the note line's CESSRate).
+    /// </summary>
+    public static class InstanceHolder25313
+    {
+        public static void Set(GSTEntity.GST_2DbCrPurchaseDetails_Dump entity, decimal value)
+        {
+            entity.CessRate = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.CessAmount: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump from InstanceHolder20312 (the note line's CESSAmt).
+    /// </summary>
+    public static class SingletonHolder40618
+    {
+        public static void Set(GSTEntity.GST_2DbCrPurchaseDetails_Dump entity, decimal value)
+        {
+            entity.CessAmount = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2DbCrPurchaseRegister_Dump.DocumentNo: FrmGSTR2DrCrComparisonNew.11 fills it from SingletonHolder0278 (the matched note's DocumentNo).
+    /// </summary>
+    public static class SingletonHolder41310
+    {
+        public static void Set(GSTEntity.GST_2DbCrPurchaseRegister_Dump entity, string value)
+        {
+            entity.DocumentNo = value;
+        }
+    }
 }
