@@ -253,4 +253,20 @@ namespace Singletons
             entity.DocumentNo = value;
         }
     }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_4DbCrPurchaseRegister.GSTIN: the GSTR-4 note comparison fills it from InstanceHolder24515 (the note's PartyGSTIN), and the settled-notes view from a query row.
+    /// </summary>
+    public static class SingletonHolder1892
+    {
+        public static void Assign(GSTEntity.GST_4DbCrPurchaseRegister entity, string value)
+        {
+            entity.GSTIN = value;
+        }
+
+        public static void icax(GSTEntity.GST_4DbCrPurchaseRegister entity, string value)
+        {
+            entity.GSTIN = value;
+        }
+    }
 }
