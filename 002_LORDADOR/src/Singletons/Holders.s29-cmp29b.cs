@@ -269,4 +269,20 @@ namespace Singletons
             entity.GSTIN = value;
         }
     }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_4PurchaseRegisterMaster.PartyId: FrmGSTR4ComparisonNew.6 copies it from the stored return master onto the BLL's master of the same type through SingletonHolder3892 (PartyId), and the row builder hands it to InstanceHolder089 (the summary's PartyMasterId).
+    /// </summary>
+    public static class SingletonHolder0923
+    {
+        public static long Read(GSTEntity.GST_4PurchaseRegisterMaster entity)
+        {
+            return entity.PartyId;
+        }
+
+        public static long jcbn(GSTEntity.GST_4PurchaseRegisterMaster entity)
+        {
+            return entity.PartyId;
+        }
+    }
 }
