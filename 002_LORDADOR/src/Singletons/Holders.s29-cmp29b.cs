@@ -1,8 +1,9 @@
-// The program's own one-call helpers (namespace Singletons) that the comparison forms call and no file held:
-// each is one read or write of an entity field, and every member of a class is that one call under the name
-// a caller uses. The field is fixed by the other side of the copy the caller makes (X.Set(target, Y.Get(source)),
-// Y or X already written for the same tax and kind of value) and, where the same helper also fills an entity
-// from a query row, by the written helpers that read the same column into the sibling entities.
+// The program's own one-call helpers (namespace Singletons) that the comparison forms call and no file held;
+// every member of a class is that one call under the name a caller uses. Most are one read or write of an
+// entity field, fixed by the other side of the copy the caller makes (X.Set(target, Y.Get(source)), with Y or
+// X already written for the same tax and kind of value, or for the same field of the same entity type) and,
+// where the same helper also fills an entity from a query row, by the written helpers that read the same
+// column into the sibling entities. The last two are list steps (an enumerator, an indexed read).
 namespace Singletons
 {
     /// <summary>
@@ -283,6 +284,28 @@ namespace Singletons
         public static long jcbn(GSTEntity.GST_4PurchaseRegisterMaster entity)
         {
             return entity.PartyId;
+        }
+    }
+
+    /// <summary>
+    /// Calls IEnumerable&lt;T&gt;.GetEnumerator(): the completed-month view walks its ordered comparison rows with the enumerator (Frm_GSTR2CompletedMonthly.5).
+    /// </summary>
+    public static class InstanceHolder02711
+    {
+        public static System.Collections.Generic.IEnumerator<T> gwfy<T>(System.Collections.Generic.IEnumerable<T> rows)
+        {
+            return rows.GetEnumerator();
+        }
+    }
+
+    /// <summary>
+    /// Reads the list entry at an index: the older monthly comparison takes each party row by its running index (FrmGSTR2MonthlyComparison.12).
+    /// </summary>
+    public static class SelfInstanceHolder306
+    {
+        public static T GetAt<T>(System.Collections.Generic.IList<T> rows, int index)
+        {
+            return rows[index];
         }
     }
 }
