@@ -3,7 +3,7 @@
 // entity field, fixed by the other side of the copy the caller makes (X.Set(target, Y.Get(source)), with Y or
 // X already written for the same tax and kind of value, or for the same field of the same entity type) and,
 // where the same helper also fills an entity from a query row, by the written helpers that read the same
-// column into the sibling entities. The last two are list steps (an enumerator, an indexed read).
+// column into the sibling entities. The last four are list steps (an enumerator, an indexed read, a count, Contains).
 namespace Singletons
 {
     /// <summary>
@@ -306,6 +306,33 @@ namespace Singletons
         public static T GetAt<T>(System.Collections.Generic.IList<T> rows, int index)
         {
             return rows[index];
+        }
+    }
+
+    /// <summary>
+    /// Reads List&lt;T&gt;.Count: the older monthly comparison sizes the grids by its party groups and walks its party rows up to this count (FrmGSTR2MonthlyComparison.12).
+    /// </summary>
+    public static class Singleton1763
+    {
+        public static int Count<T>(System.Collections.Generic.List<T> rows)
+        {
+            return rows.Count;
+        }
+    }
+
+    /// <summary>
+    /// Calls List&lt;T&gt;.Contains: a register party row is added only when the list holds no equal row yet (FrmGSTR2MonthlyComparison.12, Frm_GSTR2CompletedMonthly.5).
+    /// </summary>
+    public static class Singleton2843
+    {
+        public static bool Contains<T>(System.Collections.Generic.List<T> rows, T row)
+        {
+            return rows.Contains(row);
+        }
+
+        public static bool iqig<T>(System.Collections.Generic.List<T> rows, T row)
+        {
+            return rows.Contains(row);
         }
     }
 }
