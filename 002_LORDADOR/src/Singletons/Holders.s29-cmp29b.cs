@@ -3,7 +3,7 @@
 // entity field, fixed by the other side of the copy the caller makes (X.Set(target, Y.Get(source)), with Y or
 // X already written for the same tax and kind of value, or for the same field of the same entity type) and,
 // where the same helper also fills an entity from a query row, by the written helpers that read the same
-// column into the sibling entities. The last four are list steps (an enumerator, an indexed read, a count, Contains).
+// column into the sibling entities. After them come four list steps (an enumerator, an indexed read, a count, Contains) and the BLL store steps, each matched to the plain twin form that drives the same BLL.
 namespace Singletons
 {
     /// <summary>
@@ -333,6 +333,146 @@ namespace Singletons
         public static bool iqig<T>(System.Collections.Generic.List<T> rows, T row)
         {
             return rows.Contains(row);
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.AddGST_ItemwiseSaleRegisterDump: the GSTR-1 comparison stores each item dump right after filling DataGST_ItemwiseSaleRegisterDump (FrmGSTR1ComparisonNew.7); it is the BLL's one step that stores that entity.
+    /// </summary>
+    public static class SharedInstanceHolder0432
+    {
+        public static void Execute(GSTBLL.GST_SaleRegisterMaster_GSTN_BLL bll)
+        {
+            bll.AddGST_ItemwiseSaleRegisterDump();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GSTR2_DebitCreditNoteRegister_BLL.InsertUpdateDumpDetail: each note line dump is given its Id and DeleteRow and then written, as the plain twin Frm_GSTR2CompletedMonthlyNew2B.Reset does for its item dumps with InsertUpdateDumpDetail.
+    /// </summary>
+    public static class InstanceHolder21511
+    {
+        public static void Invoke(GSTBLL.GSTR2_DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertUpdateDumpDetail();
+        }
+
+        public static void Run(GSTBLL.GSTR2_DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertUpdateDumpDetail();
+        }
+
+        public static void gkbe(GSTBLL.GSTR2_DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertUpdateDumpDetail();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.SaveGSTR1A: FrmGSTR1ComparisonNew.7 stores the portal record (DataGST_SaleRegisterMaster_1A) after giving it its DeleteRow, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with SaveGSTR1A.
+    /// </summary>
+    public static class InstanceHolder1807
+    {
+        public static void Execute(GSTBLL.GST_SaleRegisterMaster_GSTN_BLL bll)
+        {
+            bll.SaveGSTR1A();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.SaveGSTR6: the step that follows SaveGSTR1A in FrmGSTR1ComparisonNew.7, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with SaveGSTR6 after SaveGSTR1A.
+    /// </summary>
+    public static class Singleton0693
+    {
+        public static void Execute(GSTBLL.GST_SaleRegisterMaster_GSTN_BLL bll)
+        {
+            bll.SaveGSTR6();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.SaveGSTR1: FrmGSTR1ComparisonNew.7 stores the local sale master (DataGST_SaleRegisterMaster) after filling it, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with SaveGSTR1.
+    /// </summary>
+    public static class InstanceHolder19711
+    {
+        public static void Execute(GSTBLL.GST_SaleRegisterMaster_GSTN_BLL bll)
+        {
+            bll.SaveGSTR1();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.AddGST_ItemwiseSaleRegister: FrmGSTR1ComparisonNew.7 stores each item line (DataGST_ItemwiseSaleRegister) after filling it or giving it its DeleteRow, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with AddGST_ItemwiseSaleRegister.
+    /// </summary>
+    public static class SingletonHolder20020
+    {
+        public static void Execute(GSTBLL.GST_SaleRegisterMaster_GSTN_BLL bll)
+        {
+            bll.AddGST_ItemwiseSaleRegister();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.SaveGSTR6: FrmGSTR1ComparisonNew.7 closes each master with its item lines by this step, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with SaveGSTR6 after the item loops and after SaveGSTR1.
+    /// </summary>
+    public static class SingletonHolder1598
+    {
+        public static void Execute(GSTBLL.GST_SaleRegisterMaster_GSTN_BLL bll)
+        {
+            bll.SaveGSTR6();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.BulkSaveGSTR1A(ref error): the single save at the end of FrmGSTR1ComparisonNew.7, whose failure shows lastException, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with BulkSaveGSTR1A(ref lastError) at the end.
+    /// </summary>
+    public static class SingletonHolder3504
+    {
+        public static bool Save(GSTBLL.GST_SaleRegisterMaster_GSTN_BLL bll, ref WebtelException.WebtelException error)
+        {
+            return bll.BulkSaveGSTR1A(ref error);
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GSTR2_DebitCreditNoteRegister_BLL.InsertUpdateDumpMaster: the note register dump (Data_GST_2DbCrPurchaseRegister_Dump) is written after it is filled or given its DeleteRow, as the plain twin Frm_GSTR2CompletedMonthlyNew2B.Reset does with InsertUpdateDumpMaster on the same BLL.
+    /// </summary>
+    public static class SingletonHolder1778
+    {
+        public static void Invoke(GSTBLL.GSTR2_DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertUpdateDumpMaster();
+        }
+
+        public static void Run(GSTBLL.GSTR2_DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertUpdateDumpMaster();
+        }
+
+        public static void giqs(GSTBLL.GSTR2_DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertUpdateDumpMaster();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GSTR2_DebitCreditNoteRegister_BLL.InsertUpdateMaster: the note master is written after it is filled ("the queued master update is applied"), as the plain twin Frm_GSTR2CompletedMonthlyNew2B.Reset does with InsertUpdateMaster on the same BLL.
+    /// </summary>
+    public static class SingletonHolder2908
+    {
+        public static void Invoke(GSTBLL.GSTR2_DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertUpdateMaster();
+        }
+
+        public static void Run(GSTBLL.GSTR2_DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertUpdateMaster();
+        }
+
+        public static void gizo(GSTBLL.GSTR2_DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertUpdateMaster();
         }
     }
 }
