@@ -398,7 +398,7 @@ namespace GSTBLL
             }
             else
             {
-                result += EntityStore.Update(Data_GST_2DbCrPurchaseDetails_Dump);
+                result += EntityStore.Update(Data_GST_2DbCrPurchaseRegister_Dump);
             }
         }
 
@@ -412,7 +412,7 @@ namespace GSTBLL
             }
             else
             {
-                result += EntityStore.Update(DataGST2_DbCrPurchaseDetails);
+                result += EntityStore.Update(DataGST2_DbCrPurchaseMaster);
             }
         }
 
