@@ -1,0 +1,90 @@
+// The numbered Singletons helpers of part yr29b (session 29): the yearly GSTR-3B vs GSTR-1 reports and the
+// yearly GSTR-2A/4A views, continuing part yr29. Each member is written from its call sites; see the summary of each class.
+namespace Singletons
+{
+    /// <summary>
+    /// Calls List&lt;GSTNAuthClient&gt;.ForEach: Frm_CashPayable's action-cell click hands the matching sessions to
+    /// SetClientEnabled or SetClientLocked, as its payment step (Frm_CashPayable.Payments) does with ToList().ForEach; every
+    /// member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder01419
+    {
+        public static void gvle(System.Collections.Generic.List<LORDADOR.selvinex.GSTNAuthClient> sessions, System.Action<LORDADOR.selvinex.GSTNAuthClient> action)
+        {
+            sessions.ForEach(action);
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.detailsofinterstatesupplies.Pos: ConsolidatedReport3b's inter-state block writes the place-of-supply
+    /// code and the state name looked up for it; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel3223
+    {
+        public static string GetPlaceOfSupply(LORDADOR.detailsofinterstatesupplies supply)
+        {
+            return supply.Pos;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.detailsofinterstatesupplies.TotalTaxavablevalue: ConsolidatedReport3b's inter-state block writes it into
+    /// the taxable-value column, beside the tax amount; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedHolder2792
+    {
+        public static double GetTaxableValue(LORDADOR.detailsofinterstatesupplies supply)
+        {
+            return supply.TotalTaxavablevalue;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2AnnualactionsPAN.Setting_BranchPk: Frm_GSTR2AAnnual's PAN action save tests it against zero and looks
+    /// it up in the branch and state tables; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder512
+    {
+        public static long GetBranchKey(GSTEntity.GST_2AnnualactionsPAN panAction)
+        {
+            return panAction.Setting_BranchPk;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2AnnualAction.Setting_BranchPk: Frm_GSTR2AAnnual's action save tests it against zero and looks it
+    /// up in the branch and state tables, as the PAN save does (InstanceHolder512); every member below is that one call
+    /// under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder03811
+    {
+        public static long GetBranchKey(GSTEntity.GST_2AnnualAction annualAction)
+        {
+            return annualAction.Setting_BranchPk;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.GSTR4AReconcile.Remarks: Frm_GSTR4A_Annual.5 shows the stored remark of a reconcile row, or a default
+    /// text when it is empty; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder16712
+    {
+        public static string hehp(LORDADOR.GSTR4AReconcile reconcile)
+        {
+            return reconcile.Remarks;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.GSTR4AReconcile.Status: Frm_GSTR4A_Annual.5 shows the stored status of a reconcile row, or the first
+    /// choice of the status list when it is empty; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton1176
+    {
+        public static string hcxd(LORDADOR.GSTR4AReconcile reconcile)
+        {
+            return reconcile.Status;
+        }
+    }
+}
