@@ -40,7 +40,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2AnnualactionsPAN.Setting_BranchPk: Frm_GSTR2AAnnual's PAN action save tests it against zero and looks
+    /// Reads GSTEntity.GST_2AnnualactionsPAN.Setting_BranchPk: Frm_GSTR2AAnnual's and Frm_GSTR4A_Annual's PAN action saves test it against zero and look
     /// it up in the branch and state tables; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder512
@@ -49,16 +49,26 @@ namespace Singletons
         {
             return panAction.Setting_BranchPk;
         }
+
+        public static long gjoo(GSTEntity.GST_2AnnualactionsPAN panAction)
+        {
+            return panAction.Setting_BranchPk;
+        }
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2AnnualAction.Setting_BranchPk: Frm_GSTR2AAnnual's action save tests it against zero and looks it
+    /// Reads GSTEntity.GST_2AnnualAction.Setting_BranchPk: Frm_GSTR2AAnnual's and Frm_GSTR4A_Annual's action saves test it against zero and look it
     /// up in the branch and state tables, as the PAN save does (InstanceHolder512); every member below is that one call
     /// under the name a caller uses.
     /// </summary>
     public static class InstanceHolder03811
     {
         public static long GetBranchKey(GSTEntity.GST_2AnnualAction annualAction)
+        {
+            return annualAction.Setting_BranchPk;
+        }
+
+        public static long gwgu(GSTEntity.GST_2AnnualAction annualAction)
         {
             return annualAction.Setting_BranchPk;
         }
@@ -85,6 +95,19 @@ namespace Singletons
         public static string hcxd(LORDADOR.GSTR4AReconcile reconcile)
         {
             return reconcile.Status;
+        }
+    }
+
+    /// <summary>
+    /// Reads Singletons.ReportRow.Section: frm_3bVs1InvoicewiseReport hands the selected row's section, as its enum name, to
+    /// ShowReturnDetails, which compares it with the names of GSTUtility.ReturnModule members; every member below is that
+    /// one call under the name a caller uses.
+    /// </summary>
+    internal static class SharedHolder218
+    {
+        public static GSTUtility.ReturnModule imvu(Singletons.ReportRow reportRow)
+        {
+            return reportRow.Section;
         }
     }
 }
