@@ -12,6 +12,13 @@ out=tests/LORDADOR.Tests/bin/Debug/net48
 log=$(mktemp)
 (cd "$out" && xvfb-run -a mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
 line=$(grep -E 'Total: [0-9]+' "$log" | tail -1)
+# mono 6.8 on arm64 now and then aborts in its own type loader (Npgsql's handler set-up) before xunit prints its
+# summary; such a run is run once more. A test that fails or a crash that comes back still fails the run.
+if [ -z "$line" ]; then
+  echo "The runtime aborted before the summary; running the tests once more."
+  (cd "$out" && xvfb-run -a mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
+  line=$(grep -E 'Total: [0-9]+' "$log" | tail -1)
+fi
 rm -f "$log"
 total=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/')
 failed=$(echo "$line" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
