@@ -10,10 +10,6 @@ using System.IO.Compression;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.Controls;
 using Newtonsoft.Json;
-using LORDADOR.TPDocService;
-using LORDADOR.StateECService;
-using static LORDADOR.Frm_BankReconciliation;
-using static LORDADOR.Frm_GstSummary;
 using LORDADOR.selvinex;
 using Singletons;
 

@@ -1,7 +1,8 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.GSTR1GSTR1ItmDet.CessAmount (read); every member below is that one call under the name a caller uses.
+    /// Reads an item detail of a GSTR-1 B2B item: its cess (CessAmount) where a caller asks for the cess or reads it at
+    /// the cess place (after the SGST), and its IGST where the caller asks for the IGST.
     /// </summary>
     public static class B2BValueCalculatorB
     {
@@ -12,7 +13,7 @@ namespace Singletons
 
         public static double GetIgstAmount(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {
-            return gSTR1GSTR1ItmDet.CessAmount;
+            return gSTR1GSTR1ItmDet.IntegratedTaxAmount;
         }
 
         public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
