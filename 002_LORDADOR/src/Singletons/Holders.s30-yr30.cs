@@ -50,4 +50,43 @@ namespace Singletons
             gSTR2AReconcile.PremiseId2a = newValue;
         }
     }
+
+    /// <summary>
+    /// Calls LORDADOR.GSTR2AReconcile.Fyear2 (write), the books side's financial year: the yearly GSTR-2A view copies
+    /// it from the register summary's FYear2 (Singleton2075, Frm_GSTR2AAnnual.7) or from column 74352 of the books
+    /// side's row (Frm_GSTR2AAnnual.3, frm_gstr2aannual.2), on the lines where the month goes to MonthId2
+    /// (InstanceHolder2836); Fyear2 is the one year member of that side; every member below is that one call under the
+    /// name a caller uses.
+    /// </summary>
+    public static class SelfHolder276
+    {
+        public static void Write(LORDADOR.GSTR2AReconcile gSTR2AReconcile, int newValue)
+        {
+            gSTR2AReconcile.Fyear2 = newValue;
+        }
+
+        public static void ifmj(LORDADOR.GSTR2AReconcile gSTR2AReconcile, int newValue)
+        {
+            gSTR2AReconcile.Fyear2 = newValue;
+        }
+
+        public static void Set(LORDADOR.GSTR2AReconcile gSTR2AReconcile, int newValue)
+        {
+            gSTR2AReconcile.Fyear2 = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Calls LORDADOR.GSTR2AReconcile.RCM2 (write), the books side's reverse-charge text: frm_gstr2aannual.2 sets it
+    /// from column 459142 (the reverse-charge text, as the GSTR-4A view stores it in GSTR4AReconcile.RCM2 / RCM2a) of the
+    /// books side's row, among the setters of that side's "2" members (InvoiceId2, MonthId2, InvoiceNo2, Date2, POS2);
+    /// every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder1436
+    {
+        public static void Set(LORDADOR.GSTR2AReconcile gSTR2AReconcile, string newValue)
+        {
+            gSTR2AReconcile.RCM2 = newValue;
+        }
+    }
 }
