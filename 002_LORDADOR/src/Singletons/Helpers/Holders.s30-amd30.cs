@@ -15,4 +15,18 @@ namespace Singletons
             return form.GetPartyMasterIDWithGSTIN(PartyTIN, PartyName);
         }
     }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_SaleRegisterMaster_BLL.GetReportSaleSummary_SP18: the sheet read (.4) fetches the period's
+    /// sale summary once with the form's periodFrom2, periodTo2 and periodFrom, the same three fields, in the same
+    /// order and on the same BLL, that the form's own plain ProcessAmendBulk hands to GetReportSaleSummary_SP18; every
+    /// member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Token3834
+    {
+        public static System.Data.DataSet gqyp(GSTBLL.GST_SaleRegisterMaster_BLL bll, long assesseeId, long premiseId, int periodFrom, ref WebtelException.WebtelException error)
+        {
+            return bll.GetReportSaleSummary_SP18(assesseeId, premiseId, periodFrom, ref error);
+        }
+    }
 }
