@@ -1,5 +1,6 @@
 // Singletons helpers of the portal API forms (part api30): the GSTR-1 and GSTR-2 summary reads and the
-// counterparty totals of frm_ANX1GetSummary.
+// counterparty totals of frm_ANX1GetSummary, and the e-invoice reconciliation's GSTR-1 e-invoice download and
+// its reply's status.
 // The summary's rows and the counterparty rows under a heading row share their list's columns (the form's
 // comment: "a non-empty _Data makes the row a heading, and the counterparty rows below supply the figures").
 // So a GSTR-1 counterparty lists the section row's six amounts in the section row's order: taxable value,
@@ -447,6 +448,33 @@ namespace Singletons
         public static void gwfi(LORDADOR.selvinex.GSTR1CptySum total, string value)
         {
             total.ctin = value;
+        }
+    }
+
+    /// <summary>
+    /// Calls LORDADOR.APIUtility.GSTR1_GET_E_INVOICEDATA, the GSTR-1 e-invoice download of one section and period
+    /// (the same twelve parameters and result: user, GSTIN, month, year, return period, section, transaction id,
+    /// from-time, token id, token, the result code out, and whether to show messages); every member below is
+    /// that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton0985
+    {
+        public static LORDADOR.selvinex.GSTNResultOfGSTR1EinvData gdhu(LORDADOR.selvinex.Users userData, string gstin, int month, int year, string returnPeriod, GSTUtility.ReturnModule section, string transactionId, string fromTime, long tokenId, string token, out int result, bool showMessage)
+        {
+            return LORDADOR.APIUtility.GSTR1_GET_E_INVOICEDATA(userData, gstin, month, year, returnPeriod, section, transactionId, fromTime, tokenId, token, out result, showMessage);
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTNResultOfGSTR1EinvData.Status, the reply's status, which the e-invoice
+    /// reconciliation compares with the status text that the other replies' Status is compared with; every
+    /// member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class Holder2653
+    {
+        public static string gngm(LORDADOR.selvinex.GSTNResultOfGSTR1EinvData result)
+        {
+            return result.Status;
         }
     }
 }
