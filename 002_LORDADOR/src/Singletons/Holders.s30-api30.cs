@@ -1,6 +1,6 @@
 // Singletons helpers of the portal API forms (part api30): the GSTR-1 and GSTR-2 summary reads and the
-// counterparty totals of frm_ANX1GetSummary, and the e-invoice reconciliation's GSTR-1 e-invoice download and
-// its reply's status.
+// counterparty totals of frm_ANX1GetSummary, the e-invoice reconciliation's GSTR-1 e-invoice download and its
+// reply's status, and the GSTR-9 pending download's four GSTR-2A section reads.
 // The summary's rows and the counterparty rows under a heading row share their list's columns (the form's
 // comment: "a non-empty _Data makes the row a heading, and the counterparty rows below supply the figures").
 // So a GSTR-1 counterparty lists the section row's six amounts in the section row's order: taxable value,
@@ -475,6 +475,58 @@ namespace Singletons
         public static string gngm(LORDADOR.selvinex.GSTNResultOfGSTR1EinvData result)
         {
             return result.Status;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTR2ATotal.B2b, the B2B section of a GSTR-2A month: the first of the four sections that the
+    /// GSTR-9 pending download logs in the order of the direct download's B2B, B2BA, CDN and CDNA, under log prefix
+    /// 218150; every member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder05210
+    {
+        public static LORDADOR.selvinex.Gstr2aB2bSupplier[] GetValue(LORDADOR.selvinex.GSTR2ATotal total)
+        {
+            return total.B2b;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTR2ATotal.B2ba, the B2BA section of a GSTR-2A month: the second of the four sections that the
+    /// GSTR-9 pending download logs in the order of the direct download's B2B, B2BA, CDN and CDNA, under log prefix
+    /// 218170 (the prefix that SaveGSTR9_Captcha.8 also puts before the B2BA list); every member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder24412
+    {
+        public static LORDADOR.selvinex.Gstr2aB2bReturn[] GetValue(LORDADOR.selvinex.GSTR2ATotal total)
+        {
+            return total.B2ba;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTR2ATotal.Cdn, the CDN section of a GSTR-2A month: the third of the four sections that the
+    /// GSTR-9 pending download logs in the order of the direct download's B2B, B2BA, CDN and CDNA, under log prefix
+    /// 218189; every member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder3479
+    {
+        public static LORDADOR.selvinex.Gstr2aCdnRecord[] GetValue(LORDADOR.selvinex.GSTR2ATotal total)
+        {
+            return total.Cdn;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTR2ATotal.Cdna, the CDNA section of a GSTR-2A month: the fourth of the four sections that the
+    /// GSTR-9 pending download logs in the order of the direct download's B2B, B2BA, CDN and CDNA, under log prefix
+    /// 218206; every member below is that one read under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder2188
+    {
+        public static LORDADOR.selvinex.Gstr2aCdnReturn[] GetValue(LORDADOR.selvinex.GSTR2ATotal total)
+        {
+            return total.Cdna;
         }
     }
 }
