@@ -1,0 +1,241 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Reads GSTEntity.GST_2purchaseregistermasterDump.InvoiceNo. The settled views' register rebuilds (Frm_ViewPurchaseImpgTrans.9,
+    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy the dump row field by field into the register
+    /// master, and InstanceHolder40512 writes its value into the master's InvoiceNo; Frm_GSTR2CompletedMonthlyNew hands
+    /// the same read to the summary's InvoiceNo (InstanceHolder053).
+    /// </summary>
+    public static class InstanceHolder39410
+    {
+        public static string Invoke(GSTEntity.GST_2purchaseregistermasterDump record)
+        {
+            return record.InvoiceNo;
+        }
+
+        public static string gibw(GSTEntity.GST_2purchaseregistermasterDump record)
+        {
+            return record.InvoiceNo;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2purchaseregistermasterDump.InvoiceValue. The same dump-to-register copies hand it to Sentinel1282,
+    /// which writes the master's InvoiceValue; Frm_GSTR2CompletedMonthlyNew hands it to the summary's InvoiceValue
+    /// (OnyxLagoonHolder).
+    /// </summary>
+    public static class SharedInstanceHolder3142
+    {
+        public static decimal Invoke(GSTEntity.GST_2purchaseregistermasterDump record)
+        {
+            return record.InvoiceValue;
+        }
+
+        public static decimal gfgo(GSTEntity.GST_2purchaseregistermasterDump record)
+        {
+            return record.InvoiceValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2purchaseregistermasterDump.PlaceOfSupply. The dump-to-register copies hand it to Holder3393, which
+    /// writes the master's PlaceOfSupply (FrmGSTR2ComparisonNew.10 calls that setter SetPlaceOfSupply).
+    /// </summary>
+    public static class Singleton2856
+    {
+        public static string Invoke(GSTEntity.GST_2purchaseregistermasterDump record)
+        {
+            return record.PlaceOfSupply;
+        }
+
+        public static string hdkj(GSTEntity.GST_2purchaseregistermasterDump record)
+        {
+            return record.PlaceOfSupply;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2purchaseregistermasterDump.SupplierName. The dump-to-register copies hand it to SingletonHolder438,
+    /// which writes the master's SupplierName.
+    /// </summary>
+    public static class SingletonHolder33512
+    {
+        public static string Invoke(GSTEntity.GST_2purchaseregistermasterDump record)
+        {
+            return record.SupplierName;
+        }
+
+        public static string heux(GSTEntity.GST_2purchaseregistermasterDump record)
+        {
+            return record.SupplierName;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2purchaseregistermasterDump.grossamt. The dump-to-register copies hand it to SingletonHolder3297,
+    /// which writes the master's grossamt (the same setter that the GSTR-2 comparison's and the IMPG save's
+    /// master-to-master copies feed from Sentinel0052).
+    /// </summary>
+    public static class InstanceHolder01414
+    {
+        public static decimal Invoke(GSTEntity.GST_2purchaseregistermasterDump record)
+        {
+            return record.grossamt;
+        }
+
+        public static decimal hanm(GSTEntity.GST_2purchaseregistermasterDump record)
+        {
+            return record.grossamt;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2purchaseregistermaster.grossamt. FrmGSTR2ComparisonNew.10 and Frm_GSTR2_IMPG.5/.6 write the GSTR-2
+    /// record onto the register master field by field ("instead of cloning the GSTR-2 record into it"), and hand this
+    /// read to SingletonHolder3297 (SetAcv), which writes grossamt: a copy of one member between two records of one type.
+    /// </summary>
+    public static class Sentinel0052
+    {
+        public static decimal Get(GSTEntity.GST_2purchaseregistermaster record)
+        {
+            return record.grossamt;
+        }
+
+        public static decimal GetAcv(GSTEntity.GST_2purchaseregistermaster record)
+        {
+            return record.grossamt;
+        }
+
+        public static decimal Invoke(GSTEntity.GST_2purchaseregistermaster record)
+        {
+            return record.grossamt;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2purchaseregistermaster.ItemCount. The same field-by-field copies hand it to Tag213 (SetItemCount),
+    /// which writes ItemCount.
+    /// </summary>
+    public static class SingletonHolder0363
+    {
+        public static int Get(GSTEntity.GST_2purchaseregistermaster record)
+        {
+            return record.ItemCount;
+        }
+
+        public static int GetItemCount(GSTEntity.GST_2purchaseregistermaster record)
+        {
+            return record.ItemCount;
+        }
+
+        public static int Invoke(GSTEntity.GST_2purchaseregistermaster record)
+        {
+            return record.ItemCount;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2purchaseregistermaster.IsAmended. The same field-by-field copies hand it to KelpWillowHolder
+    /// (SetAmended), whose short member writes IsAmended.
+    /// </summary>
+    public static class Token2954
+    {
+        public static short Get(GSTEntity.GST_2purchaseregistermaster record)
+        {
+            return record.IsAmended;
+        }
+
+        public static short GetAmended(GSTEntity.GST_2purchaseregistermaster record)
+        {
+            return record.IsAmended;
+        }
+
+        public static short Invoke(GSTEntity.GST_2purchaseregistermaster record)
+        {
+            return record.IsAmended;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2itemwisepurchaseregister.FYear. The GSTR-2 comparisons (FrmGSTR2ComparisonNew.10,
+    /// FrmGSTR2MonthlyComparisonNew2B.16) copy a GSTR-2 item line onto the register item and hand this read to Marker0043
+    /// (SetSecondaryCode), which writes FYear; where the tax mode differs the same setter takes the fiscal year.
+    /// </summary>
+    public static class SingletonHolder2975
+    {
+        public static int Get(GSTEntity.GST_2itemwisepurchaseregister record)
+        {
+            return record.FYear;
+        }
+
+        public static int GetSecondaryCode(GSTEntity.GST_2itemwisepurchaseregister record)
+        {
+            return record.FYear;
+        }
+
+        public static int Invoke(GSTEntity.GST_2itemwisepurchaseregister record)
+        {
+            return record.FYear;
+        }
+
+        public static int Read(GSTEntity.GST_2itemwisepurchaseregister record)
+        {
+            return record.FYear;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2itemwisepurchaseregister.MonthId. The same item copies hand it to SharedHolder177 (SetPrimaryCode),
+    /// which writes MonthId; where the tax mode differs the same setter takes the first month.
+    /// </summary>
+    public static class SelfInstanceHolder143
+    {
+        public static long Get(GSTEntity.GST_2itemwisepurchaseregister record)
+        {
+            return record.MonthId;
+        }
+
+        public static long GetPrimaryCode(GSTEntity.GST_2itemwisepurchaseregister record)
+        {
+            return record.MonthId;
+        }
+
+        public static long Invoke(GSTEntity.GST_2itemwisepurchaseregister record)
+        {
+            return record.MonthId;
+        }
+
+        public static long Read(GSTEntity.GST_2itemwisepurchaseregister record)
+        {
+            return record.MonthId;
+        }
+    }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2itemwisepurchaseregisterDump.FYear. FrmGSTR2ComparisonNew.10 and Frm_GSTR2_IMPG.5/.6 hand it the
+    /// GSTR-2 item's FYear (SingletonHolder2975, SetSecondaryCode) when they copy the item into the dump, and
+    /// FrmGSTR2Comparison.6 hands it the form's endYear.
+    /// </summary>
+    public static class Sentinel4153
+    {
+        public static void Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump record, int value)
+        {
+            record.FYear = value;
+        }
+
+        public static void Set(GSTEntity.GST_2itemwisepurchaseregisterDump record, int value)
+        {
+            record.FYear = value;
+        }
+
+        public static void SetSecondaryCode(GSTEntity.GST_2itemwisepurchaseregisterDump record, int value)
+        {
+            record.FYear = value;
+        }
+
+        public static void hixn(GSTEntity.GST_2itemwisepurchaseregisterDump record, int value)
+        {
+            record.FYear = value;
+        }
+    }
+}
