@@ -238,4 +238,129 @@ namespace Singletons
             record.FYear = value;
         }
     }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2purchaseregistermasterDump.Premiseid. Every caller hands it the premise: FrmGSTR2ComparisonNew.10
+    /// calls it SetPeriodTo with periodTo, which .5 sets from _PremiseId; Frm_GSTR2_IMPG.5/.6 pass fileSize, which the IMPG
+    /// saves also put into GST_PremisesId; FrmGSTR2Comparison.6 passes endKey, read from Global_PremiseID. It stands beside
+    /// InstanceHolder02611, which writes the same row's Assesseeid, as XmlResolver (the register master's PremiseId) stands
+    /// beside SingletonHolder26410 (its AssesseeId).
+    /// </summary>
+    public static class InstanceHolder763
+    {
+        public static void Invoke(GSTEntity.GST_2purchaseregistermasterDump record, long value)
+        {
+            record.Premiseid = value;
+        }
+
+        public static void Set(GSTEntity.GST_2purchaseregistermasterDump record, long value)
+        {
+            record.Premiseid = value;
+        }
+
+        public static void SetPeriodTo(GSTEntity.GST_2purchaseregistermasterDump record, long value)
+        {
+            record.Premiseid = value;
+        }
+
+        public static void gxqq(GSTEntity.GST_2purchaseregistermasterDump record, long value)
+        {
+            record.Premiseid = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2itemwisepurchaseregisterDump.Premiseid: the item-dump twin of InstanceHolder763, with the same
+    /// callers and arguments (periodTo, fileSize, endKey), beside InstanceHost196, which writes the item's Assesseeid.
+    /// </summary>
+    public static class SelfHolder372
+    {
+        public static void Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump record, long value)
+        {
+            record.Premiseid = value;
+        }
+
+        public static void Set(GSTEntity.GST_2itemwisepurchaseregisterDump record, long value)
+        {
+            record.Premiseid = value;
+        }
+
+        public static void SetPeriodTo(GSTEntity.GST_2itemwisepurchaseregisterDump record, long value)
+        {
+            record.Premiseid = value;
+        }
+
+        public static void iftx(GSTEntity.GST_2itemwisepurchaseregisterDump record, long value)
+        {
+            record.Premiseid = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2purchaseregistermaster.FinancialMonth. Its callers hand it the month of the period at work
+    /// (FrmGSTR2ComparisonNew.10's SetStartRow with firstRowIndex, which .5 sets from _Monthid; Frm_GSTR2_IMPG.5/.6 with
+    /// currentRowIndex, the month the IMPG saves put into MonthId of the 2A rows; FrmGSTR2MonthlyComparisonNew2B.16 with
+    /// pageIndex, set from _Monthid), after the record's own month (InstanceHolder05213, MonthId). The plain register copy of
+    /// Frm_AutoIntelligencePurchase sets FinancialMonth from _MonthId at the same place.
+    /// </summary>
+    public static class InstanceHolder4014
+    {
+        public static void Assign(GSTEntity.GST_2purchaseregistermaster record, int value)
+        {
+            record.FinancialMonth = value;
+        }
+
+        public static void Invoke(GSTEntity.GST_2purchaseregistermaster record, int value)
+        {
+            record.FinancialMonth = value;
+        }
+
+        public static void Set(GSTEntity.GST_2purchaseregistermaster record, int value)
+        {
+            record.FinancialMonth = value;
+        }
+
+        public static void SetStartRow(GSTEntity.GST_2purchaseregistermaster record, int value)
+        {
+            record.FinancialMonth = value;
+        }
+
+        public static void iwkn(GSTEntity.GST_2purchaseregistermaster record, int value)
+        {
+            record.FinancialMonth = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2purchaseregistermaster.FinancialYear: the year beside InstanceHolder4014's month (SetFiscalYear
+    /// with fiscalYear, set from _Fyear; selectedRowIndex in the IMPG saves; pageSize, set from _Fyear, in the 2B
+    /// comparison), as Frm_AutoIntelligencePurchase sets FinancialYear from _FYear.
+    /// </summary>
+    public static class InstanceHolder3834
+    {
+        public static void Assign(GSTEntity.GST_2purchaseregistermaster record, int value)
+        {
+            record.FinancialYear = value;
+        }
+
+        public static void Invoke(GSTEntity.GST_2purchaseregistermaster record, int value)
+        {
+            record.FinancialYear = value;
+        }
+
+        public static void Set(GSTEntity.GST_2purchaseregistermaster record, int value)
+        {
+            record.FinancialYear = value;
+        }
+
+        public static void SetFiscalYear(GSTEntity.GST_2purchaseregistermaster record, int value)
+        {
+            record.FinancialYear = value;
+        }
+
+        public static void iwhj(GSTEntity.GST_2purchaseregistermaster record, int value)
+        {
+            record.FinancialYear = value;
+        }
+    }
 }
