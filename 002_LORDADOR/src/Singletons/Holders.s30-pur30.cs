@@ -363,4 +363,148 @@ namespace Singletons
             record.FinancialYear = value;
         }
     }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.HSNCode. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
+    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// register item and hand this read to ItemwiseFieldSetter1, which writes the register item's HSNCode.
+    /// </summary>
+    public static class Token2784
+    {
+        public static string Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.HSNCode;
+        }
+
+        public static string gqqj(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.HSNCode;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.Quantity. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
+    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// register item and hand this read to SingletonHolder37012, which writes the register item's Quantity.
+    /// </summary>
+    public static class Sentinel2322
+    {
+        public static decimal Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.Quantity;
+        }
+
+        public static decimal gpfl(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.Quantity;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.IgstAmount. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
+    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// register item and hand this read to SelfHolder287, which writes the register item's IgstAmount.
+    /// </summary>
+    public static class SingletonHolder2805
+    {
+        public static decimal Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.IgstAmount;
+        }
+
+        public static decimal jgid(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.IgstAmount;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.AssessableValue. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
+    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// register item and hand this read to Singleton2005, which writes the register item's AssessableValue.
+    /// </summary>
+    public static class InstanceHolder3986
+    {
+        public static decimal Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.AssessableValue;
+        }
+
+        public static decimal jbcx(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.AssessableValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.CgstAmount. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
+    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// register item and hand this read to Sentinel3303, which writes the register item's CgstAmount.
+    /// </summary>
+    public static class Marker1083
+    {
+        public static decimal Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.CgstAmount;
+        }
+
+        public static decimal gkzq(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.CgstAmount;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.SgstAmount. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
+    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// register item and hand this read to PebbleLagoonHolder, which writes the register item's SgstAmount.
+    /// </summary>
+    public static class SingletonHolder0207
+    {
+        public static decimal Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.SgstAmount;
+        }
+
+        public static decimal gieq(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.SgstAmount;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.FYear. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
+    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// register item and hand this read to Marker0043, which writes the register item's FYear.
+    /// </summary>
+    public static class SingletonHolder2587
+    {
+        public static int Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.FYear;
+        }
+
+        public static int gcns(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.FYear;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.ItemType. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
+    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// register item and hand this read to SharedInstanceHolder2462, which writes the register item's ItemType.
+    /// </summary>
+    public static class SelfHolder391
+    {
+        public static string Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.ItemType;
+        }
+
+        public static string ifvj(GSTEntity.GST_2itemwisepurchaseregisterDump item)
+        {
+            return item.ItemType;
+        }
+    }
 }
