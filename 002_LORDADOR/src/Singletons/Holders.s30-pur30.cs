@@ -507,4 +507,46 @@ namespace Singletons
             return item.ItemType;
         }
     }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2DbCrPurchaseDetails_Dump.TaxableValue. The GSTR-2 settled-note save (Frm_GSTR2SettledCDN.5) copies each
+    /// dump detail line into the note detail in the order taxable, IGST rate and amount, CGST rate and amount, SGST
+    /// rate and amount, cess rate and amount; the built readers beside it take IGSTRate, CGSTRate, CGSTAmount, SGSTAmount,
+    /// CessRate and CessAmount of the same line. This one is handed to InstanceHolder0544, which writes the note detail's TaxableAmt.
+    /// </summary>
+    public static class SingletonHolder28418
+    {
+        public static decimal Invoke(GSTEntity.GST_2DbCrPurchaseDetails_Dump entity)
+        {
+            return entity.TaxableValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2DbCrPurchaseDetails_Dump.IGSTAmount. The GSTR-2 settled-note save (Frm_GSTR2SettledCDN.5) copies each
+    /// dump detail line into the note detail in the order taxable, IGST rate and amount, CGST rate and amount, SGST
+    /// rate and amount, cess rate and amount; the built readers beside it take IGSTRate, CGSTRate, CGSTAmount, SGSTAmount,
+    /// CessRate and CessAmount of the same line. This one is handed to Marker0223, which writes the note detail's IGSTAmt.
+    /// </summary>
+    public static class InstanceHolder19215
+    {
+        public static decimal Invoke(GSTEntity.GST_2DbCrPurchaseDetails_Dump entity)
+        {
+            return entity.IGSTAmount;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2DbCrPurchaseDetails_Dump.SGSTRate. The GSTR-2 settled-note save (Frm_GSTR2SettledCDN.5) copies each
+    /// dump detail line into the note detail in the order taxable, IGST rate and amount, CGST rate and amount, SGST
+    /// rate and amount, cess rate and amount; the built readers beside it take IGSTRate, CGSTRate, CGSTAmount, SGSTAmount,
+    /// CessRate and CessAmount of the same line. This one is handed to SingletonHolder12821, which writes the note detail's SGSTRate.
+    /// </summary>
+    public static class SingletonHolder06318
+    {
+        public static decimal Invoke(GSTEntity.GST_2DbCrPurchaseDetails_Dump entity)
+        {
+            return entity.SGSTRate;
+        }
+    }
 }
