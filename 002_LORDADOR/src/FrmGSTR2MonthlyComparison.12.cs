@@ -66,7 +66,7 @@ namespace LORDADOR
             // first in key order is the one used.
             foreach (var summary in this.PartywiseSummaries.OrderBy(LambdaCache.DelegateHandlers.GetPartyKey).Distinct().ToList())
             {
-                var summaryRow = new ComparisonRow();
+                var summaryRow = new NamedItem();
                 // These four fields use the same setters as the register rows below. That is what
                 // lets the Contains check recognise a register party that equals a summary party.
                 Singleton3563.Set(summaryRow, InstanceHolder17111.Get(summary));
@@ -80,7 +80,7 @@ namespace LORDADOR
 
             foreach (var register in distinctRegisters)
             {
-                var registerRow = new ComparisonRow();
+                var registerRow = new NamedItem();
                 Singleton3563.Set(registerRow, Tag382.Get(register));
                 Singleton3383.Set(registerRow, ItemCodeGetter.Get(register));
                 Singleton3203.Set(registerRow, HashFactory.Get(register));

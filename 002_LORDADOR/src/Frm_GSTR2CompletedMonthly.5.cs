@@ -38,7 +38,7 @@ namespace LORDADOR
             // all groups.
             int rowIndex = ConstantLookup.ConstantLookup2(1220784);
             int serialNo = ConstantLookup.ConstantLookup2(1220788);
-            List<ComparisonRow> comparisonRows = Singleton3743.iqzg();
+            List<NamedItem> comparisonRows = Singleton3743.iqzg();
 
             // Amounts that fail the check against zero are shown as an empty string rather than
             // formatted. The value is passed by ref, but only the lambda's own parameter copy is
@@ -53,7 +53,7 @@ namespace LORDADOR
                 .Distinct()
                 .ToList();
 
-            // First pass: one ComparisonRow per party summary, added unconditionally. Several
+            // First pass: one NamedItem per party summary, added unconditionally. Several
             // summaries can share a group key, so comparisonRows may hold repeats; the
             // pendingItems check in the render loop stops a key from being rendered twice.
             List<PartywisePurchageSummary>.Enumerator summaryEnumerator = SelfInstanceHolder252.jmnb(
@@ -66,7 +66,7 @@ namespace LORDADOR
                 while (FieldReader.gtqe(ref summaryEnumerator))
                 {
                     PartywisePurchageSummary summary = SingletonHolder4064.jhid(ref summaryEnumerator);
-                    ComparisonRow row = new ComparisonRow();
+                    NamedItem row = new NamedItem();
                     // These three setters are the same ones used for register rows below. That
                     // keeps rows from both sources in the same shape, so the containment check can
                     // compare them.
@@ -91,7 +91,7 @@ namespace LORDADOR
                 while (InstanceHolder014.icud(ref registerEnumerator))
                 {
                     cls_CrDbPurchaseRegister register = InstanceHolder104.idbj(ref registerEnumerator);
-                    ComparisonRow row = new ComparisonRow();
+                    NamedItem row = new NamedItem();
                     Singleton3563.iqvu(row, Tag382.gzvk(register));
                     Singleton3383.iqsk(row, ItemCodeGetter.gvpi(register));
                     Singleton3203.iqpa(row, HashFactory.gueo(register));
@@ -109,8 +109,8 @@ namespace LORDADOR
             }
 
             // Groups are rendered in the order of the fbbi key, whichever source produced them.
-            IEnumerator<ComparisonRow> comparisonEnumerator = InstanceHolder02711.gwfy(
-                comparisonRows.OrderBy(new Func<ComparisonRow, string>(CompletedMonthlySelectors.SortKeys.fbbi)));
+            IEnumerator<NamedItem> comparisonEnumerator = InstanceHolder02711.gwfy(
+                comparisonRows.OrderBy(new Func<NamedItem, string>(CompletedMonthlySelectors.SortKeys.fbbi)));
             try
             {
                 while (SingletonHolder0076.gbtq(comparisonEnumerator))
