@@ -104,6 +104,11 @@ namespace Singletons
         {
             return item.trdnm;
         }
+
+        public static string Get(LORDADOR.NamedItem item)
+        {
+            return item.trdnm;
+        }
     }
 
     /// <summary>
@@ -113,6 +118,11 @@ namespace Singletons
     public static class InstanceHolder3204
     {
         public static string ivtr(LORDADOR.NamedItem item)
+        {
+            return item.ctin;
+        }
+
+        public static string Get(LORDADOR.NamedItem item)
         {
             return item.ctin;
         }
@@ -156,6 +166,219 @@ namespace Singletons
         public static string Invoke(LORDADOR.cls_CrDbPurchaseRegister register)
         {
             return register.NoteType;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITC_IGST, the note line's IGST input tax credit. The note comparisons
+    /// (FrmGSTR2DrCrComparisonNew.11, FrmGSTR2MonthlyComparisonNew2B.16) compare it with the line's IGST amount,
+    /// InstanceHost390 (IGSTAmt): when the two are equal the new line's credit (InstanceHost129) is its amount, else its amount scaled by
+    /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.2 copies it into the same credit through InstanceHost129.
+    /// </summary>
+    public static class InstanceHolder02110
+    {
+        public static decimal Get(GSTEntity.GST2_DbCrPurchaseDetails detail)
+        {
+            return detail.ITC_IGST;
+        }
+
+        public static decimal Read(GSTEntity.GST2_DbCrPurchaseDetails detail)
+        {
+            return detail.ITC_IGST;
+        }
+
+        public static decimal grcr(GSTEntity.GST2_DbCrPurchaseDetails detail)
+        {
+            return detail.ITC_IGST;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITC_CGST, the note line's CGST input tax credit. The note comparisons
+    /// (FrmGSTR2DrCrComparisonNew.11, FrmGSTR2MonthlyComparisonNew2B.16) compare it with the line's CGST amount,
+    /// Sentinel1463 (CGSTAmt): when the two are equal the new line's credit (SelfHolder305) is its amount, else its amount scaled by
+    /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.2 copies it into the same credit through SelfHolder305.
+    /// </summary>
+    public static class SingletonHolder18521
+    {
+        public static decimal Get(GSTEntity.GST2_DbCrPurchaseDetails detail)
+        {
+            return detail.ITC_CGST;
+        }
+
+        public static decimal Read(GSTEntity.GST2_DbCrPurchaseDetails detail)
+        {
+            return detail.ITC_CGST;
+        }
+
+        public static decimal gogy(GSTEntity.GST2_DbCrPurchaseDetails detail)
+        {
+            return detail.ITC_CGST;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITC_SGST, the note line's SGST input tax credit. The note comparisons
+    /// (FrmGSTR2DrCrComparisonNew.11, FrmGSTR2MonthlyComparisonNew2B.16) compare it with the line's SGST amount,
+    /// SingletonHolder37711 (SGSTAmt): when the two are equal the new line's credit (SingletonHolder38513) is its amount, else its amount scaled by
+    /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.2 copies it into the same credit through SingletonHolder38513.
+    /// </summary>
+    public static class Marker2663
+    {
+        public static decimal Get(GSTEntity.GST2_DbCrPurchaseDetails detail)
+        {
+            return detail.ITC_SGST;
+        }
+
+        public static decimal Read(GSTEntity.GST2_DbCrPurchaseDetails detail)
+        {
+            return detail.ITC_SGST;
+        }
+
+        public static decimal gllw(GSTEntity.GST2_DbCrPurchaseDetails detail)
+        {
+            return detail.ITC_SGST;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITC_Cess, the note line's cess input tax credit. The note comparisons
+    /// (FrmGSTR2DrCrComparisonNew.11, FrmGSTR2MonthlyComparisonNew2B.16) compare it with the line's cess amount,
+    /// InstanceHolder20312 (CESSAmt): when the two are equal the new line's credit (InstanceHolder00310) is its amount, else its amount scaled by
+    /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.2 copies it into the same credit through InstanceHolder00310.
+    /// </summary>
+    public static class SingletonHolder21920
+    {
+        public static decimal Get(GSTEntity.GST2_DbCrPurchaseDetails detail)
+        {
+            return detail.ITC_Cess;
+        }
+
+        public static decimal Read(GSTEntity.GST2_DbCrPurchaseDetails detail)
+        {
+            return detail.ITC_Cess;
+        }
+
+        public static decimal jfjr(GSTEntity.GST2_DbCrPurchaseDetails detail)
+        {
+            return detail.ITC_Cess;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.InvoiceNo: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal master's
+    /// InvoiceNo into the book GST_SaleRegisterMaster through SingletonHolder3820, which sets the field of the same name;
+    /// the book-side and portal-side converters read the same column (400481) into the two fields.
+    /// </summary>
+    public static class SingletonHolder4145
+    {
+        public static string Get(GSTEntity.GST_SaleRegisterMaster_GSTN master)
+        {
+            return master.InvoiceNo;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.InvoiceValue: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal master's
+    /// InvoiceValue into the book GST_SaleRegisterMaster through Singleton1285, which sets the field of the same name;
+    /// the book-side and portal-side converters read the same column (208035) into the two fields.
+    /// </summary>
+    public static class InstanceHolder3179
+    {
+        public static decimal Get(GSTEntity.GST_SaleRegisterMaster_GSTN master)
+        {
+            return master.InvoiceValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.PlaceOfSupply: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal master's
+    /// PlaceOfSupply into the book GST_SaleRegisterMaster through SingletonHolder0826, which sets the field of the same name;
+    /// the book-side and portal-side converters read the same column (177083) into the two fields.
+    /// </summary>
+    public static class SelfHolder084
+    {
+        public static string Get(GSTEntity.GST_SaleRegisterMaster_GSTN master)
+        {
+            return master.PlaceOfSupply;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.PartyGstin: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal master's
+    /// PartyGstin into the book GST_SaleRegisterMaster through SingletonHolder29513, which sets the field of the same name;
+    /// the book-side and portal-side converters read the same column (207737) into the two fields.
+    /// </summary>
+    public static class Sentinel1273
+    {
+        public static string Get(GSTEntity.GST_SaleRegisterMaster_GSTN master)
+        {
+            return master.PartyGstin;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.PartyName: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal master's
+    /// PartyName into the book GST_SaleRegisterMaster through InstanceHolder40613, which sets the field of the same name;
+    /// the book-side and portal-side converters read the same column (164585) into the two fields.
+    /// </summary>
+    public static class SharedHolder0842
+    {
+        public static string Get(GSTEntity.GST_SaleRegisterMaster_GSTN master)
+        {
+            return master.PartyName;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.ReverseCharge: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal master's
+    /// ReverseCharge into the book GST_SaleRegisterMaster through InstanceHost039, which sets the field of the same name;
+    /// the book-side and portal-side converters read the same column (213540) into the two fields.
+    /// </summary>
+    public static class InstanceHolder0457
+    {
+        public static string Get(GSTEntity.GST_SaleRegisterMaster_GSTN master)
+        {
+            return master.ReverseCharge;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_ItemwiseSaleRegister_GSTN.TotalValue: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal item's
+    /// TotalValue into the book GST_ItemwiseSaleRegister through SingletonHolder0384, which sets the field of the same name;
+    /// the book-side and portal-side converters read the same column (636681) into the two fields.
+    /// </summary>
+    public static class Tag281
+    {
+        public static decimal Get(GSTEntity.GST_ItemwiseSaleRegister_GSTN item)
+        {
+            return item.TotalValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_ItemwiseSaleRegister_GSTN.IGSTAmount: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal item's
+    /// IGSTAmount into the book GST_ItemwiseSaleRegister through Token0842, which sets the field of the same name;
+    /// the book-side and portal-side converters read the same column (213592) into the two fields.
+    /// </summary>
+    public static class InstanceHolder18412
+    {
+        public static decimal Get(GSTEntity.GST_ItemwiseSaleRegister_GSTN item)
+        {
+            return item.IGSTAmount;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_ItemwiseSaleRegister_GSTN.CessRate: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal item's
+    /// CessRate into the book GST_ItemwiseSaleRegister through Singleton3244, which sets the field of the same name;
+    /// the book-side and portal-side converters read the same column (213025) into the two fields.
+    /// </summary>
+    public static class Sentinel3712
+    {
+        public static decimal Get(GSTEntity.GST_ItemwiseSaleRegister_GSTN item)
+        {
+            return item.CessRate;
         }
     }
 }
