@@ -31,9 +31,9 @@ namespace LORDADOR
             }
         }
 
-        private static class CompletedMonthlySelectors
+        private static partial class CompletedMonthlySelectors
         {
-            internal static class SortKeys
+            internal static partial class SortKeys
             {
                 public static string fbbi(PartywisePurchageSummary summary)
                 {

@@ -1,18 +1,20 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the Addition operator of System.DateTime; every member below is that one call under the name a caller uses.
+    /// Calls List&lt;T&gt;.Add: the party-list rebuilds add each party entry to their list (Frm_GSTR2CompletedMonthly.5,
+    /// FrmGSTR2MonthlyComparison.12), where the plain twins call PartyList.Add; every member below is that one call
+    /// under the name a caller uses. (It was the DateTime addition operator before, which no caller uses.)
     /// </summary>
     public static class Singleton2663
     {
-        public static System.DateTime Add(System.DateTime d, System.TimeSpan t)
+        public static void Add<T>(System.Collections.Generic.List<T> rows, T row)
         {
-            return d + t;
+            rows.Add(row);
         }
 
-        public static System.DateTime iqew(System.DateTime d, System.TimeSpan t)
+        public static void iqew<T>(System.Collections.Generic.List<T> rows, T row)
         {
-            return d + t;
+            rows.Add(row);
         }
     }
 }
