@@ -381,4 +381,30 @@ namespace Singletons
             return item.CessRate;
         }
     }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_PurchageRegisterMaster.MonthId, the register's month. The completed-month save and the
+    /// settled-invoice view restage a purchase master by copying the source master's month (QuartzSummitHolder, its
+    /// MonthId) into the same field, or that month shifted by the same constants, and then mark column 207531 as
+    /// changed. The GSTR-4 comparison gives it the form's month (fromMonth). FrmGSTR2ComparisonNew.10 gives it the
+    /// month that the same step writes into the GSTR-2 master's month. The GSTR-4 comparison's row mapper reads it
+    /// from the same column 207531.
+    /// </summary>
+    public static class Sentinel0592
+    {
+        public static void Assign(GSTEntity.GST_PurchageRegisterMaster master, int value)
+        {
+            master.MonthId = value;
+        }
+
+        public static void hhvd(GSTEntity.GST_PurchageRegisterMaster master, int value)
+        {
+            master.MonthId = value;
+        }
+
+        public static void SetStartRow(GSTEntity.GST_PurchageRegisterMaster master, int value)
+        {
+            master.MonthId = value;
+        }
+    }
 }
