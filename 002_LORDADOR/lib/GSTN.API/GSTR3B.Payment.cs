@@ -10,7 +10,7 @@ namespace GSTN.API.GSTR3B
 
     /// <summary>A GSTR-3B's payment of tax: what was paid in cash (pdcash).</summary>
     [System.Serializable]
-    public class GSTR3B_TxPmt
+    public partial class GSTR3B_TxPmt
     {
         public List<GSTR3B_GET_Pdcash> pdcash { get; set; }
     }

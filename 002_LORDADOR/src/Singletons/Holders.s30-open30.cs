@@ -1,0 +1,127 @@
+using System.Collections.Generic;
+using System.IO;
+
+namespace Singletons
+{
+    // Members that the waiting parts of part open30 call and no file holds. Each is written from its call sites: the
+    // argument and result types as the callers use them, and the plain call that the caller's name and its twin show.
+
+    // The GST audit report's GSTR-3B totals (Frm_GSTAuditReport.9, LoadGstr3bTotals) read the return's payment of tax
+    // twice: the cash list, summed head by head, and the tax paid through ITC. The ITC heads are added up as the
+    // annual return's twin (Frm_AnnualReturn.Static) adds them: integrated three (i_pdi, i_pdc, i_pds), central two
+    // (c_pdi, c_pdc), state two (s_pds, s_pdi) and cess one (cs_pdcs), in that order.
+    public static class SharedInstanceHolder4192
+    {
+        public static List<GSTN.API.GSTR3B.GSTR3B_GET_Pdcash> gfos(GSTN.API.GSTR3B.GSTR3B_TxPmt payment)
+        {
+            return payment.pdcash;
+        }
+    }
+
+    public static class SingletonHolder36812
+    {
+        public static GSTN.API.GSTR3B.GSTR3B_GET_Pditc hexl(GSTN.API.GSTR3B.GSTR3B_TxPmt payment)
+        {
+            return payment.pditc;
+        }
+    }
+
+    public static class Singleton3735
+    {
+        public static double geea(GSTN.API.GSTR3B.GSTR3B_GET_Pditc paid)
+        {
+            return paid.i_pdi;
+        }
+    }
+
+    public static class SingletonHolder3277
+    {
+        public static double gctc(GSTN.API.GSTR3B.GSTR3B_GET_Pditc paid)
+        {
+            return paid.i_pdc;
+        }
+    }
+
+    public static class InstanceHost284
+    {
+        public static double gbiq(GSTN.API.GSTR3B.GSTR3B_GET_Pditc paid)
+        {
+            return paid.i_pds;
+        }
+    }
+
+    public static class SharedInstanceHolder052
+    {
+        public static double igat(GSTN.API.GSTR3B.GSTR3B_GET_Pditc paid)
+        {
+            return paid.c_pdi;
+        }
+    }
+
+    public static class SingletonHolder12713
+    {
+        public static double hkpj(GSTN.API.GSTR3B.GSTR3B_GET_Pditc paid)
+        {
+            return paid.c_pdc;
+        }
+    }
+
+    public static class SingletonHolder762
+    {
+        public static double hjel(GSTN.API.GSTR3B.GSTR3B_GET_Pditc paid)
+        {
+            return paid.s_pds;
+        }
+    }
+
+    public static class Sentinel0392
+    {
+        public static double hhtn(GSTN.API.GSTR3B.GSTR3B_GET_Pditc paid)
+        {
+            return paid.s_pdi;
+        }
+    }
+
+    public static class Singleton3186
+    {
+        public static double hdmx(GSTN.API.GSTR3B.GSTR3B_GET_Pditc paid)
+        {
+            return paid.cs_pdcs;
+        }
+    }
+
+    // The ANX-1 JSON's deemed-export documents (Cls_ANX1JSON.6) copy the summary's Section 7 flag into the document's
+    // sec7act, falling back to a fixed string when it is empty, as the B2C writer (cls_ANX1Json.7) does.
+    public static class Marker2392
+    {
+        public static string GetSection7(LORDADOR.PartywiseSaleSummary summary)
+        {
+            return summary.Section7;
+        }
+    }
+
+    public static class SingletonHolder2556
+    {
+        public static void SetSection7(LORDADOR.ANX1_De_Doc document, string value)
+        {
+            document.sec7act = value;
+        }
+    }
+
+    // The main window's clear-cache item (MDIMain.5) empties the cache folder: its files, then its subfolders. Its
+    // caller ignores every error, so a file that can't be deleted ends the clearing there, with no message.
+    public static class SharedInstanceHolder1232
+    {
+        public static void ClearFolder(string path)
+        {
+            foreach (string file in Directory.GetFiles(path))
+            {
+                File.Delete(file);
+            }
+            foreach (string folder in Directory.GetDirectories(path))
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+}
