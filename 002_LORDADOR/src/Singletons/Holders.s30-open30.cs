@@ -124,4 +124,14 @@ namespace Singletons
             }
         }
     }
+
+    // The imported purchase view's save (Frm_ViewPurchaseImpgTrans.9) shows the text of its last error when no save
+    // succeeded; the error's text is its message, as the program's other error readers give it (InstanceHolder03314).
+    public static class SingletonHolder2866
+    {
+        public static string Invoke(object value)
+        {
+            return System.Convert.ToString(value);
+        }
+    }
 }
