@@ -134,4 +134,22 @@ namespace Singletons
             return System.Convert.ToString(value);
         }
     }
+
+    // The audit report's certificate text (Frm_GSTAuditReport.13) prints each entry of a qualification list as a pair:
+    // first its type, then its value, the two members of the record (Qualification, qual_type and value) in order.
+    public static class Singleton1894
+    {
+        public static string itce(LORDADOR.Qualification qualification)
+        {
+            return qualification.qual_type;
+        }
+    }
+
+    public static class Holder303
+    {
+        public static string ilwt(LORDADOR.Qualification qualification)
+        {
+            return qualification.value;
+        }
+    }
 }
