@@ -152,4 +152,130 @@ namespace Singletons
             return qualification.value;
         }
     }
+
+    // The audit report's verification part (Frm_GSTAuditReport.13, AppendVerificationSection) prints the B2 certificate
+    // text (CertTextPartb2) block by block in the order of its members: the signature (six readers), section 1 (five
+    // lines), section 2 (two), section 3 and section 4 (one each), then the qualification list. Inside a section the
+    // lines are printed line0 first. Of the signature's readers only the membership number is fixed by its caller: the
+    // step replaces that value with the form's new membership number in section 1's first line (read, replace, write
+    // back), so the other signature readers are left unwritten.
+    public static class Sentinel3532
+    {
+        public static LORDADOR.B2Signature gpov(LORDADOR.CertTextPartb2 certificate)
+        {
+            return certificate.signature;
+        }
+    }
+
+    public static class SingletonHolder14822
+    {
+        public static string goec(LORDADOR.B2Signature signature)
+        {
+            return signature.membershipNo;
+        }
+    }
+
+    public static class Singleton2234
+    {
+        public static LORDADOR.B2Section1 itev(LORDADOR.CertTextPartb2 certificate)
+        {
+            return certificate.section1;
+        }
+    }
+
+    public static class Marker2293
+    {
+        public static string glja(LORDADOR.B2Section1 section)
+        {
+            return section.line0;
+        }
+    }
+
+    public static class SingletonHolder2699
+    {
+        public static void gmtm(LORDADOR.B2Section1 section, string value)
+        {
+            section.line0 = value;
+        }
+    }
+
+    public static class InstanceHolder1998
+    {
+        public static string jklz(LORDADOR.B2Section1 section)
+        {
+            return section.line1;
+        }
+    }
+
+    public static class SingletonHolder18220
+    {
+        public static string jfgv(LORDADOR.B2Section1 section)
+        {
+            return section.line2;
+        }
+    }
+
+    public static class Holder337
+    {
+        public static string ilzj(LORDADOR.B2Section1 section)
+        {
+            return section.line4;
+        }
+    }
+
+    public static class SingletonHolder1417
+    {
+        public static LORDADOR.B2Section2 giny(LORDADOR.CertTextPartb2 certificate)
+        {
+            return certificate.section2;
+        }
+    }
+
+    public static class InstanceHolder17911
+    {
+        public static string gjyk(LORDADOR.B2Section2 section)
+        {
+            return section.line0;
+        }
+    }
+
+    public static class InstanceHolder0889
+    {
+        public static string ghdg(LORDADOR.B2Section2 section)
+        {
+            return section.line1;
+        }
+    }
+
+    public static class SharedInstanceHolder0082
+    {
+        public static string geia(LORDADOR.B2Section3 section)
+        {
+            return section.line0;
+        }
+    }
+
+    public static class SingletonHolder3797
+    {
+        public static LORDADOR.B2Section4 gcxe(LORDADOR.CertTextPartb2 certificate)
+        {
+            return certificate.section4;
+        }
+    }
+
+    public static class InstanceHost336
+    {
+        public static string gbmq(LORDADOR.B2Section4 section)
+        {
+            return section.line0;
+        }
+    }
+
+    public static class SingletonHolder12912
+    {
+        public static System.Collections.Generic.List<LORDADOR.Qualification> hjip(LORDADOR.CertTextPartb2 certificate)
+        {
+            return certificate.qualifications;
+        }
+    }
 }
