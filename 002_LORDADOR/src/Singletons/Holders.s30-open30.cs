@@ -125,16 +125,6 @@ namespace Singletons
         }
     }
 
-    // The imported purchase view's save (Frm_ViewPurchaseImpgTrans.9) shows the text of its last error when no save
-    // succeeded; the error's text is its message, as the program's other error readers give it (InstanceHolder03314).
-    public static class SingletonHolder2866
-    {
-        public static string Invoke(object value)
-        {
-            return System.Convert.ToString(value);
-        }
-    }
-
     // The audit report's certificate text (Frm_GSTAuditReport.13) prints each entry of a qualification list as a pair:
     // first its type, then its value, the two members of the record (Qualification, qual_type and value) in order.
     public static class Singleton1894
