@@ -268,4 +268,14 @@ namespace Singletons
             return certificate.qualifications;
         }
     }
+
+    // The sale advance save's line loop (frm_SingleAdvanceTax.2.Save) sets each line's second text column through the
+    // class whose one call sets the line's SupplyType, as the GSTR-1 advance save (frm_AdvanceTax.6, hibh) does.
+    public static partial class Sentinel1393
+    {
+        public static void SetSecondText(GSTEntity.AdvanceTaxDetails entity, string value)
+        {
+            entity.SupplyType = value;
+        }
+    }
 }
