@@ -12,6 +12,7 @@ namespace GSTEntity
         public decimal Quantity { get; set; }
         public string Remarks { get; set; }
         public long SaleRegisterMaster_ID { get; set; }
+        public string SupplyType { get; set; }
         public string TaxabilityType { get; set; }
         public decimal TotalValue { get; set; }
     }

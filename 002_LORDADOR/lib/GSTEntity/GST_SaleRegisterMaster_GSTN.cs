@@ -17,5 +17,6 @@ namespace GSTEntity
         public string PortCode { get; set; }
         public string ReverseCharge { get; set; }
         public string ShippingBillNo { get; set; }
+        public short Status { get; set; }
     }
 }
