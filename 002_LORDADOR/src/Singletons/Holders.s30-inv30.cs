@@ -27,4 +27,290 @@ namespace Singletons
             entity.SupplyType = System.Convert.ToString(value);
         }
     }
+
+    // The HSN summary rows (cls_HSN_summary_outwardsupplies). Two steps fill one row field by field: the sheet read of
+    // frm_HSN_summary_outwardsupplies (its waiting part) and the portal row copy of Frm_GSTR1Report_save.9
+    // (AddHsnSummaryRow). Both make the same calls in the same order, and the form's plain sheet read GetdataToList
+    // (frm_HSN_summary_outwardsupplies.8) fills the same row from the same twelve sheet columns in that order: serial,
+    // HSN code, description, UQC, quantity, value, taxable value, IGST, CGST, SGST, cess and id. The portal copy reads the
+    // GSTR-1 HSN detail's num, hsn_sc, desc, uqc, qty, val, txval, iamt, camt, samt and csamt in that order too. Each
+    // setter here sets the field that GetdataToList sets at the same place.
+
+    /// <summary>
+    /// Sets the row's serial number (SrNo), kept as its number's text as GetdataToList keeps it.
+    /// </summary>
+    public static class SingletonHolder38119
+    {
+        public static void gvha(LORDADOR.cls_HSN_summary_outwardsupplies row, int value)
+        {
+            row.SrNo = value.ToString();
+        }
+    }
+
+    /// <summary>
+    /// Sets the row's HSNCode (sheet column B in GetdataToList; the portal detail's HSN code).
+    /// </summary>
+    public static class SingletonHolder0378
+    {
+        public static void gsln(LORDADOR.cls_HSN_summary_outwardsupplies row, string value)
+        {
+            row.HSNCode = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets the row's Description (sheet column C in GetdataToList).
+    /// </summary>
+    public static class Sentinel3652
+    {
+        public static void gppt(LORDADOR.cls_HSN_summary_outwardsupplies row, string value)
+        {
+            row.Description = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets the row's UQC (sheet column D in GetdataToList; the form's UQC search reads the same column of the sheet).
+    /// </summary>
+    public static class SingletonHolder2819
+    {
+        public static void gmuk(LORDADOR.cls_HSN_summary_outwardsupplies row, string value)
+        {
+            row.UQC = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets the row's TotalQuantity (sheet column E in GetdataToList; the first of the seven totals that WriteSummaryTotals sums).
+    /// </summary>
+    public static class InstanceHolder2118
+    {
+        public static void jkmx(LORDADOR.cls_HSN_summary_outwardsupplies row, decimal value)
+        {
+            row.TotalQuantity = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets the row's Rate. In a late filing period (IsLateFilingPeriod) the sheet's value column holds the rate instead of the value:
+    /// WriteSummaryTotals does not sum that column then, and the sheet read hands the cell to this setter instead of the value setter.
+    /// </summary>
+    public static class SingletonHolder14112
+    {
+        public static void hjjn(LORDADOR.cls_HSN_summary_outwardsupplies row, decimal value)
+        {
+            row.Rate = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets the row's TaxableValue (sheet column G in GetdataToList; the portal detail's txval).
+    /// </summary>
+    public static class Holder349
+    {
+        public static void imah(LORDADOR.cls_HSN_summary_outwardsupplies row, decimal value)
+        {
+            row.TaxableValue = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets the row's IntegratedTax (sheet column H in GetdataToList; the portal detail's iamt).
+    /// </summary>
+    public static class SingletonHolder1538
+    {
+        public static void giow(LORDADOR.cls_HSN_summary_outwardsupplies row, decimal value)
+        {
+            row.IntegratedTax = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets the row's StateUTTax (sheet column J in GetdataToList; the portal detail's samt).
+    /// </summary>
+    public static class SingletonHolder3917
+    {
+        public static void gcyc(LORDADOR.cls_HSN_summary_outwardsupplies row, decimal value)
+        {
+            row.StateUTTax = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets the row's CessAmount (sheet column K in GetdataToList; the portal detail's csamt).
+    /// </summary>
+    public static class InstanceHolder2949
+    {
+        public static void gadc(LORDADOR.cls_HSN_summary_outwardsupplies row, decimal value)
+        {
+            row.CessAmount = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets the row's RowIndex, the sheet row it was read from, as GetdataToList keeps it.
+    /// </summary>
+    public static class SingletonHolder38013
+    {
+        public static void hkcv(LORDADOR.cls_HSN_summary_outwardsupplies row, int value)
+        {
+            row.RowIndex = value;
+        }
+    }
+
+    // The HSN summary record that the two saves write (GST_1RHSNSummary_OutSup): the waiting SaveSummary2 of
+    // frm_HSN_summary_outwardsupplies and SaveHsnSummaries of Frm_GSTR1Report_save.9 make the same calls in the same
+    // order, and the form's plain save UpdateData (frm_HSN_summary_outwardsupplies.8) sets the record's fields in that
+    // order: assessee, premise, month, year, HSN code, description, UQC, ... and the return type. The form's
+    // LoadSummaryData hands the same form fields to the summary read in the order in which the plain GetGridData hands
+    // the return type, month, year, assessee and premise; the GSTR-1 save window keeps the month in PageIndex and the
+    // year in RowIndex (Frm_GSTR1Report_save.11 sets MonthID and FinYear from them).
+
+    /// <summary>
+    /// Sets GST_1RHSNSummary_OutSup.UIDAssessee.
+    /// </summary>
+    public static class Holder173
+    {
+        public static void ikkj(GSTEntity.GST_1RHSNSummary_OutSup entity, long value)
+        {
+            entity.UIDAssessee = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_1RHSNSummary_OutSup.Premiseid.
+    /// </summary>
+    public static class Holder155
+    {
+        public static void ikgz(GSTEntity.GST_1RHSNSummary_OutSup entity, long value)
+        {
+            entity.Premiseid = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_1RHSNSummary_OutSup.TaxMonthid (a short, as the plain save casts the month).
+    /// </summary>
+    public static class Holder137
+    {
+        public static void ikdn(GSTEntity.GST_1RHSNSummary_OutSup entity, int value)
+        {
+            entity.TaxMonthid = (short)value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_1RHSNSummary_OutSup.TaxYear.
+    /// </summary>
+    public static class Holder119
+    {
+        public static void ikad(GSTEntity.GST_1RHSNSummary_OutSup entity, int value)
+        {
+            entity.TaxYear = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_1RHSNSummary_OutSup.HSNCode (the row's trimmed HSN code).
+    /// </summary>
+    public static class Holder047
+    {
+        public static void ijmh(GSTEntity.GST_1RHSNSummary_OutSup entity, string value)
+        {
+            entity.HSNCode = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_1RHSNSummary_OutSup.ServiceDesc.
+    /// </summary>
+    public static class Holder011
+    {
+        public static void ijfh(GSTEntity.GST_1RHSNSummary_OutSup entity, string value)
+        {
+            entity.ServiceDesc = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_1RHSNSummary_OutSup.ServiceUQC. The form's UQC apply step also gives the saved rows the UQC chosen in its list through it.
+    /// </summary>
+    public static class SharedInstanceHolder394
+    {
+        public static void iiyj(GSTEntity.GST_1RHSNSummary_OutSup entity, string value)
+        {
+            entity.ServiceUQC = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_1RHSNSummary_OutSup.ReturnTypeId (the GSTR-1 save gives it a fixed value; the form gives it the field that it hands to the summary read as the return type).
+    /// </summary>
+    public static class SingletonHolder23013
+    {
+        public static void hjqn(GSTEntity.GST_1RHSNSummary_OutSup entity, int value)
+        {
+            entity.ReturnTypeId = value;
+        }
+    }
+
+    // The UQC mapping that frm_HSN_summary_outwardsupplies stores when a sheet unit is given a UQC (OnApplyClickBody).
+    // The unit code mapping form (Frm_UqcMapping) stores a mapping through the same business object in the same steps:
+    // the mapped name in C_Item and the code it maps to in C_UOMNAME (its load shows them so), then GS.execute,
+    // GS.loadData and GS.set.
+
+    /// <summary>
+    /// Sets GST_UqcMapping.C_Item, the unit being mapped (the search text, the sheet's unit).
+    /// </summary>
+    public static class SingletonHolder1518
+    {
+        public static void gios(GSTEntity.GST_UqcMapping mapping, string value)
+        {
+            mapping.C_Item = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_UqcMapping.C_UOMNAME, the UQC code that the unit maps to (the item data of the chosen list entry).
+    /// </summary>
+    public static class InstanceHolder0989
+    {
+        public static void ghea(GSTEntity.GST_UqcMapping mapping, string value)
+        {
+            mapping.C_UOMNAME = value;
+        }
+    }
+
+    /// <summary>
+    /// Queues the business object's mapping for the save (GS.execute).
+    /// </summary>
+    public static class SharedInstanceHolder0182
+    {
+        public static void geiu(GSTBLL.GST_UQCMapping_BLL mapping)
+        {
+            LORDADOR.GS.execute(mapping);
+        }
+    }
+
+    /// <summary>
+    /// Gives the business object a fresh mapping for the next row (GS.loadData).
+    /// </summary>
+    public static class SingletonHolder3897
+    {
+        public static void gcxy(GSTBLL.GST_UQCMapping_BLL mapping)
+        {
+            LORDADOR.GS.loadData(mapping);
+        }
+    }
+
+    /// <summary>
+    /// Stores the queued mappings (GS.set); false, with the error filled, when the store fails.
+    /// </summary>
+    public static class InstanceHost346
+    {
+        public static bool gbnk(GSTBLL.GST_UQCMapping_BLL mapping, ref WebtelException.WebtelException error)
+        {
+            return LORDADOR.GS.set(mapping, ref error);
+        }
+    }
 }
