@@ -14,6 +14,7 @@ namespace GSTEntity
         public long SaleRegisterMaster_ID { get; set; }
         public string SupplyType { get; set; }
         public string TaxabilityType { get; set; }
+        public decimal TotalTaxPercentage { get; set; }
         public decimal TotalValue { get; set; }
     }
 }

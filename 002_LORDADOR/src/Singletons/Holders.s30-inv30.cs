@@ -313,4 +313,75 @@ namespace Singletons
             return LORDADOR.GS.set(mapping, ref error);
         }
     }
+
+    // The sale register's year and total tax rate. frm_SaleRegister's own plain save of the same register (SaveRegister,
+    // in its unstarted part) gives the master and each item line the form's registration, company, company code and
+    // daxm (REGISTRATION_ID, COMPANY_ID, COMPANY_CODE, ACTIVE_DATE). The sheet save of frm_SaleRegister.6 gives them the
+    // same four values in the same order: the master through DuneIslandHolder, SingletonHolder12311, Singleton0736 and
+    // SingletonHolder0259 (with the party GSTIN set between the last two), the item line through SingletonHolder0864,
+    // InstanceHolder2046, Singleton3724 and SharedHolder087. FrmGSTR1ComparisonNew.7 gives the same two setters the
+    // form's financial year. The entities hold ACTIVE_DATE as text, so the number is kept as its text.
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMaster.ACTIVE_DATE, the register's year, kept as its number's text.
+    /// </summary>
+    public static class SingletonHolder0259
+    {
+        public static void hbit(GSTEntity.GST_SaleRegisterMaster entity, int value)
+        {
+            entity.ACTIVE_DATE = value.ToString();
+        }
+
+        public static void Set(GSTEntity.GST_SaleRegisterMaster entity, int value)
+        {
+            entity.ACTIVE_DATE = value.ToString();
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.ACTIVE_DATE, the register's year, kept as its number's text.
+    /// </summary>
+    public static class SharedHolder087
+    {
+        public static void imlb(GSTEntity.GST_ItemwiseSaleRegister entity, int value)
+        {
+            entity.ACTIVE_DATE = value.ToString();
+        }
+
+        public static void Set(GSTEntity.GST_ItemwiseSaleRegister entity, int value)
+        {
+            entity.ACTIVE_DATE = value.ToString();
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.TotalTaxPercentage. The sheet save of frm_SaleRegister.6 gives it the sum
+    /// of the line's IGST, CGST and SGST rates right after the cess, where its plain twin (frm_GSTR1Sale_AmmendBulk.8)
+    /// sets TotalTaxPercentage to the sum of the three percentages; Frm_ViewCompletedData_GSTR1A.5 reads it from a
+    /// data row's column 455271 and FrmGSTR1ComparisonNew.7 copies it from the portal-side item line.
+    /// </summary>
+    public static class SharedInstanceHolder1082
+    {
+        public static void gepu(GSTEntity.GST_ItemwiseSaleRegister entity, decimal value)
+        {
+            entity.TotalTaxPercentage = value;
+        }
+
+        public static void Set(GSTEntity.GST_ItemwiseSaleRegister entity, decimal value)
+        {
+            entity.TotalTaxPercentage = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister_GSTN.TotalTaxPercentage (column 455271, which the book-side converter
+    /// puts into the same field through SharedInstanceHolder1082).
+    /// </summary>
+    public static class SingletonHolder1864
+    {
+        public static void jcxv(GSTEntity.GST_ItemwiseSaleRegister_GSTN entity, decimal value)
+        {
+            entity.TotalTaxPercentage = value;
+        }
+    }
 }
