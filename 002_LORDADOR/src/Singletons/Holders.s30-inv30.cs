@@ -384,4 +384,45 @@ namespace Singletons
             entity.TotalTaxPercentage = value;
         }
     }
+
+    // The sheet save's add-or-update steps (frm_SaleRegister.6). Its plain twin, frm_GSTR1Sale_AmmendBulk.8, closes an
+    // invoice with bbl_SaleRegisterMaster_Add or _Update on the voucher type's test and then bbl_SaleRegisterMaster_Save_Start,
+    // and ends each item line with bbl_ItemwiseSaleRegister_Add or _Update on the same test. frm_SaleRegister.6 makes the
+    // same steps at the same places through Sentinel311 or InstanceHolder31512 and then InstanceHolder23610 (the invoice),
+    // and Sentinel347 or SingletonHolder2898 (the item line); frm_InvoiceDataB2B.10 ends each filled item line with
+    // SingletonHolder2898.
+
+    /// <summary>
+    /// Calls GSTBLL.GST_SaleRegisterMaster_BLL.bbl_SaleRegisterMaster_Add (a new invoice's header).
+    /// </summary>
+    public static class Sentinel311
+    {
+        public static void iyot(GSTBLL.GST_SaleRegisterMaster_BLL bll)
+        {
+            bll.bbl_SaleRegisterMaster_Add();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_SaleRegisterMaster_BLL.bbl_ItemwiseSaleRegister_Add (a new invoice's item line).
+    /// </summary>
+    public static class Sentinel347
+    {
+        public static void iyux(GSTBLL.GST_SaleRegisterMaster_BLL bll)
+        {
+            bll.bbl_ItemwiseSaleRegister_Add();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_SaleRegisterMaster_BLL.bbl_ItemwiseSaleRegister_Update (the item line of an invoice that is
+    /// updated).
+    /// </summary>
+    public static class SingletonHolder2898
+    {
+        public static void gizm(GSTBLL.GST_SaleRegisterMaster_BLL bll)
+        {
+            bll.bbl_ItemwiseSaleRegister_Update();
+        }
+    }
 }
