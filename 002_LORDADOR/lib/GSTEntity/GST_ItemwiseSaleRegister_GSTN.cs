@@ -10,6 +10,7 @@ namespace GSTEntity
         public decimal IGSTAmount { get; set; }
         public string ItemType { get; set; }
         public decimal Quantity { get; set; }
+        public short RecordStatus { get; set; }
         public string Remarks { get; set; }
         public long SaleRegisterMaster_ID { get; set; }
         public string SupplyType { get; set; }

@@ -15,6 +15,7 @@ namespace GSTEntity
         public string PartyName { get; set; }
         public string PlaceOfSupply { get; set; }
         public string PortCode { get; set; }
+        public short RecordStatus { get; set; }
         public string ReverseCharge { get; set; }
         public string ShippingBillNo { get; set; }
         public short Status { get; set; }

@@ -425,4 +425,84 @@ namespace Singletons
             bll.bbl_ItemwiseSaleRegister_Update();
         }
     }
+
+    // The sheet save's invoice header (frm_SaleRegister.6) against its plain twin frm_GSTR1Sale_AmmendBulk.8: right after
+    // the invoice number, the twin sets NoteType to one of two constants and VoucherType to the applicable percent (chaf)
+    // or a constant, each on a test of the same sheet field, and converts the second value to a short. frm_SaleRegister.6
+    // makes the same two ternaries at the same place (its percent is RateIndex) through InstanceHolder301 and
+    // InstanceHolder283, handing the second through a decimal conversion.
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMaster.NoteType.
+    /// </summary>
+    public static class InstanceHolder301
+    {
+        public static void idqn(GSTEntity.GST_SaleRegisterMaster entity, int value)
+        {
+            entity.NoteType = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMaster.VoucherType, converted to a short as the twin converts it.
+    /// </summary>
+    public static class InstanceHolder283
+    {
+        public static void idpd(GSTEntity.GST_SaleRegisterMaster entity, decimal value)
+        {
+            entity.VoucherType = System.Convert.ToInt16(value);
+        }
+    }
+
+    // The record status (column 442409, which Frm_ViewCompletedData_GSTR1A's four converters read as a short for the
+    // header and the item line alike). The sheet save of frm_SaleRegister.6 gives the item line a short constant through
+    // InstanceHolder32711 right after the register's registration, company, company code and year, where its plain twin
+    // frm_GSTR1Sale_AmmendBulk.8 sets the item line's RecordStatus to a short constant after its four period values; the
+    // header setter of the same column, Tag412, is given a short constant there too, as the twin sets the header's
+    // RecordStatus. The portal-side setters take the same field.
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMaster.RecordStatus.
+    /// </summary>
+    public static class Tag412
+    {
+        public static void gzxw(GSTEntity.GST_SaleRegisterMaster entity, short value)
+        {
+            entity.RecordStatus = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.RecordStatus.
+    /// </summary>
+    public static class InstanceHolder32711
+    {
+        public static void gkka(GSTEntity.GST_ItemwiseSaleRegister entity, short value)
+        {
+            entity.RecordStatus = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMaster_GSTN.RecordStatus (column 442409, as Tag412 on the book-side header).
+    /// </summary>
+    public static class InstanceHolder3505
+    {
+        public static void iysl(GSTEntity.GST_SaleRegisterMaster_GSTN entity, short value)
+        {
+            entity.RecordStatus = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister_GSTN.RecordStatus (column 442409, as InstanceHolder32711 on the book-side
+    /// item line).
+    /// </summary>
+    public static class InstanceHolder1755
+    {
+        public static void ixtx(GSTEntity.GST_ItemwiseSaleRegister_GSTN entity, short value)
+        {
+            entity.RecordStatus = value;
+        }
+    }
 }
