@@ -505,4 +505,23 @@ namespace Singletons
             entity.RecordStatus = value;
         }
     }
+
+    /// <summary>
+    /// Reads the registered credit-note party group's cfs (GSTR1_Cdnr, the portal's counterparty filing status, which
+    /// the group carries beside ctin as the B2B group does). frm_InvoiceDetails.7 and frm_InvoiceDetails_savedata.2 pass
+    /// it with the group's ctin to the note builders, where the built GenerateSingleCDNDeleteJson (frm_InvoiceDetails.4)
+    /// passes its ctin and cfs.
+    /// </summary>
+    public static class SharedInstanceHolder1432
+    {
+        public static string Get(LORDADOR.selvinex.GSTR1_Cdnr group)
+        {
+            return group.cfs;
+        }
+
+        public static string GetSecondKey(LORDADOR.selvinex.GSTR1_Cdnr group)
+        {
+            return group.cfs;
+        }
+    }
 }

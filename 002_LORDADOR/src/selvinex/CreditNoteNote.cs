@@ -8,7 +8,8 @@ namespace LORDADOR.selvinex
     public partial class GSTR1_Cdnr
     {
         [XmlElement(Order = 0)] public string ctin { get; set; }
-        [XmlElement("nt", Order = 1)] public CreditNoteNote[] nt { get; set; }
+        [XmlElement(Order = 1)] public string cfs { get; set; }
+        [XmlElement("nt", Order = 2)] public CreditNoteNote[] nt { get; set; }
     }
 
     public partial class GSTR1_CDNRA
