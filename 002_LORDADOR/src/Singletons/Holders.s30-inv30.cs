@@ -524,4 +524,18 @@ namespace Singletons
             return group.cfs;
         }
     }
+
+    /// <summary>
+    /// Sets GSTEntity.GST_SaleRegisterMaster.OtherCharges. The sheet save of frm_SaleRegister.6 gives it the row's figure
+    /// that it also adds to the invoice value (InstanceHolder18313 at the invoice's first row), as its plain twin
+    /// frm_GSTR1Sale_AmmendBulk.8 sets OtherCharges from the row's other charges and adds the same figure to the invoice
+    /// value.
+    /// </summary>
+    public static class InstanceHolder319
+    {
+        public static void idrx(GSTEntity.GST_SaleRegisterMaster entity, decimal value)
+        {
+            entity.OtherCharges = value;
+        }
+    }
 }
