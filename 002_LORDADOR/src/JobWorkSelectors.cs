@@ -5,7 +5,7 @@ namespace LORDADOR
     /// that Frm_JWToMF keeps in its nested JobWorkSelectors (the job number of a record, and the
     /// filter on the one target status), called through its shared instance.
     /// </summary>
-    internal static class JobWorkSelectors
+    internal static partial class JobWorkSelectors
     {
         internal static int GetJobNumber(cls_JobWork_To_Mfg objJobWorkToMfg)
         {
