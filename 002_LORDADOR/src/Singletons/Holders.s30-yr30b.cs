@@ -16,4 +16,60 @@ namespace Singletons
             return webTreeGridNode.Parent;
         }
     }
+
+    /// <summary>
+    /// Calls System.Windows.Forms.DataGridViewCell.ReadOnly (read): the yearly GSTR-2A view's summary grid
+    /// (Frm_GSTR2AAnnual, OnGridCellValueChanged) opens the clicked cell's editor and drops its combo box only when this
+    /// is false, as the GSTR-4A view's detail grid (Frm_GSTR4A_Annual.22) and Frm_UndefinedParty test the clicked cell's
+    /// ReadOnly before the same BeginEdit and DroppedDown. Every member below is that one call under the name a caller
+    /// uses.
+    /// </summary>
+    public static class InstanceHolder1758
+    {
+        public static bool jkkd(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        {
+            return dataGridViewCell.ReadOnly;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_4AnnualAction.FinancialYear (write), from itemCountA.
+    /// The yearly GSTR-4A view (Frm_GSTR4A_Annual, the action save step) fills the action row's first three members
+    /// from its fields itemCountA, itemCountB and currentPage, the three values it hands the completed view through
+    /// Frm_GSTR4A_ViewCompleted.SendOption, which keeps them as AnnualActionId, AnnualActionCount and
+    /// AnnualActionStatus and writes them, in that order, to DataGST_4AnnualAction.FinancialYear, TaxPeriod and
+    /// ReturnType before its own action call.
+    /// Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder31610
+    {
+        public static void ghvs(GSTEntity.GST_4AnnualAction gST_4AnnualAction, long newValue)
+        {
+            gST_4AnnualAction.FinancialYear = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_4AnnualAction.TaxPeriod (write), from itemCountB; see InstanceHolder31610. Every member below
+    /// is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder10021
+    {
+        public static void ggky(GSTEntity.GST_4AnnualAction gST_4AnnualAction, long newValue)
+        {
+            gST_4AnnualAction.TaxPeriod = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_4AnnualAction.ReturnType (write), from currentPage; see InstanceHolder31610. Every member below
+    /// is that one call under the name a caller uses.
+    /// </summary>
+    public static class SharedInstanceHolder2362
+    {
+        public static void gfak(GSTEntity.GST_4AnnualAction gST_4AnnualAction, int newValue)
+        {
+            gST_4AnnualAction.ReturnType = newValue;
+        }
+    }
 }
