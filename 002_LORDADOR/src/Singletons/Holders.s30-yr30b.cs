@@ -72,4 +72,22 @@ namespace Singletons
             gST_4AnnualAction.ReturnType = newValue;
         }
     }
+
+    /// <summary>
+    /// Calls System.Data.DataTableCollection.Remove(string), which drops a table by name and throws when no table has that
+    /// name: the yearly GSTR-2A view's refresh (Frm_GSTR2AAnnual, RefreshAllData) calls it, then AcceptChanges, on each
+    /// of its three renamed tables of missingDataSet once the step that reads the table has run (the annual pass's table
+    /// after ReconcileAnnualInvoices, the portal table after the load, the unmatched table after ReconcileUnmatched); no
+    /// later step reads a table so dropped, and the comment beside the first call says the rename must come first. It is
+    /// the only call of that collection with a name that does anything as a statement (Add(string) would throw on the
+    /// third call, whose table the caller has just checked is there). Every member below is that one call under the
+    /// name a caller uses.
+    /// </summary>
+    public static class SingletonHolder14123
+    {
+        public static void gvvi(System.Data.DataTableCollection dataTableCollection, string name)
+        {
+            dataTableCollection.Remove(name);
+        }
+    }
 }
