@@ -1,0 +1,83 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTBLL.GST_2PurchaseRegisterDump_BLL.SaveData(ref error): the register save at the end of a run, after the
+    /// rows were queued or written on the business object; true when the save went through, and the error object carries
+    /// the result back. The plain version of the IMPG transaction view (Frm_ViewPurchaseImpgTrans.8) makes the same step
+    /// as objRegistrationCommon.WriteTransactionsData(RegisterDumpBusiness, ref LastError), where .9 calls
+    /// InstanceHolder38216.Invoke(RegisterDumpBusiness, ref LastError); Sentinel210 is the same save for the 2B
+    /// comparison. That view keeps its error object as a DordaviaException, the other callers as a WebtelException.
+    /// </summary>
+    public static class InstanceHolder38216
+    {
+        public static bool Invoke(GSTBLL.GST_2PurchaseRegisterDump_BLL bll, ref WebtelException.WebtelException error)
+        {
+            return bll.SaveData(ref error);
+        }
+
+        public static bool Invoke(GSTBLL.GST_2PurchaseRegisterDump_BLL bll, ref DordaviaException.DordaviaException error)
+        {
+            // The business layer marks the error object it is handed and replaces it only when none is given, so a
+            // DordaviaException made here comes back marked.
+            if (error == null) error = new DordaviaException.DordaviaException();
+            WebtelException.WebtelException saveError = error;
+            return bll.SaveData(ref saveError);
+        }
+
+        public static bool TrySave(GSTBLL.GST_2PurchaseRegisterDump_BLL bll, ref WebtelException.WebtelException error)
+        {
+            return bll.SaveData(ref error);
+        }
+
+        public static bool Commit(GSTBLL.GST_2PurchaseRegisterDump_BLL bll, ref WebtelException.WebtelException error)
+        {
+            return bll.SaveData(ref error);
+        }
+
+        public static bool haje(GSTBLL.GST_2PurchaseRegisterDump_BLL bll, ref WebtelException.WebtelException error)
+        {
+            return bll.SaveData(ref error);
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GSTR_4DebitCreditNoteRegister_BLL.Insert(notes, ref error), the store of the GSTR-4 notes collected
+    /// on the business object, as the GSTR-4 note form (frm_GSTR_4DebitCreditNotePurchase.10) calls it at the end of its
+    /// save. The GSTR-4 settled-note view (Frm_GSTR4SettledCDN.6) and the GSTR-4 note comparison
+    /// (FrmGSTR4DrCrComparisonNew) end their runs with it, once a row was written; on false the error object holds the
+    /// message they show. The settled-note view keeps its error object as a DordaviaException.
+    /// </summary>
+    public static class SingletonHolder375
+    {
+        public static bool ibiv(GSTBLL.GSTR_4DebitCreditNoteRegister_BLL bll, ref WebtelException.WebtelException error)
+        {
+            return GSTBLL.GSTR_4DebitCreditNoteRegister_BLL.Insert(bll, ref error);
+        }
+
+        public static bool Validate(GSTBLL.GSTR_4DebitCreditNoteRegister_BLL bll, ref DordaviaException.DordaviaException error)
+        {
+            if (error == null) error = new DordaviaException.DordaviaException();
+            WebtelException.WebtelException storeError = error;
+            return GSTBLL.GSTR_4DebitCreditNoteRegister_BLL.Insert(bll, ref storeError);
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GSTR_4DebitCreditNoteRegister_BLL.InsertGST_4DbCrPurchaseDetailsData(): writes the note line that the
+    /// caller has just filled on DataGST_4DbCrPurchaseDetails, or deletes it when the caller marked it DeleteRow. The
+    /// GSTR-4 settled-note view and the GSTR-4 note comparison call it once per line; their GSTR-2 twin
+    /// (Frm_GSTR2SettledCDN.5) makes the same step with SingletonHolder21312 (AddNew_DataGST2_DbCrPurchaseDetails).
+    /// </summary>
+    public static class SingletonHolder084
+    {
+        public static void SaveDetail(GSTBLL.GSTR_4DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertGST_4DbCrPurchaseDetailsData();
+        }
+
+        public static void ibsv(GSTBLL.GSTR_4DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertGST_4DbCrPurchaseDetailsData();
+        }
+    }
+}
