@@ -81,3 +81,93 @@ namespace Singletons
         }
     }
 }
+
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTBLL.GSTR_4DebitCreditNoteRegister_BLL.InsertUpdateMaster(): writes the book note master that the caller
+    /// has just set (Data_GST_DbCrPurchaseMaster). The GSTR-4 settled-note view says "The master goes through Add, while
+    /// every register branch below goes through Update"; its GSTR-2 twin makes the step with SingletonHolder2908.
+    /// </summary>
+    public static class SingletonHolder2442
+    {
+        public static void Add(GSTBLL.GSTR_4DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertUpdateMaster();
+        }
+
+        public static void icfd(GSTBLL.GSTR_4DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertUpdateMaster();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GSTR_4DebitCreditNoteRegister_BLL.AddStatusUpdate(): stages the note register that the caller
+    /// cloned from its stored row and changed; the GSTR-2 twin makes the step with InstanceHolder911.
+    /// </summary>
+    public static class InstanceHolder38211
+    {
+        public static void Update(GSTBLL.GSTR_4DebitCreditNoteRegister_BLL bll)
+        {
+            bll.AddStatusUpdate();
+        }
+
+        public static void gkoo(GSTBLL.GSTR_4DebitCreditNoteRegister_BLL bll)
+        {
+            bll.AddStatusUpdate();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GSTR_4DebitCreditNoteRegister_BLL.StoreStatusUpdates(): stores what was staged, after each write
+    /// step of the two GSTR-4 views, as Singleton1636 does after each step of the GSTR-2 twin.
+    /// </summary>
+    public static class SingletonHolder3448
+    {
+        public static void Save(GSTBLL.GSTR_4DebitCreditNoteRegister_BLL bll)
+        {
+            bll.StoreStatusUpdates();
+        }
+
+        public static void gjea(GSTBLL.GSTR_4DebitCreditNoteRegister_BLL bll)
+        {
+            bll.StoreStatusUpdates();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GSTR_4DebitCreditNoteRegister_BLL.InsertUpdateDumpMaster(): writes the dump header that the caller
+    /// filled (the note comparison) or marked DeleteRow (the settled-note view); the GSTR-2 twin makes the step with
+    /// SingletonHolder1778.
+    /// </summary>
+    public static class SingletonHolder2672
+    {
+        public static void DeleteDump(GSTBLL.GSTR_4DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertUpdateDumpMaster();
+        }
+
+        public static void icgx(GSTBLL.GSTR_4DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertUpdateDumpMaster();
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GSTR_4DebitCreditNoteRegister_BLL.InsertUpdateDumpDetail(): writes the dump line that the caller
+    /// filled or marked DeleteRow; the GSTR-2 twin makes the step with InstanceHolder21511.
+    /// </summary>
+    public static class SingletonHolder2932
+    {
+        public static void DeleteDetailDump(GSTBLL.GSTR_4DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertUpdateDumpDetail();
+        }
+
+        public static void icix(GSTBLL.GSTR_4DebitCreditNoteRegister_BLL bll)
+        {
+            bll.InsertUpdateDumpDetail();
+        }
+    }
+}
