@@ -18,7 +18,8 @@ namespace LORDADOR
         internal int chuq;
         private bool chus;
         private global::System.Drawing.Color chuv;
-        private global::unvell.ReoGrid.ReoGridControl chuz;
+        // The layout's sheet control under the name the sheet set-up and import read (reoGrid, frm_AdvanceTax.cs).
+        private global::unvell.ReoGrid.ReoGridControl chuz { get { return reoGrid; } }
         private global::System.Windows.Forms.Button chvi;
         internal global::System.Windows.Forms.ToolStripMenuItem clearMenuItem;
         internal global::System.Windows.Forms.Label codeRangeLabel;
