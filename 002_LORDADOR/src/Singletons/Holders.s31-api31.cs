@@ -1,6 +1,7 @@
 // Singletons helpers of the portal API forms (part api31): the GSTR-9C document upload's portal call and
 // reply status, its charges read and the charges upload (Frm_UploadDocument.SubmitDocuments and
-// BuildChargesFile).
+// BuildChargesFile); the ANX-1 summary's GSTR-1 and GSTR-2 summary fetches, its GSTR-2 status read and its
+// signature registration by PAN (frm_ANX1GetSummary).
 namespace Singletons
 {
     /// <summary>
@@ -60,6 +61,57 @@ namespace Singletons
         public static string hdfz(LORDADOR.GSTINOnlinePortalUtility portal, string postJson, string returnPeriod, out int success, out string message)
         {
             return portal.SaveGSTR9CDocuments(postJson, returnPeriod, out success, out message);
+        }
+    }
+
+    /// <summary>
+    /// Fetches the GSTR-1 summary through APIUtility.GSTR1_GetSummary (as Sentinel3723 does), the GSTR-1 twin of
+    /// SelfHolder329's GSTR-2 fetch: user, GSTIN, month, year, return period and transaction id, then the result
+    /// code and the summary's JSON as bytes and as text, which the form keeps for filing.
+    /// </summary>
+    public static class InstanceHolder1174
+    {
+        public static LORDADOR.selvinex.GSTNResultOfGSTR1SummaryOutward iueg(LORDADOR.selvinex.Users userData, string gstin, int month, int year, string returnPeriod, string transactionId, out int result, out byte[] jsonDataByte, out string jsonData)
+        {
+            return LORDADOR.APIUtility.GSTR1_GetSummary(userData, gstin, month, year, returnPeriod, transactionId, out result, out jsonDataByte, out jsonData);
+        }
+    }
+
+    /// <summary>
+    /// Fetches the GSTR-2 summary through APIUtility.GSTR2_GetSummary: the same arguments in the same order and
+    /// types, and the same result type (GSTNResultOfSummaryInward), which the form's list fill takes.
+    /// </summary>
+    public static class SelfHolder329
+    {
+        public static LORDADOR.selvinex.GSTNResultOfSummaryInward ifqp(LORDADOR.selvinex.Users userData, string gstin, int month, int year, string returnPeriod, string transactionId, out int result, out byte[] jsonDataByte, out string jsonData)
+        {
+            return LORDADOR.APIUtility.GSTR2_GetSummary(userData, gstin, month, year, returnPeriod, transactionId, out result, out jsonDataByte, out jsonData);
+        }
+    }
+
+    /// <summary>
+    /// Reads the status of a GSTR-2 upload by its reference id (APIUtility.GSTR2_GetStatus). The form's
+    /// CheckGstr2ReturnStatus "mirrors CheckGstr1ReturnStatus, using the GSTR2 status call", and the GSTR-1 twin
+    /// asks APIUtility.GSTR1_GetStatus through Singleton1924 with the same arguments.
+    /// </summary>
+    public static class InstanceHolder0234
+    {
+        public static LORDADOR.selvinex.GSTNResultOfStatusInfo itww(LORDADOR.selvinex.Users userData, string gstin, int month, int year, string returnPeriod, string referenceId, string partyGstin, string transactionId, out int result)
+        {
+            return LORDADOR.APIUtility.GSTR2_GetStatus(userData, gstin, month, year, returnPeriod, referenceId, partyGstin, transactionId, out result);
+        }
+    }
+
+    /// <summary>
+    /// Registers the signature certificate of a PAN on the portal (APIUtility.REGISTER_DSC: user, GSTIN, month,
+    /// year, PAN and transaction id, the result text out, the status code back). The form's PAN button asks the
+    /// PAN through PanNumberForm and shows the result text.
+    /// </summary>
+    public static class Tag116
+    {
+        public static int gzau(LORDADOR.selvinex.Users userData, string gstin, int month, int year, string pan, string transactionId, out string result)
+        {
+            return LORDADOR.APIUtility.REGISTER_DSC(userData, gstin, month, year, pan, transactionId, out result);
         }
     }
 }
