@@ -1,8 +1,9 @@
 // ReadPdfContent, SubmitDocuments and BuildChargesFile of Frm_UploadDocument, moved unchanged out of
 // Frm_UploadDocument.cs (session 27). ReadPdfContent waits for iTextSharp's PdfReader (nothing calls it);
-// SubmitDocuments waits for the portal's document upload (SelfHolder281.ifmt and the readers of its
-// GSTNResultOfPostdocuploadInfo reply) and for BuildChargesFile, which waits for the charges read
-// (InstanceHost195.gbbu) and the charges upload (Singleton2296.hdfz); no file holds any of them.
+// SubmitDocuments waits for two readers of the portal's GSTNResultOfPostdocuploadInfo reply: the reference
+// that it stores (Sentinel4143.hixl, a member of PostdocuploadInfo, which no file shows) and the error
+// (TulipQuarryHolder.hgbf). The upload itself (SelfHolder281.ifmt, APIUtility.UploadDocument), the reply's
+// status, the charges read and the charges upload that BuildChargesFile and SubmitDocuments call are written.
 // SubmitDocuments' definition is `partial void` (the only change in its text), so that Submit_Click builds;
 // until this part builds, the call does nothing.
 namespace LORDADOR
