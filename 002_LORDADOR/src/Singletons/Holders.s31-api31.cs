@@ -1,7 +1,7 @@
 // Singletons helpers of the portal API forms (part api31): the GSTR-9C document upload's portal call and
 // reply status, its charges read and the charges upload (Frm_UploadDocument.SubmitDocuments and
 // BuildChargesFile); the ANX-1 summary's GSTR-1 and GSTR-2 summary fetches, its GSTR-2 status read and its
-// signature registration by PAN (frm_ANX1GetSummary).
+// signature registration by PAN (frm_ANX1GetSummary); the upload reply's error and the staging of its reference.
 namespace Singletons
 {
     /// <summary>
@@ -112,6 +112,30 @@ namespace Singletons
         public static int gzau(LORDADOR.selvinex.Users userData, string gstin, int month, int year, string pan, string transactionId, out string result)
         {
             return LORDADOR.APIUtility.REGISTER_DSC(userData, gstin, month, year, pan, transactionId, out result);
+        }
+    }
+
+    /// <summary>
+    /// Reads the document upload reply's Error, whose code the caller shows beside the item when the upload
+    /// did not pass.
+    /// </summary>
+    public static class TulipQuarryHolder
+    {
+        public static LORDADOR.selvinex.ErrorInfo hgbf(LORDADOR.selvinex.GSTNResultOfPostdocuploadInfo result)
+        {
+            return result.Error;
+        }
+    }
+
+    /// <summary>
+    /// Stages the portal's returned reference on the upload documents record (GST_UploadDocuments.ReferenceNumber,
+    /// which SingletonHolder1108 sets for the form's own save), before the record is updated.
+    /// </summary>
+    public static class SharedHolder3712
+    {
+        public static void hhmn(GSTEntity.GST_UploadDocuments document, string referenceNumber)
+        {
+            document.ReferenceNumber = referenceNumber;
         }
     }
 }
