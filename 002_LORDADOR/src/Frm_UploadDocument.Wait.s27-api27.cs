@@ -1,9 +1,9 @@
 // ReadPdfContent, SubmitDocuments and BuildChargesFile of Frm_UploadDocument, moved unchanged out of
 // Frm_UploadDocument.cs (session 27). ReadPdfContent waits for iTextSharp's PdfReader (nothing calls it);
-// SubmitDocuments waits for two readers of the portal's GSTNResultOfPostdocuploadInfo reply: the reference
-// that it stores (Sentinel4143.hixl, a member of PostdocuploadInfo, which no file shows) and the error
-// (TulipQuarryHolder.hgbf). The upload itself (SelfHolder281.ifmt, APIUtility.UploadDocument), the reply's
-// status, the charges read and the charges upload that BuildChargesFile and SubmitDocuments call are written.
+// SubmitDocuments waits for one reader of the portal's GSTNResultOfPostdocuploadInfo reply: the reference
+// that it stores (Sentinel4143.hixl, a member of PostdocuploadInfo, which no file shows). The upload itself
+// (SelfHolder281.ifmt, APIUtility.UploadDocument), the reply's status and error, the staging of the reference,
+// the charges read and the charges upload that BuildChargesFile and SubmitDocuments call are written.
 // SubmitDocuments' definition is `partial void` (the only change in its text), so that Submit_Click builds;
 // until this part builds, the call does nothing.
 namespace LORDADOR
