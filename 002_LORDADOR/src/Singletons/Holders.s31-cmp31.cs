@@ -1,5 +1,7 @@
 // The program's own one-call helpers (namespace Singletons) that the comparison forms call and no file held;
-// every member of a class is that one call under the name a caller uses.
+// every member of a class is that one call under the name a caller uses. The GSTR-2B report window's readers below
+// (Frm_Gstr2BReportShow .4, .6 and .2.Checks) each read one member of a portal record, fixed by the cell that the
+// two section fills write it into beside a reader already written for the same record.
 namespace Singletons
 {
     /// <summary>
@@ -14,6 +16,181 @@ namespace Singletons
         public static void Initialize(ref System.Collections.Generic.KeyValuePair<decimal, decimal> pair, decimal key, decimal value)
         {
             pair = new System.Collections.Generic.KeyValuePair<decimal, decimal>(key, value);
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.GSTR2B_Docdata.AmendedCreditDebitNotes: the amended credit/debit note suppliers of the GSTR-2B
+    /// report window (GetCdnraList in .4 and .2.Checks, GetCdnra in .6; tested for null, counted through
+    /// InstanceHolder20912, filtered and walked as GSTR2B_Cdnra), beside the B2BA, CDNR, ISD and ISDA lists that
+    /// InstanceHolder380, InstanceHolder2899 and their neighbours read from the same document data.
+    /// </summary>
+    public static class SingletonHolder41218
+    {
+        public static System.Collections.Generic.List<LORDADOR.selvinex.GSTR2B_Cdnra> GetCdnra(LORDADOR.GSTR2B_Docdata docData)
+        {
+            return docData.AmendedCreditDebitNotes;
+        }
+
+        public static System.Collections.Generic.List<LORDADOR.selvinex.GSTR2B_Cdnra> GetCdnraList(LORDADOR.GSTR2B_Docdata docData)
+        {
+            return docData.AmendedCreditDebitNotes;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.GSTR2B_Data.ReturnPeriod: the import rows of the GSTR-2B report's sheet fill (.4) cut the month
+    /// and the year of the credit period from it ("The period is read from the whole query result rather than from
+    /// the entry, so every import row shows the same credit period"); the query result has no other period.
+    /// </summary>
+    public static class SingletonHolder3527
+    {
+        public static string GetPeriod(LORDADOR.GSTR2B_Data data)
+        {
+            return data.ReturnPeriod;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTR2B_CdnrNt.NoteDate: the credit/debit note's date, which both section fills write,
+    /// with the date's character swap, in the cell after the note's number (InstanceHolder1166, NoteNumber); the note
+    /// record holds no other date.
+    /// </summary>
+    public static class Singleton2844
+    {
+        public static string GetCode(LORDADOR.selvinex.GSTR2B_CdnrNt record)
+        {
+            return record.NoteDate;
+        }
+
+        public static string GetValue(LORDADOR.selvinex.GSTR2B_CdnrNt record)
+        {
+            return record.NoteDate;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTR2B_CdnraNt.ontnum: the amended note's original number. The report looks up the
+    /// stored original by it (the filter of GSTIN, this number and the code of the original date, Sentinel3782),
+    /// shows it with that date in the reference cells and keys the amendment check by it, as the B2BA rows use the
+    /// original invoice's number (SingletonHolder30718, oinum).
+    /// </summary>
+    public static class SingletonHolder0508
+    {
+        public static string GetNoteNumber(LORDADOR.selvinex.GSTR2B_CdnraNt record)
+        {
+            return record.ontnum;
+        }
+
+        public static string GetReference(LORDADOR.selvinex.GSTR2B_CdnraNt record)
+        {
+            return record.ontnum;
+        }
+
+        public static string GetValue(LORDADOR.selvinex.GSTR2B_CdnraNt record)
+        {
+            return record.ontnum;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTR2B_CdnraNt.ontdt: the amended note's original date, beside its original number
+    /// (SingletonHolder0508) in the look-up filter, the reference cells and the amendment check's key, as the B2BA rows
+    /// use the original invoice's date (InstanceHolder21515, OriginalInvoiceDate).
+    /// </summary>
+    public static class Sentinel3782
+    {
+        public static string GetNoteDate(LORDADOR.selvinex.GSTR2B_CdnraNt record)
+        {
+            return record.ontdt;
+        }
+
+        public static string GetReferenceDate(LORDADOR.selvinex.GSTR2B_CdnraNt record)
+        {
+            return record.ontdt;
+        }
+
+        public static string GetValue(LORDADOR.selvinex.GSTR2B_CdnraNt record)
+        {
+            return record.ontdt;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTR2B_ISDData.DocDate: the ISD document's date. The sheet fill (.4) says of this block
+    /// "Only the document date is filled", and writes it with the date's character swap; the list fill (.6) writes it
+    /// in the cell after the document's number (Holder316, DocNumber).
+    /// </summary>
+    public static class InstanceHolder2619
+    {
+        public static string GetCode(LORDADOR.selvinex.GSTR2B_ISDData record)
+        {
+            return record.DocDate;
+        }
+
+        public static string GetValue(LORDADOR.selvinex.GSTR2B_ISDData record)
+        {
+            return record.DocDate;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTR2B_ISDAData.DocNumber: the amended ISD document's number, in the cell where the ISD
+    /// rows show theirs (Holder316, DocNumber).
+    /// </summary>
+    public static class SingletonHolder1207
+    {
+        public static string GetNumber(LORDADOR.selvinex.GSTR2B_ISDAData record)
+        {
+            return record.DocNumber;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTR2B_ISDAData.DocDate: the amended ISD document's date, written with the date's
+    /// character swap in the cell where the ISD rows write theirs ("The same four-amount placement as the distributor
+    /// rows, so both kinds line up"), after its number (SingletonHolder1207).
+    /// </summary>
+    public static class Tag225
+    {
+        public static string GetCode(LORDADOR.selvinex.GSTR2B_ISDAData record)
+        {
+            return record.DocDate;
+        }
+
+        public static string GetValue(LORDADOR.selvinex.GSTR2B_ISDAData record)
+        {
+            return record.DocDate;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTR2B_IMPG.boedt: the bill of entry's date, which both fills of the import rows write,
+    /// with the date's character swap, in the cell after the bill of entry's number (SingletonHolder13822, boenum), where
+    /// the other sections put the document's date after its number.
+    /// </summary>
+    public static class Sentinel3432
+    {
+        public static string GetCode(LORDADOR.selvinex.GSTR2B_IMPG record)
+        {
+            return record.boedt;
+        }
+
+        public static string GetValue(LORDADOR.selvinex.GSTR2B_IMPG record)
+        {
+            return record.boedt;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.selvinex.GSTR2B_IMPGSEZData.boedt: the SEZ bill of entry's date, written with the date's
+    /// character swap after its number (Marker2023, boenum), as for the import rows (Sentinel3432).
+    /// </summary>
+    public static class SingletonHolder12122
+    {
+        public static string GetCode(LORDADOR.selvinex.GSTR2B_IMPGSEZData record)
+        {
+            return record.boedt;
         }
     }
 }
