@@ -193,4 +193,17 @@ namespace Singletons
             return record.boedt;
         }
     }
+
+    /// <summary>
+    /// Calls Enumerable.ElementAt on a B2B supplier's invoices (GSTR2B_Inv[], InstanceHolder09114.GetInvoices): the
+    /// sheet fill's supplier summary rows (.4) take the invoice at a fixed index, where the list fill's twin rows (.6)
+    /// index the same array ("The date comes from the invoice at a fixed index").
+    /// </summary>
+    public static class SingletonHolder29611
+    {
+        public static LORDADOR.selvinex.GSTR2B_Inv ElementAt(LORDADOR.selvinex.GSTR2B_Inv[] invoices, int index)
+        {
+            return System.Linq.Enumerable.ElementAt(invoices, index);
+        }
+    }
 }
