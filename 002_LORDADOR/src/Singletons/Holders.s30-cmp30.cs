@@ -383,28 +383,29 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_PurchageRegisterMaster.MonthId, the register's month. The completed-month save and the
-    /// settled-invoice view restage a purchase master by copying the source master's month (QuartzSummitHolder, its
-    /// MonthId) into the same field, or that month shifted by the same constants, and then mark column 207531 as
-    /// changed. The GSTR-4 comparison gives it the form's month (fromMonth). FrmGSTR2ComparisonNew.10 gives it the
-    /// month that the same step writes into the GSTR-2 master's month. The GSTR-4 comparison's row mapper reads it
-    /// from the same column 207531.
+    /// Writes GSTEntity.GST_PurchageRegisterMaster.PURIMPGSTRegNo, which the program uses as the register's month. The
+    /// settled-invoice view's restaging step (Frm_ViewSettledInvoices.2) is step for step the plain one of the GSTR-4
+    /// settled-invoice view (Frm_GSTR4ViewSettledInvoices.Save), which writes PURIMPGSTRegNo at each of its places:
+    /// the source master's value (QuartzSummitHolder), PURGSTRegNo shifted by the same constants, or a fixed value.
+    /// The completed-month save makes the same step and then marks column 207531 as changed. The GSTR-4 comparison
+    /// gives it the form's month (fromMonth), and its row mapper reads it from the same column 207531.
+    /// (Session 30 wrote MonthId here; the plain twin names the field.)
     /// </summary>
     public static class Sentinel0592
     {
         public static void Assign(GSTEntity.GST_PurchageRegisterMaster master, int value)
         {
-            master.MonthId = value;
+            master.PURIMPGSTRegNo = value;
         }
 
         public static void hhvd(GSTEntity.GST_PurchageRegisterMaster master, int value)
         {
-            master.MonthId = value;
+            master.PURIMPGSTRegNo = value;
         }
 
         public static void SetStartRow(GSTEntity.GST_PurchageRegisterMaster master, int value)
         {
-            master.MonthId = value;
+            master.PURIMPGSTRegNo = value;
         }
     }
 }

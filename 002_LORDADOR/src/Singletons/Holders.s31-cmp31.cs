@@ -206,4 +206,81 @@ namespace Singletons
             return System.Linq.Enumerable.ElementAt(invoices, index);
         }
     }
+
+    // The GSTR-2 settled-invoice view's restaging step (Frm_ViewSettledInvoices.2) and the completed-month save make,
+    // step for step, the plain restaging of the GSTR-4 settled-invoice view (Frm_GSTR4ViewSettledInvoices.Save): the
+    // same three cases on the same tests, where the plain one names the purchase master's fields. The source master's
+    // PURIMPGSTRegNo is QuartzSummitHolder and its PURIMPGSTTranno is SharedHolder4082 (both tested against the form's
+    // pair), PURGSTRegNo is SingletonHolder31612 (shifted by the same constants), the target's PURIMPGSTRegNo is
+    // Sentinel0592, its PURIMPGSTTranno is SharedHolder0162, and the current month (DateTime.Now.ToString("MM") as
+    // an int) goes to YearMonth through SingletonHolder962.
+
+    /// <summary>
+    /// Writes GSTEntity.GST_PurchageRegisterMaster.YearMonth: the plain twin's
+    /// <c>YearMonth = Convert.ToInt32(DateTime.Now.ToString("MM"))</c> at the place where the callers store the current
+    /// time formatted through a looked-up format and converted to an int, or the same fixed value in the reset case.
+    /// </summary>
+    public static class SingletonHolder962
+    {
+        public static void Assign(GSTEntity.GST_PurchageRegisterMaster master, int value)
+        {
+            master.YearMonth = value;
+        }
+
+        public static void hjgb(GSTEntity.GST_PurchageRegisterMaster master, int value)
+        {
+            master.YearMonth = value;
+        }
+
+        public static void SetEntryDate(GSTEntity.GST_PurchageRegisterMaster master, int value)
+        {
+            master.YearMonth = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_PurchageRegisterMaster.PURIMPGSTTranno: the plain twin's
+    /// <c>PURIMPGSTTranno = Register.PURIMPGSTTranno</c> (SharedHolder4082 here) or its fixed value.
+    /// </summary>
+    public static class SharedHolder0162
+    {
+        public static void Assign(GSTEntity.GST_PurchageRegisterMaster master, int value)
+        {
+            master.PURIMPGSTTranno = value;
+        }
+
+        public static void hgjv(GSTEntity.GST_PurchageRegisterMaster master, int value)
+        {
+            master.PURIMPGSTTranno = value;
+        }
+
+        public static void SetFiscalYear(GSTEntity.GST_PurchageRegisterMaster master, int value)
+        {
+            master.PURIMPGSTTranno = value;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_PurchageRegisterMaster.PURIMPGSTTranno: the plain twin tests Register.PURIMPGSTTranno against
+    /// the form's second value and copies it into the restaged master, where the callers use this helper.
+    /// </summary>
+    public static class SharedHolder4082
+    {
+        public static int hhpj(GSTEntity.GST_PurchageRegisterMaster master)
+        {
+            return master.PURIMPGSTTranno;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_PurchageRegisterMaster.PURGSTRegNo: the plain twin's range test on Register.PURGSTRegNo and
+    /// its <c>PURIMPGSTRegNo = Register.PURGSTRegNo - constant</c>, where the callers use this helper.
+    /// </summary>
+    public static class SingletonHolder31612
+    {
+        public static int hetl(GSTEntity.GST_PurchageRegisterMaster master)
+        {
+            return master.PURGSTRegNo;
+        }
+    }
 }
