@@ -15,7 +15,8 @@ namespace LORDADOR.Tests
         // The bulk amended note form's register checks (Frm_GSTR1_DrCrBulkAmended.7, ExportCreditDebitNotes), which the
         // save runs before it stores the register: they pass over the notes kept after the sheet checks (validNotes), put
         // each rule that catches rows in the form's error list with one cell a row, and raise the flag that the save reads
-        // (hasErrors). Under the number stand-in a rule reports only when it catches more than two rows.
+        // (hasErrors). Under the number stand-in a rule reports only when it catches more than two rows. The posting-delay
+        // rule reads the original note date as a number, so the notes carry one.
         [Fact]
         public void TheRegisterChecksListEachRuleThatCatchesTheKeptNotesAndRaiseTheSavesErrorFlag()
         {
@@ -26,7 +27,7 @@ namespace LORDADOR.Tests
                 typeof(Frm_GSTR1_DrCrBulkAmended).GetField("monthId", Inst).SetValue(form, (short)10);
                 var notes = new List<cls_CreditDebitNoteRegister>();
                 for (int i = 0; i < 3; i++)
-                    notes.Add(new cls_CreditDebitNoteRegister { OrgNoteDate = "42018" });
+                    notes.Add(new cls_CreditDebitNoteRegister { OrgNoteDate = "42018", OriginalNoteDate = "42018" });
                 typeof(Frm_GSTR1_DrCrBulkAmended).GetField("validNotes", Inst).SetValue(form, notes);
 
                 typeof(Frm_GSTR1_DrCrBulkAmended).GetMethod("ExportCreditDebitNotes", Inst).Invoke(form, null);
