@@ -56,4 +56,26 @@ namespace Singletons
             return note.OriginalNoteDate;
         }
     }
+
+    /// <summary>
+    /// Writes GSTEntity.GST2_DbCrPurchaseRegister.SalesVrType, the note's voucher type. The GSTR-6 amended note's save
+    /// stores one of two fixed texts (65568, 65571) by the note-type box (100579, 1112222); the first-commit save of
+    /// frm_GSTR_2SingleDebitCreditNote stores the same two texts, picked by its note type, in SalesVrType; the
+    /// single GSTR-4 note's load (frm_GSTR_4SingleDebitCreditNote) turns the stored column 431355 back from those two
+    /// texts into the same two note-type entries; and the GSTR-2 note comparison's register builder
+    /// (frmGSTR2DrCrComparisonNEW.Builders) copies column 431355 of a stored row through this helper. Every member
+    /// below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder23112
+    {
+        public static void hemx(GSTEntity.GST2_DbCrPurchaseRegister register, string value)
+        {
+            register.SalesVrType = value;
+        }
+
+        public static void Set(GSTEntity.GST2_DbCrPurchaseRegister register, string value)
+        {
+            register.SalesVrType = value;
+        }
+    }
 }
