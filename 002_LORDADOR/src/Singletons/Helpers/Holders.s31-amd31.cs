@@ -78,4 +78,81 @@ namespace Singletons
             register.SalesVrType = value;
         }
     }
+
+    /// <summary>
+    /// Reads Item1 of the filed-note details that the bulk amended note form's ReadNoteDetails returns: the filed
+    /// note's id (column 52876, the note id in the single-note amendment's load). The sheet read (.3) copies the
+    /// details onto the note in the tuple's order, one reader and setter pair a value; every member below is that one
+    /// call under the name a caller uses.
+    /// </summary>
+    public static class Singleton0626
+    {
+        public static long hcsp(System.Tuple<long, int, int, string, string> details)
+        {
+            return details.Item1;
+        }
+    }
+
+    /// <summary>
+    /// Writes LORDADOR.cls_CreditDebitNoteRegister.OrgNoteId from Singleton0626 (the filed note's id). The sheet read
+    /// (.3) counts a note whose OrgNoteId stays 0 as an unmatched key, the save hands it to the master's original id as
+    /// the single-note amendment's save does, and no other step of the read sets it; every member below is that one
+    /// call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder0149
+    {
+        public static void hbhv(LORDADOR.cls_CreditDebitNoteRegister note, long value)
+        {
+            note.OrgNoteId = value;
+        }
+    }
+
+    /// <summary>
+    /// Reads Item2 of the filed-note details (column 517894, the int read next after the id); every member below is
+    /// that one call under the name a caller uses.
+    /// </summary>
+    public static class Tag401
+    {
+        public static int gzwy(System.Tuple<long, int, int, string, string> details)
+        {
+            return details.Item2;
+        }
+    }
+
+    /// <summary>
+    /// Writes LORDADOR.cls_CreditDebitNoteRegister.OrgState from Tag401: of the note's two int members of the
+    /// original note, OrgPos takes the place of supply (Item3), so the other int, Item2, is the original state; every
+    /// member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder35413
+    {
+        public static void gyme(LORDADOR.cls_CreditDebitNoteRegister note, int value)
+        {
+            note.OrgState = value;
+        }
+    }
+
+    /// <summary>
+    /// Reads Item3 of the filed-note details: column 163164, the place-of-supply column (the GSTR-3B form reads it as
+    /// its place-of-supply source); every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder30412
+    {
+        public static int gxbk(System.Tuple<long, int, int, string, string> details)
+        {
+            return details.Item3;
+        }
+    }
+
+    /// <summary>
+    /// Writes LORDADOR.cls_CreditDebitNoteRegister.OrgPos, the original note's place of supply, from InstanceHolder30412;
+    /// every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder08719
+    {
+        public static void gvqu(LORDADOR.cls_CreditDebitNoteRegister note, int value)
+        {
+            note.OrgPos = value;
+        }
+    }
 }
