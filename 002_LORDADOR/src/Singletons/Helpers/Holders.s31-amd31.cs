@@ -80,6 +80,26 @@ namespace Singletons
     }
 
     /// <summary>
+    /// Writes GSTEntity.GST2_DbCrPurchaseRegister.Reason, the note's reason text. The GSTR-2 note comparison's register
+    /// builder (frmGSTR2DrCrComparisonNEW.Builders) copies column 438834 of a stored note row through this helper; the
+    /// single GSTR-4 note's first-commit load (frm_GSTR_4SingleDebitCreditNote) reads the same column of its note
+    /// table into its ReasonDB. The GSTR-6 amended note's save hands it a text field of the form. Every member below
+    /// is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton1236
+    {
+        public static void hcxp(GSTEntity.GST2_DbCrPurchaseRegister register, string value)
+        {
+            register.Reason = value;
+        }
+
+        public static void Set(GSTEntity.GST2_DbCrPurchaseRegister register, string value)
+        {
+            register.Reason = value;
+        }
+    }
+
+    /// <summary>
     /// Reads Item1 of the filed-note details that the bulk amended note form's ReadNoteDetails returns: the filed
     /// note's id (column 52876, the note id in the single-note amendment's load). The sheet read (.3) copies the
     /// details onto the note in the tuple's order, one reader and setter pair a value; every member below is that one
