@@ -1028,7 +1028,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1B2CSInvoiceData gSTR1B2CSInvoiceData)
         {
-            return gSTR1B2CSInvoiceData.IntegratedTaxAmount;
+            return gSTR1B2CSInvoiceData.StateTaxAmount;
         }
     }
 
@@ -1097,7 +1097,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1B2CSInvoiceData gSTR1B2CSInvoiceData)
         {
-            return gSTR1B2CSInvoiceData.IntegratedTaxAmount;
+            return gSTR1B2CSInvoiceData.txval;
         }
     }
 
@@ -1113,7 +1113,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1B2CSInvoiceData gSTR1B2CSInvoiceData)
         {
-            return gSTR1B2CSInvoiceData.Rate;
+            return gSTR1B2CSInvoiceData.IntegratedTaxAmount;
         }
     }
 
@@ -1209,7 +1209,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1B2CSInvoiceData gSTR1B2CSInvoiceData)
         {
-            return gSTR1B2CSInvoiceData.txval;
+            return gSTR1B2CSInvoiceData.CentralTaxAmount;
         }
     }
 
