@@ -1,5 +1,9 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
 using Xunit;
@@ -29,6 +33,38 @@ namespace LORDADOR.Tests
                 Assert.Equal(new[] { "2", "1001", "1001", "31", "51", "71", "6" },
                     row.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Take(7).Select(s => s.Text).ToArray());
             }
+        }
+
+        // The annual return's B2B amendment check (Frm_AnnualReturn.13 ReconcileInvoices, run by .73 and .74 after the GSTR-1
+        // downloads) on the form's object: an amended invoice is matched to the original of its original number, and each
+        // of its five sums that differs adds the size of the change to its running total. The row that follows reads the
+        // amended invoice's date as a date, while the row filter before it (.91) reads the same date as a number, so no
+        // date passes both and the step stops at the row; the totals are set by then. Fails if the amended items' IGST is
+        // read from their cess (as Singleton3865 did before this session).
+        [Fact]
+        public void AnAmendedB2bInvoiceAddsTheChangeInItsIgstOnly()
+        {
+            Frm_AnnualReturn form = (Frm_AnnualReturn)FormatterServices.GetUninitializedObject(typeof(Frm_AnnualReturn));
+            Hashtable totals = new Hashtable();
+            typeof(Frm_AnnualReturn).GetField("gstr2aCache", Own).SetValue(form, totals);
+            B2baAmendedItem amendedItem = new B2baAmendedItem { itm_det = new GSTR1B2BAItemDetail { txval = 1000, iamt = 180, camt = 0, samt = 0, csamt = 10 } };
+            GSTR1B2BAInv amended = new GSTR1B2BAInv { inum = "INV-1A", oinum = "INV-1", idt = "20190501", itms = new[] { amendedItem } };
+            GSTR1B2Bitem originalItem = new GSTR1B2Bitem { ItemDetail = new GSTR1GSTR1ItmDet { txval = 1000, IntegratedTaxAmount = 150, CessAmount = 10 } };
+            B2BInvoice original = new B2BInvoice { InvoiceNumber = "INV-1", Items = new[] { originalItem } };
+            List<GSTNResultOfGSTR1Total> b2b = new List<GSTNResultOfGSTR1Total> { new GSTNResultOfGSTR1Total { Data = new GSTR1Total { b2b = new[] { new GSTR1B2BInvoiceData { Invoices = new[] { original } } } } } };
+            List<GSTNResultOfGSTR1Total> b2ba = new List<GSTNResultOfGSTR1Total> { new GSTNResultOfGSTR1Total { Data = new GSTR1Total { b2ba = new[] { new GSTR1B2BAInvoiceData { inv = new[] { amended } } } } } };
+
+            try
+            {
+                typeof(Frm_AnnualReturn).GetMethod("ReconcileInvoices", Own, null, new[] { b2b.GetType(), b2b.GetType(), b2ba.GetType() }, null)
+                    .Invoke(form, new object[] { b2b, new List<GSTNResultOfGSTR1Total>(), b2ba });
+            }
+            catch (TargetInvocationException e) when (e.InnerException is FormatException)
+            {
+            }
+
+            Assert.Equal(new[] { 0m, 30m, 0m, 0m, 0m },
+                new[] { "Taxable", "IGST", "CGST", "SGST", "Cess" }.Select(head => (decimal)totals[head + " Val Differtental"]).ToArray());
         }
     }
 }

@@ -1121,7 +1121,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1B2BAItemDetail gSTR1B2BAItemDetail)
         {
-            return gSTR1B2BAItemDetail.csamt;
+            return gSTR1B2BAItemDetail.iamt;
         }
     }
 
