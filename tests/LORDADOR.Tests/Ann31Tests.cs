@@ -35,6 +35,32 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The ANX-1 report's note rows (Frm_ANX1Report.AddReportRows, run by FillDataJsn_GSP for the CDNR section under
+        // report type "S"): each recipient's notes give one row of count, note value, taxable value, IGST, CGST, SGST and
+        // cess, summed over the notes' items. Under the ConstantLookup stand-in every sum starts at 1 and the walk reads
+        // the third recipient, note and item. Fails if the note item's IGST is read from its rate, its CGST from its IGST,
+        // its SGST from its cess or its cess from its IGST (as the four readers did before this session).
+        [Fact]
+        public void ANoteRecipientsRowSumsEachAmountOfTheNotesItems()
+        {
+            using (Frm_ANX1Report form = new Frm_ANX1Report())
+            {
+                CreditNoteItem item = new CreditNoteItem { itm_det = new GSTR1GSTR1ItmDet { Rate = 18, txval = 1000, IntegratedTaxAmount = 30, CentralTaxAmount = 50, StateTaxAmount = 70, CessAmount = 5 } };
+                CreditNoteNote note = new CreditNoteNote { val = 1155, itms = new[] { null, null, item } };
+                GSTR1_Cdnr recipient = new GSTR1_Cdnr { ctin = "29BBBBB0000B1Z5", nt = new[] { null, null, note } };
+                typeof(Frm_ANX1Report).GetField("Gstr1Total", Own).SetValue(form, new GSTR1Total { cdnr = new[] { null, null, recipient } });
+                typeof(Frm_ANX1Report).GetField("summaryOutward", Own).SetValue(form, new GSTR1SummaryOutward { gstin = "27AAAAA0000A1Z5" });
+                ListView list = (ListView)typeof(Frm_ANX1Report).GetField("listView", Own).GetValue(form);
+                int before = list.Items.Count;
+
+                typeof(Frm_ANX1Report).GetMethod("AddReportRows", Own).Invoke(form, new object[] { Singletons.StringTable.LookupString(159391), new ListViewItem("CDNR"), "S" });
+
+                ListViewItem row = list.Items[before];
+                Assert.Equal(new[] { "2", "1156", "1001", "31", "51", "71", "6" },
+                    row.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Take(7).Select(s => s.Text).ToArray());
+            }
+        }
+
         // The annual return's B2B amendment check (Frm_AnnualReturn.13 ReconcileInvoices, run by .73 and .74 after the GSTR-1
         // downloads) on the form's object: an amended invoice is matched to the original of its original number, and each
         // of its five sums that differs adds the size of the change to its running total. The row that follows reads the

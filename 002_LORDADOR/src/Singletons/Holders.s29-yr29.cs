@@ -956,7 +956,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {
-            return gSTR1GSTR1ItmDet.IntegratedTaxAmount;
+            return gSTR1GSTR1ItmDet.CentralTaxAmount;
         }
     }
 
@@ -1060,7 +1060,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {
-            return gSTR1GSTR1ItmDet.Rate;
+            return gSTR1GSTR1ItmDet.IntegratedTaxAmount;
         }
     }
 
@@ -1129,7 +1129,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
         {
-            return value.iamt;
+            return value.csamt;
         }
     }
 
@@ -1217,7 +1217,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {
-            return gSTR1GSTR1ItmDet.Rate;
+            return gSTR1GSTR1ItmDet.IntegratedTaxAmount;
         }
     }
 
@@ -1289,7 +1289,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {
-            return gSTR1GSTR1ItmDet.CessAmount;
+            return gSTR1GSTR1ItmDet.StateTaxAmount;
         }
     }
 
@@ -1297,7 +1297,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {
-            return gSTR1GSTR1ItmDet.IntegratedTaxAmount;
+            return gSTR1GSTR1ItmDet.CentralTaxAmount;
         }
     }
 
@@ -1307,7 +1307,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {
-            return gSTR1GSTR1ItmDet.CessAmount;
+            return gSTR1GSTR1ItmDet.StateTaxAmount;
         }
     }
 

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.GSTR1GSTR1ItmDet.CessAmount (read); every member below is that one call under the name a caller uses.
+    /// Reads one amount of LORDADOR.selvinex.GSTR1GSTR1ItmDet (the GSTR-1 note item detail): StateTaxAmount. Its callers (the ANX-1 report, the GSTR-1 report, frm_refund, the yearly 3B/1 report, the annual return) read the item in the order taxable value (InstanceHolder10212), IGST (Sentinel007), CGST (Token0532), SGST (GraphFactory), cess (SingletonHolder06719); the named members read what their names say.
     /// </summary>
     public static partial class GraphFactory
     {
         public static double guem(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {
-            return gSTR1GSTR1ItmDet.CessAmount;
+            return gSTR1GSTR1ItmDet.StateTaxAmount;
         }
 
         public static double GetSgstAmount(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls gets LORDADOR.selvinex.GSTR1GSTR1ItmDet.iamt; every member below is that one call under the name a caller uses.
+    /// Reads one amount of LORDADOR.selvinex.GSTR1GSTR1ItmDet (the GSTR-1 note item detail): gvpg and GetValue the cess, at the cess place of the note item readers (taxable value, IGST, CGST, SGST, cess: InstanceHolder10212, Sentinel007, Token0532, GraphFactory, this); the named members read what their names say.
     /// </summary>
     public static partial class SingletonHolder06719
     {
@@ -12,7 +12,7 @@ namespace Singletons
 
         public static double gvpg(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
         {
-            return value.iamt;
+            return value.csamt;
         }
 
         public static double GetCess(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
