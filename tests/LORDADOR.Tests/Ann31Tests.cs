@@ -92,5 +92,27 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { 0m, 30m, 0m, 0m, 0m },
                 new[] { "Taxable", "IGST", "CGST", "SGST", "Cess" }.Select(head => (decimal)totals[head + " Val Differtental"]).ToArray());
         }
+
+        // The annual return's B2CL amendment step (Frm_AnnualReturn.14 BuildB2clReturn, run by .74): a changed amended
+        // invoice's items are grouped into the rate summary of its period, holding the item's taxable value and IGST and
+        // their sum. Fails if the IGST is read from the item's taxable value (as InstanceHolder28413 did before this
+        // session).
+        [Fact]
+        public void AChangedB2clAmendmentGivesARateSummaryOfItsTaxableValueAndIgst()
+        {
+            Frm_AnnualReturn form = (Frm_AnnualReturn)FormatterServices.GetUninitializedObject(typeof(Frm_AnnualReturn));
+            foreach (KeyValuePair<string, object> field in new Dictionary<string, object> { { "gstr2aCache", new Hashtable() }, { "sheetRows", new ArrayList() }, { "GstR1B2baList", new ArrayList() }, { "retryCount", 2019 } })
+                typeof(Frm_AnnualReturn).GetField(field.Key, Own).SetValue(form, field.Value);
+            GSTR1B2CLInv original = new GSTR1B2CLInv { inum = "A1", itms = new[] { new GSTR1B2CLitem { itm_det = new B2clItemDetail { rt = 18, txval = 100, iamt = 18 } } } };
+            GSTR1_Inv amended = new GSTR1_Inv { InvoiceNumber = "A1", Items = new[] { new InvoiceItem { ItemDetails = new ItemDetail { ItemType = "G", IntegratedRate = 18, txval = 150, IntegratedTaxAmount = 27 } } } };
+            List<GSTNResultOfGSTR1Total> originals = new List<GSTNResultOfGSTR1Total> { new GSTNResultOfGSTR1Total { fp = "052019", Data = new GSTR1Total { b2cl = new[] { new GSTR1B2CLInvoicedata { pos = "29", inv = new[] { original } } } } } };
+            List<GSTNResultOfGSTR1Total> amendments = new List<GSTNResultOfGSTR1Total> { new GSTNResultOfGSTR1Total { fp = "062019", Data = new GSTR1Total { b2cla = new[] { new B2clSection { state_cd = "29", Invoices = new[] { amended } } } } } };
+
+            typeof(Frm_AnnualReturn).GetMethod("BuildB2clReturn", Own).Invoke(form, new object[] { originals, amendments });
+
+            Hashtable summaries = (Hashtable)typeof(Frm_AnnualReturn).GetField("summaryCache", Own).GetValue(form);
+            object record = Assert.Single(summaries.Values.Cast<object>());
+            Assert.Equal(new object[] { 150m, 27m, 177m }, new[] { "TaxableValue", "IGSTValue", "totalval" }.Select(name => record.GetType().GetProperty(name).GetValue(record)).ToArray());
+        }
     }
 }
