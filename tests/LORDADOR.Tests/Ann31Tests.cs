@@ -61,6 +61,45 @@ namespace LORDADOR.Tests
             }
         }
 
+        // Runs the ANX-1 report's AddReportRows for one section under report type "S" on the given GSTR-1 totals and
+        // gives the texts of the first row it adds after the count: value, taxable value, IGST, CGST, SGST, cess.
+        private static string[] AnxSectionRow(string section, GSTR1Total totals)
+        {
+            using (Frm_ANX1Report form = new Frm_ANX1Report())
+            {
+                typeof(Frm_ANX1Report).GetField("Gstr1Total", Own).SetValue(form, totals);
+                ListView list = (ListView)typeof(Frm_ANX1Report).GetField("listView", Own).GetValue(form);
+                int before = list.Items.Count;
+                typeof(Frm_ANX1Report).GetMethod("AddReportRows", Own).Invoke(form, new object[] { section, new ListViewItem(section), "S" });
+                return list.Items[before].SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(2).Take(6).Select(s => s.Text).ToArray();
+            }
+        }
+
+        // The ANX-1 report's advance rows (the AT section): the third advance's third item adds its advance amount (as the
+        // value and the taxable value), IGST, CGST, SGST and cess onto sums that start at 1. Fails if the IGST is read from
+        // the advance amount (as InstanceHolder873 did before this session).
+        [Fact]
+        public void AnAdvanceRowSumsEachAmountOfItsItems()
+        {
+            GSTR1ATitemdtl item = new GSTR1ATitemdtl { rt = 18, ad_amt = 1000, iamt = 30, camt = 50, samt = 70, csamt = 5 };
+            GSTR1AdvanceTaxInvoiceData advance = new GSTR1AdvanceTaxInvoiceData { pos = "29", itms = new[] { null, null, item } };
+
+            Assert.Equal(new[] { "1001", "1001", "31", "51", "71", "6" },
+                AnxSectionRow(Singletons.StringTable.LookupString(223311), new GSTR1Total { at = new[] { null, null, advance } }));
+        }
+
+        // The same step's adjusted-advance rows (the TXP section). Fails if the adjusted amount, IGST, CGST and SGST are
+        // read from the item's rate (as the four readers did before this session).
+        [Fact]
+        public void AnAdjustedAdvanceRowSumsEachAmountOfItsItems()
+        {
+            GSTR1itmsTxp item = new GSTR1itmsTxp { Rate = 18, AdvanceAmount = 1000, IntegratedTaxAmount = 30, CentralTaxAmount = 50, StateTaxAmount = 70, CessAmount = 5 };
+            GSTR1AdvanceAdjustedDetail adjusted = new GSTR1AdvanceAdjustedDetail { pos = "29", itms = new[] { null, null, item } };
+
+            Assert.Equal(new[] { "1001", "1001", "31", "51", "71", "6" },
+                AnxSectionRow(Singletons.StringTable.LookupString(223435), new GSTR1Total { txpd = new[] { null, null, adjusted } }));
+        }
+
         // The annual return's B2B amendment check (Frm_AnnualReturn.13 ReconcileInvoices, run by .73 and .74 after the GSTR-1
         // downloads) on the form's object: an amended invoice is matched to the original of its original number, and each
         // of its five sums that differs adds the size of the change to its running total. The row that follows reads the

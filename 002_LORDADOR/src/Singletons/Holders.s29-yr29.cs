@@ -1012,7 +1012,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1ATitemdtl gSTR1ATitemdtl)
         {
-            return gSTR1ATitemdtl.ad_amt;
+            return gSTR1ATitemdtl.iamt;
         }
     }
 
