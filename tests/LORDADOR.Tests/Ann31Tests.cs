@@ -61,6 +61,26 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The same step's unregistered-note totals (the CDNUR section, summed onto the caller's row): count, value, taxable
+        // value, IGST, CGST and SGST (never added here) and cess of the notes' items. Fails if the value and taxable value
+        // are read from the cess, the IGST from the cess or the cess from the IGST (as the three readers did before this
+        // session).
+        [Fact]
+        public void TheUnregisteredNoteTotalsSumEachAmountOfTheItems()
+        {
+            using (Frm_ANX1Report form = new Frm_ANX1Report())
+            {
+                Gstr1CdnurItem item = new Gstr1CdnurItem { ItemDetail = new Gstr1TaxDetail { Rate = 18, txval = 1000, IntegratedTaxAmount = 30, CessAmount = 5 } };
+                typeof(Frm_ANX1Report).GetField("Gstr1Total", Own).SetValue(form, new GSTR1Total { cdnur = new[] { null, null, new Gstr1CdnurRecord { Items = new[] { null, null, item } } } });
+                ListViewItem row = new ListViewItem("CDNUR");
+
+                typeof(Frm_ANX1Report).GetMethod("AddReportRows", Own).Invoke(form, new object[] { Singletons.StringTable.LookupString(159400), row, "S" });
+
+                Assert.Equal(new[] { "2", "1001", "1001", "31", "1", "1", "6" },
+                    row.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Take(7).Select(s => s.Text).ToArray());
+            }
+        }
+
         // Runs the ANX-1 report's AddReportRows for one section under report type "S" on the given GSTR-1 totals and
         // gives the texts of the first row it adds after the count: value, taxable value, IGST, CGST, SGST, cess.
         private static string[] AnxSectionRow(string section, GSTR1Total totals)

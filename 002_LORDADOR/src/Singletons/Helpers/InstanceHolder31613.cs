@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls gets LORDADOR.selvinex.Gstr1TaxDetail.IntegratedTaxAmount; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.selvinex.Gstr1TaxDetail: gyje and GetValue the cess, GetIgstAmount the IGST, GetTaxableValue the taxable value; every caller (the ANX-1 and GSTR-1 reports, the yearly 3B/1 report, the annual return's selectors, the invoice window) reads a GSTR-1 unregistered note (CDNUR) item in the order taxable value (OrderFilter), IGST (SingletonHolder1259), cess (InstanceHolder31613); the invoice window labels them as it labels the registered note readers of the same places.
     /// </summary>
     public static class InstanceHolder31613
     {
@@ -12,12 +12,12 @@ namespace Singletons
 
         public static double gyje(LORDADOR.selvinex.Gstr1TaxDetail value)
         {
-            return value.IntegratedTaxAmount;
+            return value.CessAmount;
         }
 
         public static double GetValue(LORDADOR.selvinex.Gstr1TaxDetail value)
         {
-            return value.IntegratedTaxAmount;
+            return value.CessAmount;
         }
 
         public static double GetTaxableValue(LORDADOR.selvinex.Gstr1TaxDetail value)

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.Gstr1TaxDetail.CessAmount (read); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.selvinex.Gstr1TaxDetail: gudc, GetValue and GetTaxableValue the taxable value, GetCessAmount the cess; every caller (the ANX-1 and GSTR-1 reports, the yearly 3B/1 report, the annual return's selectors, the invoice window) reads a GSTR-1 unregistered note (CDNUR) item in the order taxable value (OrderFilter), IGST (SingletonHolder1259), cess (InstanceHolder31613); the invoice window labels them as it labels the registered note readers of the same places.
     /// </summary>
     public static class OrderFilter
     {
@@ -12,17 +12,17 @@ namespace Singletons
 
         public static double GetTaxableValue(LORDADOR.selvinex.Gstr1TaxDetail gstr1TaxDetail)
         {
-            return gstr1TaxDetail.CessAmount;
+            return gstr1TaxDetail.txval;
         }
 
         public static double GetValue(LORDADOR.selvinex.Gstr1TaxDetail gstr1TaxDetail)
         {
-            return gstr1TaxDetail.CessAmount;
+            return gstr1TaxDetail.txval;
         }
 
         public static double gudc(LORDADOR.selvinex.Gstr1TaxDetail gstr1TaxDetail)
         {
-            return gstr1TaxDetail.CessAmount;
+            return gstr1TaxDetail.txval;
         }
     }
 }
