@@ -223,11 +223,11 @@ namespace LORDADOR
                             for (int k = ConstantLookup.ConstantLookup2(862608); k < txpdaRecords.Length; k += ConstantLookup.ConstantLookup2(862612))
                             {
                                 Gstr1TxpdaRecord gstr1_Txpda = txpdaRecords[k];
-                                tt = SingletonHolder1199.Add(tt, Singleton3425.ToDecimal(Singleton0813.GetItems(gstr1_Txpda).Sum(new Func<Gstr1TxpdaItem, double>(SumSelectors.Instance.Gstr1TxpdaItemAmountA))));
-                                ff = SingletonHolder1199.Add(ff, Singleton3425.ToDecimal(Singleton0813.GetItems(gstr1_Txpda).Sum(new Func<Gstr1TxpdaItem, double>(SumSelectors.Instance.Gstr1TxpdaItemAmountB))));
-                                ee = SingletonHolder1199.Add(ee, Singleton3425.ToDecimal(Singleton0813.GetItems(gstr1_Txpda).Sum(new Func<Gstr1TxpdaItem, double>(SumSelectors.Instance.Gstr1TxpdaItemAmountC))));
-                                dd = SingletonHolder1199.Add(dd, Singleton3425.ToDecimal(Singleton0813.GetItems(gstr1_Txpda).Sum(new Func<Gstr1TxpdaItem, double>(SumSelectors.Instance.Gstr1TxpdaItemAmountD))));
-                                cc = SingletonHolder1199.Add(cc, Singleton3425.ToDecimal(Singleton0813.GetItems(gstr1_Txpda).Sum(new Func<Gstr1TxpdaItem, double>(SumSelectors.Instance.Gstr1TxpdaItemAmountE))));
+                                tt = SingletonHolder1199.Add(tt, Singleton3425.ToDecimal(Singleton0813.GetItems(gstr1_Txpda).Sum(new Func<Gstr1TxpdaItem, double>(SumSelectors.Instance.TxpdaItemAmount))));
+                                ff = SingletonHolder1199.Add(ff, Singleton3425.ToDecimal(Singleton0813.GetItems(gstr1_Txpda).Sum(new Func<Gstr1TxpdaItem, double>(SumSelectors.Instance.TxpdaItemAmountB))));
+                                ee = SingletonHolder1199.Add(ee, Singleton3425.ToDecimal(Singleton0813.GetItems(gstr1_Txpda).Sum(new Func<Gstr1TxpdaItem, double>(SumSelectors.Instance.TxpdaItemAmountC))));
+                                dd = SingletonHolder1199.Add(dd, Singleton3425.ToDecimal(Singleton0813.GetItems(gstr1_Txpda).Sum(new Func<Gstr1TxpdaItem, double>(SumSelectors.Instance.TxpdaItemAmountD))));
+                                cc = SingletonHolder1199.Add(cc, Singleton3425.ToDecimal(Singleton0813.GetItems(gstr1_Txpda).Sum(new Func<Gstr1TxpdaItem, double>(SumSelectors.Instance.TxpdaItemAmountE))));
                             }
                         }
                     }

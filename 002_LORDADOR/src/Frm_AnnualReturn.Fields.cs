@@ -120,7 +120,7 @@ namespace LORDADOR
         private global::System.Data.DataSet b2bDataSet;
         private global::System.Collections.ArrayList b2clAmendRows;
         private global::System.Collections.ArrayList b2clRows;
-        private string b2csRows;
+        private global::System.Collections.ArrayList b2csRows;
         private global::System.Windows.Forms.Button backButton;
         private bool bisXmlProceed;
         private bool bisZipProceed;
