@@ -142,18 +142,18 @@ namespace LORDADOR
                             // double and converted to decimal once per record.
                             foreach (Gstr1CdnurRecord gstr1_cdnur in Sentinel002.GetCdnur(InstanceHolder358.GetData(TotalItemGetter.GetItem(h, ConstantLookup.ConstantLookup2(862576)))).Where(SumSelectors.Instance.CdnurEligibleA).ToList())
                             {
-                                m = SharedHolder0012.ToDecimal(m, Singleton3425.ToDecimal(InstanceHolder08410.GetItems(gstr1_cdnur).Sum(new Func<Gstr1CdnurItem, double>(SumSelectors.Instance.CdnurItemAmountA))));
-                                n = SharedHolder0012.ToDecimal(n, Singleton3425.ToDecimal(InstanceHolder08410.GetItems(gstr1_cdnur).Sum(new Func<Gstr1CdnurItem, double>(SumSelectors.Instance.CdnurItemAmountB))));
-                                tta = SharedHolder0012.ToDecimal(tta, Singleton3425.ToDecimal(InstanceHolder08410.GetItems(gstr1_cdnur).Sum(new Func<Gstr1CdnurItem, double>(SumSelectors.Instance.CdnurItemAmountC))));
+                                m = SharedHolder0012.ToDecimal(m, Singleton3425.ToDecimal(InstanceHolder08410.GetItems(gstr1_cdnur).Sum(new Func<Gstr1CdnurItem, double>(SumSelectors.Instance.CdnurItemAmount))));
+                                n = SharedHolder0012.ToDecimal(n, Singleton3425.ToDecimal(InstanceHolder08410.GetItems(gstr1_cdnur).Sum(new Func<Gstr1CdnurItem, double>(SumSelectors.Instance.CdnurItemAmount2))));
+                                tta = SharedHolder0012.ToDecimal(tta, Singleton3425.ToDecimal(InstanceHolder08410.GetItems(gstr1_cdnur).Sum(new Func<Gstr1CdnurItem, double>(SumSelectors.Instance.CdnurItemAmount3))));
                             }
                             // A second item of h contributes records filtered with CdnurEligibleB.
                             // They are added to the same three totals, so both sets of notes end
                             // up in one sum.
                             foreach (Gstr1CdnurRecord gstr1_cdnur2 in Sentinel002.GetCdnur(InstanceHolder358.GetData(TotalItemGetter.GetItem(h, ConstantLookup.ConstantLookup2(862580)))).Where(SumSelectors.Instance.CdnurEligibleB).ToList())
                             {
-                                m = SingletonHolder1199.Add(m, Singleton3425.ToDecimal(InstanceHolder08410.GetItems(gstr1_cdnur2).Sum(new Func<Gstr1CdnurItem, double>(SumSelectors.Instance.CdnurItemAmountD))));
-                                n = SingletonHolder1199.Add(n, Singleton3425.ToDecimal(InstanceHolder08410.GetItems(gstr1_cdnur2).Sum(new Func<Gstr1CdnurItem, double>(SumSelectors.Instance.CdnurItemAmountE))));
-                                tta = SingletonHolder1199.Add(tta, Singleton3425.ToDecimal(InstanceHolder08410.GetItems(gstr1_cdnur2).Sum(new Func<Gstr1CdnurItem, double>(SumSelectors.Instance.CdnurItemAmountF))));
+                                m = SingletonHolder1199.Add(m, Singleton3425.ToDecimal(InstanceHolder08410.GetItems(gstr1_cdnur2).Sum(new Func<Gstr1CdnurItem, double>(SumSelectors.Instance.CdnurItemAmount4))));
+                                n = SingletonHolder1199.Add(n, Singleton3425.ToDecimal(InstanceHolder08410.GetItems(gstr1_cdnur2).Sum(new Func<Gstr1CdnurItem, double>(SumSelectors.Instance.CdnurItemAmount5))));
+                                tta = SingletonHolder1199.Add(tta, Singleton3425.ToDecimal(InstanceHolder08410.GetItems(gstr1_cdnur2).Sum(new Func<Gstr1CdnurItem, double>(SumSelectors.Instance.CdnurItemAmount6))));
                             }
                             // These three lines read back what was set above and add the note
                             // totals. They must run after the base amounts are set and before
@@ -248,11 +248,11 @@ namespace LORDADOR
                                 // record's key.
                                 if (!SingletonHolder11612.Exists(b2csRows, SingletonHolder1359.Concat(SingletonHolder0117.GetReturnPeriod(p.Summary), StringTable.LookupString(103359), InstanceHolder41014.GetKey(fyear))))
                                 {
-                                    tt = SingletonHolder1199.Add(tt, Singleton3425.ToDecimal(Tag115.GetItems(fyear).Sum(new Func<GSTR1itmsTxp, double>(SumSelectors.Instance.Gstr1ItmsTxpAmountA))));
-                                    ff = SingletonHolder1199.Add(ff, Singleton3425.ToDecimal(Tag115.GetItems(fyear).Sum(new Func<GSTR1itmsTxp, double>(SumSelectors.Instance.Gstr1ItmsTxpAmountB))));
-                                    ee = SingletonHolder1199.Add(ee, Singleton3425.ToDecimal(Tag115.GetItems(fyear).Sum(new Func<GSTR1itmsTxp, double>(SumSelectors.Instance.Gstr1ItmsTxpAmountC))));
-                                    dd = SingletonHolder1199.Add(dd, Singleton3425.ToDecimal(Tag115.GetItems(fyear).Sum(new Func<GSTR1itmsTxp, double>(SumSelectors.Instance.Gstr1ItmsTxpAmountD))));
-                                    cc = SingletonHolder1199.Add(cc, Singleton3425.ToDecimal(Tag115.GetItems(fyear).Sum(new Func<GSTR1itmsTxp, double>(SumSelectors.Instance.Gstr1ItmsTxpAmountE))));
+                                    tt = SingletonHolder1199.Add(tt, Singleton3425.ToDecimal(Tag115.GetItems(fyear).Sum(new Func<GSTR1itmsTxp, double>(SumSelectors.Instance.ItmsTxpAmount))));
+                                    ff = SingletonHolder1199.Add(ff, Singleton3425.ToDecimal(Tag115.GetItems(fyear).Sum(new Func<GSTR1itmsTxp, double>(SumSelectors.Instance.ItmsTxpAmountB))));
+                                    ee = SingletonHolder1199.Add(ee, Singleton3425.ToDecimal(Tag115.GetItems(fyear).Sum(new Func<GSTR1itmsTxp, double>(SumSelectors.Instance.ItmsTxpAmountC))));
+                                    dd = SingletonHolder1199.Add(dd, Singleton3425.ToDecimal(Tag115.GetItems(fyear).Sum(new Func<GSTR1itmsTxp, double>(SumSelectors.Instance.ItmsTxpAmountD))));
+                                    cc = SingletonHolder1199.Add(cc, Singleton3425.ToDecimal(Tag115.GetItems(fyear).Sum(new Func<GSTR1itmsTxp, double>(SumSelectors.Instance.ItmsTxpAmountE))));
                                 }
                             }
                         }
