@@ -956,7 +956,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {
-            return gSTR1GSTR1ItmDet.IntegratedTaxAmount;
+            return gSTR1GSTR1ItmDet.CentralTaxAmount;
         }
     }
 
@@ -1012,7 +1012,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1ATitemdtl gSTR1ATitemdtl)
         {
-            return gSTR1ATitemdtl.ad_amt;
+            return gSTR1ATitemdtl.iamt;
         }
     }
 
@@ -1028,7 +1028,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1B2CSInvoiceData gSTR1B2CSInvoiceData)
         {
-            return gSTR1B2CSInvoiceData.IntegratedTaxAmount;
+            return gSTR1B2CSInvoiceData.StateTaxAmount;
         }
     }
 
@@ -1060,7 +1060,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {
-            return gSTR1GSTR1ItmDet.Rate;
+            return gSTR1GSTR1ItmDet.IntegratedTaxAmount;
         }
     }
 
@@ -1097,7 +1097,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1B2CSInvoiceData gSTR1B2CSInvoiceData)
         {
-            return gSTR1B2CSInvoiceData.IntegratedTaxAmount;
+            return gSTR1B2CSInvoiceData.txval;
         }
     }
 
@@ -1113,7 +1113,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1B2CSInvoiceData gSTR1B2CSInvoiceData)
         {
-            return gSTR1B2CSInvoiceData.Rate;
+            return gSTR1B2CSInvoiceData.IntegratedTaxAmount;
         }
     }
 
@@ -1121,7 +1121,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1B2BAItemDetail gSTR1B2BAItemDetail)
         {
-            return gSTR1B2BAItemDetail.csamt;
+            return gSTR1B2BAItemDetail.iamt;
         }
     }
 
@@ -1129,7 +1129,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet value)
         {
-            return value.iamt;
+            return value.csamt;
         }
     }
 
@@ -1209,7 +1209,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1B2CSInvoiceData gSTR1B2CSInvoiceData)
         {
-            return gSTR1B2CSInvoiceData.txval;
+            return gSTR1B2CSInvoiceData.CentralTaxAmount;
         }
     }
 
@@ -1217,7 +1217,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {
-            return gSTR1GSTR1ItmDet.Rate;
+            return gSTR1GSTR1ItmDet.IntegratedTaxAmount;
         }
     }
 
@@ -1289,7 +1289,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {
-            return gSTR1GSTR1ItmDet.CessAmount;
+            return gSTR1GSTR1ItmDet.StateTaxAmount;
         }
     }
 
@@ -1297,7 +1297,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {
-            return gSTR1GSTR1ItmDet.IntegratedTaxAmount;
+            return gSTR1GSTR1ItmDet.CentralTaxAmount;
         }
     }
 
@@ -1307,7 +1307,7 @@ namespace Singletons
     {
         public static double GetValue(LORDADOR.selvinex.GSTR1GSTR1ItmDet gSTR1GSTR1ItmDet)
         {
-            return gSTR1GSTR1ItmDet.CessAmount;
+            return gSTR1GSTR1ItmDet.StateTaxAmount;
         }
     }
 
