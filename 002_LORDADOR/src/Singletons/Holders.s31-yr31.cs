@@ -1,0 +1,28 @@
+// The numbered Singletons helpers of part yr31 (session 31): the yearly reports. Each member is written from its call
+// sites; see the summary of each class.
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.GenericretStatusData.Year (read), the calendar year of the status row's month. The yearly GSTR-2A
+    /// view's GSTR-2B fetch (Frm_GSTR2AAnnual, its waiting state machine) and the yearly IMPG/SEZ view
+    /// (Frm_GSTR2_IMPGSEZ_Annually) pass it as the year argument of the GSTR-2B download (APIUtility.GSTR2B_GetJSON,
+    /// through SingletonHolder20713), between the month and the return period; the IMPG/SEZ view also writes it after
+    /// the two-digit month to make that return period, and before the month to make the number it compares with the
+    /// last period. Frm_3bComparison2BAcctDevEx.7 makes the same steps with plain names: it sets Year to the
+    /// financial year, plus one for the months 1 to 3, builds RetPeriod and its period number from Month and Year in
+    /// the same two orders, and passes Year in the same place of its GSTR-2B download (GSTAPI.GetGSTR2BDetailsLambda,
+    /// the same arguments in the same order). Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder4033
+    {
+        public static int GetPeriodValue(LORDADOR.GenericretStatusData genericretStatusData)
+        {
+            return genericretStatusData.Year;
+        }
+
+        public static int iruw(LORDADOR.GenericretStatusData genericretStatusData)
+        {
+            return genericretStatusData.Year;
+        }
+    }
+}
