@@ -16,26 +16,30 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.detailsofinterstatesupplies.Pos: ConsolidatedReport3b's inter-state block writes the place-of-supply
-    /// code and the state name looked up for it; every member below is that one call under the name a caller uses.
+    /// Reads TaxableItem.Code, the place of supply of a grouped inter-state row: ConsolidatedReport3b's inter-state block
+    /// writes the place-of-supply code and the state name looked up for it, for each grouped row, as the sibling
+    /// ConsolidatePaymentoftax_Monthwise.WriteSupplySummary writes the row's Code; every member below is that one call
+    /// under the name a caller uses.
     /// </summary>
     public static class Sentinel3223
     {
-        public static string GetPlaceOfSupply(LORDADOR.detailsofinterstatesupplies supply)
+        public static string GetPlaceOfSupply(TaxableItem<string, string, double, double> item)
         {
-            return supply.Pos;
+            return item.Code;
         }
     }
 
     /// <summary>
-    /// Reads LORDADOR.detailsofinterstatesupplies.TotalTaxavablevalue: ConsolidatedReport3b's inter-state block writes it into
-    /// the taxable-value column, beside the tax amount; every member below is that one call under the name a caller uses.
+    /// Reads TaxableItem.TaxableValue, the summed taxable value of a grouped inter-state row: ConsolidatedReport3b's
+    /// inter-state block writes it into the taxable-value column, beside the tax amount, as the sibling
+    /// ConsolidatePaymentoftax_Monthwise.WriteSupplySummary writes the row's TaxableValue; every member below is that one
+    /// call under the name a caller uses.
     /// </summary>
     public static class SharedHolder2792
     {
-        public static double GetTaxableValue(LORDADOR.detailsofinterstatesupplies supply)
+        public static double GetTaxableValue(TaxableItem<string, string, double, double> item)
         {
-            return supply.TotalTaxavablevalue;
+            return item.TaxableValue;
         }
     }
 

@@ -25,4 +25,18 @@ namespace Singletons
             return genericretStatusData.Year;
         }
     }
+
+    /// <summary>
+    /// Reads TaxableItem.TaxAmount, the summed tax of a grouped inter-state row: ConsolidatedReport3b's inter-state block
+    /// writes it into the tax column beside the row's taxable value (SharedHolder2792), as the sibling
+    /// ConsolidatePaymentoftax_Monthwise.WriteSupplySummary writes the row's TaxAmount. Every member below is that one
+    /// call under the name a caller uses.
+    /// </summary>
+    public static class HarborLagoonHolder
+    {
+        public static double GetTaxAmount(TaxableItem<string, string, double, double> item)
+        {
+            return item.TaxAmount;
+        }
+    }
 }
