@@ -39,4 +39,19 @@ namespace Singletons
             return item.TaxAmount;
         }
     }
+
+    /// <summary>
+    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_TaxableExpectZero: frm_3bVs1YearlyReport.18 writes it to slot 15 of the row.
+    /// Slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven
+    /// amounts; the other thirteen readers (session 29) take the rest of them in that order, slot 1 being
+    /// TaxableExpectZero and slot 16 Gstr3B_TaxableZero, so slot 15 is the second group's first amount. Every member
+    /// below is that one call under the name a caller uses.
+    /// </summary>
+    public static class CedarWillowHolder
+    {
+        public static decimal Invoke(LORDADOR.Dashboard3BVs1 dashboard3BVs1)
+        {
+            return dashboard3BVs1.Gstr3B_TaxableExpectZero;
+        }
+    }
 }
