@@ -1,5 +1,5 @@
 // The numbered Singletons helpers of part yr31 (session 31, second pass): the keys of the yearly GSTR-2A and GSTR-4A
-// views' annual action records. Each member is written from its call sites; see the summary of each class.
+// views' annual action records, and the GSTR-4A row's premise key. Each member is written from its call sites; see the summary of each class.
 namespace Singletons
 {
     /// <summary>
@@ -106,6 +106,22 @@ namespace Singletons
         public static long hejd(GSTEntity.GST_4AnnualAction gST_4AnnualAction)
         {
             return gST_4AnnualAction.TaxPeriod;
+        }
+    }
+
+    /// <summary>
+    /// Calls LORDADOR.GSTR4AReconcile.PremiseId (read). The yearly GSTR-4A view's row writer (Frm_GSTR4A_Annual.5) shows,
+    /// on the main row, the cacheLookup entry of this value (cacheLookup is keyed by the branch id, column 494866, as in
+    /// Frm_GSTR4A_Annual.4), and only when itemCountB is zero and the row's InvoiceId2 (SingletonHolder1484) is positive.
+    /// The reconcile builds (.2, .3, .7) set InvoiceId2 from column 52876 of the purchase rows and, when itemCountB is zero,
+    /// PremiseId from column 494866 of the same rows (SingletonHolder18210); the summary side's pair is InvoiceId2A and
+    /// PremiseId2a. Every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder28010
+    {
+        public static long ghsq(LORDADOR.GSTR4AReconcile gSTR4AReconcile)
+        {
+            return gSTR4AReconcile.PremiseId;
         }
     }
 }
