@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_HSN_summary_outwardsupplies.HSNCode (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_HSN_summary_outwardsupplies.IntegratedTax (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder358
     {
-        public static string iirp(LORDADOR.cls_HSN_summary_outwardsupplies cls_HSN_summary_outwardsupplies)
+        public static decimal iirp(LORDADOR.cls_HSN_summary_outwardsupplies cls_HSN_summary_outwardsupplies)
         {
-            return cls_HSN_summary_outwardsupplies.HSNCode;
+            return cls_HSN_summary_outwardsupplies.IntegratedTax;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_HSN_summary_outwardsupplies.HSNCode (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_HSN_summary_outwardsupplies.TotalValue (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1373
     {
-        public static string jcjt(LORDADOR.cls_HSN_summary_outwardsupplies cls_HSN_summary_outwardsupplies)
+        public static decimal jcjt(LORDADOR.cls_HSN_summary_outwardsupplies cls_HSN_summary_outwardsupplies)
         {
-            return cls_HSN_summary_outwardsupplies.HSNCode;
+            return cls_HSN_summary_outwardsupplies.TotalValue;
         }
     }
 }

@@ -1,0 +1,113 @@
+// Singletons helpers of the GSTR-1 invoice data and report windows (session 31), one class each, written from their
+// call sites like the helpers under Helpers/.
+// The HSN summary's row save (frm_HSN_summary_outwardsupplies' waiting save and Frm_GSTR1Report_save.9's
+// SaveHsnSummaries) copies each row into GST_1RHSNSummary_OutSup in the order of the form's plain save (UpdateData,
+// frm_HSN_summary_outwardsupplies.8): HSN code, description, UQC, then ServiceQty, ServiceValue, TotalValue,
+// IntegratedTax, CentralTax, StateUTTax and Cessamt from the row's TotalQuantity, TotalValue, TaxableValue,
+// IntegratedTax, CentralTax, StateUTTax and CessAmount. The row readers that feed them are the ones that the waiting
+// grid writer (WriteRecordsToGrid) puts into the sheet's columns, which the waiting sheet read takes back into those
+// same row fields.
+namespace Singletons
+{
+    /// <summary>
+    /// Sets GST_1RHSNSummary_OutSup.ServiceQty from the row's TotalQuantity (the plain save's ServiceQty = item.TotalQuantity).
+    /// </summary>
+    public static class InstanceHolder0216
+    {
+        public static void jhpb(GSTEntity.GST_1RHSNSummary_OutSup entity, decimal value)
+        {
+            entity.ServiceQty = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_1RHSNSummary_OutSup.ServiceValue from the row's TotalValue (the plain save's ServiceValue = item.TotalValue).
+    /// </summary>
+    public static class InstanceHolder2944
+    {
+        public static void ivmv(GSTEntity.GST_1RHSNSummary_OutSup entity, decimal value)
+        {
+            entity.ServiceValue = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_1RHSNSummary_OutSup.TotalValue from the row's TaxableValue (the plain save's TotalValue = item.TaxableValue).
+    /// </summary>
+    public static class SharedInstanceHolder376
+    {
+        public static void iiuz(GSTEntity.GST_1RHSNSummary_OutSup entity, decimal value)
+        {
+            entity.TotalValue = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_1RHSNSummary_OutSup.IntegratedTax (the plain save's IntegratedTax = item.IntegratedTax).
+    /// </summary>
+    public static class SharedInstanceHolder340
+    {
+        public static void iiod(GSTEntity.GST_1RHSNSummary_OutSup entity, decimal value)
+        {
+            entity.IntegratedTax = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_1RHSNSummary_OutSup.CentralTax (the plain save's CentralTax = item.CentralTax).
+    /// </summary>
+    public static class SharedInstanceHolder304
+    {
+        public static void iihg(GSTEntity.GST_1RHSNSummary_OutSup entity, decimal value)
+        {
+            entity.CentralTax = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_1RHSNSummary_OutSup.StateUTTax (the plain save's StateUTTax = item.StateUTTax).
+    /// </summary>
+    public static class SharedInstanceHolder268
+    {
+        public static void iiak(GSTEntity.GST_1RHSNSummary_OutSup entity, decimal value)
+        {
+            entity.StateUTTax = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_1RHSNSummary_OutSup.Cessamt from the row's CessAmount (the plain save's Cessamt = item.CessAmount).
+    /// </summary>
+    public static class SelfHolder150
+    {
+        public static void ifcb(GSTEntity.GST_1RHSNSummary_OutSup entity, decimal value)
+        {
+            entity.Cessamt = value;
+        }
+    }
+
+    /// <summary>
+    /// Reads the HSN summary row's Rate. In a late filing period the grid writer puts it into the value column, which the
+    /// sheet read hands back to the Rate setter (SingletonHolder14112) then.
+    /// </summary>
+    public static class Singleton1586
+    {
+        public static decimal hdan(LORDADOR.cls_HSN_summary_outwardsupplies row)
+        {
+            return row.Rate;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_1RHSNSummary_OutSup_BLL.Starter, the commit of the staged HSN summary rows that reports through the
+    /// error by ref: the UQC step commits at the same point as the form's other saves (InstanceHolder30013.gyhy) and the
+    /// plain save (Starter after Update and AddRecord).
+    /// </summary>
+    public static class SingletonHolder1677
+    {
+        public static bool gcgq(GSTBLL.GST_1RHSNSummary_OutSup_BLL bll, ref WebtelException.WebtelException error)
+        {
+            return bll.Starter(ref error);
+        }
+    }
+}
