@@ -110,4 +110,31 @@ namespace Singletons
             return bll.Starter(ref error);
         }
     }
+
+    // frm_InvoiceDataB2B.7's export save (ProcessB2bInvoices) fills GST_SaleRegisterMasterEinv and its item line in the order
+    // of the plain B2B save (SaveSaleRegister, frm_InvoiceDataB2B.6): compid, depid and yr from the form's btul, btum and
+    // btun, then mth from the period month. The entities hold yr as text, so the year is kept as its number's text.
+
+    /// <summary>
+    /// Sets GST_SaleRegisterMasterEinv.yr from the form's btun (the plain B2B save's yr = btun), kept as its number's text.
+    /// </summary>
+    public static class SingletonHolder3937
+    {
+        public static void gcyg(GSTEntity.GST_SaleRegisterMasterEinv entity, int value)
+        {
+            entity.yr = System.Convert.ToString(value);
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_ItemwiseSaleRegisterEinv.yr from the form's btun (the plain B2B save's item line yr = btun), kept as its
+    /// number's text.
+    /// </summary>
+    public static class Singleton2204
+    {
+        public static void itep(GSTEntity.GST_ItemwiseSaleRegisterEinv entity, int value)
+        {
+            entity.yr = System.Convert.ToString(value);
+        }
+    }
 }
