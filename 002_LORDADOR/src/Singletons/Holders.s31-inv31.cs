@@ -137,4 +137,54 @@ namespace Singletons
             entity.yr = System.Convert.ToString(value);
         }
     }
+
+    // The export save's item line reads the portal item's amounts and rate, which the plain B2B save puts into these same
+    // fields of the item line: cgstamount from camt, igstamount from iamt, igstrate and then taxrate from rt, and gsttype
+    // from the invoice's type code (the export's exp_typ here).
+
+    /// <summary>
+    /// Sets GST_ItemwiseSaleRegisterEinv.cgstamount from the portal item's camt (the plain B2B save's cgstamount = camt).
+    /// </summary>
+    public static class SingletonHolder1387
+    {
+        public static void gins(GSTEntity.GST_ItemwiseSaleRegisterEinv entity, decimal value)
+        {
+            entity.cgstamount = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_ItemwiseSaleRegisterEinv.igstamount from the portal item's iamt (the plain B2B save's igstamount = iamt).
+    /// </summary>
+    public static class SharedInstanceHolder0052
+    {
+        public static void gehu(GSTEntity.GST_ItemwiseSaleRegisterEinv entity, decimal value)
+        {
+            entity.igstamount = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_ItemwiseSaleRegisterEinv.taxrate from the portal item's rt, the second of the two rt setters, as the plain
+    /// B2B save sets taxrate = rt after the rate split.
+    /// </summary>
+    public static class Sentinel0892
+    {
+        public static void hhxl(GSTEntity.GST_ItemwiseSaleRegisterEinv entity, decimal value)
+        {
+            entity.taxrate = value;
+        }
+    }
+
+    /// <summary>
+    /// Sets GST_ItemwiseSaleRegisterEinv.gsttype from the export's type (exp_typ), where the plain B2B save sets gsttype from
+    /// the invoice's type code.
+    /// </summary>
+    public static class InstanceHolder19311
+    {
+        public static void gjzm(GSTEntity.GST_ItemwiseSaleRegisterEinv entity, string value)
+        {
+            entity.gsttype = value;
+        }
+    }
 }
