@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.Annex1ExportWithPayment.items (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.Annex1ExportWithPayment.sb (write): cls_ANX1Json.5 hands it the new shipping bill when the row has a bill number, date or port code, as the twin without payment (Cls_ANX1JSON.6) sets its shipping bill there; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder09014
     {
-        public static void Assign(LORDADOR.Annex1ExportWithPayment annex1ExportWithPayment, System.Collections.Generic.List<LORDADOR.ANX1_Expwp_Item> newValue)
+        public static void Assign(LORDADOR.Annex1ExportWithPayment annex1ExportWithPayment, LORDADOR.ExportWithPaymentShippingBill newValue)
         {
-            annex1ExportWithPayment.items = newValue;
+            annex1ExportWithPayment.sb = newValue;
         }
     }
 }
