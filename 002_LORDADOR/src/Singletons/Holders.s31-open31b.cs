@@ -48,4 +48,14 @@ namespace Singletons
             return new System.Collections.Generic.List<LORDADOR.ANX1_Sezwop_Doc>();
         }
     }
+
+    // The ANX-1 JSON's exports without payment (Cls_ANX1JSON.6) give the report a new export list (through
+    // SingletonHolder06515) before both loops add their ANX1_Expwop documents to it.
+    public static class SingletonHolder27317
+    {
+        public static System.Collections.Generic.List<LORDADOR.ANX1_Expwop> CreateExportList()
+        {
+            return new System.Collections.Generic.List<LORDADOR.ANX1_Expwop>();
+        }
+    }
 }
