@@ -58,4 +58,30 @@ namespace Singletons
             return new System.Collections.Generic.List<LORDADOR.ANX1_Expwop>();
         }
     }
+
+    // The ANX-1 JSON's deemed exports (Cls_ANX1JSON.6) write each document's reference (ANX1_De_Doc2, which
+    // SingletonHolder29115 reads): its invoice number, value and date, the date as SingletonHolder11616 writes it.
+    public static class InstanceHolder2572
+    {
+        public static void SetNumber(LORDADOR.ANX1_De_Doc2 reference, string number)
+        {
+            reference.InvoiceNumber = number;
+        }
+    }
+
+    public static class SingletonHolder35214
+    {
+        public static void SetValue(LORDADOR.ANX1_De_Doc2 reference, double value)
+        {
+            reference.InvoiceValue = value;
+        }
+    }
+
+    public static class SingletonHolder14415
+    {
+        public static void SetDate(LORDADOR.ANX1_De_Doc2 reference, System.DateTime date)
+        {
+            reference.InvoiceDate = System.Convert.ToString(date);
+        }
+    }
 }

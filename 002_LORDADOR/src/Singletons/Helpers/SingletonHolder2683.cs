@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the LORDADOR.ErrorDetails() constructor; every member below is that one call under the name a caller uses.
+    /// Calls the LORDADOR.ANX1_De_Doc2() constructor (Cls_ANX1JSON.6 writes the deemed document's reference number, value and date into it); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2683
     {
-        public static LORDADOR.ErrorDetails CreateDetail()
+        public static LORDADOR.ANX1_De_Doc2 CreateDetail()
         {
-            return new LORDADOR.ErrorDetails();
+            return new LORDADOR.ANX1_De_Doc2();
         }
     }
 }

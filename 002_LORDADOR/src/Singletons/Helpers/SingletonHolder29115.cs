@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.ANX1_De_Doc.errorDetails (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.ANX1_De_Doc.Reference (read: Cls_ANX1JSON.6 writes the deemed document's reference number, value and date into it); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder29115
     {
-        public static LORDADOR.ErrorDetails GetDetail(LORDADOR.ANX1_De_Doc aNX1_De_Doc)
+        public static LORDADOR.ANX1_De_Doc2 GetDetail(LORDADOR.ANX1_De_Doc aNX1_De_Doc)
         {
-            return aNX1_De_Doc.errorDetails;
+            return aNX1_De_Doc.Reference;
         }
     }
 }

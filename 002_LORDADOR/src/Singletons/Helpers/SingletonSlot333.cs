@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.ANX1_De_Doc.errorDetails (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.ANX1_De_Doc.Reference (write: Cls_ANX1JSON.6 writes the deemed document's reference number, value and date into it); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonSlot333
     {
-        public static void SetDetail(LORDADOR.ANX1_De_Doc aNX1_De_Doc, LORDADOR.ErrorDetails newValue)
+        public static void SetDetail(LORDADOR.ANX1_De_Doc aNX1_De_Doc, LORDADOR.ANX1_De_Doc2 newValue)
         {
-            aNX1_De_Doc.errorDetails = newValue;
+            aNX1_De_Doc.Reference = newValue;
         }
     }
 }
