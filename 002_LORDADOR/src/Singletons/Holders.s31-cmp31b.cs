@@ -42,4 +42,18 @@ namespace Singletons
             return dump.PartyId;
         }
     }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_ItemwiseSaleRegister_GSTN.TotalTaxPercentage. The GSTR-1 comparison's portal item copy
+    /// (FrmGSTR1ComparisonNew.7, CopyGstnItemToItemwise) hands it to SharedInstanceHolder1082, the TotalTaxPercentage
+    /// setter of the itemwise sale register; the copy is field for field (TotalValue through Tag281, IGSTAmount
+    /// through InstanceHolder18412, CessRate through Sentinel3712 go to the setters of the same fields).
+    /// </summary>
+    public static class Marker2473
+    {
+        public static decimal Get(GSTEntity.GST_ItemwiseSaleRegister_GSTN item)
+        {
+            return item.TotalTaxPercentage;
+        }
+    }
 }
