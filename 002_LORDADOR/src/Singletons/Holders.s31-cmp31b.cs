@@ -56,4 +56,92 @@ namespace Singletons
             return item.TotalTaxPercentage;
         }
     }
+
+    // The GSTR-4 comparison's party summary of a GSTR-4 register master (FrmGSTR4ComparisonNew.Rows) is step for step
+    // the GSTR-2 comparison's summary of a GSTR-2 register master (FrmGSTR2ComparisonNew.7): the same summary setters
+    // in the same order. The three readers below stand where the GSTR-2 step reads the master's field of the same
+    // name, and the GSTR-4 master holds one field of that name. FrmGSTR4ComparisonNew.6 reads them again (Read) when
+    // it copies the master into its dump.
+
+    /// <summary>
+    /// Reads GSTEntity.GST_4PurchaseRegisterMaster.InvoiceNo: handed through InstanceHolder19710 to InstanceHolder053
+    /// and joined with the GSTIN into the summary's key (SingletonHolder0789), where the GSTR-2 step does both with
+    /// the master's InvoiceNo (Sentinel202).
+    /// </summary>
+    public static class SingletonHolder211
+    {
+        public static string iawf(GSTEntity.GST_4PurchaseRegisterMaster master)
+        {
+            return master.InvoiceNo;
+        }
+
+        public static string Read(GSTEntity.GST_4PurchaseRegisterMaster master)
+        {
+            return master.InvoiceNo;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_4PurchaseRegisterMaster.InvoiceValue: handed to OnyxLagoonHolder, the summary's InvoiceValue
+    /// setter, which the GSTR-2 step feeds with the master's InvoiceValue (Singleton4004).
+    /// </summary>
+    public static class SingletonHolder315
+    {
+        public static decimal ibef(GSTEntity.GST_4PurchaseRegisterMaster master)
+        {
+            return master.InvoiceValue;
+        }
+
+        public static decimal Read(GSTEntity.GST_4PurchaseRegisterMaster master)
+        {
+            return master.InvoiceValue;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_4PurchaseRegisterMaster.ReverseCharge: handed to mzb, the summary's ReverseCharge setter,
+    /// in the place where the GSTR-2 step hands the master's reverse charge (Singleton2486) to SingletonHolder16922,
+    /// the same field's setter.
+    /// </summary>
+    public static class SingletonHolder3872
+    {
+        public static string icqd(GSTEntity.GST_4PurchaseRegisterMaster master)
+        {
+            return master.ReverseCharge;
+        }
+
+        public static string Read(GSTEntity.GST_4PurchaseRegisterMaster master)
+        {
+            return master.ReverseCharge;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2purchaseregistermaster.ReverseCharge. The import forms (Frm_GSTR2_IMPG .5 and .6) copy a
+    /// GSTR-2 register master into the register master being saved and hand it to InstanceHolder2110, the
+    /// ReverseCharge setter of the same type; the GSTR-2 comparison's party summary (FrmGSTR2ComparisonNew.7) hands it
+    /// to SingletonHolder16922, the summary's ReverseCharge setter. Every caller passes a GSTR-2 register master.
+    /// </summary>
+    public static class Singleton2486
+    {
+        public static string Get(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.ReverseCharge;
+        }
+
+        public static string GetAcv(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.ReverseCharge;
+        }
+
+        public static string Invoke(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.ReverseCharge;
+        }
+
+        public static string hdhl(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.ReverseCharge;
+        }
+    }
 }
