@@ -144,4 +144,24 @@ namespace Singletons
             return master.ReverseCharge;
         }
     }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_4PurchaseRegisterMaster.MonthId. The GSTR-4 comparison's save (FrmGSTR4ComparisonNew.6)
+    /// copies the stored return master onto the BLL's master of the same type and, in the mode that takes the period
+    /// from the return record, hands it to SingletonHolder051, the MonthId setter, where the other mode hands the
+    /// screen's fromMonth; the dump copy does the same through SingletonHolder3932. The party summary
+    /// (FrmGSTR4ComparisonNew.Rows) hands it on as well.
+    /// </summary>
+    public static class SingletonHolder159
+    {
+        public static short Read(GSTEntity.GST_4PurchaseRegisterMaster master)
+        {
+            return master.MonthId;
+        }
+
+        public static short iasf(GSTEntity.GST_4PurchaseRegisterMaster master)
+        {
+            return master.MonthId;
+        }
+    }
 }
