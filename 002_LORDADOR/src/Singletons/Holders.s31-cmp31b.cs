@@ -164,4 +164,17 @@ namespace Singletons
             return master.MonthId;
         }
     }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_4ItemwisePurchageRegister.SupplyType as its number: the GSTR-4 save (FrmGSTR4ComparisonNew.6)
+    /// copies each return item onto an item of the same type and hands the code to SingletonHolder3622, the
+    /// SupplyType setter, which keeps a short as its text; codes inside the inclusive range are replaced by a fixed one.
+    /// </summary>
+    public static class SingletonHolder187
+    {
+        public static short Read(GSTEntity.GST_4ItemwisePurchageRegister item)
+        {
+            return System.Convert.ToInt16(item.SupplyType);
+        }
+    }
 }
