@@ -107,7 +107,7 @@ namespace LORDADOR
         private global::System.Collections.Generic.List<global::LORDADOR.selvinex.GSTNResultOfGSTR3B_GETTOTAL> LstGSTR3B;
         internal global::System.Collections.Generic.List<global::LORDADOR.selvinex.GSTNResultOfGSTR9_GET_8A_DETAILS> LstGSTR8A;
         internal global::System.Collections.ArrayList MonthList;
-        private global::System.LocalDataStoreSlot PendingError;
+        private global::LORDADOR.selvinex.GSTNResultOfGSTR9_GET_AUTO_CAL_DETAILS PendingError;
         internal global::System.Collections.ArrayList PeriodList;
         private global::System.Collections.Generic.List<global::LORDADOR.PendingJsons> ProgressHandle;
         private global::System.Windows.Forms.Button addButton;

@@ -1,13 +1,14 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Thread.SetData(System.LocalDataStoreSlot, object); every member below is that one call under the name a caller uses.
+    /// Sets the details of Frm_AnnualReturn's auto-calculated result (PendingError), which Frm_AnnualReturn.69.Wait
+    /// builds from the saved reply; Sentinel2063.GetData reads them back.
     /// </summary>
     public static class Marker0693
     {
-        public static void SetData(System.LocalDataStoreSlot slot, object data)
+        public static void SetData(LORDADOR.selvinex.GSTNResultOfGSTR9_GET_AUTO_CAL_DETAILS result, LORDADOR.selvinex.GSTR9_GET_AUTO_CAL_DETAILS data)
         {
-            System.Threading.Thread.SetData(slot, data);
+            result.Data = data;
         }
     }
 }

@@ -1,18 +1,21 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot); every member below is that one call under the name a caller uses.
+    /// Reads Frm_AnnualReturn's auto-calculated details (PendingError, a GSTNResultOfGSTR9_GET_AUTO_CAL_DETAILS):
+    /// GetData the details themselves (Frm_AnnualReturn.32's report fields), GetInfo the return period whose month
+    /// Frm_AnnualReturn.61.Wait cuts out, the period that Frm_AnnualReturn.69.Wait sets through
+    /// InstanceHolder39110.SetRetPeriod.
     /// </summary>
     public static class Sentinel2063
     {
-        public static object GetData(System.LocalDataStoreSlot slot)
+        public static LORDADOR.selvinex.GSTR9_GET_AUTO_CAL_DETAILS GetData(LORDADOR.selvinex.GSTNResultOfGSTR9_GET_AUTO_CAL_DETAILS result)
         {
-            return System.Threading.Thread.GetData(slot);
+            return result.Data;
         }
 
-        public static object GetInfo(System.LocalDataStoreSlot slot)
+        public static string GetInfo(LORDADOR.selvinex.GSTNResultOfGSTR9_GET_AUTO_CAL_DETAILS result)
         {
-            return System.Threading.Thread.GetData(slot);
+            return result.retperiod;
         }
     }
 }

@@ -1,13 +1,15 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot); every member below is that one call under the name a caller uses.
+    /// Reads the return period of Frm_AnnualReturn's auto-calculated details (PendingError), which
+    /// Frm_AnnualReturn.61.Wait queues as the export row's first value, where the twin walk .79 puts the status
+    /// entry's period.
     /// </summary>
     public static class Sentinel3953
     {
-        public static object GetData(System.LocalDataStoreSlot slot)
+        public static string GetData(LORDADOR.selvinex.GSTNResultOfGSTR9_GET_AUTO_CAL_DETAILS result)
         {
-            return System.Threading.Thread.GetData(slot);
+            return result.retperiod;
         }
     }
 }
