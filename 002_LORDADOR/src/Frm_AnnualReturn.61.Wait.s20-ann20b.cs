@@ -1,6 +1,6 @@
 // Split off Frm_AnnualReturn.61.cs (moved unchanged) to wait: the excess report and error report openers hand the
 // reports values they have no entry for (Frm_GSTR9ShortExcessReport, Frm_GSTR9ErrReport), and the auto-calculated
-// figures are read through PendingError and fetches (SingletonHolder01911, SharedHolder188) that no file holds.
+// figures' empty value (AmberQuarryHolder.GetEmpty) is in no file.
 namespace LORDADOR
 {
     #region Namespace Refferences

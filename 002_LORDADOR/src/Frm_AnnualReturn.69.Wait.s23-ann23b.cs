@@ -1,7 +1,7 @@
 // Split off unchanged from part .69 in session 23 (part ann23b): the steps that read what no built file holds.
 // ProcessB2cInvoices asks InstanceHost176.CheckStatus (declared by no file; the main part's .cs.cs waits for the same
-// class), LoadAutoCalDetails2 fills PendingError, which the fields declare as a LocalDataStoreSlot, with the
-// auto-calculated details, and the GSTR-2A B2B and note walks fetch a pending month through ZalleLiar2abList /
+// class), LoadAutoCalDetails2 fills PendingError with the auto-calculated details in a result that
+// AmberQuarryHolder.CreateAutoCalDetails (in no file) creates, and the GSTR-2A B2B and note walks fetch a pending month through ZalleLiar2abList /
 // ZalleLiar2acList, which stand in part .44's split-off file (waiting). PrepareAnnualReturn and the two amended
 // GSTR-2A walks stay in .69 and build.
 using System;
