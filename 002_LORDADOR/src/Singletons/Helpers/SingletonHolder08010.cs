@@ -1,13 +1,14 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Threading.Thread.GetData(System.LocalDataStoreSlot); every member below is that one call under the name a caller uses.
+    /// Reads the details (Data) of a table 8A result, GSTNResultOfGSTR9_GET_8A_DETAILS, whose note lists
+    /// Frm_AnnualReturn.86 walks.
     /// </summary>
     public static class SingletonHolder08010
     {
-        public static object GetData(System.LocalDataStoreSlot slot)
+        public static LORDADOR.selvinex.GSTR9_GET_8A_DETAILS GetData(LORDADOR.selvinex.GSTNResultOfGSTR9_GET_8A_DETAILS result)
         {
-            return System.Threading.Thread.GetData(slot);
+            return result.Data;
         }
     }
 }
