@@ -1,7 +1,9 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
 using Xunit;
@@ -59,6 +61,38 @@ namespace LORDADOR.Tests
             {
                 form.Dispose();
             }
+        }
+        // The annual return's CDNRA step (Frm_AnnualReturn.15 CompareCdnrEntries, run by .73 and .74 after the GSTR-1
+        // downloads), on the form's object: an amended note is matched by its number to the original note of the year's
+        // CDNR download; when their sums differ, the change of each sum (amended less original) is added to the year's
+        // running total of its head for the amended note's type, and one sheet row is queued. Under the stand-ins the
+        // notes' type is the type that the step's first key set is for, and a note's date is read as a number (as the
+        // step's row filter and its row both read it). Fails if the sums are turned into decimals through their bit
+        // patterns (as SharedHolder0782 did before this session).
+        [Fact]
+        public void AnAmendedNoteAddsTheChangeOfEachSumToTheYearsTotals()
+        {
+            Frm_AnnualReturn form = (Frm_AnnualReturn)FormatterServices.GetUninitializedObject(typeof(Frm_AnnualReturn));
+            Hashtable totals = new Hashtable();
+            typeof(Frm_AnnualReturn).GetField("gstr2aCache", Own).SetValue(form, totals);
+            string noteType = Singletons.StringTable.LookupString(96867);
+            Func<double, double, CreditNoteItem[]> items = (taxable, igst) => new[] { new CreditNoteItem { itm_det = new GSTR1GSTR1ItmDet { Rate = 18, txval = taxable, IntegratedTaxAmount = igst } } };
+            CreditNoteNote original = new CreditNoteNote { nt_num = "CN-1", nt_dt = "20190410", ntty = noteType, val = 1180, itms = items(1000, 180) };
+            GSTR1_CDNRANt amended = new GSTR1_CDNRANt { nt_num = "CN-1", nt_dt = "20190415", ntty = noteType, val = 944, itms = items(800, 144) };
+            List<GSTNResultOfGSTR1Total> downloaded = new List<GSTNResultOfGSTR1Total>
+            {
+                new GSTNResultOfGSTR1Total { fp = "042019", Data = new GSTR1Total { cdnr = new[] { new GSTR1_Cdnr { ctin = "29BBBBB0000B1Z5", nt = new[] { original } } } } },
+            };
+            List<GSTNResultOfGSTR1Total> amendments = new List<GSTNResultOfGSTR1Total>
+            {
+                new GSTNResultOfGSTR1Total { fp = "052019", Data = new GSTR1Total { cdnra = new[] { new GSTR1_CDNRA { ctin = "29BBBBB0000B1Z5", nt = new[] { amended } } } } },
+            };
+
+            typeof(Frm_AnnualReturn).GetMethod("CompareCdnrEntries", Own).Invoke(form, new object[] { downloaded, new List<GSTNResultOfGSTR1Total>(), amendments });
+
+            Assert.Equal(new object[] { -200m, -36m, 0m, 0m, 0m },
+                new[] { 899791, 899827, 899857, 899887, 899917 }.Select(id => totals[Singletons.StringTable.LookupString(id)]).ToArray());
+            Assert.Single((ArrayList)typeof(Frm_AnnualReturn).GetField("sheetRows", Own).GetValue(form));
         }
     }
 }
