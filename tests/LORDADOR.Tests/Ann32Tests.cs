@@ -94,5 +94,33 @@ namespace LORDADOR.Tests
                 new[] { 899791, 899827, 899857, 899887, 899917 }.Select(id => totals[Singletons.StringTable.LookupString(id)]).ToArray());
             Assert.Single((ArrayList)typeof(Frm_AnnualReturn).GetField("sheetRows", Own).GetValue(form));
         }
+
+        // The single purchase note window works out each tax amount as the taxable value times the rate over the
+        // hidden divisor (frm_SinglePurchageDebitCreditNote.CalMethodSetter, hooked to the value's and rates' text;
+        // called here on the form's object, as its InitializeComponent sizes arrays by hidden numbers). Fails if the
+        // typed amounts are turned into decimals through their bit patterns (as SharedHolder0782.hgor did before this
+        // session: the product overflowed).
+        [Fact]
+        public void TheSinglePurchaseNoteWorksOutTheIgstFromTheTaxableValueAndRate()
+        {
+            frm_SinglePurchageDebitCreditNote form = (frm_SinglePurchageDebitCreditNote)FormatterServices.GetUninitializedObject(typeof(frm_SinglePurchageDebitCreditNote));
+            Func<string, string, Control> box = (name, text) =>
+            {
+                Control control = new WebControl.WebTextBox { Text = text };
+                typeof(frm_SinglePurchageDebitCreditNote).GetField(name, Own).SetValue(form, control);
+                return control;
+            };
+            box("txtTaxableValue", "1000");
+            box("txtIGSTRate", "18");
+            box("txtCGSTRate", "0");
+            box("txtSGSTRate", "0");
+            Control igstAmount = box("txtIGSTAmount", "");
+            box("txtCGSTAmount", "");
+            box("txtSGSTAmount", "");
+
+            typeof(frm_SinglePurchageDebitCreditNote).GetMethod("CalMethodSetter", Own).Invoke(form, new object[] { null, EventArgs.Empty });
+
+            Assert.Equal((18000m / Singletons.ConstantLookup.ConstantLookup2(1053556)).ToString(), igstAmount.Text);
+        }
     }
 }

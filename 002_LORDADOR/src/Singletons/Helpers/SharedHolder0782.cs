@@ -1,14 +1,16 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.BitConverter.DoubleToInt64Bits(double), except FromDouble (below); every other member below is that one
-    /// call under the name a caller uses.
+    /// Calls System.BitConverter.DoubleToInt64Bits(double), except FromDouble, Apply and hgor (below), which turn a double
+    /// amount into a decimal one; ToAmount is that one call under the name its caller uses.
     /// </summary>
     public static class SharedHolder0782
     {
-        public static long Apply(double value)
+        // Apply: its callers (the purchase note register's sheet import, .Wait part of frm_DebitCreditNotePurchase) hand
+        // the result to the register's difference, IGST, CGST and SGST setters, which take decimal amounts.
+        public static decimal Apply(double value)
         {
-            return System.BitConverter.DoubleToInt64Bits(value);
+            return new decimal(value);
         }
 
         // FromDouble turns a double amount into a decimal one: its callers (the annual return's CDNRA and B2CS
@@ -24,9 +26,11 @@ namespace Singletons
             return System.BitConverter.DoubleToInt64Bits(value);
         }
 
-        public static long hgor(double value)
+        // hgor: its callers (the single purchase note window's taxable value, rates and amounts; the credit/debit note
+        // register's sheet import; the advance adjustment's gross and net amounts) all use the result as an amount.
+        public static decimal hgor(double value)
         {
-            return System.BitConverter.DoubleToInt64Bits(value);
+            return new decimal(value);
         }
     }
 }
