@@ -122,5 +122,33 @@ namespace LORDADOR.Tests
 
             Assert.Equal((18000m / Singletons.ConstantLookup.ConstantLookup2(1053556)).ToString(), igstAmount.Text);
         }
+
+        // The bulk amended note window's tax checks (Frm_GSTR1_DrCrBulkAmended.ValidateCentralTaxAmended,
+        // ValidateStateTaxAmended, ValidateCessAmended, run by its validation pass when the rate calculation is off): a
+        // note is flagged when the head's amount is not its taxable value times the head's rate (over the hidden
+        // divisors, 2 under the stand-in, and times the window's total factor). Fails if a check reads another head
+        // (the central check read the cess rate and value, the cess check the CGST ones, the state check the note's
+        // DiffTax, before this session).
+        [Theory]
+        [InlineData("ValidateCentralTaxAmended", "CGSTRate", "CGSTValue")]
+        [InlineData("ValidateStateTaxAmended", "SGSTRate", "SGSTValue")]
+        [InlineData("ValidateCessAmended", "CessRate", "CessValue")]
+        public void AnAmendedNotesTaxCheckFlagsOnlyAnAmountThatIsNotTheTaxableValueAtTheRate(string check, string rate, string amount)
+        {
+            Frm_GSTR1_DrCrBulkAmended form = (Frm_GSTR1_DrCrBulkAmended)FormatterServices.GetUninitializedObject(typeof(Frm_GSTR1_DrCrBulkAmended));
+            int divisor = Singletons.ConstantLookup.ConstantLookup2(0);
+            typeof(Frm_GSTR1_DrCrBulkAmended).GetField("totalAmount", Own).SetValue(form, 2m);
+            // The checks take only notes whose lease-of-old-car mark is the hidden value (2 under the stand-in).
+            cls_CreditDebitNoteRegister note = new cls_CreditDebitNoteRegister { DifferVal = 1000m, LeaseOfOldcar = divisor };
+            typeof(cls_CreditDebitNoteRegister).GetProperty(rate).SetValue(note, 9m);
+            Func<decimal, bool> flagged = value =>
+            {
+                typeof(cls_CreditDebitNoteRegister).GetProperty(amount).SetValue(note, value);
+                return (bool)typeof(Frm_GSTR1_DrCrBulkAmended).GetMethod(check, Own).Invoke(form, new object[] { note });
+            };
+
+            Assert.False(flagged(1000m * 9m / divisor * 2m / divisor));
+            Assert.True(flagged(1m));
+        }
     }
 }
