@@ -1,23 +1,23 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_AdvanceTaxRegister.CessValue (read); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.cls_AdvanceTaxRegister.CGSTValue, the CGST amount, one of the advance register's four rate and amount pairs (IGST, CGST, SGST, cess; Sentinel185 gives how its loads, tax checks and import show them); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder305
     {
         public static decimal Get(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister)
         {
-            return cls_AdvanceTaxRegister.CessValue;
+            return cls_AdvanceTaxRegister.CGSTValue;
         }
 
         public static decimal GetCessValue(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister)
         {
-            return cls_AdvanceTaxRegister.CessValue;
+            return cls_AdvanceTaxRegister.CGSTValue;
         }
 
         public static decimal idqv(LORDADOR.cls_AdvanceTaxRegister cls_AdvanceTaxRegister)
         {
-            return cls_AdvanceTaxRegister.CessValue;
+            return cls_AdvanceTaxRegister.CGSTValue;
         }
     }
 }
