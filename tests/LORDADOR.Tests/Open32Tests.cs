@@ -42,8 +42,56 @@ namespace LORDADOR.Tests
         [Fact]
         public void ALoadedAdvanceWhoseAmountsFitTheirRatesPassesTheTaxChecks()
         {
-            Type rulesType = typeof(frm_AdvanceTax).GetNestedType("AdvanceTaxAmountResolver", BindingFlags.NonPublic);
-            object rules = rulesType.GetField("FilterRules", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            decimal[] rates = { 18m, 9m, 8m, 1m };
+            cls_AdvanceTaxRegister register = LoadedAdvance("ALPHA", "27-Maharashtra", rates, rates.Select(rate => 10m * rate / 2).ToArray());
+            decimal rounding = GlobalVariable.MatchRounding;
+            GlobalVariable.MatchRounding = 0.5m;
+            try
+            {
+                string[] failed = new[] { "HasValidTaxA", "HasValidTaxB", "HasValidTaxC", "HasValidTaxD" }
+                    .Where(check => (bool)RulesType.GetMethod(check, Inst).Invoke(Rules, new object[] { register })).ToArray();
+                Assert.Empty(failed);
+            }
+            finally
+            {
+                GlobalVariable.MatchRounding = rounding;
+            }
+        }
+
+        // The GSTR-1 advance tax form's vendor save (SaveVendorRecords) over advances as the form's load builds them: a
+        // party is kept apart by its place of supply, which the load stores from the advance row. Two advances of one
+        // party at two places and one of another party make three vendors. The place of supply was stored in another
+        // field than the one the save's key reads, so both places made one vendor. (Under the number stand-in the save
+        // runs only for more than two parties.)
+        [Fact]
+        public void TheVendorSaveKeepsALoadedPartysPlacesOfSupplyApart()
+        {
+            using (var form = new frm_AdvanceTax())
+            {
+                typeof(frm_AdvanceTax).GetField("AssId", Inst).SetValue(form, 32001L);
+                typeof(frm_AdvanceTax).GetField("PremId", Inst).SetValue(form, 32002L);
+                decimal[] none = new decimal[4];
+                var registers = new[] { LoadedAdvance("ALPHA", "27-Maharashtra", none, none), LoadedAdvance("ALPHA", "29-Karnataka", none, none), LoadedAdvance("BETA", "27-Maharashtra", none, none) }.ToList();
+                typeof(frm_AdvanceTax).GetField("registers", Inst).SetValue(form, registers);
+
+                bool saved = (bool)typeof(frm_AdvanceTax).GetMethod("SaveVendorRecords", Inst).Invoke(form, null);
+
+                Assert.True(saved);
+                DataTable vendors = GSTDALC.DALC.Fill("SELECT vendorname FROM gst_vendormaster WHERE gstrid = @p0 ORDER BY vendorname", "v", GSTDALC.DALC.Params(32001L)).Tables[0];
+                Assert.Equal(new[] { "ALPHA", "ALPHA", "BETA" }, vendors.Rows.Cast<DataRow>().Select(r => (string)r["vendorname"]));
+            }
+        }
+
+        private static readonly Type RulesType = typeof(frm_AdvanceTax).GetNestedType("AdvanceTaxAmountResolver", BindingFlags.NonPublic);
+        private static readonly object Rules = RulesType.GetField("FilterRules", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+
+        // One advance as frm_AdvanceTax's load builds it (BuildRegister over the pair of its party and advance rows and
+        // its tax row, here one row that holds every column the join reads, under the names the join asks for): the
+        // party's reference, the advance's place of supply, and the four heads' rates and amounts (IGST, CGST, SGST,
+        // cess) with an advance of 10; the ids and the item type are the stand-in's number. The UIN, which the sheet
+        // gives and the load does not, is empty.
+        private static cls_AdvanceTaxRegister LoadedAdvance(string reference, string placeOfSupply, decimal[] rates, decimal[] amounts)
+        {
             DataTable table = new DataTable();
             foreach (int id in new[] { 52876, 123091, 123126 }) table.Columns.Add(Singletons.StringTable.LookupString(id), typeof(long));
             foreach (int id in new[] { 100181, 438834, 379415, 1085035, 177083, 100331, 101712, 83377, 109018, 299092, 1689634 }) table.Columns.Add(Singletons.StringTable.LookupString(id), typeof(string));
@@ -51,29 +99,22 @@ namespace LORDADOR.Tests
             foreach (int id in new[] { 109321, 1214237, 164799, 164816, 164833, 455223, 213592, 213332, 213351, 213611 }) table.Columns.Add(Singletons.StringTable.LookupString(id), typeof(decimal));
             DataRow row = table.NewRow();
             foreach (DataColumn column in table.Columns) row[column] = column.DataType == typeof(string) ? (object)"X" : Convert.ChangeType(0, column.DataType);
-            decimal[] rates = { 18m, 9m, 8m, 1m };
-            int[] rateColumns = { 164799, 164816, 164833, 455223 }, amountColumns = { 213592, 213332, 213351, 213611 };
+            row[Singletons.StringTable.LookupString(52876)] = (long)Singletons.ConstantLookup.ConstantLookup2(1747356);
+            row[Singletons.StringTable.LookupString(1085035)] = reference;
+            row[Singletons.StringTable.LookupString(100331)] = "AAAAA0000A";
+            row[Singletons.StringTable.LookupString(83377)] = placeOfSupply;
             row[Singletons.StringTable.LookupString(1214237)] = 10m;
+            int[] rateColumns = { 164799, 164816, 164833, 455223 }, amountColumns = { 213592, 213332, 213351, 213611 };
             for (int i = 0; i < 4; i++)
             {
                 row[Singletons.StringTable.LookupString(rateColumns[i])] = rates[i];
-                row[Singletons.StringTable.LookupString(amountColumns[i])] = 10m * rates[i] / 2;
+                row[Singletons.StringTable.LookupString(amountColumns[i])] = amounts[i];
             }
             table.Rows.Add(row);
-            object pair = rulesType.GetMethod("PairRows", Inst).Invoke(rules, new object[] { row, row });
-            cls_AdvanceTaxRegister register = (cls_AdvanceTaxRegister)rulesType.GetMethod("BuildRegister", Inst).Invoke(rules, new[] { pair, row });
-            decimal rounding = GlobalVariable.MatchRounding;
-            GlobalVariable.MatchRounding = 0.5m;
-            try
-            {
-                string[] failed = new[] { "HasValidTaxA", "HasValidTaxB", "HasValidTaxC", "HasValidTaxD" }
-                    .Where(check => (bool)rulesType.GetMethod(check, Inst).Invoke(rules, new object[] { register })).ToArray();
-                Assert.Empty(failed);
-            }
-            finally
-            {
-                GlobalVariable.MatchRounding = rounding;
-            }
+            object pair = RulesType.GetMethod("PairRows", Inst).Invoke(Rules, new object[] { row, row });
+            cls_AdvanceTaxRegister register = (cls_AdvanceTaxRegister)RulesType.GetMethod("BuildRegister", Inst).Invoke(Rules, new[] { pair, row });
+            register.PartyUIN = "";
+            return register;
         }
     }
 }
