@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.cls_AdvanceTaxRegister.SGSTRate, the state tax rate (sheet column 74216, set by Sentinel167); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.cls_AdvanceTaxRegister.SGSTRate, the SGST rate (set by Sentinel149; its tax is checked against InstanceHolder287; Sentinel185 gives the four heads); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Marker2593
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.cls_AdvanceTaxRegister.CessRate, the cess rate (sheet column 73142, set by Sentinel149; its tax is checked against InstanceHolder377); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.cls_AdvanceTaxRegister.CessRate, the cess rate (set by Sentinel131; its tax is checked against InstanceHolder377; Sentinel185 gives the four heads); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder0558
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.cls_AdvanceTaxRegister.CGSTRate, the central tax rate (sheet column 72920, set by Sentinel185; its tax is checked against InstanceHolder305); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.cls_AdvanceTaxRegister.CGSTRate, the CGST rate (set by Sentinel167; its tax is checked against InstanceHolder305; Sentinel185 gives the four heads); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder2999
     {
