@@ -34,8 +34,8 @@ namespace LORDADOR.Tests
             }
         }
 
-        // An advance loaded for the GSTR-1 advance tax form (its load's join, BuildRegister, over a party, an advance and a
-        // tax row) passes the form's four tax checks (ProcessRegisters' passes J, L, N and P: advance x rate / divisor
+        // An advance loaded for the GSTR-1 advance tax form (its load's join, BuildRegister, over a master row, the row
+        // that refers to it and a tax row) passes the form's four tax checks (ProcessRegisters' passes J, L, N and P: advance x rate / divisor
         // against the amount of the same head) when each head's amount fits its rate. Under the number stand-in the
         // divisor is 2, so each amount is advance x rate / 2. The IGST rate and amount were read from one field, and the
         // CGST, SGST and cess rates were stored one head along.
@@ -82,23 +82,37 @@ namespace LORDADOR.Tests
             }
         }
 
+        // An advance loaded for frm_AdvanceTaxR2 (its load's join, BuildRegister, over the master row, the row that
+        // refers to it and one of its tax rows) keeps the master's id as its id, which the register's delete marks on
+        // the master, and the tax row's id as its detail id, which the delete marks on the detail, besides the party
+        // ids of the master row. All five were written into the id, so the tax row's id ended up there.
+        [Fact]
+        public void ALoadedAdvanceKeepsItsMastersAndItsDetailsIds()
+        {
+            Type cacheType = typeof(frm_AdvanceTaxR2).GetNestedType("RegisterQueryCache", BindingFlags.NonPublic);
+            object cache = cacheType.GetField("Instance", BindingFlags.Static | BindingFlags.Public).GetValue(null);
+            DataRow master = AdvanceRow(), party = AdvanceRow(), tax = AdvanceRow();
+            master[Singletons.StringTable.LookupString(52876)] = 101L;
+            party[Singletons.StringTable.LookupString(52876)] = 202L;
+            tax[Singletons.StringTable.LookupString(52876)] = 303L;
+            master[Singletons.StringTable.LookupString(123126)] = 404L;
+            master[Singletons.StringTable.LookupString(123091)] = 505L;
+            object pair = cacheType.GetMethod("CreatePair", Inst).Invoke(cache, new object[] { master, party });
+            cls_AdvanceTaxRegister register = (cls_AdvanceTaxRegister)cacheType.GetMethod("BuildRegister", Inst).Invoke(cache, new[] { pair, tax });
+            Assert.Equal(new[] { 101L, 303L, 404L, 505L }, new[] { register.ItemId, register.DetailId, register.PartyMasterId, register.PartyId });
+        }
+
         private static readonly Type RulesType = typeof(frm_AdvanceTax).GetNestedType("AdvanceTaxAmountResolver", BindingFlags.NonPublic);
         private static readonly object Rules = RulesType.GetField("FilterRules", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
 
-        // One advance as frm_AdvanceTax's load builds it (BuildRegister over the pair of its party and advance rows and
-        // its tax row, here one row that holds every column the join reads, under the names the join asks for): the
+        // One advance as frm_AdvanceTax's load builds it (BuildRegister over its master row, the row that refers to it and
+        // one of its tax rows, here one row for all three): the
         // party's reference, the advance's place of supply, and the four heads' rates and amounts (IGST, CGST, SGST,
         // cess) with an advance of 10; the ids and the item type are the stand-in's number. The UIN, which the sheet
         // gives and the load does not, is empty.
         private static cls_AdvanceTaxRegister LoadedAdvance(string reference, string placeOfSupply, decimal[] rates, decimal[] amounts)
         {
-            DataTable table = new DataTable();
-            foreach (int id in new[] { 52876, 123091, 123126 }) table.Columns.Add(Singletons.StringTable.LookupString(id), typeof(long));
-            foreach (int id in new[] { 100181, 438834, 379415, 1085035, 177083, 100331, 101712, 83377, 109018, 299092, 1689634 }) table.Columns.Add(Singletons.StringTable.LookupString(id), typeof(string));
-            table.Columns.Add(Singletons.StringTable.LookupString(1085050), typeof(int));
-            foreach (int id in new[] { 109321, 1214237, 164799, 164816, 164833, 455223, 213592, 213332, 213351, 213611 }) table.Columns.Add(Singletons.StringTable.LookupString(id), typeof(decimal));
-            DataRow row = table.NewRow();
-            foreach (DataColumn column in table.Columns) row[column] = column.DataType == typeof(string) ? (object)"X" : Convert.ChangeType(0, column.DataType);
+            DataRow row = AdvanceRow();
             row[Singletons.StringTable.LookupString(52876)] = (long)Singletons.ConstantLookup.ConstantLookup2(1747356);
             row[Singletons.StringTable.LookupString(1085035)] = reference;
             row[Singletons.StringTable.LookupString(100331)] = "AAAAA0000A";
@@ -110,11 +124,25 @@ namespace LORDADOR.Tests
                 row[Singletons.StringTable.LookupString(rateColumns[i])] = rates[i];
                 row[Singletons.StringTable.LookupString(amountColumns[i])] = amounts[i];
             }
-            table.Rows.Add(row);
             object pair = RulesType.GetMethod("PairRows", Inst).Invoke(Rules, new object[] { row, row });
             cls_AdvanceTaxRegister register = (cls_AdvanceTaxRegister)RulesType.GetMethod("BuildRegister", Inst).Invoke(Rules, new[] { pair, row });
             register.PartyUIN = "";
             return register;
+        }
+
+        // One row that holds every column the advance loads read, under the names they ask for, with blank text and zero
+        // numbers.
+        private static DataRow AdvanceRow()
+        {
+            DataTable table = new DataTable();
+            foreach (int id in new[] { 52876, 123091, 123126 }) table.Columns.Add(Singletons.StringTable.LookupString(id), typeof(long));
+            foreach (int id in new[] { 100181, 438834, 379415, 1085035, 177083, 100331, 101712, 83377, 109018, 299092, 1689634 }) table.Columns.Add(Singletons.StringTable.LookupString(id), typeof(string));
+            foreach (int id in new[] { 1085050, 1156530 }) table.Columns.Add(Singletons.StringTable.LookupString(id), typeof(int));
+            foreach (int id in new[] { 109321, 1214237, 164799, 164816, 164833, 455223, 213592, 213332, 213351, 213611 }) table.Columns.Add(Singletons.StringTable.LookupString(id), typeof(decimal));
+            DataRow row = table.NewRow();
+            foreach (DataColumn column in table.Columns) row[column] = column.DataType == typeof(string) ? (object)"X" : Convert.ChangeType(0, column.DataType);
+            table.Rows.Add(row);
+            return row;
         }
     }
 }
