@@ -102,6 +102,31 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { 101L, 303L, 404L, 505L }, new[] { register.ItemId, register.DetailId, register.PartyMasterId, register.PartyId });
         }
 
+        // The GSTR-1 tax liability amendment lists the advances that its load builds (BuildTaxRegister over an advance
+        // row and its party row, then FillAdvanceRegister): each line shows the advance's voucher value, which the load
+        // stores from the advance row, in its fourth cell. The cell read another field, so every line showed 0.
+        [Fact]
+        public void TheAmendmentListsEachLoadedAdvanceWithItsVoucher()
+        {
+            using (var form = new Frm_GSTR1TaxLiability_Ammendment())
+            {
+                DataTable advances = new DataTable(), parties = new DataTable();
+                advances.Columns.Add(Singletons.StringTable.LookupString(52876), typeof(long));
+                advances.Columns.Add(Singletons.StringTable.LookupString(1085050), typeof(int));
+                advances.Columns.Add(Singletons.StringTable.LookupString(1689412), typeof(string));
+                advances.Columns.Add(Singletons.StringTable.LookupString(1085022), typeof(decimal));
+                advances.Columns.Add(Singletons.StringTable.LookupString(213042), typeof(short));
+                foreach (int id in new[] { 101712, 100331, 301106 }) parties.Columns.Add(Singletons.StringTable.LookupString(id), typeof(string));
+                DataRow advance = advances.Rows.Add(7L, 20190731, "ADV-7", 1000m, (short)4);
+                DataRow party = parties.Rows.Add("27AAAAA0000A1Z5", "AAAAA0000A", "27-Maharashtra");
+                var register = (cls_AdvanceTaxRegister)typeof(Frm_GSTR1TaxLiability_Ammendment).GetMethod("BuildTaxRegister", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { advance, party });
+                typeof(Frm_GSTR1TaxLiability_Ammendment).GetField("objAdvanceTax", Inst).SetValue(form, new System.Collections.Generic.List<cls_AdvanceTaxRegister> { register });
+                typeof(Frm_GSTR1TaxLiability_Ammendment).GetMethod("FillAdvanceRegister", Inst).Invoke(form, null);
+                ListView list = (ListView)typeof(Frm_GSTR1TaxLiability_Ammendment).GetField("listAdvTaxRegister", Inst).GetValue(form);
+                Assert.Equal("20190731", list.Items.Cast<ListViewItem>().Single().SubItems[3].Text);
+            }
+        }
+
         private static readonly Type RulesType = typeof(frm_AdvanceTax).GetNestedType("AdvanceTaxAmountResolver", BindingFlags.NonPublic);
         private static readonly object Rules = RulesType.GetField("FilterRules", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
 
