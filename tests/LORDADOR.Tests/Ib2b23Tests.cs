@@ -58,7 +58,7 @@ namespace LORDADOR.Tests
         }
 
         // The delete request that the invoice window writes for a credit/debit note (BuildCdnrJson of .4, now built): each
-        // item's number and its cess, rate, integrated, central and state tax and taxable value in that order, the item
+        // item's number and its taxable value, rate, integrated, central and state tax and cess in that order, the item
         // separator after every item but the last and the closing line after the last, then the note's value, number,
         // date and type.
         [Fact]
@@ -82,12 +82,12 @@ namespace LORDADOR.Tests
 
             string[] expected =
             {
-                StringTable.LookupString(639000) + "1", StringTable.LookupString(639084) + "1.25", StringTable.LookupString(639125) + "18",
+                StringTable.LookupString(639000) + "1", StringTable.LookupString(639084) + "1000", StringTable.LookupString(639125) + "18",
                 StringTable.LookupString(639160) + "180", StringTable.LookupString(639199) + "0", StringTable.LookupString(639238) + "0",
-                StringTable.LookupString(639277) + "1000", StringTable.LookupString(639318),
-                StringTable.LookupString(639000) + "2", StringTable.LookupString(639084) + "0.5", StringTable.LookupString(639125) + "5",
+                StringTable.LookupString(639277) + "1.25", StringTable.LookupString(639318),
+                StringTable.LookupString(639000) + "2", StringTable.LookupString(639084) + "100", StringTable.LookupString(639125) + "5",
                 StringTable.LookupString(639160) + "0", StringTable.LookupString(639199) + "2.5", StringTable.LookupString(639238) + "2.75",
-                StringTable.LookupString(639277) + "100", StringTable.LookupString(639337),
+                StringTable.LookupString(639277) + "0.5", StringTable.LookupString(639337),
                 StringTable.LookupString(639371) + "1234.5", StringTable.LookupString(598137) + "CN-7", StringTable.LookupString(598182) + "05-06-2019",
                 StringTable.LookupString(639408) + "C",
             };
