@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
@@ -36,6 +38,41 @@ namespace LORDADOR.Tests
             Assert.Contains(StringTable.LookupString(639084) + "500" + StringTable.LookupString(103359), lines);
             Assert.Contains(StringTable.LookupString(639160) + "90" + StringTable.LookupString(103359), lines);
             Assert.Contains(StringTable.LookupString(639277) + "2.5", lines);
+        }
+
+        // The B2CS report's summary of its source rows (B2csReportForm: the rows grouped by CreateSaleKey, each group made
+        // one summary by BuildSummary, whose rates and amounts the sheet then shows side by side): the central, state and
+        // cess rates of the group's key are kept beside the summed amounts, as the integrated rate is. The sheet's own
+        // read-back (LoadSaleRows) takes the same three rate columns through the same setters.
+        [Fact]
+        public void B2csSummaryKeepsTheRatesOfItsKeyBesideTheAmounts()
+        {
+            var table = new DataTable();
+            foreach (int id in new[] { 177083, 141007, 141016, 141025, 164850, 526462, 526457, 164737 })
+            {
+                table.Columns.Add(StringTable.LookupString(id), typeof(object));
+            }
+            foreach (int id in new[] { 526513, 526520, 526527, 526534, 526469, 164744 })
+            {
+                table.Columns.Add(StringTable.LookupString(id), typeof(double));
+            }
+            table.Rows.Add("27", 0m, 6m, 6m, 1m, "G", "2523", "Cement", 0d, 30d, 30d, 5d, 500d, 565d);
+
+            Type filters = typeof(B2csReportForm).GetNestedType("ReportFilters", BindingFlags.NonPublic);
+            object shared = filters.GetField("Shared", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+            MethodInfo key = filters.GetMethod("CreateSaleKey", Members);
+            Delegate keySelector = key.CreateDelegate(typeof(Func<,>).MakeGenericType(typeof(DataRow), key.ReturnType), shared);
+            MethodInfo groupBy = typeof(Enumerable).GetMethods().First(m => m.Name == "GroupBy" && m.GetParameters().Length == 2)
+                .MakeGenericMethod(typeof(DataRow), key.ReturnType);
+            object group = ((IEnumerable)groupBy.Invoke(null, new object[] { table.Rows.Cast<DataRow>(), keySelector })).Cast<object>().Single();
+            MethodInfo build = filters.GetMethods(Members).Single(m => m.Name == "BuildSummary" && m.GetParameters()[0].ParameterType.IsInstanceOfType(group));
+            var summary = (PartywiseSaleSummary)build.Invoke(shared, new[] { group });
+
+            Assert.Equal(6m, summary.CGSTRate);
+            Assert.Equal(6m, summary.SGSTRate);
+            Assert.Equal(1m, summary.CESSRate);
+            Assert.Equal(30m, summary.CGSTValue);
+            Assert.Equal(5m, summary.CESSValue);
         }
     }
 }
