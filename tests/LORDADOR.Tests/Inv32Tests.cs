@@ -74,5 +74,50 @@ namespace LORDADOR.Tests
             Assert.Equal(30m, summary.CGSTValue);
             Assert.Equal(5m, summary.CESSValue);
         }
+        // The B2CS report's save of its sheet lines (SaveSaleRows, after LoadSaleRows and the checks): each line's
+        // goods/services category, which the sheet read puts into the line (Tag218, the line's Category), is stored folded
+        // into the row's supply type. The save reloads the report afterwards (its message is closed, and the reload stops under
+        // the stand-ins); the row is stored before that.
+        [Fact]
+        public void B2csSaveStoresTheLinesGoodsOrServicesType()
+        {
+            var form = (B2csReportForm)FormatterServices.GetUninitializedObject(typeof(B2csReportForm));
+            typeof(B2csReportForm).GetField("Current_AssessableID", Members).SetValue(form, 93211L);
+            typeof(B2csReportForm).GetField("Current_PremiseID", Members).SetValue(form, 93212L);
+            typeof(B2csReportForm).GetField("int_FinancialYear", Members).SetValue(form, 2019);
+            typeof(B2csReportForm).GetField("int_QRT_Month", Members).SetValue(form, 7);
+            var line = new PartywiseSaleSummary
+            {
+                PlaceOfSupply = "27", HSNCode = "9983", Section7 = "9983", ItemName = "Consulting", LineItemCode = "OE", Refund = "",
+                Category = StringTable.LookupString(204858),
+                TaxableValue = 1000, IGSTRate = 18, IGSTValue = 180, value = 1180
+            };
+            typeof(B2csReportForm).GetField("chyu", Members).SetValue(form, new System.Collections.Generic.List<PartywiseSaleSummary> { line });
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                {
+                    open.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                typeof(B2csReportForm).GetMethod("SaveSaleRows", Members).Invoke(form, null);
+            }
+            catch (TargetInvocationException)
+            {
+            }
+            finally
+            {
+                timer.Stop();
+            }
+
+            WebtelException.WebtelException error = null;
+            DataRow stored = Assert.Single(new GSTBLL.GST_B2CS_BLL().GetB2csData(93211, 93212, 2019, 7, ref error).Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal(StringTable.LookupString(204875), stored["supplytype"]);
+            Assert.Equal(1000m, stored["taxableamount"]);
+        }
     }
 }
