@@ -1,0 +1,123 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using LORDADOR.selvinex;
+using Singletons;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    public class Inv32Tests
+    {
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        // The delete request that the invoice window writes for an unregistered credit/debit note (BuildCdnurJson of
+        // frm_InvoiceDetails.4): each item's taxable value comes under the first amount element and its cess under the
+        // last, as the plain delete request of frm_InvoiceDataB2B.11 writes txval and CessAmount under the same two
+        // elements. The window is made without its constructor, as in Ib2b23Tests.
+        [Fact]
+        public void UnregisteredNoteDeleteRequestPutsTaxableValueFirstAndCessLast()
+        {
+            var record = new Gstr1CdnurRecord
+            {
+                typ = "B2CL",
+                ntty = "C",
+                nt_num = "CN-9",
+                nt_dt = "07-08-2019",
+                val = 592.5,
+                pos = "27",
+                itms = new[] { new Gstr1CdnurItem { num = 1, itm_det = new Gstr1TaxDetail { txval = 500, rt = 18, iamt = 90, csamt = 2.5 } } },
+            };
+            var form = (frm_InvoiceDetails)FormatterServices.GetUninitializedObject(typeof(frm_InvoiceDetails));
+            var text = (string)typeof(frm_InvoiceDetails).GetMethod("BuildCdnurJson", Members).Invoke(form, new object[] { record });
+            string[] lines = text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+
+            Assert.Contains(StringTable.LookupString(639084) + "500" + StringTable.LookupString(103359), lines);
+            Assert.Contains(StringTable.LookupString(639160) + "90" + StringTable.LookupString(103359), lines);
+            Assert.Contains(StringTable.LookupString(639277) + "2.5", lines);
+        }
+
+        // The B2CS report's summary of its source rows (B2csReportForm: the rows grouped by CreateSaleKey, each group made
+        // one summary by BuildSummary, whose rates and amounts the sheet then shows side by side): the central, state and
+        // cess rates of the group's key are kept beside the summed amounts, as the integrated rate is. The sheet's own
+        // read-back (LoadSaleRows) takes the same three rate columns through the same setters.
+        [Fact]
+        public void B2csSummaryKeepsTheRatesOfItsKeyBesideTheAmounts()
+        {
+            var table = new DataTable();
+            foreach (int id in new[] { 177083, 141007, 141016, 141025, 164850, 526462, 526457, 164737 })
+            {
+                table.Columns.Add(StringTable.LookupString(id), typeof(object));
+            }
+            foreach (int id in new[] { 526513, 526520, 526527, 526534, 526469, 164744 })
+            {
+                table.Columns.Add(StringTable.LookupString(id), typeof(double));
+            }
+            table.Rows.Add("27", 0m, 6m, 6m, 1m, "G", "2523", "Cement", 0d, 30d, 30d, 5d, 500d, 565d);
+
+            Type filters = typeof(B2csReportForm).GetNestedType("ReportFilters", BindingFlags.NonPublic);
+            object shared = filters.GetField("Shared", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+            MethodInfo key = filters.GetMethod("CreateSaleKey", Members);
+            Delegate keySelector = key.CreateDelegate(typeof(Func<,>).MakeGenericType(typeof(DataRow), key.ReturnType), shared);
+            MethodInfo groupBy = typeof(Enumerable).GetMethods().First(m => m.Name == "GroupBy" && m.GetParameters().Length == 2)
+                .MakeGenericMethod(typeof(DataRow), key.ReturnType);
+            object group = ((IEnumerable)groupBy.Invoke(null, new object[] { table.Rows.Cast<DataRow>(), keySelector })).Cast<object>().Single();
+            MethodInfo build = filters.GetMethods(Members).Single(m => m.Name == "BuildSummary" && m.GetParameters()[0].ParameterType.IsInstanceOfType(group));
+            var summary = (PartywiseSaleSummary)build.Invoke(shared, new[] { group });
+
+            Assert.Equal(6m, summary.CGSTRate);
+            Assert.Equal(6m, summary.SGSTRate);
+            Assert.Equal(1m, summary.CESSRate);
+            Assert.Equal(30m, summary.CGSTValue);
+            Assert.Equal(5m, summary.CESSValue);
+        }
+        // The B2CS report's save of its sheet lines (SaveSaleRows, after LoadSaleRows and the checks): each line's
+        // goods/services category, which the sheet read puts into the line (Tag218, the line's Category), is stored folded
+        // into the row's supply type. The save reloads the report afterwards (its message is closed, and the reload stops under
+        // the stand-ins); the row is stored before that.
+        [Fact]
+        public void B2csSaveStoresTheLinesGoodsOrServicesType()
+        {
+            var form = (B2csReportForm)FormatterServices.GetUninitializedObject(typeof(B2csReportForm));
+            typeof(B2csReportForm).GetField("Current_AssessableID", Members).SetValue(form, 93211L);
+            typeof(B2csReportForm).GetField("Current_PremiseID", Members).SetValue(form, 93212L);
+            typeof(B2csReportForm).GetField("int_FinancialYear", Members).SetValue(form, 2019);
+            typeof(B2csReportForm).GetField("int_QRT_Month", Members).SetValue(form, 7);
+            var line = new PartywiseSaleSummary
+            {
+                PlaceOfSupply = "27", HSNCode = "9983", Section7 = "9983", ItemName = "Consulting", LineItemCode = "OE", Refund = "",
+                Category = StringTable.LookupString(204858),
+                TaxableValue = 1000, IGSTRate = 18, IGSTValue = 180, value = 1180
+            };
+            typeof(B2csReportForm).GetField("chyu", Members).SetValue(form, new System.Collections.Generic.List<PartywiseSaleSummary> { line });
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Modal).ToList())
+                {
+                    open.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                typeof(B2csReportForm).GetMethod("SaveSaleRows", Members).Invoke(form, null);
+            }
+            catch (TargetInvocationException)
+            {
+            }
+            finally
+            {
+                timer.Stop();
+            }
+
+            WebtelException.WebtelException error = null;
+            DataRow stored = Assert.Single(new GSTBLL.GST_B2CS_BLL().GetB2csData(93211, 93212, 2019, 7, ref error).Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal(StringTable.LookupString(204875), stored["supplytype"]);
+            Assert.Equal(1000m, stored["taxableamount"]);
+        }
+    }
+}
