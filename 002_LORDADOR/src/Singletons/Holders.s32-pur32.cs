@@ -42,3 +42,69 @@ namespace Singletons
         }
     }
 }
+
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.GST_4DbCrPurchaseRegister.GSTIN (read): the supplier's GSTIN of a GSTR-4 purchase note. The
+    /// GSTR-4 settled-note view (Frm_GSTR4SettledCDN.3) hands it to the grid row's GSTIN (InvoiceNumberSetter), where
+    /// the dump rows give theirs through Token257, and its GSTR-2 twin (Frm_GSTR2SettledCDN.2) hands the GSTR-2 note's
+    /// SupplierGSTIN (InstanceHolder1748) at the same step; the GSTR-4 note comparison (FrmGSTR4DrCrComparisonNew) copies it into
+    /// the dump's column 207737, which the dump mapper (Frm_GSTR4SettledCDN.RowMappers.MapRegisterDump) reads where the
+    /// register mapper reads the lookup row's column 100331 into GSTIN (SingletonHolder1892), and it is the note's
+    /// alternative to the open GSTIN (the session key) for the register's own GSTIN column.
+    /// </summary>
+    public static class SingletonHolder297
+    {
+        public static string ibcv(GSTEntity.GST_4DbCrPurchaseRegister register)
+        {
+            return register.GSTIN;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_4DbCrPurchaseRegister.PartyName (read): the supplier's name on a GSTR-4 purchase note. The
+    /// GSTR-4 settled-note view (Frm_GSTR4SettledCDN.3) hands it to the grid row's PartyName (InstanceHolder0569), where
+    /// the dump rows give theirs through Marker047, and its GSTR-2 twin hands the GSTR-2 note's SupplierName
+    /// (SingletonHolder1097) at the same step; the GSTR-4 note comparison copies it into the dump's column 164585,
+    /// which the dump mapper reads where the register mapper reads the lookup row's column 101712 into PartyName
+    /// (SingletonHolder1632).
+    /// </summary>
+    public static class SingletonHolder323
+    {
+        public static string ibev(GSTEntity.GST_4DbCrPurchaseRegister register)
+        {
+            return register.PartyName;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_4DbCrPurchaseRegister.PlaceOfSupply (read): the note's place of supply as text. The GSTR-4
+    /// settled-note view (Frm_GSTR4SettledCDN.3) hands it to the grid row's POS (SingletonHolder3477), where its GSTR-2
+    /// twin (Frm_GSTR2SettledCDN.2) hands the GSTR-2 note's PlaceOfSupply (Singleton3935) at the same step.
+    /// </summary>
+    public static class SingletonHolder271
+    {
+        public static string ibav(GSTEntity.GST_4DbCrPurchaseRegister register)
+        {
+            return register.PlaceOfSupply;
+        }
+    }
+}
+
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.GST_PurchaseIMPG.id (write): the record's id. The yearly IMPG SEZ form's row mapper
+    /// (Frm_GSTR2_IMPGSEZ_Annually.ToPurchaseImpg) hands it column 52876, which the same class reads as the row id
+    /// (GetRowIdLong) and which every built row mapper writes into its entity's Id (Sentinel17, Sentinel35, Singleton1813,
+    /// SingletonHolder1862, SingletonHolder2334, jir).
+    /// </summary>
+    public static class SharedInstanceHolder3732
+    {
+        public static void gfle(GSTEntity.GST_PurchaseIMPG purchaseIMPG, long value)
+        {
+            purchaseIMPG.id = value;
+        }
+    }
+}
