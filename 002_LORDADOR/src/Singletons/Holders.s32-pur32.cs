@@ -108,3 +108,153 @@ namespace Singletons
         }
     }
 }
+
+namespace Singletons
+{
+    /// <summary>
+    /// Calls GSTEntity.GST_PurchaseIMPG.TaxableValue (read): the taxable value of an imported-goods record. The IMPG
+    /// form's saves (Frm_GSTR2_IMPG.5 and .6) put it into the register line's assessable and taxable value, the register's
+    /// gross amount and, with the taxes added, its invoice value, and divide the IGST and cess amounts by it for the rates.
+    /// The plain part of the same form (Frm_GSTR2_IMPG.2) reads the record's TaxableValue at the same step, as the portal
+    /// taxable value and also as the portal invoice value.
+    /// </summary>
+    public static class SingletonHolder179
+    {
+        public static decimal Invoke(GSTEntity.GST_PurchaseIMPG purchaseIMPG)
+        {
+            return purchaseIMPG.TaxableValue;
+        }
+
+        public static decimal Get(GSTEntity.GST_PurchaseIMPG purchaseIMPG)
+        {
+            return purchaseIMPG.TaxableValue;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_PurchaseIMPG.IGSTAmt (read): the IGST amount of an imported-goods record. The IMPG saves put
+    /// it into the register line's IGST amount, availed IGST and IGST credit (SelfHolder287, Tag020, Singleton1456) and
+    /// turn it, over the taxable value, into the IGST rate (ItemwiseFieldSetter5); the plain part Frm_GSTR2_IMPG.2 reads
+    /// the record's IGSTAmt as the portal IGST amount.
+    /// </summary>
+    public static class SingletonHolder3812
+    {
+        public static decimal Invoke(GSTEntity.GST_PurchaseIMPG purchaseIMPG)
+        {
+            return purchaseIMPG.IGSTAmt;
+        }
+
+        public static decimal Get(GSTEntity.GST_PurchaseIMPG purchaseIMPG)
+        {
+            return purchaseIMPG.IGSTAmt;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_PurchaseIMPG.CessAmt (read): the cess amount of an imported-goods record. The IMPG saves put
+    /// it into the register line's cess amount, availed cess and cess credit (SingletonHolder02111, CedarQuarryHolder,
+    /// SharedHolder3542) and turn it, over the taxable value, into the cess rate (SelfHolder354, Token2834); the plain part
+    /// Frm_GSTR2_IMPG.2 reads the record's CessAmt as the portal cess amount.
+    /// </summary>
+    public static class SingletonHolder3552
+    {
+        public static decimal Invoke(GSTEntity.GST_PurchaseIMPG purchaseIMPG)
+        {
+            return purchaseIMPG.CessAmt;
+        }
+
+        public static decimal Get(GSTEntity.GST_PurchaseIMPG purchaseIMPG)
+        {
+            return purchaseIMPG.CessAmt;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTEntity.GST_PurchaseIMPG.CessRate (write): the IMPG saves set it to the cess amount over the taxable value
+    /// (CalculateRatio), after marking the cess-rate column 213025 for update (SingletonHolder442), the column that the
+    /// register lines' and the GSTR-4 note lines' cess-rate setters are filled from (SelfHolder354, SingletonHolder2142).
+    /// </summary>
+    public static class Token2834
+    {
+        public static void Invoke(GSTEntity.GST_PurchaseIMPG purchaseIMPG, decimal value)
+        {
+            purchaseIMPG.CessRate = value;
+        }
+
+        public static void Set(GSTEntity.GST_PurchaseIMPG purchaseIMPG, decimal value)
+        {
+            purchaseIMPG.CessRate = value;
+        }
+    }
+}
+
+namespace Singletons
+{
+    /// <summary>
+    /// The dump-to-register copies of the settled-invoice view (Frm_ViewSettledInvoices.2) and the IMPG transaction view
+    /// (Frm_ViewPurchaseImpgTrans.9) make the same step as the completed-month save (Frm_GSTR2CompletedMonthly.Save), with
+    /// the same setter and a reader of the same member name: InstanceHolder03214.haow where the save calls pgs.haow, both
+    /// handed to the register's Eligibility (SingletonHolder17721.ggra, fnc.ggra). So the reader is that one.
+    /// </summary>
+    public static class InstanceHolder03214
+    {
+        public static string haow(GSTEntity.GST_2purchaseregistermasterDump dump)
+        {
+            return pgs.haow(dump);
+        }
+
+        public static string Invoke(GSTEntity.GST_2purchaseregistermasterDump dump)
+        {
+            return pgs.haow(dump);
+        }
+    }
+
+    /// <summary>
+    /// The same copies' original invoice number: InstanceHost233.gbes where the completed-month save calls cvn.gbes, both
+    /// handed to the register's OriginalInvoiceNo (Marker1793); the plain version of the IMPG transaction view
+    /// (Frm_ViewPurchaseImpgTrans.8) copies OriginalInvoiceNo = Convert.ToString(dump.OriginalInvoiceNo) at that step.
+    /// </summary>
+    public static class InstanceHost233
+    {
+        public static string gbes(GSTEntity.GST_2purchaseregistermasterDump dump)
+        {
+            return cvn.gbes(dump);
+        }
+
+        public static string Invoke(GSTEntity.GST_2purchaseregistermasterDump dump)
+        {
+            return cvn.gbes(dump);
+        }
+    }
+
+    /// <summary>
+    /// The same copies' line supply type: InstanceHost215.gbdi where the completed-month save calls cuv.gbdi, both handed
+    /// to the register line's SupplyType (InstanceHolder32610); the plain Frm_ViewPurchaseImpgTrans.8 copies SupplyType =
+    /// Convert.ToInt32(dump.SupplyType).
+    /// </summary>
+    public static class InstanceHost215
+    {
+        public static int gbdi(GSTEntity.GST_2itemwisepurchaseregisterDump dump)
+        {
+            return cuv.gbdi(dump);
+        }
+    }
+
+    /// <summary>
+    /// The same copies' line cess rate: SingletonHolder21421.ggtw where the completed-month save calls fop.ggtw, both
+    /// handed to the register line's CessRate (SelfHolder354); the plain Frm_ViewPurchaseImpgTrans.8 copies CessRate =
+    /// Convert.ToDecimal(dump.CessRate), which is what the IMPG transaction view's Invoke hands on.
+    /// </summary>
+    public static class SingletonHolder21421
+    {
+        public static decimal? ggtw(GSTEntity.GST_2itemwisepurchaseregisterDump dump)
+        {
+            return fop.ggtw(dump);
+        }
+
+        public static decimal Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump dump)
+        {
+            return System.Convert.ToDecimal(fop.ggtw(dump));
+        }
+    }
+}
