@@ -51,8 +51,9 @@ namespace Singletons
     /// the dump rows give theirs through Token257, and its GSTR-2 twin (Frm_GSTR2SettledCDN.2) hands the GSTR-2 note's
     /// SupplierGSTIN (InstanceHolder1748) at the same step; the GSTR-4 note comparison (FrmGSTR4DrCrComparisonNew) copies it into
     /// the dump's column 207737, which the dump mapper (Frm_GSTR4SettledCDN.RowMappers.MapRegisterDump) reads where the
-    /// register mapper reads the lookup row's column 100331 into GSTIN (SingletonHolder1892), and it is the note's
-    /// alternative to the open GSTIN (the session key) for the register's own GSTIN column.
+    /// register mapper reads the lookup row's column 100331 into GSTIN (SingletonHolder1892, which the comparison fills
+    /// with the note's PartyGSTIN); the comparison also hands it, through TextNormalizer.ayya, to the register's column
+    /// 177083 (SingletonHolder324) as the other choice to the open GSTIN (the session key).
     /// </summary>
     public static class SingletonHolder297
     {
@@ -75,19 +76,6 @@ namespace Singletons
         public static string ibev(GSTEntity.GST_4DbCrPurchaseRegister register)
         {
             return register.PartyName;
-        }
-    }
-
-    /// <summary>
-    /// Calls GSTEntity.GST_4DbCrPurchaseRegister.PlaceOfSupply (read): the note's place of supply as text. The GSTR-4
-    /// settled-note view (Frm_GSTR4SettledCDN.3) hands it to the grid row's POS (SingletonHolder3477), where its GSTR-2
-    /// twin (Frm_GSTR2SettledCDN.2) hands the GSTR-2 note's PlaceOfSupply (Singleton3935) at the same step.
-    /// </summary>
-    public static class SingletonHolder271
-    {
-        public static string ibav(GSTEntity.GST_4DbCrPurchaseRegister register)
-        {
-            return register.PlaceOfSupply;
         }
     }
 }
