@@ -41,10 +41,7 @@ namespace Singletons
             return result.Data;
         }
     }
-}
 
-namespace Singletons
-{
     /// <summary>
     /// Calls GSTEntity.GST_4DbCrPurchaseRegister.GSTIN (read): the supplier's GSTIN of a GSTR-4 purchase note. The
     /// GSTR-4 settled-note view (Frm_GSTR4SettledCDN.3) hands it to the grid row's GSTIN (InvoiceNumberSetter), where
@@ -78,10 +75,7 @@ namespace Singletons
             return register.PartyName;
         }
     }
-}
 
-namespace Singletons
-{
     /// <summary>
     /// Calls GSTEntity.GST_PurchaseIMPG.id (write): the record's id. The yearly IMPG SEZ form's row mapper
     /// (Frm_GSTR2_IMPGSEZ_Annually.ToPurchaseImpg) hands it column 52876, which the same class reads as the row id
@@ -95,10 +89,7 @@ namespace Singletons
             purchaseIMPG.id = value;
         }
     }
-}
 
-namespace Singletons
-{
     /// <summary>
     /// Calls GSTEntity.GST_PurchaseIMPG.TaxableValue (read): the taxable value of an imported-goods record. The IMPG
     /// form's saves (Frm_GSTR2_IMPG.5 and .6) put it into the register line's assessable and taxable value, the register's
@@ -174,10 +165,7 @@ namespace Singletons
             purchaseIMPG.CessRate = value;
         }
     }
-}
 
-namespace Singletons
-{
     /// <summary>
     /// The dump-to-register copies of the settled-invoice view (Frm_ViewSettledInvoices.2) and the IMPG transaction view
     /// (Frm_ViewPurchaseImpgTrans.9) make the same step as the completed-month save (Frm_GSTR2CompletedMonthly.Save), with
