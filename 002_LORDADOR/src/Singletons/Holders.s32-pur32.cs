@@ -18,8 +18,8 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.APIUtility.GSTR2A_GetIMPGSEZ, the period's imports of goods from SEZ units from the portal: the
     /// yearly IMPG SEZ form's download (Frm_GSTR2_IMPGSEZ_Annually.Download) hands it the user, the GSTIN, the month,
-    /// the year, the return period, the state code, the token and its id, as the 3B comparisons hand the same values to
-    /// InstanceHost229, the non-SEZ read (APIUtility.GSTR2A_GetIMPG).
+    /// the year argument, the return period, the transaction id (InstanceHolder24), the token and its id, as the 3B
+    /// comparisons hand the same values to InstanceHost229, the non-SEZ read (APIUtility.GSTR2A_GetIMPG).
     /// </summary>
     public static class SingletonHolder121
     {
