@@ -233,4 +233,57 @@ namespace Singletons
             return System.Convert.ToDecimal(fop.ggtw(dump));
         }
     }
+
+    /// <summary>
+    /// The dump-to-register copies' line IGST rate (Frm_ViewSettledInvoices.2, Frm_ViewPurchaseImpgTrans.9 and the
+    /// completed-month save hand it to the line's IgstRate, ItemwiseFieldSetter5). The plain version of the IMPG
+    /// transaction view (Frm_ViewPurchaseImpgTrans.8) copies IGSTRate = Convert.ToDecimal(dump.IGSTRate) at that step;
+    /// the dump keeps the rate as a nullable decimal, so an empty rate gives zero.
+    /// </summary>
+    public static class SelfInstanceHolder126
+    {
+        public static decimal jlnf(GSTEntity.GST_2itemwisepurchaseregisterDump dump)
+        {
+            return System.Convert.ToDecimal(dump.IGSTRate);
+        }
+
+        public static decimal Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump dump)
+        {
+            return System.Convert.ToDecimal(dump.IGSTRate);
+        }
+    }
+
+    /// <summary>
+    /// The same copies' line CGST rate, for the line's CgstRate (SingletonHolder36713); Frm_ViewPurchaseImpgTrans.8 copies
+    /// CGSTRate = Convert.ToDecimal(dump.CGSTRate).
+    /// </summary>
+    public static class SharedHolder281
+    {
+        public static decimal inau(GSTEntity.GST_2itemwisepurchaseregisterDump dump)
+        {
+            return System.Convert.ToDecimal(dump.CGSTRate);
+        }
+
+        public static decimal Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump dump)
+        {
+            return System.Convert.ToDecimal(dump.CGSTRate);
+        }
+    }
+
+    /// <summary>
+    /// The same copies' line SGST rate, for the line's SgstRate (SharedHolder2872); Frm_ViewPurchaseImpgTrans.8 copies
+    /// SGSTRate = Convert.ToDecimal(dump.SGSTRate).
+    /// </summary>
+    public static class InstanceHolder582
+    {
+        public static decimal gjpc(GSTEntity.GST_2itemwisepurchaseregisterDump dump)
+        {
+            return System.Convert.ToDecimal(dump.SGSTRate);
+        }
+
+        public static decimal Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump dump)
+        {
+            return System.Convert.ToDecimal(dump.SGSTRate);
+        }
+    }
 }
