@@ -286,4 +286,52 @@ namespace Singletons
             return System.Convert.ToDecimal(dump.SGSTRate);
         }
     }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2purchaseregistermasterDump.FinancialMonth: the month at work. The IMPG saves
+    /// (Frm_GSTR2_IMPG.5 and .6) and the GSTR-2 comparison (FrmGSTR2ComparisonNew.10) write the dump master in the same
+    /// steps as the register master: first the record's own month and year or the form's (EventCursor,
+    /// SingletonHolder34910, where the register takes InstanceHolder05213 and Token1743 from the same readers), then
+    /// always the form's month and year, where the register takes InstanceHolder4014 (FinancialMonth, also called
+    /// SetStartRow there) and InstanceHolder3834 (FinancialYear). The comparison's month is firstRowIndex, set from _Monthid.
+    /// </summary>
+    public static class Sentinel2852
+    {
+        public static void Invoke(GSTEntity.GST_2purchaseregistermasterDump dump, int value)
+        {
+            dump.FinancialMonth = value;
+        }
+
+        public static void Set(GSTEntity.GST_2purchaseregistermasterDump dump, int value)
+        {
+            dump.FinancialMonth = value;
+        }
+
+        public static void SetStartRow(GSTEntity.GST_2purchaseregistermasterDump dump, int value)
+        {
+            dump.FinancialMonth = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2purchaseregistermasterDump.FinancialYear: the year at work, in the step where the register
+    /// master takes InstanceHolder3834 (above); the comparison's fiscalYear is set from _Fyear.
+    /// </summary>
+    public static class SingletonHolder08018
+    {
+        public static void Invoke(GSTEntity.GST_2purchaseregistermasterDump dump, int value)
+        {
+            dump.FinancialYear = value;
+        }
+
+        public static void Set(GSTEntity.GST_2purchaseregistermasterDump dump, int value)
+        {
+            dump.FinancialYear = value;
+        }
+
+        public static void SetFiscalYear(GSTEntity.GST_2purchaseregistermasterDump dump, int value)
+        {
+            dump.FinancialYear = value;
+        }
+    }
 }
