@@ -1,0 +1,111 @@
+// The program's own one-call helpers (namespace Singletons) that the comparison forms call and no file held;
+// every member of a class is that one call under the name a caller uses.
+namespace Singletons
+{
+    /// <summary>
+    /// Writes GSTEntity.GST_2purchaseregistermasterDump.InvoiceValue. The dump master copies of the GSTR-2 comparisons
+    /// and the import-of-goods views (FrmGSTR2ComparisonNew.10, FrmGSTR2Comparison.6, Frm_GSTR2_IMPG .5 and .6) fill the
+    /// dump from the GSTR-2 register master, and every caller hands it that master's InvoiceValue (Singleton4004). The
+    /// dump holds the master's fields under the same names, and no other setter of the copy writes its InvoiceValue.
+    /// </summary>
+    public static class SelfHolder390
+    {
+        public static void Invoke(GSTEntity.GST_2purchaseregistermasterDump dump, decimal value)
+        {
+            dump.InvoiceValue = value;
+        }
+
+        public static void Set(GSTEntity.GST_2purchaseregistermasterDump dump, decimal value)
+        {
+            dump.InvoiceValue = value;
+        }
+
+        public static void SetReturnYear(GSTEntity.GST_2purchaseregistermasterDump dump, decimal value)
+        {
+            dump.InvoiceValue = value;
+        }
+
+        public static void ifvh(GSTEntity.GST_2purchaseregistermasterDump dump, decimal value)
+        {
+            dump.InvoiceValue = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes GSTEntity.GST_2itemwisepurchaseregisterDump.ItemType. The item dump copies of the same forms fill each dump
+    /// line from a GSTR-2 item line, and every caller hands it that line's ItemType (Tag069). The dump line holds the
+    /// item's fields under the same names, and no other setter writes its ItemType.
+    /// </summary>
+    public static class SingletonHolder28012
+    {
+        public static void Invoke(GSTEntity.GST_2itemwisepurchaseregisterDump dump, string value)
+        {
+            dump.ItemType = value;
+        }
+
+        public static void Set(GSTEntity.GST_2itemwisepurchaseregisterDump dump, string value)
+        {
+            dump.ItemType = value;
+        }
+
+        public static void SetTaxRate(GSTEntity.GST_2itemwisepurchaseregisterDump dump, string value)
+        {
+            dump.ItemType = value;
+        }
+
+        public static void heqr(GSTEntity.GST_2itemwisepurchaseregisterDump dump, string value)
+        {
+            dump.ItemType = value;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2itemwisepurchaseregister.Id. Every caller hands the value to SingletonHolder2334, the Id
+    /// setter of a GSTR-2 item line, so that the save updates the stored line, and records it in the list of saved
+    /// lines; the sweep after it (FrmGSTR2ComparisonNew.10, FrmGSTR2MonthlyComparisonNew2B.16, Frm_GSTR2_IMPG .5 and .6)
+    /// saves again with DeleteRow set each stored line whose value is not in that list, passing the same value to the
+    /// same Id setter.
+    /// </summary>
+    public static class SingletonHolder27211
+    {
+        public static long Get(GSTEntity.GST_2itemwisepurchaseregister item)
+        {
+            return item.Id;
+        }
+
+        public static long GetVoucherNo(GSTEntity.GST_2itemwisepurchaseregister item)
+        {
+            return item.Id;
+        }
+
+        public static long Invoke(GSTEntity.GST_2itemwisepurchaseregister item)
+        {
+            return item.Id;
+        }
+
+        public static long Read(GSTEntity.GST_2itemwisepurchaseregister item)
+        {
+            return item.Id;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_ItemwisePurchageRegister.MonthId, the month of a purchase item line. The item copies
+    /// (FrmGSTR2ComparisonNew.10, FrmGSTR2MonthlyComparisonNew2B.16, FrmGSTR4ComparisonNew.6) hand it to the MonthId
+    /// setter of the GSTR-2 item (SharedHolder177) or, cast to short, of the GSTR-4 item, in the mode that takes the
+    /// period from the record, beside the year read (SingletonHolder2757); the other mode hands them the screen's month
+    /// and year. The purchase item's other month field (Monthid) is already a short, which the cast would not need.
+    /// </summary>
+    public static class Singleton3215
+    {
+        public static int GetPrimaryCode(GSTEntity.GST_ItemwisePurchageRegister item)
+        {
+            return item.MonthId;
+        }
+
+        public static int Read(GSTEntity.GST_ItemwisePurchageRegister item)
+        {
+            return item.MonthId;
+        }
+    }
+}
