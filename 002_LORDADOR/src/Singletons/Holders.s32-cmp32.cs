@@ -108,4 +108,116 @@ namespace Singletons
             return item.MonthId;
         }
     }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2purchaseregistermaster.MonthId (Monthid is the same field). The GSTR-2 comparison
+    /// (FrmGSTR2ComparisonNew.10) and the import-of-goods views (Frm_GSTR2_IMPG .5 and .6) restage a GSTR-2 master onto a
+    /// master of the same type and hand it to InstanceHolder05213, the MonthId setter, in the mode that takes the period
+    /// from the record, beside the year read (WindowCursor); the other mode hands the setter the screen's period instead.
+    /// The GSTR-2 summary (FrmGSTR2ComparisonNew.7) reads the pair in the same order.
+    /// </summary>
+    public static class SingletonHolder36710
+    {
+        public static int Get(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.MonthId;
+        }
+
+        public static int GetPrimaryCode(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.MonthId;
+        }
+
+        public static int Invoke(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.MonthId;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2purchaseregistermaster.Invoice_Date, the invoice date as a number. The import-of-goods
+    /// views restage a GSTR-2 master onto a master of the same type and hand it to SingletonHolder18823, the Invoice_Date
+    /// setter; the GSTR-2 summaries (FrmGSTR2ComparisonNew.7, Frm_GSTR2CompletedMonthlyNew) turn it into the summary's date
+    /// text (Sentinel2932, from a number) for InstanceHolder017, right after the invoice number (Sentinel202).
+    /// </summary>
+    public static class Sentinel184
+    {
+        public static int Get(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.Invoice_Date;
+        }
+
+        public static int GetReturnMonth(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.Invoice_Date;
+        }
+
+        public static int Invoke(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.Invoice_Date;
+        }
+
+        public static int ixtd(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.Invoice_Date;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2purchaseregistermaster.Id. The restaging copies (FrmGSTR2ComparisonNew.10,
+    /// FrmGSTR2Comparison.6, Frm_GSTR2_IMPG .5 and .6) hand it to Sentinel17, the Id setter of a master of the same type,
+    /// so that the save updates the stored master; the GSTR-2 summaries (FrmGSTR2ComparisonNew.7,
+    /// Frm_GSTR2CompletedMonthlyNew) keep it as the summary's line id (SelfInstanceHolder003) through the long conversion
+    /// Singleton0713, and the completed-month view keys its list of seen masters by it (an ArrayList).
+    /// </summary>
+    public static class Sentinel166
+    {
+        public static long Get(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.Id;
+        }
+
+        public static long GetMatchedInvoiceNo(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.Id;
+        }
+
+        public static long Invoke(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.Id;
+        }
+
+        public static long ixqb(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.Id;
+        }
+    }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_2purchaseregistermaster.Eligibility. The import-of-goods views restage a GSTR-2 master onto
+    /// a master of the same type and hand it to SingletonHolder17721, the Eligibility setter; the dump copies of the same
+    /// forms and of the GSTR-2 comparisons (FrmGSTR2ComparisonNew.10, FrmGSTR2Comparison.6) read it again for the dump.
+    /// </summary>
+    public static class InstanceHolder4187
+    {
+        public static string Get(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.Eligibility;
+        }
+
+        public static string GetCreditNoteLinked(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.Eligibility;
+        }
+
+        public static string Invoke(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.Eligibility;
+        }
+
+        public static string hama(GSTEntity.GST_2purchaseregistermaster master)
+        {
+            return master.Eligibility;
+        }
+    }
 }
