@@ -270,6 +270,24 @@ namespace Singletons
         {
             return master.PURIMPGSTTranno;
         }
+
+        // The same read where the GSTR-2 and GSTR-4 comparisons hand it on with the month (QuartzSummitHolder) in the
+        // mode that takes the period from the purchase master (FrmGSTR2ComparisonNew .7 and .10, FrmGSTR4ComparisonNew.6;
+        // each caller's master is a GST_PurchageRegisterMaster).
+        public static int Get(GSTEntity.GST_PurchageRegisterMaster master)
+        {
+            return master.PURIMPGSTTranno;
+        }
+
+        public static int GetSecondaryCode(GSTEntity.GST_PurchageRegisterMaster master)
+        {
+            return master.PURIMPGSTTranno;
+        }
+
+        public static int Read(GSTEntity.GST_PurchageRegisterMaster master)
+        {
+            return master.PURIMPGSTTranno;
+        }
     }
 
     /// <summary>
@@ -279,6 +297,13 @@ namespace Singletons
     public static class SingletonHolder31612
     {
         public static int hetl(GSTEntity.GST_PurchageRegisterMaster master)
+        {
+            return master.PURGSTRegNo;
+        }
+
+        // The same read where the GSTR-2 summary of a purchase master (FrmGSTR2ComparisonNew.7) hands it to Singleton1086,
+        // as the GSTR-4 twin (FrmGSTR4ComparisonNew.Rows) does through hetl.
+        public static int Get(GSTEntity.GST_PurchageRegisterMaster master)
         {
             return master.PURGSTRegNo;
         }
