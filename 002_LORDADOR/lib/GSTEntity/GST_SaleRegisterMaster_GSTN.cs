@@ -11,7 +11,9 @@ namespace GSTEntity
         public string InvoiceNo { get; set; }
         public decimal InvoiceValue { get; set; }
         public decimal InvValue { get; set; }
+        public long LedgerId { get; set; }
         public string PartyGstin { get; set; }
+        public long PartyId { get; set; }
         public string PartyName { get; set; }
         public string PlaceOfSupply { get; set; }
         public string PortCode { get; set; }

@@ -220,4 +220,29 @@ namespace Singletons
             return master.Eligibility;
         }
     }
+
+    // The GSTR-1 comparison's insert path (FrmGSTR1ComparisonNew.7, ProcessComparisonRows) copies a portal master into
+    // the book master field by field: each book setter is fed the portal field of the same name (InvoiceNo, InvoiceValue,
+    // PlaceOfSupply, PartyGstin, PartyName and ReverseCharge through the readers written in session 30). The two readers
+    // below stand before the book's LedgerId setter (SingletonHolder0669, column 123126) and PartyId setter
+    // (InstanceHolder28416, column 123091); the portal master's row mapper (Frm_ViewCompletedData_GSTR1A.5,
+    // ToSaleRegisterMasterGstn) reads the same two long columns into the portal record.
+
+    /// <summary>Reads GSTEntity.GST_SaleRegisterMaster_GSTN.LedgerId, handed to the book master's LedgerId setter.</summary>
+    public static class Sentinel173
+    {
+        public static long Get(GSTEntity.GST_SaleRegisterMaster_GSTN master)
+        {
+            return master.LedgerId;
+        }
+    }
+
+    /// <summary>Reads GSTEntity.GST_SaleRegisterMaster_GSTN.PartyId, handed to the book master's PartyId setter.</summary>
+    public static class Sentinel137
+    {
+        public static long Get(GSTEntity.GST_SaleRegisterMaster_GSTN master)
+        {
+            return master.PartyId;
+        }
+    }
 }
