@@ -245,4 +245,113 @@ namespace Singletons
             return master.PartyId;
         }
     }
+
+    // The GSTR-2B comparison's save (FrmGSTR2MonthlyComparisonNew2B.16) restages each matched 2B register master and 2B
+    // note master: it sets the record's id from the row (or, to delete it, from the party summary's marker), the status
+    // from the row's choice column (1040179) as text, a date stamp (the current time formatted and read back as a number),
+    // the form's month and year, and the detail value, and marks each changed column before it saves. The plain twin that
+    // restages the same two records (Frm_GSTR2CompletedMonthlyNew2B.Reset) sets MatchStatus or NoteStatus, ModifiedDate as
+    // yyyyMMdd, FromMonth, FromYear and CGST, marking each in that order; the completed-month save of the purchase master
+    // (Frm_GSTR2CompletedMonthly.Save) marks the same columns in the same order after its status, date stamp, month, year
+    // and value setters. Each setter below is the one field of its type that the twin names (the note master keeps its
+    // month as a short, which is why only the note path casts the month).
+
+    /// <summary>Writes the 2B register master's Id: the row's record id, or the party summary's marker id for the delete.</summary>
+    public static class SingletonHolder4099
+    {
+        public static void Assign(GSTEntity.GST_PurchageRegisterMaster2B master, long value)
+        {
+            master.Id = value;
+        }
+    }
+
+    /// <summary>Writes the 2B register master's MatchStatus: the row's choice as text.</summary>
+    public static class InstanceHolder2677
+    {
+        public static void Assign(GSTEntity.GST_PurchageRegisterMaster2B master, string value)
+        {
+            master.MatchStatus = value;
+        }
+    }
+
+    /// <summary>Writes the 2B register master's ModifiedDate: the current time formatted and read back as a number.</summary>
+    public static class SelfInstanceHolder363
+    {
+        public static void Assign(GSTEntity.GST_PurchageRegisterMaster2B master, int value)
+        {
+            master.ModifiedDate = value;
+        }
+    }
+
+    /// <summary>Writes the 2B register master's FromMonth: the form's month.</summary>
+    public static class InstanceHolder1047
+    {
+        public static void Assign(GSTEntity.GST_PurchageRegisterMaster2B master, int value)
+        {
+            master.FromMonth = value;
+        }
+    }
+
+    /// <summary>Writes the 2B register master's FromYear: the form's year.</summary>
+    public static class SingletonHolder2204
+    {
+        public static void Assign(GSTEntity.GST_PurchageRegisterMaster2B master, int value)
+        {
+            master.FromYear = value;
+        }
+    }
+
+    /// <summary>Writes the 2B register master's CGST: the detail row's value, for one change code or an edited change.</summary>
+    public static class SingletonHolder0617
+    {
+        public static void Assign(GSTEntity.GST_PurchageRegisterMaster2B master, decimal value)
+        {
+            master.CGST = value;
+        }
+    }
+
+    /// <summary>Writes the 2B note master's Id: the row's record id, or the party summary's marker id for the delete.</summary>
+    public static class SingletonHolder34711
+    {
+        public static void Assign(GSTEntity.GST_DbCrPurchaseMaster2B master, long value)
+        {
+            master.Id = value;
+        }
+    }
+
+    /// <summary>Writes the 2B note master's NoteStatus: the row's choice as text.</summary>
+    public static class InstanceHolder4117
+    {
+        public static void Assign(GSTEntity.GST_DbCrPurchaseMaster2B master, string value)
+        {
+            master.NoteStatus = value;
+        }
+    }
+
+    /// <summary>Writes the 2B note master's FromMonth: the form's month, cast to short.</summary>
+    public static class InstanceHolder3937
+    {
+        public static void Assign(GSTEntity.GST_DbCrPurchaseMaster2B master, short value)
+        {
+            master.FromMonth = value;
+        }
+    }
+
+    /// <summary>Writes the 2B note master's FromYear: the form's year.</summary>
+    public static class InstanceHolder3757
+    {
+        public static void Assign(GSTEntity.GST_DbCrPurchaseMaster2B master, int value)
+        {
+            master.FromYear = value;
+        }
+    }
+
+    /// <summary>Writes the 2B note master's CGST (its one decimal field): the detail row's value, for one change code or an edited change.</summary>
+    public static class InstanceHolder3577
+    {
+        public static void Assign(GSTEntity.GST_DbCrPurchaseMaster2B master, decimal value)
+        {
+            master.CGST = value;
+        }
+    }
 }
