@@ -3,6 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
+using System.Windows.Forms;
+using LORDADOR.selvinex;
 using Xunit;
 
 namespace LORDADOR.Tests
@@ -82,6 +84,56 @@ namespace LORDADOR.Tests
             {
                 GlobalVariable.Glb_Roundoff = roundOff;
                 GlobalVariable.AutoIntelligence1 = auto;
+                form.Dispose();
+            }
+        }
+
+        // The GSTR-3B vs GSTR-2B comparison handed a GSTR-3B summary (sendoptionYearly): the ineligible credit of the
+        // first kind goes to the row's ineligible columns and that of the second kind to its other-ineligible columns,
+        // as the reversal section puts its second kind into the other-reversal columns; neither overwrites the other.
+        [Fact]
+        public void TheSecondKindOfIneligibleCreditGoesToTheOtherIneligibleColumns()
+        {
+            GSTNResultOfGSTR3B_GETTOTAL summary = new GSTNResultOfGSTR3B_GETTOTAL();
+            summary.gstnresult = new GSTR3B_GETTOTAL();
+            summary.gstnresult.itc_elg = new GSTR3B_GET_ItcElg();
+            summary.gstnresult.itc_elg.itc_inelg = new[]
+            {
+                new GSTR3B_GET_ItcInelg { ty = Singletons.StringTable.LookupString(793029), iamt = 30, samt = 6 },
+                new GSTR3B_GET_ItcInelg { ty = Singletons.StringTable.LookupString(113234), iamt = 8, samt = 2 },
+            };
+            Frm_3bComparison2B form = new Frm_3bComparison2B();
+            try
+            {
+                foreach (string name in new[] { "summaryGrid", "detailGrid" })
+                {
+                    DataGridView grid = (DataGridView)typeof(Frm_3bComparison2B).GetField(name, Flags).GetValue(form);
+                    grid.AllowUserToAddRows = false;
+                    for (int c = 0; c < 3; c++)
+                        grid.Columns.Add(new DataGridViewTextBoxColumn());
+                    grid.Rows.Add(3);
+                    grid.Rows[2].Cells[2].Value = 0.0;
+                }
+                try
+                {
+                    form.sendoptionYearly(11, 12, 2017, 2, summary);
+                }
+                catch (FormatException)
+                {
+                    // The difference colouring parses shown texts whose format is a hidden string.
+                }
+                finally
+                {
+                    typeof(Frm_3bComparison2B).Assembly.GetType("Singletons.StatusBar").GetMethod("bbnj", Type.EmptyTypes).Invoke(null, null);
+                }
+                gst_ITCYearly3bReport row = (gst_ITCYearly3bReport)typeof(Frm_3bComparison2B).GetField("Entitygst_ITCYearly3bReport", Flags).GetValue(form);
+                Assert.Equal(30.0, row.IneligibleITC_Igst);
+                Assert.Equal(6.0, row.IneligibleITC_Sgst);
+                Assert.Equal(8.0, row.OTHIneligibleITC_Igst);
+                Assert.Equal(2.0, row.OTHIneligibleITC_Sgst);
+            }
+            finally
+            {
                 form.Dispose();
             }
         }

@@ -1,28 +1,28 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.gst_ITCYearly3bReport.IneligibleITC_Sgst (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.gst_ITCYearly3bReport.OTHIneligibleITC_Sgst (write), the ineligible credit of the summary's second kind: the 3B comparisons set it right after IneligibleITC_Sgst is set from the first kind, as their reversal section sets the second kind's o_Sgst after ITCU42A43_Sgst; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel7
     {
         public static void Apply(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
         {
-            gst_ITCYearly3bReport.IneligibleITC_Sgst = newValue;
+            gst_ITCYearly3bReport.OTHIneligibleITC_Sgst = newValue;
         }
 
         public static void Set(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
         {
-            gst_ITCYearly3bReport.IneligibleITC_Sgst = newValue;
+            gst_ITCYearly3bReport.OTHIneligibleITC_Sgst = newValue;
         }
 
         public static void SetValue(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
         {
-            gst_ITCYearly3bReport.IneligibleITC_Sgst = newValue;
+            gst_ITCYearly3bReport.OTHIneligibleITC_Sgst = newValue;
         }
 
         public static void iwoh(LORDADOR.gst_ITCYearly3bReport gst_ITCYearly3bReport, double newValue)
         {
-            gst_ITCYearly3bReport.IneligibleITC_Sgst = newValue;
+            gst_ITCYearly3bReport.OTHIneligibleITC_Sgst = newValue;
         }
     }
 }
