@@ -1,0 +1,40 @@
+// Singletons helpers of the GSTR-1 sale amendment form's sheet read (session 32), each written from its call sites
+// as the one plain call that they show.
+namespace Singletons
+{
+    /// <summary>
+    /// Writes LORDADOR.xls_PartywiseSaleSummary.UnitCode: the sale sheet reads (frm_GSTR1Sale_AmmendBulk.4 and its
+    /// twin frm_SaleRegister.3) copy a linked summary's details onto the row, one member each, and hand this one the
+    /// value of SingletonHolder2684, which reads the summary's UnitCode (B2csReportForm.3 takes it in place of the
+    /// form's own UnitCode when that is empty). The row's class has one unit-code member and no other helper writes
+    /// it; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Tag393
+    {
+        public static void gzwi(LORDADOR.xls_PartywiseSaleSummary summary, string value)
+        {
+            summary.UnitCode = value;
+        }
+
+        public static void SetLedgerId(LORDADOR.xls_PartywiseSaleSummary summary, string value)
+        {
+            summary.UnitCode = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes LORDADOR.xls_PartywiseSaleSummary.Org_InvId: the sale amendment sheet read (.4) links a row to the
+    /// earlier record that ParseRowValues finds for its invoice key, with the record's header id. That record comes
+    /// from the original invoices the form loads (OriginalDataTable_B2B, matched by invoice number), and
+    /// HasMatchingRows looks the same id up as the original data's header id. Org_InvId is the row's one
+    /// original-invoice id, a long, and no other helper writes it; every member below is that one call under the name
+    /// a caller uses.
+    /// </summary>
+    public static class SingletonHolder2539
+    {
+        public static void gmsg(LORDADOR.xls_PartywiseSaleSummary summary, long value)
+        {
+            summary.Org_InvId = value;
+        }
+    }
+}
