@@ -23,18 +23,39 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes LORDADOR.xls_PartywiseSaleSummary.Org_InvId: the sale amendment sheet read (.4) links a row to the
+    /// Writes LORDADOR.xls_PartywiseSaleSummary.OriginalSalePK: the sale amendment sheet read (.4) links a row to the
     /// earlier record that ParseRowValues finds for its invoice key, with the record's header id. That record comes
     /// from the original invoices the form loads (OriginalDataTable_B2B, matched by invoice number), and
-    /// HasMatchingRows looks the same id up as the original data's header id. Org_InvId is the row's one
-    /// original-invoice id, a long, and no other helper writes it; every member below is that one call under the name
-    /// a caller uses.
+    /// HasMatchingRows looks the same id up as the original data's header id. The form's amendment save (.8) reads the
+    /// row's OriginalSalePK as the original record that the amendment points back to (AmendedSalePK) and later marks
+    /// for deletion. No other helper writes it; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2539
     {
         public static void gmsg(LORDADOR.xls_PartywiseSaleSummary summary, long value)
         {
-            summary.Org_InvId = value;
+            summary.OriginalSalePK = value;
+        }
+    }
+
+    /// <summary>
+    /// Writes LORDADOR.xls_PartywiseSaleSummary.HSNCode: the sale sheet reads (frm_GSTR1Sale_AmmendBulk.4 and its twin
+    /// frm_SaleRegister.3) store the text of cell 112839 through it. In the same read, the HSN check (a code over the
+    /// length limit or of value zero) reads the row's HSNCode (SingletonHolder1257) and marks its errors on that same
+    /// cell 112839; the form's row writer (.9.WriteRow) puts the line's HSN code (Sentinel0812) in that column, and the
+    /// amendment save (.8) stores the row's HSNCode on the item line. No other helper writes it; every member below is
+    /// that one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder36413
+    {
+        public static void gyna(LORDADOR.xls_PartywiseSaleSummary summary, string value)
+        {
+            summary.HSNCode = value;
+        }
+
+        public static void SetRemarks(LORDADOR.xls_PartywiseSaleSummary summary, string value)
+        {
+            summary.HSNCode = value;
         }
     }
 }
