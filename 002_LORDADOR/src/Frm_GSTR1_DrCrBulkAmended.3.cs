@@ -146,7 +146,7 @@ namespace LORDADOR
                         SingletonHolder0149.hbhv(note, Singleton0626.hcsp(period));
                         InstanceHolder35413.gyme(note, Tag401.gzwy(period));
                         SingletonHolder08719.gvqu(note, InstanceHolder30412.gxbk(period));
-                        SingletonHolder16310.gsvg(note, ArgOptions.guga(period));
+                        CopyFiledNoteValue(note, period);
                         // Every non-blank row is recorded and added to boux before validation, so
                         // rows with errors are kept as well.
                         SingletonHolder37518.grkn(note, row);
@@ -457,10 +457,7 @@ namespace LORDADOR
                         // Duplicate-note detection runs only in this boty mode.
                         if (boty == ConstantLookup.ConstantLookup2(379460))
                         {
-                            if (bouy.Where(closure.dzzv).Count() > ConstantLookup.ConstantLookup2(379464))
-                            {
-                                Singleton2324.itfn(duplicateNoteRows, Singleton3614.itpq(note));
-                            }
+                            CollectDuplicateNote(closure, note, duplicateNoteRows);
                         }
 
                         // The note joins bouy only after the duplicate test, so the test sees the
