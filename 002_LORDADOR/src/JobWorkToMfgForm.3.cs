@@ -257,10 +257,7 @@ namespace LORDADOR
 
                     cellRow = i + ConstantLookup.ConstantLookup2(1444816);
                     Holder2862.Apply(cls_JobWork_To_Mfg, InstanceHolder1607.ToText(Singleton2864.GetData(PebbleKettleHolder.GetCell(SharedHolder2672.GetCells(this.worksheet), SingletonHolder36011.Concat(StringTable.LookupString(83972), SingletonHolder0998.ToText(ref cellRow))))));
-                    if (!TextNormalizer.IsValidValue(SingletonHolder12914.Read(cls_JobWork_To_Mfg)))
-                    {
-                        Singleton2324.Add(errorRows13, i + ConstantLookup.ConstantLookup2(1444820));
-                    }
+                    CheckDescriptionValue(cls_JobWork_To_Mfg, i);
 
                     cellRow = i + ConstantLookup.ConstantLookup2(1444824);
                     Holder0782.Apply(cls_JobWork_To_Mfg, InstanceHolder19710.Normalize(InstanceHolder1607.ToText(Singleton2864.GetData(PebbleKettleHolder.GetCell(SharedHolder2672.GetCells(this.worksheet), SingletonHolder36011.Concat(StringTable.LookupString(74216), SingletonHolder0998.ToText(ref cellRow)))))));
