@@ -295,7 +295,7 @@ namespace LORDADOR
             }
             internal bool HasZeroCessAmount(cls_CreditDebitNoteRegister note)
             {
-                // This returns the IsLessThan result for the cess value against zero.
+                // This returns the IsLessThan result for the taxable value (GraphHandler) against zero.
                 return Singletons.InstanceHolder710.IsLessThan(Singletons.GraphHandler.GetCessValue(note), decimal.Zero);
             }
             internal cls_CreditDebitNoteRegister SelectNote17(cls_CreditDebitNoteRegister note)
