@@ -52,7 +52,7 @@ namespace LORDADOR.Tests
         // zero. Under the number stand-in a rule reports only when it catches more than two rows, so three of four rows
         // are negative. Fails if the value goes to a member the rule does not read.
         [Fact]
-        public void TheReadsNegativeTaxableValuesAreListedByTheRegisterChecksOnTheirColumn()
+        public void NegativeTaxableValuesOfTheReadAreListedByTheRegisterChecksOnTheirColumn()
         {
             using (var form = new Frm_GSTR1_DrCrBulkAmended())
             {
