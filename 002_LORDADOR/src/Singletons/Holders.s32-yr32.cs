@@ -3,10 +3,10 @@ namespace Singletons
     /// <summary>
     /// Reads LORDADOR.GSTR4AReconcile.MonthId2, the month of the main grid's period. The yearly GSTR-4A view's row
     /// writer (Frm_GSTR4A_Annual.5) builds the main row's period cell from it when the month is above 0: the year
-    /// (SingletonHolder16), a dash, the next year cut by LinkPolicy, and the month in brackets through jnzt. The
-    /// yearly GSTR-2A view's row writer (Frm_GSTR2AAnnual.4) and the vendor mail build the same cell of the same row
-    /// from MonthId2 and Fyear2 (Sentinel1892, Token2354); the main row there and here shows the books side
-    /// (InvoiceNo2, InvoiceId2, POS2); every member below is that one call under the name a caller uses.
+    /// (SingletonHolder16), a dash, the next year cut by LinkPolicy, and the month in brackets through jnzt. The yearly
+    /// GSTR-2A view's row writer (Frm_GSTR2AAnnual.4) and the vendor mail build the same cell of the same row from
+    /// MonthId2 and Fyear2 (Sentinel1892, Token2354); the main row there and here shows the books side (InvoiceNo2,
+    /// InvoiceId2, POS2); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder4108
     {
@@ -49,6 +49,98 @@ namespace Singletons
         public static string Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
         {
             return gSTR2AReconcile.GSTR2A_IsReconcile;
+        }
+    }
+
+    /// <summary>
+    /// Writes LORDADOR.GSTR2AReconcile.DrCrInum2, the books side's document number: the yearly GSTR-2A view's reconcile
+    /// builds (Frm_GSTR2AAnnual.3 and .7) set four text members in two pairs, a document number (column 163141, which
+    /// both summary mappers store in GrnCode) and its date (the number that the mappers store in InvoiceDate: column
+    /// 163150 on the GSTR-2A side, 536189 on the books side), once from the books side (the row or Gstr1Sum, whose
+    /// values go to InvoiceId2, MonthId2, InvoiceNo2) and once from the GSTR-2A side (the purchase summary or Gst2ASum,
+    /// whose values go to InvoiceId2A, MonthId2A, InvoiceNo2A); GSTR2AReconcile holds exactly these four as DrCrInum2,
+    /// DrCrIDate2, DrCrInum2A and DrCrIDate2A, which no other helper writes; every member below is that one call under
+    /// the name a caller uses.
+    /// </summary>
+    public static class SelfHolder294
+    {
+        public static void ifnu(LORDADOR.GSTR2AReconcile gSTR2AReconcile, string newValue)
+        {
+            gSTR2AReconcile.DrCrInum2 = newValue;
+        }
+
+        public static void Write(LORDADOR.GSTR2AReconcile gSTR2AReconcile, string newValue)
+        {
+            gSTR2AReconcile.DrCrInum2 = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Writes LORDADOR.GSTR2AReconcile.DrCrIDate2, the books side's document date: the yearly GSTR-2A view's reconcile
+    /// builds (Frm_GSTR2AAnnual.3 and .7) set four text members in two pairs, a document number (column 163141, which
+    /// both summary mappers store in GrnCode) and its date (the number that the mappers store in InvoiceDate: column
+    /// 163150 on the GSTR-2A side, 536189 on the books side), once from the books side (the row or Gstr1Sum, whose
+    /// values go to InvoiceId2, MonthId2, InvoiceNo2) and once from the GSTR-2A side (the purchase summary or Gst2ASum,
+    /// whose values go to InvoiceId2A, MonthId2A, InvoiceNo2A); GSTR2AReconcile holds exactly these four as DrCrInum2,
+    /// DrCrIDate2, DrCrInum2A and DrCrIDate2A, which no other helper writes; every member below is that one call under
+    /// the name a caller uses.
+    /// </summary>
+    public static class SharedHolder2942
+    {
+        public static void hhgk(LORDADOR.GSTR2AReconcile gSTR2AReconcile, string newValue)
+        {
+            gSTR2AReconcile.DrCrIDate2 = newValue;
+        }
+
+        public static void Write(LORDADOR.GSTR2AReconcile gSTR2AReconcile, string newValue)
+        {
+            gSTR2AReconcile.DrCrIDate2 = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Writes LORDADOR.GSTR2AReconcile.DrCrInum2A, the GSTR-2A side's document number: the yearly GSTR-2A view's
+    /// reconcile builds (Frm_GSTR2AAnnual.3 and .7) set four text members in two pairs, a document number (column
+    /// 163141, which both summary mappers store in GrnCode) and its date (the number that the mappers store in
+    /// InvoiceDate: column 163150 on the GSTR-2A side, 536189 on the books side), once from the books side (the row or
+    /// Gstr1Sum, whose values go to InvoiceId2, MonthId2, InvoiceNo2) and once from the GSTR-2A side (the purchase
+    /// summary or Gst2ASum, whose values go to InvoiceId2A, MonthId2A, InvoiceNo2A); GSTR2AReconcile holds exactly
+    /// these four as DrCrInum2, DrCrIDate2, DrCrInum2A and DrCrIDate2A, which no other helper writes; every member
+    /// below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel3373
+    {
+        public static void hirk(LORDADOR.GSTR2AReconcile gSTR2AReconcile, string newValue)
+        {
+            gSTR2AReconcile.DrCrInum2A = newValue;
+        }
+
+        public static void Write(LORDADOR.GSTR2AReconcile gSTR2AReconcile, string newValue)
+        {
+            gSTR2AReconcile.DrCrInum2A = newValue;
+        }
+    }
+
+    /// <summary>
+    /// Writes LORDADOR.GSTR2AReconcile.DrCrIDate2A, the GSTR-2A side's document date: the yearly GSTR-2A view's
+    /// reconcile builds (Frm_GSTR2AAnnual.3 and .7) set four text members in two pairs, a document number (column
+    /// 163141, which both summary mappers store in GrnCode) and its date (the number that the mappers store in
+    /// InvoiceDate: column 163150 on the GSTR-2A side, 536189 on the books side), once from the books side (the row or
+    /// Gstr1Sum, whose values go to InvoiceId2, MonthId2, InvoiceNo2) and once from the GSTR-2A side (the purchase
+    /// summary or Gst2ASum, whose values go to InvoiceId2A, MonthId2A, InvoiceNo2A); GSTR2AReconcile holds exactly
+    /// these four as DrCrInum2, DrCrIDate2, DrCrInum2A and DrCrIDate2A, which no other helper writes; every member
+    /// below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder20212
+    {
+        public static void heko(LORDADOR.GSTR2AReconcile gSTR2AReconcile, string newValue)
+        {
+            gSTR2AReconcile.DrCrIDate2A = newValue;
+        }
+
+        public static void Write(LORDADOR.GSTR2AReconcile gSTR2AReconcile, string newValue)
+        {
+            gSTR2AReconcile.DrCrIDate2A = newValue;
         }
     }
 }
