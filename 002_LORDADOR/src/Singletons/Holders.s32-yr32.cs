@@ -143,4 +143,144 @@ namespace Singletons
             gSTR2AReconcile.DrCrIDate2A = newValue;
         }
     }
+
+    /// <summary>
+    /// Reads LORDADOR.GSTR2AReconcile.DrCrInum2, the books side's document number (the invoice grid's cell 537635). The
+    /// yearly GSTR-2A view's row writer (Frm_GSTR2AAnnual.4) shows two number-and-date pairs of cells, one on the
+    /// invoice grid, whose row shows the books side (InvoiceNo2, MonthId2, Fyear2), in the cells named by strings
+    /// 537635 and 537660, and one on the summary grid, whose row shows the GSTR-2A side (InvoiceNo2A, MonthId2A,
+    /// POS2A), in the cells named by strings 534363 and 534390; each date cell shows an empty value as it is and turns
+    /// any other into a date from the number it holds, which is how the reconcile builds store the document dates
+    /// (DrCrIDate2 and DrCrIDate2A, the digits of the mapped date number, "" by default) beside the document numbers
+    /// (DrCrInum2, DrCrInum2A). The GSTR-4A view's row writer (Frm_GSTR4A_Annual.5) fills the cells of the same names
+    /// on its main (books) and detail (GSTR-4A) rows the same way; every member below is that one call under the name a
+    /// caller uses.
+    /// </summary>
+    public static class SingletonHolder1058
+    {
+        public static string Invoke(LORDADOR.GSTR2AReconcile reconcile)
+        {
+            return reconcile.DrCrInum2;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.GSTR2AReconcile.DrCrIDate2, the books side's document date (the invoice grid's cell 537660). The
+    /// yearly GSTR-2A view's row writer (Frm_GSTR2AAnnual.4) shows two number-and-date pairs of cells, one on the
+    /// invoice grid, whose row shows the books side (InvoiceNo2, MonthId2, Fyear2), in the cells named by strings
+    /// 537635 and 537660, and one on the summary grid, whose row shows the GSTR-2A side (InvoiceNo2A, MonthId2A,
+    /// POS2A), in the cells named by strings 534363 and 534390; each date cell shows an empty value as it is and turns
+    /// any other into a date from the number it holds, which is how the reconcile builds store the document dates
+    /// (DrCrIDate2 and DrCrIDate2A, the digits of the mapped date number, "" by default) beside the document numbers
+    /// (DrCrInum2, DrCrInum2A). The GSTR-4A view's row writer (Frm_GSTR4A_Annual.5) fills the cells of the same names
+    /// on its main (books) and detail (GSTR-4A) rows the same way; every member below is that one call under the name a
+    /// caller uses.
+    /// </summary>
+    public static class SelfInstanceHolder083
+    {
+        public static string Invoke(LORDADOR.GSTR2AReconcile reconcile)
+        {
+            return reconcile.DrCrIDate2;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.GSTR2AReconcile.DrCrInum2A, the GSTR-2A side's document number (the summary grid's cell 534363).
+    /// The yearly GSTR-2A view's row writer (Frm_GSTR2AAnnual.4) shows two number-and-date pairs of cells, one on the
+    /// invoice grid, whose row shows the books side (InvoiceNo2, MonthId2, Fyear2), in the cells named by strings
+    /// 537635 and 537660, and one on the summary grid, whose row shows the GSTR-2A side (InvoiceNo2A, MonthId2A,
+    /// POS2A), in the cells named by strings 534363 and 534390; each date cell shows an empty value as it is and turns
+    /// any other into a date from the number it holds, which is how the reconcile builds store the document dates
+    /// (DrCrIDate2 and DrCrIDate2A, the digits of the mapped date number, "" by default) beside the document numbers
+    /// (DrCrInum2, DrCrInum2A). The GSTR-4A view's row writer (Frm_GSTR4A_Annual.5) fills the cells of the same names
+    /// on its main (books) and detail (GSTR-4A) rows the same way; every member below is that one call under the name a
+    /// caller uses.
+    /// </summary>
+    public static class SingletonHolder25612
+    {
+        public static string Invoke(LORDADOR.GSTR2AReconcile reconcile)
+        {
+            return reconcile.DrCrInum2A;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.GSTR2AReconcile.DrCrIDate2A, the GSTR-2A side's document date (the summary grid's cell 534390).
+    /// The yearly GSTR-2A view's row writer (Frm_GSTR2AAnnual.4) shows two number-and-date pairs of cells, one on the
+    /// invoice grid, whose row shows the books side (InvoiceNo2, MonthId2, Fyear2), in the cells named by strings
+    /// 537635 and 537660, and one on the summary grid, whose row shows the GSTR-2A side (InvoiceNo2A, MonthId2A,
+    /// POS2A), in the cells named by strings 534363 and 534390; each date cell shows an empty value as it is and turns
+    /// any other into a date from the number it holds, which is how the reconcile builds store the document dates
+    /// (DrCrIDate2 and DrCrIDate2A, the digits of the mapped date number, "" by default) beside the document numbers
+    /// (DrCrInum2, DrCrInum2A). The GSTR-4A view's row writer (Frm_GSTR4A_Annual.5) fills the cells of the same names
+    /// on its main (books) and detail (GSTR-4A) rows the same way; every member below is that one call under the name a
+    /// caller uses.
+    /// </summary>
+    public static class Singleton2066
+    {
+        public static string Invoke(LORDADOR.GSTR2AReconcile reconcile)
+        {
+            return reconcile.DrCrIDate2A;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.GSTR4AReconcile.DrCrInum2, the books side's document number (the main row's cell 537635). The
+    /// yearly GSTR-2A view's row writer (Frm_GSTR2AAnnual.4) shows two number-and-date pairs of cells, one on the
+    /// invoice grid, whose row shows the books side (InvoiceNo2, MonthId2, Fyear2), in the cells named by strings
+    /// 537635 and 537660, and one on the summary grid, whose row shows the GSTR-2A side (InvoiceNo2A, MonthId2A,
+    /// POS2A), in the cells named by strings 534363 and 534390; each date cell shows an empty value as it is and turns
+    /// any other into a date from the number it holds, which is how the reconcile builds store the document dates
+    /// (DrCrIDate2 and DrCrIDate2A, the digits of the mapped date number, "" by default) beside the document numbers
+    /// (DrCrInum2, DrCrInum2A). The GSTR-4A view's row writer (Frm_GSTR4A_Annual.5) fills the cells of the same names
+    /// on its main (books) and detail (GSTR-4A) rows the same way; every member below is that one call under the name a
+    /// caller uses.
+    /// </summary>
+    public static class InstanceHolder0084
+    {
+        public static string itvq(LORDADOR.GSTR4AReconcile reconcile)
+        {
+            return reconcile.DrCrInum2;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.GSTR4AReconcile.DrCrIDate2, the books side's document date (the main row's cell 537660). The
+    /// yearly GSTR-2A view's row writer (Frm_GSTR2AAnnual.4) shows two number-and-date pairs of cells, one on the
+    /// invoice grid, whose row shows the books side (InvoiceNo2, MonthId2, Fyear2), in the cells named by strings
+    /// 537635 and 537660, and one on the summary grid, whose row shows the GSTR-2A side (InvoiceNo2A, MonthId2A,
+    /// POS2A), in the cells named by strings 534363 and 534390; each date cell shows an empty value as it is and turns
+    /// any other into a date from the number it holds, which is how the reconcile builds store the document dates
+    /// (DrCrIDate2 and DrCrIDate2A, the digits of the mapped date number, "" by default) beside the document numbers
+    /// (DrCrInum2, DrCrInum2A). The GSTR-4A view's row writer (Frm_GSTR4A_Annual.5) fills the cells of the same names
+    /// on its main (books) and detail (GSTR-4A) rows the same way; every member below is that one call under the name a
+    /// caller uses.
+    /// </summary>
+    public static class SharedHolder149
+    {
+        public static string imqg(LORDADOR.GSTR4AReconcile reconcile)
+        {
+            return reconcile.DrCrIDate2;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.GSTR4AReconcile.DrCrInum2A, the GSTR-4A side's document number (the detail row's cell 534363).
+    /// The yearly GSTR-2A view's row writer (Frm_GSTR2AAnnual.4) shows two number-and-date pairs of cells, one on the
+    /// invoice grid, whose row shows the books side (InvoiceNo2, MonthId2, Fyear2), in the cells named by strings
+    /// 537635 and 537660, and one on the summary grid, whose row shows the GSTR-2A side (InvoiceNo2A, MonthId2A,
+    /// POS2A), in the cells named by strings 534363 and 534390; each date cell shows an empty value as it is and turns
+    /// any other into a date from the number it holds, which is how the reconcile builds store the document dates
+    /// (DrCrIDate2 and DrCrIDate2A, the digits of the mapped date number, "" by default) beside the document numbers
+    /// (DrCrInum2, DrCrInum2A). The GSTR-4A view's row writer (Frm_GSTR4A_Annual.5) fills the cells of the same names
+    /// on its main (books) and detail (GSTR-4A) rows the same way; every member below is that one call under the name a
+    /// caller uses.
+    /// </summary>
+    public static class SharedHolder2592
+    {
+        public static string hhdl(LORDADOR.GSTR4AReconcile reconcile)
+        {
+            return reconcile.DrCrInum2A;
+        }
+    }
 }
