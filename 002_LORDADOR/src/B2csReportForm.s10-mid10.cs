@@ -42,7 +42,7 @@ namespace LORDADOR
 
             public bool evlg(PartywiseSaleSummary other)
             {
-                return other.PlaceOfSupply == evle.PlaceOfSupply && other.Section7 == evle.Section7
+                return other.PlaceOfSupply == evle.PlaceOfSupply && other.HSNCode == evle.HSNCode
                     && other.ItemName == evle.ItemName && other.Category == evle.Category
                     && other.IGSTValue == evle.IGSTValue && other.CGSTValue == evle.CGSTValue
                     && other.SGSTValue == evle.SGSTValue && other.DiffPercentFlag == evle.DiffPercentFlag;

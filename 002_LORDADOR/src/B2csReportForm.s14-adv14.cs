@@ -47,7 +47,7 @@ namespace LORDADOR
             internal GroupKey7<string, decimal, decimal, decimal, string, string, string, int> BuildGroupKey(PartywiseSaleSummary a)
             {
                 return new GroupKey7<string, decimal, decimal, decimal, string, string, string, int>(
-                    a.PlaceOfSupply, a.IGSTRate, a.CGSTRate, a.SGSTRate, a.Section7, a.ItemName, a.Category, a.DiffPercentFlag);
+                    a.PlaceOfSupply, a.IGSTRate, a.CGSTRate, a.SGSTRate, a.HSNCode, a.ItemName, a.Category, a.DiffPercentFlag);
             }
 
             /// <summary>One line for the group: its key values with the group's taxable value and taxes added up.</summary>
@@ -59,7 +59,7 @@ namespace LORDADOR
                 summary.IGSTRate = first.IGSTRate;
                 summary.CGSTRate = first.CGSTRate;
                 summary.SGSTRate = first.SGSTRate;
-                summary.Section7 = first.Section7;
+                summary.HSNCode = first.HSNCode;
                 summary.ItemName = first.ItemName;
                 summary.Category = first.Category;
                 summary.DiffPercentFlag = first.DiffPercentFlag;

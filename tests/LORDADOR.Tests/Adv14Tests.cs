@@ -13,7 +13,7 @@ namespace LORDADOR.Tests
             return new PartywiseSaleSummary
             {
                 ITOTALAMT = id,
-                PlaceOfSupply = "24-Gujarat", Section7 = hsn, ItemName = "Cement", Category = "G", LineItemCode = "2523",
+                PlaceOfSupply = "24-Gujarat", HSNCode = hsn, ItemName = "Cement", Category = "G", LineItemCode = "2523",
                 IGSTRate = 18, TaxableValue = taxable, IGSTValue = igst
             };
         }

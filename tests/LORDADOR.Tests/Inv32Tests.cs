@@ -119,5 +119,45 @@ namespace LORDADOR.Tests
             Assert.Equal(StringTable.LookupString(204875), stored["supplytype"]);
             Assert.Equal(1000m, stored["taxableamount"]);
         }
+
+        // The GSTR-1 reconciliation's item lines (Frm_GSTR1_Reconcile's mismatch list: each item row joined to its rate row by
+        // BuildFullSummaryRow, then totalled per CreatePartyGroupKey by AggregateGroupA, whose amounts keep their sign only
+        // for lines of the one document type): the type that the row builder puts into the line is the one that the key
+        // and the sign test read, so lines of two types make two totals, each with its own sign.
+        [Fact]
+        public void ReconcileItemTotalsKeepTheSignOfTheirDocumentType()
+        {
+            var sale = new DataTable();
+            foreach (int id in new[] { 163488, 177083, 1271287 })
+            {
+                sale.Columns.Add(StringTable.LookupString(id), typeof(string));
+            }
+            sale.Columns.Add(StringTable.LookupString(673560), typeof(decimal));
+            sale.Columns.Add(StringTable.LookupString(427726), typeof(decimal));
+            var amounts = new DataTable();
+            foreach (int id in new[] { 163312, 479952, 163330, 163346, 163362, 485327 })
+            {
+                amounts.Columns.Add(StringTable.LookupString(id), typeof(decimal));
+            }
+            sale.Rows.Add(StringTable.LookupString(163500), "27", "OE", 18m, 118m);
+            sale.Rows.Add("X", "27", "OE", 18m, 47.2m);
+            amounts.Rows.Add(100m, 18m, 0m, 0m, 0m, 0m);
+            amounts.Rows.Add(40m, 7.2m, 0m, 0m, 0m, 0m);
+
+            Type selectors = typeof(Frm_GSTR1_Reconcile).GetNestedType("ReconcileSelectors", BindingFlags.NonPublic);
+            object shared = selectors.GetField("Instance", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+            MethodInfo build = selectors.GetMethod("BuildFullSummaryRow", Members);
+            var lines = Enumerable.Range(0, 2).Select(i => (PartywiseSaleSummary)build.Invoke(shared, new object[] { sale.Rows[i], amounts.Rows[i] })).ToList();
+            MethodInfo key = selectors.GetMethod("CreatePartyGroupKey", Members);
+            Delegate keySelector = key.CreateDelegate(typeof(Func<,>).MakeGenericType(typeof(PartywiseSaleSummary), key.ReturnType), shared);
+            MethodInfo groupBy = typeof(Enumerable).GetMethods().First(m => m.Name == "GroupBy" && m.GetParameters().Length == 2)
+                .MakeGenericMethod(typeof(PartywiseSaleSummary), key.ReturnType);
+            var groups = ((IEnumerable)groupBy.Invoke(null, new object[] { lines, keySelector })).Cast<object>().ToList();
+            MethodInfo total = selectors.GetMethods(Members).Single(m => m.Name == "AggregateGroupA" && m.GetParameters()[0].ParameterType.IsInstanceOfType(groups[0]));
+            var totals = groups.Select(g => (PartywiseSaleSummary)total.Invoke(shared, new[] { g })).ToList();
+
+            Assert.Equal(new[] { 100m, -40m }, totals.Select(t => t.TaxableValue));
+            Assert.Equal(StringTable.LookupString(163500), Sentinel0812.hhwv(totals[0]));
+        }
     }
 }

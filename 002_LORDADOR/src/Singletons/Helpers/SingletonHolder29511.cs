@@ -1,7 +1,9 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.Section7 (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.Section7 (write); every member below is that one call under the name a caller uses,
+    /// except hceh, which writes HSNCode: its callers copy into it what Sentinel0812.hhwv reads back (the key members copied
+    /// from a group's first line, the B2CS sheet's HSN column that the sheet writer fills from HSNCode).
     /// </summary>
     public static class SingletonHolder29511
     {
@@ -22,7 +24,7 @@ namespace Singletons
 
         public static void hceh(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, string newValue)
         {
-            partywiseSaleSummary.Section7 = newValue;
+            partywiseSaleSummary.HSNCode = newValue;
         }
     }
 }
