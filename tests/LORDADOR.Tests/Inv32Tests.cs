@@ -159,5 +159,38 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { 100m, -40m }, totals.Select(t => t.TaxableValue));
             Assert.Equal(StringTable.LookupString(163500), Sentinel0812.hhwv(totals[0]));
         }
+
+        // The ISD return summary's note line (Frm_ReturnSummaryISD.FillReturnTotalSummary): each party row joined to its
+        // amounts is put into a line with its document type, and each column nets the lines of the one type against those
+        // of the other, as the other return summaries put the same type column into the line that their type tests read.
+        [Fact]
+        public void IsdSummaryNetsTheNoteLinesByTheirType()
+        {
+            var data = new DataSet();
+            DataTable parties = data.Tables.Add(StringTable.LookupString(125210));
+            parties.Columns.Add(StringTable.LookupString(52876), typeof(long));
+            parties.Columns.Add(StringTable.LookupString(602595), typeof(string));
+            DataTable amounts = data.Tables.Add(StringTable.LookupString(125257));
+            amounts.Columns.Add(StringTable.LookupString(182716), typeof(long));
+            foreach (int id in new[] { 1014966, 213592, 213332, 213351, 213611 })
+            {
+                amounts.Columns.Add(StringTable.LookupString(id), typeof(decimal));
+            }
+            parties.Rows.Add(1L, StringTable.LookupString(163500));
+            parties.Rows.Add(2L, StringTable.LookupString(163505));
+            amounts.Rows.Add(1L, 500m, 90m, 0m, 0m, 0m);
+            amounts.Rows.Add(2L, 200m, 36m, 0m, 0m, 0m);
+            var form = (Frm_ReturnSummaryISD)FormatterServices.GetUninitializedObject(typeof(Frm_ReturnSummaryISD));
+            var list = new System.Windows.Forms.ListView();
+            typeof(Frm_ReturnSummaryISD).GetField("_GSTR1_6Data", Members).SetValue(form, data);
+            typeof(Frm_ReturnSummaryISD).GetField("mainlist", Members).SetValue(form, list);
+
+            typeof(Frm_ReturnSummaryISD).GetMethod("FillReturnTotalSummary", Members).Invoke(form, null);
+
+            System.Windows.Forms.ListViewItem line = Assert.Single(list.Items.Cast<System.Windows.Forms.ListViewItem>());
+            Assert.Equal("300", line.SubItems[2].Text);
+            Assert.Equal("54", line.SubItems[3].Text);
+            list.Dispose();
+        }
     }
 }
