@@ -119,5 +119,78 @@ namespace LORDADOR.Tests
             Assert.Equal(StringTable.LookupString(204875), stored["supplytype"]);
             Assert.Equal(1000m, stored["taxableamount"]);
         }
+
+        // The GSTR-1 reconciliation's item lines (Frm_GSTR1_Reconcile's mismatch list: each item row joined to its rate row by
+        // BuildFullSummaryRow, then totalled per CreatePartyGroupKey by AggregateGroupA, whose amounts keep their sign only
+        // for lines of the one document type): the type that the row builder puts into the line is the one that the key
+        // and the sign test read, so lines of two types make two totals, each with its own sign.
+        [Fact]
+        public void ReconcileItemTotalsKeepTheSignOfTheirDocumentType()
+        {
+            var sale = new DataTable();
+            foreach (int id in new[] { 163488, 177083, 1271287 })
+            {
+                sale.Columns.Add(StringTable.LookupString(id), typeof(string));
+            }
+            sale.Columns.Add(StringTable.LookupString(673560), typeof(decimal));
+            sale.Columns.Add(StringTable.LookupString(427726), typeof(decimal));
+            var amounts = new DataTable();
+            foreach (int id in new[] { 163312, 479952, 163330, 163346, 163362, 485327 })
+            {
+                amounts.Columns.Add(StringTable.LookupString(id), typeof(decimal));
+            }
+            sale.Rows.Add(StringTable.LookupString(163500), "27", "OE", 18m, 118m);
+            sale.Rows.Add("X", "27", "OE", 18m, 47.2m);
+            amounts.Rows.Add(100m, 18m, 0m, 0m, 0m, 0m);
+            amounts.Rows.Add(40m, 7.2m, 0m, 0m, 0m, 0m);
+
+            Type selectors = typeof(Frm_GSTR1_Reconcile).GetNestedType("ReconcileSelectors", BindingFlags.NonPublic);
+            object shared = selectors.GetField("Instance", BindingFlags.Public | BindingFlags.Static).GetValue(null);
+            MethodInfo build = selectors.GetMethod("BuildFullSummaryRow", Members);
+            var lines = Enumerable.Range(0, 2).Select(i => (PartywiseSaleSummary)build.Invoke(shared, new object[] { sale.Rows[i], amounts.Rows[i] })).ToList();
+            MethodInfo key = selectors.GetMethod("CreatePartyGroupKey", Members);
+            Delegate keySelector = key.CreateDelegate(typeof(Func<,>).MakeGenericType(typeof(PartywiseSaleSummary), key.ReturnType), shared);
+            MethodInfo groupBy = typeof(Enumerable).GetMethods().First(m => m.Name == "GroupBy" && m.GetParameters().Length == 2)
+                .MakeGenericMethod(typeof(PartywiseSaleSummary), key.ReturnType);
+            var groups = ((IEnumerable)groupBy.Invoke(null, new object[] { lines, keySelector })).Cast<object>().ToList();
+            MethodInfo total = selectors.GetMethods(Members).Single(m => m.Name == "AggregateGroupA" && m.GetParameters()[0].ParameterType.IsInstanceOfType(groups[0]));
+            var totals = groups.Select(g => (PartywiseSaleSummary)total.Invoke(shared, new[] { g })).ToList();
+
+            Assert.Equal(new[] { 100m, -40m }, totals.Select(t => t.TaxableValue));
+            Assert.Equal(StringTable.LookupString(163500), Sentinel0812.hhwv(totals[0]));
+        }
+
+        // The ISD return summary's note line (Frm_ReturnSummaryISD.FillReturnTotalSummary): each party row joined to its
+        // amounts is put into a line with its document type, and each column nets the lines of the one type against those
+        // of the other, as the other return summaries put the same type column into the line that their type tests read.
+        [Fact]
+        public void IsdSummaryNetsTheNoteLinesByTheirType()
+        {
+            var data = new DataSet();
+            DataTable parties = data.Tables.Add(StringTable.LookupString(125210));
+            parties.Columns.Add(StringTable.LookupString(52876), typeof(long));
+            parties.Columns.Add(StringTable.LookupString(602595), typeof(string));
+            DataTable amounts = data.Tables.Add(StringTable.LookupString(125257));
+            amounts.Columns.Add(StringTable.LookupString(182716), typeof(long));
+            foreach (int id in new[] { 1014966, 213592, 213332, 213351, 213611 })
+            {
+                amounts.Columns.Add(StringTable.LookupString(id), typeof(decimal));
+            }
+            parties.Rows.Add(1L, StringTable.LookupString(163500));
+            parties.Rows.Add(2L, StringTable.LookupString(163505));
+            amounts.Rows.Add(1L, 500m, 90m, 0m, 0m, 0m);
+            amounts.Rows.Add(2L, 200m, 36m, 0m, 0m, 0m);
+            var form = (Frm_ReturnSummaryISD)FormatterServices.GetUninitializedObject(typeof(Frm_ReturnSummaryISD));
+            var list = new System.Windows.Forms.ListView();
+            typeof(Frm_ReturnSummaryISD).GetField("_GSTR1_6Data", Members).SetValue(form, data);
+            typeof(Frm_ReturnSummaryISD).GetField("mainlist", Members).SetValue(form, list);
+
+            typeof(Frm_ReturnSummaryISD).GetMethod("FillReturnTotalSummary", Members).Invoke(form, null);
+
+            System.Windows.Forms.ListViewItem line = Assert.Single(list.Items.Cast<System.Windows.Forms.ListViewItem>());
+            Assert.Equal("300", line.SubItems[2].Text);
+            Assert.Equal("54", line.SubItems[3].Text);
+            list.Dispose();
+        }
     }
 }
