@@ -1,58 +1,59 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.DataGridViewCell.Style (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.DataGridViewCell.Tag (read): the record or key that InstanceHolder33712 keeps in a cell
+    /// beside the Value it shows; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel2803
     {
-        public static System.Windows.Forms.DataGridViewCellStyle AsSummary(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static object AsSummary(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.Style;
+            return dataGridViewCell.Tag;
         }
 
-        public static System.Windows.Forms.DataGridViewCellStyle FormattedValue(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static object FormattedValue(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.Style;
+            return dataGridViewCell.Tag;
         }
 
-        public static System.Windows.Forms.DataGridViewCellStyle GetCellData(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static object GetCellData(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.Style;
+            return dataGridViewCell.Tag;
         }
 
-        public static System.Windows.Forms.DataGridViewCellStyle GetCellState(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static object GetCellState(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.Style;
+            return dataGridViewCell.Tag;
         }
 
-        public static System.Windows.Forms.DataGridViewCellStyle GetCellText(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static object GetCellText(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.Style;
+            return dataGridViewCell.Tag;
         }
 
-        public static System.Windows.Forms.DataGridViewCellStyle GetCellToolTip(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static object GetCellToolTip(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.Style;
+            return dataGridViewCell.Tag;
         }
 
-        public static System.Windows.Forms.DataGridViewCellStyle GetData(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static object GetData(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.Style;
+            return dataGridViewCell.Tag;
         }
 
-        public static System.Windows.Forms.DataGridViewCellStyle GetTag(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static object GetTag(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.Style;
+            return dataGridViewCell.Tag;
         }
 
-        public static System.Windows.Forms.DataGridViewCellStyle ReadTag(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static object ReadTag(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.Style;
+            return dataGridViewCell.Tag;
         }
 
-        public static System.Windows.Forms.DataGridViewCellStyle himp(System.Windows.Forms.DataGridViewCell dataGridViewCell)
+        public static object himp(System.Windows.Forms.DataGridViewCell dataGridViewCell)
         {
-            return dataGridViewCell.Style;
+            return dataGridViewCell.Tag;
         }
     }
 }
