@@ -8,7 +8,6 @@ namespace LORDADOR
         private global::System.Collections.Generic.List<global::Singletons.GstRecord> _lstYear;
         private global::LORDADOR.frm_backupRestoreMaster clsWriteLog;
         private global::LORDADOR.Frm_ImportFromTally debug;
-        private global::GSTUtility.PartyMasterType tortaranapi;
         private global::mshtml.HTMLInputElement captchaInput;
     }
 }
