@@ -16,7 +16,10 @@ namespace LORDADOR
 {
     // The login, upload, report-view and option steps and ProcessAPIData, moved unchanged from .19 in session 20
     // with .19's usings: they wait for frmGstnLogin, the report views and the step list's loaders that no part
-    // holds (ProcessGstr1Rows, LoadB2clTotals, LoadReportData3 ...).
+    // holds (ProcessGstr1Rows, LoadB2clTotals, LoadReportData3 ...). Session 33 pointed three lines at the names
+    // that the form holds: the invoice-wise report's opener is its SendOption (assessee, premise, year, month, the two
+    // invoice lists), with the premise in blwi as SendOptionNew (.4) stores it, and the option handlers read the
+    // layout's FirstOptionRadioButton / SecondOptionRadioButton, whose CheckedChanged the layout wires to them.
     public partial class frm_3bVs1YearlyReport : Form
     {
         /// <summary>
@@ -138,7 +141,7 @@ namespace LORDADOR
         partial void OpenInvoicewiseReport(object sender, EventArgs e)
         {
             frm_3bVs1InvoicewiseReport frm = new frm_3bVs1InvoicewiseReport();
-            frm.Open(FilingYear, lstYearNow, ReportPeriod, string.Empty, invoices, invoices2);
+            frm.SendOption(FilingYear, blwi, ReportPeriod, string.Empty, invoices, invoices2);
             frm.Dock = DockStyle.Fill;
             // The invoice-wise form is modal, so this handler waits until it is closed.
             DialogResult dr = frm.ShowDialog();
@@ -146,7 +149,7 @@ namespace LORDADOR
 
         partial void OnFirstOptionChecked(object sender, EventArgs e)
         {
-            if (FirstOptionRadio.Checked)
+            if (FirstOptionRadioButton.Checked)
             {
                 // The flag is set before the reload so that it already holds the new mode when the
                 // load runs.
@@ -160,7 +163,7 @@ namespace LORDADOR
 
         partial void OnSecondOptionChecked(object sender, EventArgs e)
         {
-            if (SecondOptionRadio.Checked)
+            if (SecondOptionRadioButton.Checked)
             {
                 IsAmended = true;
                 // Unlike the first option, this one reloads only after data has been loaded once,
