@@ -224,7 +224,8 @@ namespace LORDADOR
       }
 
       /// <summary>
-      /// Each row needs at least 25 subitems, because index 24 is read. A row with fewer throws.
+      /// Puts a list row back into the item boxes for editing, reading the sub-items in the
+      /// order FillItemRow adds them (and SaveBill reads them).
       /// </summary>
       private void ShowSelectedItem(ListViewItem item)
       {
@@ -234,23 +235,23 @@ namespace LORDADOR
          {
             LabelRow9b.Tag = Convert.ToString(item.Tag);
          }
-         txt_Hsn_Sac.Text = Convert.ToString(item.SubItems[3].Text);
-         txt_proc_name.Text = Convert.ToString(item.SubItems[1].Text);
-         txt_proc_dec.Text = Convert.ToString(item.SubItems[10].Text);
-         byuc.Text = Convert.ToString(item.SubItems[11].Text);
-         byud.Text = Convert.ToString(item.SubItems[12].Text);
-         txt_taxable_value.Text = Convert.ToString(item.SubItems[4].Text);
-         IgstRateBox.Text = Convert.ToString(item.SubItems[8].Text);
-         IgstAmountBox.Text = Convert.ToString(item.SubItems[9].Text);
-         CgstRateBox.Text = Convert.ToString(item.SubItems[5].Text);
-         CgstAmountBox.Text = Convert.ToString(item.SubItems[6].Text);
-         SgstRateBox.Text = Convert.ToString(item.SubItems[7].Text);
-         SgstAmountBox.Text = Convert.ToString(item.SubItems[18].Text);
-         CessRateBox.Text = Convert.ToString(item.SubItems[20].Text);
-         CessAmountBox.Text = Convert.ToString(item.SubItems[21].Text);
-         CustomValueBox.Text = Convert.ToString(item.SubItems[22].Text);
-         CustomDutyBox.Text = Convert.ToString(item.SubItems[23].Text);
-         CustomCessBox.Text = Convert.ToString(item.SubItems[24].Text);
+         txt_Hsn_Sac.Text = Convert.ToString(item.SubItems[1].Text);
+         txt_proc_name.Text = Convert.ToString(item.SubItems[2].Text);
+         txt_proc_dec.Text = Convert.ToString(item.SubItems[3].Text);
+         byuc.Text = Convert.ToString(item.SubItems[4].Text);
+         byud.Text = Convert.ToString(item.SubItems[5].Text);
+         txt_taxable_value.Text = Convert.ToString(item.SubItems[6].Text);
+         IgstRateBox.Text = Convert.ToString(item.SubItems[7].Text);
+         IgstAmountBox.Text = Convert.ToString(item.SubItems[8].Text);
+         CgstRateBox.Text = Convert.ToString(item.SubItems[9].Text);
+         CgstAmountBox.Text = Convert.ToString(item.SubItems[10].Text);
+         SgstRateBox.Text = Convert.ToString(item.SubItems[11].Text);
+         SgstAmountBox.Text = Convert.ToString(item.SubItems[12].Text);
+         CessRateBox.Text = Convert.ToString(item.SubItems[13].Text);
+         CessAmountBox.Text = Convert.ToString(item.SubItems[14].Text);
+         CustomValueBox.Text = Convert.ToString(item.SubItems[15].Text);
+         CustomDutyBox.Text = Convert.ToString(item.SubItems[16].Text);
+         CustomCessBox.Text = Convert.ToString(item.SubItems[17].Text);
          txt_Hsn_Sac.Select();
       }
 
