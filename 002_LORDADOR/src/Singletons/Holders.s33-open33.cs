@@ -1,7 +1,7 @@
 // Singletons helpers of the GST audit report's GSTR-9C steps (part open33): the statement upload that returns its
 // hash, the save, the status read and the status error's code (Frm_GSTAuditReport_Control's UploadAuditReport and
 // SubmitAnnualReport). Each portal call is the APIUtility call that the program already holds with the same
-// arguments in the same order and types.
+// arguments in the same order and types. Also the main window's WMI searcher (MDIMain.5, FindProcessOwner).
 namespace Singletons
 {
     /// <summary>
@@ -52,6 +52,19 @@ namespace Singletons
         public static string hkjr(LORDADOR.selvinex.ErrorMsgInfo error)
         {
             return error.error_cd;
+        }
+    }
+
+    /// <summary>
+    /// Makes the WMI searcher of a query (new System.Management.ManagementObjectSearcher(ObjectQuery)). Its caller,
+    /// the main window's process owner lookup, makes the query through Token0332 and walks the searcher's results
+    /// through SingletonHolder3679.
+    /// </summary>
+    public static class SingletonHolder24621
+    {
+        public static System.Management.ManagementObjectSearcher CreateSearcher(System.Management.ObjectQuery query)
+        {
+            return new System.Management.ManagementObjectSearcher(query);
         }
     }
 }

@@ -1,13 +1,15 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Web.HttpUtility.ParseQueryString(string); every member below is that one call under the name a caller uses.
+    /// Makes a WMI query from its text (new System.Management.ObjectQuery(string)). Its one caller, the main window's
+    /// process owner lookup (MDIMain.5, FindProcessOwner), hands the query to a searcher (SingletonHolder24621) and walks
+    /// the searcher's results (SingletonHolder3679).
     /// </summary>
     public static class Token0332
     {
-        public static System.Collections.Specialized.NameValueCollection CreateQuery(string query)
+        public static System.Management.ObjectQuery CreateQuery(string query)
         {
-            return System.Web.HttpUtility.ParseQueryString(query);
+            return new System.Management.ObjectQuery(query);
         }
     }
 }
