@@ -83,4 +83,35 @@ namespace Singletons
             return dump.Partyid;
         }
     }
+
+    /// <summary>
+    /// Reads GSTEntity.GST_PurchageRegisterMaster.PlaceOfSupply, the purchase bill's place of supply. The restagings of a
+    /// purchase master into the GSTR-2 and GSTR-4 register masters (FrmGSTR2Comparison.6, FrmGSTR2ComparisonNew.10,
+    /// FrmGSTR4ComparisonNew.6) hand it to their PlaceOfSupply setters (Holder3393, SingletonHolder1812), and the same
+    /// steps compare it with the dealer's state code (SingletonHolder18511) to tell an inter-state line from a local one.
+    /// The party summaries (FrmGSTR2ComparisonNew.7, FrmGSTR4ComparisonNew.Rows) put it in the summary member that
+    /// InstanceHost074 also fills from the portal's place-of-supply column.
+    /// </summary>
+    public static class Singleton1946
+    {
+        public static string hddh(GSTEntity.GST_PurchageRegisterMaster master)
+        {
+            return master.PlaceOfSupply;
+        }
+
+        public static string Read(GSTEntity.GST_PurchageRegisterMaster master)
+        {
+            return master.PlaceOfSupply;
+        }
+
+        public static string GetPlaceOfSupply(GSTEntity.GST_PurchageRegisterMaster master)
+        {
+            return master.PlaceOfSupply;
+        }
+
+        public static string Get(GSTEntity.GST_PurchageRegisterMaster master)
+        {
+            return master.PlaceOfSupply;
+        }
+    }
 }
