@@ -565,5 +565,5 @@ namespace LORDADOR
 			}
 			return flag;
 		}
-    }
+	}
 }
