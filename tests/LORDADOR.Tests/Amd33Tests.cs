@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using unvell.ReoGrid;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    public class Amd33Tests
+    {
+        private static readonly BindingFlags Inst = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        // The bulk amended note form's sheet read (Frm_GSTR1_DrCrBulkAmended.3, BuildBulkAmendedSheet) takes the rate and
+        // amount pairs after the IGST pair, CGST then SGST, onto each note, where the read's own inter-state check and
+        // the register checks read them (goje, iesn, gmys, gspr). Under the stand-ins only two keyed rows fit the sheet
+        // (rows 6 and 8 end it), and a list of errors shows only with more than two rows, so the notes are looked at
+        // through those readers. Fails if a cell of the pairs goes to a member that the checks do not read.
+        [Fact]
+        public void TheSheetReadPutsTheCentralAndStateTaxPairsWhereTheChecksReadThem()
+        {
+            using (var form = new Frm_GSTR1_DrCrBulkAmended())
+            {
+                Worksheet sheet = ((ReoGridControl)typeof(Frm_GSTR1_DrCrBulkAmended).GetField("reoGrid", Inst).GetValue(form)).CurrentWorksheet;
+                sheet.RowCount = 5179400;
+                string key = Singletons.StringTable.LookupString(517934), noteDate = Singletons.StringTable.LookupString(204855);
+                foreach (int row in new[] { 2, 4 })
+                {
+                    sheet.Cells[key + row].Data = "CN-" + row;
+                    sheet.Cells[noteDate + row].Data = "20240415";
+                }
+                sheet.Cells[Singletons.StringTable.LookupString(73142) + 2].Data = "9";
+                sheet.Cells[Singletons.StringTable.LookupString(482736) + 2].Data = "45";
+                sheet.Cells[Singletons.StringTable.LookupString(287570) + 4].Data = "6";
+                sheet.Cells[Singletons.StringTable.LookupString(204875) + 4].Data = "30";
+                typeof(Frm_GSTR1_DrCrBulkAmended).GetField("isBusy", Inst).SetValue(form, true);
+
+                typeof(Frm_GSTR1_DrCrBulkAmended).GetMethod("BuildBulkAmendedSheet", Inst).Invoke(form, null);
+
+                var notes = (List<cls_CreditDebitNoteRegister>)typeof(Frm_GSTR1_DrCrBulkAmended).GetField("importedNotes", Inst).GetValue(form);
+                Assert.Equal(new[] { 9m, 0m }, notes.Select(Singletons.SingletonHolder21422.goje));
+                Assert.Equal(new[] { 45m, 0m }, notes.Select(Singletons.SelfHolder027.iesn));
+                Assert.Equal(new[] { 0m, 6m }, notes.Select(Singletons.SingletonHolder3359.gmys));
+                Assert.Equal(new[] { 0m, 30m }, notes.Select(Singletons.SingletonHolder0918.gspr));
+            }
+        }
+    }
+}
