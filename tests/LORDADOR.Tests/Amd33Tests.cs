@@ -10,13 +10,13 @@ namespace LORDADOR.Tests
     {
         private static readonly BindingFlags Inst = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        // The bulk amended note form's sheet read (Frm_GSTR1_DrCrBulkAmended.3, BuildBulkAmendedSheet) takes the rate and
-        // amount pairs after the IGST pair, CGST then SGST, onto each note, where the read's own inter-state check and
-        // the register checks read them (goje, iesn, gmys, gspr). Under the stand-ins only two keyed rows fit the sheet
+        // The bulk amended note form's sheet read (Frm_GSTR1_DrCrBulkAmended.3, BuildBulkAmendedSheet) takes the IGST,
+        // CGST, SGST and cess rate and amount pairs onto each note, where the read's own intra- and inter-state checks
+        // and the register checks read them (gptx, goje, iesn, gmys, gspr, grex, hgkr). Under the stand-ins only two keyed rows fit the sheet
         // (rows 6 and 8 end it), and a list of errors shows only with more than two rows, so the notes are looked at
         // through those readers. Fails if a cell of the pairs goes to a member that the checks do not read.
         [Fact]
-        public void TheSheetReadPutsTheCentralAndStateTaxPairsWhereTheChecksReadThem()
+        public void TheSheetReadPutsTheTaxRatesAndAmountsWhereTheChecksReadThem()
         {
             using (var form = new Frm_GSTR1_DrCrBulkAmended())
             {
@@ -28,19 +28,25 @@ namespace LORDADOR.Tests
                     sheet.Cells[key + row].Data = "CN-" + row;
                     sheet.Cells[noteDate + row].Data = "20240415";
                 }
+                sheet.Cells[Singletons.StringTable.LookupString(74216) + 4].Data = "18";
                 sheet.Cells[Singletons.StringTable.LookupString(73142) + 2].Data = "9";
                 sheet.Cells[Singletons.StringTable.LookupString(482736) + 2].Data = "45";
                 sheet.Cells[Singletons.StringTable.LookupString(287570) + 4].Data = "6";
                 sheet.Cells[Singletons.StringTable.LookupString(204875) + 4].Data = "30";
+                sheet.Cells[Singletons.StringTable.LookupString(482739) + 2].Data = "12";
+                sheet.Cells[Singletons.StringTable.LookupString(485338) + 4].Data = "60";
                 typeof(Frm_GSTR1_DrCrBulkAmended).GetField("isBusy", Inst).SetValue(form, true);
 
                 typeof(Frm_GSTR1_DrCrBulkAmended).GetMethod("BuildBulkAmendedSheet", Inst).Invoke(form, null);
 
                 var notes = (List<cls_CreditDebitNoteRegister>)typeof(Frm_GSTR1_DrCrBulkAmended).GetField("importedNotes", Inst).GetValue(form);
+                Assert.Equal(new[] { 0m, 18m }, notes.Select(Singletons.Token0012.gptx));
                 Assert.Equal(new[] { 9m, 0m }, notes.Select(Singletons.SingletonHolder21422.goje));
                 Assert.Equal(new[] { 45m, 0m }, notes.Select(Singletons.SelfHolder027.iesn));
                 Assert.Equal(new[] { 0m, 6m }, notes.Select(Singletons.SingletonHolder3359.gmys));
                 Assert.Equal(new[] { 0m, 30m }, notes.Select(Singletons.SingletonHolder0918.gspr));
+                Assert.Equal(new[] { 12m, 0m }, notes.Select(Singletons.InstanceHolder05010.grex));
+                Assert.Equal(new[] { 0m, 60m }, notes.Select(Singletons.SharedHolder0272.hgkr));
             }
         }
     }
