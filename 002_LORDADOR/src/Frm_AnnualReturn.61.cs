@@ -78,9 +78,9 @@ namespace LORDADOR
                     }
                     else if (SharedHolder1042.IsSecondarySource(CodeReader.GetCode(InstanceHolder35611.GetItem(matches, ConstantLookup.ConstantLookup2(882520))), StringTable.LookupString(65568)))
                     {
-                        // The second status code is accepted only when its first entry equals one
-                        // of these six strings. A null entry list fails the check, so the record
-                        // takes the removal path.
+                        // The second status code is accepted only when the result's error code is
+                        // one of these six. A result with no error object fails the check, so the
+                        // record takes the removal path.
                         if (SingletonHolder0116.GetEntries(InstanceHolder35611.GetItem(matches, ConstantLookup.ConstantLookup2(882524))) != null
                             && (Sentinel373.AreEqual(InstanceHolder19710.ToText(InstanceHolder783.GetFirstValue(SingletonHolder0116.GetEntries(InstanceHolder35611.GetItem(matches, ConstantLookup.ConstantLookup2(882528))))), StringTable.LookupString(71688))
                                 || Sentinel373.AreEqual(InstanceHolder19710.ToText(InstanceHolder783.GetFirstValue(SingletonHolder0116.GetEntries(InstanceHolder35611.GetItem(matches, ConstantLookup.ConstantLookup2(882532))))), StringTable.LookupString(452297))
@@ -153,7 +153,7 @@ namespace LORDADOR
                         else
                         {
                             // This second fetch runs only when the first came back with the second
-                            // status code but a first entry outside the accepted six. It repeats
+                            // status code but an error code outside the accepted six. It repeats
                             // the first call with a different constant argument. Anything it
                             // returns other than the first or third code counts as a failure.
                             fetched = Token0132.FetchCdn(GlobalVariable.APIUserData, SharedInstanceHolder1352.GetText(gstinLabel), IntConverter.ToInt32(ArrayAccessor.GetItem(PeriodList, index)), retryCount, "", state.Key, InstanceHolder24.GetYear(SharedInstanceHolder1352.GetText(gstinLabel)), "", ConstantLookup.ConstantLookup2(882696), out status, ConstantLookup.ConstantLookup2(882700) != 0);
