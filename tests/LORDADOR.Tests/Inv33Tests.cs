@@ -43,5 +43,29 @@ namespace LORDADOR.Tests
             Assert.Equal("2", line.SubItems[1].Text);
             list.Dispose();
         }
+        // The GSTR-1 summary's sale list with no party or state picked (LoadSalesByParty, summary only): each row is a
+        // copy of its sale made by BuildSaleSummary, which copies the party name, the GSTIN and then the sale's state
+        // (InstanceHolder0867 into Token1513), so the row keeps the party's name.
+        [Fact]
+        public void SaleSummaryListKeepsThePartyName()
+        {
+            Frm_GSTR1_Summary form = new Frm_GSTR1_Summary();
+            try
+            {
+                typeof(Frm_GSTR1_Summary).GetField("partySales", Members).SetValue(form, new System.Collections.Generic.List<PartywiseSaleSummary>
+                {
+                    new PartywiseSaleSummary { PartyName = "Asha Traders", PartyGSTIN = "32AAAPA1234A1Z5", State = "Kerala", InvoiceNo = "A1" },
+                });
+                try { typeof(Frm_GSTR1_Summary).GetMethod("LoadSalesByParty", Members).Invoke(form, new object[] { "", "", true }); }
+                catch (TargetInvocationException e) when (e.InnerException is System.FormatException) { }
+
+                var list = (System.Windows.Forms.ListView)typeof(Frm_GSTR1_Summary).GetField("detailListView", Members).GetValue(form);
+                Assert.Equal("Asha Traders", list.Items[0].Text);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
     }
 }
