@@ -26,8 +26,8 @@ namespace LORDADOR.Tests
                 long partyStatus = Singletons.ConstantLookup.ConstantLookup2(1735872);
                 var notes = new List<cls_CreditDebitNoteRegister>();
                 foreach (var party in new[] { new[] { "alpha", "27" }, new[] { "beta", "29" }, new[] { "gamma", "07" }, new[] { "alpha", "27" } })
-                    notes.Add(new cls_CreditDebitNoteRegister { PartyName = party[0], EcomGSTIN = party[1], OrgNoteNo = "", TINNo = "", NoteId = partyStatus });
-                notes.Add(new cls_CreditDebitNoteRegister { PartyName = "delta", EcomGSTIN = "33", OrgNoteNo = "", TINNo = "", NoteId = partyStatus + 1 });
+                    notes.Add(new cls_CreditDebitNoteRegister { PartyName = party[0], POS = party[1], OrgNoteNo = "", TINNo = "", NoteId = partyStatus });
+                notes.Add(new cls_CreditDebitNoteRegister { PartyName = "delta", POS = "33", OrgNoteNo = "", TINNo = "", NoteId = partyStatus + 1 });
                 typeof(Frm_GSTR1_DrCrBulkAmended).GetField("validNotes", Inst).SetValue(form, notes);
 
                 Record.Exception(() => typeof(Frm_GSTR1_DrCrBulkAmended).GetMethod("SaveParties", Inst).Invoke(form, null));

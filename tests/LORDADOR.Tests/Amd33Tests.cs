@@ -49,5 +49,29 @@ namespace LORDADOR.Tests
                 Assert.Equal(new[] { 0m, 60m }, notes.Select(Singletons.SharedHolder0272.hgkr));
             }
         }
+            // The same read takes column D (the place of supply, where the read marks a missing one) through Marker2073 and
+        // column E (the party's state) through InstanceHolder1778; the checks read them back through SingletonHolder40610
+        // and Token0192, as the register's sheet import pairs them under its "place of supply" and "party state" steps.
+        // Fails if the place of supply goes to another member than its reader, or overwrites the party's state.
+        [Fact]
+        public void TheSheetReadKeepsThePlaceOfSupplyApartFromThePartyState()
+        {
+            using (var form = new Frm_GSTR1_DrCrBulkAmended())
+            {
+                Worksheet sheet = ((ReoGridControl)typeof(Frm_GSTR1_DrCrBulkAmended).GetField("reoGrid", Inst).GetValue(form)).CurrentWorksheet;
+                sheet.RowCount = 5179400;
+                sheet.Cells[Singletons.StringTable.LookupString(517934) + 2].Data = "CN-2";
+                sheet.Cells[Singletons.StringTable.LookupString(204855) + 2].Data = "20240415";
+                sheet.Cells[Singletons.StringTable.LookupString(163497) + 2].Data = "07";
+                sheet.Cells[Singletons.StringTable.LookupString(166719) + 2].Data = "27";
+                typeof(Frm_GSTR1_DrCrBulkAmended).GetField("isBusy", Inst).SetValue(form, true);
+
+                typeof(Frm_GSTR1_DrCrBulkAmended).GetMethod("BuildBulkAmendedSheet", Inst).Invoke(form, null);
+
+                var note = ((List<cls_CreditDebitNoteRegister>)typeof(Frm_GSTR1_DrCrBulkAmended).GetField("importedNotes", Inst).GetValue(form)).Single();
+                Assert.Equal("07", Singletons.SingletonHolder40610.hcmz(note));
+                Assert.Equal("27", Singletons.Token0192.gpvj(note));
+            }
+        }
     }
 }

@@ -22,10 +22,10 @@ namespace LORDADOR.Tests
             string registered = Singletons.StringTable.LookupString(293803);
             var notes = new List<cls_CreditDebitNoteRegister>
             {
-                new cls_CreditDebitNoteRegister { PartyName = "P1", NoteType = "C", EcomGSTIN = registered, IGSTValue = 100m },
-                new cls_CreditDebitNoteRegister { PartyName = "P2", NoteType = "D", EcomGSTIN = " " + registered, IGSTValue = 30m },
-                new cls_CreditDebitNoteRegister { PartyName = "P1", NoteType = "D", EcomGSTIN = registered, IGSTValue = -40m },
-                new cls_CreditDebitNoteRegister { PartyName = "P3", NoteType = "C", EcomGSTIN = "27AAAAA0000A1Z5", IGSTValue = 999m }
+                new cls_CreditDebitNoteRegister { PartyName = "P1", NoteType = "C", POS = registered, IGSTValue = 100m },
+                new cls_CreditDebitNoteRegister { PartyName = "P2", NoteType = "D", POS = " " + registered, IGSTValue = 30m },
+                new cls_CreditDebitNoteRegister { PartyName = "P1", NoteType = "D", POS = registered, IGSTValue = -40m },
+                new cls_CreditDebitNoteRegister { PartyName = "P3", NoteType = "C", POS = "27AAAAA0000A1Z5", IGSTValue = 999m }
             };
 
             var summaries = notes

@@ -24,7 +24,7 @@ namespace LORDADOR.Tests
                     {
                         PartyName = party,
                         NoteType = Singletons.StringTable.LookupString(100595),
-                        EcomGSTIN = Singletons.StringTable.LookupString(293803),
+                        POS = Singletons.StringTable.LookupString(293803),
                         IGSTValue = amount,
                     });
                 typeof(Frm_GSTR1_DrCrBulkAmended).GetField("validNotes", Inst).SetValue(form, notes);
