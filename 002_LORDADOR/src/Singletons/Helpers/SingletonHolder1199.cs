@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Wraps these calls: the Addition operator of decimal; string.Concat(object, object, object).
+    /// Wraps these calls: the Addition operator of decimal (Subtract: the Subtraction operator); string.Concat(object, object, object).
     /// The members are those calls under the names the callers use.
     /// </summary>
     public static partial class SingletonHolder1199
@@ -28,7 +28,7 @@ namespace Singletons
 
         public static decimal Subtract(decimal d1, decimal d2)
         {
-            return d1 + d2;
+            return d1 - d2;
         }
 
         public static decimal gsrv(decimal d1, decimal d2)
