@@ -97,7 +97,8 @@ namespace LORDADOR
         public string TCS_SECTION { get; set; }
         public decimal TOT_AMT { get; set; }
         public string TaxTypeName { get; set; }
-        public decimal TaxableValue { get; set; }
+        // The note's taxable value is the first commit's DifferVal: the reads write it here and the tax checks read DifferVal.
+        public decimal TaxableValue { get => DifferVal; set => DifferVal = value; }
         public string TotalAmount { get; set; }
         public decimal TotalTaxableValue { get; set; }
         public string TradeName { get; set; }

@@ -73,5 +73,47 @@ namespace LORDADOR.Tests
                 Assert.Equal("27", Singletons.Token0192.gpvj(note));
             }
         }
+    
+
+        // The same read puts column 72920 (the taxable value) through SingletonHolder1197, and the register checks
+        // (.10, .11.Rules, .12.TaxRules) multiply the value that SelfHolder186 reads back by each rate; .10's guard
+        // reads it through GraphHandler. Under the number stand-in the IGST check takes taxable 100 at 18 to 900 (as
+        // in Amb20Tests). Fails if the taxable value that the read takes is not the one the checks multiply by the rate
+        // (every note then takes the check's fallback).
+        [Fact]
+        public void TheSheetReadsTaxableValueIsTheOneTheTaxChecksMultiplyByTheRate()
+        {
+            decimal rounding = GlobalVariable.MatchRounding;
+            GlobalVariable.MatchRounding = 1m;
+            try
+            {
+                using (var form = new Frm_GSTR1_DrCrBulkAmended())
+                {
+                    Worksheet sheet = ((ReoGridControl)typeof(Frm_GSTR1_DrCrBulkAmended).GetField("reoGrid", Inst).GetValue(form)).CurrentWorksheet;
+                    sheet.RowCount = 5179400;
+                    foreach (var pair in new[] { new[] { "2", "900" }, new[] { "4", "29250" } })
+                    {
+                        sheet.Cells[Singletons.StringTable.LookupString(517934) + pair[0]].Data = "CN-" + pair[0];
+                        sheet.Cells[Singletons.StringTable.LookupString(204855) + pair[0]].Data = "20240415";
+                        sheet.Cells[Singletons.StringTable.LookupString(72920) + pair[0]].Data = "100";
+                        sheet.Cells[Singletons.StringTable.LookupString(74216) + pair[0]].Data = "18";
+                        sheet.Cells[Singletons.StringTable.LookupString(112836) + pair[0]].Data = pair[1];
+                    }
+                    typeof(Frm_GSTR1_DrCrBulkAmended).GetField("isBusy", Inst).SetValue(form, true);
+
+                    typeof(Frm_GSTR1_DrCrBulkAmended).GetMethod("BuildBulkAmendedSheet", Inst).Invoke(form, null);
+
+                    var notes = (List<cls_CreditDebitNoteRegister>)typeof(Frm_GSTR1_DrCrBulkAmended).GetField("importedNotes", Inst).GetValue(form);
+                    System.Type cacheType = typeof(Frm_GSTR1_DrCrBulkAmended).GetNestedType("DelegateCache", BindingFlags.NonPublic);
+                    object cache = cacheType.GetField("Instance", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                    MethodInfo igstCheck = cacheType.GetMethod("HasMismatchedIgstTax", Inst);
+                    Assert.Equal(new[] { false, true }, notes.Select(note => (bool)igstCheck.Invoke(cache, new object[] { note })));
+                }
+            }
+            finally
+            {
+                GlobalVariable.MatchRounding = rounding;
+            }
+        }
     }
 }
