@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PageSet.ItemCount (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PageSet.Gstncount (read), the supplier heading count that SingletonHolder15321 writes; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder3792
     {
         public static int gflq(LORDADOR.PageSet pageSet)
         {
-            return pageSet.ItemCount;
+            return pageSet.Gstncount;
         }
     }
 }

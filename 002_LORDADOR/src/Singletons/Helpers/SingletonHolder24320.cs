@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PageSet.Start (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PageSet.LastIdx (read), the next page's start that InstanceHolder36910 writes (the yearly GSTR-2A view's nextStart); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder24320
     {
         public static int ggwc(LORDADOR.PageSet pageSet)
         {
-            return pageSet.Start;
+            return pageSet.LastIdx;
         }
     }
 }
