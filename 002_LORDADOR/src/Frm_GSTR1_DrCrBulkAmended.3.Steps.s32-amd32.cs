@@ -6,7 +6,7 @@ namespace LORDADOR
     public partial class Frm_GSTR1_DrCrBulkAmended
     {
         /// <summary>The sheet read's copy of the filed note's fourth value onto the note; its body is the
-        /// .3.Wait part, which waits (see NotBuilt.props).</summary>
+        /// .3.Copy part.</summary>
         partial void CopyFiledNoteValue(cls_CreditDebitNoteRegister note, Tuple<long, int, int, string, string> period);
 
         /// <summary>The sheet read's duplicate-note check of one note; its body is the .3.Wait part, which waits
