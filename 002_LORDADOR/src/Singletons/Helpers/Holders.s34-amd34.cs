@@ -17,4 +17,25 @@ namespace Singletons
             return details.Item4;
         }
     }
+
+    /// <summary>
+    /// Reads LORDADOR.GlobalVariable.Global_AccountPkgName, the accounting package's name. The first commit keeps three
+    /// globals of the package side by side: Global_AccountPkgID (a number), Global_AccountPkgName (a text) and
+    /// Global_AccountPkgDBType. The Tally import's settings save (Frm_ImportFromTally.13) joins, for one import mode,
+    /// the package's database type (Tag268), a number and this text, in that order. The company list loads
+    /// (Frm_ImportFromTally.14, FrmEwaybillBulk.6) list one entry under this text when the package's read gives no
+    /// table; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Token4044
+    {
+        public static string graf()
+        {
+            return LORDADOR.GlobalVariable.Global_AccountPkgName;
+        }
+
+        public static string GetValue()
+        {
+            return LORDADOR.GlobalVariable.Global_AccountPkgName;
+        }
+    }
 }
