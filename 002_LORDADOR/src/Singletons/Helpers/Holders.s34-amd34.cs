@@ -38,4 +38,32 @@ namespace Singletons
             return LORDADOR.GlobalVariable.Global_AccountPkgName;
         }
     }
+
+    /// <summary>
+    /// Writes GSTEntity.GST2_DbCrPurchaseRegister.PlaceOfSupply, the purchase note's place of supply. The GSTR-6 amended
+    /// note's save hands it the state combo (normalised, as the purchase register amendment's save hands its state combo
+    /// to the purchase master's PlaceOfSupply through Holder3393), and the form's own load fills that combo from the
+    /// stored note's column 177083. The GSTR-2 note comparison's register builder copies the same column 177083 through
+    /// it. The single GSTR-4 note loads that column into its place-of-supply combo and saves the combo as the register's
+    /// PlaceOfSupply, and the ITC share master copies it to the purchase master's PlaceOfSupply. In the save and the
+    /// builder it comes after SingletonHolder13310, an earlier writer of the same member; every member below is that one
+    /// call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel3083
+    {
+        public static void hiox(GSTEntity.GST2_DbCrPurchaseRegister register, string value)
+        {
+            register.PlaceOfSupply = value;
+        }
+
+        public static void Invoke(GSTEntity.GST2_DbCrPurchaseRegister register, string value)
+        {
+            register.PlaceOfSupply = value;
+        }
+
+        public static void Set(GSTEntity.GST2_DbCrPurchaseRegister register, string value)
+        {
+            register.PlaceOfSupply = value;
+        }
+    }
 }
