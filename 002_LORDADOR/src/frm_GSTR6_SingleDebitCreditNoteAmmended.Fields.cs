@@ -20,10 +20,18 @@ namespace LORDADOR
         private int cuse { get { return _itemRowState; } set { _itemRowState = value; } }
         internal int cusf;
         internal bool cusg;
-        private int cush;
-        private int cusi;
-        private string cusk;
-        private string cusl;
+        // The note's source ids and texts under the names that the load reset (.3) and the save use: the same fields
+        // that the readable load and the supplier copy set. The two resets clear them in the same order (.3: cusi, cush,
+        // cusk, cusl; the supplier copy: _sourceInvoiceId, _sourceRowId, _invoice_type, _document_type), and the save
+        // hands on cusi, cush, PendingGstin, cusk, cusl and cusm in the order in which the note load reads
+        // _sourceInvoiceId, _sourceRowId, PendingGstin, _invoice_type, _document_type and _debit_credit_type. The GSTR-2
+        // note comparison's builder passes the same load columns (123126, 123091, 438834, 379415) to the same setters
+        // as the save passes cusi, cush, cusl and cusm.
+        private long cush { get { return _sourceRowId; } set { _sourceRowId = value; } }
+        private long cusi { get { return _sourceInvoiceId; } set { _sourceInvoiceId = value; } }
+        private string cusk { get { return _invoice_type; } set { _invoice_type = value; } }
+        private string cusl { get { return _document_type; } set { _document_type = value; } }
+        private string cusm { get { return _debit_credit_type; } set { _debit_credit_type = value; } }
         private bool cuso;
         private long cusq;
         internal global::System.Windows.Forms.DateTimePicker cutb;
