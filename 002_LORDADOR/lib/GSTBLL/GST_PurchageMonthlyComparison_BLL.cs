@@ -6,7 +6,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    public class GST_PurchageMonthlyComparison_BLL
+    public partial class GST_PurchageMonthlyComparison_BLL
     {
         public System.Data.DataSet GSTR2_PurchaseMonthlyComparison(long sourceYear, long sourceMonth, int gstinPeriod, int gstinStateCode, out global::WebtelException.WebtelException error)
         {
