@@ -1,0 +1,15 @@
+// PubgststateName, which LoadComparison (.3) reads and no file holds (session 34). LoadComparison hands
+// SearchGSTR2Monthly the four ids, the search type and then a mode picked from this value. The twin load of
+// Frm_GSTR2CompletedMonthlyNew (LoadComparisonData in its .Designer part) and the older monthly comparison's
+// loaders (FrmGSTR2MonthlyComparison.8.Loaders) pick the mode at the same place from the premise's dealer type
+// (SingletonHolder15712.hegt), so the name reads that type.
+namespace LORDADOR
+{
+    public partial class Frm_GSTR2CompletedMonthly
+    {
+        private GSTUtility.DealerType PubgststateName
+        {
+            get { return GlobalVariable.Global_PremiseDealerType; }
+        }
+    }
+}
