@@ -182,8 +182,8 @@ namespace LORDADOR
             }
         }
 
-        // Steps that built parts call and that stand in parts still waiting (their headers there read
-        // `partial void`).
+        // Steps that built parts call and that stand in other parts (their headers there read `partial void`).
+        // While a step's part waits, a call to it does nothing; the four loaders (.8.Loaders) are built.
         partial void NumberVisibleRows();
         partial void BuildPurchaseRegisters();
         partial void UpdateButtonState();
