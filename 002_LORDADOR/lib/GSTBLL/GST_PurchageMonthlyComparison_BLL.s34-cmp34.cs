@@ -10,7 +10,7 @@ namespace GSTBLL
 {
     public partial class GST_PurchageMonthlyComparison_BLL
     {
-        private static DataSet Rows(ref global::WebtelException.WebtelException error, params object[] nameValue)
+        private static DataSet ComparisonRows(ref global::WebtelException.WebtelException error, params object[] nameValue)
         {
             try
             {
@@ -28,31 +28,31 @@ namespace GSTBLL
         /// <summary>The monthly comparison with the nil/exempt and carry-forward settings (the newer form's GetMonthlyComparison).</summary>
         public DataSet GetMonthlyComparison(long companyId, long premiseId, int year, int month, int nilExempt, int carry2AData, ref global::WebtelException.WebtelException error)
         {
-            return Rows(ref error, "companyId", companyId, "lngPremiseID", premiseId, "intFyear", year, "intMonthid", month, "nilExempt", nilExempt, "carry2AData", carry2AData);
+            return ComparisonRows(ref error, "companyId", companyId, "lngPremiseID", premiseId, "intFyear", year, "intMonthid", month, "nilExempt", nilExempt, "carry2AData", carry2AData);
         }
 
         /// <summary>The GSTIN-wise comparison, with the return setting and the mode picked from the dealer type (the newer form's GetGstinComparison).</summary>
         public DataSet GetGstinComparison(long companyId, long premiseId, int year, int month, int returnApplicable, int mode, int carry2AData, ref global::WebtelException.WebtelException error)
         {
-            return Rows(ref error, "companyId", companyId, "lngPremiseID", premiseId, "intFyear", year, "intMonthid", month, "returnApplicable", returnApplicable, "mode", mode, "carry2AData", carry2AData);
+            return ComparisonRows(ref error, "companyId", companyId, "lngPremiseID", premiseId, "intFyear", year, "intMonthid", month, "returnApplicable", returnApplicable, "mode", mode, "carry2AData", carry2AData);
         }
 
         /// <summary>The item-wise comparison with the carry-forward setting (the newer form's GetItemwiseComparison).</summary>
         public DataSet GetItemwiseComparison(long companyId, long premiseId, int year, int month, int carry2AData, ref global::WebtelException.WebtelException error)
         {
-            return Rows(ref error, "companyId", companyId, "lngPremiseID", premiseId, "intFyear", year, "intMonthid", month, "carry2AData", carry2AData);
+            return ComparisonRows(ref error, "companyId", companyId, "lngPremiseID", premiseId, "intFyear", year, "intMonthid", month, "carry2AData", carry2AData);
         }
 
         /// <summary>The GSTR-2B invoices of the month (FrmGSTR2MonthlyComparison.11 reads the first table by month name, year and GSTIN).</summary>
         public DataSet GetGstr2BInvoices(long companyId, long premiseId, int year, int month, int returnApplicable, int mode, ref global::WebtelException.WebtelException error)
         {
-            return Rows(ref error, "companyId", companyId, "lngPremiseID", premiseId, "intFyear", year, "intMonthid", month, "returnApplicable", returnApplicable, "mode", mode);
+            return ComparisonRows(ref error, "companyId", companyId, "lngPremiseID", premiseId, "intFyear", year, "intMonthid", month, "returnApplicable", returnApplicable, "mode", mode);
         }
 
         /// <summary>The GSTR-2B debit/credit and ISD documents of the month (read the same way, with the document kind).</summary>
         public DataSet GetGstr2BNotes(long companyId, long premiseId, int year, int month, int returnApplicable, int mode, ref global::WebtelException.WebtelException error)
         {
-            return Rows(ref error, "companyId", companyId, "lngPremiseID", premiseId, "intFyear", year, "intMonthid", month, "returnApplicable", returnApplicable, "mode", mode);
+            return ComparisonRows(ref error, "companyId", companyId, "lngPremiseID", premiseId, "intFyear", year, "intMonthid", month, "returnApplicable", returnApplicable, "mode", mode);
         }
     }
 }
