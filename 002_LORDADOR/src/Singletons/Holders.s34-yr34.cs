@@ -82,4 +82,18 @@ namespace Singletons
             return gSTR4AReconcile.POS2A;
         }
     }
+
+    /// <summary>
+    /// Reads LORDADOR.gst_Yearly3bReportInvoice.POS, the invoice's place of supply. The invoice-wise yearly report
+    /// (frm_3bVs1InvoicewiseReport.ShowReturnDetails) puts it, through TextNormalizer, in the fifth column of each
+    /// invoice row, the column that SetListViewColumns captions 177083 (place of supply); every member below is that
+    /// one call under the name a caller uses.
+    /// </summary>
+    public static class Sentinel1512
+    {
+        public static string gozb(LORDADOR.gst_Yearly3bReportInvoice invoice)
+        {
+            return invoice.POS;
+        }
+    }
 }
