@@ -54,7 +54,8 @@ namespace LORDADOR
         public string ReturnType { get; set; }
         public double SGST11 { get; set; }
         public double SGSTAmount { get; set; }
-        public string StateCode { get; set; }
+        /// <summary>The place of supply (POS) under the name the advance and amended note loaders set.</summary>
+        public string StateCode { get => POS; set => POS = value; }
         public double TAXABLE11 { get; set; }
         public double Taxable { get; set; }
         public string UplodedFrom { get; set; }
