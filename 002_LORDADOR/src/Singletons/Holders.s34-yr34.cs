@@ -96,4 +96,24 @@ namespace Singletons
             return invoice.POS;
         }
     }
+
+    /// <summary>
+    /// Writes LORDADOR.GSTR4AReconcile.Fyear2a, the GSTR-4A side's year. The yearly GSTR-4A view's builds
+    /// (Frm_GSTR4A_Annual .2, .3, .7) fill it from column 74352 of the GSTR-4A (summary) rows, beside the month from
+    /// column 116696 (InstanceHolder34112), as the yearly GSTR-2A view's build sends column 74352 of its GSTR-2A rows to
+    /// a year (SelfHolder276); the purchase side's year is column 427968 (Singleton0816); every member below is that
+    /// one call under the name a caller uses.
+    /// </summary>
+    public static class InstanceHolder2306
+    {
+        public static void japl(LORDADOR.GSTR4AReconcile gSTR4AReconcile, int newValue)
+        {
+            gSTR4AReconcile.Fyear2a = newValue;
+        }
+
+        public static void Set(LORDADOR.GSTR4AReconcile gSTR4AReconcile, int newValue)
+        {
+            gSTR4AReconcile.Fyear2a = newValue;
+        }
+    }
 }
