@@ -108,7 +108,7 @@ namespace LORDADOR
         public decimal CGST { get; set; }
         public string CGSTAccount { get; set; }
         public decimal CGSTAmount { get; set; }
-        public decimal CGSTAmt { get; set; }
+        public decimal CGSTAmt { get => CGSTValue; set => CGSTValue = value; }
         public decimal CGSTTaxableAmount { get; set; }
         public decimal CGST_AMT { get; set; }
         public decimal CGST_Amount { get; set; }
@@ -237,7 +237,7 @@ namespace LORDADOR
         public decimal IGST { get; set; }
         public string IGSTAccount { get; set; }
         public decimal IGSTAmount { get; set; }
-        public decimal IGSTAmt { get; set; }
+        public decimal IGSTAmt { get => IGSTValue; set => IGSTValue = value; }
         public decimal IGSTTaxableAmount { get; set; }
         public decimal IGST_AMT { get; set; }
         public decimal IGST_Advance_Liability { get; set; }
@@ -396,7 +396,7 @@ namespace LORDADOR
         public decimal SGST { get; set; }
         public string SGSTAccount { get; set; }
         public decimal SGSTAmount { get; set; }
-        public decimal SGSTAmt { get; set; }
+        public decimal SGSTAmt { get => SGSTValue; set => SGSTValue = value; }
         public decimal SGSTTaxableAmount { get; set; }
         public decimal SGST_AMT { get; set; }
         public decimal SGST_Advance_Liability { get; set; }
@@ -429,7 +429,7 @@ namespace LORDADOR
         public string SrNo { get; set; }
         public decimal StateCentralTax { get; set; }
         public int StateCode { get; set; }
-        public string StateName { get; set; }
+        public string StateName { get => State; set => State = value; }
         public int StateTax { get; set; }
         public string State_Code { get; set; }
         public string Statename { get; set; }
@@ -454,7 +454,7 @@ namespace LORDADOR
         public string TaxType { get; set; }
         public decimal Taxable { get; set; }
         public decimal TaxableAmount { get; set; }
-        public decimal TaxableAmt { get; set; }
+        public decimal TaxableAmt { get => TaxableValue; set => TaxableValue = value; }
         public decimal Taxableper { get; set; }
         public string TaxationCharge { get; set; }
         public int Taxpayer_Type { get; set; }
