@@ -411,7 +411,7 @@ namespace LORDADOR
         public string Section { get; set; }
         public int SectionType { get; set; }
         public string SellerSection8 { get; set; }
-        public long Serial_NO { get; set; }
+        public long Serial_NO { get => PartyMasterId; set => PartyMasterId = value; }
         public decimal Series_Qty { get; set; }
         public int SetConfirmedPlantSaleQty { get; set; }
         public int SetPlantSaleQty { get; set; }
