@@ -262,8 +262,8 @@ namespace LORDADOR
                         // A non-empty UnitCode overrides each row's own value for every row in the
                         // batch.
                         SharedInstanceHolder1872.gewe(this.chyq.DataGST_b2cs, string.IsNullOrEmpty(UnitCode) ? SingletonHolder2684.jdfz(SalSummry) : UnitCode);
-                        // The stored total is the sum of three amounts, for example 100 + 9 + 9 =
-                        // 118.
+                        // The stored rate is the sum of the line's IGST, CGST and SGST rates, for example
+                        // 0 + 9 + 9 = 18.
                         Singleton1415.gdli(this.chyq.DataGST_b2cs, Convert.ToDecimal(SharedHolder0382.hgln(SalSummry)) + Convert.ToDecimal(SingletonHolder31211.hcfp(SalSummry)) + Convert.ToDecimal(AboveLimitReaderC.haut(SalSummry)));
                         // The serial taken from the grid tag is sent with each row.
                         Singleton3673.iqys(this.chyq.DataGST_b2cs, SalSummry.Serial_NO);
