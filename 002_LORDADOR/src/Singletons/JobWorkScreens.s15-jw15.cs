@@ -262,7 +262,7 @@ namespace LORDADOR
     /// <summary>
     /// The party key by which JobWorkToMfgForm groups its rows before the party save: consignor, consignee
     /// and item type, which the older screen's compiled selectors (Frm_JWToMF.JobWorkSelectors.BuildCompositeKey)
-    /// read as GSTIN, State and ItemType.
+    /// read as GSTIN, State and the party's name (SingletonHolder20817, the name the party save writes).
     /// </summary>
     public partial class cls_JobWork_To_Mfg
     {
@@ -270,7 +270,7 @@ namespace LORDADOR
 
         public string Cconsignee => State;
 
-        public string Citemtype => ItemType;
+        public string Citemtype => PartyName;
     }
 }
 

@@ -1,18 +1,22 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_JobWork_To_Mfg.ItemType (read), the third part of the party key by which the job-work rows are grouped (JobWorkToMfgForm.2.cs groups by consignor, consignee and item type); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_JobWork_To_Mfg.PartyName (read), the party's name that the sheet read (JobWorkToMfgForm.3) sets from
+    /// its second column (166716): JobWorkToMfgForm.2's party save writes it as the party master's PartyName and Legal_Name,
+    /// and its validation, which marks each of its other three compared values (challan date, GSTIN, state) in the column
+    /// that the sheet read takes it from, marks this one in that same column 166716; the job-work screens' party key
+    /// (BuildCompositeKey) is GSTIN, State and this; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder20817
     {
         public static string hskk(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg)
         {
-            return cls_JobWork_To_Mfg.ItemType;
+            return cls_JobWork_To_Mfg.PartyName;
         }
 
         public static string Read(LORDADOR.cls_JobWork_To_Mfg cls_JobWork_To_Mfg)
         {
-            return cls_JobWork_To_Mfg.ItemType;
+            return cls_JobWork_To_Mfg.PartyName;
         }
     }
 }
