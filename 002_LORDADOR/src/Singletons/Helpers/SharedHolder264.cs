@@ -1,23 +1,25 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.IO.StreamWriter.AutoFlush (read); every member below is that one call under the name a caller uses.
+    /// Calls System.IO.StreamWriter.Flush; every member below is that one call under the name a caller uses. The callers
+    /// make it the step between the write and the close (MDIMain.5: "it is flushed before it is closed"); the e-way bill
+    /// file write (Frm_GenerateEwayBill.4) has no other step after its write, and with AutoFlush read here its file stayed empty.
     /// </summary>
     public static class SharedHolder264
     {
-        public static bool Close(System.IO.StreamWriter streamWriter)
+        public static void Close(System.IO.StreamWriter streamWriter)
         {
-            return streamWriter.AutoFlush;
+            streamWriter.Flush();
         }
 
-        public static bool Flush(System.IO.StreamWriter streamWriter)
+        public static void Flush(System.IO.StreamWriter streamWriter)
         {
-            return streamWriter.AutoFlush;
+            streamWriter.Flush();
         }
 
-        public static bool imzk(System.IO.StreamWriter streamWriter)
+        public static void imzk(System.IO.StreamWriter streamWriter)
         {
-            return streamWriter.AutoFlush;
+            streamWriter.Flush();
         }
     }
 }
