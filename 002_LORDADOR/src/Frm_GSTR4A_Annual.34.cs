@@ -82,8 +82,8 @@ namespace LORDADOR
       /// </summary>
       internal PartyCountKey<string, long, int> BuildSummaryFirst(IGrouping<PartyInvoiceKey<string, long, string>, GSTR4AReconcile> a) { return new PartyCountKey<string, long, int>(InstanceHolder1309.Invoke(InstanceHolder2503.Invoke(a)), Token141.Invoke(InstanceHolder2503.Invoke(a)), Enumerable.Count<GSTR4AReconcile>(a)); }
       /// <summary>
-      /// The second count is consulted only when the first exceeds its bound. Otherwise the
-      /// trailing constant is returned whatever the second count holds.
+      /// The group's invoice id is consulted only when its row count exceeds its bound. Otherwise
+      /// the trailing constant is returned whatever the invoice id holds.
       /// </summary>
       internal bool HasPositiveCounts(PartyCountKey<string, long, int> a) {
          if (InstanceHolder0913.Invoke(a) > ConstantLookup.ConstantLookup2(1738036)) {

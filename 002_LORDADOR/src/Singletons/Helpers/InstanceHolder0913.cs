@@ -1,18 +1,20 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Runtime.CompilerServices.ITuple.Length (read); every member below is that one call under the name a caller uses.
+    /// Calls Singletons.PartyCountKey&lt;string, long, int&gt;.Item3 (read), the group's count: the number of rows that share a
+    /// party/invoice/type key, which Frm_GSTR4A_Annual.34 and Frm_GSTR2AAnnual.32 put last and their repeat tests call
+    /// GetCountValue; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder0913
     {
-        public static int GetCountValue(System.Runtime.CompilerServices.ITuple iTuple)
+        public static int GetCountValue(Singletons.PartyCountKey<string, long, int> key)
         {
-            return iTuple.Length;
+            return key.Item3;
         }
 
-        public static int Invoke(System.Runtime.CompilerServices.ITuple iTuple)
+        public static int Invoke(Singletons.PartyCountKey<string, long, int> key)
         {
-            return iTuple.Length;
+            return key.Item3;
         }
     }
 }
