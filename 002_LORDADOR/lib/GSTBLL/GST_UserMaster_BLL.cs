@@ -211,6 +211,7 @@ namespace GSTBLL
             try
             {
                 DataSet data = EntityStore.Select("GST_UserMaster", EntityStore.Named("userId", userId));
+                data.Tables[0].TableName = "UserDetails";
                 BLLResult.Succeed(ref error);
                 return data;
             }
