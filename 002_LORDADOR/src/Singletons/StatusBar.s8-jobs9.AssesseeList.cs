@@ -14,7 +14,10 @@ namespace Singletons
             OpenAssesseeList(ViewAssesseeDetailsForm != null ? ViewAssesseeDetailsForm.obj_cls_Assessee.ForNewRegistration : 0);
         }
 
-        /// <summary>The list of assessees in the main window, for the registration type given.</summary>
+        /// <summary>
+        /// The list of assessees in the main window, for the registration type given, filled with the
+        /// stored assessees (FillAssesseeData, which the form's own SendOption leaves to its opener).
+        /// </summary>
         public static void OpenAssesseeList(int forNewRegistration)
         {
             if (AssesseeListForm == null || AssesseeListForm.IsDisposed)
@@ -23,6 +26,7 @@ namespace Singletons
                 AssesseeListForm.MdiParent = objMDIMain;
             }
             AssesseeListForm.SendOption(forNewRegistration);
+            AssesseeListForm.FillAssesseeData();
             AssesseeListForm.Show();
             AssesseeListForm.Activate();
         }
