@@ -39,7 +39,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_ReportTemplate", EntityStore.Named("alngAssesseeId", alngAssesseeId, "premisesid", alngPremiseId, "mintTimeCounter", mintTimeCounter, "p3", p3));
+                DataSet data = EntityStore.Select("GST_ReportTemplate", EntityStore.Named("alngAssesseeId", alngAssesseeId, "premisesid", alngPremiseId, "querytypeid", mintTimeCounter, "p3", p3));
                 BLLResult.Succeed(ref error);
                 return data;
             }
