@@ -7,11 +7,13 @@ namespace LORDADOR
     /// <summary>The settings of the API user as frm_ApiChangeEmailID reads them.</summary>
     public static class UniqueSettings
     {
-        /// <summary>The API user's value of that name (its property, case aside); "" when it has none.</summary>
+        /// <summary>The API user's value of that name (its property of that exact name, since Users holds the
+        /// contract's password and user_name beside Password and UserName; the e-mail is its EmailID); "" when it
+        /// has none.</summary>
         public static string ReadSetting(selvinex.Users user, string name)
         {
             if (user == null) return "";
-            PropertyInfo property = user.GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+            PropertyInfo property = user.GetType().GetProperty(name == "Email" ? "EmailID" : name, BindingFlags.Public | BindingFlags.Instance);
             return property == null ? "" : Convert.ToString(property.GetValue(user, null));
         }
 

@@ -46,5 +46,27 @@ namespace LORDADOR.Tests
                 GlobalVariable.Global_AsseesseName = oldName;
             }
         }
+
+        // The API e-mail change (frm_ApiChangeEmailID), loaded as the main window's ChangeApiEmail loads it
+        // (SendOption), shows the signed-in API user's current e-mail address, password and user name and
+        // reports 1. (The handler itself opens it only on the ConstantLookup stand-in's value, which the
+        // load does not give.)
+        [Fact]
+        public void ApiEmailChangeShowsTheSignedInUsersCurrentDetails()
+        {
+            selvinex.Users saved = GlobalVariable.APIUserData;
+            GlobalVariable.APIUserData = new selvinex.Users { EmailID = "ravi@acme.in", Password = "secret7", UserName = "gstuser7" };
+            try
+            {
+                using (frm_ApiChangeEmailID form = new frm_ApiChangeEmailID())
+                {
+                    int res;
+                    form.SendOption(41, 43, 2019, out res);
+                    Assert.Equal(1, res);
+                    Assert.Equal(new[] { "ravi@acme.in", "secret7", "gstuser7" }, new[] { "txtEmailID", "txtOldPassWord", "txtAPILogin" }.Select(name => ((Control)Field(form, name)).Text).ToArray());
+                }
+            }
+            finally { GlobalVariable.APIUserData = saved; }
+        }
     }
 }
