@@ -7,7 +7,7 @@ namespace GSTBLL
     {
         public static void DeleteData(GST_AuditorMaster_BLL bll)
         {
-            bll.Data_GST_AuditorMaster.rowguid = bll.Data_GST_AuditorMaster.RowKey;
+            if (bll.Data_GST_AuditorMaster.rowguid == 0) bll.Data_GST_AuditorMaster.rowguid = bll.Data_GST_AuditorMaster.RowKey;
             if (bll.Data_GST_AuditorMaster.DeleteRow == 1) EntityStore.Delete(bll.Data_GST_AuditorMaster);
         }
     }

@@ -10,8 +10,8 @@ namespace GSTBLL
         {
             try
             {
-                // the row the screen loaded (GlobalUtility.CheckNewRow) is the row updated; 0 adds one
-                bll.Data_GST_AuditorMaster.rowguid = bll.Data_GST_AuditorMaster.RowKey;
+                // the row the screen loaded (GlobalUtility.CheckNewRow) is the row updated; none adds one
+                if (bll.Data_GST_AuditorMaster.rowguid == 0) bll.Data_GST_AuditorMaster.rowguid = bll.Data_GST_AuditorMaster.RowKey;
                 BLLResult.Succeed(ref error, EntityStore.Save(bll.Data_GST_AuditorMaster));
                 return true;
             }
