@@ -18,9 +18,9 @@ namespace LORDADOR.Tests
             return (T)form.GetType().GetField(name, Private).GetValue(form);
         }
 
-        // Runs the main window's auditor master handler (MDIMain.OnAuditorMasterClick, a dialog) and
-        // does `work` on the form once it shows; the message boxes are closed on the way.
-        private static void OpenAuditorMaster(MDIMain main, Action<Frm_AuditorMaster> work)
+        // Runs a main window handler that opens a form of type T as a dialog, and does `work` on the
+        // form once it shows; the message boxes are closed on the way.
+        private static void OpenFromMainWindow<T>(MDIMain main, string handler, Action<T> work) where T : Form
         {
             bool started = false;
             Timer timer = new Timer { Interval = 200 };
@@ -28,7 +28,7 @@ namespace LORDADOR.Tests
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !(f is MDIMain)).ToList())
                 {
-                    Frm_AuditorMaster form = open as Frm_AuditorMaster;
+                    T form = open as T;
                     if (form == null) open.Close();
                     else if (!started && form.Visible)
                     {
@@ -38,7 +38,7 @@ namespace LORDADOR.Tests
                 }
             };
             timer.Start();
-            typeof(MDIMain).GetMethod("OnAuditorMasterClick", Private).Invoke(main, new object[] { main, EventArgs.Empty });
+            typeof(MDIMain).GetMethod(handler, Private).Invoke(main, new object[] { main, EventArgs.Empty });
             timer.Stop();
         }
 
@@ -56,7 +56,7 @@ namespace LORDADOR.Tests
             {
                 using (MDIMain main = new MDIMain())
                 {
-                    OpenAuditorMaster(main, form =>
+                    OpenFromMainWindow<Frm_AuditorMaster>(main, "OnAuditorMasterClick", form =>
                     {
                         ListView list = Field<ListView>(form, "listView1");
                         list.Items.Cast<ListViewItem>().Single(i => i.Text == code).Selected = true;
@@ -67,6 +67,30 @@ namespace LORDADOR.Tests
                 }
                 Assert.Equal(button == "saveButton" ? "New" : "", names());
             }
+        }
+    
+        // The API login of the open premise (MDIMain.OpenApiLoginDetail), saved again with another
+        // login, shows that login when it is opened next. Each save of the screen adds a row; the
+        // screen's read (GST_EwayBillNBulk_BLL.Get_EwayBillAsseeDetails) took the first one, so it
+        // showed the old login.
+        [Fact]
+        public void ApiLoginSavedAgainShowsTheNewLogin()
+        {
+            GlobalVariable.Global_AsseesseID = 700000 + new Random().Next(99999);
+            GlobalVariable.Global_PremiseID = 3;
+            string shown = null;
+            using (MDIMain main = new MDIMain())
+            {
+                foreach (string login in new[] { "old-login", "new-login" })
+                    OpenFromMainWindow<Frm_ApiLoginDetail>(main, "OpenApiLoginDetail", form =>
+                    {
+                        foreach (string box in new[] { "ExpTextBox1", "ExpTextBox2", "ExpTextBox4", "ExpTextBox3" })
+                            Field<TextBox>(form, box).Text = login;
+                        Field<Button>(form, "WebButton1").PerformClick();
+                    });
+                OpenFromMainWindow<Frm_ApiLoginDetail>(main, "OpenApiLoginDetail", form => shown = Field<TextBox>(form, "ExpTextBox1").Text);
+            }
+            Assert.Equal("new-login", shown);
         }
     }
 }
