@@ -49,9 +49,11 @@ namespace LORDADOR.Tests
         public void AuditorLoadedFromTheListIsChangedInPlaceAndDeleted()
         {
             string code = "am" + Guid.NewGuid().ToString("N").Substring(0, 16);
-            GSTDALC.EntityStore.Insert(new GSTEntity.GST_AuditorMaster { AuditorCode = code, AuditorUnCode = "U-" + code, AuditorName = "Old", AuditorPh1 = "9876543210",
-                AuditorPh2 = "9123456780", Designation = 1, AuditorType = 1, Experience = "5", AuditorAddress1 = "1 Main Road", AuditorLocation = "Andheri", City = "Mumbai", State = "Maharashtra", Country = "India", Pincode = 400053 });
-            Func<string> names = () => Convert.ToString(DALC.Scalar("SELECT string_agg(auditorname, ',') FROM gst_auditormaster WHERE auditorcode = @p0", DALC.Params(code)));
+            EntityStore.Insert(new GSTEntity.GST_AuditorMaster { AuditorCode = code, AuditorUnCode = "U-" + code, AuditorName = "Old",
+                AuditorPh1 = "9876543210", AuditorPh2 = "9123456780", Designation = 1, AuditorType = 1, Experience = "5",
+                AuditorAddress1 = "1 Main Road", AuditorLocation = "Andheri", City = "Mumbai", State = "Maharashtra", Country = "India", Pincode = 400053 });
+            Func<string> names = () => Convert.ToString(DALC.Scalar("SELECT string_agg(auditorname, ',') FROM gst_auditormaster WHERE auditorcode = @p0",
+                DALC.Params(code)));
             foreach (string button in new[] { "saveButton", "deleteButton" })
             {
                 using (MDIMain main = new MDIMain())
@@ -68,7 +70,7 @@ namespace LORDADOR.Tests
                 Assert.Equal(button == "saveButton" ? "New" : "", names());
             }
         }
-    
+
         // The API login of the open premise (MDIMain.OpenApiLoginDetail), saved again with another
         // login, shows that login when it is opened next. Each save of the screen adds a row; the
         // screen's read (GST_EwayBillNBulk_BLL.Get_EwayBillAsseeDetails) took the first one, so it
