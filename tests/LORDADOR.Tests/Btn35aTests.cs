@@ -1,0 +1,109 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GSTDALC;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Runs against the database that runtests.sh starts (db/setup.sh --fresh).
+    public class Btn35aTests
+    {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Private).GetValue(form);
+        }
+
+        private static void Click(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        // Runs a main window handler that opens a form of type T as a dialog: `work` runs once the form
+        // shows, and every other dialog on the way (the questions and messages) is answered Yes.
+        private static void OpenFromMainWindow<T>(string handler, Action<T> work) where T : Form
+        {
+            bool started = false;
+            using (MDIMain main = new MDIMain())
+            {
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        T form = open as T;
+                        if (open is MDIMain) continue;
+                        if (form == null) open.DialogResult = DialogResult.Yes;
+                        else if (!started && form.Visible)
+                        {
+                            started = true;
+                            // posted, so that the work runs outside this tick (its message boxes need the timer)
+                            form.BeginInvoke((MethodInvoker)delegate { work(form); form.Close(); });
+                        }
+                    }
+                };
+                timer.Start();
+                try { typeof(MDIMain).GetMethod(handler, Private).Invoke(main, new object[] { main, EventArgs.Empty }); }
+                finally { timer.Stop(); }
+            }
+            Assert.True(started);
+        }
+
+        private static long Count(string sql, params object[] values)
+        {
+            return Convert.ToInt64(DALC.Scalar(sql, DALC.Params(values)));
+        }
+
+        // The state mapping master (MDIMain.OnMapStateClick): the row menu's delete removes the selected
+        // stored mapping from the grid and the table, and delete all removes every stored mapping.
+        [Fact]
+        public void MapStateDeletesTheSelectedMappingThenAll()
+        {
+            string first = "b35-" + Guid.NewGuid().ToString("N"), second = "b35-" + Guid.NewGuid().ToString("N");
+            foreach (string local in new[] { first, second })
+                DALC.Scalar("INSERT INTO data_gst_mapstate (localcode, statecode) VALUES (@p0, '27') RETURNING code", DALC.Params(local));
+            string[] left = null;
+            int leftAfterAll = -1;
+            long[] stored = null;
+            OpenFromMainWindow<Frm_GST_MapState>("OnMapStateClick", form =>
+            {
+                DataGridView grid = Field<DataGridView>(form, "dataGridView1");
+                grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[0].Value) == first).Selected = true;
+                Click(form, "DeleteByDeleteKeyToolStripMenuItem_Click");
+                left = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).ToArray();
+                stored = new[] { Count("SELECT count(*) FROM data_gst_mapstate WHERE localcode = @p0", first), Count("SELECT count(*) FROM data_gst_mapstate WHERE localcode = @p0", second) };
+                Click(form, "DeleteAllToolStripMenuItem_Click");
+                leftAfterAll = grid.Rows.Count;
+            });
+            Assert.DoesNotContain(first, left);
+            Assert.Contains(second, left);
+            Assert.Equal(new long[] { 0, 1 }, stored);
+            Assert.Equal(0, leftAfterAll);
+            Assert.Equal(0, Count("SELECT count(*) FROM data_gst_mapstate"));
+        }
+
+        // The UQC mapping (MDIMain.OnUqcMappingClick): removing a stored link deletes it and offers its
+        // item again among the items to link.
+        [Fact]
+        public void UqcMappingRemovesAStoredLink()
+        {
+            string item = new Random().Next(100000000, 999999999).ToString();
+            DALC.Scalar("INSERT INTO gst_uqcmapping (itemid, c_item, c_uomname) VALUES (@p0, 'NOS', 'NOS') RETURNING id", DALC.Params(int.Parse(item)));
+            bool offered = false, linked = true;
+            OpenFromMainWindow<Frm_UqcMapping>("OnUqcMappingClick", form =>
+            {
+                ListView links = Field<ListView>(form, "LV_LinkedMapping");
+                links.Items.Cast<ListViewItem>().Single(i => i.Text == item).Selected = true;
+                Click(form, "removeMappingToolStripMenuItem_Click");
+                linked = links.Items.Cast<ListViewItem>().Any(i => i.Text == item);
+                offered = Field<ListView>(form, "LV_NewMapping").Items.Cast<ListViewItem>().Any(i => i.Text == item);
+            });
+            Assert.False(linked);
+            Assert.True(offered);
+            Assert.Equal(0, Count("SELECT count(*) FROM gst_uqcmapping WHERE itemid = @p0", int.Parse(item)));
+        }
+    }
+}
