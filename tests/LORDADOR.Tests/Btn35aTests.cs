@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -14,7 +15,7 @@ namespace LORDADOR.Tests
 
         private static T Field<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, Private).GetValue(form);
+            return (T)form.GetType().GetField(name, Private | BindingFlags.Public).GetValue(form);
         }
 
         private static void Click(Form form, string handler)
@@ -104,6 +105,38 @@ namespace LORDADOR.Tests
             Assert.False(linked);
             Assert.True(offered);
             Assert.Equal(0, Count("SELECT count(*) FROM gst_uqcmapping WHERE itemid = @p0", int.Parse(item)));
+        }
+
+        // The assessee's details form (StatusBar.bbij, as the main window's MDIMain.CaptchaFolderImport opens it), on
+        // its partners' page: clicking a listed partner shows the stored partner in the entry boxes, ready to update.
+        [Fact]
+        public void PartnerClickedInTheListIsShownForUpdate()
+        {
+            long assesseeId = 900000 + new Random().Next(99999);
+            DALC.Scalar("INSERT INTO gst_kmp (assesseeid, businessverticalid, firstname, fatherfirstname, pan, designation, statecode, isprimarysignatory) VALUES (@p0, 7, 'Asha', 'Mohan', 'ABCPA1234L', 'Partner', '07', 0) RETURNING kmp_id", DALC.Params(assesseeId));
+            DataTable districts = new DataTable();
+            districts.Columns.Add("Id");
+            districts.Columns.Add(Constants.Master_District_Col_DistrictName);
+            districts.Columns.Add("StateCode");
+            GlobalVariable.DistrictTable = districts;
+            Type statusBar = typeof(frm_ViewAssesseeDetails).Assembly.GetType("Singletons.StatusBar");
+            statusBar.GetMethod("bbij", new[] { typeof(int), typeof(long), typeof(long), typeof(long) }).Invoke(null, new object[] { 0, assesseeId, 7L, 0L });
+            frm_ViewAssesseeDetails details = (frm_ViewAssesseeDetails)statusBar.GetField("ViewAssesseeDetailsForm").GetValue(null);
+            try
+            {
+                details.SetLabelForProprietor_AllPartners(7);
+                Frm_KMP page = Field<Frm_KMP>(details, "pobj_frm_KMPFromPartnerShip");
+                ListView list = Field<ListView>(page, "lvwKmp");
+                list.Items.Cast<ListViewItem>().Single().Focused = true;
+                Click(page, "lvwKmp_Click");
+                Assert.Equal(new[] { "Asha", "Mohan", "ABCPA1234L", "Partner", "&Update" },
+                    new[] { "txtFirstName", "txtFatherFirstName", "txtPAN", "txtDesignation", "btnSave" }.Select(name => Field<Control>(page, name).Text));
+            }
+            finally
+            {
+                details.Close();
+                GlobalVariable.DistrictTable = null;
+            }
         }
     }
 }
