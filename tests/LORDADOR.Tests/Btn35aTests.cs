@@ -138,5 +138,67 @@ namespace LORDADOR.Tests
                 GlobalVariable.DistrictTable = null;
             }
         }
+
+        // The e-way bill generation screen (MDIMain.GenerateEwayBill1, for the open assessee, premise, year and month):
+        // the select-all box ticks every listed bill and offers "Select None"; unticked, it clears them all again.
+        [Fact]
+        public void EwayGenerationSelectAllTicksAndClearsEveryListedBill()
+        {
+            long assessee = new Random().Next(100000, 999999), premise = 7;
+            foreach (string number in new[] { "B35/1", "B35/2" })
+                DALC.Execute("INSERT INTO gst_ewaybillbulkmaster (asses_id, business_place_id, fy_id, month_id, supplytype, subsupplytype, doctype, docdate, docno, to_gstin, to_tradename, to_statecode, totalvalue, deleterow) " +
+                    "VALUES (@p0, @p1, 2025, 5, 1, 1, 1, '2025-08-14', @p2, '07AAACH1234Q1Z5', 'Delhi Traders', 7, 1000, 0)", DALC.Params(assessee, premise, number));
+            PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
+            object before = mainWindow.GetValue(null);
+            long oldPremise = GlobalVariable.Global_PremiseID, oldAssessee = GlobalVariable.Global_AsseesseID;
+            int oldYear = GlobalVariable.Global_Fyear, oldMonth = GlobalVariable.Global_MonthId;
+            string oldService = GlobalVariable.EWayServiceType;
+            object[] ticked = null, cleared = null;
+            try
+            {
+                GlobalVariable.Global_AsseesseID = assessee;
+                GlobalVariable.Global_PremiseID = premise;
+                GlobalVariable.Global_Fyear = 2025;
+                GlobalVariable.Global_MonthId = 5;
+                using (MDIMain main = new MDIMain())
+                {
+                    mainWindow.SetValue(null, main);
+                    main.Show();
+                    Timer timer = new Timer { Interval = 200 };
+                    timer.Tick += delegate
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            if (open is Frm_GenerateEwayBill)
+                            {
+                                ListView bills = Field<ListView>(open, "ListViewBills");
+                                CheckBox all = Field<CheckBox>(open, "CheckSelectAll");
+                                all.Checked = true;
+                                Click(open, "chkkAll_SelctUnselct_Click");
+                                ticked = new object[] { bills.Items.Count, bills.CheckedItems.Count, all.Text };
+                                all.Checked = false;
+                                Click(open, "chkkAll_SelctUnselct_Click");
+                                cleared = new object[] { bills.CheckedItems.Count, all.Text };
+                            }
+                            open.Close();
+                        }
+                    };
+                    timer.Start();
+                    try { typeof(MDIMain).GetMethod("GenerateEwayBill1", Private).Invoke(main, new object[] { null, EventArgs.Empty }); }
+                    finally { timer.Stop(); }
+                }
+            }
+            finally
+            {
+                mainWindow.SetValue(null, before);
+                GlobalVariable.Global_AsseesseID = oldAssessee;
+                GlobalVariable.Global_PremiseID = oldPremise;
+                GlobalVariable.Global_Fyear = oldYear;
+                GlobalVariable.Global_MonthId = oldMonth;
+                GlobalVariable.EWayServiceType = oldService;
+            }
+            Assert.Equal(new object[] { 2, 2, "Select None" }, ticked);
+            Assert.Equal(new object[] { 0, "Select All" }, cleared);
+        }
     }
 }
