@@ -107,8 +107,9 @@ namespace LORDADOR.Tests
             Assert.Equal(0, Count("SELECT count(*) FROM gst_uqcmapping WHERE itemid = @p0", int.Parse(item)));
         }
 
-        // The assessee's details form (StatusBar.bbij, as the main window's MDIMain.CaptchaFolderImport opens it), on
-        // its partners' page: clicking a listed partner shows the stored partner in the entry boxes, ready to update.
+        // The assessee's details form, opened as the assessee list (which the main window opens) opens it
+        // (StatusBar.OpenAssesseeForm), on its partners' page: clicking a listed partner shows the stored partner in
+        // the entry boxes, ready to update.
         [Fact]
         public void PartnerClickedInTheListIsShownForUpdate()
         {
@@ -120,7 +121,7 @@ namespace LORDADOR.Tests
             districts.Columns.Add("StateCode");
             GlobalVariable.DistrictTable = districts;
             Type statusBar = typeof(frm_ViewAssesseeDetails).Assembly.GetType("Singletons.StatusBar");
-            statusBar.GetMethod("bbij", new[] { typeof(int), typeof(long), typeof(long), typeof(long) }).Invoke(null, new object[] { 0, assesseeId, 7L, 0L });
+            statusBar.GetMethod("OpenAssesseeForm").Invoke(null, new object[] { 0, assesseeId, 7L, 0L });
             frm_ViewAssesseeDetails details = (frm_ViewAssesseeDetails)statusBar.GetField("ViewAssesseeDetailsForm").GetValue(null);
             try
             {
