@@ -23,13 +23,17 @@ namespace LORDADOR.Tests
             form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
-        // Runs a main window handler that opens a form of type T as a dialog: `work` runs once the form
-        // shows, and every other dialog on the way (the questions and messages) is answered Yes.
+        // Runs a main window handler that opens a form of type T as a dialog, on a main window handed to
+        // StatusBar.objMDIMain as the start hands it: `work` runs once the form shows, and every other dialog on the
+        // way (the questions and messages) is answered Yes.
         private static void OpenFromMainWindow<T>(string handler, Action<T> work) where T : Form
         {
             bool started = false;
+            PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
+            object before = mainWindow.GetValue(null);
             using (MDIMain main = new MDIMain())
             {
+                mainWindow.SetValue(null, main);
                 Timer timer = new Timer { Interval = 200 };
                 timer.Tick += delegate
                 {
@@ -48,7 +52,7 @@ namespace LORDADOR.Tests
                 };
                 timer.Start();
                 try { typeof(MDIMain).GetMethod(handler, Private).Invoke(main, new object[] { main, EventArgs.Empty }); }
-                finally { timer.Stop(); }
+                finally { timer.Stop(); mainWindow.SetValue(null, before); }
             }
             Assert.True(started);
         }
@@ -149,8 +153,6 @@ namespace LORDADOR.Tests
             foreach (string number in new[] { "B35/1", "B35/2" })
                 DALC.Execute("INSERT INTO gst_ewaybillbulkmaster (asses_id, business_place_id, fy_id, month_id, supplytype, subsupplytype, doctype, docdate, docno, to_gstin, to_tradename, to_statecode, totalvalue, deleterow) " +
                     "VALUES (@p0, @p1, 2025, 5, 1, 1, 1, '2025-08-14', @p2, '07AAACH1234Q1Z5', 'Delhi Traders', 7, 1000, 0)", DALC.Params(assessee, premise, number));
-            PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
-            object before = mainWindow.GetValue(null);
             long oldPremise = GlobalVariable.Global_PremiseID, oldAssessee = GlobalVariable.Global_AsseesseID;
             int oldYear = GlobalVariable.Global_Fyear, oldMonth = GlobalVariable.Global_MonthId;
             string oldService = GlobalVariable.EWayServiceType;
@@ -161,37 +163,20 @@ namespace LORDADOR.Tests
                 GlobalVariable.Global_PremiseID = premise;
                 GlobalVariable.Global_Fyear = 2025;
                 GlobalVariable.Global_MonthId = 5;
-                using (MDIMain main = new MDIMain())
+                OpenFromMainWindow<Frm_GenerateEwayBill>("GenerateEwayBill1", form =>
                 {
-                    mainWindow.SetValue(null, main);
-                    main.Show();
-                    Timer timer = new Timer { Interval = 200 };
-                    timer.Tick += delegate
-                    {
-                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                        {
-                            if (open is Frm_GenerateEwayBill)
-                            {
-                                ListView bills = Field<ListView>(open, "ListViewBills");
-                                CheckBox all = Field<CheckBox>(open, "CheckSelectAll");
-                                all.Checked = true;
-                                Click(open, "chkkAll_SelctUnselct_Click");
-                                ticked = new object[] { bills.Items.Count, bills.CheckedItems.Count, all.Text };
-                                all.Checked = false;
-                                Click(open, "chkkAll_SelctUnselct_Click");
-                                cleared = new object[] { bills.CheckedItems.Count, all.Text };
-                            }
-                            open.Close();
-                        }
-                    };
-                    timer.Start();
-                    try { typeof(MDIMain).GetMethod("GenerateEwayBill1", Private).Invoke(main, new object[] { null, EventArgs.Empty }); }
-                    finally { timer.Stop(); }
-                }
+                    ListView bills = Field<ListView>(form, "ListViewBills");
+                    CheckBox all = Field<CheckBox>(form, "CheckSelectAll");
+                    all.Checked = true;
+                    Click(form, "chkkAll_SelctUnselct_Click");
+                    ticked = new object[] { bills.Items.Count, bills.CheckedItems.Count, all.Text };
+                    all.Checked = false;
+                    Click(form, "chkkAll_SelctUnselct_Click");
+                    cleared = new object[] { bills.CheckedItems.Count, all.Text };
+                });
             }
             finally
             {
-                mainWindow.SetValue(null, before);
                 GlobalVariable.Global_AsseesseID = oldAssessee;
                 GlobalVariable.Global_PremiseID = oldPremise;
                 GlobalVariable.Global_Fyear = oldYear;
