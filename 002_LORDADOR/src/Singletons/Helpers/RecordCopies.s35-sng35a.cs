@@ -1,6 +1,7 @@
 // Singletons helpers of the purchase note and item copies (session 35): readers and writers that a copy of one
 // record onto another of the same class pairs with a known reader or writer of the same member, each written as
-// the one plain call that they show.
+// the one plain call that they show; last, two members that callers ask of existing one-call classes under another
+// name, each the class's own call.
 namespace Singletons
 {
     /// <summary>
@@ -120,6 +121,31 @@ namespace Singletons
         public static int Invoke(GSTEntity.GST_2itemwisepurchaseregister source)
         {
             return source.EntrySource;
+        }
+    }
+
+    /// <summary>
+    /// Reads LORDADOR.PartywisePurchageSummary.Status, the one call of this class (see its other parts). The unregistered
+    /// dealer purchase projections and the GSTR-2 comparison's load hand it a party summary under the name Get.
+    /// </summary>
+    public static partial class SelfHolder067
+    {
+        public static decimal Get(LORDADOR.PartywisePurchageSummary summary)
+        {
+            return summary.Status;
+        }
+    }
+
+    /// <summary>
+    /// Calls GSTBLL.GST_AdvanceTaxImp_BLL.AddStatusUpdate, the one call of this class (see its other parts), which
+    /// stages the BLL's Data_AdvanceTaxMaster; the single advance tax save appends its master through it under the
+    /// name AppendMaster, before any of its detail lines.
+    /// </summary>
+    public static partial class InstanceHolder11710
+    {
+        public static void AppendMaster(GSTBLL.GST_AdvanceTaxImp_BLL bll)
+        {
+            bll.AddStatusUpdate();
         }
     }
 }
