@@ -64,30 +64,6 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST2_DbCrPurchaseRegister.PlaceOfSupply: the completed-month and settled-note saves
-    /// (Frm_GSTR2CompletedMonthly.Save, Frm_GSTR2SettledCDN.5) copy a stored note register onto the note master and
-    /// hand this reader to the master's PlaceOfSupply setter (Sentinel3083). Every member below is that one call
-    /// under the name a caller uses.
-    /// </summary>
-    public static class Sentinel1823
-    {
-        public static string Invoke(GSTEntity.GST2_DbCrPurchaseRegister source)
-        {
-            return source.PlaceOfSupply;
-        }
-
-        public static string Get(GSTEntity.GST2_DbCrPurchaseRegister source)
-        {
-            return source.PlaceOfSupply;
-        }
-
-        public static string hiep(GSTEntity.GST2_DbCrPurchaseRegister source)
-        {
-            return source.PlaceOfSupply;
-        }
-    }
-
-    /// <summary>
     /// Reads GSTEntity.GST_2itemwisepurchaseregister.TotalRate: the import saves (Frm_GSTR2_IMPG.5, .6) copy a stored
     /// item line onto the item being saved field for field and hand this reader to its TotalRate setter
     /// (InstanceHolder0856). Every member below is that one call under the name a caller uses.
