@@ -126,7 +126,7 @@ namespace LORDADOR
                     // clsGSTR2_CrDbPurchaseReg is created for this one call and dropped straight after. ex is passed
                     // by ref and may be changed by the call.
                     clsGSTR2_CrDbPurchaseReg = SingletonHolder1907.CreateBll();
-                    ds_CrDbRegister_Invoices = SingletonHolder412.GetAmendmentData(clsGSTR2_CrDbPurchaseReg, gyear, gPremise, year, IntConverter.ToInt(SharedHolder198.GetSelectedValue(cbonrcDateMonth)), ref ex);
+                    ds_CrDbRegister_Invoices = SingletonHolder412.GetAmendmentData(clsGSTR2_CrDbPurchaseReg, gyear, gPremise, year, IntConverter.ToInt(InstanceHolder3544.SelectedValueOf(cbonrcDateMonth)), ref ex);
                     clsGSTR2_CrDbPurchaseReg = null;
                     LoadMatchedRegisters();
                     return;
@@ -382,7 +382,7 @@ namespace LORDADOR
                     clsGSTR2_CrDbPurchaseReg = SingletonHolder1907.CreateBll();
                     // Same load as LoadByPeriod but without RefreshDetailView, so lvCreditNote and lvSelectedNote
                     // keep their rows.
-                    ds_CrDbRegister_Invoices = SingletonHolder412.GetAmendmentData(clsGSTR2_CrDbPurchaseReg, gyear, gPremise, year, IntConverter.ToInt(SharedHolder198.GetSelectedValue(cbonrcDateMonth)), ref ex);
+                    ds_CrDbRegister_Invoices = SingletonHolder412.GetAmendmentData(clsGSTR2_CrDbPurchaseReg, gyear, gPremise, year, IntConverter.ToInt(InstanceHolder3544.SelectedValueOf(cbonrcDateMonth)), ref ex);
                     clsGSTR2_CrDbPurchaseReg = null;
                     LoadMatchedRegisters();
                 }
@@ -440,7 +440,7 @@ namespace LORDADOR
                 clsGSTR2_CrDbPurchaseReg = SingletonHolder1907.CreateBll();
                 // This replaces ds_CrDbRegister_Invoices, which LoadMatchedRegisters also reads, so a later rebuild
                 // from ds_CrDbRegister_Invoices uses this period's data.
-                ds_CrDbRegister_Invoices = SingletonHolder412.GetAmendmentData(clsGSTR2_CrDbPurchaseReg, gyear, gPremise, year, IntConverter.ToInt(SharedHolder198.GetSelectedValue(cboSubmittedMonth)), ref ex);
+                ds_CrDbRegister_Invoices = SingletonHolder412.GetAmendmentData(clsGSTR2_CrDbPurchaseReg, gyear, gPremise, year, IntConverter.ToInt(InstanceHolder3544.SelectedValueOf(cboSubmittedMonth)), ref ex);
                 clsGSTR2_CrDbPurchaseReg = null;
                 PopulateItems(Singleton1234.GetText(Singleton1414.GetAt(Sentinel3643.GetSubItems(SingletonHolder29811.GetAt(SharedInstanceHolder4072.GetSelectedItems(Grd_Invoice), ConstantLookup.ConstantLookup2(1247440))), ConstantLookup.ConstantLookup2(1247444))));
             }

@@ -564,9 +564,9 @@ namespace LORDADOR
         {
             // Selections not above the threshold are ignored, so ccfo, FilterStart and MonthCombo
             // keep their previous state.
-            if (IntConverter.ToInt32(SharedHolder198.GetSelectedValue(ccha)) > ConstantLookup.ConstantLookup2(836724))
+            if (IntConverter.ToInt32(InstanceHolder3544.SelectedValueOf(ccha)) > ConstantLookup.ConstantLookup2(836724))
             {
-                ccfo = IntConverter.ToInt32(SharedHolder198.GetSelectedValue(ccha));
+                ccfo = IntConverter.ToInt32(InstanceHolder3544.SelectedValueOf(ccha));
                 string strSuffix;
                 // Below the threshold, the year part is returnTypeIndex plus a fixed offset;
                 // otherwise it is returnTypeIndex itself. The month text uses the same format in
@@ -621,9 +621,9 @@ namespace LORDADOR
         {
             // Selections not above the threshold are ignored, leaving pageEnd and FilterEnd
             // unchanged.
-            if (IntConverter.ToInt32(SharedHolder198.GetSelectedValue(MonthCombo)) > ConstantLookup.ConstantLookup2(836744))
+            if (IntConverter.ToInt32(InstanceHolder3544.SelectedValueOf(MonthCombo)) > ConstantLookup.ConstantLookup2(836744))
             {
-                pageEnd = IntConverter.ToInt32(SharedHolder198.GetSelectedValue(MonthCombo));
+                pageEnd = IntConverter.ToInt32(InstanceHolder3544.SelectedValueOf(MonthCombo));
                 // Same year rule as for the start period: below the threshold the year is
                 // returnTypeIndex plus an offset.
                 if (InstanceHolder03610.ToUnsigned(pageEnd) < (uint)ConstantLookup.ConstantLookup2(836748))
