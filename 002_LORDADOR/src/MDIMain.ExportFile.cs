@@ -20,7 +20,7 @@ namespace LORDADOR
             SaveFileDialog saveDialog = InstanceHolder21611.CreateSaveDialog();
             try
             {
-                SingletonHolder0589.SetFilter(saveDialog, StringTable.LookupString(234731));
+                SingletonHolder0589.hbln(saveDialog, StringTable.LookupString(234731));
                 InstanceHolder3379.SetFileName(saveDialog, StringTable.LookupString(234778));
                 if ((int)InstanceHost373.ShowDialog(saveDialog) == ConstantLookup.ConstantLookup2(117816))
                 {
