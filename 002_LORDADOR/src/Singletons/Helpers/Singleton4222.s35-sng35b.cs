@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (write): Frm_GSTR2CompletedMonthly.4, Frm_GSTR2SettledCDN.2 give it what InstanceHolder2814 reads from ItemId; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class Singleton4222
+    {
+        public static void Invoke(LORDADOR.cls_CrDbPurchaseRegister entity, long value)
+        {
+            entity.ItemId = value;
+        }
+
+        public static void Set(LORDADOR.cls_CrDbPurchaseRegister entity, long value)
+        {
+            entity.ItemId = value;
+        }
+
+        public static void ituo(LORDADOR.cls_CrDbPurchaseRegister entity, long value)
+        {
+            entity.ItemId = value;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Singletons
+{
+    /// <summary>
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.NoteNum (write): FrmGSTR2DrCrComparisonNew.3, Frm_GSTR2CompletedMonthly.4 give it what InstanceHolder10312 reads from NoteNum; every member below is that one call under the name a caller uses.
+    /// </summary>
+    public static class SingletonHolder0108
+    {
+        public static void Invoke(LORDADOR.cls_CrDbPurchaseRegister entity, string value)
+        {
+            entity.NoteNum = value;
+        }
+
+        public static void Set(LORDADOR.cls_CrDbPurchaseRegister entity, string value)
+        {
+            entity.NoteNum = value;
+        }
+
+        public static void gsjl(LORDADOR.cls_CrDbPurchaseRegister entity, string value)
+        {
+            entity.NoteNum = value;
+        }
+    }
+}
