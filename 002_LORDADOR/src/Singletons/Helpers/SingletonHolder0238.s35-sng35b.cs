@@ -1,0 +1,24 @@
+namespace Singletons
+{
+    /// <summary>
+    /// The names under which FrmGSTR2ComparisonNew.10, Frm_GSTR2_IMPG.5/.6 and Frm_ViewPurchaseImpgTrans.9 call
+    /// SingletonHolder0238 (GSTEntity.GST_2purchaseregistermaster.Status, written from a matched invoice's status).
+    /// </summary>
+    public static partial class SingletonHolder0238
+    {
+        public static void Invoke(GSTEntity.GST_2purchaseregistermaster entity, short value)
+        {
+            entity.Status = value;
+        }
+
+        public static void Set(GSTEntity.GST_2purchaseregistermaster entity, short value)
+        {
+            entity.Status = value;
+        }
+
+        public static void SetInvoiceType(GSTEntity.GST_2purchaseregistermaster entity, short value)
+        {
+            entity.Status = value;
+        }
+    }
+}
