@@ -4114,7 +4114,7 @@ CREATE TABLE IF NOT EXISTS gst_b2csammdended (
     deleterow integer
 );
 CREATE TABLE IF NOT EXISTS gst_bankmaster (
-    id bigserial PRIMARY KEY,
+    gst_bankmasterid bigserial PRIMARY KEY,
     account_holders_name text,
     account_number_with_bank text,
     account_type text,
@@ -4123,7 +4123,6 @@ CREATE TABLE IF NOT EXISTS gst_bankmaster (
     bank_name text,
     branch_name text,
     gstin text,
-    gst_bankmasterid bigint,
     ifsc_code text,
     opening_date timestamp,
     returnperiodmasterid integer,

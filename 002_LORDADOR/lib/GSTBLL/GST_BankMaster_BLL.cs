@@ -10,14 +10,15 @@ namespace GSTBLL
     {
         public GSTEntity.GST_BankMaster DataGST_BankMaster { get; set; } = new GSTEntity.GST_BankMaster();
 
+        /// <summary>Stores the account: a new one when GST_BankMasterID is 0, else the listed one that it names.</summary>
         public bool Add(out global::WebtelException.WebtelException error)
         {
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("GST_BankMaster", null);
-                BLLResult.Succeed(ref error);
-                return BLLResult.Any(data);
+                long id = EntityStore.Save(DataGST_BankMaster, "GST_BankMaster");
+                BLLResult.Succeed(ref error, id);
+                return true;
             }
             catch (Exception e)
             {
@@ -31,7 +32,7 @@ namespace GSTBLL
             error = null;
             try
             {
-                long result = EntityStore.DeleteWhere("GST_BankMaster", EntityStore.Named("_id", _id, "p1", p1));
+                long result = EntityStore.DeleteWhere("GST_BankMaster", EntityStore.Named("id", _id, "p1", p1));
                 BLLResult.Succeed(ref error, result);
                 return true;
             }
@@ -42,12 +43,21 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>
+        /// The accounts of an assessee's vertical, in a table named "Table" with the columns that the
+        /// bank page lists (the opening date as dd/MM/yyyy, as the page takes it).
+        /// </summary>
         public System.Data.DataSet GetAll(long _AssesseeDetailsMasterID, long _ReturnPeriodMasterID, out global::WebtelException.WebtelException error)
         {
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("GST_BankMaster", EntityStore.Named("_AssesseeDetailsMasterID", _AssesseeDetailsMasterID, "_ReturnPeriodMasterID", _ReturnPeriodMasterID));
+                DataSet data = DALC.Fill(
+                    "SELECT gst_bankmasterid AS \"ID\", bank_name AS \"Bank_Name\", account_holders_name AS \"Account_Holders_Name\", ifsc_code AS \"IFSC_Code\", "
+                    + "address AS \"Address\", to_char(opening_date, 'DD/MM/YYYY') AS \"Opening Date\", gstin AS \"GSTIN\", branch_name AS \"Branch_Name\", "
+                    + "account_number_with_bank AS \"Account_Number_With_Bank\", account_type AS \"Account_Type\", status AS \"Status\" "
+                    + "FROM gst_bankmaster WHERE assesseedetailsmasterid = @p0 AND returnperiodmasterid = @p1 ORDER BY gst_bankmasterid",
+                    "Table", DALC.Params(_AssesseeDetailsMasterID, _ReturnPeriodMasterID));
                 BLLResult.Succeed(ref error);
                 return data;
             }

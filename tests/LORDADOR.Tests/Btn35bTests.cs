@@ -1,0 +1,90 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GSTDALC;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Runs against the database that runtests.sh starts (db/setup.sh --fresh).
+    public class Btn35bTests
+    {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Private).GetValue(form);
+        }
+
+        private static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        // Runs the action while a timer answers every message box that it shows with answer.
+        private static void WithMessagesAnswered(Action action, DialogResult answer)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) open.DialogResult = answer;
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+        }
+
+        // Opens the assessee's details form as the program opens it (StatusBar.bbij) for a new assessee
+        // with one premise, shows the page of the given button and hands it to the test.
+        private static void OnDetailsPage<T>(string button, string page, Action<T, long> test)
+        {
+            long assesseeId = 600000 + new Random().Next(99999);
+            string gstin = "07AAACB" + (assesseeId % 10000).ToString("0000") + "Q1Z5";
+            GSTBLL.GST_PremiseMaster_BLL premise = new GSTBLL.GST_PremiseMaster_BLL();
+            premise.DataEnt_PremiseMaster.Col_REF_ASSESSEE_MASTER_COL_REC_ID = assesseeId;
+            premise.DataEnt_PremiseMaster.Col_GSTIN = gstin;
+            premise.DataEnt_PremiseMaster.Col_State_Of_Registration = "07";
+            WebtelException.WebtelException error = null;
+            Assert.True(premise.Store_PremiseMasterDetails(ref error));
+            Type statusBar = typeof(frm_ViewAssesseeDetails).Assembly.GetType("Singletons.StatusBar");
+            statusBar.GetMethod("bbij", new[] { typeof(int), typeof(long), typeof(long), typeof(long) }).Invoke(null, new object[] { 0, assesseeId, error.ReturnId, 0L });
+            frm_ViewAssesseeDetails details = (frm_ViewAssesseeDetails)statusBar.GetField("ViewAssesseeDetailsForm").GetValue(null);
+            try
+            {
+                typeof(frm_ViewAssesseeDetails).GetMethod("vHandlerOfButtonClick", Private, null, new[] { typeof(object), typeof(EventArgs) }, null)
+                    .Invoke(details, new object[] { Field<Button>(details, button), EventArgs.Empty });
+                test(Field<T>(details, page), assesseeId);
+            }
+            finally { details.Close(); }
+        }
+
+        // The bank page of the assessee's details form (frm_BankMaster): an account entered there and
+        // saved (CmdSave_Click) is stored for the assessee and listed; deleting the listed account
+        // (cmdDelete_Click, answered Yes) removes it from the table and from the list.
+        [Fact]
+        public void BankAccountSavedOnTheDetailsFormIsListedAndDeleted()
+        {
+            OnDetailsPage<frm_BankMaster>("btn_BankDetails", "pobj_frm_BankMaster", (page, assesseeId) =>
+            {
+                Field<TextBox>(page, "txtBankName").Text = "State Bank";
+                Field<TextBox>(page, "txtAccountHoldersName").Text = "Ravi Traders";
+                Field<TextBox>(page, "txtOpeningDate").Text = "05/05/2019";
+                Field<ComboBox>(page, "cboGSTIN").SelectedIndex = 0;
+                Field<TextBox>(page, "txtAccountNumberWithBank").Text = "001234567890";
+                Field<ComboBox>(page, "cboAccountType").SelectedIndex = 2;
+                Field<TextBox>(page, "txtIFSCCode").Text = "SBIN0001234";
+                WithMessagesAnswered(() => Click(page, "CmdSave_Click"), DialogResult.OK);
+                DataTable stored = DALC.Fill("SELECT bank_name, account_type FROM gst_bankmaster WHERE assesseedetailsmasterid = @p0", "b", DALC.Params(assesseeId)).Tables[0];
+                Assert.Equal(new object[] { "State Bank", "Current" }, stored.Rows.Cast<DataRow>().Single().ItemArray);
+                ListView list = Field<ListView>(page, "lstSearches");
+                Assert.Equal("State Bank", list.Items.Cast<ListViewItem>().Single().SubItems[1].Text);
+
+                list.Items[0].Selected = true;
+                WithMessagesAnswered(() => Click(page, "cmdDelete_Click"), DialogResult.Yes);
+                Assert.Equal(0L, DALC.Scalar("SELECT count(*) FROM gst_bankmaster WHERE assesseedetailsmasterid = @p0", DALC.Params(assesseeId)));
+                Assert.Empty(list.Items);
+            });
+        }
+    }
+}
