@@ -86,5 +86,40 @@ namespace LORDADOR.Tests
                 Assert.Empty(list.Items);
             });
         }
+
+        // The list of assessees that the main window opens (MDIMain.ShowDataStatusClick): its Modify
+        // button (deleteButton_Click, answered Yes) opens the selected assessee in the details form, in
+        // the main window, to modify (open type 1); its New button (printButton_Click) opens the
+        // details form for a new assessee.
+        [Fact]
+        public void AssesseeListOpensTheSelectedAssesseeToModifyAndANewOne()
+        {
+            long id = Convert.ToInt64(DALC.Scalar("INSERT INTO companymaster (legal_name, deleterow) VALUES (@p0, 0) RETURNING id", DALC.Params("btn35b-" + Guid.NewGuid().ToString("N"))));
+            Type statusBar = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar");
+            PropertyInfo mainWindow = statusBar.GetProperty("objMDIMain");
+            object before = mainWindow.GetValue(null);
+            try
+            {
+                using (MDIMain main = new MDIMain())
+                {
+                    mainWindow.SetValue(null, main);
+                    main.Show();
+                    Click(main, "ShowDataStatusClick");
+                    frm_AssesseeList list = main.MdiChildren.OfType<frm_AssesseeList>().Single();
+                    ListView listed = Field<ListView>(list, "lv_AssesseeList");
+                    int idColumn = Field<ColumnHeader>(list, "colhAssesseeId").Index;
+                    listed.Items.Cast<ListViewItem>().Single(item => item.SubItems[idColumn].Text == id.ToString()).Selected = true;
+                    WithMessagesAnswered(() => Click(list, "deleteButton_Click"), DialogResult.Yes);
+                    frm_ViewAssesseeDetails details = (frm_ViewAssesseeDetails)statusBar.GetField("ViewAssesseeDetailsForm").GetValue(null);
+                    Assert.Same(main, details.MdiParent);
+                    Assert.Equal(new object[] { id, 1L }, new object[] { details.obj_cls_Assessee.AsseesseID, Field<long>(details, "openType") });
+
+                    WithMessagesAnswered(() => Click(list, "printButton_Click"), DialogResult.Yes);
+                    Assert.Equal(new object[] { 0L, 0L }, new object[] { details.obj_cls_Assessee.AsseesseID, Field<long>(details, "openType") });
+                    details.Close();
+                }
+            }
+            finally { mainWindow.SetValue(null, before); }
+        }
     }
 }
