@@ -1,6 +1,10 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using System.Reflection;
 using System.Windows.Forms;
 using GSTDALC;
@@ -120,6 +124,53 @@ namespace LORDADOR.Tests
                 }
             }
             finally { mainWindow.SetValue(null, before); }
+        }
+
+        // The party master as the main window opens it (MDIMain.OpenPartyMasterForm: CreatePartyMaster,
+        // SendOption): its Tally scan (btnScan_Click) reads the parties from Tally at the set server and
+        // port (a listener here answers as Tally does) and stores each party ledger with its GSTIN and
+        // state; the bank ledger is left out.
+        [Fact]
+        public void PartyMasterScanStoresThePartiesThatTallyLists()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string party = "Tally-" + port + "-" + new Random().Next(99999), oldPort = GlobalVariable.TallyPort, oldServer = GlobalVariable.TallyServer, oldPath = GlobalVariable.TallyPath;
+            GlobalVariable.TallyPort = port.ToString();
+            GlobalVariable.TallyServer = "127.0.0.1";
+            GlobalVariable.TallyPath = "";
+            try
+            {
+                using (HttpListener tally = new HttpListener())
+                using (frm_PartyMaster form = Singletons.SingletonHolder15910.CreatePartyMaster())
+                {
+                    tally.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                    tally.Start();
+                    Task answer = Task.Run(() =>
+                    {
+                        HttpListenerContext context = tally.GetContext();
+                        byte[] body = Encoding.UTF8.GetBytes("<ENVELOPE><BODY><DATA><COLLECTION>"
+                            + "<LEDGER NAME=\"" + party + "\"><PARENT>Sundry Creditors</PARENT><PARTYGSTIN>29ABCDE1234F1Z5</PARTYGSTIN><LEDSTATENAME>Karnataka</LEDSTATENAME></LEDGER>"
+                            + "<LEDGER NAME=\"" + party + " Bank\"><PARENT>Bank Accounts</PARENT></LEDGER>"
+                            + "</COLLECTION></DATA></BODY></ENVELOPE>");
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                        context.Response.Close();
+                    });
+                    Singletons.SingletonHolder37118.InitializePartyMaster(form);
+                    WithMessagesAnswered(() => Click(form, "btnScan_Click"), DialogResult.OK);
+                    answer.Wait();
+                }
+            }
+            finally
+            {
+                GlobalVariable.TallyPort = oldPort;
+                GlobalVariable.TallyServer = oldServer;
+                GlobalVariable.TallyPath = oldPath;
+            }
+            DataTable stored = DALC.Fill("SELECT ai_coaname, ai_gstin, ai_state FROM gst_partymaster WHERE ai_coaname LIKE @p0", "p", DALC.Params(party + "%")).Tables[0];
+            Assert.Equal(new object[] { party, "29ABCDE1234F1Z5", "Karnataka" }, stored.Rows.Cast<DataRow>().Single().ItemArray);
         }
     }
 }
