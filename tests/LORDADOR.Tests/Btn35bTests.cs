@@ -64,8 +64,9 @@ namespace LORDADOR.Tests
         }
 
         // The bank page of the assessee's details form (frm_BankMaster): an account entered there and
-        // saved (CmdSave_Click) is stored for the assessee and listed; deleting the listed account
-        // (cmdDelete_Click, answered Yes) removes it from the table and from the list.
+        // saved (CmdSave_Click) is stored for the assessee and listed; saved again after a double-click
+        // on the list it is changed, not added; deleting the listed account (cmdDelete_Click, answered
+        // Yes) removes it from the table and from the list.
         [Fact]
         public void BankAccountSavedOnTheDetailsFormIsListedAndDeleted()
         {
@@ -83,6 +84,13 @@ namespace LORDADOR.Tests
                 Assert.Equal(new object[] { "State Bank", "Current" }, stored.Rows.Cast<DataRow>().Single().ItemArray);
                 ListView list = Field<ListView>(page, "lstSearches");
                 Assert.Equal("State Bank", list.Items.Cast<ListViewItem>().Single().SubItems[1].Text);
+
+                list.Items[0].Selected = true;
+                Click(page, "lstSearches_DoubleClick");
+                Field<TextBox>(page, "txtBankName").Text = "Canara Bank";
+                WithMessagesAnswered(() => Click(page, "CmdSave_Click"), DialogResult.OK);
+                Assert.Equal("Canara Bank", DALC.Scalar("SELECT string_agg(bank_name, ',') FROM gst_bankmaster WHERE assesseedetailsmasterid = @p0", DALC.Params(assesseeId)));
+                Assert.Equal("05/05/2019", list.Items.Cast<ListViewItem>().Single().SubItems[5].Text);
 
                 list.Items[0].Selected = true;
                 WithMessagesAnswered(() => Click(page, "cmdDelete_Click"), DialogResult.Yes);
