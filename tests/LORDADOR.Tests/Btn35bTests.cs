@@ -68,7 +68,7 @@ namespace LORDADOR.Tests
         // on the list it is changed, not added; deleting the listed account (cmdDelete_Click, answered
         // Yes) removes it from the table and from the list.
         [Fact]
-        public void BankAccountSavedOnTheDetailsFormIsListedAndDeleted()
+        public void BankAccountSavedOnTheDetailsFormIsListedChangedAndDeleted()
         {
             OnDetailsPage<frm_BankMaster>("btn_BankDetails", "pobj_frm_BankMaster", (page, assesseeId) =>
             {
