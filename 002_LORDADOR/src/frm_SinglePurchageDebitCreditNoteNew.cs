@@ -169,6 +169,10 @@ namespace LORDADOR
 			cnsItemsAdd = IsFrom2A2B;
 			TextNormalizer.ayxm(cmbPlaceOfSupply);
 			ComboLoader.gvhq(MonthLabel, TextNormalizer.jnnp((int)moduleId));
+			// The party pick list (listViewItems) is loaded here, as the twin form's SendOption
+			// (frm_SinglePurchageDebitCreditNote) loads its own with FillParty and Fill_Item.
+			FillParties();
+			LoadParty();
 
 			if ((int)SingletonHolder15712.hegt() == ConstantLookup.ConstantLookup2(1056300) || (int)SingletonHolder15712.hegt() == ConstantLookup.ConstantLookup2(1056304))
 			{
