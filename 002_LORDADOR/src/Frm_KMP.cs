@@ -237,7 +237,7 @@ namespace LORDADOR
                                     // primary mode unchecks every other row, so if more than one
                                     // row matches, only the last one loaded stays ticked.
                                     item.Checked = true;
-                                    item.SubItems.Add(Convert.ToString(primaryRows[0][WGSTStatic.KmpIdColumn]));
+                                    item.SubItems.Add(Convert.ToString(primaryRows[0][WGSTStatic.PrimaryIdColumn]));
                                 }
                                 else
                                 {

@@ -11,6 +11,8 @@ namespace LORDADOR
         public const string PrimarySignatoryTable = "GST_PrimaryAuthorisedSignatory";
 
         public const string KmpIdColumn = "KMP_Id";
+        /// <summary>The id of a primary signatory row (gst_primaryauthorisedsignatory.id), which OnSavePrimary deletes by.</summary>
+        public const string PrimaryIdColumn = "ID";
         public const string FirstNameColumn = "FirstName";
         public const string MiddleNameColumn = "MiddleName";
         public const string LastNameColumn = "LastName";
