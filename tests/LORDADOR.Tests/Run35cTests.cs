@@ -61,5 +61,41 @@ namespace LORDADOR.Tests
                 GlobalVariable.DistrictTable = null;
             }
         }
+
+        // The same details form on its partners' page: a partner clicked in the list, renamed and saved is
+        // changed in its own row (SaveKmp's update path). The page does not show the stored district back, so it is
+        // picked again.
+        [Fact]
+        public void PartnerClickedRenamedAndSavedIsUpdatedInPlace()
+        {
+            long assesseeId = 900000 + new Random().Next(99999);
+            DALC.Execute("INSERT INTO gst_kmp (assesseeid, businessverticalid, firstname, fatherfirstname, pan, mobileno, designation, din, buildingno, road, city, pincode, statecode, districtcode, isprimarysignatory) " +
+                "VALUES (@p0, 7, 'Asha', 'Mohan', 'ABCPA1234L', '9810012345', 'Partner', '01234567', '12', 'Ring Road', 'Delhi', '110001', '07', '701', 0)", DALC.Params(assesseeId));
+            DataTable districts = new DataTable();
+            districts.Columns.Add("Id");
+            districts.Columns.Add(Constants.Master_District_Col_DistrictName);
+            districts.Columns.Add("StateCode");
+            districts.Rows.Add("701", "New Delhi", "07");
+            GlobalVariable.DistrictTable = districts;
+            Type statusBar = typeof(frm_ViewAssesseeDetails).Assembly.GetType("Singletons.StatusBar");
+            statusBar.GetMethod("OpenAssesseeForm").Invoke(null, new object[] { 0, assesseeId, 7L, 0L });
+            frm_ViewAssesseeDetails details = (frm_ViewAssesseeDetails)statusBar.GetField("ViewAssesseeDetailsForm").GetValue(null);
+            try
+            {
+                details.SetLabelForProprietor_AllPartners(7);
+                Frm_KMP page = Field<Frm_KMP>(details, "pobj_frm_KMPFromPartnerShip");
+                Field<ListView>(page, "lvwKmp").Items.Cast<ListViewItem>().Single().Focused = true;
+                page.GetType().GetMethod("lvwKmp_Click", Private).Invoke(page, new object[] { null, EventArgs.Empty });
+                Field<TextBox>(page, "txtFirstName").Text = "Usha";
+                Field<WebControl.WebCombo>(page, "cboDistrict").SelectedIndex = 1;
+                WithMessagesClosed(() => page.GetType().GetMethod("OnSave", Private).Invoke(page, new object[] { page, EventArgs.Empty }));
+                Assert.Equal("Usha", Convert.ToString(DALC.Scalar("SELECT string_agg(firstname, ',') FROM gst_kmp WHERE assesseeid = @p0", DALC.Params(assesseeId))));
+            }
+            finally
+            {
+                if (!details.IsDisposed) details.Close();
+                GlobalVariable.DistrictTable = null;
+            }
+        }
     }
 }
