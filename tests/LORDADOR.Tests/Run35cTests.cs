@@ -97,5 +97,39 @@ namespace LORDADOR.Tests
                 GlobalVariable.DistrictTable = null;
             }
         }
+
+        // The partners' page's Delete (its list menu): the selected partner, once the question is answered Yes, is
+        // removed from the store and from the list, and the assessee's other partner stays.
+        [Fact]
+        public void PartnerSelectedAndDeletedIsGoneFromStoreAndList()
+        {
+            long assesseeId = 900000 + new Random().Next(99999);
+            foreach (string name in new[] { "Asha", "Ravi" })
+                DALC.Execute("INSERT INTO gst_kmp (assesseeid, businessverticalid, firstname, pan, statecode, isprimarysignatory) VALUES (@p0, 7, @p1, 'ABCPA1234L', '07', 0)", DALC.Params(assesseeId, name));
+            GlobalVariable.DistrictTable = new DataTable();
+            Type statusBar = typeof(frm_ViewAssesseeDetails).Assembly.GetType("Singletons.StatusBar");
+            statusBar.GetMethod("OpenAssesseeForm").Invoke(null, new object[] { 0, assesseeId, 7L, 0L });
+            frm_ViewAssesseeDetails details = (frm_ViewAssesseeDetails)statusBar.GetField("ViewAssesseeDetailsForm").GetValue(null);
+            Timer yes = new Timer { Interval = 200 };
+            yes.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) open.DialogResult = DialogResult.Yes; };
+            try
+            {
+                details.SetLabelForProprietor_AllPartners(7);
+                Frm_KMP page = Field<Frm_KMP>(details, "pobj_frm_KMPFromPartnerShip");
+                ListView list = Field<ListView>(page, "lvwKmp");
+                ListViewItem asha = list.Items.Cast<ListViewItem>().Single(i => ((DataRow)i.Tag)["firstname"].Equals("Asha"));
+                asha.Selected = asha.Focused = true;
+                yes.Start();
+                page.GetType().GetMethod("OnDeleteRecord", Private).Invoke(page, new object[] { page, EventArgs.Empty });
+                Assert.Equal("Ravi", Convert.ToString(DALC.Scalar("SELECT string_agg(firstname, ',') FROM gst_kmp WHERE assesseeid = @p0", DALC.Params(assesseeId))));
+                Assert.Equal("Ravi", Convert.ToString(((DataRow)list.Items.Cast<ListViewItem>().Single().Tag)["firstname"]));
+            }
+            finally
+            {
+                yes.Stop();
+                if (!details.IsDisposed) details.Close();
+                GlobalVariable.DistrictTable = null;
+            }
+        }
     }
 }
