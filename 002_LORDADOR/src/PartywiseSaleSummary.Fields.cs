@@ -123,7 +123,7 @@ namespace LORDADOR
         public decimal CentralTax { get; set; }
         public decimal Cess { get; set; }
         public decimal CessAmount { get; set; }
-        public string CessAmt { get; set; }
+        public decimal CessAmt { get; set; }
         public decimal CessTaxableAmount { get; set; }
         public decimal Cess_Advance_Liability { get; set; }
         public decimal Cess_Reverse { get; set; }
