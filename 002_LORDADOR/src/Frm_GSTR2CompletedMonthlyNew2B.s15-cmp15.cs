@@ -1,11 +1,14 @@
 // Parts of Frm_GSTR2CompletedMonthlyNew2B that no file of the first commit holds (session 15):
-// - BuildPurchaseRegisters (.5) waits for its row mappers and lists, which no file names; while .5 waits,
-//   the call in ReconcileMonthlyPurchases (.4) does nothing.
+// - BuildPurchaseRegisters (.5) reads its portal, register and dump rows as debit/credit note register
+//   records (cls_CrDbPurchaseRegister, which holds every member that .5 reads and copies); each of its
+//   tables fills one record per row, and a register detail joins its master on the note master's id
+//   (GSTR2_DbCrPMasterID) (session 36).
 // - RowMapper: the row-to-record steps of LoadPurchaseSummaries (.3). The tables are named by hidden
 //   strings, so each row fills the record's members of the same names as its columns (GSTUtility's
 //   DataAccess.DataTableToList); a joined pair fills one record from both rows, the master row last.
 //   The join keys are the ones .3 itself matches items to masters by: the item's PurchaseMasterId
 //   against the master's PurchageMasterId.
+using System.Collections.Generic;
 using System.Data;
 using GSTEntity;
 using GSTUtility;
@@ -15,6 +18,22 @@ namespace LORDADOR
     public partial class Frm_GSTR2CompletedMonthlyNew2B
     {
         partial void BuildPurchaseRegisters();
+
+        private List<cls_CrDbPurchaseRegister> gstr2BMasters;
+        private List<cls_CrDbPurchaseRegister> gstr2BDetails;
+        private List<cls_CrDbPurchaseRegister> purchaseRegisters;
+        private List<cls_CrDbPurchaseRegister> purchaseRegisterDetails;
+        private List<cls_CrDbPurchaseRegister> dumpRegisters;
+        private List<cls_CrDbPurchaseRegister> dumpRegisterDetails;
+
+        private cls_CrDbPurchaseRegister MapDbCrMasterRow(DataRow row) { return RowMapper.Instance.MapDbCrRow(row); }
+        private cls_CrDbPurchaseRegister MapDbCrDetailsRow(DataRow row) { return RowMapper.Instance.MapDbCrRow(row); }
+        private long GetDbCrMasterId(DataRow detail) { return RowMapper.Instance.MapDbCrRow(detail).GSTR2_DbCrPMasterID; }
+        private long GetDbCrMasterBranchId(DataRow master) { return RowMapper.Instance.MapDbCrRow(master).GSTR2_DbCrPMasterID; }
+        private cls_CrDbPurchaseRegister MapDbCrRegisterRow(DataRow detail, DataRow master) { return RowMapper.Instance.MapDbCrRow(detail, master); }
+        private cls_CrDbPurchaseRegister MapDbCrRegisterDetailsRow(DataRow row) { return RowMapper.Instance.MapDbCrRow(row); }
+        private cls_CrDbPurchaseRegister MapDbCrDumpRegisterRow(DataRow row) { return RowMapper.Instance.MapDbCrRow(row); }
+        private cls_CrDbPurchaseRegister MapDbCrDumpDetailsRow(DataRow row) { return RowMapper.Instance.MapDbCrRow(row); }
 
         private sealed class RowMapper
         {
@@ -42,6 +61,7 @@ namespace LORDADOR
             internal GST_2itemwisepurchaseregister MapRegisterItemRow(DataRow row) { return Map<GST_2itemwisepurchaseregister>(row); }
             internal GST_2purchaseregistermasterDump MapRegisterDumpMasterRow(DataRow item, DataRow master) { return Map<GST_2purchaseregistermasterDump>(item, master); }
             internal GST_2itemwisepurchaseregisterDump MapRegisterDumpItemRow(DataRow row) { return Map<GST_2itemwisepurchaseregisterDump>(row); }
+            internal cls_CrDbPurchaseRegister MapDbCrRow(params DataRow[] rows) { return Map<cls_CrDbPurchaseRegister>(rows); }
         }
     }
 }
