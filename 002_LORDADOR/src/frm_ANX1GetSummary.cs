@@ -1603,7 +1603,7 @@ namespace LORDADOR
 
         /// <summary>
         /// This builds the controls and wires the buttons, the grid click, frm_ANX1GetSummary_Load
-        /// and frm_ANX1GetSummary_KeyUp. The icon is read through typeof(frm_Gstr1GetSummary), so
+        /// and frm_ANX1GetSummary_KeyUp. The icon is read through typeof(frm_ANX1GetSummary), so
         /// it comes from that type's resources. The grid gets six columns in the order
         /// CheckStatusGSTR1 fills them.
         /// </summary>
@@ -1616,7 +1616,7 @@ namespace LORDADOR
             DataGridViewCellStyle cellStyle3 = ControlFactory.CellStyleFactory.gxhk();
             DataGridViewCellStyle cellStyle4 = ControlFactory.CellStyleFactory.gxhk();
             WebControl.NewCBToolTip toolTip2 = Singleton2026.hddx();
-            ComponentResourceManager resources = SingletonHolder38318.grld(SingletonHolder17110.gsvw(typeof(frm_Gstr1GetSummary).TypeHandle));
+            ComponentResourceManager resources = SingletonHolder38318.grld(SingletonHolder17110.gsvw(typeof(frm_ANX1GetSummary).TypeHandle));
             listView1 = InstanceHolder076.iczd();
             columnHeader2 = SingletonHolder47.gmci();
             columnHeader3 = SingletonHolder47.gmci();

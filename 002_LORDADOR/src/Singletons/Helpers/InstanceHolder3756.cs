@@ -1,13 +1,14 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.frm_ANX1GetSummary.backgroundWorker1 (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.frm_ANX1GetSummary.FillGSTR2DataJsn: CheckGstr2AStatusNew hands it the fetched GSTR-2 summary
+    /// when the fetch succeeds ("Only the list fill depends on it"); its result is not read.
     /// </summary>
     public static class InstanceHolder3756
     {
-        public static void jbbd(LORDADOR.frm_ANX1GetSummary frm_ANX1GetSummary, System.ComponentModel.BackgroundWorker newValue)
+        public static void jbbd(LORDADOR.frm_ANX1GetSummary frm_ANX1GetSummary, LORDADOR.selvinex.GSTNResultOfSummaryInward summary)
         {
-            frm_ANX1GetSummary.backgroundWorker1 = newValue;
+            frm_ANX1GetSummary.FillGSTR2DataJsn(summary);
         }
     }
 }
