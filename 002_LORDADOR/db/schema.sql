@@ -9554,3 +9554,4 @@ CREATE TABLE IF NOT EXISTS gst_uploaddocumentfiles (
     referencenumber text PRIMARY KEY,
     content bytea
 );
+ALTER TABLE gst_settingmaster ADD COLUMN IF NOT EXISTS einvoicing integer;
