@@ -43,6 +43,27 @@ namespace LORDADOR
         {
             return APIUtility.GetGSTR1Section(userData, GSTIN, TxnID, wcf => wcf.GSTR1_GetB2Cs(userData, month, Fyear, TxnID, ret_period), out res, IsShowMessage);
         }
+
+        /// <summary>
+        /// The month's section of the return module through the large-file token that Frm_AnnualReturn.44's
+        /// month fetch holds (APIUtility.GSTR1_GetB2BFromToken, which takes the same values in the same order).
+        /// </summary>
+        public static GSTNResultOfGSTR1Total GetGSTR1Total(Users userData, string GSTIN, string action_required, string PartyTIN, string from_time, int month, int Fyear, string ret_period, string TxnID, string Token, long TokenId, GSTUtility.ReturnModule module, out int res)
+        {
+            return APIUtility.GSTR1_GetB2BFromToken(userData, GSTIN, action_required, PartyTIN, from_time, month, Fyear, ret_period, TxnID, Token, TokenId, module, out res);
+        }
+
+        /// <summary>The month's GSTR-2A B2B suppliers through the large-file token (APIUtility.GSTR2AB2BFromToken).</summary>
+        public static GstnResultGstr2aB2bList GetGSTR2AB2B(Users userData, string GSTIN, string action_required, string PartyTIN, string from_time, int month, int Fyear, string ret_period, string TxnID, string Token, long TokenId, out int res)
+        {
+            return APIUtility.GSTR2AB2BFromToken(userData, GSTIN, action_required, PartyTIN, from_time, month, Fyear, ret_period, TxnID, Token, TokenId, out res);
+        }
+
+        /// <summary>The month's GSTR-2A credit and debit notes through the large-file token (APIUtility.GSTR2ACDNFromToken).</summary>
+        public static GSTNResultOfListOfGSTR2ACdn GetGSTR2ACDN(Users userData, string GSTIN, string action_required, string PartyTIN, string from_time, int month, int Fyear, string ret_period, string TxnID, string Token, long TokenId, out int res)
+        {
+            return APIUtility.GSTR2ACDNFromToken(userData, GSTIN, action_required, PartyTIN, from_time, month, Fyear, ret_period, TxnID, Token, TokenId, out res);
+        }
     }
 
     /// <summary>The GSTN session step of GSTR1Download.</summary>
