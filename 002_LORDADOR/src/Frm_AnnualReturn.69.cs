@@ -342,5 +342,219 @@ namespace LORDADOR
         }
 
         #endregion
+
+        #region "ProcessGstr2aB2bInvoices"
+
+        /// <summary>
+        /// Collects inward B2B results per period in inwardPeriodList into Gstr2aB2bSeparateList.
+        /// Months with no stored row are queued. A month in the pending state is fetched with the
+        /// stored reference. The first failed fetch stops the loop and flips the returned flag.
+        /// </summary>
+        private bool ProcessGstr2aB2bInvoices()
+        {
+            bool bProcessB2b = ConstantLookup.ConstantLookup2(891516) != 0;
+            Gstr2aB2bSeparateList = Sentinel1392.CreateB2bList();
+            string strStatusKey = "";
+
+            int i = ConstantLookup.ConstantLookup2(891520);
+            while (i < InstanceHolder10910.Count(inwardPeriodList))
+            {
+                int iMonth = IntConverter.ToInt(ArrayAccessor.GetItem(inwardPeriodList, i));
+                int iValue;
+
+                // The two branches differ only in the offset added to retryCount for the key
+                // suffix.
+                if (iMonth > ConstantLookup.ConstantLookup2(891524))
+                {
+                    iValue = iMonth;
+                    string strMonths = InstanceHolder1688.Format(ref iValue, StringTable.LookupString(73135));
+                    iValue = retryCount + ConstantLookup.ConstantLookup2(891528);
+                    strStatusKey = SingletonHolder36011.Concat(strMonths, SingletonHolder0998.ToText(ref iValue));
+                }
+                else
+                {
+                    iValue = iMonth;
+                    string strMonth = InstanceHolder1688.Format(ref iValue, StringTable.LookupString(73135));
+                    iValue = retryCount + ConstantLookup.ConstantLookup2(891532);
+                    strStatusKey = SingletonHolder36011.Concat(strMonth, SingletonHolder0998.ToText(ref iValue));
+                }
+
+                DataTable dtbl = TableLookup.GetTable(Singleton2974.GetTables(annexureDataSet), StringTable.LookupString(116339));
+                object[] filter = new object[ConstantLookup.ConstantLookup2(891536)];
+                filter[ConstantLookup.ConstantLookup2(891540)] = StringTable.LookupString(831278);
+                // The inward filters match on retryCount plus an offset, not on retryCount itself
+                // as the outward filter does. Stored rows must be saved under the offset value to
+                // be found.
+                filter[ConstantLookup.ConstantLookup2(891544)] = retryCount + ConstantLookup.ConstantLookup2(891548);
+                filter[ConstantLookup.ConstantLookup2(891552)] = StringTable.LookupString(159122);
+                filter[ConstantLookup.ConstantLookup2(891556)] = ConstantLookup.ConstantLookup2(891560);
+                filter[ConstantLookup.ConstantLookup2(891564)] = StringTable.LookupString(431161);
+                filter[ConstantLookup.ConstantLookup2(891568)] = ConstantLookup.ConstantLookup2(891572);
+                filter[ConstantLookup.ConstantLookup2(891576)] = StringTable.LookupString(103808);
+                filter[ConstantLookup.ConstantLookup2(891580)] = iMonth;
+                DataRow[] drowM = SharedHolder2852.Select(dtbl, InstanceHolder30510.Concat(filter));
+
+                if (drowM.Length != 0)
+                {
+                    // Same acceptance rule as the outward summaries, but with no CheckStatus step:
+                    // an accepted row is always loaded, never re-queued.
+                    if (IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891584)], StringTable.LookupString(71584))) == ConstantLookup.ConstantLookup2(891588) || IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891592)], StringTable.LookupString(71584))) == 0)
+                    {
+                        GstnResultGstr2aB2bList objB2B = InstanceHolder1858.CreateB2bResult();
+                        InstanceHolder2876.SetRetPeriod(objB2B, strStatusKey);
+                        Holder340.SetJson(objB2B, InstanceHolder1607.ToText(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891596)], StringTable.LookupString(71584))));
+
+                        if (IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891600)], StringTable.LookupString(71584))) == 0)
+                        {
+                            SingletonHolder1447.SetMessageInfo(objB2B, InstanceHolder18211.CreateMessageInfo());
+                            SharedInstanceHolder0112.SetMessage(OptionalGetter.GetMessageInfo(objB2B), StringTable.LookupString(71688));
+                        }
+
+                        SingletonHolder1189.Add(Gstr2aB2bSeparateList, objB2B);
+                    }
+                    else if (IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891604)], StringTable.LookupString(71584))) == ConstantLookup.ConstantLookup2(891608))
+                    {
+                        GstnResultGstr2aB2bList objPending = InstanceHolder1858.CreateB2bResult();
+                        DataTable dtblPending = TableLookup.GetTable(Singleton2974.GetTables(b2bAmendDataSet), StringTable.LookupString(110238));
+                        // This filter matches two fixed values, the month and retryCount plus an
+                        // offset. That offset must agree with the one used when the pending row
+                        // was saved.
+                        object[] pendingFilter = new object[ConstantLookup.ConstantLookup2(891612)];
+                        pendingFilter[ConstantLookup.ConstantLookup2(891616)] = StringTable.LookupString(464477);
+                        pendingFilter[ConstantLookup.ConstantLookup2(891620)] = ConstantLookup.ConstantLookup2(891624);
+                        pendingFilter[ConstantLookup.ConstantLookup2(891628)] = StringTable.LookupString(431161);
+                        pendingFilter[ConstantLookup.ConstantLookup2(891632)] = ConstantLookup.ConstantLookup2(891636);
+                        pendingFilter[ConstantLookup.ConstantLookup2(891640)] = StringTable.LookupString(103808);
+                        pendingFilter[ConstantLookup.ConstantLookup2(891644)] = iMonth;
+                        pendingFilter[ConstantLookup.ConstantLookup2(891648)] = StringTable.LookupString(102882);
+                        pendingFilter[ConstantLookup.ConstantLookup2(891652)] = retryCount + ConstantLookup.ConstantLookup2(891656);
+                        DataRow[] drowPending = SharedHolder2852.Select(dtblPending, InstanceHolder30510.Concat(pendingFilter));
+
+                        // Both values for the fetch come from the first matched pending row. When
+                        // no pending row matches, the month is skipped without a fetch and without
+                        // queuing.
+                        if (drowPending.Length != 0 && !ZalleLiar2abList(retryCount + ConstantLookup.ConstantLookup2(891660), iMonth, InstanceHolder1607.ToText(Sentinel1792.GetValue(drowPending[ConstantLookup.ConstantLookup2(891664)], StringTable.LookupString(110277))), SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(drowPending[ConstantLookup.ConstantLookup2(891668)], StringTable.LookupString(52876))), ref objPending))
+                        {
+                            // The break leaves the loop before the step below, so later periods
+                            // are neither loaded nor queued after a failed fetch.
+                            bProcessB2b = ConstantLookup.ConstantLookup2(891672) != 0;
+                            break;
+                        }
+                    }
+                }
+                else
+                {
+                    // The queued year value carries the same offset as the filter above, keeping
+                    // queued and stored rows on one key.
+                    QueuePendingJson(retryCount + ConstantLookup.ConstantLookup2(891676), iMonth, strStatusKey, (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(891680), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(891684));
+                }
+
+                i += ConstantLookup.ConstantLookup2(891688);
+            }
+
+            return bProcessB2b;
+        }
+
+        #endregion
+
+        #region "ProcessGstr2aCdnNotes"
+
+        /// <summary>
+        /// Same flow as the B2B method, for credit and debit notes. Results go to
+        /// Gstr2aCdnSeparateList, pending months are fetched through ZalleLiar2acList, and the
+        /// first failed fetch stops the loop.
+        /// </summary>
+        private bool ProcessGstr2aCdnNotes()
+        {
+            bool bProcessCdn = ConstantLookup.ConstantLookup2(891692) != 0;
+            Gstr2aCdnSeparateList = Holder3503.CreateCdnList();
+            string strStatusKey = "";
+
+            int i = ConstantLookup.ConstantLookup2(891696);
+            while (i < InstanceHolder10910.Count(inwardPeriodList))
+            {
+                int iMonth = IntConverter.ToInt(ArrayAccessor.GetItem(inwardPeriodList, i));
+                int iValue;
+
+                if (iMonth > ConstantLookup.ConstantLookup2(891700))
+                {
+                    iValue = iMonth;
+                    string strMonths = InstanceHolder1688.Format(ref iValue, StringTable.LookupString(73135));
+                    iValue = retryCount + ConstantLookup.ConstantLookup2(891704);
+                    strStatusKey = SingletonHolder36011.Concat(strMonths, SingletonHolder0998.ToText(ref iValue));
+                }
+                else
+                {
+                    iValue = iMonth;
+                    string strMonth = InstanceHolder1688.Format(ref iValue, StringTable.LookupString(73135));
+                    iValue = retryCount + ConstantLookup.ConstantLookup2(891708);
+                    strStatusKey = SingletonHolder36011.Concat(strMonth, SingletonHolder0998.ToText(ref iValue));
+                }
+
+                // Read from the same annexure table as the B2B and outward methods; only the fixed
+                // filter values tell the sections apart.
+                DataTable dtbl = TableLookup.GetTable(Singleton2974.GetTables(annexureDataSet), StringTable.LookupString(116339));
+                object[] filter = new object[ConstantLookup.ConstantLookup2(891712)];
+                filter[ConstantLookup.ConstantLookup2(891716)] = StringTable.LookupString(831278);
+                filter[ConstantLookup.ConstantLookup2(891720)] = retryCount + ConstantLookup.ConstantLookup2(891724);
+                filter[ConstantLookup.ConstantLookup2(891728)] = StringTable.LookupString(159122);
+                filter[ConstantLookup.ConstantLookup2(891732)] = ConstantLookup.ConstantLookup2(891736);
+                filter[ConstantLookup.ConstantLookup2(891740)] = StringTable.LookupString(431161);
+                filter[ConstantLookup.ConstantLookup2(891744)] = ConstantLookup.ConstantLookup2(891748);
+                filter[ConstantLookup.ConstantLookup2(891752)] = StringTable.LookupString(103808);
+                filter[ConstantLookup.ConstantLookup2(891756)] = iMonth;
+                DataRow[] drowM = SharedHolder2852.Select(dtbl, InstanceHolder30510.Concat(filter));
+
+                if (drowM.Length != 0)
+                {
+                    if (IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891760)], StringTable.LookupString(71584))) == ConstantLookup.ConstantLookup2(891764) || IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891768)], StringTable.LookupString(71584))) == 0)
+                    {
+                        GSTNResultOfListOfGSTR2ACdn objCDN = Holder358.CreateCdnResult();
+                        InstanceHolder096.SetRetPeriod(objCDN, strStatusKey);
+                        InstanceHolder3029.SetJson(objCDN, InstanceHolder1607.ToText(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891772)], StringTable.LookupString(71584))));
+
+                        if (IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891776)], StringTable.LookupString(71584))) == 0)
+                        {
+                            SingletonHolder12610.SetMessageInfo(objCDN, InstanceHolder18211.CreateMessageInfo());
+                            SharedInstanceHolder0112.SetMessage(SingletonHolder0116.GetMessageInfo(objCDN), StringTable.LookupString(71688));
+                        }
+
+                        Token0282.Add(Gstr2aCdnSeparateList, objCDN);
+                    }
+                    else if (IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891780)], StringTable.LookupString(71584))) == ConstantLookup.ConstantLookup2(891784))
+                    {
+                        GSTNResultOfListOfGSTR2ACdn objPending = Holder358.CreateCdnResult();
+                        DataTable dtblPending = TableLookup.GetTable(Singleton2974.GetTables(b2bAmendDataSet), StringTable.LookupString(110238));
+                        object[] pendingFilter = new object[ConstantLookup.ConstantLookup2(891788)];
+                        pendingFilter[ConstantLookup.ConstantLookup2(891792)] = StringTable.LookupString(464477);
+                        pendingFilter[ConstantLookup.ConstantLookup2(891796)] = ConstantLookup.ConstantLookup2(891800);
+                        pendingFilter[ConstantLookup.ConstantLookup2(891804)] = StringTable.LookupString(431161);
+                        pendingFilter[ConstantLookup.ConstantLookup2(891808)] = ConstantLookup.ConstantLookup2(891812);
+                        pendingFilter[ConstantLookup.ConstantLookup2(891816)] = StringTable.LookupString(103808);
+                        pendingFilter[ConstantLookup.ConstantLookup2(891820)] = iMonth;
+                        pendingFilter[ConstantLookup.ConstantLookup2(891824)] = StringTable.LookupString(102882);
+                        pendingFilter[ConstantLookup.ConstantLookup2(891828)] = retryCount + ConstantLookup.ConstantLookup2(891832);
+                        DataRow[] drowPending = SharedHolder2852.Select(dtblPending, InstanceHolder30510.Concat(pendingFilter));
+
+                        // A failed fetch ends the whole loop, not just this month.
+                        if (drowPending.Length != 0 && !ZalleLiar2acList(retryCount + ConstantLookup.ConstantLookup2(891836), iMonth, InstanceHolder1607.ToText(Sentinel1792.GetValue(drowPending[ConstantLookup.ConstantLookup2(891840)], StringTable.LookupString(110277))), SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(drowPending[ConstantLookup.ConstantLookup2(891844)], StringTable.LookupString(52876))), ref objPending))
+                        {
+                            bProcessCdn = ConstantLookup.ConstantLookup2(891848) != 0;
+                            break;
+                        }
+                    }
+                }
+                else
+                {
+                    QueuePendingJson(retryCount + ConstantLookup.ConstantLookup2(891852), iMonth, strStatusKey, (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(891856), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(891860));
+                }
+
+                i += ConstantLookup.ConstantLookup2(891864);
+            }
+
+            return bProcessCdn;
+        }
+
+        #endregion
     }
 }
