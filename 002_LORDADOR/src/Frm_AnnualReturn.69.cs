@@ -188,161 +188,6 @@ namespace LORDADOR
 
         #endregion
 
-        #region "ProcessGstr2aB2baInvoices"
-
-        /// <summary>
-        /// Collects amended inward B2B results per period into Gstr2aB2baSeparateList. This section
-        /// has no pending branch: a row with any status other than the two accepted ones is neither
-        /// loaded nor queued. The returned flag never changes from its initial constant.
-        /// </summary>
-        private bool ProcessGstr2aB2baInvoices()
-        {
-            bool bProcessB2ba = ConstantLookup.ConstantLookup2(891868) != 0;
-            Gstr2aB2baSeparateList = SingletonHolder55.CreateB2baList();
-            string strStatusKey = "";
-
-            int i = ConstantLookup.ConstantLookup2(891872);
-            while (i < InstanceHolder10910.Count(inwardPeriodList))
-            {
-                int iMonth = IntConverter.ToInt(ArrayAccessor.GetItem(inwardPeriodList, i));
-                int iValue;
-
-                if (iMonth > ConstantLookup.ConstantLookup2(891876))
-                {
-                    iValue = iMonth;
-                    string strMonths = InstanceHolder1688.Format(ref iValue, StringTable.LookupString(73135));
-                    iValue = retryCount + ConstantLookup.ConstantLookup2(891880);
-                    strStatusKey = SingletonHolder36011.Concat(strMonths, SingletonHolder0998.ToText(ref iValue));
-                }
-                else
-                {
-                    iValue = iMonth;
-                    string strMonth = InstanceHolder1688.Format(ref iValue, StringTable.LookupString(73135));
-                    iValue = retryCount + ConstantLookup.ConstantLookup2(891884);
-                    strStatusKey = SingletonHolder36011.Concat(strMonth, SingletonHolder0998.ToText(ref iValue));
-                }
-
-                DataTable dtbl = TableLookup.GetTable(Singleton2974.GetTables(annexureDataSet), StringTable.LookupString(116339));
-                object[] filter = new object[ConstantLookup.ConstantLookup2(891888)];
-                filter[ConstantLookup.ConstantLookup2(891892)] = StringTable.LookupString(831278);
-                // The offset on retryCount must match the one used in the queue call below, or a
-                // queued month would not be found once stored.
-                filter[ConstantLookup.ConstantLookup2(891896)] = retryCount + ConstantLookup.ConstantLookup2(891900);
-                filter[ConstantLookup.ConstantLookup2(891904)] = StringTable.LookupString(159122);
-                filter[ConstantLookup.ConstantLookup2(891908)] = ConstantLookup.ConstantLookup2(891912);
-                filter[ConstantLookup.ConstantLookup2(891916)] = StringTable.LookupString(431161);
-                filter[ConstantLookup.ConstantLookup2(891920)] = ConstantLookup.ConstantLookup2(891924);
-                filter[ConstantLookup.ConstantLookup2(891928)] = StringTable.LookupString(103808);
-                filter[ConstantLookup.ConstantLookup2(891932)] = iMonth;
-                DataRow[] drowM = SharedHolder2852.Select(dtbl, InstanceHolder30510.Concat(filter));
-
-                if (drowM.Length != 0)
-                {
-                    if (IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891936)], StringTable.LookupString(71584))) == ConstantLookup.ConstantLookup2(891940) || IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891944)], StringTable.LookupString(71584))) == 0)
-                    {
-                        GstnResultGstr2aB2bAmendedList objB2BA = Marker2503.CreateB2baResult();
-                        InstanceHolder34416.SetRetPeriod(objB2BA, strStatusKey);
-                        Tag049.SetJson(objB2BA, InstanceHolder1607.ToText(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891948)], StringTable.LookupString(71584))));
-
-                        if (IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891952)], StringTable.LookupString(71584))) == 0)
-                        {
-                            SingletonHolder19923.SetMessageInfo(objB2BA, InstanceHolder18211.CreateMessageInfo());
-                            SharedInstanceHolder0112.SetMessage(SharedInstanceHolder370.GetMessageInfo(objB2BA), StringTable.LookupString(71688));
-                        }
-
-                        SingletonHolder2518.Add(Gstr2aB2baSeparateList, objB2BA);
-                    }
-                }
-                else
-                {
-                    QueuePendingJson(retryCount + ConstantLookup.ConstantLookup2(891956), iMonth, strStatusKey, (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(891960), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(891964));
-                }
-
-                i += ConstantLookup.ConstantLookup2(891968);
-            }
-
-            return bProcessB2ba;
-        }
-
-        #endregion
-
-        #region "ProcessGstr2aCdnaNotes"
-
-        /// <summary>
-        /// Collects amended credit and debit notes per period into Gstr2aCdnaSeparateList. It
-        /// follows the same rules as the amended B2B method: no pending fetch, unmatched months
-        /// queued, and a returned flag fixed by its initial constant.
-        /// </summary>
-        private bool ProcessGstr2aCdnaNotes()
-        {
-            bool bProcessCdna = ConstantLookup.ConstantLookup2(891972) != 0;
-            Gstr2aCdnaSeparateList = SelfInstanceHolder033.CreateCdnaList();
-            string strStatusKey = "";
-
-            int i = ConstantLookup.ConstantLookup2(891976);
-            while (i < InstanceHolder10910.Count(inwardPeriodList))
-            {
-                int iMonth = IntConverter.ToInt(ArrayAccessor.GetItem(inwardPeriodList, i));
-                int iValue;
-
-                if (iMonth > ConstantLookup.ConstantLookup2(891980))
-                {
-                    iValue = iMonth;
-                    string strMonths = InstanceHolder1688.Format(ref iValue, StringTable.LookupString(73135));
-                    iValue = retryCount + ConstantLookup.ConstantLookup2(891984);
-                    strStatusKey = SingletonHolder36011.Concat(strMonths, SingletonHolder0998.ToText(ref iValue));
-                }
-                else
-                {
-                    iValue = iMonth;
-                    string strMonth = InstanceHolder1688.Format(ref iValue, StringTable.LookupString(73135));
-                    iValue = retryCount + ConstantLookup.ConstantLookup2(891988);
-                    strStatusKey = SingletonHolder36011.Concat(strMonth, SingletonHolder0998.ToText(ref iValue));
-                }
-
-                DataTable dtbl = TableLookup.GetTable(Singleton2974.GetTables(annexureDataSet), StringTable.LookupString(116339));
-                object[] filter = new object[ConstantLookup.ConstantLookup2(891992)];
-                filter[ConstantLookup.ConstantLookup2(891996)] = StringTable.LookupString(831278);
-                filter[ConstantLookup.ConstantLookup2(892000)] = retryCount + ConstantLookup.ConstantLookup2(892004);
-                filter[ConstantLookup.ConstantLookup2(892008)] = StringTable.LookupString(159122);
-                filter[ConstantLookup.ConstantLookup2(892012)] = ConstantLookup.ConstantLookup2(892016);
-                filter[ConstantLookup.ConstantLookup2(892020)] = StringTable.LookupString(431161);
-                filter[ConstantLookup.ConstantLookup2(892024)] = ConstantLookup.ConstantLookup2(892028);
-                filter[ConstantLookup.ConstantLookup2(892032)] = StringTable.LookupString(103808);
-                filter[ConstantLookup.ConstantLookup2(892036)] = iMonth;
-                DataRow[] drowM = SharedHolder2852.Select(dtbl, InstanceHolder30510.Concat(filter));
-
-                if (drowM.Length != 0)
-                {
-                    if (IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(892040)], StringTable.LookupString(71584))) == ConstantLookup.ConstantLookup2(892044) || IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(892048)], StringTable.LookupString(71584))) == 0)
-                    {
-                        GSTNResultOfListOfGSTR2ACdna objCDNA = Holder005.CreateCdnaResult();
-                        IndexAdapter.SetRetPeriod(objCDNA, strStatusKey);
-                        SingletonHolder27510.SetJson(objCDNA, InstanceHolder1607.ToText(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(892052)], StringTable.LookupString(71584))));
-
-                        // A zero status still adds the result, with the fixed message attached.
-                        if (IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(892056)], StringTable.LookupString(71584))) == 0)
-                        {
-                            Token1853.SetMessageInfo(objCDNA, InstanceHolder18211.CreateMessageInfo());
-                            SharedInstanceHolder0112.SetMessage(InstanceHolder32811.GetMessageInfo(objCDNA), StringTable.LookupString(71688));
-                        }
-
-                        WryEmber.Add(Gstr2aCdnaSeparateList, objCDNA);
-                    }
-                }
-                else
-                {
-                    QueuePendingJson(retryCount + ConstantLookup.ConstantLookup2(892060), iMonth, strStatusKey, (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(892064), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(892068));
-                }
-
-                i += ConstantLookup.ConstantLookup2(892072);
-            }
-
-            return bProcessCdna;
-        }
-
-        #endregion
-
         #region "ProcessGstr2aB2bInvoices"
 
         /// <summary>
@@ -553,6 +398,161 @@ namespace LORDADOR
             }
 
             return bProcessCdn;
+        }
+
+        #endregion
+
+        #region "ProcessGstr2aB2baInvoices"
+
+        /// <summary>
+        /// Collects amended inward B2B results per period into Gstr2aB2baSeparateList. This section
+        /// has no pending branch: a row with any status other than the two accepted ones is neither
+        /// loaded nor queued. The returned flag never changes from its initial constant.
+        /// </summary>
+        private bool ProcessGstr2aB2baInvoices()
+        {
+            bool bProcessB2ba = ConstantLookup.ConstantLookup2(891868) != 0;
+            Gstr2aB2baSeparateList = SingletonHolder55.CreateB2baList();
+            string strStatusKey = "";
+
+            int i = ConstantLookup.ConstantLookup2(891872);
+            while (i < InstanceHolder10910.Count(inwardPeriodList))
+            {
+                int iMonth = IntConverter.ToInt(ArrayAccessor.GetItem(inwardPeriodList, i));
+                int iValue;
+
+                if (iMonth > ConstantLookup.ConstantLookup2(891876))
+                {
+                    iValue = iMonth;
+                    string strMonths = InstanceHolder1688.Format(ref iValue, StringTable.LookupString(73135));
+                    iValue = retryCount + ConstantLookup.ConstantLookup2(891880);
+                    strStatusKey = SingletonHolder36011.Concat(strMonths, SingletonHolder0998.ToText(ref iValue));
+                }
+                else
+                {
+                    iValue = iMonth;
+                    string strMonth = InstanceHolder1688.Format(ref iValue, StringTable.LookupString(73135));
+                    iValue = retryCount + ConstantLookup.ConstantLookup2(891884);
+                    strStatusKey = SingletonHolder36011.Concat(strMonth, SingletonHolder0998.ToText(ref iValue));
+                }
+
+                DataTable dtbl = TableLookup.GetTable(Singleton2974.GetTables(annexureDataSet), StringTable.LookupString(116339));
+                object[] filter = new object[ConstantLookup.ConstantLookup2(891888)];
+                filter[ConstantLookup.ConstantLookup2(891892)] = StringTable.LookupString(831278);
+                // The offset on retryCount must match the one used in the queue call below, or a
+                // queued month would not be found once stored.
+                filter[ConstantLookup.ConstantLookup2(891896)] = retryCount + ConstantLookup.ConstantLookup2(891900);
+                filter[ConstantLookup.ConstantLookup2(891904)] = StringTable.LookupString(159122);
+                filter[ConstantLookup.ConstantLookup2(891908)] = ConstantLookup.ConstantLookup2(891912);
+                filter[ConstantLookup.ConstantLookup2(891916)] = StringTable.LookupString(431161);
+                filter[ConstantLookup.ConstantLookup2(891920)] = ConstantLookup.ConstantLookup2(891924);
+                filter[ConstantLookup.ConstantLookup2(891928)] = StringTable.LookupString(103808);
+                filter[ConstantLookup.ConstantLookup2(891932)] = iMonth;
+                DataRow[] drowM = SharedHolder2852.Select(dtbl, InstanceHolder30510.Concat(filter));
+
+                if (drowM.Length != 0)
+                {
+                    if (IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891936)], StringTable.LookupString(71584))) == ConstantLookup.ConstantLookup2(891940) || IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891944)], StringTable.LookupString(71584))) == 0)
+                    {
+                        GstnResultGstr2aB2bAmendedList objB2BA = Marker2503.CreateB2baResult();
+                        InstanceHolder34416.SetRetPeriod(objB2BA, strStatusKey);
+                        Tag049.SetJson(objB2BA, InstanceHolder1607.ToText(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891948)], StringTable.LookupString(71584))));
+
+                        if (IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(891952)], StringTable.LookupString(71584))) == 0)
+                        {
+                            SingletonHolder19923.SetMessageInfo(objB2BA, InstanceHolder18211.CreateMessageInfo());
+                            SharedInstanceHolder0112.SetMessage(SharedInstanceHolder370.GetMessageInfo(objB2BA), StringTable.LookupString(71688));
+                        }
+
+                        SingletonHolder2518.Add(Gstr2aB2baSeparateList, objB2BA);
+                    }
+                }
+                else
+                {
+                    QueuePendingJson(retryCount + ConstantLookup.ConstantLookup2(891956), iMonth, strStatusKey, (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(891960), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(891964));
+                }
+
+                i += ConstantLookup.ConstantLookup2(891968);
+            }
+
+            return bProcessB2ba;
+        }
+
+        #endregion
+
+        #region "ProcessGstr2aCdnaNotes"
+
+        /// <summary>
+        /// Collects amended credit and debit notes per period into Gstr2aCdnaSeparateList. It
+        /// follows the same rules as the amended B2B method: no pending fetch, unmatched months
+        /// queued, and a returned flag fixed by its initial constant.
+        /// </summary>
+        private bool ProcessGstr2aCdnaNotes()
+        {
+            bool bProcessCdna = ConstantLookup.ConstantLookup2(891972) != 0;
+            Gstr2aCdnaSeparateList = SelfInstanceHolder033.CreateCdnaList();
+            string strStatusKey = "";
+
+            int i = ConstantLookup.ConstantLookup2(891976);
+            while (i < InstanceHolder10910.Count(inwardPeriodList))
+            {
+                int iMonth = IntConverter.ToInt(ArrayAccessor.GetItem(inwardPeriodList, i));
+                int iValue;
+
+                if (iMonth > ConstantLookup.ConstantLookup2(891980))
+                {
+                    iValue = iMonth;
+                    string strMonths = InstanceHolder1688.Format(ref iValue, StringTable.LookupString(73135));
+                    iValue = retryCount + ConstantLookup.ConstantLookup2(891984);
+                    strStatusKey = SingletonHolder36011.Concat(strMonths, SingletonHolder0998.ToText(ref iValue));
+                }
+                else
+                {
+                    iValue = iMonth;
+                    string strMonth = InstanceHolder1688.Format(ref iValue, StringTable.LookupString(73135));
+                    iValue = retryCount + ConstantLookup.ConstantLookup2(891988);
+                    strStatusKey = SingletonHolder36011.Concat(strMonth, SingletonHolder0998.ToText(ref iValue));
+                }
+
+                DataTable dtbl = TableLookup.GetTable(Singleton2974.GetTables(annexureDataSet), StringTable.LookupString(116339));
+                object[] filter = new object[ConstantLookup.ConstantLookup2(891992)];
+                filter[ConstantLookup.ConstantLookup2(891996)] = StringTable.LookupString(831278);
+                filter[ConstantLookup.ConstantLookup2(892000)] = retryCount + ConstantLookup.ConstantLookup2(892004);
+                filter[ConstantLookup.ConstantLookup2(892008)] = StringTable.LookupString(159122);
+                filter[ConstantLookup.ConstantLookup2(892012)] = ConstantLookup.ConstantLookup2(892016);
+                filter[ConstantLookup.ConstantLookup2(892020)] = StringTable.LookupString(431161);
+                filter[ConstantLookup.ConstantLookup2(892024)] = ConstantLookup.ConstantLookup2(892028);
+                filter[ConstantLookup.ConstantLookup2(892032)] = StringTable.LookupString(103808);
+                filter[ConstantLookup.ConstantLookup2(892036)] = iMonth;
+                DataRow[] drowM = SharedHolder2852.Select(dtbl, InstanceHolder30510.Concat(filter));
+
+                if (drowM.Length != 0)
+                {
+                    if (IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(892040)], StringTable.LookupString(71584))) == ConstantLookup.ConstantLookup2(892044) || IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(892048)], StringTable.LookupString(71584))) == 0)
+                    {
+                        GSTNResultOfListOfGSTR2ACdna objCDNA = Holder005.CreateCdnaResult();
+                        IndexAdapter.SetRetPeriod(objCDNA, strStatusKey);
+                        SingletonHolder27510.SetJson(objCDNA, InstanceHolder1607.ToText(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(892052)], StringTable.LookupString(71584))));
+
+                        // A zero status still adds the result, with the fixed message attached.
+                        if (IntConverter.ToInt(Sentinel1792.GetValue(drowM[ConstantLookup.ConstantLookup2(892056)], StringTable.LookupString(71584))) == 0)
+                        {
+                            Token1853.SetMessageInfo(objCDNA, InstanceHolder18211.CreateMessageInfo());
+                            SharedInstanceHolder0112.SetMessage(InstanceHolder32811.GetMessageInfo(objCDNA), StringTable.LookupString(71688));
+                        }
+
+                        WryEmber.Add(Gstr2aCdnaSeparateList, objCDNA);
+                    }
+                }
+                else
+                {
+                    QueuePendingJson(retryCount + ConstantLookup.ConstantLookup2(892060), iMonth, strStatusKey, (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(892064), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(892068));
+                }
+
+                i += ConstantLookup.ConstantLookup2(892072);
+            }
+
+            return bProcessCdna;
         }
 
         #endregion
