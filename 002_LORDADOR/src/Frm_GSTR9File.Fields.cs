@@ -6,6 +6,9 @@ namespace LORDADOR
     {
         private global::System.Windows.Forms.DataGridViewColumn AmountColumn;
         private global::System.Windows.Forms.ColumnHeader AmountHeader;
+        // The number format of the amounts that AddAmount and AddTotal list; nothing sets it, so they use the
+        // general format.
+        private string amtFormat;
         private global::System.Windows.Forms.DataGridViewColumn CessColumn;
         private global::System.Windows.Forms.DataGridViewColumn CgstColumn;
         private global::System.Windows.Forms.ColumnHeader CgstHeader;

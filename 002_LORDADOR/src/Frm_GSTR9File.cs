@@ -129,7 +129,7 @@ namespace LORDADOR
                 {
                     return true;
                 }
-                if ((table4.sub_totalKN != null) && (IsNonZero(table4.sub_totalKN.txval) || IsNonZero(table4.sub_totalKN.iamt) || IsNonZero(table4.sub_totalKN.camt) || IsNonZero(table4.sub_totalKN.samt) || IsNonZero(table4.sub_totalKN.csamt)))
+                if ((table4.sub_totalIL != null) && (IsNonZero(table4.sub_totalIL.txval) || IsNonZero(table4.sub_totalIL.IntegratedTax) || IsNonZero(table4.sub_totalIL.CentralTax) || IsNonZero(table4.sub_totalIL.StateTax) || IsNonZero(table4.sub_totalIL.CessAmount)))
                 {
                     return true;
                 }
@@ -147,19 +147,19 @@ namespace LORDADOR
                 {
                     return true;
                 }
-                if ((table5.sez != null) && IsNonZero(table5.sez.txval))
+                if ((table5.SpecialEconomicZone != null) && IsNonZero(table5.SpecialEconomicZone.txval))
                 {
                     return true;
                 }
-                if ((table5.rchrg != null) && IsNonZero(table5.rchrg.txval))
+                if ((table5.ReverseCharge != null) && IsNonZero(table5.ReverseCharge.txval))
                 {
                     return true;
                 }
-                if ((table5.exmt != null) && IsNonZero(table5.exmt.txval))
+                if ((table5.Exempt != null) && IsNonZero(table5.Exempt.txval))
                 {
                     return true;
                 }
-                if ((table5.nil != null) && IsNonZero(table5.nil.txval))
+                if ((table5.NilRated != null) && IsNonZero(table5.NilRated.txval))
                 {
                     return true;
                 }
@@ -171,11 +171,11 @@ namespace LORDADOR
                 {
                     return true;
                 }
-                if ((table5.cr_nt != null) && IsNonZero(table5.cr_nt.txval))
+                if ((table5.CreditNotes != null) && IsNonZero(table5.CreditNotes.txval))
                 {
                     return true;
                 }
-                if ((table5.dr_nt != null) && IsNonZero(table5.dr_nt.txval))
+                if ((table5.DebitNotes != null) && IsNonZero(table5.DebitNotes.txval))
                 {
                     return true;
                 }
@@ -204,7 +204,7 @@ namespace LORDADOR
             if (table6 != null)
             {
                 // Table 6 rows carry tax amounts only, so the taxable value is not checked.
-                if ((table6.itc_3b != null) && (IsNonZero(table6.itc_3b.iamt) || IsNonZero(table6.itc_3b.camt) || IsNonZero(table6.itc_3b.samt) || IsNonZero(table6.itc_3b.csamt)))
+                if ((table6.ItcThreeB != null) && (IsNonZero(table6.ItcThreeB.IntegratedTaxAmount) || IsNonZero(table6.ItcThreeB.CentralTaxAmount) || IsNonZero(table6.ItcThreeB.StateTaxAmount) || IsNonZero(table6.ItcThreeB.CessAmount)))
                 {
                     return true;
                 }
@@ -212,76 +212,76 @@ namespace LORDADOR
                 // cancel to a total of zero, such as 100 and -100, count as nothing reported. A
                 // list must also have more entries than the looked-up threshold to be checked at
                 // all.
-                if ((table6.iog != null) && (table6.iog.Count > ConstantLookup.GetInt32(916972)))
+                if ((table6.GoodsImportList != null) && (table6.GoodsImportList.Count > ConstantLookup.GetInt32(916972)))
                 {
                     // For this list only IGST and cess are summed.
-                    if (IsNonZero(table6.iog.Sum<Iog>(item => item.iamt)) || IsNonZero(table6.iog.Sum<Iog>(item => item.csamt)))
+                    if (IsNonZero(table6.GoodsImportList.Sum<ImportOfGoods>(item => item.IntegratedTaxAmount)) || IsNonZero(table6.GoodsImportList.Sum<ImportOfGoods>(item => item.CessAmount)))
                     {
                         return true;
                     }
                 }
                 // Only IGST and cess are checked for this row.
-                if ((table6.ios != null) && (IsNonZero(table6.ios.iamt) || IsNonZero(table6.ios.csamt)))
+                if ((table6.ServiceImport != null) && (IsNonZero(table6.ServiceImport.IntegratedTaxAmount) || IsNonZero(table6.ServiceImport.CessAmount)))
                 {
                     return true;
                 }
-                if ((table6.isd != null) && (IsNonZero(table6.isd.iamt) || IsNonZero(table6.isd.camt) || IsNonZero(table6.isd.samt) || IsNonZero(table6.isd.csamt)))
+                if ((table6.ServiceDistributorCredit != null) && (IsNonZero(table6.ServiceDistributorCredit.IntegratedTaxAmount) || IsNonZero(table6.ServiceDistributorCredit.CentralTaxAmount) || IsNonZero(table6.ServiceDistributorCredit.StateTaxAmount) || IsNonZero(table6.ServiceDistributorCredit.CessAmount)))
                 {
                     return true;
                 }
-                if ((table6.sub_totalBH != null) && (IsNonZero(table6.sub_totalBH.iamt) || IsNonZero(table6.sub_totalBH.camt) || IsNonZero(table6.sub_totalBH.samt) || IsNonZero(table6.sub_totalBH.csamt)))
+                if ((table6.sub_totalBH != null) && (IsNonZero(table6.sub_totalBH.IntegratedTaxAmount) || IsNonZero(table6.sub_totalBH.CentralTaxAmount) || IsNonZero(table6.sub_totalBH.StateTaxAmount) || IsNonZero(table6.sub_totalBH.CessAmount)))
                 {
                     return true;
                 }
-                if ((table6.difference != null) && (IsNonZero(table6.difference.iamt) || IsNonZero(table6.difference.camt) || IsNonZero(table6.difference.samt) || IsNonZero(table6.difference.csamt)))
+                if ((table6.difference != null) && (IsNonZero(table6.difference.IntegratedTaxAmount) || IsNonZero(table6.difference.CentralTaxAmount) || IsNonZero(table6.difference.StateTaxAmount) || IsNonZero(table6.difference.CessAmount)))
                 {
                     return true;
                 }
-                if ((table6.other != null) && (IsNonZero(table6.other.iamt) || IsNonZero(table6.other.camt) || IsNonZero(table6.other.samt) || IsNonZero(table6.other.csamt)))
+                if ((table6.other != null) && (IsNonZero(table6.other.IntegratedTaxAmount) || IsNonZero(table6.other.CentralTaxAmount) || IsNonZero(table6.other.StateTaxAmount) || IsNonZero(table6.other.CessAmount)))
                 {
                     return true;
                 }
-                if ((table6.sub_totalKM != null) && (IsNonZero(table6.sub_totalKM.iamt) || IsNonZero(table6.sub_totalKM.camt) || IsNonZero(table6.sub_totalKM.samt) || IsNonZero(table6.sub_totalKM.csamt)))
+                if ((table6.sub_totalKM != null) && (IsNonZero(table6.sub_totalKM.IntegratedTaxAmount) || IsNonZero(table6.sub_totalKM.CentralTaxAmount) || IsNonZero(table6.sub_totalKM.StateTaxAmount) || IsNonZero(table6.sub_totalKM.CessAmount)))
                 {
                     return true;
                 }
-                if ((table6.total_itc_availed != null) && (IsNonZero(table6.total_itc_availed.iamt) || IsNonZero(table6.total_itc_availed.camt) || IsNonZero(table6.total_itc_availed.samt) || IsNonZero(table6.total_itc_availed.csamt)))
+                if ((table6.total_itc_availed != null) && (IsNonZero(table6.total_itc_availed.IntegratedTaxAmount) || IsNonZero(table6.total_itc_availed.CentralTaxAmount) || IsNonZero(table6.total_itc_availed.StateTaxAmount) || IsNonZero(table6.total_itc_availed.CessAmount)))
                 {
                     return true;
                 }
                 if ((table6.supp_non_rchrg != null) && (table6.supp_non_rchrg.Count > ConstantLookup.GetInt32(916976)))
                 {
                     // All four tax heads are summed separately, and any non-zero sum is enough.
-                    if (IsNonZero(table6.supp_non_rchrg.Sum<SuppNonRchrg>(item => item.iamt)) || IsNonZero(table6.supp_non_rchrg.Sum<SuppNonRchrg>(item => item.camt)) || IsNonZero(table6.supp_non_rchrg.Sum<SuppNonRchrg>(item => item.samt)) || IsNonZero(table6.supp_non_rchrg.Sum<SuppNonRchrg>(item => item.csamt)))
+                    if (IsNonZero(table6.supp_non_rchrg.Sum<SuppNonRchrg>(item => item.IntegratedTaxAmount)) || IsNonZero(table6.supp_non_rchrg.Sum<SuppNonRchrg>(item => item.CentralTaxAmount)) || IsNonZero(table6.supp_non_rchrg.Sum<SuppNonRchrg>(item => item.StateTaxAmount)) || IsNonZero(table6.supp_non_rchrg.Sum<SuppNonRchrg>(item => item.CessAmount)))
                     {
                         return true;
                     }
                 }
                 if ((table6.supp_rchrg_reg != null) && (table6.supp_rchrg_reg.Count > ConstantLookup.GetInt32(916980)))
                 {
-                    if (IsNonZero(table6.supp_rchrg_reg.Sum<SuppRchrgReg>(item => item.iamt)) || IsNonZero(table6.supp_rchrg_reg.Sum<SuppRchrgReg>(item => item.camt)) || IsNonZero(table6.supp_rchrg_reg.Sum<SuppRchrgReg>(item => item.samt)) || IsNonZero(table6.supp_rchrg_reg.Sum<SuppRchrgReg>(item => item.csamt)))
+                    if (IsNonZero(table6.supp_rchrg_reg.Sum<SuppRchrgReg>(item => item.IntegratedTaxAmount)) || IsNonZero(table6.supp_rchrg_reg.Sum<SuppRchrgReg>(item => item.CentralTaxAmount)) || IsNonZero(table6.supp_rchrg_reg.Sum<SuppRchrgReg>(item => item.StateTaxAmount)) || IsNonZero(table6.supp_rchrg_reg.Sum<SuppRchrgReg>(item => item.CessAmount)))
                     {
                         return true;
                     }
                 }
                 if ((table6.supp_rchrg_unreg != null) && (table6.supp_rchrg_unreg.Count > ConstantLookup.GetInt32(916984)))
                 {
-                    if (IsNonZero(table6.supp_rchrg_unreg.Sum<SuppRchrgUnreg>(item => item.iamt)) || IsNonZero(table6.supp_rchrg_unreg.Sum<SuppRchrgUnreg>(item => item.camt)) || IsNonZero(table6.supp_rchrg_unreg.Sum<SuppRchrgUnreg>(item => item.samt)) || IsNonZero(table6.supp_rchrg_unreg.Sum<SuppRchrgUnreg>(item => item.csamt)))
+                    if (IsNonZero(table6.supp_rchrg_unreg.Sum<SuppRchrgUnreg>(item => item.IntegratedTaxAmount)) || IsNonZero(table6.supp_rchrg_unreg.Sum<SuppRchrgUnreg>(item => item.CentralTaxAmount)) || IsNonZero(table6.supp_rchrg_unreg.Sum<SuppRchrgUnreg>(item => item.StateTaxAmount)) || IsNonZero(table6.supp_rchrg_unreg.Sum<SuppRchrgUnreg>(item => item.CessAmount)))
                     {
                         return true;
                     }
                 }
-                if ((table6.sub_totalIL != null) && (IsNonZero(table6.sub_totalIL.iamt) || IsNonZero(table6.sub_totalIL.camt) || IsNonZero(table6.sub_totalIL.samt) || IsNonZero(table6.sub_totalIL.csamt)))
+                if ((table6.ClaimedItc != null) && (IsNonZero(table6.ClaimedItc.IntegratedTaxAmount) || IsNonZero(table6.ClaimedItc.CentralTaxAmount) || IsNonZero(table6.ClaimedItc.StateTaxAmount) || IsNonZero(table6.ClaimedItc.CessAmount)))
                 {
                     return true;
                 }
                 // The transition rows carry only CGST and SGST, so only those two amounts are
                 // checked.
-                if ((table6.itc_tran1 != null) && (IsNonZero(table6.itc_tran1.camt) || IsNonZero(table6.itc_tran1.samt)))
+                if ((table6.tran1 != null) && (IsNonZero(table6.tran1.CentralTaxAmount) || IsNonZero(table6.tran1.StateTaxAmount)))
                 {
                     return true;
                 }
-                if ((table6.itc_tran2 != null) && (IsNonZero(table6.itc_tran2.camt) || IsNonZero(table6.itc_tran2.samt)))
+                if ((table6.tran2 != null) && (IsNonZero(table6.tran2.CentralTaxAmount) || IsNonZero(table6.tran2.StateTaxAmount)))
                 {
                     return true;
                 }
@@ -289,7 +289,7 @@ namespace LORDADOR
             var table7 = data.table7;
             if (table7 != null)
             {
-                if ((table7.rule37 != null) && (IsNonZero(table7.rule37.iamt) || IsNonZero(table7.rule37.camt) || IsNonZero(table7.rule37.samt) || IsNonZero(table7.rule37.csamt)))
+                if ((table7.rule37 != null) && (IsNonZero(table7.rule37.IntegratedTaxAmount) || IsNonZero(table7.rule37.CentralTaxAmount) || IsNonZero(table7.rule37.StateTaxAmount) || IsNonZero(table7.rule37.CessAmount)))
                 {
                     return true;
                 }
@@ -338,11 +338,11 @@ namespace LORDADOR
             var table8 = data.table8;
             if (table8 != null)
             {
-                if ((table8.itc_2a != null) && (IsNonZero(table8.itc_2a.iamt) || IsNonZero(table8.itc_2a.camt) || IsNonZero(table8.itc_2a.samt) || IsNonZero(table8.itc_2a.csamt)))
+                if ((table8.Itc2aSection != null) && (IsNonZero(table8.Itc2aSection.IntegratedTaxAmount) || IsNonZero(table8.Itc2aSection.CentralTaxAmount) || IsNonZero(table8.Itc2aSection.StateTaxAmount) || IsNonZero(table8.Itc2aSection.CessAmount)))
                 {
                     return true;
                 }
-                if ((table8.itc_tot != null) && (IsNonZero(table8.itc_tot.iamt) || IsNonZero(table8.itc_tot.camt) || IsNonZero(table8.itc_tot.samt) || IsNonZero(table8.itc_tot.csamt)))
+                if ((table8.TotalItcSection != null) && (IsNonZero(table8.TotalItcSection.IntegratedTaxAmount) || IsNonZero(table8.TotalItcSection.CentralTaxAmount) || IsNonZero(table8.TotalItcSection.StateTaxAmount) || IsNonZero(table8.TotalItcSection.CessAmount)))
                 {
                     return true;
                 }
@@ -370,15 +370,15 @@ namespace LORDADOR
                 {
                     return true;
                 }
-                if ((table8.differenceABCDEF != null) && (IsNonZero(table8.differenceABCDEF.iamt) || IsNonZero(table8.differenceABCDEF.camt) || IsNonZero(table8.differenceABCDEF.samt) || IsNonZero(table8.differenceABCDEF.csamt)))
+                if ((table8.differenceABC != null) && (IsNonZero(table8.differenceABC.IntegratedTaxAmount) || IsNonZero(table8.differenceABC.CentralTaxAmount) || IsNonZero(table8.differenceABC.StateTaxAmount) || IsNonZero(table8.differenceABC.CessAmount)))
                 {
                     return true;
                 }
-                if ((table8.differenceGHI != null) && (IsNonZero(table8.differenceGHI.iamt) || IsNonZero(table8.differenceGHI.camt) || IsNonZero(table8.differenceGHI.samt) || IsNonZero(table8.differenceGHI.csamt)))
+                if ((table8.differenceGH != null) && (IsNonZero(table8.differenceGH.IntegratedTaxAmount) || IsNonZero(table8.differenceGH.CentralTaxAmount) || IsNonZero(table8.differenceGH.StateTaxAmount) || IsNonZero(table8.differenceGH.CessAmount)))
                 {
                     return true;
                 }
-                if ((table8.total_itc_lapsed != null) && (IsNonZero(table8.total_itc_lapsed.iamt) || IsNonZero(table8.total_itc_lapsed.camt) || IsNonZero(table8.total_itc_lapsed.samt) || IsNonZero(table8.total_itc_lapsed.csamt)))
+                if ((table8.tot_itc_lapsed != null) && (IsNonZero(table8.tot_itc_lapsed.IntegratedTaxAmount) || IsNonZero(table8.tot_itc_lapsed.CentralTaxAmount) || IsNonZero(table8.tot_itc_lapsed.StateTaxAmount) || IsNonZero(table8.tot_itc_lapsed.CessAmount)))
                 {
                     return true;
                 }
@@ -427,23 +427,23 @@ namespace LORDADOR
             var table10 = data.table10;
             if (table10 != null)
             {
-                if ((table10.dbn_amd != null) && (IsNonZero(table10.dbn_amd.iamt) || IsNonZero(table10.dbn_amd.camt) || IsNonZero(table10.dbn_amd.samt) || IsNonZero(table10.dbn_amd.csamt)))
+                if ((table10.DebitNoteSection != null) && (IsNonZero(table10.DebitNoteSection.IgstAmount) || IsNonZero(table10.DebitNoteSection.CgstAmount) || IsNonZero(table10.DebitNoteSection.SgstAmount) || IsNonZero(table10.DebitNoteSection.CessAmount)))
                 {
                     return true;
                 }
-                if ((table10.cdn_amd != null) && (IsNonZero(table10.cdn_amd.iamt) || IsNonZero(table10.cdn_amd.camt) || IsNonZero(table10.cdn_amd.samt) || IsNonZero(table10.cdn_amd.csamt)))
+                if ((table10.CreditNoteSection != null) && (IsNonZero(table10.CreditNoteSection.IgstAmount) || IsNonZero(table10.CreditNoteSection.CgstAmount) || IsNonZero(table10.CreditNoteSection.SgstAmount) || IsNonZero(table10.CreditNoteSection.CessAmount)))
                 {
                     return true;
                 }
-                if ((table10.itc_rvsl != null) && (IsNonZero(table10.itc_rvsl.iamt) || IsNonZero(table10.itc_rvsl.camt) || IsNonZero(table10.itc_rvsl.samt) || IsNonZero(table10.itc_rvsl.csamt)))
+                if ((table10.ItcReversalSection != null) && (IsNonZero(table10.ItcReversalSection.IgstAmount) || IsNonZero(table10.ItcReversalSection.CgstAmount) || IsNonZero(table10.ItcReversalSection.SgstAmount) || IsNonZero(table10.ItcReversalSection.CessAmount)))
                 {
                     return true;
                 }
-                if ((table10.itc_availd != null) && (IsNonZero(table10.itc_availd.iamt) || IsNonZero(table10.itc_availd.camt) || IsNonZero(table10.itc_availd.samt) || IsNonZero(table10.itc_availd.csamt)))
+                if ((table10.itc_availd != null) && (IsNonZero(table10.itc_availd.IgstAmount) || IsNonZero(table10.itc_availd.CgstAmount) || IsNonZero(table10.itc_availd.SgstAmount) || IsNonZero(table10.itc_availd.CessAmount)))
                 {
                     return true;
                 }
-                if ((table10.total_turnover != null) && (IsNonZero(table10.total_turnover.iamt) || IsNonZero(table10.total_turnover.camt) || IsNonZero(table10.total_turnover.samt) || IsNonZero(table10.total_turnover.csamt)))
+                if ((table10.total_turnover != null) && (IsNonZero(table10.total_turnover.IgstAmount) || IsNonZero(table10.total_turnover.CgstAmount) || IsNonZero(table10.total_turnover.SgstAmount) || IsNonZero(table10.total_turnover.CessAmount)))
                 {
                     return true;
                 }
@@ -482,27 +482,27 @@ namespace LORDADOR
                 {
                     return true;
                 }
-                if ((table15.rfd_sanc != null) && (IsNonZero(table15.rfd_sanc.iamt) || IsNonZero(table15.rfd_sanc.camt) || IsNonZero(table15.rfd_sanc.samt) || IsNonZero(table15.rfd_sanc.csamt)))
+                if ((table15.rfd_sanc != null) && (IsNonZero(table15.rfd_sanc.IntegratedTaxAmount) || IsNonZero(table15.rfd_sanc.CentralTaxAmount) || IsNonZero(table15.rfd_sanc.StateTaxAmount) || IsNonZero(table15.rfd_sanc.CessAmount)))
                 {
                     return true;
                 }
-                if ((table15.rfd_rejt != null) && (IsNonZero(table15.rfd_rejt.iamt) || IsNonZero(table15.rfd_rejt.camt) || IsNonZero(table15.rfd_rejt.samt) || IsNonZero(table15.rfd_rejt.csamt)))
+                if ((table15.RefundRejected != null) && (IsNonZero(table15.RefundRejected.IntegratedTaxAmount) || IsNonZero(table15.RefundRejected.CentralTaxAmount) || IsNonZero(table15.RefundRejected.StateTaxAmount) || IsNonZero(table15.RefundRejected.CessAmount)))
                 {
                     return true;
                 }
-                if ((table15.rfd_pend != null) && (IsNonZero(table15.rfd_pend.iamt) || IsNonZero(table15.rfd_pend.camt) || IsNonZero(table15.rfd_pend.samt) || IsNonZero(table15.rfd_pend.csamt)))
+                if ((table15.rfd_pend != null) && (IsNonZero(table15.rfd_pend.IntegratedTaxAmount) || IsNonZero(table15.rfd_pend.CentralTaxAmount) || IsNonZero(table15.rfd_pend.StateTaxAmount) || IsNonZero(table15.rfd_pend.CessAmount)))
                 {
                     return true;
                 }
-                if ((table15.tax_dmnd != null) && (IsNonZero(table15.tax_dmnd.iamt) || IsNonZero(table15.tax_dmnd.camt) || IsNonZero(table15.tax_dmnd.samt) || IsNonZero(table15.tax_dmnd.csamt)))
+                if ((table15.TaxDemand != null) && (IsNonZero(table15.TaxDemand.IntegratedTaxAmount) || IsNonZero(table15.TaxDemand.CentralTaxAmount) || IsNonZero(table15.TaxDemand.StateTaxAmount) || IsNonZero(table15.TaxDemand.CessAmount)))
                 {
                     return true;
                 }
-                if ((table15.tax_paid != null) && (IsNonZero(table15.tax_paid.iamt) || IsNonZero(table15.tax_paid.camt) || IsNonZero(table15.tax_paid.samt) || IsNonZero(table15.tax_paid.csamt)))
+                if ((table15.tax_paid != null) && (IsNonZero(table15.tax_paid.IntegratedTaxAmount) || IsNonZero(table15.tax_paid.CentralTaxAmount) || IsNonZero(table15.tax_paid.StateTaxAmount) || IsNonZero(table15.tax_paid.CessAmount)))
                 {
                     return true;
                 }
-                if ((table15.dmnd_pend != null) && (IsNonZero(table15.dmnd_pend.iamt) || IsNonZero(table15.dmnd_pend.camt) || IsNonZero(table15.dmnd_pend.samt) || IsNonZero(table15.dmnd_pend.csamt)))
+                if ((table15.dmnd_pend != null) && (IsNonZero(table15.dmnd_pend.IntegratedTaxAmount) || IsNonZero(table15.dmnd_pend.CentralTaxAmount) || IsNonZero(table15.dmnd_pend.StateTaxAmount) || IsNonZero(table15.dmnd_pend.CessAmount)))
                 {
                     return true;
                 }
@@ -515,11 +515,11 @@ namespace LORDADOR
                 {
                     return true;
                 }
-                if ((table16.deemed_supp != null) && (IsNonZero(table16.deemed_supp.txval) || IsNonZero(table16.deemed_supp.iamt) || IsNonZero(table16.deemed_supp.camt) || IsNonZero(table16.deemed_supp.samt) || IsNonZero(table16.deemed_supp.csamt)))
+                if ((table16.deemed_supp != null) && (IsNonZero(table16.deemed_supp.txval) || IsNonZero(table16.deemed_supp.IntegratedTaxAmount) || IsNonZero(table16.deemed_supp.CentralTaxAmount) || IsNonZero(table16.deemed_supp.StateTaxAmount) || IsNonZero(table16.deemed_supp.CessAmount)))
                 {
                     return true;
                 }
-                if ((table16.not_returned != null) && (IsNonZero(table16.not_returned.txval) || IsNonZero(table16.not_returned.iamt) || IsNonZero(table16.not_returned.camt) || IsNonZero(table16.not_returned.samt) || IsNonZero(table16.not_returned.csamt)))
+                if ((table16.not_returned != null) && (IsNonZero(table16.not_returned.txval) || IsNonZero(table16.not_returned.IntegratedTaxAmount) || IsNonZero(table16.not_returned.CentralTaxAmount) || IsNonZero(table16.not_returned.StateTaxAmount) || IsNonZero(table16.not_returned.CessAmount)))
                 {
                     return true;
                 }

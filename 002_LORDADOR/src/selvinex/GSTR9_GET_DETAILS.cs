@@ -10,6 +10,15 @@ namespace LORDADOR.selvinex
 
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
+        // The tables of the annual return's details that Frm_GSTR9File.SetGSTR9Details lists.
+        public GSTR9_RECORDS_Table5 table5 { get; set; }
+        public GSTR9_RECORDS_Table6 table6 { get; set; }
+        public GSTR9_RECORDS_Table7 table7 { get; set; }
+        public GSTR9_RECORDS_Table8 table8 { get; set; }
+        public GSTR9_RECORDS_Table9 table9 { get; set; }
+        public GSTR9_RECORDS_Table10 table10 { get; set; }
+        public GSTR9_RECORDS_Table14 table14 { get; set; }
+
         protected void RaisePropertyChanged(string propertyName)
         {
             System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;

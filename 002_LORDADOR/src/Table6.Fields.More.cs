@@ -1,9 +1,0 @@
-// Members that the other parts of this class use and that no part of the first commit declares;
-// each has the type its uses show (written by tools/fields-gen from the call sites).
-namespace LORDADOR
-{
-    partial class Table6
-    {
-        internal global::DevExpress.Data.SummaryItemType iog;
-    }
-}
