@@ -62,7 +62,7 @@ namespace LORDADOR
                                     DownFail = ConstantLookup.ConstantLookup2(110484),
                                     objSection = Prm_PendingJason.objSection.ToString()
                                 });
-                                Data_Sec.sec_sum = SecList;
+                                Data_Sec.sec_count = SecList;
                             }
                         }
                     }

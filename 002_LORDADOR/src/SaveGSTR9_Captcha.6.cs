@@ -36,7 +36,7 @@ namespace LORDADOR
                             // The state code is the first two digits of GSTNNo; for example, "27…"
                             // gives 27. A GSTNNo that is shorter or non-numeric throws here and
                             // ends in the catch below.
-                            string str4 = this.GSTR9SaveSummary(gSTR9_GSTR1_Summary1, Convert.ToInt32(GSTNNo.Substring(0, 2)), intSummaryforJsonDownload);
+                            string str4 = this.GSTR1Summary(gSTR9_GSTR1_Summary1, Convert.ToInt32(GSTNNo.Substring(0, 2)), intSummaryforJsonDownload);
                             break;
                         case 0:
                             flag = false;

@@ -29,7 +29,7 @@ namespace LORDADOR
                     foreach (var fetchitem in listCDNUR2.data.Select(x => x.val).ToList()) {
                         var globalDataR1 = new webtelgstnapi.Gstr1CdnurRecord();
                         globalDataR1.inum = fetchitem.inum;
-                        globalDataR1.inv_typ = fetchitem.t;
+                        globalDataR1.typ = fetchitem.t;
                         globalDataR1.idt = fetchitem.idt;
                         globalDataR1.nt_num = fetchitem.nt_num;
                         globalDataR1.nt_dt = fetchitem.nt_dt;
