@@ -9058,7 +9058,6 @@ CREATE TABLE IF NOT EXISTS logtransaction (
     wusername text
 );
 CREATE TABLE IF NOT EXISTS mast3bofsetent (
-    id bigserial PRIMARY KEY,
     centraltaxdue numeric,
     centraltaxinputcredit numeric,
     centraltaxoninput numeric,
@@ -9068,7 +9067,7 @@ CREATE TABLE IF NOT EXISTS mast3bofsetent (
     fld_assesseeid bigint,
     fld_finyear integer,
     fld_monthid integer,
-    fld_offsetliablityid bigint,
+    fld_offsetliablityid bigserial PRIMARY KEY,
     fld_premiseid bigint,
     importservicescess numeric,
     importstaxvalue numeric,

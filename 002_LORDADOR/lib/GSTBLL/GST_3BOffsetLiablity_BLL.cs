@@ -20,13 +20,16 @@ namespace GSTBLL
             DataSet data = EntityStore.Select("Mast3BOfSetEnt", null);
         }
 
+        /// <summary>
+        /// The offset page's save (frm_offsetliablity3b.SaveOffsetLiability): stores the page's row,
+        /// changing the one that fld_OffsetLiablityId names; ReturnValue is the row's id.
+        /// </summary>
         public bool FetchByPk(ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("Mast3BOfSetEnt", null);
-                BLLResult.Succeed(ref error);
-                return BLLResult.Any(data);
+                BLLResult.Succeed(ref error, EntityStore.Save(DataMast3BOfSetEnt));
+                return true;
             }
             catch (Exception e)
             {
@@ -39,7 +42,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("Mast3BOfSetEnt", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "fiscalYear", fiscalYear, "fiscalMonth", fiscalMonth));
+                DataSet data = EntityStore.Select("Mast3BOfSetEnt", EntityStore.Named("fld_AssesseeId", assesseeId, "fld_PremiseId", premiseId, "fld_FinYear", fiscalYear, "fld_MonthId", fiscalMonth));
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -1,0 +1,67 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GSTDALC;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Session 36's part: the jobs of forms that the main window opens, followed with data stored in
+    // the database that runtests.sh starts.
+    public class Run36aTests
+    {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        // Runs `work` while the message boxes that it shows are closed as they open.
+        private static void ClosingMessages(Func<Form, bool> keep, Action work)
+        {
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !keep(f)).ToList()) open.Close();
+            };
+            closer.Start();
+            try { work(); }
+            finally { closer.Stop(); }
+        }
+
+        // The GSTR-3B offset page (frm_offsetliablity3b, as Gstr3bForm.OpenOffsetLiability opens it for
+        // the open period): Save stores the page's amounts for its period, and the page of another
+        // period reads none of them back (LoadPeriodData). The save's store call (FetchByPk) only read
+        // the table, and the period read filtered on names that are no column of it.
+        [Fact]
+        public void OffsetLiabilitySavedForAMonthIsStoredAndReadBackForThatMonthOnly()
+        {
+            long assessee = new Random().Next(100000000, 999999999);
+            Func<int, frm_offsetliablity3b> page = month =>
+            {
+                frm_offsetliablity3b form = new frm_offsetliablity3b { IsFromComputation = true };
+                foreach (var field in new[] { Tuple.Create("assesseeId", (object)assessee), Tuple.Create("premiseId", (object)(assessee + 1)),
+                    Tuple.Create("fiscalYear", (object)2024), Tuple.Create("fiscalMonth", (object)month) })
+                    typeof(frm_offsetliablity3b).GetField(field.Item1, Private).SetValue(form, field.Item2);
+                return form;
+            };
+            Func<frm_offsetliablity3b, int> periodRows = form =>
+            {
+                typeof(frm_offsetliablity3b).GetMethod("LoadPeriodData", Private).Invoke(form, null);
+                DataSet data = (DataSet)typeof(frm_offsetliablity3b).GetField("dataSet", Private).GetValue(form);
+                return data.Tables.Cast<DataTable>().Sum(t => t.Rows.Count);
+            };
+            using (frm_offsetliablity3b april = page(4))
+            {
+                // IGST of 1000, paid from the IGST credit
+                ((TextBox)typeof(frm_offsetliablity3b).GetField("OutwardTaxableValue", Private).GetValue(april)).Text = "1000";
+                ((TextBox)typeof(frm_offsetliablity3b).GetField("CentralTaxOnInput", Private).GetValue(april)).Text = "1000";
+                ClosingMessages(f => f is frm_offsetliablity3b, () =>
+                    typeof(frm_offsetliablity3b).GetMethod("OnSaveClick", Private).Invoke(april, new object[] { april, EventArgs.Empty }));
+                Assert.Equal(1, periodRows(april));
+            }
+            Assert.Equal(1000m, Convert.ToDecimal(DALC.Scalar("SELECT outwardtaxablevalue FROM mast3bofsetent WHERE fld_assesseeid = @p0 AND fld_premiseid = @p1 AND fld_finyear = 2024 AND fld_monthid = 4",
+                DALC.Params(assessee, assessee + 1))));
+            using (frm_offsetliablity3b may = page(5))
+                Assert.Equal(0, periodRows(may));
+        }
+    }
+}
