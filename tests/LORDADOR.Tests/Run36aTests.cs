@@ -63,5 +63,28 @@ namespace LORDADOR.Tests
             using (frm_offsetliablity3b may = page(5))
                 Assert.Equal(0, periodRows(may));
         }
+            // The challan form (frmchalan, in its generate mode): once the portal has given the challan's
+        // GRN, OK tells it with the bank that the challan is paid through, whose id is read from the
+        // bank master (Common_BLL.GetBankID). The read named a column (id) that the bank master does
+        // not have, so OK stopped with the database's error.
+        [Fact]
+        public void ChallanOkTellsTheGrnAndTheBankFromTheBankMaster()
+        {
+            string bank = "Bank " + Guid.NewGuid().ToString("N").Substring(0, 10);
+            DALC.Execute("INSERT INTO gst_bankmaster (bank_name, ifsc_code) VALUES (@p0, 'SBIN0000001')", DALC.Params(bank));
+            string shown = null;
+            using (frmchalan form = new frmchalan(new GSTEntity.GST_ChallanPayment { BankName = bank }, 7, "042024"))
+            {
+                ((Label)typeof(frmchalan).GetField("dateLabel", Private).GetValue(form)).Text = "GRN0424";
+                ClosingMessages(f =>
+                {
+                    if (f.GetType().Name.Contains("MessageBox"))
+                        shown = (string)f.GetType().GetField("msgbox_text", Private).GetValue(f);
+                    return f is frmchalan;
+                }, () => typeof(frmchalan).GetMethod("btnok_Click", Private).Invoke(form, new object[] { form, EventArgs.Empty }));
+            }
+            Assert.Contains("GRN0424", shown);
+            Assert.Contains(bank, shown);
+        }
     }
 }

@@ -50,7 +50,7 @@ namespace GSTBLL
         /// <summary>The id of the challan's bank: the bank master's row of the bank's name (empty when the master has none).</summary>
         public static string GetBankID(GSTEntity.GST_ChallanPayment payment)
         {
-            object id = DALC.Scalar("SELECT id FROM gst_bankmaster WHERE bank_name = @p0 ORDER BY id LIMIT 1", DALC.Params(payment.BankName ?? ""));
+            object id = DALC.Scalar("SELECT gst_bankmasterid FROM gst_bankmaster WHERE bank_name = @p0 ORDER BY gst_bankmasterid LIMIT 1", DALC.Params(payment.BankName ?? ""));
             return id == null || id == DBNull.Value ? string.Empty : Convert.ToString(id);
         }
 
