@@ -86,5 +86,20 @@ namespace LORDADOR.Tests
             Assert.Contains("GRN0424", shown);
             Assert.Contains(bank, shown);
         }
+            // The assessee's upload documents page (frm_UploadGSTNDoc), which the details window opens for the
+        // assessee and its business vertical as it opens the bank page, reads the accounts that the bank
+        // page stored for that vertical only (Get_BankMaster's call, made here as it makes it: the page
+        // itself stops in its layout under the constant stand-in). The vertical was filtered under a name
+        // that is no column (lngBusiness), so the accounts of every vertical came back.
+        [Fact]
+        public void UploadDocumentsPageReadsTheBankAccountsOfItsVerticalOnly()
+        {
+            long assessee = new Random().Next(100000000, 999999999), vertical = assessee % 1000 + 1;
+            DALC.Execute("INSERT INTO gst_bankmaster (assesseedetailsmasterid, returnperiodmasterid, bank_name) VALUES (@p0, @p1, 'Own'), (@p0, @p2, 'Other')",
+                DALC.Params(assessee, vertical, vertical + 1));
+            WebtelException.WebtelException error = null;
+            DataSet banks = new GSTBLL.GST_BankMaster_BLL().GetBankMasterInfo(assessee, vertical, ref error);
+            Assert.Equal(new[] { "Own" }, banks.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["bank_name"])).ToArray());
+        }
     }
 }

@@ -72,7 +72,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_BankMaster", EntityStore.Named("assesseedetailsmasterid", lngAssessee, "lngBusiness", lngBusiness));
+                DataSet data = EntityStore.Select("GST_BankMaster", EntityStore.Named("assesseedetailsmasterid", lngAssessee, "returnperiodmasterid", lngBusiness));
                 BLLResult.Succeed(ref error);
                 return data;
             }
