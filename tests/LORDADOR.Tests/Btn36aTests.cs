@@ -1,0 +1,100 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GSTDALC;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Runs against the database that runtests.sh starts (db/setup.sh --fresh).
+    public class Btn36aTests
+    {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Private).GetValue(form);
+        }
+
+        private static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        // Runs the action while a timer answers every message box that it shows with answer.
+        private static void WithMessagesAnswered(Action action, DialogResult answer)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) open.DialogResult = answer;
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+        }
+
+        // Opens the TDS deposit screen for the month as the TDS report does (FormContainer.ShowTdsDeposit:
+        // Sendoption, deposit id 0 for a new one), lets the caller work on it and saves it (btnSave_Click).
+        private static void OnDeposit(int month, long id, Action<Frm_TDSDeposit> work)
+        {
+            Frm_TDSDeposit form = new Frm_TDSDeposit();
+            try
+            {
+                // Mono raises ItemChecked for the lines that Sendoption adds checked before their columns
+                // exist (.NET does not, with no window yet): the handler waits until they are in.
+                ListView list = Field<ListView>(form, "ListView1");
+                ItemCheckedEventHandler check = (ItemCheckedEventHandler)Delegate.CreateDelegate(typeof(ItemCheckedEventHandler), form, "ListView1_ItemChecked");
+                list.ItemChecked -= check;
+                WithMessagesAnswered(() => form.Sendoption(month, id), DialogResult.OK);
+                list.ItemChecked += check;
+                form.Show();
+                work(form);
+                WithMessagesAnswered(() => Click(form, "btnSave_Click"), DialogResult.OK);
+            }
+            finally { form.Dispose(); }
+        }
+
+        // A line of a saved TDS deposit removed on the deposit screen (mnuDelete_Click on the selected line)
+        // leaves the deposit when it is saved again; the other line stays.
+        [Fact]
+        public void DepositLineRemovedOnTheDepositScreenLeavesTheDeposit()
+        {
+            int month = 9;
+            long header = new Random().Next(100000, 999999);
+            foreach (long h in new[] { header, header + 1 })
+            {
+                GSTBLL.GST_TdsDetails_BLL deductions = GSTBLL.GST_TdsDetails_BLL.GetInstance();
+                deductions.DataEntgst_TDSDetails = new GSTEntity.GST_TdsDetails
+                {
+                    TDSHeaderId = h, MonthId = month, CompanyID = Get_CompID.GetCompanyID(), BranchId = Get_BranchID.GetBranchID(),
+                    TDSSection = "194C", TDSType = "C", InvestAmount = 1000, TaxRate = 2, TaxAmount = 20,
+                };
+                deductions.AddToCollection();
+                WebtelException.WebtelException error;
+                Assert.True(deductions.Save(out error));
+            }
+            OnDeposit(month, 0, form =>
+            {
+                Field<TextBox>(form, "txtChallanNo").Text = "CH" + header;
+                Field<TextBox>(form, "txtBSRCode").Text = "0510308";
+                Field<DateTimePicker>(form, "dtpDeposit").Checked = true;
+                foreach (ListViewItem line in Field<ListView>(form, "ListView1").Items)
+                    line.Checked = line.SubItems[3].Text == header.ToString() || line.SubItems[3].Text == (header + 1).ToString();
+            });
+            long id = Convert.ToInt64(DALC.Scalar("SELECT tdsdepositmasterid FROM gst_tdsdepositmaster WHERE bankchallanno = @p0", DALC.Params("CH" + header)));
+            string headers = "SELECT string_agg(tdsheaderid::text, ',' ORDER BY tdsheaderid) FROM gst_tdsdepositdetails WHERE tdsheaderid IN (@p0, @p1) AND coalesce(deleterow, 0) = 0";
+            Assert.Equal(header + "," + (header + 1), DALC.Scalar(headers, DALC.Params(header, header + 1)));
+
+            OnDeposit(month, id, form =>
+            {
+                ListView list = Field<ListView>(form, "ListView1");
+                list.Items.Cast<ListViewItem>().Single(line => line.SubItems[3].Text == header.ToString()).Selected = true;
+                Click(form, "mnuDelete_Click");
+                Assert.Equal(header + 1, long.Parse(list.Items.Cast<ListViewItem>().Single().SubItems[3].Text));
+            });
+            Assert.Equal((header + 1).ToString(), DALC.Scalar(headers, DALC.Params(header, header + 1)));
+        }
+    }
+}
