@@ -96,5 +96,42 @@ namespace LORDADOR.Tests
             });
             Assert.Equal((header + 1).ToString(), DALC.Scalar(headers, DALC.Params(header, header + 1)));
         }
+
+        // The Tally company list as the program opens it (StatusBar.LoadCompanyList: SendOption with the
+        // companies, then shown): saving it (btnSelectFile_Click) stores each company; opened again, the
+        // saved companies come with their keys, saving again changes them rather than adding, and a ticked
+        // company's authentication deleted (btnDeleteLogin_Click, answered OK) leaves the table and the list.
+        [Fact]
+        public void TallyCompanyListIsSavedAndATickedCompanyDeleted()
+        {
+            string first = "C:\\Tally\\Data\\" + Guid.NewGuid().ToString("N"), second = first + "-2";
+            Func<System.Collections.Generic.List<GSTEntity.GST_TallyCompList>> companies = () => new System.Collections.Generic.List<GSTEntity.GST_TallyCompList>
+            {
+                new GSTEntity.GST_TallyCompList { CompanyPath = first, CompanyStartFrom = "20250401", CompanyBooksFrom = "20250401" },
+                new GSTEntity.GST_TallyCompList { CompanyPath = second, CompanyStartFrom = "20260401", CompanyBooksFrom = "20260401" },
+            };
+            string stored = "SELECT string_agg(companypath || ':' || companystartfrom, ',' ORDER BY companypath) FROM gst_tallycomplist WHERE companypath IN (@p0, @p1)";
+            using (FrmTallyCompList form = new FrmTallyCompList())
+            {
+                form.SendOption(companies());
+                form.Show();
+                WithMessagesAnswered(() => Click(form, "btnSelectFile_Click"), DialogResult.OK);
+            }
+            Assert.Equal(first + ":20250401," + second + ":20260401", DALC.Scalar(stored, DALC.Params(first, second)));
+
+            using (FrmTallyCompList form = new FrmTallyCompList())
+            {
+                form.SendOption(companies());
+                form.Show();
+                DataGridView grid = Field<DataGridView>(form, "dtgCompanyList");
+                Assert.All(grid.Rows.Cast<DataGridViewRow>(), row => Assert.True(Convert.ToInt32(row.Cells[0].Value) > 0));
+                grid.Rows[0].Cells[1].Value = true;
+                WithMessagesAnswered(() => Click(form, "btnDeleteLogin_Click"), DialogResult.OK);
+                Assert.Equal(second, Convert.ToString(grid.Rows.Cast<DataGridViewRow>().Single().Cells[3].Value));
+                grid.Rows[0].Cells[4].Value = "20270401";
+                WithMessagesAnswered(() => Click(form, "btnSelectFile_Click"), DialogResult.OK);
+            }
+            Assert.Equal(second + ":20270401", DALC.Scalar(stored, DALC.Params(first, second)));
+        }
     }
 }
