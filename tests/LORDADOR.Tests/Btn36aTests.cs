@@ -133,5 +133,33 @@ namespace LORDADOR.Tests
             }
             Assert.Equal(second + ":20270401", DALC.Scalar(stored, DALC.Params(first, second)));
         }
+
+        // The password list as the user management opens it (Frm_UserManagement.UpdatePassword: SendOption
+        // with the policy, unsalted): its default button (BtnDefaultPass_Click, confirmed with OK) stores the
+        // default password for every listed user.
+        [Fact]
+        public void PasswordListResetsEveryListedUserToTheDefault()
+        {
+            string[] users = { "pw-" + Guid.NewGuid().ToString("N"), "pw-" + Guid.NewGuid().ToString("N") };
+            foreach (string user in users)
+            {
+                GSTBLL.GST_UserMaster_BLL store = new GSTBLL.GST_UserMaster_BLL();
+                store.DataGST_UserMaster.USERNAME = user;
+                store.DataGST_UserMaster.PASSWORD = "s3cret";
+                store.DataGST_UserMaster.TYPE = 2;
+                WebtelException.WebtelException error = null;
+                Assert.True(store.INSERT1(ref error));
+            }
+            Frm_UpdatePassword form = new Frm_UpdatePassword();
+            try
+            {
+                form.SendOption(12, false, false, false, false);
+                form.Show();
+                WithMessagesAnswered(() => Click(form, "BtnDefaultPass_Click"), DialogResult.OK);
+            }
+            finally { form.Dispose(); }
+            foreach (string user in users)
+                Assert.Equal(cls_Encript.Encript("<DEFAULT_PASSWORD>"), DALC.Scalar("SELECT password FROM gst_usermaster WHERE username = @p0", DALC.Params(user)));
+        }
     }
 }
