@@ -54,7 +54,7 @@ namespace LORDADOR
                                 listItm.Add(obj);
                             }
                           }
-                        globalDataR1.itms = listItm.ToList();
+                        globalDataR1.itms = listItm.ToArray();
                         list.Add(globalDataR1);
                     }
                     // Wraps the serialized array in a section prefix and a closing string from the
@@ -156,7 +156,7 @@ namespace LORDADOR
                                 }
                                                                
                             }
-                            globalItem.itms = itemDetails.ToList();
+                            globalItem.itms = itemDetails.ToArray();
                             list.Add(globalItem);
                         }
                     }
@@ -258,7 +258,7 @@ namespace LORDADOR
                                     itemDetails.Add(kl);
                                 }
                             }
-                            globalItem.itms = itemDetails.ToList();
+                            globalItem.itms = itemDetails.ToArray();
                             list.Add(globalItem);
                         }
                     }
@@ -313,7 +313,7 @@ namespace LORDADOR
 
                             itemDetails.Add(SecSum);
                         }
-                        globalItem.sec_sum = itemDetails.ToList();
+                        globalItem.sec_sum = itemDetails.ToArray();
                         // Serialized without string-table wrapping, as with the product-code
                         // summary.
                         json = JsonConvert.SerializeObject(globalItem);
