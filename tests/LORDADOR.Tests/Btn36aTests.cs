@@ -161,5 +161,56 @@ namespace LORDADOR.Tests
             foreach (string user in users)
                 Assert.Equal(cls_Encript.Encript("<DEFAULT_PASSWORD>"), DALC.Scalar("SELECT password FROM gst_usermaster WHERE username = @p0", DALC.Params(user)));
         }
+
+        // Runs the action while a timer answers the file dialog that it shows with the path (Mono's dialog:
+        // its editable file name box, then its Save button); a dialog left unanswered is cancelled.
+        private static void WithFileChosen(Action action, string path)
+        {
+            int ticks = 0;
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    Func<Control, System.Collections.Generic.IEnumerable<Control>> all = null;
+                    all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                    ComboBox name = all(open).OfType<ComboBox>().FirstOrDefault(x => x.DropDownStyle == ComboBoxStyle.DropDown);
+                    Button save = all(open).OfType<Button>().FirstOrDefault(x => x.Text.Replace("&", "") == "Save");
+                    if (++ticks > 20) open.DialogResult = DialogResult.Cancel;
+                    if (name == null || save == null) continue;
+                    name.Text = path;
+                    save.PerformClick();
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+        }
+
+        // The error list of a filing (frm_GSTR11ErrorList, opened by the return summaries with the filing
+        // status id): its save button (sybtn_save_Click) writes the listed errors to the chosen Excel file.
+        [Fact]
+        public void FilingErrorListIsSavedToTheChosenFile()
+        {
+            long filing = 710000 + new Random().Next(99999);
+            DALC.Execute("INSERT INTO error_list_all (gstrfilingstatusid, file_name, error_id, table_name) VALUES (@p0, @p1, @p2, @p3)", DALC.Params(filing, "GSTR1_B2B", "RET191106", "b2b"));
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "btn36a-" + filing + ".xls");
+            frm_GSTR11ErrorList form = new frm_GSTR11ErrorList();
+            try
+            {
+                form.SendOption(4, 9, 2024, 5, filing);
+                form.Show();
+                WithFileChosen(() => Click(form, "sybtn_save_Click"), path);
+                using (System.IO.FileStream file = System.IO.File.OpenRead(path))
+                {
+                    NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(file).GetSheetAt(0);
+                    Assert.Equal(new[] { "GSTR1_B2B", "RET191106" }, new[] { 0, 1 }.Select(col => sheet.GetRow(1).GetCell(col).StringCellValue).ToArray());
+                }
+            }
+            finally
+            {
+                form.Dispose();
+                System.IO.File.Delete(path);
+            }
+        }
     }
 }
