@@ -226,7 +226,7 @@ namespace LORDADOR
                             RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.FYear = Convert.ToInt32(GridSheet.Cells["P" + i].Data);
                             RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.Rowid = Convert.ToInt64(objPurchaseBllRegisterDump.Rowid);
                             RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.SGSTIN =Convert.ToString(objPurchaseBllRegisterDump.Sgstin);
-                            RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.InvoiceDate = Convert.ToDateTime(objPurchaseBllRegisterDump.InvoiceDate);
+                            RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.InvoiceDate = Convert.ToString(objPurchaseBllRegisterDump.InvoiceDate);
                             RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.InvoiceNo = Convert.ToString(objPurchaseBllRegisterDump.InvoiceNo);
                             RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.DebitCreditNoteNo = Convert.ToString(objPurchaseBllRegisterDump.DebitCreditNoteNo);
                             RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.DebitCreditNoteDate = Convert.ToDateTime(objPurchaseBllRegisterDump.DebitCreditNoteDate);
@@ -245,7 +245,7 @@ namespace LORDADOR
 
                             // The audit fields come from SecondKey and FirstKey, not from the dump
                             // record.
-                            RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.CreatedBy = SecondKey;
+                            RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.CreatedBy = Convert.ToInt64(SecondKey);
                             RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.LastUpdateBy = FirstKey;
                             // The CGST and SGST totals and Flag are set to 0 instead of being
                             // copied from the dump.
@@ -273,7 +273,7 @@ namespace LORDADOR
                             RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.UserAccess6 = Convert.ToString(objPurchaseBllRegisterDump.UserAccess6);
                             RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.CustomerBranchId = Convert.ToString(objPurchaseBllRegisterDump.CustomerBranchId);
                             RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.CGSTIN = Convert.ToString(objPurchaseBllRegisterDump.Cgstin);
-                            RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.FinancialYear = Convert.ToString(objPurchaseBllRegisterDump.FinancialYear);
+                            RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.FinancialYear = Convert.ToInt32(objPurchaseBllRegisterDump.FinancialYear);
                             RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.EcommerceGSTIN = Convert.ToString(objPurchaseBllRegisterDump.EcommerceGstin);
                             RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.StateApplyingCess =Convert.ToString(objPurchaseBllRegisterDump.StateApplyingCess);
                             RegisterDumpBusiness.DataGST_2PurchageRegisterMaster.OriginalMonth = Convert.ToInt32(objPurchaseBllRegisterDump.OriginalMonth);
@@ -293,13 +293,13 @@ namespace LORDADOR
                             // Each dump line for this Rowid is copied field by field into the
                             // item-wise register and passed to UpdateItemWisePurchaseRegister.
                             // Remarks is blanked and FirstKey and SecondKey fill the audit fields.
-                            foreach (GST_2itemwisepurchaseregisterDump objItemRegisterDump in listItemwisePurchase_TransactionDump.Where(p => p.Rowid == objPurchaseBllRegisterDump.Rowid))
+                            foreach (GST_2itemwisepurchaseregisterDump objItemRegisterDump in listItemwisePurchase_TransactionDump.Where(p => p.Rowid == Convert.ToString(objPurchaseBllRegisterDump.Rowid)))
 
                             {
 
 
                                 RegisterDumpBusiness.DataGST_2ItemwisepurchaseRegister.FYear = objItemRegisterDump.FYear;
-                                RegisterDumpBusiness.DataGST_2ItemwisepurchaseRegister.Rowid = objItemRegisterDump.Rowid;
+                                RegisterDumpBusiness.DataGST_2ItemwisepurchaseRegister.Rowid = Convert.ToInt64(objItemRegisterDump.Rowid);
                                 RegisterDumpBusiness.DataGST_2ItemwisepurchaseRegister.Distrows = objItemRegisterDump.Distrows;
                                 RegisterDumpBusiness.DataGST_2ItemwisepurchaseRegister.RevChargeFlag = objItemRegisterDump.RevChargeFlag;
                                 RegisterDumpBusiness.DataGST_2ItemwisepurchaseRegister.Port = objItemRegisterDump.Port;
@@ -344,7 +344,7 @@ namespace LORDADOR
 
                                 RegisterDumpBusiness.UpdateItemWisePurchaseRegister();
 
-                                List<GST_2itemwisepurchaseregisterDump> List_ItemWisePurchaseRegisterDumpdelete = listItemwisePurchase_TransactionDump.Where(p => p.Rowid == objPurchaseBllRegisterDump.Rowid).ToList();
+                                List<GST_2itemwisepurchaseregisterDump> List_ItemWisePurchaseRegisterDumpdelete = listItemwisePurchase_TransactionDump.Where(p => p.Rowid == Convert.ToString(objPurchaseBllRegisterDump.Rowid)).ToList();
 
                                 // The dump lines for this Rowid are marked DeleteRow = 1 and
                                 // collected only when there are two or more of them. A Rowid with
