@@ -26,9 +26,9 @@ namespace LORDADOR
             MSExcel excelHelper = new MSExcel(StringTable.LookupString(1151095));
 
             //Row Header
-            excelHelper.AddTitle(assesseeNameLabel.Text, ConstantLookup.ConstantLookup2(1334032), ConstantLookup.ConstantLookup2(1334036), MSExcel_HAlignment.Left, MSExcel_FontStyle.BoldItalic, NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.Grey40Percent, SysFontName.utmavbn, ConstantLookup.ConstantLookup2(1334052));
-            excelHelper.AddTitle(partyLabel.Text, ConstantLookup.ConstantLookup2(1334056), ConstantLookup.ConstantLookup2(1334060), MSExcel_HAlignment.Left, MSExcel_FontStyle.BoldItalic, NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.Grey40Percent, SysFontName.utmavbn, ConstantLookup.ConstantLookup2(1334076));
-            excelHelper.AddTitle(StringTable.LookupString(528606) + monthLabel.Text + StringTable.LookupString(72934) + financialYear, ConstantLookup.ConstantLookup2(1334100), ConstantLookup.ConstantLookup2(1334104), MSExcel_HAlignment.Left, MSExcel_FontStyle.BoldItalic, NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.Grey40Percent, SysFontName.utmavbn, ConstantLookup.ConstantLookup2(1334120));
+            excelHelper.AddHeader(assesseeNameLabel.Text, ConstantLookup.ConstantLookup2(1334032), ConstantLookup.ConstantLookup2(1334036), MSExcel_HAlignment.Left, MSExcel_FontStyle.BoldItalic, NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.Grey40Percent, SysFontName.utmavbn, ConstantLookup.ConstantLookup2(1334052));
+            excelHelper.AddHeader(partyLabel.Text, ConstantLookup.ConstantLookup2(1334056), ConstantLookup.ConstantLookup2(1334060), MSExcel_HAlignment.Left, MSExcel_FontStyle.BoldItalic, NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.Grey40Percent, SysFontName.utmavbn, ConstantLookup.ConstantLookup2(1334076));
+            excelHelper.AddHeader(StringTable.LookupString(528606) + monthLabel.Text + StringTable.LookupString(72934) + financialYear, ConstantLookup.ConstantLookup2(1334100), ConstantLookup.ConstantLookup2(1334104), MSExcel_HAlignment.Left, MSExcel_FontStyle.BoldItalic, NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.Grey40Percent, SysFontName.utmavbn, ConstantLookup.ConstantLookup2(1334120));
 
             // Column Header
 
@@ -77,8 +77,8 @@ namespace LORDADOR
             lstCellData2.Add(HeaderCell(excelHelper, StringTable.LookupString(533405), 1335524));
 
             // The first header list is added before the second, so it ends up above it.
-            excelHelper.addDataToExcel(lstCellData);
-            excelHelper.addDataToExcel(lstCellData2);
+            excelHelper.AddColumn1(lstCellData);
+            excelHelper.AddColumn1(lstCellData2);
 
             //Datasouce       
             
@@ -126,7 +126,7 @@ namespace LORDADOR
             // OrderBy and ThenBy return a new sorted sequence and leave the source list's order
             // unchanged. The sort is stable, so rows that tie on all four keys keep their source
             // order.
-            foreach (PartywisePurchageSummary item in pp.OrderBy(SettlementFilters.Instance.PartyCodeOf).ThenBy(SettlementFilters.Instance.PartyAmountOf).ThenBy(SettlementFilters.Instance.PartyGroupOf).ThenBy(SettlementFilters.Instance.PartyNameOf))
+            foreach (PartywisePurchageSummary item in pp.OrderBy(c => c.Pname).ThenBy(c => c.ptax).ThenBy(c => c.pdealertype).ThenBy(c => c.pgstin))
             {
                 // These are the default colours for any matching result not handled below. Only
                 // the first matching branch applies.
@@ -208,25 +208,25 @@ namespace LORDADOR
 
                 // Cells are placed left to right in call order. Reordering these calls shifts data
                 // away from the header columns.
-                excelHelper.SetCell(item.Row0, MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
-                excelHelper.SetCell(item.Row1, MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
-                excelHelper.SetCell(Convert.ToString(item.DueMonth), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
-                excelHelper.SetCell(item.InvoiceRefNum, MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
-                excelHelper.SetCell(item.InvoiceDate, MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.Row0, MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.Row1, MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(Convert.ToString(item.DueMonth), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.InvoiceRefNum, MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.InvoiceDate, MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
                 // A zero amount is written as an empty cell instead of a formatted zero. Every
                 // amount is stored as formatted text using amountFormat2, not as a number.
-                excelHelper.SetCell(item.TaxableAmount == 0 ? "" : item.TaxableAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
-                excelHelper.SetCell(item.CentralTaxAmount == 0 ? "" : item.CentralTaxAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
-                excelHelper.SetCell(item.IntegratedTaxAmount == 0 ? "" : item.IntegratedTaxAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
-                excelHelper.SetCell(item.StateUTTaxAmount == 0 ? "" : item.StateUTTaxAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
-                excelHelper.SetCell(item.CessAmount == 0 ? "" : item.CessAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
-                excelHelper.SetCell(item.BGInvoiceRefNum, MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
-                excelHelper.SetCell(item.BGInvoiceDate, MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
-                excelHelper.SetCell(item.BGInvoice_TaxableAmount == 0 ? "" : item.BGInvoice_TaxableAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
-                excelHelper.SetCell(item.BGInvoice_CentralTaxAmount == 0 ? "" : item.BGInvoice_CentralTaxAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
-                excelHelper.SetCell(item.BGInvoice_IntegratedTaxAmount == 0 ? "" : item.BGInvoice_IntegratedTaxAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
-                excelHelper.SetCell(item.BGInvoice_StateUTTaxAmount == 0 ? "" : item.BGInvoice_StateUTTaxAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
-                excelHelper.SetCell(item.CessAmount == 0 ? "" : item.CessAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.TaxableAmount == 0 ? "" : item.TaxableAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.CentralTaxAmount == 0 ? "" : item.CentralTaxAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.IntegratedTaxAmount == 0 ? "" : item.IntegratedTaxAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.StateUTTaxAmount == 0 ? "" : item.StateUTTaxAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.CessAmount == 0 ? "" : item.CessAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.BGInvoiceRefNum, MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.BGInvoiceDate, MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.BGInvoice_TaxableAmount == 0 ? "" : item.BGInvoice_TaxableAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.BGInvoice_CentralTaxAmount == 0 ? "" : item.BGInvoice_CentralTaxAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.BGInvoice_IntegratedTaxAmount == 0 ? "" : item.BGInvoice_IntegratedTaxAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.BGInvoice_StateUTTaxAmount == 0 ? "" : item.BGInvoice_StateUTTaxAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(item.CessAmount == 0 ? "" : item.CessAmount.ToString(amountFormat2), MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
 
                 // If no branch below matches, the status stays empty. The cell is still written,
                 // so the row keeps all 18 columns.
@@ -285,15 +285,15 @@ namespace LORDADOR
                         status = StringTable.LookupString(108543);
                     }
                 }
-                excelHelper.SetCell(status, MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
+                excelHelper.AddCellData(status, MSExcel_HAlignment.Left, MSExcel_FontStyle.Normal, CellFormat.Text, foreColor, backColor, SysFontName.Calibri);
                 // Advances to the next row only after all 18 cells of this invoice have been set.
-                excelHelper.NextRow();
+                excelHelper.AddRow();
             }
 
             //Style Setting               
 
-            bool isexcelOpen = excelHelper.xlsAutoColumnFittingSaveAsExcel(ConstantLookup.ConstantLookup2(1336028) != 0);
-            bool xlmsg = excelHelper.OpenExcel("");
+            bool isexcelOpen = excelHelper.FillSheetData(ConstantLookup.ConstantLookup2(1336028) != 0);
+            bool xlmsg = excelHelper.ShowExcel("");
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace LORDADOR
             // The header keys are spaced 40 apart, so one cell's keys never reach the next cell's.
             // For example, key 1334124 reads 1334124, 1334128, 1334132, 1334148, 1334152, 1334156
             // and 1334160, and the next cell starts at 1334164.
-            return excelHelper.GetCellsObj(text, ConstantLookup.ConstantLookup2(layoutKey), ConstantLookup.ConstantLookup2(layoutKey + 4), ConstantLookup.ConstantLookup2(layoutKey + 8), MSExcel_HAlignment.Left, MSExcel_FontStyle.Bold, NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.LightGreen, SysFontName.Calibri, ConstantLookup.ConstantLookup2(layoutKey + 24) != 0, ConstantLookup.ConstantLookup2(layoutKey + 28), ConstantLookup.ConstantLookup2(layoutKey + 32), ConstantLookup.ConstantLookup2(layoutKey + 36) != 0);
+            return excelHelper.GetColumn(text, ConstantLookup.ConstantLookup2(layoutKey), ConstantLookup.ConstantLookup2(layoutKey + 4), ConstantLookup.ConstantLookup2(layoutKey + 8), MSExcel_HAlignment.Left, MSExcel_FontStyle.Bold, NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.LightGreen, SysFontName.Calibri, ConstantLookup.ConstantLookup2(layoutKey + 24) != 0, ConstantLookup.ConstantLookup2(layoutKey + 28), ConstantLookup.ConstantLookup2(layoutKey + 32), ConstantLookup.ConstantLookup2(layoutKey + 36) != 0);
         }
     }
 }
