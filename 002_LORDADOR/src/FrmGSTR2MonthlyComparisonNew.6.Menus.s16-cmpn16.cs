@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew.6.cs so that the rest of the form builds: the grids' context-menu handlers; they wait for SingletonHolder15712.CommonInfo.
+// Moved unchanged from FrmGSTR2MonthlyComparisonNew.6.cs so that the rest of the form builds: the grids' context-menu handlers; SingletonHolder15712.CommonInfo reads the open premise's master row.
 // A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.s16-cmpn16.cs).
 using System;
 using System.Windows.Forms;

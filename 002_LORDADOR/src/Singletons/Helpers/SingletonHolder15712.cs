@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.GlobalVariable.Global_PremiseDealerType, the dealer type of the premise that is open (callers store it in their GSTUtility.DealerType fields or compare it as a number); every member below is that one read under the name a caller uses.
+    /// Reads LORDADOR.GlobalVariable.Global_PremiseDealerType, the dealer type of the premise that is open (callers store it in their GSTUtility.DealerType fields or compare it as a number); every member below but CommonInfo is that one read under the name a caller uses.
     /// </summary>
     public static class SingletonHolder15712
     {
@@ -163,6 +163,21 @@ namespace Singletons
         public static GSTUtility.DealerType hegt()
         {
             return LORDADOR.GlobalVariable.Global_PremiseDealerType;
+        }
+
+        /// <summary>
+        /// The master row of the premise that is open (GlobalVariable.Global_PremiseID) from gst_premisemaster;
+        /// FrmGSTR2MonthlyComparisonNew's row menus read its Branch. An unknown premise gives an empty row.
+        /// </summary>
+        public static GSTEntity.GST_PremiseMaster CommonInfo
+        {
+            get
+            {
+                GSTEntity.GST_PremiseMaster premise = new GSTEntity.GST_PremiseMaster();
+                System.Data.DataSet rows = GSTDALC.EntityStore.Select("gst_premisemaster", new[] { new System.Collections.Generic.KeyValuePair<string, object>("id", LORDADOR.GlobalVariable.Global_PremiseID) });
+                GSTDALC.EntityStore.Load(premise, rows.Tables[0]);
+                return premise;
+            }
         }
     }
 }
