@@ -14,5 +14,10 @@ namespace Singletons
         {
             partywiseSaleSummary.State = newValue;
         }
+
+        public static void SetNumber(LORDADOR.PartywiseSaleSummary partywiseSaleSummary, string newValue)
+        {
+            partywiseSaleSummary.State = newValue;
+        }
     }
 }

@@ -14,5 +14,10 @@ namespace Singletons
         {
             return partywiseSaleSummary.G_Total;
         }
+
+        public static decimal GetExtraAmount(LORDADOR.PartywiseSaleSummary partywiseSaleSummary)
+        {
+            return partywiseSaleSummary.G_Total;
+        }
     }
 }
