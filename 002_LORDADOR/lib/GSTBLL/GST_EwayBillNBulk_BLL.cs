@@ -182,8 +182,10 @@ namespace GSTBLL
         /// The bills of the assessee's premise and year that the e-way bill generation screen
         /// (Frm_GenerateEwayBill) lists, in table "Table" under the names it reads: those of month
         /// endNo, or with endNo 3 and the dates fromDate/toDate (dd/MM/yyyy) given, those dated
-        /// between them. Bills marked deleted are left out. The message is "OK" when the read went
-        /// through, as the screen checks.
+        /// between them. Bills marked deleted are left out. A line's taxes are read under both names
+        /// they are stored under (igstamount from the bulk upload, igst_amount from the single and the
+        /// sale register's e-way bill screens). The message is "OK" when the read went through, as the
+        /// screen checks.
         /// </summary>
         public System.Data.DataSet getManualBillGenerateByNIC(long assesseeId, long premiseId, int fiscalYear, int endNo, out global::WebtelException.WebtelException error, string fromDate, string toDate)
         {
@@ -207,7 +209,8 @@ namespace GSTBLL
                     "COALESCE(m.eway_bill_no, '') AS \"GeneratedEwayBillNo\", CASE WHEN m.status = @p7 THEN 'Cancelled' WHEN COALESCE(m.eway_bill_no, '') = '' THEN 'Pending' ELSE 'Generated' END AS \"Status\", " +
                     "COALESCE(m.gst_ewblkmaster_sendflag, 0) AS \"IsSelected\", CASE WHEN m.status = @p7 THEN 1 ELSE 0 END AS \"IsCancelled\", 0 AS \"CancelEwayBillNo\", 0 AS \"IsRejected\", " +
                     "0 AS \"IsUpdated\", 0 AS \"UpdatedEwayBillNo\", to_char(m.docdate, 'YYYY-MM-DD') AS \"gstr1FiledMonth\" " +
-                    "FROM gst_ewaybillbulkmaster m LEFT JOIN (SELECT gst_ewaybillbulkmaster_id, SUM(igstamount) AS igst, SUM(cgstamount) AS cgst, SUM(sgstamount) AS sgst " +
+                    "FROM gst_ewaybillbulkmaster m LEFT JOIN (SELECT gst_ewaybillbulkmaster_id, SUM(COALESCE(igstamount, 0) + COALESCE(igst_amount, 0)) AS igst, " +
+                    "SUM(COALESCE(cgstamount, 0) + COALESCE(cgst_amount, 0)) AS cgst, SUM(COALESCE(sgstamount, 0) + COALESCE(sgst_amount, 0)) AS sgst " +
                     "FROM gst_ewaybillbulkitem GROUP BY gst_ewaybillbulkmaster_id) i ON i.gst_ewaybillbulkmaster_id = m.id " +
                     "WHERE m.asses_id = @p0 AND m.business_place_id = @p1 AND m.fy_id = @p2 AND COALESCE(m.deleterow, 0) = 0 " +
                     "AND ((@p3 AND m.docdate::date BETWEEN @p4 AND @p5) OR (NOT @p3 AND m.month_id = @p6)) ORDER BY m.id",
