@@ -44,10 +44,10 @@ namespace LORDADOR.Tests
 
         // The generation screen (MDIMain.GenerateEwayBill1) lists a stored bill of the open premise,
         // year and month with its line's taxes. The bill is stored as the single e-way bill screen's
-        // save (frmewaybill_single.SaveBill) stores it: the master, then its line with the tax under
-        // igst_amount, the column that it and the sale register's e-way bill screen (Frm_EwayBill)
-        // write. The list summed igstamount, which only the bulk upload (waiting) writes, so the
-        // taxes showed blank.
+        // save (frmewaybill_single.SaveBill) stores it: the master, then its line with the taxes under
+        // igst_amount and cess_amount, the columns that it and the sale register's e-way bill screen
+        // (Frm_EwayBill) write. The list summed igstamount and took the master's cessamount, which
+        // only the bulk upload (waiting) writes, so the taxes showed blank.
         [Fact]
         public void AStoredBillIsListedForGenerationWithItsLinesTaxes()
         {
@@ -60,6 +60,7 @@ namespace LORDADOR.Tests
             store.AddRow_gst_ewaybillbulkmaster();
             store.Data_gst_ewaybillbulkitem.asses_id = assessee; store.Data_gst_ewaybillbulkitem.taxable_amount = 1000;
             store.Data_gst_ewaybillbulkitem.igst_rate = 18; store.Data_gst_ewaybillbulkitem.igst_amount = 180;
+            store.Data_gst_ewaybillbulkitem.cess_rate = 1; store.Data_gst_ewaybillbulkitem.cess_amount = 10;
             store.AddRow_gst_ewaybillbulkitem();
             store.PrepareSave();
             WebtelException.WebtelException error = null;
@@ -109,6 +110,7 @@ namespace LORDADOR.Tests
             ListViewItem bill = Assert.Single(listed);
             Assert.Equal("SB/" + assessee, bill.SubItems[4].Text);
             Assert.Equal(180m.ToString(GlobalVariable.DisplayFormat), bill.SubItems[9].Text);
+            Assert.Equal(10m.ToString(GlobalVariable.DisplayFormat), bill.SubItems[12].Text);
         }
     }
 }

@@ -184,8 +184,9 @@ namespace GSTBLL
         /// endNo, or with endNo 3 and the dates fromDate/toDate (dd/MM/yyyy) given, those dated
         /// between them. Bills marked deleted are left out. A line's taxes are read under both names
         /// they are stored under (igstamount from the bulk upload, igst_amount from the single and the
-        /// sale register's e-way bill screens). The message is "OK" when the read went through, as the
-        /// screen checks.
+        /// sale register's e-way bill screens, which keep the cess on the lines as cess_amount where
+        /// the bulk upload keeps it on the bill). The message is "OK" when the read went through, as
+        /// the screen checks.
         /// </summary>
         public System.Data.DataSet getManualBillGenerateByNIC(long assesseeId, long premiseId, int fiscalYear, int endNo, out global::WebtelException.WebtelException error, string fromDate, string toDate)
         {
@@ -202,7 +203,7 @@ namespace GSTBLL
                     "m.from_gstin AS \"FromGSTIN\", m.from_tradename AS \"FromTradeName\", m.from_statecode::text AS \"FromStateCode\", " +
                     "CASE WHEN m.supplytype = 2 THEN m.from_gstin ELSE m.to_gstin END AS \"PartyGSTIN\", COALESCE(m.totalvalue, 0) AS \"TaxableAmount\", " +
                     "COALESCE(i.igst, 0) AS \"IGSTAmt\", COALESCE(i.cgst, 0) AS \"CGSTAmt\", COALESCE(i.sgst, 0) AS \"SGSTAmt\", " +
-                    "COALESCE(m.cessamount, 0) AS \"CessAmt\", COALESCE(m.cessnonadvamount, 0) AS \"CessNonAdvolAmt\", m.transporterid AS \"TransporterID\", " +
+                    "COALESCE(m.cessamount, 0) + COALESCE(i.cess, 0) AS \"CessAmt\", COALESCE(m.cessnonadvamount, 0) AS \"CessNonAdvolAmt\", m.transporterid AS \"TransporterID\", " +
                     "COALESCE(m.transmode, 0) AS \"TransportMode\", m.vehicleno AS \"VehicleNo\", m.transdocno AS \"TransDocNo\", " +
                     "CASE WHEN COALESCE(m.errormessage, '') = '' THEN '0' ELSE '1' END AS \"ErrorCode\", " +
                     "m.eway_bill_no AS \"EwayBillNo\", m.ewaybilldate AS \"EwayBillDate\", m.validupto AS \"ValidUpto\", " +
@@ -210,7 +211,7 @@ namespace GSTBLL
                     "COALESCE(m.gst_ewblkmaster_sendflag, 0) AS \"IsSelected\", CASE WHEN m.status = @p7 THEN 1 ELSE 0 END AS \"IsCancelled\", 0 AS \"CancelEwayBillNo\", 0 AS \"IsRejected\", " +
                     "0 AS \"IsUpdated\", 0 AS \"UpdatedEwayBillNo\", to_char(m.docdate, 'YYYY-MM-DD') AS \"gstr1FiledMonth\" " +
                     "FROM gst_ewaybillbulkmaster m LEFT JOIN (SELECT gst_ewaybillbulkmaster_id, SUM(COALESCE(igstamount, 0) + COALESCE(igst_amount, 0)) AS igst, " +
-                    "SUM(COALESCE(cgstamount, 0) + COALESCE(cgst_amount, 0)) AS cgst, SUM(COALESCE(sgstamount, 0) + COALESCE(sgst_amount, 0)) AS sgst " +
+                    "SUM(COALESCE(cgstamount, 0) + COALESCE(cgst_amount, 0)) AS cgst, SUM(COALESCE(sgstamount, 0) + COALESCE(sgst_amount, 0)) AS sgst, SUM(cess_amount) AS cess " +
                     "FROM gst_ewaybillbulkitem GROUP BY gst_ewaybillbulkmaster_id) i ON i.gst_ewaybillbulkmaster_id = m.id " +
                     "WHERE m.asses_id = @p0 AND m.business_place_id = @p1 AND m.fy_id = @p2 AND COALESCE(m.deleterow, 0) = 0 " +
                     "AND ((@p3 AND m.docdate::date BETWEEN @p4 AND @p5) OR (NOT @p3 AND m.month_id = @p6)) ORDER BY m.id",
