@@ -2,45 +2,15 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using GSTDALC;
 using Xunit;
 
 namespace LORDADOR.Tests
 {
-    // Session 36's part: the reports, mail and e-way jobs that the main window opens, followed past
-    // their opening with rows stored in the database that runtests.sh starts.
+    // Session 36's part: the e-way bill jobs that the main window opens, followed past their opening
+    // with rows stored in the database that runtests.sh starts.
     public class Run36bTests
     {
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
-
-        private static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, Private).GetValue(form);
-        }
-
-        // Runs a main window handler that opens a form of type T as a dialog, and does `work` on the
-        // form once it shows; the message boxes are closed on the way.
-        private static void OpenFromMainWindow<T>(MDIMain main, string handler, Action<T> work) where T : Form
-        {
-            bool started = false;
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !(f is MDIMain)).ToList())
-                {
-                    T form = open as T;
-                    if (form == null) open.Close();
-                    else if (!started && form.Visible)
-                    {
-                        started = true;
-                        form.BeginInvoke((MethodInvoker)delegate { work(form); if (!form.IsDisposed) form.Close(); });
-                    }
-                }
-            };
-            timer.Start();
-            typeof(MDIMain).GetMethod(handler, Private).Invoke(main, new object[] { main, EventArgs.Empty });
-            timer.Stop();
-        }
 
         // The generation screen (MDIMain.GenerateEwayBill1) lists a stored bill of the open premise,
         // year and month with its line's taxes. The bill is stored as the single e-way bill screen's
