@@ -68,10 +68,10 @@ namespace LORDADOR
             int currentRow = ConstantLookup.ConstantLookup2(1596880);
             try
             {
-                dataAccess = InstanceHolder02911.CreateDataAccess();
+                daxd = InstanceHolder02911.CreateDataAccess();
                 // stateDetails may come back null. The filed-invoice lookup further down tests for
                 // that and is skipped rather than failing.
-                DataSet stateDetails = SingletonHolder3944.LoadStateDetails(dataAccess, periodKey, MaxAmount, branchCode, ref webtelError);
+                DataSet stateDetails = SingletonHolder3944.LoadStateDetails(daxd, daxp, MaxAmount, daxm, ref webtelError);
                 // Counts consecutive blank rows only. Any row with data resets it, and the scan
                 // ends once it reaches the limit, so shorter blank gaps inside the data are
                 // stepped over.
