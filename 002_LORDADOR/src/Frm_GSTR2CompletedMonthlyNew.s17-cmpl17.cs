@@ -5,7 +5,7 @@
 //   itemGrid.
 // - ProcessPurchaseRows, the save step that OnSubmitClick (.4) runs after marking the ready rows:
 //   no file holds it, so the call does nothing.
-// - CopyRowValues (.5), split off to wait: its closure context RowCopyContext is named by no file.
+// - CopyRowValues, whose body is .5.CopyRows (its row filters' context, RowCopyContext, in .RowCopy.s36-fam36g.cs).
 using System;
 using System.Windows.Forms;
 using Singletons;
