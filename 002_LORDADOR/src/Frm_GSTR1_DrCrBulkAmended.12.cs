@@ -431,6 +431,12 @@ namespace LORDADOR
             public NoteFilterClosure()
             {
             }
+            // The sheet read's duplicate-note test (CollectDuplicateNote, .3): a row read before holds the same note
+            // number as the note being read (the note number cell's value, read back as the missing-number check reads it).
+            internal bool dzzv(cls_CreditDebitNoteRegister register)
+            {
+                return Singletons.InstanceHolder20115.hbcf(register) == Singletons.InstanceHolder20115.hbcf(Note);
+            }
         }
         /// <summary>
         /// Holds a captured error and its filter for use by a lambda.

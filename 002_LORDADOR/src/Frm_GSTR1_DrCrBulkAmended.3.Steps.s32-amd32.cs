@@ -9,8 +9,7 @@ namespace LORDADOR
         /// .3.Copy part.</summary>
         partial void CopyFiledNoteValue(cls_CreditDebitNoteRegister note, Tuple<long, int, int, string, string> period);
 
-        /// <summary>The sheet read's duplicate-note check of one note; its body is the .3.Wait part, which waits
-        /// (see NotBuilt.props).</summary>
+        /// <summary>The sheet read's duplicate-note check of one note; its body is the .3.Wait part.</summary>
         partial void CollectDuplicateNote(NoteFilterClosure closure, cls_CreditDebitNoteRegister note, List<int> duplicateNoteRows);
     }
 }
