@@ -101,5 +101,39 @@ namespace LORDADOR.Tests
             DataSet banks = new GSTBLL.GST_BankMaster_BLL().GetBankMasterInfo(assessee, vertical, ref error);
             Assert.Equal(new[] { "Own" }, banks.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["bank_name"])).ToArray());
         }
+            // The GSTR-1 B2CS amendment sheet (Frm_GSTR1B2CS_Amendment) opened for an assessee, premise and
+        // period loads the amendments that its save stored for that assessee and year only (LoadData, which
+        // SendOption runs last).
+        // The assessee and the year were filtered under names that are no column (_assesseId, _FyYear),
+        // so the same month of another year, and of another assessee of the premise, came back too.
+        [Fact]
+        public void B2csAmendmentSheetLoadsTheAmendmentsOfItsAssesseeAndYearOnly()
+        {
+            long assessee = new Random().Next(100000000, 999999999), premise = assessee + 3;
+            foreach (var stored in new[] { Tuple.Create(assessee, 2024, 100m), Tuple.Create(assessee, 2023, 200m), Tuple.Create(assessee + 1, 2024, 300m) })
+            {
+                // as SaveData stores a sheet row
+                GSTBLL.GST_1B2CSA_BLL save = GSTBLL.GST_1B2CSA_BLL.GetGSTBLLReferenceInstance();
+                save.DataGST_1B2CSA.AssesseeId = stored.Item1;
+                save.DataGST_1B2CSA.PremiseId = premise;
+                save.DataGST_1B2CSA.Fyear = stored.Item2;
+                save.DataGST_1B2CSA.MonthId = 5;
+                save.DataGST_1B2CSA.TAXABLEVALUE = stored.Item3;
+                save.AddDataAction();
+                save.CreateNewData();
+                WebtelException.WebtelException error = null;
+                Assert.True(save.ExecuteDataActions(ref error));
+            }
+            using (Frm_GSTR1B2CS_Amendment sheet = new Frm_GSTR1B2CS_Amendment())
+            {
+                // SendOption's period, then its LoadData (its grid set-up stops under the constant stand-in)
+                foreach (var field in new[] { Tuple.Create("_assesseId", (object)assessee), Tuple.Create("_premiseId", (object)premise),
+                    Tuple.Create("_FyYear", (object)2024), Tuple.Create("_FyMonthId", (object)5) })
+                    typeof(Frm_GSTR1B2CS_Amendment).GetField(field.Item1, Private).SetValue(sheet, field.Item2);
+                ClosingMessages(f => f is Frm_GSTR1B2CS_Amendment, () => typeof(Frm_GSTR1B2CS_Amendment).GetMethod("LoadData", Private).Invoke(sheet, null));
+                DataSet loaded = (DataSet)typeof(Frm_GSTR1B2CS_Amendment).GetField("DS_1B2CS", Private).GetValue(sheet);
+                Assert.Equal(new[] { 100m }, loaded.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["taxablevalue"])).ToArray());
+            }
+        }
     }
 }

@@ -124,7 +124,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_1B2CSA", EntityStore.Named("_assesseId", _assesseId, "_premiseId", _premiseId, "_FyYear", _FyYear, "_FyMonthId", _FyMonthId));
+                DataSet data = EntityStore.Select("GST_1B2CSA", EntityStore.Named("AssesseeId", _assesseId, "PremiseId", _premiseId, "Fyear", _FyYear, "MonthId", _FyMonthId));
                 BLLResult.Succeed(ref error);
                 return data;
             }
