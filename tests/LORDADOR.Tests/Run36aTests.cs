@@ -135,5 +135,22 @@ namespace LORDADOR.Tests
                 Assert.Equal(new[] { 100m }, loaded.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["taxablevalue"])).ToArray());
             }
         }
+            // The party master with units (frm_PartyWithUnit, opened by the main window's party master) in
+        // edit mode removes a party GSTIN whose value was cleared in its GSTIN grid
+        // (DeleteDataGST_VendorGSTINMaster with the party, year and the GSTIN row's id, made here as the
+        // save makes it: the grid's cells are read under hidden names). The row id was filtered under a
+        // name that is no column (gstinId), so every GSTIN of the party was deleted.
+        [Fact]
+        public void PartyGstinClearedInEditModeIsTheOnlyOneDeleted()
+        {
+            long party = new Random().Next(100000000, 999999999);
+            Func<string[]> gstins = () => DALC.Fill("SELECT gstin FROM gst_vendorgstinmaster WHERE gstrid = @p0 AND fyid = 2024 ORDER BY gstin", "t", DALC.Params(party))
+                .Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
+            DALC.Execute("INSERT INTO gst_vendorgstinmaster (gstrid, fyid, gstin) VALUES (@p0, 2024, '07AAAAA0000A1Z5'), (@p0, 2024, '27AAAAA0000A1Z9')", DALC.Params(party));
+            long cleared = Convert.ToInt64(DALC.Scalar("SELECT vendorgstinid FROM gst_vendorgstinmaster WHERE gstrid = @p0 AND gstin = '27AAAAA0000A1Z9'", DALC.Params(party)));
+            WebtelException.WebtelException error = null;
+            Assert.True(new GSTBLL.PartyMaster_BLL().DeleteDataGST_VendorGSTINMaster(party, 2024, cleared, ref error));
+            Assert.Equal(new[] { "07AAAAA0000A1Z5" }, gstins());
+        }
     }
 }

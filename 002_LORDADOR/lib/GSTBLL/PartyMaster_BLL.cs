@@ -322,7 +322,7 @@ namespace GSTBLL
         {
             try
             {
-                long result = EntityStore.DeleteWhere("gst_vendorGSTINMaster", EntityStore.Named("gSTRID", gSTRID, "fYID", fYID, "gstinId", gstinId));
+                long result = EntityStore.DeleteWhere("gst_vendorGSTINMaster", EntityStore.Named("gSTRID", gSTRID, "fYID", fYID, "VendorGSTINID", gstinId));
                 BLLResult.Succeed(ref error, result);
                 return true;
             }
