@@ -13,7 +13,7 @@ namespace LORDADOR
         {
             internal static string GetPartyLookupKey(PartywisePurchageSummary c) { return c.Pname; }
             internal static decimal GetInvoiceTaxableValue(PartywisePurchageSummary c) { return c.ptax; }
-            internal static int GetPartyDisplayName(PartywisePurchageSummary c) { return c.pdealertype; }
+            internal static string GetPartyDisplayName(PartywisePurchageSummary c) { return c.pdealertype; }
             internal static string GetGstinNumber(PartywisePurchageSummary c) { return c.pgstin; }
         }
     }

@@ -503,7 +503,7 @@ namespace LORDADOR
         public string PartyState { get; set; }
         public string PartyStateCode { get; set; }
         public long PartyStateId { get; set; }
-        public int PartyType { get; set; }
+        public string PartyType { get; set; }
         public string Party_GSTIN_No { get; set; }
         public string Party_Gstin { get; set; }
         public string Party_State { get; set; }

@@ -10,6 +10,6 @@ namespace LORDADOR
         public decimal AfterCess { get; set; }
         public string Gstr3bMonth { get; set; }
         public long Year { get; set; }
-        public decimal TaxableValueBeforeGstr4 { get; set; }
+        public string TaxableValueBeforeGstr4 { get; set; }
     }
 }

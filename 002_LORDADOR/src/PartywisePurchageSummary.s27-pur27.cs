@@ -9,7 +9,7 @@ namespace LORDADOR
     {
         public string Pname { get => PartyName; set => PartyName = value; }
         public decimal ptax { get => TaxableValue; set => TaxableValue = value; }
-        public int pdealertype { get => PartyType; set => PartyType = value; }
+        public string pdealertype { get => PartyType; set => PartyType = value; }
         public string pgstin { get => GSTIN; set => GSTIN = value; }
     }
 }

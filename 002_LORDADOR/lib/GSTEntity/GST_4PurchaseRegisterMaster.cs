@@ -128,18 +128,5 @@ namespace GSTEntity
         public int TotalTransCount { get; set; }
         public int UploadStatus { get; set; }
         public string Year { get; set; }
-            // Read by the settled-invoice report's load (Frm_GSTR4ViewSettledInvoices.4); the upper-case names that
-        // differ from a declared member only in case read and write that member.
-        public int PARTYTYPE { get; set; }
-        public string INVOICEDATE { get { return InvoiceDate; } set { InvoiceDate = value; } }
-        public string INVOICENO { get { return InvoiceNo; } set { InvoiceNo = value; } }
-        public string PARTYNAME { get { return PartyName; } set { PartyName = value; } }
-        public string GSTIN { get; set; }
-        public string GSTR4YEAR { get; set; }
-        public string GSTR4MONTH { get; set; }
-        public string GSTR3BYEAR { get; set; }
-        public string GSTR3BMONTH { get; set; }
-        public string TYPE { get; set; }
-        public long ID { get; set; }
-}
+    }
 }

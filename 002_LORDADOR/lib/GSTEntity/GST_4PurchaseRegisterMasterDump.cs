@@ -68,15 +68,5 @@ namespace GSTEntity
         public decimal TOTINVAMT { get; set; }
         public string Year { get; set; }
         public int DeleteRow { get; set; }
-            // Read by the settled-invoice report's load (Frm_GSTR4ViewSettledInvoices.4).
-        public int PARTYTYPE { get; set; }
-        public string INVOICEDATE { get; set; }
-        public string INVOICENO { get; set; }
-        public string PARTYNAME { get; set; }
-        public string GSTIN { get; set; }
-        public string GSTR4YEAR { get; set; }
-        public string GSTR3BYEAR { get; set; }
-        public string GSTR3BMONTH { get; set; }
-        public long ID { get; set; }
-}
+    }
 }

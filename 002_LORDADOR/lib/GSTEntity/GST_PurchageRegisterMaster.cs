@@ -89,7 +89,6 @@ namespace GSTEntity
         public string GSTTNO { get; set; }
         public decimal HandlingFareAmt { get; set; }
         public long Id { get; set; }
-        public long ID { get { return Id; } set { Id = value; } }
         public decimal IGST { get; set; }
         public long IGSTAmount { get; set; }
         public decimal IgstAmount { get; set; }
@@ -194,8 +193,8 @@ namespace GSTEntity
         public decimal T4 { get; set; }
         public int TAG_StateCode { get; set; }
         public decimal? TaxableAmount { get; set; }
-        public decimal TAXABLEVALUEAFTERGSTR4 { get; set; }
-        public decimal TAXABLEVALUEBEFOREGSTR4 { get; set; }
+        public string TAXABLEVALUEAFTERGSTR4 { get; set; }
+        public string TAXABLEVALUEBEFOREGSTR4 { get; set; }
         public decimal? TaxAmount { get; set; }
         public System.DateTime TAXINVDT { get; set; }
         public string TAXINVNO { get; set; }
@@ -244,7 +243,7 @@ namespace GSTEntity
         public string _PartyCode { get; set; }
         public int _PartyId { get; set; }
         public string _PartyName { get; set; }
-        public int _PartyType { get; set; }
+        public string _PartyType { get; set; }
         public string _Period { get; set; }
         public string _PlaceOfSupply { get; set; }
         public string _Remark { get; set; }
