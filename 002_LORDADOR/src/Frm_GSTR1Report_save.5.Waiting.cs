@@ -21,8 +21,7 @@ namespace LORDADOR
     public partial class Frm_GSTR1Report_save : Form
     {
         // The export invoices saved straight into the sale register: GetInvoiceParty (a party tuple looked up
-        // in borx) is held by no file, the register's VoucherType is a number where this step writes text, and
-        // the group's invoices are read as an array (Length) where the entity holds a list.
+        // in borx) is held by no file, and the register's VoucherType is a number where this step writes text.
         partial void SaveExportInvoices(ArrayList ctinnolist, string strtitle, ref bool isinvoking)
                     {
                         if (Totals.Exp == null)
@@ -41,7 +40,7 @@ namespace LORDADOR
 
                             foreach (GSTR1ExportData exportData in Totals.Exp.ToList())
                             {
-                                if (exportData.Inv != null && exportData.Inv.Length != 0 && exportData.ExpTyp == StringTable.LookupString(508222))
+                                if (exportData.Inv != null && exportData.Inv.Count != 0 && exportData.Exp_typ == StringTable.LookupString(508222))
                                 {
                                     foreach (GSTR1ExpInv inv in exportData.Inv)
                                     {
@@ -101,7 +100,7 @@ namespace LORDADOR
                                         dt.EndEntry();
                                     }
                                 }
-                                else if (exportData.Inv != null && exportData.Inv.Length != 0 && exportData.ExpTyp == StringTable.LookupString(508231))
+                                else if (exportData.Inv != null && exportData.Inv.Count != 0 && exportData.Exp_typ == StringTable.LookupString(508231))
                                 {
                                     foreach (GSTR1ExpInv inv in exportData.Inv)
                                     {

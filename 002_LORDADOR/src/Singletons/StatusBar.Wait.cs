@@ -132,6 +132,7 @@ namespace Singletons
         public static void SetProgressMessage(string caption, string text) { SetHeading(caption); SetLine(text); }
         public static void SetCaptionAndDescription(string caption, string text) { SetHeading(caption); SetLine(text); }
         public static void SetText(string caption, string text) { SetHeading(caption); SetLine(text); }
+        public static void Success(string caption, string text) { SetHeading(caption); SetLine(text); }
 
         // an empty line
         public static void Reset() { SetLine(string.Empty); }
