@@ -1,6 +1,7 @@
 // Split off from frm_GSTR1Sale_AmmendBulk.12.cs unchanged (session 20): LoadSalesSummary and AddInvoiceSummaries,
-// the party list fill of the plain-text version: they read chco and chda, which no part declares, and compare
-// PartywiseSaleSummary members with the types of another version of the record. Nothing that builds calls them.
+// the party list fill of the plain-text version: they compare PartywiseSaleSummary members with the types of
+// another version of the record (chco and chda are the layout's buyerGstinBox and gstinValueLabel, see
+// frm_GSTR1Sale_AmmendBulk.s21-amb21.cs). Nothing that builds calls them.
 using GSTEntity;
 using Singletons;
 using System;

@@ -27,6 +27,16 @@ namespace LORDADOR
         private System.Windows.Forms.Control chdo => footerPanel;
         private ref System.Windows.Forms.ListView chce => ref summaryListView;
 
+        // Two more of the layout's controls under the names of the plain-text parts (.12.Summary, .13), found by
+        // the sale register's layout, whose Name ids match this layout's one for one (firstSaleDateLabel and
+        // grandTotalLabel, lblFilterInfo and firstPartyLabel, amountTotalLabel and cgstLabel): frm_SaleRegister's
+        // SummaryPaste fills gstinTextBox beside filterTextBox exactly as .12.Summary fills chco beside
+        // sellerGstinBox, and writes its party count into lblTotalTaxable as .12.Summary writes chda; those two
+        // carry the Name ids of buyerGstinBox and gstinValueLabel here. .13 reads chco as the party GSTIN entered
+        // against the seller's (sellerGstinBox), as the register's GSTIN update reads gstinTextBox (session 36).
+        private ref WebControl.WebTextBox chco => ref buyerGstinBox;
+        private ref System.Windows.Forms.Label chda => ref gstinValueLabel;
+
         /// <summary>
         /// The close button (closeButton). Its Name id is the close button's in the sale register's layout,
         /// whose handler closes the form, and in a dozen other layouts (CloseButton, btnClose).
