@@ -20,7 +20,7 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_ISDManualDistribution", EntityStore.Named("_AssesseeId", _AssesseeId, "_PremiseId", _PremiseId, "_Fyear", _Fyear, "_MonthId", _MonthId, "_IsEligibleValue", _IsEligibleValue, "p5", p5));
+                DataSet data = EntityStore.Select("GST_ISDManualDistribution", EntityStore.Named("_AssesseeId", _AssesseeId, "_PremiseId", _PremiseId, "_Fyear", _Fyear, "_MonthId", _MonthId, "IsEligible", _IsEligibleValue, "p5", p5));
                 BLLResult.Succeed(ref error);
                 return data;
             }
