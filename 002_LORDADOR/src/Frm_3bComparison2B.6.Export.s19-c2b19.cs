@@ -1,7 +1,7 @@
 // Frm_3bComparison2B.6's RTF export of the two grids (ExportTables), moved here unchanged (session 19) so that
 // the rest of .6 builds: it calls ReportBase.ayee with three values (a table row of the template repeated for
-// the grid's rows, and a value written with a third one) and InstanceHolder2626.jbal(RtfTree, string), which no
-// file holds in that form. It waits for them; no control runs it yet (the layout wires no handler).
+// the grid's rows, and a value written with a third one), which no file holds in that form (the RTF save is
+// InstanceHolder3666.jbal). It waits for them; no control runs it yet (the layout wires no handler).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -223,7 +223,7 @@ namespace LORDADOR
                 }
 
                 string reportPath = SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(823569));
-                InstanceHolder2626.jbal(report.ayec, reportPath);
+                InstanceHolder3666.jbal(report.ayec, reportPath);
 
                 string openPath = SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(823689));
                 if (!string.IsNullOrEmpty(openPath))
