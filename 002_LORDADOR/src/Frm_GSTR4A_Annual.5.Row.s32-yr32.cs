@@ -1,8 +1,7 @@
 // Moved unchanged (session 32) from Frm_GSTR4A_Annual.5.cs: the reconcile row writer PopulateReconcileRow (its
 // partial declaration is in Frm_GSTR4A_Annual.s19-g4aa19.cs), so that the amount cell step of that part builds.
-// It waits for jnzt, SingletonHolder16, the named readers ReconcileAccessor01 to 07 and HarborKettleHolder, and the
-// Singletons readers that no caller fixes (Token0922, SingletonHolder14912, Singleton0996, SingletonHolder1086,
-// InstanceHolder2666).
+// It waits for jnzt, the readers ReconcileAccessor01 and 02, and the Singletons readers that
+// no caller fixes (Token0922, SingletonHolder1086, InstanceHolder2666).
 using System.Windows.Forms;
 using Singletons;
 
@@ -69,7 +68,7 @@ namespace LORDADOR
             SingletonHolder19610.gsya(Singleton3246.hdnj(mainCells, ConstantLookup.avls(469524)), Token1463.gqfx(reconcile));
             SingletonHolder19610.gsya(Singleton3246.hdnj(mainCells, ConstantLookup.avls(469528)), SingletonHolder1484.jfxr(reconcile));
             SingletonHolder19610.gsya(Singleton3246.hdnj(mainCells, ConstantLookup.avls(469532)), InstanceHolder19710.ghlr(Sentinel1002.goux(reconcile)));
-            SingletonHolder19610.gsya(Singleton3246.hdnj(mainCells, ConstantLookup.avls(469536)), InstanceHolder19710.ghlr(ReconcileAccessor03.gnkk(reconcile)));
+            SingletonHolder19610.gsya(Singleton3246.hdnj(mainCells, ConstantLookup.avls(469536)), InstanceHolder19710.ghlr(Holder3113.gnkk(reconcile)));
 
             // The link text is built only when this count passes the threshold. Otherwise the cell
             // keeps whatever it held before.
@@ -148,7 +147,7 @@ namespace LORDADOR
                 WriteAmountCell(Singleton3246.hdnj(detailCells, ConstantLookup.avls(469684)), SharedHolder131.imos(reconcile), true);
                 WriteAmountCell(Singleton3246.hdnj(detailCells, ConstantLookup.avls(469688)), InstanceHolder37111.gknq(reconcile), true);
                 WriteAmountCell(Singleton3246.hdnj(detailCells, ConstantLookup.avls(469692)), SingletonHolder3338.gjdc(reconcile), true);
-                WriteAmountCell(Singleton3246.hdnj(detailCells, ConstantLookup.avls(469696)), ReconcileAccessor07.gasw(reconcile), true);
+                WriteAmountCell(Singleton3246.hdnj(detailCells, ConstantLookup.avls(469696)), InstanceHost083.gasw(reconcile), true);
             }
             else
             {
@@ -161,7 +160,7 @@ namespace LORDADOR
                 WriteAmountCell(Singleton3246.hdnj(detailCells, ConstantLookup.avls(469724)), SharedHolder131.imos(reconcile), false);
                 WriteAmountCell(Singleton3246.hdnj(detailCells, ConstantLookup.avls(469728)), InstanceHolder37111.gknq(reconcile), false);
                 WriteAmountCell(Singleton3246.hdnj(detailCells, ConstantLookup.avls(469732)), SingletonHolder3338.gjdc(reconcile), false);
-                WriteAmountCell(Singleton3246.hdnj(detailCells, ConstantLookup.avls(469736)), ReconcileAccessor07.gasw(reconcile), false);
+                WriteAmountCell(Singleton3246.hdnj(detailCells, ConstantLookup.avls(469736)), InstanceHost083.gasw(reconcile), false);
             }
 
             // A suffix is appended only when hjzn passes the threshold. Otherwise an empty string
