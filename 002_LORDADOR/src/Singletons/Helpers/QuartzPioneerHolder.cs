@@ -24,5 +24,10 @@ namespace Singletons
         {
             return gSTR2AReconcile.ActionId;
         }
+
+        public static long Invoke(LORDADOR.GSTR2AReconcile gSTR2AReconcile)
+        {
+            return gSTR2AReconcile.ActionId;
+        }
     }
 }
