@@ -111,7 +111,7 @@ namespace LORDADOR
                     SingletonHolder19610.Invoke(InstanceHolder1304.Invoke(InstanceHolder054.Invoke(Sentinel2392.Invoke(SharedHolder408.Invoke(invoiceGrid), rowIndex)), StringTable.Get(237197)), InstanceHolder1607.Invoke(SingletonHolder1166.Invoke(displayFormat, IntConverter.Invoke(SingletonHolder28910.Invoke(item)))));
                 }
             }
-            SingletonHolder19610.Invoke(InstanceHolder1304.Invoke(InstanceHolder054.Invoke(Sentinel2392.Invoke(SharedHolder408.Invoke(invoiceGrid), rowIndex)), StringTable.Get(177083)), TextNormalizer.Invoke(RecordReader02.Invoke(item)));
+            SingletonHolder19610.Invoke(InstanceHolder1304.Invoke(InstanceHolder054.Invoke(Sentinel2392.Invoke(SharedHolder408.Invoke(invoiceGrid), rowIndex)), StringTable.Get(177083)), TextNormalizer.Invoke(SingletonHolder32510.GetSupplyState(item)));
             SingletonHolder19610.Invoke(InstanceHolder1304.Invoke(InstanceHolder054.Invoke(Sentinel2392.Invoke(SharedHolder408.Invoke(invoiceGrid), rowIndex)), StringTable.Get(537610)), RecordReader03.Invoke(item));
             SingletonHolder19610.Invoke(InstanceHolder1304.Invoke(InstanceHolder054.Invoke(Sentinel2392.Invoke(SharedHolder408.Invoke(invoiceGrid), rowIndex)), StringTable.Get(537635)), SingletonHolder1058.Invoke(item));
             // The raw value is written when the SingletonHolder2148 check on it holds. Otherwise
@@ -141,17 +141,17 @@ namespace LORDADOR
                 }
             }
             SingletonHolder19610.Invoke(InstanceHolder1304.Invoke(InstanceHolder054.Invoke(Sentinel2392.Invoke(SharedHolder408.Invoke(summaryGrid), rowIndex)), StringTable.Get(534352)), TextNormalizer.Invoke(Token1633.Invoke(item)));
-            // Same layout as the invoice-grid count cell above, driven by RecordReader04 and
+            // Same layout as the invoice-grid count cell above, driven by SingletonHolder17121 (Fyear2a) and
             // SharedInstanceHolder3072 instead. It is also skipped, not cleared, when the count is
             // not above the threshold.
             if (SharedInstanceHolder3072.Invoke(item) > ConstantLookup.Get(403876))
             {
                 DataGridViewCell countCell = Singleton3246.Invoke(InstanceHolder054.Invoke(Sentinel2392.Invoke(SharedHolder408.Invoke(summaryGrid), rowIndex)), ConstantLookup.Get(403880));
                 string[] countParts = new string[ConstantLookup.Get(403884)];
-                number = RecordReader04.Invoke(item);
+                number = SingletonHolder17121.ggqo(item);
                 countParts[ConstantLookup.Get(403888)] = SingletonHolder0998.Invoke(ref number);
                 countParts[ConstantLookup.Get(403892)] = StringTable.Get(72934);
-                number = IntConverter.Invoke(RecordReader04.Invoke(item)) + ConstantLookup.Get(403900);
+                number = IntConverter.Invoke(SingletonHolder17121.ggqo(item)) + ConstantLookup.Get(403900);
                 countParts[ConstantLookup.Get(403896)] = LinkPolicy.Invoke(SingletonHolder0998.Invoke(ref number), ConstantLookup.Get(403904));
                 countParts[ConstantLookup.Get(403908)] = StringTable.Get(83417);
                 countParts[ConstantLookup.Get(403912)] = DescribeCount(SharedInstanceHolder3072.Invoke(item));
