@@ -14,6 +14,7 @@ using DevExpress.XtraEditors;
 using Singletons;
 using webtelgstnapi = LORDADOR.selvinex;
 using StatusBar = Singletons.StatusBar;
+using Functions = GSTUtility.Functions;
 
 namespace LORDADOR
 {

@@ -10,5 +10,17 @@ namespace GSTUtility
                 inner = inner.InnerException;
             return inner.Message;
         }
+
+        /// <summary>An error's text for APIUtility.27's message boxes: the same text as FncCleanErrorMessage.</summary>
+        public static string GetMessageContent(System.Exception ex)
+        {
+            return FncCleanErrorMessage(ex);
+        }
+
+        /// <summary>The month number that leads a GSTR-3B/GSTR-1 period entry ("4*...") as the month the read takes.</summary>
+        public static int Get_Month_On_Number(int month)
+        {
+            return month;
+        }
     }
 }
