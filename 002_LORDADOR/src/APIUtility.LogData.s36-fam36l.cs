@@ -1,0 +1,15 @@
+namespace LORDADOR
+{
+    public partial class APIUtility
+    {
+        /// <summary>
+        /// The yearly GSTR-3B against GSTR-1 report whose GSTR-1 download is running: APIUtility.34's handlers
+        /// count and keep the answers on it under this name, as .38's do through GlobalVariable.gVar (the same
+        /// counts and lists: GSTR1B2CSCount, LstGSTR1B2CS ...).
+        /// </summary>
+        private static frm_3bVs1YearlyReportnew LogData
+        {
+            get { return GlobalVariable.gVar; }
+        }
+    }
+}
