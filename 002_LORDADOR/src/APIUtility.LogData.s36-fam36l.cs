@@ -13,3 +13,18 @@ namespace LORDADOR
         }
     }
 }
+
+namespace LORDADOR
+{
+    /// <summary>
+    /// APIUtility.34's step after a GSTR-1 section's last answer: the report's pending-data check, the step
+    /// .38's handlers take at the same point (GSTTranscationProcess_S.GSTR1_UpdateTransData).
+    /// </summary>
+    public static partial class OTPUtility
+    {
+        public static void SplitGSTR1Data(frm_3bVs1YearlyReportnew form)
+        {
+            DordaviaGSTNJSON.GSTTranscationProcess_S.GSTR1_UpdateTransData(form);
+        }
+    }
+}
