@@ -31,5 +31,11 @@ namespace LORDADOR
         {
             Singletons.StatusBar.CloseProgress();
         }
+
+        /// <summary>APIUtility.34's name for the same step (as LogData), where .38 calls CleartAllFields: no user, a failed save or an error.</summary>
+        public void Reset()
+        {
+            CleartAllFields();
+        }
     }
 }
