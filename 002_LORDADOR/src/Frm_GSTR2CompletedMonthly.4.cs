@@ -18,7 +18,7 @@ namespace LORDADOR
         /// pendingComparisonRows. Each stage reads lists built before it, so the loops must run in
         /// this order.
         /// </summary>
-        private void BuildPurchaseRegisters()
+        partial void BuildPurchaseRegisters()
         {
             // pendingMasters is reset only here. pendingItems and pendingDetails are reset again
             // before the reconciliation loop, so anything put in them before that point is

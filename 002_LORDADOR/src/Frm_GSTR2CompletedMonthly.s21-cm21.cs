@@ -1,5 +1,6 @@
 // Steps of Frm_GSTR2CompletedMonthly that the built parts call and whose parts still wait (session 21):
-// - LoadComparison (.3) waits for PubgststateName, which no file holds;
+// - LoadComparison (.3) is built (session 37); the register build BuildPurchaseRegisters (.4) that it runs waits for
+//   its item types and helpers;
 // - RebuildPurchaseGrids (.5) and BuildPartywiseSummaries (.Data) wait for their helpers and row types;
 // - BuildCompletedMonthlyReturn, which SubmitButtonClick (.6) runs, is held by no file.
 // Each is a partial method, so the call does nothing while its part waits.
@@ -8,6 +9,8 @@ namespace LORDADOR
     public partial class Frm_GSTR2CompletedMonthly
     {
         partial void LoadComparison(int SearchType);
+
+        partial void BuildPurchaseRegisters();
 
         partial void RebuildPurchaseGrids();
 
