@@ -109,6 +109,9 @@ namespace GSTBLL
             error = null;
             try
             {
+                // the sheet's save: stores the rows that AddData kept, then reports whether the table holds rows
+                foreach (object entity in pending) EntityStore.Save(entity);
+                pending.Clear();
                 DataSet data = EntityStore.Select("GST_1B2CSA", null);
                 BLLResult.Succeed(ref error);
                 return BLLResult.Any(data);
