@@ -10,10 +10,12 @@ namespace GSTBLL
     {
         public GSTEntity.GST_ITCReversal DataGST_ITCReversal { get; set; } = new GSTEntity.GST_ITCReversal();
 
+        private readonly List<GSTEntity.GST_ITCReversal> pending = new List<GSTEntity.GST_ITCReversal>();
+
+        /// <summary>Queues the filled section for the next Save (the screen starts the next one with NewITCReversal).</summary>
         public void AddITCReversal()
         {
-            long result = 0;
-            result += EntityStore.Save(DataGST_ITCReversal);
+            pending.Add(DataGST_ITCReversal);
         }
 
         public System.Data.DataSet GetITCReversalDetailsBLL(long assesseeId, long premiseId, int monthId, int fyear, ref global::WebtelException.WebtelException error)
@@ -21,6 +23,7 @@ namespace GSTBLL
             try
             {
                 DataSet data = EntityStore.Select("GST_ITCReversal", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "monthId", monthId, "fyear", fyear));
+                if (data != null && data.Tables.Count > 0) data.Tables[0].TableName = "Table";
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -41,7 +44,8 @@ namespace GSTBLL
             try
             {
                 long result = 0;
-                result += EntityStore.Save(DataGST_ITCReversal);
+                foreach (GSTEntity.GST_ITCReversal section in pending) result += EntityStore.Save(section);
+                pending.Clear();
                 BLLResult.Succeed(ref error, result);
                 return true;
             }
