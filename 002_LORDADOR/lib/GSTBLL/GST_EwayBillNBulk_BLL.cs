@@ -185,8 +185,10 @@ namespace GSTBLL
         /// between them. Bills marked deleted are left out. A line's taxes are read under both names
         /// they are stored under (igstamount from the bulk upload, igst_amount from the single and the
         /// sale register's e-way bill screens, which keep the cess on the lines as cess_amount where
-        /// the bulk upload keeps it on the bill). The message is "OK" when the read went through, as
-        /// the screen checks.
+        /// the bulk upload keeps it on the bill). A cancelled bill (status EWAY_CANCELLED, which the
+        /// cancel dialog sets and leaves the number on) gives its number as CancelEwayBillNo, which
+        /// the screen's vehicle view needs above zero to colour it cancelled. The message is "OK"
+        /// when the read went through, as the screen checks.
         /// </summary>
         public System.Data.DataSet getManualBillGenerateByNIC(long assesseeId, long premiseId, int fiscalYear, int endNo, out global::WebtelException.WebtelException error, string fromDate, string toDate)
         {
@@ -208,7 +210,7 @@ namespace GSTBLL
                     "CASE WHEN COALESCE(m.errormessage, '') = '' THEN '0' ELSE '1' END AS \"ErrorCode\", " +
                     "m.eway_bill_no AS \"EwayBillNo\", m.ewaybilldate AS \"EwayBillDate\", m.validupto AS \"ValidUpto\", " +
                     "COALESCE(m.eway_bill_no, '') AS \"GeneratedEwayBillNo\", CASE WHEN m.status = @p7 THEN 'Cancelled' WHEN COALESCE(m.eway_bill_no, '') = '' THEN 'Pending' ELSE 'Generated' END AS \"Status\", " +
-                    "COALESCE(m.gst_ewblkmaster_sendflag, 0) AS \"IsSelected\", CASE WHEN m.status = @p7 THEN 1 ELSE 0 END AS \"IsCancelled\", 0 AS \"CancelEwayBillNo\", 0 AS \"IsRejected\", " +
+                    "COALESCE(m.gst_ewblkmaster_sendflag, 0) AS \"IsSelected\", CASE WHEN m.status = @p7 THEN 1 ELSE 0 END AS \"IsCancelled\", CASE WHEN m.status = @p7 AND m.eway_bill_no ~ '^[0-9]+$' THEN m.eway_bill_no::bigint ELSE 0 END AS \"CancelEwayBillNo\", 0 AS \"IsRejected\", " +
                     "0 AS \"IsUpdated\", 0 AS \"UpdatedEwayBillNo\", to_char(m.docdate, 'YYYY-MM-DD') AS \"gstr1FiledMonth\" " +
                     "FROM gst_ewaybillbulkmaster m LEFT JOIN (SELECT gst_ewaybillbulkmaster_id, SUM(COALESCE(igstamount, 0) + COALESCE(igst_amount, 0)) AS igst, " +
                     "SUM(COALESCE(cgstamount, 0) + COALESCE(cgst_amount, 0)) AS cgst, SUM(COALESCE(sgstamount, 0) + COALESCE(sgst_amount, 0)) AS sgst, SUM(cess_amount) AS cess " +
