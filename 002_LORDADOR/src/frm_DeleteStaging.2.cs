@@ -493,9 +493,10 @@ namespace LORDADOR
 
         private void cWReturnPeriodYear_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cWReturnPeriodYear.SelectedIndex > 0)
+            if (cWReturnPeriodYear.SelectedIndex > 1)
             {
-                // Index 1 is AllDocumentType, so only indices 2 and up hold year text.
+                // Index 1 is AllDocumentType, so only indices 2 and up hold year text; All, like
+                // the empty pick, keeps Global_CS.returntype.
                 returntype = Convert.ToInt32(cWReturnPeriodYear.SelectedItem);
                 return;
             }
