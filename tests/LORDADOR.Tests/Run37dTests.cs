@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Session 37's part run37d: jobs of the returns, followed past their opening with data stored
+    // in the database that runtests.sh starts.
+    public class Run37dTests
+    {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        // The computation (frm_Computation) carries the month's remaining credit into the next month
+        // as that month's opening balance (SaveOpeningBalances, run each time its summary list is
+        // filled), and the opening balance screen that the computation of the next month opens
+        // (FrmOpeningBal) reads it by assessee, premise, year and month (GST_OpeningBal_BLL.GetOpeningBal).
+        // The carry stores the assessee and premise as Opening_Amount and Closing_Amount, which the
+        // read's AssesseeID and PremiseID did not share, so the carried balance was never found.
+        [Fact]
+        public void BalanceCarriedByTheComputationIsReadAsTheNextMonthsOpeningBalance()
+        {
+            long assessee = new Random().Next(100000000, 999999999), premise = assessee + 1;
+            // the form's layout can't be built under the constant stand-in, so the step runs on its object
+            frm_Computation april = (frm_Computation)FormatterServices.GetUninitializedObject(typeof(frm_Computation));
+            foreach (var field in new[] { Tuple.Create("firstAmount", (object)(double)assessee), Tuple.Create("secondAmount", (object)(double)premise),
+                Tuple.Create("periodCode", (object)2024), Tuple.Create("selectedYear", (object)4),
+                Tuple.Create("summaryDetails", (object)new List<SummaryDetail> { new SummaryDetail { IS_INTRA_STATE = 1, RD_IGST = 150m, RD_CGST = 20m, RD_SGST = 20m } }) })
+                typeof(frm_Computation).GetField(field.Item1, Private).SetValue(april, field.Item2);
+            typeof(frm_Computation).GetMethod("SaveOpeningBalances", Private).Invoke(april, null);
+
+            DordaviaException.DordaviaException error = null;
+            DataSet may = new GSTBLL.GST_OpeningBal_BLL().GetOpeningBal(assessee, premise, 2024, 5, ref error);
+            Assert.Equal(new[] { -150m }, may.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["gst_igst"])).ToArray());
+        }
+    }
+}
