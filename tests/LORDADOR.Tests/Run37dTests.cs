@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
+using System.Windows.Forms;
 using Xunit;
 
 namespace LORDADOR.Tests
@@ -35,6 +36,46 @@ namespace LORDADOR.Tests
             DordaviaException.DordaviaException error = null;
             DataSet may = new GSTBLL.GST_OpeningBal_BLL().GetOpeningBal(assessee, premise, 2024, 5, ref error);
             Assert.Equal(new[] { -150m }, may.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["gst_igst"])).ToArray());
+        }
+
+        // Runs `work` while the message boxes that it shows are closed as they open.
+        private static void ClosingMessages(Func<Form, bool> keep, Action work)
+        {
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !keep(f)).ToList()) open.Close();
+            };
+            closer.Start();
+            try { work(); }
+            finally { closer.Stop(); }
+        }
+
+        // The computation's adjustment of the offset liability (Frm_AdjustmentOfOffsetLiability, as
+        // frm_Computation opens it for its period): Load shows the adjustment saved for the period,
+        // and a second Save of the period is what Load shows afterwards. Every save added a row,
+        // and Load reads the first row of the period, so a corrected adjustment was never shown again.
+        [Fact]
+        public void OffsetAdjustmentSavedAgainForAPeriodIsTheOneLoaded()
+        {
+            long assessee = new Random().Next(100000000, 999999999);
+            Func<Frm_AdjustmentOfOffsetLiability> open = () =>
+            {
+                Frm_AdjustmentOfOffsetLiability form = new Frm_AdjustmentOfOffsetLiability();
+                form.SendOption(assessee, assessee + 1, 6, 2024);
+                typeof(Frm_AdjustmentOfOffsetLiability).GetMethod("OnRefreshClick", Private).Invoke(form, new object[] { form, EventArgs.Empty });
+                return form;
+            };
+            Func<Frm_AdjustmentOfOffsetLiability, TextBox> igst = form => (TextBox)typeof(Frm_AdjustmentOfOffsetLiability).GetField("igstTextBox", Private).GetValue(form);
+            foreach (string amount in new[] { "100.00", "250.00" })
+                using (Frm_AdjustmentOfOffsetLiability form = open())
+                {
+                    igst(form).Text = amount;
+                    ClosingMessages(f => f is Frm_AdjustmentOfOffsetLiability, () =>
+                        typeof(Frm_AdjustmentOfOffsetLiability).GetMethod("OnSaveClicked", Private).Invoke(form, new object[] { form, EventArgs.Empty }));
+                }
+            using (Frm_AdjustmentOfOffsetLiability form = open())
+                Assert.Equal(250m, decimal.Parse(igst(form).Text, System.Globalization.CultureInfo.InvariantCulture));
         }
     }
 }

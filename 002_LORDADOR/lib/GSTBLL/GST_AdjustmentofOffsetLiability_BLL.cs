@@ -25,10 +25,12 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>Stores the period's adjustment in place of the one stored before (GetAdjustmentCalData reads one a period).</summary>
         public void Save()
         {
-            long result = 0;
-            result += EntityStore.Save(DataEntGST_AdjustmentofOffsetLiability);
+            GSTEntity.GST_AdjustmentofOffsetLiability row = DataEntGST_AdjustmentofOffsetLiability;
+            EntityStore.DeleteWhere("GST_AdjustmentofOffsetLiability", EntityStore.Named("AssesseeId", row.AssesseeId, "PremiseId", row.PremiseId, "FiscalYear", row.FiscalYear, "MonthId", row.MonthId));
+            EntityStore.Save(row);
         }
     }
 }
