@@ -77,5 +77,33 @@ namespace LORDADOR.Tests
             using (Frm_AdjustmentOfOffsetLiability form = open())
                 Assert.Equal(250m, decimal.Parse(igst(form).Text, System.Globalization.CultureInfo.InvariantCulture));
         }
+
+        // The computation's ITC reversal and reclaim page (frm_ITCReversalReclaimR2, as frm_Computation
+        // opens it for its period) shows again what its Save stored for the period, and a second Save
+        // changes the stored sections instead of adding more. The load read the rows from a table
+        // named "Table", which the read did not name so, so nothing came back (and every save added
+        // eight rows); each save also stored a blank row after the sections.
+        [Fact]
+        public void ItcReversalSectionsSavedForAPeriodAreShownAndChangedAgain()
+        {
+            long assessee = new Random().Next(100000000, 999999999);
+            Func<frm_ITCReversalReclaimR2> open = () =>
+            {
+                frm_ITCReversalReclaimR2 form = new frm_ITCReversalReclaimR2();
+                form.SendOption(assessee, assessee + 1, 2024, 7);
+                return form;
+            };
+            Func<frm_ITCReversalReclaimR2, Control> igst = form => (Control)typeof(frm_ITCReversalReclaimR2).GetField("txtT3A_IGST", Private).GetValue(form);
+            foreach (string amount in new[] { "100", "250" })
+                using (frm_ITCReversalReclaimR2 form = open())
+                {
+                    igst(form).Text = amount;
+                    ClosingMessages(f => f is frm_ITCReversalReclaimR2, () =>
+                        typeof(frm_ITCReversalReclaimR2).GetMethod("Save", Private).Invoke(form, new object[] { form, EventArgs.Empty }));
+                }
+            using (frm_ITCReversalReclaimR2 form = open())
+                Assert.Equal("250", igst(form).Text.Split('.')[0]);
+            Assert.Equal(8L, Convert.ToInt64(GSTDALC.DALC.Scalar("SELECT count(*) FROM gst_itcreversal WHERE assesseeid = @p0", GSTDALC.DALC.Params(assessee))));
+        }
     }
 }

@@ -10,10 +10,11 @@ namespace GSTBLL
     {
         public GSTEntity.GST_ITCReversal DataGST_ITCReversal { get; set; } = new GSTEntity.GST_ITCReversal();
 
+        /// <summary>The sections that the page adds one by one; Save stores them.</summary>
+        private readonly List<GSTEntity.GST_ITCReversal> sections = new List<GSTEntity.GST_ITCReversal>();
         public void AddITCReversal()
         {
-            long result = 0;
-            result += EntityStore.Save(DataGST_ITCReversal);
+            sections.Add(DataGST_ITCReversal);
         }
 
         public System.Data.DataSet GetITCReversalDetailsBLL(long assesseeId, long premiseId, int monthId, int fyear, ref global::WebtelException.WebtelException error)
@@ -21,6 +22,7 @@ namespace GSTBLL
             try
             {
                 DataSet data = EntityStore.Select("GST_ITCReversal", EntityStore.Named("assesseeId", assesseeId, "premiseId", premiseId, "monthId", monthId, "fyear", fyear));
+                data.Tables[0].TableName = "Table";
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -41,7 +43,8 @@ namespace GSTBLL
             try
             {
                 long result = 0;
-                result += EntityStore.Save(DataGST_ITCReversal);
+                foreach (GSTEntity.GST_ITCReversal section in sections) result += EntityStore.Save(section);
+                sections.Clear();
                 BLLResult.Succeed(ref error, result);
                 return true;
             }
