@@ -25,6 +25,7 @@ namespace LORDADOR
         public string Invoiceno { get => InvoiceNo; set => InvoiceNo = value; }
         public decimal Invoicevalue { get => invoiceValue; set => invoiceValue = value; }
         public long ItemID { get => ItemId; set => ItemId = value; }
+        public decimal NoteValue { get => TotalValue; set => TotalValue = value; }
         public string OrgInvoiceDate { get => Org_InvoiceDate; set => Org_InvoiceDate = value; }
         public string OrgInvoiceNo { get => Org_InvoiceNo; set => Org_InvoiceNo = value; }
         public decimal Other_Charges { get => OtherCharges; set => OtherCharges = value; }
@@ -319,7 +320,6 @@ namespace LORDADOR
         public decimal Nil_rated { get; set; }
         public string NoBill { get; set; }
         public int NoOfRecords { get; set; }
-        public decimal NoteValue { get; set; }
         public decimal OTax_Amount { get; set; }
         public decimal OriginalCgst { get; set; }
         public string OriginalGstin { get; set; }
