@@ -56,5 +56,41 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { 118m, 236m, 354m }, DALC.Fill("SELECT totalvalue FROM gst_cdnur WHERE asseesid = @p0 AND finyear = 2024 AND monthqrtid = 6 ORDER BY totalvalue", "t", DALC.Params(assessee))
                 .Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray());
         }
+
+        // The bulk adjustment of advances (Frm_GSTR1_AdvAdjBulk, opened by MDIMain.CreateAdvanceAdjustment
+        // with open type 2): the validate button's save (save_record) stores the grid's rows for the open
+        // period, and the load of that period (load_data, through GST_AdvAdjBulk_BLL.Select) reads them
+        // back, and no row of another month. The form runs without its layout (InitializeComponent stops
+        // at the ConstantLookup stand-in); the rows are made here as read_grid makes them.
+        [Fact]
+        public void AdvanceAdjustmentsSavedForAMonthAreLoadedForThatMonthOnly()
+        {
+            long assessee = new Random().Next(100000000, 999999999);
+            Func<int, Frm_GSTR1_AdvAdjBulk> page = month =>
+            {
+                Frm_GSTR1_AdvAdjBulk form = (Frm_GSTR1_AdvAdjBulk)FormatterServices.GetUninitializedObject(typeof(Frm_GSTR1_AdvAdjBulk));
+                Set(form, "assesseeId", assessee);
+                Set(form, "premiseId", assessee + 1);
+                Set(form, "fyear", 2024);
+                Set(form, "monthId", month);
+                Set(form, "OpenType", 2);
+                return form;
+            };
+            Frm_GSTR1_AdvAdjBulk may = page(5);
+            Set(may, "summaryList", new[] { 1000m, 2000m }.Select(value => new PartywiseSaleSummary
+            {
+                PlaceOfSupply = "Maharashtra", TaxableValue = value, IGSTRate = 18m, IGSTValue = value * 0.18m
+            }).ToList());
+            // open type 2 closes the form after the save, which the unbuilt form can't do (its Dispose stops)
+            ClosingMessages(() => Record.Exception(() => typeof(Frm_GSTR1_AdvAdjBulk).GetMethod("save_record", Private).Invoke(may, null)));
+            Func<Frm_GSTR1_AdvAdjBulk, decimal[]> loaded = form =>
+            {
+                ClosingMessages(() => typeof(Frm_GSTR1_AdvAdjBulk).GetMethod("load_data", Private).Invoke(form, null));
+                return ((System.Data.DataSet)typeof(Frm_GSTR1_AdvAdjBulk).GetField("dsAdjustments", Private).GetValue(form)).Tables[0].Rows
+                    .Cast<System.Data.DataRow>().Select(r => Convert.ToDecimal(r["igstamt"])).OrderBy(v => v).ToArray();
+            };
+            Assert.Equal(new[] { 180m, 360m }, loaded(page(5)));
+            Assert.Empty(loaded(page(6)));
+        }
     }
 }
