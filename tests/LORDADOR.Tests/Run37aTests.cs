@@ -65,5 +65,50 @@ namespace LORDADOR.Tests
             Assert.DoesNotContain(names[0], listed);
             Assert.Contains(names[1], listed);
         }
+
+        // The party master with units (frm_PartyWithUnit, opened by the main window's party master) saves a
+        // new party (savedata, made here as it makes it: its grid's cells are read under hidden names): the
+        // party, then each GSTIN row under the party's returned id, then a unit under the GSTIN row's
+        // returned id. The Insert steps stored their row at once and the save that returns the id stored an
+        // empty party master row, so the GSTIN and the unit were filed under that row's id.
+        [Fact]
+        public void PartyWithUnitFilesItsGstinAndUnitUnderTheSavedParty()
+        {
+            string name = "pu-" + Guid.NewGuid().ToString("N");
+            Func<Action<GSTBLL.PartyMaster_BLL>, long> save = fill =>
+            {
+                GSTBLL.PartyMaster_BLL bll = new GSTBLL.PartyMaster_BLL();
+                fill(bll);
+                WebtelException.WebtelException error = new WebtelException.WebtelException();
+                bll.PrepareCommand();
+                Assert.True(bll.Global_Save_One_Entry(ref error));
+                return Convert.ToInt64((object)error.ReturnValue);
+            };
+            long vendor = save(bll =>
+            {
+                bll.DataGST_VendorMaster.GSTRID = 41;
+                bll.DataGST_VendorMaster.FYID = 2024;
+                bll.DataGST_VendorMaster.VendorName = name;
+                bll.InsertDataGST_VendorMaster();
+            });
+            long gstin = save(bll =>
+            {
+                bll.DataGST_VendorGSTINMaster.GSTRID = 41;
+                bll.DataGST_VendorGSTINMaster.FYID = 2024;
+                bll.DataGST_VendorGSTINMaster.VendorID = vendor;
+                bll.DataGST_VendorGSTINMaster.GSTIN = "07AAAAA0000A1Z5";
+                bll.InsertDataGST_VendorGSTINMaster();
+            });
+            save(bll =>
+            {
+                bll.DataGST_VendorUNITMaster.VendorID = vendor;
+                bll.DataGST_VendorUNITMaster.VendorGSTINID = gstin;
+                bll.DataGST_VendorUNITMaster.UnitName = "Main";
+                bll.InsertDataGST_VendorUNITMaster();
+            });
+            Assert.Equal(name, DALC.Scalar("SELECT vendorname FROM gst_vendormaster WHERE vendorid = @p0", DALC.Params(vendor)));
+            Assert.Equal("07AAAAA0000A1Z5", DALC.Scalar("SELECT gstin FROM gst_vendorgstinmaster WHERE vendorgstinid = @p0 AND vendorid = @p1", DALC.Params(gstin, vendor)));
+            Assert.Equal("Main", DALC.Scalar("SELECT unitname FROM gst_vendorunitmaster WHERE vendorgstinid = @p0 AND vendorid = @p1", DALC.Params(gstin, vendor)));
+        }
     }
 }

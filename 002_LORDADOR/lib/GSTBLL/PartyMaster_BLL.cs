@@ -1386,46 +1386,22 @@ namespace GSTBLL
             DataGST_VendorUNITMaster = new GSTEntity.gst_VendorUnitMaster();
         }
 
+        /// <summary>Queues the filled row for Global_Save_One_Entry, which stores it and returns its id.</summary>
         public void InsertDataGST_VendorGSTINMaster()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_VendorGSTINMaster);
-            }
+            pending.Add(EntityStore.Copy(DataGST_VendorGSTINMaster));
         }
 
+        /// <summary>Queues the filled row for Global_Save_One_Entry, which stores it and returns its id.</summary>
         public void InsertDataGST_VendorMaster()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_VendorMaster);
-            }
+            pending.Add(EntityStore.Copy(DataGST_VendorMaster));
         }
 
+        /// <summary>Queues the filled row for Global_Save_One_Entry, which stores it and returns its id.</summary>
         public void InsertDataGST_VendorUNITMaster()
         {
-            long result = 0;
-            if (pending.Count > 0)
-            {
-                foreach (object entity in pending) result += EntityStore.Save(entity);
-                pending.Clear();
-            }
-            else
-            {
-                result += EntityStore.Save(DataGST_VendorUNITMaster);
-            }
+            pending.Add(EntityStore.Copy(DataGST_VendorUNITMaster));
         }
 
         public void InsertPartyMaster()
