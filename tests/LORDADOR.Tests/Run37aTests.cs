@@ -66,6 +66,57 @@ namespace LORDADOR.Tests
             Assert.Contains(names[1], listed);
         }
 
+        // The business vertical page of the assessee's details form for a new vertical (StatusBar.bbij with no
+        // vertical, the page's button): Submit (btnSubmit_Click) with a GSTIN, its state and a state
+        // jurisdiction stores the vertical in the premise master for the assessee (no fault found).
+        [Fact]
+        public void NewVerticalSubmittedIsStoredForTheAssessee()
+        {
+            long assessee = 500000 + new Random().Next(99999);
+            string legalName = "bv-" + Guid.NewGuid().ToString("N");
+            System.Data.DataTable jurisdictions = new System.Data.DataTable();
+            jurisdictions.Columns.Add("Id");
+            jurisdictions.Columns.Add(Constants.StateJurisdiction_Col_Name);
+            jurisdictions.Columns.Add("StateCode");
+            jurisdictions.Rows.Add("2701", "Mumbai Ward 1", "27");
+            System.Data.DataTable before = GlobalVariable._dtStateJurisdiction;
+            GlobalVariable._dtStateJurisdiction = jurisdictions;
+            Type statusBar = typeof(frm_ViewAssesseeDetails).Assembly.GetType("Singletons.StatusBar");
+            statusBar.GetMethod("bbij", new[] { typeof(int), typeof(long), typeof(long), typeof(long) }).Invoke(null, new object[] { 0, assessee, 0L, 0L });
+            frm_ViewAssesseeDetails details = (frm_ViewAssesseeDetails)statusBar.GetField("ViewAssesseeDetailsForm").GetValue(null);
+            Func<object, string, object> field = (form, name) => form.GetType().GetField(name, Private | BindingFlags.Public).GetValue(form);
+            try
+            {
+                typeof(frm_ViewAssesseeDetails).GetMethod("vHandlerOfButtonClick", Private, null, new[] { typeof(object), typeof(EventArgs) }, null)
+                    .Invoke(details, new object[] { field(details, "btn_BusinessVertical"), EventArgs.Empty });
+                frm_BusinessVertical page = (frm_BusinessVertical)field(details, "pobj_frm_BusinessVertical");
+                ((Control)field(page, "txtGSTIN")).Text = "27AAACB1234Q1Z5";
+                typeof(frm_BusinessVertical).GetMethod("txtGSTIN_Leave", Private).Invoke(page, new object[] { null, EventArgs.Empty });
+                ((Control)field(page, "txtLegalName")).Text = legalName;
+                ((ComboBox)field(page, "cmbStateJurisdiction")).SelectedIndex = 1;
+                ((ComboBox)field(page, "cmbDealerType")).SelectedIndex = 1;
+                ((ComboBox)field(page, "cmbNatureOfBusiness")).Text = "Retail";
+                // After the store the details form moves on to the principal place page, whose list reads a
+                // table named by a hidden string and stops there.
+                try
+                {
+                    AnsweringYes(f => f is frm_ViewAssesseeDetails || f is frm_BusinessVertical || f is MDIMain, () =>
+                        typeof(frm_BusinessVertical).GetMethod("btnSubmit_Click", Private).Invoke(page, new object[] { null, EventArgs.Empty }));
+                }
+                catch (TargetInvocationException e) when (e.InnerException.StackTrace.Contains("frm_PricipalPlaceofBussiness.BindInformation")) { }
+            }
+            finally
+            {
+                details.Close();
+                GlobalVariable._dtStateJurisdiction = before;
+            }
+            System.Data.DataTable stored = DALC.Fill("SELECT col_gstin, col_state_jurisdiction FROM gst_premisemaster WHERE col_ref_assessee_master_col_rec_id = @p0 AND col_legal_name = @p1",
+                "t", DALC.Params(assessee, legalName)).Tables[0];
+            Assert.Equal(1, stored.Rows.Count);
+            Assert.Equal("27AAACB1234Q1Z5", stored.Rows[0]["col_gstin"]);
+            Assert.Equal("2701", stored.Rows[0]["col_state_jurisdiction"]);
+        }
+
         // The party master with units (frm_PartyWithUnit, opened by the main window's party master) saves a
         // new party (savedata, made here as it makes it: its grid's cells are read under hidden names): the
         // party, then each GSTIN row under the party's returned id, then a unit under the GSTIN row's
