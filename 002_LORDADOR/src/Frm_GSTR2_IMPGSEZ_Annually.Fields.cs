@@ -11,7 +11,8 @@ namespace LORDADOR
         private long StateCode;
         internal global::WebControlCS.WebDataGridView.WebDataGridView SupplierGrid;
         private int cpiz;
-        private global::System.Windows.Forms.DataGridView cplo;
+        // The layout's supplier grid: its scroll, dirty-cell and mouse-down handlers read it as cplo.
+        private global::System.Windows.Forms.DataGridView cplo => SupplierGrid;
         private global::WebControl.NewCBToolTip cpme;
         private int currentHeaderColumnselection;
         private long entityid;
