@@ -13,7 +13,9 @@ namespace LORDADOR
         private int cpiz;
         // The layout's supplier grid: its scroll, dirty-cell and mouse-down handlers read it as cplo.
         private global::System.Windows.Forms.DataGridView cplo => SupplierGrid;
-        private global::WebControl.NewCBToolTip cpme;
+        // The layout's MenuMarkNoteD: the two right-click handlers switch it off with the row's other action items, and
+        // SetMenuTexts gives it the supplier's text beside MenuMarkNoteG, as MenuMarkNoteB and C beside Hide and F.
+        private global::System.Windows.Forms.ToolStripMenuItem cpme => MenuMarkNoteD;
         private int currentHeaderColumnselection;
         private long entityid;
         private global::System.Windows.Forms.DataGridView DataGridView1;

@@ -75,5 +75,34 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { "1|2023|11|21|31|7|checked|accepted" }, stored.Rows.Cast<DataRow>().Select(r => string.Join("|",
                 Convert.ToInt64(r[0]) - assessee, r[1], r[2], r[3], r[4], Convert.ToDecimal(r[5]).ToString("0"), r[6], r[7])).ToArray());
         }
+        // The same view's right-click on a listed row (GridCellMouseDown): it switches off the row's
+        // action items (the layout's MenuMarkNoteD among them, which the handlers name cpme) and, on a
+        // row of kind "U", takes the supplier's GSTIN from the supplier grid as the filter and opens the
+        // menu for that row. Nothing set cpme, so every right-click on a row stopped there.
+        [Fact]
+        public void SezYearlyRightClickOnARowOfKindUOpensTheMenuForItsSupplier()
+        {
+            var form = (Frm_GSTR2_IMPGSEZ_Annually)FormatterServices.GetUninitializedObject(typeof(Frm_GSTR2_IMPGSEZ_Annually));
+            GC.SuppressFinalize(form);
+            DataGridView detail = Grid(new WebControlCS.WebDataGridView.WebDataGridView(), "S1127978");
+            DataGridView suppliers = Grid(new WebControlCS.WebDataGridView.WebDataGridView(), "GSTN No");
+            foreach (string kind in new[] { "", "U" }) detail.Rows.Add(new object[] { kind });
+            foreach (string gstin in new[] { "", "29AAAPA1111A1Z1" }) suppliers.Rows.Add(new object[] { gstin });
+            Set(form, "DetailGrid", detail);
+            Set(form, "SupplierGrid", suppliers);
+            foreach (string item in new[] { "MenuHideColumns", "MenuMarkNoteB", "MenuMarkNoteC", "MenuMarkNoteD", "MenuMarkNoteF", "MenuMarkNoteG",
+                "MenuClearMarks", "MenuSelectAll", "MenuCopy", "MenuCollapseRow", "MenuExportExcel" })
+                Set(form, item, new ToolStripMenuItem { Enabled = true });
+            var menu = new ContextMenuStrip();
+            Set(form, "GridContextMenu", menu);
+
+            typeof(Frm_GSTR2_IMPGSEZ_Annually).GetMethod("GridCellMouseDown", Private).Invoke(form,
+                new object[] { detail, new DataGridViewCellMouseEventArgs(0, 1, 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)) });
+            menu.Close();
+
+            Assert.Equal("29AAAPA1111A1Z1", typeof(Frm_GSTR2_IMPGSEZ_Annually).GetField("FilterValue", Private).GetValue(form));
+            Assert.Equal(1, typeof(Frm_GSTR2_IMPGSEZ_Annually).GetField("ScanResult", Private).GetValue(form));
+            Assert.False(((ToolStripMenuItem)typeof(Frm_GSTR2_IMPGSEZ_Annually).GetField("MenuMarkNoteD", Private).GetValue(form)).Enabled);
+        }
     }
 }
