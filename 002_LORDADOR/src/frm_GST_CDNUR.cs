@@ -308,7 +308,7 @@ namespace LORDADOR
                                     {
                                         DiffPercentFlag = row.Field<int>(LookupString(1014909)),
                                         ID = row.Field<long>(LookupString(208856)),
-                                        NoteValue = row.Field<decimal>(LookupString(204802)),
+                                        TotalValue = row.Field<decimal>(LookupString(204802)),
                                         UrType = row.Field<string>(LookupString(427696)),
                                         TaxableValue = row.Field<decimal>(LookupString(164751)),
                                         IgstRate = row.Field<decimal>(LookupString(164799)),
@@ -893,7 +893,7 @@ namespace LORDADOR
                         b_M.DataGST_cdnur.FinYear = FinYear;
                         b_M.DataGST_cdnur.MonthQrtID = MonthQrtID;
                         b_M.DataGST_cdnur.UrType = summary.UrType;
-                        b_M.DataGST_cdnur.TotalValue = summary.NoteValue;
+                        b_M.DataGST_cdnur.TotalValue = summary.TotalValue;
                         b_M.DataGST_cdnur.TaxableValue = summary.TaxableValue;
                         b_M.DataGST_cdnur.IgstRate = summary.IgstRate;
                         b_M.DataGST_cdnur.IgstAmount = summary.IgstAmount;
