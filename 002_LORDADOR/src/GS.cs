@@ -31,11 +31,15 @@ namespace LORDADOR
             try
             {
                 long count = 0;
-                foreach (GST_UqcMapping row in queued.GetOrCreateValue(mapping))
+                // in one go: a link removed to be stored again stays when the store is refused
+                DALC.InOneTransaction(() =>
                 {
-                    count += EntityStore.DeleteWhere("GST_UqcMapping", EntityStore.Named("ItemId", row.ItemId));
-                    if (row.DeleteRow != 1) count += EntityStore.Insert(row, "GST_UqcMapping") > 0 ? 1 : 0;
-                }
+                    foreach (GST_UqcMapping row in queued.GetOrCreateValue(mapping))
+                    {
+                        count += EntityStore.DeleteWhere("GST_UqcMapping", EntityStore.Named("ItemId", row.ItemId));
+                        if (row.DeleteRow != 1) count += EntityStore.Insert(row, "GST_UqcMapping") > 0 ? 1 : 0;
+                    }
+                });
                 queued.Remove(mapping);
                 BLLResult.Succeed(ref error, count);
                 return true;
