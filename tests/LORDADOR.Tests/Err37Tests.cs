@@ -114,6 +114,56 @@ namespace LORDADOR.Tests
             Assert.Equal(0L, Convert.ToInt64(DALC.Scalar("SELECT count(*) FROM data_gst_mapstate WHERE localcode = @p0", DALC.Params(local))));
         }
 
+        // The user lock screen (MDIMain.OnUserReportClick opens frm_UserLockSettingMaster; its update as
+        // Near8Tests runs it): an update that the database refuses shows the database's text and keeps
+        // the month's stored lock. The save removed the stored lock before it stored the new one, each on
+        // its own, so the refused store lost it.
+        [Fact]
+        public void UserLockUpdateThatTheDatabaseRefusesKeepsTheStoredLock()
+        {
+            long user = new Random().Next(100000000, 999999999);
+            DALC.Execute("INSERT INTO gst_userlockmaster (userlockmaster_userid, userlockmaster_assesseeid, userlockmaster_premiseid, userlockmaster_financialyear, userlockmaster_month, userlockmaster_salelock) " +
+                "VALUES (@p0, 7001, 7002, 2024, 5, 1)", DALC.Params(user));
+            long userBefore = GlobalVariable.Global_UserId;
+            int yearBefore = GlobalVariable.Global_Fyear, monthBefore = GlobalVariable._Global_MonthId;
+            List<string> shown = new List<string>();
+            try
+            {
+                GlobalVariable.Global_UserId = user;
+                GlobalVariable.Global_Fyear = 2024;
+                GlobalVariable._Global_MonthId = 5;
+                using (frm_UserLockSettingMaster form = new frm_UserLockSettingMaster())
+                {
+                    form.SendOption(7001, 7002);
+                    Timer timer = new Timer { Interval = 200 };
+                    timer.Tick += delegate
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                        {
+                            FieldInfo text = open.GetType().GetField("msgbox_text", Private);
+                            if (text != null) shown.Add((string)text.GetValue(open));
+                            open.Close();
+                        }
+                    };
+                    timer.Start();
+                    try
+                    {
+                        Refusing("gst_userlockmaster", () =>
+                            typeof(frm_UserLockSettingMaster).GetMethod("btnSettingUpdate_Click", Private).Invoke(form, new object[] { form, EventArgs.Empty }));
+                    }
+                    finally { timer.Stop(); }
+                }
+            }
+            finally
+            {
+                GlobalVariable.Global_UserId = userBefore;
+                GlobalVariable.Global_Fyear = yearBefore;
+                GlobalVariable._Global_MonthId = monthBefore;
+            }
+            Assert.Contains(shown, text => text.Contains("err37_refused"));
+            Assert.Equal(1L, Convert.ToInt64(DALC.Scalar("SELECT count(*) FROM gst_userlockmaster WHERE userlockmaster_userid = @p0 AND userlockmaster_month = 5 AND userlockmaster_salelock = 1", DALC.Params(user))));
+        }
+
         // The ITC ledger fetch (APIUtility.LEDGER_GetITCLedgerDetails, as FrmOpeningBal runs it) after the
         // session expired, when the user types a wrong OTP: the portal refuses the login, the fetch says
         // that authentication failed and gives no ledger, and no session is open for the GSTIN.
