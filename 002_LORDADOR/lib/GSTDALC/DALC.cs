@@ -51,6 +51,8 @@ namespace GSTDALC
         /// <summary>Runs the work's Fill, Execute and Scalar calls in one transaction: all or none take effect.</summary>
         public static void InOneTransaction(Action work)
         {
+            // within another InOneTransaction the work joins it
+            if (shared != null) { work(); return; }
             using (NpgsqlConnection connection = Open())
             using (NpgsqlTransaction transaction = connection.BeginTransaction())
             {
