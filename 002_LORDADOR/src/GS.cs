@@ -31,15 +31,11 @@ namespace LORDADOR
             try
             {
                 long count = 0;
-                // in one go: a link removed to be stored again stays when the store is refused
-                DALC.InOneTransaction(() =>
+                foreach (GST_UqcMapping row in queued.GetOrCreateValue(mapping))
                 {
-                    foreach (GST_UqcMapping row in queued.GetOrCreateValue(mapping))
-                    {
-                        count += EntityStore.DeleteWhere("GST_UqcMapping", EntityStore.Named("ItemId", row.ItemId));
-                        if (row.DeleteRow != 1) count += EntityStore.Insert(row, "GST_UqcMapping") > 0 ? 1 : 0;
-                    }
-                });
+                    count += EntityStore.DeleteWhere("GST_UqcMapping", EntityStore.Named("ItemId", row.ItemId));
+                    if (row.DeleteRow != 1) count += EntityStore.Insert(row, "GST_UqcMapping") > 0 ? 1 : 0;
+                }
                 queued.Remove(mapping);
                 BLLResult.Succeed(ref error, count);
                 return true;

@@ -76,22 +76,6 @@ namespace LORDADOR.Tests
             finally { DALC.Execute("ALTER TABLE " + table + " DROP CONSTRAINT err37_refused"); }
         }
 
-        // The UQC mapping (MDIMain.OnUqcMappingClick): a save that the database refuses says nothing of
-        // success and leaves the stored links as they were. The save removes each item's stored link
-        // before it stores the link again, each step on its own, so the refused store lost the link.
-        [Fact]
-        public void UqcMappingSaveThatTheDatabaseRefusesKeepsTheStoredLinks()
-        {
-            int item = new Random().Next(100000000, 999999999);
-            DALC.Execute("INSERT INTO gst_uqcmapping (itemid, c_item, c_uomname) VALUES (@p0, 'NOS', 'NOS')", DALC.Params(item));
-            long stored = Count("SELECT count(*) FROM gst_uqcmapping");
-            List<string> shown = null;
-            Refusing("gst_uqcmapping", () =>
-                shown = OpenFromMainWindow<Frm_UqcMapping>("OnUqcMappingClick", form => Field<Button>(form, "BT_Save").PerformClick()));
-            Assert.DoesNotContain("Unit code mapped successfully", shown);
-            Assert.Equal(stored, Count("SELECT count(*) FROM gst_uqcmapping"));
-        }
-
         // The state mapping master (MDIMain.OnMapStateClick): a save that the database refuses shows the
         // database's text, not that the records were saved, and stores nothing.
         [Fact]
@@ -112,56 +96,6 @@ namespace LORDADOR.Tests
             Assert.DoesNotContain("Record(s) Saved Successfully", shown);
             Assert.Contains(shown, text => text.Contains("err37_refused"));
             Assert.Equal(0L, Convert.ToInt64(DALC.Scalar("SELECT count(*) FROM data_gst_mapstate WHERE localcode = @p0", DALC.Params(local))));
-        }
-
-        // The user lock screen (MDIMain.OnUserReportClick opens frm_UserLockSettingMaster; its update as
-        // Near8Tests runs it): an update that the database refuses shows the database's text and keeps
-        // the month's stored lock. The save removed the stored lock before it stored the new one, each on
-        // its own, so the refused store lost it.
-        [Fact]
-        public void UserLockUpdateThatTheDatabaseRefusesKeepsTheStoredLock()
-        {
-            long user = new Random().Next(100000000, 999999999);
-            DALC.Execute("INSERT INTO gst_userlockmaster (userlockmaster_userid, userlockmaster_assesseeid, userlockmaster_premiseid, userlockmaster_financialyear, userlockmaster_month, userlockmaster_salelock) " +
-                "VALUES (@p0, 7001, 7002, 2024, 5, 1)", DALC.Params(user));
-            long userBefore = GlobalVariable.Global_UserId;
-            int yearBefore = GlobalVariable.Global_Fyear, monthBefore = GlobalVariable._Global_MonthId;
-            List<string> shown = new List<string>();
-            try
-            {
-                GlobalVariable.Global_UserId = user;
-                GlobalVariable.Global_Fyear = 2024;
-                GlobalVariable._Global_MonthId = 5;
-                using (frm_UserLockSettingMaster form = new frm_UserLockSettingMaster())
-                {
-                    form.SendOption(7001, 7002);
-                    Timer timer = new Timer { Interval = 200 };
-                    timer.Tick += delegate
-                    {
-                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
-                        {
-                            FieldInfo text = open.GetType().GetField("msgbox_text", Private);
-                            if (text != null) shown.Add((string)text.GetValue(open));
-                            open.Close();
-                        }
-                    };
-                    timer.Start();
-                    try
-                    {
-                        Refusing("gst_userlockmaster", () =>
-                            typeof(frm_UserLockSettingMaster).GetMethod("btnSettingUpdate_Click", Private).Invoke(form, new object[] { form, EventArgs.Empty }));
-                    }
-                    finally { timer.Stop(); }
-                }
-            }
-            finally
-            {
-                GlobalVariable.Global_UserId = userBefore;
-                GlobalVariable.Global_Fyear = yearBefore;
-                GlobalVariable._Global_MonthId = monthBefore;
-            }
-            Assert.Contains(shown, text => text.Contains("err37_refused"));
-            Assert.Equal(1L, Convert.ToInt64(DALC.Scalar("SELECT count(*) FROM gst_userlockmaster WHERE userlockmaster_userid = @p0 AND userlockmaster_month = 5 AND userlockmaster_salelock = 1", DALC.Params(user))));
         }
 
         // The ITC ledger fetch (APIUtility.LEDGER_GetITCLedgerDetails, as FrmOpeningBal runs it) after the

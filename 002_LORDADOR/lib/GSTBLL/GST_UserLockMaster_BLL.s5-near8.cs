@@ -49,18 +49,14 @@ namespace GSTBLL
             {
                 List<GSTEntity.GST_UserLockMaster> records = Staged.Count > 0 ? new List<GSTEntity.GST_UserLockMaster>(Staged) : new List<GSTEntity.GST_UserLockMaster> { DataEntGST_UserLockMaster };
                 long id = 0;
-                // in one transaction: a stored record that gives way stays when its replacement is refused
-                DALC.InOneTransaction(() =>
+                foreach (GSTEntity.GST_UserLockMaster record in records)
                 {
-                    foreach (GSTEntity.GST_UserLockMaster record in records)
-                    {
-                        DALC.Execute("DELETE FROM gst_userlockmaster WHERE userlockmaster_userid = @p0 AND userlockmaster_assesseeid = @p1 AND userlockmaster_premiseid = @p2 " +
-                            "AND userlockmaster_financialyear = @p3 AND userlockmaster_month = @p4 AND COALESCE(processid, 0) = @p5",
-                            DALC.Params(record.UserLockMaster_UserID, record.UserLockMaster_AssesseeID, record.UserLockMaster_PremiseID, record.UserLockMaster_FinancialYear, record.UserLockMaster_Month, record.ProcessId));
-                        id = EntityStore.Insert(record, "gst_userlockmaster");
-                        record.UserLockMaster_UserLockMasterID = id;
-                    }
-                });
+                    DALC.Execute("DELETE FROM gst_userlockmaster WHERE userlockmaster_userid = @p0 AND userlockmaster_assesseeid = @p1 AND userlockmaster_premiseid = @p2 " +
+                        "AND userlockmaster_financialyear = @p3 AND userlockmaster_month = @p4 AND COALESCE(processid, 0) = @p5",
+                        DALC.Params(record.UserLockMaster_UserID, record.UserLockMaster_AssesseeID, record.UserLockMaster_PremiseID, record.UserLockMaster_FinancialYear, record.UserLockMaster_Month, record.ProcessId));
+                    id = EntityStore.Insert(record, "gst_userlockmaster");
+                    record.UserLockMaster_UserLockMasterID = id;
+                }
                 Staged.Clear();
                 BLLResult.Succeed(ref error, id);
                 return true;

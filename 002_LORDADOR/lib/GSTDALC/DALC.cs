@@ -45,36 +45,10 @@ namespace GSTDALC
             return connection;
         }
 
-        /// <summary>The transaction of InOneTransaction on this thread (null outside it).</summary>
-        [ThreadStatic] private static NpgsqlTransaction shared;
-
-        /// <summary>Runs the work's Fill, Execute and Scalar calls in one transaction: all or none take effect.</summary>
-        public static void InOneTransaction(Action work)
-        {
-            // within another InOneTransaction the work joins it
-            if (shared != null) { work(); return; }
-            using (NpgsqlConnection connection = Open())
-            using (NpgsqlTransaction transaction = connection.BeginTransaction())
-            {
-                shared = transaction;
-                try { work(); }
-                finally { shared = null; }
-                transaction.Commit();
-            }
-        }
-
-        /// <summary>The connection of the open InOneTransaction, else a new one, which the caller closes.</summary>
-        private static NpgsqlConnection Connect(out IDisposable own)
-        {
-            NpgsqlConnection connection = shared != null ? shared.Connection : Open();
-            own = shared != null ? null : connection;
-            return connection;
-        }
-
         /// <summary>A command on the connection, with one parameter a value (@p0, @p1 ... or the names given).</summary>
         public static NpgsqlCommand Command(NpgsqlConnection connection, string sql, IList<KeyValuePair<string, object>> parameters)
         {
-            NpgsqlCommand command = new NpgsqlCommand(sql, connection, shared != null && shared.Connection == connection ? shared : null);
+            NpgsqlCommand command = new NpgsqlCommand(sql, connection);
             if (parameters != null)
                 foreach (KeyValuePair<string, object> p in parameters)
                     command.Parameters.AddWithValue(p.Key, p.Value ?? DBNull.Value);
@@ -93,9 +67,7 @@ namespace GSTDALC
         public static DataSet Fill(string sql, string tableName, IList<KeyValuePair<string, object>> parameters = null)
         {
             DataSet dataSet = new DataSet();
-            IDisposable own;
-            NpgsqlConnection connection = Connect(out own);
-            using (own)
+            using (NpgsqlConnection connection = Open())
             using (NpgsqlCommand command = Command(connection, sql, parameters))
             using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(command))
             {
@@ -108,9 +80,7 @@ namespace GSTDALC
         /// <summary>Runs a statement and returns the number of rows it changed.</summary>
         public static int Execute(string sql, IList<KeyValuePair<string, object>> parameters = null)
         {
-            IDisposable own;
-            NpgsqlConnection connection = Connect(out own);
-            using (own)
+            using (NpgsqlConnection connection = Open())
             using (NpgsqlCommand command = Command(connection, sql, parameters))
             {
                 return command.ExecuteNonQuery();
@@ -138,9 +108,7 @@ namespace GSTDALC
         /// <summary>Runs a query and returns the first column of its first row (null when none).</summary>
         public static object Scalar(string sql, IList<KeyValuePair<string, object>> parameters = null)
         {
-            IDisposable own;
-            NpgsqlConnection connection = Connect(out own);
-            using (own)
+            using (NpgsqlConnection connection = Open())
             using (NpgsqlCommand command = Command(connection, sql, parameters))
             {
                 object value = command.ExecuteScalar();
