@@ -223,8 +223,8 @@ namespace LORDADOR
                         }
 
                         purchaseRegisterBll.DataGST_4PurchaseRegisterMaster.TotalInvoiceValue = TotalTax;
-                        // These per-invoice saves run inside the loop. They have already run for
-                        // every resolved invoice before the error check below can return.
+                        // The invoice's lines and header are handed on here; SaveData below stores
+                        // them, so nothing is stored when the error check below returns.
                         GST_4PurchaseRegisterMaster_BLL.SaveDataPUR_4ItemSegregation(purchaseRegisterBll);
                         GST_4PurchaseRegisterMaster_BLL.SaveDataInvoiceDocument(purchaseRegisterBll);
                     }

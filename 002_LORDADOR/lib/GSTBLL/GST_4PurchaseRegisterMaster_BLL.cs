@@ -176,7 +176,7 @@ namespace GSTBLL
         {
             try
             {
-                long result = EntityStore.Save(purchaseRegisterBll.DataGST_4PurchaseRegisterMaster);
+                long result = purchaseRegisterBll.invoices.IsEmpty ? EntityStore.Save(purchaseRegisterBll.DataGST_4PurchaseRegisterMaster) : purchaseRegisterBll.invoices.Save();
                 BLLResult.Succeed(ref error, result);
                 return true;
             }
@@ -187,15 +187,19 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>The import's invoices, each header handed on after its lines, until SaveData stores them (the lines with their header's key).</summary>
+        private readonly RegisterBatch invoices = new RegisterBatch("PurchaseRegisterId", true);
+
+        /// <summary>Keeps a copy of the invoice header, with the lines handed on before it, for SaveData.</summary>
         public static void SaveDataInvoiceDocument(GST_4PurchaseRegisterMaster_BLL purchaseRegisterBll)
         {
-            long result = EntityStore.Save(purchaseRegisterBll.DataGST_4PurchaseRegisterMaster);
+            purchaseRegisterBll.invoices.AddMaster(purchaseRegisterBll.DataGST_4PurchaseRegisterMaster);
         }
 
-        /// <summary>Stores the invoice's lines kept by AddItemwiseRow.</summary>
+        /// <summary>Hands the invoice's lines kept by AddItemwiseRow on to its header (SaveDataInvoiceDocument).</summary>
         public static void SaveDataPUR_4ItemSegregation(GST_4PurchaseRegisterMaster_BLL purchaseRegisterBll)
         {
-            foreach (object line in purchaseRegisterBll.itemLines) EntityStore.Save(line);
+            foreach (object line in purchaseRegisterBll.itemLines) purchaseRegisterBll.invoices.AddItem(line);
             purchaseRegisterBll.itemLines.Clear();
         }
     }
