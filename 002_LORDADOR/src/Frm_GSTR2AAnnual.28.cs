@@ -199,8 +199,8 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Writes the remark into summaryGrid only, and only on selected rows that pass the
-        /// IsPrimarySource check. invoiceGrid is left unchanged.
+        /// Writes the remark into summaryGrid only, and only on selected rows whose cell does not
+        /// hold the supplier heading mark (StringTable 293803). invoiceGrid is left unchanged.
         /// </summary>
         private void SetRemarksOnRows(string remark)
         {
@@ -208,7 +208,7 @@ namespace LORDADOR
             {
                 if (summaryGrid.Rows[i].Selected)
                 {
-                    if (InstanceHolder27612.IsPrimarySource(Convert.ToString(summaryGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(420044)]), StringTable.LookupString(293803)))
+                    if (InstanceHolder27612.IsPrimarySource(Convert.ToString(summaryGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(420044)].Value), StringTable.LookupString(293803)))
                     {
                         summaryGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(420048)].Value = remark;
                     }
