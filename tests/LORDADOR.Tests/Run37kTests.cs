@@ -54,5 +54,55 @@ namespace LORDADOR.Tests
                 host.Dispose();
             }
         }
+
+        // The search box's "find next" (FindNextRow, .28, on the invoice side: errorCount at its first value) moves
+        // from the cursor row to the next invoice row whose cell holds the searched GSTIN, in any case; a supplier's
+        // heading row is passed over even when its invoice cell holds the same text. The row is selected and made
+        // current, and the cursor stays on it for the next search.
+        [Fact]
+        public void FindNextPassesTheHeadingRowAndStopsOnTheInvoiceRowOfTheGstin()
+        {
+            var form = (Frm_GSTR2AAnnual)FormatterServices.GetUninitializedObject(typeof(Frm_GSTR2AAnnual));
+            GC.SuppressFinalize(form);
+            Form host = new Form();
+            try
+            {
+                var summary = new WebControlCS.WebDataGridView.WebDataGridView { AllowUserToAddRows = false };
+                var invoices = new WebControlCS.WebDataGridView.WebDataGridView { AllowUserToAddRows = false };
+                host.Controls.Add(summary);
+                host.Controls.Add(invoices);
+                host.Show();
+                foreach (var grid in new[] { summary, invoices })
+                {
+                    for (int c = 0; c < 3; c++)
+                        grid.Columns.Add("c" + c, "c" + c);
+                    grid.Rows.Add(8);
+                }
+                summary.Rows[2].Cells[2].Value = StringTable.LookupString(293803);
+                invoices.Rows[2].Cells[2].Value = "27AAACR1234K1Z5";
+                summary.Rows[4].Cells[2].Value = "Inv 7";
+                invoices.Rows[4].Cells[2].Value = "27aaacr1234k1z5";
+                FieldInfo box = typeof(Frm_GSTR2AAnnual).GetField("searchTextBox", Any);
+                var search = (Control)Activator.CreateInstance(box.FieldType);
+                search.Text = "27AAACR1234K1Z5";
+                box.SetValue(form, search);
+                Set(form, "summaryGrid", summary);
+                Set(form, "invoiceGrid", invoices);
+                Set(form, "allRadio", new RadioButton { Checked = true });
+                Set(form, "errorCount", ConstantLookup.ConstantLookup2(419516));
+                Set(form, "warningCount", 0);
+
+                typeof(Frm_GSTR2AAnnual).GetMethod("FindNextRow", Any).Invoke(form, new object[] { null, EventArgs.Empty });
+
+                Assert.True(invoices.Rows[4].Selected);
+                Assert.False(invoices.Rows[2].Selected);
+                Assert.Equal(4, invoices.CurrentCell.RowIndex);
+                Assert.Equal(4, (int)typeof(Frm_GSTR2AAnnual).GetField("warningCount", Any).GetValue(form));
+            }
+            finally
+            {
+                host.Dispose();
+            }
+        }
     }
 }
