@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
@@ -103,6 +104,59 @@ namespace LORDADOR.Tests
             {
                 host.Dispose();
             }
+        }
+
+        // The view's invalid GSTIN summary (ShowInvalidGstinSummary, Taxpayers part) hands the suppliers' rows (those
+        // whose summary cell holds the supplier heading mark) to frm_InvalidGSTINSummary and shows it; the invoice
+        // rows stay out.
+        [Fact]
+        public void TheInvalidGstinSummaryListsTheSuppliersOfTheView()
+        {
+            var form = (Frm_GSTR2AAnnual)FormatterServices.GetUninitializedObject(typeof(Frm_GSTR2AAnnual));
+            GC.SuppressFinalize(form);
+            var summary = new WebControlCS.WebDataGridView.WebDataGridView { AllowUserToAddRows = false };
+            var invoices = new WebControlCS.WebDataGridView.WebDataGridView { AllowUserToAddRows = false };
+            foreach (var grid in new[] { summary, invoices })
+            {
+                for (int c = 0; c < 3; c++)
+                    grid.Columns.Add("c" + c, "c" + c);
+                grid.Rows.Add(12);
+            }
+            string[] gstins = { null, "27AAPFR5055K1Z9", "33AAGCK1234M1Z2", "07AAACW1234Q1Z5", "29AABCT1332L1ZT" };
+            for (int i = 1; i <= 4; i++)
+            {
+                summary.Rows[2 * i].Cells[2].Value = i == 2 ? "Inv 7" : StringTable.LookupString(293803);
+                invoices.Rows[2 * i].Cells[2].Value = gstins[i];
+            }
+            Set(form, "summaryGrid", summary);
+            Set(form, "invoiceGrid", invoices);
+            string[] listed = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open is frm_InvalidGSTINSummary)
+                    {
+                        timer.Stop();
+                        var list = (ListView)open.GetType().GetField("lvDetailSuunary", Any).GetValue(open);
+                        listed = list.Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text + "|" + item.SubItems[2].Text).ToArray();
+                        open.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                typeof(Frm_GSTR2AAnnual).GetMethod("ShowInvalidGstinSummary", Any).Invoke(form, new object[] { null, EventArgs.Empty });
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            Assert.Equal(new[] { "27AAPFR5055K1Z9|Maharashtra", "07AAACW1234Q1Z5|Delhi", "29AABCT1332L1ZT|Karnataka" }, listed);
         }
     }
 }
