@@ -158,5 +158,28 @@ namespace LORDADOR.Tests
             }
             Assert.Equal(new[] { "27AAPFR5055K1Z9|Maharashtra", "07AAACW1234Q1Z5|Delhi", "29AABCT1332L1ZT|Karnataka" }, listed);
         }
+
+        // The detail list's select-all box (OnSelectAllChanged, .16) ticks the action cell of every row whose guard
+        // cell may be edited, leaves a row whose guard cell is read-only, and switches its caption.
+        [Fact]
+        public void SelectAllTicksTheRowsThatMayBeEditedOnly()
+        {
+            var form = (Frm_GSTR2AAnnual)FormatterServices.GetUninitializedObject(typeof(Frm_GSTR2AAnnual));
+            GC.SuppressFinalize(form);
+            var grid = new WebControlCS.WebDataGridView.WebDataGridView { AllowUserToAddRows = false };
+            for (int c = 0; c < 3; c++)
+                grid.Columns.Add("c" + c, "c" + c);
+            grid.Rows.Add(6);
+            grid.Rows[2].Cells[2].ReadOnly = true;
+            var box = new CheckBox { Checked = true };
+            Set(form, "detailGrid", grid);
+            Set(form, "selectAllCheck", box);
+
+            typeof(Frm_GSTR2AAnnual).GetMethod("OnSelectAllChanged", Any).Invoke(form, new object[] { box, EventArgs.Empty });
+
+            Assert.Equal(ConstantLookup.ConstantLookup2(405776), grid.Rows[4].Cells[2].Value);
+            Assert.Null(grid.Rows[2].Cells[2].Value);
+            Assert.Equal(StringTable.LookupString(292416), box.Text);
+        }
     }
 }
