@@ -228,7 +228,7 @@ namespace LORDADOR
             // 540, a 4 pixel border and a 22 pixel header leave 934 x 514, which is the Size set
             // below.
             this.cafa.Location = new System.Drawing.Point(4, 22);
-            this.cafa.Name = "tabPage1";
+            this.cafa.Name = "Tax";
             // The padding of 3 on each side is why the filled grid is 6 pixels smaller in each
             // direction than the page.
             this.cafa.Padding = new System.Windows.Forms.Padding(3);

@@ -90,5 +90,35 @@ namespace LORDADOR.Tests
                 File.Delete(file);
             }
         }
+
+        // The month-wise consolidated tax payment report (ConsolidatePaymentoftax_Monthwise, opened by the consolidated
+        // GSTR-3B report): its export button (ExportToExcel) saves the report's sheet to the chosen Excel file. The
+        // report's SendOption stops at a column count that no file sets (Cpm17Tests), so the test writes the cells.
+        [Fact]
+        public void ConsolidatedPaymentExportSavesTheReportSheet()
+        {
+            ConsolidatePaymentoftax_Monthwise form = Singletons.SingletonHolder2187.gckq();
+            string file = Path.Combine(Path.GetTempPath(), "run37o-cpm-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                unvell.ReoGrid.ReoGridControl grid = (unvell.ReoGrid.ReoGridControl)typeof(ConsolidatePaymentoftax_Monthwise).GetField("gridControl", Members).GetValue(form);
+                grid.CurrentWorksheet["A1"] = "Tax paid";
+                grid.CurrentWorksheet["B1"] = 1500m;
+                form.Show();
+                MethodInfo export = typeof(ConsolidatePaymentoftax_Monthwise).GetMethod("ExportToExcel", Members);
+                WithFileChosen(file, () => export.Invoke(form, new object[] { null, EventArgs.Empty }));
+                using (FileStream stream = File.OpenRead(file))
+                {
+                    ISheet sheet = new NPOI.XSSF.UserModel.XSSFWorkbook(stream).GetSheetAt(0);
+                    Assert.Equal("Consolidate Payment of Tax", sheet.SheetName);
+                    Assert.Equal(new[] { "Tax paid", "1500" }, new[] { 0, 1 }.Select(c => Cell(sheet, 0, c)).ToArray());
+                }
+            }
+            finally
+            {
+                form.Dispose();
+                File.Delete(file);
+            }
+        }
     }
 }
