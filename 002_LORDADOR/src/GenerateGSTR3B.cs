@@ -213,7 +213,8 @@ namespace LORDADOR
                     this.jsonGstr1.Append(Str);
                     flag = true;
                 }
-                this.jsonGstr1.Append(Environment.NewLine);
+                // The last section, if any, is followed by a comma before the trailing fields.
+                this.jsonGstr1.Append((flag ? "," : "") + Environment.NewLine);
                 foot();
                 // The file always gets the same name in the documents folder, so each run writes
                 // to the same path.
@@ -292,7 +293,7 @@ namespace LORDADOR
                         this.jsonGstr1.Append(Str);
                         flag = true;
                     }
-                    this.jsonGstr1.Append(Environment.NewLine);
+                    this.jsonGstr1.Append((flag ? "," : "") + Environment.NewLine);
                     foot();
                     GlobalVariable.ExportFile(System.IO.Path.Combine(GlobalClass.GetMyDocumentsPath(), "GSTR3B.json"), this.jsonGstr1.ToString());
                     // The text is returned right after export; the final return "" covers only the
@@ -679,15 +680,14 @@ namespace LORDADOR
             sb.Append(closing + Environment.NewLine);
         }
         /// <summary>
-        /// Appends fixed trailing fields with empty or zero values and then the closing braces.
+        /// Appends fixed trailing fields with empty or zero values and then the brace that closes the object HEADER opens.
         /// </summary>
         private void foot()
         {
             this.jsonGstr1.Append("\"fillingtypeSupplies_inter_sup_unreg_det__suppval\":\"\"," + Environment.NewLine);
             this.jsonGstr1.Append("\"fillingtypeSupplies_inter_sup_comp_det__suppval\":\"\"," + Environment.NewLine);
-            this.jsonGstr1.Append("\"fillingtypeSupplies_inter_sup_uin_det__suppval\":\"\"" + Environment.NewLine);
+            this.jsonGstr1.Append("\"fillingtypeSupplies_inter_sup_uin_det__suppval\":\"\"," + Environment.NewLine);
             this.jsonGstr1.Append("\"fillingtypeSupplies_ttl_liab_tot_itc__csamt\":\"\",\"fillingtypeSupplies_ttl_liab_paid_itc__iamt\":\"0.00\",\"fillingtypeSupplies_ttl_liab_paid_itc_camt\":\"0.00\",\"fillingtypeSupplies_ttl_liab_paid_itc__samt\":\"0.00\",\"fillingtypeSupplies_ttl_liab_paid_itc__csamt\":\"0.00\"" + Environment.NewLine);
-            this.jsonGstr1.Append("}" + Environment.NewLine);
             this.jsonGstr1.Append("}" + Environment.NewLine);
         }
     }
