@@ -618,7 +618,8 @@ namespace LORDADOR
         }
         private void AppendInterSupply(StringBuilder sb, DataTable dt, string filter, string arrayName, string closing, bool checkNegative)
         {
-            int count = dt.Select(filter).Length;
+            // Only rows with a place of supply are written, so only they are counted.
+            int count = Array.FindAll(dt.Select(filter), r => r["pos"].ToString().Trim().Length > 0).Length;
             sb.Append("\"" + arrayName + "\":[" + Environment.NewLine);
             if (count > 0)
             {
@@ -626,13 +627,12 @@ namespace LORDADOR
                 for (int i = 0; i < rows.Length; i++)
                 {
                     DataRow row = rows[i];
-                    // count holds how many matched rows remain after this one. When it reaches
-                    // zero the row is the last, and its object closes without a comma. It is
-                    // decremented even for rows skipped for an empty pos.
-                    count--;
                     // Rows with a blank pos are left out of the array entirely.
                     if (row["pos"].ToString().Trim().Length > 0)
                     {
+                        // count holds how many written rows remain after this one. When it
+                        // reaches zero the row is the last, and its object closes without a comma.
+                        count--;
                         // Only the UNREG pass sets the flag. A negative txval or iamt on any row
                         // with a place of supply sets it to 1, and nothing in this pass sets it
                         // back to 0. Convert.ToDecimal throws on a DBNull cell.

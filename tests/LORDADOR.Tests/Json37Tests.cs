@@ -9,7 +9,8 @@ namespace LORDADOR.Tests
     {
         // GSTR-3B (GenerateGSTR3B.Generate, which Gstr3bForm's submit hands to the portal save): the
         // text is one JSON object that a reader parses, with the outward supplies and the
-        // unregistered inter-state supplies under the return's keys.
+        // unregistered inter-state supplies under the return's keys, a row without a place of supply
+        // left out.
         [Fact]
         public void Gstr3bJsonParsesWithItsSectionsAndTrailingFields()
         {
@@ -24,13 +25,19 @@ namespace LORDADOR.Tests
             table32.Columns.Add("txval", typeof(decimal));
             table32.Columns.Add("iamt", typeof(decimal));
             table32.Rows.Add("UNREG", "29", 500m, 90m);
+            table32.Rows.Add("UNREG", "", 0m, 0m);
 
-            JObject json = JObject.Parse(new GenerateGSTR3B(1, 1, "27AAAAA0000A1Z5").Generate(19, 5, data));
+            string text = new GenerateGSTR3B(1, 1, "27AAAAA0000A1Z5").Generate(19, 5, data);
+            JObject json = JObject.Parse(text);
 
             Assert.Equal("27AAAAA0000A1Z5", (string)json["gstin"]);
             Assert.Equal(1000.50m, (decimal)json["sup_details"]["osup_det"]["txval"]);
             Assert.Equal("29", (string)json["inter_sup"]["unreg_details"][0]["pos"]);
             Assert.Equal(90m, (decimal)json["inter_sup"]["unreg_details"][0]["iamt"]);
+            // The row without a place of supply is left out, and the last entry written closes
+            // its array without a comma (the reader here would pass one; the portal's would not).
+            Assert.Single(json["inter_sup"]["unreg_details"]);
+            Assert.DoesNotContain("}," + System.Environment.NewLine + "]", text);
             Assert.Equal("0.00", (string)json["fillingtypeSupplies_ttl_liab_paid_itc__iamt"]);
         }
     }
