@@ -213,7 +213,8 @@ namespace LORDADOR
                     this.jsonGstr1.Append(Str);
                     flag = true;
                 }
-                this.jsonGstr1.Append(Environment.NewLine);
+                // The last section, if any, is followed by a comma before the trailing fields.
+                this.jsonGstr1.Append((flag ? "," : "") + Environment.NewLine);
                 foot();
                 // The file always gets the same name in the documents folder, so each run writes
                 // to the same path.
@@ -292,7 +293,7 @@ namespace LORDADOR
                         this.jsonGstr1.Append(Str);
                         flag = true;
                     }
-                    this.jsonGstr1.Append(Environment.NewLine);
+                    this.jsonGstr1.Append((flag ? "," : "") + Environment.NewLine);
                     foot();
                     GlobalVariable.ExportFile(System.IO.Path.Combine(GlobalClass.GetMyDocumentsPath(), "GSTR3B.json"), this.jsonGstr1.ToString());
                     // The text is returned right after export; the final return "" covers only the
@@ -617,7 +618,8 @@ namespace LORDADOR
         }
         private void AppendInterSupply(StringBuilder sb, DataTable dt, string filter, string arrayName, string closing, bool checkNegative)
         {
-            int count = dt.Select(filter).Length;
+            // Only rows with a place of supply are written, so only they are counted.
+            int count = Array.FindAll(dt.Select(filter), r => r["pos"].ToString().Trim().Length > 0).Length;
             sb.Append("\"" + arrayName + "\":[" + Environment.NewLine);
             if (count > 0)
             {
@@ -625,13 +627,12 @@ namespace LORDADOR
                 for (int i = 0; i < rows.Length; i++)
                 {
                     DataRow row = rows[i];
-                    // count holds how many matched rows remain after this one. When it reaches
-                    // zero the row is the last, and its object closes without a comma. It is
-                    // decremented even for rows skipped for an empty pos.
-                    count--;
                     // Rows with a blank pos are left out of the array entirely.
                     if (row["pos"].ToString().Trim().Length > 0)
                     {
+                        // count holds how many written rows remain after this one. When it
+                        // reaches zero the row is the last, and its object closes without a comma.
+                        count--;
                         // Only the UNREG pass sets the flag. A negative txval or iamt on any row
                         // with a place of supply sets it to 1, and nothing in this pass sets it
                         // back to 0. Convert.ToDecimal throws on a DBNull cell.
@@ -679,15 +680,14 @@ namespace LORDADOR
             sb.Append(closing + Environment.NewLine);
         }
         /// <summary>
-        /// Appends fixed trailing fields with empty or zero values and then the closing braces.
+        /// Appends fixed trailing fields with empty or zero values and then the brace that closes the object HEADER opens.
         /// </summary>
         private void foot()
         {
             this.jsonGstr1.Append("\"fillingtypeSupplies_inter_sup_unreg_det__suppval\":\"\"," + Environment.NewLine);
             this.jsonGstr1.Append("\"fillingtypeSupplies_inter_sup_comp_det__suppval\":\"\"," + Environment.NewLine);
-            this.jsonGstr1.Append("\"fillingtypeSupplies_inter_sup_uin_det__suppval\":\"\"" + Environment.NewLine);
+            this.jsonGstr1.Append("\"fillingtypeSupplies_inter_sup_uin_det__suppval\":\"\"," + Environment.NewLine);
             this.jsonGstr1.Append("\"fillingtypeSupplies_ttl_liab_tot_itc__csamt\":\"\",\"fillingtypeSupplies_ttl_liab_paid_itc__iamt\":\"0.00\",\"fillingtypeSupplies_ttl_liab_paid_itc_camt\":\"0.00\",\"fillingtypeSupplies_ttl_liab_paid_itc__samt\":\"0.00\",\"fillingtypeSupplies_ttl_liab_paid_itc__csamt\":\"0.00\"" + Environment.NewLine);
-            this.jsonGstr1.Append("}" + Environment.NewLine);
             this.jsonGstr1.Append("}" + Environment.NewLine);
         }
     }
