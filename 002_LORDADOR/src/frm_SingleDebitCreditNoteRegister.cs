@@ -216,6 +216,7 @@ namespace LORDADOR
             accessLevel = SingletonHolder0599.hblp();
             isPrinting = ConstantLookup.ConstantLookup2(1635388) != 0;
             InitializeControls();
+            WireRecalcEvents();
         }
 
         #region SendOption Interface
