@@ -6,7 +6,7 @@ namespace LORDADOR
     // The first commit has no designer part for this form. InitializeControls (called by the
     // constructor) creates every control that the built parts declare, in its plainest form, and
     // joins the two buttons whose handlers name their job (OnAddClick, OnSearchClick: validate,
-    // then save).
+    // then save), and the supply type list (dbve) to OnNoteTypeChanged, which reads it.
     partial class frm_SingleDebitCreditNoteRegister
     {
         private System.ComponentModel.IContainer components = null;
@@ -323,6 +323,7 @@ namespace LORDADOR
             addButton.Click += OnAddClick;
             saveButton.Click += OnSearchClick;
             FormClosing += OnFormClosing;
+            dbve.SelectedIndexChanged += OnNoteTypeChanged;
             ResumeLayout(false);
         }
     }

@@ -33,5 +33,35 @@ namespace LORDADOR.Tests
                 Assert.Equal("180", Box(form, "cgstAmountBox").WebText);
             }
         }
+
+        // Choosing the supply type on the sale note entry opens the tax group by place of supply: a party of
+        // another state than the open premise's GSTIN gets the IGST pair, one of the same state CGST and SGST.
+        [Fact]
+        public void SaleNoteSupplyTypeOpensTaxGroupByPlaceOfSupply()
+        {
+            string gstin = GlobalVariable.Global_GSTN;
+            try
+            {
+                GlobalVariable.Global_GSTN = "09AAACT1234A1Z5";
+                foreach (string party in new[] { "27AABCS1234B1Z2", "09AABCS1234B1Z2" })
+                {
+                    using (frm_SingleDebitCreditNoteRegister form = new frm_SingleDebitCreditNoteRegister())
+                    {
+                        ((WebCombo)Field(form, "partyCombo")).WebText = party;
+                        WebCombo supplyType = (WebCombo)Field(form, "dbve");
+                        supplyType.Items.Add("supply");
+                        supplyType.SelectedIndex = 0;
+                        bool interState = party.StartsWith("27");
+                        Assert.Equal(interState, ((WebCombo)Field(form, "dbud")).Enabled);
+                        Assert.Equal(!interState, Box(form, "cgstAmountBox").Enabled);
+                        Assert.Equal(!interState, Box(form, "cgstBox").Enabled);
+                    }
+                }
+            }
+            finally
+            {
+                GlobalVariable.Global_GSTN = gstin;
+            }
+        }
     }
 }
