@@ -39,7 +39,7 @@ POST <path>.asmx), answering from the same store:
   (reference_id), GSTR2A_GetB2BInvoices (ret_period[, PARTY_TIN]: the B2B invoices of the suppliers'
   GSTR-1 of the period made out to user.GSTIN, cfs Y when filed), GSTR2B_GetAllDetails (ret_period: those of the suppliers' filed GSTR-1 only, with the
   filing day), GSTR9C_Get9Recordsfor9C (ret_prd: the turnover declared in the saved GSTR-9, the taxable values of
-  its tables 4 and 5), GSTR9C_HashGenerator (a save that also gives the SHA-256 of the data), <RTN>_GetSummary (sec_sum computed from what was saved; GSTR8's per section: records,
+  its tables 4 and 5), GSTR9C_HashGenerator (a save that also gives the SHA-256 of the data), <RTN>_GetSummary (sec_sum computed from what was saved; GSTR6's the list of sections, each with its counterparties; GSTR8's per section: records,
   net value amt, tax collected), <RTN>_GetDetails (e.g. GSTR9: the saved return), <RTN>_Get<SECTION>
   (e.g. GSTR1_GetB2B: the saved section), GSTR3B_GetGSTR3BDetails (the saved return),
   GSTR2X_Get_TDS_TCS_CreditReceivedDetails (ret_prd: the TDS and TCS entries made out to user.GSTIN in the
@@ -164,6 +164,7 @@ OP_ITEMS = {"GSTR8_GetSummary": {"sec_sum": "GSTR8_SecSum"},
             "GSTR1_GetCDNUR": {"cdnur": "GSTR1_cdnur"},
             "GSTR1_GetExp": {"exp": "GSTR1ExportData", "inv": "GSTR1ExpInv", "itms": "GSTR1items"},
             "GSTR2B_GetAllDetails": {"B2bInvoices": "GSTR2B_B2b", "inv": "GSTR2B_Inv", "items": "GSTR2B_Item"},
+            "GSTR6_GetSummary": {"Data": "GSTR6_SectionSummary", "cpty_sum": "GSTR6_SUMMARYCptySum"},
             "GSTR2X_Get_TDS_TCS_CreditReceivedDetails": {"tds": "GSTR2X_Get_Td", "tcs": "GSTR2X_Get_Tc"}}
 soap_sessions = {}  # gstin -> token of the session opened through GSTNOTP_3
 registered = {}     # gstin -> the day its first session was opened (what SearchTaxpayer finds)
@@ -419,6 +420,18 @@ def soap_call(op, args):
                             "ttl_tax": round(t["iamt"] + t["camt"] + t["samt"], 2), "ttl_sgst": t["samt"],
                             "ttl_cess": t["csamt"]})
             return result(gstin, period, {"gstin": gstin, "ret_period": period, "sec_sum": sec})
+        if verb == "GetSummary" and key[1] == "GSTR6":
+            # the ISD's sections as the list itself: per section and per counterparty (ctin) the
+            # invoices or notes (rc), their value and tax, in the order of the client's contract
+            def part(node, **head):
+                t = totals(node, {k: 0 for k in AMOUNTS})
+                rc = sum(len(x.get("inv") or x.get("nt") or []) for x in node) if isinstance(node, list) else 1
+                return dict(rc=rc, ctin=head.get("ctin"), ttl_val=t["val"], cpty_sum=head.get("cpty"), sec_nm=head.get("sec"),
+                            ttl_igst=t["iamt"], ttl_sgst=t["samt"], ttl_cgst=t["camt"], ttl_cess=t["csamt"])
+            return result(gstin, period, [part(items, sec=name.upper(), cpty=[part([x], ctin=x["ctin"]) for x in items
+                                                                                 if isinstance(x, dict) and x.get("ctin")] or None)
+                                          for name, items in sorted(ret["sections"].items())
+                                          for items in [items if isinstance(items, list) else [items]]])
         if verb == "GetSummary":
             sums = summary(ret)["sec_sum"]
             return result(gstin, period, {"gstin": gstin, "fp": period, "sec_sum": [

@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using LORDADOR.selvinex;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Round trips of the portal client's calls that running screens make, against the stand-in that
+    // test.sh starts (the client reads its endpoint from the program's configuration, as Api11Tests).
+    public class Portal37Tests
+    {
+        static readonly Lazy<AppDomain> Program = new Lazy<AppDomain>(() =>
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            return AppDomain.CreateDomain("program-portal37", null, new AppDomainSetup
+            {
+                ApplicationBase = dir,
+                ConfigurationFile = Path.Combine(dir, "LORDADOR.exe.config"),
+            });
+        });
+
+        static T Job<T>()
+        {
+            return (T)Program.Value.CreateInstanceAndUnwrap(typeof(T).Assembly.FullName, typeof(T).FullName);
+        }
+
+        // Frm_GSTR6Summary_GSTN lists the portal's GSTR-6 summary (GSTNApi.GetSummaryReturn): per
+        // section the invoices' value and tax, and per counterparty the same, from what was saved.
+        [Fact]
+        public void Gstr6SummaryIsComputedFromTheSavedInvoices()
+        {
+            Assert.Equal(new[] { "B2B: 2 parties, value 1770, igst 180, cgst 45, sgst 45",
+                "27SUPPA1111A1Z5 1180 igst 180", "27SUPPB2222B1Z5 590 igst 0" }, Job<Gstr6SummaryJob>().Run());
+        }
+    }
+
+    public class Gstr6SummaryJob : PortalJob
+    {
+        public string[] Run()
+        {
+            GSTReturnFileSoapClient client = Login();
+            GlobalVariable.StartYear = 2019;
+            client.GSTR6_Save(User, 4, 2019, "P37-6", "{\"gstin\":\"" + Gstin + "\",\"fp\":\"042019\",\"b2b\":["
+                + "{\"ctin\":\"27SUPPA1111A1Z5\",\"inv\":[{\"inum\":\"A/1\",\"val\":1180,\"itms\":[{\"num\":1,\"itm_det\":{\"txval\":1000,\"iamt\":180}}]}]},"
+                + "{\"ctin\":\"27SUPPB2222B1Z5\",\"inv\":[{\"inum\":\"B/1\",\"val\":590,\"itms\":[{\"num\":1,\"itm_det\":{\"txval\":500,\"camt\":45,\"samt\":45}}]}]}]}", "042019");
+            int status;
+            string message;
+            GSTR8_SUMMARY sum = Answering(() => GSTNApi.GetSummaryReturn(User, Gstin, 4, "GSTR6", Gstin, "P37-7", out status, out message));
+            if (sum == null || sum.sec_sum == null || sum.sec_sum.Length == 0)
+                return new[] { "no sections" };
+            GSTR8_SecSum b2b = sum.sec_sum[0];
+            var seen = new List<string> { b2b.sec_nm + ": " + b2b.ttl_rec + " parties, value " + b2b.ttl_val + ", igst " + b2b.ttl_igst + ", cgst " + b2b.ttl_cgst + ", sgst " + b2b.ttl_sgst };
+            seen.AddRange((b2b.cpty_sum ?? new GSTR8_CptySum[0]).Select(c => c.ctin + " " + c.ttl_val + " igst " + c.ttl_igst));
+            return seen.ToArray();
+        }
+    }
+}
