@@ -36,7 +36,7 @@ POST <path>.asmx), answering from the same store:
   EvcOtpRequest (PAN, Form_Type) sends the user an EVC OTP (see /stub/sms) for filing the form and gives
   its ChallengeID; the PAN must be that of user.GSTIN, and a session of that GSTIN must be open.
   <RTN>_Save (jsndata, ret_period), <RTN>_Submit, <RTN>_File/_FileByEVC, <RTN>_GetStatus
-  (reference_id), GSTR2A_GetB2BInvoices (ret_period[, PARTY_TIN]: the B2B invoices of the suppliers'
+  (reference_id), GSTR6_SaveCrossItcDetails (a save: the ISD's isditccross section), GSTR2A_GetB2BInvoices (ret_period[, PARTY_TIN]: the B2B invoices of the suppliers'
   GSTR-1 of the period made out to user.GSTIN, cfs Y when filed), GSTR2B_GetAllDetails (ret_period: those of the suppliers' filed GSTR-1 only, with the
   filing day), GSTR9C_Get9Recordsfor9C (ret_prd: the turnover declared in the saved GSTR-9, the taxable values of
   its tables 4 and 5), GSTR9C_HashGenerator (a save that also gives the SHA-256 of the data), <RTN>_GetSummary (sec_sum computed from what was saved; GSTR6's the list of sections, each with its counterparties; GSTR8's per section: records,
@@ -385,7 +385,7 @@ def soap_call(op, args):
             return result(gstin, period, err=("AUTH4037", "No open session for this GSTIN"), http=401)
         key = (gstin, rtn.upper(), period)
         ret = returns.setdefault(key, {"sections": {}, "status": "new", "refs": {}})
-        if verb in ("Save", "HashGenerator"):
+        if verb in ("Save", "HashGenerator", "SaveCrossItcDetails"):
             if ret["status"] in ("submitted", "filed"):
                 return result(gstin, period, err=("RET13506", "The return is already " + ret["status"]), http=409)
             jsndata = text.get("jsndata") or "{}"

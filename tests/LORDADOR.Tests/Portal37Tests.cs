@@ -26,6 +26,14 @@ namespace LORDADOR.Tests
             return (T)Program.Value.CreateInstanceAndUnwrap(typeof(T).Assembly.FullName, typeof(T).FullName);
         }
 
+        // Frm_DistributedCreditReconciliation's Save sends the ISD's cross-distribution of credit
+        // (APIUtility.GSTR6_SaveCrossItcDetails); the portal keeps it with the period's GSTR-6.
+        [Fact]
+        public void Gstr6CrossItcSaveIsKeptForTheGstinAndPeriod()
+        {
+            Assert.Equal(new[] { "042019: ISDITCCROSS cess 7.5", "052019: none" }, Job<Gstr6CrossItcJob>().Run());
+        }
+
         // Frm_GSTR6Summary_GSTN lists the portal's GSTR-6 summary (GSTNApi.GetSummaryReturn): per
         // section the invoices' value and tax, and per counterparty the same, from what was saved.
         [Fact]
@@ -33,6 +41,31 @@ namespace LORDADOR.Tests
         {
             Assert.Equal(new[] { "B2B: 2 parties, value 1770, igst 180, cgst 45, sgst 45",
                 "27SUPPA1111A1Z5 1180 igst 180", "27SUPPB2222B1Z5 590 igst 0" }, Job<Gstr6SummaryJob>().Run());
+        }
+    }
+
+    public class Gstr6CrossItcJob : PortalJob
+    {
+        public string[] Run()
+        {
+            Login();
+            GlobalVariable.StartYear = 2019;
+            GSTR6crossdistributiondetail cross = new GSTR6crossdistributiondetail { gstin = Gstin, ret_period = "042019" };
+            cross.isditccross.iamti = 100;
+            cross.isditccross.camti = 40;
+            cross.isditccross.csamt = 7.5m;
+            string refid;
+            Answering(() => APIUtility.GSTR6_SaveCrossItcDetails(User, Gstin, Newtonsoft.Json.JsonConvert.SerializeObject(cross), "042019", 4, 2019, "P37-1", out refid));
+            return new[] { "042019: " + Sections(4), "052019: " + Sections(5) };
+        }
+
+        string Sections(int month)
+        {
+            int status;
+            string message;
+            GSTR8_SUMMARY sum = Answering(() => GSTNApi.GetSummaryReturn(User, Gstin, month, "GSTR6", Gstin, "P37-" + month, out status, out message));
+            return sum == null || sum.sec_sum == null || sum.sec_sum.Length == 0 ? "none"
+                : string.Join("; ", sum.sec_sum.Select(x => x.sec_nm + " cess " + x.ttl_cess));
         }
     }
 
