@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using LORDADOR.selvinex;
 using Xunit;
 
@@ -42,6 +43,14 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { "B2B: 2 parties, value 1770, igst 180, cgst 45, sgst 45",
                 "27SUPPA1111A1Z5 1180 igst 180", "27SUPPB2222B1Z5 590 igst 0" }, Job<Gstr6SummaryJob>().Run());
         }
+
+        // Frm_GSTR6_Summary (the ISD's GSTR-6 download screen) lists the portal's sections with
+        // their document counts and amounts before the user picks which to fetch.
+        [Fact]
+        public void Gstr6DownloadScreenListsTheSavedSections()
+        {
+            Assert.Equal(new[] { "B2B Invoices: 2 docs, value 1770, igst 180" }, Job<Gstr6SummaryJob>().Screen());
+        }
     }
 
     public class Gstr6CrossItcJob : PortalJob
@@ -71,13 +80,24 @@ namespace LORDADOR.Tests
 
     public class Gstr6SummaryJob : PortalJob
     {
+        public string[] Screen()
+        {
+            Save();
+            GlobalVariable.APIUserData = User;
+            GlobalVariable.Global_GSTN = Gstin;
+            GlobalVariable.Global_Fyear = 2019;
+            using (Frm_GSTR6_Summary form = new Frm_GSTR6_Summary())
+            {
+                Answering(() => { form.SendOption(1, 1, 2019, 4, true, 0); return 0; });
+                DataGridView grid = (DataGridView)typeof(Frm_GSTR6_Summary).GetField("dgrsumdetails_Filter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["colSectionName"].Value + ": " + r.Cells["colNoOfDocs"].Value + " docs, value "
+                    + r.Cells["colTaxableValue"].Value + ", igst " + r.Cells["colIntegratedTax"].Value).ToArray();
+            }
+        }
+
         public string[] Run()
         {
-            GSTReturnFileSoapClient client = Login();
-            GlobalVariable.StartYear = 2019;
-            client.GSTR6_Save(User, 4, 2019, "P37-6", "{\"gstin\":\"" + Gstin + "\",\"fp\":\"042019\",\"b2b\":["
-                + "{\"ctin\":\"27SUPPA1111A1Z5\",\"inv\":[{\"inum\":\"A/1\",\"val\":1180,\"itms\":[{\"num\":1,\"itm_det\":{\"txval\":1000,\"iamt\":180}}]}]},"
-                + "{\"ctin\":\"27SUPPB2222B1Z5\",\"inv\":[{\"inum\":\"B/1\",\"val\":590,\"itms\":[{\"num\":1,\"itm_det\":{\"txval\":500,\"camt\":45,\"samt\":45}}]}]}]}", "042019");
+            Save();
             int status;
             string message;
             GSTR8_SUMMARY sum = Answering(() => GSTNApi.GetSummaryReturn(User, Gstin, 4, "GSTR6", Gstin, "P37-7", out status, out message));
@@ -87,6 +107,15 @@ namespace LORDADOR.Tests
             var seen = new List<string> { b2b.sec_nm + ": " + b2b.ttl_rec + " parties, value " + b2b.ttl_val + ", igst " + b2b.ttl_igst + ", cgst " + b2b.ttl_cgst + ", sgst " + b2b.ttl_sgst };
             seen.AddRange((b2b.cpty_sum ?? new GSTR8_CptySum[0]).Select(c => c.ctin + " " + c.ttl_val + " igst " + c.ttl_igst));
             return seen.ToArray();
+        }
+
+        void Save()
+        {
+            GSTReturnFileSoapClient client = Login();
+            GlobalVariable.StartYear = 2019;
+            client.GSTR6_Save(User, 4, 2019, "P37-6", "{\"gstin\":\"" + Gstin + "\",\"fp\":\"042019\",\"b2b\":["
+                + "{\"ctin\":\"27SUPPA1111A1Z5\",\"inv\":[{\"inum\":\"A/1\",\"val\":1180,\"itms\":[{\"num\":1,\"itm_det\":{\"txval\":1000,\"iamt\":180}}]}]},"
+                + "{\"ctin\":\"27SUPPB2222B1Z5\",\"inv\":[{\"inum\":\"B/1\",\"val\":590,\"itms\":[{\"num\":1,\"itm_det\":{\"txval\":500,\"camt\":45,\"samt\":45}}]}]}]}", "042019");
         }
     }
 }
