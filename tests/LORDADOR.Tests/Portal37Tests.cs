@@ -51,6 +51,13 @@ namespace LORDADOR.Tests
         {
             Assert.Equal(new[] { "B2B Invoices: 2 docs, value 1770, igst 180" }, Job<Gstr6SummaryJob>().Screen());
         }
+
+        // the screen's B2B fetch (GSTR6TotalAPI_BLL.GetGSTR6DataDetails) hands it the invoices saved
+        [Fact]
+        public void Gstr6B2bDownloadGivesTheSavedInvoices()
+        {
+            Assert.Equal(new[] { "27SUPPA1111A1Z5: A/1 1180 igst 180", "27SUPPB2222B1Z5: B/1 590 igst 0" }, Job<Gstr6SummaryJob>().Download());
+        }
     }
 
     public class Gstr6CrossItcJob : PortalJob
@@ -93,6 +100,17 @@ namespace LORDADOR.Tests
                 return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["colSectionName"].Value + ": " + r.Cells["colNoOfDocs"].Value + " docs, value "
                     + r.Cells["colTaxableValue"].Value + ", igst " + r.Cells["colIntegratedTax"].Value).ToArray();
             }
+        }
+
+        public string[] Download()
+        {
+            Save();
+            int status;
+            GSTNResultOfGSTR6Total got = Answering(() => GSTR6TotalAPI_BLL.GetGSTR6DataDetails(User, Gstin, "", "", "", 4, 2019, "042019", "P37-8", "", 0, out status));
+            if (got == null || got.Data == null || got.Data.b2b == null)
+                return new[] { "no b2b" };
+            return got.Data.b2b.SelectMany(b => (b.inv ?? new GSTR6_Inv[0]).Select(i => b.ctin + ": " + i.inum + " " + i.val + " igst "
+                + (i.itms ?? new GSTR6_Itm[0]).Sum(x => x.itm_det == null ? 0 : x.itm_det.iamt))).ToArray();
         }
 
         public string[] Run()

@@ -3,7 +3,7 @@ namespace LORDADOR.selvinex
 {
     public partial class GSTR6_Doclst
     {
-        public string oinum { get; set; }
-        public string oidt { get; set; }
+        [System.Xml.Serialization.XmlElement(Order = 14)] public string oinum { get; set; }
+        [System.Xml.Serialization.XmlElement(Order = 15)] public string oidt { get; set; }
     }
 }
