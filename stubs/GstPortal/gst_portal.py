@@ -165,6 +165,7 @@ OP_ITEMS = {"GSTR8_GetSummary": {"sec_sum": "GSTR8_SecSum"},
             "GSTR1_GetExp": {"exp": "GSTR1ExportData", "inv": "GSTR1ExpInv", "itms": "GSTR1items"},
             "GSTR2B_GetAllDetails": {"B2bInvoices": "GSTR2B_B2b", "inv": "GSTR2B_Inv", "items": "GSTR2B_Item"},
             "GSTR6_GetB2B": {"b2b": "GSTR6_B2b", "inv": "GSTR6_Inv", "itms": "GSTR6_Itm"},
+            "GSTR6_GetB2BA": {"b2ba": "GSTR6_B2BA", "inv": "GSTR6_B2BAInv", "itms": "GSTR6_B2BAItm"},
             "GSTR6_GetSummary": {"Data": "GSTR6_SectionSummary", "cpty_sum": "GSTR6_SUMMARYCptySum"},
             "GSTR2X_Get_TDS_TCS_CreditReceivedDetails": {"tds": "GSTR2X_Get_Td", "tcs": "GSTR2X_Get_Tc"}}
 soap_sessions = {}  # gstin -> token of the session opened through GSTNOTP_3

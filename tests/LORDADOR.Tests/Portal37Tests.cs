@@ -58,6 +58,13 @@ namespace LORDADOR.Tests
         {
             Assert.Equal(new[] { "27SUPPA1111A1Z5: A/1 1180 igst 180", "27SUPPB2222B1Z5: B/1 590 igst 0" }, Job<Gstr6SummaryJob>().Download());
         }
+
+        // its B2BA fetch (GSTR6TotalAPI_BLL.GetGSTR6B2BADetails) hands it the amended invoices saved
+        [Fact]
+        public void Gstr6B2baDownloadGivesTheSavedAmendments()
+        {
+            Assert.Equal(new[] { "27SUPPA1111A1Z5: A/1 for A/0 1298 igst 198" }, Job<Gstr6SummaryJob>().Amendments());
+        }
     }
 
     public class Gstr6CrossItcJob : PortalJob
@@ -111,6 +118,19 @@ namespace LORDADOR.Tests
                 return new[] { "no b2b" };
             return got.Data.b2b.SelectMany(b => (b.inv ?? new GSTR6_Inv[0]).Select(i => b.ctin + ": " + i.inum + " " + i.val + " igst "
                 + (i.itms ?? new GSTR6_Itm[0]).Sum(x => x.itm_det == null ? 0 : x.itm_det.iamt))).ToArray();
+        }
+
+        public string[] Amendments()
+        {
+            GSTReturnFileSoapClient client = Login();
+            client.GSTR6_Save(User, 4, 2019, "P37-9", "{\"b2ba\":[{\"ctin\":\"27SUPPA1111A1Z5\",\"inv\":[{\"oinum\":\"A/0\",\"oidt\":\"01-03-2019\",\"inum\":\"A/1\",\"idt\":\"02-04-2019\","
+                + "\"val\":1298,\"itms\":[{\"num\":1,\"itm_det\":{\"txval\":1100,\"iamt\":198}}]}]}]}", "042019");
+            int status;
+            GSTNResultOfGSTR6Total got = Answering(() => GSTR6TotalAPI_BLL.GetGSTR6B2BADetails(User, Gstin, "", "", 4, 2019, "042019", "P37-10", "", 0, out status));
+            if (got == null || got.Data == null || got.Data.b2ba == null)
+                return new[] { "no b2ba" };
+            return got.Data.b2ba.SelectMany(b => (b.inv ?? new GSTR6_B2BAInv[0]).Select(i => b.ctin + ": " + i.inum + " for " + i.oinum + " " + i.val + " igst "
+                + (i.itms ?? new GSTR6_B2BAItm[0]).Sum(x => x.itm_det == null ? 0 : x.itm_det.iamt))).ToArray();
         }
 
         public string[] Run()
