@@ -177,7 +177,8 @@ namespace GSTDALC
 
         /// <summary>
         /// Updates the row that the entity's key names with the values the caller set (an unset
-        /// value keeps what is stored; true/false is always written); returns the rows changed.
+        /// value keeps what is stored, unless the caller named its column with AddUpdateColumn;
+        /// true/false is always written); returns the rows changed.
         /// </summary>
         public static int Update(object entity, string table = null)
         {
@@ -186,6 +187,11 @@ namespace GSTDALC
             List<KeyValuePair<string, object>> values = Values(entity, t, out unset);
             object key = KeyOf(entity, t, values);
             if (key == null) return 0;
+            // The columns that the caller named with AddUpdateColumn are written as given, 0 and blank too.
+            if (entity is GSTEntity.EntityBaseNew named)
+                foreach (string c in named.UpdateColumns)
+                    unset.Remove(values.Select(v => v.Key).FirstOrDefault(k => string.Equals(k, c, StringComparison.OrdinalIgnoreCase))
+                        ?? values.Select(v => v.Key).FirstOrDefault(k => string.Equals(k.Replace("_", ""), c.Replace("_", ""), StringComparison.OrdinalIgnoreCase)) ?? "");
             List<KeyValuePair<string, object>> set = values.Where(v => v.Key != t.Key && !unset.Contains(v.Key)).ToList();
             if (set.Count == 0) return 0;
             set.Add(new KeyValuePair<string, object>("key", key));
