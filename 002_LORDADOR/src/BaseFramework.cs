@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The name of a month of the financial year (1 is April), as the HSN summary forms label it.
+    /// The name of a month of the financial year (the calendar month, 4 is April), as the HSN summary forms label it.
     /// </summary>
     public static class BaseFramework
     {

@@ -18,7 +18,7 @@ namespace LORDADOR
             return GlobalVariable.Global_LegalName;
         }
 
-        /// <summary>The name of a month of the financial year (1 is April), as GlobalVariable.objMonthList gives it.</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April), as GlobalVariable.objMonthList gives it.</summary>
         public static string Month(int monthId)
         {
             return GlobalVariable.objMonthList(monthId);

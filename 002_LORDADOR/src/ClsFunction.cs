@@ -17,7 +17,7 @@ namespace LORDADOR
             return Singletons.TextNormalizer.ShowFormDefaults(financialYear);
         }
 
-        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April).</summary>
         public static string FunGetMonth(int monthId)
         {
             return Singletons.TextNormalizer.GetMonthName(monthId);

@@ -15,13 +15,13 @@ namespace LORDADOR
             foreach (string name in States.ByCode.Values) combo.Items.Add(name);
         }
 
-        /// <summary>The months of the financial year by name; the SelectedValue is the month id (1 is April), as GetMonthName and GetMonthStartEndDate take it.</summary>
+        /// <summary>The months of the financial year by name, April first; the SelectedValue is the month id (the calendar month, 4 is April), as GetMonthName and GetMonthStartEndDate take it.</summary>
         public static void FillMonth(ComboBox combo)
         {
             DataTable months = new DataTable();
             months.Columns.Add("Value", typeof(int));
             months.Columns.Add("Text", typeof(string));
-            for (int month = 1; month <= 12; month++) months.Rows.Add(month, GetMonthName(month));
+            for (int place = 3; place < 15; place++) months.Rows.Add(place % 12 + 1, GetMonthName(place % 12 + 1));
             combo.DisplayMember = "Text";
             combo.ValueMember = "Value";
             combo.DataSource = months;
@@ -32,10 +32,10 @@ namespace LORDADOR
             return Singletons.TextNormalizer.GetMonthName(monthId);
         }
 
-        /// <summary>The first and last day of a month of the financial year that starts in April of the given year.</summary>
+        /// <summary>The first and last day of a month id (the calendar month) of the financial year that starts in April of the given year.</summary>
         public static void GetMonthStartEndDate(int monthId, int financialYear, ref DateTime startDate, ref DateTime endDate)
         {
-            int month = (monthId + 2) % 12 + 1;
+            int month = monthId;
             startDate = new DateTime(month >= 4 ? financialYear : financialYear + 1, month, 1);
             endDate = startDate.AddMonths(1).AddDays(-1);
         }

@@ -40,7 +40,7 @@ namespace LORDADOR
             return GlobalVariable.GetFinancialYear(financialYear);
         }
 
-        /// <summary>The name of a month of the financial year (month id 1 is April, as everywhere in the program).</summary>
+        /// <summary>The name of a month of the financial year (the month id is the calendar month, as everywhere in the program).</summary>
         public static string GetMonthId(int monthId)
         {
             return Singletons.TextNormalizer.GetMonthName(monthId);

@@ -18,7 +18,7 @@ namespace LORDADOR
 
     internal static class DateTimeUtilityFunctions
     {
-        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April).</summary>
         public static string GetMonthString(int monthId)
         {
             return TextNormalizer.GetMonthName(monthId);

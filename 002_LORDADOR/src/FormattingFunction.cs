@@ -11,13 +11,13 @@ namespace LORDADOR
             return Singletons.TextNormalizer.ShowFormDefaults(financialYear);
         }
 
-        /// <summary>Lists the twelve months of the financial year by name (value: month id, 1 is April).</summary>
+        /// <summary>Lists the twelve months of the financial year by name, April first (value: month id, the calendar month).</summary>
         public static void GetFinancialYear(ComboBox combo)
         {
-            Singletons.TextNormalizer.ShowFormDefaults(combo, 12, 0, 0);
+            Singletons.TextNormalizer.PeriodLoader(combo, 0);
         }
 
-        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April).</summary>
         public static string GetMonthName(int monthId)
         {
             return Singletons.TextNormalizer.GetMonthName(monthId);

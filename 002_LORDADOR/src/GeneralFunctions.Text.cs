@@ -26,13 +26,13 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// The first and last day of a month of the financial year (month id 1 is April; fyear
-        /// 17 or 2017 is the year that starts in April 2017).
+        /// The first and last day of a month of the financial year (month id 4 is April, the
+        /// calendar month; fyear 17 or 2017 is the year that starts in April 2017).
         /// </summary>
         public static void GetFirstAndLastDay(int monthId, int fyear, ref DateTime firstDay, ref DateTime lastDay)
         {
             int startYear = fyear < 100 ? 2000 + fyear : fyear;
-            int month = (monthId + 2) % 12 + 1;
+            int month = monthId;
             int year = month < 4 ? startYear + 1 : startYear;
             firstDay = new DateTime(year, month, 1);
             lastDay = firstDay.AddMonths(1).AddDays(-1);

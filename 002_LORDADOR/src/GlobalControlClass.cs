@@ -21,10 +21,10 @@ namespace LORDADOR
         public static void FillMonthCombo(ComboBox combo)
         {
             combo.Items.Clear();
-            for (int month = 1; month <= 12; month++) combo.Items.Add(GetMonthName(month));
+            for (int place = 3; place < 15; place++) combo.Items.Add(GetMonthName(place % 12 + 1));
         }
 
-        /// <summary>The name of a month of the financial year: 1 is April, 12 March.</summary>
+        /// <summary>The name of a month id, the calendar month: 1 is January, 4 April.</summary>
         public static string GetMonthName(int monthId)
         {
             return Singletons.TextNormalizer.GetMonthName(monthId);

@@ -10,7 +10,7 @@ namespace LORDADOR
     /// <summary>The period captions, the row menu and the list export of frm_InvalidGSTINList.</summary>
     internal static class GlobalMethodClass
     {
-        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April).</summary>
         public static string MonthName(int monthId)
         {
             return TextNormalizer.GetMonthName(monthId);

@@ -193,7 +193,7 @@ namespace LORDADOR
             return TextNormalizer.ShowFormDefaults(financialYear);
         }
 
-        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April).</summary>
         public static string objMonthList(int monthId)
         {
             return TextNormalizer.GetMonthName(monthId);
@@ -222,7 +222,7 @@ namespace LORDADOR
             return TextNormalizer.ToNumber(NullToString(value));
         }
 
-        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April).</summary>
         public static string MonthNameByEng(int monthId)
         {
             return TextNormalizer.GetMonthName(monthId);

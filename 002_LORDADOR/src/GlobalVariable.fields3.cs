@@ -44,9 +44,9 @@ namespace LORDADOR
         public static void FillCombo(ComboBox combo, int selectedIndex)
         {
             combo.Items.Clear();
-            for (int monthId = 1; monthId <= 12; monthId++)
+            for (int place = 3; place < 15; place++)
             {
-                combo.Items.Add(objMonthList(monthId));
+                combo.Items.Add(objMonthList(place % 12 + 1));
             }
             combo.SelectedIndex = selectedIndex;
         }

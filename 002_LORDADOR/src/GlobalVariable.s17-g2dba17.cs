@@ -5,13 +5,14 @@ namespace LORDADOR
     public partial class GlobalVariable
     {
         /// <summary>
-        /// Lists the first months of the financial year by name (the value is the month id, 1 is April),
+        /// Lists the first months of the financial year by name, April first (the value is the month id, the calendar month),
         /// as many as the number says: the amended note view's month combo (Frm_GSTR2_DbCrAmmendment's
         /// SendOption, whose other two month combos are filled by TextNormalizer.ShowFormDefaults).
         /// </summary>
         public static void ComboText(ComboBox combo, int months)
         {
-            Singletons.TextNormalizer.ShowFormDefaults(combo, months, 0, 0);
+            Singletons.TextNormalizer.PeriodLoader(combo, 0);
+            for (int i = ((System.Data.DataTable)combo.DataSource).Rows.Count - 1; i >= months; i--) ((System.Data.DataTable)combo.DataSource).Rows.RemoveAt(i);
         }
     }
 }

@@ -69,7 +69,7 @@ namespace LORDADOR
                 return Global.GetFinancialYear(ref financialYear);
             }
 
-            /// <summary>The name of a month of the financial year (1 is April).</summary>
+            /// <summary>The name of a month of the financial year (the calendar month, 4 is April).</summary>
             public string ToMonthname(int monthId)
             {
                 return Global.GetMonthName(monthId);

@@ -6,10 +6,10 @@ namespace LORDADOR
     /// <summary>The period list of an amendment dialog (frm_SelectAmmendMonth).</summary>
     internal static class HtForms
     {
-        /// <summary>The months of the financial year (Value 1 is April).</summary>
+        /// <summary>The months of the financial year, April first (Value the calendar month, 4 is April).</summary>
         public static void FillPeriodCombo(ComboBox combo)
         {
-            FillPeriodCombo(combo, 13);
+            Singletons.TextNormalizer.PeriodLoader(combo, 0);
         }
 
         /// <summary>The months of the financial year before the given period, which alone can be amended in it.</summary>
@@ -17,8 +17,8 @@ namespace LORDADOR
         {
             Singletons.TextNormalizer.PeriodLoader(combo, 0);
             DataTable periods = (DataTable)combo.DataSource;
-            // The rows stand in the order of the financial year: row i is month id i + 1.
-            for (int i = periods.Rows.Count - 1; i >= 0 && i >= periodId - 1; i--) periods.Rows.RemoveAt(i);
+            // The rows stand in the order of the financial year, April first: the period's own row is (periodId + 8) % 12.
+            for (int i = periods.Rows.Count - 1; i >= 0 && i >= (periodId + 8) % 12; i--) periods.Rows.RemoveAt(i);
         }
     }
 }

@@ -70,7 +70,7 @@ namespace LORDADOR
         {
             int calendarMonth = Convert.ToInt32(returnPeriod.Substring(0, 2));
             int calendarYear = Convert.ToInt32(returnPeriod.Substring(2));
-            int month = (calendarMonth + 8) % 12 + 1;
+            int month = calendarMonth;
             int year = calendarMonth >= 4 ? calendarYear : calendarYear - 1;
             Send(File.ReadAllText(path), returnPeriod, month, year);
         }

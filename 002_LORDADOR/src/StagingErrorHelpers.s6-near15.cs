@@ -81,7 +81,7 @@ namespace LORDADOR
             get { return "E-Way Bill Error Details"; }
         }
 
-        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April).</summary>
         public static string MonthName(int monthId)
         {
             return TextNormalizer.GetMonthName(monthId);

@@ -44,7 +44,7 @@ namespace LORDADOR
             return Global.GetFinancialYear(ref financialYear);
         }
 
-        /// <summary>The short name of a month of the financial year (1 is April: "Apr").</summary>
+        /// <summary>The short name of a month of the financial year ("Apr" for 4).</summary>
         public static string ToMicroMonth(this int monthId)
         {
             string name = Global.GetMonthName(monthId) ?? string.Empty;

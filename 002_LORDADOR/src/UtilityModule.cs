@@ -53,7 +53,7 @@ namespace LORDADOR
             return TextNormalizer.IsValidPincode(pinCode);
         }
 
-        /// <summary>The name of a month of the financial year (month id 1 is April).</summary>
+        /// <summary>The name of a month of the financial year (the month id is the calendar month).</summary>
         public static string GetMonthName(int monthId)
         {
             return TextNormalizer.GetMonthName(monthId);

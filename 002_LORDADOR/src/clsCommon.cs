@@ -51,7 +51,7 @@ namespace LORDADOR
             return decimal.TryParse(Convert.ToString(value, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out number) ? number : 0m;
         }
 
-        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April).</summary>
         public static string Get_Month(int monthId)
         {
             return TextNormalizer.GetMonthName(monthId);

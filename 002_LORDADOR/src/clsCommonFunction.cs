@@ -8,7 +8,7 @@ namespace LORDADOR
     /// <summary>The month list, conversions and sheet colouring of the GSTR-2 TCS credit received form.</summary>
     internal static partial class clsCommonFunction
     {
-        /// <summary>The months of the financial year by name (1 is April), as GetMonthName names them.</summary>
+        /// <summary>The months of the financial year by name (the calendar month, 4 is April), as GetMonthName names them.</summary>
         public static void FillComboMonth(ComboBox combo)
         {
             CommonFuction.FillMonth(combo);

@@ -14,7 +14,7 @@ namespace LORDADOR
             get { return GlobalVariable.Global_GSTN; }
         }
 
-        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April).</summary>
         public static string Get_monthname(int monthId)
         {
             return Singletons.TextNormalizer.GetMonthName(monthId);

@@ -9,7 +9,7 @@ namespace LORDADOR
             return GlobalVariable.GetFinancialYear(financialYear);
         }
 
-        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April).</summary>
         public static string MonthName(int monthId)
         {
             return Singletons.TextNormalizer.GetMonthName(monthId);

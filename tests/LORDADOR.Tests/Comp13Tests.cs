@@ -39,7 +39,7 @@ namespace LORDADOR.Tests
     {
         public string[] Run()
         {
-            // April 2019 (month id 1 of 2019): one supplier files its GSTR-1 for this GSTIN, the other only saves it
+            // April 2019 (month id 4 of 2019): one supplier files its GSTR-1 for this GSTIN, the other only saves it
             string period = "042019";
             string invoice = "{\"b2b\":[{\"ctin\":\"" + Gstin + "\",\"inv\":[{\"inum\":\"F/1\",\"idt\":\"02-04-2019\",\"val\":1180,\"itms\":[{\"num\":1,\"itm_det\":{\"rt\":18,\"txval\":1000,\"iamt\":180}}]}]}]}";
             Users filed = new Users { GSTIN = "27FILED1111A1Z5", UserName = "comp13-filed" };
@@ -56,11 +56,11 @@ namespace LORDADOR.Tests
             Func<string, object[], bool> step = (name, args) => Answering(() => (bool)saverType.GetMethod(name, args.Select(a => a.GetType()).ToArray()).Invoke(saver, args));
 
             GlobalVariable.APIUserData = null;
-            bool noUser = step("bcxw", new object[] { assessee, premise, 2019, 1, "", 0L });
+            bool noUser = step("bcxw", new object[] { assessee, premise, 2019, 4, "", 0L });
             Login();
             GlobalVariable.APIUserData = User;
-            bool gstr2a = step("bcxw", new object[] { assessee, premise, 2019, 1, "", 0L });
-            bool gstr2b = step("SaveGstr2bDetails", new object[] { assessee, premise, 2019, 1, "", 0L, true });
+            bool gstr2a = step("bcxw", new object[] { assessee, premise, 2019, 4, "", 0L });
+            bool gstr2b = step("SaveGstr2bDetails", new object[] { assessee, premise, 2019, 4, "", 0L, true });
             return new[] { "no user: " + noUser, "GSTR2A: " + gstr2a + Stored(assessee, premise, GSTUtility.ReturnType.GSTR2A), "GSTR2B: " + gstr2b + Stored(assessee, premise, GSTUtility.ReturnType.GSTR2B) };
         }
 
@@ -68,7 +68,7 @@ namespace LORDADOR.Tests
         static string Stored(long assessee, long premise, GSTUtility.ReturnType type)
         {
             WebtelException.WebtelException error = null;
-            System.Data.DataSet data = Singletons.SingletonHolder11413.hkoh(new GSTBLL.GST_2ATransactions_BLL(), assessee, premise, 2019, 1, type, GSTUtility.ReturnModule.B2B, ref error);
+            System.Data.DataSet data = Singletons.SingletonHolder11413.hkoh(new GSTBLL.GST_2ATransactions_BLL(), assessee, premise, 2019, 4, type, GSTUtility.ReturnModule.B2B, ref error);
             return string.Concat(data.Tables[0].Rows.Cast<System.Data.DataRow>()
                 .SelectMany(r => JArray.Parse((string)r["responsejason"])).Select(s => " " + (string)s["ctin"]).OrderBy(c => c));
         }

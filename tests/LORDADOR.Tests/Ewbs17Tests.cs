@@ -42,7 +42,7 @@ namespace LORDADOR.Tests
                 timer.Stop();
             }
             Assert.NotNull(seen);
-            Assert.Equal("July", seen[0]);
+            Assert.Equal("April", seen[0]);
             Assert.Equal(15m, decimal.Parse(seen[1], System.Globalization.CultureInfo.InvariantCulture));
             Assert.Equal("1.5", seen[2]);
             Assert.Equal(15m, decimal.Parse(seen[3], System.Globalization.CultureInfo.InvariantCulture));

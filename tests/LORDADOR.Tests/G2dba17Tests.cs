@@ -29,9 +29,9 @@ namespace LORDADOR.Tests
             {
                 form.SendOption(2018, 6, 1.0, 1.0);
                 Assert.Equal("2018-2019", Field<Label>(form, "yearLabel").Text);
-                Assert.Equal("September", Field<ComboBox>(form, "cboMonth").Text);
-                Assert.Equal(6, Field<ComboBox>(form, "cbonrcDateMonth").Items.Count);
-                Assert.Equal(6, Field<ComboBox>(form, "cboSubmittedMonth").Items.Count);
+                Assert.Equal("June", Field<ComboBox>(form, "cboMonth").Text);
+                Assert.Equal(3, Field<ComboBox>(form, "cbonrcDateMonth").Items.Count);
+                Assert.Equal(3, Field<ComboBox>(form, "cboSubmittedMonth").Items.Count);
             }
         }
 

@@ -64,7 +64,7 @@ namespace LORDADOR.Tests
                 Assert.Equal("J8 Traders", company);
                 Assert.Equal("27AAAPJ8888J1Z5", gstin);
                 Assert.Equal("2024-2025", year);
-                Assert.Equal("Aug", month);
+                Assert.Equal("May", month);
 
                 GlobalVariable.Global_PremiseID = 0;
                 Assert.False(RunHandler<frm_ITC_Report>(main, "ShowItcDetails", form => { }));

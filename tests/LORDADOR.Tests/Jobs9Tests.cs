@@ -77,7 +77,7 @@ namespace LORDADOR.Tests
                 RunHandler<frm_SelectMonth>(main, "CreateEwayReport", form => { });
                 frm_ewayreport report = main.MdiChildren.OfType<frm_ewayreport>().Single();
                 Assert.Equal("2024-2025", Field<Label>(report, "fyearValue").Text);
-                Assert.Equal("August", Field<Label>(report, "monthValue").Text);
+                Assert.Equal("May", Field<Label>(report, "monthValue").Text);
                 report.Close();
 
                 GlobalVariable.Global_PremiseID = 0;

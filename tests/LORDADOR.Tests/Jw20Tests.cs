@@ -28,7 +28,7 @@ namespace LORDADOR.Tests
                 form.Show();
                 Application.DoEvents();
                 Assert.Equal("2024-2025", Field<Label>(form, "YearValueLabel").Text);
-                Assert.Equal("August", Field<Label>(form, "MonthValueLabel").Text);
+                Assert.Equal("May", Field<Label>(form, "MonthValueLabel").Text);
                 unvell.ReoGrid.Worksheet sheet = Field<unvell.ReoGrid.Worksheet>(form, "worksheet");
                 Assert.Same(Field<unvell.ReoGrid.ReoGridControl>(form, "gridControl").CurrentWorksheet, sheet);
                 Assert.Equal(Field<int>(form, "defaultRowHeight"), sheet.RowCount);

@@ -13,7 +13,7 @@ namespace LORDADOR.Tests
         }
 
         // The GSTR-2A bill-wise list: SendOption heads the window with the open firm's name and the month of
-        // the financial year in words (month 5 is August), then lists the bills of the taxpayer, premise and
+        // the financial year in words (month 5 is May), then lists the bills of the taxpayer, premise and
         // period that GST_PurchageRegisterMaster_BLL.ShowAllForm2A_BillWise reads; a period with no bills
         // gives an empty list.
         [Fact]
@@ -26,7 +26,7 @@ namespace LORDADOR.Tests
                 GlobalVariable.Global_AsseesseName = "Firm " + assessee;
                 form.SendOption(assessee, assessee + 1, 2017, 5);
                 Assert.Equal("Firm " + assessee, Field<Label>(form, "labelPrintedOn").Text);
-                Assert.Equal("August", Field<Label>(form, "Label14").Text);
+                Assert.Equal("May", Field<Label>(form, "Label14").Text);
                 Assert.Equal(0, Field<ListView>(form, "lstgstr2ab").Items.Count);
             }
             finally

@@ -22,8 +22,8 @@ namespace LORDADOR.Tests
                     Assert.Equal("27AAAPN2222N1Z5", form.txt_gstin.Text);
                     Assert.Equal("near22 traders", form.txtName.Text);
                     Assert.Equal("2019", form.txt_PeriodY.Text);
-                    // Month 1 of the financial year is April.
-                    Assert.Equal("April", form.txt_PeriodM.Text);
+                    // Month id 1 is January.
+                    Assert.Equal("January", form.txt_PeriodM.Text);
                     form.Show();
                     Button cancel = (Button)typeof(Frm_GenerateGSTR2).GetField("button2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                     cancel.PerformClick();

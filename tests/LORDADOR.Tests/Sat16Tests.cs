@@ -57,7 +57,7 @@ namespace LORDADOR.Tests
             }
             Assert.True(shown);
             Assert.Equal("2018-2019", year);
-            Assert.Equal("July", month);
+            Assert.Equal("April", month);
             Assert.True(states > 30);
             Assert.Equal(new[] { "998314", "Support", "1000", "18", "180", "0", "0", "0", "0", "0", "0", "1180", "77" }, cells.Skip(1));
         }

@@ -27,7 +27,7 @@ namespace LORDADOR.Tests
                 Assert.Equal("Sharma Traders", Field<Label>(form, "_MonnameText").Text);
                 Assert.Equal("07AAACS1234A1Z5", Field<Label>(form, "_lblMonth").Text);
                 Assert.Equal("2021-2022", Field<Label>(form, "LabelToPeriod").Text);
-                Assert.Equal("July", Field<Label>(form, "_lblOrgaizationName").Text);
+                Assert.Equal("April", Field<Label>(form, "_lblOrgaizationName").Text);
                 Assert.NotNull(Field<System.Data.DataSet>(form, "dsCR"));
                 Assert.Equal(0, Field<DataGridView>(form, "cokv").RowCount);
             }

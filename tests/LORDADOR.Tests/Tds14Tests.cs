@@ -70,7 +70,7 @@ namespace LORDADOR.Tests
             GlobalVariable.APIUserData = User;
             GlobalVariable.Global_GSTN = Gstin;
             GlobalVariable.Global_PremFinyear = 2019;
-            GlobalVariable.Global_PremMonthId = 2;
+            GlobalVariable.Global_PremMonthId = 5;
             long assessee = 740000000 + new Random().Next(9999999), premise = assessee + 1;
             Frm_TdsTcs2xGet form = new Frm_TdsTcs2xGet();
             // the deductor is a known party (the form asks for unknown ones in the party import, whose sheet

@@ -22,10 +22,10 @@ namespace GSTUtility
         /// <summary>Month numbers of the financial year.</summary>
         public static class UtiDate
         {
-            /// <summary>The calendar month of a month of the financial year (1 = April ... 12 = March).</summary>
+            /// <summary>The calendar month of a month id, which is that month (4 = April ... 3 = March).</summary>
             public static int getMonthNumber(int monthId)
             {
-                return (monthId + 2) % 12 + 1;
+                return monthId;
             }
         }
 

@@ -21,7 +21,7 @@ namespace GSTUtility
         /// <summary>The financial year's name, 2024-2025 (its one caller, the ITC report, passes the open year, two or four digits).</summary>
         public static string getMonth(int year) { return Common.GetYearName(year < 100 ? 2000 + year : year); }
 
-        /// <summary>The short English name of a month of the financial year: month id 1 is April, 12 is March.</summary>
-        public static string getmonth(int month) { return System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat.GetAbbreviatedMonthName((month + 2) % 12 + 1); }
+        /// <summary>The short English name of a month id, the calendar month: 1 is January, 4 April.</summary>
+        public static string getmonth(int month) { return System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat.GetAbbreviatedMonthName(month); }
     }
 }

@@ -10,7 +10,7 @@ namespace GSTUtility
     /// <summary>The month box, the GSTIN list and the sheet cells of the B2CS amendment sheet (frm_GSTR_1B2CSA).</summary>
     public static partial class General
     {
-        /// <summary>Lists the months of the financial year by name (the value is the month id, 1 is April).</summary>
+        /// <summary>Lists the months of the financial year by name (the value is the month id, the calendar month).</summary>
         public static void btnComboConfig(ComboBox combo)
         {
             LORDADOR.CommonFuction.FillMonth(combo);

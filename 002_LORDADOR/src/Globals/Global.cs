@@ -25,7 +25,7 @@ namespace LORDADOR
             return MessageBox.Show(text, caption, buttons, icon, defaultButton);
         }
 
-        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April).</summary>
         public static string GetMonthName(int monthId)
         {
             return Singletons.TextNormalizer.GetMonthName(monthId);

@@ -30,7 +30,7 @@ namespace LORDADOR
             return years.Length == 2 && years[1].Length == 4 ? years[0] + "-" + years[1].Substring(2) : financialYear;
         }
 
-        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April).</summary>
         public static string ConversionMonthtostringIndex(int monthId)
         {
             return Global.GetMonthName(monthId);

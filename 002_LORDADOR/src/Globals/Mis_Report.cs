@@ -7,8 +7,8 @@ namespace LORDADOR
 {
     /// <summary>
     /// The return period that GlobalVariable.Global_MonthId selects, in the forms the reports and
-    /// the portal use. Month ids run through the financial year: 1 is April, 9 is December, 10 to
-    /// 12 are January to March of the following calendar year. Years are on the two-digit scale
+    /// the portal use. A month id is the calendar month: 4 is April, 12 is December, 1 to 3 are
+    /// January to March of the following calendar year. Years are on the two-digit scale
     /// of GlobalVariable.Global_Fyear (17 is the year that starts in April 2017).
     /// </summary>
     public static class Mis_Report
@@ -26,7 +26,7 @@ namespace LORDADOR
 
         private static int CalendarMonth(int monthId)
         {
-            return (monthId + 2) % 12 + 1;
+            return monthId;
         }
 
         /// <summary>The selected month's name and calendar year.</summary>
@@ -39,7 +39,7 @@ namespace LORDADOR
         public static string FY_MonthName_Array_list(int monthId)
         {
             if (monthId < 1 || monthId > 12) return string.Empty;
-            int year = 2000 + GlobalVariable.Global_Fyear + (monthId >= 10 ? 1 : 0);
+            int year = 2000 + GlobalVariable.Global_Fyear + (monthId < 4 ? 1 : 0);
             return CultureInfo.InvariantCulture.DateTimeFormat.GetMonthName(CalendarMonth(monthId)) + " " + year;
         }
 
@@ -47,7 +47,7 @@ namespace LORDADOR
         public static object FY_MonthName_Array_list()
         {
             int monthId = GlobalVariable._Global_MonthId;
-            int year = 2000 + GlobalVariable.Global_Fyear + (monthId >= 10 ? 1 : 0);
+            int year = 2000 + GlobalVariable.Global_Fyear + (monthId < 4 ? 1 : 0);
             return CalendarMonth(monthId).ToString("00") + year.ToString("0000");
         }
 
@@ -85,7 +85,7 @@ namespace LORDADOR
         {
             DateTime? date = RegistrationDate();
             if (date == null) return 0;
-            return (date.Value.Month + 8) % 12 + 1;
+            return date.Value.Month;
         }
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace LORDADOR
                 No_Of_Days = 0;
                 return;
             }
-            int year = 2000 + GlobalVariable.Global_Fyear + (monthId >= 10 ? 1 : 0);
+            int year = 2000 + GlobalVariable.Global_Fyear + (monthId < 4 ? 1 : 0);
             No_Of_Days = DateTime.DaysInMonth(year, CalendarMonth(monthId));
         }
     }

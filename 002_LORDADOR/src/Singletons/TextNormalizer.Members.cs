@@ -93,13 +93,13 @@ namespace Singletons
         }
 
         /// <summary>
-        /// The name of a month of the financial year: month id 1 is April, 12 is March. Any other
-        /// id gives an empty string.
+        /// The name of a month id, the calendar month (1 is January, 4 April). Any other id gives
+        /// an empty string.
         /// </summary>
         public static string GetMonthName(int monthId)
         {
             if (monthId < 1 || monthId > 12) return string.Empty;
-            return GSTUtility.Common.GetMonthName((monthId + 2) % 12 + 1);
+            return GSTUtility.Common.GetMonthName(monthId);
         }
 
         public static string MonthName(int monthId)

@@ -9,13 +9,13 @@ namespace Singletons
         }
 
         /// <summary>
-        /// The return period of a month of the financial year (1 = April) as the portal writes it,
+        /// The return period of a month id (the calendar month, 4 = April) as the portal writes it,
         /// MM-YYYY with the calendar year of that month.
         /// </summary>
         public static string ayxt(int financialYear, int monthId)
         {
             int startYear = financialYear < 100 ? 2000 + financialYear : financialYear;
-            int month = (monthId + 2) % 12 + 1;
+            int month = monthId;
             int year = month >= 4 ? startYear : startYear + 1;
             return month.ToString("00") + "-" + year.ToString();
         }

@@ -12,7 +12,7 @@ namespace Singletons
             return ayyc(fileName, filter, defaultExtension);
         }
 
-        /// <summary>The name of a month of the return's financial year (month id 1 is April).</summary>
+        /// <summary>The name of a month of the return's financial year (the month id is the calendar month).</summary>
         public static string MonName_ReturnPeriod(int monthId)
         {
             return GetMonthName(monthId);

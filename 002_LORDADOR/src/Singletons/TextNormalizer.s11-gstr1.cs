@@ -2,7 +2,7 @@ namespace Singletons
 {
     internal sealed partial class TextNormalizer
     {
-        /// <summary>The name of a month of the financial year (1 is April), as GetMonthName gives it.</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April), as GetMonthName gives it.</summary>
         public static string ToMonthName(int monthId)
         {
             return GetMonthName(monthId);

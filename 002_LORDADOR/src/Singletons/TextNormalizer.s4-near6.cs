@@ -43,7 +43,7 @@ namespace Singletons
             return action.ToString();
         }
 
-        /// <summary>The name of a month of the financial year (1 is April); the months are the same in every year.</summary>
+        /// <summary>The name of a month id (the calendar month, 4 is April); the months are the same in every year.</summary>
         public static string MonthNameByFyMonth(int financialYear, int monthId)
         {
             return GetMonthName(monthId);
@@ -61,7 +61,7 @@ namespace Singletons
             quarters.Columns.Add("Quarter", typeof(int));
             for (int quarter = 1; quarter <= 4; quarter++)
             {
-                quarters.Rows.Add(GetMonthName(quarter * 3 - 2) + "-" + GetMonthName(quarter * 3), quarter);
+                quarters.Rows.Add(GetMonthName(quarter * 3 % 12 + 1) + "-" + GetMonthName(quarter * 3 % 12 + 3), quarter);
             }
             combo.DataSource = null;
             combo.DisplayMember = "Name";

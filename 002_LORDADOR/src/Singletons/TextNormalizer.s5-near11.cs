@@ -37,7 +37,7 @@ namespace Singletons
             return GSTUtility.States.CodeOf(state);
         }
 
-        /// <summary>The name of a month of the financial year (1 April ... 12 March), as the month list shows it.</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April), as the month list shows it.</summary>
         public static string GetMonthQuarterName(int monthQuarterId)
         {
             return GetMonthName(monthQuarterId);

@@ -73,16 +73,16 @@ namespace Singletons
         }
 
         /// <summary>
-        /// Lists the months of a year of return periods by name (the value is the month id, 1 is
-        /// April): up to the current month when the year is the current financial year, else all twelve.
+        /// Lists the months of a year of return periods by name, April first (the value is the month
+        /// id, the calendar month): up to the current month when the year is the current financial year, else all twelve.
         /// </summary>
         public static void ShowFormDefaults(ComboBox combo, int monthId, int year, int financialYear)
         {
             DataTable months = new DataTable();
             months.Columns.Add("Value", typeof(int));
             months.Columns.Add("Text", typeof(string));
-            int last = year == financialYear ? monthId : 12;
-            for (int month = 1; month <= last; month++) months.Rows.Add(month, GetMonthName(month));
+            int last = year == financialYear ? (monthId + 8) % 12 + 1 : 12;
+            for (int place = 3; place < last + 3; place++) months.Rows.Add(place % 12 + 1, GetMonthName(place % 12 + 1));
             combo.DataSource = null;
             combo.DisplayMember = "Text";
             combo.ValueMember = "Value";

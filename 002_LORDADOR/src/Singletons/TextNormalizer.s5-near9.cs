@@ -9,20 +9,20 @@ namespace Singletons
         /// <summary>The form's look, where SendOption or Load opens the form (as ShowFormDefaults).</summary>
         public static void PeriodLoader(Form form) { ShowFormDefaults(form); }
 
-        /// <summary>The name of a month of the financial year (1 is April, 12 is March).</summary>
+        /// <summary>The name of a month id, the calendar month (1 is January).</summary>
         public static string FormatMonth(int monthId)
         {
             return GetMonthName(monthId);
         }
 
         /// <summary>
-        /// The month of the financial year with its calendar year, "January-2018" for month 10 of
-        /// 2017-2018 (January to March fall in the second year). The year may be given as 2017 or 17.
+        /// The month with its calendar year, "January-2018" for month id 1 of 2017-2018 (January to
+        /// March fall in the second year). The year may be given as 2017 or 17.
         /// </summary>
         public static string FormatMonthYear(int financialYear, int monthId)
         {
             int year = financialYear < 100 ? 2000 + financialYear : financialYear;
-            return GetMonthName(monthId) + "-" + (monthId > 9 ? year + 1 : year);
+            return GetMonthName(monthId) + "-" + (monthId < 4 ? year + 1 : year);
         }
 
         /// <summary>
@@ -35,8 +35,8 @@ namespace Singletons
         }
 
         /// <summary>
-        /// The financial-year month id (April is 1, March is 12) of a month shown by its name
-        /// ("April" or "Apr") or by that id; 0 when the text is neither.
+        /// The month id, the calendar month (April is 4), of a month shown by its name ("April" or
+        /// "Apr") or by that id; 0 when the text is neither.
         /// </summary>
         public static int GetMonthId(string month)
         {
@@ -48,7 +48,7 @@ namespace Singletons
             {
                 if (string.Equals(text, names.GetMonthName(m), StringComparison.OrdinalIgnoreCase)
                     || string.Equals(text, names.GetAbbreviatedMonthName(m), StringComparison.OrdinalIgnoreCase))
-                    return (m + 8) % 12 + 1;
+                    return m;
             }
             return 0;
         }

@@ -3,12 +3,12 @@ namespace Singletons
     internal sealed partial class TextNormalizer
     {
         /// <summary>
-        /// The calendar month number (January is 1) of a financial-year month id (April is 1, March
-        /// is 12), as frm_PreferencesGSTN stores the month with its preference; 0 for another id.
+        /// The calendar month number (January is 1) of a month id, which is that number, as
+        /// frm_PreferencesGSTN stores the month with its preference; 0 for another id.
         /// </summary>
         public static int GetMonthNumber(int monthId)
         {
-            return monthId >= 1 && monthId <= 12 ? (monthId + 2) % 12 + 1 : 0;
+            return monthId >= 1 && monthId <= 12 ? monthId : 0;
         }
 
         /// <summary>The name of a return period, its month (frmReturnSummaryNew's period label).</summary>
@@ -18,13 +18,13 @@ namespace Singletons
         }
 
         /// <summary>
-        /// The name of a return period with its calendar year, "January 2024" for month id 10 of the
+        /// The name of a return period with its calendar year, "January 2024" for month id 1 of the
         /// financial year 2023 (or 23), as frm_PreferencesGSTN's period label.
         /// </summary>
         public static string GetPeriodName(int financialYear, int monthId)
         {
             int year = financialYear < 100 ? 2000 + financialYear : financialYear;
-            if (monthId >= 10) year++;
+            if (monthId < 4) year++;
             return (GetMonthName(monthId) + " " + year).Trim();
         }
 

@@ -22,7 +22,7 @@ namespace Singletons
             return System.DateTime.Now.ToString("HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
         }
 
-        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April).</summary>
         public static string GetMonthInfo(int monthId)
         {
             return GetMonthName(monthId);

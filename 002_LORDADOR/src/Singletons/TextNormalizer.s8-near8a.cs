@@ -82,7 +82,7 @@ namespace Singletons
             ShowError(text, caption);
         }
 
-        /// <summary>The month id (1 is April) of a month's name as GetMonthName writes it; 0 for a text that names no month.</summary>
+        /// <summary>The month id (the calendar month, 4 is April) of a month's name as GetMonthName writes it; 0 for a text that names no month.</summary>
         public static int GetMonthIdByName(string monthName)
         {
             string name = Normalize(monthName);

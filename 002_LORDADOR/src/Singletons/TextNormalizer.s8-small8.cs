@@ -38,7 +38,7 @@ namespace Singletons
             return text == null ? string.Empty : text.Trim().ToUpperInvariant();
         }
 
-        /// <summary>A month id of the financial year as its name (frm_GSTR2AVendorMail's period line; 1 is April).</summary>
+        /// <summary>A month id of the financial year as its name (frm_GSTR2AVendorMail's period line; the calendar month).</summary>
         public static string Format(int monthId)
         {
             return GetMonthName(monthId);

@@ -4,15 +4,14 @@ namespace Singletons
     {
         /// <summary>
         /// The return period code of a month of the financial year, as the portal writes it: the calendar
-        /// month and year, MMYYYY ("042023" for month id 1 of 2023, "012024" for month id 10). The year
+        /// month and year, MMYYYY ("042023" for month id 4 of 2023, "012024" for month id 1). The year
         /// may be given as 2023 or 23.
         /// </summary>
         public static string GetPeriodCode(int financialYear, int monthId)
         {
             int year = financialYear < 100 ? 2000 + financialYear : financialYear;
-            int month = (monthId + 2) % 12 + 1;
-            if (monthId >= 10) year++;
-            return month.ToString("00") + year;
+            if (monthId < 4) year++;
+            return monthId.ToString("00") + year;
         }
 
         /// <summary>The month id (1 to 12) of a month given by its id, as GetMonthId(string) reads one; 0 otherwise.</summary>

@@ -9,7 +9,7 @@ namespace LORDADOR
             return GlobalVariable.PremiseName;
         }
 
-        /// <summary>The name of a month of the financial year (1 is April).</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April).</summary>
         public static string GetGSTMonth(int monthId)
         {
             return GlobalVariable.objMonthList(monthId);
@@ -35,7 +35,7 @@ namespace LORDADOR
 
     public static class Fin_Year_BLL
     {
-        /// <summary>The first and last day of a month of the open financial year (1 is April).</summary>
+        /// <summary>The first and last day of a month of the open financial year (the calendar month, 4 is April).</summary>
         public static void Get_StartEnd_Date_FromMonthId(int monthId, int departmentId, out System.DateTime startDate, out System.DateTime endDate)
         {
             int year = GlobalVariable.Global_Fyear < 100 ? 2000 + GlobalVariable.Global_Fyear : GlobalVariable.Global_Fyear;

@@ -13,7 +13,7 @@ namespace LORDADOR.WebControls
             return System.Convert.ToDecimal(value);
         }
 
-        /// <summary>The name of a month of the financial year (1 is April), as the program names months.</summary>
+        /// <summary>The name of a month of the financial year (the calendar month, 4 is April), as the program names months.</summary>
         public static string ToMonth(int monthId)
         {
             return Global.GetMonthName(monthId);

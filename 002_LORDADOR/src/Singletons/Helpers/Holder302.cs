@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// The sale register's summary of a return period given as MMYYYY (frm_gst3bComparison's own
     /// figures for a quarterly or yearly filer): GST_SaleRegisterMaster_BLL.SalesRegisterSummary of
-    /// the period's month of the financial year.
+    /// the period's month (the month id is the calendar month).
     /// </summary>
     public static class Holder302
     {
@@ -11,7 +11,7 @@ namespace Singletons
         {
             int month;
             int.TryParse((returnPeriod ?? string.Empty).Length >= 2 ? returnPeriod.Substring(0, 2) : returnPeriod, out month);
-            int monthId = month >= 4 ? month - 3 : month + 9;
+            int monthId = month;
             return bll.SalesRegisterSummary(assesseeId, premiseId, financialYear, monthId, ref error);
         }
     }
