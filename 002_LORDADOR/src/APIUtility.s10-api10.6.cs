@@ -50,6 +50,8 @@ namespace LORDADOR
             /// <summary>Gives every call of the client the span as its time-out.</summary>
             public static void SetSecurityProtocol(System.ServiceModel.Description.ServiceEndpoint endpoint, System.TimeSpan timeout)
             {
+                // a request waits at most int.MaxValue milliseconds (HttpWebRequest.Timeout); a longer span stops every call
+                if (timeout.TotalMilliseconds > int.MaxValue) timeout = System.TimeSpan.FromMilliseconds(int.MaxValue);
                 endpoint.Binding.SendTimeout = timeout;
                 endpoint.Binding.ReceiveTimeout = timeout;
             }
