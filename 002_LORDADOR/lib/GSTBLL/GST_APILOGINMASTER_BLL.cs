@@ -98,7 +98,16 @@ namespace GSTBLL
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("Gst_apiloginmaster", EntityStore.Named("AssesseeId", AssesseeId, "PremiseId", PremiseId, "Id", Id));
+                // What APIUtility.LoadEWAYAPIUserData reads: "eway_cred", the premise's GSTIN and state with its e-way
+                // bill portal login (frmBussinessverticalusernamePassword's), and "gst_service", the premise's e-way bill
+                // API login (Frm_ApiLoginDetail's), whose user and password the service calls then send; latest first.
+                DataSet data = DALC.Fill("SELECT p.col_gstin AS gstin, p.col_state_of_registration AS state_name, l.username AS user_name, l.userpassword AS user_pass, NULL AS subkey, NULL AS user_key " +
+                    "FROM gst_premisemaster p LEFT JOIN cms.gst_ewayassesspremdtls l ON l.assessee_id = @p0 AND l.premises_id = p.id AND l.isapi = 0 " +
+                    "WHERE p.id = @p1 AND p.col_ref_assessee_master_col_rec_id = @p0 ORDER BY l.id DESC", "eway_cred", DALC.Params(AssesseeId, PremiseId));
+                DataTable service = DALC.Fill("SELECT username AS user_name, userpassword AS user_pass FROM cms.gst_ewayassesspremdtls WHERE assessee_id = @p0 AND premises_id = @p1 AND isapi = 1 ORDER BY id DESC",
+                    "gst_service", DALC.Params(AssesseeId, PremiseId)).Tables[0];
+                service.DataSet.Tables.Remove(service);
+                data.Tables.Add(service);
                 BLLResult.Succeed(ref error);
                 return data;
             }

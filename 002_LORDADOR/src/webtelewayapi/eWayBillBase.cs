@@ -25,9 +25,11 @@ namespace LORDADOR.webtelewayapi
     /// <summary>
     /// The user of the program's e-way bill account: the e-way bill portal's user name, password and
     /// GSTIN, the API subscription and client keys and the state, read from the program's settings.
+    /// The program sends it as its premise's login (clsEWAYAPIUserData, which LoadEWAYAPIUserData fills).
     /// </summary>
     [System.SerializableAttribute()]
     [XmlType(Namespace = "http://tempuri.org/")]
+    [XmlInclude(typeof(clsEWAYAPIUserData))]
     public partial class Users
     {
         [XmlElement(Order = 0)] public string EWUserName { get; set; }
