@@ -48,6 +48,19 @@ namespace LORDADOR.Tests
             DALC.Execute("INSERT INTO cms.gst_ewayassesspremdtls (assessee_id, premises_id, username, userpassword, isapi) VALUES (@p0, @p1, 'ewb38g', 'secret38', 1)", DALC.Params(assessee, premise));
             GlobalVariable.Glb_CDKey = "CD-38G-" + assessee;
             DALC.Execute("INSERT INTO gst_apiloginmaster (cdkey, premiseid) VALUES (@p0, @p1)", DALC.Params(GlobalVariable.Glb_CDKey, premise));
+            try { return Cancel(gstin, assessee, premise); }
+            finally
+            {
+                // The rows are taken out again: other jobs read the first login and premise rows.
+                DALC.Execute("DELETE FROM gst_apiloginmaster WHERE cdkey = @p0", DALC.Params(GlobalVariable.Glb_CDKey));
+                DALC.Execute("DELETE FROM cms.gst_ewayassesspremdtls WHERE assessee_id = @p0", DALC.Params(assessee));
+                DALC.Execute("DELETE FROM gst_ewaybillbulkmaster WHERE asses_id = @p0", DALC.Params(assessee));
+                DALC.Execute("DELETE FROM gst_premisemaster WHERE id = @p0", DALC.Params(premise));
+            }
+        }
+
+        private static string[] Cancel(string gstin, long assessee, long premise)
+        {
             using (Frm_GenerateEwayBill screen = new Frm_GenerateEwayBill())
             {
                 screen.SendOption(assessee, premise, 2025, 5);
