@@ -26,8 +26,11 @@ namespace GSTBLL
         /// <summary>Keeps a copy of a bill line (a line marked DeleteRow is deleted by Save).</summary>
         public void AddItemRow()
         {
-            if (DataGST_4ItemwisePurchaseRegister.Id == 0 && DataGST_4ItemwisePurchaseRegister.PurchaseItemID > 0) DataGST_4ItemwisePurchaseRegister.Id = DataGST_4ItemwisePurchaseRegister.PurchaseItemID;
-            batch.AddItem(DataGST_4ItemwisePurchaseRegister);
+            // The key goes on the copy: the screens refill one line object for every line, so a key set on it
+            // would stay for the next (new) line.
+            GSTEntity.GST_4ItemwisePurchageRegister line = (GSTEntity.GST_4ItemwisePurchageRegister)EntityStore.Copy(DataGST_4ItemwisePurchaseRegister);
+            if (line.Id == 0 && line.PurchaseItemID > 0) line.Id = line.PurchaseItemID;
+            batch.AddItem(line);
         }
 
         /// <summary>Keeps a copy of the bill header as the screen has filled it.</summary>
@@ -93,8 +96,16 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_4PurchaseRegisterMaster", EntityStore.Named("id", invoiceId));
-                data.Merge(EntityStore.Select("GST_4ItemwisePurchageRegister", EntityStore.Named("PurchaseRegisterId", invoiceId)));
+                // The stored invoice as the single GSTR-4 purchase entry (frm_GSTR_4SinglePurchaseRegister) opens it: its party
+                // (PartyDetail), its header (InvoiceDetail) and its lines (ItemDetail, and ItemwisePurchaseRegister for the
+                // list), each line's key as PurchaseItemID, the key by which the entry stores or deletes the line again.
+                DataSet data = DALC.Fill("SELECT m.partyid AS \"PartyId\", p.partyname AS \"PartyName\", p.gstin AS \"GSTIN\", p.partystatecode AS \"StateCode\" FROM gst_4purchaseregistermaster m JOIN gst_partymaster p ON p.id = m.partyid WHERE m.id = @p0", "PartyDetail", DALC.Params(invoiceId));
+                data.Merge(DALC.Fill("SELECT * FROM gst_4purchaseregistermaster WHERE id = @p0", "InvoiceDetail", DALC.Params(invoiceId)));
+                DataTable lines = DALC.Fill("SELECT id AS \"Id\", id AS \"PurchaseItemID\", purchaseregisterid AS \"PurchaseRegisterId\", description AS \"Description\", hsncode AS \"HSNCode\", quantity AS \"Quantity\", unitprice AS \"UnitPrice\", taxablevalue AS \"TaxableValue\", rate AS \"Rate\", igstamount AS \"IGSTAmount\", sgstamount AS \"SGSTAmount\", totalcess AS \"TotalCess\", netamount AS \"NetAmount\", itemcode AS \"ItemCode\" FROM gst_4itemwisepurchageregister WHERE purchaseregisterid = @p0 ORDER BY id", "ItemwisePurchaseRegister", DALC.Params(invoiceId)).Tables[0];
+                data.Merge(lines);
+                DataTable items = lines.Copy();
+                items.TableName = "ItemDetail";
+                data.Tables.Add(items);
                 BLLResult.Succeed(ref error);
                 return data;
             }

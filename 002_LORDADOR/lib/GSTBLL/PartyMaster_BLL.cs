@@ -873,7 +873,9 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("_AsseesseID", _AsseesseID, "_PremiseID", _PremiseID));
+                // The parties of the assessee's premise as the GSTR-4 single purchase entry (frm_GSTR_4SinglePurchaseRegister)
+                // lists them: table PartyMaster with the party's id, name, GSTIN and state code.
+                DataSet data = DALC.Fill("SELECT id AS \"PartyMasterId\", partyname AS \"PartyName\", gstin AS \"GSTINNo\", partystatecode AS \"PartyStateCode\" FROM gst_partymaster WHERE assessseeid = @p0 AND premiseid = @p1 ORDER BY partyname", "PartyMaster", DALC.Params(Convert.ToInt64(_AsseesseID), Convert.ToString(Convert.ToInt64(_PremiseID))));
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -22,6 +22,8 @@ namespace GSTEntity
         public int FromPeriod { get; set; }
         public string GSTINOfSupplier { get; set; }
         public long GST_4InvoiceId { get; set; }
+        /// <summary>The row's key under the name the single purchase entry gives it (GST_4InvoiceId, the invoice it opened).</summary>
+        public long Id { get { return GST_4InvoiceId; } set { GST_4InvoiceId = value; } }
         public string HsnSac { get; set; }
         public System.Collections.Generic.List<GSTEntity.GST_4ItemwisePurchageRegister> HSNWiseGST4PurchageRegisters { get; set; }
         public decimal IGST { get; set; }

@@ -1,0 +1,105 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GSTDALC;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Session 38's part: jobs of GSTR-3B, tax payment and the smaller returns (GSTR-4, CMP-08, GSTR-6,
+    // GSTR-7, GSTR-8) followed past their opening, with rows stored in the database that runtests.sh starts.
+    public class Run38eTests
+    {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Private).GetValue(form);
+        }
+
+        private static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        private static void Key(object form, string handler, Keys key)
+        {
+            form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { form, new KeyEventArgs(key) });
+        }
+
+        // Runs a step with every message box it shows answered Yes.
+        private static void Answering(Action step)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) open.DialogResult = DialogResult.Yes;
+            };
+            timer.Start();
+            try { step(); }
+            finally { timer.Stop(); }
+        }
+
+        private static void AddLine(frm_GSTR_4SinglePurchaseRegister form, string description, decimal taxable)
+        {
+            // As the item form hands a line on (F_Add_HSN calls AddInListview).
+            form.AddInListview(new GSTEntity.GST_4ItemwisePurchageRegister
+            {
+                Description = description, HSNCode = "8471", Quantity = 1, UnitPrice = taxable, TaxableValue = taxable,
+                Rate = 18, IGSTAmount = taxable * 0.18m, NetAmount = taxable * 1.18m
+            });
+        }
+
+        // The GSTR-4 single purchase entry (frm_GSTR_4SinglePurchaseRegister): a new invoice is saved with the party
+        // picked from its list and two lines; opened again by its key it shows the party, number and lines, and a line
+        // deleted there and saved leaves one header with the other line. The party list's read
+        // (PartyMaster_BLL.GetPartyList) and the invoice's read (GetItemByInvoiceId) gave tables under other names than
+        // the form reads, so SendOption threw; the save of an opened invoice added a second header and its lines again.
+        [Fact]
+        public void Gstr4SinglePurchaseIsSavedOpenedAgainAndALineDeleted()
+        {
+            long assessee = 380000 + new Random().Next(9999), premise = 38;
+            DALC.Execute("INSERT INTO gst_partymaster (assessseeid, premiseid, partyname, gstin, partystatecode) VALUES (@p0, @p1, 'COMPOSITION SUPPLIER', '07AAACC3805A1Z5', '07')", DALC.Params(assessee, premise.ToString()));
+            using (frm_GSTR_4SinglePurchaseRegister form = new frm_GSTR_4SinglePurchaseRegister())
+            {
+                form.SendOption(0, 2, 2025, assessee, premise);
+                form.Show();
+                ListView parties = Field<ListView>(form, "lst_Party");
+                Assert.Equal("COMPOSITION SUPPLIER", Assert.Single(parties.Items.Cast<ListViewItem>()).SubItems[1].Text);
+                // A letter typed in the name box shows the list; Enter on the listed party picks it.
+                Key(form, "txt_PartyName_KeyDown", Keys.C);
+                Assert.True(parties.Visible);
+                parties.Items[0].Selected = true;
+                Key(form, "lst_Party_KeyDown", Keys.Enter);
+                Field<Control>(form, "txt_InvoiceNo").Text = "CP/38";
+                AddLine(form, "PRINTER", 1000m);
+                AddLine(form, "SCANNER", 500m);
+                Answering(() => Click(form, "btn_Save_Click"));
+            }
+            DataTable headers = DALC.Fill("SELECT * FROM gst_4purchaseregistermaster WHERE asesseeid = @p0", "h", DALC.Params(assessee)).Tables[0];
+            long invoice = Convert.ToInt64(Assert.Single(headers.Rows.Cast<DataRow>())["id"]);
+
+            using (frm_GSTR_4SinglePurchaseRegister form = new frm_GSTR_4SinglePurchaseRegister())
+            {
+                form.SendOption(invoice, 2, 2025, assessee, premise);
+                form.Show();
+                Assert.Equal("COMPOSITION SUPPLIER", Field<Control>(form, "txt_PartyName").Text);
+                Assert.Equal("07AAACC3805A1Z5", Field<Control>(form, "txt_PartyGSTIN").Text);
+                Assert.Equal("CP/38", Field<Control>(form, "txt_InvoiceNo").Text);
+                ListView lines = Field<ListView>(form, "lst_ItemRegister");
+                Assert.Equal(new[] { "PRINTER", "SCANNER" }, lines.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+                Assert.Equal("1500", Field<Control>(form, "txt_TotalTaxableValue").Text);
+                lines.Items[0].Selected = true;
+                Answering(() => Click(form, "mnu_Delete_Click"));
+                Answering(() => Click(form, "btn_Save_Click"));
+            }
+            Assert.Single(DALC.Fill("SELECT * FROM gst_4purchaseregistermaster WHERE asesseeid = @p0", "h", DALC.Params(assessee)).Tables[0].Rows.Cast<DataRow>());
+            DataTable stored = DALC.Fill("SELECT * FROM gst_4itemwisepurchageregister WHERE asesseeid = @p0", "l", DALC.Params(assessee)).Tables[0];
+            DataRow kept = Assert.Single(stored.Rows.Cast<DataRow>());
+            Assert.Equal("SCANNER", kept["description"]);
+            Assert.Equal(invoice, Convert.ToInt64(kept["purchaseregisterid"]));
+        }
+    }
+}
