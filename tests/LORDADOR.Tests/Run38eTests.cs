@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GSTDALC;
+using LORDADOR.selvinex;
 using Xunit;
 
 namespace LORDADOR.Tests
@@ -50,6 +52,39 @@ namespace LORDADOR.Tests
                 Description = description, HSNCode = "8471", Quantity = 1, UnitPrice = taxable, TaxableValue = taxable,
                 Rate = 18, IGSTAmount = taxable * 0.18m, NetAmount = taxable * 1.18m
             });
+        }
+
+        // The GSTR-6 download's Proceed (Frm_GSTR6_Summary.GetAllSectionwiseData) reads the premise's party master
+        // (GetAllDataExcel) and turns each supplier's B2B invoices from the portal into item rows (GetB2BData) that
+        // carry the party id and name of the supplier found there by GSTIN. The party master's read
+        // (PartyMaster_BLL.SelectPartyByAssessee) gave its table under another name than the form reads (Table,
+        // with Gstin, vchr_PartyGSTIN, intPartyId, vchr_PartyLegalName), so no row was made. The steps run here
+        // as Proceed runs them; Proceed itself then opens screens that stop at hidden constants and strings
+        // (FrmTallyParty for new suppliers, frm_DetailsSuppliesPurchasesReceived for the rows).
+        [Fact]
+        public void Gstr6B2bRowsCarryTheSupplierFoundInThePartyMaster()
+        {
+            long assessee = 381000 + new Random().Next(9999), premise = 6;
+            DALC.Execute("INSERT INTO gst_partymaster (assessseeid, premiseid, partyname, gstin, partystatecode) VALUES (@p0, @p1, 'SUPPLIER A', '27SUPPA1111A1Z5', '27')", DALC.Params(assessee, premise.ToString()));
+            long party = Convert.ToInt64(DALC.Scalar("SELECT id FROM gst_partymaster WHERE assessseeid = @p0", DALC.Params(assessee)));
+            GstR6B2bBatch batch = new GstR6B2bBatch
+            {
+                ctin = "27SUPPA1111A1Z5",
+                inv = new[] { new GSTR6_Inv { inum = "A/1", idt = "02-04-2019", val = 1180, itms = new[] { new GSTR6_Itm { num = 1, itm_det = new GSTR6_ItmDet { txval = 1000, rt = 18, iamt = 180 } } } } }
+            };
+            using (Frm_GSTR6_Summary form = new Frm_GSTR6_Summary())
+            {
+                typeof(Frm_GSTR6_Summary).GetField("Assesseeid", Private).SetValue(form, assessee);
+                typeof(Frm_GSTR6_Summary).GetField("PremiseId", Private).SetValue(form, premise);
+                typeof(Frm_GSTR6_Summary).GetMethod("GetAllDataExcel", Private).Invoke(form, null);
+                List<PartywisePurchageSummary> rows = (List<PartywisePurchageSummary>)typeof(Frm_GSTR6_Summary).GetMethod("GetB2BData", Private).Invoke(form, new object[] { batch });
+                PartywisePurchageSummary row = Assert.Single(rows);
+                Assert.Equal(party, Convert.ToInt64(row.PartyId));
+                Assert.Equal("SUPPLIER A", row.PartyName);
+                Assert.Equal("02/04/2019", row.Idt);
+                Assert.Equal(1000m, row.Txval);
+                Assert.Equal(18m, row.Irt);
+            }
         }
 
         // The GSTR-4 single purchase entry (frm_GSTR_4SinglePurchaseRegister): a new invoice is saved with the party

@@ -2046,7 +2046,9 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseeid", assesseeid, "premiseId", premiseId));
+                // The parties of the assessee's premise as the GSTR-6 download (Frm_GSTR6_Summary) looks its suppliers up:
+                // table Table with the party's id, GSTIN (under both names the form reads) and name.
+                DataSet data = DALC.Fill("SELECT id AS \"intPartyId\", gstin AS \"Gstin\", gstin AS \"vchr_PartyGSTIN\", partyname AS \"vchr_PartyLegalName\" FROM gst_partymaster WHERE assessseeid = @p0 AND premiseid = @p1 ORDER BY id", "Table", DALC.Params(assesseeid, Convert.ToString(premiseId)));
                 BLLResult.Succeed(ref error);
                 return data;
             }
