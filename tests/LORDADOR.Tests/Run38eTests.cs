@@ -87,6 +87,41 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The ISD's credit distribution (Frm_CreditDistribution): a saved category picked in the list and deleted
+        // (Delete, answered Yes) leaves the list, and neither it nor its shares stay stored.
+        [Fact]
+        public void CreditDistributionCategoryIsDeletedWithItsShares()
+        {
+            long assessee = 382000 + new Random().Next(9999);
+            DALC.Execute("INSERT INTO gst_premisemaster (premisename, gstin, col_ref_assessee_master_col_rec_id) VALUES ('Head office', '07AAACI3820A1Z5', @p0), ('Branch', '27AAACI3820A1Z1', @p0)", DALC.Params(assessee));
+            string oldPremise = GlobalVariable.PremiseName;
+            GlobalVariable.PremiseName = "Head office";
+            try
+            {
+                using (Frm_CreditDistribution form = new Frm_CreditDistribution())
+                {
+                    // Not shown, as Small9Tests runs it (its grid's header font is a hidden constant).
+                    form.CreateControl();
+                    form.SendOption(2024, assessee, 1);
+                    Field<Control>(form, "tbxLocalBodyName").Text = "Works";
+                    DataGridView grid = Field<DataGridView>(form, "dgvGSTCDMaster");
+                    grid.Rows[0].Cells[Field<DataGridViewColumn>(form, "colAmount").Index].Value = "100";
+                    Field<Control>(form, "txtTotal").Text = "100";
+                    Answering(() => Click(form, "btnSave_Click"));
+                    Assert.Equal(1L, Convert.ToInt64(DALC.Scalar("SELECT COUNT(*) FROM gst_creditdestributiondetails WHERE assesseeid = @p0", DALC.Params(assessee))));
+
+                    ListView list = Field<ListView>(form, "lstGSTCDMaster");
+                    IntPtr handle = list.Handle;
+                    Assert.Single(list.Items.Cast<ListViewItem>()).Selected = true;
+                    Answering(() => Click(form, "btnDelete_Click"));
+                    Assert.Empty(list.Items);
+                }
+                Assert.Equal(0L, Convert.ToInt64(DALC.Scalar("SELECT COUNT(*) FROM gst_creditdestributionmaster WHERE assesseeid = @p0", DALC.Params(assessee))));
+                Assert.Equal(0L, Convert.ToInt64(DALC.Scalar("SELECT COUNT(*) FROM gst_creditdestributiondetails WHERE assesseeid = @p0", DALC.Params(assessee))));
+            }
+            finally { GlobalVariable.PremiseName = oldPremise; }
+        }
+
         // The GSTR-4 single purchase entry (frm_GSTR_4SinglePurchaseRegister): a new invoice is saved with the party
         // picked from its list and two lines; opened again by its key it shows the party, number and lines, and a line
         // deleted there and saved leaves one header with the other line. The party list's read
