@@ -873,7 +873,9 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("_AsseesseID", _AsseesseID, "_PremiseID", _PremiseID));
+                // The parties of the assessee's premise as the GSTR-4 single purchase entry (frm_GSTR_4SinglePurchaseRegister)
+                // lists them: table PartyMaster with the party's id, name, GSTIN and state code.
+                DataSet data = DALC.Fill("SELECT id AS \"PartyMasterId\", partyname AS \"PartyName\", gstin AS \"GSTINNo\", partystatecode AS \"PartyStateCode\" FROM gst_partymaster WHERE assessseeid = @p0 AND premiseid = @p1 ORDER BY partyname", "PartyMaster", DALC.Params(Convert.ToInt64(_AsseesseID), Convert.ToString(Convert.ToInt64(_PremiseID))));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -2044,7 +2046,9 @@ namespace GSTBLL
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("assesseeid", assesseeid, "premiseId", premiseId));
+                // The parties of the assessee's premise as the GSTR-6 download (Frm_GSTR6_Summary) looks its suppliers up:
+                // table Table with the party's id, GSTIN (under both names the form reads) and name.
+                DataSet data = DALC.Fill("SELECT id AS \"intPartyId\", gstin AS \"Gstin\", gstin AS \"vchr_PartyGSTIN\", partyname AS \"vchr_PartyLegalName\" FROM gst_partymaster WHERE assessseeid = @p0 AND premiseid = @p1 ORDER BY id", "Table", DALC.Params(assesseeid, Convert.ToString(premiseId)));
                 BLLResult.Succeed(ref error);
                 return data;
             }
