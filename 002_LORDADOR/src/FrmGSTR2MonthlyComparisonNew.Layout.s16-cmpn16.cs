@@ -341,6 +341,7 @@ namespace LORDADOR
             purchaseGrid.DataError += OnGridDataError;
             gstrGrid.DataError += OnCompareGridDataError;
             purchaseGrid.CellClick += OnGridCellClick;
+            FormClosing += OnFormClosingSaveState;
             Controls.Add(gridGroupBox);
             Controls.Add(reportPanel);
             foreach (GroupBox box in new[] { dateGroupBox, yearGroupBox, periodGroupBox, sheetGroupBox, actionGroupBox, filterGroupBox, summaryGroupBox })

@@ -507,6 +507,7 @@ namespace LORDADOR
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Audit Report";
             this.Activated += new System.EventHandler(this.Frm_AuditReport_Activated);
+            this.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.Frm_AuditReport_PreviewKeyDown);
             this.pnlToolBar.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -8,8 +8,8 @@ namespace LORDADOR
     // that the main part declares, in their plainest form, puts each list's column headers on it and
     // adds the controls to their group boxes and the form. The export, context and detail column headers
     // are created but put on no list, because no line shows which list they belong to. Grd_Invoice shows
-    // check boxes, because .2 reads its CheckedItems. No handler is joined:
-    // no file shows which control raises which handler.
+    // check boxes, because .2 reads its CheckedItems. No control's handler is joined: no file shows which
+    // control raises which handler; the form's own FormClosing joins HandleFormClosing (its arguments say so).
     partial class Frm_GSTR2_DbCrAmmendment
     {
         private void BuildFormControls()
@@ -189,6 +189,7 @@ namespace LORDADOR
             grpSummary.Controls.AddRange(new Control[] { summaryList, previewButton, btnExport, btnRefresh, cboSubmittedMonth });
             actionPanel.Controls.AddRange(new Control[] { btnSave, btnLoad, btnReset, btnExit });
             Controls.AddRange(new Control[] { lblHeader, lblPartyCaption, yearLabel, lblMonthCaption, lblPeriodCaption, cboMonth, lblFromCaption, lblToCaption, grpPurchaseRegister, txtPartyName, lblPartyName, btnOK, lvPartyList, lblcboMonth, lblPartyDetailCaption1, lblcbonrcDateMonth, lblPartyDetailCaption2, grpSelection, grpSummary, statusLabel, actionPanel, footerLabel, remarksLabel });
+            FormClosing += HandleFormClosing;
         }
     }
 }

@@ -6,7 +6,8 @@ namespace LORDADOR
     // The first commit has no designer part for this form. BuildLayout (called by the constructor)
     // creates every control that the parts declare, in its plainest form, and adds them to the
     // form; cuxs and cuxe are the two combos that .cs names noteReasonCombo and amendmentTypeCombo. No
-    // handler is joined: no file shows which control raises which handler.
+    // control's handler is joined: no file shows which control raises which handler; the form's own
+    // FormClosing joins OnFormClosing (its arguments say so).
     partial class frm_GSTR6_SingleDebitCreditNoteAmmended
     {
         private void BuildLayout()
@@ -218,6 +219,7 @@ namespace LORDADOR
                 cutm, cuto, cutu, cutx, cuty, cuud, cuus, cuut, cuva, cuve, cuvi, cuvo, cuvs, cuxx,
                 lblExceeingTot, lblPartly, lblSaveChange, lblSaveDelCancel, lblSavedartAgain, cutr,
                 cuvy, cuwa });
+            FormClosing += OnFormClosing;
         }
     }
 }

@@ -2044,6 +2044,7 @@ namespace LORDADOR
             gv_Partners.Size = new Size(ConstantLookup.ConstantLookup2(225508), ConstantLookup.ConstantLookup2(225512));
             gv_Partners.TabIndex = ConstantLookup.ConstantLookup2(225516);
             gv_Partners.CellContentClick += new DataGridViewCellEventHandler(gv_Partners_CellContentClick);
+            gv_Partners.MouseClick += new MouseEventHandler(gv_Partners_MouseClick);
             // 
             // col_Par_Id
             // 
@@ -2324,6 +2325,7 @@ namespace LORDADOR
             gv_BankDetails.Size = new Size(ConstantLookup.ConstantLookup2(226084), ConstantLookup.ConstantLookup2(226088));
             gv_BankDetails.TabIndex = ConstantLookup.ConstantLookup2(226092);
             gv_BankDetails.CellContentClick += new DataGridViewCellEventHandler(gv_BankDetails_CellContentClick);
+            gv_BankDetails.MouseClick += new MouseEventHandler(gv_BankDetails_MouseClick);
             // 
             // col_Bank_Id
             // 
