@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.clsNoticesOrders.noticeOrderId (write); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.clsNoticesOrders.descr (write); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder081
     {
         public static void ijtb(LORDADOR.clsNoticesOrders clsNoticesOrders, string newValue)
         {
-            clsNoticesOrders.noticeOrderId = newValue;
+            clsNoticesOrders.descr = newValue;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.clsNoticesOrders.noticeOrderId (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.clsNoticesOrders.amount (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder320
     {
         public static string iiko(LORDADOR.clsNoticesOrders clsNoticesOrders)
         {
-            return clsNoticesOrders.noticeOrderId;
+            return clsNoticesOrders.amount;
         }
     }
 }

@@ -1,13 +1,13 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.clsNoticesOrders.noticeOrderId (read); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.clsNoticesOrders.dtOfIssue (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder356
     {
         public static string iirl(LORDADOR.clsNoticesOrders clsNoticesOrders)
         {
-            return clsNoticesOrders.noticeOrderId;
+            return clsNoticesOrders.dtOfIssue;
         }
     }
 }
