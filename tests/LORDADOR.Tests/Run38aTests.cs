@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
@@ -45,6 +46,52 @@ namespace LORDADOR.Tests
                 Assert.Equal(new[] { "N6", "Officer6", "Order6", "Notice text 6", "20240106", "20240206", "1006" }, shown);
                 Assert.Equal("N6", ((clsNoticesOrders)grid.Rows[2].Cells[StringTable.LookupString(423710)].Tag).noticeOrderId);
             }
+        }
+
+        // The party master as the main window opens it (SingletonHolder15910, SendOption): a party saved with the
+        // state picked from the state list (btnSave_Click) is stored under that state's code, the list shows the
+        // code, and the stored record read back into the screen (FnfillRecords) shows the state again.
+        [Fact]
+        public void PartySavedWithAPickedStateKeepsThatState()
+        {
+            long menuBefore = GlobalVariable.MenuID, userBefore = GlobalVariable.Global_UserId;
+            long menu = new Random().Next(100000000, 999999999);
+            Func<Form, string, object> field = (form, name) => form.GetType().GetField(name, Private | BindingFlags.Public).GetValue(form);
+            string listedState, shownState;
+            try
+            {
+                GlobalVariable.MenuID = menu;
+                GlobalVariable.Global_UserId = menu + 1;
+                using (frm_PartyMaster form = SingletonHolder15910.CreatePartyMaster())
+                {
+                    SingletonHolder37118.InitializePartyMaster(form);
+                    ((TextBox)field(form, "txtPartyName")).Text = "Run38a Traders";
+                    WebControl.WebCombo states = (WebControl.WebCombo)field(form, "cmbGST");
+                    states.WebSelectedIndex = states.FindStringExact("Maharashtra");
+                    ((CheckBox)field(form, "cb_activestatus")).Checked = true;
+                    Timer answer = new Timer { Interval = 200 };
+                    answer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) open.Close(); };
+                    answer.Start();
+                    try { typeof(frm_PartyMaster).GetMethod("btnSave_Click", Private).Invoke(form, new object[] { form, EventArgs.Empty }); }
+                    finally { answer.Stop(); }
+                    listedState = ((ListView)field(form, "lstviwSearch")).Items.Cast<ListViewItem>().Single().SubItems[3].Text;
+                }
+                DordaviaException.DordaviaException error = null;
+                DataRow listed = new GSTBLL.PartyMaster_BLL().Load(menu, menu + 1, ref error).Tables["Table"].Rows[0];
+                using (frm_PartyMaster shown = SingletonHolder15910.CreatePartyMaster())
+                {
+                    SingletonHolder37118.InitializePartyMaster(shown);
+                    typeof(frm_PartyMaster).GetMethod("FnfillRecords", Private).Invoke(shown, new object[] { new GSTBLL.PartyMaster_BLL().LoadByID(Convert.ToInt32(listed["id"]), ref error) });
+                    shownState = ((WebControl.WebCombo)field(shown, "cmbGST")).Text;
+                }
+            }
+            finally
+            {
+                GlobalVariable.MenuID = menuBefore;
+                GlobalVariable.Global_UserId = userBefore;
+            }
+            Assert.Equal("27", listedState);
+            Assert.Equal("Maharashtra", shownState);
         }
     }
 }
