@@ -3,13 +3,13 @@ namespace GSTEntity
     public class GST_AdjustmentOfITC : EntityBaseNew
     {
         public decimal AdjustmentofITCIntegratedTax { get; set; }
-        public string AugmentationofITCFromAnotherSource { get; set; }
+        public decimal AugmentationofITCFromAnotherSource { get; set; }
         public decimal AugmtITCIntegratedTax { get; set; }
         public long CashPurchaseAmount { get; set; }
         public decimal Cess { get; set; }
         public decimal CGST { get; set; }
         public decimal ClaimedIntegratedTax { get; set; }
-        public string ClaimedNonAdjustedRefundITC { get; set; }
+        public decimal ClaimedNonAdjustedRefundITC { get; set; }
         public long CompanyCode { get; set; }
         public long CompanyID { get; set; }
         public decimal CrDb_Intra_No { get; set; }
@@ -36,7 +36,7 @@ namespace GSTEntity
         public decimal C_SalesNonGST { get; set; }
         public decimal C_SalesSGST { get; set; }
         public decimal C_SalesUIN { get; set; }
-        public string ExcessRevesUnderGSTR11 { get; set; }
+        public decimal ExcessRevesUnderGSTR11 { get; set; }
         public decimal Export_N_Payment_No_ExportwithoutLUT { get; set; }
         public decimal Export_N_Payment_No_ExportwithoutLUT_IGST { get; set; }
         public decimal Export_N_Payment_Yes_ExportwithoutLUT { get; set; }
@@ -51,18 +51,18 @@ namespace GSTEntity
         public int GSTSID { get; set; }
         public int GSTYear { get; set; }
         public decimal IGST { get; set; }
-        public string IneligibleITC { get; set; }
-        public string IneligibleITCinoriginalclaim { get; set; }
-        public string IntegAdjReqWithAug { get; set; }
-        public string IntegAdjReqWithoutAug { get; set; }
-        public string IntegratedTaxPayable { get; set; }
-        public string IntegTaxPayableEffectOfRevision { get; set; }
-        public string IntegTaxPayableIneligibleForClaim { get; set; }
-        public string IntegTaxPayableOnCurrentLiability { get; set; }
-        public string InterestExpense_Cr { get; set; }
-        public string InterestExpense_Db { get; set; }
-        public string InterestIncome_Cr { get; set; }
-        public string InterestIncome_Db { get; set; }
+        public decimal IneligibleITC { get; set; }
+        public decimal IneligibleITCinoriginalclaim { get; set; }
+        public decimal IntegAdjReqWithAug { get; set; }
+        public decimal IntegAdjReqWithoutAug { get; set; }
+        public decimal IntegratedTaxPayable { get; set; }
+        public decimal IntegTaxPayableEffectOfRevision { get; set; }
+        public decimal IntegTaxPayableIneligibleForClaim { get; set; }
+        public decimal IntegTaxPayableOnCurrentLiability { get; set; }
+        public decimal InterestExpense_Cr { get; set; }
+        public decimal InterestExpense_Db { get; set; }
+        public decimal InterestIncome_Cr { get; set; }
+        public decimal InterestIncome_Db { get; set; }
         public decimal Inter_No { get; set; }
         public decimal Inter_No_PartyIGST { get; set; }
         public decimal Inter_Yes_PartyIGST { get; set; }
@@ -82,9 +82,9 @@ namespace GSTEntity
         public decimal Net_SGST { get; set; }
         public string NoOfCreditDebitNote { get; set; }
         public string NoOfPurchaseBill { get; set; }
-        public string OpenBalIntegratedTaxPayable { get; set; }
-        public string OpeningBalEligiblefortheITC { get; set; }
-        public string OtherEliAsPerGSTR2 { get; set; }
+        public decimal OpenBalIntegratedTaxPayable { get; set; }
+        public decimal OpeningBalEligiblefortheITC { get; set; }
+        public decimal OtherEliAsPerGSTR2 { get; set; }
         public System.Windows.Forms.GroupBox Page { get; set; }
         public long PartnerCode { get; set; }
         public decimal PreviousFYITCCGST { get; set; }
@@ -95,7 +95,7 @@ namespace GSTEntity
         public decimal PurchasesIGSTDN { get; set; }
         public decimal PurchasesSGSTAct { get; set; }
         public decimal PurchasesSGSTDN { get; set; }
-        public string ReceivedITC { get; set; }
+        public decimal ReceivedITC { get; set; }
         public decimal ReverseCess { get; set; }
         public decimal ReverseCGST { get; set; }
         public string ReverseChargeEli { get; set; }
@@ -118,14 +118,14 @@ namespace GSTEntity
         public decimal SubTotal_SGST { get; set; }
         public string Taxable { get; set; }
         public decimal TotalBillToSupplAmount { get; set; }
-        public string TotalCGST_Adj { get; set; }
+        public decimal TotalCGST_Adj { get; set; }
         public decimal TotalDebitNote { get; set; }
-        public string TotalIGST_Adj { get; set; }
-        public string TotalIntegTaxPayable { get; set; }
+        public decimal TotalIGST_Adj { get; set; }
+        public decimal TotalIntegTaxPayable { get; set; }
         public long TotalITCOnCapitalGoods { get; set; }
         public decimal TotalNetTOTAL { get; set; }
         public long TotalOtherITCAvailed { get; set; }
-        public string TotalSGST_Adj { get; set; }
+        public decimal TotalSGST_Adj { get; set; }
         public decimal TotalSubTOTAL { get; set; }
         public long TurnOver { get; set; }
         public long UserID { get; set; }
