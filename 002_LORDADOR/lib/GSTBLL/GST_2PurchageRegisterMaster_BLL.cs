@@ -210,7 +210,7 @@ namespace GSTBLL
             error = null;
             try
             {
-                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("partyId", partyId, "premiseId", premiseId, "installationYear", installationYear, "installationMonth", installationMonth));
+                DataSet data = EntityStore.Select("GST_2purchaseregistermaster", EntityStore.Named("assesseeId", partyId, "premiseId", premiseId, "fyear", installationYear, "monthId", installationMonth));
                 BLLResult.Succeed(ref error);
                 return data;
             }
