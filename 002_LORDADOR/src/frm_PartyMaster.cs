@@ -284,6 +284,7 @@ namespace LORDADOR
                         lstviewitem.SubItems.Add(Convert.ToString(dr["AI_COANAME"]));
                         lstviewitem.SubItems.Add(Convert.ToString(dr["AI_GSTIN"]));
                         lstviewitem.SubItems.Add(Convert.ToString(dr["GST"]));
+                        lstviewitem.Tag = dr["ID"];
                     }
                 }
             }
@@ -375,10 +376,9 @@ namespace LORDADOR
         {
             if (lstviwSearch.SelectedItems.Count > 0)
             {
-                // The first column's text is parsed as the record ID. That value feeds LoadByID
-                // and, once a row is found, becomes intParty_ID for the next save. Text that is
-                // not a number makes Convert.ToInt32 throw here.
-                int intID = Convert.ToInt32(lstviwSearch.SelectedItems[0].SubItems[0].Text);
+                // The record ID that SearchParty keeps on the item feeds LoadByID and, once a row
+                // is found, becomes intParty_ID for the next save.
+                int intID = Convert.ToInt32(lstviwSearch.SelectedItems[0].Tag);
                 dSet = new DataSet();
                 objPartyMaster_BLL = new GSTBLL.PartyMaster_BLL();
                 dSet = objPartyMaster_BLL.LoadByID(intID, ref objDordaviaException);
@@ -439,7 +439,7 @@ namespace LORDADOR
         {
             if (lstviwSearch.SelectedItems.Count > 0)
             {
-                int intID = Convert.ToInt32(lstviwSearch.SelectedItems[0].SubItems[0].Text);
+                int intID = Convert.ToInt32(lstviwSearch.SelectedItems[0].Tag);
                 // IDs of zero or less are ignored without any message.
                 if (intID > 0)
                 {
@@ -483,11 +483,11 @@ namespace LORDADOR
 
         private void txtGSTNo_TextChanged(object sender, EventArgs e)
         {
-            // Once two or more characters are typed, the combo text is set from dbfGetStateCode on
-            // the GST number.
+            // Once two or more characters are typed, the state named by the GST number's code is
+            // chosen (the list shows names, as FnfillRecords sets them).
             if (txtGSTNo.Text.Trim().Length >= 2)
             {
-                cmbGST.Text = CommonFunctions.dbfGetStateCode(txtGSTNo.Text);
+                cmbGST.Text = CommonFunctions.dbfGetStateName(CommonFunctions.dbfGetStateCode(txtGSTNo.Text));
             }
         }
 
