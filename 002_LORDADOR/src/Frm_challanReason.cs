@@ -112,7 +112,8 @@ namespace LORDADOR
 
             int monthyear;
             // A month before April falls in the next calendar year of the financial year: month 1
-            // with year 2018 gives "012019", while month 4 gives "042018".
+            // with year 2018 gives "201901", while month 4 gives "201804" (YYYYMM, as the current
+            // month below is written).
             if (intchallanmonth >= Months.April.GetHashCode())
             {
                 monthyear = intchallanyear;
@@ -121,7 +122,7 @@ namespace LORDADOR
             {
                 monthyear = intchallanyear + 1;
             }
-            string YearOfChallan = challan + monthyear.ToString();
+            string YearOfChallan = monthyear.ToString() + challan;
             long longcurrentYear;
 
             DateTime dateYear = General_Methods.GetCurrentTimeInIndiaAsDateTime();
