@@ -67,7 +67,7 @@ namespace LORDADOR.Tests
             };
             Tuple<string[], string[]> running = submit(now);
             Assert.DoesNotContain("frmchalan", running.Item1);
-            Assert.Contains(running.Item2, t => t.Contains("can be generated only after the tax period is over"));
+            Assert.Contains(running.Item2, t => t == "Challan for " + now.ToString("MMMM", System.Globalization.CultureInfo.InvariantCulture) + " can be generated only after the tax period is over.");
             Assert.Contains("frmchalan", submit(now.AddYears(-1)).Item1);
         }
     }
