@@ -2,8 +2,9 @@ namespace Singletons
 {
     internal sealed partial class StatusBar
     {
-        /// <summary>Opens a sale invoice's amendment (the original and the amended invoice) on its screen.</summary>
-        public static void OpenSaleAmendment(long financialYear, long assesseeId, long premiseId, int monthId, long originalId, long amendedId)
+        /// <summary>Opens a sale invoice's amendment (the original and the amended invoice) on its screen; the amendment
+        /// summary hands on the open assessee, premise, year and month in that order.</summary>
+        public static void OpenSaleAmendment(long assesseeId, long premiseId, long financialYear, int monthId, long originalId, long amendedId)
         {
             using (LORDADOR.Frm_GSTR1Sale_Ammend form = new LORDADOR.Frm_GSTR1Sale_Ammend())
             {
@@ -13,7 +14,7 @@ namespace Singletons
         }
 
         /// <summary>Opens a debit/credit note's amendment (the original and the amended note) on its screen.</summary>
-        public static void OpenNoteAmendment(long financialYear, long assesseeId, long premiseId, int monthId, long originalId, long amendedId)
+        public static void OpenNoteAmendment(long assesseeId, long premiseId, long financialYear, int monthId, long originalId, long amendedId)
         {
             using (LORDADOR.Frm_GSTR1DrCr_Ammend form = new LORDADOR.Frm_GSTR1DrCr_Ammend())
             {
