@@ -5,8 +5,10 @@ namespace LORDADOR
     {
         /// <summary>SendOption's openType: open at the assessee's business vertical list.</summary>
         public const long OpenTForBusinesVerticalList = 1;
-        /// <summary>SendOption's openType: open an existing assessee to update its registration.</summary>
-        public const long OpenTForUpdateRegistration = 2;
+        /// <summary>SendOption's openType: open an existing assessee to update its registration (from the assessee
+        /// page's Edit, whose page is already made; a value of its own, as the assessee list hands 1 and 2 for modify
+        /// and view to a details form whose assessee page is not made yet).</summary>
+        public const long OpenTForUpdateRegistration = 3;
         /// <summary>The assessee page's panel of the registered applicant.</summary>
         public const int StripBtnIndForAssesseePan = 0;
         /// <summary>cls_Assessee.IsMasterGSTIN's values; the partners' page (Frm_KMP's FormType 1, entry panel) gets
