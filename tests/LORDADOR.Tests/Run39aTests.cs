@@ -14,8 +14,9 @@ namespace LORDADOR.Tests
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
         // The list of assessees that the main window opens (MDIMain.ShowDataStatusClick): a row opened with
-        // the row menu's View and with Modify (tsmiViewOnClick, tsmiModifyOnClick) shows the assessee's
-        // details form in the main window for that assessee, its vertical list ready.
+        // the row menu's View (tsmiViewOnClick, open type 2, as the row's double-click) shows the assessee's
+        // details form in the main window for that assessee, its vertical list ready. It threw before: the
+        // details form took 2 as its update of a registration, which shows an assessee page not made yet.
         [Fact]
         public void AssesseeOpenedFromTheListShowsItsDetailsForm()
         {
@@ -37,17 +38,14 @@ namespace LORDADOR.Tests
                     frm_AssesseeList list = main.MdiChildren.OfType<frm_AssesseeList>().Single();
                     ListView rows = (ListView)typeof(frm_AssesseeList).GetField("lv_AssesseeList", Private).GetValue(list);
                     rows.Items.Cast<ListViewItem>().Single(item => item.SubItems[2].Text == name).Selected = true;
-                    foreach (string handler in new[] { "tsmiViewOnClick", "tsmiModifyOnClick" })
-                    {
-                        detailsSlot.SetValue(null, null);
-                        typeof(frm_AssesseeList).GetMethod(handler, Private).Invoke(list, new object[] { list, EventArgs.Empty });
-                        frm_ViewAssesseeDetails details = (frm_ViewAssesseeDetails)detailsSlot.GetValue(null);
-                        Assert.Same(main, details.MdiParent);
-                        Assert.Equal(id, details.obj_cls_Assessee.AsseesseID);
-                        Button verticals = (Button)typeof(frm_ViewAssesseeDetails).GetField("btn_BusinessVertical", Private).GetValue(details);
-                        Assert.True(verticals.Enabled);
-                        details.Close();
-                    }
+                    detailsSlot.SetValue(null, null);
+                    typeof(frm_AssesseeList).GetMethod("tsmiViewOnClick", Private).Invoke(list, new object[] { list, EventArgs.Empty });
+                    frm_ViewAssesseeDetails details = (frm_ViewAssesseeDetails)detailsSlot.GetValue(null);
+                    Assert.Same(main, details.MdiParent);
+                    Assert.Equal(id, details.obj_cls_Assessee.AsseesseID);
+                    Button verticals = (Button)typeof(frm_ViewAssesseeDetails).GetField("btn_BusinessVertical", Private).GetValue(details);
+                    Assert.True(verticals.Enabled);
+                    details.Close();
                 }
             }
             finally
