@@ -55,5 +55,55 @@ namespace LORDADOR.Tests
                 GlobalVariable.Global_UserType = userType;
             }
         }
+
+        // The assessee page of the details form for a new assessee (the list's New: StatusBar.OpenAssesseeForm with no
+        // assessee, then the page's button): a GSTIN (left, so its duplicate check runs), e-mail, PAN, mobile and a
+        // category saved (saveButton_Click) are stored as a new assessee in companymaster (no fault found).
+        [Fact]
+        public void NewAssesseeSavedFromItsPageIsStored()
+        {
+            string gstin = "07AAACR" + new Random().Next(1000, 9999) + "Q1Z5";
+            System.Data.DataTable categories = new System.Data.DataTable();
+            categories.Columns.Add("Id");
+            categories.Columns.Add("Name");
+            categories.Rows.Add("3", "Regular");
+            Type statusBar = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar");
+            Type categoryHolder = typeof(MDIMain).Assembly.GetType("Singletons.Sentinel1442");
+            FieldInfo detailsSlot = statusBar.GetField("ViewAssesseeDetailsForm");
+            object before = categoryHolder.GetField("CategoryTable").GetValue(null);
+            categoryHolder.GetField("CategoryTable").SetValue(null, categories);
+            detailsSlot.SetValue(null, null);
+            try
+            {
+                statusBar.GetMethod("OpenAssesseeForm").Invoke(null, new object[] { 0, 0L, 0L, 0L });
+                frm_ViewAssesseeDetails details = (frm_ViewAssesseeDetails)detailsSlot.GetValue(null);
+                details.SetLabelForAssessee();
+                frm_AssesseeMaster page = (frm_AssesseeMaster)typeof(frm_ViewAssesseeDetails).GetField("pobj_frm_AssesseeMaster", Private).GetValue(details);
+                Func<string, Control> box = name => (Control)typeof(frm_AssesseeMaster).GetField(name, Private).GetValue(page);
+                box("gstinTextBox").Text = gstin;
+                typeof(frm_AssesseeMaster).GetMethod("gstinTextBox_Leave", Private).Invoke(page, new object[] { null, EventArgs.Empty });
+                box("emailTextBox").Text = "acct@example.in";
+                box("panTextBox").Text = gstin.Substring(2, 10);
+                box("mobileTextBox").Text = "9810012345";
+                ((ComboBox)box("categoryCombo")).SelectedIndex = 1;
+                Timer answer = new Timer { Interval = 200 };
+                answer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) open.Close(); };
+                answer.Start();
+                // After the store the details form moves on to the new assessee's vertical page, whose load reads the
+                // assessee's PAN, trade name and registration type under the Constants placeholders and stops there.
+                try { typeof(frm_AssesseeMaster).GetMethod("saveButton_Click", Private).Invoke(page, new object[] { null, EventArgs.Empty }); }
+                catch (TargetInvocationException e) when (e.InnerException.StackTrace.Contains("frm_BusinessVertical.LoadAssesseeDetails")) { }
+                finally { answer.Stop(); }
+                details.Close();
+            }
+            finally
+            {
+                detailsSlot.SetValue(null, null);
+                categoryHolder.GetField("CategoryTable").SetValue(null, before);
+            }
+            System.Data.DataTable stored = DALC.Fill("SELECT emailid, panno, mobileno, categoryid FROM companymaster WHERE gstinno = @p0", "c", DALC.Params(gstin)).Tables[0];
+            Assert.Equal(1, stored.Rows.Count);
+            Assert.Equal(new object[] { "acct@example.in", gstin.Substring(2, 10), "9810012345", 3 }, stored.Rows[0].ItemArray);
+        }
     }
 }
