@@ -20,9 +20,9 @@ namespace LORDADOR.Tests
 
         // The main window's report menu (MDIMain.OnMonthlyReportClick -> SendReport -> GetTableType): the report's
         // stored templates of the open premise are loaded (LoadReportData); with more than one, the general report
-        // view opens for that report, chosen and fixed, so that the user picks the template there. The load handed
-        // the templates on under the BLL's table name while GetTableType reads them as "Customer", so the menu
-        // ended in its error message.
+        // view opens for that report and the open assessee and premise, chosen and fixed, so that the user picks the
+        // template there. The load handed the templates on under the BLL's table name while GetTableType reads them
+        // as "Customer", so the menu ended in its error message.
         [Fact]
         public void ReportMenuWithSeveralTemplatesOpensTheGeneralViewOfThatReport()
         {
@@ -36,6 +36,7 @@ namespace LORDADOR.Tests
             GlobalVariable.Global_PremiseID = assessee + 7;
             List<string> shown = new List<string>();
             int chosen = -1;
+            long[] period = null;
             bool fixedChoice = false;
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
@@ -50,6 +51,7 @@ namespace LORDADOR.Tests
                         ComboBox reports = Field<ComboBox>(view, "ComboBox_ReportName");
                         chosen = reports.SelectedIndex;
                         fixedChoice = !reports.Enabled;
+                        period = new[] { Field<long>(view, "_AssesseeID"), Field<long>(view, "_PremiseID") };
                     }
                     form.Close();
                 }
@@ -71,6 +73,7 @@ namespace LORDADOR.Tests
             Assert.Contains("frm_GeneralReportView", shown);
             Assert.Equal(type - 1, chosen);
             Assert.True(fixedChoice);
+            Assert.Equal(new[] { assessee, assessee + 7 }, period);
         }
     }
 }
