@@ -13,15 +13,10 @@ namespace GSTDALC
         {
             try
             {
-                if (BLLResult.AllSql(lstQuery))
-                {
-                    DataSet given = BLLResult.RunAll(lstQuery);
-                    BLLResult.Succeed(ref error);
-                    return BLLResult.Any(given);
-                }
-                DataSet data = EntityStore.Select("PartyMaster_DALC", null);
+                // The party master's bulk update hands the update statements of its changed rows (none: nothing to do).
+                DataSet given = BLLResult.RunAll(lstQuery);
                 BLLResult.Succeed(ref error);
-                return BLLResult.Any(data);
+                return BLLResult.Any(given);
             }
             catch (Exception e)
             {
