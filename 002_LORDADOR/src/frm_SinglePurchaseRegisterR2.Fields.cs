@@ -18,7 +18,8 @@ namespace LORDADOR
         private string creo;
         private string crep;
         private global::System.Windows.Forms.Control crez;
-        private global::System.Windows.Forms.ListView crge;
+        /// <summary>The register's line list that the layout makes (invoiceListView), under the name AddInListview and OnEditClick use.</summary>
+        private global::System.Windows.Forms.ListView crge { get { return invoiceListView; } }
         internal global::WebControl.NewCBToolTip crif;
         internal global::System.Windows.Forms.Control crih;
         private global::System.Windows.Forms.Control crin;
@@ -60,7 +61,8 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label itemCaptionLabel4;
         internal global::System.Windows.Forms.Label itemCaptionLabel5;
         private int itemEntryMode;
-        private global::System.Windows.Forms.ListView itemsListView;
+        /// <summary>The register's line list (invoiceListView), under the name the save and the delete handlers use.</summary>
+        private global::System.Windows.Forms.ListView itemsListView { get { return invoiceListView; } }
         private bool keepInvoiceDate;
         private global::System.Windows.Forms.Button newButton;
         private string noteType;

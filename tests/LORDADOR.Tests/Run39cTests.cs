@@ -1,0 +1,97 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using GSTDALC;
+using GSTEntity;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Session 39, run39c: jobs of the purchase side followed past their opening.
+    public class Run39cTests
+    {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        private static void Set(object form, string field, object value)
+        {
+            form.GetType().GetField(field, Private).SetValue(form, value);
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Private).GetValue(form);
+        }
+
+        // Runs the action while a timer answers every message box that it shows with answer.
+        private static void WithMessagesAnswered(Action action, DialogResult answer)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) open.DialogResult = answer;
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+        }
+
+        // The purchase entry (frm_SinglePurchaseRegisterR2) of one period, on the form's object with plain controls in its
+        // control fields: its constructor can't run under the ConstantLookup stand-in (its layout, as run38c found).
+        private static frm_SinglePurchaseRegisterR2 PurchaseEntry(long assesseeId)
+        {
+            var type = typeof(frm_SinglePurchaseRegisterR2);
+            var form = (frm_SinglePurchaseRegisterR2)FormatterServices.GetUninitializedObject(type);
+            foreach (FieldInfo field in type.GetFields(Private | BindingFlags.Public))
+                if (typeof(Control).IsAssignableFrom(field.FieldType) && !field.FieldType.IsAbstract)
+                    try { field.SetValue(form, Activator.CreateInstance(field.FieldType)); } catch (MissingMethodException) { }
+            Set(form, "itemWiseEntries", new System.Collections.Generic.List<GST_2itemwisepurchaseregister>());
+            Set(form, "assesseeId", assesseeId);
+            Set(form, "premiseId", assesseeId + 1);
+            Set(form, "monthId", 5);
+            Set(form, "yearId", 2024L);
+            Set(form, "amountFormat", "0.00");
+            foreach (string box in new[] { "invoiceValueBox", "cgstTotalBox", "cgstBox", "igstTotalBox", "cessTotalBox", "otherAmountBox", "placeBox", "amountBox2" })
+                Field<Control>(form, box).Text = "0";
+            return form;
+        }
+
+        private static GST_2itemwisepurchaseregister Line(string hsn, decimal taxable)
+        {
+            return new GST_2itemwisepurchaseregister { HsnCode = hsn, TaxableValue = taxable, IGSTAmount = taxable * 0.18m, ItcIGST = taxable * 0.18m, AvailedIGST = taxable * 0.18m };
+        }
+
+        private static DataRow[] Rows(string table, params object[] filter)
+        {
+            return EntityStore.Select(table, EntityStore.Named(filter)).Tables[0].Select("", "id");
+        }
+
+        // The purchase entry's save (OnSaveClick -> SavePurchaseRegister): the lines that the item dialog hands to the
+        // form's list (Frm_Add_HSN_SAC.2 through AddInListview) are stored under the saved invoice. The list that the
+        // layout makes is invoiceListView; AddInListview and OnEditClick wrote and read it as crge, the save and the
+        // delete handlers as itemsListView, two fields that nothing made, so the save stored the invoice without lines.
+        [Fact]
+        public void SavedPurchaseInvoiceKeepsTheLinesHandedToItsList()
+        {
+            long assessee = 3900000 + new Random().Next(99999);
+            string number = "PB-" + assessee;
+            frm_SinglePurchaseRegisterR2 form = PurchaseEntry(assessee);
+            // each line is added as a new row (crei 0; the add step leaves crei at a ConstantLookup value)
+            foreach (GST_2itemwisepurchaseregister line in new[] { Line("7208", 1000m), Line("7210", 500m) })
+            {
+                Set(form, "crei", 0);
+                form.AddInListview(line);
+            }
+            Field<Control>(form, "amountBox").Text = number;
+            Field<DateTimePicker>(form, "invoiceDatePicker").Checked = true;
+            Set(form, "isFormReady", true);
+            WithMessagesAnswered(() => typeof(frm_SinglePurchaseRegisterR2).GetMethod("OnSaveClick", Private).Invoke(form, new object[] { null, EventArgs.Empty }), DialogResult.OK);
+
+            DataRow master = Assert.Single(Rows("GST_2purchaseregistermaster", "InvoiceNo", number));
+            Assert.Equal(assessee, master["assesseeid"]);
+            DataRow[] lines = Rows("GST_2itemwisepurchaseregister", "MasterId", master["id"]);
+            Assert.Equal(new[] { "7208", "7210" }, lines.Select(l => (string)l["hsncode"]));
+        }
+    }
+}
