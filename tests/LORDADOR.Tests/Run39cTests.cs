@@ -93,5 +93,39 @@ namespace LORDADOR.Tests
             DataRow[] lines = Rows("GST_2itemwisepurchaseregister", "MasterId", master["id"]);
             Assert.Equal(new[] { "7208", "7210" }, lines.Select(l => (string)l["hsncode"]));
         }
+
+        // Removing the last line of a saved purchase invoice (the list's menu item, ConfirmDeleteItems, answered Yes)
+        // deletes the whole invoice through GST_SaleRegisterMaster_BLL.DeleteTransaction (return type GSTR2, the
+        // invoice's id in a list) and logs the delete. The data layer's DeleteTransaction deleted only the log record
+        // (which has no key), so the invoice and its lines stayed while the form took the line off and said they were
+        // deleted.
+        [Fact]
+        public void RemovingTheLastLineOfASavedInvoiceDeletesTheInvoice()
+        {
+            long assessee = 3900000 + new Random().Next(99999);
+            GSTBLL.GST_2PurchageRegisterMaster_BLL bll = new GSTBLL.GST_2PurchageRegisterMaster_BLL();
+            bll.DataGST_2PurchageRegisterMaster.InvoiceNo = "PB-" + assessee;
+            bll.DataGST_2PurchageRegisterMaster.AssesseeId = assessee;
+            bll.AddMasterRow();
+            bll.DataGST_2ItemwisepurchaseRegister.HsnCode = "7208";
+            bll.AddItemRow();
+            WebtelException.WebtelException status = null;
+            Assert.True(bll.Save(ref status));
+            long invoiceId = status.ReturnValue;
+
+            frm_SinglePurchaseRegisterR2 form = PurchaseEntry(assessee);
+            Set(form, "invoiceId", invoiceId);
+            ListView list = Field<ListView>(form, "invoiceListView");
+            list.CreateControl();
+            ListViewItem shown = list.Items.Add("1");
+            shown.Tag = Line("7208", 1000m);
+            shown.Selected = true;
+            // the form closes itself after the delete; closing the unbuilt form object stops there
+            WithMessagesAnswered(() => Record.Exception(() => typeof(frm_SinglePurchaseRegisterR2).GetMethod("ConfirmDeleteItems", Private).Invoke(form, new object[] { null, EventArgs.Empty })), DialogResult.Yes);
+
+            Assert.Empty(list.Items);
+            Assert.Empty(Rows("GST_2purchaseregistermaster", "id", invoiceId));
+            Assert.Empty(Rows("GST_2itemwisepurchaseregister", "MasterId", invoiceId));
+        }
     }
 }

@@ -387,9 +387,13 @@ namespace GSTBLL
                     DataSet given = BLLResult.Run(tableName);
                     { BLLResult.Succeed(ref saveStatus); return BLLResult.Any(given); }
                 }
+                // The listed invoices of the return's register (GSTR2: the purchase register, lines first), then the log entry.
                 long result = 0;
-                result += EntityStore.Delete(log);
-                { BLLResult.Succeed(ref saveStatus); return true; }
+                if (p3 == "GSTR2")
+                    foreach (object id in invoiceIds)
+                        result += DALC.Execute("DELETE FROM gst_2itemwisepurchaseregister WHERE masterid = @p0; DELETE FROM gst_2purchaseregistermaster WHERE id = @p0", DALC.Params(Convert.ToInt64(id)));
+                if (log != null) EntityStore.Insert(log);
+                { BLLResult.Succeed(ref saveStatus, result); return true; }
             }
             catch (Exception e)
             {
