@@ -64,7 +64,8 @@ namespace LORDADOR
         /// <summary>The register's line list (invoiceListView), under the name the save and the delete handlers use.</summary>
         private global::System.Windows.Forms.ListView itemsListView { get { return invoiceListView; } }
         private bool keepInvoiceDate;
-        private global::System.Windows.Forms.Button newButton;
+        /// <summary>The layout's save button, under the name the line delete of a saved invoice clicks (as the sale register clicks its save).</summary>
+        private global::System.Windows.Forms.Button newButton { get { return saveButton; } }
         private string noteType;
         private int orderId;
         private long partyId;

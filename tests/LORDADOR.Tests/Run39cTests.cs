@@ -52,6 +52,9 @@ namespace LORDADOR.Tests
             Set(form, "monthId", 5);
             Set(form, "yearId", 2024L);
             Set(form, "amountFormat", "0.00");
+            // as the layout wires its save button
+            Button save = Field<Button>(form, "saveButton");
+            save.Click += (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, type.GetMethod("OnSaveClick", Private));
             foreach (string box in new[] { "invoiceValueBox", "cgstTotalBox", "cgstBox", "igstTotalBox", "cessTotalBox", "otherAmountBox", "placeBox", "amountBox2" })
                 Field<Control>(form, box).Text = "0";
             return form;
@@ -126,6 +129,41 @@ namespace LORDADOR.Tests
             Assert.Empty(list.Items);
             Assert.Empty(Rows("GST_2purchaseregistermaster", "id", invoiceId));
             Assert.Empty(Rows("GST_2itemwisepurchaseregister", "MasterId", invoiceId));
+        }
+
+        // Removing one of several lines of a saved purchase invoice (ConfirmDeleteItems, answered Yes) stores the invoice
+        // at once through the save button (newButton, the layout's saveButton; the sale register clicks its save the same
+        // way). newButton was a field that nothing made, so the removal stopped before the save. The removed line goes as
+        // a delete row, marked with a ConstantLookup value that the stand-in's number doesn't make a delete (expected).
+        [Fact]
+        public void RemovingALineOfASavedInvoiceStoresTheInvoiceAtOnce()
+        {
+            long assessee = 3900000 + new Random().Next(99999);
+            GSTBLL.GST_2PurchageRegisterMaster_BLL bll = new GSTBLL.GST_2PurchageRegisterMaster_BLL();
+            bll.DataGST_2PurchageRegisterMaster.InvoiceNo = "PB-" + assessee;
+            bll.DataGST_2PurchageRegisterMaster.AssesseeId = assessee;
+            bll.AddMasterRow();
+            WebtelException.WebtelException status = null;
+            Assert.True(bll.Save(ref status));
+            long invoiceId = status.ReturnValue;
+
+            frm_SinglePurchaseRegisterR2 form = PurchaseEntry(assessee);
+            Set(form, "invoiceId", invoiceId);
+            ListView list = Field<ListView>(form, "invoiceListView");
+            list.CreateControl();
+            foreach (string hsn in new[] { "7208", "7210" })
+            {
+                Set(form, "crei", 0);
+                form.AddInListview(Line(hsn, 1000m));
+            }
+            list.Items[1].Selected = true;
+            Field<Control>(form, "amountBox").Text = "PB-" + assessee + "-R";
+            Field<DateTimePicker>(form, "invoiceDatePicker").Checked = true;
+            WithMessagesAnswered(() => typeof(frm_SinglePurchaseRegisterR2).GetMethod("ConfirmDeleteItems", Private).Invoke(form, new object[] { null, EventArgs.Empty }), DialogResult.Yes);
+
+            Assert.Equal("7208", ((GST_2itemwisepurchaseregister)Assert.Single(list.Items.Cast<ListViewItem>()).Tag).HsnCode);
+            Assert.Equal("PB-" + assessee + "-R", Assert.Single(Rows("GST_2purchaseregistermaster", "id", invoiceId))["InvoiceNo"]);
+            Assert.Contains("7208", Rows("GST_2itemwisepurchaseregister", "MasterId", invoiceId).Select(l => (string)l["hsncode"]));
         }
     }
 }
