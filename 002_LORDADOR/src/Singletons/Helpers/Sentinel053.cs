@@ -1,7 +1,8 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.ListControl.SelectedIndex (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ListControl.SelectedIndex (read); every member below is that one call under the name a caller uses,
+    /// but GetSelectedMonth, which reads the selected month id (SelectedValue), as its callers compare it with a month id.
     /// </summary>
     public static class Sentinel053
     {
@@ -22,7 +23,7 @@ namespace Singletons
 
         public static int GetSelectedMonth(System.Windows.Forms.ListControl listControl)
         {
-            return listControl.SelectedIndex;
+            return System.Convert.ToInt32(listControl.SelectedValue);
         }
 
         public static int GetSelectedValue(System.Windows.Forms.ListControl listControl)

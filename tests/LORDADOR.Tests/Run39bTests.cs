@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Session 39's part b: jobs of the sale side that the main window reaches, followed past their
+    // opening with data stored in the database that runtests.sh starts.
+    public class Run39bTests
+    {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        private static object Field(object form, string name)
+        {
+            return typeof(Frm_GSTR1TaxLiability_Ammendment).GetField(name, Private).GetValue(form);
+        }
+
+        // Runs a button handler of `form` while the message boxes that it shows are closed as they open;
+        // returns their texts (Mono's message box keeps its text in the field msgbox_text).
+        private static List<string> Press(Form form, string handler)
+        {
+            List<string> shown = new List<string>();
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                {
+                    shown.Add(Convert.ToString(open.GetType().GetField("msgbox_text", Private)?.GetValue(open)));
+                    open.Close();
+                }
+            };
+            closer.Start();
+            try { form.GetType().BaseType.GetMethod(handler, Private).Invoke(form, new object[] { form, EventArgs.Empty }); }
+            finally { closer.Stop(); }
+            return shown;
+        }
+
+        // The advance tax amendment (MDIMain.OpenAdvanceTaxAmendment, opened for July 2019): its two
+        // month lists hold the months by name with the month id as value (April first). Show (the month
+        // of advances to adjust) and Show of the voucher picker refuse the return's own month, naming
+        // it, and load any other month (LoadMonthAdvances / LoadVoucherDetails read the same value).
+        // The selection was read as the list's position (Sentinel053.GetSelectedMonth), so July
+        // (position 3) was loaded and June (position 2, not above the stand-in's 2) was refused.
+        [Fact]
+        public void AdvanceAmendmentMonthShowRefusesTheReturnsOwnMonthAndLoadsAnother()
+        {
+            using (Frm_AdvanceTax_Ammendment form = new Frm_AdvanceTax_Ammendment())
+            {
+                Singletons.KelpGlacierHolder.FormLoad(form, 2019, 41, 43, 7, 0, false, "");
+                string monthName = ((Label)Field(form, "monthNameLabel")).Text;
+                foreach (string list in new[] { "monthCombo", "detailMonthCombo" })
+                {
+                    ComboBox months = (ComboBox)Field(form, list);
+                    string show = list == "monthCombo" ? "btnShowMonth_Click" : "btnShowDetail_Click";
+                    months.SelectedValue = 7;
+                    Assert.Equal(new[] { "S1011884" + monthName + "S72146" }, Press(form, show));
+                    months.SelectedValue = 6;
+                    Assert.Empty(Press(form, show));
+                }
+            }
+        }
+    }
+}
