@@ -62,5 +62,34 @@ namespace LORDADOR.Tests
                 }
             }
         }
+
+        // The same screen's party pick (listPartyWise, which FillPartyList fills with the party id as the
+        // item's text and its GSTIN, name and state beside it; a double click or Enter runs SelectParty)
+        // keeps the picked party's id, and Show then reads the month's advances (LoadAdvanceRegister).
+        // The id was read from the item's tag (SingletonHolder0544.GetKey), which nothing sets, so every
+        // pick kept 0 and Show read nothing.
+        [Fact]
+        public void AdvanceAmendmentPartyPickKeepsThePartyForShow()
+        {
+            using (Frm_AdvanceTax_Ammendment form = new Frm_AdvanceTax_Ammendment())
+            {
+                Singletons.KelpGlacierHolder.FormLoad(form, 2019, 41, 43, 7, 0, false, "");
+                form.Show();
+                // three selected rows, as the pick takes a row only when more than the stand-in's 2 are
+                // selected, and then the one at its index 2
+                foreach (string id in new[] { "55", "56", "57" })
+                {
+                    ListViewItem party = ((ListView)Field(form, "listPartyWise")).Items.Add(id);
+                    party.SubItems.AddRange(new[] { "27AAAAA0000A1Z5", "Party " + id, "MAHARASHTRA" });
+                    party.Selected = true;
+                }
+                Press(form, "listPartyWise_DoubleClick");
+                Assert.Equal(57.0, (double)Field(form, "SelectedPartyID"));
+                Assert.Equal("Party 57", ((TextBox)Field(form, "txtParty")).Text);
+                Assert.Null(Field(form, "ds"));
+                Press(form, "btnShow_Click");
+                Assert.NotNull(Field(form, "ds"));
+            }
+        }
     }
 }

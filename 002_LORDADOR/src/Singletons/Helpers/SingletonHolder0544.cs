@@ -1,7 +1,9 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.ListViewItem.Tag (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ListViewItem.Tag (read); every member below is that one call under the name a caller uses,
+    /// but GetKey, which reads the item's text: the advance amendment's party list shows the party id as the item's text
+    /// and sets no tag.
     /// </summary>
     public static class SingletonHolder0544
     {
@@ -12,7 +14,7 @@ namespace Singletons
 
         public static object GetKey(System.Windows.Forms.ListViewItem listViewItem)
         {
-            return listViewItem.Tag;
+            return listViewItem.Text;
         }
 
         public static object GetTag(System.Windows.Forms.ListViewItem listViewItem)
