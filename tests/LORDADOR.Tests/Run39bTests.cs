@@ -91,5 +91,38 @@ namespace LORDADOR.Tests
                 Assert.NotNull(Field(form, "ds"));
             }
         }
+        // The same screen's Adjust step (the register's context menu, mnuAdjust_Click, then Select in the
+        // voucher list, btnSelect_Click -> AddAdjustedRecord) makes one record of the picked advance and
+        // voucher, with each amount the advance's less the voucher's. Both lists show a zero amount as a
+        // blank cell (AddRegisterRow, AddAdjustmentRow), and the amounts were parsed with
+        // Convert.ToDecimal (Singleton3425.ParseDecimal), so a blank cell threw instead of counting 0.
+        // Under the stand-in every cell the step reads is the one at index 2, so the amounts stand there.
+        [Fact]
+        public void AdvanceAmendmentAdjustReadsABlankAmountAsZero()
+        {
+            using (Frm_AdvanceTax_Ammendment form = new Frm_AdvanceTax_Ammendment())
+            {
+                Singletons.KelpGlacierHolder.FormLoad(form, 2019, 41, 43, 7, 0, false, "");
+                form.Show();
+                ListView register = (ListView)Field(form, "listAdvTaxRegister"), vouchers = (ListView)Field(form, "listVoucher");
+                for (int i = 0; i < 3; i++)
+                {
+                    ListViewItem advance = register.Items.Add("ADV" + i);
+                    advance.SubItems.AddRange(new[] { "AAAAA0000A", "", "7", "Party", "1000", "", "", "", "9" });
+                    advance.Selected = true;
+                }
+                Press(form, "mnuAdjust_Click");
+                for (int i = 0; i < 4; i++)
+                {
+                    ListViewItem voucher = vouchers.Items.Add("V" + i);
+                    voucher.SubItems.AddRange(new[] { "Party", "500", "500", "", "", "12", "6" });
+                    voucher.Selected = i > 0;
+                }
+                Press(form, "btnSelect_Click");
+                ListView records = (ListView)Field(form, "listrecord");
+                Assert.Equal(1, records.Items.Count);
+                Assert.Equal(new[] { "-500", "-500", "-500", "-500" }, records.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(18).Select(c => c.Text).ToArray());
+            }
+        }
     }
 }

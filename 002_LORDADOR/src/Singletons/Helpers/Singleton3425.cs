@@ -1,7 +1,9 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToDecimal(object); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToDecimal(object); every member below is that one call under the name a caller uses,
+    /// but ParseDecimal, which reads a list cell as Utility.ReturnDecimal does (a blank cell is 0): its callers parse the
+    /// amount cells of the amendment lists, which show a zero amount as a blank cell (as the purchase twin does).
     /// </summary>
     public static class Singleton3425
     {
@@ -42,7 +44,7 @@ namespace Singletons
 
         public static decimal ParseDecimal(object value)
         {
-            return System.Convert.ToDecimal(value);
+            return LORDADOR.Utility.ReturnDecimal(value);
         }
 
         public static decimal ToAmount(object value)
