@@ -124,5 +124,25 @@ namespace LORDADOR.Tests
                 Assert.Equal(new[] { "-500", "-500", "-500", "-500" }, records.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(18).Select(c => c.Text).ToArray());
             }
         }
+        // The same screen's Submit (cmdSubmitGSTN_Click): with no advance ticked it says so; with ticked
+        // advances it opens the adjustment view with them (PrepareAdjustment) and the month list at the
+        // month before the return's (StatusBar.GetMonthIndex), whose advances it then reads.
+        [Fact]
+        public void AdvanceAmendmentSubmitOpensTheTickedAdvancesAtTheMonthBefore()
+        {
+            using (Frm_AdvanceTax_Ammendment form = new Frm_AdvanceTax_Ammendment())
+            {
+                Singletons.KelpGlacierHolder.FormLoad(form, 2019, 41, 43, 7, 0, false, "");
+                form.Show();
+                ListView register = (ListView)Field(form, "listAdvTaxRegister");
+                for (int i = 0; i < 3; i++) register.Items.Add("ADV" + i).SubItems.AddRange(new[] { "AAAAA0000A", "MAHARASHTRA", "7", "Party", "1000", "", "", "", "9" });
+                Assert.Equal(new[] { "S1021216" }, Press(form, "cmdSubmitGSTN_Click"));
+                foreach (ListViewItem advance in register.Items) advance.Checked = true;
+                Assert.Empty(Press(form, "cmdSubmitGSTN_Click"));
+                Assert.Equal(3, ((ListView)Field(form, "listAdvancetax")).Items.Count);
+                Assert.Equal(6, ((ComboBox)Field(form, "monthCombo")).SelectedValue);
+                Assert.True(((GroupBox)Field(form, "grpAdjustment")).Visible);
+            }
+        }
     }
 }
