@@ -18,15 +18,16 @@ namespace LORDADOR.Tests
             return typeof(Frm_GSTR1TaxLiability_Ammendment).GetField(name, Private).GetValue(form);
         }
 
-        // Runs a button handler of `form` while the message boxes that it shows are closed as they open;
+        // Runs a button handler of `form` while the windows that it opens (message boxes) are closed as they open;
         // returns their texts (Mono's message box keeps its text in the field msgbox_text).
         private static List<string> Press(Form form, string handler)
         {
             List<string> shown = new List<string>();
+            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
             Timer closer = new Timer { Interval = 200 };
             closer.Tick += delegate
             {
-                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form && !before.Contains(f)).ToList())
                 {
                     shown.Add(Convert.ToString(open.GetType().GetField("msgbox_text", Private)?.GetValue(open)));
                     open.Close();
