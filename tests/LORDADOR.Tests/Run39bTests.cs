@@ -125,6 +125,7 @@ namespace LORDADOR.Tests
                 Assert.Equal(new[] { "-500", "-500", "-500", "-500" }, records.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(18).Select(c => c.Text).ToArray());
             }
         }
+
         // The same screen's Submit (cmdSubmitGSTN_Click): with no advance ticked it says so; with ticked
         // advances it opens the adjustment view with them (PrepareAdjustment) and the month list at the
         // month before the return's (StatusBar.GetMonthIndex), whose advances it then reads.
