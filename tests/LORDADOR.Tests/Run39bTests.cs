@@ -146,5 +146,37 @@ namespace LORDADOR.Tests
                 Assert.True(((GroupBox)Field(form, "grpAdjustment")).Visible);
             }
         }
+        // The same screen's pairing by drag (an advance of the return, listAdvancetax, dropped on an advance
+        // of the chosen month, listMonthAdvance: listMonthAdvance_DragDrop -> MoveItem, with the drag state
+        // that listAdvancetax_ItemDrag sets before DoDragDrop) makes one record of the two, each amount the
+        // first's less the second's, keeps the month advance's key for the remove step, and takes both
+        // out of their lists. A blank (zero) amount counts 0. The stand-in reads every cell at index 2.
+        [Fact]
+        public void AdvanceAmendmentDragPairsTwoAdvancesIntoOneRecord()
+        {
+            using (Frm_AdvanceTax_Ammendment form = new Frm_AdvanceTax_Ammendment())
+            {
+                Singletons.KelpGlacierHolder.FormLoad(form, 2019, 41, 43, 7, 0, false, "");
+                form.Show();
+                ListView advances = (ListView)Field(form, "listAdvancetax"), month = (ListView)Field(form, "listMonthAdvance");
+                ListViewItem dragged = advances.Items.Add("7");
+                dragged.SubItems.AddRange(new[] { "Party", "", "", "", "", "" });
+                for (int i = 0; i < 3; i++)
+                {
+                    ListViewItem earlier = month.Items.Add("V" + i);
+                    earlier.SubItems.AddRange(new[] { "Party", "250", "", "", "", "12", "6" });
+                    earlier.Selected = true;
+                }
+                typeof(Frm_GSTR1TaxLiability_Ammendment).GetField("First", Private).SetValue(form, advances);
+                typeof(Frm_GSTR1TaxLiability_Ammendment).GetField("Itm", Private).SetValue(form, dragged);
+                typeof(Frm_GSTR1TaxLiability_Ammendment).GetMethod("listMonthAdvance_DragDrop", Private).Invoke(form, new object[] { month, new DragEventArgs(null, 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move) });
+                ListView records = (ListView)Field(form, "listrecord");
+                Assert.Equal(1, records.Items.Count);
+                Assert.Equal(new[] { "-250", "-250", "-250", "-250" }, records.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(18).Select(c => c.Text).ToArray());
+                Assert.Equal(new object[] { "250" }, ((System.Collections.ArrayList)Field(form, "ary")).ToArray());
+                Assert.Empty(advances.Items);
+                Assert.Equal(new[] { "V0", "V1" }, month.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
+            }
+        }
     }
 }
