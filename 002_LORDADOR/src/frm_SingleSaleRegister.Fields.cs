@@ -4,7 +4,8 @@ namespace LORDADOR
 {
     partial class frm_SingleSaleRegister
     {
-        private int ID;
+        /// <summary>The invoice open for editing (saleinvid, which SendOption sets), under the name the save and delete read.</summary>
+        private int ID { get { return (int)saleinvid; } }
         private global::System.Data.DataSet _DS_GST_Item;
         private global::System.Data.DataSet _InvoiceTerms;
         private global::GSTBLL.GST_SaleRegisterMaster_BLL abfu;

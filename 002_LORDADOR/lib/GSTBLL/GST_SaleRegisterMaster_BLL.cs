@@ -351,8 +351,12 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
+                // The listed invoices of the return's register (GSTR1: the sale register, lines first), then the log entry.
                 long result = 0;
-                result += EntityStore.Delete(oLog);
+                if (p3 == "GSTR1")
+                    foreach (object id in invoiceIds)
+                        result += DALC.Execute("DELETE FROM gst_itemwisesaleregister WHERE invoiceid = @p0; DELETE FROM gst_saleregistermaster WHERE id = @p0", DALC.Params(Convert.ToInt64(id)));
+                if (oLog != null) EntityStore.Insert(oLog);
                 BLLResult.Succeed(ref error, result);
                 return true;
             }
