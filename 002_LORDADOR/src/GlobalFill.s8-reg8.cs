@@ -24,10 +24,10 @@ namespace LORDADOR
             return GSTUtility.EnumHelper.GetDescription((EnumSupplyTypeR2)number);
         }
 
-        /// <summary>True for an IGST rate that GST has (0, 0.1, 0.25, 1, 1.5, 3, 5, 6, 7.5, 12, 18, 28 per cent).</summary>
+        /// <summary>True for an IGST rate that GST has: the program's one rate rule, UtilityFunction.IsValidIgstRate.</summary>
         public static bool IsValidIGSTRate(decimal rate)
         {
-            return Array.IndexOf(IgstRates, rate) >= 0;
+            return GSTUtility.UtilityFunction.IsValidIgstRate(rate);
         }
 
         /// <summary>True for a CGST or SGST rate: half of a valid IGST rate.</summary>
@@ -35,8 +35,6 @@ namespace LORDADOR
         {
             return IsValidIGSTRate(rate * 2);
         }
-
-        private static readonly decimal[] IgstRates = { 0m, 0.1m, 0.25m, 1m, 1.5m, 3m, 5m, 6m, 7.5m, 12m, 18m, 28m };
 
         private static int CodeOf(Type kinds, string text)
         {

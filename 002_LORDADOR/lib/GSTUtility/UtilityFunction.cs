@@ -65,7 +65,7 @@ namespace GSTUtility
 
         public static string GetInvalidRateMessage(GSTRateType rateType) { return strMessage(rateType); }
 
-        /// <summary>True for a GST (IGST) rate: 0, 0.1, 0.25, 1.5, 3, 5, 6, 12, 18, 28 or 40 per cent.</summary>
+        /// <summary>True for a GST (IGST) rate: 0, 0.1, 0.25, 1, 1.5, 3, 5, 6, 7.5, 12, 18, 28 or 40 per cent.</summary>
         public static bool IsValidIgstRate(object rate)
         {
             decimal value = Common.ToDecimal(rate);
@@ -78,7 +78,7 @@ namespace GSTUtility
 
         public static bool IsValidCgstSgstRate(object rate) { return ValidateCGSTSGSTRateType(rate); }
 
-        private static readonly decimal[] Rates = { 0m, 0.1m, 0.25m, 1.5m, 3m, 5m, 6m, 12m, 18m, 28m, 40m };
+        private static readonly decimal[] Rates = { 0m, 0.1m, 0.25m, 1m, 1.5m, 3m, 5m, 6m, 7.5m, 12m, 18m, 28m, 40m };
 
         /// <summary>The name of the state of a GST state code.</summary>
         public static string StateCodeToState(object stateCode) { return States.NameOfCode(stateCode); }
