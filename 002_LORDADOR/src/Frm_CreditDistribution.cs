@@ -416,21 +416,21 @@ namespace LORDADOR
                         {
                             dgvGSTCDMaster.CurrentRow.Cells[colAmount.Index].Value = lastAmount;
                         }
-
-                        // The total is summed again over all rows after the edits above, so it
-                        // includes the balance just written.
-                        sumAmount = 0;
-                        int Index = 0;
-                        while (Index < dgvGSTCDMaster.Rows.Count)
-                        {
-                            sumAmount += Convert.ToDouble(dgvGSTCDMaster.Rows[Index].Cells[colAmount.Index].Value);
-                            Index = Index + 1;
-                        }
-                        txtTotal.Text = Convert.ToString(sumAmount);
-                        // This value is what a later overflow falls back to. It holds the current
-                        // cell's value after any revert.
-                        lastAmount = Convert.ToDouble(dgvGSTCDMaster.CurrentCell.Value);
                     }
+
+                    // The total is summed again over all rows after the edits above, so it
+                    // includes the balance just written, and an edit of the last row too.
+                    sumAmount = 0;
+                    int Index = 0;
+                    while (Index < dgvGSTCDMaster.Rows.Count)
+                    {
+                        sumAmount += Convert.ToDouble(dgvGSTCDMaster.Rows[Index].Cells[colAmount.Index].Value);
+                        Index = Index + 1;
+                    }
+                    txtTotal.Text = Convert.ToString(sumAmount);
+                    // This value is what a later overflow falls back to. It holds the current
+                    // cell's value after any revert.
+                    lastAmount = Convert.ToDouble(dgvGSTCDMaster.CurrentCell.Value);
                 }
             }
             catch { }
