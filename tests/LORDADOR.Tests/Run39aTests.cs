@@ -89,10 +89,11 @@ namespace LORDADOR.Tests
                 Timer answer = new Timer { Interval = 200 };
                 answer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) open.Close(); };
                 answer.Start();
-                // After the store the details form moves on to the new assessee's vertical page, whose load reads the
+                // After the store the details form moves on to the new assessee's vertical page (its id a ConstantLookup
+                // value), whose load reads the stored premise of that id (when another test stored one) or the
                 // assessee's PAN, trade name and registration type under the Constants placeholders and stops there.
                 try { typeof(frm_AssesseeMaster).GetMethod("saveButton_Click", Private).Invoke(page, new object[] { null, EventArgs.Empty }); }
-                catch (TargetInvocationException e) when (e.InnerException.StackTrace.Contains("frm_BusinessVertical.LoadAssesseeDetails")) { }
+                catch (TargetInvocationException e) when (e.InnerException.StackTrace.Contains("frm_BusinessVertical.Load")) { }
                 finally { answer.Stop(); }
                 details.Close();
             }
