@@ -14,11 +14,11 @@ namespace GSTBLL
         {
         }
 
-        public System.Data.DataSet GetSingleRecordByPrimaryKey(long startTicks, long endTicks, int pageIndex, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetSingleRecordByPrimaryKey(long assesseeId, long premiseId, int financialYear, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                DataSet data = EntityStore.Select("GST_BusinessVerticalDetails", EntityStore.Named("startTicks", startTicks, "endTicks", endTicks, "pageIndex", pageIndex));
+                DataSet data = EntityStore.Select("GST_BusinessVerticalDetails", EntityStore.Named("assesseeMasterId", assesseeId, "premiseDetailsId", premiseId, "financialYear", financialYear));
                 BLLResult.Succeed(ref error);
                 return data;
             }
@@ -39,6 +39,8 @@ namespace GSTBLL
             try
             {
                 long result = 0;
+                // A record read back (LINKEDTOMasterID, the stored row's key) is changed in its row; a new one is added.
+                DataGST_BusinessVerticalDetails.ID = DataGST_BusinessVerticalDetails.LINKEDTOMasterID;
                 result += EntityStore.Save(DataGST_BusinessVerticalDetails);
                 BLLResult.Succeed(ref error, result);
                 return true;

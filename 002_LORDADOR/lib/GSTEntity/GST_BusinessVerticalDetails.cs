@@ -10,6 +10,8 @@ namespace GSTEntity
         public int DEALERTYPE { get; set; }
         public int FINANCIALYEAR { get; set; }
         public string GSTIN { get; set; }
+        /// <summary>The row's key (the business layer's save sets it from LINKEDTOMasterID).</summary>
+        public long ID { get; set; }
         public long LINKEDTOMasterID { get; set; }
         public string PANCARDNO { get; set; }
         public long PREMISEDETAILSID { get; set; }
