@@ -21,7 +21,8 @@ namespace LORDADOR
         internal string cagi;
         private string cago;
         internal string cagr;
-        internal global::System.Windows.Forms.TabControl cagw;
+        /// <summary>The form's tab control that the layout makes (mainTabs), under the name the submit and the Excel export use.</summary>
+        internal global::System.Windows.Forms.TabControl cagw { get { return mainTabs; } }
         internal global::System.Windows.Forms.DataGridView cagz;
         internal global::System.Windows.Forms.DataGridView cahi;
         private global::System.Windows.Forms.Control caib;
