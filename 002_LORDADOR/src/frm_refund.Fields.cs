@@ -19,7 +19,8 @@ namespace LORDADOR
         private global::System.Data.DataSet ccfe;
         private int ccfo;
         internal global::System.Collections.ArrayList ccge;
-        private global::System.Windows.Forms.ComboBox ccha;
+        /// <summary>The start-period list that the layout makes (TypeCombo, whose change runs OnSourceChanged), under the name OnSourceChanged reads.</summary>
+        private global::System.Windows.Forms.ComboBox ccha { get { return TypeCombo; } }
         private string gstr1_SentForProcessing;
         private string gstr1_SentForProcessingSuffix;
         private string NoInternet;

@@ -56,5 +56,33 @@ namespace LORDADOR.Tests
             Assert.Equal(0, tabs.SelectedIndex);
             Assert.True(grid.Rows[0].Cells[1].Selected);
         }
+
+        // Refund form (frm_refund): choosing the start period in the layout's TypeCombo runs OnSourceChanged (the
+        // layout wires it), which keeps the chosen period (ccfo) that the generate step (SaveRefund2) lists from. It read
+        // the choice from ccha, which nothing made, so the choice threw NullReferenceException and the start stayed 0.
+        // After the period is kept, the handler reloads the end list through filters that are hidden strings, which
+        // the stand-in can't evaluate; the test stops there.
+        [Fact]
+        public void ChoosingTheStartPeriodKeepsIt()
+        {
+            // The form can't be made under the number stand-in (its layout's table panel), so the test lays the
+            // start list on an unbuilt form object and wires it as the layout (frm_refund.Designer) does.
+            var form = (frm_refund)FormatterServices.GetUninitializedObject(typeof(frm_refund));
+            GC.SuppressFinalize(form);
+            var periods = new System.Data.DataTable();
+            periods.Columns.Add("name");
+            periods.Columns.Add("id", typeof(int));
+            periods.Rows.Add("May", 5);
+            periods.Rows.Add("June", 6);
+            var start = new WebControl.WebCombo { BindingContext = new BindingContext(), DisplayMember = "name", ValueMember = "id" };
+            start.DataSource = periods;
+            start.SelectedIndex = 0;
+            Set(form, "TypeCombo", start);
+            start.SelectedIndexChanged += (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), form, "OnSourceChanged");
+
+            Record.Exception(() => start.SelectedIndex = 1);
+
+            Assert.Equal(6, (int)typeof(frm_refund).GetField("ccfo", Private).GetValue(form));
+        }
     }
 }
