@@ -14,6 +14,7 @@ namespace LORDADOR
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bpat;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bpav;
         private global::System.Windows.Forms.RadioButton bpde;
-        private global::System.Windows.Forms.ToolStripItem bpea;
+        /// <summary>The grid menu's fourth item that the layout makes (contextRejectItem), under the name the cell click shows or hides it by, beside the other three.</summary>
+        private global::System.Windows.Forms.ToolStripItem bpea { get { return contextRejectItem; } }
     }
 }

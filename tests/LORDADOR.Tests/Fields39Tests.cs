@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
+using GSTUtility;
 using Xunit;
 
 namespace LORDADOR.Tests
@@ -55,6 +56,40 @@ namespace LORDADOR.Tests
 
             Assert.Equal(0, tabs.SelectedIndex);
             Assert.True(grid.Rows[0].Cells[1].Selected);
+        }
+
+        // GSTR-1 reconciliation (Frm_GSTR1_Reconcile), a click on a row of its books grid (OnGridCellMouseDown, which the
+        // layout joins to GridSummaryA.CellMouseDown): for the vendor report it sets the four items of the grid's menu
+        // (the layout's gridContextMenu holds contextExportItem, contextCopyItem, contextPrintItem and contextRejectItem)
+        // and shows the menu. The fourth it set as bpea, which nothing made, so the click threw NullReferenceException
+        // before the menu showed. The mouse button, party master type, row threshold and report state that the handler
+        // waits for are ConstantLookup values, so the test hands the stand-in's values.
+        [Fact]
+        public void AClickOnABooksRowSetsAllFourItemsOfTheGridMenu()
+        {
+            PartyMasterType type = GlobalVariable.Global_PartyMasterType;
+            GlobalVariable.Global_PartyMasterType = (PartyMasterType)2;
+            try
+            {
+                using (var form = new Frm_GSTR1_Reconcile())
+                {
+                    var books = (DataGridView)typeof(Frm_GSTR1_Reconcile).GetField("GridSummaryA", Private).GetValue(form);
+                    books.AllowUserToAddRows = false;
+                    if (books.Columns.Count < 3) for (int i = books.Columns.Count; i < 3; i++) books.Columns.Add("c" + i, "c" + i);
+                    for (int i = 0; i < 4; i++) books.Rows.Add();
+                    books.Rows[3].Cells[2].Value = 5;
+                    ((RadioButton)typeof(Frm_GSTR1_Reconcile).GetField("RadioReportSeven", Private).GetValue(form)).Checked = true;
+                    Set(form, "reconcileState", 2);
+                    var click = new DataGridViewCellMouseEventArgs(0, 3, 1, 1, new MouseEventArgs((MouseButtons)2, 1, 1, 1, 0));
+
+                    typeof(Frm_GSTR1_Reconcile).GetMethod("OnGridCellMouseDown", Private).Invoke(form, new object[] { books, click });
+
+                    var reject = (ToolStripMenuItem)typeof(Frm_GSTR1_Reconcile).GetField("contextRejectItem", Private).GetValue(form);
+                    Assert.True(reject.Available);
+                    ((ContextMenuStrip)typeof(Frm_GSTR1_Reconcile).GetField("gridContextMenu", Private).GetValue(form)).Close();
+                }
+            }
+            finally { GlobalVariable.Global_PartyMasterType = type; }
         }
 
         // Refund form (frm_refund): choosing the start period in the layout's TypeCombo runs OnSourceChanged (the
