@@ -13,7 +13,8 @@ namespace LORDADOR
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bpas;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bpat;
         private global::System.Collections.Generic.List<global::LORDADOR.PartywiseSaleSummary> bpav;
-        private global::System.Windows.Forms.RadioButton bpde;
+        /// <summary>The layout's eighth report option (RadioReportAll, whose change runs OnUnregisteredChecked), under the name that handler and LoadSelectedReport test.</summary>
+        private global::System.Windows.Forms.RadioButton bpde { get { return RadioReportAll; } }
         /// <summary>The grid menu's fourth item that the layout makes (contextRejectItem), under the name the cell click shows or hides it by, beside the other three.</summary>
         private global::System.Windows.Forms.ToolStripItem bpea { get { return contextRejectItem; } }
     }

@@ -92,6 +92,23 @@ namespace LORDADOR.Tests
             finally { GlobalVariable.Global_PartyMasterType = type; }
         }
 
+        // The same form's report options: the layout joins each of its eight option buttons to a handler that reloads
+        // the report when its own button is the checked one. RadioReportAll's handler (OnUnregisteredChecked) tested bpde,
+        // which nothing made, so checking that option, or leaving it for another, threw NullReferenceException.
+        [Fact]
+        public void SwitchingBetweenTheReportOptionsRunsTheirHandlers()
+        {
+            using (var form = new Frm_GSTR1_Reconcile())
+            {
+                var all = (RadioButton)typeof(Frm_GSTR1_Reconcile).GetField("RadioReportAll", Private).GetValue(form);
+                var vendor = (RadioButton)typeof(Frm_GSTR1_Reconcile).GetField("RadioReportSeven", Private).GetValue(form);
+
+                Assert.Null(Record.Exception(() => all.Checked = true));
+                Assert.Null(Record.Exception(() => vendor.Checked = true));
+                Assert.False(all.Checked);
+            }
+        }
+
         // Refund form (frm_refund): choosing the start period in the layout's TypeCombo runs OnSourceChanged (the
         // layout wires it), which keeps the chosen period (ccfo) that the generate step (SaveRefund2) lists from. It read
         // the choice from ccha, which nothing made, so the choice threw NullReferenceException and the start stayed 0.
