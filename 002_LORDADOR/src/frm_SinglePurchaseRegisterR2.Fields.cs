@@ -82,7 +82,8 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label stateValueLabel;
         private int subCategoryId;
         private string supplyType;
-        private long yearId;
+        /// <summary>The financial year the entry works in (financialYear, which SendOption sets), under the name the save reads.</summary>
+        private long yearId { get { return financialYear; } }
         private global::WebtelException.WebtelException errorMessage;
         private long originalPartyId;
         private global::WebtelException.WebtelException saveStatus;

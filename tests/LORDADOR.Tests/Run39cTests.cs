@@ -26,7 +26,7 @@ namespace LORDADOR.Tests
         }
 
         // Runs the action while a timer answers every message box that it shows with answer.
-        private static void WithMessagesAnswered(Action action, DialogResult answer)
+        internal static void WithMessagesAnswered(Action action, DialogResult answer)
         {
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
@@ -39,7 +39,7 @@ namespace LORDADOR.Tests
 
         // The purchase entry (frm_SinglePurchaseRegisterR2) of one period, on the form's object with plain controls in its
         // control fields: its constructor can't run under the ConstantLookup stand-in (its layout, as run38c found).
-        private static frm_SinglePurchaseRegisterR2 PurchaseEntry(long assesseeId)
+        internal static frm_SinglePurchaseRegisterR2 PurchaseEntry(long assesseeId)
         {
             var type = typeof(frm_SinglePurchaseRegisterR2);
             var form = (frm_SinglePurchaseRegisterR2)FormatterServices.GetUninitializedObject(type);
@@ -50,7 +50,7 @@ namespace LORDADOR.Tests
             Set(form, "assesseeId", assesseeId);
             Set(form, "premiseId", assesseeId + 1);
             Set(form, "monthId", 5);
-            Set(form, "yearId", 2024L);
+            Set(form, "financialYear", 2024);
             Set(form, "amountFormat", "0.00");
             // as the layout wires its save button
             Button save = Field<Button>(form, "saveButton");
@@ -60,12 +60,12 @@ namespace LORDADOR.Tests
             return form;
         }
 
-        private static GST_2itemwisepurchaseregister Line(string hsn, decimal taxable)
+        internal static GST_2itemwisepurchaseregister Line(string hsn, decimal taxable)
         {
             return new GST_2itemwisepurchaseregister { HsnCode = hsn, TaxableValue = taxable, IGSTAmount = taxable * 0.18m, ItcIGST = taxable * 0.18m, AvailedIGST = taxable * 0.18m };
         }
 
-        private static DataRow[] Rows(string table, params object[] filter)
+        internal static DataRow[] Rows(string table, params object[] filter)
         {
             return EntityStore.Select(table, EntityStore.Named(filter)).Tables[0].Select("", "id");
         }
