@@ -1,7 +1,9 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.ComboBox.SelectedItem (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ComboBox.SelectedItem (read); every member below is that one call under the name a caller uses,
+    /// but imug, which reads the selected value of a list bound to a table (its callers turn it into a month id, as the
+    /// yearly GSTR-2A view's own load reads periodCombo.SelectedValue), and the item of a list of plain items.
     /// </summary>
     public static class SharedHolder198
     {
@@ -27,7 +29,7 @@ namespace Singletons
 
         public static object imug(System.Windows.Forms.ComboBox comboBox)
         {
-            return comboBox.SelectedItem;
+            return comboBox.DataSource != null ? comboBox.SelectedValue : comboBox.SelectedItem;
         }
     }
 }
