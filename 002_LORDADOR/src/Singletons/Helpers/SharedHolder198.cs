@@ -1,30 +1,31 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.ComboBox.SelectedItem (read); every member below is that one call under the name a caller uses,
-    /// but imug, which reads the selected value of a list bound to a table (its callers turn it into a month id, as the
-    /// yearly GSTR-2A view's own load reads periodCombo.SelectedValue), and the item of a list of plain items.
+    /// Calls System.Windows.Forms.ComboBox.SelectedItem (read), or SelectedValue where the list is bound to a table; every
+    /// member below is that one read under the name a caller uses. The callers turn the result into a month or period id
+    /// (the purchase register and purchase note sheets, the month dialog, the yearly GSTR-2A view, whose own load reads
+    /// periodCombo.SelectedValue), and the selected item of a bound list is a table row.
     /// </summary>
     public static class SharedHolder198
     {
         public static object Apply(System.Windows.Forms.ComboBox comboBox)
         {
-            return comboBox.SelectedItem;
+            return comboBox.DataSource != null ? comboBox.SelectedValue : comboBox.SelectedItem;
         }
 
         public static object Get(System.Windows.Forms.ComboBox comboBox)
         {
-            return comboBox.SelectedItem;
+            return comboBox.DataSource != null ? comboBox.SelectedValue : comboBox.SelectedItem;
         }
 
         public static object GetSelectedId(System.Windows.Forms.ComboBox comboBox)
         {
-            return comboBox.SelectedItem;
+            return comboBox.DataSource != null ? comboBox.SelectedValue : comboBox.SelectedItem;
         }
 
         public static object GetSelectedValue(System.Windows.Forms.ComboBox comboBox)
         {
-            return comboBox.SelectedItem;
+            return comboBox.DataSource != null ? comboBox.SelectedValue : comboBox.SelectedItem;
         }
 
         public static object imug(System.Windows.Forms.ComboBox comboBox)
