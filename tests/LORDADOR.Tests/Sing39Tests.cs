@@ -29,5 +29,31 @@ namespace LORDADOR.Tests
                 Assert.True(((Button)typeof(frm_PurchageRegister).GetField("btn_save", Private).GetValue(form)).Enabled);
             }
         }
+
+        // The GSTR-2 purchase note entry's party pick (frm_SinglePurchageDebitCreditNoteNew.GetParty, run from the party
+        // list that LoadParty fills with the party's id as the item's text and its name, GSTIN and state beside it) keeps
+        // the party's id, which CheckForValidations and the save read. The id was read from the item's tag
+        // (SingletonHolder0544.jfpv), which nothing sets, so every pick kept 0 and the note was refused as having no party.
+        // The form can't be made under the stand-in, so the pick runs on an unbuilt form with the controls it writes.
+        [Fact]
+        public void PurchaseNotePartyPickKeepsThePartyId()
+        {
+            Type type = typeof(frm_SinglePurchageDebitCreditNoteNew);
+            var form = (frm_SinglePurchageDebitCreditNoteNew)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(type);
+            GC.SuppressFinalize(form);
+            type.GetField("listViewItems", Private).SetValue(form, new WebControl.WebListView());
+            // the places of supply, as the form lists them (the pick first selects the stand-in's index 2)
+            WebControl.WebCombo places = new WebControl.WebCombo();
+            places.Items.AddRange(new object[] { "GUJARAT", "KARNATAKA", "MAHARASHTRA" });
+            type.GetField("cmbPlaceOfSupply", Private).SetValue(form, places);
+            type.GetField("txtPartyName", Private).SetValue(form, new WebControl.WebTextBox());
+            type.GetField("txtGstin", Private).SetValue(form, new WebControl.WebTextBox());
+            ListViewItem party = new ListViewItem("57");
+            party.SubItems.AddRange(new[] { "Rathi Steels", "27AAACR5055K1Z7", "MAHARASHTRA" });
+
+            type.GetMethod("GetParty", Private).Invoke(form, new object[] { party });
+
+            Assert.Equal(57.0, (double)type.GetField("alterCount", Private).GetValue(form));
+        }
     }
 }

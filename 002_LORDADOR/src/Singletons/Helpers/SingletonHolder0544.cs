@@ -25,9 +25,11 @@ namespace Singletons
             return listViewItem.Tag;
         }
 
+        /// <summary>The item's text: the pick lists that its callers read (the sale entry's and the purchase notes' party and
+        /// invoice lists) show the record's id as the item's text and set no tag.</summary>
         public static object jfpv(System.Windows.Forms.ListViewItem listViewItem)
         {
-            return listViewItem.Tag;
+            return listViewItem.Text;
         }
     }
 }
