@@ -35,9 +35,11 @@ namespace Singletons
             return System.Convert.ToDecimal(value);
         }
 
+        /// <summary>A list cell as Utility.ReturnDecimal reads it (a blank cell is 0): its callers, the sale note amendment's
+        /// pairing, parse the amount cells of lists that show a zero amount as a blank cell.</summary>
         public static decimal ParseAmount(object value)
         {
-            return System.Convert.ToDecimal(value);
+            return LORDADOR.Utility.ReturnDecimal(value);
         }
 
         public static decimal ParseDecimal(object value)
