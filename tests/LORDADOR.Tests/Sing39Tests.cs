@@ -90,5 +90,31 @@ namespace LORDADOR.Tests
                     Assert.Single(rows.Items.Cast<ListViewItem>()).SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(18).Where((c, i) => i != 4 && i != 5 && i != 6).Select(c => c.Text).ToArray());
             }
         }
+
+        // The ISD input distribution's totals (FrmInputDistribution.refresh_Calculations_of_Tax_Amounts, run when a row
+        // of the party list is ticked): it blanks the IGST, CGST and SGST labels and adds each ticked row's tax cell to
+        // them. The labels (blank at the first row) and the cells (the list shows a zero tax as a blank cell) were parsed
+        // with Convert.ToDecimal (Singleton3425.ToDecimalValue), which throws on a blank. Under the stand-in each tax is
+        // the row's cell at index 2.
+        [Fact]
+        public void InputDistributionTotalsAddTheTickedRowsWithBlankCellsAsZero()
+        {
+            using (FrmInputDistribution form = new FrmInputDistribution())
+            {
+                Type type = typeof(FrmInputDistribution);
+                form.Show();
+                ((Control)type.GetField("grpPartywise", Private).GetValue(form)).Visible = true;
+                ListView parties = (ListView)type.GetField("lvwPartywise", Private).GetValue(form);
+                parties.CheckBoxes = true;
+                foreach (string tax in new[] { "120.5", "", "30" })
+                    parties.Items.Add("27AAACR5055K1Z7").SubItems.AddRange(new[] { "Rathi Steels", tax });
+                foreach (ListViewItem row in parties.Items)
+                    row.Checked = true;
+
+                type.GetMethod("refresh_Calculations_of_Tax_Amounts", Private).Invoke(form, null);
+
+                Assert.Equal(150.5m, decimal.Parse(((Label)type.GetField("lblIgstValue", Private).GetValue(form)).Text, System.Globalization.CultureInfo.InvariantCulture));
+            }
+        }
     }
 }

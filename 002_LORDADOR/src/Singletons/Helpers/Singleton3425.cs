@@ -57,9 +57,11 @@ namespace Singletons
             return System.Convert.ToDecimal(value);
         }
 
+        /// <summary>As Utility.ReturnDecimal (a blank or empty value is 0): the ISD distribution's totals parse the labels
+        /// that they blank first and list cells that show a zero tax as blank; the invoice-wise view sums table fields.</summary>
         public static decimal ToDecimalValue(object value)
         {
-            return System.Convert.ToDecimal(value);
+            return LORDADOR.Utility.ReturnDecimal(value);
         }
 
         public static double ToDouble(object value)
