@@ -37,9 +37,11 @@ namespace Singletons
             return System.Convert.ToDecimal(value);
         }
 
+        /// <summary>A list cell as Utility.ReturnDecimal reads it (a blank cell is 0): its callers, the sale note amendment's
+        /// pairing, parse the amount cells of lists that show a zero amount as a blank cell.</summary>
         public static decimal ParseAmount(object value)
         {
-            return System.Convert.ToDecimal(value);
+            return LORDADOR.Utility.ReturnDecimal(value);
         }
 
         public static decimal ParseDecimal(object value)
@@ -57,9 +59,11 @@ namespace Singletons
             return System.Convert.ToDecimal(value);
         }
 
+        /// <summary>As Utility.ReturnDecimal (a blank or empty value is 0): the ISD distribution's totals parse the labels
+        /// that they blank first and list cells that show a zero tax as blank; the invoice-wise view sums table fields.</summary>
         public static decimal ToDecimalValue(object value)
         {
-            return System.Convert.ToDecimal(value);
+            return LORDADOR.Utility.ReturnDecimal(value);
         }
 
         public static double ToDouble(object value)
