@@ -41,7 +41,7 @@ POST <path>.asmx), answering from the same store:
   filing day), GSTR9C_Get9Recordsfor9C (ret_prd: the turnover declared in the saved GSTR-9, the taxable values of
   its tables 4 and 5), GSTR9C_HashGenerator (a save that also gives the SHA-256 of the data), <RTN>_GetSummary (sec_sum computed from what was saved; GSTR6's the list of sections, each with its counterparties; GSTR8's per section: records,
   net value amt, tax collected), <RTN>_GetDetails (e.g. GSTR9: the saved return), <RTN>_Get<SECTION>
-  (e.g. GSTR1_GetB2B: the saved section), GSTR3B_GetGSTR3BDetails (the saved return),
+  (e.g. GSTR1_GetB2B: the saved section; GSTR6_CDN, named without Get, the saved cdn), GSTR3B_GetGSTR3BDetails (the saved return),
   GSTR2X_Get_TDS_TCS_CreditReceivedDetails (ret_prd: the TDS and TCS entries made out to user.GSTIN in the
   deductors' GSTR-7 (tds, gstin_ded) and operators' GSTR-8 (tcs, stin) filed for the period, each with a
   checksum and the flag this GSTIN saved for it in its GSTR2X_Save), each for
@@ -166,6 +166,7 @@ OP_ITEMS = {"GSTR8_GetSummary": {"sec_sum": "GSTR8_SecSum"},
             "GSTR2B_GetAllDetails": {"B2bInvoices": "GSTR2B_B2b", "inv": "GSTR2B_Inv", "items": "GSTR2B_Item"},
             "GSTR6_GetB2B": {"b2b": "GSTR6_B2b", "inv": "GSTR6_Inv", "itms": "GSTR6_Itm"},
             "GSTR6_GetB2BA": {"b2ba": "GSTR6_B2BA", "inv": "GSTR6_B2BAInv", "itms": "GSTR6_B2BAItm"},
+            "GSTR6_CDN": {"cdn": "GSTR6_Cdn", "nt": "GSTR6_Nt", "itms": "GSTR6_CDNItm"},
             "GSTR6_GetSummary": {"Data": "GSTR6_SectionSummary", "cpty_sum": "GSTR6_SUMMARYCptySum"},
             "GSTR2X_Get_TDS_TCS_CreditReceivedDetails": {"tds": "GSTR2X_Get_Td", "tcs": "GSTR2X_Get_Tc"}}
 soap_sessions = {}  # gstin -> token of the session opened through GSTNOTP_3
@@ -382,6 +383,8 @@ def soap_call(op, args):
         if "_" not in op:
             return None
         rtn, verb = op.split("_", 1)
+        if op == "GSTR6_CDN":  # the service's read of the GSTR-6 notes (its name has no Get)
+            verb = "GetCDN"
         period = text.get("ret_period") or text.get("ret_prd") or ""
         if not live:
             return result(gstin, period, err=("AUTH4037", "No open session for this GSTIN"), http=401)

@@ -40,6 +40,38 @@ namespace LORDADOR.Tests
                 "stored: A 2019 6 27OPRTR2222A1C5 amount 1150 supR 1000 retsupR 100 supU 250 retsupU 0 cgst 9 sgst 9 TCS",
             }, Job<TcsCreditJob>().Run());
         }
+
+        // The GSTR-6 summary screen's Credit/Debit Notes fetch: the notes the ISD saved for the period
+        // come back to the screen per supplier, with their items.
+        [Fact]
+        public void Gstr6CreditDebitNotesFetchGivesTheScreenTheSavedNotes()
+        {
+            Assert.Equal(new[] { "27SUPPC3333C1Z5: C 5/1 on A/1 236 igst 36" }, Job<Gstr6NotesJob>().Run());
+        }
+    }
+
+    public class Gstr6NotesJob : PortalJob
+    {
+        public string[] Run()
+        {
+            GSTReturnFileSoapClient client = Login();
+            client.GSTR6_Save(User, 4, 2019, "D39-4", "{\"gstin\":\"" + Gstin + "\",\"fp\":\"042019\",\"cdn\":[{\"ctin\":\"27SUPPC3333C1Z5\",\"nt\":[{\"ntty\":\"C\","
+                + "\"nt_num\":\"5/1\",\"nt_dt\":\"10-04-2019\",\"inum\":\"A/1\",\"idt\":\"02-04-2019\",\"val\":236,\"itms\":[{\"num\":1,\"itm_det\":{\"txval\":200,\"iamt\":36}}]}]}]}", "042019");
+            GlobalVariable.APIUserData = User;
+            GlobalVariable.Global_GSTN = Gstin;
+            GlobalVariable.Global_Fyear = 2019;
+            GlobalVariable.StartYear = 2019;
+            using (Frm_GSTR6_Summary form = new Frm_GSTR6_Summary())
+            {
+                Answering(() => { form.SendOption(1, 1, 2019, 4, true, 0); return 0; });
+                Answering(() => { form.GetSectionData("Credit/Debit Notes"); return 0; });
+                GSTR6Total got = (GSTR6Total)typeof(Frm_GSTR6_Summary).GetField("GSTR6Total", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                if (got.CreditDebitNotes == null)
+                    return new[] { "no notes" };
+                return got.CreditDebitNotes.SelectMany(c => (c.nt ?? new GSTR6_Nt[0]).Select(n => c.ctin + ": " + n.ntty + " " + n.nt_num + " on " + n.inum + " " + n.val + " igst "
+                    + (n.itms ?? new GSTR6_CDNItm[0]).Sum(x => x.itm_det == null ? 0 : x.itm_det.iamt))).ToArray();
+            }
+        }
     }
 
     public class TcsCreditJob : PortalJob
