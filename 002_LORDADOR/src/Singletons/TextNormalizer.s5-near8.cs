@@ -7,13 +7,18 @@ namespace Singletons
     {
         /// <summary>
         /// Opens the session for an assessee and premise: the ids that the forms read back
-        /// (SharedInstanceHolder276 / SharedInstanceHolder258) and test above zero. The callers'
+        /// (SharedInstanceHolder276 / SharedInstanceHolder258) and test above zero, and the premise's
+        /// GSTIN and state code as the vertical page stores them (col_gstin, col_state_of_registration),
+        /// which the forms read as Global_GSTN and Global_PremiseStateCode. The callers'
         /// third argument is a hidden constant that nothing shows the use of.
         /// </summary>
         public static void ayxm(long assesseeId, double premiseId, int mode)
         {
             GlobalVariable.Global_AsseesseID = assesseeId;
             GlobalVariable.Global_PremiseID = (long)premiseId;
+            GSTEntity.GST_PremiseMaster premise = SingletonHolder15712.CommonInfo;
+            GlobalVariable.Global_GSTN = premise.Col_GSTIN ?? string.Empty;
+            GlobalVariable.Global_PremiseStateCode = premise.Col_State_Of_Registration ?? string.Empty;
         }
 
         /// <summary>Fills a year combo with the financial years ("2017-2018" ...), as LoadYears.</summary>
