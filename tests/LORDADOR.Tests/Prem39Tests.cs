@@ -20,7 +20,9 @@ namespace LORDADOR.Tests
         public void PremiseOpenedByTheYearDialogGivesTheSessionItsGstinAndState()
         {
             long assessee = new Random().Next(100000000, 999999999);
-            long premise = Convert.ToInt64(GSTDALC.DALC.Scalar("INSERT INTO gst_premisemaster (col_ref_assessee_master_col_rec_id, col_gstin, col_state_of_registration) VALUES (@p0, '29AAAPP3939P1Z5', '29') RETURNING id", GSTDALC.DALC.Params(assessee)));
+            // a key of its own, so that the other tests' premises keep the small keys
+            long premise = assessee + 1;
+            GSTDALC.DALC.Execute("INSERT INTO gst_premisemaster (id, col_ref_assessee_master_col_rec_id, col_gstin, col_state_of_registration) VALUES (@p0, @p1, '29AAAPP3939P1Z5', '29')", GSTDALC.DALC.Params(premise, assessee));
             long oldAssessee = GlobalVariable.Global_AsseesseID, oldPremise = GlobalVariable.Global_PremiseID;
             int oldYear = GlobalVariable.Global_Fyear, oldMonth = GlobalVariable.Global_MonthId;
             string oldGstin = GlobalVariable.Global_GSTN, oldState = GlobalVariable.Global_PremiseStateCode;
@@ -47,6 +49,7 @@ namespace LORDADOR.Tests
             }
             finally
             {
+                GSTDALC.DALC.Execute("DELETE FROM gst_premisemaster WHERE id = @p0", GSTDALC.DALC.Params(premise));
                 GlobalVariable.Global_AsseesseID = oldAssessee;
                 GlobalVariable.Global_PremiseID = oldPremise;
                 GlobalVariable.Global_Fyear = oldYear;
