@@ -28,7 +28,7 @@ namespace LORDADOR.selvinex
         [XmlIgnore] public string fillingdate { get; set; }
         [XmlIgnore] public string ResponseJson { get; set; }
         [XmlIgnore] public string fp { get; set; }
-        [XmlIgnore] public string status_cd { get; set; }
+        [XmlIgnore] public string status_cd { get { return Status; } set { Status = value; } }
         [XmlIgnore] public string Token { get; set; }
         [XmlIgnore] public string error_report { get; set; }
         [XmlIgnore] public string ctin { get; set; }
