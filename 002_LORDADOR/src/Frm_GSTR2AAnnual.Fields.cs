@@ -18,8 +18,8 @@ namespace LORDADOR
         private global::System.Data.DataSet bpir;
         private global::System.Data.DataSet bpis;
         private global::System.Collections.Hashtable bpit;
-        private global::System.Windows.Forms.ListView bple;
-        private global::System.Windows.Forms.Control bpli;
+        private global::System.Windows.Forms.ListView bple { get { return suggestionList; } }
+        private global::System.Windows.Forms.Control bpli { get { return searchTextBox; } }
         private global::System.Windows.Forms.Control bplo;
         private global::System.Windows.Forms.CheckBox bpoc;
         private global::System.Windows.Forms.RadioButton bpof;
