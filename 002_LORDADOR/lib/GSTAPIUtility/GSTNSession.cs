@@ -42,14 +42,20 @@ namespace GSTAPIUtility
             return true;
         }
 
-        /// <summary>The token of the GSTIN's open session, or "" when none is open.</summary>
+        /// <summary>
+        /// The token of the GSTIN's open session, or "" when none is open: the one opened here, else
+        /// that of the API user's login with the filing service (the OTP login the program's portal
+        /// jobs open, GSTAPILib.GSTAPI.LoginToAPI) when the user is of this GSTIN.
+        /// </summary>
         public static string Token(string gstin)
         {
             lock (tokens)
             {
                 string token;
-                return gstin != null && tokens.TryGetValue(gstin, out token) ? token : string.Empty;
+                if (gstin != null && tokens.TryGetValue(gstin, out token)) return token;
             }
+            LORDADOR.selvinex.Users user = LORDADOR.GlobalVariable.APIUserData;
+            return gstin != null && user != null && user.GSTIN == gstin ? GSTAPILib.GSTAPI.LoginToAPI(gstin) : string.Empty;
         }
 
         /// <summary>The user name the GSTIN's session was opened with, or "".</summary>
