@@ -242,12 +242,16 @@ namespace Microsoft.Office.Interop.Excel
 
         public object WrapText { get; set; }
 
-        /// <summary>Sets a style field on every cell of the block that the sheet holds or the block names.</summary>
+        /// <summary>Sets a style field on every cell of the block that the sheet holds or the block names; whole rows or columns keep it for their later cells.</summary>
         internal void Style(Action<CellData> set)
         {
             foreach (int[] p in Positions())
             {
                 set(sheet.Cell(p[0], p[1], true));
+            }
+            if (bottom == MaxRows || right == MaxColumns)
+            {
+                sheet.lineStyles.Add(new KeyValuePair<int[], Action<CellData>>(new[] { top, left, bottom, right }, set));
             }
         }
 

@@ -38,6 +38,8 @@ namespace Microsoft.Office.Interop.Excel
         internal readonly Dictionary<long, CellData> cells = new Dictionary<long, CellData>();
         internal readonly Dictionary<int, double> columnWidths = new Dictionary<int, double>();
         internal readonly List<int[]> merged = new List<int[]>();
+        // Styles set on whole rows or columns (top, left, bottom, right): a cell made there later takes them, as Excel formats a row or column.
+        internal readonly List<KeyValuePair<int[], Action<CellData>>> lineStyles = new List<KeyValuePair<int[], Action<CellData>>>();
         private readonly Workbook book;
         internal Range selection;
 
@@ -140,6 +142,13 @@ namespace Microsoft.Office.Interop.Excel
             {
                 data = new CellData();
                 cells[Key(row, column)] = data;
+                foreach (var line in lineStyles)
+                {
+                    if (row >= line.Key[0] && row <= line.Key[2] && column >= line.Key[1] && column <= line.Key[3])
+                    {
+                        line.Value(data);
+                    }
+                }
                 LastRow = Math.Max(LastRow, row);
                 LastColumn = Math.Max(LastColumn, column);
             }
