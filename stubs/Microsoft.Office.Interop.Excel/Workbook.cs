@@ -24,6 +24,9 @@ namespace Microsoft.Office.Interop.Excel
     {
         private readonly Application application;
         private string path;
+        // The workbook read from a file: a save writes the cells into it, so that what the stand-in does not read
+        // (widths, fonts, fills, merges) stays in the file as Excel keeps it.
+        private IWorkbook read;
         internal Worksheet active;
 
         internal Workbook(Application application)
@@ -102,6 +105,7 @@ namespace Microsoft.Office.Interop.Excel
             using (FileStream stream = File.OpenRead(file))
             {
                 IWorkbook source = WorkbookFactory.Create(stream);
+                book.read = source;
                 for (int s = 0; s < source.NumberOfSheets; s++)
                 {
                     ISheet from = source.GetSheetAt(s);
@@ -191,7 +195,14 @@ namespace Microsoft.Office.Interop.Excel
             }
             bool xls = format == XlFileFormat.xlExcel8 || format == XlFileFormat.xlWorkbookNormal
                 || (format == null && file.EndsWith(".xls", StringComparison.OrdinalIgnoreCase));
-            IWorkbook target = xls ? (IWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
+            IWorkbook target = read != null && read is HSSFWorkbook == xls ? read : xls ? (IWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
+            for (int i = target.NumberOfSheets - 1; i >= 0; i--)
+            {
+                if (Worksheets.get_Item(target.GetSheetName(i)) == null)
+                {
+                    target.RemoveSheetAt(i);
+                }
+            }
             foreach (Worksheet sheet in Worksheets)
             {
                 sheet.WriteTo(target);

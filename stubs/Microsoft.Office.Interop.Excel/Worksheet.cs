@@ -194,13 +194,21 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>Writes the sheet with its values and the styles NPOI can carry.</summary>
         internal void WriteTo(IWorkbook target)
         {
-            ISheet sheet = target.CreateSheet(Name);
+            ISheet sheet = target.GetSheet(Name) ?? target.CreateSheet(Name);
+            // A sheet read from the file keeps its formats; its old values go, so that no moved or cleared value stays.
+            for (int r = sheet.FirstRowNum; r <= sheet.LastRowNum; r++)
+            {
+                foreach (ICell old in sheet.GetRow(r)?.Cells ?? new List<ICell>())
+                {
+                    old.SetCellType(CellType.Blank);
+                }
+            }
             var styles = new Dictionary<string, ICellStyle>();
             foreach (var pair in cells)
             {
                 int r = (int)(pair.Key >> 16) - 1, c = (int)(pair.Key & 0xFFFF) - 1;
                 IRow row = sheet.GetRow(r) ?? sheet.CreateRow(r);
-                ICell cell = row.CreateCell(c);
+                ICell cell = row.GetCell(c) ?? row.CreateCell(c);
                 CellData data = pair.Value;
                 object value = data.Value;
                 if (value == null)

@@ -67,5 +67,29 @@ namespace LORDADOR.Tests
                 File.Delete(file);
             }
         }
+
+        // The party master bulk update's blank Excel (utoollBlankExcel_Click) saves the sheet through the grid, then
+        // opens the file in Excel and saves it again: the column widths that its layout gives (60, 150, 150, 200 ...
+        // pixels) stay in the file, as Excel keeps what it opened.
+        [Fact]
+        public void PartyBulkUpdateBlankExcelKeepsTheSheetColumnWidths()
+        {
+            Frm_PartyMasterBulkUpdate form = new Frm_PartyMasterBulkUpdate();
+            string file = Path.Combine(Path.GetTempPath(), "grid40-party-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            try
+            {
+                form.SendOption(2019, 41, 43);
+                WithFileChosen(file, () => form.GetType().GetMethod("utoollBlankExcel_Click", Members).Invoke(form, new object[] { null, EventArgs.Empty }));
+                IWorkbook book;
+                using (FileStream stream = File.OpenRead(file)) book = WorkbookFactory.Create(stream);
+                ISheet sheet = book.GetSheet("Sheet1");
+                Assert.Equal(new[] { 60, 150, 150, 200 }, Enumerable.Range(0, 4).Select(c => (int)Math.Round(sheet.GetColumnWidth(c) * 7.0 / 256)).ToArray());
+            }
+            finally
+            {
+                form.Dispose();
+                File.Delete(file);
+            }
+        }
     }
 }
