@@ -38,6 +38,8 @@ namespace Microsoft.Office.Interop.Excel
         internal readonly Dictionary<long, CellData> cells = new Dictionary<long, CellData>();
         internal readonly Dictionary<int, double> columnWidths = new Dictionary<int, double>();
         internal readonly List<int[]> merged = new List<int[]>();
+        // Styles set on whole rows or columns (top, left, bottom, right): a cell made there later takes them, as Excel formats a row or column.
+        internal readonly List<KeyValuePair<int[], Action<CellData>>> lineStyles = new List<KeyValuePair<int[], Action<CellData>>>();
         private readonly Workbook book;
         internal Range selection;
 
@@ -140,6 +142,13 @@ namespace Microsoft.Office.Interop.Excel
             {
                 data = new CellData();
                 cells[Key(row, column)] = data;
+                foreach (var line in lineStyles)
+                {
+                    if (row >= line.Key[0] && row <= line.Key[2] && column >= line.Key[1] && column <= line.Key[3])
+                    {
+                        line.Value(data);
+                    }
+                }
                 LastRow = Math.Max(LastRow, row);
                 LastColumn = Math.Max(LastColumn, column);
             }
@@ -185,13 +194,21 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>Writes the sheet with its values and the styles NPOI can carry.</summary>
         internal void WriteTo(IWorkbook target)
         {
-            ISheet sheet = target.CreateSheet(Name);
+            ISheet sheet = target.GetSheet(Name) ?? target.CreateSheet(Name);
+            // A sheet read from the file keeps its formats; its old values go, so that no moved or cleared value stays.
+            for (int r = sheet.FirstRowNum; r <= sheet.LastRowNum; r++)
+            {
+                foreach (ICell old in sheet.GetRow(r)?.Cells ?? new List<ICell>())
+                {
+                    old.SetCellType(CellType.Blank);
+                }
+            }
             var styles = new Dictionary<string, ICellStyle>();
             foreach (var pair in cells)
             {
                 int r = (int)(pair.Key >> 16) - 1, c = (int)(pair.Key & 0xFFFF) - 1;
                 IRow row = sheet.GetRow(r) ?? sheet.CreateRow(r);
-                ICell cell = row.CreateCell(c);
+                ICell cell = row.GetCell(c) ?? row.CreateCell(c);
                 CellData data = pair.Value;
                 object value = data.Value;
                 if (value == null)
