@@ -34,8 +34,14 @@ namespace TBUtility
             return result.ToString();
         }
 
-        /// <summary>A date text (dd/MM/yyyy, dd-MM-yyyy, yyyyMMdd or the machine's format) as dd/MM/yyyy.</summary>
-        public static string DateTimeFormat(string text) { return GSTUtility.Utils.ConvertToDateDDMMYYYY(text); }
+        /// <summary>A date text (dd/MM/yyyy, dd-MM-yyyy, yyyyMMdd or the machine's format), or a workbook's day number
+        /// (the import hands on numbers below 80000 or 90000 for this), as dd/MM/yyyy.</summary>
+        public static string DateTimeFormat(string text)
+        {
+            int day;
+            return int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out day) && day > 0 && day < 2958466
+                ? DateTime.FromOADate(day).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) : GSTUtility.Utils.ConvertToDateDDMMYYYY(text);
+        }
 
         /// <summary>A date text as the program keeps dates in its tables, yyyy-MM-dd.</summary>
         public static string ChangeIntoIXTEVIKDateFormat(string text)
