@@ -1,7 +1,13 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
+using System.Windows.Forms;
+using GSTDALC;
+using NPOI.SS.UserModel;
 using Xunit;
 
 namespace LORDADOR.Tests
@@ -50,6 +56,62 @@ namespace LORDADOR.Tests
             {
                 GlobalVariable.GSTR2LockPeriodGet = saved;
             }
+        }
+
+        // The assessee list that the main window opens (MDIMain.ShowDataStatusClick): its Print (btn_Print_Click) writes
+        // the list through the report forms' list export (GSTUtility.General.PrintListView, NPOI) into the file chosen
+        // in its save dialog, the column headings in the first row and one row a listed assessee, then shows the print
+        // preview (closed here, with any message it brings). No fault found.
+        [Fact]
+        public void AssesseeListPrintWritesTheListedAssesseesIntoTheChosenFile()
+        {
+            string name = "pr-" + Guid.NewGuid().ToString("N");
+            DALC.Execute("INSERT INTO companymaster (legal_name, deleterow) VALUES (@p0, 0)", DALC.Params(name));
+            string file = Path.Combine(Path.GetTempPath(), "util40-" + Guid.NewGuid().ToString("N") + ".xls");
+            PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
+            object before = mainWindow.GetValue(null);
+            string[] headings, row;
+            try
+            {
+                using (MDIMain main = new MDIMain())
+                {
+                    mainWindow.SetValue(null, main);
+                    main.Show();
+                    typeof(MDIMain).GetMethod("ShowDataStatusClick", Any).Invoke(main, new object[] { null, EventArgs.Empty });
+                    frm_AssesseeList list = main.MdiChildren.OfType<frm_AssesseeList>().Single();
+                    Timer answer = new Timer { Interval = 200 };
+                    answer.Tick += delegate
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            Func<Control, IEnumerable<Control>> all = null;
+                            all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                            ComboBox box = all(open).OfType<ComboBox>().FirstOrDefault(x => x.DropDownStyle == ComboBoxStyle.DropDown);
+                            Button save = all(open).OfType<Button>().FirstOrDefault(x => x.Text.Replace("&", "") == "Save");
+                            if (box == null || save == null) { open.Close(); continue; }
+                            box.Text = file;
+                            save.PerformClick();
+                        }
+                    };
+                    answer.Start();
+                    try { typeof(frm_AssesseeList).GetMethod("btn_Print_Click", Any).Invoke(list, new object[] { null, EventArgs.Empty }); }
+                    finally { answer.Stop(); }
+                }
+                IWorkbook book;
+                using (FileStream stream = File.OpenRead(file)) book = WorkbookFactory.Create(stream);
+                ISheet sheet = book.GetSheetAt(0);
+                headings = sheet.GetRow(0).Cells.Select(c => c.StringCellValue).ToArray();
+                row = Enumerable.Range(1, sheet.LastRowNum).Select(i => sheet.GetRow(i).Cells.Select(c => c.StringCellValue).ToArray())
+                    .Single(cells => cells.Contains(name));
+            }
+            finally
+            {
+                mainWindow.SetValue(null, before);
+                File.Delete(file);
+            }
+            Assert.True(headings.Length > 2);
+            Assert.Equal(headings.Length, row.Length);
+            Assert.Equal(name, row[2]);
         }
 
         private static object[] Row(string number, string referenceDate, string invoiceDate)
