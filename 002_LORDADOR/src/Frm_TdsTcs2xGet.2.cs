@@ -1193,10 +1193,9 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Returns false with a message for an empty grid. Rows whose cell at tcsStatus.Index reads
-        /// "A" are skipped. Every other row needs a non-empty cell at tcsAction.Index and is
-        /// painted pink when that cell is empty. The same two indexes are used for whichever grid
-        /// is passed.
+        /// Returns false with a message for an empty grid. Rows whose record status cell reads
+        /// "A" are skipped. Every other row needs a non-empty action cell and is painted pink when
+        /// that cell is empty. Both cells are found by name, which the TDS and TCS grids share.
         /// </summary>
         private bool CheckIfGridDataFilledProperly(DataGridView dataGridView)
         {
@@ -1205,9 +1204,9 @@ namespace LORDADOR
             {
                 foreach (DataGridViewRow row in dataGridView.Rows)
                 {
-                    if (!(Convert.ToString(row.Cells[tcsStatus.Index].Value).Trim() == "A"))
+                    if (!(Convert.ToString(row.Cells[tcsStatus.Name].Value).Trim() == "A"))
                     {
-                        if (Convert.ToString(row.Cells[tcsAction.Index].Value).Length == 0)
+                        if (Convert.ToString(row.Cells[tcsAction.Name].Value).Length == 0)
                         {
                             row.DefaultCellStyle.BackColor = Color.LightPink;
                             IsValidated = false;
