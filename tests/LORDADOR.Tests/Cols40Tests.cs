@@ -57,5 +57,39 @@ namespace LORDADOR.Tests
                 Assert.Equal(Color.LightPink, tds.Rows[open].DefaultCellStyle.BackColor);
             }
         }
+
+        // The same screen's filing list (LoadFilingStatus, run by the screen's Load after SendOption, as the tax
+        // computation opens it): each GSTR-2X upload of the period is kept by FilingStatusHelper.SaveReferenceId, and
+        // the list reads its row as FilingStatusId, CreatedDate (DateTime.ToBinary ticks), Token, ReferenceId,
+        // ReturnType, Status and ReturnPeriod. The read (GST_GSTRFilingStatus_BLL.SelectGSTRFilingStatus) gave the
+        // table's own columns, with no Token and the date as a timestamp, so opening the screen threw once the
+        // assessee had a stored filing.
+        [Fact]
+        public void TdsTcsScreenListsTheUploadsOfItsPeriod()
+        {
+            string gstin = GlobalVariable.Global_GSTN;
+            long assessee = 760000000 + new Random().Next(9999999);
+            try
+            {
+                GlobalVariable.Global_GSTN = "27RCVR1111A1Z5";
+                WebtelException.WebtelException error;
+                new Singletons.FilingStatusHelper(assessee, assessee + 1, 2019, 6).SaveReferenceId("token-40", "REF40", "GSTR2X", out error);
+                new Singletons.FilingStatusHelper(assessee, assessee + 1, 2019, 5).SaveReferenceId("token-39", "REF39", "GSTR2X", out error);
+                using (Frm_TdsTcs2xGet form = new Frm_TdsTcs2xGet())
+                {
+                    WithMessagesClosed(() => Singletons.InstanceHolder1062.LoadTdsTcs(form, assessee, assessee + 1, 2019, 6));
+                    WithMessagesClosed(() => typeof(Frm_TdsTcs2xGet).GetMethod("Frm_TdsTcs2x_ReceivedLoad", Private).Invoke(form, new object[] { form, EventArgs.Empty }));
+
+                    DataGridView list = Field<DataGridView>(form, "dgvFilingStatus");
+                    Func<string, object> cell = name => list.Rows[0].Cells[Field<DataGridViewColumn>(form, name).Index].Value;
+                    Assert.Equal(1, list.Rows.Count);
+                    Assert.Equal("token-40", cell("fsToken"));
+                    Assert.Equal("REF40", cell("fsReferenceId"));
+                    Assert.Equal("062019", cell("fsReturnPeriod"));
+                    Assert.Equal(DateTime.Today, ((DateTime)cell("fsDate")).Date);
+                }
+            }
+            finally { GlobalVariable.Global_GSTN = gstin; }
+        }
     }
 }

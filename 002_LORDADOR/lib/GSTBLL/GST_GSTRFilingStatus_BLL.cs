@@ -490,7 +490,11 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return given;
                 }
-                DataSet data = EntityStore.Select("GST_GSTRFilingStatus", EntityStore.Named("assesseeid", assesseeid, "premiseId", premiseId, "fyear", fyear, "monthId", monthId, "p4", p4));
+                // The return's filing rows of the period under the names its list reads (Frm_TdsTcs2xGet's
+                // filing status: the row id, the date as DateTime.ToBinary ticks, the token kept in authid).
+                DataSet data = DALC.Fill("SELECT id AS \"FilingStatusId\", CAST(EXTRACT(EPOCH FROM createddate) * 10000000 AS bigint) + 621355968000000000 AS \"CreatedDate\", "
+                    + "authid AS \"Token\", referenceid AS \"ReferenceId\", returntype AS \"ReturnType\", status AS \"Status\", returnperiod AS \"ReturnPeriod\" FROM gst_gstrfilingstatus "
+                    + "WHERE assesseeid = @p0 AND financialyear = @p1 AND filingmonth = @p2 AND returntype = @p3 ORDER BY id", "GST_GSTRFilingStatus", DALC.Params(assesseeid, fyear, monthId, p4));
                 BLLResult.Succeed(ref error);
                 return data;
             }

@@ -39,7 +39,7 @@ namespace Singletons
             row.ReferenceID = referenceId;
             row.AuthId = authToken;
             row.Status = "IP";
-            row.StatusDate = DateTime.Now;
+            row.StatusDate = row.CreatedDate = DateTime.Now;
             if (bll.InsertGST_GSTRFilingStatus(ref error)) error.ExceptionId = "SUCCESS";
         }
 
