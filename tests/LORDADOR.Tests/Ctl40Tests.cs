@@ -70,5 +70,46 @@ namespace LORDADOR.Tests
                 GlobalVariable.Global_UserId = userBefore;
             }
         }
+
+        // The e-way bill staging deletion that the main window opens (MDIMain.OpenEwayDeleteStaging): its year list is a
+        // drop-down list, and the year handler (wWGFinyearFrom_SelectedIndexChanged) keeps the picked year, read through
+        // the combo's SelectedText, as the year that the OK hands to the delete. It kept 0: a drop-down list's
+        // SelectedText was the framework's edit selection, which such a list never has.
+        [Fact]
+        public void StagingDeletionKeepsThePickedYear()
+        {
+            PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
+            object before = mainWindow.GetValue(null);
+            object[] picked = null;
+            try
+            {
+                using (MDIMain main = new MDIMain())
+                {
+                    mainWindow.SetValue(null, main);
+                    main.Show();
+                    Timer timer = new Timer { Interval = 200 };
+                    timer.Tick += delegate
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            if (open is frm_EwayDeleteStaging)
+                            {
+                                ComboBox years = (ComboBox)Field(open, "wWGFinyearFrom");
+                                years.SelectedIndex = 1;
+                                picked = new object[] { years.Text, Convert.ToString(open.GetType().GetField("intDocType", Any).GetValue(open)) };
+                            }
+                            open.Close();
+                        }
+                    };
+                    timer.Start();
+                    try { Record.Exception(() => typeof(MDIMain).GetMethod("OpenEwayDeleteStaging", Any).Invoke(main, new object[] { null, EventArgs.Empty })); }
+                    finally { timer.Stop(); }
+                }
+            }
+            finally { mainWindow.SetValue(null, before); }
+            Assert.NotNull(picked);
+            Assert.Equal(DateTime.Now.Year.ToString(), picked[0]);
+            Assert.Equal(picked[0], picked[1]);
+        }
     }
 }
