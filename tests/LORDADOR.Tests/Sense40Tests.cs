@@ -63,5 +63,43 @@ namespace LORDADOR.Tests
                 detailsSlot.SetValue(null, null);
             }
         }
+
+        // The staging delete that the main window opens (MDIMain.DeleteStaging: frm_DeleteStaging.SendOption, then
+        // the form as a dialog): its opening asks GST_StagingErrorList_BLL.GetReturnData and shows the error text when
+        // it gives false. GetReturnData gave whether any GSTR-7 entry is stored, so without one every opening showed
+        // an empty error box; it now gives true once its read went through.
+        [Fact]
+        public void StagingDeleteOpensWithoutAnErrorWhenNoGstr7EntryIsStored()
+        {
+            List<string> shown = new List<string>();
+            bool opened = false;
+            DALC.Execute("CREATE TABLE sense40_gstr7 AS SELECT * FROM gst_gstr7");
+            DALC.Execute("DELETE FROM gst_gstr7");
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    FieldInfo text = open.GetType().GetField("msgbox_text", Private);
+                    if (text != null) shown.Add((string)text.GetValue(open));
+                    if (open is frm_DeleteStaging) opened = true;
+                    open.Close();
+                }
+            };
+            answer.Start();
+            try
+            {
+                using (MDIMain main = new MDIMain())
+                    typeof(MDIMain).GetMethod("DeleteStaging", Private).Invoke(main, new object[] { main, EventArgs.Empty });
+            }
+            finally
+            {
+                answer.Stop();
+                DALC.Execute("INSERT INTO gst_gstr7 SELECT * FROM sense40_gstr7");
+                DALC.Execute("DROP TABLE sense40_gstr7");
+            }
+            Assert.True(opened);
+            Assert.Empty(shown);
+        }
     }
 }

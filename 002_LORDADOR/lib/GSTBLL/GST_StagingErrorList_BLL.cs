@@ -85,6 +85,7 @@ namespace GSTBLL
             return default(System.Data.DataSet);
         }
 
+        /// <summary>True when the read went through: its caller, the staging delete's opening, shows the error text on false.</summary>
         public bool GetReturnData(out global::WebtelException.WebtelException error)
         {
             error = null;
@@ -92,7 +93,7 @@ namespace GSTBLL
             {
                 DataSet data = EntityStore.Select("GST_GSTR7", null);
                 BLLResult.Succeed(ref error);
-                return BLLResult.Any(data);
+                return data != null;
             }
             catch (Exception e)
             {
