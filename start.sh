@@ -11,10 +11,12 @@ python3 stubs/GstPortal/gst_portal.py 002_LORDADOR/App.config & portal=$!
 # LORDADOR_CDBlock_Service1 setting of App.config; it refuses every check.
 python3 stubs/Registration/registration_service.py 002_LORDADOR/App.config & registration=$!
 trap 'kill $portal $registration 2>/dev/null' EXIT
+# Mono takes its culture from LC_ALL/LANG; the program runs under the Indian locale its users run (en-IN).
+locale="env LC_ALL=en_IN.UTF-8 LANG=en_IN.UTF-8"
 exe=002_LORDADOR/bin/Debug/net48/LORDADOR.exe
 if [ ! -f "$exe" ]; then
   echo "LORDADOR.exe is not built yet: src/Program.cs still waits for its chain (see 002_LORDADOR/NotBuilt.props)." >&2
   exit 1
 fi
 cd "$(dirname "$exe")"
-if [ -n "${DISPLAY:-}" ]; then mono LORDADOR.exe "$@"; else xvfb-run -a mono LORDADOR.exe "$@"; fi
+if [ -n "${DISPLAY:-}" ]; then $locale mono LORDADOR.exe "$@"; else xvfb-run -a $locale mono LORDADOR.exe "$@"; fi

@@ -8,15 +8,17 @@ dotnet build LORDADOR.sln -v q -nologo || exit 1
 # The stand-in for the GST portal's API (stubs/GstPortal), on the GSTPortalUrl of App.config.
 python3 stubs/GstPortal/gst_portal.py 002_LORDADOR/App.config & portal=$!
 trap 'kill $portal 2>/dev/null' EXIT
+# Mono takes its culture from LC_ALL/LANG; the tests run under the Indian locale the program's users run (en-IN).
+locale="env LC_ALL=en_IN.UTF-8 LANG=en_IN.UTF-8"
 out=tests/LORDADOR.Tests/bin/Debug/net48
 log=$(mktemp)
-(cd "$out" && xvfb-run -a mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
+(cd "$out" && xvfb-run -a $locale mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
 line=$(grep -E 'Total: [0-9]+' "$log" | tail -1)
 # mono 6.8 on arm64 now and then aborts in its own type loader (Npgsql's handler set-up) before xunit prints its
 # summary; such a run is run once more. A test that fails or a crash that comes back still fails the run.
 if [ -z "$line" ]; then
   echo "The runtime aborted before the summary; running the tests once more."
-  (cd "$out" && xvfb-run -a mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
+  (cd "$out" && xvfb-run -a $locale mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
   line=$(grep -E 'Total: [0-9]+' "$log" | tail -1)
 fi
 rm -f "$log"

@@ -19,11 +19,14 @@ namespace LORDADOR
             combo.DataSource = table;
         }
 
-        /// <summary>A dd/MM/yyyy date as the number yyyyMMdd, so that dates compare as numbers; 0 for an empty date.</summary>
+        /// <summary>
+        /// A dd/MM/yyyy date as the number yyyyMMdd, so that dates compare as numbers; 0 for an empty date. The text
+        /// is read in the running culture, in which the callers write it (ToString("dd/MM/yyyy")).
+        /// </summary>
         public static int reverseDate(string date)
         {
             if (string.IsNullOrEmpty(date)) return 0;
-            return int.Parse(DateTime.ParseExact(date, "dd/MM/yyyy", CultureInfo.InvariantCulture).ToString("yyyyMMdd", CultureInfo.InvariantCulture));
+            return int.Parse(DateTime.ParseExact(date, "dd/MM/yyyy", CultureInfo.CurrentCulture).ToString("yyyyMMdd", CultureInfo.InvariantCulture));
         }
     }
 }
