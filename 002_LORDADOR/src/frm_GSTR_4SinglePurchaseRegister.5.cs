@@ -171,9 +171,10 @@ namespace LORDADOR
 
             CommonFuction.FillMonth(cmb_FinancialMonth);
 
-            // Shows the month passed in. Changing the combo later updates only _MonthId; it does
+            // Shows the month passed in (binding the list above selects its first row, April, whose
+            // handler overwrites _MonthId). Changing the combo later updates only _MonthId; it does
             // not recompute the month date bounds.
-            cmb_FinancialMonth.Text = CommonFuction.GetMonthName(_MonthId);
+            cmb_FinancialMonth.Text = CommonFuction.GetMonthName(MonthId);
 
             LoadItem();
 
