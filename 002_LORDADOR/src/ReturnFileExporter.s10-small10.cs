@@ -115,6 +115,7 @@ namespace LORDADOR
             GSTBLL.GST_GSTRFilingStatus_BLL bll = new GSTBLL.GST_GSTRFilingStatus_BLL();
             GSTEntity.GST_GSTRFilingStatus row = bll.DataEntGST_GSTRFilingStatus;
             row.AssesseeID = assesseeId != 0 ? assesseeId : GlobalVariable.Global_AsseesseID;
+            row.BranchID = premiseId != 0 ? premiseId : GlobalVariable.Global_PremiseID;
             row.GSTIN = GlobalVariable.Global_GSTN;
             row.FinancialYear = year;
             row.FilingMonth = month;

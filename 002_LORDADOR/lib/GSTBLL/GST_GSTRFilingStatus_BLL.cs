@@ -490,11 +490,11 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return given;
                 }
-                // The return's filing rows of the period under the names its list reads (Frm_TdsTcs2xGet's
+                // The return's filing rows of the premise's period under the names its list reads (Frm_TdsTcs2xGet's
                 // filing status: the row id, the date as DateTime.ToBinary ticks, the token kept in authid).
                 DataSet data = DALC.Fill("SELECT id AS \"FilingStatusId\", CAST(EXTRACT(EPOCH FROM createddate) * 10000000 AS bigint) + 621355968000000000 AS \"CreatedDate\", "
                     + "authid AS \"Token\", referenceid AS \"ReferenceId\", returntype AS \"ReturnType\", status AS \"Status\", returnperiod AS \"ReturnPeriod\" FROM gst_gstrfilingstatus "
-                    + "WHERE assesseeid = @p0 AND financialyear = @p1 AND filingmonth = @p2 AND returntype = @p3 ORDER BY id", "GST_GSTRFilingStatus", DALC.Params(assesseeid, fyear, monthId, p4));
+                    + "WHERE assesseeid = @p0 AND branchid = @p4 AND financialyear = @p1 AND filingmonth = @p2 AND returntype = @p3 ORDER BY id", "GST_GSTRFilingStatus", DALC.Params(assesseeid, fyear, monthId, p4, premiseId));
                 BLLResult.Succeed(ref error);
                 return data;
             }

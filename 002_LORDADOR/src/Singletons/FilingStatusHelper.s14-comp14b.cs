@@ -31,6 +31,7 @@ namespace Singletons
             GSTBLL.GST_GSTRFilingStatus_BLL bll = new GSTBLL.GST_GSTRFilingStatus_BLL();
             GSTEntity.GST_GSTRFilingStatus row = bll.DataEntGST_GSTRFilingStatus;
             row.AssesseeID = assesseeId;
+            row.BranchID = premiseId;
             row.GSTIN = GlobalVariable.Global_GSTN;
             row.FinancialYear = financialYear;
             row.FilingMonth = monthId;

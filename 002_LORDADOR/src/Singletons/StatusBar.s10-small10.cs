@@ -63,6 +63,7 @@ namespace Singletons
             GSTBLL.GST_GSTRFilingStatus_BLL bll = new GSTBLL.GST_GSTRFilingStatus_BLL();
             GSTEntity.GST_GSTRFilingStatus row = bll.DataEntGST_GSTRFilingStatus;
             row.AssesseeID = GlobalVariable.Global_AsseesseID;
+            row.BranchID = GlobalVariable.Global_PremiseID;
             row.GSTIN = GlobalVariable.Global_GSTN;
             row.FinancialYear = financialYear;
             row.FilingMonth = monthId;
