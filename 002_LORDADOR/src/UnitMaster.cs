@@ -142,7 +142,7 @@ namespace LORDADOR
                         this.dgvUnitInfo.Rows[this.dgvUnitInfo.Rows.Count - 2].Cells[this.dgvcColUnit.Name].Value = item.UnitName;
                         this.dgvUnitInfo.Rows[this.dgvUnitInfo.Rows.Count - 2].Cells[this.dgvcColUnitDesc.Name].Value = item.UnitDesc;
                         this.dgvUnitInfo.Rows[this.dgvUnitInfo.Rows.Count - 2].Cells[this.dgvcColUnitEmail.Name].Value = item.EmailId;
-                        this.dgvUnitInfo.Rows[this.dgvUnitInfo.Rows.Count - 2].Cells[this.dgvcColUnitEmail.Name].Value = item.AltEmailId;
+                        this.dgvUnitInfo.Rows[this.dgvUnitInfo.Rows.Count - 2].Cells[this.dgvcColEmailId.Name].Value = item.AltEmailId;
                         this.dgvUnitInfo.Rows[this.dgvUnitInfo.Rows.Count - 2].Cells[this.dgvcColGSTIN.Name].Value = item.GSTIN;
                         this.dgvUnitInfo.Rows[this.dgvUnitInfo.Rows.Count - 2].Cells[this.dgvcColGstUser.Name].Value = item.UserName;
                         this.dgvUnitInfo.Rows[this.dgvUnitInfo.Rows.Count - 2].Cells[this.dgvcColGstPassword.Name].Value = item.Password;
