@@ -34,8 +34,8 @@ namespace Singletons
         /// </summary>
         public static string ayxs(string value)
         {
-            string name = States.NameOfCode(States.CodeOf(value));
-            return name.Length > 0 ? name : Normalize(value);
+            string code = States.CodeOf(value), name = States.NameOfCode(code);
+            return name.Length > 0 ? code + "-" + name : Normalize(value);
         }
     }
 }

@@ -9,11 +9,12 @@ namespace Singletons
 {
     internal sealed partial class TextNormalizer
     {
-        /// <summary>Fills a state list with the names of the states, in the order of their codes.</summary>
+        /// <summary>Fills a state list with the states as "07-Delhi", in the order of their codes: its readers take the
+        /// code from the entry's first two characters (the sale note's tax rule compares them with the GSTIN's).</summary>
         public static void PeriodLoader(ComboBox combo)
         {
             combo.Items.Clear();
-            foreach (string name in States.ByCode.Values) combo.Items.Add(name);
+            foreach (var state in States.ByCode) combo.Items.Add(state.Key + "-" + state.Value);
         }
 
         /// <summary>The code of the state that a state list shows (a name or "07-Delhi").</summary>

@@ -14,10 +14,11 @@ namespace Singletons
             list.Items.Clear();
         }
 
-        /// <summary>Fills a state list with the names of the states (PeriodLoader), as the purchase register's two state lists need.</summary>
+        /// <summary>Fills a state list with the names of the states, as the purchase register's two state lists need.</summary>
         public static void ayxm(System.Windows.Forms.ComboBox combo)
         {
-            PeriodLoader(combo);
+            combo.Items.Clear();
+            foreach (string name in GSTUtility.States.ByCode.Values) combo.Items.Add(name);
         }
 
         /// <summary>The text of a list entry before its '#' (the part the entry shows; the whole text when it has none).</summary>
