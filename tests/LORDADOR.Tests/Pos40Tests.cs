@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using GSTDALC;
 using unvell.ReoGrid;
 using Xunit;
 
