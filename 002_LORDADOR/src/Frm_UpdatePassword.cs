@@ -198,7 +198,7 @@ namespace LORDADOR
     	{
     		bool flag = true;
     		string text = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
-    		string text2 = "012345678";
+    		string text2 = "0123456789";
     		string text3 = "{}#@+%-_ ";
     		ArrayList arrayList = new ArrayList();
     		ArrayList arrayList2 = new ArrayList();

@@ -190,12 +190,12 @@ namespace GSTBLL
             }
         }
 
-        /// <summary>True when another user (not userId) already has the login name.</summary>
+        /// <summary>True when another user (not userId) already has the login name (the login column, where the user setup stores it).</summary>
         public bool UserMaster_ChkLoginName(object text, long userId, string mgstin, ref global::WebtelException.WebtelException error)
         {
             try
             {
-                object found = DALC.Scalar("SELECT count(*) FROM gst_usermaster WHERE lower(username) = lower(@p0) AND userid <> @p1", DALC.Params(Convert.ToString(text).Trim(), userId));
+                object found = DALC.Scalar("SELECT count(*) FROM gst_usermaster WHERE lower(login) = lower(@p0) AND userid <> @p1", DALC.Params(Convert.ToString(text).Trim(), userId));
                 BLLResult.Succeed(ref error);
                 return Convert.ToInt64(found) > 0;
             }
