@@ -62,13 +62,77 @@ namespace LORDADOR.Tests
             Assert.Equal(cls_Encript.Encript(password), DALC.Scalar("SELECT password FROM gst_usermaster WHERE userid = @p0", DALC.Params(id)));
         }
 
+        // The password that the password list stores for a user (Frm_UpdatePassword, unsalted) is the one that
+        // the main window's password change of that logged-in user (MDIMain.OpenPasswordChange: Frm_Password)
+        // checks the new one against: the same password again is refused and the stored one stays (no fault).
+        [Fact]
+        public void PasswordChangeRefusesThePasswordThatThePasswordListStored()
+        {
+            const string password = "Listed#2020";
+            string user = "r41-" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            long id = Convert.ToInt64(DALC.Scalar("INSERT INTO gst_usermaster (username, password) VALUES (@p0, 'x') RETURNING userid", DALC.Params(user)));
+            using (Frm_UpdatePassword list = new Frm_UpdatePassword())
+            {
+                list.SendOption(0, false, false, false, false);
+                list.Show();
+                foreach (DataGridViewRow row in Field<DataGridView>(list, "WebtelDataGridView").Rows)
+                    row.Cells[1].Value = row.Cells[2].Value = password;
+                WithDialogs(() => typeof(Frm_UpdatePassword).GetMethod("btnSave_Click", Private).Invoke(list, new object[] { null, EventArgs.Empty }));
+            }
+            GlobalVariable.Global_UserName = user;
+            GlobalVariable.Global_UserId = id;
+            GlobalVariable.Pwd_IsApplicable = 0;
+            List<string> shown;
+            using (MDIMain main = new MDIMain())
+                shown = WithDialogs(() => typeof(MDIMain).GetMethod("OpenPasswordChange", Private).Invoke(main, new object[] { main, EventArgs.Empty }), open =>
+                {
+                    Field<Control>(open, "wbTxtxt1").Text = Field<Control>(open, "wbTxtxt2").Text = password;
+                    Field<Button>(open, "okButton").PerformClick();
+                });
+            Assert.Equal(new[] { "The new password cannot match your current password." }, shown);
+            Assert.Equal(cls_Encript.Encript(password), DALC.Scalar("SELECT password FROM gst_usermaster WHERE userid = @p0", DALC.Params(id)));
+        }
+
+        // The staging delete that the main window opens (MDIMain.DeleteStaging) reads the logged-in user's scheme
+        // (gst_usermaster.userscheme, by Global_UserId) and leaves its delete button off for a user who is no
+        // administrator and whose scheme is 0 (no fault).
+        [Fact]
+        public void StagingDeleteFollowsTheLoggedInUsersScheme()
+        {
+            long id = Convert.ToInt64(DALC.Scalar("INSERT INTO gst_usermaster (username, userscheme) VALUES ('r41-scheme', 0) RETURNING userid", DALC.Params()));
+            UserType oldType = GlobalVariable.Global_UserType;
+            long oldId = GlobalVariable.Global_UserId;
+            GlobalVariable.Global_UserType = UserType.User;
+            GlobalVariable.Global_UserId = id;
+            List<bool> enabled = new List<bool>();
+            try
+            {
+                foreach (int scheme in new[] { 0, 1 })
+                {
+                    DALC.Execute("UPDATE gst_usermaster SET userscheme = @p0 WHERE userid = @p1", DALC.Params(scheme, id));
+                    using (MDIMain main = new MDIMain())
+                        WithDialogs(() => typeof(MDIMain).GetMethod("DeleteStaging", Private).Invoke(main, new object[] { main, EventArgs.Empty }), open =>
+                        {
+                            if (open is frm_DeleteStaging) enabled.Add(Field<Button>(open, "cmdDeleteAll").Enabled);
+                        });
+                }
+            }
+            finally { GlobalVariable.Global_UserType = oldType; GlobalVariable.Global_UserId = oldId; }
+            Assert.Equal(new[] { false, true }, enabled);
+        }
+
         // Opens the user setup as the main window's switch user does (MDIMain.SwitchUserTypeClick: user 2, the
         // stand-in's id, in update mode, LoginType 0); work runs on the setup, and the message texts come back.
-        private static List<string> OnUserSetup(int passwordRules, Action<Frm_CreateUser> work)
+        private static void EnsureUserTwo()
         {
             while (Convert.ToInt64(DALC.Scalar("SELECT count(*) FROM gst_usermaster WHERE userid = 2", DALC.Params())) == 0)
                 DALC.Scalar("INSERT INTO gst_usermaster (username) VALUES ('r41') RETURNING userid", DALC.Params());
             DALC.Execute("UPDATE gst_usermaster SET security_q1 = 1 WHERE userid = 2", DALC.Params());
+        }
+
+        private static List<string> OnUserSetup(int passwordRules, Action<Frm_CreateUser> work)
+        {
+            EnsureUserTwo();
             int oldLoginType = GlobalVariable.LoginType, oldRules = GlobalVariable.Pwd_IsApplicable;
             GlobalVariable.LoginType = 0;
             GlobalVariable.Pwd_IsApplicable = passwordRules;
@@ -110,6 +174,7 @@ namespace LORDADOR.Tests
         [Fact]
         public void UserSetupRefusesALoginThatAnotherUserHolds()
         {
+            EnsureUserTwo();
             string taken = "r41." + Guid.NewGuid().ToString("N").Substring(0, 8);
             DALC.Execute("INSERT INTO gst_usermaster (username, login) VALUES (@p0, @p1)", DALC.Params("r41-other", taken));
             List<string> shown = OnUserSetup(1, setup =>
