@@ -13,7 +13,7 @@ namespace LORDADOR.Tests
     {
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
-        private static T Field<T>(object form, string name)
+        internal static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, Private | BindingFlags.Public).GetValue(form);
         }
@@ -26,7 +26,7 @@ namespace LORDADOR.Tests
         // Runs a main window handler that opens a form of type T as a dialog, on a main window handed to
         // StatusBar.objMDIMain as the start hands it: `work` runs once the form shows, and every other dialog on the
         // way (the questions and messages) is answered Yes.
-        private static void OpenFromMainWindow<T>(string handler, Action<T> work) where T : Form
+        internal static void OpenFromMainWindow<T>(string handler, Action<T> work) where T : Form
         {
             bool started = false;
             PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
