@@ -74,10 +74,11 @@ namespace LORDADOR
             StatusBar.SetMessage(text);
         }
 
-        // the wait screen
+        // the wait screen: LoadingMsg(text) opens it, LoadingMsg() closes it (the GSTR-2B download calls it as
+        // its last step and before its error messages)
         public static void LoadingMsg()
         {
-            StatusBar.Show();
+            StatusBar.Hide();
         }
 
         public static void LoadingMsg(string text)
