@@ -13,20 +13,21 @@ namespace LORDADOR.Tests
         private static readonly FieldInfo WaitScreen = typeof(SaveGSTR2BFromGSTN).Assembly.GetType("Singletons.StatusBar").GetField("WaitForm");
 
         // The GSTR-2B download as the eligible-ITC refresh calls it (Marker2423 with the program's type and message
-        // flag), for a period with nothing stored and its options accepted: the wait screen it opens (top-most) is up
-        // while the options are asked and is closed when the download ends. GlobalVariable.LoadingMsg(), the
-        // download's close, opened it again, so it stayed over the screen.
+        // flag), for a period with nothing stored and its options accepted: the wait screen it opens (top-most) is up,
+        // with the download's line, while the options are asked, and is closed when the download ends.
+        // GlobalVariable.LoadingMsg(), the download's close, opened it again, so it stayed over the screen.
         [Fact]
         public void TheGstr2bDownloadClosesItsWaitScreenWhenItEnds()
         {
             WaitScreen.SetValue(null, null);
-            List<bool> waitShownUnderOptions = new List<bool>();
+            List<string> waitShownUnderOptions = new List<string>();
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
-                    waitShownUnderOptions.Add(open is FrmSelect2AOption && ((Form)WaitScreen.GetValue(null)).Visible);
+                    frm_wait wait = (frm_wait)WaitScreen.GetValue(null);
+                    waitShownUnderOptions.Add(open.GetType().Name + (wait.Visible ? ": " + wait.lblStatus.Text : ""));
                     open.DialogResult = DialogResult.OK;
                 }
             };
@@ -40,7 +41,7 @@ namespace LORDADOR.Tests
             {
                 timer.Stop();
             }
-            Assert.Equal(new[] { true }, waitShownUnderOptions);
+            Assert.Equal(new[] { "FrmSelect2AOption: " + StringTable.LookupString(213717) }, waitShownUnderOptions);
             Assert.False(((Form)WaitScreen.GetValue(null)).Visible);
             Assert.Null(saver.GetDataGstr2b);
         }
