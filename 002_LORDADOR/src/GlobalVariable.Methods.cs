@@ -81,10 +81,11 @@ namespace LORDADOR
             StatusBar.Hide();
         }
 
+        // opens it with its heading (the GSTR-2B download hands the heading here and the line to LoadingMsgText)
         public static void LoadingMsg(string text)
         {
             StatusBar.Show();
-            StatusBar.SetMessage(text);
+            StatusBar.SetCaption(text);
         }
 
         public static void LoadingMsgText(string text)

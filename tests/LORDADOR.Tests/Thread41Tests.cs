@@ -14,10 +14,11 @@ namespace LORDADOR.Tests
 
         // The GSTR-2B download as the eligible-ITC refresh calls it (Marker2423 with the program's type and message
         // flag), for a period with nothing stored and its options accepted: the wait screen it opens (top-most) is up,
-        // with the download's line, while the options are asked, and is closed when the download ends.
-        // GlobalVariable.LoadingMsg(), the download's close, opened it again, so it stayed over the screen.
+        // with the download's heading and line, while the options are asked, and is closed when the download ends.
+        // GlobalVariable.LoadingMsg(), the download's close, opened it again, so it stayed over the screen; and
+        // LoadingMsg(heading) wrote the heading into the line, where LoadingMsgText overwrote it.
         [Fact]
-        public void TheGstr2bDownloadClosesItsWaitScreenWhenItEnds()
+        public void TheGstr2bDownloadsWaitScreenShowsItsHeadingAndClosesAtItsEnd()
         {
             WaitScreen.SetValue(null, null);
             List<string> waitShownUnderOptions = new List<string>();
@@ -27,7 +28,7 @@ namespace LORDADOR.Tests
                 foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
                     frm_wait wait = (frm_wait)WaitScreen.GetValue(null);
-                    waitShownUnderOptions.Add(open.GetType().Name + (wait.Visible ? ": " + wait.lblStatus.Text : ""));
+                    waitShownUnderOptions.Add(open.GetType().Name + (wait.Visible ? ": " + wait.lbl_module.Text + " / " + wait.lblStatus.Text : ""));
                     open.DialogResult = DialogResult.OK;
                 }
             };
@@ -41,7 +42,7 @@ namespace LORDADOR.Tests
             {
                 timer.Stop();
             }
-            Assert.Equal(new[] { "FrmSelect2AOption: " + StringTable.LookupString(213717) }, waitShownUnderOptions);
+            Assert.Equal(new[] { "FrmSelect2AOption: " + StringTable.LookupString(213670) + " / " + StringTable.LookupString(213717) }, waitShownUnderOptions);
             Assert.False(((Form)WaitScreen.GetValue(null)).Visible);
             Assert.Null(saver.GetDataGstr2b);
         }
