@@ -74,16 +74,18 @@ namespace LORDADOR
             StatusBar.SetMessage(text);
         }
 
-        // the wait screen
+        // the wait screen: LoadingMsg(text) opens it, LoadingMsg() closes it (the GSTR-2B download calls it as
+        // its last step and before its error messages)
         public static void LoadingMsg()
         {
-            StatusBar.Show();
+            StatusBar.Hide();
         }
 
+        // opens it with its heading (the GSTR-2B download hands the heading here and the line to LoadingMsgText)
         public static void LoadingMsg(string text)
         {
             StatusBar.Show();
-            StatusBar.SetMessage(text);
+            StatusBar.SetCaption(text);
         }
 
         public static void LoadingMsgText(string text)
