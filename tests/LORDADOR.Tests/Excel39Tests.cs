@@ -26,7 +26,7 @@ namespace LORDADOR.Tests
 
         // Runs the action while a timer answers the file dialog that it shows with the path and closes
         // the message boxes that follow.
-        private static void WithFileChosen(string path, Action action)
+        internal static void WithFileChosen(string path, Action action)
         {
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
