@@ -7,7 +7,9 @@ namespace Singletons
     {
         /// <summary>
         /// Opens the session for an assessee and premise: the ids that the forms read back
-        /// (SharedInstanceHolder276 / SharedInstanceHolder258) and test above zero, and the premise's
+        /// (SharedInstanceHolder276 / SharedInstanceHolder258) and test above zero, the assessee's name
+        /// as the assessee list names it (clsGSTR2A_AssesseeManagement.GetAssesseeName; empty for an
+        /// unknown assessee), which the forms' headers read as Global_AsseesseName, and the premise's
         /// GSTIN and state code as the vertical page stores them (col_gstin, col_state_of_registration),
         /// which the forms read as Global_GSTN and Global_PremiseStateCode. The callers'
         /// third argument is a hidden constant that nothing shows the use of.
@@ -16,6 +18,10 @@ namespace Singletons
         {
             GlobalVariable.Global_AsseesseID = assesseeId;
             GlobalVariable.Global_PremiseID = (long)premiseId;
+            WebtelException.WebtelException error = null;
+            string assesseeName = string.Empty;
+            clsGSTR2A_AssesseeManagement.GetAssesseeName(new GSTBLL.GST_CompanyList_BLL(), assesseeId, ref error, ref assesseeName);
+            GlobalVariable.Global_AsseesseName = assesseeName;
             GSTEntity.GST_PremiseMaster premise = SingletonHolder15712.CommonInfo;
             GlobalVariable.Global_GSTN = premise.Col_GSTIN ?? string.Empty;
             GlobalVariable.Global_PremiseStateCode = premise.Col_State_Of_Registration ?? string.Empty;
