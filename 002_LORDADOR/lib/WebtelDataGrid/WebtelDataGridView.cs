@@ -134,8 +134,47 @@ namespace WebtelDataGrid
             base.OnCellFormatting(e);
         }
 
+        private bool cellDirty;
+        private bool startingEdit;
+
+        /// <summary>True while the current cell's edit holds a change that is not committed yet.</summary>
+        public new bool IsCurrentCellDirty { get { return cellDirty || base.IsCurrentCellDirty; } }
+
+        // The grid reports a typed or picked change of the cell being edited (CurrentCellDirtyStateChanged),
+        // and that it is clean again once the value is stored, as the framework's grid does on Windows.
+        private void EditedValueChanged(object sender, EventArgs e)
+        {
+            if (sender == EditingControl && IsCurrentCellInEditMode && !startingEdit && !cellDirty) SetCellDirty(true);
+        }
+
+        private void SetCellDirty(bool dirty)
+        {
+            cellDirty = dirty;
+            OnCurrentCellDirtyStateChanged(EventArgs.Empty);
+        }
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            base.OnCellValueChanged(e);
+            if (cellDirty && CurrentCell != null && e.RowIndex == CurrentCell.RowIndex && e.ColumnIndex == CurrentCell.ColumnIndex) SetCellDirty(false);
+        }
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            startingEdit = true;
+            base.OnCellBeginEdit(e);
+        }
+
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        {
+            if (cellDirty) SetCellDirty(false);
+            base.OnCellEndEdit(e);
+        }
+
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
+            e.Control.TextChanged -= EditedValueChanged;
+            e.Control.TextChanged += EditedValueChanged;
             var tb = e.Control as TextBox;
             if (tb != null)
             {
@@ -145,6 +184,7 @@ namespace WebtelDataGrid
                 else if (CurrentCell != null && NumericColumns.Contains(CurrentCell.ColumnIndex)) tb.KeyPress += NumericKeyPress;
             }
             base.OnEditingControlShowing(e);
+            startingEdit = false;
         }
 
         private static void NumericKeyPress(object sender, KeyPressEventArgs e)
@@ -171,10 +211,11 @@ namespace WebtelDataGrid
                 Control next = key == Keys.Enter ? ControlOnEnter : ControlOnTab;
                 if (next != null) { EndEdit(); next.Focus(); return true; }
             }
-            if (key == Keys.Enter && (keyData & Keys.Shift) == 0)
+            if ((key == Keys.Enter || key == Keys.Tab) && (keyData & Keys.Shift) == 0)
             {
+                DataGridViewCell from = CurrentCell;
                 EndEdit();
-                return ProcessTabKey(Keys.Tab);
+                return MoveToNextCell(from) || ProcessTabKey(Keys.Tab);
             }
             return base.ProcessDialogKey(keyData);
         }
@@ -184,9 +225,26 @@ namespace WebtelDataGrid
             if (e.KeyCode == Keys.Enter && !e.Shift)
             {
                 if (IsLastCell() && ControlOnEnter != null) { ControlOnEnter.Focus(); return true; }
-                return ProcessTabKey(Keys.Tab);
+                return MoveToNextCell(CurrentCell) || ProcessTabKey(Keys.Tab);
             }
             return base.ProcessDataGridViewKey(e);
+        }
+
+        /// <summary>Makes the shown cell after the given one (display order, then the next shown row) current; false after the last one.</summary>
+        private bool MoveToNextCell(DataGridViewCell from)
+        {
+            if (from == null || from.RowIndex < 0) return false;
+            var cols = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn col in Columns) if (col.Visible) cols.Add(col);
+            cols.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
+            int c = cols.IndexOf(from.OwningColumn) + 1;
+            for (int r = from.RowIndex; r < Rows.Count; r++, c = 0)
+            {
+                if (!Rows[r].Visible || c >= cols.Count) continue;
+                CurrentCell = Rows[r].Cells[cols[c].Index];
+                return true;
+            }
+            return false;
         }
 
         private bool IsLastCell()
