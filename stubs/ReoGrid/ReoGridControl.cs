@@ -617,6 +617,8 @@ namespace unvell.ReoGrid
             var s = current.GetCellStyle(pos.Row, pos.Col);
             editor.Font = new Font(string.IsNullOrEmpty(s.FontName) ? "Calibri" : s.FontName, s.FontSize > 0 ? s.FontSize : 10.25f);
             editor.TextChanged += (o, e) => { if (editor != null) current.OnCellEditTextChanging(new CellEditTextChangingEventArgs(editingCell, editor.Text)); };
+            // Enter and Tab are the box's own keys (its KeyDown ends the edit and moves), not the form's dialog keys
+            editor.PreviewKeyDown += (o, e) => { if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab) e.IsInputKey = true; };
             editor.KeyDown += (o, e) =>
             {
                 if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab) { e.SuppressKeyPress = true; EndEdit(EndEditReason.NormalFinish); Move(e.KeyCode == Keys.Enter ? 1 : 0, e.KeyCode == Keys.Tab ? 1 : 0); }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GSTEntity;
+using unvell.ReoGrid;
 using Xunit;
 
 namespace LORDADOR.Tests
@@ -92,6 +93,28 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { 1, grid.Columns["Email"].Index }, new[] { grid.CurrentCell.RowIndex, grid.CurrentCell.ColumnIndex });
             Field<Button>(form, "saveButton").PerformClick();
             Assert.Equal(new[] { "U1 Works", "U2 Depot" }, form.objlstUnitMaster.Select(u => u.UnitName + " " + u.UnitDesc).ToArray());
+        }
+
+        // A sheet typed into the user's way (the GSTR-9 monthly sheet, as the annual return opens it): a key opens the
+        // cell's box; Enter stores the figure and goes down, Tab stores it and goes right (the box's KeyDown). Tab
+        // never reached that KeyDown: the form took it as its dialog key, the box lost the focus and stored the figure,
+        // and the cursor stayed in the cell, so the next figure overwrote it.
+        [Fact]
+        public void Gstr9MonthlySheetTakesTabToTheNextCellOfTheRow()
+        {
+            Frm_Gstr9Monthly form = new Frm_Gstr9Monthly();
+            form.Sendoption(1, 1, 2023);
+            form.Show();
+            ReoGridControl grid = form.Controls.OfType<ReoGridControl>().Single();
+            Worksheet sheet = grid.CurrentWorksheet;
+            grid.Focus();
+            sheet.FocusPos = new CellPosition(1, 1);
+            Type(form, "12");
+            Press(form, Keys.Tab);
+            Type(form, "34");
+            Press(form, Keys.Enter);
+            Assert.Equal(new object[] { 12.0, 34.0, "C3" }, new object[] { sheet["B2"], sheet["C2"], sheet.FocusPos.ToAddress() });
+            form.Close();
         }
     }
 }
