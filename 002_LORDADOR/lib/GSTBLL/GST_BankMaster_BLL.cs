@@ -10,12 +10,14 @@ namespace GSTBLL
     {
         public GSTEntity.GST_BankMaster DataGST_BankMaster { get; set; } = new GSTEntity.GST_BankMaster();
 
-        /// <summary>Stores the account: a new one when GST_BankMasterID is 0, else the listed one that it names.</summary>
+        /// <summary>Stores the account: a new one when GST_BankMasterID is 0, else the listed one that it names (an optional box cleared is stored blank).</summary>
         public bool Add(out global::WebtelException.WebtelException error)
         {
             error = null;
             try
             {
+                // The bank page (its only caller) sets every box on each save, so a box it left blank is stored blank.
+                foreach (string column in new[] { "Address", "Branch_Name", "Status" }) DataGST_BankMaster.AddUpdateColumn(column);
                 long id = EntityStore.Save(DataGST_BankMaster, "GST_BankMaster");
                 BLLResult.Succeed(ref error, id);
                 return true;
