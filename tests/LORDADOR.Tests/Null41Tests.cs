@@ -74,14 +74,14 @@ namespace LORDADOR.Tests
                     Field<TextBox>(page, box[0]).Text = box[1];
                 Field<ComboBox>(page, "cboGSTIN").SelectedIndex = 0;
                 Field<ComboBox>(page, "cboAccountType").SelectedIndex = 2;
-                Invoke(page, "CmdSave_Click", EventArgs.Empty);
+                Save(page);
                 ListView list = Field<ListView>(page, "lstSearches");
                 list.Items[0].Selected = true;
                 Invoke(page, "lstSearches_DoubleClick", EventArgs.Empty);
                 Assert.Equal("4 Mall Road", Field<TextBox>(page, "txtAddress").Text);
                 Field<TextBox>(page, "txtAddress").Text = "";
                 Field<TextBox>(page, "txtBranchName").Text = "";
-                Invoke(page, "CmdSave_Click", EventArgs.Empty);
+                Save(page);
                 DataRow stored = Assert.Single(DALC.Fill("SELECT address, branch_name FROM gst_bankmaster WHERE assesseedetailsmasterid = @p0", "b", DALC.Params(assesseeId)).Tables[0].Rows.Cast<DataRow>());
                 Assert.Equal(new object[] { "", "" }, stored.ItemArray);
                 ListViewItem listed = list.Items.Cast<ListViewItem>().Single();
@@ -89,6 +89,68 @@ namespace LORDADOR.Tests
             };
             typeof(Btn35bTests).GetMethod("OnDetailsPage", BindingFlags.Static | BindingFlags.NonPublic).MakeGenericMethod(typeof(frm_BankMaster))
                 .Invoke(null, new object[] { "btn_BankDetails", "pobj_frm_BankMaster", job });
+        }
+
+        // Presses the bank page's Save with each message it shows closed (the details form and the page stay open).
+        private static void Save(frm_BankMaster page)
+        {
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != page && !(f is frm_ViewAssesseeDetails)).ToList()) open.Close(); };
+            answer.Start();
+            try { page.GetType().GetMethod("CmdSave_Click", Private).Invoke(page, new object[] { page, EventArgs.Empty }); }
+            finally { answer.Stop(); }
+        }
+
+        // The party master as the main window opens it (as Party38Tests does): a saved party picked from the list, its
+        // optional e-mail and address boxes cleared and saved again, shows no e-mail and no address when picked again.
+        [Fact]
+        public void PartySavedAgainWithItsEmailClearedShowsNoEmail()
+        {
+            long menuBefore = GlobalVariable.MenuID, userBefore = GlobalVariable.Global_UserId;
+            long menu = new Random().Next(100000000, 999999999);
+            try
+            {
+                GlobalVariable.MenuID = menu;
+                GlobalVariable.Global_UserId = menu + 1;
+                using (frm_PartyMaster form = Singletons.SingletonHolder15910.CreatePartyMaster())
+                {
+                    Singletons.SingletonHolder37118.InitializePartyMaster(form);
+                    Action pick = () =>
+                    {
+                        ListView list = Field<ListView>(form, "lstviwSearch");
+                        Assert.NotEqual(IntPtr.Zero, list.Handle);
+                        list.Items.Cast<ListViewItem>().Single().Selected = true;
+                        form.GetType().GetMethod("lstviwSearch_KeyUp", Private).Invoke(form, new object[] { list, new KeyEventArgs(Keys.Enter) });
+                    };
+                    // as Party38Tests saves: every message the save shows is closed
+                    Action save = () =>
+                    {
+                        Timer answer = new Timer { Interval = 200 };
+                        answer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) open.Close(); };
+                        answer.Start();
+                        try { form.GetType().GetMethod("btnSave_Click", Private).Invoke(form, new object[] { form, EventArgs.Empty }); }
+                        finally { answer.Stop(); }
+                    };
+                    Field<TextBox>(form, "txtPartyName").Text = "Null41 Traders";
+                    Field<TextBox>(form, "txtEmailId").Text = "accounts@null41.in";
+                    Field<TextBox>(form, "txtAddress").Text = "41 Canal Road";
+                    Field<WebControl.WebCombo>(form, "cmbGST").WebSelectedIndex = 1;
+                    Field<CheckBox>(form, "cb_activestatus").Checked = true;
+                    save();
+                    pick();
+                    Assert.Equal("accounts@null41.in", Field<TextBox>(form, "txtEmailId").Text);
+                    Field<TextBox>(form, "txtEmailId").Text = "";
+                    Field<TextBox>(form, "txtAddress").Text = "";
+                    save();
+                    pick();
+                    Assert.Equal(new[] { "Null41 Traders", "", "" }, new[] { "txtPartyName", "txtEmailId", "txtAddress" }.Select(box => Field<TextBox>(form, box).Text));
+                }
+            }
+            finally
+            {
+                GlobalVariable.MenuID = menuBefore;
+                GlobalVariable.Global_UserId = userBefore;
+            }
         }
     }
 }
