@@ -52,10 +52,13 @@ namespace GSTBLL
             return Run("UPDATE userloginlog SET logouttime = @p1 WHERE id = (SELECT max(id) FROM userloginlog WHERE username = @p0 AND logouttime IS NULL)", userName, DateTime.Now) == 1;
         }
 
-        /// <summary>Makes sure the user has a row in gst_usermaster, which holds the user's rights.</summary>
+        /// <summary>
+        /// Makes sure the user has a row in gst_usermaster, which holds the user's rights; without security questions
+        /// (security_q1 0, as the user setup stores and reads it).
+        /// </summary>
         public bool Gen_UpdUserRights(string userName)
         {
-            return Run("INSERT INTO gst_usermaster (username, login) SELECT @p0, @p0 WHERE NOT EXISTS (SELECT 1 FROM gst_usermaster WHERE username = @p0)", userName) >= 0;
+            return Run("INSERT INTO gst_usermaster (username, login, security_q1) SELECT @p0, @p0, 0 WHERE NOT EXISTS (SELECT 1 FROM gst_usermaster WHERE username = @p0)", userName) >= 0;
         }
 
         public void SetCustomerConfigSettings(DatabaseType databaseType)
