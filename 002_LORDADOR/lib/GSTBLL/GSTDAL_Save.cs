@@ -12,6 +12,8 @@ namespace GSTBLL
             {
                 // the row the screen loaded (GlobalUtility.CheckNewRow) is the row updated; none adds one
                 if (bll.Data_GST_AuditorMaster.rowguid == 0) bll.Data_GST_AuditorMaster.rowguid = bll.Data_GST_AuditorMaster.RowKey;
+                // the screen reloads every box of the row it edits, so an optional box it left blank is stored blank
+                foreach (string column in new[] { "AuditorAddress2", "AuditorStreet" }) bll.Data_GST_AuditorMaster.AddUpdateColumn(column);
                 BLLResult.Succeed(ref error, EntityStore.Save(bll.Data_GST_AuditorMaster));
                 return true;
             }

@@ -17,6 +17,8 @@ namespace GSTBLL
 
         public void AddEntity()
         {
+            // Frm_KMP (its only caller) reloads these boxes of the person it edits, so a box it left blank is stored blank.
+            foreach (string column in new[] { "MiddleName", "LastName", "FatherMiddleName", "FatherLastName", "StdCode", "TelephoneNo", "DIN", "PassportNo", "Email", "AadhaarNo", "BuildingName", "FloorNo" }) DataEntGST_KMP.AddUpdateColumn(column);
             pending.Add(EntityStore.Copy(DataEntGST_KMP));
         }
 

@@ -1,0 +1,87 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GSTDALC;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Session 41, null41b: an optional box cleared on a page that reloads every box of the record it edits is stored
+    // blank when the record is saved again (the store keeps the old value for a blank text that the save does not name).
+    public class Null41bTests
+    {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+        private const BindingFlags Static = BindingFlags.Static | BindingFlags.NonPublic;
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Private).GetValue(form);
+        }
+
+        // The auditor master as the main window opens it (as Run35aTests does): an auditor double-clicked in the list,
+        // its optional second address line and street cleared and saved, is stored without them.
+        [Fact]
+        public void AuditorSavedAgainWithItsStreetClearedIsStoredWithoutIt()
+        {
+            string code = "nb" + Guid.NewGuid().ToString("N").Substring(0, 16);
+            EntityStore.Insert(new GSTEntity.GST_AuditorMaster { AuditorCode = code, AuditorUnCode = "U-" + code, AuditorName = "Null41b",
+                AuditorPh1 = "9876543210", AuditorPh2 = "9123456780", Designation = 1, AuditorType = 1, Experience = "5", AuditorAddress1 = "1 Main Road",
+                AuditorAddress2 = "Near Post Office", AuditorStreet = "Link Road", AuditorLocation = "Andheri", City = "Mumbai", State = "Maharashtra", Country = "India", Pincode = 400053 });
+            Action<Frm_AuditorMaster> work = form =>
+            {
+                ListView list = Field<ListView>(form, "listView1");
+                list.Items.Cast<ListViewItem>().Single(i => i.Text == code).Selected = true;
+                form.GetType().GetMethod("listView1_DoubleClick", Private).Invoke(form, new object[] { list, EventArgs.Empty });
+                Assert.Equal("Link Road", Field<TextBox>(form, "streetBox").Text);
+                Field<TextBox>(form, "address2Box").Text = "";
+                Field<TextBox>(form, "streetBox").Text = "";
+                Field<Button>(form, "saveButton").PerformClick();
+            };
+            using (MDIMain main = new MDIMain())
+                typeof(Run35aTests).GetMethod("OpenFromMainWindow", Static).MakeGenericMethod(typeof(Frm_AuditorMaster)).Invoke(null, new object[] { main, "OnAuditorMasterClick", work });
+            DataRow stored = Assert.Single(DALC.Fill("SELECT auditorname, auditoraddress2, auditorstreet FROM gst_auditormaster WHERE auditorcode = @p0", "a", DALC.Params(code)).Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal(new object[] { "Null41b", "", "" }, stored.ItemArray);
+        }
+
+        // The partners' page of the assessee's details form (as Run35cTests opens it): a partner clicked in the list,
+        // its optional e-mail and passport boxes cleared and saved, is stored without them.
+        [Fact]
+        public void PartnerSavedAgainWithItsEmailClearedIsStoredWithoutIt()
+        {
+            long assesseeId = 900000 + new Random().Next(99999);
+            DALC.Execute("INSERT INTO gst_kmp (assesseeid, businessverticalid, firstname, fatherfirstname, pan, mobileno, designation, din, buildingno, road, city, pincode, statecode, districtcode, isprimarysignatory, email, passportno) " +
+                "VALUES (@p0, 7, 'Asha', 'Mohan', 'ABCPA1234L', '9810012345', 'Partner', '01234567', '12', 'Ring Road', 'Delhi', '110001', '07', '701', 0, 'asha@null41b.in', 'K1234567')", DALC.Params(assesseeId));
+            DataTable districts = new DataTable();
+            districts.Columns.Add("Id");
+            districts.Columns.Add(Constants.Master_District_Col_DistrictName);
+            districts.Columns.Add("StateCode");
+            districts.Rows.Add("701", "New Delhi", "07");
+            GlobalVariable.DistrictTable = districts;
+            Type statusBar = typeof(frm_ViewAssesseeDetails).Assembly.GetType("Singletons.StatusBar");
+            statusBar.GetMethod("OpenAssesseeForm").Invoke(null, new object[] { 0, assesseeId, 7L, 0L });
+            frm_ViewAssesseeDetails details = (frm_ViewAssesseeDetails)statusBar.GetField("ViewAssesseeDetailsForm").GetValue(null);
+            try
+            {
+                details.SetLabelForProprietor_AllPartners(7);
+                Frm_KMP page = Field<Frm_KMP>(details, "pobj_frm_KMPFromPartnerShip");
+                Field<ListView>(page, "lvwKmp").Items.Cast<ListViewItem>().Single().Focused = true;
+                page.GetType().GetMethod("lvwKmp_Click", Private).Invoke(page, new object[] { null, EventArgs.Empty });
+                Assert.Equal("asha@null41b.in", Field<TextBox>(page, "txtEmail").Text);
+                Field<TextBox>(page, "txtEmail").Text = "";
+                Field<TextBox>(page, "txtPassportNo").Text = "";
+                Field<WebControl.WebCombo>(page, "cboDistrict").SelectedIndex = 1;
+                Action save = () => page.GetType().GetMethod("OnSave", Private).Invoke(page, new object[] { page, EventArgs.Empty });
+                typeof(Run35cTests).GetMethod("WithMessagesClosed", Static).Invoke(null, new object[] { save });
+                DataRow stored = Assert.Single(DALC.Fill("SELECT firstname, email, passportno FROM gst_kmp WHERE assesseeid = @p0", "k", DALC.Params(assesseeId)).Tables[0].Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { "Asha", "", "" }, stored.ItemArray);
+            }
+            finally
+            {
+                if (!details.IsDisposed) details.Close();
+                GlobalVariable.DistrictTable = null;
+            }
+        }
+    }
+}
