@@ -83,5 +83,31 @@ namespace LORDADOR.Tests
                 GlobalVariable.DistrictTable = null;
             }
         }
+
+        // The settings form (opened as Near21Tests opens it): the TDS percentage applied and then emptied (as unticking
+        // the TDS selection empties it) is stored empty by the second Apply, not kept from the first.
+        [Fact]
+        public void SettingAppliedAgainWithItsTdsPercentageEmptiedStoresItEmpty()
+        {
+            long assessee = new Random().Next(100000000, 999999999), premise = assessee + 41;
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().ToList()) if (!(open is frm_SettingMaster)) open.DialogResult = DialogResult.Yes; };
+            closer.Start();
+            try
+            {
+                using (frm_SettingMaster form = new frm_SettingMaster())
+                {
+                    form.SendOption(assessee, premise);
+                    Field<TextBox>(form, "txt_TDSValue").Text = "12";
+                    foreach (string percentage in new[] { "2", "" })
+                    {
+                        Field<TextBox>(form, "txt_TDSPercentage").Text = percentage;
+                        form.GetType().GetMethod("btn_apply_Click", Private).Invoke(form, new object[] { form, EventArgs.Empty });
+                    }
+                }
+            }
+            finally { closer.Stop(); }
+            Assert.Equal("", Convert.ToString(DALC.Scalar("SELECT string_agg(tdspercentage, ',') FROM gst_settingmaster WHERE assesseeid = @p0 AND premiseid = @p1", DALC.Params(assessee, premise))));
+        }
     }
 }

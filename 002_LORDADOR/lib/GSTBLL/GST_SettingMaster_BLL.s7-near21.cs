@@ -32,6 +32,8 @@ namespace GSTBLL
         /// <summary>Adds the setting (DataEntGST_SettingMaster) to the save under way.</summary>
         public void AddSettingMaster()
         {
+            // frm_SettingMaster (its only caller) reloads the percentage box and empties it when TDS is unticked, so it is stored as the box holds it.
+            DataEntGST_SettingMaster.AddUpdateColumn("TDSPercentage");
             staged.Add(DataEntGST_SettingMaster);
         }
 
