@@ -109,5 +109,37 @@ namespace LORDADOR.Tests
             finally { closer.Stop(); }
             Assert.Equal("", Convert.ToString(DALC.Scalar("SELECT string_agg(tdspercentage, ',') FROM gst_settingmaster WHERE assesseeid = @p0 AND premiseid = @p1", DALC.Params(assessee, premise))));
         }
+
+        // The GSTR-4 single purchase entry (as Null41Tests opens it): a bill saved with an ITC amount, opened again and
+        // saved with the amount cleared, is stored without it.
+        [Fact]
+        public void Gstr4PurchaseSavedAgainWithItsItcAmountClearedIsStoredWithoutIt()
+        {
+            long assessee = 420000 + new Random().Next(9999), premise = 41;
+            DALC.Execute("INSERT INTO gst_partymaster (assessseeid, premiseid, partyname, gstin, partystatecode) VALUES (@p0, @p1, 'NULL41B SUPPLIER', '07AAACN4141A1Z5', '07')", DALC.Params(assessee, premise.ToString()));
+            Action<Form, string> press = (form, handler) => Run39cTests.WithMessagesAnswered(() => form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { form, handler.EndsWith("KeyDown") ? new KeyEventArgs(handler.StartsWith("txt") ? Keys.N : Keys.Enter) : EventArgs.Empty }), DialogResult.Yes);
+            using (frm_GSTR_4SinglePurchaseRegister form = new frm_GSTR_4SinglePurchaseRegister())
+            {
+                form.SendOption(0, 2, 2025, assessee, premise);
+                form.Show();
+                press(form, "txt_PartyName_KeyDown");
+                Field<ListView>(form, "lst_Party").Items[0].Selected = true;
+                press(form, "lst_Party_KeyDown");
+                Field<Control>(form, "txt_InvoiceNo").Text = "N/41B";
+                Field<Control>(form, "txt_ITCAmount").Text = "54";
+                form.AddInListview(new GSTEntity.GST_4ItemwisePurchageRegister { Description = "TONER", HSNCode = "8443", Quantity = 1, UnitPrice = 300m, TaxableValue = 300m, Rate = 18, IGSTAmount = 54m, NetAmount = 354m });
+                press(form, "btn_Save_Click");
+            }
+            Func<DataRow> stored = () => Assert.Single(DALC.Fill("SELECT id, itcamount FROM gst_4purchaseregistermaster WHERE asesseeid = @p0", "h", DALC.Params(assessee)).Tables[0].Rows.Cast<DataRow>());
+            using (frm_GSTR_4SinglePurchaseRegister form = new frm_GSTR_4SinglePurchaseRegister())
+            {
+                form.SendOption(Convert.ToInt64(stored()["id"]), 2, 2025, assessee, premise);
+                form.Show();
+                Assert.Equal("54", Field<Control>(form, "txt_ITCAmount").Text);
+                Field<Control>(form, "txt_ITCAmount").Text = "";
+                press(form, "btn_Save_Click");
+            }
+            Assert.Equal("", Convert.ToString(stored()["itcamount"]));
+        }
     }
 }

@@ -36,6 +36,8 @@ namespace GSTBLL
         /// <summary>Keeps a copy of the bill header as the screen has filled it.</summary>
         public void AddMasterRow()
         {
+            // frm_GSTR_4SinglePurchaseRegister (its only caller) reloads the ITC amount of the bill it edits, so a box it left blank is stored blank.
+            DataGST_4PurchaseRegisterMaster.AddUpdateColumn("ITCAmount");
             batch.AddMaster(DataGST_4PurchaseRegisterMaster);
         }
 
