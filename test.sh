@@ -12,15 +12,15 @@ trap 'kill $portal 2>/dev/null' EXIT
 locale="env LC_ALL=en_IN.UTF-8 LANG=en_IN.UTF-8"
 out=tests/LORDADOR.Tests/bin/Debug/net48
 log=$(mktemp)
-(cd "$out" && xvfb-run -a timeout -k 10 1500 $locale mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
+(cd "$out" && xvfb-run -a timeout -k 10 900 $locale mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
 line=$(grep -E 'Total: [0-9]+' "$log" | tail -1)
 # mono 6.8 on arm64 now and then aborts in its own type loader (Npgsql's handler set-up) before xunit prints its
-# summary, and now and then aborts in libgdiplus's font clean-up at exit and then hangs (the timeout ends it; the
-# summary it printed stands); a run without a summary is run once more. A test that fails or a crash that comes
-# back still fails the run.
+# summary, and now and then hangs (after an abort in libgdiplus's font clean-up at exit, or in a message box's
+# layout); the timeout ends it, a summary it printed stands, and a run without a summary is run once more. A test
+# that fails or a crash that comes back still fails the run.
 if [ -z "$line" ]; then
   echo "The runtime aborted before the summary; running the tests once more."
-  (cd "$out" && xvfb-run -a timeout -k 10 1500 $locale mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
+  (cd "$out" && xvfb-run -a timeout -k 10 900 $locale mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
   line=$(grep -E 'Total: [0-9]+' "$log" | tail -1)
 fi
 rm -f "$log"

@@ -16,7 +16,9 @@ namespace LORDADOR.Tests
         {
             string user = "r41b-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Assert.True(new GSTBLL.ApplicationRegistration_BLL().Gen_UpdUserRights(user));
-            DALC.Execute("DELETE FROM gst_usermaster WHERE userid = 2; UPDATE gst_usermaster SET userid = 2 WHERE username = @p0", DALC.Params(user));
+            // The sequence is set past the renumbered row, so that the users stored after it get ids of their own.
+            DALC.Execute("DELETE FROM gst_usermaster WHERE userid = 2; UPDATE gst_usermaster SET userid = 2 WHERE username = @p0; " +
+                "SELECT setval(pg_get_serial_sequence('gst_usermaster', 'userid'), (SELECT max(userid) FROM gst_usermaster))", DALC.Params(user));
             string login = null;
             bool noQuestions = false;
             Btn35aTests.OpenFromMainWindow<Frm_CreateUser>("SwitchUserTypeClick", setup =>
