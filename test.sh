@@ -7,20 +7,25 @@ dotnet build LORDADOR.sln -v q -nologo || exit 1
 002_LORDADOR/db/setup.sh --fresh || { echo "0 passed, 1 failed"; exit 1; }
 # The stand-in for the GST portal's API (stubs/GstPortal), on the GSTPortalUrl of App.config.
 python3 stubs/GstPortal/gst_portal.py 002_LORDADOR/App.config & portal=$!
-trap 'kill $portal 2>/dev/null' EXIT
+# Mono's file dialog starts in the last folder it used, which it keeps under $HOME/.mono, or in the Desktop folder
+# when that one is gone; with no Desktop either, its Save stops at a "does not exist" box, and a test that answers
+# the dialog from a timer waits for ever. Each run gets a home of its own, with a Desktop.
+home=$(mktemp -d); mkdir "$home/Desktop"
+trap 'kill $portal 2>/dev/null; rm -rf "$home"' EXIT
 # Mono takes its culture from LC_ALL/LANG; the tests run under the Indian locale the program's users run (en-IN).
 locale="env LC_ALL=en_IN.UTF-8 LANG=en_IN.UTF-8"
 out=tests/LORDADOR.Tests/bin/Debug/net48
 log=$(mktemp)
-(cd "$out" && xvfb-run -a timeout -k 10 900 $locale mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
+(cd "$out" && xvfb-run -a timeout -s QUIT -k 10 900 $locale HOME=$home mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
 line=$(grep -E 'Total: [0-9]+' "$log" | tail -1)
 # mono 6.8 on arm64 now and then aborts in its own type loader (Npgsql's handler set-up) before xunit prints its
-# summary, and now and then hangs (after an abort in libgdiplus's font clean-up at exit, or in a message box's
-# layout); the timeout ends it, a summary it printed stands, and a run without a summary is run once more. A test
-# that fails or a crash that comes back still fails the run.
+# summary, and now and then hangs (after an abort in libgdiplus's font clean-up at exit); the timeout ends it (mono
+# prints its threads' stacks on the QUIT signal first), a summary it printed stands, and a run without a summary is
+# run once more, on a fresh database. A test that fails or a crash that comes back still fails the run.
 if [ -z "$line" ]; then
   echo "The runtime aborted before the summary; running the tests once more."
-  (cd "$out" && xvfb-run -a timeout -k 10 900 $locale mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
+  002_LORDADOR/db/setup.sh --fresh >/dev/null
+  (cd "$out" && xvfb-run -a timeout -s QUIT -k 10 900 $locale HOME=$home mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
   line=$(grep -E 'Total: [0-9]+' "$log" | tail -1)
 fi
 rm -f "$log"
