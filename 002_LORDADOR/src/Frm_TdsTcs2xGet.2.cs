@@ -1255,6 +1255,8 @@ namespace LORDADOR
                             dgvFilingStatus.Rows[rowIndex].Cells[fsReturnType.Index].Value = Convert.ToString(item["ReturnType"]);
                             // The cell holds the text from GetStatusDescription, not the raw code.
                             dgvFilingStatus.Rows[rowIndex].Cells[fsStatus.Index].Value = TextNormalizer.GetStatusDescription(Convert.ToString(item["Status"]));
+                            // The hidden status-code cell keeps the raw code, which Refresh reads.
+                            dgvFilingStatus.Rows[rowIndex].Cells[fsStatusCode.Index].Value = Convert.ToString(item["Status"]);
                             dgvFilingStatus.Rows[rowIndex].Cells[fsReturnPeriod.Index].Value = Convert.ToString(item["ReturnPeriod"]);
                             dgvFilingStatus.Rows[rowIndex].DefaultCellStyle.BackColor = Color.AliceBlue;
                             rowIndex += 1;
