@@ -434,12 +434,12 @@ namespace LORDADOR
                 // tied to it.
                 objSaleRegisterDetails.SaleRegisterMasterId = this.linkedId;
                 objSaleRegisterDetails.TaxableValue = Convert.ToDecimal(this.baseAmountBox.WebText);
-                objSaleRegisterDetails.Cgst = Convert.ToDecimal(this.dbud.WebText);
-                objSaleRegisterDetails.CGSTPERC = Convert.ToDecimal(this.dbue.WebText);
-                objSaleRegisterDetails.Sgst = Convert.ToDecimal(this.cgstAmountBox.WebText);
-                objSaleRegisterDetails.SGSTPERC = Convert.ToDecimal(this.dbua.WebText);
-                objSaleRegisterDetails.Igst = Convert.ToDecimal(this.cgstBox.WebText);
-                objSaleRegisterDetails.IGSTPERC = Convert.ToDecimal(this.baseAmountB.WebText);
+                objSaleRegisterDetails.Cgst = Convert.ToDecimal(this.cgstAmountBox.WebText);
+                objSaleRegisterDetails.CGSTPERC = Convert.ToDecimal(this.dbua.WebText);
+                objSaleRegisterDetails.Sgst = Convert.ToDecimal(this.cgstBox.WebText);
+                objSaleRegisterDetails.SGSTPERC = Convert.ToDecimal(this.baseAmountB.WebText);
+                objSaleRegisterDetails.Igst = Convert.ToDecimal(this.dbud.WebText);
+                objSaleRegisterDetails.IGSTPERC = Convert.ToDecimal(this.dbue.WebText);
                 objSaleRegisterDetails.CessPrcnt = Convert.ToDecimal(this.adjustmentAmount.WebText);
                 objSaleRegisterDetails.CessAmt = Convert.ToDecimal(this.cessAmountBox.WebText);
                 objSaleRegisterDetails.ReSN = Convert.ToString(this.diffAmountBox.WebText);
