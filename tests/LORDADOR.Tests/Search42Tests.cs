@@ -77,5 +77,28 @@ namespace LORDADOR.Tests
             Assert.True(filtered >= 0 && filtered < 2);
             Assert.Equal(new[] { "S42/1", "S42/2" }, relisted.OrderBy(n => n).ToArray());
         }
+
+        // The party master with units (frm_PartyWithUnit, the main window's party master for that party master type;
+        // its layout stops under the constant stand-in at a column width, so the controls that its search reads are
+        // made here): a party name typed in its search box that begins with a word of SQL ("With Care Pharma") is
+        // searched for (searchButton_Click -> PartyMaster_BLL.GetPartyMasterList_for_Search), not run as a statement,
+        // so the search reports no database error.
+        [Fact]
+        public void PartySearchTextThatBeginsWithAnSqlWordIsSearchedFor()
+        {
+            frm_PartyWithUnit form = (frm_PartyWithUnit)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(frm_PartyWithUnit));
+            WebControl.WebTextBox box = new WebControl.WebTextBox { Text = "With Care Pharma" };
+            foreach (var field in new[] { Tuple.Create("searchTextBox", (object)box), Tuple.Create("vendorListView", (object)new WebControl.WebListView()),
+                Tuple.Create("rb_GSTIN", (object)new RadioButton()), Tuple.Create("rb_Name", (object)new RadioButton { Checked = true }),
+                Tuple.Create("rb_Code", (object)new RadioButton()), Tuple.Create("GSTRID", (object)41L), Tuple.Create("FYID", (object)2024L) })
+                typeof(frm_PartyWithUnit).GetField(field.Item1, Private).SetValue(form, field.Item2);
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) open.Close(); };
+            closer.Start();
+            try { typeof(frm_PartyWithUnit).GetMethod("searchButton_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty }); }
+            finally { closer.Stop(); }
+            WebtelException.WebtelException searched = (WebtelException.WebtelException)typeof(frm_PartyWithUnit).GetField("objWebtelError", Private).GetValue(form);
+            Assert.NotEqual("ERROR", searched.GetStatusErrorNumber());
+        }
     }
 }

@@ -1018,18 +1018,7 @@ namespace GSTBLL
         {
             try
             {
-                if (DALC.IsSql(searchText))
-                {
-                    DataSet given = BLLResult.Run(searchText);
-                    BLLResult.Succeed(ref error);
-                    return given;
-                }
-                if (DALC.IsSql(searchColumn))
-                {
-                    DataSet given = BLLResult.Run(searchColumn);
-                    BLLResult.Succeed(ref error);
-                    return given;
-                }
+                // the callers hand the text typed in a search box and a column, never SQL
                 DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("gSTRID", gSTRID, "fYID", fYID, "searchText", searchText, "searchColumn", searchColumn));
                 BLLResult.Succeed(ref error);
                 return data;
