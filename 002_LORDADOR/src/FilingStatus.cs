@@ -16,9 +16,10 @@ namespace LORDADOR
 
         /// <summary>
         /// The filings between fromDate and toDate (the pickers' dd/MM/yyyy text) of the GSTIN (the
-        /// API user's when none is given). Each row is one return of one period (rid: the period,
-        /// which groups the period's returns); the table is empty when the portal refuses the call
-        /// or has none.
+        /// API user's when none is given). Each row is one return of one period (rid: the period as
+        /// year and month, yyyyMM, which groups the period's returns and, as the screen sorts it as
+        /// text, puts the periods in their order across a year end); the table is empty when the
+        /// portal refuses the call or has none.
         /// </summary>
         public static DataSet GetFilingStatus(selvinex.Users user, string toDate, string fromDate, string gstin)
         {
@@ -44,7 +45,8 @@ namespace LORDADOR
                 string period = (string)filed["ret_prd"];
                 string arn = (string)filed["arn"];
                 string filedOn = (string)filed["dof"];
-                table.Rows.Add(period, (string)filed["rtntype"], period, arn, (string)filed["mof"] == "DSC" ? "Y" : "N", filedOn, arn, filedOn, string.Empty, (string)filed["valid"]);
+                string rid = period != null && period.Length == 6 ? period.Substring(2) + period.Substring(0, 2) : period;
+                table.Rows.Add(rid, (string)filed["rtntype"], period, arn, (string)filed["mof"] == "DSC" ? "Y" : "N", filedOn, arn, filedOn, string.Empty, (string)filed["valid"]);
             }
             return result;
         }
