@@ -31,7 +31,7 @@ namespace LORDADOR.Tests
             string gstin = "27NEARF" + new Random().Next(1000, 9999) + "A1Z5";
             Assert.Equal(new[]
             {
-                "today: 052019 GSTR3B 052019 filed today, ack 15",
+                "today: 201905 GSTR3B 052019 filed today, ack 15",
                 "other days: 0",
             }, job.Run(gstin));
         }
