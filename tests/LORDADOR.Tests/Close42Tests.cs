@@ -32,6 +32,7 @@ namespace LORDADOR.Tests
                 using (MDIMain main = new MDIMain())
                 {
                     mainWindow.SetValue(null, main);
+                    statusBar.GetField("AssesseeListForm").SetValue(null, null);
                     main.Show();
                     Action click = () => typeof(MDIMain).GetMethod("ShowDataStatusClick", Private).Invoke(main, new object[] { null, EventArgs.Empty });
                     Func<frm_AssesseeList> openList = () => main.MdiChildren.OfType<frm_AssesseeList>().Single();
