@@ -21,10 +21,12 @@ line=$(grep -E 'Total: [0-9]+' "$log" | tail -1)
 # mono 6.8 on arm64 now and then aborts in its own type loader (Npgsql's handler set-up) before xunit prints its
 # summary, and now and then hangs (after an abort in libgdiplus's font clean-up at exit); the timeout ends it (mono
 # prints its threads' stacks on the QUIT signal first), a summary it printed stands, and a run without a summary is
-# run once more, on a fresh database. A test that fails or a crash that comes back still fails the run.
+# run once more, on a fresh database and portal stand-in. A test that fails or a crash that comes back still fails the run.
 if [ -z "$line" ]; then
   echo "The runtime aborted before the summary; running the tests once more."
   002_LORDADOR/db/setup.sh --fresh >/dev/null
+  kill $portal 2>/dev/null; wait $portal 2>/dev/null
+  python3 stubs/GstPortal/gst_portal.py 002_LORDADOR/App.config & portal=$!
   (cd "$out" && xvfb-run -a timeout -s QUIT -k 10 900 $locale HOME=$home mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
   line=$(grep -E 'Total: [0-9]+' "$log" | tail -1)
 fi
