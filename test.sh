@@ -15,8 +15,10 @@ trap 'kill $portal 2>/dev/null; rm -rf "$home"' EXIT
 # Mono takes its culture from LC_ALL/LANG; the tests run under the Indian locale the program's users run (en-IN).
 locale="env LC_ALL=en_IN.UTF-8 LANG=en_IN.UTF-8"
 out=tests/LORDADOR.Tests/bin/Debug/net48
+# Xvfb's screen is a desktop's (xvfb-run's own is 640x480): on that small screen a maximized form's docked page with
+# scroll bars (the assessee details' bank page) could keep laying itself out under a message box.
 log=$(mktemp)
-(cd "$out" && xvfb-run -a timeout -s QUIT -k 10 900 $locale HOME=$home mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
+(cd "$out" && xvfb-run -a -s "-screen 0 1920x1080x24" timeout -s QUIT -k 10 900 $locale HOME=$home mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
 line=$(grep -E 'Total: [0-9]+' "$log" | tail -1)
 # mono 6.8 on arm64 now and then aborts in its own type loader (Npgsql's handler set-up) before xunit prints its
 # summary, and now and then hangs (after an abort in libgdiplus's font clean-up at exit); the timeout ends it (mono
@@ -27,7 +29,7 @@ if [ -z "$line" ]; then
   002_LORDADOR/db/setup.sh --fresh >/dev/null
   kill $portal 2>/dev/null; wait $portal 2>/dev/null
   python3 stubs/GstPortal/gst_portal.py 002_LORDADOR/App.config & portal=$!
-  (cd "$out" && xvfb-run -a timeout -s QUIT -k 10 900 $locale HOME=$home mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
+  (cd "$out" && xvfb-run -a -s "-screen 0 1920x1080x24" timeout -s QUIT -k 10 900 $locale HOME=$home mono xunit.console.exe LORDADOR.Tests.dll -noappdomain -parallel none) 2>&1 | tee "$log"
   line=$(grep -E 'Total: [0-9]+' "$log" | tail -1)
 fi
 rm -f "$log"
