@@ -44,7 +44,12 @@ namespace GSTBLL
             try
             {
                 long result = 0;
-                foreach (GSTEntity.GST_ITCReversal section in pending) result += EntityStore.Save(section);
+                foreach (GSTEntity.GST_ITCReversal section in pending)
+                {
+                    // The screen shows every section's stored values again before a save, so a box cleared there is stored blank.
+                    foreach (string column in new[] { "IsAction", "DocumentCount", "IGST", "CGST", "SGST", "CESS" }) section.AddUpdateColumn(column);
+                    result += EntityStore.Save(section);
+                }
                 pending.Clear();
                 BLLResult.Succeed(ref error, result);
                 return true;

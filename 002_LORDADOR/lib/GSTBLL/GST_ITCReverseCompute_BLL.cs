@@ -50,7 +50,12 @@ namespace GSTBLL
             try
             {
                 long result = 0;
-                foreach (GSTEntity.GST_ITCReverseCompute record in pending) result += EntityStore.Save(record);
+                foreach (GSTEntity.GST_ITCReverseCompute record in pending)
+                {
+                    // The screen shows every stored figure again before a save, so a figure cleared there is stored as 0.
+                    foreach (string column in new[] { "TotalInput", "TotalInputService", "TotalCapitalGoods", "TotalIGSTPayableRCM", "StockBeforeShift", "StockAfterShift", "StockOfCapitalGoodsValueBeforeShift", "StockOfCapitalGoodsValueAfterShift", "Change_In_ITC_On_Input", "Change_In_ITC_On_Input_Services", "Change_In_ITC_On_Capital_Goods", "ExcessItcReversalNoticeRCM" }) record.AddUpdateColumn(column);
+                    result += EntityStore.Save(record);
+                }
                 pending.Clear();
                 BLLResult.Succeed(ref error, result);
                 return true;
