@@ -6,7 +6,8 @@ namespace LORDADOR
     // The first commit has no designer part for this form. InitializeControls (called by the
     // constructor) creates every control that the built parts declare, in its plainest form, and
     // joins the two buttons whose handlers name their job (OnAddClick, OnSearchClick: validate,
-    // then save), and the supply type list (dbve) to OnNoteTypeChanged, which reads it.
+    // then save), the supply type list (dbve) to OnNoteTypeChanged, which reads it, and the line
+    // list's keys to OnDeleteKey, which removes its selected line.
     partial class frm_SingleDebitCreditNoteRegister
     {
         private System.ComponentModel.IContainer components = null;
@@ -324,6 +325,7 @@ namespace LORDADOR
             saveButton.Click += OnSearchClick;
             FormClosing += OnFormClosing;
             dbve.SelectedIndexChanged += OnNoteTypeChanged;
+            detailsListView.KeyDown += OnDeleteKey;
             ResumeLayout(false);
         }
     }

@@ -45,7 +45,7 @@ namespace LORDADOR.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
-        private static void Press(Form form, Keys key)
+        internal static void Press(Form form, Keys key)
         {
             Send(Focused(form), KeyDown, (int)key);
             Application.DoEvents();
