@@ -10,7 +10,8 @@ namespace GSTBLL
     /// <summary>
     /// Reads the parties of a Tally company through Tally's XML-over-HTTP interface (the party
     /// master's import): an export request for the ledgers of the sundry debtors and creditors
-    /// groups, whose answer lists each ledger with its GSTIN, state, address and contacts.
+    /// groups, whose answer lists each ledger with its GSTIN, state, address and contacts (the PAN in
+    /// PUR_LONGNAME and the mobile in AI_STAXNO, where the party form keeps them).
     /// </summary>
     public static class ASP_Functions
     {
@@ -57,9 +58,9 @@ namespace GSTBLL
                 {
                     AI_COANAME = name,
                     AI_COACODE = Text(ledger, "ALIAS"),
-                    PUR_LONGNAME = Text(ledger, "MAILINGNAME"),
+                    PUR_LONGNAME = Text(ledger, "INCOMETAXNUMBER"),
                     AI_GSTIN = Text(ledger, "PARTYGSTIN"),
-                    AI_STAXNO = Text(ledger, "INCOMETAXNUMBER"),
+                    AI_STAXNO = Text(ledger, "LEDGERMOBILE"),
                     AI_STATE = Text(ledger, "LEDSTATENAME"),
                     AI_SOLDADD01 = address.Count > 0 ? address[0] : string.Empty,
                     AI_SOLDADD02 = string.Join(" ", address.Skip(1)),
