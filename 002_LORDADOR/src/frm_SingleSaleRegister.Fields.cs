@@ -112,7 +112,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Label lblRequiredSalesAccount;
         internal global::System.Windows.Forms.Label lblRequiredSupplyType;
         internal global::System.Windows.Forms.Label lblSalesAccount;
-        internal global::System.Windows.Forms.Label lblShippingBillNo;
+        internal global::System.Windows.Forms.Label lblShippingBillNo { get { return lblBillNoCaption; } }
         private global::System.Windows.Forms.Label lblStateCode;
         internal global::System.Windows.Forms.Label lblTitle;
         private global::System.Windows.Forms.Label lblTotalAmount;
@@ -142,7 +142,8 @@ namespace LORDADOR
         internal global::WebControl.WebTextBox txtParty;
         private global::WebControl.WebTextBox txtPortCode;
         internal global::WebControl.WebTextBox txtSalesAccount;
-        internal global::WebControl.WebTextBox txtShippingBillNo;
+        /// <summary>The layout's shipping bill number box (txtBillNo, beside the shipping bill date dtpFromDate), under the name the save reads.</summary>
+        internal global::WebControl.WebTextBox txtShippingBillNo { get { return txtBillNo; } }
         internal global::WebControl.WebTextBox txtTotalCess;
         internal global::WebControl.WebTextBox txtTotalCgst;
         internal global::WebControl.WebTextBox txtTotalIgst;

@@ -32,7 +32,7 @@ namespace LORDADOR
         private WebControl.WebTextBox txtContryCode;
         private WebControl.WebTextBox txtExportCountry;
         private WebControl.WebCombo Cbo_SEZCUSTOMS;
-        private System.Windows.Forms.Label lblShippingBillDate;
+        private System.Windows.Forms.Label lblShippingBillDate { get { return lblDateCaption; } }
         private WebControl.WebTextBox txt_Account_State;
         private WebControl.WebTextBox txt_AccountGSTNO;
         private WebControl.WebTextBox txt_ecommerceSupply;

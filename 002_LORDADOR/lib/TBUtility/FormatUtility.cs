@@ -9,11 +9,13 @@ namespace TBUtility
     /// </summary>
     public class FormatUtility
     {
-        /// <summary>A dd/MM/yyyy text as a date (empty or unreadable text: no date).</summary>
+        /// <summary>A dd/MM/yyyy text as a date, with '/' or the running culture's date separator, as the save's
+        /// ToString("dd/MM/yyyy") writes it (empty or unreadable text: no date).</summary>
         public FormattedDate GetFormattedDate(string ddMMyyyy)
         {
             DateTime date;
-            bool ok = DateTime.TryParseExact((ddMMyyyy ?? "").Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
+            bool ok = DateTime.TryParseExact((ddMMyyyy ?? "").Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date)
+                || DateTime.TryParseExact((ddMMyyyy ?? "").Trim(), "dd/MM/yyyy", CultureInfo.CurrentCulture, DateTimeStyles.None, out date);
             return new FormattedDate(ok ? date : (DateTime?)null);
         }
 
