@@ -64,7 +64,13 @@ namespace LORDADOR.Tests
 
     public abstract class PortalJob : MarshalByRefObject
     {
-        protected readonly string Gstin = "27APIEL" + new Random().Next(1000, 9999) + "A1Z5";
+        // The stand-in keeps one session a GSTIN for the whole run: two jobs that drew the same GSTIN met each
+        // other's session (Random's clock seed and 9,000 numbers), so the draw is seeded apart and wider.
+        protected readonly string Gstin = NewGstin(new Random(Guid.NewGuid().GetHashCode()));
+        private static string NewGstin(Random draw)
+        {
+            return "27API" + (char)('A' + draw.Next(26)) + (char)('A' + draw.Next(26)) + draw.Next(1000, 9999) + "A1Z5";
+        }
         protected Users User;
 
         // as in Otp7Tests: without the Windows Forms context the message boxes would install, Mono
