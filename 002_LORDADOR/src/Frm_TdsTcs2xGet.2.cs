@@ -947,10 +947,8 @@ namespace LORDADOR
                                 dgvTDS.Rows[rowIndex].Cells[tdsSGST.Index].Value = tdsRecord.SGST;
                                 dgvTDS.Rows[rowIndex].Cells[tdsStatus.Index].Value = tdsRecord.IsLoadType == 1 ? "Locked" : tdsRecord.GST_TDSType == "D" ? "Locked" : "Open";
                                 dgvTDS.Rows[rowIndex].Cells[tdsAction.Index].Value = tdsRecord.GST_TDSType == "A" ? "Accept" : tdsRecord.GST_TDSType == "R" ? "Reject" : "Pending";
-                                // This overwrites the text set just above with the raw flag, which
-                                // is not among the combo items. dgvTDS_DataError keeps the grid
-                                // from throwing for it.
-                                dgvTDS.Rows[rowIndex].Cells[tdsAction.Index].Value = tdsRecord.GST_TDSType;
+                                // The raw flag is kept in Tag, while Value holds the combo text.
+                                dgvTDS.Rows[rowIndex].Cells[tdsAction.Index].Tag = tdsRecord.GST_TDSType;
                                 dgvTDS.Rows[rowIndex].Cells[tdsCheckSum.Index].Value = tdsRecord.GST_InvoiceNo;
                                 dgvTDS.Rows[rowIndex].Cells[tdsRemarks.Index].Value = tdsRecord.GST_TDSType == "A" ? "Accept" : tdsRecord.GST_TDSType == "R" ? "Reject" : tdsRecord.GST_TDSType == "D" ? "Deleted" : "No Action";
                                 // Amendments (IsLoadType 1) and entries flagged D are read-only
