@@ -60,6 +60,8 @@ namespace LORDADOR
 
                 DataTable details = lines.Copy();
                 details.TableName = "tableInvoiceDetails";
+                // the entry keys a stored line by ItemwiseID (its save updates and deletes lines by it)
+                foreach (DataRow line in details.Rows) line["itemwiseid"] = line["id"];
                 if (invoice == null) invoice = new DataSet();
                 invoice.Tables.Add(account);
                 invoice.Tables.Add(header);

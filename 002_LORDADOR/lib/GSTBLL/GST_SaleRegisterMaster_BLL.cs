@@ -71,8 +71,11 @@ namespace GSTBLL
         /// <summary>Keeps a copy of an invoice line (the screen's ItemwiseID is its key).</summary>
         public void AddItemRow()
         {
-            if (DataGST_ItemwiseSaleRegister.Id == 0 && DataGST_ItemwiseSaleRegister.ItemwiseID > 0) DataGST_ItemwiseSaleRegister.Id = DataGST_ItemwiseSaleRegister.ItemwiseID;
-            invoice.AddItem(DataGST_ItemwiseSaleRegister);
+            // The key goes on the copy: the screen refills one line object for every line, so a key set on it
+            // would stay for the next line.
+            GSTEntity.GST_ItemwiseSaleRegister line = (GSTEntity.GST_ItemwiseSaleRegister)EntityStore.Copy(DataGST_ItemwiseSaleRegister);
+            if (line.Id == 0 && line.ItemwiseID > 0) line.Id = line.ItemwiseID;
+            invoice.AddItem(line);
         }
 
         /// <summary>Stores the invoice kept by AddMasterRow/AddItemRow (else the header alone); returns its key.</summary>

@@ -57,13 +57,12 @@ namespace GSTUtility
                     object value = row[column];
                     if (value is DBNull) continue;
                     // An entity may hold one member under several casings (TaxableAmt, Taxableamt), where a
-                    // lookup that ignores case is ambiguous; the column's own casing is tried first.
-                    PropertyInfo property = typeof(T).GetProperty(column.ColumnName, flags & ~BindingFlags.IgnoreCase) ?? typeof(T).GetProperty(column.ColumnName, flags);
-                    if (property != null && property.CanWrite)
-                    {
-                        property.SetValue(item, ChangeType(value, property.PropertyType), null);
-                        continue;
-                    }
+                    // lookup that ignores case is ambiguous; the column's own casing is tried first, else each
+                    // member of the column's name takes the value (the database's columns are all lower case).
+                    PropertyInfo exact = typeof(T).GetProperty(column.ColumnName, flags & ~BindingFlags.IgnoreCase);
+                    PropertyInfo[] properties = Array.FindAll(exact != null ? new[] { exact } : typeof(T).GetProperties(flags), p => p.CanWrite && string.Equals(p.Name, column.ColumnName, StringComparison.OrdinalIgnoreCase));
+                    foreach (PropertyInfo property in properties) property.SetValue(item, ChangeType(value, property.PropertyType), null);
+                    if (properties.Length > 0) continue;
                     FieldInfo field = typeof(T).GetField(column.ColumnName, flags & ~BindingFlags.IgnoreCase) ?? typeof(T).GetField(column.ColumnName, flags);
                     if (field != null) field.SetValue(item, ChangeType(value, field.FieldType));
                 }
