@@ -46,7 +46,7 @@ namespace LORDADOR
 			}
 			if (num5 > 0.0)
 			{
-				flag = false;
+				flag = true;
 				// The surplus exceeds both boxes, so each gets its full amount and is zeroed, and
 				// the later steps find nothing left of num8 or num10 to place.
 				if (num8 + num10 < num5)
@@ -171,7 +171,7 @@ namespace LORDADOR
 					// needs after that is put on CessInputCredit, up to num4.
 					if (num5 > 0.0)
 					{
-						flag2 = false;
+						flag2 = true;
 						if (num5 > num10)
 						{
 							this.OffsetBoxA3.Text = Convert.ToString(num10);
@@ -205,9 +205,8 @@ namespace LORDADOR
 					}
 				}
 			}
-			// flag is not set to true anywhere in this method, so this block always runs after the
-			// surplus step. It overwrites CentralTaxInputCredit from num8 and num3 as they now
-			// stand, and any num9 value set above is replaced here.
+			// Runs only when no surplus of A was placed: CentralTaxInputCredit then takes num3 up to
+			// num8, and num9 keeps the part of num3 left for the gap step further down.
 			if (!flag)
 			{
 				if (num8 > num3)

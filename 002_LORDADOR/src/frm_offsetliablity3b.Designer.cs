@@ -79,8 +79,6 @@ namespace LORDADOR
             NilRatedValue = new WebTextBox();
             ImportsTaxValue = new WebTextBox();
             ImportServicesCess = new WebTextBox();
-            OtherSupplyValue = new WebTextBox();
-            InterestStateTaxPaid = new WebTextBox();
             cbse = new WebTextBox();
             cbry = new WebTextBox();
             cbra = new WebTextBox();
@@ -431,18 +429,6 @@ namespace LORDADOR
             ImportServicesCess.TextAlign = HorizontalAlignment.Right;
             ImportServicesCess.Text = "0";
             inputGroup.Controls.Add(ImportServicesCess);
-            OtherSupplyValue.Location = new Point(10, 52);
-            OtherSupplyValue.Size = new Size(156, 20);
-            OtherSupplyValue.Name = "OtherSupplyValue";
-            OtherSupplyValue.TextAlign = HorizontalAlignment.Right;
-            OtherSupplyValue.Text = "0";
-            inputGroup.Controls.Add(OtherSupplyValue);
-            InterestStateTaxPaid.Location = new Point(176, 52);
-            InterestStateTaxPaid.Size = new Size(156, 20);
-            InterestStateTaxPaid.Name = "InterestStateTaxPaid";
-            InterestStateTaxPaid.TextAlign = HorizontalAlignment.Right;
-            InterestStateTaxPaid.Text = "0";
-            inputGroup.Controls.Add(InterestStateTaxPaid);
             cbse.Location = new Point(342, 52);
             cbse.Size = new Size(156, 20);
             cbse.Name = "cbse";

@@ -4,7 +4,9 @@ namespace LORDADOR
 {
     partial class frm_offsetliablity3b
     {
-        private global::WebControl.WebTextBox InterestStateTaxPaid;
-        private global::WebControl.WebTextBox OtherSupplyValue;
+        // The two boxes that the page's load, clear, cash step and upload (.2) name otherwise: the SGST
+        // interest paid and the other figure that the save (.cs) reads as NonGstSupplyValue.
+        private global::WebControl.WebTextBox InterestStateTaxPaid { get { return StateTaxPaid; } set { StateTaxPaid = value; } }
+        private global::WebControl.WebTextBox OtherSupplyValue { get { return NonGstSupplyValue; } set { NonGstSupplyValue = value; } }
     }
 }
