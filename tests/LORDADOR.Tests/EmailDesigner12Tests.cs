@@ -9,8 +9,7 @@ namespace LORDADOR.Tests
     public class EmailDesigner12Tests
     {
         // The main window's e-mail designer handler (MDIMain.OnEmailDesignerClick) opens the designer
-        // only for a premium user; anyone else gets its message and no designer. (The designer itself
-        // can't be made here: its image list needs an ImageListStreamer resource, see the notes.)
+        // only for a premium user; anyone else gets its message and no designer.
         [Fact]
         public void WithoutPremiumTheDesignerIsRefusedWithAMessage()
         {
