@@ -29,6 +29,11 @@ namespace GSTBLL
             }
         }
 
+        /// <summary>
+        /// Deletes the job-work rows whose ids the list holds: JobWorkToMfgForm's sheet menu hands the chosen
+        /// row's id (SaveJobWork) or every row's (ProcessJobWorkRows) and reloads the period, as Frm_JWToMFNew's
+        /// same steps hand theirs to Save_Delete_JobWork_To_MfgToMFG.
+        /// </summary>
         public bool Save_Job_Work_To_Mf_Data(long selectedFromId, long selectedToId, int fromYear, int fromMonth, System.Collections.ArrayList keys, ref global::WebtelException.WebtelException error)
         {
             try
@@ -39,10 +44,7 @@ namespace GSTBLL
                     BLLResult.Succeed(ref error);
                     return BLLResult.Any(given);
                 }
-                long result = 0;
-                result += EntityStore.Save(DataEntgst_jobwork_to_mfgmaster);
-                BLLResult.Succeed(ref error, result);
-                return true;
+                return Save_Delete_JobWork_To_MfgToMFG(selectedFromId, selectedToId, fromYear, fromMonth, keys, ref error);
             }
             catch (Exception e)
             {
