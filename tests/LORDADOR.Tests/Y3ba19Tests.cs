@@ -48,7 +48,7 @@ namespace LORDADOR.Tests
             typeof(APIUtility).Assembly.GetType("Singletons.StatusBar").GetField("ThreeBVs1YearlyReportNewForm").SetValue(null, report);
 
             Answering(() => { APIUtility.GSTR1_B2B_AsyncNew1(User, Gstin, 4, 2019, "042019~", "Y19-2", true); return 0; });
-            for (int i = 0; i < 100 && report.GSTR1B2BCount == 0; i++)
+            for (int i = 0; i < 100 && report.LstGSTR1B2B.Count == 0; i++)
                 Thread.Sleep(100);
             Thread.Sleep(200);
 
