@@ -275,13 +275,14 @@ namespace LORDADOR
             int index;
 
             // A numeric tag on ButtonRow3 means an existing row is being edited. That row is
-            // rewritten in place, and the tag is cleared so the next add appends.
+            // rewritten in place, keeping its number, and the tag is cleared so the next add appends.
             if (ButtonRow3.Tag != null && int.TryParse(Convert.ToString(ButtonRow3.Tag), out index))
             {
                 if (lv_HSN_SAC_List.Items.Count > 0)
                 {
                     item = lv_HSN_SAC_List.Items[index];
                     item.SubItems.Clear();
+                    item.Text = Convert.ToString(index + 1);
                 }
                 ButtonRow3.Tag = null;
             }
