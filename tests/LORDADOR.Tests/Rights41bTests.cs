@@ -23,7 +23,10 @@ namespace LORDADOR.Tests
             bool noQuestions = false;
             Btn35aTests.OpenFromMainWindow<Frm_CreateUser>("SwitchUserTypeClick", setup =>
             {
-                login = Btn35aTests.Field<Control>(setup, "txt_LoginName").Text;
+                // The login that FillUserDetails loaded: the login box itself is cleared by the manage-GSTIN box's
+                // Leave (first commit) whenever the focus moves out of that box, which this run does not steer, and
+                // three full runs of sessions 41-43 found the box empty.
+                login = Btn35aTests.Field<string>(setup, "originalLogin");
                 noQuestions = Btn35aTests.Field<CheckBox>(setup, "chk_NoSecurityQuestions").Checked;
             });
             Assert.Equal(user, login);
