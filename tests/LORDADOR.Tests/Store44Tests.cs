@@ -69,5 +69,57 @@ namespace LORDADOR.Tests
             Assert.False(again.chk_BondedWareHouse.Checked);
             Assert.False(again.rdbExport.Checked);
         }
+
+        // The party master as the main window opens it (as Null41Tests does): a party saved as retail and active,
+        // picked from the list, its active box unticked and saved again, shows the box unticked when picked again
+        // (the save sets both ticks as 1 or 0 on every save, and the update kept the stored 1 for a 0).
+        [Fact]
+        public void PartySavedAgainWithActiveUntickedShowsItUnticked()
+        {
+            long menuBefore = GlobalVariable.MenuID, userBefore = GlobalVariable.Global_UserId;
+            long menu = new Random().Next(100000000, 999999999);
+            try
+            {
+                GlobalVariable.MenuID = menu;
+                GlobalVariable.Global_UserId = menu + 1;
+                using (frm_PartyMaster form = Singletons.SingletonHolder15910.CreatePartyMaster())
+                {
+                    Singletons.SingletonHolder37118.InitializePartyMaster(form);
+                    Func<string, CheckBox> box = name => (CheckBox)form.GetType().GetField(name, Private).GetValue(form);
+                    Action pick = () =>
+                    {
+                        ListView list = (ListView)form.GetType().GetField("lstviwSearch", Private).GetValue(form);
+                        Assert.NotEqual(IntPtr.Zero, list.Handle);
+                        list.Items.Cast<ListViewItem>().Single().Selected = true;
+                        form.GetType().GetMethod("lstviwSearch_KeyUp", Private).Invoke(form, new object[] { list, new KeyEventArgs(Keys.Enter) });
+                    };
+                    Action save = () =>
+                    {
+                        Timer answer = new Timer { Interval = 200 };
+                        answer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()) open.Close(); };
+                        answer.Start();
+                        try { form.GetType().GetMethod("btnSave_Click", Private).Invoke(form, new object[] { form, EventArgs.Empty }); }
+                        finally { answer.Stop(); }
+                    };
+                    ((TextBox)form.GetType().GetField("txtPartyName", Private).GetValue(form)).Text = "Store44 Traders";
+                    ((WebControl.WebCombo)form.GetType().GetField("cmbGST", Private).GetValue(form)).WebSelectedIndex = 1;
+                    box("cbConsumerType").Checked = true;
+                    box("cb_activestatus").Checked = true;
+                    save();
+                    pick();
+                    Assert.True(box("cb_activestatus").Checked);
+                    box("cb_activestatus").Checked = false;
+                    save();
+                    pick();
+                    Assert.True(box("cbConsumerType").Checked);
+                    Assert.False(box("cb_activestatus").Checked);
+                }
+            }
+            finally
+            {
+                GlobalVariable.MenuID = menuBefore;
+                GlobalVariable.Global_UserId = userBefore;
+            }
+        }
     }
 }

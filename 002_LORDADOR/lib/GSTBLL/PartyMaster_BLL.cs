@@ -80,8 +80,8 @@ namespace GSTBLL
 
         public void AddOnRecords()
         {
-            // frm_PartyMaster (its only caller) sets every box on each save, so a box it left blank is stored blank.
-            foreach (string column in new[] { "AI_GSTIN", "AI_COACODE", "AI_EMAIL", "WEBSITE", "AI_SOLDADD02", "AI_PINCODE", "AI_STAXNO", "AI_PHONE01", "PUR_LONGNAME" }) DataGST_PartyMaster.AddUpdateColumn(column);
+            // frm_PartyMaster (its only caller) sets every box on each save, so a box it left blank (or a tick it left off, 0) is stored so.
+            foreach (string column in new[] { "AI_GSTIN", "AI_COACODE", "AI_EMAIL", "WEBSITE", "AI_SOLDADD02", "AI_PINCODE", "AI_STAXNO", "AI_PHONE01", "PUR_LONGNAME", "CLNTYP", "ACTIVESTS" }) DataGST_PartyMaster.AddUpdateColumn(column);
             pending.Add(EntityStore.Copy(DataGST_PartyMaster));
         }
 
