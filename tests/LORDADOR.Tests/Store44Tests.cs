@@ -40,11 +40,17 @@ namespace LORDADOR.Tests
             finally { timer.Stop(); }
         }
 
-        // A bonded-warehouse export invoice opened again, its bonded warehouse box unticked and its type set to
-        // regular, then saved: the entry sets both on every save and its reopen shows them, but the data layer's
-        // update kept a stored value for a 0 (unticked, regular), so the invoice opened again still ticked and export.
+        private static TextBox Tcs(frm_SingleSaleRegister form)
+        {
+            return (TextBox)typeof(frm_SingleSaleRegister).GetField("txtAmount", Private).GetValue(form);
+        }
+
+        // A bonded-warehouse export invoice with a TCS amount opened again, its bonded warehouse box unticked, its
+        // type set to regular and its TCS amount cleared, then saved: the entry sets these on every save and its
+        // reopen shows them, but the data layer's update kept a stored value for a 0 (unticked, regular, no TCS),
+        // so the invoice opened again still showed them.
         [Fact]
-        public void ReopenedSaleInvoiceSavedAsRegularWithoutBondedWarehouseOpensSo()
+        public void ReopenedSaleInvoiceSavedAsRegularWithoutBondedWarehouseOrTcsOpensSo()
         {
             long assessee = 4400000 + new Random().Next(99999);
             string document = "STO-" + assessee;
@@ -52,6 +58,7 @@ namespace LORDADOR.Tests
             first.AddInListview(new GSTEntity.GST_ItemwiseSaleRegister { HSN_SAC = "8471", Qty = 1, UQC = "NOS", SalesRate = 1000m, Gross_Amount = 1000m, IGST = 180m });
             first.chk_BondedWareHouse.Checked = true;
             first.rdbExport.Checked = true;
+            Tcs(first).Text = "10";
             Run(first, "SaveSaleRegister");
             long invoice = Convert.ToInt64(DALC.Scalar("SELECT id FROM gst_saleregistermaster WHERE documentno = @p0", DALC.Params(document)));
 
@@ -59,6 +66,8 @@ namespace LORDADOR.Tests
             Run(edit, "LoadInvoice", invoice);
             Assert.True(edit.chk_BondedWareHouse.Checked);
             Assert.True(edit.rdbExport.Checked);
+            Assert.Equal("10", Tcs(edit).Text);
+            Tcs(edit).Text = "";
             edit.chk_BondedWareHouse.Checked = false;
             edit.rdbExport.Checked = false;
             edit.rdbRegular.Checked = true;
@@ -68,6 +77,7 @@ namespace LORDADOR.Tests
             Run(again, "LoadInvoice", invoice);
             Assert.False(again.chk_BondedWareHouse.Checked);
             Assert.False(again.rdbExport.Checked);
+            Assert.Equal("0", Tcs(again).Text);
         }
 
         // The party master as the main window opens it (as Null41Tests does): a party saved as retail and active,
