@@ -1,18 +1,18 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Tuple&lt;int, string, string&gt;.Item2 (read); every member below is that one call under the name a caller uses.
+    /// Calls System.Tuple&lt;int, string, string&gt;.Item3 (read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder15823
     {
         public static string GetItem3(System.Tuple<int, string, string> tuple)
         {
-            return tuple.Item2;
+            return tuple.Item3;
         }
 
         public static string gvwu(System.Tuple<int, string, string> tuple)
         {
-            return tuple.Item2;
+            return tuple.Item3;
         }
     }
 }
