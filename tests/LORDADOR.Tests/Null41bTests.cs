@@ -107,7 +107,7 @@ namespace LORDADOR.Tests
                 }
             }
             finally { closer.Stop(); }
-            Assert.Equal("", Convert.ToString(DALC.Scalar("SELECT string_agg(tdspercentage, ',') FROM gst_settingmaster WHERE assesseeid = @p0 AND premiseid = @p1", DALC.Params(assessee, premise))));
+            Assert.Equal("1:", Convert.ToString(DALC.Scalar("SELECT count(*) || ':' || coalesce(string_agg(tdspercentage, ','), '') FROM gst_settingmaster WHERE assesseeid = @p0 AND premiseid = @p1", DALC.Params(assessee, premise))));
         }
 
         // The GSTR-4 single purchase entry (as Null41Tests opens it): a bill saved with an ITC amount, opened again and

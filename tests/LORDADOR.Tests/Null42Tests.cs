@@ -39,6 +39,7 @@ namespace LORDADOR.Tests
             {
                 Singletons.xri.hrpc(form, assessee, 3, 2024, 6, 0, null);
                 Assert.Equal(100m, decimal.Parse(Field<Control>(form, "txtT3A_IGST").Text));
+                Assert.Equal("4", Field<Control>(form, "txtDocCount").Text);
                 Field<Control>(form, "txtT3A_IGST").Text = "";
                 Field<Control>(form, "txtDocCount").Text = "";
                 Click(form, "Save");
