@@ -479,6 +479,7 @@ namespace LORDADOR
         private void NewClear(object sender, EventArgs e)
         {
             GlobalUtility.ClearControls(this);
+            NewMemory();
         }
 
         private void NewDelete(object sender, EventArgs e)
