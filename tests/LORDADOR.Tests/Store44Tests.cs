@@ -15,7 +15,7 @@ namespace LORDADOR.Tests
 
         // The sale invoice entry on the form's object with plain controls (its constructor can't run under the
         // ConstantLookup stand-in), as Hsn43Tests makes it.
-        private static frm_SingleSaleRegister SaleEntry(long assessee, string document, long invoice)
+        internal static frm_SingleSaleRegister SaleEntry(long assessee, string document, long invoice)
         {
             Type type = typeof(frm_SingleSaleRegister);
             var form = (frm_SingleSaleRegister)FormatterServices.GetUninitializedObject(type);
@@ -31,7 +31,7 @@ namespace LORDADOR.Tests
             return form;
         }
 
-        private static void Run(frm_SingleSaleRegister form, string step, params object[] args)
+        internal static void Run(frm_SingleSaleRegister form, string step, params object[] args)
         {
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) open.DialogResult = DialogResult.Yes; };

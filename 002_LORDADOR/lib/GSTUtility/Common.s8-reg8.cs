@@ -3,11 +3,11 @@ namespace GSTUtility
     public static partial class Common
     {
         /// <summary>Keeps the sale invoice's header, filled by the screen, for the save (AddMasterRow); the bonded
-        /// warehouse tick, the export type and the TCS amount, which the screen sets on every save and its reopen
-        /// shows, are written as given, 0 too.</summary>
+        /// warehouse tick, the export type, the TCS amount and the boxes that its reopen shows as the shipping bill
+        /// and transporter details, which the screen sets on every save, are written as given, 0, blank or no date too.</summary>
         public static void SetMasterValues(GSTBLL.GST_SaleRegisterMaster_BLL invoice)
         {
-            foreach (string column in new[] { "BondedWareHousing", "ExpType", "TcsAmount" }) invoice.DataGST_SaleRegisterMaster.AddUpdateColumn(column);
+            foreach (string column in new[] { "BondedWareHousing", "ExpType", "TcsAmount", "InvoiceNo", "InvoiceDate", "NetValue", "DiscountAmount", "ReportDate" }) invoice.DataGST_SaleRegisterMaster.AddUpdateColumn(column);
             invoice.AddMasterRow();
         }
 
