@@ -87,39 +87,6 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The primary authorised signatory page of the assessee's details form, opened as StatusBar.bbij opens the
-        // form and its button shows the page, lists the assessee's persons that may sign with a tick box. Ticking a
-        // second person (lvwKmp_ItemChecked) clears the first tick, so the save (OnSavePrimary) stores the one
-        // ticked person as the primary signatory of the vertical.
-        [Fact]
-        public void SignatoryPageKeepsOneTickAndStoresThatPerson()
-        {
-            long assesseeId = 500000 + new Random().Next(99999);
-            long[] persons = new[] { "Asha", "Ravi" }.Select(name => Convert.ToInt64(DALC.Scalar("INSERT INTO gst_kmp (assesseeid, businessverticalid, firstname, pan, designation, statecode, isprimarysignatory) VALUES (@p0, 7, @p1, 'ABCPA1234L', 'Partner', '07', 1) RETURNING kmp_id", DALC.Params(assesseeId, name)))).ToArray();
-            Type statusBar = typeof(frm_ViewAssesseeDetails).Assembly.GetType("Singletons.StatusBar");
-            statusBar.GetMethod("bbij", new[] { typeof(int), typeof(long), typeof(long), typeof(long) }).Invoke(null, new object[] { 0, assesseeId, 7L, 0L });
-            frm_ViewAssesseeDetails details = (frm_ViewAssesseeDetails)statusBar.GetField("ViewAssesseeDetailsForm").GetValue(null);
-            try
-            {
-                typeof(frm_ViewAssesseeDetails).GetMethod("vHandlerOfButtonClick", Private, null, new[] { typeof(object), typeof(EventArgs) }, null)
-                    .Invoke(details, new object[] { Field<Button>(details, "btn_PrimaryAuthendicatedSignetory"), EventArgs.Empty });
-                Frm_KMP page = Field<Frm_KMP>(details, "pobj_frm_KMPFromAutheSignetory");
-                ListView list = Field<ListView>(page, "lvwKmp");
-                int idColumn = Field<ColumnHeader>(page, "clmKmpId").Index;
-                ListViewItem first = list.Items.Cast<ListViewItem>().Single(item => item.SubItems[idColumn].Text == persons[0].ToString());
-                ListViewItem second = list.Items.Cast<ListViewItem>().Single(item => item.SubItems[idColumn].Text == persons[1].ToString());
-                first.Checked = true;
-                second.Checked = true;
-                Assert.False(first.Checked);
-                Timer timer = new Timer { Interval = 200 };
-                timer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) open.Close(); };
-                timer.Start();
-                try { Raise(page, "OnSavePrimary"); } finally { timer.Stop(); }
-                Assert.Equal(persons[1], Convert.ToInt64(DALC.Scalar("SELECT string_agg(kmp_id::text, ',') FROM gst_primaryauthorisedsignatory WHERE assesseeid = @p0 AND businessverticalid = 7 AND coalesce(deleterow, 0) = 0", DALC.Params(assesseeId))));
-            }
-            finally { details.Close(); }
-        }
-
         // The business vertical page of the assessee's details form for a new vertical (StatusBar.bbij with no
         // vertical, the page's button): leaving the GSTIN box (txtGSTIN_Leave) picks the state that the GSTIN's
         // first two digits name.

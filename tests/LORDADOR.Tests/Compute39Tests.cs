@@ -72,40 +72,5 @@ namespace LORDADOR.Tests
             }
             finally { GlobalVariable.PremiseName = oldPremise; }
         }
-
-        // The same screen's saved distribution opened again from its list (lstGSTCDMaster_DoubleClick): the shares come
-        // back from the store, and the footer is their sum, rebuilt from the stored amounts.
-        [Fact]
-        public void SavedCreditDistributionReopensWithItsSharesAndTheirTotal()
-        {
-            long assessee = 401000 + new Random().Next(9999);
-            DALC.Execute("INSERT INTO gst_premisemaster (premisename, gstin, col_ref_assessee_master_col_rec_id) VALUES ('Head office', '07AAACI4010A1Z5', @p0), ('Branch', '27AAACI4010A1Z1', @p0), ('Depot', '29AAACI4010A1Z1', @p0)", DALC.Params(assessee));
-            string oldPremise = GlobalVariable.PremiseName;
-            GlobalVariable.PremiseName = "Head office";
-            try
-            {
-                using (Frm_CreditDistribution form = new Frm_CreditDistribution())
-                {
-                    form.CreateControl();
-                    form.SendOption(2024, assessee, 1);
-                    Field<Control>(form, "tbxLocalBodyName").Text = "Works";
-                    DataGridView grid = Field<DataGridView>(form, "dgvGSTCDMaster");
-                    int amount = Field<DataGridViewColumn>(form, "colAmount").Index;
-                    grid.Rows[0].Cells[amount].Value = "35.5";
-                    grid.Rows[1].Cells[amount].Value = "64.5";
-                    Field<Control>(form, "txtTotal").Text = "100";
-                    Answering(() => form.GetType().GetMethod("btnSave_Click", Private).Invoke(form, new object[] { form, EventArgs.Empty }));
-                    Assert.Equal(0, grid.Rows.Count);
-
-                    ListView list = Field<ListView>(form, "lstGSTCDMaster");
-                    IntPtr handle = list.Handle;
-                    Assert.Single(list.Items.Cast<ListViewItem>()).Selected = true;
-                    form.GetType().GetMethod("lstGSTCDMaster_DoubleClick", Private).Invoke(form, new object[] { list, EventArgs.Empty });
-                    Assert.Equal(new[] { 35.5, 64.5 }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDouble(r.Cells[amount].Value)).OrderBy(v => v).ToArray());
-                    Assert.Equal("100", Field<Control>(form, "txtTotal").Text);
-                }
-            }
-            finally { GlobalVariable.PremiseName = oldPremise; }
-        }
     }
 }

@@ -122,7 +122,7 @@ namespace LORDADOR.Tests
                         list.Items.Cast<ListViewItem>().Single().Selected = true;
                         form.GetType().GetMethod("lstviwSearch_KeyUp", Private).Invoke(form, new object[] { list, new KeyEventArgs(Keys.Enter) });
                     };
-                    // as Party38Tests saves: every message the save shows is closed
+                    // every message the save shows is closed
                     Action save = () =>
                     {
                         Timer answer = new Timer { Interval = 200 };

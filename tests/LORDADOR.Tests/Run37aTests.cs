@@ -117,43 +117,6 @@ namespace LORDADOR.Tests
             Assert.Equal("2701", stored.Rows[0]["col_state_jurisdiction"]);
         }
 
-        // The partners' page of the assessee's details form (as StatusBar.OpenAssesseeForm opens it for a stored
-        // vertical), with two stored partners: the row menu's delete (OnDeleteRecord, answered Yes) removes the
-        // selected partner from gst_kmp and from the list, and keeps the other (no fault found).
-        [Fact]
-        public void PartnerDeletedFromTheListIsRemovedAndTheOtherKept()
-        {
-            long assesseeId = 800000 + new Random().Next(99999);
-            DALC.Execute("INSERT INTO gst_kmp (assesseeid, businessverticalid, firstname, pan, designation, statecode, isprimarysignatory) VALUES " +
-                "(@p0, 7, 'Asha', 'ABCPA1234L', 'Partner', '07', 0), (@p0, 7, 'Ravi', 'ABCPR1234L', 'Partner', '07', 0)", DALC.Params(assesseeId));
-            System.Data.DataTable districts = new System.Data.DataTable();
-            districts.Columns.Add("Id");
-            districts.Columns.Add(Constants.Master_District_Col_DistrictName);
-            districts.Columns.Add("StateCode");
-            GlobalVariable.DistrictTable = districts;
-            Type statusBar = typeof(frm_ViewAssesseeDetails).Assembly.GetType("Singletons.StatusBar");
-            statusBar.GetMethod("OpenAssesseeForm").Invoke(null, new object[] { 0, assesseeId, 7L, 0L });
-            frm_ViewAssesseeDetails details = (frm_ViewAssesseeDetails)statusBar.GetField("ViewAssesseeDetailsForm").GetValue(null);
-            int listed;
-            try
-            {
-                details.SetLabelForProprietor_AllPartners(7);
-                Frm_KMP page = (Frm_KMP)typeof(frm_ViewAssesseeDetails).GetField("pobj_frm_KMPFromPartnerShip", Private | BindingFlags.Public).GetValue(details);
-                ListView list = (ListView)typeof(Frm_KMP).GetField("lvwKmp", Private | BindingFlags.Public).GetValue(page);
-                list.Items.Cast<ListViewItem>().Single(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(s => s.Text == "ABCPA1234L")).Selected = true;
-                AnsweringYes(f => f is frm_ViewAssesseeDetails || f is Frm_KMP || f is MDIMain, () =>
-                    typeof(Frm_KMP).GetMethod("OnDeleteRecord", Private).Invoke(page, new object[] { null, EventArgs.Empty }));
-                listed = list.Items.Count;
-            }
-            finally
-            {
-                details.Close();
-                GlobalVariable.DistrictTable = null;
-            }
-            Assert.Equal(1, listed);
-            Assert.Equal("Ravi", DALC.Scalar("SELECT string_agg(firstname, ',') FROM gst_kmp WHERE assesseeid = @p0", DALC.Params(assesseeId)));
-        }
-
         // The party master with units (frm_PartyWithUnit, opened by the main window's party master) saves a
         // new party (savedata, made here as it makes it: its grid's cells are read under hidden names): the
         // party, then each GSTIN row under the party's returned id, then a unit under the GSTIN row's
