@@ -122,13 +122,13 @@ namespace LORDADOR
             InitializeLayout();
         }
 
-        private string _PartyStateCode
+        internal string _PartyStateCode
         {
             get { return partyStateCode; }
             set { partyStateCode = value; }
         }
 
-        private string _PremiseStateCode
+        internal string _PremiseStateCode
         {
             get { return premiseStateCode; }
             set { premiseStateCode = value; }
