@@ -1,13 +1,14 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.Contains(string); every member below is that one call under the name a caller uses.
+    /// True when the text holds any one character of the set (Frm_CreateUser's password rules hand it a set of
+    /// upper-case letters, digits or special characters, as Frm_Password's GlobalVariable.GetInString does).
     /// </summary>
     public static class InstanceHolder221
     {
         public static bool ContainsAny(string text, string value)
         {
-            return text.Contains(value);
+            return text.IndexOfAny(value.ToCharArray()) >= 0;
         }
     }
 }

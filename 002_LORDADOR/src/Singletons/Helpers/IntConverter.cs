@@ -1,7 +1,8 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToInt32(object); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToInt32(object); every member below is that one call under the name a caller uses,
+    /// except ToLong and ConvertToLong, which call System.Convert.ToInt64(object): their callers keep a long id.
     /// </summary>
     public static class IntConverter
     {
@@ -15,9 +16,9 @@ namespace Singletons
             return System.Convert.ToInt32(value);
         }
 
-        public static int ConvertToLong(object value)
+        public static long ConvertToLong(object value)
         {
-            return System.Convert.ToInt32(value);
+            return System.Convert.ToInt64(value);
         }
 
         public static int Convert_Int(object value)
@@ -70,9 +71,9 @@ namespace Singletons
             return System.Convert.ToInt32(value);
         }
 
-        public static int ToLong(object value)
+        public static long ToLong(object value)
         {
-            return System.Convert.ToInt32(value);
+            return System.Convert.ToInt64(value);
         }
 
         public static int ToNumber(object value)
