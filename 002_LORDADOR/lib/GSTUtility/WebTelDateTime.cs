@@ -12,13 +12,13 @@ namespace GSTUtility
             return (ul > 0 ? new DateTime(ul) : DateTime.Now).ToString("dd/MM/yyyy HH:mm:ss");
         }
 
-        /// <summary>The month numbers of the financial year up to month, from April, joined by '|'.</summary>
+        /// <summary>The month numbers of the financial year up to month, from April, as two digits (04), joined by '|'.</summary>
         public static string YearMonthId(int year, int month)
         {
             List<string> months = new List<string>();
             for (int m = 4; ; m = m % 12 + 1)
             {
-                months.Add(m.ToString());
+                months.Add(m.ToString("00"));
                 if (m == month || months.Count == 12) break;
             }
             return string.Join("|", months);
