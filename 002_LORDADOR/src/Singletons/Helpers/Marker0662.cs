@@ -1,13 +1,15 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.Concat(object, object, object); every member below is that one call under the name a caller uses.
+    /// Calls System.ComponentModel.PropertyChangedEventHandler.Invoke(object, PropertyChangedEventArgs): every caller
+    /// is a RaisePropertyChanged that hands the handler, the sender and the event's arguments; every member below is
+    /// that one call under the name a caller uses.
     /// </summary>
     public static class Marker0662
     {
-        public static string Invoke(object arg0, object arg1, object arg2)
+        public static void Invoke(System.ComponentModel.PropertyChangedEventHandler handler, object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
-            return string.Concat(arg0, arg1, arg2);
+            handler(sender, e);
         }
     }
 }

@@ -1,13 +1,15 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Security.Cryptography.CryptoConfig.CreateFromName(string); every member below is that one call under the name a caller uses.
+    /// Calls the System.ComponentModel.PropertyChangedEventArgs(string) constructor: every caller is a
+    /// RaisePropertyChanged that hands the changed property's name; every member below is that one call under the
+    /// name a caller uses.
     /// </summary>
     public static class Marker2742
     {
-        public static object Create(string name)
+        public static System.ComponentModel.PropertyChangedEventArgs Create(string name)
         {
-            return System.Security.Cryptography.CryptoConfig.CreateFromName(name);
+            return new System.ComponentModel.PropertyChangedEventArgs(name);
         }
     }
 }

@@ -1,13 +1,15 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls string.Concat(object, object); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;System.Tuple&lt;int, string, string&gt;&gt;.Add: the GSTR-4A annual
+    /// check adds one (period, data side, order side) tuple a period to its list, which it then counts and walks;
+    /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton1336
     {
-        public static string hcyl(object arg0, object arg1)
+        public static void hcyl(System.Collections.Generic.List<System.Tuple<int, string, string>> list, System.Tuple<int, string, string> item)
         {
-            return string.Concat(arg0, arg1);
+            list.Add(item);
         }
     }
 }

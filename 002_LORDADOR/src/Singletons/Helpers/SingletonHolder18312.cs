@@ -1,13 +1,15 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls NPOI.HSSF.UserModel.DVConstraint.CreateTimeConstraint(int, string, string); every member below is that one call under the name a caller uses.
+    /// Calls the System.Tuple&lt;int, string, string&gt;(int, string, string) constructor: the GSTR-4A annual check's
+    /// (period, data side, order side) tuple, whose three items its grid rows read back; every member below is
+    /// that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder18312
     {
-        public static NPOI.HSSF.UserModel.DVConstraint heix(int comparisonOperator, string expr1, string expr2)
+        public static System.Tuple<int, string, string> heix(int period, string dataSide, string orderSide)
         {
-            return NPOI.HSSF.UserModel.DVConstraint.CreateTimeConstraint(comparisonOperator, expr1, expr2);
+            return new System.Tuple<int, string, string>(period, dataSide, orderSide);
         }
     }
 }
