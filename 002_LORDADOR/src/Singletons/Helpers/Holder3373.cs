@@ -1,7 +1,9 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the Equality operator of string; every member below is that one call under the name a caller uses.
+    /// Calls the Equality operator of string; every member below is that one call under the name a caller uses, but
+    /// StartsWith, which calls string.StartsWith: Frm_AnnualReturn_Composition's annexure steps take every element
+    /// whose id starts with the fixed prefix and split that id into the row's mapping code and month.
     /// </summary>
     public static class Holder3373
     {
@@ -17,7 +19,7 @@ namespace Singletons
 
         public static bool StartsWith(string a, string b)
         {
-            return a == b;
+            return a.StartsWith(b);
         }
 
         public static bool TextEquals(string a, string b)
