@@ -58,6 +58,10 @@ namespace LORDADOR.Tests
             {
                 typeof(frm_ViewAssesseeDetails).GetMethod("vHandlerOfButtonClick", Private, null, new[] { typeof(object), typeof(EventArgs) }, null)
                     .Invoke(details, new object[] { Field<Button>(details, button), EventArgs.Empty });
+                // The bank page is AutoSize and docked Fill. Mono gives it its own size and the panel's in turn,
+                // each through the X server, inside one GetMessage call of the first message box's loop, which
+                // then never comes back to the timer that answers the box. These tests do not read the page's size.
+                Field<Form>(details, page).AutoSize = false;
                 test(Field<T>(details, page), assesseeId);
             }
             finally { details.Close(); }
