@@ -1,13 +1,15 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2Intermediate4ITCReceived.SGST (write); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2Intermediate4ITCReceived.SGSTITC (write): the purchase amendment's ITC record (frm_SinglePurchaseRegisterAmendment.4)
+    /// hands it supSGST, the availed total, after SGST has its eligible total, as the readable twin (frm_SinglePurchaseRegisterR2.5)
+    /// writes the availed totals into IGSTITC, CGSTITC and SGSTITC; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder0723
     {
         public static void jbzz(GSTEntity.GST_2Intermediate4ITCReceived gST_2Intermediate4ITCReceived, decimal newValue)
         {
-            gST_2Intermediate4ITCReceived.SGST = newValue;
+            gST_2Intermediate4ITCReceived.SGSTITC = newValue;
         }
     }
 }

@@ -1,13 +1,15 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2Intermediate4ITCReceived.CGST (write); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2Intermediate4ITCReceived.CGSTITC (write): the purchase amendment's ITC record (frm_SinglePurchaseRegisterAmendment.4)
+    /// hands it supCGST, the availed total, after CGST has its eligible total, as the readable twin (frm_SinglePurchaseRegisterR2.5)
+    /// writes the availed totals into IGSTITC, CGSTITC and SGSTITC; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder0733
     {
         public static void jcab(GSTEntity.GST_2Intermediate4ITCReceived gST_2Intermediate4ITCReceived, decimal newValue)
         {
-            gST_2Intermediate4ITCReceived.CGST = newValue;
+            gST_2Intermediate4ITCReceived.CGSTITC = newValue;
         }
     }
 }
