@@ -45,7 +45,7 @@ namespace LORDADOR
         public void LoadAccount(long assesseeId, long premiseId)
         {
             panCombo.Items.Clear();
-            DataSet data = DALC.Fill("SELECT DISTINCT k.pan FROM gst_kmp k JOIN gst_authorisedsignatory s ON s.kmp_rowid = k.id "
+            DataSet data = DALC.Fill("SELECT DISTINCT k.pan FROM gst_kmp k JOIN gst_authorisedsignatory s ON s.kmp_rowid = k.kmp_id "
                 + "WHERE s.assessee_rowid = @p0 AND COALESCE(k.pan, '') <> '' ORDER BY k.pan", "pan", DALC.Params(assesseeId));
             foreach (DataRow row in data.Tables[0].Rows)
                 panCombo.Items.Add(Convert.ToString(row[0]));
