@@ -17,7 +17,7 @@ namespace LORDADOR
         internal global::System.Windows.Forms.Panel buttonPanel;
         internal global::System.Windows.Forms.ComboBox categoryBox;
         private decimal cbotaxtype;
-        internal global::System.Collections.Hashtable cellCache;
+        internal global::System.Collections.Hashtable cellCache = new global::System.Collections.Hashtable();
         internal global::System.Windows.Forms.Button cfod;
         internal global::System.Windows.Forms.ToolStripItem cfof;
         internal global::System.Windows.Forms.Control cfol;
@@ -27,7 +27,7 @@ namespace LORDADOR
         internal ErrorList cfos { get { return this.sheetControl; } }
         internal global::System.Windows.Forms.Control cfot;
         internal global::System.Windows.Forms.Control cfov;
-        internal int clickedColumn;
+        internal int clickedColumn = -1;
         internal global::System.Windows.Forms.Button closeButton;
         internal global::System.ComponentModel.IContainer componentContainer;
         internal global::System.Windows.Forms.ContextMenuStrip contextMenu;

@@ -15,7 +15,7 @@ namespace LORDADOR
         private double cazz;
         private global::System.Data.DataTable cbaf;
         private global::System.Data.DataTable cbag;
-        private global::System.Data.DataSet cbai;
+        private global::System.Data.DataSet cbai = new global::System.Data.DataSet();
         private global::GSTBLL.GST_AdjustmentOfITC_BLL cbak;
         private global::System.Data.DataSet cbal;
         private global::System.Data.DataSet cbam;

@@ -18,7 +18,7 @@ namespace LORDADOR
         private global::System.Collections.ArrayList arrRes;
         private global::System.Data.DataSet ccfe;
         private int ccfo;
-        internal global::System.Collections.ArrayList ccge;
+        internal global::System.Collections.ArrayList ccge = new global::System.Collections.ArrayList();
         /// <summary>The start-period list that the layout makes (TypeCombo, whose change runs OnSourceChanged), under the name OnSourceChanged reads.</summary>
         private global::System.Windows.Forms.ComboBox ccha { get { return TypeCombo; } }
         private string gstr1_SentForProcessing;
