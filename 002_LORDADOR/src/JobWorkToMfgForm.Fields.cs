@@ -4,6 +4,7 @@ namespace LORDADOR
 {
     partial class JobWorkToMfgForm
     {
-        private global::System.Windows.Forms.Timer objExecutionProgressBar;
+        // The wait screen that the submit handler starts as mProgressBar; LoadErrorList closes it under this name.
+        private Singletons.WaitProgress objExecutionProgressBar { get { return mProgressBar; } }
     }
 }
