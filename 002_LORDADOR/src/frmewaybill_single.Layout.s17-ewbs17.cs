@@ -609,7 +609,7 @@ namespace LORDADOR
             this.ApproxDistanceBox.Size = new Size(110, 20);
             this.pnl_trans.Controls.Add(this.ApproxDistanceBox);
             this.pnl_vehicle.Controls.Add(this.GroupBoxRadio);
-            this.txt_trans.Location = new Point(153, 2);
+            this.txt_trans.Location = new Point(304, 2);
             this.txt_trans.Size = new Size(141, 20);
             this.pnl_vehicle.Controls.Add(this.txt_trans);
             this.RadioA.Location = new Point(8, 16);
