@@ -64,10 +64,14 @@ namespace LORDADOR
             return TextNormalizer.GetStateCode(gstin);
         }
 
-        /// <summary>The state's name for a state code (or the state code of a GSTIN).</summary>
+        /// <summary>
+        /// The state's name for a state code, the state code of a GSTIN, or a state's name: the party master's
+        /// Tally scan stores the name it gives, and FnfillRecords shows a stored state through it.
+        /// </summary>
         public static string dbfGetStateName(string stateCode)
         {
-            return TextNormalizer.GetStateName(stateCode);
+            string name = TextNormalizer.GetStateName(stateCode);
+            return name.Length > 0 ? name : dbfConvertState(stateCode);
         }
 
         public static string GetStateCode(string gstin)

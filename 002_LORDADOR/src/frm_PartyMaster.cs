@@ -307,6 +307,9 @@ namespace LORDADOR
                 if (lstpartydetails.Count > 0)
                 {
                     objPartyMaster_BLL = new GSTBLL.PartyMaster_BLL();
+                    // The scanned parties belong to this screen's list (SearchParty, below), as a saved one does.
+                    objPartyMaster_BLL.DataGST_PartyMaster.MENUID = MenuID;
+                    objPartyMaster_BLL.DataGST_PartyMaster.CREATEDBY = createdby;
                     foreach (var item in lstpartydetails)
                     {
                         objPartyMaster_BLL.DataGST_PartyMaster.AI_COANAME = item.AI_COANAME;
