@@ -20,7 +20,7 @@ namespace GSTBLL
         {
             try
             {
-                long result = EntityStore.Update(bllTmp.Data_GST_OpeningBal);
+                long result = EntityStore.Save(bllTmp.Data_GST_OpeningBal);
                 BLLResult.Succeed(ref error, result);
                 return true;
             }
