@@ -10,10 +10,12 @@ namespace LORDADOR
         private object _globalGenericReturn;
         private global::System.Windows.Forms.Control care;
         private global::System.Windows.Forms.Control carh;
-        private long companyId;
+        /// <summary>The assessee under the name .11's downloads hand on beside lastSavedId (the premises), as .3 hands Global_AsseesseID.</summary>
+        private long companyId { get { return Global_AsseesseID; } }
         internal global::LORDADOR.gst_ITCYearly3bReport currentRow;
         private global::System.Data.DataSet dt_Party_DtsL;
-        private int financialYear;
+        /// <summary>The year that sendoptionYearly keeps (Global_Year), under the name .11's downloads read as the return's financial year.</summary>
+        private int financialYear { get { return Global_Year; } }
         internal int gstin;
         private string gstinGSTR2blist;
         internal global::System.Collections.Generic.List<global::LORDADOR.gst_ITCYearly3bReport> resultTable;

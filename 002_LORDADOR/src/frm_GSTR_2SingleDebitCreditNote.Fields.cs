@@ -39,7 +39,10 @@ namespace LORDADOR
         // (the financial year, shifted by a looked-up offset for the months below a looked-up id), and that
         // ValidateNote reads under this name.
         private int periodYear { get { return returnYear; } }
-        internal bool printOptions;
+        // The flag that the edit-mode save raises (isCurrentNoteSaved) and that the closing step hands to the
+        // party-wise detail's and the computation's refresh under this name, as the purchase entry hands its
+        // save's isValidated to the same two calls.
+        internal bool printOptions { get { return isCurrentNoteSaved; } }
         private global::WebControl.WebTextBox profitBox;
         private global::System.Windows.Forms.ContextMenuStrip reasonContextMenu;
         private long savedNoteId;

@@ -25,7 +25,9 @@ namespace LORDADOR
         private global::System.Windows.Forms.CheckBox SecondOptionCheckBox;
         private int editgridrowno;
         private int noteId;
-        private int openMode;
-        private bool refreshOnClose;
+        // The closing step reads the open type that SendOption keeps (formopentype) and the save's flag (cteg)
+        // under these names, as the purchase entry's closing reads its formOpenType and isDataSaved.
+        private int openMode { get { return formopentype; } }
+        private bool refreshOnClose { get { return cteg; } }
     }
 }
