@@ -11,7 +11,7 @@ namespace LORDADOR.Tests
 {
     // The portal client's GSTR-8 (APIUtility.20) and GSTR-9 (APIUtility.31) calls against the stand-in
     // that test.sh starts; the client reads its endpoint from the program's configuration, so the
-    // jobs run in a domain that has it (as ApiTests).
+    // jobs run in a domain that has it.
     public class Api11Tests
     {
         // one domain for the three jobs (the program's windows are made in as few domains as can be)

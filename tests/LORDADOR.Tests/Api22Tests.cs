@@ -36,7 +36,7 @@ namespace LORDADOR.Tests
         {
             // as LoadAPIUserDataForPublicAPI(1) (messages logged, not shown) against the stand-in of
             // the maker's service that test.sh starts; the client reads its endpoint from the
-            // program's configuration, so the job runs in a domain that has it (as ApiTests)
+            // program's configuration, so the job runs in a domain that has it (as Api11Tests)
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             AppDomain program = AppDomain.CreateDomain("program-api22", null, new AppDomainSetup
             {

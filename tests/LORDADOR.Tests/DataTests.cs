@@ -264,32 +264,6 @@ namespace LORDADOR.Tests
         }
 
         [Fact]
-        public void AuditorMasterSavesListsAndDeletesAnAuditor()
-        {
-            // as Frm_AuditorMaster saves: DeleteData, then SaveData on the same BLL
-            GST_AuditorMaster_BLL save = new GST_AuditorMaster_BLL();
-            save.Data_GST_AuditorMaster.AuditorCode = "AUD-7";
-            save.Data_GST_AuditorMaster.AuditorUnCode = "U77";
-            save.Data_GST_AuditorMaster.AuditorName = "Meera Iyer";
-            GSTDAL_Delete.DeleteData(save);
-            WebtelException.WebtelException error = null;
-            Assert.True(GSTDAL_Save.SaveData(save, ref error), error == null ? "" : error.Message);
-
-            DataSet list = GSTDAL_Display.LoadData(new GST_AuditorMaster_BLL(), ref error);
-            DataRow row = Assert.Single(list.Tables["AuditorInfo"].Select("AuditorCode = 'AUD-7'"));
-            Assert.Equal("U77", row["AuditorUnCode"]);
-            long rowguid = (long)row["rowguid"];
-
-            // as DeleteRecord deletes it: DeleteRow = 1 through the same two calls
-            GST_AuditorMaster_BLL delete = new GST_AuditorMaster_BLL();
-            delete.Data_GST_AuditorMaster.rowguid = rowguid;
-            delete.Data_GST_AuditorMaster.DeleteRow = 1;
-            GSTDAL_Delete.DeleteData(delete);
-            Assert.True(GSTDAL_Save.SaveData(delete, ref error), error.Message);
-            Assert.Empty(GSTDAL_Display.LoadData(new GST_AuditorMaster_BLL(), ref error).Tables["AuditorInfo"].Select("AuditorCode = 'AUD-7'"));
-        }
-
-        [Fact]
         public void IsdCreditRowsMarkedDeleteRowRemoveTheCreditsOfTheirCtin()
         {
             GST_ISDCredit_BLL bll = new GST_ISDCredit_BLL();

@@ -20,7 +20,8 @@ namespace LORDADOR.Tests
         public void FilingStatusListsTheReturnsTheGstinFiledOnThePortalInTheChosenDays()
         {
             // The portal client reads its address from the program's configuration, so the job
-            // runs in a domain that has it, as the program does (not unloaded: see ApiTests).
+            // runs in a domain that has it, as the program does (not unloaded: Mono's domain unload now
+            // and then corrupts its heap and ends the test run).
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             AppDomain program = AppDomain.CreateDomain("near14", null, new AppDomainSetup
             {
