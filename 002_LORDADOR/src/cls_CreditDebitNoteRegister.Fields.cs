@@ -17,7 +17,7 @@ namespace LORDADOR
         public int CIGCGST { get; set; }
         public int CIGIGST { get; set; }
         public string Cess { get; set; }
-        public decimal CessAmount { get; set; }
+        public decimal? CessAmount { get; set; }
         public string Cgst { get; set; }
         public string CheckGstinTaxLedger { get; set; }
         public string CheckRateCalc { get; set; }

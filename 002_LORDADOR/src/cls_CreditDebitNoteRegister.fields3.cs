@@ -40,8 +40,8 @@ namespace LORDADOR
         public long INVOICE_ID { get => InvoiceId; set => InvoiceId = value; }
         public long InvoiceId { get; set; }
         public string InvoiceRef { get; set; }
-        public decimal InvoiceValue { get; set; }
-        public decimal invoicevalue { get => InvoiceValue; set => InvoiceValue = value; }
+        public decimal? InvoiceValue { get; set; }
+        public decimal? invoicevalue { get => InvoiceValue; set => InvoiceValue = value; }
         public string InvRefDate { get; set; }
         public string Item_Description { get => ItemDescription; set => ItemDescription = value; }
         public string ItemDescription { get; set; }
