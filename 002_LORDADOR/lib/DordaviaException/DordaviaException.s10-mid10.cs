@@ -1,3 +1,4 @@
+// DordaviaException, the maker's error objects, written from the callers: more members of DordaviaException.
 namespace DordaviaException
 {
     public partial class DordaviaException

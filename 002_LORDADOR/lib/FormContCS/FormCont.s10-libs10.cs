@@ -1,3 +1,4 @@
+// FormContCS, the maker's form controls, written from the callers: more members of FormCont.
 using System;
 using System.Windows.Forms;
 

@@ -1,3 +1,4 @@
+// FormContCS, the maker's form controls, written from the callers: more members of vButton.
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;

@@ -1,3 +1,4 @@
+// FormContCS, the maker's form controls, written from the callers: more members of vSplitButton.
 using System.Windows.Forms;
 
 namespace FormContCS

@@ -1,3 +1,4 @@
+// GSTAPIUtility, the maker's GST portal API client, written from the callers: more members of ClsAPIHelper.
 namespace GSTAPIUtility
 {
     public static partial class ClsAPIHelper

@@ -1,3 +1,4 @@
+// GSTAPIUtility, the maker's GST portal API client, written from the callers: more members of GlobalFunc.
 namespace GSTAPIUtility
 {
     public static partial class GlobalFunc

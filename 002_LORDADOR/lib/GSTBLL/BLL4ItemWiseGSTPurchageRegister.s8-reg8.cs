@@ -1,3 +1,4 @@
+// GSTBLL, the maker's business layer that the screens call, written from the callers: more members of BLL4ItemWiseGSTPurchageRegister.
 namespace GSTBLL
 {
     public static partial class BLL4ItemWiseGSTPurchageRegister

@@ -1,3 +1,4 @@
+// GSTBLL, the maker's business layer that the screens call, written from the callers: the class BllGeneralFun.
 using System;
 using System.Data;
 

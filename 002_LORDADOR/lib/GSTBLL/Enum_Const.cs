@@ -1,3 +1,4 @@
+// GSTBLL, the maker's business layer that the screens call, written from the callers: the class Enum_Const.
 using System;
 using System.Collections;
 using System.Data;

@@ -1,3 +1,4 @@
+// GSTBLL, the maker's business layer that the screens call, written from the callers: more members of bll_UtilFunction.
 namespace GSTBLL
 {
     public static partial class bll_UtilFunction

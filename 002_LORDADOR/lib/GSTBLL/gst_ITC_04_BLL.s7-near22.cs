@@ -1,3 +1,4 @@
+// GSTBLL, the maker's business layer that the screens call, written from the callers: more members of gst_ITC_04_BLL.
 using System;
 using GSTDALC;
 

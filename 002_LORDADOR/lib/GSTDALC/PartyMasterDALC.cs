@@ -1,3 +1,4 @@
+// GSTDALC, the maker's data layer (PostgreSQL), written from the callers: the class PartyMasterDALC.
 namespace GSTDALC
 {
     public static class PartyMasterDALC

@@ -1,3 +1,4 @@
+// GSTEntity, the maker's records that the screens fill and the data layer stores, written from the callers: more members of GST_9OtherReversals.
 namespace GSTEntity
 {
     public partial class GST_9OtherReversals : EntityBaseNew

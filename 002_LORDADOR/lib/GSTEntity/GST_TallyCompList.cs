@@ -1,3 +1,4 @@
+// GSTEntity, the maker's records that the screens fill and the data layer stores, written from the callers: the class GST_TallyCompList.
 namespace GSTEntity
 {
     public class GST_TallyCompList : EntityBaseNew

@@ -1,3 +1,4 @@
+// GSTN.API, the maker's GST portal API's request and answer types, written from the callers: more members of GSTR3B_GETTOTAL.
 using System.Collections.Generic;
 
 namespace GSTN.API.GSTR3B

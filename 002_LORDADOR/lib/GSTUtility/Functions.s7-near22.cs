@@ -1,3 +1,4 @@
+// GSTUtility, the maker's helpers that the screens call, written from the callers: more members of Functions.
 namespace GSTUtility
 {
     public static partial class Functions

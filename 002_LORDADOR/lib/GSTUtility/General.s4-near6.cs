@@ -1,3 +1,4 @@
+// GSTUtility, the maker's helpers that the screens call, written from the callers: more members of General.
 using System.Windows.Forms;
 
 namespace GSTUtility

@@ -1,3 +1,4 @@
+// Utility, the maker's general helpers that the screens call, written from the callers: more members of Utility.
 using System;
 using System.Data;
 using System.Drawing;

@@ -1,3 +1,4 @@
+// WebControl, the maker's controls and dialogs, written from the callers: more members of WebCombo.
 using System;
 using System.Windows.Forms;
 

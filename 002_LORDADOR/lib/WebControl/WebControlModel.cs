@@ -1,3 +1,4 @@
+// WebControl, the maker's controls and dialogs, written from the callers: the enum eValidationMessageType.
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;

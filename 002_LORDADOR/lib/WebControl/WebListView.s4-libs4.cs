@@ -1,3 +1,4 @@
+// WebControl, the maker's controls and dialogs, written from the callers: more members of WebListView.
 using System.Windows.Forms;
 
 namespace WebControl

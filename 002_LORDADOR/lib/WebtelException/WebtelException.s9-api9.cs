@@ -1,3 +1,4 @@
+// WebtelException, the maker's error objects, written from the callers: more members of WebtelException.
 namespace WebtelException
 {
     public partial class WebtelException

@@ -1,3 +1,4 @@
+// WebControlCS, the maker's grid controls, written from the callers: more members of WebTreeGridView.
 using System.Windows.Forms;
 
 namespace WebControlCS.WebTreeGridView
