@@ -12,12 +12,6 @@ namespace GSTBLL
             statusUpdates.Add(DataGST_SaleRegisterMaster);
         }
 
-        /// <summary>Stores the staged status changes.</summary>
-        public void StoreStatusUpdates()
-        {
-            statusUpdates.Store();
-        }
-
         /// <summary>Stores the staged status changes; true when that went through.</summary>
         public bool StoreStatusUpdates(ref global::WebtelException.WebtelException error)
         {

@@ -106,10 +106,5 @@ namespace GSTEntity
         {
             return Clone();
         }
-
-        public object GetCopy()
-        {
-            return Clone();
-        }
     }
 }

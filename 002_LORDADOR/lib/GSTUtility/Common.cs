@@ -125,18 +125,6 @@ namespace GSTUtility
         /// <summary>Adds a cell to a list view line and gives it back.</summary>
         public static ListViewItem.ListViewSubItem ListView_AddSubItem(ListViewItem.ListViewSubItemCollection subItems, object text) { return subItems.Add(CheckStr(text)); }
 
-        /// <summary>Adds a cell after the given cell's line; the cell's line is the list's last line.</summary>
-        public static ListViewItem.ListViewSubItem ListView_AddSubItem(ListViewItem.ListViewSubItem after, object text)
-        {
-            ListView list = null;
-            foreach (Form form in Application.OpenForms)
-            {
-                list = list ?? FindListHolding(form, after);
-            }
-            ListViewItem owner = list == null ? null : FindItem(list, after);
-            return owner == null ? after : owner.SubItems.Add(CheckStr(text));
-        }
-
         private static ListView FindListHolding(Control parent, ListViewItem.ListViewSubItem subItem)
         {
             foreach (Control control in parent.Controls)

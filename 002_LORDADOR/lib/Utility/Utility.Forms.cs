@@ -72,28 +72,6 @@ namespace LORDADOR
 
         public static int GetComboItemsCount(ComboBox combo) { return combo.Items.Count; }
 
-        /// <summary>Selects the combo's item whose value (or, failing that, text) is the given value.</summary>
-        public static void SetDropDownValue(ComboBox combo, object value)
-        {
-            string wanted = ObjectToString(value);
-            for (int i = 0; i < combo.Items.Count; i++)
-            {
-                object item = combo.Items[i];
-                object itemValue = string.IsNullOrEmpty(combo.ValueMember) ? item : FilterItemValue(combo, item);
-                if (ObjectToString(itemValue) == wanted || combo.GetItemText(item) == wanted)
-                {
-                    combo.SelectedIndex = i;
-                    return;
-                }
-            }
-        }
-
-        private static object FilterItemValue(ComboBox combo, object item)
-        {
-            System.ComponentModel.PropertyDescriptor property = System.ComponentModel.TypeDescriptor.GetProperties(item).Find(combo.ValueMember, true);
-            return property == null ? item : property.GetValue(item);
-        }
-
         public static void CloseForm(Form form) { form.Close(); }
 
         public static string GetStateNameFromGSTIN(object gstin) { return States.NameOfGstin(gstin); }

@@ -230,10 +230,5 @@ namespace Singletons
         {
             return StringTable.LookupString(id);
         }
-
-        public static System.DateTime DateConstant(int id)
-        {
-            return System.DateTime.MinValue;
-        }
     }
 }

@@ -173,12 +173,6 @@ namespace Singletons
             return new GSTBLL.GST_SettingMaster_BLL().ExecuteQueries(queries, ref error);
         }
 
-        /// <summary>The same under the name Frm_GSTR1Report_save.14 gives it.</summary>
-        public static bool SaveGstr1Rows(GSTBLL.GST_ImportFromTally_BLL bll, long assesseeId, long premiseId, int year, int month, System.Collections.ArrayList queries, ref WebtelException.WebtelException error)
-        {
-            return new GSTBLL.GST_SettingMaster_BLL().ExecuteQueries(queries, ref error);
-        }
-
         /// <summary>The same for Frm_GSTR1Report_save.14, which keeps its error as DordaviaException.</summary>
         public static bool SaveGstr1Rows(GSTBLL.GST_ImportFromTally_BLL bll, long assesseeId, long premiseId, int year, int month, System.Collections.ArrayList queries, ref DordaviaException.DordaviaException error)
         {

@@ -5,10 +5,6 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder0109
     {
-        public static void SetDetail(System.Windows.Forms.Control control, object newValue)
-        {
-            control.Tag = newValue;
-        }
 
         public static void SetTag(System.Windows.Forms.Control control, object newValue)
         {

@@ -5,9 +5,5 @@ namespace Singletons
     /// </summary>
     public static partial class InstanceHolder0147
     {
-        public static System.Data.DataSet GetRestoreData(string dataSetName)
-        {
-            return new System.Data.DataSet(dataSetName);
-        }
     }
 }

@@ -8,17 +8,8 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder09513
     {
-        public static System.Data.DataSet GetAll(string dataSetName)
-        {
-            return new System.Data.DataSet(dataSetName);
-        }
 
         public static System.Data.DataSet GetDataSet(string dataSetName)
-        {
-            return new System.Data.DataSet(dataSetName);
-        }
-
-        public static System.Data.DataSet grwl(string dataSetName)
         {
             return new System.Data.DataSet(dataSetName);
         }

@@ -25,11 +25,6 @@ namespace Singletons
             return System.Convert.ToInt64(value);
         }
 
-        public static long iues(object value)
-        {
-            return System.Convert.ToInt64(value);
-        }
-
         // The callers pass the current time and compare it with a stored tick count (a token's or
         // a download's valid-till); Convert.ToInt64 refuses a DateTime.
         public static long iues(System.DateTime value)

@@ -5,9 +5,5 @@ namespace Singletons
     /// </summary>
     public static partial class InstanceHolder14510
     {
-        public static string ghhq(object arg0, object arg1, object arg2)
-        {
-            return string.Concat(arg0, arg1, arg2);
-        }
     }
 }

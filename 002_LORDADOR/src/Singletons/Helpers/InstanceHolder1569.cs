@@ -5,10 +5,6 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder1569
     {
-        public static decimal jncb(CodedPricingRecord<double, string, decimal, decimal, decimal, decimal, decimal, string> record)
-        {
-            return record.Item4;
-        }
 
         /// <summary>The same read on SaleSummaryBuilder.7's record of the same shape.</summary>
         public static decimal jncb(QuoteRecord<double, string, decimal, decimal, decimal, decimal, decimal, string> record)

@@ -5,10 +5,6 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder1579
     {
-        public static decimal jncd(CodedPricingRecord<double, string, decimal, decimal, decimal, decimal, decimal, string> record)
-        {
-            return record.Item5;
-        }
 
         /// <summary>The same read on SaleSummaryBuilder.7's record of the same shape.</summary>
         public static decimal jncd(QuoteRecord<double, string, decimal, decimal, decimal, decimal, decimal, string> record)

@@ -5,10 +5,6 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder1589
     {
-        public static decimal jncf(CodedPricingRecord<double, string, decimal, decimal, decimal, decimal, decimal, string> record)
-        {
-            return record.Item6;
-        }
 
         /// <summary>The same read on SaleSummaryBuilder.7's record of the same shape.</summary>
         public static decimal jncf(QuoteRecord<double, string, decimal, decimal, decimal, decimal, decimal, string> record)

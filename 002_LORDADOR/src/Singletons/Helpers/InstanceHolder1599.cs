@@ -5,10 +5,6 @@ namespace Singletons
     /// </summary>
     public static class InstanceHolder1599
     {
-        public static decimal jnch(CodedPricingRecord<double, string, decimal, decimal, decimal, decimal, decimal, string> record)
-        {
-            return record.Item7;
-        }
 
         /// <summary>The same read on SaleSummaryBuilder.7's record of the same shape.</summary>
         public static decimal jnch(QuoteRecord<double, string, decimal, decimal, decimal, decimal, decimal, string> record)

@@ -14,10 +14,5 @@ namespace Singletons
         {
             System.Threading.Thread.SetData(slot, data);
         }
-
-        public static void gwss(System.LocalDataStoreSlot slot, object data)
-        {
-            System.Threading.Thread.SetData(slot, data);
-        }
     }
 }

@@ -5,9 +5,5 @@ namespace Singletons
     /// </summary>
     public static partial class InstanceHolder24111
     {
-        public static bool gkdg(string a, string b)
-        {
-            return string.Equals(a, b);
-        }
     }
 }

@@ -14,10 +14,5 @@ namespace Singletons
         {
             dataGridViewCellStyle.Font = newValue;
         }
-
-        public static void jbal(System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle, System.Drawing.Font newValue)
-        {
-            dataGridViewCellStyle.Font = newValue;
-        }
     }
 }

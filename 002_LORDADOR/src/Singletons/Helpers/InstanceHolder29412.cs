@@ -25,11 +25,6 @@ namespace Singletons
             webTextBox.MinValue = newValue;
         }
 
-        public static void SetMinimum(WebControl.WebTextBox webTextBox, double newValue)
-        {
-            webTextBox.MinValue = newValue;
-        }
-
         public static void SetNumber(WebControl.WebTextBox webTextBox, double newValue)
         {
             webTextBox.MinValue = newValue;

@@ -16,11 +16,6 @@ namespace Singletons
             return System.Convert.ToString(value);
         }
 
-        public static string GetAuthErrorDescription(object value)
-        {
-            return System.Convert.ToString(value);
-        }
-
         public static string GetCode(object value)
         {
             return System.Convert.ToString(value);
@@ -31,22 +26,12 @@ namespace Singletons
             return System.Convert.ToString(value);
         }
 
-        public static string GetFirstValue(object value)
-        {
-            return System.Convert.ToString(value);
-        }
-
         public static string GetText(object value)
         {
             return System.Convert.ToString(value);
         }
 
         public static string ToText(object value)
-        {
-            return System.Convert.ToString(value);
-        }
-
-        public static string gxqu(object value)
         {
             return System.Convert.ToString(value);
         }

@@ -26,11 +26,6 @@ namespace Singletons
             partywisePurchageSummary.Period = System.Convert.ToString(newValue);
         }
 
-        public static void gatq(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, string newValue)
-        {
-            partywisePurchageSummary.Period = newValue;
-        }
-
         /// <summary>The period as a number (Frm_ViewCompletedData_GSTR1A hands it through Singleton2146.hdev), stored as its text.</summary>
         public static void gatq(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, int newValue)
         {

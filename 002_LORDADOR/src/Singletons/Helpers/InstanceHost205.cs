@@ -9,10 +9,5 @@ namespace Singletons
         {
             return cellPosition.Row;
         }
-
-        public static int gbco(unvell.ReoGrid.CellPosition cellPosition)
-        {
-            return cellPosition.Row;
-        }
     }
 }

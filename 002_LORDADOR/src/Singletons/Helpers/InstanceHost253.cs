@@ -15,11 +15,6 @@ namespace Singletons
             return System.DateTime.FromOADate(d);
         }
 
-        public static System.DateTime ToPickerDate(double d)
-        {
-            return System.DateTime.FromOADate(d);
-        }
-
         public static System.DateTime gbgg(double d)
         {
             return System.DateTime.FromOADate(d);

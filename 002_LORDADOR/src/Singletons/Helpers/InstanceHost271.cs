@@ -15,11 +15,6 @@ namespace Singletons
             return bll.ExecuteQueries(queries, ref error);
         }
 
-        public static bool ExecuteBatch(GSTBLL.GST_SettingMaster_BLL bll, System.Collections.ArrayList queries, ref WebtelException.WebtelException error)
-        {
-            return bll.ExecuteQueries(queries, ref error);
-        }
-
         public static bool ExecuteQueries(GSTBLL.GST_SettingMaster_BLL bll, System.Collections.ArrayList queries, ref WebtelException.WebtelException error)
         {
             return bll.ExecuteQueries(queries, ref error);
@@ -76,11 +71,6 @@ namespace Singletons
         }
 
         public static bool SaveRecords(GSTBLL.GST_SettingMaster_BLL bll, System.Collections.ArrayList queries, ref DordaviaException.DordaviaException error)
-        {
-            return bll.ExecuteQueries(queries, ref error);
-        }
-
-        public static bool SaveSheets(GSTBLL.GST_SettingMaster_BLL bll, System.Collections.ArrayList queries, ref DordaviaException.DordaviaException error)
         {
             return bll.ExecuteQueries(queries, ref error);
         }

@@ -5,9 +5,5 @@ namespace Singletons
     /// </summary>
     public static class MSGTYPE
     {
-        public static string gsws(System.Enum value)
-        {
-            return Newtonsoft.Json.JsonConvert.ToString(value);
-        }
     }
 }

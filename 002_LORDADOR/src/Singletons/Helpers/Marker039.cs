@@ -9,10 +9,5 @@ namespace Singletons
         {
             form.AddOwnedForm(ownedForm);
         }
-
-        public static void hwzi(System.Windows.Forms.Form form, System.Windows.Forms.Form ownedForm)
-        {
-            form.AddOwnedForm(ownedForm);
-        }
     }
 }

@@ -5,9 +5,5 @@ namespace Singletons
     /// </summary>
     public static partial class Marker1093
     {
-        public static string gkzs(object arg0, object arg1, object arg2)
-        {
-            return string.Concat(arg0, arg1, arg2);
-        }
     }
 }

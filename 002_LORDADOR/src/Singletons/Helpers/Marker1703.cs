@@ -5,14 +5,5 @@ namespace Singletons
     /// </summary>
     public static partial class Marker1703
     {
-        public static System.Data.DataTable AddTable(System.Data.DataTableCollection dataTableCollection, string name)
-        {
-            return dataTableCollection.Add(name);
-        }
-
-        public static System.Data.DataTable glem(System.Data.DataTableCollection dataTableCollection, string name)
-        {
-            return dataTableCollection.Add(name);
-        }
     }
 }

@@ -5,9 +5,5 @@ namespace Singletons
     /// </summary>
     public static class SER
     {
-        public static GSTBLL.GST_SaleRegisterMaster_BLL gwgc()
-        {
-            return new GSTBLL.GST_SaleRegisterMaster_BLL();
-        }
     }
 }

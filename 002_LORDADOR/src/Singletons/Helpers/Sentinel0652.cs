@@ -10,11 +10,6 @@ namespace Singletons
             return propertyDescriptorCollection.Count;
         }
 
-        public static int hhvp(System.ComponentModel.PropertyDescriptorCollection propertyDescriptorCollection)
-        {
-            return propertyDescriptorCollection.Count;
-        }
-
         public static int hhvp(System.Collections.Generic.List<LORDADOR.selvinex.B2bInvoiceRecord> list)
         {
             return list.Count;

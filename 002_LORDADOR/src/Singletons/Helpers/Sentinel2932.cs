@@ -15,11 +15,6 @@ namespace Singletons
             return System.Convert.ToString(value);
         }
 
-        public static string DecimalRound(long value)
-        {
-            return System.Convert.ToString(value);
-        }
-
         public static string Describe(long value)
         {
             return System.Convert.ToString(value);

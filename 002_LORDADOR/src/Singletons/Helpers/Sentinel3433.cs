@@ -5,9 +5,5 @@ namespace Singletons
     /// </summary>
     public static partial class Sentinel3433
     {
-        public static string hirx(string format, object arg0)
-        {
-            return string.Format(format, arg0);
-        }
     }
 }

@@ -20,11 +20,6 @@ namespace Singletons
             gSTR2AReconcile.GSTR2A_IsReconcile = newValue;
         }
 
-        public static void hhdi(LORDADOR.GSTR2AReconcile gSTR2AReconcile, int newValue)
-        {
-            gSTR2AReconcile.GSTR2A_IsReconcile = System.Convert.ToString(newValue);
-        }
-
         public static void Set(LORDADOR.GSTR2AReconcile gSTR2AReconcile, int newValue)
         {
             gSTR2AReconcile.GSTR2A_IsReconcile = System.Convert.ToString(newValue);

@@ -5,10 +5,6 @@ namespace Singletons
     /// </summary>
     public static class SharedInstanceHolder3102
     {
-        public static string gfgg(string format, object arg0)
-        {
-            return string.Format(format, arg0);
-        }
 
         /// <summary>Sets the font size of a cell's style (ConsolidatePaymentoftax_Monthwise's month captions).</summary>
         public static void gfgg(unvell.ReoGrid.RangeStyle style, float size)

@@ -20,11 +20,6 @@ namespace Singletons
             grid.StandardTab = value;
         }
 
-        public static void iooa(object grid, bool value)
-        {
-            ((System.Windows.Forms.DataGridView)grid).StandardTab = value;
-        }
-
         public static void Set(object grid, bool value)
         {
             ((System.Windows.Forms.DataGridView)grid).StandardTab = value;

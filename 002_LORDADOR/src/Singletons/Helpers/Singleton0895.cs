@@ -25,16 +25,6 @@ namespace Singletons
             control.Refresh();
         }
 
-        public static void gdha(object control)
-        {
-            ((System.Windows.Forms.Control)control).Refresh();
-        }
-
-        public static void Redraw(object control)
-        {
-            ((System.Windows.Forms.Control)control).Refresh();
-        }
-
         public static void Refresh(object control)
         {
             ((System.Windows.Forms.Control)control).Refresh();

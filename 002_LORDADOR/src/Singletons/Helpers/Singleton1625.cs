@@ -12,11 +12,6 @@ namespace Singletons
             return bll.GetData(queries, ref error);
         }
 
-        public static System.Data.DataSet ExecuteDataSet(GSTBLL.GST_SettingMaster_BLL bll, System.Collections.ArrayList queries, ref DordaviaException.DordaviaException error)
-        {
-            return bll.GetData(queries, ref error);
-        }
-
         public static System.Data.DataSet GetData(GSTBLL.GST_SettingMaster_BLL bll, System.Collections.ArrayList queries, ref WebtelException.WebtelException error)
         {
             return bll.GetData(queries, ref error);
@@ -42,11 +37,6 @@ namespace Singletons
             return bll.GetData(queries, ref error);
         }
 
-        public static System.Data.DataSet GetSettings(GSTBLL.GST_SettingMaster_BLL bll, System.Collections.ArrayList queries, ref DordaviaException.DordaviaException error)
-        {
-            return bll.GetData(queries, ref error);
-        }
-
         public static System.Data.DataSet LoadDataSet(GSTBLL.GST_SettingMaster_BLL bll, System.Collections.ArrayList queries, ref WebtelException.WebtelException error)
         {
             return bll.GetData(queries, ref error);
@@ -57,22 +47,12 @@ namespace Singletons
             return bll.GetData(queries, ref error);
         }
 
-        public static System.Data.DataSet RetrieveDataSet(GSTBLL.GST_SettingMaster_BLL bll, System.Collections.ArrayList queries, ref WebtelException.WebtelException error)
-        {
-            return bll.GetData(queries, ref error);
-        }
-
         public static System.Data.DataSet RetrieveDataSet(GSTBLL.GST_SettingMaster_BLL bll, System.Collections.ArrayList queries, ref DordaviaException.DordaviaException error)
         {
             return bll.GetData(queries, ref error);
         }
 
         public static System.Data.DataSet gdnc(GSTBLL.GST_SettingMaster_BLL bll, System.Collections.ArrayList queries, ref WebtelException.WebtelException error)
-        {
-            return bll.GetData(queries, ref error);
-        }
-
-        public static System.Data.DataSet gdnc(GSTBLL.GST_SettingMaster_BLL bll, System.Collections.ArrayList queries, ref DordaviaException.DordaviaException error)
         {
             return bll.GetData(queries, ref error);
         }

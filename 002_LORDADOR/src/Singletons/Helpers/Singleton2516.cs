@@ -35,11 +35,6 @@ namespace Singletons
             return bll.ExecuteQueryList(queries, ref error);
         }
 
-        public static bool SaveLines(GSTBLL.GST_SaleRegisterMaster_BLL bll, System.Collections.ArrayList queries, ref WebtelException.WebtelException error)
-        {
-            return bll.ExecuteQueryList(queries, ref error);
-        }
-
         public static bool SaveLogs(GSTBLL.GST_SaleRegisterMaster_BLL bll, System.Collections.ArrayList queries, ref WebtelException.WebtelException error)
         {
             return bll.ExecuteQueryList(queries, ref error);

@@ -10,11 +10,6 @@ namespace Singletons
             return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
         }
 
-        public static string SetColumnName(string inputFileContent, string tableName)
-        {
-            return System.Data.Design.TypedDataSetGenerator.GetProviderName(inputFileContent, tableName);
-        }
-
         // frm_InvoicewiseData's designer renames the one column of a distinct-parties table with it.
         public static void SetColumnName(System.Data.DataColumn column, string name)
         {

@@ -10,11 +10,6 @@ namespace Singletons
             gst_ewaybillbulkmaster.BillDate = newValue;
         }
 
-        public static void iqli(GSTEntity.gst_ewaybillbulkmaster gst_ewaybillbulkmaster, string newValue)
-        {
-            gst_ewaybillbulkmaster.BillDate = newValue;
-        }
-
         /// <summary>Frm_UpdateVehicleNo passes the date as the number yyyyMMdd (CommonFunction.reverseDate).</summary>
         public static void iqli(GSTEntity.gst_ewaybillbulkmaster gst_ewaybillbulkmaster, int newValue)
         {

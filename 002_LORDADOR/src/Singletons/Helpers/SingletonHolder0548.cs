@@ -5,10 +5,6 @@ namespace Singletons
     /// </summary>
     public static partial class SingletonHolder0548
     {
-        public static System.IO.DirectoryInfo GetParent(string path)
-        {
-            return System.IO.Directory.GetParent(path);
-        }
 
         public static System.IO.DirectoryInfo gsmv(string path)
         {

@@ -55,11 +55,6 @@ namespace Singletons
             return System.Environment.CurrentManagedThreadId;
         }
 
-        public static int GetReturnPeriodId()
-        {
-            return System.Environment.CurrentManagedThreadId;
-        }
-
         public static int GetReturnType()
         {
             return System.Environment.CurrentManagedThreadId;

@@ -5,9 +5,5 @@ namespace Singletons
     /// </summary>
     public static partial class SingletonHolder10618
     {
-        public static void hurc(System.Windows.Forms.Form form, System.Windows.Forms.DialogResult newValue)
-        {
-            form.DialogResult = newValue;
-        }
     }
 }

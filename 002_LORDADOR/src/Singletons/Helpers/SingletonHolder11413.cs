@@ -10,27 +10,7 @@ namespace Singletons
             return bll.GetReturnData(assesseeId, premiseId, financialYear, monthId, returnType, returnModule, ref error);
         }
 
-        public static System.Data.DataSet GetPurchaseData(GSTBLL.GST_2ATransactions_BLL bll, double assesseeId, double premiseId, int financialYear, int monthId, GSTUtility.ReturnType returnType, GSTUtility.ReturnModule returnModule, ref WebtelException.WebtelException error)
-        {
-            return bll.GetReturnData((long)assesseeId, (long)premiseId, financialYear, monthId, returnType, returnModule, ref error);
-        }
-
-        public static System.Data.DataSet GetPurchaseData(GSTBLL.GST_2ATransactions_BLL bll, long assesseeId, long premiseId, int financialYear, int monthId, GSTUtility.ReturnType returnType, GSTUtility.ReturnModule returnModule, ref DordaviaException.DordaviaException error)
-        {
-            return bll.GetReturnData(assesseeId, premiseId, financialYear, monthId, returnType, returnModule, ref error);
-        }
-
         public static System.Data.DataSet GetRegisterData(GSTBLL.GST_2ATransactions_BLL bll, long assesseeId, long premiseId, int financialYear, int monthId, GSTUtility.ReturnType returnType, GSTUtility.ReturnModule returnModule, ref WebtelException.WebtelException error)
-        {
-            return bll.GetReturnData(assesseeId, premiseId, financialYear, monthId, returnType, returnModule, ref error);
-        }
-
-        public static System.Data.DataSet GetRegisterData(GSTBLL.GST_2ATransactions_BLL bll, double assesseeId, double premiseId, int financialYear, int monthId, GSTUtility.ReturnType returnType, GSTUtility.ReturnModule returnModule, ref WebtelException.WebtelException error)
-        {
-            return bll.GetReturnData((long)assesseeId, (long)premiseId, financialYear, monthId, returnType, returnModule, ref error);
-        }
-
-        public static System.Data.DataSet GetRegisterData(GSTBLL.GST_2ATransactions_BLL bll, long assesseeId, long premiseId, int financialYear, int monthId, GSTUtility.ReturnType returnType, GSTUtility.ReturnModule returnModule, ref DordaviaException.DordaviaException error)
         {
             return bll.GetReturnData(assesseeId, premiseId, financialYear, monthId, returnType, returnModule, ref error);
         }

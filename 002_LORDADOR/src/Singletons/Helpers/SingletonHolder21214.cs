@@ -7,10 +7,6 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder21214
     {
-        public static void hlhj(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister, decimal newValue)
-        {
-            cls_CreditDebitNoteRegister.NoteValue = newValue;
-        }
 
         public static void hlhj(LORDADOR.cls_CreditDebitNoteRegister cls_CreditDebitNoteRegister, string newValue)
         {

@@ -5,10 +5,6 @@ namespace Singletons
     /// </summary>
     public static class SingletonHolder2525
     {
-        public static System.DateTime GetRegistrationDate(object value)
-        {
-            return System.Convert.ToDateTime(value);
-        }
 
         public static System.DateTime jgfz(object value)
         {

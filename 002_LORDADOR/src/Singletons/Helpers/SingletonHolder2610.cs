@@ -9,10 +9,5 @@ namespace Singletons
         {
             return string.Concat(arg0, arg1, arg2);
         }
-
-        public static string hjal(object arg0, object arg1, object arg2)
-        {
-            return string.Concat(arg0, arg1, arg2);
-        }
     }
 }

@@ -10,11 +10,6 @@ namespace Singletons
             return gST_DbCrPurchaseDetails.IGST;
         }
 
-        public static decimal hjxh(GSTEntity.GST_DbCrPurchaseDetails gST_DbCrPurchaseDetails)
-        {
-            return gST_DbCrPurchaseDetails.IGST;
-        }
-
         /// <summary>The sale-side note's place of supply (GST_DebitCreditNoteMaster.PLACEOFSUPPLY, write), as
         /// frm_SingleDebitCreditNoteRegister, Frm_GSTR1_DrCrBulkAmended and Frm_GSTR1Report_save store it.</summary>
         public static void hjxh(GSTEntity.GST_DebitCreditNoteMaster gST_DebitCreditNoteMaster, string value)

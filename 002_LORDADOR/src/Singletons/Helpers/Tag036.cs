@@ -5,14 +5,5 @@ namespace Singletons
     /// </summary>
     public static partial class Tag036
     {
-        public static System.Data.DataTable ToTable(string tableName)
-        {
-            return new System.Data.DataTable(tableName);
-        }
-
-        public static System.Data.DataTable gyuk(string tableName)
-        {
-            return new System.Data.DataTable(tableName);
-        }
     }
 }

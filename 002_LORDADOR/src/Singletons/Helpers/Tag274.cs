@@ -5,10 +5,6 @@ namespace Singletons
     /// </summary>
     public static class Tag274
     {
-        public static void gznc(string path, bool recursive)
-        {
-            System.IO.Directory.Delete(path, recursive);
-        }
 
         /// <summary>Makes a sheet cell read-only or editable (Cell.IsReadOnly).</summary>
         public static void gznc(unvell.ReoGrid.Cell cell, bool readOnly)

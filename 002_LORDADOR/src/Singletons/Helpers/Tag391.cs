@@ -25,11 +25,6 @@ namespace Singletons
             webTextBox.MaxValue = newValue;
         }
 
-        public static void SetMaximum(WebControl.WebTextBox webTextBox, double newValue)
-        {
-            webTextBox.MaxValue = newValue;
-        }
-
         public static void SetNumber(WebControl.WebTextBox webTextBox, double newValue)
         {
             webTextBox.MaxValue = newValue;

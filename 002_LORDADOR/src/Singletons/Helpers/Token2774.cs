@@ -13,11 +13,6 @@ namespace Singletons
             return partywisePurchageSummary.GSTR2BMonth;
         }
 
-        public static string GetPortalRemarks(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
-        {
-            return partywisePurchageSummary.PortalRemark;
-        }
-
         public static int Read(LORDADOR.PartywisePurchageSummary partywisePurchageSummary)
         {
             return partywisePurchageSummary.GSTR2BMonth;

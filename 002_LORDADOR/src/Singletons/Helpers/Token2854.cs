@@ -9,10 +9,5 @@ namespace Singletons
         {
             grid.ClearSelection();
         }
-
-        public static void gqqx(object grid)
-        {
-            ((System.Windows.Forms.DataGridView)grid).ClearSelection();
-        }
     }
 }

@@ -10,17 +10,7 @@ namespace Singletons
             return bll.ExecuteQueries(queries, ref error);
         }
 
-        public static bool gqsp(GSTBLL.GST_SettingMaster_BLL bll, System.Collections.ArrayList queries, ref DordaviaException.DordaviaException error)
-        {
-            return bll.ExecuteQueries(queries, ref error);
-        }
-
         public static bool ExecuteBatch(GSTBLL.GST_SettingMaster_BLL bll, System.Collections.ArrayList queries, ref WebtelException.WebtelException error)
-        {
-            return bll.ExecuteQueries(queries, ref error);
-        }
-
-        public static bool ExecuteBatch(GSTBLL.GST_SettingMaster_BLL bll, System.Collections.ArrayList queries, ref DordaviaException.DordaviaException error)
         {
             return bll.ExecuteQueries(queries, ref error);
         }

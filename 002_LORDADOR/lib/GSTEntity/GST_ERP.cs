@@ -1,6 +1,0 @@
-namespace GSTEntity
-{
-    public class GST_ERP : EntityBaseNew
-    {
-    }
-}

@@ -1,6 +1,0 @@
-namespace GSTEntity
-{
-    public class PurchaseMaster : EntityBaseNew
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System.Windows.Forms;
-
-namespace WebControl
-{
-    /// <summary>The maker's tab page.</summary>
-    public class WebTabPage : TabPage
-    {
-    }
-}
