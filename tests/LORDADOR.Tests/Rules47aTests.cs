@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GSTDALC;
+using Xunit;
+
+namespace LORDADOR.Tests
+{
+    // Session 47's rules47a part: the checks that the saves and lists of the masters, settings and e-way bill
+    // screens make before they store or read, as a user meets them. Runs against the database that
+    // runtests.sh starts.
+    public class Rules47aTests
+    {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Private).GetValue(form);
+        }
+
+        // Runs the main window's handler, which opens a form of type T as a dialog, while a timer does `work` once
+        // the form shows and then closes it; every message box is closed and its text kept (Mono's message box
+        // holds it in msgbox_text), every other dialog closed.
+        private static List<string> OpenFromMainWindow<T>(MDIMain main, string handler, object sender, Action<T> work) where T : Form
+        {
+            List<string> shown = new List<string>();
+            bool started = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !(f is MDIMain)).ToList())
+                {
+                    FieldInfo text = open.GetType().GetField("msgbox_text", Private);
+                    T form = open as T;
+                    if (text != null) { shown.Add((string)text.GetValue(open)); open.Close(); }
+                    else if (form == null) open.Close();
+                    else if (!started && form.Visible)
+                    {
+                        started = true;
+                        form.BeginInvoke((MethodInvoker)delegate { work(form); if (!form.IsDisposed) form.Close(); });
+                    }
+                }
+            };
+            timer.Start();
+            try { typeof(MDIMain).GetMethod(handler, Private).Invoke(main, new object[] { sender, EventArgs.Empty }); }
+            finally { timer.Stop(); }
+            Assert.True(started);
+            return shown;
+        }
+
+        // The auditor master (MDIMain.OnAuditorMasterClick): a new auditor whose primary phone number is short or whose
+        // pincode is 000000 is refused and not stored (Frm_AuditorMaster.validate); the same auditor with both mended is
+        // stored. (Letters never reach the phone check: the numeric box drops them.)
+        [Fact]
+        public void AuditorMasterRefusesAShortPhoneAndAZeroPincode()
+        {
+            string code = "r47" + Guid.NewGuid().ToString("N").Substring(0, 14);
+            Func<long> stored = () => Convert.ToInt64(DALC.Scalar("SELECT COUNT(*) FROM gst_auditormaster WHERE auditorcode = @p0", DALC.Params(code)));
+            long[] afterRefused = new long[2];
+            List<string> shown;
+            using (MDIMain main = new MDIMain())
+                shown = OpenFromMainWindow<Frm_AuditorMaster>(main, "OnAuditorMasterClick", main, form =>
+                {
+                    Field<TextBox>(form, "auditorCodeBox").Text = code;
+                    Field<TextBox>(form, "uniqueCodeBox").Text = "U-" + code;
+                    Field<TextBox>(form, "secondaryNameBox").Text = "Rules47a";
+                    Field<TextBox>(form, "secondaryEmailBox").Text = "9123456780";
+                    Field<ComboBox>(form, "cboDesignation").SelectedIndex = 1;
+                    Field<ComboBox>(form, "CboAuditorType").SelectedIndex = 1;
+                    Field<TextBox>(form, "experienceBox").Text = "5";
+                    Field<TextBox>(form, "faxBox").Text = "1 Main Road";
+                    Field<TextBox>(form, "locationBox").Text = "Andheri";
+                    Field<TextBox>(form, "addressBox").Text = "Mumbai";
+                    Field<TextBox>(form, "stateBox").Text = "Maharashtra";
+                    Field<ComboBox>(form, "cboCoutryCodeMain").SelectedIndex = 0;
+                    string[][] cases = { new[] { "98765", "400053" }, new[] { "9876543210", "000000" } };
+                    for (int i = 0; i < cases.Length; i++)
+                    {
+                        Field<TextBox>(form, "secondaryAddressBox").Text = cases[i][0];
+                        Field<TextBox>(form, "registrationNoBox").Text = cases[i][1];
+                        Field<Button>(form, "saveButton").PerformClick();
+                        afterRefused[i] = stored();
+                    }
+                    Field<TextBox>(form, "registrationNoBox").Text = "400053";
+                    Field<Button>(form, "saveButton").PerformClick();
+                });
+            Assert.Equal(new long[] { 0, 0 }, afterRefused);
+            Assert.Equal(new[] { "Invalid auditor primary phone no", "Invalid Pincode" }, shown.Take(2).ToArray());
+            Assert.Equal(1L, stored());
+        }
+
+        // The API login of the open premise (MDIMain.OpenApiLoginDetail): a login id whose repeat differs, and then a
+        // password whose repeat differs, are refused and nothing is stored for the premise (Frm_ApiLoginDetail.ValidateForm).
+        [Fact]
+        public void ApiLoginRefusesALoginOrPasswordThatItsRepeatDoesNotMatch()
+        {
+            long assessee = 600000 + new Random().Next(99999);
+            GlobalVariable.Global_AsseesseID = assessee;
+            GlobalVariable.Global_PremiseID = 3;
+            List<string> shown;
+            using (MDIMain main = new MDIMain())
+                shown = OpenFromMainWindow<Frm_ApiLoginDetail>(main, "OpenApiLoginDetail", main, form =>
+                {
+                    foreach (string[] entry in new[] { new[] { "r47-login", "r47-other", "pw-r47", "pw-r47" }, new[] { "r47-login", "r47-login", "pw-r47", "pw-other" } })
+                    {
+                        Field<TextBox>(form, "ExpTextBox1").Text = entry[0];
+                        Field<TextBox>(form, "ExpTextBox2").Text = entry[1];
+                        Field<TextBox>(form, "ExpTextBox4").Text = entry[2];
+                        Field<TextBox>(form, "ExpTextBox3").Text = entry[3];
+                        Field<Button>(form, "WebButton1").PerformClick();
+                    }
+                });
+            Assert.Equal(new[] { Words.PASSWORD_LOGINID_ARE_SAME, Words.PASSWORD_CPASSWORD_AREDIFF }, shown.ToArray());
+            Assert.Equal(0L, Convert.ToInt64(DALC.Scalar("SELECT COUNT(*) FROM cms.gst_ewayassesspremdtls WHERE assessee_id = @p0", DALC.Params(assessee))));
+        }
+
+        // The e-way bill generation list (MDIMain.GenerateEwayBill1) in its vehicle view: a from date 30 days before
+        // the to date is refused when the list is asked again (Frm_GenerateEwayBill.LoadBills), so the list is not
+        // read again and a bill of the last 30 days stored since stays off it.
+        [Fact]
+        public void EwayBillListRefusesADateRangeOfMoreThanThirtyDays()
+        {
+            long assessee = new Random().Next(100000, 999999), premise = 7;
+            const string sql = "INSERT INTO gst_ewaybillbulkmaster (asses_id, business_place_id, fy_id, month_id, supplytype, subsupplytype, doctype, docdate, docno, to_gstin, to_tradename, to_statecode, totalvalue, deleterow) " +
+                "VALUES (@p0, @p1, 2025, 5, 1, 1, 1, @p3, @p2, '07AAACH1234Q1Z5', 'Delhi Traders', 7, 1000, 0)";
+            DALC.Execute(sql, DALC.Params(assessee, premise, "R47/1", DateTime.Today.AddDays(-2)));
+
+            PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
+            object before = mainWindow.GetValue(null);
+            long oldPremise = GlobalVariable.Global_PremiseID, oldAssessee = GlobalVariable.Global_AsseesseID;
+            int oldYear = GlobalVariable.Global_Fyear, oldMonth = GlobalVariable.Global_MonthId;
+            string oldService = GlobalVariable.EWayServiceType;
+            int listedFirst = -1, listedAfter = -1;
+            List<string> shown;
+            try
+            {
+                GlobalVariable.Global_AsseesseID = assessee;
+                GlobalVariable.Global_PremiseID = premise;
+                GlobalVariable.Global_Fyear = 2025;
+                GlobalVariable.Global_MonthId = 5;
+                using (MDIMain main = new MDIMain())
+                {
+                    mainWindow.SetValue(null, main);
+                    main.Show();
+                    shown = OpenFromMainWindow<Frm_GenerateEwayBill>(main, "GenerateEwayBill1", null, form =>
+                    {
+                        // The toggle's first caption is a hidden string, so the first click sets the plain view and
+                        // the second the vehicle view, with its date pickers and button.
+                        MethodInfo toggle = typeof(Frm_GenerateEwayBill).GetMethod("OnSelectionToggleClick", Private);
+                        toggle.Invoke(form, new object[] { null, EventArgs.Empty });
+                        toggle.Invoke(form, new object[] { null, EventArgs.Empty });
+                        ListView bills = Field<ListView>(form, "ListViewBills");
+                        listedFirst = bills.Items.Count;
+                        DALC.Execute(sql, DALC.Params(assessee, premise, "R47/2", DateTime.Today.AddDays(-25)));
+                        DateTimePicker to = Field<DateTimePicker>(form, "toDatePicker");
+                        Field<DateTimePicker>(form, "fromDatePicker").Value = to.Value.AddDays(-30);
+                        Field<Button>(form, "ButtonToday").PerformClick();
+                        listedAfter = bills.Items.Count;
+                    });
+                }
+            }
+            finally
+            {
+                mainWindow.SetValue(null, before);
+                GlobalVariable.Global_AsseesseID = oldAssessee;
+                GlobalVariable.Global_PremiseID = oldPremise;
+                GlobalVariable.Global_Fyear = oldYear;
+                GlobalVariable.Global_MonthId = oldMonth;
+                GlobalVariable.EWayServiceType = oldService;
+            }
+            Assert.Equal(1, listedFirst);
+            Assert.Equal(1, listedAfter);
+            Assert.Contains("Incorrect Dates.Dates Should be within 30 Days Limit", shown);
+        }
+    }
+}
