@@ -91,6 +91,34 @@ namespace LORDADOR.Tests
             Assert.Equal(1L, stored());
         }
 
+        // The state mapping master (MDIMain.OnMapStateClick): a listed mapping renamed to the local name of another, or
+        // left with no state picked, is refused and stays stored as it was (Frm_GST_MapState.DataGridView1_ValidateRow).
+        [Fact]
+        public void MapStateRefusesARepeatedLocalNameAndARowWithoutAState()
+        {
+            string first = "r47a-" + Guid.NewGuid().ToString("N").Substring(0, 12), second = first + "-b";
+            DALC.Execute("INSERT INTO data_gst_mapstate (deleterow, localcode, statecode) VALUES (0, @p0, '27'), (0, @p1, '07')", DALC.Params(first, second));
+            Func<string> storedSecond = () => Convert.ToString(DALC.Scalar("SELECT localcode || '/' || statecode FROM data_gst_mapstate WHERE localcode IN (@p0, @p1) ORDER BY code DESC LIMIT 1", DALC.Params(first, second)));
+            List<string> shown;
+            string afterRepeat = null;
+            using (MDIMain main = new MDIMain())
+                shown = OpenFromMainWindow<Frm_GST_MapState>(main, "OnMapStateClick", main, form =>
+                {
+                    DataGridViewRow row = Field<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[0].Value) == second);
+                    row.Cells[0].Value = first;
+                    Field<Button>(form, "SaveButton").PerformClick();
+                    afterRepeat = storedSecond();
+                    row.Cells[0].Value = second;
+                    row.Cells[1].Value = "";
+                    Field<Button>(form, "SaveButton").PerformClick();
+                });
+            Assert.Equal(second + "/07", afterRepeat);
+            Assert.Equal(second + "/07", storedSecond());
+            Assert.Equal(2, shown.Count);
+            Assert.StartsWith("Duplicate:In Row", shown[0]);
+            Assert.StartsWith("Please Select Local Code In Row", shown[1]);
+        }
+
         // The API login of the open premise (MDIMain.OpenApiLoginDetail): a login id whose repeat differs, and then a
         // password whose repeat differs, are refused and nothing is stored for the premise (Frm_ApiLoginDetail.ValidateForm).
         [Fact]
