@@ -119,6 +119,65 @@ namespace LORDADOR.Tests
             Assert.StartsWith("Please Select Local Code In Row", shown[1]);
         }
 
+        // The party master as the main window's handler makes it (MDIMain.OpenPartyMasterForm: SingletonHolder15910,
+        // SingletonHolder37118): a party with a GSTIN shorter than 15 characters, a mobile number shorter than 10 or a PAN
+        // out of its pattern is refused and not stored (frm_PartyMaster.btnSave_Click); with all three mended it is stored.
+        [Fact]
+        public void PartyMasterRefusesAShortGstinAShortMobileAndAMalformedPan()
+        {
+            long menuBefore = GlobalVariable.MenuID, userBefore = GlobalVariable.Global_UserId;
+            long menu = new Random().Next(100000000, 999999999);
+            Func<long> stored = () => Convert.ToInt64(DALC.Scalar("SELECT count(*) FROM gst_partymaster WHERE menuid = @p0", DALC.Params(menu)));
+            List<string> shown = new List<string>();
+            long[] afterRefused = new long[3];
+            try
+            {
+                GlobalVariable.MenuID = menu;
+                GlobalVariable.Global_UserId = menu + 1;
+                using (frm_PartyMaster form = Singletons.SingletonHolder15910.CreatePartyMaster())
+                {
+                    Singletons.SingletonHolder37118.InitializePartyMaster(form);
+                    form.Show();
+                    Field<TextBox>(form, "txtPartyName").Text = "Rules47a Traders";
+                    Field<CheckBox>(form, "cb_activestatus").Checked = true;
+                    Timer answer = new Timer { Interval = 200 };
+                    answer.Tick += delegate
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                        {
+                            FieldInfo text = open.GetType().GetField("msgbox_text", Private);
+                            if (text != null) shown.Add((string)text.GetValue(open));
+                            open.Close();
+                        }
+                    };
+                    answer.Start();
+                    try
+                    {
+                        string[][] cases = { new[] { "27AAACH1234Q1Z", "9876543210", "AAACH1234Q" }, new[] { "27AAACH1234Q1Z5", "98765", "AAACH1234Q" },
+                            new[] { "27AAACH1234Q1Z5", "9876543210", "AAACH12345" }, new[] { "27AAACH1234Q1Z5", "9876543210", "AAACH1234Q" } };
+                        for (int i = 0; i < cases.Length; i++)
+                        {
+                            Field<TextBox>(form, "txtGSTNo").Text = cases[i][0];
+                            Field<TextBox>(form, "txtMobileNo").Text = cases[i][1];
+                            Field<TextBox>(form, "txtPanNo").Text = cases[i][2];
+                            Field<Button>(form, "btnSave").PerformClick();
+                            if (i < afterRefused.Length) afterRefused[i] = stored();
+                        }
+                    }
+                    finally { answer.Stop(); }
+                    form.Close();
+                }
+            }
+            finally
+            {
+                GlobalVariable.MenuID = menuBefore;
+                GlobalVariable.Global_UserId = userBefore;
+            }
+            Assert.Equal(new long[] { 0, 0, 0 }, afterRefused);
+            Assert.Equal(new[] { "Invalid GST No.", "Invalid Mobile No.", "Invalid PAN No." }, shown.Take(3).ToArray());
+            Assert.Equal(1L, stored());
+        }
+
         // The API login of the open premise (MDIMain.OpenApiLoginDetail): a login id whose repeat differs, and then a
         // password whose repeat differs, are refused and nothing is stored for the premise (Frm_ApiLoginDetail.ValidateForm).
         [Fact]
