@@ -178,6 +178,44 @@ namespace LORDADOR.Tests
             Assert.Equal(1L, stored());
         }
 
+        // A premise's business vertical details as StatusBar.OpenPartyList opens them (SendOption with the premise's GSTIN):
+        // a save with no PAN, and then with a contact of spaces only, is refused and stores no row
+        // (Frm_BusinessVerticalDetails.Validation).
+        [Fact]
+        public void BusinessVerticalDetailsRefuseASaveWithoutPanOrContact()
+        {
+            long assesseeId = 500000 + new Random().Next(99999);
+            List<string> shown = new List<string>();
+            using (Frm_BusinessVerticalDetails form = new Frm_BusinessVerticalDetails())
+            {
+                form.Show();
+                form.SendOption(assesseeId, 7, 2023, "07AAACW1234Q1Z5", "Acme Traders", (GSTUtility.DealerType)0);
+                Timer answer = new Timer { Interval = 200 };
+                answer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Modal).ToList())
+                    {
+                        FieldInfo text = open.GetType().GetField("msgbox_text", Private);
+                        if (text != null) shown.Add((string)text.GetValue(open));
+                        open.Close();
+                    }
+                };
+                answer.Start();
+                try
+                {
+                    foreach (string[] entry in new[] { new[] { "", "9810012345" }, new[] { "AAACW1234Q", "   " } })
+                    {
+                        Field<TextBox>(form, "txt_PANNO").Text = entry[0];
+                        Field<TextBox>(form, "txt_Mobile").Text = entry[1];
+                        Field<Button>(form, "Btn_Save").PerformClick();
+                    }
+                }
+                finally { answer.Stop(); }
+            }
+            Assert.Equal(new[] { "Please enter PAN No.", "Please enter Contact No." }, shown.ToArray());
+            Assert.Equal(0L, Convert.ToInt64(DALC.Scalar("SELECT count(*) FROM gst_businessverticaldetails WHERE assesseemasterid = @p0", DALC.Params(assesseeId))));
+        }
+
         // The API login of the open premise (MDIMain.OpenApiLoginDetail): a login id whose repeat differs, and then a
         // password whose repeat differs, are refused and nothing is stored for the premise (Frm_ApiLoginDetail.ValidateForm).
         [Fact]
