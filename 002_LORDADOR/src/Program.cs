@@ -11,7 +11,10 @@ namespace LORDADOR
         [STAThread]
         private static void Main()
         {
-            Application.Run(new frm_Splash());
+            frm_Splash splash = new frm_Splash();
+            // Mono answers InvokeRequired from the splash's worker only once the handle exists.
+            IntPtr handle = splash.Handle;
+            Application.Run(splash);
         }
     }
 }

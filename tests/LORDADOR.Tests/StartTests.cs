@@ -1,3 +1,7 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -59,6 +63,40 @@ namespace LORDADOR.Tests
             Assert.True(Singletons.InstanceHolder1424.iuge(registration, user));
             Assert.True(Singletons.InstanceHolder4006.jbdb(registration, user));
             Assert.False(Singletons.InstanceHolder4006.jbdb(registration, user));
+        }
+
+        // The program as start.sh runs it: the splash runs its start-up steps on the window's thread, logs them into
+        // its log beside the program (S54827: S1301042 first, then the role, S1301179) and waits at the registration
+        // refusal with no thread spinning. The refusal's answer (which ends the program with code 2) needs a user.
+        [Fact]
+        public void StartRunsItsStepsAndWaitsAtTheRegistrationRefusal()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory, log = Path.Combine(folder, "S54827");
+            File.Delete(log);
+            ProcessStartInfo start = new ProcessStartInfo("mono", "LORDADOR.exe") { WorkingDirectory = folder, UseShellExecute = false };
+            using (Process program = Process.Start(start))
+            {
+                try
+                {
+                    string logged = "";
+                    for (int i = 0; i < 120 && !logged.Contains("S1301179"); i++)
+                    {
+                        Thread.Sleep(500);
+                        if (File.Exists(log)) logged = File.ReadAllText(log);
+                    }
+                    Assert.Contains("S1301042", logged);
+                    Assert.Contains("S13011792", logged);
+                    Thread.Sleep(2000);
+                    Assert.False(program.HasExited);
+                    TimeSpan used = program.TotalProcessorTime;
+                    Thread.Sleep(3000);
+                    Assert.True((program.TotalProcessorTime - used).TotalSeconds < 1.5);
+                }
+                finally
+                {
+                    if (!program.HasExited) program.Kill();
+                }
+            }
         }
     }
 }

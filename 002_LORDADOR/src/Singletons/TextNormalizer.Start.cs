@@ -39,12 +39,14 @@ namespace Singletons
 
         /// <summary>
         /// Get_DebugMode_or_WGSTMode: the role when the command line names none. frm_Splash.3.cs
-        /// gives 1 (debug) for the default user of this machine; no argument and no debugger is
-        /// the plain start of the registered program, 3.
+        /// gives 1 (debug) for the default user of this machine. The plain start's role is compared
+        /// only with the hidden role numbers, so it is one of them and answers 2, as ConstantLookup
+        /// does for every whole number: the start then takes the first role branch (Admin), whose
+        /// registration check refuses, shows the refusal and exits.
         /// </summary>
         public static int jnno()
         {
-            return Debugger.IsAttached ? 1 : 3;
+            return Debugger.IsAttached ? 1 : 2;
         }
 
         /// <summary>InvokeDatabaseErrorTable: creates the program's tables that the database lacks.</summary>
