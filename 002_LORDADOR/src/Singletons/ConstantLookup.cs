@@ -2,6 +2,9 @@
 // It decodes nothing: every id of one type gets the same value, chosen so that the code runs on
 // (a loop that steps by it ends; cast to an enum it names a member that a control or font
 // accepts: 2 is GraphicsUnit.Pixel, FontStyle.Italic, ContentAlignment.TopCenter).
+// The one exception, the owner's decision: the ids whose number the built files cast to a
+// SplitContainer's Orientation, which refuses 2, answer 1 (Orientation.Vertical, the property's
+// value when the designer leaves it unset). The ids come from those casts, not from any value.
 namespace Singletons
 {
     /// <summary>
@@ -15,15 +18,23 @@ namespace Singletons
         private const float SingleNumber = 9F;
         private const double DoubleNumber = 1D;
         private const decimal DecimalNumber = 1M;
+        private const int OrientationValue = 1;
+
+        /// <summary>The ids that the built files cast to a SplitContainer's Orientation.</summary>
+        private static readonly System.Collections.Generic.HashSet<int> OrientationIds = new System.Collections.Generic.HashSet<int>
+        {
+            16636, 16676, 16760, 214352, 214396, 220164, 962704, 1005772, 1029148, 1042068, 1194708, 1369008,
+            1428792, 1593932, 1607332, 1691676
+        };
 
         public static int ConstantLookup2(int id)
         {
-            return IntValue;
+            return OrientationIds.Contains(id) ? OrientationValue : IntValue;
         }
 
         public static int avls(int id)
         {
-            return IntValue;
+            return OrientationIds.Contains(id) ? OrientationValue : IntValue;
         }
 
         public static int Get(int id)
