@@ -1,5 +1,5 @@
 // Members that the other parts of this class use and that no part of the first commit declares;
-// each has the type its uses show (written by tools/fields-gen from the call sites); borp, borq, borr
+// each has the type its uses show (written from the call sites); borp, borq, borr
 // are the main part's GridView_Sales_5Data, obj and GridView_Sales_5BData (see Frm_GSTR1Report_save.Fields.cs).
 namespace LORDADOR
 {

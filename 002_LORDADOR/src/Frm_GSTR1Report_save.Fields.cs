@@ -1,5 +1,5 @@
 // Members that the other parts of this class use and that no part of the first commit declares;
-// each has the type its uses show (written by tools/fields-gen from the call sites). The generated
+// each has the type its uses show (written from the call sites). The generated
 // names follow the main part's declaration order: boqu ... bosb are its fields (Gettype, downloadedjson,
 // ForeceToLoad ... components) and bosc ... botd its controls (ReportColumn5, ShowDetailsCheckBox and
 // SearchTextBox keep their names in both): properties over those fields, so that every part reads and

@@ -1,5 +1,5 @@
 // Members that the other parts of this class use and that no part of the first commit declares;
-// each has the type its uses show (written by tools/fields-gen from the call sites).
+// each has the type its uses show (written from the call sites).
 namespace LORDADOR
 {
     partial class Other2
