@@ -1,4 +1,4 @@
-// Helpers of FrmGSTR1ComparisonNew (session 17), each written from its call sites as the plain call that they show.
+// Helpers of FrmGSTR1ComparisonNew, each written from its call sites as the plain call that they show.
 namespace Singletons
 {
     /// <summary>

@@ -1,4 +1,4 @@
-// The numbered Singletons helpers of part yr31 (session 31, second pass): the keys of the yearly GSTR-2A and GSTR-4A
+// The numbered Singletons helpers: the keys of the yearly GSTR-2A and GSTR-4A
 // views' annual action records, and the GSTR-4A row's premise key. Each member is written from its call sites; see the summary of each class.
 namespace Singletons
 {

@@ -1,4 +1,4 @@
-// The numbered Singletons helpers of part yr31 (session 31) that send the yearly GSTR-3B vs GSTR-1 report's
+// The numbered Singletons helpers that send the yearly GSTR-3B vs GSTR-1 report's
 // (frm_3bVs1YearlyReport, the old version) pending periods to the portal. Each calls one of the old form's own
 // downloads in APIUtility.32.Async, so this file waits with that part.
 namespace Singletons

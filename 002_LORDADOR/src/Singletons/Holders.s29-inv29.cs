@@ -1,4 +1,4 @@
-// Singletons helpers of the GSTR-1 invoice data and report windows (session 29), one class each, written from
+// Singletons helpers of the GSTR-1 invoice data and report windows, one class each, written from
 // their call sites like the helpers under Helpers/: the portal-side sale register rows (GST_SaleRegisterMaster_GSTN
 // and GST_ItemwiseSaleRegister_GSTN) that Frm_ViewCompletedData_GSTR1A's converters fill from a data row. The four
 // converters read the same columns (the book-side ToSaleRegisterMaster / ToItemwiseSaleRegister and the portal-side

@@ -1,4 +1,4 @@
-// Singletons helpers of the GSTN taxpayer-search import (Frm_ImportGSTNData.7.Wait), session 29, one class each,
+// Singletons helpers of the GSTN taxpayer-search import (Frm_ImportGSTNData.7.Wait), one class each,
 // written from their call sites like the helpers under Helpers/. The search answer (selvinex.SearchTaxpayer) holds
 // the principal place (pradr) and the additional places (adadr), each with its address (addr). ImportFromSearchResult
 // goes from the answer to the principal place's details and on to its address; ImportAllTaxpayers goes from the

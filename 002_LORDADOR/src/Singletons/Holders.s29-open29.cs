@@ -1,6 +1,6 @@
 namespace Singletons
 {
-    // Members that the waiting parts of this session's files call under another name than the built callers use. Each
+    // Members that waiting parts call under another name than the built callers use. Each
     // class below holds one call (its main file says which); a member here is that same call under the name the
     // waiting caller gives it, written only where the waiting caller hands it the same values for the same use.
 

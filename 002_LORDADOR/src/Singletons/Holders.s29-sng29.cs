@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Singletons
 {
-    // Helpers of part sng29 (issue 4), each written from its call sites: the plain framework call or the
+    // Helpers, each written from its call sites: the plain framework call or the
     // entity field that the callers show. Where the caller copies a field from one record to a twin record
     // (a dump master to the register master, a row to a note), the field is the one that the existing
     // helper on the other side of the same line reads or sets.
@@ -620,7 +620,7 @@ namespace Singletons
     // The purchase master's month (an int, set against the selected month and copied to the register's
     // month and the summary's GSTR-2B month; the GSTR-4 summary stores it as a short). The field is PURIMPGSTRegNo:
     // the plain GSTR-4 settled-invoice view (Frm_GSTR4ViewSettledInvoices.Save) reads Register.PURIMPGSTRegNo at
-    // every place where the GSTR-2 view (Frm_ViewSettledInvoices.2) reads this helper (session 31; MonthId before).
+    // every place where the GSTR-2 view (Frm_ViewSettledInvoices.2) reads this helper.
     public static class QuartzSummitHolder
     {
         public static int hgeb(GSTEntity.GST_PurchageRegisterMaster master)

@@ -1,4 +1,4 @@
-// The numbered Singletons helpers of part yr29 (session 29): the yearly GSTR-3B vs GSTR-1 reports and the
+// The numbered Singletons helpers: the yearly GSTR-3B vs GSTR-1 reports and the
 // yearly GSTR-2A/4A views. Each member is written from its call sites; see the summary of each class.
 namespace Singletons
 {

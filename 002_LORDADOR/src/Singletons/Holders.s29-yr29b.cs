@@ -1,5 +1,5 @@
-// The numbered Singletons helpers of part yr29b (session 29): the yearly GSTR-3B vs GSTR-1 reports and the
-// yearly GSTR-2A/4A views, continuing part yr29. Each member is written from its call sites; see the summary of each class.
+// The numbered Singletons helpers: the yearly GSTR-3B vs GSTR-1 reports and the
+// yearly GSTR-2A/4A views. Each member is written from its call sites; see the summary of each class.
 namespace Singletons
 {
     /// <summary>

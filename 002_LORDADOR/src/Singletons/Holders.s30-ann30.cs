@@ -1,4 +1,4 @@
-// Singletons helpers of the annual return form Frm_AnnualReturn (session 30, issue 4), each written from its call
+// Singletons helpers of the annual return form Frm_AnnualReturn, each written from its call
 // sites.
 //
 // The annexure row of the form's monthly sections (Frm_AnnualReturn.33 and .36): each section fills the one

@@ -1,4 +1,4 @@
-// Singletons helpers of the annual return form Frm_AnnualReturn (session 30, issue 4, second pass), each written from
+// Singletons helpers of the annual return form Frm_AnnualReturn, each written from
 // its call sites.
 namespace Singletons
 {

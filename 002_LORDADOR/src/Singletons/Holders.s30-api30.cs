@@ -1,4 +1,4 @@
-// Singletons helpers of the portal API forms (part api30): the GSTR-1 and GSTR-2 summary reads and the
+// Singletons helpers of the portal API forms: the GSTR-1 and GSTR-2 summary reads and the
 // counterparty totals of frm_ANX1GetSummary, the e-invoice reconciliation's GSTR-1 e-invoice download and its
 // reply's status, and the GSTR-9 pending download's four GSTR-2A section reads.
 // The summary's rows and the counterparty rows under a heading row share their list's columns (the form's

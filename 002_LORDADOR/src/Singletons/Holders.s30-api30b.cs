@@ -1,4 +1,4 @@
-// Singletons helpers of the portal API forms (part api30, second pass): the e-invoice reconciliation's
+// Singletons helpers of the portal API forms: the e-invoice reconciliation's
 // column alignment.
 namespace Singletons
 {

@@ -389,7 +389,7 @@ namespace Singletons
     /// the source master's value (QuartzSummitHolder), PURGSTRegNo shifted by the same constants, or a fixed value.
     /// The completed-month save makes the same step and then marks column 207531 as changed. The GSTR-4 comparison
     /// gives it the form's month (fromMonth), and its row mapper reads it from the same column 207531.
-    /// (Session 30 wrote MonthId here; the plain twin names the field.)
+    /// (The plain twin names the field.)
     /// </summary>
     public static class Sentinel0592
     {

@@ -1,7 +1,7 @@
-// Singletons helpers of the GSTR-1 invoice data and report windows (session 30), one class each, written from their
+// Singletons helpers of the GSTR-1 invoice data and report windows, one class each, written from their
 // call sites like the helpers under Helpers/. Frm_ViewCompletedData_GSTR1A's four converters read the same columns;
 // each portal-side setter here sets the field that the book-side converter's helper sets from the same column (the
-// rule of session 29's Holders.s29-inv29.cs), for columns whose book-side helper was written after that pass.
+// rule of Holders.s29-inv29.cs), for the columns whose book-side helper that file does not hold.
 namespace Singletons
 {
     /// <summary>

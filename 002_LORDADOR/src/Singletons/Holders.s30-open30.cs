@@ -3,7 +3,7 @@ using System.IO;
 
 namespace Singletons
 {
-    // Members that the waiting parts of part open30 call and no file holds. Each is written from its call sites: the
+    // Members that waiting parts call and no file holds. Each is written from its call sites: the
     // argument and result types as the callers use them, and the plain call that the caller's name and its twin show.
 
     // The GST audit report's GSTR-3B totals (Frm_GSTAuditReport.9, LoadGstr3bTotals) read the return's payment of tax

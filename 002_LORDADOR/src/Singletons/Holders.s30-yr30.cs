@@ -1,4 +1,4 @@
-// The numbered Singletons helpers of part yr30 (session 30): the yearly GSTR-2A view's reconcile rows. Each member is
+// The numbered Singletons helpers: the yearly GSTR-2A view's reconcile rows. Each member is
 // written from its call sites; see the summary of each class.
 namespace Singletons
 {

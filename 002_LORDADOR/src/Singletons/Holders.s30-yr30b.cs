@@ -1,4 +1,4 @@
-// The numbered Singletons helpers of part yr30b (session 30): the yearly reports. Each member is written from its call
+// The numbered Singletons helpers: the yearly reports. Each member is written from its call
 // sites; see the summary of each class.
 namespace Singletons
 {

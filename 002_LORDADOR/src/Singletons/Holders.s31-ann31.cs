@@ -1,4 +1,4 @@
-// Singletons helpers of the annual return form Frm_AnnualReturn (session 31, issue 4), each written from its call
+// Singletons helpers of the annual return form Frm_AnnualReturn, each written from its call
 // sites.
 namespace Singletons
 {

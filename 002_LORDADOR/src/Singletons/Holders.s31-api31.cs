@@ -1,4 +1,4 @@
-// Singletons helpers of the portal API forms (part api31): the GSTR-9C document upload's portal call and
+// Singletons helpers of the portal API forms: the GSTR-9C document upload's portal call and
 // reply status, its charges read and the charges upload (Frm_UploadDocument.SubmitDocuments and
 // BuildChargesFile); the ANX-1 summary's GSTR-1 and GSTR-2 summary fetches, its GSTR-2 status read and its
 // signature registration by PAN (frm_ANX1GetSummary); the upload reply's error and the staging of its reference.

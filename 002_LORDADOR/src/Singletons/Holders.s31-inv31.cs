@@ -1,4 +1,4 @@
-// Singletons helpers of the GSTR-1 invoice data and report windows (session 31), one class each, written from their
+// Singletons helpers of the GSTR-1 invoice data and report windows, one class each, written from their
 // call sites like the helpers under Helpers/.
 // The HSN summary's row save (frm_HSN_summary_outwardsupplies' waiting save and Frm_GSTR1Report_save.9's
 // SaveHsnSummaries) copies each row into GST_1RHSNSummary_OutSup in the order of the form's plain save (UpdateData,

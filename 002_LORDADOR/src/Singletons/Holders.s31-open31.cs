@@ -1,6 +1,6 @@
 namespace Singletons
 {
-    // Members that the waiting parts of part open31 call and no file holds. Each is written from its call sites: the
+    // Members that waiting parts call and no file holds. Each is written from its call sites: the
     // argument and result types as the callers use them, and the plain call that the caller's name and its twin show.
 
     // The ANX-1 JSON's exports without payment (Cls_ANX1JSON.6) write the invoice date and the shipping bill date from

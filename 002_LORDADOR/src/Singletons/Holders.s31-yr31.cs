@@ -1,4 +1,4 @@
-// The numbered Singletons helpers of part yr31 (session 31): the yearly reports. Each member is written from its call
+// The numbered Singletons helpers: the yearly reports. Each member is written from its call
 // sites; see the summary of each class.
 namespace Singletons
 {
@@ -43,7 +43,7 @@ namespace Singletons
     /// <summary>
     /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_TaxableExpectZero: frm_3bVs1YearlyReport.18 writes it to slot 15 of the row.
     /// Slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven
-    /// amounts; the other thirteen readers (session 29) take the rest of them in that order, slot 1 being
+    /// amounts; the other thirteen readers take the rest of them in that order, slot 1 being
     /// TaxableExpectZero and slot 16 Gstr3B_TaxableZero, so slot 15 is the second group's first amount. Every member
     /// below is that one call under the name a caller uses.
     /// </summary>

@@ -1,4 +1,4 @@
-// Singletons helpers of the annual return form Frm_AnnualReturn (session 32, issue 4), each written from its call sites.
+// Singletons helpers of the annual return form Frm_AnnualReturn, each written from its call sites.
 namespace Singletons
 {
     // The table 8A statement's note lists (GSTR9_GET_8A_DETAILS.cdn and .cdna). Frm_AnnualReturn.86 reads them through

@@ -223,7 +223,7 @@ namespace Singletons
 
     // The GSTR-1 comparison's insert path (FrmGSTR1ComparisonNew.7, ProcessComparisonRows) copies a portal master into
     // the book master field by field: each book setter is fed the portal field of the same name (InvoiceNo, InvoiceValue,
-    // PlaceOfSupply, PartyGstin, PartyName and ReverseCharge through the readers written in session 30). The two readers
+    // PlaceOfSupply, PartyGstin, PartyName and ReverseCharge through their readers). The two readers
     // below stand before the book's LedgerId setter (SingletonHolder0669, column 123126) and PartyId setter
     // (InstanceHolder28416, column 123091); the portal master's row mapper (Frm_ViewCompletedData_GSTR1A.5,
     // ToSaleRegisterMasterGstn) reads the same two long columns into the portal record.

@@ -1,4 +1,4 @@
-// The numbered Singletons helpers of part yr34 (session 34): the yearly reports. Each member is written from its
+// The numbered Singletons helpers: the yearly reports. Each member is written from its
 // call sites; see the summary of each class.
 namespace Singletons
 {

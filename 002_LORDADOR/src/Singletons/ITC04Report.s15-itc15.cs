@@ -1,7 +1,7 @@
 namespace Singletons
 {
     // The members that frm_GetReportITC04 (the ITC-04 portal report) calls and no file holds,
-    // written from its calls (session 15).
+    // written from its calls.
     internal sealed partial class TextNormalizer
     {
         /// <summary>The month label of the report header: GetMonthName, the name the other forms call.</summary>

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Xml.Linq;
 
 // Singletons helpers of the import from Tally (Frm_ImportFromTally), each written from its call sites
-// as the plain call they show (session 16).
+// as the plain call they show.
 namespace Singletons
 {
     /// <summary>The companies open in Tally (TryImportFromTally reads the current company from them).</summary>

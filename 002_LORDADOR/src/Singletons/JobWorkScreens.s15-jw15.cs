@@ -1,5 +1,5 @@
 // The helpers and members that the ITC-04 job-work screens (Frm_JobWorkMaster, JobWorkToMfgForm,
-// Frm_JWToMFNew) call, each written from its call sites (session 15).
+// Frm_JWToMFNew) call, each written from its call sites.
 namespace Singletons
 {
     public static partial class InstanceHost205

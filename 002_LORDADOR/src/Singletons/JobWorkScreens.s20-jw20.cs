@@ -1,5 +1,5 @@
 // The helpers and members that JobWorkToMfgForm calls, each written from its call sites and the same
-// step of its twins (session 20).
+// step of its twins.
 namespace Singletons
 {
     internal sealed partial class TextNormalizer

@@ -1,4 +1,4 @@
-// Singletons helpers of the sale register frm_SaleRegister (session 14), one class each, written from
+// Singletons helpers of the sale register frm_SaleRegister, one class each, written from
 // their call sites like the helpers under Helpers/: the row count of the read sheet, and the assessee and
 // premise ids that the register save (frm_SaleRegister.6.cs) sets on the header and the item line.
 namespace Singletons

@@ -1,4 +1,4 @@
-// Steps of SaleSummaryBuilder moved here unchanged from their parts (session 21), so that the rest of each part
+// Steps of SaleSummaryBuilder moved here unchanged from their parts, so that the rest of each part
 // builds; each waits here for a reader that no file holds (see the README). This file stays Waiting.
 using LORDADOR;
 

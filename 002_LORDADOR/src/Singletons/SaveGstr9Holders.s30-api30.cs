@@ -1,4 +1,4 @@
-// Singletons helpers of the GSTR-9 portal download (part api30). They stay Waiting with the download's parts:
+// Singletons helpers of the GSTR-9 portal download. They stay Waiting with the download's parts:
 // the methods they call stand in SaveGSTR9_Captcha.2 and .11, which wait.
 namespace Singletons
 {

@@ -1,6 +1,6 @@
 namespace Singletons
 {
-    /// <summary>The status bar steps that the job-work screens call under their own names (session 15).</summary>
+    /// <summary>The status bar steps that the job-work screens call under their own names.</summary>
     internal sealed partial class StatusBar
     {
         /// <summary>

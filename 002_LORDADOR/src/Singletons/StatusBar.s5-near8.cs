@@ -1,6 +1,6 @@
 namespace Singletons
 {
-    /// <summary>The wait screen's steps under the names the near8 files use.</summary>
+    /// <summary>The wait screen's steps under another name that callers use.</summary>
     internal sealed partial class StatusBar
     {
         // the line under the animation

@@ -1,4 +1,4 @@
-// Singletons helpers of the purchase note saves (session 35): the period (month and year) that a staged
+// Singletons helpers of the purchase note saves: the period (month and year) that a staged
 // note carries from its download dump onto the stored note, each written from its call sites as the one
 // plain call that they show.
 namespace Singletons

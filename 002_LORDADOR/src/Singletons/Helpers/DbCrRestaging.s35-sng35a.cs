@@ -1,4 +1,4 @@
-// Singletons helpers of the purchase note restaging (session 35): the completed-month and settled-note saves restage
+// Singletons helpers of the purchase note restaging: the completed-month and settled-note saves restage
 // a note from its download dump, or reset a copy of the stored note, in the order of the first-commit twin
 // Frm_GSTR2CompletedMonthlyNew2B.ResetSelectedRecords, which sets the same members by name and marks the same
 // columns for update; each helper is written as the member its twin line sets.

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.POS (read): the place-of-supply code, which the callers compare with texts, clean, and check against the state code of the GSTIN (it read ItemId before, which no caller could use); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.POS (read): the place-of-supply code, which the callers compare with texts, clean, and check against the state code of the GSTIN; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class HashFactory
     {

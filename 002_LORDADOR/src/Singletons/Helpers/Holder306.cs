@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.selvinex.GSTNResultOfStatusInfo.Data, the status of a filed request (every caller passes the portal's GSTNResultOfStatusInfo and hands the result to the status-code and error-report readers InstanceHolder14811 and InstanceHolder40411; the earlier pick, Thread.GetData(LocalDataStoreSlot), fitted no caller); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.selvinex.GSTNResultOfStatusInfo.Data, the status of a filed request (every caller passes the portal's GSTNResultOfStatusInfo and hands the result to the status-code and error-report readers InstanceHolder14811 and InstanceHolder40411); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder306
     {

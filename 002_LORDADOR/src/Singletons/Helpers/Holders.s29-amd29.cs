@@ -1,4 +1,4 @@
-// Singletons helpers of the GSTR-1 amendment forms, the Tally import and the job-work screens (session 29), each
+// Singletons helpers of the GSTR-1 amendment forms, the Tally import and the job-work screens, each
 // written from its call sites as the one plain call that they show.
 namespace Singletons
 {

@@ -1,4 +1,4 @@
-// Singletons helpers of the annual return form Frm_AnnualReturn (session 29, issue 4), each written from its call
+// Singletons helpers of the annual return form Frm_AnnualReturn, each written from its call
 // sites. Classes that already hold a member under another name get the caller's name here (their doc stays on the
 // first part); the others are new.
 namespace Singletons

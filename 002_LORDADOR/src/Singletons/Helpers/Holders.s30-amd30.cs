@@ -1,4 +1,4 @@
-// Singletons helpers of the GSTR-1 amendment forms (session 30), each written from its call sites as the one plain
+// Singletons helpers of the GSTR-1 amendment forms, each written from its call sites as the one plain
 // call that they show.
 namespace Singletons
 {

@@ -1,4 +1,4 @@
-// Singletons helpers of the GSTR-1 sale amendment form's sheet read (session 32), each written from its call sites
+// Singletons helpers of the GSTR-1 sale amendment form's sheet read, each written from its call sites
 // as the one plain call that they show.
 namespace Singletons
 {

@@ -1,4 +1,4 @@
-// Singletons helpers of the bulk amended note form's sheet read (session 33), each written from its call sites as
+// Singletons helpers of the bulk amended note form's sheet read, each written from its call sites as
 // the one plain call that they show.
 namespace Singletons
 {

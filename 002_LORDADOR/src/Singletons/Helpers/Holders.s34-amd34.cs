@@ -1,4 +1,4 @@
-// Singletons helpers of the amendment forms and the job-work screens (session 34), each written from its call sites as
+// Singletons helpers of the amendment forms and the job-work screens, each written from its call sites as
 // the one plain call that they show.
 namespace Singletons
 {

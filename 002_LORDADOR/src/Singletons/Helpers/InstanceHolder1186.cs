@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls unvell.ReoGrid.Cell.Tag (read): the callers cast the result to the register record that the sheet's row was filled from (cls_AdvanceTaxRegister, cls_CrDbPurchaseRegister, ...); every member below is that one call under the name a caller uses. (It was CultureInfo.GetCultureInfoByIetfLanguageTag before, which no caller's argument fits.)
+    /// Calls unvell.ReoGrid.Cell.Tag (read): the callers cast the result to the register record that the sheet's row was filled from (cls_AdvanceTaxRegister, cls_CrDbPurchaseRegister, ...); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1186
     {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR1B2CLInv.inum (read): the invoice number: the invoice window writes it in the invoice-number column (as CedarEchoHolder's InvoiceNumber in its
     /// B2CLA rows), Frm_AnnualReturn.14 lists the amended B2CL invoices by it and writes it where the amendment's number
-    /// stands, and .75 skips the listed invoices by it (it read inv_typ before); every member below is that one call under the name a caller uses.
+    /// stands, and .75 skips the listed invoices by it; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder16515
     {

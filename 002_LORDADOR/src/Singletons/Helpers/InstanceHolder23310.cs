@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls sets WebControl.WebTextBox.FocusBorderColor (it was BorderColor, which SingletonHolder0834 sets earlier in the same designer code): the designer code sets a WebTextBox's properties in name order, and this call stands between those that set FocusBackColor and FocusForeColor; every member below is that one call under the name a caller uses.
+    /// Calls sets WebControl.WebTextBox.FocusBorderColor: the designer code sets a WebTextBox's properties in name order, and this call stands between those that set FocusBackColor and FocusForeColor; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder23310
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.NoteDate (write): the second date of a row (callers pass a date turned to text, a sheet text, or SingletonHolder30811's read; it wrote ItemId before); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.NoteDate (write): the second date of a row (callers pass a date turned to text, a sheet text, or SingletonHolder30811's read); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder392
     {

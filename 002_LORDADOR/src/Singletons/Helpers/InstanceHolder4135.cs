@@ -2,8 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Reads LORDADOR.selvinex.GSTNResultOfGSTR4_SUMMARY.Data, the summary a GSTR-4 summary call
-    /// returned (every caller passes the call's result; the earlier pick, Thread.GetData, took a
-    /// slot that no caller has); every member below is that one read under the name a caller uses.
+    /// returned (every caller passes the call's result); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class InstanceHolder4135
     {

@@ -1,4 +1,4 @@
-// Singletons helpers of the sale rate-wise details (Frm_SaleRatewiseDetails, session 36), each written
+// Singletons helpers of the sale rate-wise details (Frm_SaleRatewiseDetails), each written
 // from its call sites as the one plain call that they show.
 namespace Singletons
 {

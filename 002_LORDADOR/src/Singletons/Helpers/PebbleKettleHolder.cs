@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls unvell.ReoGrid.Worksheet.CellCollection[string] (read): every caller passes a sheet's Cells (SharedHolder2672) and an address built from a column letter and a row number, and reads or sets the cell it gives (its Data, Tag, Style); every member below is that one call under the name a caller uses. (It was System.IO.Path.Combine before, which no caller's arguments fit.)
+    /// Calls unvell.ReoGrid.Worksheet.CellCollection[string] (read): every caller passes a sheet's Cells (SharedHolder2672) and an address built from a column letter and a row number, and reads or sets the cell it gives (its Data, Tag, Style); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class PebbleKettleHolder
     {

@@ -1,4 +1,4 @@
-// Singletons helpers of the purchase comparisons' item copies (session 35): readers of a purchase book item
+// Singletons helpers of the purchase comparisons' item copies: readers of a purchase book item
 // (GSTEntity.GST_ItemwisePurchageRegister) whose values the comparisons copy or share out onto the return's
 // item, each written from its call sites as the one plain call that they show.
 namespace Singletons

@@ -1,4 +1,4 @@
-// Singletons helpers of the GSTR-2 purchase register master (session 35): setters of
+// Singletons helpers of the GSTR-2 purchase register master: setters of
 // GSTEntity.GST_2purchaseregistermaster, each matched to its column by the import's row reader
 // (Frm_GSTR2_IMPGSEZ_Annually) and to its member by the plain twin of that reader
 // (FrmGSTR2ComparisonNew.MapPurchaseRegister2Master), and written as the one plain call that they show.

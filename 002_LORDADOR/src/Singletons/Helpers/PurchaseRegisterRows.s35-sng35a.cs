@@ -1,4 +1,4 @@
-// Singletons helpers of the purchase register rows (session 35): setters of
+// Singletons helpers of the purchase register rows: setters of
 // GSTEntity.GST_PurchageRegisterMaster and GSTEntity.GST_ItemwisePurchageRegister, each matched to its
 // column by the GSTR-4 comparison's row readers (FrmGSTR4ComparisonNew.Rows) and to its member by their
 // plain twins (FrmGSTR2ComparisonNew), and written as the one plain call that they show.

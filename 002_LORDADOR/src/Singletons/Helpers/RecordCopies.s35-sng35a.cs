@@ -1,4 +1,4 @@
-// Singletons helpers of the purchase note and item copies (session 35): readers and writers that a copy of one
+// Singletons helpers of the purchase note and item copies: readers and writers that a copy of one
 // record onto another of the same class pairs with a known reader or writer of the same member, each written as
 // the one plain call that they show; last, two members that callers ask of existing one-call classes under another
 // name, each the class's own call.

@@ -2,9 +2,8 @@ namespace Singletons
 {
     /// <summary>
     /// Calls System.Collections.Generic.List&lt;LORDADOR.selvinex.GSTNResultOfGSTR4_SUMMARY&gt;.Add: a GSTR-4
-    /// summary that was fetched or read back joins the list the annual return sums (the earlier
-    /// pick, DateTime + TimeSpan, fitted none of its callers, which all pass the list and a
-    /// summary); every member below is that one call under the name a caller uses.
+    /// summary that was fetched or read back joins the list the annual return sums (its callers
+    /// all pass the list and a summary); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SelfHolder406
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls unvell.ReoGrid.Cell.Data (read): every caller passes a cell that PebbleKettleHolder gives and turns its value into text or a number; every member below is that one call under the name a caller uses. (It was System.AppContext.GetData(string) before, which no caller's argument fits.)
+    /// Calls unvell.ReoGrid.Cell.Data (read): every caller passes a cell that PebbleKettleHolder gives and turns its value into text or a number; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder1112
     {

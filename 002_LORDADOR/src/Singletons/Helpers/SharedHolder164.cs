@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.GSTNResultOfStatusInfo.ResponseJSN (read: the portal's reply as JSON, which every caller deserializes into its return's status class; it was written as Thread.GetData before, which no caller passes a slot to); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.GSTNResultOfStatusInfo.ResponseJSN (read: the portal's reply as JSON, which every caller deserializes into its return's status class); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder164
     {

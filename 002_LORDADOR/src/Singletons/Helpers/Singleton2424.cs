@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.cls_CrDbPurchaseRegister.Monthid2 (the month of the book side's period: the comparison forms write its name after the year and the next year into the left grid's period label (it read ItemId before, which the month-name step could not take)); every member below is that one read under the name a caller uses.
+    /// Reads LORDADOR.cls_CrDbPurchaseRegister.Monthid2 (the month of the book side's period: the comparison forms write its name after the year and the next year into the left grid's period label); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class Singleton2424
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.cls_CrDbPurchaseRegister.Monthid2a (the month of the GSTR-2A side's period, for the right grid's period label (it read ItemId before, which the month-name step could not take)); every member below is that one read under the name a caller uses.
+    /// Reads LORDADOR.cls_CrDbPurchaseRegister.Monthid2a (the month of the GSTR-2A side's period, for the right grid's period label); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class Singleton3736
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.selvinex.GSTR3B_GETTOTAL.sup_details (the first of a GSTR-3B's six sections, table 3.1: Gstr3bForm tests it first among the six, the 3B comparison and year report read its outward supplies from it; it was written as Thread.GetData before, which no caller passes a slot to); every member below is that one read under the name a caller uses.
+    /// Reads LORDADOR.selvinex.GSTR3B_GETTOTAL.sup_details (the first of a GSTR-3B's six sections, table 3.1: Gstr3bForm tests it first among the six, the 3B comparison and year report read its outward supplies from it); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class SingletonHolder04311
     {

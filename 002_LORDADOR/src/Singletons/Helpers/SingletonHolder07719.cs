@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls sets WebControl.WebTextBox.NegativeAllowed (it was NumericOnly before): the designer code sets WebTextBox properties in name order, and the plain designer files set NegativeAllowed and then NumericOnly right before Precision (46 times); the obfuscated ones call SingletonHolder07719 and then QueueFactory at that place (248 times); every member below is that one call under the name a caller uses.
+    /// Calls sets WebControl.WebTextBox.NegativeAllowed: the designer code sets WebTextBox properties in name order, and the plain designer files set NegativeAllowed and then NumericOnly right before Precision (46 times); the obfuscated ones call SingletonHolder07719 and then QueueFactory at that place (248 times); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder07719
     {

@@ -2,8 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Writes LORDADOR.selvinex.GSTNResultOfGSTR4_SUMMARY.Data, the summary read back from its stored
-    /// JSON (its one caller passes the result and the deserialized summary; the earlier pick,
-    /// Thread.SetData, took a slot that no caller has); every member below is that one write under
+    /// JSON (its one caller passes the result and the deserialized summary); every member below is that one write under
     /// the name a caller uses.
     /// </summary>
     public static class SingletonHolder09111

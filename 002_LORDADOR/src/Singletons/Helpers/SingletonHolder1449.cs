@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.InvoiceDate (read): the callers parse it as a date, show it as text and copy it into the InvoiceDate setter InstanceHolder158 (it read ItemId before, which no caller could use); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.InvoiceDate (read): the callers parse it as a date, show it as text and copy it into the InvoiceDate setter InstanceHolder158; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1449
     {

@@ -2,8 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls LORDADOR.Utility.WriteErrorLog(message): every caller hands over an error's message (an exception's, or the
-    /// business layer's error) in its error path, and the names are those of a log write (it called EventLog.Delete(string)
-    /// before, which deletes a Windows event log of that name and throws for any other text); every member below is that
+    /// business layer's error) in its error path, and the names are those of a log write; every member below is that
     /// one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder23811

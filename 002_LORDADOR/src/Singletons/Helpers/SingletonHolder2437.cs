@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.selvinex.GSTR3B_GET_IsupRev.iamt (table 3.1(d), inward supplies under reverse charge; every caller passes Sentinel4192's isup_rev: it was written as Convert.ToDouble(object) before, which throws on that object); every member below is that one read under the name a caller uses.
+    /// Reads LORDADOR.selvinex.GSTR3B_GET_IsupRev.iamt (table 3.1(d), inward supplies under reverse charge; every caller passes Sentinel4192's isup_rev); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2437
     {

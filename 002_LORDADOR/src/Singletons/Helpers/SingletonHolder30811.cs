@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.NoteDate (read): the second date of a row, which InstanceHolder392 writes from a date turned to text (it read ItemId before, which the callers' texts did not fit); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.NoteDate (read): the second date of a row, which InstanceHolder392 writes from a date turned to text; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder30811
     {

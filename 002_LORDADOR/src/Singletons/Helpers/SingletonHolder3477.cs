@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.POS (write): the place-of-supply code that HashFactory reads back (callers pass the source register's place of supply, a state code from the GSTIN or fixed texts; it wrote ItemId before); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.POS (write): the place-of-supply code that HashFactory reads back (callers pass the source register's place of supply, a state code from the GSTIN or fixed texts); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3477
     {

@@ -2,8 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Reads LORDADOR.selvinex.Gstr4TaxableOutwardItem.Rate: ClacSumm sums the rate lines of one
-    /// rate into each figure, comparing the line's rate with the figure's number (the earlier pick,
-    /// Convert.GetTypeCode, gave a TypeCode that no caller could compare with it); every member
+    /// rate into each figure, comparing the line's rate with the figure's number; every member
     /// below is that one read under the name a caller uses.
     /// </summary>
     public static class SingletonSlot078
