@@ -3,7 +3,7 @@ namespace LORDADOR
     /// <summary>
     /// The single-click screens' step once every user's sign-in reply is counted (APIUtility.36.SingleClick),
     /// as onIsLogin is the cash payable form's: the form writes each session's state into its rows
-    /// (FillSessionStatus, which nothing else calls). Built with the two forms (session 26).
+    /// (FillSessionStatus, which nothing else calls). Built with the two forms.
     /// </summary>
     public partial class APIUtility
     {

@@ -22,7 +22,7 @@ namespace LORDADOR
         /// Runs every consumer-sale check in turn over SaleListObject. Returns true if at least one
         /// row was flagged by any check, and false when no check matched or the list is empty.
         /// </summary>
-        /// <summary>The check of session 1 (IsEligibleSale), in B2csReportForm.4.EligibleSale.cs.</summary>
+        /// <summary>The ineligible-sale check (IsEligibleSale), in B2csReportForm.4.EligibleSale.cs.</summary>
         partial void ReportIneligibleSales(ref bool flag);
 
         private bool FillPartywiseRows()

@@ -1,8 +1,8 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The grid helper that frm_GSTR1Sale_AmmendBulk.3's closing rule check (FillErrorList) names
-    /// (session 19). Its one call comes, like the end of every rule check of .2, after the rows' cells are
+    /// The grid helper that frm_GSTR1Sale_AmmendBulk.3's closing rule check (FillErrorList) names.
+    /// Its one call comes, like the end of every rule check of .2, after the rows' cells are
     /// gathered in the error list's CellList, with the list, a message, a heading text and two flags; .2
     /// writes that line through ErrorList.AddError (Tag308), so this is the same call.
     /// </summary>

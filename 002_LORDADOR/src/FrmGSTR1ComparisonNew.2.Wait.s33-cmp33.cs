@@ -1,4 +1,4 @@
-// FrmGSTR1ComparisonNew.2 split (session 33): the GSTR-1 comparison's load LoadComparison and its two summary copies
+// FrmGSTR1ComparisonNew.2 split: the GSTR-1 comparison's load LoadComparison and its two summary copies
 // (CopyCloudFields, CopyGstnFields), moved here unchanged from FrmGSTR1ComparisonNew.2, wait for PartyContext,
 // CandidateContext, IsMatchingBillNo, SharedHolder158, Sentinel1092.SetStatus, InstanceHolder0174.SetCloudRate,
 // Token1553.SetGstnPartyGstNo and the ConverterCache of Frm_ViewCompletedData_GSTR1A (itself in a waiting part).

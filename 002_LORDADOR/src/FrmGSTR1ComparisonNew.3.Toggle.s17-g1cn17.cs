@@ -1,4 +1,4 @@
-// Split off from FrmGSTR1ComparisonNew.3.cs unchanged (session 17): the toggle button's handler waits with
+// Split off from FrmGSTR1ComparisonNew.3.cs unchanged: the toggle button's handler waits with
 // ProcessComparisonRows (part .7). The layout joins it as a partial method, which does nothing while this part waits.
 using System;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// Moved unchanged out of FrmGSTR1ComparisonNew.4.cs (session 26) so that the rest of that part builds: the register
+// Moved unchanged out of FrmGSTR1ComparisonNew.4.cs so that the rest of that part builds: the register
 // grid's status drop-down, data error, mouse and copy handlers and the row renumbering, which read another library set
 // that no file holds (WebsiteRegistration's FrmComprisonModel, Convert_To, WebMessageBox, WebGST's resources,
 // WebExceptionHandler). The handlers are partial methods declared in the session-17 file; while this part waits, the

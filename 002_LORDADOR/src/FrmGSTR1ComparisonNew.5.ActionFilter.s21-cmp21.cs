@@ -1,4 +1,4 @@
-// Split off unchanged from FrmGSTR1ComparisonNew.5.Reload (session 21): the action-code filter, which builds with its
+// Split off unchanged from FrmGSTR1ComparisonNew.5.Reload: the action-code filter, which builds with its
 // closures (FrmGSTR1ComparisonNew.Selectors.s21-cmp21.cs); the reloads beside it still wait.
 using System.Collections;
 using System.Linq;

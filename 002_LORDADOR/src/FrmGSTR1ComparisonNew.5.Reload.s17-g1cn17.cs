@@ -1,6 +1,6 @@
-// Split off from FrmGSTR1ComparisonNew.5.cs unchanged (session 17). The reloads wait for Frm_ViewCompletedData_GSTR1A
+// Split off from FrmGSTR1ComparisonNew.5.cs unchanged. The reloads wait for Frm_ViewCompletedData_GSTR1A
 // (its designer waits) and for SaleRegisterContext's correction match (azms). The action-code filter that stood here
-// is split off unchanged into .5.ActionFilter (session 21).
+// is split off unchanged into .5.ActionFilter.
 using System;
 using System.Windows.Forms;
 using Singletons;

@@ -1,4 +1,4 @@
-// Split off from FrmGSTR1ComparisonNew.6.cs unchanged (session 17): it opens Frm_GSTR1ASaleRegister, which no file
+// Split off from FrmGSTR1ComparisonNew.6.cs unchanged: it opens Frm_GSTR1ASaleRegister, which no file
 // holds. The layout joins it (menuItem8) as a partial method, which does nothing while this part waits.
 using System;
 using System.Windows.Forms;

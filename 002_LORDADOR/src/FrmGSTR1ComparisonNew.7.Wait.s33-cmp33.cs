@@ -1,4 +1,4 @@
-// FrmGSTR1ComparisonNew.7 split (session 33): the portal item copy CopyGstnItemToItemwise and the row pass
+// FrmGSTR1ComparisonNew.7 split: the portal item copy CopyGstnItemToItemwise and the row pass
 // ProcessComparisonRows, moved here unchanged from FrmGSTR1ComparisonNew.7, wait for assesseeName, FilterContext,
 // InstanceHolder2046.Set and over two hundred numbered helpers they call. The grid cell read ReadComparisonCell stays
 // built in .7.

@@ -1,4 +1,4 @@
-// Split off from FrmGSTR1ComparisonNew.8.cs unchanged (session 17): the Excel colour of a status, which the
+// Split off from FrmGSTR1ComparisonNew.8.cs unchanged: the Excel colour of a status, which the
 // export of part .6 reads, and Dispose. The rest of .8 waits (gridGSTR1Compare and another library set).
 using Microsoft.VisualBasic.CompilerServices;
 using NPOI.SS.UserModel;

@@ -1,5 +1,5 @@
 // Declarations of FrmGSTR1ComparisonNew's steps that the built parts call or the layout (.9) joins and that stand in
-// parts which still wait (session 17). While a part waits, a call to its partial method does nothing.
+// parts which still wait. While a part waits, a call to its partial method does nothing.
 using System;
 using System.Collections;
 using System.Windows.Forms;
@@ -23,7 +23,7 @@ namespace LORDADOR
         partial void HandleSecondGridCellMouseUp(object sender, DataGridViewCellEventArgs e);
         partial void HandleEmptyEventArgs(object sender, EventArgs e);
 
-        // .3.Toggle, .5.ActionFilter (built, session 21) and .6.SaleRegister (split off) and .8 (gridGSTR1Compare).
+        // .3.Toggle, .5.ActionFilter (built) and .6.SaleRegister (split off) and .8 (gridGSTR1Compare).
         partial void OnToggleChanged(object sender, EventArgs e);
         partial void ApplyActionCodeFilter(ArrayList actionCodes);
         partial void OpenSaleRegister(Object sender, EventArgs e);

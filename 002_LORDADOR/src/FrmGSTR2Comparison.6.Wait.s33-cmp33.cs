@@ -1,4 +1,4 @@
-// FrmGSTR2Comparison.6 split (session 33): the GSTR-2 comparison's save pass (CompareGstr2Purchases, CompareRow,
+// FrmGSTR2Comparison.6 split: the GSTR-2 comparison's save pass (CompareGstr2Purchases, CompareRow,
 // CopyMasterFields, CopyItemToRegister), moved here unchanged from FrmGSTR2Comparison.6, waits for ComparisonScope,
 // MasterRecordScope, ItemRecordScope and the numbered helpers it calls. The sheet cell read ReadCell stays built in .6.
 using GSTBLL;

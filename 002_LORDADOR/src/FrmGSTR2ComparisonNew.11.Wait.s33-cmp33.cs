@@ -1,4 +1,4 @@
-// FrmGSTR2ComparisonNew.11 split (session 33): the party-summary load LoadPurchaseRegister, the register save,
+// FrmGSTR2ComparisonNew.11 split: the party-summary load LoadPurchaseRegister, the register save,
 // the row lookup, the return save, the two import confirmations and the taxpayer fetch, moved here unchanged from
 // FrmGSTR2ComparisonNew.11, wait for GlobalVariable (as the alias wv), Sql, OleDb, PurchageRegister_DAL,
 // GSTR2Summary_DAL, CommonDataLoad, ClientScreenMessage, LoginType, DetailsSaver.SaveComparisonDetails and the

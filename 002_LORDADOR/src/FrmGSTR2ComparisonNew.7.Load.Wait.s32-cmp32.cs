@@ -1,4 +1,4 @@
-// FrmGSTR2ComparisonNew.7 split (session 32): the GSTR-2 comparison load LoadComparisonData, the matched-summary copy
+// FrmGSTR2ComparisonNew.7 split: the GSTR-2 comparison load LoadComparisonData, the matched-summary copy
 // CreateMatchedSummary and AddMatchedSummary (which calls it), moved here unchanged from FrmGSTR2ComparisonNew.7. They wait
 // for PurchaseMasterHolder, PurchaseRegisterHolder, PartyGroupHolder, PartyItemHolder, PartyContext, InvoiceNumbersMatch and
 // the helpers named in the reason; the matching steps they share (keys, tolerance, status, table value) stay built in .7.

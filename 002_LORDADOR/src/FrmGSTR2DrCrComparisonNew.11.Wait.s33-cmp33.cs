@@ -1,4 +1,4 @@
-// FrmGSTR2DrCrComparisonNew.11 split (session 33): the note comparison's register pass ReconcileRegisters, moved here
+// FrmGSTR2DrCrComparisonNew.11 split: the note comparison's register pass ReconcileRegisters, moved here
 // unchanged from FrmGSTR2DrCrComparisonNew.11, waits for the numbered helpers it calls (Singleton0935,
 // SingletonHolder34211, SingletonHolder0284, InstanceHolder1466 ...). The grid cell read GetCellValue stays built in .11.
 using Singletons;

@@ -1,4 +1,4 @@
-// Moved unchanged out of FrmGSTR2DrCrComparisonNew.4.cs (session 17): the two handlers that make the period's
+// Moved unchanged out of FrmGSTR2DrCrComparisonNew.4.cs: the two handlers that make the period's
 // register again and reload the grids. OnNewTransactionClick hands the party form GSTUtility.TransactionType's
 // SalesPurchaseRegister, while Frm_UndefinedParty.SendOption takes the program's own TransactionType, which has no
 // such value; OnSelectGroupClick and its two saves wait for DetailsSaver's CreateFromDownload,

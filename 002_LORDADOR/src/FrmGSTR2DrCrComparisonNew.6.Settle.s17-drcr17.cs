@@ -1,4 +1,4 @@
-// Moved unchanged out of FrmGSTR2DrCrComparisonNew.6.cs (session 17): the handler that opens the settled-note
+// Moved unchanged out of FrmGSTR2DrCrComparisonNew.6.cs: the handler that opens the settled-note
 // window (Frm_GSTR2SettledCDN) for the period and reloads the grids after it. That window's SendOption
 // (Frm_GSTR2SettledCDN.cs) still waits, and nothing joins the handler, so the part stays out whole.
 using System;

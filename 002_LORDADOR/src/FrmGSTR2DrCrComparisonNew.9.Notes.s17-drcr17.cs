@@ -1,5 +1,5 @@
-// Moved unchanged out of FrmGSTR2DrCrComparisonNew.9.cs (session 17): the two handlers that open a note of the
-// period through StatusBar.bbim with eight values (frm_GSTR_2SingleDebitCreditNote as a dialog, session 23) and
+// Moved unchanged out of FrmGSTR2DrCrComparisonNew.9.cs: the two handlers that open a note of the
+// period through StatusBar.bbim with eight values (frm_GSTR_2SingleDebitCreditNote as a dialog) and
 // reload the grids when it was saved. Nothing joins either handler.
 using System;
 using System.Windows.Forms;

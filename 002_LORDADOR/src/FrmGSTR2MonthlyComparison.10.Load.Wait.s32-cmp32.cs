@@ -1,4 +1,4 @@
-// FrmGSTR2MonthlyComparison.10 split (session 32): the load of the GSTR-2B monthly comparison, LoadComparisonData,
+// FrmGSTR2MonthlyComparison.10 split: the load of the GSTR-2B monthly comparison, LoadComparisonData,
 // moved here unchanged from FrmGSTR2MonthlyComparison.10, waits for LORDADOR.GroupGSTLogin, bookItemwiseRegisters, ctr2b,
 // IsBillNumberMatch, ConvertAlphaToNumericDecimal and the object conversions (ToStr, ToInt32, ToDateTime) it calls.
 // Its steps (tolerance, party-bill key, period mismatch, status, copies) stay built in .10.

@@ -1,5 +1,5 @@
-// Moved from FrmGSTR2MonthlyComparison.13.cs (session 16): the row filter of part .13, a partial method (declared in
-// FrmGSTR2MonthlyComparison.Layout.s16-cmp16.cs). Session 20: its wait screen calls go to StatusBar, the wait screen.
+// Moved from FrmGSTR2MonthlyComparison.13.cs: the row filter of part .13, a partial method (declared in
+// FrmGSTR2MonthlyComparison.Layout.s16-cmp16.cs). Its wait screen calls go to StatusBar, the wait screen.
 using System;
 using System.Linq;
 using System.Windows.Forms;

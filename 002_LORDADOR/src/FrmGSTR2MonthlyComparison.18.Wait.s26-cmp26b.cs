@@ -1,8 +1,8 @@
-// Moved unchanged out of FrmGSTR2MonthlyComparison.18.cs (session 26) so that the rest of that part builds: the
+// Moved unchanged out of FrmGSTR2MonthlyComparison.18.cs so that the rest of that part builds: the
 // computation window's session step (EnsureSessionOpen: CommanFormulaCS, UserGstScrnAcsMngmnt), the return checks
 // (ValidateAndCompare, ResolveFirstReturn, ResolveSecondReturn: LogInUserGSTR1BLL, DetailsSaver.UpdateIsSaveGstr1BooleanData,
 // Global_WebtelGSTNAPIUtility, StatusBar.FormInitializeWithOwner/FormCloseWithOwner), the taxpayer search
-// (SearchTaxpayerDetails) and ProcessRecordSafely, which read another library set that no file holds (session 16).
+// (SearchTaxpayerDetails) and ProcessRecordSafely, which read another library set that no file holds.
 // EnsureSessionOpen and SearchTaxpayerDetails are partial methods declared in the layout file; while this part waits,
 // a call to them does nothing.
 using FormContCS;

@@ -1,4 +1,4 @@
-// FrmGSTR2MonthlyComparison.7 split (session 33): the register build BuildPurchaseRegisters, the two data loads,
+// FrmGSTR2MonthlyComparison.7 split: the register build BuildPurchaseRegisters, the two data loads,
 // the button state and the three portal actions, moved here unchanged from FrmGSTR2MonthlyComparison.7, wait for
 // GlobalVariable and StatusBar members of another version (TableManagement, gCommon, Threading, ProcessReturn ...)
 // and summary members no file holds (BP_SAC_Name, Entry_No). The period label FormatPeriodLabel stays built in .7.

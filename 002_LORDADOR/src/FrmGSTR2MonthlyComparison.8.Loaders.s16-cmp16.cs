@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparison.8.cs (session 16): the loaders of part .8, which read the comparison
+// Moved unchanged from FrmGSTR2MonthlyComparison.8.cs: the loaders of part .8, which read the comparison
 // BLL through Singleton0156, Tag354, FernFalconHolder, SingletonHolder06510, SharedHolder1572 and Sentinel2003. The
 // loaders that built code calls are partial methods (declared in FrmGSTR2MonthlyComparison.Layout.s16-cmp16.cs).
 // OpenSelectedNote and OnRefreshClick2 wait in FrmGSTR2MonthlyComparison.8.Open.Wait.s34-cmp34.cs.

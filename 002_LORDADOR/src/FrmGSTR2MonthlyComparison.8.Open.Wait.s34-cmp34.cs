@@ -1,5 +1,5 @@
-// Moved unchanged from FrmGSTR2MonthlyComparison.8.Loaders.s16-cmp16.cs (session 34), which came from part .8
-// (session 16): OpenSelectedNote (StatusBar.bbin with five values) and OnRefreshClick2 (ckjx, which no file declares).
+// Moved unchanged from FrmGSTR2MonthlyComparison.8.Loaders.s16-cmp16.cs, which came from part .8:
+// OpenSelectedNote (StatusBar.bbin with five values) and OnRefreshClick2 (ckjx, which no file declares).
 // Nothing wires either handler. This part waits for them.
 using System;
 using System.Windows.Forms;

@@ -55,7 +55,7 @@ namespace LORDADOR
             chargeableRadio = new RadioButton(); ckin = new RadioButton(); ckge = new RadioButton(); ckgy = new RadioButton();
             searchTextBox = new WebControl.WebTextBox();
             reoGridControl1 = new unvell.ReoGrid.ReoGridControl();
-            // The party view's two panels and two buttons (session 27): the sheet's mouse-down (.16) shows them and
+            // The party view's two panels and two buttons: the sheet's mouse-down (.16) shows them and
             // the toggle (.14 UpdateControlStates, on ckie's click) switches them back, as the twins' layouts have them.
             ckir = new TableLayoutPanel(); ckih = new TableLayoutPanel(); ckfa = new Button(); ckie = new Button();
             SuspendLayout();

@@ -1,6 +1,6 @@
 // Moved unchanged from FrmGSTR2MonthlyComparisonNew.10.Loads.s16-cmpn16.cs so that the two loads build: the id ranges of the
 // portal match loads. Their row selectors DelegateCache.Selectors (which rows count and which column gives the period) are
-// the yearly GSTR-2A view's, joined in FrmGSTR2MonthlyComparisonNew.DelegateCache.s26-cmp26.cs (session 26). Each is a
+// the yearly GSTR-2A view's, joined in FrmGSTR2MonthlyComparisonNew.DelegateCache.s26-cmp26.cs. Each is a
 // partial method, declared in FrmGSTR2MonthlyComparisonNew.s24-mc24.cs.
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew.8.cs in session 16: the year's GSTR-2B load GetGSTR2BDataYearly. The refresh, period, return request, party and summary handlers wait in .8.Download.Wait.
+// Moved unchanged from FrmGSTR2MonthlyComparisonNew.8.cs: the year's GSTR-2B load GetGSTR2BDataYearly. The refresh, period, return request, party and summary handlers wait in .8.Download.Wait.
 // A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.s16-cmpn16.cs).
 using System;
 using System.Collections;

@@ -6,10 +6,10 @@
 // strings): each group box holds the controls declared after it, the two grids share the grid box side by
 // side (the 30 note columns, with the one combo column that .3 and .15 open as a list, in purchaseGrid; the
 // other 39 in gstrGrid), and the sheet fills the report panel. The grid and sheet that the other parts
-// read under the names the fields-gen file gives them are the declared ones: the GSTR-2A/2B grid beside
+// read under the names the .Fields file gives them are the declared ones: the GSTR-2A/2B grid beside
 // purchaseGrid is gstrGrid (ckoa, compareGrid, returnGrid and gstgrdCdnr read the portal columns that .2
 // sizes on gstrGrid), the sheet control is reoGridControl (ckra). The labels and boxes that only a
-// fields-gen name shows (the status counts of .8, the search box cksu of .19, ckoe) are created under
+// .Fields name shows (the status counts of .8, the search box cksu of .19, ckoe) are created under
 // that name. Handlers are joined where their name and body show the event and the control.
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,6 +1,6 @@
-// The party look-up of FrmGSTR2MonthlyComparisonNew2B (moved unchanged from .17 in session 20; .10 runs it as a partial
+// The party look-up of FrmGSTR2MonthlyComparisonNew2B (moved unchanged from .17; .10 runs it as a partial
 // method). Its wait-screen heading and lines (LogHeader, LogLine) are the GSTR-4 comparison's bbik and bbil at the
-// start of its same look-up, with the same strings (session 27). The report and the loads that stood here wait in
+// start of its same look-up, with the same strings. The report and the loads that stood here wait in
 // .17.Loads.Wait.s27-cmp27.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Parts of FrmGSTR2MonthlyComparisonNew2B that no file of the first commit holds (session 21):
+// Parts of FrmGSTR2MonthlyComparisonNew2B that no file of the first commit holds:
 // - ReconciliationMappers: the row-to-record steps of LoadItemwiseRegisters (.2.Registers). The tables are named by
 //   hidden strings, so each row fills the record's members of the same names as its columns (GSTUtility's
 //   DataAccess.DataTableToList), as Frm_GSTR2CompletedMonthlyNew2B's RowMapper does for the same records.

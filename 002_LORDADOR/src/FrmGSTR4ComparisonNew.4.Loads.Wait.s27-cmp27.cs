@@ -1,7 +1,7 @@
-// The row menu's open, edit and save steps, moved unchanged out of FrmGSTR4ComparisonNew.4.Loads (session 27), so
+// The row menu's open, edit and save steps, moved unchanged out of FrmGSTR4ComparisonNew.4.Loads, so
 // that the party lookup that stays there builds: the three menu steps hand the row to StatusBar openers of another
-// shape (bbil with doubles, bbin with five values). The load that stood here too builds since (moved unchanged to
-// FrmGSTR4ComparisonNew.4.Load.s27-cmp27b.cs). All three are partial methods; a click does nothing while this part
+// shape (bbil with doubles, bbin with five values). The load builds in
+// FrmGSTR4ComparisonNew.4.Load.s27-cmp27b.cs. All three are partial methods; a click does nothing while this part
 // waits.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Moved unchanged out of FrmGSTR4DrCrComparisonNew.3.cs (session 26) so that the rest of that part builds: the return
+// Moved unchanged out of FrmGSTR4DrCrComparisonNew.3.cs so that the rest of that part builds: the return
 // grid's cell click (HandleCellClick: enmRegister, enmReturnSummary), the undefined-party step (AddPartyAndReload:
 // Frm_UndefinedParty.FillData), the group option and its save (ApplyGroupSelection, ConfirmAndSaveRecord: Utility.ResiteForm,
 // GlobalData, OptionKeyType, YearMasterData, DetailsSaver.SaveOptionDescription), the grid fill (PopulateComparisonGrids)

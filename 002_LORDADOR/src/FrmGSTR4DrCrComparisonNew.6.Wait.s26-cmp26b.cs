@@ -1,4 +1,4 @@
-// Moved unchanged out of FrmGSTR4DrCrComparisonNew.6.cs (session 26) so that the rest of that part builds: the form's
+// Moved unchanged out of FrmGSTR4DrCrComparisonNew.6.cs so that the rest of that part builds: the form's
 // Load handler (GlobalVariable.gLedgerInvoice), the help and notification step (MainReference, MainReferenceExt,
 // ClsMenuWiseHelpFile, MainReferenceTB) and the row build (BuildComparisonRows: DataRetrieveFunctions, ClsMessage,
 // cls_CrDbPurchaseRegister.GetSaveData, ClsFormMessageShow, ClsGSTMessage), which read another library set that no

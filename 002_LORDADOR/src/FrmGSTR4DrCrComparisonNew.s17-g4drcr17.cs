@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     public partial class FrmGSTR4DrCrComparisonNew : Form
     {
-        // The parts that the built ones call and that wait (session 17): the layout (.7) and the ledger rows of the
+        // The parts that the built ones call and that wait: the layout (.7) and the ledger rows of the
         // party master's notes (.6).
         partial void InitializeComponent();
 

@@ -15,7 +15,7 @@ namespace LORDADOR
         private Label typeFilterLabel;
         private Label partyFilterLabel { get => filterLabel2; set => filterLabel2 = value; }
 
-        // The handlers that the layout (.7) joins and that stand in parts that still wait (session 20): .3, .4, .6,
+        // The handlers that the layout (.7) joins and that stand in parts that still wait: .3, .4, .6,
         // .Event and .5.Refresh. While a part waits, its handler does nothing.
         partial void CommitGridEdits(object sender, EventArgs e);
         partial void HandleDataError(object sender, DataGridViewDataErrorEventArgs e);

@@ -1,4 +1,4 @@
-// Split off from FrmReturnSummary.7.cs to wait (moved unchanged, session 33): the print and view handlers' bodies and the
+// Split off from FrmReturnSummary.7.cs to wait (moved unchanged): the print and view handlers' bodies and the
 // return save SaveReturn that they run. They wait for GSTURegistrationDetailsBLL, frm_Gstr1GetSummary, APIAuth and
 // ReturnHelper (no file holds them). The period check and Dispose stay in FrmReturnSummary.7.cs.
 using System;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Singletons;
 using LORDADOR.selvinex;
 
-// Split off from Frm_3bComparison2A.10.cs unchanged (session 20): DelegateCache's selectors and amounts over
+// Split off from Frm_3bComparison2A.10.cs unchanged: DelegateCache's selectors and amounts over
 // the GSTR-3B ITC lines (CheckItcAvl/Rev/Inelg, ComputeItc...Amount). They read ctin and base_Igst .. base_Cess,
 // which the ITC line classes do not hold, and no file calls them; the yearly ones stay in .10.
 

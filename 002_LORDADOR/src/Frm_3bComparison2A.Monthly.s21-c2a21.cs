@@ -17,7 +17,7 @@ using WebControl;
 using WebtelDataGrid;
 using webtelgstnapi = LORDADOR.selvinex;
 
-// Split off from Frm_3bComparison2A.cs unchanged (session 21): PopulateDataForMonthNumber, the monthly
+// Split off from Frm_3bComparison2A.cs unchanged: PopulateDataForMonthNumber, the monthly
 // rows of the other version of the form; it reads members that no file holds (GeneralModule, GetGSTR3BSumData,
 // APIHelper, ...). The fields stay in Frm_3bComparison2A.cs.
 

@@ -1,5 +1,5 @@
 // The GSTR-3B vs GSTR-2B comparison's layout, which the constructor calls and no part of the first commit
-// holds, and the steps of its waiting parts that sendoptionYearly runs (session 18).
+// holds, and the steps of its waiting parts that sendoptionYearly runs.
 using System.Windows.Forms;
 using LORDADOR.selvinex;
 

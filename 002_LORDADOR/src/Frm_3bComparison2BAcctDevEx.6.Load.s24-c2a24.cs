@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using Singletons;
 
-// Split off from Frm_3bComparison2BAcctDevEx.6.cs unchanged (session 24): the form's load, the other version of
+// Split off from Frm_3bComparison2BAcctDevEx.6.cs unchanged: the form's load, the other version of
 // Frm_3bComparison2B's sendoptionYearly. It runs ImportGstr2aEntries, ReportInvalidRecords and ShowLastReconDate,
 // which no part holds under any name, and DetailsSaver.Save(assessee, premise, year), the year save that the 2B twin
 // splits off too (Frm_3bComparison2B.YearSave). This part waits for them.

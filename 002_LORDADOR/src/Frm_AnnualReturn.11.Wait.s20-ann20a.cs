@@ -1,6 +1,6 @@
-// Split off from Frm_AnnualReturn.11.cs (session 20), moved unchanged: ZalleLiar1Amendments and ZalleLiar1Details2
+// Split off from Frm_AnnualReturn.11.cs, moved unchanged: ZalleLiar1Amendments and ZalleLiar1Details2
 // fetch the GSTR-1 year and its periods: the HSN summary through Singleton2633 / SelfInstanceHolder303 and the CDNRA
-// notes through Singleton0623 (session 23). ZalleLiar1Summaries, whose fetches are still not shown, waits in
+// notes through Singleton0623. ZalleLiar1Summaries, whose fetches are still not shown, waits in
 // Frm_AnnualReturn.11.Wait.s23-ann23a.cs. Only .8 (waiting) calls them.
 using System;
 using System.Collections.Generic;

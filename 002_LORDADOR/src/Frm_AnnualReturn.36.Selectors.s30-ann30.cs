@@ -1,4 +1,4 @@
-// Session 30 (part ann30): the period state and the selectors that Frm_AnnualReturn.36 (WriteB2BAnnexureTotals)
+// The period state and the selectors that Frm_AnnualReturn.36 (WriteB2BAnnexureTotals)
 // names and no part declares.
 // - InvoiceFilterState carries the period key of one step of the walk over PeriodList; its eslx keeps the GSTR-1
 //   totals of that period, as the other period states of the form (Gstr1TotalFilterState ...) do.

@@ -1,4 +1,4 @@
-// Split off from Frm_AnnualReturn.41.cs to wait (session 19), moved unchanged but for the word `partial`:
+// Split off from Frm_AnnualReturn.41.cs to wait, moved unchanged but for the word `partial`:
 // LoadReturnPage calls RefreshReturnGrid, which no file holds, and LoadAnnualSummary of .6 (waiting);
 // ApplyElementVisibility calls FillHtmlFromRecords of .6. Both are declared as partial methods in
 // Frm_AnnualReturn.Members.ann19a.cs, so their callers do nothing at that step until this part builds.

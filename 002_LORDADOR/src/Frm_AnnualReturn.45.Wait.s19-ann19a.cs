@@ -1,6 +1,6 @@
-// Split off from Frm_AnnualReturn.45.cs (session 19), moved unchanged: OnReportClickBody opens the report form
+// Split off from Frm_AnnualReturn.45.cs, moved unchanged: OnReportClickBody opens the report form
 // Frm_Reporting through its SendOption as a dialog. OnSaveClickBody, which still waits, stands in
-// Frm_AnnualReturn.45.Wait.s23-ann23a.cs (session 23). OnReportClickBody is a partial method declared in
+// Frm_AnnualReturn.45.Wait.s23-ann23a.cs. OnReportClickBody is a partial method declared in
 // Frm_AnnualReturn.s18-ann18.cs.
 #region Using directives
 

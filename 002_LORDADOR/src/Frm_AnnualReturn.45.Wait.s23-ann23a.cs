@@ -1,4 +1,4 @@
-// Split off from Frm_AnnualReturn.45.Wait.s19-ann19a.cs to wait (session 23), moved unchanged: OnSaveClickBody calls
+// Split off from Frm_AnnualReturn.45.Wait.s19-ann19a.cs to wait, moved unchanged: OnSaveClickBody calls
 // SetEnableDisable and LoadExcel, which no file holds, and hands the short/excess report its details through
 // SingletonHolder10810, held by no file (Frm_GSTR9ShortExcessReport has no SendOption). It is a partial method declared
 // in Frm_AnnualReturn.s18-ann18.cs, so the Save button does nothing until this part builds.

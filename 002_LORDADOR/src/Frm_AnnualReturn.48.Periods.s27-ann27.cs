@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    // The months of the separate downloads that BuildSeparateReturnLists (.48) walks (session 27).
+    // The months of the separate downloads that BuildSeparateReturnLists (.48) walks.
     public partial class Frm_AnnualReturn
     {
         /// <summary>

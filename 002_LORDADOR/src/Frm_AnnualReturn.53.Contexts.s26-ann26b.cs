@@ -1,5 +1,5 @@
 // The month-walk states of the six checks of .53.Wait.s19-ann19c (ValidateSecondaryRows ... ValidateQuaternaryRows),
-// which they create and no part declares (session 26). Each carries the form and the index of the month in MonthList,
+// which they create and no part declares. Each carries the form and the index of the month in MonthList,
 // as its check sets them; Matches keeps the downloaded GSTR-1 totals of that month: the period key is the month's text
 // followed by the year's, the year taking the check's two offsets on either side of its last month, the same key under
 // which the check queues the month (as PrimaryState and Gstr1Context of .53 and .Designer match on their period key).

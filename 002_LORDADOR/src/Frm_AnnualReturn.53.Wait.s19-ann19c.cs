@@ -1,6 +1,6 @@
-// Split off unchanged from part .53 in session 19 (part ann19c): the five checks that match the downloads of a
+// Split off unchanged from part .53: the five checks that match the downloads of a
 // month through IndexContextA-F, which carry only the form and a month index; ValidatePrimaryRows stays in .53 and
-// builds. The contexts are declared in Frm_AnnualReturn.53.Contexts.s26-ann26b.cs (session 26).
+// builds. The contexts are declared in Frm_AnnualReturn.53.Contexts.s26-ann26b.cs.
 namespace LORDADOR
 {
     using System;

@@ -1,4 +1,4 @@
-// Split off unchanged from part .57 in session 29 (part ann29), with the part's usings: the four GSTR-1 section steps
+// Split off unchanged from part .57, with the part's usings: the four GSTR-1 section steps
 // ProcessSectionOne..Four fetch through ksgstapi / sqlkgstapi with GlobalVariable.GSTINUserData and
 // Operators.CoalesceObject, which no file holds. HandleKeyPressBody stays in .57 and builds.
 using System;

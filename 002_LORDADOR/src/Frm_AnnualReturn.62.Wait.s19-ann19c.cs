@@ -1,4 +1,4 @@
-// Split off unchanged from part .62 in session 19 (part ann19c): ProcessAPIDataSep runs the annual return's
+// Split off unchanged from part .62: ProcessAPIDataSep runs the annual return's
 // section steps one after the other, and most of them (SyncGstr1Totals, ProcessGstr1Totals, BuildSection8aRows,
 // RunAnnualLoad ...) stand in parts that still wait; the rest of .62 builds.
 using DevExpress.XtraGrid.Columns;

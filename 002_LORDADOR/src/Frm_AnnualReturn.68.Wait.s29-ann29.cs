@@ -1,4 +1,4 @@
-// Split off unchanged from part .68 in session 29 (part ann29), with the part's usings: the GSTR-1 section loaders
+// Split off unchanged from part .68, with the part's usings: the GSTR-1 section loaders
 // (AT, ATA, B2CL, B2CS, TXPD, TXPDA, B2CLA) read the stored months through GstBLL.BindApprovedPeriod and
 // GstBLL.JSONErrorReturnType and set mp, ec and Success on the GSTR-1 result, and the form-closed and help handlers call
 // GstBLL.RemovePageFromHistory and ApplicationStartUp; no file holds any of these. ConfirmThenCloseBody stays in .68

@@ -1,8 +1,8 @@
-// Split off unchanged from part .69 in session 23 (part ann23b): the steps that read what no built file holds.
+// Split off unchanged from part .69: the steps that read what no built file holds.
 // ProcessB2cInvoices asks InstanceHost176.CheckStatus (declared by no file; the main part's .cs.cs waits for the same
 // class), LoadAutoCalDetails2 fills PendingError with the auto-calculated details in a result that
 // AmberQuarryHolder.CreateAutoCalDetails (in no file) creates. PrepareAnnualReturn, the two amended GSTR-2A walks
-// and (since session 36, once .44's month fetches ZalleLiar2abList / ZalleLiar2acList built) the GSTR-2A B2B and
+// and the GSTR-2A B2B and
 // note walks stand in .69 and build.
 using System;
 using System.Data;

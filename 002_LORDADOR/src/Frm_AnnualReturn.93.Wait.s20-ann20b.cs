@@ -1,6 +1,6 @@
 // Split off Frm_AnnualReturn.93.cs (moved unchanged): the three amounts of the GSTR-1 summary's nil-rated section
 // that these selectors sum, read through InstanceHolder3366 (exempted), SingletonHolder2185 (nil-rated) and
-// InstanceHolder0784 (non-GST) on GSTR1SecSum (session 26).
+// InstanceHolder0784 (non-GST) on GSTR1SecSum.
 using System.Windows.Forms;
 using LORDADOR.selvinex;
 

@@ -1,4 +1,4 @@
-// Two fields that part .73 reads under other names than the rest of the form (session 33).
+// Two fields that part .73 reads under other names than the rest of the form.
 // - ccod: the months that .73's B2CLA, B2CSA and table 8A loaders walk, with the same year rule (months 1 to 3 take
 //   the next year) and the same stored-row lookup by retryCount as their twin loaders in .70, which walk PeriodList.
 // - ccoo: the auto-calculated details that .73's LoadAutoCalDetails builds from the stored row (a new result, its

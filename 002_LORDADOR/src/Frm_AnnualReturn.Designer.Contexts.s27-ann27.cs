@@ -1,5 +1,5 @@
 // The month-walk states of the two GSTR-2A walks of .Designer.Wait.s19-ann19c (BuildSection8aRows over the B2B and the
-// credit/debit note downloads), which they create and no part declares (session 27). Each carries the form and the
+// credit/debit note downloads), which they create and no part declares. Each carries the form and the
 // index of the month in ccoe, as its walk sets them; Matches keeps the downloads of that month: the period key is the
 // month's text followed by the year's, the year taking the walk's two offsets on either side of its threshold, the
 // same key under which the walk fetches the month when none is kept (as CdnRequestState and CdnaRequestState of .61,

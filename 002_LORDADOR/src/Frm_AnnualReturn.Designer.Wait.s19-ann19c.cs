@@ -1,6 +1,6 @@
-// Split off unchanged from part .Designer in session 19 (part ann19c): the two GSTR-2A walks BuildSection8aRows
+// Split off unchanged from part .Designer: the two GSTR-2A walks BuildSection8aRows
 // (B2B and credit/debit notes) match the downloads of a month through Gstr2AbContext / Gstr2AcContext (written in
-// Frm_AnnualReturn.Designer.Contexts.s27-ann27.cs, session 27) and fetch through MapleEchoHolder / Token0132; the
+// Frm_AnnualReturn.Designer.Contexts.s27-ann27.cs) and fetch through MapleEchoHolder / Token0132; the
 // GSTR-1 walk ProcessGstr1Totals stays in .Designer. Both parts build.
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    // Members of Frm_AnnualReturn that its parts .2-.45 use and no part declares (session 19).
+    // Members of Frm_AnnualReturn that its parts .2-.45 use and no part declares.
     public partial class Frm_AnnualReturn
     {
         /// <summary>The stored annexure of the form's assessee, premise and year that LoadAnnexureData (.45) reads.</summary>

@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    // Members of Frm_AnnualReturn that its parts .2-.45 use and no part declares (session 20).
+    // Members of Frm_AnnualReturn that its parts .2-.45 use and no part declares.
     public partial class Frm_AnnualReturn
     {
         /// <summary>

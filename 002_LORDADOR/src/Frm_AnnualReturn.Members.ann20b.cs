@@ -1,4 +1,4 @@
-// Part of Frm_AnnualReturn written in session 20 (part ann20b): the period-walk state classes that parts .55
+// Part of Frm_AnnualReturn: the period-walk state classes that parts .55
 // and .61 create and that no part declares. Each carries the period key (month text followed by year text) of one
 // step of the walk over PeriodList, and its predicates keep the downloads of that period, as the states of
 // parts .58 and .59 (Frm_AnnualReturn.s19-ann19b.cs) do for the GSTR-1 totals.

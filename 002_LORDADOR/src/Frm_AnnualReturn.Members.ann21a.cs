@@ -1,4 +1,4 @@
-// Session 21 (part ann21a): members of Frm_AnnualReturn that no part declares, and the declarations of
+// Members of Frm_AnnualReturn that no part declares, and the declarations of
 // steps whose parts still wait (their definitions became `partial void` in place, so the callers that
 // build do nothing at that step until the part builds).
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// Session 21 (part ann21a): the selectors that Frm_AnnualReturn.Static.cs names and no part declares.
+// The selectors that Frm_AnnualReturn.Static.cs names and no part declares.
 // .Static is the GSTR-3B year step whose selectors .93 holds under other names: its calls, taken in order,
 // line up one for one with .93's GSTR-3B selectors (GstnTotalFlag/GstnTotalAmountW, then Flag2/Amount2 ...,
 // ItcAvlAmount 1-28 with ItcAvlCheck 1-20, ItcInelgAmount 1-4, PdcashAmount 1-4, ItcRevFlag/ItcRevAmount 1-7),

@@ -1,4 +1,4 @@
-// Part of Frm_AnnualReturn written or moved in session 18 so that the form's layout (part .90) builds while
+// Part of Frm_AnnualReturn written or moved so that the form's layout (part .90) builds while
 // most of its parts still wait: the field block moved unchanged from part .65, the layout fields and month-status
 // fields that no part declares, the constructor that runs InitializeComponent, the handlers that .90 wires, the
 // declarations of .42's export-row steps, and QueuePendingJson moved unchanged from .74. A handler whose body is

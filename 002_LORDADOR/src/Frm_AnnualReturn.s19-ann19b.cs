@@ -1,4 +1,4 @@
-// Part of Frm_AnnualReturn written in session 19 (part ann19b) for the second half of its parts: the declarations
+// Part of Frm_AnnualReturn for the second half of its parts: the declarations
 // of part .88's two exports, and the period-walk state classes that parts .58 and .59 create and that no part
 // declares. Each state carries the period key (month text followed by year text) of one step of the walk over
 // PeriodList, and its predicate keeps the downloaded GSTR-1 totals of that period, as frm_refund's twins of the

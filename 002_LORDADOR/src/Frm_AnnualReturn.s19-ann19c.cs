@@ -1,4 +1,4 @@
-// Part of Frm_AnnualReturn written or moved in session 19 (part ann19c) so that the parts that fill the
+// Part of Frm_AnnualReturn written or moved so that the parts that fill the
 // report table build while part .80 still waits: CreateReportTable and AddReportRow moved unchanged from .80
 // (which reads through clsString, FunMessage, clsWeb and clsLong, held by no file), and the declaration of
 // .78's LogAndReport, whose body waits there (DataHelper, GlobalVariable), so that its callers' calls do

@@ -1,4 +1,4 @@
-// Frm_CashPayable (session 30): the context of the action-cell click (OnPayableCellClickBody) and the session
+// Frm_CashPayable: the context of the action-cell click (OnPayableCellClickBody) and the session
 // flag setters it hands to the matching sessions. No file writes them out; they follow the twin single-click
 // forms (Frm_GetAll2ASingleClick.CellClickContext and SessionActionCache, Frm_GenerateGSTR1JSONSingleClick), which
 // make the same click on the same kind of session grid.

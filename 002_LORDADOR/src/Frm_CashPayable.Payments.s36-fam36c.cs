@@ -1,4 +1,4 @@
-// Frm_CashPayable (session 36): the contexts of the payment step's filters (ProcessPaymentsBody). No file
+// Frm_CashPayable: the contexts of the payment step's filters (ProcessPaymentsBody). No file
 // writes them out; they match a signed-in client to its grid row by the rule the cell click uses
 // (CellEventContext): a row is the client's when its user id is the client's key (its GSTN).
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
-// Split off from Frm_GSTR1_DrCrBulkAmended.10.cs unchanged (session 20): the two party-master builders. They set
-// GST_PartyMaster through InstanceHost398 (State_Code, session 27). IsPostingDelayExceeded, which stood here and reads
+// Split off from Frm_GSTR1_DrCrBulkAmended.10.cs unchanged: the two party-master builders. They set
+// GST_PartyMaster through InstanceHost398 (State_Code). IsPostingDelayExceeded, which stood here and reads
 // the note through SharedInstanceHolder1452, moved on to Frm_GSTR1_DrCrBulkAmended.7.PostingDelay, its only caller's part.
 using System;
 using System.Linq;

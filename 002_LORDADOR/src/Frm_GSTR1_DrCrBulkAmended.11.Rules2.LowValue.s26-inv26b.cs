@@ -1,4 +1,4 @@
-// Split off from Frm_GSTR1_DrCrBulkAmended.11.Rules2.s20-amb20.cs and .5.cs unchanged (session 26): the first register
+// Split off from Frm_GSTR1_DrCrBulkAmended.11.Rules2.s20-amb20.cs and .5.cs unchanged: the first register
 // rule of ApplyBulkAmendments (.5) and its pass, which .5 calls where the pass stood. The rule reads the note through
 // RecordReader.ielv, a text member whose length it tests; no file shows which member, so this part waits for it.
 using System.Linq;

@@ -1,7 +1,7 @@
-// Split off from Frm_GSTR1_DrCrBulkAmended.11.Rules.s18-dcba18.cs unchanged (session 20): register rules that only
-// ApplyBulkAmendments (.5) calls. Session 26: the GSTIN test, first read through TextNormalizer.jnnt, is the program's
+// Split off from Frm_GSTR1_DrCrBulkAmended.11.Rules.s18-dcba18.cs unchanged: register rules that only
+// ApplyBulkAmendments (.5) calls. The GSTIN test, TextNormalizer.jnnt in the first commit, is the program's
 // GSTIN check IsValidGSTIN (the transporter import makes the same 1/0 comparison of its result); the rule that reads
-// the note through RecordReader.ielv, whose note member no file shows, moved on to .11.Rules2.LowValue.s26-inv26b.
+// the note through RecordReader.ielv, whose note member no file shows, stands in .11.Rules2.LowValue.s26-inv26b.
 using System;
 using System.Data.OleDb;
 using System.Drawing.Printing;

@@ -1,5 +1,5 @@
-// Moved unchanged from Frm_GSTR1_DrCrBulkAmended.3.Wait.s32-amd32.cs (session 34), which took it from .3 in session 32:
-// the sheet read's copy of the filed note's fourth value (a text) onto the note. It builds now that ArgOptions reads it.
+// Moved unchanged from Frm_GSTR1_DrCrBulkAmended.3.Wait.s32-amd32.cs, which took it from .3:
+// the sheet read's copy of the filed note's fourth value (a text) onto the note. It builds: ArgOptions reads it.
 using System;
 using Singletons;
 

@@ -1,7 +1,7 @@
-// Split off from Frm_GSTR1_DrCrBulkAmended.3.cs unchanged (session 32): the duplicate-note step of the sheet read
+// Split off from Frm_GSTR1_DrCrBulkAmended.3.cs unchanged: the duplicate-note step of the sheet read
 // (BuildBulkAmendedSheet), declared as a partial step in Frm_GSTR1_DrCrBulkAmended.3.Steps.s32-amd32.cs. Its filter,
-// NoteFilterClosure.dzzv, is in .12.cs (session 36). The other step that stood here, the copy of the filed note's
-// fourth value, builds since session 34 (Frm_GSTR1_DrCrBulkAmended.3.Copy.s34-amd34.cs).
+// NoteFilterClosure.dzzv, is in .12.cs. The copy of the filed note's
+// fourth value builds in Frm_GSTR1_DrCrBulkAmended.3.Copy.s34-amd34.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;

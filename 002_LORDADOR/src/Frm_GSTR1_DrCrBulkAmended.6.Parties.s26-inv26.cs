@@ -1,6 +1,6 @@
-// Split off from Frm_GSTR1_DrCrBulkAmended.6.cs unchanged (session 26): SaveParties, which .Save calls for the
+// Split off from Frm_GSTR1_DrCrBulkAmended.6.cs unchanged: SaveParties, which .Save calls for the
 // party master type. It groups the notes into GST_PartyMaster records through BuildPartyMasterFromNotes, which is in
-// Frm_GSTR1_DrCrBulkAmended.10.PartyMaster; both build since session 27.
+// Frm_GSTR1_DrCrBulkAmended.10.PartyMaster; both build.
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,7 +1,7 @@
-// Split off from Frm_GSTR1_DrCrBulkAmended.7.cs unchanged (session 26): the posting-delay rule of ExportCreditDebitNotes,
+// Split off from Frm_GSTR1_DrCrBulkAmended.7.cs unchanged: the posting-delay rule of ExportCreditDebitNotes,
 // which .7 calls where these lines stood. Its filter IsPostingDelayExceeded, moved here unchanged from
-// Frm_GSTR1_DrCrBulkAmended.10.PartyMaster (session 27), reads the note's OriginalNoteDate through SharedInstanceHolder1452
-// (the note member that .3 reads back from the sheet cell 483085; session 31).
+// Frm_GSTR1_DrCrBulkAmended.10.PartyMaster, reads the note's OriginalNoteDate through SharedInstanceHolder1452
+// (the note member that .3 reads back from the sheet cell 483085).
 namespace LORDADOR
 {
     using System.Collections.Generic;

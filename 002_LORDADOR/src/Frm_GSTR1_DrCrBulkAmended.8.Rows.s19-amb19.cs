@@ -1,5 +1,5 @@
-// .8's sheet-row writer FillNoteRow and its import button step OnImportFileClick, moved unchanged
-// (session 19). They build since session 23: the record members that FillNoteRow reads are declared
+// .8's sheet-row writer FillNoteRow and its import button step OnImportFileClick, moved unchanged.
+// They build: the record members that FillNoteRow reads are declared
 // in cls_CreditDebitNoteRegister.s23-amb23.cs, and .9.Import's LoadSheetRows builds.
 using System;
 using System.Drawing;

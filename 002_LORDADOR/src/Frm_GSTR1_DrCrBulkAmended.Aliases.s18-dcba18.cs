@@ -1,8 +1,8 @@
 // The numbered parts (.2-.10) name the main part's fields by their obfuscated names. Those names follow
 // the main part's field order (bott financialYear, botu periodYear, ..., boua worksheet, boub
 // firstDataRow, bouc dataColumnCount, ..., boxd reoGrid, boxe errorList), so each is that part's field
-// under another name (session 18); a value that one part sets is the value the others read
-// (session 19 made the rest of them aliases too). This part builds with the main part.
+// under another name; a value that one part sets is the value the others read.
+// This part builds with the main part.
 namespace LORDADOR
 {
     partial class Frm_GSTR1_DrCrBulkAmended

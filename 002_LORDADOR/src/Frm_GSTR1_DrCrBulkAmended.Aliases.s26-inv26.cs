@@ -1,4 +1,4 @@
-// More names of the main part's fields (session 26), joined as in Frm_GSTR1_DrCrBulkAmended.Aliases.s18-dcba18.cs.
+// More names of the main part's fields, joined as in Frm_GSTR1_DrCrBulkAmended.Aliases.s18-dcba18.cs.
 // The rule passes of .5 (registerList) and .7 (creditdebitregisterlist) run over the notes that .3 keeps after its
 // sheet checks, the list that .4's ValidateRegister, .6's party saves and .Save's register save read as bouy and
 // validNotes. .7 raises blnvalidationerror, which .Save reads as hasErrors right after it calls .7; .7 gathers each

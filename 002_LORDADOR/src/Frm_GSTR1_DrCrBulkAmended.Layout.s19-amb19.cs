@@ -5,7 +5,7 @@
 // that SendOption fills, the split container with the sheet above and the error list and its link panel
 // below (SetDetailsVisible), the back button (MaximizeWindow) and the sheet's context menu with the item
 // that OnGridCellMouseDown hides. No handler is joined: no file shows which control raises which of the
-// parts' handlers (session 19).
+// parts' handlers.
 namespace LORDADOR
 {
     public partial class Frm_GSTR1_DrCrBulkAmended

@@ -1,5 +1,5 @@
-// The seven-value SendOption of the bulk amended note form, moved unchanged from the main part
-// (session 19). It builds since session 23: the handed-in notes go through .8.Rows' FillNoteRow;
+// The seven-value SendOption of the bulk amended note form, moved unchanged from the main part.
+// It builds: the handed-in notes go through .8.Rows' FillNoteRow;
 // FillRegisterSheet is a partial method whose body no part of this class holds yet.
 #region
 

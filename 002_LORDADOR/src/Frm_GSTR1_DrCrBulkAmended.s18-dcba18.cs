@@ -1,5 +1,4 @@
-// Members of the bulk amended note form that its parts use and no part of the first commit declares
-// (session 18).
+// Members of the bulk amended note form that its parts use and no part of the first commit declares.
 namespace LORDADOR
 {
     partial class Frm_GSTR1_DrCrBulkAmended

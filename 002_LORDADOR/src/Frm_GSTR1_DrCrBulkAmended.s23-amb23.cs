@@ -1,5 +1,5 @@
-// Steps of the bulk amended note form that built parts call and whose bodies sit in parts that wait
-// (session 23). Until those parts build, the calls do nothing.
+// Steps of the bulk amended note form that built parts call and whose bodies sit in parts that wait.
+// Until those parts build, the calls do nothing.
 using System.Data;
 
 namespace LORDADOR

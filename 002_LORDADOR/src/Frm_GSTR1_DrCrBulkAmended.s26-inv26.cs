@@ -1,5 +1,5 @@
-// A step of the bulk amended note form that a built part calls and whose body sits in a part that waits
-// (session 26). Until that part builds, the call does nothing.
+// A step of the bulk amended note form that a built part calls and whose body sits in a part that waits.
+// Until that part builds, the call does nothing.
 namespace LORDADOR
 {
     partial class Frm_GSTR1_DrCrBulkAmended

@@ -11,9 +11,9 @@ using LORDADOR.selvinex;
 using StatusBar = Singletons.StatusBar;
 
 // ReconcileCdnr2 of Frm_GSTR1_Reconcile.6.cs, moved here unchanged so that the rest of that part
-// built while it waited: it reads each unfiled note's party status through GetGstinStatus (.8) and fills
+// builds: it reads each unfiled note's party status through GetGstinStatus (.8) and fills
 // the grids through PopulateReconcileGrids, whose body waits in .8.Waiting (its grid columns, GSTNGridColumn,
-// are held by no file). It builds now; nothing that builds calls it.
+// are held by no file). It builds; nothing that builds calls it.
 namespace LORDADOR
 {
     public partial class Frm_GSTR1_Reconcile : Form

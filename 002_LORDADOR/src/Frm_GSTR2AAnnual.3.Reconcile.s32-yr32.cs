@@ -1,4 +1,4 @@
-// Moved unchanged (session 32) from Frm_GSTR2AAnnual.3.cs: the yearly GSTR-2A view's annual reconcile pass
+// Moved unchanged from Frm_GSTR2AAnnual.3.cs: the yearly GSTR-2A view's annual reconcile pass
 // (ReconcileAnnualRecords, ReconcileCandidates, ReconcileTaskCandidates and the purchase steps they call), so that the
 // row steps of that part build. They wait for jnzj, jnzk, jnzl and the form fields bprn, bpri, bpro, bprp, bprs, the
 // lambda contexts' members (eajw, eaki-eakk, ecma-ecmq), ReconcileLinkSetterB, SingletonHolder15, SingletonHolder25310,

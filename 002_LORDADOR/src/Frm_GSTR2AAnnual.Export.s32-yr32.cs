@@ -1,4 +1,4 @@
-// Moved unchanged (session 32) out of Frm_GSTR2AAnnual.Wait.s19-g2aa19.cs, where nothing held them back: the
+// Moved unchanged out of Frm_GSTR2AAnnual.Wait.s19-g2aa19.cs, where nothing held them back: the
 // row menu's export (ExportSelectedRow, wired in the layout) and the party-wise Excel export ExportToExcel (from .27).
 using GSTAPIUtility;
 using GSTDALC;

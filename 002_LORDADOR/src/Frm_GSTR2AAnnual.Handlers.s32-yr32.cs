@@ -1,4 +1,4 @@
-// Moved unchanged (session 32) out of Frm_GSTR2AAnnual.Wait.s19-g2aa19.cs, where nothing held them back: two
+// Moved unchanged out of Frm_GSTR2AAnnual.Wait.s19-g2aa19.cs, where nothing held them back: two
 // handlers that the layout wires, the copy menu's report step (ApplyAmountChange) and the summary grid's cell edit
 // (OnGridCellValueChanged).
 using GSTAPIUtility;

@@ -1,6 +1,6 @@
 // The delegate caches of RowGroupingCache.AggregateReconcileGroup (.31) and BuildReconcileGroup (.37): each filter and
 // sum keeps the delegate it makes from Instance's member here on first use, as the parts' comments say; and the
-// filter and getter pairs of BuildGroupSummaryTotals (.38) (session 19).
+// filter and getter pairs of BuildGroupSummaryTotals (.38).
 using System;
 using Singletons;
 

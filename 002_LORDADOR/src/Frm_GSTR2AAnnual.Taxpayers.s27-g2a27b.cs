@@ -1,4 +1,4 @@
-// Moved here unchanged (session 27) from Frm_GSTR2AAnnual.Wait.s19-g2aa19.cs, where session 19 had put them with the
+// Moved here unchanged from Frm_GSTR2AAnnual.Wait.s19-g2aa19.cs, where they stood with the
 // steps that wait: the invalid-GSTIN button's handler ShowInvalidGstinSummary (the layout hooks it to
 // invalidGstinButton) and LoadTaxpayers, which the sheet fill FillGrid (frm_GSTR2AAnnual.8) calls when the
 // acknowledgement option is on. Neither waits for anything.

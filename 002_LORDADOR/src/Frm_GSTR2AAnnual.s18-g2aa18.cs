@@ -1,5 +1,5 @@
 // Members of Frm_GSTR2AAnnual that its parts call or its designer (.3.Designer) wires and that no part of the
-// first commit holds (session 18).
+// first commit holds.
 using System;
 using System.Collections;
 using System.Data;

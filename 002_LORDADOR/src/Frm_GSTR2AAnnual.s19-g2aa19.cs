@@ -1,4 +1,4 @@
-// Steps of Frm_GSTR2AAnnual that built parts call and whose bodies still wait (session 19): in their parts only
+// Steps of Frm_GSTR2AAnnual that built parts call and whose bodies still wait: in their parts only
 // `private void` became `partial void`, so that the built parts can call them; until a body builds, a call does nothing.
 namespace LORDADOR
 {

@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     // The filters of ApplyFilter (.10) that read its locals: the compiler's closure classes of .39, whose
     // lambda bodies the first commit lacks. Written as the twin Frm_GSTR4A_Annual's LoadReconcileView (.11)
-    // has them (session 19): a numbering pass takes the rows of one group, i.e. the party key and invoice
+    // has them: a numbering pass takes the rows of one group, i.e. the party key and invoice
     // id of the group's count key; a view's text branch keeps the rows of the chosen party (glbGstin, the
     // statusCombo entry) and adds the document type test that the same view applies when no party is
     // chosen, where that test is not applied outside the filter.

@@ -1,5 +1,5 @@
 // The party-group state and the sort keys of Frm_GSTR2CompletedMonthly's grid rebuild (RebuildPurchaseGrids, .5),
-// which no file held (session 30). Each is the step that the plain twin of that rebuild,
+// which no file held. Each is the step that the plain twin of that rebuild,
 // Frm_GSTR2CompletedMonthlyNew.3 PopulateGrids, writes as a lambda at the same place:
 // - the party list is ordered by the party's GSTIN, the summaries and the notes before it by their GSTIN;
 // - a group's summaries are those with the party's GSTIN, ordered by total, tax and taxable amount, then party

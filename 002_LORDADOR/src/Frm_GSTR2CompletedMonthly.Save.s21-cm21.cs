@@ -1,4 +1,4 @@
-// Split off from Frm_GSTR2CompletedMonthly.cs unchanged (session 21): SaveCompletedEntries waits for the
+// Split off from Frm_GSTR2CompletedMonthly.cs unchanged: SaveCompletedEntries waits for the
 // Singletons helpers and the grids (gridCompleted, gridMatched) that no file holds or the layout creates.
 using System;
 using System.Collections;

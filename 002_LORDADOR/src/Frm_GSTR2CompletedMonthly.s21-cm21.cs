@@ -1,5 +1,5 @@
-// Steps of Frm_GSTR2CompletedMonthly that the built parts call and whose parts still wait (session 21):
-// - LoadComparison (.3) is built (session 37); the register build BuildPurchaseRegisters (.4) that it runs waits for
+// Steps of Frm_GSTR2CompletedMonthly that the built parts call and whose parts still wait:
+// - LoadComparison (.3) is built; the register build BuildPurchaseRegisters (.4) that it runs waits for
 //   its item types and helpers;
 // - RebuildPurchaseGrids (.5) and BuildPartywiseSummaries (.Data) wait for their helpers and row types;
 // - BuildCompletedMonthlyReturn, which SubmitButtonClick (.6) runs, is held by no file.

@@ -1,4 +1,4 @@
-// Parts of Frm_GSTR2CompletedMonthlyNew that no file of its own holds (session 17):
+// Parts of Frm_GSTR2CompletedMonthlyNew that no file of its own holds:
 // - The constructor and OnFormLoad (the layout, .7, wires Load to it), which no part of this form holds.
 //   They are the steps of the twin Frm_GSTR2CompletedMonthlyNew2B.2, here on this layout's grids:
 //   registerGrid holds the first 12 columns, as the twin's masterGrid, and mainGrid the other 17, as its

@@ -1,8 +1,8 @@
-// Parts of Frm_GSTR2CompletedMonthlyNew2B that no file of the first commit holds (session 15):
+// Parts of Frm_GSTR2CompletedMonthlyNew2B that no file of the first commit holds:
 // - BuildPurchaseRegisters (.5) reads its portal, register and dump rows as debit/credit note register
 //   records (cls_CrDbPurchaseRegister, which holds every member that .5 reads and copies); each of its
 //   tables fills one record per row, and a register detail joins its master on the note master's id
-//   (GSTR2_DbCrPMasterID) (session 36).
+//   (GSTR2_DbCrPMasterID).
 // - RowMapper: the row-to-record steps of LoadPurchaseSummaries (.3). The tables are named by hidden
 //   strings, so each row fills the record's members of the same names as its columns (GSTUtility's
 //   DataAccess.DataTableToList); a joined pair fills one record from both rows, the master row last.

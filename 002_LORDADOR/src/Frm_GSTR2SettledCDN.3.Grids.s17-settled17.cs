@@ -1,4 +1,4 @@
-// Moved unchanged out of Frm_GSTR2SettledCDN.3.cs (session 17): the two steps that read coiy, the list of
+// Moved unchanged out of Frm_GSTR2SettledCDN.3.cs: the two steps that read coiy, the list of
 // compared notes that no part fills or declares (see NotBuilt.props). RebuildRowStates became a partial method
 // (the only change to its line), declared in Frm_GSTR2SettledCDN.s17-settled17.cs, so the filters of .3 build.
 using System;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// The steps of Frm_GSTR2SettledCDN that the built parts call while the parts holding them wait (session 12's
+    /// The steps of Frm_GSTR2SettledCDN that the built parts call while the parts holding them wait (the
     /// split-off pattern): until Frm_GSTR2SettledCDN.2.cs, .5.cs and .3.Grids.s17-settled17.cs build, these calls
     /// do nothing.
     /// </summary>

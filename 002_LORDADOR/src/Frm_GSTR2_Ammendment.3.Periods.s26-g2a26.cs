@@ -1,4 +1,4 @@
-// Moved unchanged out of Frm_GSTR2_Ammendment.3.cs (session 26): the two period combos' reloads, the generate
+// Moved unchanged out of Frm_GSTR2_Ammendment.3.cs: the two period combos' reloads, the generate
 // step and the party summary fill. They wait for StatusBar.bble, LoadPeriodDetails, PurchaseMappers, PartyRow,
 // SharedHolder158 and SingletonHolder3608, which no file holds, for the summary row writer of the waiting
 // Frm_GSTR2_Ammendment.Load.s26-g2a26.cs, and for Holder329.ilyt, which takes the ids as long where the form

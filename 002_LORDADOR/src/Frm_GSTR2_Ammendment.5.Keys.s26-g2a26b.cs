@@ -1,5 +1,5 @@
-// Moved unchanged out of Frm_GSTR2_Ammendment.5.cs (session 26): the party list's F9 key handler HandleListKeyDown
-// and the closing step SaveWindowState (now a partial method, declared in
+// Moved unchanged out of Frm_GSTR2_Ammendment.5.cs: the party list's F9 key handler HandleListKeyDown
+// and the closing step SaveWindowState (a partial method here, declared in
 // Frm_GSTR2_Ammendment.Layout.s26-g2a26b.cs, so that HandleFormClosing builds and calls it).
 // HandleListKeyDown reads another version's controls and steps (lvwHeader, lvwData, m_iRow, AddSourceRow,
 // DisplayGSTR2Data, m_bBuyerFound, m_bSuppFound), which this form's layout does not make and no file holds;

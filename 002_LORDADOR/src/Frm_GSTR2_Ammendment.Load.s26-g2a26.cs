@@ -1,8 +1,8 @@
-// Moved unchanged out of Frm_GSTR2_Ammendment.cs (session 26): SendOption with its loads and list fills, the party
-// pick and the summary load (ShowItemDetails and LoadSummaryData, now partial methods declared in
+// Moved unchanged out of Frm_GSTR2_Ammendment.cs: SendOption with its loads and list fills, the party
+// pick and the summary load (ShowItemDetails and LoadSummaryData, partial methods here, declared in
 // Frm_GSTR2_Ammendment.s26-g2a26.cs). They name another version's libraries (AppVar, BL_PartyMaster, Common_LIB_GST,
 // BL_GST_2PurchageRegisterMaster, GlobalVariable.Objcurrency, WebCombo.loadData) and read the summary's dates in other
-// types than the shared class has. (The constructor went back to the main part once the layout .6 built.)
+// types than the shared class has.
 using System;
 using System.Collections;
 using System.ComponentModel;

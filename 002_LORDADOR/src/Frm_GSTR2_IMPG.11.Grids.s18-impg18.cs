@@ -1,6 +1,6 @@
 // Split off from Frm_GSTR2_IMPG.11.cs (moved unchanged; its header became partial void, declared in
-// Frm_GSTR2_IMPG.s18-impg18.cs): the grid fill. (cphm is ConfigureRowByType of part .4, session 23; the rows' date
-// Postingdate is the summary's ReportDate, the one date that the form's report build sets on every row, session 24.)
+// Frm_GSTR2_IMPG.s18-impg18.cs): the grid fill. (cphm is ConfigureRowByType of part .4; the rows' date
+// Postingdate is the summary's ReportDate, the one date that the form's report build sets on every row.)
 using System;
 using System.Collections;
 using System.Data;

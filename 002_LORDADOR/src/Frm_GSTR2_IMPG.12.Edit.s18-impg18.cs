@@ -1,5 +1,5 @@
 // Split off from Frm_GSTR2_IMPG.12.cs (moved unchanged; its header became partial void, declared in
-// Frm_GSTR2_IMPG.s18-impg18.cs): the cell edit handler. GlobalVariable.ComboList fills the action choices (session 23).
+// Frm_GSTR2_IMPG.s18-impg18.cs): the cell edit handler. GlobalVariable.ComboList fills the action choices.
 using FormContCS;
 using GSTBLL;
 using GSTEntity;

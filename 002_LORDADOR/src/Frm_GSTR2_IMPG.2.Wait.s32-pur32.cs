@@ -15,7 +15,7 @@ using FormContCS;
 using LORDADOR;
 using Singletons;
 #endregion
-// The purchase summary load of Frm_GSTR2_IMPG.2 that still waits (moved here unchanged, session 32):
+// The purchase summary load of Frm_GSTR2_IMPG.2 that still waits (moved here unchanged):
 // LoadPurchaseSummaries (Val and other names no file holds) and the row steps that need PartywisePurchageSummary
 // members it lacks (ApplySavedAction: SavedAction; AddMatchedSummary: PortalITCIGST ...; BuildPortalOnlySummary:
 // PortalPeriod). SummaryKey, SavedActionFilter and BuildBookOnlySummary stay in .2.

@@ -1,4 +1,4 @@
-// Moved here unchanged (session 15) from part .2: the portal download of the import rows, which nothing calls yet.
+// Moved here unchanged from part .2: the portal download of the import rows, which nothing calls yet.
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

@@ -1,4 +1,4 @@
-// Moved here unchanged (session 15) from part .6: the grid fill that the report step (.4) calls.
+// Moved here unchanged from part .6: the grid fill that the report step (.4) calls.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,9 +1,9 @@
-// Written (session 15) from the sibling form Frm_GSTR2_IMPG_Annually: its LoadRegisterData (the reload that
+// Written from the sibling form Frm_GSTR2_IMPG_Annually: its LoadRegisterData (the reload that
 // this form's handlers call as ReloadData) and its view-completed button handler. The three data sets are
 // the sibling's: the ledger data holds the tables that the report step (.4) reads from ImportDataSet
 // (ids 116284, 290554, 124860), the return data the table it reads from AmendmentDataSet (212821), and
 // the annual data the rest (ExportDataSet). The view-completed handler moved to
-// Frm_GSTR2_IMPGSEZ_Annually.ViewCompleted.s24-imp24.cs (session 24), where it waits for Frm_GSTR2AIMPG_ViewCompleted.
+// Frm_GSTR2_IMPGSEZ_Annually.ViewCompleted.s24-imp24.cs, where it waits for Frm_GSTR2AIMPG_ViewCompleted.
 using System;
 using GSTBLL;
 using Singletons;

@@ -1,6 +1,6 @@
-// Moved here unchanged (session 15) from parts .3 and .7: handlers that open or call what no file holds yet (the single
-// purchase opener went back to .3 in session 17, when frm_SinglePurchaseRegister got the constructor it calls; the
-// purchase editor opener CommitAmountEdit went back to .3 in session 21). RefreshFilter waits for ProcessGeneration.
+// Moved here unchanged from parts .3 and .7: handlers that open or call what no file holds yet (the single
+// purchase opener stands in .3, as frm_SinglePurchaseRegister has the constructor it calls; the
+// purchase editor opener CommitAmountEdit stands in .3 too). RefreshFilter waits for ProcessGeneration.
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;

@@ -13,7 +13,7 @@ namespace LORDADOR
     /// ApplyPartyFlags for ApplyPartyFilter, cpiz for FilterKind, which this form's menu handlers
     /// read, SaveImportedRecords for SubmitPurchaseRecords, ReloadData for LoadRegisterData).
     /// The numbers are the sibling's hidden constants for the same buttons.
-    /// Methods moved to parts that wait (session 15) are declared here as partial methods.
+    /// Methods moved to parts that wait are declared here as partial methods.
     /// </summary>
     public partial class Frm_GSTR2_IMPGSEZ_Annually
     {

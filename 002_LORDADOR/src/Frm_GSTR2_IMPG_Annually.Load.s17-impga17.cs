@@ -1,5 +1,5 @@
-// Moved here unchanged (session 17) from part .2: the reload of the register data, through the three data reads
-// SingletonHolder311, 285 and 259 (GST_PurchaseIMPG_BLL, session 24); it ends with the report step
+// Moved here unchanged from part .2: the reload of the register data, through the three data reads
+// SingletonHolder311, 285 and 259 (GST_PurchaseIMPG_BLL); it ends with the report step
 // BuildPartywiseReport (.4), which still waits and is declared as a partial method meanwhile.
 using System;
 using System.Data;

@@ -1,5 +1,5 @@
-// Moved here unchanged (session 17) from part .6: the reset button's handler, which calls SubmitSelectedRows (the
-// twin's ProcessGeneration), held by no file. (The menu handler NormalizeSummaryCell went back to .3 in session 21.)
+// Moved here unchanged from part .6: the reset button's handler, which calls SubmitSelectedRows (the
+// twin's ProcessGeneration), held by no file. (The menu handler NormalizeSummaryCell stands in .3.)
 using System;
 using System.Collections.Generic;
 using System.Collections;

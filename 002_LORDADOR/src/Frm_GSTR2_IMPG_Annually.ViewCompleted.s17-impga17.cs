@@ -1,4 +1,4 @@
-// Moved here unchanged (session 17) from part .2: the view-completed button handler. It waits for
+// Moved here unchanged from part .2: the view-completed button handler. It waits for
 // Frm_GSTR2AIMPG_ViewCompleted, a form that no file holds.
 using System;
 using System.Data;

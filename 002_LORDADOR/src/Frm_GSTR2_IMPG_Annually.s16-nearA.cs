@@ -1,5 +1,5 @@
 // The handler that the designer part (.8) hooks to the form through Holder127.ikct and that no part
-// holds (session 16): the twin Frm_GSTR2_IMPGSEZ_Annually hooks the same form event to ApplyWindowState,
+// holds: the twin Frm_GSTR2_IMPGSEZ_Annually hooks the same form event to ApplyWindowState,
 // which sets the window state; written as that step, with the twin's constant.
 using System;
 using System.Windows.Forms;

@@ -1,10 +1,10 @@
-// The two loop states that ApplyPartyFilter (.3) creates and that no part declares (session 17). Its twin
+// The two loop states that ApplyPartyFilter (.3) creates and that no part declares. Its twin
 // Frm_GSTR2_IMPGSEZ_Annually.3 (ApplyPartyFlags) runs the same loops with plain locals: the row index, the index
 // into the excluded party list, and the test that keeps a row whose summary's reference number equals both the
 // listed party entry and the row's purchase number. Here the row index is fcez (with the form fcfa), the party
 // index fcfb (with its row state fcfc), the test fcfd; the purchase number column is the one OpenRegisterEntry
 // reads the purchase number from.
-// Also the partial declarations of the steps moved to parts that wait (session 17): while such a part waits, a call
+// Also the partial declarations of the steps moved to parts that wait: while such a part waits, a call
 // to its step does nothing, and the designer part wires its handlers through a lambda.
 using System;
 using Singletons;

@@ -1,4 +1,4 @@
-// Moved unchanged (session 32) from Frm_GSTR4A_Annual.22.cs: the annual entries' saves, the grids' text and match
+// Moved unchanged from Frm_GSTR4A_Annual.22.cs: the annual entries' saves, the grids' text and match
 // filters and data-error handlers (SaveAnnualEntries, SaveAnnualEntriesAlternate, ApplyColumnTextFilter,
 // ApplyMatchFilter, HandlePrimaryGridDataError, HandleSecondaryGridDataError), so that the cell click of that part
 // builds. They wait for the wait-form calls (ShowWaitDialog, ShowWaitForm, CloseWaitForm, SetWaitFormDescription,

@@ -1,4 +1,4 @@
-// Moved unchanged (session 32) from Frm_GSTR4A_Annual.3.cs: the yearly GSTR-4A view's reconcile build (BuildReconcileRow,
+// Moved unchanged from Frm_GSTR4A_Annual.3.cs: the yearly GSTR-4A view's reconcile build (BuildReconcileRow,
 // its two matching passes and the row steps they call), so that the table, filter and marking steps of that part
 // build. They wait for the lambda contexts' members (Match, CurrentSummary, Context and the selector caches),
 // ToPurchaseSummary, ToItemPurchaseSummary, ToIntelligentPurchaseSummary, partyTotals, the summary readers

@@ -1,4 +1,4 @@
-// Moved unchanged (session 32) from Frm_GSTR4A_Annual.4.cs: the GSTR-4A reconcile pass ReconcileGstr4A and its
+// Moved unchanged from Frm_GSTR4A_Annual.4.cs: the GSTR-4A reconcile pass ReconcileGstr4A and its
 // book-side steps SetBookValues and AddMatchedReconcileRow, so that the rest of that part builds. ReconcileGstr4A waits
 // for IsSimilarDocument, PrepareReconcileData, LoadReconcileGrid, ShowReconcileGrid, ShowReconcileResult,
 // StatusBar.SetColor, DelegateCache.ToZeroLevelSummary (and three more), the lambda contexts PurchaseFilterContext and

@@ -1,4 +1,4 @@
-// Moved unchanged (session 32) from Frm_GSTR4A_Annual.5.cs: the reconcile row writer PopulateReconcileRow (its
+// Moved unchanged from Frm_GSTR4A_Annual.5.cs: the reconcile row writer PopulateReconcileRow (its
 // partial declaration is in Frm_GSTR4A_Annual.s19-g4aa19.cs), so that the amount cell step of that part builds.
 // It waits for jnzt, the readers ReconcileAccessor01 and 02, and the Singletons readers that
 // no caller fixes (Token0922, SingletonHolder1086, InstanceHolder2666).

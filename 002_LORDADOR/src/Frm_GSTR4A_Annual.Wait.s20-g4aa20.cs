@@ -1,4 +1,4 @@
-// Steps of Frm_GSTR4A_Annual moved here unchanged from their parts (session 20), so that the rest of each part
+// Steps of Frm_GSTR4A_Annual moved here unchanged from their parts, so that the rest of each part
 // builds; each waits here for what no file holds yet (see the README). This file stays Waiting.
 using System;
 using System.Collections.Generic;

@@ -95,14 +95,14 @@ namespace LORDADOR
             internal static Func<GSTR4AReconcile, decimal> eevr;
         }
 
-        // .13 and .5 hold these two steps; .11, .12 and .28 call them. .13 builds (session 20), so
+        // .13 and .5 hold these two steps; .11, .12 and .28 call them. .13 builds, so
         // header cells are merged; .5 still waits, and until it builds a call of PopulateReconcileRow
         // does nothing (the rows are not filled).
         partial void MergeRows(DataGridView dgv, int intRow, int intfromcolumn, int inttocolumnplus);
 
         partial void PopulateReconcileRow(GSTR4AReconcile reconcile, ref int rowIndex, string taxSummary);
 
-        // .29 holds these two steps of .27's mark handlers (it builds since session 20).
+        // .29 holds these two steps of .27's mark handlers (it builds).
         partial void ApplyValueToColumn(string value);
 
         partial void ApplyValueToMatchingRows(string value);

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// The steps of Frm_GSTR4SettledCDN that the built parts call while the parts holding them wait (session 12's
+    /// The steps of Frm_GSTR4SettledCDN that the built parts call while the parts holding them wait (the
     /// split-off pattern): until Frm_GSTR4SettledCDN.3.cs and .6.cs build, these calls do nothing.
     /// </summary>
     public partial class Frm_GSTR4SettledCDN : Form

@@ -1,4 +1,4 @@
-// Moved unchanged from Frm_GSTR9File.cs (session 16): the control and state fields of that part, which the
+// Moved unchanged from Frm_GSTR9File.cs: the control and state fields of that part, which the
 // layout (Frm_GSTR9File.5.cs) and SendOption (.2) use. The rest of Frm_GSTR9File.cs waits (see NotBuilt.props).
 namespace LORDADOR
 {

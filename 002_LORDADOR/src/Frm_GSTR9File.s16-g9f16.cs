@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// The steps of Frm_GSTR9File that the built parts call while the parts holding them wait (session 12's
+    /// The steps of Frm_GSTR9File that the built parts call while the parts holding them wait (the
     /// split-off pattern): until Frm_GSTR9File.3.cs and .4.cs build, these calls do nothing.
     /// </summary>
     public partial class Frm_GSTR9File : Form

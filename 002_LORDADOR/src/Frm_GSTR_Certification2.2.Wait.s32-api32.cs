@@ -1,5 +1,5 @@
 // The certificate load, reset, status, save and Save-button steps of Frm_GSTR_Certification2.2, moved here unchanged
-// (session 32) so that the key and close handlers of .2 build. They read and write the form's other-version
+// so that the key and close handlers of .2 build. They read and write the form's other-version
 // controls and entity (cesu, cevg, cexf, cewc ...) and numbered helpers that no file holds; this part stays Waiting.
 using GSTBLL;
 using GSTEntity;

@@ -1,5 +1,5 @@
 // The report data, submit, print, row detail and Dispose steps of Frm_GSTR_Certification2.4, moved here unchanged
-// (session 32) so that the close handler of .4 builds. They read the form's other-version controls (cevg, cexf,
+// so that the close handler of .4 builds. They read the form's other-version controls (cevg, cexf,
 // cexe, cewc ...) and the disposed cetb, which no file declares; this part stays Waiting.
 using System;
 using System.Data;

@@ -1,5 +1,5 @@
-// The layout of Frm_GSTR_Certification2, which its constructor calls and no part of the first commit holds (written in
-// session 28). It creates the controls that Frm_GSTR_Certification2.cs declares, in the plain form of the other written
+// The layout of Frm_GSTR_Certification2, which its constructor calls and no part of the first commit holds.
+// It creates the controls that Frm_GSTR_Certification2.cs declares, in the plain form of the other written
 // layouts: no captions (no file shows them), the labels and entry boxes in a scrolling flow panel on top and the remarks
 // grid below it, with its two columns and its row menu's delete item. The date pickers that ValidateInput reads as
 // "entered" through Checked show their check box. No handler is wired: the handlers stand in waiting parts.

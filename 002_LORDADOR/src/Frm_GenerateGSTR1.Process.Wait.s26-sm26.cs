@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // The Pull, View and Push buttons' steps, moved from Frm_GenerateGSTR1.cs (session 26), headers made partial (the
+    // The Pull, View and Push buttons' steps, moved from Frm_GenerateGSTR1.cs, headers made partial (the
     // handlers in Frm_GenerateGSTR1.s26-sm26.cs call them). They wait for ClsGSTR1Process (the GSTR-1 pull, view and
     // push of a period), which no file holds.
     public partial class Frm_GenerateGSTR1 : Form

@@ -1,4 +1,4 @@
-// Steps of Frm_GenerateGSTR1JSONSingleClick moved here unchanged from Frm_GenerateGSTR1JSONSingleClick.cs (session 26),
+// Steps of Frm_GenerateGSTR1JSONSingleClick moved here unchanged from Frm_GenerateGSTR1JSONSingleClick.cs,
 // so that the rest of the form builds: the portal session refresh and check (RefreshApiLogin, ValidateSession and the
 // Check Session button, which call APIUtility.36.AutoSession's auto-OTP steps through Sentinel22/Sentinel40, and whose
 // row and session predicates dzdu/dzdx no file shows), the JSON generation (the Generate button: the twelve-value

@@ -1,4 +1,4 @@
-// Frm_GenerateGSTR1JSONSingleClick (session 26): the step that its waiting part holds, declared so that
+// Frm_GenerateGSTR1JSONSingleClick: the step that its waiting part holds, declared so that
 // InitializeComponent builds, and the three predicates that the built steps read and that no file writes out,
 // each from the comments on its context class and on its call site.
 using System.Windows.Forms;

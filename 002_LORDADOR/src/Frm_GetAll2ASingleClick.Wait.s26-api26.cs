@@ -1,4 +1,4 @@
-// Steps of Frm_GetAll2ASingleClick moved here unchanged from Frm_GetAll2ASingleClick.cs (session 26), so that the
+// Steps of Frm_GetAll2ASingleClick moved here unchanged from Frm_GetAll2ASingleClick.cs, so that the
 // rest of the form builds: the consolidated purchase register load of SendOption (InstanceHolder4088's
 // GetPurchageRegDataConsolidationGrid, a business-layer read that no file holds; it became the partial
 // LoadConsolidatedRegister, called where the lines stood), the portal downloads of the Proceed button (DownloadForPeriod,

@@ -1,4 +1,4 @@
-// Frm_GetAll2ASingleClick (session 26): the steps that its waiting part holds, declared so that SendOption and
+// Frm_GetAll2ASingleClick: the steps that its waiting part holds, declared so that SendOption and
 // InitializeComponent build, and the three predicates that the built steps read and that no file writes out, each from
 // the comments on its context class and on its call site, as in the twin Frm_GenerateGSTR1JSONSingleClick.
 using System.Windows.Forms;

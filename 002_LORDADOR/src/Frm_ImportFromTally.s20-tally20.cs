@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // The steps that the built parts call or wire and whose bodies wait for gaps (session 20). Each body stands
+    // The steps that the built parts call or wire and whose bodies wait for gaps. Each body stands
     // unchanged in a waiting part: a wired handler calls <Handler>Body; until its part builds, the call does
     // nothing.
     public partial class Frm_ImportFromTally : Form

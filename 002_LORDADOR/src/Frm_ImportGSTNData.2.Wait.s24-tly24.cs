@@ -1,4 +1,4 @@
-// Split off to wait (session 24): the steps of Frm_ImportGSTNData.2.cs below, moved unchanged, call what no file holds yet;
+// Split off to wait: the steps of Frm_ImportGSTNData.2.cs below, moved unchanged, call what no file holds yet;
 // this part stays Waiting until they compile.
 using Newtonsoft.Json;
 using Singletons;

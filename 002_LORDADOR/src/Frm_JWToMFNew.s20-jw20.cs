@@ -1,4 +1,4 @@
-// Frm_JWToMFNew: the declarations of the steps whose parts wait (session 20). While a part waits, a call
+// Frm_JWToMFNew: the declarations of the steps whose parts wait. While a part waits, a call
 // to its step does nothing.
 using System.Windows.Forms;
 

@@ -1,5 +1,5 @@
 // ReadPdfContent, SubmitDocuments and BuildChargesFile of Frm_UploadDocument, moved unchanged out of
-// Frm_UploadDocument.cs (session 27). ReadPdfContent waits for iTextSharp's PdfReader (nothing calls it);
+// Frm_UploadDocument.cs. ReadPdfContent waits for iTextSharp's PdfReader (nothing calls it);
 // SubmitDocuments waits for one reader of the portal's GSTNResultOfPostdocuploadInfo reply: the reference
 // that it stores (Sentinel4143.hixl, a member of PostdocuploadInfo, which no file shows). The upload itself
 // (SelfHolder281.ifmt, APIUtility.UploadDocument), the reply's status and error, the staging of the reference,

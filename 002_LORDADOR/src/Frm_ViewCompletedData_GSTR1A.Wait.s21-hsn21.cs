@@ -1,4 +1,4 @@
-// Steps of Frm_ViewCompletedData_GSTR1A moved here unchanged from their parts (session 21), so that the rest of each
+// Steps of Frm_ViewCompletedData_GSTR1A moved here unchanged from their parts, so that the rest of each
 // part builds: the load (LoadSaleData, BuildReportLists, from .cs), the grid fill (LoadReturnRows, ApplyRowState, from
 // .2) and the save of the ticked rows (ApplyGridChanges, from .3). They wait for the record mappers and match closures
 // of .5/.6 and for the business-layer calls that no file holds (see the README). LoadSaleData and ApplyGridChanges

@@ -1,4 +1,4 @@
-// The steps of Frm_ViewCompletedData_GSTR1A that wait in Frm_ViewCompletedData_GSTR1A.Wait.s21-hsn21.cs (session 21),
+// The steps of Frm_ViewCompletedData_GSTR1A that wait in Frm_ViewCompletedData_GSTR1A.Wait.s21-hsn21.cs,
 // declared here so that the built parts that call them (SendOption, OnRowFilterClick) build; until that file builds
 // they do nothing.
 namespace LORDADOR

@@ -1,4 +1,4 @@
-// Frm_ViewPurchaseImpgTrans (session 36): the names under which the plain version of the save (.8, SyncPurchaseRecords)
+// Frm_ViewPurchaseImpgTrans: the names under which the plain version of the save (.8, SyncPurchaseRecords)
 // reads what the other parts hold under other names; the other version of the same save (.9) reads the same values
 // as crse, crsi, SingletonHolder15712 (the premise's dealer type), InstanceHolder3647.Invoke (ReturnApplicable) and
 // stores through InstanceHolder38216 (the register dump's SaveData).

@@ -1,5 +1,5 @@
-// Split off from JobWorkToMfgForm.3.cs unchanged (session 32): the sheet import's check of a row's description
-// (ImportWorksheetRecords), which waits for TextNormalizer.IsValidValue. No file shows that rule (sessions 27 to 30);
+// Split off from JobWorkToMfgForm.3.cs unchanged: the sheet import's check of a row's description
+// (ImportWorksheetRecords), which waits for TextNormalizer.IsValidValue. No file shows that rule;
 // its rows are listed under their own message on the description column (JobWorkToMfgForm.4, errorRows13). Until
 // it builds, the import calls it as a partial step that does nothing (declared in JobWorkToMfgForm.3.Steps.s32-amd32.cs).
 using Singletons;

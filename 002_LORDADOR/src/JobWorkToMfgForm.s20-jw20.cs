@@ -1,6 +1,6 @@
 // JobWorkToMfgForm: the steps that its parts call under names that no part declares, each written from
 // its callers and the same step of its twins (Frm_JWToMFNew, Frm_JobWorkMaster), and the declarations of
-// the steps whose parts wait (session 20).
+// the steps whose parts wait.
 using System.Windows.Forms;
 
 namespace LORDADOR

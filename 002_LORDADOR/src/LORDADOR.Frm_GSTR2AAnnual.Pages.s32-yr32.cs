@@ -1,4 +1,4 @@
-// Moved unchanged (session 32) from LORDADOR.Frm_GSTR2AAnnual.cs: the page load and the captcha submission of the
+// Moved unchanged from LORDADOR.Frm_GSTR2AAnnual.cs: the page load and the captcha submission of the
 // selected records (LoadFilteredPage, ProcessCaptchaAndSubmit, SubmitSelectedRecords), so that the late-fee warning
 // of that part builds. They wait for PageCriteria, GenerateChallanAsync, RunAsyncLoad, InstanceHolder1154 and the
 // members SaveSection, ToSectionId, ResetStatus, ResetSection, IsSessionValid and FormatKey that no file declares.

@@ -1,4 +1,4 @@
-// The pieces SaveGSTR2BFromGSTN calls that no file holds (session 20), each written from its calls and from the
+// The pieces SaveGSTR2BFromGSTN calls that no file holds, each written from its calls and from the
 // twin steps of Frm_Gstr2BReportShow.RunSelectedPeriods (create the option form, set ShowGroup, SendOption,
 // ShowDialog). The steps that read through what no file holds are split off to SaveGSTR2BFromGSTN.Direct.cs,
 // which waits; while it waits, a call to such a step does nothing.

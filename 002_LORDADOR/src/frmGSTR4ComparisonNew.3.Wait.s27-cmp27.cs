@@ -1,5 +1,5 @@
 // The two cell-edit handlers of frmGSTR4ComparisonNew.3 (the manual pairing of a book line with a return line), moved
-// unchanged (session 27) so that the source-row pick that stays there builds. They read through another library set:
+// unchanged so that the source-row pick that stays there builds. They read through another library set:
 // principaldif, BasicMethod, the combo cell's GetComboboxItems/GetSelected_Enum and MarkDifferentRows, and the
 // namespaces LORDADOR.GSTLogHandler, GSTSetting, GSTAPIWorker, GSTDownload and GSTWorker. Both are partial methods that
 // the layout (.7) joins to the grids; an edit does nothing while this part waits.

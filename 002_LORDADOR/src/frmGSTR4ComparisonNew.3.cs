@@ -1,4 +1,4 @@
-// The comparison grid's source-row pick for the manual pairing (session 27: the two cell-edit handlers that stood here,
+// The comparison grid's source-row pick for the manual pairing (the two cell-edit handlers of this part,
 // which read another library set, wait in .3.Wait.s27-cmp27).
 using System;
 using System.Windows.Forms;

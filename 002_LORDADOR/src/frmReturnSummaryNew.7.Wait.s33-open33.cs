@@ -1,4 +1,4 @@
-// Split off from frmReturnSummaryNew.7.cs to wait (moved unchanged, session 33): the GSTR-9 table 6O summary, the joined
+// Split off from frmReturnSummaryNew.7.cs to wait (moved unchanged): the GSTR-9 table 6O summary, the joined
 // and categorised purchase summaries, the e-invoice dialog, the Proceed and View Summary handlers' bodies and the return
 // submission. They wait for ClassEInvoiceApplicable, frm_Gstr1GetSummary, GetInstance, EInvoiceApplicable, MessageString,
 // MasterHelps and ToStringIfNullOrEmpty (no file holds them), and for TaxRate, which PartywisePurchageSummary holds as

@@ -14,9 +14,9 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    // The login, upload, report-view and option steps and ProcessAPIData, moved unchanged from .19 in session 20
+    // The login, upload, report-view and option steps and ProcessAPIData, moved unchanged from .19
     // with .19's usings: they wait for frmGstnLogin, the report views and the step list's loaders that no part
-    // holds (ProcessGstr1Rows, LoadB2clTotals, LoadReportData3 ...). Session 33 pointed three lines at the names
+    // holds (ProcessGstr1Rows, LoadB2clTotals, LoadReportData3 ...). Three lines point at the names
     // that the form holds: the invoice-wise report's opener is its SendOption (assessee, premise, year, month, the two
     // invoice lists), with the premise in blwi as SendOptionNew (.4) stores it, and the option handlers read the
     // layout's FirstOptionRadioButton / SecondOptionRadioButton, whose CheckedChanged the layout wires to them.

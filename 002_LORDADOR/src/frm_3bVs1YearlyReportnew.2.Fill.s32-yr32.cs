@@ -1,4 +1,4 @@
-// Moved unchanged (session 32) from frm_3bVs1YearlyReportnew.2.cs: the yearly sheet fill FillYearlyReport, so that
+// Moved unchanged from frm_3bVs1YearlyReportnew.2.cs: the yearly sheet fill FillYearlyReport, so that
 // the row sum step of that part builds. It waits for ReportContext, RowCursor, AmountSelectors and the form
 // fields bmax and bmbe.
 namespace LORDADOR

@@ -13,7 +13,7 @@ using Newtonsoft.Json;
 namespace LORDADOR
 {
     // LoadAdvanceRecords, LoadTaxPaidRecords, LoadExportRecords and LoadSummaryOutwardRecords, moved unchanged from .5
-    // in session 23 with .5's usings: they read the stored returns through CommnFunctions, Common.ToDataTable /
+    // with .5's usings: they read the stored returns through CommnFunctions, Common.ToDataTable /
     // CheckStr and GStDALC.ErrorInSaveDocDetails, which no file holds. Their only caller, StartDataSync (.12), waits too.
     public partial class frm_3bVs1YearlyReportnew : Form
     {

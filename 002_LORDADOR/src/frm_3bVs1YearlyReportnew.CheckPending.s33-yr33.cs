@@ -4,7 +4,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // The new version's flush of its queued log lines (session 33). Its portal steps (3b_vs_1_YearlyReport_new.Designer_copy)
+    // The new version's flush of its queued log lines. Its portal steps (3b_vs_1_YearlyReport_new.Designer_copy)
     // call CheckPendingResponses right after they queue a line in bmaw and again after AppendAuditEntry (.20) queues its
     // row, as the old version's FetchReturnStatus calls CheckPendingRecords (frm_3bVs1YearlyReport.s20-y3b20) around
     // ActivityLog. Nothing else of the form sends bmaw to the database.

@@ -15,7 +15,7 @@ using unvell.ReoGrid.Events;
 namespace LORDADOR
 {
     /// <summary>
-    /// frm_AdvanceTax.FillRowCells, moved here from frm_AdvanceTax.7.cs (session 14). It writes back the
+    /// frm_AdvanceTax.FillRowCells, moved here from frm_AdvanceTax.7.cs. It writes back the
     /// columns that the sheet import (.3) reads: the goods/services column into GoodServiceType and the
     /// tax-type column into Supply_Type, so those two stand here where the part read EntryType and Flag.
     /// </summary>

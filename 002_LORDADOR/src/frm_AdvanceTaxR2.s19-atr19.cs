@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    // Steps that built parts call and whose own parts still wait (session 12's pattern): until a part
+    // Steps that built parts call and whose own parts still wait: until a part
     // builds, its call does nothing.
     public partial class frm_AdvanceTaxR2
     {

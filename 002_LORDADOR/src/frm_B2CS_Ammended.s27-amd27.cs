@@ -1,7 +1,7 @@
-// The layout's handlers of frm_B2CS_Ammended whose parts waited (session 27). The layout and constructor
+// The layout's handlers of frm_B2CS_Ammended whose parts waited. The layout and constructor
 // (frm_B2CS_Ammended.7.cs) wire ten handlers of frm_B2CS_Ammended.3.cs (OnFormLoad, CloseForm, ConfirmAndDelete,
 // UpdateModeLabels) and frm_B2CS_Ammended.6.cs (ImportFileClick, ExportTemplateClick, ExportToExcel, CellEditEnded,
-// DeleteRowsAndSave, OnPartyChanged). As for frm_GSTR1Sale_AmmendBulk's layout (session 21), each is a partial method
+// DeleteRowsAndSave, OnPartyChanged). As for frm_GSTR1Sale_AmmendBulk's layout, each is a partial method
 // declared here and hooked through a lambda, so that while its part waits the event does nothing; only their headers
 // became `partial void`. ConfirmAndDelete (.3), OnPartyChanged and ExportTemplateClick (.6) build; OnFormLoad, CloseForm
 // and UpdateModeLabels wait in frm_B2CS_Ammended.3.Load.s27-amd27.cs, the four others in frm_B2CS_Ammended.6.Import.s27-amd27.cs.

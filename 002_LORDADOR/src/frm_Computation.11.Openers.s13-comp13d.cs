@@ -1,5 +1,5 @@
 // AddDetailRow of frm_Computation, moved unchanged out of frm_Computation.11.cs: one row of the detail list for a
-// party detail. (OpenTransactionForm, moved out with it in session 13, now stands in
+// party detail. (OpenTransactionForm stands in
 // frm_Computation.11.TransactionForm.s24-aud24.cs, which waits for InstanceHolder3977.)
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,4 @@
-// Parts of frm_DebitCreditNotePurchase that no file of the first commit holds (session 23):
+// Parts of frm_DebitCreditNotePurchase that no file of the first commit holds:
 // - the declarations of the two steps split off to wait (frm_DebitCreditNotePurchase.Wait.s23-near23b.cs);
 // - DateRange.IsInPeriod, the date check of CheckValidation.
 using System;

@@ -15,7 +15,7 @@ using unvell.ReoGrid.Events;
 using unvell.ReoGrid.DataFormat;
 using Singletons;
 
-// The register save of frm_DebitCreditNoteRegister.10 that still waits (moved here unchanged, session 32):
+// The register save of frm_DebitCreditNoteRegister.10 that still waits (moved here unchanged):
 // ValidateAndSavePartyMasters and SaveRegister (lstCDNoteRegister and other names no file holds).
 // ClearSheetCells and ResetWorksheet stay in .10.
 namespace LORDADOR

@@ -10,7 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using StatusBar = Singletons.StatusBar;
 // The note save, vendor save and note-detail load of frm_DebitCreditNoteRegister.11 that still wait (moved here
-// unchanged, session 32): SaveDebitCreditNotes and SaveVendorMasters (DelegateCache members, MasterRowContext,
+// unchanged): SaveDebitCreditNotes and SaveVendorMasters (DelegateCache members, MasterRowContext,
 // NoteMasterSetter ...), LoadNoteDetails (NoteEditContext), OnSaveDraftClicked (SingletonHolder07415), and the two
 // handlers that call them, OnSaveClicked and ValidateDocumentNumber. The cancel, export, delete and exit handlers stay in .11.
 namespace LORDADOR

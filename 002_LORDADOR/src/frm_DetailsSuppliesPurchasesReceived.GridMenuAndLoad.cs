@@ -1,6 +1,6 @@
 // Split off from frm_DetailsSuppliesPurchasesReceived.2.cs unchanged: the sheet's click step
 // (OnGridCellMouseDownBody). Its left-click branch puts an editor on the clicked cell through ClsCommon, which
-// the ANX-1 twin's left click calls at the same places (session 26; the calls read AppHelpers before). Its
+// the ANX-1 twin's left click calls at the same places. Its
 // right-click branch, the register load and InitializeFilters moved on to .RightClickAndLoad, which still waits.
 using System;
 using System.Collections;

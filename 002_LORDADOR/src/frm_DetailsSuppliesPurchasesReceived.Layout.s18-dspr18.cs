@@ -4,7 +4,7 @@
 // hidden strings), as its ANX-1 twin's layout does: the sheet above the error list in the split
 // container, the header labels that SendOption fills, the filter group with the details list and its
 // declared columns, the totals and buttons, and the sheet's context menu with its items. The two links
-// are joined to .10's link handlers (session 19); no other handler is joined, since no line shows which
+// are joined to .10's link handlers; no other handler is joined, since no line shows which
 // control the other built handlers (.8, .6, .14, .15, .19) belong to.
 namespace LORDADOR
 {

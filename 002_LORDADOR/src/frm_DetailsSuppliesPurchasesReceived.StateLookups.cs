@@ -1,5 +1,5 @@
 // Split off from frm_DetailsSuppliesPurchasesReceived.cs unchanged: three public state lookups that no
-// file calls; their EncryptDecrypt is the twin frm_UnRegisteredDealerPurchase's call at the same place (session 26).
+// file calls; their EncryptDecrypt is the twin frm_UnRegisteredDealerPurchase's call at the same place.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,4 @@
-// Hooks of frm_DetailsSuppliesPurchasesReceived whose parts still wait (session 12's pattern, as in
+// Hooks of frm_DetailsSuppliesPurchasesReceived whose parts still wait (the pattern of
 // frm_DetailsSuppliesPurchasesReceived.s18-dspr18.cs): each is a partial void; until its part builds,
 // the call does nothing.
 namespace LORDADOR

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using unvell.ReoGrid;
 using StatusBar = Singletons.StatusBar;
 
-// The register save of frm_DetailsSuppliesPurchasesReceivedANX1.6 that still waits (moved here unchanged, session 33):
+// The register save of frm_DetailsSuppliesPurchasesReceivedANX1.6 that still waits (moved here unchanged):
 // ProcessPurchaseRegister and the save button's OnSaveClick (InstanceHolder32912, SelfHolder211, GetNextDocumentNumber,
 // Singleton1984 and other names no file holds). FormatColumns stays in .6.
 namespace LORDADOR

@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     public partial class frm_DetailsSuppliesPurchasesReceivedANX1
     {
-        // The steps that SendOption, its overload and FillGrid call, whose parts wait (session 12's pattern, as
+        // The steps that SendOption, its overload and FillGrid call, whose parts wait (as
         // the twin frm_DetailsSuppliesPurchasesReceived does): until a part builds, its call does nothing.
         partial void InitializeGrid();
         partial void SetRowWrapMode();
@@ -21,12 +21,12 @@ namespace LORDADOR
         partial void ToggleSidePanel(bool collapse = true);
         partial void FillGrid();
         partial void workSheet_CellMouseDownBody(object sender, CellMouseEventArgs e);
-        // The process (.10) and clear (.12) steps whose parts wait (session 19).
+        // The process (.10) and clear (.12) steps whose parts wait.
         partial void LoadAndValidateRows();
         partial void FormatColumns();
-        // The confirm step's save (.OkSave, split off from .7), which waits (session 19).
+        // The confirm step's save (.OkSave, split off from .7), which waits.
         partial void btnOkClickIMPS();
-        // The summary's Excel report (.ExcelReport, split off from .16), which waits (session 19).
+        // The summary's Excel report (.ExcelReport, split off from .16), which waits.
         partial void BuildExcelReport();
 
         /// <summary>The sheet's CellMouseDown handler that SendOption attaches; its body (.CellHighlight) waits.</summary>

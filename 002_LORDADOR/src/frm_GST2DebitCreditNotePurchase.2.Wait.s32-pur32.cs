@@ -7,7 +7,7 @@ using GSTBLL;
 using GSTUtility;
 using Singletons;
 
-// The register-group export of frm_GST2DebitCreditNotePurchase.2 that still waits (moved here unchanged, session 32):
+// The register-group export of frm_GST2DebitCreditNotePurchase.2 that still waits (moved here unchanged):
 // ExportRegisterGroups (DelegateCache, which this form does not hold). The error-group and cell-address steps it uses stay in .2.
 namespace LORDADOR
 {

@@ -12,7 +12,7 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using LORDADOR;
 
-// The grid-to-register load of frm_GST2DebitCreditNotePurchase.5 that still waits (moved here unchanged, session 32):
+// The grid-to-register load of frm_GST2DebitCreditNotePurchase.5 that still waits (moved here unchanged):
 // LoadRegistersFromGrid (InstanceHolder2546, SharedInstanceHolder0102, Sentinel0942, Singleton4222, DataProvider and
 // more helpers). The cell readers it uses stay in .5.
 namespace LORDADOR

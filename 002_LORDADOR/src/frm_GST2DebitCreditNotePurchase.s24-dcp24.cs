@@ -3,7 +3,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 namespace LORDADOR
 {
     /// <summary>
-    /// Steps of the GSTR-2 purchase note form whose lines wait in split-off parts (session 24); until a part builds,
+    /// Steps of the GSTR-2 purchase note form whose lines wait in split-off parts; until a part builds,
     /// its step does nothing.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase

@@ -1,4 +1,4 @@
-// Split off from frm_GSTR1Sale_AmmendBulk.12.cs unchanged (session 20): LoadSalesSummary and AddInvoiceSummaries,
+// Split off from frm_GSTR1Sale_AmmendBulk.12.cs unchanged: LoadSalesSummary and AddInvoiceSummaries,
 // the party list fill of the plain-text version: they compare PartywiseSaleSummary members with the types of
 // another version of the record (chco and chda are the layout's buyerGstinBox and gstinValueLabel, see
 // frm_GSTR1Sale_AmmendBulk.s21-amb21.cs). Nothing that builds calls them.

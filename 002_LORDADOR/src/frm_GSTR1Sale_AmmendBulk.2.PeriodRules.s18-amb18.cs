@@ -18,7 +18,7 @@ namespace LORDADOR
 {
     public partial class frm_GSTR1Sale_AmmendBulk : Form
     {
-        // Split off from .2 unchanged (headers now partial void, declared in frm_GSTR1Sale_AmmendBulk.s18-amb18.cs):
+        // Split off from .2 unchanged (headers partial void here, declared in frm_GSTR1Sale_AmmendBulk.s18-amb18.cs):
         // each filters partySales through the Matches member of a closure class (PeriodCapture,
         // SaleDateFilterState, RangeCapture) whose lambda body no file holds.
         /// <summary>

@@ -39,7 +39,7 @@ namespace LORDADOR
         partial void FillErrorList();
 
         // The refresh button's step (.12's OnRefreshClicked), in .13, which waits; until .13 builds, the click does
-        // nothing (session 20).
+        // nothing.
         partial void ProcessAmendments();
 
         /// <summary>

@@ -1,5 +1,5 @@
-// The constructor and the layout's handlers of frm_GSTR1Sale_AmmendBulk that no first-commit part holds
-// (session 21). The layout (frm_GSTR1Sale_AmmendBulk.2.Designer.cs) wires them; the handlers whose parts
+// The constructor and the layout's handlers of frm_GSTR1Sale_AmmendBulk that no first-commit part holds.
+// The layout (frm_GSTR1Sale_AmmendBulk.2.Designer.cs) wires them; the handlers whose parts
 // wait, or whose body no file shows, go through a lambda to a partial method declared here, so that
 // while no built part implements one, its click does nothing.
 namespace LORDADOR
@@ -33,7 +33,7 @@ namespace LORDADOR
         // SummaryPaste fills gstinTextBox beside filterTextBox exactly as .12.Summary fills chco beside
         // sellerGstinBox, and writes its party count into lblTotalTaxable as .12.Summary writes chda; those two
         // carry the Name ids of buyerGstinBox and gstinValueLabel here. .13 reads chco as the party GSTIN entered
-        // against the seller's (sellerGstinBox), as the register's GSTIN update reads gstinTextBox (session 36).
+        // against the seller's (sellerGstinBox), as the register's GSTIN update reads gstinTextBox.
         private ref WebControl.WebTextBox chco => ref buyerGstinBox;
         private ref System.Windows.Forms.Label chda => ref gstinValueLabel;
 
@@ -55,7 +55,7 @@ namespace LORDADOR
             Global.WriteError(e.Exception);
         }
 
-        // Wired by the layout; no file holds their bodies under any name (session 20's notes), and the hidden
+        // Wired by the layout; no file holds their bodies under any name, and the hidden
         // captions don't tell what they do.
         partial void OnPurgeClick(object sender, System.EventArgs e);
         partial void OnDeleteRangeClick(object sender, System.EventArgs e);

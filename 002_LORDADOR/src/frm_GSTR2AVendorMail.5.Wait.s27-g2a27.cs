@@ -1,4 +1,4 @@
-// Moved here unchanged (session 27) from frm_GSTR2AVendorMail.5.cs: the filter ApplyFilter, the send button OnSendMailClick, GetVendorName and LoadVendorNames. It waits for FilterCriteria, RowCursor and ReconcileSelectors (the filter's closures), GSTR2AReconcile.TO and .ST, EmailMaster,
+// Moved here unchanged from frm_GSTR2AVendorMail.5.cs: the filter ApplyFilter, the send button OnSendMailClick, GetVendorName and LoadVendorNames. It waits for FilterCriteria, RowCursor and ReconcileSelectors (the filter's closures), GSTR2AReconcile.TO and .ST, EmailMaster,
 // WebTelLanguages/Tanslate and Global.WebLoginResponse (the state table the vendor names are read from), which no file holds.
 // The built parts call it through a partial declaration in frm_GSTR2AVendorMail.s27-g2a27.cs where needed.
 using GSTAPIUtility;

@@ -1,4 +1,4 @@
-// Moved here unchanged (session 27) from frm_GSTR2AVendorMail.cs: the grid rebind RebindGrid (the vendor header rows and the rows of each vendor). It waits for GSTR2AReconcile.invsummary and ENType (its second and third sort keys, which no file declares) and PopulateRow.
+// Moved here unchanged from frm_GSTR2AVendorMail.cs: the grid rebind RebindGrid (the vendor header rows and the rows of each vendor). It waits for GSTR2AReconcile.invsummary and ENType (its second and third sort keys, which no file declares) and PopulateRow.
 // The built parts call it through a partial declaration in frm_GSTR2AVendorMail.s27-g2a27.cs where needed.
 using System;
 using System.Collections;

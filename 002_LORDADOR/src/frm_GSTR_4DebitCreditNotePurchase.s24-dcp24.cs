@@ -6,7 +6,7 @@ namespace LORDADOR
     /// - cspa is components, the designer's container (created first in InitializeComponent, owner of the grid's
     ///   context menu): .12's Dispose disposes it, as a form's Dispose disposes its components.
     /// - csqu is descriptionBox, the second box of the filter panel's pair, which .11 fills with the party key under the
-    ///   name txtPosId and which the save compares with detailNoBox (session 21).
+    ///   name txtPosId and which the save compares with detailNoBox.
     /// </summary>
     public partial class frm_GSTR_4DebitCreditNotePurchase
     {

@@ -1,7 +1,7 @@
-// Steps of frm_HSN_summary_outwardsupplies moved here unchanged from their parts (session 19), so that the rest of each part
+// Steps of frm_HSN_summary_outwardsupplies moved here unchanged from their parts, so that the rest of each part
 // builds; each waits here for what no file holds yet (see the README). This file stays Waiting.
 // The eight handlers that the .Designer part hooks are partial methods here (OnApplyClickBody ... HandleFormClosingBody),
-// called by their handlers in frm_HSN_summary_outwardsupplies.Handlers.s26-rep26.cs (session 26).
+// called by their handlers in frm_HSN_summary_outwardsupplies.Handlers.s26-rep26.cs.
 using System;
 using System.Windows.Forms;
 using unvell.ReoGrid;

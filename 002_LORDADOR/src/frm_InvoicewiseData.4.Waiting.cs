@@ -11,7 +11,7 @@ namespace LORDADOR
 
     // Split off from frm_InvoicewiseData.4.cs unchanged: the state-wise list (PopulateInvoiceList3). It waits for
     // GSTLogicLC.getDataRows, StateCode.StateData, Helper.CallCommonListViewTotalsNew and ListViewExtend.AddFooterTotals, which
-    // no file holds (README, sessions 19 and 20); nothing calls it.
+    // no file holds (see the README); nothing calls it.
     public partial class frm_InvoicewiseData : Form
     {
         /// <summary>

@@ -1,4 +1,4 @@
-// ShowAdvanceAdjustment of frm_PartywiseDetail, moved unchanged out of frm_PartywiseDetail.2.cs (now a partial method):
+// ShowAdvanceAdjustment of frm_PartywiseDetail, moved unchanged out of frm_PartywiseDetail.2.cs (a partial method here):
 // it opens Frm_AdvanceAdjustmentR2 (SingletonHolder38111, InstanceHolder17616, InstanceHolder31715), which still waits.
 // Until this part builds, the call does nothing.
 using System.Windows.Forms;

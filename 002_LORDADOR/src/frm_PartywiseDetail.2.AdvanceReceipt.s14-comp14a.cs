@@ -1,4 +1,4 @@
-// ShowAdvanceReceipt of frm_PartywiseDetail, moved unchanged out of frm_PartywiseDetail.2.cs (now a partial method):
+// ShowAdvanceReceipt of frm_PartywiseDetail, moved unchanged out of frm_PartywiseDetail.2.cs (a partial method here):
 // it opens frm_AdvanceAdjustment (Sentinel3762, Marker2732), which still waits. Until this part builds, the call does nothing.
 using System.Windows.Forms;
 using Singletons;

@@ -1,4 +1,4 @@
-// Split off from frm_Report3Bvs2aYearly.2.cs (session 26): the sheet's menu set-up and selection font of
+// Split off from frm_Report3Bvs2aYearly.2.cs: the sheet's menu set-up and selection font of
 // ApplySheetStyles, moved here unchanged; .2 calls them at the same place through the partial methods
 // InitializeSheetMenus and ApplySelectionFont (declared in frm_Report3Bvs2aYearly.Layout.s26-y3b26.cs).
 // It waits for OnlineGSTR1UIHandler and ReoGridControlExtensions, which no file holds.

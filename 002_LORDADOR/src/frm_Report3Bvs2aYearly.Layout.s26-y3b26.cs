@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// The layout of the yearly GSTR-3B vs GSTR-2A report, which no part holds (written in session 26 from the
+    /// The layout of the yearly GSTR-3B vs GSTR-2A report, which no part holds (written from the
     /// controls that the parts declare and read, in the arrangement of the twin frm_Report3Bvs2bYearly: the
     /// heading group on top, the sheet below it, the buttons at the bottom). The sheet is reoGridControl, which
     /// .2 styles and .3 exports; gstinLabel, cgstLabel and sgstLabel are the heading labels that Sendoption

@@ -1,6 +1,6 @@
 // The row filters of FillReportCells (frm_Report3Bvs2aYearly.4.cs), which hands each of them to SumYearlyItc as
 // context.IsYearlyItcRow<n>, and the one shared calculator whose GetYearlyItcRowValue<n> (.5) it pairs them with as
-// ItcCalculator.Shared; no part of the first commit declares them (session 26). Each filter keeps the yearly rows
+// ItcCalculator.Shared; no part of the first commit declares them. Each filter keeps the yearly rows
 // of the month that the context stands at: GetData (.cs) stamps each row's FinancialYear with its month from
 // SelectedOptions, and FillReportCells writes one block per entry of SelectedOptions, headed with that entry. The
 // 2B twin's filters (frm_Report3Bvs2bYearly.RowFilters.cs) keep the rows of their period in the same way.

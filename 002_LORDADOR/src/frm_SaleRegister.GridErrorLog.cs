@@ -1,6 +1,6 @@
 // Split-off part of frm_SaleRegister, moved unchanged from frm_SaleRegister.10.cs. The grid's exception
 // handler (registerGrid.ExceptionHappened): logs the grid's exceptions. The designer (frm_SaleRegister.19.cs)
-// wires it through JoinGridErrorLog; it is built since Global.WriteError was written.
+// wires it through JoinGridErrorLog; it builds with Global.WriteError.
 using System.Collections.Generic;
 using System.Collections;
 using System.ComponentModel;

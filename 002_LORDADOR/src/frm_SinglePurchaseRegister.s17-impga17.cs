@@ -3,7 +3,7 @@ namespace LORDADOR
     public partial class frm_SinglePurchaseRegister
     {
         /// <summary>
-        /// The register form opened on one purchase (session 17): Frm_GSTR2_IMPGSEZ_Annually.3 builds it with the purchase
+        /// The register form opened on one purchase: Frm_GSTR2_IMPGSEZ_Annually.3 builds it with the purchase
         /// id, month, year, assessee and premise, where its twin Frm_GSTR2_IMPG_Annually.3 builds the form and hands it the
         /// same five values through SendOption2 (SingletonHolder070.ibrt).
         /// </summary>

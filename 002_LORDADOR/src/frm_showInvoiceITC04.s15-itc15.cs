@@ -1,4 +1,4 @@
-// frm_showInvoiceITC04: the row tests that ProcessData calls and no file holds (session 15). The
+// frm_showInvoiceITC04: the row tests that ProcessData calls and no file holds. The
 // lists that Sendoption takes (m2j, j2m, table5B, table5C) hold the party GSTINs of the rows that
 // frm_GetReportITC04 ticked, one list per section; a portal record belongs to the index whose
 // GSTIN is its ctin.

@@ -1,7 +1,7 @@
 // The layout of frmewaybill_single (the single e-way bill entry of a sale bill), which no part of the
 // first commit holds and no other e-way bill form shares (their controls differ): the constructor calls
 // InitializeComponent, the main part declares the controls and the other parts read them. It creates each
-// declared control, the fields-gen members that the parts use as controls (bypm, bypr, bypp, bypt, byri,
+// declared control, the .Fields members that the parts use as controls (bypm, bypr, bypp, bypt, byri,
 // byuc, byud, bywa, bywd, bywe, bywn, byxs, txt_billto_state, txt_shipto_name, txt_trans) and the ones that
 // only the parts name (below), in a plain arrangement with no caption (the captions are hidden strings). The
 // group boxes hold what the code reads together: the document, the two parties (the ship side of

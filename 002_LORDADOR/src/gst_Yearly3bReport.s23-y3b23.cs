@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     // The advance (AT) and adjusted-advance (TXPD) rows of the yearly report's new version (.5) total each period's
-    // cess and integrated, state and central tax under these names (as fields-gen writes a member that only such
+    // cess and integrated, state and central tax under these names (as the .Fields parts do with a member that only such
     // rows use: the type their uses show).
     partial class gst_Yearly3bReport
     {

@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The program's main module, as the bulk amended note sheet (Frm_GSTR1_DrCrBulkAmended.8) names it for
-    /// the state list of its place-of-supply drop-down (session 19). The state list is the one the program
+    /// the state list of its place-of-supply drop-down. The state list is the one the program
     /// keeps with its session values (GlobalVariable.dtStateMaster, with the StateName column the
     /// drop-down shows).
     /// </summary>

@@ -5,7 +5,7 @@ using GSTDALC;
 namespace GSTBLL
 {
     /// <summary>
-    /// The three yearly reads of the import of goods views (session 24). Frm_GSTR2_IMPG_Annually and
+    /// The three yearly reads of the import of goods views. Frm_GSTR2_IMPG_Annually and
     /// Frm_GSTR2_IMPGSEZ_Annually reload through them (SingletonHolder311, 285 and 259) with the assessee, the
     /// premise, the year and, for the ledger and return data, the first and last month of the chosen range. Written in
     /// the plain form of the generated reads above: the rows of the year for the premise (companyid of the import

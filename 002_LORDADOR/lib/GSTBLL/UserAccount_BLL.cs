@@ -1,4 +1,4 @@
-// The business layer of the dealer accounts (issue 7): the GSTIN stored for a dealer.
+// The business layer of the dealer accounts: the GSTIN stored for a dealer.
 using System;
 using GSTDALC;
 

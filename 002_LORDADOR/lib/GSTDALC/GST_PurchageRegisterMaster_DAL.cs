@@ -1,5 +1,5 @@
 // The data layer steps of the yearly import of goods action save that Frm_GSTR2_IMPGSEZ_Annually calls on the
-// purchase register business object (session 17). Its twin Frm_GSTR2_IMPG_Annually makes the same save with
+// purchase register business object. Its twin Frm_GSTR2_IMPG_Annually makes the same save with
 // Token2244.Commit (the row queued) and SelfInstanceHolder004.Save (the queue stored): each member is that step.
 using GSTBLL;
 

@@ -1,4 +1,4 @@
-// The maker's HSN-summary JSON helper (issue 8): one line of the HSN summary as a JSON object
+// The maker's HSN-summary JSON helper: one line of the HSN summary as a JSON object
 // whose names are the columns its values come from (the place of supply is passed twice).
 using Newtonsoft.Json.Linq;
 

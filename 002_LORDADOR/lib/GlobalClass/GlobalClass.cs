@@ -1,4 +1,4 @@
-// The maker's GlobalClass helpers that the files name (issue 8): the documents folder, the
+// The maker's GlobalClass helpers that the files name: the documents folder, the
 // folder of the active financial year's files, and the program's name.
 using System;
 using System.IO;

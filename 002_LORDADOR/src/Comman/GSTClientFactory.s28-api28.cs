@@ -1,5 +1,5 @@
 // LORDADOR.Comman.GSTClientFactory, which Frm_GSTR_Certification2 imports (using LORDADOR.Comman) and no file of the
-// first commit holds (written in session 28). The form assigns what getBLLObject gives to its GST_CertificateB2_BLL
+// first commit holds. The form assigns what getBLLObject gives to its GST_CertificateB2_BLL
 // field and reads the certificate's master data through it.
 using GSTBLL;
 

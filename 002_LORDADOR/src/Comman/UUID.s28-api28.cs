@@ -1,5 +1,5 @@
 // LORDADOR.Comman.UUID, which Frm_GSTR_Certification2 imports (using LORDADOR.Comman) and no file of the first commit
-// holds (written in session 28). Its one caller, LoadCertificate, puts a new code on the form's background-process
+// holds. Its one caller, LoadCertificate, puts a new code on the form's background-process
 // label and another in its unique-code box, each from its own call.
 namespace LORDADOR.Comman
 {

@@ -1,4 +1,4 @@
-// Session 21 (part ann21a): the section lists that Frm_AnnualReturn.21 reads on the GSTR-1 results under its own
+// The section lists that Frm_AnnualReturn.21 reads on the GSTR-1 results under its own
 // names: hsn_sum on the summary (the summary's sections, which .21 casts to GSTR1SecSum[] and filters through
 // .93's section selectors) and cdnur on the totals (the unregistered credit/debit notes of the result's data).
 namespace LORDADOR.selvinex

@@ -1,4 +1,4 @@
-// The GSTR-1 amendment items under the names that Frm_AnnualReturn.14 reads (session 26), not sent:
+// The GSTR-1 amendment items under the names that Frm_AnnualReturn.14 reads, not sent:
 // - an amended B2CL invoice's item (InvoiceItem) gives its IGST as val and its cess as csamt: .14 sets them against
 //   the original B2CL invoice's item iamt and csamt, place for place, in the amount check and in the report row;
 // - the amended B2CL item's detail carries the cess amount (csamt) after its hsn_sc, as the portal's B2CL item does;

@@ -1,4 +1,4 @@
-// Session 23 (part ann23a): the names under which Frm_AnnualReturn.24 (AccumulateTotals, called by .73 and .74 with
+// The names under which Frm_AnnualReturn.24 (AccumulateTotals, called by .73 and .74 with
 // the year's GSTR-1 CDNR and CDNUR results) reads the notes. t30 groups the result's note sections: Cdnr = the
 // registered notes (GSTR1_Cdnr[]) and b2cl = the unregistered notes (Gstr1CdnurRecord[], the one section of that
 // type; .24 filters it through .91's CDNUR filters). An item's rate and cess are those of its detail. And the B2CS

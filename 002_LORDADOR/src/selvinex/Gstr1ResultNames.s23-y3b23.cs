@@ -1,4 +1,4 @@
-// The GSTR-1 results under the other names that the yearly 3B-vs-GSTR-1 report's new version reads in .5 and .9 (session 23):
+// The GSTR-1 results under the other names that the yearly 3B-vs-GSTR-1 report's new version reads in .5 and .9:
 // - id is a result's period, MMYYYY (fp: .8's loaders put the period there, and .9's loaders put the same text in id);
 // - GSTR1 is a result's GSTR-1 data (the GSTR1Total that its stored-return loaders put there, where .8's loaders put
 //   the same payload in `data`);

@@ -1,5 +1,5 @@
 // LORDADOR.Comman.ExceptionLogger.QueryResult, which Frm_GSTR_Certification2 imports and no file of the first commit
-// holds (written in session 28). The form reads a data-layer call's error object through it: the status "TRUE" means
+// holds. The form reads a data-layer call's error object through it: the status "TRUE" means
 // the query went through; any other status shows getMessage in an error box.
 namespace LORDADOR.Comman.ExceptionLogger
 {
