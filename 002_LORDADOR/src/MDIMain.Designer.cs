@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using FormContCS;
 
@@ -9,8 +10,9 @@ namespace LORDADOR
     /// The designer part of MDIMain: the controls that the other parts declare or read, laid out as
     /// an MDI container with its menu strip. The item tree and captions of the first commit are not
     /// held by any part; the named menus stand on the strip with the items named after them beneath,
-    /// the numbered items exist for the parts to show and hide. Handlers of the other parts are
-    /// attached in WireEvents (MDIMain.Events.cs).
+    /// the numbered items exist for the parts to show and hide. Each built menu handler of the other
+    /// parts has one item (AddMenuItem) under the named menu that fits its job; the handlers of the
+    /// form, its timer and its workers are attached in WireEvents (MDIMain.Events.cs).
     /// </summary>
     public partial class MDIMain
     {
@@ -71,13 +73,16 @@ namespace LORDADOR
         partial void WireEvents();
 
         /// <summary>
-        /// Joins a menu item to the handler that opens its form (MDIMain.UserManagement.cs); left
-        /// out while that form waits.
+        /// Adds under menu an item whose Click runs the handler click. The item is named after the
+        /// handler and its caption is the handler's name in words, a placeholder as the hidden
+        /// captions are. A handler of a waiting part gets its line when the part builds.
         /// </summary>
-        partial void JoinUserManagement();
-
-        /// <summary>Joins the backup item to its handler (MDIMain.BackupRestore.cs).</summary>
-        partial void JoinBackupRestore();
+        private void AddMenuItem(ToolStripMenuItem menu, System.EventHandler click)
+        {
+            string name = click.Method.Name;
+            string caption = Regex.Replace(name, "(?<=[a-z0-9])(?=[A-Z])|(?<=[A-Z])(?=[A-Z][a-z])|(?<=[A-Za-z])(?=[0-9]+$)", " ");
+            menu.DropDownItems.Add(new ToolStripMenuItem(caption, null, click, name));
+        }
 
         private void InitializeComponent()
         {
@@ -1361,6 +1366,152 @@ namespace LORDADOR
             this.userManagementToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.AssignRolemenuItem, this.userMenu1, this.userMenu2, this.userMenu3, this.multiUserMenu });
             this.ConfigMenu.DropDownItems.AddRange(new ToolStripItem[] { this.companyConfigurationMenu, this.companyAuthenticationMenu, this.Compostion_Dealer, this.Import_User_Details });
             this.ReportsMenu.DropDownItems.AddRange(new ToolStripItem[] { this.reportMenuItem });
+            this.AddMenuItem(this.OptionsMenu, this.CheckStatusClick);
+            this.AddMenuItem(this.OptionsMenu, this.CloseOpenWindowsClick);
+            this.AddMenuItem(this.OptionsMenu, this.CreateAdvanceAdjustment);
+            this.AddMenuItem(this.OptionsMenu, this.DeleteStaging);
+            this.AddMenuItem(this.OptionsMenu, this.GenerateEwayBill1);
+            this.AddMenuItem(this.OptionsMenu, this.OnAuditorMasterClick);
+            this.AddMenuItem(this.OptionsMenu, this.OnExitApplicationClick);
+            this.AddMenuItem(this.OptionsMenu, this.OnExitClick);
+            this.AddMenuItem(this.OptionsMenu, this.OnNoticeOrderClick);
+            this.AddMenuItem(this.OptionsMenu, this.OnPartyBulkUpdateClick);
+            this.AddMenuItem(this.OptionsMenu, this.OnReportPrintClick);
+            this.AddMenuItem(this.OptionsMenu, this.OnSessionInfoClick);
+            this.AddMenuItem(this.OptionsMenu, this.OnShowHelpDialogClick);
+            this.AddMenuItem(this.OptionsMenu, this.OnShowLicenseClick);
+            this.AddMenuItem(this.OptionsMenu, this.OnShowVideoHelpClick);
+            this.AddMenuItem(this.OptionsMenu, this.OnStartCommandClick);
+            this.AddMenuItem(this.OptionsMenu, this.OnStatusMenuClick);
+            this.AddMenuItem(this.OptionsMenu, this.OnToMfFormClick);
+            this.AddMenuItem(this.OptionsMenu, this.OpenAdvanceTaxAmendment);
+            this.AddMenuItem(this.OptionsMenu, this.OpenBrowserHelpClick);
+            this.AddMenuItem(this.OptionsMenu, this.OpenBulkTaxpayerSearch);
+            this.AddMenuItem(this.OptionsMenu, this.OpenDownloadsClick);
+            this.AddMenuItem(this.OptionsMenu, this.OpenEwayDeleteStaging);
+            this.AddMenuItem(this.OptionsMenu, this.OpenHelpDocument);
+            this.AddMenuItem(this.OptionsMenu, this.OpenPartyMasterForm);
+            this.AddMenuItem(this.OptionsMenu, this.OpenPortalAltClick);
+            this.AddMenuItem(this.OptionsMenu, this.OpenPortalClick);
+            this.AddMenuItem(this.OptionsMenu, this.OpenReleaseNotes);
+            this.AddMenuItem(this.OptionsMenu, this.OpenSupportSite);
+            this.AddMenuItem(this.OptionsMenu, this.OpenSupportSiteClick);
+            this.AddMenuItem(this.OptionsMenu, this.OpenTallyClick);
+            this.AddMenuItem(this.OptionsMenu, this.OpenTransportMaster);
+            this.AddMenuItem(this.OptionsMenu, this.OpenUserGuide);
+            this.AddMenuItem(this.OptionsMenu, this.OpenWebsite);
+            this.AddMenuItem(this.OptionsMenu, this.RefreshView1);
+            this.AddMenuItem(this.OptionsMenu, this.RefreshView2);
+            this.AddMenuItem(this.OptionsMenu, this.RefreshView3);
+            this.AddMenuItem(this.OptionsMenu, this.RefreshView4);
+            this.AddMenuItem(this.OptionsMenu, this.RefreshView5);
+            this.AddMenuItem(this.OptionsMenu, this.RefreshView6);
+            this.AddMenuItem(this.OptionsMenu, this.RefreshView7);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickE);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickF);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickG);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickH);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickI);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickJ);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickK);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickL);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickM);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickN);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickO);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickP);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickQ);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickR);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickS);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickT);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickU);
+            this.AddMenuItem(this.OptionsMenu, this.ReservedMenuClickV);
+            this.AddMenuItem(this.OptionsMenu, this.ResumeSyncClick);
+            this.AddMenuItem(this.OptionsMenu, this.RunDiagnosticsClick);
+            this.AddMenuItem(this.OptionsMenu, this.RunMaintenanceClick);
+            this.AddMenuItem(this.OptionsMenu, this.RunRepairClick);
+            this.AddMenuItem(this.OptionsMenu, this.ShowAboutBox);
+            this.AddMenuItem(this.OptionsMenu, this.ShowCompanyInfoClick);
+            this.AddMenuItem(this.OptionsMenu, this.ShowConfirmPrompt);
+            this.AddMenuItem(this.OptionsMenu, this.ShowDataStatusClick);
+            this.AddMenuItem(this.OptionsMenu, this.ShowDefaultDialog);
+            this.AddMenuItem(this.OptionsMenu, this.ShowHelpContent);
+            this.AddMenuItem(this.OptionsMenu, this.ShowIsdAmendments);
+            this.AddMenuItem(this.OptionsMenu, this.ShowIsdCreditNotes);
+            this.AddMenuItem(this.OptionsMenu, this.ShowIsdDistribution);
+            this.AddMenuItem(this.OptionsMenu, this.ShowIsdInvoices);
+            this.AddMenuItem(this.OptionsMenu, this.ShowIsdReconciliation);
+            this.AddMenuItem(this.OptionsMenu, this.ShowIsdSummary);
+            this.AddMenuItem(this.OptionsMenu, this.ShowLicenseInfo);
+            this.AddMenuItem(this.OptionsMenu, this.ShowNotConnectedMessageB);
+            this.AddMenuItem(this.OptionsMenu, this.ShowPartyEditorClick);
+            this.AddMenuItem(this.OptionsMenu, this.ShowPartyListClick);
+            this.AddMenuItem(this.OptionsMenu, this.ShowProfileClick);
+            this.AddMenuItem(this.OptionsMenu, this.SubmitEwayBill);
+            this.AddMenuItem(this.OptionsMenu, this.ToggleSidePanelClick);
+            this.AddMenuItem(this.ImportMenu, this.ImportCreditNoteFile);
+            this.AddMenuItem(this.ImportMenu, this.ImportDebitCreditNote);
+            this.AddMenuItem(this.ImportMenu, this.ImportPurchaseFile);
+            this.AddMenuItem(this.ImportMenu, this.ImportReceivedPurchases);
+            this.AddMenuItem(this.ExportMenu, this.ExportReportExcel);
+            this.AddMenuItem(this.ExportMenu, this.OnExportFileClick);
+            this.AddMenuItem(this.ExportMenu, this.OnSaveReportAClick);
+            this.AddMenuItem(this.ExportMenu, this.OnSaveReportBClick);
+            this.AddMenuItem(this.ExportMenu, this.OnSaveReportCClick);
+            this.AddMenuItem(this.ExportMenu, this.OnSaveReportDClick);
+            this.AddMenuItem(this.ExportMenu, this.OnSaveReportEClick);
+            this.AddMenuItem(this.ExportMenu, this.OnSaveReportFClick);
+            this.AddMenuItem(this.ExportMenu, this.OnSaveSummaryClick);
+            this.AddMenuItem(this.ExportMenu, this.OnSaveTemplateClick);
+            this.AddMenuItem(this.ReportsMenu, this.CreateEwayReport);
+            this.AddMenuItem(this.ReportsMenu, this.OnAnnualReportClick);
+            this.AddMenuItem(this.ReportsMenu, this.OnGeneralReportClick);
+            this.AddMenuItem(this.ReportsMenu, this.OnGsezAnnualReportClick);
+            this.AddMenuItem(this.ReportsMenu, this.OnHalfYearlyReportClick);
+            this.AddMenuItem(this.ReportsMenu, this.OnMonthlyReportClick);
+            this.AddMenuItem(this.ReportsMenu, this.OnOpenB2csClick);
+            this.AddMenuItem(this.ReportsMenu, this.OnQuarterlyReportClick);
+            this.AddMenuItem(this.ReportsMenu, this.OnShowInvalidGstinClick);
+            this.AddMenuItem(this.ReportsMenu, this.OnShowInvalidGstinDetailClick);
+            this.AddMenuItem(this.ReportsMenu, this.OnSpecialReportFourClick);
+            this.AddMenuItem(this.ReportsMenu, this.OnSpecialReportOneClick);
+            this.AddMenuItem(this.ReportsMenu, this.OnSpecialReportThreeClick);
+            this.AddMenuItem(this.ReportsMenu, this.OnSpecialReportTwoClick);
+            this.AddMenuItem(this.ReportsMenu, this.OpenCdnurReport);
+            this.AddMenuItem(this.ReportsMenu, this.ShowConsolidatedReport);
+            this.AddMenuItem(this.ReportsMenu, this.ShowEwayStatus);
+            this.AddMenuItem(this.ReportsMenu, this.ShowHsnSummary);
+            this.AddMenuItem(this.ReportsMenu, this.ShowItcDetails);
+            this.AddMenuItem(this.ReportsMenu, this.ShowRateReport);
+            this.AddMenuItem(this.ReportsMenu, this.ShowReport2);
+            this.AddMenuItem(this.ReportsMenu, this.ShowReport3);
+            this.AddMenuItem(this.ReportsMenu, this.ShowReport4);
+            this.AddMenuItem(this.ReportsMenu, this.ShowReport5);
+            this.AddMenuItem(this.ReportsMenu, this.ShowReportWithLog);
+            this.AddMenuItem(this.ReportsMenu, this.ShowSummaryClick);
+            this.AddMenuItem(this.ReportsMenu, this.ShowTaxComputation);
+            this.AddMenuItem(this.ReportsMenu, this.ShowTaxSummary);
+            this.AddMenuItem(this.BackupMenu, this.OpenBackupRestore);
+            this.AddMenuItem(this.ConfigMenu, this.ChangeApiEmail);
+            this.AddMenuItem(this.ConfigMenu, this.ChangeApiMobile);
+            this.AddMenuItem(this.ConfigMenu, this.OnEInvoiceApplicableClick);
+            this.AddMenuItem(this.ConfigMenu, this.OnEmailDesignerClick);
+            this.AddMenuItem(this.ConfigMenu, this.OnMailDetailsClick);
+            this.AddMenuItem(this.ConfigMenu, this.OnMailSettingClick);
+            this.AddMenuItem(this.ConfigMenu, this.OnMapStateClick);
+            this.AddMenuItem(this.ConfigMenu, this.OnPremiumServicesClick);
+            this.AddMenuItem(this.ConfigMenu, this.OnShowOptionsDialogClick);
+            this.AddMenuItem(this.ConfigMenu, this.OnUqcMappingClick);
+            this.AddMenuItem(this.ConfigMenu, this.OpenApiLoginDetail);
+            this.AddMenuItem(this.ConfigMenu, this.OpenJsonMapping);
+            this.AddMenuItem(this.userManagementToolStripMenuItem, this.ApplyUserTypeClick);
+            this.AddMenuItem(this.userManagementToolStripMenuItem, this.CreateApiUser);
+            this.AddMenuItem(this.userManagementToolStripMenuItem, this.OnCreateApiUserClick);
+            this.AddMenuItem(this.userManagementToolStripMenuItem, this.OnLockReportClick);
+            this.AddMenuItem(this.userManagementToolStripMenuItem, this.OnUserReportClick);
+            this.AddMenuItem(this.userManagementToolStripMenuItem, this.OpenPasswordChange);
+            this.AddMenuItem(this.userManagementToolStripMenuItem, this.OpenUserManagement);
+            this.AddMenuItem(this.userManagementToolStripMenuItem, this.ShowLoginClick);
+            this.AddMenuItem(this.userManagementToolStripMenuItem, this.SwitchUserTypeClick);
             this.bdxv.Name = "bdxv";
             this.bdxv.Text = "bdxv";
             this.mainMenuStrip.Items.AddRange(new ToolStripItem[] { this.OptionsMenu, this.ImportMenu, this.ExportMenu, this.PrintMenu, this.ReportsMenu, this.BackupMenu, this.ArchiveMenu, this.ConfigMenu, this.premiumMenu, this.auditorMenu, this.activation2018Menu, this.userManagementToolStripMenuItem, this.LiveMsg, this.Test });
@@ -1408,8 +1559,6 @@ namespace LORDADOR
             this.Name = "MDIMain";
             this.WindowState = FormWindowState.Maximized;
             this.WireEvents();
-            this.JoinUserManagement();
-            this.JoinBackupRestore();
             this.mainMenuStrip.ResumeLayout(false);
             this.mainMenuStrip.PerformLayout();
             this.ResumeLayout(false);

@@ -5,16 +5,12 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The user management item of the main menu and its handler (moved here from MDIMain.6.cs,
-    /// whose other handlers wait for many other forms): the item opens Frm_UserManagement.
+    /// The user management handler of the main menu (moved here from MDIMain.6.cs, whose other
+    /// handlers wait for many other forms): its item under the user management menu opens
+    /// Frm_UserManagement.
     /// </summary>
     public partial class MDIMain
     {
-        partial void JoinUserManagement()
-        {
-            this.userManagementToolStripMenuItem.Click += new EventHandler(this.OpenUserManagement);
-        }
-
         private void OpenUserManagement(object a, EventArgs b)
         {
             Frm_UserManagement frm_UserManagement = InstanceHolder1896.Create();

@@ -73,7 +73,7 @@ namespace LORDADOR.Tests
             using (MDIMain main = new MDIMain())
             {
                 timer.Start();
-                ((ToolStripMenuItem)main.MainMenuStrip.Items.Find("userManagementToolStripMenuItem", true)[0]).PerformClick();
+                ((ToolStripMenuItem)main.MainMenuStrip.Items["userManagementToolStripMenuItem"]).DropDownItems["OpenUserManagement"].PerformClick();
                 timer.Stop();
             }
 
