@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,14 +9,11 @@ namespace LORDADOR.Tests
 {
     public class Amb18Tests
     {
-        // The bulk GSTR-1 amendment form cannot be constructed: the first commit holds no constructor for it, and its
-        // layout (.2.Designer) waits for ten handlers that no file holds. The tests run its built steps on an
-        // unbuilt form object with the controls those steps read.
+        // The bulk GSTR-1 amendment form as its constructor and layout build it. No built part loads its lines, so the
+        // tests hand its built steps the lines and the error list (which the layout does not make) that they read.
         private static frm_GSTR1Sale_AmmendBulk NewForm()
         {
-            var form = (frm_GSTR1Sale_AmmendBulk)FormatterServices.GetUninitializedObject(typeof(frm_GSTR1Sale_AmmendBulk));
-            GC.SuppressFinalize(form);
-            return form;
+            return new frm_GSTR1Sale_AmmendBulk();
         }
 
         private static void Set(object target, string name, object value)

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.CellTypes;
@@ -56,14 +55,13 @@ namespace LORDADOR.Tests
 
         // The bulk GSTR-1 sale amendment form's rule checks (ValidateAndReport, .2) end with .3's FillErrorList: a line
         // whose GSTIN names another state than its place of supply is listed under its own message, one cell a line
-        // (row number + 1); a line whose GSTIN and place of supply agree stays out. The form cannot be constructed
-        // (no constructor; its layout waits for handlers that no file holds), so the check runs on an unbuilt form
-        // object with the error list it writes to, as Amb18Tests does.
+        // (row number + 1); a line whose GSTIN and place of supply agree stays out. The form is built by its
+        // constructor; no built part loads its lines, so the check is handed the lines and the error list it writes
+        // to, as Amb18Tests does.
         [Fact]
         public void TheLastRuleCheckListsTheLinesWhosePlaceOfSupplyIsNotTheGstinState()
         {
-            var form = (frm_GSTR1Sale_AmmendBulk)FormatterServices.GetUninitializedObject(typeof(frm_GSTR1Sale_AmmendBulk));
-            System.GC.SuppressFinalize(form);
+            var form = new frm_GSTR1Sale_AmmendBulk();
             var errors = new ErrorList();
             Set(form, "errorList", errors);
             Set(form, "gridControl", new ReoGridControl());

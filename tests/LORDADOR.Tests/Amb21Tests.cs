@@ -1,22 +1,19 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using Xunit;
 
 namespace LORDADOR.Tests
 {
-    // The bulk GSTR-1 sale amendment form builds with its constructor and the first commit's layout, but under the
-    // number stand-in the layout stops at the splitter's Orientation (2), so the form cannot be made here. The
-    // tests lay the layout's controls on an unbuilt form object and raise the handlers that the layout wires.
+    // The bulk GSTR-1 sale amendment form builds with its constructor and the first commit's layout. The tests put
+    // controls of their own in the layout's fields (the layout sizes its splitter by the number stand-in) and raise
+    // the handlers that the layout wires.
     public class Amb21Tests
     {
-        private static frm_GSTR1Sale_AmmendBulk UnbuiltForm()
+        private static frm_GSTR1Sale_AmmendBulk NewForm()
         {
-            var form = (frm_GSTR1Sale_AmmendBulk)FormatterServices.GetUninitializedObject(typeof(frm_GSTR1Sale_AmmendBulk));
-            GC.SuppressFinalize(form);
-            return form;
+            return new frm_GSTR1Sale_AmmendBulk();
         }
 
         private static void Set(object form, string name, object value)
@@ -34,7 +31,7 @@ namespace LORDADOR.Tests
         [Fact]
         public void TheSelectAllBoxTicksEveryInvoiceOfTheList()
         {
-            var form = UnbuiltForm();
+            var form = NewForm();
             var list = new ListView { CheckBoxes = true };
             list.Items.Add("INV-1");
             list.Items.Add("INV-2").Checked = true;
@@ -54,7 +51,7 @@ namespace LORDADOR.Tests
         [Fact]
         public void TheDetailsLinkClosesTheLowerPanel()
         {
-            var form = UnbuiltForm();
+            var form = NewForm();
             var splitter = new SplitContainer { Orientation = Orientation.Horizontal, Height = 400 };
             splitter.SplitterDistance = 200;
             Set(form, "mainSplitContainer", splitter);

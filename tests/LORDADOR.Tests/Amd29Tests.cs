@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using System.Runtime.Serialization;
 using unvell.ReoGrid;
 using Xunit;
 
@@ -11,16 +10,14 @@ namespace LORDADOR.Tests
     {
         private static readonly BindingFlags Inst = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        // The bulk GSTR-1 sale amendment form cannot be made under the number stand-in (its layout stops at the
-        // splitter's Orientation), so the row writer runs on an unbuilt form object with the sheet that the layout
-        // would hand it (chaq). .9.WriteRow's WriteSaleRow writes one sale line as a sheet row: the shipping bill
+        // The bulk GSTR-1 sale amendment form, built by its constructor; no built part sets up its sheet (chaq, which
+        // InitializeSheet sets), so the row writer is handed a sheet. .9.WriteRow's WriteSaleRow writes one sale line as a sheet row: the shipping bill
         // number in its column as the sale register's row writer has it, the line itself in the first cell's Tag, and
         // the line is added to the form's row list (chac). Fails if the shipping bill or the line goes elsewhere.
         [Fact]
         public void TheAmendmentRowWriterPutsTheShippingBillAndTheLineOnItsRow()
         {
-            var form = (frm_GSTR1Sale_AmmendBulk)FormatterServices.GetUninitializedObject(typeof(frm_GSTR1Sale_AmmendBulk));
-            GC.SuppressFinalize(form);
+            var form = new frm_GSTR1Sale_AmmendBulk();
             Worksheet sheet = new ReoGridControl().CurrentWorksheet;
             // The columns are hidden strings; under their stand-in a column and row make cells far down the sheet.
             sheet.RowCount = 5179400;

@@ -1,23 +1,21 @@
 using System;
 using System.Data;
 using System.Reflection;
-using System.Runtime.Serialization;
 using Xunit;
 
 namespace LORDADOR.Tests
 {
     public class Amd30Tests
     {
-        // The bulk GSTR-1 sale amendment form cannot be made under the number stand-in, so its party look-ups run on an
-        // unbuilt form object holding the party data set (dataSet) that its load would give it. The sheet read (.4)
+        // The bulk GSTR-1 sale amendment form, built by its constructor; no built part loads it, so its party look-ups
+        // run with the party data set (dataSet) that its load would give it. The sheet read (.4)
         // finds a registered party's id by tax number and name (through SingletonHolder16620), and an unregistered
         // party's by the name and state code joined in the tax-number column. Fails if PartyField names other columns,
         // if the look-up ignores the name, or if a quote in a name breaks the filter.
         [Fact]
         public void ThePartyLookUpsFindTheMasterIdByTaxNumberAndNameOrByNameAndState()
         {
-            var form = (frm_GSTR1Sale_AmmendBulk)FormatterServices.GetUninitializedObject(typeof(frm_GSTR1Sale_AmmendBulk));
-            GC.SuppressFinalize(form);
+            var form = new frm_GSTR1Sale_AmmendBulk();
             var data = new DataSet();
             DataTable registered = data.Tables.Add("PartyMaster");
             registered.Columns.Add("PartyTIN");

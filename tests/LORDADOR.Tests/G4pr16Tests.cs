@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using Xunit;
 
@@ -47,13 +46,12 @@ namespace LORDADOR.Tests
             };
         }
 
+        // The register as its constructor builds it. Its SendOption stops under the number stand-in (BuildSheetLayout
+        // sizes the sheet by the hidden start index, 2, and then sets the width of column 5), so the period and the
+        // sheet's indexes are set here as SendOption would set them.
         static frm_GSTR_4PurchaseRegister Register(long assessee)
         {
-            frm_GSTR_4PurchaseRegister form = (frm_GSTR_4PurchaseRegister)FormatterServices.GetUninitializedObject(typeof(frm_GSTR_4PurchaseRegister));
-            unvell.ReoGrid.ReoGridControl grid = new unvell.ReoGrid.ReoGridControl();
-            Set(form, "gridControl", grid);
-            Set(form, "reportSheet", grid.CurrentWorksheet);
-            Set(form, "errorList", new ErrorList());
+            frm_GSTR_4PurchaseRegister form = new frm_GSTR_4PurchaseRegister();
             Set(form, "companyId", assessee);
             Set(form, "branchId", assessee + 1);
             Set(form, "fromPeriod", 2018);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using Xunit;
 
@@ -30,7 +29,7 @@ namespace LORDADOR.Tests
         }
 
         // The GSTR-4 purchase register's save (PopulateRegister, as the Save button and the invalid data summary's
-        // correction screen reach it; the form is built as G4pr16Tests builds it, since its layout stops at the
+        // correction screen reach it; the form is built as G4pr16Tests builds it, since its SendOption stops at the
         // hidden-number stand-in): each invoice's lines (SaveDataPUR_4ItemSegregation) and header
         // (SaveDataInvoiceDocument) are handed on per invoice and SaveData stores them. The header was stored at
         // once and SaveData stored the last invoice a second time, and no line named its invoice.
@@ -38,11 +37,7 @@ namespace LORDADOR.Tests
         public void Gstr4RegisterSaveStoresEachInvoiceOnceWithItsLines()
         {
             long assessee = 770000000 + new Random().Next(9999999);
-            frm_GSTR_4PurchaseRegister form = (frm_GSTR_4PurchaseRegister)FormatterServices.GetUninitializedObject(typeof(frm_GSTR_4PurchaseRegister));
-            unvell.ReoGrid.ReoGridControl grid = new unvell.ReoGrid.ReoGridControl();
-            Set(form, "gridControl", grid);
-            Set(form, "reportSheet", grid.CurrentWorksheet);
-            Set(form, "errorList", new ErrorList());
+            frm_GSTR_4PurchaseRegister form = new frm_GSTR_4PurchaseRegister();
             Set(form, "companyId", assessee);
             Set(form, "branchId", assessee + 1);
             Set(form, "fromPeriod", 2018);
