@@ -22,8 +22,9 @@ namespace LORDADOR.Tests
         // (FillPartywiseRows, from the refresh button): the lines of one place of supply, rate, HSN,
         // item and category whose taxable values add up to zero while they carry tax are listed under
         // "Hsn with zero taxable amt with tax"; a group with taxable value is not. The form's
-        // constructor can't run under the ConstantLookup stand-in (its layout takes a stand-in value
-        // as a SplitContainer orientation, expected), so the check runs on the form's object alone.
+        // constructor can't run under the ConstantLookup stand-in (its layout names an image of its image
+        // list by the stand-in's index, 2, and the list holds none; expected), so the check runs on the
+        // form's object alone.
         [Theory]
         [InlineData(-100, true)]
         [InlineData(50, false)]

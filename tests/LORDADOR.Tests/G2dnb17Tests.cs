@@ -21,8 +21,9 @@ namespace LORDADOR.Tests
         // it merges the auto-locked notes while the period is not locked: the P and BnU notes of one
         // GSTIN, place of supply, tax amounts and reverse charge stand once, P first, then BnU, then
         // every other note unchanged. A locked period keeps the list as it came. The form's
-        // constructor can't run under the ConstantLookup stand-in (its layout takes a stand-in value as
-        // a SplitContainer orientation, expected), so the step runs on the form's object alone.
+        // constructor can't run under the ConstantLookup stand-in (its layout puts a column header at the
+        // stand-in's index, 2, of an array of the stand-in's size, expected), so the step runs on the
+        // form's object alone.
         [Theory]
         [InlineData(0, "P1 B1 B3 C1 C2")]
         [InlineData(1, "C1 P1 B1 P2 C2 B3")]

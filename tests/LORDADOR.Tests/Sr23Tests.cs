@@ -9,8 +9,9 @@ using Xunit;
 namespace LORDADOR.Tests
 {
     // The sale register's error export (frm_SaleRegister.ErrorExport.cs), wired to btnShowErrors through the
-    // designer's JoinErrorExport hook. The form cannot be made under the number stand-in (its layout stops at the
-    // splitter's Orientation), so the test lays the button on an unbuilt form object, as the layout does.
+    // designer's JoinErrorExport hook. The form cannot be made under the number stand-in (its layout stops where it
+    // names an image of its image list by the stand-in's index, 2, and the list holds none), so the test lays the
+    // button on an unbuilt form object, as the layout does.
     public class Sr23Tests
     {
         private static frm_SaleRegister UnbuiltForm()

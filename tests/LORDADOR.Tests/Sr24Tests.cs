@@ -9,8 +9,9 @@ namespace LORDADOR.Tests
 {
     // The sale register's party panel (frm_SaleRegister.11.cs): the select-all box and the reset button that the
     // layout puts inside detailGroupBox work on that group box and its list lstSaleEntries. The form cannot be made
-    // under the number stand-in (its layout stops at the splitter's Orientation), so the tests lay the controls on
-    // an unbuilt form object and wire the handlers as the layout does.
+    // under the number stand-in (its layout stops where it names an image of its image list by the stand-in's index,
+    // 2, and the list holds none), so the tests lay the controls on an unbuilt form object and wire the handlers as
+    // the layout does.
     public class Sr24Tests
     {
         private static frm_SaleRegister UnbuiltForm()
