@@ -1,5 +1,5 @@
 // Split off from FrmEWayBillBulk.5.cs (moved unchanged; the three handlers became partial, declared in
-// FrmEWayBillBulk.s24-ewb24.cs). SaveBulkItems reads members of another version's record (SubSupplyType,
+// FrmEWayBillBulk.Members.WriteBulkRows.cs). SaveBulkItems reads members of another version's record (SubSupplyType,
 // BillType, FinYear ...); ShowGenerateEwayBill, ExportToFile and ImportFromFile call pieces that no file holds
 // (WgstFunction, FormControlUtility, FileUtility, FileNameExtentionUtility, EWaybillJsonWriter, ViewBLLLib,
 // pdf2txt, BillInOutAdvanceWaitForm, SetDialogDefaultValue) and controls no part declares (chk_isTest,

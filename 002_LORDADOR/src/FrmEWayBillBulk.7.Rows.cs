@@ -1,4 +1,4 @@
-// Split off from FrmEWayBillBulk.7.cs (WriteBulkRows, made partial, declared in FrmEWayBillBulk.s24-ewb24.cs)
+// Split off from FrmEWayBillBulk.7.cs (WriteBulkRows, made partial, declared in FrmEWayBillBulk.Members.WriteBulkRows.cs)
 // and FrmEWayBillBulk.10.cs (IsSelectedCode, which only WriteBulkRows uses), moved unchanged. They wait for
 // TextNormalizer.ayye/ayyh/ayyj/jnpn(int) and ayxw(string), the code -> sheet text maps of hidden strings, and
 // SingletonHolder3310, the comparer of the HSN list that no call site shows.

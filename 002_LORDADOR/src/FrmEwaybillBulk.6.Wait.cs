@@ -1,5 +1,5 @@
 // Split off from FrmEwaybillBulk.6.cs (moved unchanged; both handlers became partial, declared in
-// FrmEWayBillBulk.s24-ewb24.cs). They wait for SingletonHolder37419.gvgm, the accounting package's data read,
+// FrmEWayBillBulk.Members.WriteBulkRows.cs). They wait for SingletonHolder37419.gvgm, the accounting package's data read,
 // and Token4044.graf, the fallback company name; no file holds either.
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,7 @@
 // Moved unchanged from Frm_GSTAuditReport.13.cs so that the panel toggle there builds: the certificate text builders
 // (BuildReportBody, AppendVerificationSection; about 60 helpers, CertB1Res members, cdag and Qualification, which no
 // file holds) and the results grid click (OnResultCellClick, hooked by the layout .17; partial, declared in
-// Frm_GSTAuditReport.s21-sum21.cs), which opens Frm_GSTR9ErrReport, a form no file holds.
+// Frm_GSTAuditReport.Declarations.OnPageNavigated.cs), which opens Frm_GSTR9ErrReport, a form no file holds.
 using DevExpress.XtraGrid.Columns;
 using FormContCS;
 using GSTBLL;

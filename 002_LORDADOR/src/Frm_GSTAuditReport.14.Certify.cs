@@ -2,7 +2,7 @@
 // (Frm_UploadDocument waits), the auditor choice and certificates (Frm_SelectAuditor.WebAlertMessageBox; nothing
 // calls either), the nil-return handler (the designer .17 hooks it; cddo and LoadCertificates are held by no
 // file) and the results grid load (Global.TestAutoDraftGSTRReport is held by no file; partial, declared in
-// Frm_GSTAuditReport.s17-audit17.cs).
+// Frm_GSTAuditReport.Declarations.InitializeComponent.cs).
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

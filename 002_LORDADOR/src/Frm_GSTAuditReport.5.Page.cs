@@ -3,7 +3,7 @@
 // (PrintSummaryAmounts). They read through FileHandling, CommonHelpers, WebEngine, APIStatic and WebApiResult,
 // held by no file, and GSTNResultOfGSTR9C_9To9c1.RESP_DATA, which the result class lacks. Only the waiting
 // .6.Navigate calls the last two; RenderAuditHtml, which the built .3 calls, is partial (declared in
-// Frm_GSTAuditReport.s19-aud19.cs).
+// Frm_GSTAuditReport.Declarations.ProcessAuditRows.cs).
 using System;
 using System.Collections;
 using System.Data;

@@ -1,7 +1,7 @@
 // Moved unchanged from Frm_GSTAuditReport.6.cs so that the rest of that part builds: the report page's load
 // (OnPageNavigated, which the designer .17 hooks) and the audit step (RunAuditStep). Both read the annexures
 // through LoadAnnexureOne, LoadAnnexureTwo and RefreshPeriodData, which no file holds. RunAuditStep, which the
-// built save handler of .9 calls, is partial (declared in Frm_GSTAuditReport.s17-audit17.cs).
+// built save handler of .9 calls, is partial (declared in Frm_GSTAuditReport.Declarations.InitializeComponent.cs).
 using System;
 using System.Collections.Generic;
 using System.Data;

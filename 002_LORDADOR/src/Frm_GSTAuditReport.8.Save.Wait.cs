@@ -3,7 +3,7 @@
 // (FillAnnexureRows: cdas, which no file declares or fills), the annexure save (Tag193: which annexure column takes the
 // location code is not shown), the unhooked key handler (RefreshCommentState, held by no file) and the category choice
 // (LoadAnnexureOne, held by no file). SaveAnnexureRows and SelectCategory, which built handlers call, are partial
-// (declared in Frm_GSTAuditReport.s17-audit17.cs); while this part waits, a call does nothing.
+// (declared in Frm_GSTAuditReport.Declarations.InitializeComponent.cs); while this part waits, a call does nothing.
 using System;
 using System.Collections;
 using System.Collections.Generic;

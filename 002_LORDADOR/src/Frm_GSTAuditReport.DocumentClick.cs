@@ -1,5 +1,5 @@
 // Moved unchanged from Frm_GSTAuditReport.cs: the click on the report page (nothing hooks it), which opens
-// the annexure dialog (OpenAnnexureDialog, in Frm_GSTAuditReport.s23-sum23.cs), the rate-wise dialogs and
+// the annexure dialog (OpenAnnexureDialog, in Frm_GSTAuditReport.OpenAnnexureDialog.cs), the rate-wise dialogs and
 // the report steps of the other parts (.2, .3, .6, .8; a step whose part waits does nothing).
 using System;
 using System.Windows.Forms;

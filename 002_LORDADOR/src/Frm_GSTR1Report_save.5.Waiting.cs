@@ -15,7 +15,7 @@ using StatusBar = Singletons.StatusBar;
 
 // Two branches of OpenForm (Frm_GSTR1Report_save.5.cs), moved here unchanged as partial methods so
 // that the rest of OpenForm (the sections' review dialogs) builds; each waits for what its comment names.
-// The third, the B2CL review, builds in Frm_GSTR1Report_save.5.B2cl.s28-inv28.cs.
+// The third, the B2CL review, builds in Frm_GSTR1Report_save.5.B2cl.cs.
 namespace LORDADOR
 {
     public partial class Frm_GSTR1Report_save : Form

@@ -659,7 +659,7 @@ namespace LORDADOR
                 }
             }
 
-            // The posting-delay rule stands in Frm_GSTR1_DrCrBulkAmended.7.PostingDelay.s26-inv26.cs.
+            // The posting-delay rule stands in Frm_GSTR1_DrCrBulkAmended.7.PostingDelay.cs.
             ReportPostingDelayRows();
 
             // The refresh below depends only on the flag's final value. If no rule reported rows,

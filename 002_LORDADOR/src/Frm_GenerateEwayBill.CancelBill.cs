@@ -1,5 +1,5 @@
 // ShowCancelForm of Frm_GenerateEwayBill, moved unchanged out of Frm_GenerateEWayBill.5.cs: it opens Frm_CancelEWayBill
-// (the partial method declared in Frm_GenerateEwayBill.s13-ewb13.cs).
+// (the partial method declared in Frm_GenerateEwayBill.RestoreBillItems.cs).
 using System.Collections.Generic;
 using System.Windows.Forms;
 using GSTEntity;

@@ -1,7 +1,7 @@
 // The file route of Frm_GenerateEwayBill (GenerateBulkEwaybills and the login form it uses), moved out of
 // Frm_GenerateEwayBill.4.cs and .cs (its CheckAccess call points at GetEwayCredentials, as in .4); it implements
-// the partial method GenerateBulkEwaybills declared in Frm_GenerateEwayBill.s13-ewb13.cs. CheckConnection and
-// CheckLogin are in Frm_GenerateEwayBill.s15-ewb15.cs.
+// the partial method GenerateBulkEwaybills declared in Frm_GenerateEwayBill.RestoreBillItems.cs. CheckConnection and
+// CheckLogin are in Frm_GenerateEwayBill.CheckConnectionAndCheckLogin.cs.
 using System;
 using System.Collections;
 using System.Collections.Generic;

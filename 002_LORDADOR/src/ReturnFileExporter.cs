@@ -10,7 +10,7 @@ namespace LORDADOR
     /// The GSTR-7 return file of a period: the TDS entries that Gstr7Form stores (Gst_GSTR7_BLL) as the
     /// portal's GSTR-7 JSON, {"gstin", "fp", "tds": [{"gstin_ded", "amt_ded", "iamt", "camt", "samt"}]}.
     /// Its steps with the portal (the upload, the import of a chosen file, the filing status rows of
-    /// the section summary) are in ReturnFileExporter.s10-small10.cs.
+    /// the section summary) are in ReturnFileExporter.Send.cs.
     /// </summary>
     public partial class ReturnFileExporter
     {

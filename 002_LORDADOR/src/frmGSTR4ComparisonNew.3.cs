@@ -1,5 +1,5 @@
 // The comparison grid's source-row pick for the manual pairing (session 27: the two cell-edit handlers that stood here,
-// which read another library set, wait in .3.Wait.s27-cmp27).
+// which read another library set, wait in .3.HandleGridCellEdited).
 using System;
 using System.Windows.Forms;
 

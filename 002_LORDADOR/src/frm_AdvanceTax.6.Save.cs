@@ -23,7 +23,7 @@ namespace LORDADOR
 	/// <summary>
 	/// frm_AdvanceTax's header and line save, moved here unchanged from frm_AdvanceTax.6.cs (only its name took
 	/// "Body"): it waits for the setters of the advance header (SharedInstanceHolder0732, CedarDeltaHolder,
-	/// Tag311, ...) that no file holds. The vendor save builds in frm_AdvanceTax.6.SaveVendor.s31-open31.cs.
+	/// Tag311, ...) that no file holds. The vendor save builds in frm_AdvanceTax.6.SaveVendor.cs.
 	/// </summary>
 	public partial class frm_AdvanceTax : Form
 	{

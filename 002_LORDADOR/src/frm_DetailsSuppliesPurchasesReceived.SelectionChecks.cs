@@ -1,6 +1,6 @@
 // Split off from frm_DetailsSuppliesPurchasesReceived.12.cs unchanged (ReportFilteredRows and ReportRows
 // private -> partial): two row checks of .10's validation (.RegisterChecks). Their predicates
-// HasBlankItemAndStock and HasEmptyCodeCheck are in frm_DetailsSuppliesPurchasesReceived.s23-dspr23.cs; the
+// HasBlankItemAndStock and HasEmptyCodeCheck are in frm_DetailsSuppliesPurchasesReceived.Methods.HasBlankItemAndStock.cs; the
 // selection step ProcessSelection moved on to .SelectionChecks.Wait.cs, which waits (see the README).
 using System;
 using System.Collections.Generic;

@@ -15,7 +15,7 @@ namespace LORDADOR
     /// <summary>
     /// RefreshPurchaseList and ResetFilter (BrowseButton), moved here unchanged from .15. partyCountLabel,
     /// taxableValueLabel, cgstLabel, sgstLabel, noteValueLabel and gstinCheckBox are the summary panel's controls named
-    /// in frm_GST2DebitCreditNotePurchase.s21-dn421; the sheet read, LoadRegistersFromGrid, waits in .5.
+    /// in frm_GST2DebitCreditNotePurchase.Members.LoadRegistersFromGrid; the sheet read, LoadRegistersFromGrid, waits in .5.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form
     {

@@ -3,7 +3,7 @@
 // PurchaseSummaryProjections.Instance.jwxm/jwzz/jxac (no member of that class has these
 // names), PurchaseRowContext, ReplicaRowContext and about forty Singletons
 // helpers that no file holds. SaveRegisterRecords is a partial method (declared in
-// .Waiting.s18-urd18.cs): until this part builds, the save click stores the parties only.
+// .PurchaseSummaryProjections.cs): until this part builds, the save click stores the parties only.
 using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;

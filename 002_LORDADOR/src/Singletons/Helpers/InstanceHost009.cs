@@ -10,7 +10,7 @@ namespace Singletons
             LoadEInvoiceDataStep(frm_EInvoiceReconciliation, section);
         }
 
-        // The call itself stands in frm_EInvoiceReconciliation.Wait.s18-einv18.cs, which waits; until it builds this does nothing.
+        // The call itself stands in frm_EInvoiceReconciliation.ImportGSTR1FromAPI2.cs, which waits; until it builds this does nothing.
         static partial void LoadEInvoiceDataStep(LORDADOR.frm_EInvoiceReconciliation frm_EInvoiceReconciliation, string section);
     }
 }

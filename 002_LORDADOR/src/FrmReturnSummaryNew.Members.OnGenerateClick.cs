@@ -1,0 +1,47 @@
+using System;
+using Singletons;
+
+namespace LORDADOR
+{
+    /// <summary>
+    /// The buttons that InitializeComponent (part .11) hooks to handlers of the waiting parts .4.Generate and .7: each
+    /// handler calls its body, a partial void in that part, so the button does nothing until the part builds.
+    /// OnCloseClick is moved here unchanged from part .4. The loads of parts .2 and .3 that FillSummaryList calls are
+    /// partial voids in the same way.
+    /// </summary>
+    public partial class FrmReturnSummaryNew
+    {
+        private void OnGenerateClick(object sender, EventArgs e)
+        {
+            OnGenerateClickBody(sender, e);
+        }
+        partial void OnGenerateClickBody(object sender, EventArgs e);
+
+        private void OnExportClick(object sender, EventArgs e)
+        {
+            OnExportClickBody(sender, e);
+        }
+        partial void OnExportClickBody(object sender, EventArgs e);
+
+        private void OnProceedClick(object sender, EventArgs e)
+        {
+            OnProceedClickBody(sender, e);
+        }
+        partial void OnProceedClickBody(object sender, EventArgs e);
+
+        private void OnViewSummaryClick(object sender, EventArgs e)
+        {
+            OnViewSummaryClickBody(sender, e);
+        }
+        partial void OnViewSummaryClickBody(object sender, EventArgs e);
+
+        // The GSTR-2 and GSTR-3B loads of FillSummaryList (part .8), in the waiting parts .2 and .3.
+        partial void LoadReturnData2();
+        partial void LoadReturnData3();
+
+		private void OnCloseClick(object sender, EventArgs e)
+		{
+			WindowParser.CloseForm(this);
+		}
+    }
+}

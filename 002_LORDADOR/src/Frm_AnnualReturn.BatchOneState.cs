@@ -1,0 +1,124 @@
+// Part of Frm_AnnualReturn written in session 19 (part ann19b) for the second half of its parts: the declarations
+// of part .88's two exports, and the period-walk state classes that parts .58 and .59 create and that no part
+// declares. Each state carries the period key (month text followed by year text) of one step of the walk over
+// PeriodList, and its predicate keeps the downloaded GSTR-1 totals of that period, as frm_refund's twins of the
+// same walks do (frm_refund.ReturnScanStateOne.cs).
+using System;
+using System.Windows.Forms;
+using LORDADOR.selvinex;
+
+namespace LORDADOR
+{
+    public partial class Frm_AnnualReturn : Form
+    {
+        // The two exports that the export question of part .59 (OnConfirmationClickBody) runs; their bodies stand
+        // in part .88, which still waits, so they are partial there and the calls do nothing until .88 builds.
+        partial void ExportExcelReport();
+
+        partial void ExportHtmlReport();
+
+        /// <summary>The period key and cached filter of ProcessBatchOne (.58); esub keeps the totals of that period.</summary>
+        private sealed class BatchOneState
+        {
+            public string estz;
+
+            public Func<GSTNResultOfGSTR1Total, bool> esua;
+
+            internal bool esub(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == estz;
+            }
+        }
+
+        /// <summary>The period key and cached filter of ProcessBatchTwo (.58); esue keeps the totals of that period.</summary>
+        private sealed class BatchTwoState
+        {
+            public string esuc;
+
+            public Func<GSTNResultOfGSTR1Total, bool> esud;
+
+            internal bool esue(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == esuc;
+            }
+        }
+
+        /// <summary>The period key and cached filter of ProcessBatchThree (.58); esuh keeps the totals of that period.</summary>
+        private sealed class BatchThreeState
+        {
+            public string esuf;
+
+            public Func<GSTNResultOfGSTR1Total, bool> esug;
+
+            internal bool esuh(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == esuf;
+            }
+        }
+
+        /// <summary>The period key and cached filter of ProcessBatchFour (.58); esuk keeps the totals of that period.</summary>
+        private sealed class BatchFourState
+        {
+            public string esui;
+
+            public Func<GSTNResultOfGSTR1Total, bool> Predicate;
+
+            internal bool esuk(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == esui;
+            }
+        }
+
+        /// <summary>The period key and cached filter of ProcessRecordsSetA (.59); MatchesKey keeps the totals of that period.</summary>
+        private sealed class SectionFilterB2b
+        {
+            public string Key;
+
+            public Func<GSTNResultOfGSTR1Total, bool> KeyFilter;
+
+            internal bool MatchesKey(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == Key;
+            }
+        }
+
+        /// <summary>The period key and cached filter of ProcessRecordsSetB (.59); MatchesKey keeps the totals of that period.</summary>
+        private sealed class SectionFilterB2cl
+        {
+            public string Key;
+
+            public Func<GSTNResultOfGSTR1Total, bool> KeyFilter;
+
+            internal bool MatchesKey(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == Key;
+            }
+        }
+
+        /// <summary>The period key and cached filter of ProcessRecordsSetC (.59); MatchesKey keeps the totals of that period.</summary>
+        private sealed class SectionFilterExport
+        {
+            public string Key;
+
+            public Func<GSTNResultOfGSTR1Total, bool> KeyFilter;
+
+            internal bool MatchesKey(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == Key;
+            }
+        }
+
+        /// <summary>The period key and cached filter of ProcessRecordsSetD (.59); MatchesKey keeps the totals of that period.</summary>
+        private sealed class SectionFilterNil
+        {
+            public string Key;
+
+            public Func<GSTNResultOfGSTR1Total, bool> KeyFilter;
+
+            internal bool MatchesKey(GSTNResultOfGSTR1Total total)
+            {
+                return total.retperiod == Key;
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+// Split off from Frm_GSTR1_DrCrBulkAmended.3.cs unchanged (session 32): the duplicate-note step of the sheet read
+// (BuildBulkAmendedSheet), declared as a partial step in Frm_GSTR1_DrCrBulkAmended.3.Steps.cs. Its filter,
+// NoteFilterClosure.dzzv, is in .12.cs (session 36). The other step that stood here, the copy of the filed note's
+// fourth value, builds since session 34 (Frm_GSTR1_DrCrBulkAmended.3.Copy.cs).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Singletons;
+
+namespace LORDADOR
+{
+    public partial class Frm_GSTR1_DrCrBulkAmended
+    {
+        partial void CollectDuplicateNote(NoteFilterClosure closure, cls_CreditDebitNoteRegister note, List<int> duplicateNoteRows)
+        {
+            if (bouy.Where(closure.dzzv).Count() > ConstantLookup.ConstantLookup2(379464))
+            {
+                Singleton2324.itfn(duplicateNoteRows, Singleton3614.itpq(note));
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+// Moved unchanged from Frm_GSTR1_DrCrBulkAmended.3.CollectDuplicateNote.cs (session 34), which took it from .3 in session 32:
+// the sheet read's copy of the filed note's fourth value (a text) onto the note. It builds now that ArgOptions reads it.
+using System;
+using Singletons;
+
+namespace LORDADOR
+{
+    public partial class Frm_GSTR1_DrCrBulkAmended
+    {
+        partial void CopyFiledNoteValue(cls_CreditDebitNoteRegister note, Tuple<long, int, int, string, string> period)
+        {
+            SingletonHolder16310.gsvg(note, ArgOptions.guga(period));
+        }
+    }
+}

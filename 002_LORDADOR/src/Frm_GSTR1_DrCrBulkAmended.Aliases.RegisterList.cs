@@ -1,0 +1,17 @@
+// More names of the main part's fields (session 26), joined as in Frm_GSTR1_DrCrBulkAmended.Aliases.Bott.cs.
+// The rule passes of .5 (registerList) and .7 (creditdebitregisterlist) run over the notes that .3 keeps after its
+// sheet checks, the list that .4's ValidateRegister, .6's party saves and .Save's register save read as bouy and
+// validNotes. .7 raises blnvalidationerror, which .Save reads as hasErrors right after it calls .7; .7 gathers each
+// rule's rows in validatediag's CellList and refreshes validatediag over validationSource as .Save's else branch
+// does with errorList and worksheet.
+namespace LORDADOR
+{
+    partial class Frm_GSTR1_DrCrBulkAmended
+    {
+        private ref global::System.Collections.Generic.List<cls_CreditDebitNoteRegister> registerList => ref validNotes;
+        private ref global::System.Collections.Generic.List<cls_CreditDebitNoteRegister> creditdebitregisterlist => ref validNotes;
+        private ref bool blnvalidationerror => ref hasErrors;
+        private ref ErrorList validatediag => ref errorList;
+        private ref global::unvell.ReoGrid.Worksheet validationSource => ref worksheet;
+    }
+}

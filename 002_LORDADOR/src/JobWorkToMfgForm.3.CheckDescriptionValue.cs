@@ -1,0 +1,19 @@
+// Split off from JobWorkToMfgForm.3.cs unchanged (session 32): the sheet import's check of a row's description
+// (ImportWorksheetRecords), which waits for TextNormalizer.IsValidValue. No file shows that rule (sessions 27 to 30);
+// its rows are listed under their own message on the description column (JobWorkToMfgForm.4, errorRows13). Until
+// it builds, the import calls it as a partial step that does nothing (declared in JobWorkToMfgForm.3.Steps.cs).
+using Singletons;
+
+namespace LORDADOR
+{
+    public partial class JobWorkToMfgForm
+    {
+        partial void CheckDescriptionValue(cls_JobWork_To_Mfg cls_JobWork_To_Mfg, int i)
+        {
+            if (!TextNormalizer.IsValidValue(SingletonHolder12914.Read(cls_JobWork_To_Mfg)))
+            {
+                Singleton2324.Add(errorRows13, i + ConstantLookup.ConstantLookup2(1444820));
+            }
+        }
+    }
+}

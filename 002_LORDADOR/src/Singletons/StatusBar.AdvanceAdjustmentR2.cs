@@ -1,0 +1,27 @@
+// The bodies of StatusBar.OpenSummaryEntry, OpenDocument, moved unchanged out of StatusBar.PartywiseDetail.OpenSaleInvoice.cs: each opens Frm_AdvanceAdjustmentR2, which still waits.
+// The public opener stays in StatusBar.PartywiseDetail.OpenSaleInvoice.cs and runs its body once this part builds; until then it does nothing.
+using LORDADOR;
+
+namespace Singletons
+{
+    internal sealed partial class StatusBar
+    {
+        static partial void OpenSummaryEntryBody(long assesseeId, long premiseId, int financialYear, int monthId, long id, int compStrId)
+        {
+            using (Frm_AdvanceAdjustmentR2 form = new Frm_AdvanceAdjustmentR2())
+            {
+                form.SendOption(assesseeId, premiseId, financialYear, monthId, id, compStrId);
+                form.ShowDialog();
+            }
+        }
+
+        static partial void OpenDocumentBody(long assesseeId, long premiseId, int financialYear, int monthId, double id)
+        {
+            using (Frm_AdvanceAdjustmentR2 form = new Frm_AdvanceAdjustmentR2())
+            {
+                form.SendOption(assesseeId, premiseId, financialYear, monthId, id, 0);
+                form.ShowDialog();
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+// The bodies of StatusBar.OpenSaleEntry, moved unchanged out of StatusBar.PartywiseDetail.OpenSaleInvoice.cs: each opens frmewaybill_single.
+// The public opener stays in StatusBar.PartywiseDetail.OpenSaleInvoice.cs and runs this body.
+using LORDADOR;
+
+namespace Singletons
+{
+    internal sealed partial class StatusBar
+    {
+        static partial void OpenSaleEntryBody(long assesseeId, long premiseId, int financialYear, int monthId, long billMasterId)
+        {
+            using (frmewaybill_single form = new frmewaybill_single())
+            {
+                form.SendOption(assesseeId, premiseId, financialYear, monthId, billMasterId);
+                form.ShowDialog();
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// The layout's handlers of frm_B2CS_Ammended whose parts waited (session 27). The layout and constructor
+// (frm_B2CS_Ammended.7.cs) wire ten handlers of frm_B2CS_Ammended.3.cs (OnFormLoad, CloseForm, ConfirmAndDelete,
+// UpdateModeLabels) and frm_B2CS_Ammended.6.cs (ImportFileClick, ExportTemplateClick, ExportToExcel, CellEditEnded,
+// DeleteRowsAndSave, OnPartyChanged). As for frm_GSTR1Sale_AmmendBulk's layout (session 21), each is a partial method
+// declared here and hooked through a lambda, so that while its part waits the event does nothing; only their headers
+// became `partial void`. ConfirmAndDelete (.3), OnPartyChanged and ExportTemplateClick (.6) build; OnFormLoad, CloseForm
+// and UpdateModeLabels wait in frm_B2CS_Ammended.3.Load.cs, the four others in frm_B2CS_Ammended.6.Import.cs.
+using System;
+using System.Windows.Forms;
+
+namespace LORDADOR
+{
+    public partial class frm_B2CS_Ammended : Form
+    {
+        partial void OnFormLoad(Object sender, EventArgs e);
+        partial void CloseForm(object sender, EventArgs e);
+        partial void ConfirmAndDelete(object sender, EventArgs e);
+        partial void UpdateModeLabels(object sender, EventArgs e);
+        partial void ImportFileClick(object sender, EventArgs e);
+        partial void ExportTemplateClick(object sender, EventArgs e);
+        partial void ExportToExcel(object sender, EventArgs e);
+        partial void CellEditEnded(object sender, EventArgs e);
+        partial void DeleteRowsAndSave(object sender, EventArgs e);
+        partial void OnPartyChanged(object sender, EventArgs e);
+    }
+}

@@ -1,0 +1,13 @@
+// Hooks of frm_DetailsSuppliesPurchasesReceived whose parts still wait (session 12's pattern, as in
+// frm_DetailsSuppliesPurchasesReceived.ReportDelegateCache.cs): each is a partial void; until its part builds,
+// the call does nothing.
+namespace LORDADOR
+{
+    public partial class frm_DetailsSuppliesPurchasesReceived
+    {
+        // frm_DetailsSuppliesPurchasesReceived.9.cs (ConfirmAndReset, .8, calls it)
+        partial void SaveSaleRegister();
+        // frm_DetailsSuppliesPurchasesReceived.ItemLookups.cs (OnExportClick, .19, calls it)
+        partial void ExportSummaryToExcel();
+    }
+}

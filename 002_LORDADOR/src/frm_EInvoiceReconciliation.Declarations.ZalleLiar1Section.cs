@@ -1,0 +1,17 @@
+using System;
+
+namespace LORDADOR
+{
+    // The steps split off to wait in frm_EInvoiceReconciliation.ImportGSTR1FromAPI2.cs that built code calls or wires.
+    // While that part waits, each call does nothing.
+    public partial class frm_EInvoiceReconciliation
+    {
+        partial void ZalleLiar1Section(string section);
+
+        partial void ApplyGridLayout();
+
+        partial void ExportGridToXlsx(object sender, EventArgs e);
+
+        partial void ExportGridToXlsxFiltered(object sender, EventArgs e);
+    }
+}
