@@ -134,9 +134,9 @@ namespace LORDADOR
                                 intmappingId = ds.Get_Dataset_Field_Value(GlobalDefine.Get_Sql_Data_Table_Alias(), DataField.ASSIGNEDAUDITORID).Content_To_Int_Data();
                                 cmbAuditor.Convert_Int_To_Content(ds.Get_Dataset_Field_Value(GlobalDefine.Get_Sql_Data_Table_Alias(), DataField.ASSIGNEDAUDITORID).Get_RowValue_To_Int().Content_To_Int_Data());
                                 OkButton.Text = GlobalVariable.Word_Continue;
-                                // Only a stored value of exactly 55 selects Yes; every other
+                                // A stored 1, as Save_data stores Yes, selects Yes; every other
                                 // value, including zero, selects No.
-                                if (ds.Get_Dataset_Field_Value(GlobalDefine.Get_Sql_Data_Table_Alias(), DataField.IS_AUDITOR_THIS_CASE).Get_RowValue_To_Int().Content_To_Int_Data() == 55)
+                                if (ds.Get_Dataset_Field_Value(GlobalDefine.Get_Sql_Data_Table_Alias(), DataField.IS_AUDITOR_THIS_CASE).Get_RowValue_To_Int().Content_To_Int_Data() == 1)
                                 {
                                     cmbYesNo.Text = "Yes";
                                 }

@@ -10,9 +10,7 @@ namespace LORDADOR.Tests
     public class MailSettingTests
     {
         // The main window's handler (MDIMain.OnMailSettingClick) opens the mail settings only for an
-        // open premise; with none open it shows one message and opens no settings dialog. (With a
-        // premise open, FrmMailSetting's InitializeComponent sets SplitContainer.Orientation from
-        // the hidden-number stand-in, which no Orientation value answers: see the notes.)
+        // open premise; with none open it shows one message and opens no settings dialog.
         [Fact]
         public void MailSettingWithNoPremiseOpenShowsOneMessageAndNoDialog()
         {
@@ -48,6 +46,53 @@ namespace LORDADOR.Tests
 
             Assert.Equal(1, boxes);
             Assert.Equal(0, settings);
+        }
+
+        // With a premise open, the handler opens the settings dialog for the open assessee and premise
+        // (FrmMailSetting.Open). Its load compares the reply's message id with a hidden string, so it
+        // shows the reply's message and leaves the boxes empty.
+        [Fact]
+        public void MailSettingOpensTheDialogForTheOpenPremise()
+        {
+            long assesseeBefore = GlobalVariable.Global_AsseesseID, premiseBefore = GlobalVariable.Global_PremiseID;
+            FrmMailSetting shown = null;
+            int company = 0, branch = 0;
+            try
+            {
+                GlobalVariable.Global_AsseesseID = 41;
+                GlobalVariable.Global_PremiseID = 43;
+                using (MDIMain main = new MDIMain())
+                {
+                    var openBefore = Application.OpenForms.Cast<Form>().ToList();
+                    Timer timer = new Timer { Interval = 200 };
+                    timer.Tick += delegate
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                        {
+                            if (open is MDIMain || openBefore.Contains(open)) continue;
+                            if (open is FrmMailSetting)
+                            {
+                                shown = (FrmMailSetting)open;
+                                company = (int)typeof(FrmMailSetting).GetField("companyCode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(shown);
+                                branch = (int)typeof(FrmMailSetting).GetField("branchCode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(shown);
+                            }
+                            open.Close();
+                        }
+                    };
+                    timer.Start();
+                    typeof(MDIMain).GetMethod("OnMailSettingClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { main, EventArgs.Empty });
+                    timer.Stop();
+                }
+            }
+            finally
+            {
+                GlobalVariable.Global_AsseesseID = assesseeBefore;
+                GlobalVariable.Global_PremiseID = premiseBefore;
+            }
+
+            Assert.NotNull(shown);
+            Assert.Equal(41, company);
+            Assert.Equal(43, branch);
         }
     }
 }
