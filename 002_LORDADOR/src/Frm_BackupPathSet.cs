@@ -11,8 +11,8 @@ namespace LORDADOR
     /// </summary>
     public class Frm_BackupPathSet : Form
     {
-        string sWG_iPathBkupexe = Application.StartupPath + @"pathbkupexe.mtf";
-        string sWG_iPathBkup = Application.StartupPath + @"pathbkup.mtf";
+        string sWG_iPathBkupexe = Application.StartupPath + @"\pathbkupexe.mtf";
+        string sWG_iPathBkup = Application.StartupPath + @"\pathbkup.mtf";
         /// <summary>
         /// Default folder is "Backup" under the startup folder. Nothing here creates it.
         /// </summary>

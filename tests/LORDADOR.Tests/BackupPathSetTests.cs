@@ -17,8 +17,8 @@ namespace LORDADOR.Tests
         }
 
         // The backup folder dialog (Frm_BackupPathSet; nothing built opens it): its save button
-        // (BackUp_Click, confirmed with OK) keeps the folder typed and the yes/no option, and the
-        // dialog opened again shows both.
+        // (BackUp_Click, confirmed with OK) keeps the folder typed and the yes/no option in files in
+        // the program's folder, and the dialog opened again shows both.
         [Fact]
         public void SavedFolderAndOptionAreShownWhenTheDialogOpensAgain()
         {
@@ -40,6 +40,7 @@ namespace LORDADOR.Tests
                 Field<Button>(first, "BackUp").PerformClick();
                 confirm.Stop();
                 first.Close();
+                Assert.Equal(folder, File.ReadAllText(Path.Combine(Application.StartupPath, "pathbkup.mtf")));
 
                 using (Frm_BackupPathSet second = new Frm_BackupPathSet())
                 {
