@@ -10,10 +10,14 @@ namespace LORDADOR.Tests
 {
     public class OpeningBalanceTests
     {
-        // Calculate asks the portal for the connection first, and the client reads the portal's address from the
-        // program's configuration, so the job runs in a domain that has it (as Otp7Tests).
-        private static string[] Run(string ledger, string adjustment)
+        // The opening balance of a month (FrmOpeningBal, which the computation opens): Calculate shows the ledger
+        // less the adjustment as the balance, and Save stores the ledger and the adjustment for the month, where
+        // the computation reads them (GST_OpeningBal_BLL.GetOpeningBal).
+        [Fact]
+        public void EnteredBalanceIsCalculatedAndStoredForTheMonth()
         {
+            // Calculate asks the portal for the connection first, and the client reads the portal's address from
+            // the program's configuration, so the job runs in a domain that has it (as Otp7Tests).
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             AppDomain program = AppDomain.CreateDomain("program-openingbalance", null, new AppDomainSetup
             {
@@ -21,16 +25,7 @@ namespace LORDADOR.Tests
                 ConfigurationFile = Path.Combine(dir, "LORDADOR.exe.config"),
             });
             OpeningBalanceJob job = (OpeningBalanceJob)program.CreateInstanceAndUnwrap(typeof(OpeningBalanceJob).Assembly.FullName, typeof(OpeningBalanceJob).FullName);
-            return job.Run(ledger, adjustment);
-        }
-
-        // The opening balance of a month (FrmOpeningBal, which the computation opens): Calculate shows the ledger
-        // less the adjustment as the balance, and Save stores the ledger and the adjustment for the month, where
-        // the computation reads them (GST_OpeningBal_BLL.GetOpeningBal).
-        [Fact]
-        public void EnteredBalanceIsCalculatedAndStoredForTheMonth()
-        {
-            Assert.Equal(new[] { "balance: 800.25", "stored: 1000.50/200.25" }, Run("1000.50", "200.25"));
+            Assert.Equal(new[] { "balance: 800.25", "stored: 1000.50/200.25" }, job.Run("1000.50", "200.25"));
         }
     }
 
