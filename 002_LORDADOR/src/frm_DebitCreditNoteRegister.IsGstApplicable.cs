@@ -39,7 +39,7 @@ namespace LORDADOR
         private int dabn { get => FormatingColumnWidth; set => FormatingColumnWidth = value; }
 
         // The sheet's row menu and its item that the right-click handler shows and enables: the main part's tsmSaveAs and
-        // tsmImport (see frm_DebitCreditNoteRegister.s23-dcnr23.cs); no part creates them.
+        // tsmImport (see frm_DebitCreditNoteRegister.Members.Dadj.cs); no part creates them.
         private ContextMenuStrip dadn { get => tsmSaveAs; set => tsmSaveAs = value; }
         private ToolStripMenuItem dafy { get => tsmImport; set => tsmImport = value; }
     }
