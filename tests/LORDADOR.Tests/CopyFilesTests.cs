@@ -5,6 +5,7 @@ using Xunit;
 
 namespace LORDADOR.Tests
 {
+    // The files that the program writes under its start folder.
     public class CopyFilesTests
     {
         [Fact]

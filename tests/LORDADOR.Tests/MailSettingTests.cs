@@ -7,6 +7,7 @@ using Xunit;
 
 namespace LORDADOR.Tests
 {
+    // The mail settings as the main window opens them.
     public class MailSettingTests
     {
         // The main window's handler (MDIMain.OnMailSettingClick) opens the mail settings only for an

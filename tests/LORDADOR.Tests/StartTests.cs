@@ -1,10 +1,53 @@
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
+using GSTBLL;
 using Xunit;
 
 namespace LORDADOR.Tests
 {
+    // The program's start: the database checks, the installation record, the main window's menus and the logout.
+    // Runs against the database that test.sh sets up.
     public class StartTests
     {
+        [Fact]
+        public void StartChecksFindTheDatabaseAndCreateMissingTables()
+        {
+            // as frm_Splash checks the database at the start
+            GSTApplicatationClass app = new GSTApplicatationClass();
+            Assert.True(app.IsServiceInstalled());
+            Assert.True(app.CheckDatabaseVersion());
+            Assert.True(app.CheckApplicationTables());
+
+            GSTDALC.DALC.Execute("DROP TABLE gst_gstr7amd");
+            Assert.False(app.CheckApplicationTables());
+            Assert.True(app.CreateApplicationTables());
+            Assert.True(app.CheckApplicationTables());
+        }
+
+        [Fact]
+        public void StartKeepsOneRecordOfTheInstallation()
+        {
+            // as frm_Splash.SaveMasterInfo: read the record of these ids, then store it again
+            WebtelException.WebtelException error = null;
+            GST_smaster_BLL first = new GST_smaster_BLL();
+            Assert.Empty(first.GetData("CD-11", "REG-7", ref error).Tables[0].Rows);
+            first.DataGST_smaster.CDId = "CD-11";
+            first.DataGST_smaster.RegId = "REG-7";
+            first.DataGST_smaster.Remarks = " started ";
+            first.SetDefaults();
+            first.Validate();
+            Assert.True(first.Insert(ref error), error == null ? "" : error.Message);
+            long id = (long)Assert.Single(new GST_smaster_BLL().GetData("CD-11", "REG-7", ref error).Tables[0].Rows.Cast<DataRow>())["id"];
+
+            GST_smaster_BLL again = new GST_smaster_BLL();
+            again.DataGST_smaster.Id = id;
+            again.DataGST_smaster.Remarks = "closed";
+            Assert.True(again.Insert(ref error), error.Message);
+            DataRow row = Assert.Single(new GST_smaster_BLL().GetData("CD-11", "REG-7", ref error).Tables[0].Rows.Cast<DataRow>());
+            Assert.Equal("closed", row["Remarks"]);
+        }
+
         private static ToolStripItem Menu(Form main, string name)
         {
             return Find(main.MainMenuStrip.Items, name);

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -7,12 +8,68 @@ using Xunit;
 
 namespace LORDADOR.Tests
 {
-    // Runs against the database that test.sh starts (db/setup.sh --fresh).
+    // The UQC mapping (Frm_UqcMapping) as the main window opens it. Runs against the database that test.sh sets up.
     public class UqcMappingTests
     {
-        private static T Field<T>(Form form, string name)
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        private static T Field<T>(object target, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        private static void Click(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        private static long Count(string sql, params object[] values)
+        {
+            return Convert.ToInt64(DALC.Scalar(sql, DALC.Params(values)));
+        }
+
+        // The UQC mapping (MDIMain.OnUqcMappingClick): removing a stored link deletes it and offers its
+        // item again among the items to link.
+        [Fact]
+        public void UqcMappingRemovesAStoredLink()
+        {
+            string item = new Random().Next(100000000, 999999999).ToString();
+            DALC.Scalar("INSERT INTO gst_uqcmapping (itemid, c_item, c_uomname) VALUES (@p0, 'NOS', 'NOS') RETURNING id", DALC.Params(int.Parse(item)));
+            bool offered = false, linked = true;
+            MainWindowDialogs.OpenAnsweringYes<Frm_UqcMapping>("OnUqcMappingClick", form =>
+            {
+                ListView links = Field<ListView>(form, "LV_LinkedMapping");
+                links.Items.Cast<ListViewItem>().Single(i => i.Text == item).Selected = true;
+                Click(form, "removeMappingToolStripMenuItem_Click");
+                linked = links.Items.Cast<ListViewItem>().Any(i => i.Text == item);
+                offered = Field<ListView>(form, "LV_NewMapping").Items.Cast<ListViewItem>().Any(i => i.Text == item);
+            });
+            Assert.False(linked);
+            Assert.True(offered);
+            Assert.Equal(0, Count("SELECT count(*) FROM gst_uqcmapping WHERE itemid = @p0", int.Parse(item)));
+        }
+
+        // The UQC mapping (MDIMain.OnUqcMappingClick) filters its unit codes ("UQC CODE", from uqc_code) in memory:
+        // a waiting item whose name is a unit code's number, prefix or name is not offered for linking
+        // (FindUnitCodeDocID's three filters), and a stored link shows its code's prefix (FindUnitCodeName).
+        [Fact]
+        public void UqcMappingOffersOnlyTheItemsThatNameNoUnitCode()
+        {
+            string id = Guid.NewGuid().ToString("N").Substring(0, 12);
+            string doc = "d" + id, prefix = "p" + id, name = "n" + id, other = "o" + id;
+            int item = new Random().Next(100000000, 999999999);
+            DALC.Execute("INSERT INTO uqc_code (doc_no, comp_prefix, uqc_name) VALUES (@p0, @p1, @p2)", DALC.Params(doc, prefix, name));
+            DALC.Execute("INSERT INTO savedmapping (item) VALUES (@p0), (@p1), (@p2), (@p3)", DALC.Params(doc, prefix, name, other));
+            DALC.Execute("INSERT INTO gst_uqcmapping (itemid, c_item, c_uomname) VALUES (@p0, @p1, @p1)", DALC.Params(item, doc));
+            string[] offered = null;
+            string shownPrefix = null;
+            MainWindowDialogs.OpenAnsweringYes<Frm_UqcMapping>("OnUqcMappingClick", form =>
+            {
+                offered = Field<ListView>(form, "LV_NewMapping").Items.Cast<ListViewItem>().Select(i => i.Text).Where(t => t.EndsWith(id)).ToArray();
+                shownPrefix = Field<ListView>(form, "LV_LinkedMapping").Items.Cast<ListViewItem>().Single(i => i.Text == item.ToString()).SubItems[2].Text;
+            });
+            Assert.Equal(new[] { other }, offered);
+            Assert.Equal(prefix, shownPrefix);
         }
 
         private static void Call(Form form, string handler, EventArgs e)

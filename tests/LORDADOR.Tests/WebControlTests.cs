@@ -6,7 +6,7 @@ using Xunit;
 
 namespace LORDADOR.Tests
 {
-    // Opens the program's forms that are built from the maker's controls (lib/WebControl), under Xvfb.
+    // The program's forms that are built from the maker's controls (lib/WebControl).
     public class WebControlTests
     {
         [Fact]
