@@ -73,13 +73,13 @@ namespace LORDADOR.Tests
         const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
         // .53.Wait's ValidateSecondaryRows (a pending check of the year's GSTR-1 downloads, run by .49) on the form's
-        // object (the layout stops at a ConstantLookup index, session 18): the month's downloads are the totals whose
-        // period is the month's key; when the one the check reads is in the error state, it is taken out of the list and
-        // the month is queued under that key. Under the ConstantLookup stand-in (2 for every id) the walk starts and
-        // stops at the third month, reads the third match, and the year is retryCount + 2; the month text of the key
-        // is the same placeholder for every month, so only the year tells another period apart. Fails if the totals
-        // of another period are counted (the third read is then a settled one and nothing is queued) or if none is
-        // matched (the month is then queued without taking anything out).
+        // object (the layout stops at a ConstantLookup index): the month's downloads are the totals whose period is the
+        // month's key; when the one the check reads is in the error state, it is taken out of the list and the month is
+        // queued under that key. Under the ConstantLookup stand-in (2 for every id) the walk starts and stops at the
+        // third month, reads the third match, and the year is retryCount + 2; the month text of the key is the same
+        // placeholder for every month, so only the year tells another period apart. Fails if the totals of another
+        // period are counted (the third read is then a settled one and nothing is queued) or if none is matched (the
+        // month is then queued without taking anything out).
         [Fact]
         public void TheSecondaryCheckTakesOutTheMonthsFailedDownloadAndQueuesTheMonth()
         {
@@ -115,9 +115,9 @@ namespace LORDADOR.Tests
         }
 
         // .48's BuildSeparateReturnLists (run by FetchAnnualReturn when the taxpayer search says the separate downloads
-        // are due) on the form's object (the layout stops at a ConstantLookup index, session 18): every month of the
-        // separate period list gets one placeholder result in each of the seven GSTR-1 and four GSTR-2A separate lists,
-        // filed under the month's key, in the error state, with the pending message and the known error code. Under the
+        // are due) on the form's object (the layout stops at a ConstantLookup index): every month of the separate
+        // period list gets one placeholder result in each of the seven GSTR-1 and four GSTR-2A separate lists, filed
+        // under the month's key, in the error state, with the pending message and the known error code. Under the
         // ConstantLookup stand-in (2 for every id) the walk visits the third month only and the key's year is
         // retryCount + 2. Fails if a GSTR-2A placeholder's new error object is written over its message instead of into
         // its Error (the message is then lost and setting the code throws), or if the months are not the ones .69's
@@ -194,8 +194,7 @@ namespace LORDADOR.Tests
         // answer's error code is one that the walk accepts (71688 is the first of six), and dropped from the caller's list
         // otherwise. Under the stand-ins every looked-up number is 2, so the walk takes the third month of PeriodList and
         // judges the third cached download of it. Fails if the walk compares the result's message text instead of its
-        // error object's code (as SingletonHolder0116.GetEntries and InstanceHolder32811.GetEntries did before this
-        // session): the accepted download was then dropped.
+        // error object's code.
         [Fact]
         public void TheGstr2aNoteWalksKeepACachedDownloadWhosePortalErrorCodeIsAccepted()
         {
@@ -396,7 +395,7 @@ namespace LORDADOR.Tests
             {
                 retperiod = key,
                 Status = Singletons.StringTable.LookupString(72111),
-                FileToken = new TokenResponse { token = "TKN-ann20b-61", est = 7 }
+                FileToken = new TokenResponse { token = "TKN-annual-61", est = 7 }
             };
             List<GSTNResultOfListOfGSTR2ACdn> cached = new List<GSTNResultOfListOfGSTR2ACdn>
             {
@@ -418,7 +417,7 @@ namespace LORDADOR.Tests
             string fromText, toText;
             new GSTBLL.GST_FileToken_BLL().FindReturnToken(61001, 61002, 2023, 6, (GSTUtility.ReturnType)2, (GSTUtility.ReturnModule)2,
                 out token, out validTill, out fromText, out toText, out tokenId);
-            Assert.Equal("TKN-ann20b-61", token);
+            Assert.Equal("TKN-annual-61", token);
         }
 
         // ProcessGstr3bReturns (part .55, the GSTR-3B totals walk): a cached total of the period that is neither settled

@@ -189,11 +189,11 @@ namespace LORDADOR.Tests
         }
 
         // .20's AccumulateInvoiceTotals (the year's GSTR-1 B2CS step, run by .74 after the downloads) on the form's object
-        // (the layout stops at a ConstantLookup index, session 18): each B2CS entry of each month's download adds its
-        // taxable value and taxes to the running totals and queues one report row with the same amounts, while an entry
-        // whose period and place of supply stand in the amended list (which .14 fills from the B2CS amendments) adds
-        // nothing, so it is not counted twice. The totals go on from what they held. Fails if the entries are not read
-        // from the download's B2CS section, if the amended entry is counted or if a row differs from its totals.
+        // (the layout stops at a ConstantLookup index): each B2CS entry of each month's download adds its taxable value
+        // and taxes to the running totals and queues one report row with the same amounts, while an entry whose period and
+        // place of supply stand in the amended list (which .14 fills from the B2CS amendments) adds nothing, so it is not
+        // counted twice. The totals go on from what they held. Fails if the entries are not read from the download's B2CS
+        // section, if the amended entry is counted or if a row differs from its totals.
         [Fact]
         public void TheB2csStepAddsEachEntryToTheTotalsAndRowsButSkipsAnAmendedOne()
         {
@@ -222,10 +222,10 @@ namespace LORDADOR.Tests
         }
 
         // .21's AccumulateCdnRows (the year's GSTR-1 section sums, run by .74 after the downloads) on the form's object (the
-        // layout stops at a ConstantLookup index, session 18): the nil-rated section of each month's summary adds its
-        // exempted, nil-rated and non-GST supplies to three running totals, and gives three sheet rows of one amount each
-        // (nil-rated, exempted, non-GST); another section adds nothing to them. Fails if the three amounts are read from
-        // other fields or swapped, or if another section is counted.
+        // layout stops at a ConstantLookup index): the nil-rated section of each month's summary adds its exempted,
+        // nil-rated and non-GST supplies to three running totals, and gives three sheet rows of one amount each (nil-rated,
+        // exempted, non-GST); another section adds nothing to them. Fails if the three amounts are read from other fields or
+        // swapped, or if another section is counted.
         [Fact]
         public void TheSectionSumsAddTheNilRatedSectionsExemptNilAndNonGstSupplies()
         {
@@ -346,13 +346,13 @@ namespace LORDADOR.Tests
             try { action(); } finally { timer.Stop(); }
         }
 
-        // The annual return's B2B grouping (CollectB2bRecords, part .75, run by .73 and .74 after the GSTR-1 downloads):
-        // an invoice item becomes an export record of its rate and period holding the item's taxable value, IGST, CGST,
-        // SGST and cess, and their sum as its total. Under the stand-ins the walk reads the third result, the third
-        // invoice block and the third item; the invoice passes the filter by its listed number, and without a reverse-charge
-        // mark the record is grouped in the summary cache (one record queues no sheet row). The step first clears the
-        // year's stored rows, whose procedure the test database lacks, so its message box is answered. Fails if the
-        // IGST, CGST or SGST is read from the item's cess (as the three item readers did before this session).
+        // The annual return's B2B grouping (CollectB2bRecords, part .75, run by .73 and .74 after the GSTR-1 downloads): an
+        // invoice item becomes an export record of its rate and period holding the item's taxable value, IGST, CGST, SGST
+        // and cess, and their sum as its total. Under the stand-ins the walk reads the third result, the third invoice block
+        // and the third item; the invoice passes the filter by its listed number, and without a reverse-charge mark the
+        // record is grouped in the summary cache (one record queues no sheet row). The step first clears the year's stored
+        // rows, whose procedure the test database lacks, so its message box is answered. Fails if the IGST, CGST or SGST is
+        // read from the item's cess.
         [Fact]
         public void AB2bItemGivesARecordOfItsFiveAmountsAndTheirTotal()
         {
@@ -381,11 +381,11 @@ namespace LORDADOR.Tests
         private const BindingFlags InstanceNonPublic = BindingFlags.NonPublic | BindingFlags.Instance;
 
         // The annual return's B2B amendment check (Frm_AnnualReturn.13 ReconcileInvoices, run by .73 and .74 after the GSTR-1
-        // downloads) on the form's object: an amended invoice is matched to the original of its original number, and each
-        // of its five sums that differs adds the size of the change to its running total. The row that follows reads the
-        // amended invoice's date as a date, while the row filter before it (.91) reads the same date as a number, so no
-        // date passes both and the step stops at the row; the totals are set by then. Fails if the amended items' IGST is
-        // read from their cess (as Singleton3865 did before this session).
+        // downloads) on the form's object: an amended invoice is matched to the original of its original number, and each of
+        // its five sums that differs adds the size of the change to its running total. The row that follows reads the amended
+        // invoice's date as a date, while the row filter before it (.91) reads the same date as a number, so no date passes
+        // both and the step stops at the row; the totals are set by then. Fails if the amended items' IGST is read from their
+        // cess.
         [Fact]
         public void AnAmendedB2bInvoiceAddsTheChangeInItsIgstOnly()
         {
@@ -414,8 +414,7 @@ namespace LORDADOR.Tests
 
         // The annual return's B2CL amendment step (Frm_AnnualReturn.14 BuildB2clReturn, run by .74): a changed amended
         // invoice's items are grouped into the rate summary of its period, holding the item's taxable value and IGST and
-        // their sum. Fails if the IGST is read from the item's taxable value (as InstanceHolder28413 did before this
-        // session).
+        // their sum. Fails if the IGST is read from the item's taxable value.
         [Fact]
         public void AChangedB2clAmendmentGivesARateSummaryOfItsTaxableValueAndIgst()
         {
@@ -440,7 +439,7 @@ namespace LORDADOR.Tests
         // running total of its head for the amended note's type, and one sheet row is queued. Under the stand-ins the
         // notes' type is the type that the step's first key set is for, and a note's date is read as a number (as the
         // step's row filter and its row both read it). Fails if the sums are turned into decimals through their bit
-        // patterns (as SharedHolder0782 did before this session).
+        // patterns.
         [Fact]
         public void AnAmendedNoteAddsTheChangeOfEachSumToTheYearsTotals()
         {

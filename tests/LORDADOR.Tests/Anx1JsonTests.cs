@@ -196,11 +196,11 @@ namespace LORDADOR.Tests
         {
             WindowsFormsSynchronizationContext.AutoInstall = false;
             string gstin = "27ANXAA" + new Random().Next(1000, 9999) + "A1Z5";
-            var user = new Users { GSTIN = gstin, UserName = "api12-anx" };
+            var user = new Users { GSTIN = gstin, UserName = "anx-user" };
             var client = new GSTReturnFileSoapClient(GlobalVariable.GSTServiceType);
             client.LoginGSTN_2(user, "X1");
             string portal = ConfigurationManager.AppSettings["GSTPortalUrl"];
-            string otp = (string)JObject.Parse(new WebClient().DownloadString(portal + "stub/sms?gstin=" + gstin + "&username=api12-anx"))["otp"];
+            string otp = (string)JObject.Parse(new WebClient().DownloadString(portal + "stub/sms?gstin=" + gstin + "&username=anx-user"))["otp"];
             string token = client.GSTNOTP_3(user, new GSTNAuthClient(), otp, "X2").Token;
             var seen = new List<string>();
             int res;

@@ -15,7 +15,7 @@ namespace LORDADOR.Tests
         // no report type): the GSTR-1 B2CS entries are summed onto the caller's row as count, value, taxable value,
         // IGST, CGST, SGST and cess. Under the ConstantLookup stand-in every sum starts at 1 and the walk reads the
         // third entry. Fails if the B2CS entry's readers give the IGST as its value, the rate as its IGST or the
-        // taxable value as its CGST (as they did before this session).
+        // taxable value as its CGST.
         [Fact]
         public void TheB2csRowSumsEachAmountOfTheEntries()
         {
@@ -36,7 +36,7 @@ namespace LORDADOR.Tests
         // report type "S"): each recipient's notes give one row of count, note value, taxable value, IGST, CGST, SGST and
         // cess, summed over the notes' items. Under the ConstantLookup stand-in every sum starts at 1 and the walk reads
         // the third recipient, note and item. Fails if the note item's IGST is read from its rate, its CGST from its IGST,
-        // its SGST from its cess or its cess from its IGST (as the four readers did before this session).
+        // its SGST from its cess or its cess from its IGST.
         [Fact]
         public void ANoteRecipientsRowSumsEachAmountOfTheNotesItems()
         {
@@ -60,8 +60,7 @@ namespace LORDADOR.Tests
 
         // The same step's unregistered-note totals (the CDNUR section, summed onto the caller's row): count, value, taxable
         // value, IGST, CGST and SGST (never added here) and cess of the notes' items. Fails if the value and taxable value
-        // are read from the cess, the IGST from the cess or the cess from the IGST (as the three readers did before this
-        // session).
+        // are read from the cess, the IGST from the cess or the cess from the IGST.
         [Fact]
         public void TheUnregisteredNoteTotalsSumEachAmountOfTheItems()
         {
@@ -94,7 +93,7 @@ namespace LORDADOR.Tests
 
         // The ANX-1 report's advance rows (the AT section): the third advance's third item adds its advance amount (as the
         // value and the taxable value), IGST, CGST, SGST and cess onto sums that start at 1. Fails if the IGST is read from
-        // the advance amount (as InstanceHolder873 did before this session).
+        // the advance amount.
         [Fact]
         public void AnAdvanceRowSumsEachAmountOfItsItems()
         {
@@ -106,7 +105,7 @@ namespace LORDADOR.Tests
         }
 
         // The same step's adjusted-advance rows (the TXP section). Fails if the adjusted amount, IGST, CGST and SGST are
-        // read from the item's rate (as the four readers did before this session).
+        // read from the item's rate.
         [Fact]
         public void AnAdjustedAdvanceRowSumsEachAmountOfItsItems()
         {

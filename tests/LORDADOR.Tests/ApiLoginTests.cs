@@ -86,7 +86,7 @@ namespace LORDADOR.Tests
         [Fact]
         public void EwayGenerationLoginButtonStoresTheLoginOfTheOpenPremise()
         {
-            string login = "ewb40" + new Random().Next(10000, 99999);
+            string login = "login" + new Random().Next(10000, 99999);
             DALC.Execute("DELETE FROM cms.gst_ewayassesspremdtls WHERE assessee_id = 41 AND premises_id = 43");
             bool shown = false;
             RunHandler("GenerateEwayBill1", new Dictionary<Type, Action<Form>>
@@ -139,7 +139,7 @@ namespace LORDADOR.Tests
         public void ApiLoginOfTheOpenPremiseIsStoredForIt()
         {
             long assessee = 800000 + new Random().Next(99999);
-            string login = "j7" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            string login = "ap" + Guid.NewGuid().ToString("N").Substring(0, 10);
             GlobalVariable.Global_AsseesseID = assessee;
             GlobalVariable.Global_PremiseID = 3;
             using (MDIMain main = new MDIMain())
@@ -234,7 +234,7 @@ namespace LORDADOR.Tests
         public void EwayPortalLoginIsStoredAndReadBack()
         {
             long assessee = new Random().Next(100000000, 999999999), premise = assessee + 1;
-            foreach (string user in new[] { "near13first", "near13second" })
+            foreach (string user in new[] { "ewayfirst", "ewaysecond" })
             {
                 using (frmBussinessverticalusernamePassword form = new frmBussinessverticalusernamePassword())
                 {
@@ -257,7 +257,7 @@ namespace LORDADOR.Tests
             DataSet stored = new GSTBLL.GST_EwayBillNBulk_BLL().GetEwayULoginCredentials(assessee, premise, ref error);
             DataTable table = stored.Tables["Table"];
             Assert.Equal(1, table.Rows.Count);
-            Assert.Equal("near13second", Convert.ToString(table.Rows[0]["EWAYUSERNAME"]));
+            Assert.Equal("ewaysecond", Convert.ToString(table.Rows[0]["EWAYUSERNAME"]));
             Assert.Equal("secret", Convert.ToString(table.Rows[0]["EWAYPASSWORD"]));
         }
 
@@ -303,7 +303,7 @@ namespace LORDADOR.Tests
             using (MDIMain main = new MDIMain())
                 shown = OpenOnWindowKeepingMessages<Frm_ApiLoginDetail>(main, "OpenApiLoginDetail", main, form =>
                 {
-                    foreach (string[] entry in new[] { new[] { "r47-login", "r47-other", "pw-r47", "pw-r47" }, new[] { "r47-login", "r47-login", "pw-r47", "pw-other" } })
+                    foreach (string[] entry in new[] { new[] { "chk-login", "chk-other", "pw-chk", "pw-chk" }, new[] { "chk-login", "chk-login", "pw-chk", "pw-other" } })
                     {
                         Field<TextBox>(form, "ExpTextBox1").Text = entry[0];
                         Field<TextBox>(form, "ExpTextBox2").Text = entry[1];

@@ -46,7 +46,7 @@ namespace LORDADOR.Tests
         [Fact]
         public void AssesseeListOpensTheSelectedAssesseeToModifyAndANewOne()
         {
-            long id = Convert.ToInt64(DALC.Scalar("INSERT INTO companymaster (legal_name, deleterow) VALUES (@p0, 0) RETURNING id", DALC.Params("btn35b-" + Guid.NewGuid().ToString("N"))));
+            long id = Convert.ToInt64(DALC.Scalar("INSERT INTO companymaster (legal_name, deleterow) VALUES (@p0, 0) RETURNING id", DALC.Params("modify-" + Guid.NewGuid().ToString("N"))));
             Type statusBar = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar");
             PropertyInfo mainWindow = statusBar.GetProperty("objMDIMain");
             object before = mainWindow.GetValue(null);
@@ -81,7 +81,7 @@ namespace LORDADOR.Tests
         public void AssesseeListSearchesThePickedColumn()
         {
             string pan = "QZ" + new Random().Next(100, 999) + "X1234Q";
-            long id = Convert.ToInt64(DALC.Scalar("INSERT INTO companymaster (legal_name, pan, deleterow) VALUES (@p0, @p1, 0) RETURNING id", DALC.Params("btn35c-" + Guid.NewGuid().ToString("N"), pan)));
+            long id = Convert.ToInt64(DALC.Scalar("INSERT INTO companymaster (legal_name, pan, deleterow) VALUES (@p0, @p1, 0) RETURNING id", DALC.Params("search-" + Guid.NewGuid().ToString("N"), pan)));
             Type statusBar = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar");
             PropertyInfo mainWindow = statusBar.GetProperty("objMDIMain");
             object before = mainWindow.GetValue(null);
@@ -449,7 +449,7 @@ namespace LORDADOR.Tests
         {
             string name = "pr-" + Guid.NewGuid().ToString("N");
             DALC.Execute("INSERT INTO companymaster (legal_name, deleterow) VALUES (@p0, 0)", DALC.Params(name));
-            string file = Path.Combine(Path.GetTempPath(), "util40-" + Guid.NewGuid().ToString("N") + ".xls");
+            string file = Path.Combine(Path.GetTempPath(), "print-" + Guid.NewGuid().ToString("N") + ".xls");
             PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
             object before = mainWindow.GetValue(null);
             string[] headings, row;

@@ -94,15 +94,16 @@ namespace LORDADOR.Tests
         }
 
         // The assessee page of the details form (the assessee list's New: StatusBar.OpenAssesseeForm, as
-        // Run39aTests opens it): leaving the GSTIN box asks GST_CompanyList_BLL.IsGstinExists, whose true means that
-        // an assessee already holds the GSTIN; the page then shows its duplicate message (hidden string 301215) and
-        // keeps the box focused, and a GSTIN that no assessee holds passes without a message (no fault found).
+        // NewAssesseeSavedFromItsPageIsStored opens it): leaving the GSTIN box asks
+        // GST_CompanyList_BLL.IsGstinExists, whose true means that an assessee already holds the GSTIN; the page
+        // then shows its duplicate message (hidden string 301215) and keeps the box focused, and a GSTIN that no
+        // assessee holds passes without a message (no fault found).
         [Fact]
         public void AssesseePageWarnsOnlyOfAGstinThatAnAssesseeAlreadyHolds()
         {
             string taken = "07AAACS" + new Random().Next(1000, 9999) + "Q1Z5";
             string fresh = "27AAACS" + new Random().Next(1000, 9999) + "Q1Z5";
-            DALC.Execute("INSERT INTO companymaster (legal_name, gstinno, deleterow) VALUES ('se40', @p0, 0)", DALC.Params(taken));
+            DALC.Execute("INSERT INTO companymaster (legal_name, gstinno, deleterow) VALUES ('held', @p0, 0)", DALC.Params(taken));
             Type statusBar = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar");
             string duplicate = (string)typeof(MDIMain).Assembly.GetType("Singletons.StringTable").GetMethod("LookupString", new[] { typeof(int) }).Invoke(null, new object[] { 301215 });
             FieldInfo detailsSlot = statusBar.GetField("ViewAssesseeDetailsForm");

@@ -160,14 +160,15 @@ namespace LORDADOR.Tests
 
         private const BindingFlags Static = BindingFlags.Static | BindingFlags.NonPublic;
 
-        // The partners' page of the assessee's details form (as Run35cTests opens it): a partner clicked in the list,
-        // its optional e-mail and passport boxes cleared and saved, is stored without them.
+        // The partners' page of the assessee's details form (as PartnerClickedRenamedAndSavedIsUpdatedInPlace opens
+        // it): a partner clicked in the list, its optional e-mail and passport boxes cleared and saved, is stored
+        // without them.
         [Fact]
         public void PartnerSavedAgainWithItsEmailClearedIsStoredWithoutIt()
         {
             long assesseeId = 900000 + new Random().Next(99999);
             DALC.Execute("INSERT INTO gst_kmp (assesseeid, businessverticalid, firstname, fatherfirstname, pan, mobileno, designation, din, buildingno, road, city, pincode, statecode, districtcode, isprimarysignatory, email, passportno) " +
-                "VALUES (@p0, 7, 'Asha', 'Mohan', 'ABCPA1234L', '9810012345', 'Partner', '01234567', '12', 'Ring Road', 'Delhi', '110001', '07', '701', 0, 'asha@null41b.in', 'K1234567')", DALC.Params(assesseeId));
+                "VALUES (@p0, 7, 'Asha', 'Mohan', 'ABCPA1234L', '9810012345', 'Partner', '01234567', '12', 'Ring Road', 'Delhi', '110001', '07', '701', 0, 'asha@partner.in', 'K1234567')", DALC.Params(assesseeId));
             DataTable districts = new DataTable();
             districts.Columns.Add("Id");
             districts.Columns.Add(Constants.Master_District_Col_DistrictName);
@@ -183,7 +184,7 @@ namespace LORDADOR.Tests
                 Frm_KMP page = Field<Frm_KMP>(details, "pobj_frm_KMPFromPartnerShip");
                 Field<ListView>(page, "lvwKmp").Items.Cast<ListViewItem>().Single().Focused = true;
                 page.GetType().GetMethod("lvwKmp_Click", Private).Invoke(page, new object[] { null, EventArgs.Empty });
-                Assert.Equal("asha@null41b.in", Field<TextBox>(page, "txtEmail").Text);
+                Assert.Equal("asha@partner.in", Field<TextBox>(page, "txtEmail").Text);
                 Field<TextBox>(page, "txtEmail").Text = "";
                 Field<TextBox>(page, "txtPassportNo").Text = "";
                 Field<WebControl.WebCombo>(page, "cboDistrict").SelectedIndex = 1;
@@ -199,9 +200,9 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The same details form on its partners' page: a partner clicked in the list, renamed and saved is
-        // changed in its own row (SaveKmp's update path). The page does not show the stored district back, so it is
-        // picked again.
+        // The assessee's details form (StatusBar.OpenAssesseeForm), on its partners' page: a partner clicked in the
+        // list, renamed and saved is changed in its own row (SaveKmp's update path). The page does not show the
+        // stored district back, so it is picked again.
         [Fact]
         public void PartnerClickedRenamedAndSavedIsUpdatedInPlace()
         {

@@ -16,7 +16,7 @@ namespace LORDADOR.Tests
 
         // The year dialog (frm_SelectFYear) opens the assessee and premise again for the year chosen; the premise's
         // GSTIN and state code, as the vertical page stores them, become the session's, and the CMP-08 statement of
-        // that session shows them as its GSTIN and place of supply. Before, nothing set them: both stayed empty.
+        // that session shows them as its GSTIN and place of supply. Fails if they stay empty.
         [Fact]
         public void PremiseOpenedByTheYearDialogGivesTheSessionItsGstinAndState()
         {
@@ -76,7 +76,7 @@ namespace LORDADOR.Tests
                 // keys of their own, so that the other tests' assessees and premises keep the small keys
                 assessees[i] = key + i;
                 premises[i] = assessees[i] + 5;
-                DALC.Execute("INSERT INTO companymaster (id, legal_name, deleterow) VALUES (@p0, @p1, 0)", DALC.Params(assessees[i], "sw41-" + i + "-" + tag));
+                DALC.Execute("INSERT INTO companymaster (id, legal_name, deleterow) VALUES (@p0, @p1, 0)", DALC.Params(assessees[i], "swap-" + i + "-" + tag));
                 DALC.Execute("INSERT INTO gst_premisemaster (id, col_ref_assessee_master_col_rec_id, col_gstin, col_state_of_registration) VALUES (@p0, @p1, @p2, '27')", DALC.Params(premises[i], assessees[i], "27AAAPS" + (4100 + i) + "W1Z5"));
             }
             PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
@@ -131,7 +131,7 @@ namespace LORDADOR.Tests
                     }
                 }
                 System.Data.DataTable rows = DALC.Fill("SELECT businessentityname, gstin FROM gst_businessverticaldetails WHERE assesseemasterid IN (@p0, @p1) ORDER BY assesseemasterid", "b", DALC.Params(assessees[0], assessees[1])).Tables[0];
-                Assert.Equal(new[] { "sw41-0-" + tag + " 27AAAPS4100W1Z5", "sw41-1-" + tag + " 27AAAPS4101W1Z5" }, rows.Rows.Cast<System.Data.DataRow>().Select(r => r[0] + " " + r[1]).ToArray());
+                Assert.Equal(new[] { "swap-0-" + tag + " 27AAAPS4100W1Z5", "swap-1-" + tag + " 27AAAPS4101W1Z5" }, rows.Rows.Cast<System.Data.DataRow>().Select(r => r[0] + " " + r[1]).ToArray());
             }
             finally
             {
@@ -165,9 +165,9 @@ namespace LORDADOR.Tests
             long[] assessees = { key, key + 1 }, premises = { key + 5, key + 6 };
             for (int i = 0; i < 2; i++)
             {
-                DALC.Execute("INSERT INTO companymaster (id, legal_name, deleterow) VALUES (@p0, @p1, 0)", DALC.Params(assessees[i], "sw42-" + i + "-" + tag));
+                DALC.Execute("INSERT INTO companymaster (id, legal_name, deleterow) VALUES (@p0, @p1, 0)", DALC.Params(assessees[i], "turn-" + i + "-" + tag));
                 DALC.Execute("INSERT INTO gst_premisemaster (id, col_ref_assessee_master_col_rec_id, col_gstin, col_state_of_registration) VALUES (@p0, @p1, @p2, '27')", DALC.Params(premises[i], assessees[i], "27AAAPS" + (4200 + i) + "W1Z5"));
-                EntityStore.Insert(new GSTEntity.GST_2purchaseregistermaster { AssesseeId = assessees[i], PremiseId = premises[i], FYear = 2019, MonthId = 7, InvoiceNo = "SW42/" + i + "/" + tag });
+                EntityStore.Insert(new GSTEntity.GST_2purchaseregistermaster { AssesseeId = assessees[i], PremiseId = premises[i], FYear = 2019, MonthId = 7, InvoiceNo = "TURN/" + i + "/" + tag });
             }
             PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
             object before = mainWindow.GetValue(null);
@@ -217,9 +217,9 @@ namespace LORDADOR.Tests
                         timer.Start();
                         try { typeof(MDIMain).GetMethod("ShowItcDetails", Private).Invoke(main, new object[] { main, EventArgs.Empty }); }
                         finally { timer.Stop(); }
-                        Assert.Equal("sw42-" + i + "-" + tag, company);
+                        Assert.Equal("turn-" + i + "-" + tag, company);
                         Assert.Equal("27AAAPS" + (4200 + i) + "W1Z5", gstin);
-                        Assert.Equal(new[] { "SW42/" + i + "/" + tag }, read.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["invoiceno"])).ToArray());
+                        Assert.Equal(new[] { "TURN/" + i + "/" + tag }, read.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["invoiceno"])).ToArray());
                     }
                 }
             }

@@ -101,8 +101,8 @@ namespace LORDADOR.Tests
         [Fact]
         public void AuditorTypedAfterClearIsStoredAsANewOne()
         {
-            string first = "c44a" + Guid.NewGuid().ToString("N").Substring(0, 12);
-            string second = "c44b" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            string first = "clra" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            string second = "clrb" + Guid.NewGuid().ToString("N").Substring(0, 12);
             GST_AuditorMaster_BLL stored = new GST_AuditorMaster_BLL();
             stored.Data_GST_AuditorMaster.AuditorCode = first;
             stored.Data_GST_AuditorMaster.AuditorUnCode = "U-" + first;
@@ -162,15 +162,16 @@ namespace LORDADOR.Tests
 
         private const BindingFlags Static = BindingFlags.Static | BindingFlags.NonPublic;
 
-        // The auditor master as the main window opens it (OnAuditorMasterClick, as Run35aTests does): a new auditor
-        // typed with the auditor code and unique code of an auditor listed after another one is refused by the save's
-        // walk over the list; typed again with another unique code, it is stored.
+        // The auditor master as the main window opens it (OnAuditorMasterClick, as
+        // AuditorLoadedFromTheListIsChangedInPlaceAndDeleted does): a new auditor typed with the auditor code and
+        // unique code of an auditor listed after another one is refused by the save's walk over the list; typed again
+        // with another unique code, it is stored.
         [Fact]
         public void NewAuditorWithTheCodesOfAListedAuditorIsRefusedAndStoredWithAnotherUniqueCode()
         {
             string code = "lp" + Guid.NewGuid().ToString("N").Substring(0, 16);
             foreach (string stored in new[] { code + "x", code })
-                EntityStore.Insert(new GSTEntity.GST_AuditorMaster { AuditorCode = stored, AuditorUnCode = "U-" + code, AuditorName = "Loop44",
+                EntityStore.Insert(new GSTEntity.GST_AuditorMaster { AuditorCode = stored, AuditorUnCode = "U-" + code, AuditorName = "Codes",
                     AuditorPh1 = "9876543210", AuditorPh2 = "9123456780", Designation = 1, AuditorType = 1, Experience = "5", AuditorAddress1 = "1 Main Road",
                     AuditorLocation = "Andheri", City = "Mumbai", State = "Maharashtra", Country = "India", Pincode = 400053 });
             int listedBefore = -1;
@@ -179,7 +180,7 @@ namespace LORDADOR.Tests
                 listedBefore = Field<ListView>(form, "listView1").Items.Cast<ListViewItem>().TakeWhile(i => i.Text != code).Count();
                 Field<TextBox>(form, "auditorCodeBox").Text = code;
                 Field<TextBox>(form, "uniqueCodeBox").Text = "U-" + code;
-                Field<TextBox>(form, "secondaryNameBox").Text = "Loop44 new";
+                Field<TextBox>(form, "secondaryNameBox").Text = "Codes new";
                 Field<TextBox>(form, "secondaryAddressBox").Text = "9876543210";
                 Field<TextBox>(form, "secondaryEmailBox").Text = "9123456780";
                 Field<ComboBox>(form, "cboDesignation").SelectedIndex = 1;
@@ -203,13 +204,14 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { "U-" + code, "V-" + code }, unique);
         }
 
-        // The auditor master as the main window opens it (as Run35aTests does): an auditor double-clicked in the list,
-        // its optional second address line and street cleared and saved, is stored without them.
+        // The auditor master as the main window opens it (as AuditorLoadedFromTheListIsChangedInPlaceAndDeleted does):
+        // an auditor double-clicked in the list, its optional second address line and street cleared and saved, is
+        // stored without them.
         [Fact]
         public void AuditorSavedAgainWithItsStreetClearedIsStoredWithoutIt()
         {
             string code = "nb" + Guid.NewGuid().ToString("N").Substring(0, 16);
-            EntityStore.Insert(new GSTEntity.GST_AuditorMaster { AuditorCode = code, AuditorUnCode = "U-" + code, AuditorName = "Null41b",
+            EntityStore.Insert(new GSTEntity.GST_AuditorMaster { AuditorCode = code, AuditorUnCode = "U-" + code, AuditorName = "Cleared",
                 AuditorPh1 = "9876543210", AuditorPh2 = "9123456780", Designation = 1, AuditorType = 1, Experience = "5", AuditorAddress1 = "1 Main Road",
                 AuditorAddress2 = "Near Post Office", AuditorStreet = "Link Road", AuditorLocation = "Andheri", City = "Mumbai", State = "Maharashtra", Country = "India", Pincode = 400053 });
             Action<Frm_AuditorMaster> work = form =>
@@ -225,7 +227,7 @@ namespace LORDADOR.Tests
             using (MDIMain main = new MDIMain())
                 typeof(MainWindowDialogs).GetMethod("OpenClosingMessages", Static).MakeGenericMethod(typeof(Frm_AuditorMaster)).Invoke(null, new object[] { main, "OnAuditorMasterClick", work });
             DataRow stored = Assert.Single(DALC.Fill("SELECT auditorname, auditoraddress2, auditorstreet FROM gst_auditormaster WHERE auditorcode = @p0", "a", DALC.Params(code)).Tables[0].Rows.Cast<DataRow>());
-            Assert.Equal(new object[] { "Null41b", "", "" }, stored.ItemArray);
+            Assert.Equal(new object[] { "Cleared", "", "" }, stored.ItemArray);
         }
 
         // Runs the main window's handler, which opens a form of type T as a dialog, while a timer does `work` once
@@ -264,7 +266,7 @@ namespace LORDADOR.Tests
         [Fact]
         public void AuditorMasterRefusesAShortPhoneAndAZeroPincode()
         {
-            string code = "r47" + Guid.NewGuid().ToString("N").Substring(0, 14);
+            string code = "chk" + Guid.NewGuid().ToString("N").Substring(0, 14);
             Func<long> stored = () => Convert.ToInt64(DALC.Scalar("SELECT COUNT(*) FROM gst_auditormaster WHERE auditorcode = @p0", DALC.Params(code)));
             long[] afterRefused = new long[2];
             List<string> shown;
@@ -273,7 +275,7 @@ namespace LORDADOR.Tests
                 {
                     Field<TextBox>(form, "auditorCodeBox").Text = code;
                     Field<TextBox>(form, "uniqueCodeBox").Text = "U-" + code;
-                    Field<TextBox>(form, "secondaryNameBox").Text = "Rules47a";
+                    Field<TextBox>(form, "secondaryNameBox").Text = "Checked";
                     Field<TextBox>(form, "secondaryEmailBox").Text = "9123456780";
                     Field<ComboBox>(form, "cboDesignation").SelectedIndex = 1;
                     Field<ComboBox>(form, "CboAuditorType").SelectedIndex = 1;

@@ -134,9 +134,10 @@ namespace LORDADOR.Tests
             MessageBoxes.WithMessagesAnswered(() => form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { form, args }), DialogResult.Yes);
         }
 
-        // The bank page of the assessee's details form (frm_BankMaster, opened as Btn35bTests opens it): an account
-        // listed, opened again (double-click) and saved with its optional address and branch boxes cleared is stored
-        // and listed without them. The store kept a blank text as "not set" and left the old address and branch.
+        // The bank page of the assessee's details form (frm_BankMaster, opened as
+        // BankAccountSavedOnTheDetailsFormIsListedChangedAndDeleted opens it): an account listed, opened again
+        // (double-click) and saved with its optional address and branch boxes cleared is stored and listed without
+        // them. The store kept a blank text as "not set" and left the old address and branch.
         [Fact]
         public void BankAccountSavedAgainWithItsAddressClearedIsListedWithoutIt()
         {

@@ -336,9 +336,9 @@ namespace LORDADOR.Tests
 
         // The same read puts column 72920 (the taxable value) through SingletonHolder1197, and the register checks
         // (.10, .11.Rules, .12.TaxRules) multiply the value that SelfHolder186 reads back by each rate; .10's guard
-        // reads it through GraphHandler. Under the number stand-in the IGST check takes taxable 100 at 18 to 900 (as
-        // in Amb20Tests). Fails if the taxable value that the read takes is not the one the checks multiply by the rate
-        // (every note then takes the check's fallback).
+        // reads it through GraphHandler. Under the number stand-in the IGST check takes taxable 100 at 18 to 900 (as in
+        // TheIgstCheckOfANoteFollowsItsReducedRateFlag). Fails if the taxable value that the read takes is not the one
+        // the checks multiply by the rate (every note then takes the check's fallback).
         [Fact]
         public void TheSheetReadsTaxableValueIsTheOneTheTaxChecksMultiplyByTheRate()
         {
@@ -382,7 +382,7 @@ namespace LORDADOR.Tests
         // note is flagged when the head's amount is not its taxable value times the head's rate (over the hidden
         // divisors, 2 under the stand-in, and times the window's total factor). Fails if a check reads another head
         // (the central check read the cess rate and value, the cess check the CGST ones, the state check the note's
-        // DiffTax, before this session).
+        // DiffTax).
         [Theory]
         [InlineData("ValidateCentralTaxAmended", "CGSTRate", "CGSTValue")]
         [InlineData("ValidateStateTaxAmended", "SGSTRate", "SGSTValue")]

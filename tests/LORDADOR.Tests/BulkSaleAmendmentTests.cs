@@ -91,9 +91,9 @@ namespace LORDADOR.Tests
 
         // The bulk GSTR-1 sale amendment form's rule checks (ValidateAndReport, .2) end with .3's FillErrorList: a line
         // whose GSTIN names another state than its place of supply is listed under its own message, one cell a line
-        // (row number + 1); a line whose GSTIN and place of supply agree stays out. The form cannot be constructed
-        // (no constructor; its layout waits for handlers that no file holds), so the check runs on an unbuilt form
-        // object with the error list it writes to, as Amb18Tests does.
+        // (row number + 1); a line whose GSTIN and place of supply agree stays out. The form cannot be constructed (no
+        // constructor; its layout waits for handlers that no file holds), so the check runs on an unbuilt form object
+        // with the error list it writes to, as TheRuleChecksMarkTheLinesWithBothAGstinAndAUin does.
         [Fact]
         public void TheLastRuleCheckListsTheLinesWhosePlaceOfSupplyIsNotTheGstinState()
         {

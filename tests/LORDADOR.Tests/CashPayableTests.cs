@@ -55,7 +55,7 @@ namespace LORDADOR.Tests
         // The cash payable screen's Delete (Frm_CashPayable.DeleteClick) on the rows that its load
         // (LoadCashData) fetched: the ticked row is deleted from the database, the other stays. The form
         // can't be constructed under the ConstantLookup stand-in, so it runs on the fields that its
-        // layout and SendOption set, as Cash15Tests does.
+        // layout and SendOption set, as TheLoadFetchesTheStoredRowsOfItsAssesseeYearAndMonth does.
         [Fact]
         public void CashPayableDeleteRemovesTheTickedStoredRowOnly()
         {

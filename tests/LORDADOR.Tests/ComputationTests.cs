@@ -109,12 +109,12 @@ namespace LORDADOR.Tests
         // The computation's summary list (frm_Computation): picking a line of the return's sections and running the
         // primary action (RunPrimaryAction -> RunComputation, part .Designer) lists that line's parties in the detail
         // list, one row a party of the computation's rows that carry the line's structure id, and no other line's
-        // (the list's total row after them is LoadSummaryRows', which Aud24Tests covers).
+        // (the list's total row after them is LoadSummaryRows', which DetailListShowsEachPartysStateAndTaxes covers).
         [Fact]
         public void PickingAComputationLineListsItsParties()
         {
-            // The layout can't be made under the ConstantLookup stand-in (sessions 14, 15), so the step runs on the
-            // form's object with a control of its type in each control field.
+            // The layout can't be made under the ConstantLookup stand-in, so the step runs on the form's object
+            // with a control of its type in each control field.
             frm_Computation form = (frm_Computation)FormatterServices.GetUninitializedObject(typeof(frm_Computation));
             foreach (FieldInfo field in typeof(frm_Computation).GetFields(Own))
             {

@@ -116,12 +116,13 @@ namespace LORDADOR.Tests
 
         // The month-wise consolidated tax payment report (ConsolidatePaymentoftax_Monthwise, opened by the consolidated
         // GSTR-3B report): its export button (ExportToExcel) saves the report's sheet to the chosen Excel file. The
-        // report's SendOption stops at a column count that no file sets (Cpm17Tests), so the test writes the cells.
+        // report's SendOption stops at a column count that no file sets
+        // (SendOptionCaptionsTheFormWithTheAssesseeGstinAndYear), so the test writes the cells.
         [Fact]
         public void ConsolidatedPaymentExportSavesTheReportSheet()
         {
             ConsolidatePaymentoftax_Monthwise form = Singletons.SingletonHolder2187.gckq();
-            string file = Path.Combine(Path.GetTempPath(), "run37o-cpm-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            string file = Path.Combine(Path.GetTempPath(), "cpm-" + Guid.NewGuid().ToString("N") + ".xlsx");
             try
             {
                 unvell.ReoGrid.ReoGridControl grid = (unvell.ReoGrid.ReoGridControl)typeof(ConsolidatePaymentoftax_Monthwise).GetField("gridControl", Members).GetValue(form);

@@ -106,7 +106,8 @@ namespace LORDADOR.Tests
             {
                 using (Frm_CreditDistribution form = new Frm_CreditDistribution())
                 {
-                    // Not shown, as Small9Tests runs it (its grid's header font is a hidden constant).
+                    // Not shown, as CreditDistributionIsSavedAndOpenedAgain runs it (its grid's header
+                    // font is a hidden constant).
                     form.CreateControl();
                     form.SendOption(2024, assessee, 1);
                     Field<Control>(form, "tbxLocalBodyName").Text = "Works";
@@ -147,7 +148,8 @@ namespace LORDADOR.Tests
             {
                 using (Frm_CreditDistribution form = new Frm_CreditDistribution())
                 {
-                    // Not shown, as Small9Tests runs it (its grid's header font is a hidden constant).
+                    // Not shown, as CreditDistributionIsSavedAndOpenedAgain runs it (its grid's header
+                    // font is a hidden constant).
                     form.CreateControl();
                     form.SendOption(2024, assessee, 1);
                     Field<Control>(form, "tbxLocalBodyName").Text = "Works";

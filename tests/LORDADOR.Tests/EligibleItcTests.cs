@@ -32,14 +32,12 @@ namespace LORDADOR.Tests
             return shown.Count;
         }
 
-        // The eligible ITC form's process button (OnProcessClick, .8, which its layout joins to refreshButton)
-        // computes the credit (ComputeItc, .10, still waiting, so it does nothing) and exports the eligibility
-        // report (.15) from the report's data set. The export copies the template beside the program, opens the
-        // copy in Word, extends each place of supply longer than the bound in the data set's detail table by the
-        // separator and its normalised text (the GSTR-3B export's rewrite of the same column), and saves the
-        // report beside the program (the paths are the startup path joined to hidden names). The form can't be made under Mono, so the export works on its object
-        // (as Eit24Tests does); the table index and the bound are the ConstantLookup stand-in's 2. Only the
-        // opening message is shown: no step fails. Fails if the export is not joined to the report's data set
+        // The eligible ITC form's process button (OnProcessClick, .8, which its layout joins to refreshButton) computes the credit (ComputeItc, .10, still
+        // waiting, so it does nothing) and exports the eligibility report (.15) from the report's data set. The export copies the template beside the program,
+        // opens the copy in Word, extends each place of supply longer than the bound in the data set's detail table by the separator and its normalised text (the
+        // GSTR-3B export's rewrite of the same column), and saves the report beside the program (the paths are the startup path joined to hidden names). The form
+        // can't be made under Mono, so the export works on its object (as SavedQuarterShowsEverySectionsFiguresAndTicksItsBoxes does); the table index and the
+        // bound are the ConstantLookup stand-in's 2. Only the opening message is shown: no step fails. Fails if the export is not joined to the report's data set
         // (the click then ends in an error box), or if the place-of-supply text changes.
         [Fact]
         public void TheProcessButtonExportsTheReportAndExtendsLongPlacesOfSupply()
@@ -106,8 +104,8 @@ namespace LORDADOR.Tests
             return Field(name).GetValue(form);
         }
 
-        // The eligible ITC form's object with the boxes and tick boxes that the layout makes (the form
-        // can't be made under Mono: its layout stops on a column width, session 21), each box showing "old".
+        // The eligible ITC form's object with the boxes and tick boxes that the layout makes (the form can't
+        // be made under Mono: its layout stops on a column width), each box showing "old".
         private static frm_eligibleitc Form()
         {
             var form = (frm_eligibleitc)FormatterServices.GetUninitializedObject(typeof(frm_eligibleitc));

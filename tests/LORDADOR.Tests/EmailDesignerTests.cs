@@ -61,7 +61,7 @@ namespace LORDADOR.Tests
             PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
             object before = mainWindow.GetValue(null);
             string[] fields = null;
-            DALC.Execute("INSERT INTO gst_reporttemplate (assesseeid, premisesid, reportname, reporttype) VALUES (@p0, @p1, @p2, @p3)", DALC.Params(43001L, 43002L, "Mail43 sales", "Mail43 sale register"));
+            DALC.Execute("INSERT INTO gst_reporttemplate (assesseeid, premisesid, reportname, reporttype) VALUES (@p0, @p1, @p2, @p3)", DALC.Params(43001L, 43002L, "Mail sales", "Mail sale register"));
             try
             {
                 using (MDIMain main = new MDIMain())
@@ -97,7 +97,7 @@ namespace LORDADOR.Tests
                 mainWindow.SetValue(null, before);
                 DALC.Execute("DELETE FROM gst_reporttemplate WHERE assesseeid = @p0", DALC.Params(43001L));
             }
-            Assert.Contains("Mail43 sale register", fields);
+            Assert.Contains("Mail sale register", fields);
         }
     }
 }

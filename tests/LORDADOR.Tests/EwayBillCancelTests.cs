@@ -160,7 +160,7 @@ namespace LORDADOR.Tests
             WindowsFormsSynchronizationContext.AutoInstall = false;
             GlobalVariable.Global_GSTN = gstin;
             long premise = Convert.ToInt64(DALC.Scalar("INSERT INTO gst_premisemaster (col_ref_assessee_master_col_rec_id, col_gstin, col_state_of_registration) VALUES (@p0, @p1, 'DELHI') RETURNING id", DALC.Params(assessee, gstin)));
-            DALC.Execute("INSERT INTO cms.gst_ewayassesspremdtls (assessee_id, premises_id, username, userpassword, isapi) VALUES (@p0, @p1, 'ewb38g', 'secret38', 1)", DALC.Params(assessee, premise));
+            DALC.Execute("INSERT INTO cms.gst_ewayassesspremdtls (assessee_id, premises_id, username, userpassword, isapi) VALUES (@p0, @p1, 'ewbcncl', 'secret', 1)", DALC.Params(assessee, premise));
             GlobalVariable.Glb_CDKey = "CD-38G-" + assessee;
             DALC.Execute("INSERT INTO gst_apiloginmaster (cdkey, premiseid) VALUES (@p0, @p1)", DALC.Params(GlobalVariable.Glb_CDKey, premise));
             try { return Cancel(gstin, assessee, premise); }
@@ -180,7 +180,7 @@ namespace LORDADOR.Tests
             {
                 screen.SendOption(assessee, premise, 2025, 5);
             }
-            var user = new webtelewayapi.Users { EWGstin = gstin, EWUserName = "ewb38g", EWPassword = "secret38" };
+            var user = new webtelewayapi.Users { EWGstin = gstin, EWUserName = "ewbcncl", EWPassword = "secret" };
             bool loggedIn = false;
             int res;
             var generated = APIUtility.Ewaybill_GenerationMulti(user, "{\"supplyType\":\"O\",\"docType\":\"INV\",\"docNo\":\"SC/38\",\"docDate\":\"14/08/2025\",\"fromGstin\":\"" + gstin + "\",\"toGstin\":\"29BBBBB1111B1Z1\",\"transDistance\":90}", "T38", out res, ref loggedIn);

@@ -277,7 +277,7 @@ namespace LORDADOR.Tests
             foreach (string number in new[] { "B47/1", "B47/2" })
                 DALC.Execute("INSERT INTO gst_ewaybillbulkmaster (asses_id, business_place_id, fy_id, month_id, supplytype, subsupplytype, doctype, docdate, docno, to_gstin, to_tradename, to_statecode, totalvalue, deleterow) " +
                     "VALUES (@p0, @p1, 2025, 5, 1, 1, 1, '2025-08-14', @p2, '07AAACH1234Q1Z5', 'Delhi Traders', 7, 1000, 0)", DALC.Params(assessee, premise, number));
-            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jobs47a-" + assessee + ".xls");
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ewaylist-" + assessee + ".xls");
             long oldPremise = GlobalVariable.Global_PremiseID, oldAssessee = GlobalVariable.Global_AsseesseID;
             int oldYear = GlobalVariable.Global_Fyear, oldMonth = GlobalVariable.Global_MonthId;
             string oldService = GlobalVariable.EWayServiceType;
@@ -658,7 +658,7 @@ namespace LORDADOR.Tests
             {
                 screen.SendOption(1, 1, 2025, 5);
             }
-            var user = new LORDADOR.webtelewayapi.Users { EWGstin = gstin, EWUserName = "ewb13", EWPassword = "secret" };
+            var user = new LORDADOR.webtelewayapi.Users { EWGstin = gstin, EWUserName = "ewbuser", EWPassword = "secret" };
             string bill = "{\"supplyType\":\"O\",\"docType\":\"INV\",\"docNo\":\"G/13\",\"docDate\":\"14/08/2025\",\"fromGstin\":\"" + gstin + "\",\"toGstin\":\"29BBBBB1111B1Z1\",\"transDistance\":120}";
             bool loggedIn = false;
             int res;

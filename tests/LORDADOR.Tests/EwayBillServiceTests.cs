@@ -41,7 +41,7 @@ namespace LORDADOR.Tests
                 "generated: 1, login kept True",
                 "vehicle: 1",
                 "details: A12/1 DL01AB1234",
-            }, Job<EWayBill24Job>().Run());
+            }, Job<EwayBillCallsJob>().Run());
         }
 
         // A bill generated on the e-way bill service is downloaded as an outward supply of its days:
@@ -68,13 +68,13 @@ namespace LORDADOR.Tests
     }
 
     // APIUtility.24's e-way bill calls: each opens the user's session of the e-way bill service first
-    public class EWayBill24Job : MarshalByRefObject
+    public class EwayBillCallsJob : MarshalByRefObject
     {
         public string[] Run()
         {
             WindowsFormsSynchronizationContext.AutoInstall = false;
             string gstin = "07EWAYB" + new Random().Next(1000, 9999) + "A1Z5";
-            var user = new LORDADOR.webtelewayapi.Users { EWGstin = gstin, EWUserName = "api12-ewb" };
+            var user = new LORDADOR.webtelewayapi.Users { EWGstin = gstin, EWUserName = "ewb-user" };
             var seen = new List<string>();
             int res;
             seen.Add("no password: " + APIUtility.EWAYBILL_GET_DETAILS(user, "1", "T1", out res).error.message);
@@ -99,7 +99,7 @@ namespace LORDADOR.Tests
         {
             WindowsFormsSynchronizationContext.AutoInstall = false;
             GlobalVariable.EWayServiceType = "HTTP";
-            string user = "ewb15-" + assessee;
+            string user = "download-" + assessee;
             var login = new LORDADOR.webtelewayapi.Users { EWGstin = gstin, EWUserName = user, EWPassword = "secret" };
             string bill = "{\"supplyType\":\"O\",\"docType\":\"INV\",\"docNo\":\"D/15\",\"docDate\":\"14/08/2025\",\"fromGstin\":\"" + gstin +
                 "\",\"toGstin\":\"29BBBBB1111B1Z1\",\"totalValue\":1000,\"igstValue\":180,\"transDistance\":50}";

@@ -50,7 +50,7 @@ namespace LORDADOR.Tests
         {
             long filing = 710000 + new Random().Next(99999);
             DALC.Execute("INSERT INTO error_list_all (gstrfilingstatusid, file_name, error_id, table_name) VALUES (@p0, @p1, @p2, @p3)", DALC.Params(filing, "GSTR1_B2B", "RET191106", "b2b"));
-            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "btn36a-" + filing + ".xls");
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "errors-" + filing + ".xls");
             frm_GSTR11ErrorList form = new frm_GSTR11ErrorList();
             try
             {

@@ -144,7 +144,7 @@ namespace LORDADOR.Tests
         [Fact]
         public void FilingStatusListsWhatTheUserFiledInTheProgramsPortalLogin()
         {
-            Assert.Equal(new[] { "GSTR1 052019 filed today" }, Job<FilingStatus40Job>().Run());
+            Assert.Equal(new[] { "GSTR1 052019 filed today" }, Job<LoggedInFilingStatusJob>().Run());
         }
 
         // A quarterly filer's four GSTR-1 returns of the year 2019-20, each filed for its quarter's
@@ -153,7 +153,7 @@ namespace LORDADOR.Tests
         [Fact]
         public void FilingStatusListsAYearsQuartersInTheirOrder()
         {
-            Assert.Equal(new[] { "062019", "092019", "122019", "032020" }, Job<QuarterlyFilingStatus42Job>().Run());
+            Assert.Equal(new[] { "062019", "092019", "122019", "032020" }, Job<QuarterlyFilingStatusJob>().Run());
         }
     }
 
@@ -162,7 +162,7 @@ namespace LORDADOR.Tests
         public string[] Run(string gstin)
         {
             string error;
-            if (!GSTNSession.RequestOtp(gstin, "near14", out error) || !GSTNSession.Authenticate(gstin, "near14", Otp(gstin, "near14"), out error))
+            if (!GSTNSession.RequestOtp(gstin, "filing", out error) || !GSTNSession.Authenticate(gstin, "filing", Otp(gstin, "filing"), out error))
             {
                 throw new InvalidOperationException("portal session: " + error);
             }
@@ -215,7 +215,7 @@ namespace LORDADOR.Tests
         private static void Call(string method, string rtn, string gstin, string period, JObject body)
         {
             int status;
-            JObject answer = GSTNPortal.Call(method, "taxpayerapi/v1.0/returns/" + rtn, gstin, period, "near14", GSTNSession.Token(gstin), body, out status);
+            JObject answer = GSTNPortal.Call(method, "taxpayerapi/v1.0/returns/" + rtn, gstin, period, "filing", GSTNSession.Token(gstin), body, out status);
             if (!GSTNPortal.IsSuccess(answer)) throw new InvalidOperationException(rtn + ": " + answer);
         }
 
@@ -229,7 +229,7 @@ namespace LORDADOR.Tests
         }
     }
 
-    public class FilingStatus40Job : PortalJob
+    public class LoggedInFilingStatusJob : PortalJob
     {
         public string[] Run()
         {
@@ -266,7 +266,7 @@ namespace LORDADOR.Tests
         }
     }
 
-    public class QuarterlyFilingStatus42Job : PortalJob
+    public class QuarterlyFilingStatusJob : PortalJob
     {
         public string[] Run()
         {

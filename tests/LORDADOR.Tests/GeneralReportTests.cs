@@ -123,7 +123,7 @@ namespace LORDADOR.Tests
         {
             long assessee = 390000 + new Random().Next(9000);
             int type = Singletons.ConstantLookup.ConstantLookup2(119964);
-            GSTDALC.DALC.Execute("INSERT INTO gst_querytype (id_querytype, name) VALUES (@p0, 'r39-a'), (@p1, 'r39-b')", GSTDALC.DALC.Params(assessee, assessee + 1));
+            GSTDALC.DALC.Execute("INSERT INTO gst_querytype (id_querytype, name) VALUES (@p0, 'rpt-a'), (@p1, 'rpt-b')", GSTDALC.DALC.Params(assessee, assessee + 1));
             GSTDALC.DALC.Execute("INSERT INTO gst_reporttemplate (assesseeid, premisesid, querytypeid, reportname) VALUES (@p0, @p1, @p2, 'one'), (@p0, @p1, @p2, 'two')",
                 GSTDALC.DALC.Params(assessee, assessee + 7, type));
             long oldAssessee = GlobalVariable.Global_AsseesseID, oldPremise = GlobalVariable.Global_PremiseID;

@@ -26,8 +26,8 @@ namespace LORDADOR.Tests
             Store(assessee, 1, 2020, "other year", "300");
             Store(assessee + 1, 1, 2019, "other assessee", "400");
 
-            // The layout can't be made under the ConstantLookup stand-in (session 21), so the load runs on the form's
-            // object; its fields hold the assessee, the premise and the year as SendOption stores them.
+            // The layout can't be made under the ConstantLookup stand-in, so the load runs on the form's object; its
+            // fields hold the assessee, the premise and the year as SendOption stores them.
             Frm_GSTAuditReport form = (Frm_GSTAuditReport)FormatterServices.GetUninitializedObject(typeof(Frm_GSTAuditReport));
             BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
             typeof(Frm_GSTAuditReport).GetField("FinancialYear", own).SetValue(form, assessee);

@@ -173,10 +173,10 @@ namespace LORDADOR.Tests
         }
 
         // The GSTR-2 amendment form can't be made (its layout stops under the ConstantLookup stand-in, see
-        // G2a26Tests), so the test works on an unbuilt form object holding the designer's components container.
-        // Closing the form (Dispose, .4.2) disposes what its layout put in that container. (The layout's context
-        // menus are made over the container, but mono's ContextMenuStrip does not join it, so a plain component stands
-        // for them.)
+        // CommittingAnInvoiceBuildsTheComparisonRowWithTheDifferences), so the test works on an unbuilt form object
+        // holding the designer's components container. Closing the form (Dispose, .4.2) disposes what its layout put
+        // in that container. (The layout's context menus are made over the container, but mono's ContextMenuStrip does
+        // not join it, so a plain component stands for them.)
         [Fact]
         public void DisposingTheAmendmentFormDisposesItsDesignerComponents()
         {

@@ -92,7 +92,7 @@ namespace LORDADOR.Tests
         // .13 joins to the book grid) merges line 2 into it as an import: line 1 takes line 2's portal details, its
         // R2Admin becomes 1 and its status Import, its combo cell the import code; line 2 leaves both grids and the
         // chosen row is forgotten. The form can't be constructed under the ConstantLookup stand-in, so the grids are
-        // laid on its object, as G2cn17Tests does.
+        // laid on its object, as SearchMovesToTheFirstMismatchedLineOfTheTypedParty does.
         [Fact]
         public void EditingABookLineMergesTheChosenPortalLineIntoItAsAnImport()
         {

@@ -189,7 +189,8 @@ namespace LORDADOR.Tests
         // date) goes through TBUtil.DateTimeFormat and is kept as the date it counts (yyyy-MM-dd); a date given as
         // text stays that date. DateTimeFormat only read date texts, so the day number 43678 was kept as "43678".
         // The form's constructor can't run under the ConstantLookup stand-in, so the step runs on the form's object
-        // (as Dn420Tests does); the period is locked so that the list stays as it came.
+        // (as ImportedNoteListBecomesNotesWithTheirOpeningBalanceAndRates does); the period is locked so that the
+        // list stays as it came.
         [Fact]
         public void NoteListImportKeepsAWorkbookDayNumberAsItsDate()
         {

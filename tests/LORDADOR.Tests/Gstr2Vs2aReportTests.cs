@@ -113,8 +113,9 @@ namespace LORDADOR.Tests
 
         // The main window's consolidated R2 report handler (MDIMain.ShowReportWithLog) opens the GSTR-2
         // against 2A report in the main window for the open assessee, premise and month. The form's
-        // sheet layout stops at the ConstantLookup stand-in before it keeps the query (as Mdi12Tests
-        // says), so what it stored before that step is checked.
+        // sheet layout stops at the ConstantLookup stand-in before it keeps the query (as
+        // R2AReportIsOpenedForTheOpenTaxpayerAndPeriod says), so what it stored before that step is
+        // checked.
         [Fact]
         public void ConsolidatedR2ReportOpensInTheMainWindowForTheOpenPeriod()
         {

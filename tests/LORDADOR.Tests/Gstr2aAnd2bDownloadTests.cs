@@ -160,12 +160,12 @@ namespace LORDADOR.Tests
         {
             // two suppliers put invoices in their GSTR-1 of 04-2019: one for this GSTIN, one for another buyer
             string period = "042019";
-            Users supplier = new Users { GSTIN = "27SUPPL1111A1Z5", UserName = "api11-supplier" };
+            Users supplier = new Users { GSTIN = "27SUPPL1111A1Z5", UserName = "gstn-supplier" };
             Login(supplier).GSTR1_Save(supplier, 4, 2019, "A11-10", "{\"gstin\":\"27SUPPL1111A1Z5\",\"fp\":\"042019\",\"b2b\":[{\"ctin\":\"" + Gstin
                 + "\",\"inv\":[{\"inum\":\"S/1\",\"idt\":\"02-04-2019\",\"val\":1180,\"pos\":\"27\",\"rchrg\":\"N\",\"inv_typ\":\"R\",\"itms\":[{\"num\":1,\"itm_det\":{\"rt\":18,\"txval\":1000,\"iamt\":180}}]},"
                 + "{\"inum\":\"S/2\",\"idt\":\"09-04-2019\",\"val\":590,\"pos\":\"27\",\"rchrg\":\"N\",\"inv_typ\":\"R\",\"itms\":[{\"num\":1,\"itm_det\":{\"rt\":18,\"txval\":500,\"iamt\":90}}]}]},"
                 + "{\"ctin\":\"29OTHER2222B1Z1\",\"inv\":[{\"inum\":\"S/3\",\"idt\":\"10-04-2019\",\"val\":118,\"itms\":[]}]}]}", period);
-            Users other = new Users { GSTIN = "27OTHER3333C1Z5", UserName = "api11-other" };
+            Users other = new Users { GSTIN = "27OTHER3333C1Z5", UserName = "gstn-other" };
             Login(other).GSTR1_Save(other, 4, 2019, "A11-11", "{\"b2b\":[{\"ctin\":\"29OTHER2222B1Z1\",\"inv\":[{\"inum\":\"O/1\",\"val\":10}]}]}", period);
 
             Login();
@@ -186,12 +186,12 @@ namespace LORDADOR.Tests
         public string[] Run()
         {
             string period = "052019", inv = "\",\"inv\":[{\"inum\":\"F/1\",\"idt\":\"02-05-2019\",\"val\":1180,\"pos\":\"27\",\"rchrg\":\"N\",\"inv_typ\":\"R\",\"itms\":[{\"num\":1,\"itm_det\":{\"rt\":18,\"txval\":1000,\"iamt\":180}}]}]}]}";
-            Users filer = new Users { GSTIN = "27SUPFL1111A1Z5", UserName = "api13-filer" };
+            Users filer = new Users { GSTIN = "27SUPFL1111A1Z5", UserName = "gstr2b-filer" };
             GSTReturnFileSoapClient client = Login(filer);
             client.GSTR1_Save(filer, 5, 2019, "A13-1", "{\"b2b\":[{\"ctin\":\"" + Gstin + inv, period);
             client.GSTR1_Submit(filer, 5, 2019, "A13-2", period);
             client.GSTR1_File(filer, 5, 2019, "A13-3", "", "", JSNSignType.DSC, "SUPFL1111A", period);
-            Users saver = new Users { GSTIN = "27SUPSV2222A1Z5", UserName = "api13-saver" };
+            Users saver = new Users { GSTIN = "27SUPSV2222A1Z5", UserName = "gstr2b-saver" };
             Login(saver).GSTR1_Save(saver, 5, 2019, "A13-4", "{\"b2b\":[{\"ctin\":\"" + Gstin + inv.Replace("F/1", "S/1"), period);
 
             Login();
@@ -213,12 +213,12 @@ namespace LORDADOR.Tests
             // April 2019 (month id 4 of 2019): one supplier files its GSTR-1 for this GSTIN, the other only saves it
             string period = "042019";
             string invoice = "{\"b2b\":[{\"ctin\":\"" + Gstin + "\",\"inv\":[{\"inum\":\"F/1\",\"idt\":\"02-04-2019\",\"val\":1180,\"itms\":[{\"num\":1,\"itm_det\":{\"rt\":18,\"txval\":1000,\"iamt\":180}}]}]}]}";
-            Users filed = new Users { GSTIN = "27FILED1111A1Z5", UserName = "comp13-filed" };
+            Users filed = new Users { GSTIN = "27FILED1111A1Z5", UserName = "comp-filed" };
             GSTReturnFileSoapClient client = Login(filed);
             client.GSTR1_Save(filed, 1, 2019, "C13-1", invoice, period);
             client.GSTR1_Submit(filed, 1, 2019, "C13-2", period);
             client.GSTR1_File(filed, 1, 2019, "C13-3", "", "", default(JSNSignType), "FILED1111A", period);
-            Users draft = new Users { GSTIN = "27DRAFT2222A1Z5", UserName = "comp13-draft" };
+            Users draft = new Users { GSTIN = "27DRAFT2222A1Z5", UserName = "comp-draft" };
             Login(draft).GSTR1_Save(draft, 1, 2019, "C13-4", invoice, period);
 
             Type saverType = typeof(APIUtility).Assembly.GetType("Singletons.DetailsSaver");

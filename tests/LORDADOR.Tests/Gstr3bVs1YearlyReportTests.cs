@@ -73,8 +73,8 @@ namespace LORDADOR.Tests
         }
 
         // frm_3bVs1YearlyReportnew's layout can't run under the ConstantLookup stand-in (a grid column's width falls
-        // below its minimum, see session 18), and nothing that builds opens the form, so each step runs on an
-        // unbuilt form that is given the lists the form's other steps would fill.
+        // below its minimum), and nothing that builds opens the form, so each step runs on an unbuilt form that is
+        // given the lists the form's other steps would fill.
         private static frm_3bVs1YearlyReportnew Form()
         {
             frm_3bVs1YearlyReportnew form = (frm_3bVs1YearlyReportnew)FormatterServices.GetUninitializedObject(typeof(frm_3bVs1YearlyReportnew));
@@ -121,7 +121,7 @@ namespace LORDADOR.Tests
         // the cutoff that the constructor sets (read as bmaz) is matched to the downloaded result of its period; a
         // month whose result was accepted ("A") is not asked for again, a month with no result is queued
         // (AddPendingReturn), and a month after the cutoff is left alone. The walk's years are the bounds that the
-        // constructor sets (headerRows, layoutOffset; read as bmau, bmav since session 21).
+        // constructor sets (headerRows, layoutOffset; read as bmau, bmav).
         [Fact]
         public void OnlyMonthsUpToTheCutoffWithNoAcceptedResultAreQueued()
         {
@@ -146,8 +146,9 @@ namespace LORDADOR.Tests
 
         // The old version's advance-adjustment step (.5, BuildAdvanceRows): a period whose GSTR-1 answer holds
         // advances adjusted (txpd) adds one report row with the negated totals of all of them and one invoice row
-        // per advance, dated by the answer's period; an answer with no txpd adds nothing. As in Y3b18Tests, the
-        // step runs on an unbuilt form, because the layout can't run under the ConstantLookup stand-in.
+        // per advance, dated by the answer's period; an answer with no txpd adds nothing. As in
+        // AnAmendedInvoiceAddsTheChangeFromItsOriginal, the step runs on an unbuilt form, because the layout
+        // can't run under the ConstantLookup stand-in.
         [Fact]
         public void AdvancesOfAPeriodGiveOneNegatedReportRowAndARowPerAdvance()
         {

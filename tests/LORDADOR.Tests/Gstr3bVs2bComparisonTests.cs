@@ -27,11 +27,10 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The GSTR-3B vs GSTR-2B comparison's detail row (Frm_3bComparison2B.FillRowDetails): the statement's
-        // credit available for its first supply section fills four cells, IGST, CGST, SGST and cess, in the order
-        // that the other four sections' cells are filled. Fails if the IGST cell is given the section's CGST and the
-        // CGST cell its IGST (as the two readers InstanceHolder19211.GetIgst and Holder350.GetCgst did before this
-        // session).
+        // The GSTR-3B vs GSTR-2B comparison's detail row (Frm_3bComparison2B.FillRowDetails): the statement's credit
+        // available for its first supply section fills four cells, IGST, CGST, SGST and cess, in the order that the
+        // other four sections' cells are filled. Fails if the IGST cell is given the section's CGST and the CGST
+        // cell its IGST.
         [Fact]
         public void TheTwoBDetailRowShowsTheAvailableCreditsIgstCgstSgstAndCessInOrder()
         {

@@ -28,9 +28,9 @@ namespace LORDADOR.Tests
         {
             const long assessee = 27127;
             DALC.Execute("DELETE FROM gst_4purchaseregistermaster WHERE companyid = @p0", DALC.Params(assessee));
-            DALC.Execute("INSERT INTO gst_4purchaseregistermaster (companyid, branchid, fromperiod, returnyear, documentnumber) VALUES (@p0, @p1, 2019, 5, 'CMP27B-1')", DALC.Params(assessee, assessee + 1));
-            DALC.Execute("INSERT INTO gst_4purchaseregistermaster (companyid, branchid, fromperiod, returnyear, documentnumber) VALUES (@p0, @p1, 2019, 6, 'CMP27B-2')", DALC.Params(assessee, assessee + 1));
-            DALC.Execute("INSERT INTO gst_4purchaseregistermaster (companyid, branchid, fromperiod, returnyear, documentnumber) VALUES (@p0, @p1, 2019, 5, 'CMP27B-3')", DALC.Params(assessee, assessee + 2));
+            DALC.Execute("INSERT INTO gst_4purchaseregistermaster (companyid, branchid, fromperiod, returnyear, documentnumber) VALUES (@p0, @p1, 2019, 5, 'CMPB-1')", DALC.Params(assessee, assessee + 1));
+            DALC.Execute("INSERT INTO gst_4purchaseregistermaster (companyid, branchid, fromperiod, returnyear, documentnumber) VALUES (@p0, @p1, 2019, 6, 'CMPB-2')", DALC.Params(assessee, assessee + 1));
+            DALC.Execute("INSERT INTO gst_4purchaseregistermaster (companyid, branchid, fromperiod, returnyear, documentnumber) VALUES (@p0, @p1, 2019, 5, 'CMPB-3')", DALC.Params(assessee, assessee + 2));
 
             var form = (FrmGSTR4ComparisonNew)FormatterServices.GetUninitializedObject(typeof(FrmGSTR4ComparisonNew));
             Set(form, "startInvoiceNumber", assessee);
@@ -44,7 +44,7 @@ namespace LORDADOR.Tests
 
             DataTable gstr4 = ((DataSet)typeof(FrmGSTR4ComparisonNew).GetField("sourceData4", Flags).GetValue(form)).Tables[0];
             Assert.Single(gstr4.Rows);
-            Assert.Equal("CMP27B-1", gstr4.Rows[0]["documentnumber"]);
+            Assert.Equal("CMPB-1", gstr4.Rows[0]["documentnumber"]);
             Assert.Same(error, typeof(FrmGSTR4ComparisonNew).GetField("lastError", Flags).GetValue(form));
             Assert.Equal("0", error.ExceptionId);
             Assert.NotNull(typeof(FrmGSTR4ComparisonNew).GetField("sourceData", Flags).GetValue(form));
@@ -135,9 +135,9 @@ namespace LORDADOR.Tests
                 foreach (string s in status) portal.Rows.Add("", "", s);
                 portal.Rows[6].Visible = false;
 
-                // The tab's state as OnTabSelected (.4) leaves it. The handler itself is not run here: since session 26
-                // it also runs the tab's row selection (.2.RowSelection), which reads each line's type code as a number
-                // from the column that, under the number table's stand-in, is this status column too.
+                // The tab's state as OnTabSelected (.4) leaves it. The handler itself is not run here: it also runs the
+                // tab's row selection (.2.RowSelection), which reads each line's type code as a number from the column
+                // that, under the number table's stand-in, is this status column too.
                 SetField(form, "csag", Singletons.ConstantLookup.ConstantLookup2(1341428));
                 Click(form, "OnFilterTypeOneChanged");
 

@@ -259,8 +259,8 @@ namespace LORDADOR.Tests
             Row(note, "SrNo", 13L, "PARTY_NAME", 5L, "DocTypeId", 1L, "InvoiceNo", "DN-9", "GSTIN", "07AAACA1111A1Z1", "NoteType", "Debit");
             Row(hsn, "SrNo", 13L, "TaxableVal", 100m);
 
-            // The layout (.7, built since session 20) stops under the ConstantLookup stand-in at a grid's
-            // ColumnHeadersHeight; the fields are set by then, and the pairing reads no control.
+            // The layout (.7) stops under the ConstantLookup stand-in at a grid's ColumnHeadersHeight;
+            // the fields are set by then, and the pairing reads no control.
             FrmGSTR4DrCrComparisonNew form = PartlyConstructed();
             try
             {

@@ -78,14 +78,15 @@ namespace LORDADOR.Tests
             MessageBoxes.WithMessagesAnswered(() => form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { form, args }), DialogResult.Yes);
         }
 
-        // The GSTR-4 single purchase entry (frm_GSTR_4SinglePurchaseRegister, as Run38eTests opens it): an invoice
-        // saved with a WHG number but no WHG date picked and the "not received" box unticked stores no date, and the
-        // invoice opened again shows the WHG date picker unticked (no date) and the boxes as they were saved.
+        // The GSTR-4 single purchase entry (frm_GSTR_4SinglePurchaseRegister, as
+        // Gstr4SinglePurchaseIsSavedOpenedAgainAndALineDeleted opens it): an invoice saved with a WHG number but no
+        // WHG date picked and the "not received" box unticked stores no date, and the invoice opened again shows the
+        // WHG date picker unticked (no date) and the boxes as they were saved.
         [Fact]
         public void Gstr4PurchaseSavedWithoutAWhgDateOpensAgainWithNoWhgDate()
         {
             long assessee = 410000 + new Random().Next(9999), premise = 41;
-            DALC.Execute("INSERT INTO gst_partymaster (assessseeid, premiseid, partyname, gstin, partystatecode) VALUES (@p0, @p1, 'NULL41 SUPPLIER', '07AAACN4141A1Z5', '07')", DALC.Params(assessee, premise.ToString()));
+            DALC.Execute("INSERT INTO gst_partymaster (assessseeid, premiseid, partyname, gstin, partystatecode) VALUES (@p0, @p1, 'CLEARED SUPPLIER', '07AAACN4141A1Z5', '07')", DALC.Params(assessee, premise.ToString()));
             using (frm_GSTR_4SinglePurchaseRegister form = new frm_GSTR_4SinglePurchaseRegister())
             {
                 form.SendOption(0, 2, 2025, assessee, premise);
@@ -115,13 +116,13 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The GSTR-4 single purchase entry (as Null41Tests opens it): a bill saved with an ITC amount, opened again and
-        // saved with the amount cleared, is stored without it.
+        // The GSTR-4 single purchase entry (as Gstr4PurchaseSavedWithoutAWhgDateOpensAgainWithNoWhgDate opens it): a
+        // bill saved with an ITC amount, opened again and saved with the amount cleared, is stored without it.
         [Fact]
         public void Gstr4PurchaseSavedAgainWithItsItcAmountClearedIsStoredWithoutIt()
         {
             long assessee = 420000 + new Random().Next(9999), premise = 41;
-            DALC.Execute("INSERT INTO gst_partymaster (assessseeid, premiseid, partyname, gstin, partystatecode) VALUES (@p0, @p1, 'NULL41B SUPPLIER', '07AAACN4141A1Z5', '07')", DALC.Params(assessee, premise.ToString()));
+            DALC.Execute("INSERT INTO gst_partymaster (assessseeid, premiseid, partyname, gstin, partystatecode) VALUES (@p0, @p1, 'EMPTIED SUPPLIER', '07AAACN4141A1Z5', '07')", DALC.Params(assessee, premise.ToString()));
             Action<Form, string> press = (form, handler) => MessageBoxes.WithMessagesAnswered(() => form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { form, handler.EndsWith("KeyDown") ? new KeyEventArgs(handler.StartsWith("txt") ? Keys.N : Keys.Enter) : EventArgs.Empty }), DialogResult.Yes);
             using (frm_GSTR_4SinglePurchaseRegister form = new frm_GSTR_4SinglePurchaseRegister())
             {

@@ -119,10 +119,11 @@ namespace LORDADOR.Tests
         }
 
         // The GSTR-4 purchase register's save (PopulateRegister, as the Save button and the invalid data summary's
-        // correction screen reach it; the form is built as G4pr16Tests builds it, since its layout stops at the
-        // hidden-number stand-in): each invoice's lines (SaveDataPUR_4ItemSegregation) and header
-        // (SaveDataInvoiceDocument) are handed on per invoice and SaveData stores them. The header was stored at
-        // once and SaveData stored the last invoice a second time, and no line named its invoice.
+        // correction screen reach it; the form is built as SavedPurchaseInvoicesAreStoredWithTheirTotalAndReadBack
+        // builds it, since its layout stops at the hidden-number stand-in): each invoice's lines
+        // (SaveDataPUR_4ItemSegregation) and header (SaveDataInvoiceDocument) are handed on per invoice and
+        // SaveData stores them. The header was stored at once and SaveData stored the last invoice a second time,
+        // and no line named its invoice.
         [Fact]
         public void Gstr4RegisterSaveStoresEachInvoiceOnceWithItsLines()
         {

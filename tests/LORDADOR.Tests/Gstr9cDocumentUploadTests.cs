@@ -28,7 +28,7 @@ namespace LORDADOR.Tests
 
         static void Clear()
         {
-            DALC.Execute("DELETE FROM gst_uploaddocumentfiles WHERE referencenumber LIKE 'api27-%'");
+            DALC.Execute("DELETE FROM gst_uploaddocumentfiles WHERE referencenumber LIKE 'doc-%'");
             DALC.Execute("DELETE FROM gst_uploaddocuments WHERE assesseeid = @p0", DALC.Params(Assessee));
         }
 
@@ -42,15 +42,15 @@ namespace LORDADOR.Tests
             Clear();
             try
             {
-                long first = Store("first.pdf", "api27-first", new byte[] { 1, 2 });
-                long second = Store("second.pdf", "api27-second", new byte[] { 3 });
+                long first = Store("first.pdf", "doc-first", new byte[] { 1, 2 });
+                long second = Store("second.pdf", "doc-second", new byte[] { 3 });
                 object form = FormatterServices.GetUninitializedObject(typeof(Frm_UploadDocument));
 
-                Assert.True((bool)Run(form, "DeleteDocument", first, "api27-first"));
+                Assert.True((bool)Run(form, "DeleteDocument", first, "doc-first"));
 
                 Assert.Equal(new[] { second }, Ids());
-                Assert.Null(DALC.Scalar("SELECT content FROM gst_uploaddocumentfiles WHERE referencenumber = 'api27-first'"));
-                Assert.Equal(new byte[] { 3 }, DALC.Scalar("SELECT content FROM gst_uploaddocumentfiles WHERE referencenumber = 'api27-second'"));
+                Assert.Null(DALC.Scalar("SELECT content FROM gst_uploaddocumentfiles WHERE referencenumber = 'doc-first'"));
+                Assert.Equal(new byte[] { 3 }, DALC.Scalar("SELECT content FROM gst_uploaddocumentfiles WHERE referencenumber = 'doc-second'"));
             }
             finally
             {
@@ -69,19 +69,19 @@ namespace LORDADOR.Tests
             string root = System.Windows.Forms.Application.StartupPath + Singletons.StringTable.LookupString(1001602);
             try
             {
-                Store("kept.pdf", "api27-kept", new byte[] { 7, 8, 9 });
-                Store("other.pdf", "api27-other", new byte[] { 1 });
+                Store("kept.pdf", "doc-kept", new byte[] { 7, 8, 9 });
+                Store("other.pdf", "doc-other", new byte[] { 1 });
                 object form = FormatterServices.GetUninitializedObject(typeof(Frm_UploadDocument));
 
-                Assert.True((bool)Run(form, "DownloadDocument", "api27-kept.pdf", "api27-kept"));
-                Assert.Equal(new byte[] { 7, 8, 9 }, File.ReadAllBytes(root + "api27-kept.pdf"));
+                Assert.True((bool)Run(form, "DownloadDocument", "doc-kept.pdf", "doc-kept"));
+                Assert.Equal(new byte[] { 7, 8, 9 }, File.ReadAllBytes(root + "doc-kept.pdf"));
 
-                Run(form, "DownloadDocument", "api27-none.pdf", "api27-none");
-                Assert.False(File.Exists(root + "api27-none.pdf"));
+                Run(form, "DownloadDocument", "doc-none.pdf", "doc-none");
+                Assert.False(File.Exists(root + "doc-none.pdf"));
             }
             finally
             {
-                File.Delete(root + "api27-kept.pdf");
+                File.Delete(root + "doc-kept.pdf");
                 Clear();
             }
         }

@@ -34,12 +34,11 @@ namespace LORDADOR.Tests
         }
 
         // The yearly import of goods view's reload (LoadRegisterData, run by its refresh, save and view-completed
-        // handlers) on the form's object (its layout stops at a ConstantLookup value, sessions 15-18): with the
-        // range November to February of 2019 (the check in ValidateAndProcess lets a range cross the year end),
-        // the ledger data holds the premise's register rows of those months of that year, the return data its
-        // import rows of those months, and the annual data all its import rows of the year. Fails if the range is
-        // read as plain numbers (11 to 2 keeps nothing), if another premise or year slips in, or if the reads are
-        // swapped.
+        // handlers) on the form's object (its layout stops at a ConstantLookup value): with the range November to
+        // February of 2019 (the check in ValidateAndProcess lets a range cross the year end), the ledger data
+        // holds the premise's register rows of those months of that year, the return data its import rows of
+        // those months, and the annual data all its import rows of the year. Fails if the range is read as plain
+        // numbers (11 to 2 keeps nothing), if another premise or year slips in, or if the reads are swapped.
         [Fact]
         public void TheReloadReadsThePremisesRowsOfTheChosenMonthsAcrossTheYearEnd()
         {

@@ -21,10 +21,11 @@ namespace LORDADOR.Tests
     {
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
-        // The return header that the invoice window writes before each section it files (AppendReportHeader, now built):
-        // a quarterly filer under the quarterly option gets the quarter's last month as its period, except December of
+        // The return header that the invoice window writes before each section it files (AppendReportHeader): a
+        // quarterly filer under the quarterly option gets the quarter's last month as its period, except December of
         // 2017, which falls back to the month itself, and only 2017's returns carry the turnover elements. The window is
-        // made without its constructor (it stops under the ConstantLookup stand-in), as in Inv21Tests.
+        // made without its constructor (it stops under the ConstantLookup stand-in), as in
+        // KeyInSearchBoxMovesToTheMatchingInvoice.
         [Fact]
         public void QuarterlyFilerHeaderNamesTheQuartersLastMonth()
         {
@@ -66,10 +67,9 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The delete request that the invoice window writes for a credit/debit note (BuildCdnrJson of .4, now built): each
-        // item's number and its taxable value, rate, integrated, central and state tax and cess in that order, the item
-        // separator after every item but the last and the closing line after the last, then the note's value, number,
-        // date and type.
+        // The delete request that the invoice window writes for a credit/debit note (BuildCdnrJson of .4): each item's
+        // number and its taxable value, rate, integrated, central and state tax and cess in that order, the item separator
+        // after every item but the last and the closing line after the last, then the note's value, number, date and type.
         [Fact]
         public void NoteDeleteRequestListsEachItemThenTheNote()
         {
@@ -176,7 +176,7 @@ namespace LORDADOR.Tests
         // The refresh button's export (DispatchAction, which the designer's wiring in ExportJoin hooks) on the B2CL
         // section: the chosen file gets a sheet with one row an invoice (its number, date, value and its items' taxable
         // value, integrated tax and cess) and a totals row. The window's constructor stops under the ConstantLookup
-        // stand-in (README, session 16), so the test lays on it what the export reads.
+        // stand-in (README), so the test lays on it what the export reads.
         [Fact]
         public void B2clExportWritesOneRowAnInvoiceAndTheTotals()
         {
@@ -207,7 +207,7 @@ namespace LORDADOR.Tests
             SetField(form, "frmProgress", new frm_wait());
             SetField(form, "amountFormat", "0.00");
             SetField(form, "FormType", StringTable.LookupString(100586));
-            string file = Path.Combine(Path.GetTempPath(), "inv19-b2cl-" + Guid.NewGuid().ToString("N") + ".xls");
+            string file = Path.Combine(Path.GetTempPath(), "b2cl-" + Guid.NewGuid().ToString("N") + ".xls");
             try
             {
                 MethodInfo dispatch = typeof(frm_InvoiceDetails).GetMethod("DispatchAction", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -240,10 +240,10 @@ namespace LORDADOR.Tests
         }
 
         // The invoice window's search box: a key in it (the designer's wiring, which InitializeComponent hands to
-        // JoinUpdateHandlers) moves the grid's current cell to the row whose third column holds the typed text, in
-        // upper case. The window's constructor stops under the ConstantLookup stand-in (README, session 16), so the test
-        // lays the grid and the box on the window and runs the window's own wiring step; the stand-in's loop start and
-        // step (2) visit rows 2 and 4, so the match is put on row 4 and row 2 holds another invoice.
+        // JoinUpdateHandlers) moves the grid's current cell to the row whose third column holds the typed text, in upper
+        // case. The window's constructor stops under the ConstantLookup stand-in (README), so the test lays the grid and
+        // the box on the window and runs the window's own wiring step; the stand-in's loop start and step (2) visit rows
+        // 2 and 4, so the match is put on row 4 and row 2 holds another invoice.
         [Fact]
         public void KeyInSearchBoxMovesToTheMatchingInvoice()
         {
@@ -298,9 +298,9 @@ namespace LORDADOR.Tests
 
         // The save-data window's HSN bind step (frm_InvoiceDetails_savedata.2.Designer, BindHSNInvoices): one grid row an HSN
         // line of the summary it is handed, with the line's number, code, description and its five amounts in the columns
-        // where its twin frm_InvoiceDetails shows them. The window's constructor stops under the stand-ins (README, session
-        // 20), so the test lays the designer's grid (itemGrid with its fourteen columns, no new-row line, as the step's
-        // last-row reads take it) on the window and runs the window's own step on it.
+        // where its twin frm_InvoiceDetails shows them. The window's constructor stops under the stand-ins (README), so the
+        // test lays the designer's grid (itemGrid with its fourteen columns, no new-row line, as the step's last-row reads
+        // take it) on the window and runs the window's own step on it.
         [Fact]
         public void HsnSummaryIsListedOneRowALine()
         {
@@ -341,8 +341,8 @@ namespace LORDADOR.Tests
 
         // The save-data window's search box (the designer's wiring, which InitializeComponent hands to JoinSearchHandlers): a
         // key in it clears the grid's selection and selects the first row whose third column holds the box's text, in any case.
-        // The window's constructor stops under the stand-ins (README, session 20), so the test lays the grid and the box on
-        // the window and runs the window's own wiring step.
+        // The window's constructor stops under the stand-ins (README), so the test lays the grid and the box on the window and
+        // runs the window's own wiring step.
         [Fact]
         public void KeyInSaveDataSearchBoxSelectsTheFirstMatchingParty()
         {
@@ -383,7 +383,7 @@ namespace LORDADOR.Tests
         // The delete request that the invoice window writes for an unregistered credit/debit note (BuildCdnurJson of
         // frm_InvoiceDetails.4): each item's taxable value comes under the first amount element and its cess under the
         // last, as the plain delete request of frm_InvoiceDataB2B.11 writes txval and CessAmount under the same two
-        // elements. The window is made without its constructor, as in Ib2b23Tests.
+        // elements. The window is made without its constructor, as in QuarterlyFilerHeaderNamesTheQuartersLastMonth.
         [Fact]
         public void UnregisteredNoteDeleteRequestPutsTaxableValueFirstAndCessLast()
         {
@@ -475,7 +475,8 @@ namespace LORDADOR.Tests
 
         // The GSTR-1 invoice view's export (frm_InvoiceDetails.DispatchAction) on the B2CS section
         // (ExportB2csReport): one row an entry (type, place of supply, rate, the four amounts) and a
-        // totals row that adds each amount column. The window is laid out as Inv19Tests lays it.
+        // totals row that adds each amount column. The window is laid out as
+        // B2clExportWritesOneRowAnInvoiceAndTheTotals lays it.
         [Fact]
         public void B2csExportWritesOneRowAnEntryAndTheTotals()
         {
@@ -493,7 +494,7 @@ namespace LORDADOR.Tests
             typeof(frm_InvoiceDetails).GetField("frmProgress", Members).SetValue(form, new frm_wait());
             typeof(frm_InvoiceDetails).GetField("amountFormat", Members).SetValue(form, "0.00");
             typeof(frm_InvoiceDetails).GetField("FormType", Members).SetValue(form, StringTable.LookupString(223009));
-            string file = Path.Combine(Path.GetTempPath(), "run37o-b2cs-" + Guid.NewGuid().ToString("N") + ".xls");
+            string file = Path.Combine(Path.GetTempPath(), "b2cs-" + Guid.NewGuid().ToString("N") + ".xls");
             try
             {
                 MethodInfo dispatch = typeof(frm_InvoiceDetails).GetMethod("DispatchAction", Members);

@@ -40,7 +40,7 @@ namespace LORDADOR.Tests
                 213611, typeof(decimal), 52876, typeof(long), 1689224, typeof(int));
             DataTable documents = Table(data, 125210, 52876, typeof(long), 123064, typeof(long), 427835, typeof(int), 602612, typeof(string));
             DataTable units = Table(data, 99994, 52876, typeof(long), 100331, typeof(string), 210799, typeof(string));
-            units.Rows.Add(7L, "27AAAAA7777A1Z7", "Mend7 Unit");
+            units.Rows.Add(7L, "27AAAAA7777A1Z7", "ISD Unit");
             documents.Rows.Add(5L, 7L, 20260430, "ISD/7");
             for (int i = 1; i <= 3; i++)
             {

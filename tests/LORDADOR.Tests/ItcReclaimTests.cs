@@ -20,8 +20,9 @@ namespace LORDADOR.Tests
             typeof(MessageBoxes).GetMethod("ClickClosingMessages", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { form, handler });
         }
 
-        // The ITC reversal and reclaim screen (as Run37cTests opens it): a section's IGST and the document count
-        // cleared on the screen opened again, then saved, are stored as 0 and blank and show so when it opens again.
+        // The ITC reversal and reclaim screen (as ItcReclaimSavesOneRowPerSectionShowsThemAgainAndUpdatesThem opens
+        // it): a section's IGST and the document count cleared on the screen opened again, then saved, are stored as
+        // 0 and blank and show so when it opens again.
         [Fact]
         public void ItcReclaimSavedAgainWithAnAmountClearedShowsItCleared()
         {

@@ -53,8 +53,9 @@ namespace LORDADOR.Tests
             typeof(MessageBoxes).GetMethod("ClickClosingMessages", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { form, handler });
         }
 
-        // The ITC reverse computation (as Near9Tests opens it; its check takes no blank box, so a figure is cleared by
-        // typing 0): a figure set to 0 on the screen opened again and computed is stored as 0, the other figures stay.
+        // The ITC reverse computation (as ItcReverseComputeSavesTheFiguresAndUpdatesTheStoredRecord opens it; its
+        // check takes no blank box, so a figure is cleared by typing 0): a figure set to 0 on the screen opened again
+        // and computed is stored as 0, the other figures stay.
         [Fact]
         public void ItcReverseComputeSavedAgainWithAFigureSetToZeroStoresIt()
         {

@@ -35,7 +35,8 @@ namespace LORDADOR.Tests
 
         // The job work to manufacturer screen's "check all taxpayers" (VerifyAllTaxpayers), in the user's portal
         // session: another GSTIN that the portal knows as an active taxpayer is searched and marked green (the
-        // red path, a GSTIN the portal does not know, has its test in Jw20Tests).
+        // red path, a GSTIN the portal does not know, has its test in
+        // CheckingAllTaxpayersMarksAGstinThePortalDoesNotKnowRed).
         [Fact]
         public void CheckingAllTaxpayersMarksAnActiveGstinGreen()
         {
@@ -66,7 +67,8 @@ namespace LORDADOR.Tests
         // The ITC-04 job work master as the main window opens it for a chosen month (MDIMain.OnReportPrintClick ->
         // StatusBar.bbkh -> Frm_JobWorkMaster.SendOption with the assessee, premise, year, month and open mode):
         // its header shows the financial year and the month. The sheet layout that follows stops at a
-        // ConstantLookup column index under the stand-in (Run38fTests), so the test looks at what comes before.
+        // ConstantLookup column index under the stand-in (CheckingTheRightClickedRowMarksOnlyItsGstin), so the
+        // test looks at what comes before.
         [Fact]
         public void TheJobWorkMasterOpenedForAMonthShowsItsYearAndMonth()
         {
@@ -200,11 +202,12 @@ namespace LORDADOR.Tests
         // The job work to manufacturer screen (JobWorkToMfgForm, MDIMain.OnToMfFormClick): a right-click on
         // a row of the sheet keeps that row for the menu (OnGridCellMouseDown), and the menu's "check this
         // taxpayer" item (VerifyTaxpayerRow, the layout's cutMenuItem) searches the GSTIN of that row's
-        // column A on the portal and marks it red when the portal does not know it as active; the row
-        // above keeps its colour, and the focus moves to the next row. SendOption joins the mouse handler
-        // only after the sheet's layout, which stops at a ConstantLookup column index under the stand-in
-        // (Jw20Tests), so the test joins it the same way on the built form. Run in a domain that has the
-        // program's configuration, for the portal's address.
+        // column A on the portal and marks it red when the portal does not know it as active; the row above
+        // keeps its colour, and the focus moves to the next row. SendOption joins the mouse handler only
+        // after the sheet's layout, which stops at a ConstantLookup column index under the stand-in
+        // (TheScreenOpenedForAMonthShowsItsYearAndMonthAndTakesTheGridSheet), so the test joins it the same
+        // way on the built form. Run in a domain that has the program's configuration, for the portal's
+        // address.
         [Fact]
         public void CheckingTheRightClickedRowMarksOnlyItsGstin()
         {
@@ -227,7 +230,7 @@ namespace LORDADOR.Tests
         public string Run()
         {
             string supplier = "29GSTIN" + new Random().Next(1000, 9999) + "B1Z5";
-            Login(new LORDADOR.selvinex.Users { GSTIN = supplier, UserName = "gstin43-supplier" });
+            Login(new LORDADOR.selvinex.Users { GSTIN = supplier, UserName = "active-supplier" });
             Login();
             GlobalVariable.APIUserData = User;
             GlobalVariable.Global_GSTN = Gstin;

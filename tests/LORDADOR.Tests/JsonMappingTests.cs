@@ -19,7 +19,7 @@ namespace LORDADOR.Tests
         public void JsonMappingLoadButtonListsTheChosenFilesLines()
         {
             string[] lines = { "{", "\"gstin\": \"27AAACW1234A1Z5\",", "\"fp\": \"052024\",", "\"txval\": 125000.50", "}" };
-            string file = Path.Combine(Path.GetTempPath(), "import41-" + Guid.NewGuid().ToString("N") + ".json");
+            string file = Path.Combine(Path.GetTempPath(), "mapping-" + Guid.NewGuid().ToString("N") + ".json");
             File.WriteAllLines(file, lines);
             PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
             object before = mainWindow.GetValue(null);

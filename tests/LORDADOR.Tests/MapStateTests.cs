@@ -35,7 +35,7 @@ namespace LORDADOR.Tests
         [Fact]
         public void MapStateDeletesTheSelectedMappingThenAll()
         {
-            string first = "b35-" + Guid.NewGuid().ToString("N"), second = "b35-" + Guid.NewGuid().ToString("N");
+            string first = "del-" + Guid.NewGuid().ToString("N"), second = "del-" + Guid.NewGuid().ToString("N");
             foreach (string local in new[] { first, second })
                 DALC.Scalar("INSERT INTO data_gst_mapstate (localcode, statecode) VALUES (@p0, '27') RETURNING code", DALC.Params(local));
             string[] left = null;
@@ -105,9 +105,9 @@ namespace LORDADOR.Tests
         // that is too long for its column); rows already stored stay as they are.
         private static void Refusing(string table, Action work)
         {
-            DALC.Execute("ALTER TABLE " + table + " ADD CONSTRAINT err37_refused CHECK (false) NOT VALID");
+            DALC.Execute("ALTER TABLE " + table + " ADD CONSTRAINT refused_map CHECK (false) NOT VALID");
             try { work(); }
-            finally { DALC.Execute("ALTER TABLE " + table + " DROP CONSTRAINT err37_refused"); }
+            finally { DALC.Execute("ALTER TABLE " + table + " DROP CONSTRAINT refused_map"); }
         }
 
         // The state mapping master (MDIMain.OnMapStateClick): a save that the database refuses shows the
@@ -115,7 +115,7 @@ namespace LORDADOR.Tests
         [Fact]
         public void MapStateSaveThatTheDatabaseRefusesShowsTheDatabasesText()
         {
-            string local = "err37-" + Guid.NewGuid().ToString("N");
+            string local = "refused-" + Guid.NewGuid().ToString("N");
             List<string> shown = null;
             Refusing("data_gst_mapstate", () =>
                 shown = OpenKeepingMessages<Frm_GST_MapState>("OnMapStateClick", form =>
@@ -128,7 +128,7 @@ namespace LORDADOR.Tests
                     Field<Button>(form, "SaveButton").PerformClick();
                 }));
             Assert.DoesNotContain("Record(s) Saved Successfully", shown);
-            Assert.Contains(shown, text => text.Contains("err37_refused"));
+            Assert.Contains(shown, text => text.Contains("refused_map"));
             Assert.Equal(0L, Convert.ToInt64(DALC.Scalar("SELECT count(*) FROM data_gst_mapstate WHERE localcode = @p0", DALC.Params(local))));
         }
 
@@ -284,7 +284,7 @@ namespace LORDADOR.Tests
         [Fact]
         public void MapStateRefusesARepeatedLocalNameAndARowWithoutAState()
         {
-            string first = "r47a-" + Guid.NewGuid().ToString("N").Substring(0, 12), second = first + "-b";
+            string first = "local-" + Guid.NewGuid().ToString("N").Substring(0, 12), second = first + "-b";
             DALC.Execute("INSERT INTO data_gst_mapstate (deleterow, localcode, statecode) VALUES (0, @p0, '27'), (0, @p1, '07')", DALC.Params(first, second));
             Func<string> storedSecond = () => Convert.ToString(DALC.Scalar("SELECT localcode || '/' || statecode FROM data_gst_mapstate WHERE localcode IN (@p0, @p1) ORDER BY code DESC LIMIT 1", DALC.Params(first, second)));
             List<string> shown;

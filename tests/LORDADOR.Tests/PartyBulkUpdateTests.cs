@@ -45,7 +45,7 @@ namespace LORDADOR.Tests
         public void PartyBulkUpdateBlankExcelKeepsTheSheetColumnWidths()
         {
             Frm_PartyMasterBulkUpdate form = new Frm_PartyMasterBulkUpdate();
-            string file = Path.Combine(Path.GetTempPath(), "grid40-party-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            string file = Path.Combine(Path.GetTempPath(), "blank-party-" + Guid.NewGuid().ToString("N") + ".xlsx");
             try
             {
                 form.SendOption(2019, 41, 43);

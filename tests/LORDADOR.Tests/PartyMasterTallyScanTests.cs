@@ -92,7 +92,7 @@ namespace LORDADOR.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            string party = "Lookup45-" + port, oldPort = GlobalVariable.TallyPort, oldServer = GlobalVariable.TallyServer, oldPath = GlobalVariable.TallyPath;
+            string party = "Lookup-" + port, oldPort = GlobalVariable.TallyPort, oldServer = GlobalVariable.TallyServer, oldPath = GlobalVariable.TallyPath;
             long menuBefore = GlobalVariable.MenuID, userBefore = GlobalVariable.Global_UserId;
             long menu = new Random().Next(100000000, 999999999);
             string shownState;
@@ -154,7 +154,7 @@ namespace LORDADOR.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            string party = "Tally42-" + port + "-" + new Random().Next(99999), oldPort = GlobalVariable.TallyPort, oldServer = GlobalVariable.TallyServer, oldPath = GlobalVariable.TallyPath;
+            string party = "Tally-" + port + "-" + new Random().Next(99999), oldPort = GlobalVariable.TallyPort, oldServer = GlobalVariable.TallyServer, oldPath = GlobalVariable.TallyPath;
             GlobalVariable.TallyPort = port.ToString();
             GlobalVariable.TallyServer = "127.0.0.1";
             GlobalVariable.TallyPath = "";

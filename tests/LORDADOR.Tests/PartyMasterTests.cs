@@ -26,7 +26,7 @@ namespace LORDADOR.Tests
             long menu = new Random().Next(100000000, 999999999);
             List<string> shown = new List<string>();
             string typed;
-            DALC.Execute("ALTER TABLE gst_partymaster ADD CONSTRAINT catch45_refused CHECK (false) NOT VALID");
+            DALC.Execute("ALTER TABLE gst_partymaster ADD CONSTRAINT refused_save CHECK (false) NOT VALID");
             try
             {
                 GlobalVariable.MenuID = menu;
@@ -35,7 +35,7 @@ namespace LORDADOR.Tests
                 {
                     Singletons.SingletonHolder37118.InitializePartyMaster(form);
                     Func<string, object> field = name => form.GetType().GetField(name, Private).GetValue(form);
-                    ((TextBox)field("txtPartyName")).Text = "Catch45 Traders";
+                    ((TextBox)field("txtPartyName")).Text = "Refused Traders";
                     ((WebControl.WebCombo)field("cmbGST")).WebSelectedIndex = 1;
                     ((CheckBox)field("cb_activestatus")).Checked = true;
                     Timer answer = new Timer { Interval = 200 };
@@ -57,13 +57,13 @@ namespace LORDADOR.Tests
             }
             finally
             {
-                DALC.Execute("ALTER TABLE gst_partymaster DROP CONSTRAINT catch45_refused");
+                DALC.Execute("ALTER TABLE gst_partymaster DROP CONSTRAINT refused_save");
                 GlobalVariable.MenuID = menuBefore;
                 GlobalVariable.Global_UserId = userBefore;
             }
             Assert.DoesNotContain("Saved Successfully", shown);
-            Assert.Contains(shown, text => text.Contains("catch45_refused"));
-            Assert.Equal("Catch45 Traders", typed);
+            Assert.Contains(shown, text => text.Contains("refused_save"));
+            Assert.Equal("Refused Traders", typed);
             Assert.Equal(0L, Convert.ToInt64(DALC.Scalar("SELECT count(*) FROM gst_partymaster WHERE menuid = @p0", DALC.Params(menu))));
         }
 
@@ -89,7 +89,7 @@ namespace LORDADOR.Tests
                 {
                     form.SendOption();
                     form.Show();
-                    ControlField(form, "txtPartyName").Text = "Ctl40 Traders";
+                    ControlField(form, "txtPartyName").Text = "Capitals Traders";
                     ControlField(form, "txtPartyCode").Text = "C40";
                     ControlField(form, "txtGSTNo").Text = "27AAAAA0000A1Z5";
                     ControlField(form, "txtAddress").Text = "4 Mill Road";
@@ -317,7 +317,7 @@ namespace LORDADOR.Tests
                 using (frm_PartyMaster form = new frm_PartyMaster())
                 {
                     form.SendOption();
-                    ControlField(form, "txtPartyName").Text = "Mend6 Traders";
+                    ControlField(form, "txtPartyName").Text = "Mobile Traders";
                     ControlField(form, "txtPartyCode").Text = "M6T";
                     ControlField(form, "txtGSTNo").Text = "27AAAAA0000A1Z5";
                     ControlField(form, "txtAddress").Text = "2 Mill Road";
@@ -374,10 +374,10 @@ namespace LORDADOR.Tests
                 using (frm_PartyMaster form = new frm_PartyMaster())
                 {
                     form.SendOption();
-                    SetText(form, "txtPartyName", "Near13 Traders");
+                    SetText(form, "txtPartyName", "Details Traders");
                     SetText(form, "txtPartyCode", "N13T");
                     SetText(form, "txtGSTNo", "27AAAAA0000A1Z5");
-                    SetText(form, "txtEmailId", "accounts@near13.in");
+                    SetText(form, "txtEmailId", "accounts@party.in");
                     SetText(form, "txtAddress", "1 Main Road");
                     SetText(form, "txtPinCode", "411001");
                     ((WebControl.WebCombo)form.GetType().GetField("cmbGST", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form)).WebSelectedIndex = 1;
@@ -396,7 +396,7 @@ namespace LORDADOR.Tests
                 DataRow listed = Assert.Single(new GSTBLL.PartyMaster_BLL().Load(menu, menu + 1, ref error).Tables["Table"].Rows.Cast<DataRow>());
                 Assert.Equal("N13T", listed["ai_coacode"]);
                 DataRow stored = new GSTBLL.PartyMaster_BLL().LoadByID(Convert.ToInt32(listed["id"]), ref error).Tables["Table"].Rows[0];
-                Assert.Equal("accounts@near13.in", stored["ai_email"]);
+                Assert.Equal("accounts@party.in", stored["ai_email"]);
                 Assert.Equal("1 Main Road", stored["ai_soldadd02"]);
                 Assert.Equal("27AAAAA0000A1Z5", stored["ai_gstin"]);
             }
@@ -417,8 +417,9 @@ namespace LORDADOR.Tests
             MessageBoxes.WithMessagesAnswered(() => form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { form, args }), DialogResult.Yes);
         }
 
-        // The party master as the main window opens it (as Party38Tests does): a saved party picked from the list, its
-        // optional e-mail and address boxes cleared and saved again, shows no e-mail and no address when picked again.
+        // The party master as the main window opens it (as TypedGstinChoosesItsState does): a saved party picked from
+        // the list, its optional e-mail and address boxes cleared and saved again, shows no e-mail and no address when
+        // picked again.
         [Fact]
         public void PartySavedAgainWithItsEmailClearedShowsNoEmail()
         {
@@ -447,19 +448,19 @@ namespace LORDADOR.Tests
                         try { form.GetType().GetMethod("btnSave_Click", Private).Invoke(form, new object[] { form, EventArgs.Empty }); }
                         finally { answer.Stop(); }
                     };
-                    Field<TextBox>(form, "txtPartyName").Text = "Null41 Traders";
-                    Field<TextBox>(form, "txtEmailId").Text = "accounts@null41.in";
+                    Field<TextBox>(form, "txtPartyName").Text = "Cleared Traders";
+                    Field<TextBox>(form, "txtEmailId").Text = "accounts@cleared.in";
                     Field<TextBox>(form, "txtAddress").Text = "41 Canal Road";
                     Field<WebControl.WebCombo>(form, "cmbGST").WebSelectedIndex = 1;
                     Field<CheckBox>(form, "cb_activestatus").Checked = true;
                     save();
                     pick();
-                    Assert.Equal("accounts@null41.in", Field<TextBox>(form, "txtEmailId").Text);
+                    Assert.Equal("accounts@cleared.in", Field<TextBox>(form, "txtEmailId").Text);
                     Field<TextBox>(form, "txtEmailId").Text = "";
                     Field<TextBox>(form, "txtAddress").Text = "";
                     save();
                     pick();
-                    Assert.Equal(new[] { "Null41 Traders", "", "" }, new[] { "txtPartyName", "txtEmailId", "txtAddress" }.Select(box => Field<TextBox>(form, box).Text));
+                    Assert.Equal(new[] { "Cleared Traders", "", "" }, new[] { "txtPartyName", "txtEmailId", "txtAddress" }.Select(box => Field<TextBox>(form, box).Text));
                 }
             }
             finally
@@ -561,7 +562,7 @@ namespace LORDADOR.Tests
                 {
                     Singletons.SingletonHolder37118.InitializePartyMaster(form);
                     form.Show();
-                    Field<TextBox>(form, "txtPartyName").Text = "Rules47a Traders";
+                    Field<TextBox>(form, "txtPartyName").Text = "Checked Traders";
                     Field<CheckBox>(form, "cb_activestatus").Checked = true;
                     Timer answer = new Timer { Interval = 200 };
                     answer.Tick += delegate
@@ -618,7 +619,7 @@ namespace LORDADOR.Tests
                 using (frm_PartyMaster form = SingletonHolder15910.CreatePartyMaster())
                 {
                     SingletonHolder37118.InitializePartyMaster(form);
-                    ((TextBox)field(form, "txtPartyName")).Text = "Run38a Traders";
+                    ((TextBox)field(form, "txtPartyName")).Text = "Picked Traders";
                     WebControl.WebCombo states = (WebControl.WebCombo)field(form, "cmbGST");
                     states.WebSelectedIndex = states.FindStringExact("Maharashtra");
                     ((CheckBox)field(form, "cb_activestatus")).Checked = true;
@@ -647,9 +648,10 @@ namespace LORDADOR.Tests
             Assert.Equal("Maharashtra", shownState);
         }
 
-        // The party master as the main window opens it (as Null41Tests does): a party saved as retail and active,
-        // picked from the list, its active box unticked and saved again, shows the box unticked when picked again
-        // (the save sets both ticks as 1 or 0 on every save, and the update kept the stored 1 for a 0).
+        // The party master as the main window opens it (as PartySavedAgainWithItsEmailClearedShowsNoEmail does):
+        // a party saved as retail and active, picked from the list, its active box unticked and saved again,
+        // shows the box unticked when picked again (the save sets both ticks as 1 or 0 on every save, and the
+        // update kept the stored 1 for a 0).
         [Fact]
         public void PartySavedAgainWithActiveUntickedShowsItUnticked()
         {
@@ -678,7 +680,7 @@ namespace LORDADOR.Tests
                         try { form.GetType().GetMethod("btnSave_Click", Private).Invoke(form, new object[] { form, EventArgs.Empty }); }
                         finally { answer.Stop(); }
                     };
-                    ((TextBox)form.GetType().GetField("txtPartyName", Private).GetValue(form)).Text = "Store44 Traders";
+                    ((TextBox)form.GetType().GetField("txtPartyName", Private).GetValue(form)).Text = "Active Traders";
                     ((WebControl.WebCombo)form.GetType().GetField("cmbGST", Private).GetValue(form)).WebSelectedIndex = 1;
                     box("cbConsumerType").Checked = true;
                     box("cb_activestatus").Checked = true;

@@ -195,7 +195,7 @@ namespace LORDADOR.Tests
         public void PasswordListTakesAPasswordWhoseOnlyDigitIsNine()
         {
             const string password = "Abcdefghijk9";
-            string user = "r41-" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            string user = "user-" + Guid.NewGuid().ToString("N").Substring(0, 12);
             long id = Convert.ToInt64(DALC.Scalar("INSERT INTO gst_usermaster (username, password) VALUES (@p0, 'x') RETURNING userid", DALC.Params(user)));
             Frm_UpdatePassword form = new Frm_UpdatePassword();
             try
@@ -218,7 +218,7 @@ namespace LORDADOR.Tests
         public void PasswordChangeRefusesThePasswordThatThePasswordListStored()
         {
             const string password = "Listed#2020";
-            string user = "r41-" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            string user = "user-" + Guid.NewGuid().ToString("N").Substring(0, 12);
             long id = Convert.ToInt64(DALC.Scalar("INSERT INTO gst_usermaster (username, password) VALUES (@p0, 'x') RETURNING userid", DALC.Params(user)));
             using (Frm_UpdatePassword list = new Frm_UpdatePassword())
             {

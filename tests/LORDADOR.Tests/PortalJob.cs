@@ -20,8 +20,9 @@ namespace LORDADOR.Tests
         }
         protected Users User;
 
-        // as in Otp7Tests: without the Windows Forms context the message boxes would install, Mono
-        // 6.8 at times posts a WCF reply to it while the call that waits for it blocks the thread
+        // as in the expired-session job (PortalLoginTests): without the Windows Forms context the
+        // message boxes would install, Mono 6.8 at times posts a WCF reply to it while the call
+        // that waits for it blocks the thread
         protected PortalJob()
         {
             WindowsFormsSynchronizationContext.AutoInstall = false;
@@ -30,7 +31,7 @@ namespace LORDADOR.Tests
         // the user's GSTN session, opened with the OTP that the stand-in "sent" (its /stub/sms outbox)
         protected GSTReturnFileSoapClient Login()
         {
-            User = new Users { GSTIN = Gstin, UserName = "api11-user" };
+            User = new Users { GSTIN = Gstin, UserName = "gstn-user" };
             return Login(User);
         }
 

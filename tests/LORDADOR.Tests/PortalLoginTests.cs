@@ -44,7 +44,7 @@ namespace LORDADOR.Tests
         {
             // as LoadAPIUserDataForPublicAPI(1) (messages logged, not shown) against the stand-in of
             // the maker's service that test.sh starts; the client reads its endpoint from the
-            // program's configuration, so the job runs in a domain that has it (as Api11Tests)
+            // program's configuration, so the job runs in a domain that has it 
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             AppDomain program = AppDomain.CreateDomain("program", null, new AppDomainSetup
             {
@@ -61,14 +61,14 @@ namespace LORDADOR.Tests
         [Fact]
         public void ItcLedgerWithAWrongOtpStopsWithoutALedgerOrASession()
         {
-            // the client reads its endpoint from the program's configuration, so the job runs in a domain that has it (as Otp7Tests)
+            // the client reads its endpoint from the program's configuration, so the job runs in a domain that has it 
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             AppDomain program = AppDomain.CreateDomain("program", null, new AppDomainSetup
             {
                 ApplicationBase = dir,
                 ConfigurationFile = Path.Combine(dir, "LORDADOR.exe.config"),
             });
-            Err37WrongOtpJob job = (Err37WrongOtpJob)program.CreateInstanceAndUnwrap(typeof(Err37WrongOtpJob).Assembly.FullName, typeof(Err37WrongOtpJob).FullName);
+            WrongOtpJob job = (WrongOtpJob)program.CreateInstanceAndUnwrap(typeof(WrongOtpJob).Assembly.FullName, typeof(WrongOtpJob).FullName);
             Assert.Equal(new[] { "otp asked: True", "told: True", "ledger: none", "session: 0" }, job.Run());
         }
 
@@ -76,8 +76,8 @@ namespace LORDADOR.Tests
         public void ItcLedgerAfterAnExpiredSessionAsksTheOtpAndGoesOnWithTheNewSession()
         {
             // as FrmOpeningBal's ledger fetch (APIUtility.LEDGER_GetITCLedgerDetails) against the
-            // portal stand-in that test.sh starts; the client reads its endpoint from the
-            // program's configuration, so the job runs in a domain that has it (as Api22Tests)
+            // portal stand-in that test.sh starts; the client reads its endpoint from the program's
+            // configuration, so the job runs in a domain that has it 
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             AppDomain program = AppDomain.CreateDomain("program", null, new AppDomainSetup
             {
@@ -95,7 +95,7 @@ namespace LORDADOR.Tests
     {
         public string[] Run()
         {
-            User = new Users { GSTIN = Gstin, UserName = "api13-user" };
+            User = new Users { GSTIN = Gstin, UserName = "login-user" };
             var client = new GSTReturnFileSoapClient(GlobalVariable.GSTServiceType);
             var seen = new List<string> { "before: " + (client.IsGSTNLogin_1(User, "A13-6").status_cd == "1" ? "open" : "closed") };
             bool asked = false;
@@ -107,7 +107,7 @@ namespace LORDADOR.Tests
                     if (!(open is frm_GSTNotp)) { if (open.Modal) open.Close(); continue; }
                     if (asked || !open.Visible) continue;
                     asked = true;
-                    string url = ConfigurationManager.AppSettings["GSTPortalUrl"] + "stub/sms?gstin=" + Gstin + "&username=api13-user";
+                    string url = ConfigurationManager.AppSettings["GSTPortalUrl"] + "stub/sms?gstin=" + Gstin + "&username=login-user";
                     string otp = (string)JObject.Parse(new WebClient().DownloadString(url))["otp"];
                     ((TextBox)typeof(frm_GSTNotp).GetField("txt_OTP", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open)).Text = otp;
                     ((Button)typeof(frm_GSTNotp).GetField("btn_Submit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open)).PerformClick();
@@ -125,8 +125,8 @@ namespace LORDADOR.Tests
     {
         public string[] Run()
         {
-            DALC.Execute("DELETE FROM gst_apiloginmaster WHERE apiusername = @p0", DALC.Params("api22-user"));
-            DALC.Execute("INSERT INTO gst_apiloginmaster (apilogintype, apiusername, apipwd, apiuserpwdtype, apisessiontimeout, apiisauthorization) VALUES ('GSP', @p0, 'pw-22', 'P', 30, 'CD-22')", DALC.Params("api22-user"));
+            DALC.Execute("DELETE FROM gst_apiloginmaster WHERE apiusername = @p0", DALC.Params("public-user"));
+            DALC.Execute("INSERT INTO gst_apiloginmaster (apilogintype, apiusername, apipwd, apiuserpwdtype, apisessiontimeout, apiisauthorization) VALUES ('GSP', @p0, 'pw-22', 'P', 30, 'CD-22')", DALC.Params("public-user"));
             try
             {
                 GlobalVariable.APIUserData = new selvinex.Users();
@@ -141,19 +141,20 @@ namespace LORDADOR.Tests
             }
             finally
             {
-                DALC.Execute("DELETE FROM gst_apiloginmaster WHERE apiusername = @p0", DALC.Params("api22-user"));
+                DALC.Execute("DELETE FROM gst_apiloginmaster WHERE apiusername = @p0", DALC.Params("public-user"));
             }
         }
     }
 
-    public class Err37WrongOtpJob : MarshalByRefObject
+    public class WrongOtpJob : MarshalByRefObject
     {
         public string[] Run()
         {
-            // as Otp7Tests: without the Windows Forms synchronization context the WCF reply reaches the waiting call
+            // as in the expired-session job: without the Windows Forms synchronization context the WCF reply reaches
+            // the waiting call
             WindowsFormsSynchronizationContext.AutoInstall = false;
             string gstin = "27ERRSE" + new Random().Next(1000, 9999) + "A1Z5";
-            selvinex.Users user = new selvinex.Users { GSTIN = gstin, UserName = "err37-user" };
+            selvinex.Users user = new selvinex.Users { GSTIN = gstin, UserName = "wrong-otp-user" };
             // the session has expired: the stamp of the last login lies in the past
             GlobalVariable.Global_PremiseID = 3737;
             string cache = Config.GetTBFilepath() + "APIUser.cache";
@@ -176,7 +177,7 @@ namespace LORDADOR.Tests
                     }
                     if (asked || !open.Visible) continue;
                     asked = true;
-                    string url = ConfigurationManager.AppSettings["GSTPortalUrl"] + "stub/sms?gstin=" + gstin + "&username=err37-user";
+                    string url = ConfigurationManager.AppSettings["GSTPortalUrl"] + "stub/sms?gstin=" + gstin + "&username=wrong-otp-user";
                     string otp = (string)JObject.Parse(new WebClient().DownloadString(url))["otp"];
                     string wrong = ((int.Parse(otp) + 1) % 1000000).ToString("000000");
                     ((TextBox)typeof(frm_GSTNotp).GetField("txt_OTP", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open)).Text = wrong;
@@ -185,9 +186,9 @@ namespace LORDADOR.Tests
             };
             timer.Start();
             int res;
-            selvinex.GSTNResultOfITCLedger ledger = APIUtility.LEDGER_GetITCLedgerDetails(user, gstin, "01-04-2019", DateTime.Today.ToString("dd-MM-yyyy"), DateTime.Today.Month, DateTime.Today.Year, DateTime.Today.ToString("MMyyyy"), "TXN-ERR37", out res);
+            selvinex.GSTNResultOfITCLedger ledger = APIUtility.LEDGER_GetITCLedgerDetails(user, gstin, "01-04-2019", DateTime.Today.ToString("dd-MM-yyyy"), DateTime.Today.Month, DateTime.Today.Year, DateTime.Today.ToString("MMyyyy"), "TXN-WRONG", out res);
             timer.Stop();
-            selvinex.GSTNAuthClient session = Singletons.SingletonHolder18411.GetGSTWebClient(GlobalVariable.GSTServiceType).IsGSTNLogin_1(user, "TXN-ERR37");
+            selvinex.GSTNAuthClient session = Singletons.SingletonHolder18411.GetGSTWebClient(GlobalVariable.GSTServiceType).IsGSTNLogin_1(user, "TXN-WRONG");
             return new[]
             {
                 "otp asked: " + asked,
@@ -208,7 +209,7 @@ namespace LORDADOR.Tests
             // timeout. Without the context the reply reaches the waiting call.
             WindowsFormsSynchronizationContext.AutoInstall = false;
             string gstin = "27OTPSE" + new Random().Next(1000, 9999) + "A1Z5";
-            selvinex.Users user = new selvinex.Users { GSTIN = gstin, UserName = "otp7-user" };
+            selvinex.Users user = new selvinex.Users { GSTIN = gstin, UserName = "expired-user" };
             // the session has expired: the stamp of the last login lies in the past, so the
             // expiry notice shows and a new login is begun
             GlobalVariable.Global_PremiseID = 7007;
@@ -227,7 +228,7 @@ namespace LORDADOR.Tests
                     if (!(open is frm_GSTNotp)) { if (open.Modal) open.Close(); continue; }
                     if (asked || !open.Visible) continue;
                     asked = true;
-                    string url = ConfigurationManager.AppSettings["GSTPortalUrl"] + "stub/sms?gstin=" + gstin + "&username=otp7-user";
+                    string url = ConfigurationManager.AppSettings["GSTPortalUrl"] + "stub/sms?gstin=" + gstin + "&username=expired-user";
                     string otp = (string)JObject.Parse(new WebClient().DownloadString(url))["otp"];
                     ((TextBox)typeof(frm_GSTNotp).GetField("txt_OTP", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open)).Text = otp;
                     ((Button)typeof(frm_GSTNotp).GetField("btn_Submit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open)).PerformClick();
@@ -235,7 +236,7 @@ namespace LORDADOR.Tests
             };
             timer.Start();
             int res;
-            selvinex.GSTNResultOfITCLedger ledger = APIUtility.LEDGER_GetITCLedgerDetails(user, gstin, "01-04-2019", DateTime.Today.ToString("dd-MM-yyyy"), DateTime.Today.Month, DateTime.Today.Year, DateTime.Today.ToString("MMyyyy"), "TXN-OTP7", out res);
+            selvinex.GSTNResultOfITCLedger ledger = APIUtility.LEDGER_GetITCLedgerDetails(user, gstin, "01-04-2019", DateTime.Today.ToString("dd-MM-yyyy"), DateTime.Today.Month, DateTime.Today.Year, DateTime.Today.ToString("MMyyyy"), "TXN-EXPIRED", out res);
             timer.Stop();
             return new[]
             {

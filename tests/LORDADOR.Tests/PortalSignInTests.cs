@@ -34,7 +34,7 @@ namespace LORDADOR.Tests
             var job = (Gstr1JsonSignInJob)Program.Value.CreateInstanceAndUnwrap(typeof(Gstr1JsonSignInJob).Assembly.FullName, typeof(Gstr1JsonSignInJob).FullName);
             Assert.Equal(new[]
             {
-                "replies 4 of 4, sessions 3",
+                "replies 4 of 4, sessions: 3",
                 "open: S485540 ", "other: 0 S481949", "other: 0 S481949", "failed:  ",
                 "generate button shown: True",
             }, job.Run());
@@ -49,7 +49,7 @@ namespace LORDADOR.Tests
             var job = (GetAll2aSignInJob)Program.Value.CreateInstanceAndUnwrap(typeof(GetAll2aSignInJob).Assembly.FullName, typeof(GetAll2aSignInJob).FullName);
             Assert.Equal(new[]
             {
-                "replies 4 of 4, sessions 3",
+                "replies 4 of 4, sessions: 3",
                 "open: S485540 ", "other: 0 S481949", "other: 0 S481949", "failed:  ",
                 "proceed button shown: True",
             }, job.Run());
@@ -63,7 +63,7 @@ namespace LORDADOR.Tests
         public void SignInRepliesHandEachUsersSessionStateToTheCashPayableForm()
         {
             var job = (CashSignInJob)Program.Value.CreateInstanceAndUnwrap(typeof(CashSignInJob).Assembly.FullName, typeof(CashSignInJob).FullName);
-            Assert.Equal(new[] { "replies 4 of 4, sessions 3", "open: S481914", "other: 0", "other: 0", "failed: " }, job.Run());
+            Assert.Equal(new[] { "replies 4 of 4, sessions: 3", "open: S481914", "other: 0", "other: 0", "failed: " }, job.Run());
         }
     }
 
@@ -79,7 +79,7 @@ namespace LORDADOR.Tests
             GSTReturnFileSoapClient client = Login();
             var users = new List<Users> { User };
             var random = new Random();
-            users.AddRange(new[] { 1, 2, 3 }.Select(i => new Users { GSTIN = "27APIFO" + random.Next(1000, 9999) + "A1Z" + i, UserName = "api26-other" + i }));
+            users.AddRange(new[] { 1, 2, 3 }.Select(i => new Users { GSTIN = "27APIFO" + random.Next(1000, 9999) + "A1Z" + i, UserName = "single-other" + i }));
             // The form is not opened by anything in the tree and its layout can't be made under the ConstantLookup
             // stand-in; its grid, the columns that FillSessionStatus reads and writes and the Generate button are set
             // as its layout makes them. Under the stand-in (every number 2) the rows are read from index 2 in steps
@@ -106,9 +106,8 @@ namespace LORDADOR.Tests
 
             // LoadSessions sets the session list and the count, then hands the users to the sign-in checks
             // (SharedHolder147.imqa = APIUtility.IsLoginGenerateJSONGSTR1), which send them all at once on one client.
-            // Under Mono 6.8 that client loses replies when several calls are out on it together (session 21), so
-            // the replies are fetched one by one from the stand-in and handed to the completion handler as the
-            // client hands them on.
+            // Under Mono 6.8 that client loses replies when several calls are out on it together, so the replies are
+            // fetched one by one from the stand-in and handed to the completion handler as the client hands them on.
             form.LstSessions = new List<GSTNAuthClient>();
             form.ApiCount = users.Count;
             form.Usercount = 0;
@@ -118,7 +117,7 @@ namespace LORDADOR.Tests
             foreach (var reply in replies)
                 completed.Invoke(null, new object[] { client, reply });
 
-            lines.Add("replies " + form.Usercount + " of " + form.ApiCount + ", sessions " + form.LstSessions.Count);
+            lines.Add("replies " + form.Usercount + " of " + form.ApiCount + ", sessions: " + form.LstSessions.Count);
             string[] names = { "open", "other", "other", "failed" };
             for (int i = 0; i < users.Count; i++)
             {
@@ -142,7 +141,7 @@ namespace LORDADOR.Tests
             GSTReturnFileSoapClient client = Login();
             var users = new List<Users> { User };
             var random = new Random();
-            users.AddRange(new[] { 1, 2, 3 }.Select(i => new Users { GSTIN = "27APIGO" + random.Next(1000, 9999) + "A1Z" + i, UserName = "api26-2a" + i }));
+            users.AddRange(new[] { 1, 2, 3 }.Select(i => new Users { GSTIN = "27APIGO" + random.Next(1000, 9999) + "A1Z" + i, UserName = "single-2a" + i }));
             // As for the GSTR-1 JSON screen: the grid, the two columns and the status button column that
             // FillSessionStatus reads and writes and the Proceed button, as the layout makes them.
             Frm_GetAll2ASingleClick form = (Frm_GetAll2ASingleClick)FormatterServices.GetUninitializedObject(typeof(Frm_GetAll2ASingleClick));
@@ -178,7 +177,7 @@ namespace LORDADOR.Tests
                 return 0;
             });
 
-            var lines = new List<string> { "replies " + form.Usercount + " of " + form.ApiCount + ", sessions " + form.LstSessions.Count };
+            var lines = new List<string> { "replies " + form.Usercount + " of " + form.ApiCount + ", sessions: " + form.LstSessions.Count };
             string[] names = { "open", "other", "other", "failed" };
             for (int i = 0; i < users.Count; i++)
                 lines.Add(names[i] + ": " + grid.Rows[i].Cells[status.Index].Value + " " + grid.Rows[i].Cells[statusButton.Index].Value);
@@ -199,7 +198,7 @@ namespace LORDADOR.Tests
             GSTReturnFileSoapClient client = Login();
             var users = new List<Users> { User };
             var random = new Random();
-            users.AddRange(new[] { 1, 2, 3 }.Select(i => new Users { GSTIN = "27APIEO" + random.Next(1000, 9999) + "A1Z" + i, UserName = "cap21-other" + i }));
+            users.AddRange(new[] { 1, 2, 3 }.Select(i => new Users { GSTIN = "27APIEO" + random.Next(1000, 9999) + "A1Z" + i, UserName = "cash-other" + i }));
             // The form can't be constructed under the ConstantLookup stand-in (its grid's
             // ColumnHeadersHeight), and nothing in the tree opens it; its grid and columns are set as its
             // layout (.10) makes them, its session list and count as UpdateApiCount sets them before it
@@ -235,7 +234,7 @@ namespace LORDADOR.Tests
             foreach (var reply in replies)
                 completed.Invoke(null, new object[] { client, reply });
 
-            var lines = new List<string> { "replies " + form.Usercount + " of " + form.ApiCount + ", sessions " + form.LstSessions.Count };
+            var lines = new List<string> { "replies " + form.Usercount + " of " + form.ApiCount + ", sessions: " + form.LstSessions.Count };
             string[] names = { "open", "other", "other", "failed" };
             for (int i = 0; i < users.Count; i++)
                 lines.Add(names[i] + ": " + grid.Rows[2 + 2 * i].Cells[remarks.Index].Value);

@@ -50,7 +50,7 @@ namespace LORDADOR.Tests
         }
 
         // The purchase entry (frm_SinglePurchaseRegisterR2) of one period, on the form's object with plain controls in its
-        // control fields: its constructor can't run under the ConstantLookup stand-in (its layout, as run38c found).
+        // control fields: its constructor can't run under the ConstantLookup stand-in (its layout).
         private static frm_SinglePurchaseRegisterR2 PurchaseEntry(long assesseeId)
         {
             var type = typeof(frm_SinglePurchaseRegisterR2);

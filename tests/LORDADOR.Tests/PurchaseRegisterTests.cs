@@ -184,11 +184,12 @@ namespace LORDADOR.Tests
 
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
-        // The purchase register sheet (frm_PurchageRegister, whose save Fix9Tests runs): its month list, filled as
-        // SendOption fills it (a table of months, the calendar month as value, April first), keeps the picked month's
-        // id for the rows that the save stores and enables Save. The id was read as the list's selected item
-        // (SharedHolder198.imug), a table row that Convert.ToInt32 refuses, so any month after June threw (SendOption
-        // shows the open month in the list, so the sheet could not open for July to March either).
+        // The purchase register sheet (frm_PurchageRegister, whose save
+        // PurchaseRegisterSheetRowsAreStoredOnTheirOwnFields runs): its month list, filled as SendOption fills it (a
+        // table of months, the calendar month as value, April first), keeps the picked month's id for the rows that
+        // the save stores and enables Save. The id was read as the list's selected item (SharedHolder198.imug), a
+        // table row that Convert.ToInt32 refuses, so any month after June threw (SendOption shows the open month in
+        // the list, so the sheet could not open for July to March either).
         [Fact]
         public void PurchaseRegisterMonthPickKeepsTheMonthId()
         {

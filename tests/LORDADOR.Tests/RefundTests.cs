@@ -85,7 +85,7 @@ namespace LORDADOR.Tests
             WindowsFormsSynchronizationContext.AutoInstall = false;
             string gstin = "27REFND" + new Random().Next(1000, 9999) + "A1Z5";
             GlobalVariable.Global_GSTN = gstin;
-            GlobalVariable.APIUserData = new Users { GSTIN = gstin, UserName = "api12-user" };
+            GlobalVariable.APIUserData = new Users { GSTIN = gstin, UserName = "refund-user" };
             // the form's layout rests on ConstantLookup values (one stand-in value: its table layout
             // throws), so the job runs on the form's object without its InitializeComponent
             var form = (frm_refund)FormatterServices.GetUninitializedObject(typeof(frm_refund));

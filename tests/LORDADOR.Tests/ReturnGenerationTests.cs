@@ -14,14 +14,14 @@ namespace LORDADOR.Tests
         {
             string gstin = GlobalVariable.Global_GSTN, name = GlobalVariable.Global_AsseesseName;
             GlobalVariable.Global_GSTN = "27AAAPN2222N1Z5";
-            GlobalVariable.Global_AsseesseName = "near22 traders";
+            GlobalVariable.Global_AsseesseName = "north traders";
             try
             {
                 using (Frm_GenerateGSTR2 form = new Frm_GenerateGSTR2())
                 {
                     form.SendOption(2019, 1);
                     Assert.Equal("27AAAPN2222N1Z5", form.txt_gstin.Text);
-                    Assert.Equal("near22 traders", form.txtName.Text);
+                    Assert.Equal("north traders", form.txtName.Text);
                     Assert.Equal("2019", form.txt_PeriodY.Text);
                     // Month id 1 is January.
                     Assert.Equal("January", form.txt_PeriodM.Text);
@@ -46,14 +46,14 @@ namespace LORDADOR.Tests
         public void SendOptionShowsTheOpenRegistrationAndThePeriod()
         {
             GlobalVariable.Global_GSTN = "27AAAPS2626S1Z5";
-            GlobalVariable.Global_LegalName = "Sm26 Traders Private Limited";
+            GlobalVariable.Global_LegalName = "Generate Traders Private Limited";
             using (var form = new Frm_GenerateGSTR1())
             {
                 form.Show();
                 form.txtAgg.Text = "100";
                 form.SendOption(2019, 10);
                 Assert.Equal("27AAAPS2626S1Z5", form.txt_gstin.Text);
-                Assert.Equal("Sm26 Traders Private Limited", form.txtName.Text);
+                Assert.Equal("Generate Traders Private Limited", form.txtName.Text);
                 Assert.Equal("October", form.txt_PeriodM.Text);
                 Assert.Equal("2019-2020", form.txt_PeriodY.Text);
                 Assert.Equal("", form.txtAgg.Text);

@@ -170,9 +170,10 @@ namespace LORDADOR.Tests
 
         // The sale invoice entry (frm_SingleSaleRegister) saving an export invoice (the save button's step,
         // SaveSaleRegister), on the form's object with plain controls in its control fields (its constructor can't run
-        // under the ConstantLookup stand-in, as in Dalc39Tests). The layout makes the shipping bill number box as
-        // txtBillNo, beside the shipping bill date dtpFromDate; the save read it as txtShippingBillNo, which nothing
-        // made, so an export invoice's shipping bill number was never stored.
+        // under the ConstantLookup stand-in, as in RemovingTheLastLineOfAStoredSaleInvoiceDeletesTheInvoice). The
+        // layout makes the shipping bill number box as txtBillNo, beside the shipping bill date dtpFromDate; the save
+        // read it as txtShippingBillNo, which nothing made, so an export invoice's shipping bill number was never
+        // stored.
         [Fact]
         public void AnExportInvoiceIsStoredWithItsShippingBillPortAndExportType()
         {
@@ -210,8 +211,9 @@ namespace LORDADOR.Tests
         }
 
         // The sale invoice entry (frm_SingleSaleRegister) on the form's object with plain controls in its control
-        // fields (its constructor can't run under the ConstantLookup stand-in, as in Export42Tests), with the
-        // fields that the constructor and SendOption set.
+        // fields (its constructor can't run under the ConstantLookup stand-in, as in
+        // AnExportInvoiceIsStoredWithItsShippingBillPortAndExportType), with the fields that the constructor and
+        // SendOption set.
         private static frm_SingleSaleRegister SaleEntry(long assessee, string document, long invoice)
         {
             Type type = typeof(frm_SingleSaleRegister);
@@ -280,11 +282,12 @@ namespace LORDADOR.Tests
         }
 
         // The sale invoice entry (frm_SingleSaleRegister) opened for a period, on the form's object with plain controls
-        // in its control fields (its constructor can't run under the ConstantLookup stand-in, as in Hsn43Tests).
-        // SendOption's date step (SetInvoiceDatePicker) puts the invoice date on the period's last day and then sets
-        // the picker's earliest date (SharedInstanceHolder2862.SetDateLimit, a date some years back). The helper wrote
-        // that date as the latest date, so the picker fell back to it: the entry showed a date years before the period,
-        // and no date of the period could be picked or loaded.
+        // in its control fields (its constructor can't run under the ConstantLookup stand-in, as in
+        // ReopenedSaleInvoiceKeepsItsLineDropsTheRemovedOneAndAddsTheNewOne). SendOption's date step
+        // (SetInvoiceDatePicker) puts the invoice date on the period's last day and then sets the picker's earliest
+        // date (SharedInstanceHolder2862.SetDateLimit, a date some years back). The helper wrote that date as the
+        // latest date, so the picker fell back to it: the entry showed a date years before the period, and no date of
+        // the period could be picked or loaded.
         [Fact]
         public void SaleEntryOpensOnThePeriodsLastDayAndAcceptsItsDates()
         {

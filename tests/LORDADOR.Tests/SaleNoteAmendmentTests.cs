@@ -11,12 +11,12 @@ namespace LORDADOR.Tests
     {
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
-        // The sale note amendment (Frm_GSTR1DbCr_Ammendment, the twin of the advance tax amendment that run39b tests):
-        // pairing an invoice with a note (MoveToListInvoice, the drop of a drag) makes one amendment row with each
-        // amount the invoice's less the note's. Both lists show a zero amount as a blank cell, and the amounts were
-        // parsed with Convert.ToDecimal (Singleton3425.ParseAmount), so a blank cell threw instead of counting 0.
-        // Under the stand-in every cell that the step reads is the one at index 2, and the note is the selected one at
-        // index 2.
+        // The sale note amendment (Frm_GSTR1DbCr_Ammendment, the twin of the advance tax amendment, which
+        // AdvanceTaxAmendmentTests test): pairing an invoice with a note (MoveToListInvoice, the drop of a drag) makes
+        // one amendment row with each amount the invoice's less the note's. Both lists show a zero amount as a blank
+        // cell, and the amounts were parsed with Convert.ToDecimal (Singleton3425.ParseAmount), so a blank cell threw
+        // instead of counting 0. Under the stand-in every cell that the step reads is the one at index 2, and the note
+        // is the selected one at index 2.
         [Fact]
         public void SaleNoteAmendmentPairingReadsABlankAmountAsZero()
         {

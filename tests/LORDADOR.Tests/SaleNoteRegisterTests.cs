@@ -69,9 +69,8 @@ namespace LORDADOR.Tests
         // number, and the error list is sized to the sheet. In error mode the sheet is cut to the notes plus the
         // fixed rows above them. Otherwise the sheet keeps its rows. Under the ConstantLookup stand-in every
         // fixed offset and the row step are 2, so three notes are numbered 0, 2 and 4 and an error-mode sheet
-        // keeps 3 + 2 rows.
-        // SendOption can't reach this step under the stand-ins (see Dcnr19Tests), so the step runs on the form's
-        // object alone.
+        // keeps 3 + 2 rows. SendOption can't reach this step under the stand-ins (see
+        // ATickedRowDatedBeforeGstIsFlaggedAndALaterOneIsNot), so the step runs on the form's object alone.
         [Theory]
         [InlineData(true, 0, 5)]
         [InlineData(false, 2, 200)]

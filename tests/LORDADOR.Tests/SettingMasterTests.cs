@@ -49,8 +49,9 @@ namespace LORDADOR.Tests
             return (T)form.GetType().GetField(name, Private).GetValue(form);
         }
 
-        // The settings form (opened as Near21Tests opens it): the TDS percentage applied and then emptied (as unticking
-        // the TDS selection empties it) is stored empty by the second Apply, not kept from the first.
+        // The settings form (opened as SettingMasterApplyStoresOneSettingRowForThePremise opens it): the TDS percentage
+        // applied and then emptied (as unticking the TDS selection empties it) is stored empty by the second Apply, not
+        // kept from the first.
         [Fact]
         public void SettingAppliedAgainWithItsTdsPercentageEmptiedStoresItEmpty()
         {

@@ -16,8 +16,7 @@ namespace LORDADOR.Tests
         // The single purchase note window works out each tax amount as the taxable value times the rate over the
         // hidden divisor (frm_SinglePurchageDebitCreditNote.CalMethodSetter, hooked to the value's and rates' text;
         // called here on the form's object, as its InitializeComponent sizes arrays by hidden numbers). Fails if the
-        // typed amounts are turned into decimals through their bit patterns (as SharedHolder0782.hgor did before this
-        // session: the product overflowed).
+        // typed amounts are turned into decimals through their bit patterns.
         [Fact]
         public void TheSinglePurchaseNoteWorksOutTheIgstFromTheTaxableValueAndRate()
         {

@@ -123,7 +123,7 @@ namespace LORDADOR.Tests
         [Fact]
         public void StagingDeleteFollowsTheLoggedInUsersScheme()
         {
-            long id = Convert.ToInt64(DALC.Scalar("INSERT INTO gst_usermaster (username, userscheme) VALUES ('r41-scheme', 0) RETURNING userid", DALC.Params()));
+            long id = Convert.ToInt64(DALC.Scalar("INSERT INTO gst_usermaster (username, userscheme) VALUES ('user-scheme', 0) RETURNING userid", DALC.Params()));
             UserType oldType = GlobalVariable.Global_UserType;
             long oldId = GlobalVariable.Global_UserId;
             GlobalVariable.Global_UserType = UserType.User;
@@ -281,7 +281,7 @@ namespace LORDADOR.Tests
         {
             List<string> shown = new List<string>();
             bool opened = false;
-            DALC.Execute("CREATE TABLE sense40_gstr7 AS SELECT * FROM gst_gstr7");
+            DALC.Execute("CREATE TABLE kept_gstr7 AS SELECT * FROM gst_gstr7");
             DALC.Execute("DELETE FROM gst_gstr7");
             Timer answer = new Timer { Interval = 200 };
             answer.Tick += delegate
@@ -303,8 +303,8 @@ namespace LORDADOR.Tests
             finally
             {
                 answer.Stop();
-                DALC.Execute("INSERT INTO gst_gstr7 SELECT * FROM sense40_gstr7");
-                DALC.Execute("DROP TABLE sense40_gstr7");
+                DALC.Execute("INSERT INTO gst_gstr7 SELECT * FROM kept_gstr7");
+                DALC.Execute("DROP TABLE kept_gstr7");
             }
             Assert.True(opened);
             Assert.Empty(shown);

@@ -46,7 +46,7 @@ namespace LORDADOR.Tests
             int fyear = today.Month >= 4 ? today.Year : today.Year - 1;
             DateTime month = new DateTime(fyear, 6, 1);
             string error;
-            if (!GSTNSession.RequestOtp(Gstin, "api11-user", out error) || !GSTNSession.Authenticate(Gstin, "api11-user", Otp(), out error))
+            if (!GSTNSession.RequestOtp(Gstin, "gstn-user", out error) || !GSTNSession.Authenticate(Gstin, "gstn-user", Otp(), out error))
                 throw new InvalidOperationException("portal session: " + error);
             Login();
             GlobalVariable.APIUserData = User;
@@ -72,14 +72,14 @@ namespace LORDADOR.Tests
         private void Call(string method, string period, JObject body)
         {
             int status;
-            JObject answer = GSTNPortal.Call(method, "taxpayerapi/v1.0/returns/gstr3b", Gstin, period, "api11-user", GSTNSession.Token(Gstin), body, out status);
+            JObject answer = GSTNPortal.Call(method, "taxpayerapi/v1.0/returns/gstr3b", Gstin, period, "gstn-user", GSTNSession.Token(Gstin), body, out status);
             if (!GSTNPortal.IsSuccess(answer)) throw new InvalidOperationException("gstr3b: " + answer);
         }
 
         private string Otp()
         {
             using (WebClient web = new WebClient())
-                return (string)JObject.Parse(web.DownloadString(GSTNPortal.BaseUrl + "stub/sms?gstin=" + Gstin + "&username=api11-user"))["otp"];
+                return (string)JObject.Parse(web.DownloadString(GSTNPortal.BaseUrl + "stub/sms?gstin=" + Gstin + "&username=gstn-user"))["otp"];
         }
 
         // the windows that the run shows, closed as a user would, by their kind

@@ -183,7 +183,7 @@ namespace LORDADOR.Tests
         public void TdsTcsExportWritesTheCreditsUnderTheirHeadings()
         {
             Frm_TdsTcs2xGet form = new Frm_TdsTcs2xGet();
-            string file = Path.Combine(Path.GetTempPath(), "excel39-tds-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            string file = Path.Combine(Path.GetTempPath(), "export-tds-" + Guid.NewGuid().ToString("N") + ".xlsx");
             try
             {
                 Field<Label>(form, "lblLegalName").Text = "Receiver Ltd";
@@ -249,7 +249,7 @@ namespace LORDADOR.Tests
         public void TdsTcsExportWritesEveryHeadingBold()
         {
             Frm_TdsTcs2xGet form = new Frm_TdsTcs2xGet();
-            string file = Path.Combine(Path.GetTempPath(), "grid40-tds-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            string file = Path.Combine(Path.GetTempPath(), "bold-tds-" + Guid.NewGuid().ToString("N") + ".xlsx");
             try
             {
                 DataGridView tds = Field<DataGridView>(form, "dgvTDS");
@@ -362,7 +362,7 @@ namespace LORDADOR.Tests
         public string[] Run()
         {
             string period = "062019";
-            Users operatr = new Users { GSTIN = "27OPRTR2222A1C5", UserName = "dl39-operator" };
+            Users operatr = new Users { GSTIN = "27OPRTR2222A1C5", UserName = "tcs-operator" };
             GSTReturnFileSoapClient client = Login(operatr);
             client.GSTR8_Save(operatr, 6, 2019, "D39-1", "{\"gstin\":\"27OPRTR2222A1C5\",\"fp\":\"" + period + "\",\"tcs\":[{\"stin\":\"" + Gstin
                 + "\",\"supR\":1000,\"retsupR\":100,\"supU\":250,\"retsupU\":0,\"amt\":1150,\"iamt\":0,\"camt\":9,\"samt\":9}]}", period);
@@ -444,7 +444,7 @@ namespace LORDADOR.Tests
         public string[] Run()
         {
             string period = "052019";
-            Users deductor = new Users { GSTIN = "27DEDTR1111A1D5", UserName = "tds14-deductor" };
+            Users deductor = new Users { GSTIN = "27DEDTR1111A1D5", UserName = "tds-deductor" };
             GSTReturnFileSoapClient client = Login(deductor);
             client.GSTR7_Save(deductor, 2, 2019, "T14-1", "{\"gstin\":\"27DEDTR1111A1D5\",\"fp\":\"" + period + "\",\"tds\":[{\"gstin_ded\":\"" + Gstin
                 + "\",\"amt_ded\":10000,\"iamt\":200,\"camt\":0,\"samt\":0}]}", period);
@@ -487,7 +487,7 @@ namespace LORDADOR.Tests
         public string[] Run()
         {
             string period = "072019";
-            Users deductor = new Users { GSTIN = "27DEDTR4343A1D5", UserName = "tds43-deductor" };
+            Users deductor = new Users { GSTIN = "27DEDTR4343A1D5", UserName = "action-deductor" };
             GSTReturnFileSoapClient client = Login(deductor);
             client.GSTR7_Save(deductor, 7, 2019, "T43-1", "{\"gstin\":\"27DEDTR4343A1D5\",\"fp\":\"" + period + "\",\"tds\":[{\"gstin_ded\":\"" + Gstin
                 + "\",\"amt_ded\":5000,\"iamt\":0,\"camt\":50,\"samt\":50}]}", period);

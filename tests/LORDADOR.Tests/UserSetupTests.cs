@@ -69,7 +69,7 @@ namespace LORDADOR.Tests
         public void SwitchUserOpensTheSetupOfTheStoredUser()
         {
             while (Convert.ToInt64(DALC.Scalar("SELECT count(*) FROM gst_usermaster WHERE userid = 2", DALC.Params())) == 0)
-                DALC.Scalar("INSERT INTO gst_usermaster (username) VALUES (@p0) RETURNING userid", DALC.Params("jobs34"));
+                DALC.Scalar("INSERT INTO gst_usermaster (username) VALUES (@p0) RETURNING userid", DALC.Params("switch"));
             DALC.Scalar("UPDATE gst_usermaster SET login = @p0, security_q1 = 1 WHERE userid = 2 RETURNING userid", DALC.Params("ravi.k"));
             int oldPassword = GlobalVariable.Pwd_IsApplicable;
             GlobalVariable.Pwd_IsApplicable = 1;
@@ -117,7 +117,7 @@ namespace LORDADOR.Tests
         private static void EnsureUserTwo()
         {
             while (Convert.ToInt64(DALC.Scalar("SELECT count(*) FROM gst_usermaster WHERE userid = 2", DALC.Params())) == 0)
-                DALC.Scalar("INSERT INTO gst_usermaster (username) VALUES ('r41') RETURNING userid", DALC.Params());
+                DALC.Scalar("INSERT INTO gst_usermaster (username) VALUES ('user') RETURNING userid", DALC.Params());
             DALC.Execute("UPDATE gst_usermaster SET security_q1 = 1 WHERE userid = 2", DALC.Params());
         }
 
@@ -166,8 +166,8 @@ namespace LORDADOR.Tests
         public void UserSetupRefusesALoginThatAnotherUserHolds()
         {
             EnsureUserTwo();
-            string taken = "r41." + Guid.NewGuid().ToString("N").Substring(0, 8);
-            DALC.Execute("INSERT INTO gst_usermaster (username, login) VALUES (@p0, @p1)", DALC.Params("r41-other", taken));
+            string taken = "user." + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DALC.Execute("INSERT INTO gst_usermaster (username, login) VALUES (@p0, @p1)", DALC.Params("user-other", taken));
             List<string> shown = OnUserSetup(1, setup =>
             {
                 Field<Control>(setup, "txt_LoginName").Text = taken;
@@ -182,7 +182,7 @@ namespace LORDADOR.Tests
         [Fact]
         public void UserSetupOpensTheUserThatTheStartMade()
         {
-            string user = "r41b-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string user = "setup-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Assert.True(new GSTBLL.ApplicationRegistration_BLL().Gen_UpdUserRights(user));
             // The sequence is set past the renumbered row, so that the users stored after it get ids of their own.
             DALC.Execute("DELETE FROM gst_usermaster WHERE userid = 2; UPDATE gst_usermaster SET userid = 2 WHERE username = @p0; " +
@@ -193,7 +193,7 @@ namespace LORDADOR.Tests
             {
                 // The login that FillUserDetails loaded: the login box itself is cleared by the manage-GSTIN box's
                 // Leave (first commit) whenever the focus moves out of that box, which this run does not steer, and
-                // three full runs of sessions 41-43 found the box empty.
+                // the runs found the box empty.
                 login = FormFields.Field<string>(setup, "originalLogin");
                 noQuestions = FormFields.Field<CheckBox>(setup, "chk_NoSecurityQuestions").Checked;
             });

@@ -22,12 +22,12 @@ namespace LORDADOR.Tests
             {
                 form.SendOption(0, new List<gst_VendorUnitMaster>
                 {
-                    new gst_VendorUnitMaster { UnitName = "U1", UnitDesc = "U1 works", EmailId = "unit1@cols40b.in", SAPVendorId = "27" },
+                    new gst_VendorUnitMaster { UnitName = "U1", UnitDesc = "U1 works", EmailId = "unit1@vendor.in", SAPVendorId = "27" },
                 });
                 form.Show();
                 typeof(UnitMaster).GetMethod("btnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
 
-                Assert.Equal("U1 unit1@cols40b.in", form.objlstUnitMaster[0].UnitName + " " + form.objlstUnitMaster[0].EmailId);
+                Assert.Equal("U1 unit1@vendor.in", form.objlstUnitMaster[0].UnitName + " " + form.objlstUnitMaster[0].EmailId);
             }
         }
 
@@ -72,7 +72,7 @@ namespace LORDADOR.Tests
         public void UnitDescriptionTypedIsSavedWhileItsCellIsStillEdited()
         {
             UnitMaster form = new UnitMaster();
-            form.SetUnits(0, new List<gst_VendorUnitMaster> { new gst_VendorUnitMaster { UnitName = "U1", UnitDesc = "Works", EmailId = "u1@grid41.in" } });
+            form.SetUnits(0, new List<gst_VendorUnitMaster> { new gst_VendorUnitMaster { UnitName = "U1", UnitDesc = "Works", EmailId = "u1@units.in" } });
             form.Show();
             DataGridView grid = Field<DataGridView>(form, "dgvUnitInfo");
             grid.Focus();

@@ -18,9 +18,9 @@ namespace LORDADOR.Tests
         // The yearly HSN summary as the main window opens it (MDIMain.ShowHsnSummary -> StatusBar.ShowHsnSummary):
         // its export button (exportButton_Click -> InstanceHolder32910.ExportList) writes the summary's list into
         // the file chosen in the save dialog, the list's column headings in the first row and one row a listed
-        // line. The list is empty here: the summary's success check compares with a hidden string (menu39). The
-        // export then opens the file, which needs a program that this machine lacks (Mono refuses the start), so
-        // only the file is read.
+        // line. The list is empty here: the summary's success check compares with a hidden string. The export then
+        // opens the file, which needs a program that this machine lacks (Mono refuses the start), so only the file
+        // is read.
         [Fact]
         public void HsnSummaryExportWritesTheListIntoTheChosenFile()
         {
@@ -28,7 +28,7 @@ namespace LORDADOR.Tests
             object before = mainWindow.GetValue(null);
             long premise = GlobalVariable.Global_PremiseID, assessee = GlobalVariable.Global_AsseesseID;
             int year = GlobalVariable.Global_Fyear;
-            string file = Path.Combine(Path.GetTempPath(), "jobs47b-hsn-" + Guid.NewGuid().ToString("N") + ".xls");
+            string file = Path.Combine(Path.GetTempPath(), "hsn-" + Guid.NewGuid().ToString("N") + ".xls");
             string[] headings, written;
             int rows, listed;
             try
