@@ -17,7 +17,7 @@ namespace LORDADOR.Tests
         public void EnteredBalanceIsCalculatedAndStoredForTheMonth()
         {
             // Calculate asks the portal for the connection first, and the client reads the portal's address from
-            // the program's configuration, so the job runs in a domain that has it (as Otp7Tests).
+            // the program's configuration, so the job runs in a domain that has it (as PortalLoginTests).
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             AppDomain program = AppDomain.CreateDomain("program-openingbalance", null, new AppDomainSetup
             {
