@@ -18,9 +18,9 @@ namespace LORDADOR.Tests
     {
         static readonly Type FormType = typeof(frm_DetailsSuppliesPurchasesReceived);
 
-        static object Get(object form, string field)
+        static object Get(object target, string field)
         {
-            return FormType.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
         }
 
         static void Set(object form, string field, object value)
