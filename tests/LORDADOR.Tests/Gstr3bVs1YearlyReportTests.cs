@@ -371,7 +371,7 @@ namespace LORDADOR.Tests
         });
 
         // The yearly report's GSTR-1 B2B download (APIUtility.37's GSTR1_B2B_AsyncNew1 and .38's handler)
-        // against the portal stand-in that runtests.sh starts: the period's answer lands on the report
+        // against the portal stand-in that test.sh starts: the period's answer lands on the report
         // and is counted against the number of periods asked for.
         [Fact]
         public void YearlyB2bDownloadStoresThePeriodsAnswerOnTheReport()
