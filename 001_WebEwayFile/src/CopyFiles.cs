@@ -32,25 +32,25 @@ namespace WebEwayFile
                         {
                             Directory.CreateDirectory(Application.StartupPath + @"\EWAYBILL\" + Arr2[1]);
                         }
-                        byte[] buffer = ReadFully(asm.GetManifestResourceStream(arrElement)); string Path = "";
+                        byte[] buffer; using (Stream resStream = asm.GetManifestResourceStream(arrElement)) { buffer = ReadFully(resStream); } string Path = "";
                         if (Arr2[1] != "IMAGES")
                         {
-                            // Only four- or five-part names get a path; longer names leave Path
-                            // empty and the write fails into the log.
+                            // Four-part names join two parts; longer names join every part after
+                            // the subfolder part into the file name.
                             if (Arr2.Length == 4)
                             {
                                 Path = Application.StartupPath + @"\EWAYBILL\" + Arr2[1] + @"\" + Arr2[2] + "." + Arr2[3];
                             }
-                            else if (Arr2.Length == 5)
+                            else
                             {
-                                Path = Application.StartupPath + @"\EWAYBILL\" + Arr2[1] + @"\" + Arr2[2] + "." + Arr2[3] + "." + Arr2[4];
+                                Path = Application.StartupPath + @"\EWAYBILL\" + Arr2[1] + @"\" + string.Join(".", Arr2, 2, Arr2.Length - 2);
                             }
                         }
                         else
                         {
                             // IMAGES resources go straight into EWAYBILL, not an IMAGES subfolder,
                             // even though that folder is created above.
-                            Path = Application.StartupPath + @"\EWAYBILL\" + Arr2[2] + "." + Arr2[3];
+                            Path = Application.StartupPath + @"\EWAYBILL\" + string.Join(".", Arr2, 2, Arr2.Length - 2);
                         }
                         try
                         {
@@ -60,7 +60,7 @@ namespace WebEwayFile
                         {
                             // A failed write is logged and the loop moves on; other errors end the
                             // whole loop and reach the message box.
-                            File.AppendAllText(Application.StartupPath + "\\ErrLog.txt", DateTime.Now.ToString("dd/MM/yyyy hh mm ss tt") + ex.Message);
+                            File.AppendAllText(Application.StartupPath + "\\ErrLog.txt", DateTime.Now.ToString("dd/MM/yyyy hh mm ss tt") + ex.Message + Environment.NewLine);
                         }
                     }
 
