@@ -54,12 +54,11 @@ namespace LORDADOR
                     int year;
                     int month;
                     int day;
-                    // This relies on the date's text form putting the day at 1–2, the month at 4–5
-                    // and the year at 7–10. Any other layout gives wrong parts, or an exception
-                    // that makes the method return 0.
-                    year = Conversions.ToInteger(Strings.Mid(Conversions.ToString(m_aryvalue), 7, 4));
-                    month = Conversions.ToInteger(Strings.Mid(Conversions.ToString(m_aryvalue), 4, 2));
-                    day = Conversions.ToInteger(Strings.Mid(Conversions.ToString(m_aryvalue), 1, 2));
+                    // The day, month and year are read directly from the date value, whatever the
+                    // machine's date format.
+                    year = ((System.DateTime)m_aryvalue).Year;
+                    month = ((System.DateTime)m_aryvalue).Month;
+                    day = ((System.DateTime)m_aryvalue).Day;
                     PostDate = System.DateTime.FromOADate((double)new System.DateTime(year, month, day).ToOADate());
                     BeginGSTDate = System.DateTime.FromOADate((double)new System.DateTime(year, 7, 1).ToOADate());
                     EndGSTDate = System.DateTime.FromOADate((double)new System.DateTime(checked(year + 1), 4, 1).ToOADate());
