@@ -362,7 +362,7 @@ namespace LORDADOR
                             APIResult1.doc_generatestatus(StatusResult.errordesc.error_desc.to_string());
 
                             GlobalVariable.HidUI();
-                            DialogResult dr = GlobalVariable.MessageBoxShow(StatusResult.errordesc.to_string(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            DialogResult dr = GlobalVariable.MessageBoxShow(StatusResult.errordesc.error_desc.to_string(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
                         }
                     }
@@ -519,7 +519,7 @@ namespace LORDADOR
                             APIResult1.doc_generatestatus(StatusResult.errordesc.error_desc.to_string());
 
                             GlobalVariable.HidUI();
-                            DialogResult dr = GlobalVariable.MessageBoxShow(StatusResult.errordesc.to_string(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            DialogResult dr = GlobalVariable.MessageBoxShow(StatusResult.errordesc.error_desc.to_string(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
                         }
                     }
