@@ -202,6 +202,10 @@ namespace LORDADOR
                 Common.CloseAutoOpenWindow();
                 DialogResult fr = MessageBox.Show(Common.GetMessageFromException(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
+            }
             return ret;
         }
         /// <summary>
@@ -256,6 +260,10 @@ namespace LORDADOR
                 Common.CloseAutoOpenWindow();
                 DialogResult efr = MessageBox.Show(Common.GetMessageFromException(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
+            }
             return ret;
         }
         /// <summary>
@@ -280,23 +288,23 @@ namespace LORDADOR
                     if (DataValidator.CheckNewAuthenticated(auth))
                     {
                         string strchkjson = API.GetEmailSentJsonFile(JSNByte, ref GetInfoResult, ref strerr);
-                        // The filing step continues only when GetInfoResult is above
-                        // DialogResult.No (7). Its starting value of No therefore stops the flow
-                        // unless GetEmailSentJsonFile raises it.
-                        if (GetInfoResult > (int)DialogResult.No)
+                        // The filing step continues only when GetInfoResult is Yes (6). Its
+                        // starting value of No (7) therefore stops the flow unless
+                        // GetEmailSentJsonFile sets it to Yes.
+                        if (GetInfoResult == (int)DialogResult.Yes)
                         {
                             JSN = API.EncryptRequest(JSN, GetUserData.SEK(auth), ref GetInfoResult, ref strerr);
-                            string jsonSum = API.EncryptRequest(strchkjson, GetUserData.SEK(auth), ref GetInfoResult, ref strerr);
-                            // The same greater-than-No (7) test gates the filing call itself;
+                            string jsonSum = GetInfoResult == (int)DialogResult.Yes ? API.EncryptRequest(strchkjson, GetUserData.SEK(auth), ref GetInfoResult, ref strerr) : "";
+                            // The same Yes (6) test gates the filing call itself;
                             // otherwise strerr is shown as an error dialog and ret stays Cancel.
-                            if (GetInfoResult > (int)DialogResult.No)
+                            if (GetInfoResult == (int)DialogResult.Yes)
                             {
                                 result = API_GSTR2.File(api, userData, month, Fyear, TxnID, JSN, jsonSum, st, PAN, ret_period);
                                 ret = HandleErrorPrompt(result, (int)DialogResult.No, true);
 
-                                // Here success is any value above No (7), and only then is the ARN
+                                // Here success is a Yes (6) result, and only then is the ARN
                                 // read into refid.
-                                if (ret > (int)DialogResult.No)
+                                if (ret == (int)DialogResult.Yes)
                                 {
                                     refid = CommanExtensions.ARNNo(APIResponceCheck.APIResponceCheck_GSTR_Data(result));
                                 }
@@ -321,16 +329,16 @@ namespace LORDADOR
                             // After renewal the summary JSON is rebuilt and both strings are
                             // encrypted with the refreshed SEK before filing.
                             string strchkjson = API.GetEmailSentJsonFile(JSNByte, ref GetInfoResult, ref strerr);
-                            if (GetInfoResult > (int)DialogResult.No)
+                            if (GetInfoResult == (int)DialogResult.Yes)
                             {
                                 JSN = API.EncryptRequest(JSN, GetUserData.SEK(auth), ref GetInfoResult, ref strerr);
-                                string jsonSum = API.EncryptRequest(strchkjson, GetUserData.SEK(auth), ref GetInfoResult, ref strerr);
-                                if (GetInfoResult > (int)DialogResult.No)
+                                string jsonSum = GetInfoResult == (int)DialogResult.Yes ? API.EncryptRequest(strchkjson, GetUserData.SEK(auth), ref GetInfoResult, ref strerr) : "";
+                                if (GetInfoResult == (int)DialogResult.Yes)
                                 {
                                     result = API_GSTR2.File(api, userData, month, Fyear, TxnID, JSN, jsonSum, st, PAN, ret_period);
                                     ret = HandleErrorPrompt(result, (int)DialogResult.No, true);
 
-                                    if (ret > (int)DialogResult.No)
+                                    if (ret == (int)DialogResult.Yes)
                                     {
                                         refid = CommanExtensions.ARNNo(APIResponceCheck.APIResponceCheck_GSTR_Data(result));
                                     }
@@ -359,6 +367,10 @@ namespace LORDADOR
             {
                 Common.CloseAutoOpenWindow();
                 DialogResult ff = MessageBox.Show(Common.GetMessageFromException(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
             }
             return ret;
         }
@@ -409,6 +421,10 @@ namespace LORDADOR
                 Common.CloseAutoOpenWindow();
                 DialogResult dr = MessageBox.Show(Common.GetMessageFromException(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
+            }
             return result;
         }
         /// <summary>
@@ -455,6 +471,10 @@ namespace LORDADOR
             {
                 Common.CloseAutoOpenWindow();
                 DialogResult w = MessageBox.Show(Common.GetMessageFromException(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
             }
             return result;
         }
@@ -506,6 +526,10 @@ namespace LORDADOR
             {
                 Common.CloseAutoOpenWindow();
                 DialogResult fd = MessageBox.Show(Common.GetMessageFromException(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
             }
             return result;
         }
@@ -561,6 +585,10 @@ namespace LORDADOR
                 Common.CloseAutoOpenWindow();
                 DialogResult ff1 = MessageBox.Show(Common.GetMessageFromException(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
+            }
             return result;
         }
         /// <summary>
@@ -602,6 +630,10 @@ namespace LORDADOR
             {
                 Common.CloseAutoOpenWindow();
                 DialogResult ty = MessageBox.Show(Common.GetMessageFromException(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
             }
             return result;
         }
@@ -645,6 +677,10 @@ namespace LORDADOR
                 Common.CloseAutoOpenWindow();
                 DialogResult tr = MessageBox.Show(Common.GetMessageFromException(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
+            }
             return result;
         }
         /// <summary>
@@ -687,6 +723,10 @@ namespace LORDADOR
                 Common.CloseAutoOpenWindow();
                 DialogResult jjj = MessageBox.Show(Common.GetMessageFromException(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
+            }
             return result;
         }
         /// <summary>
@@ -728,6 +768,10 @@ namespace LORDADOR
             {
                 Common.CloseAutoOpenWindow();
                 DialogResult ggh = MessageBox.Show(Common.GetMessageFromException(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
             }
             return result;
         }
@@ -772,7 +816,25 @@ namespace LORDADOR
                 Common.CloseAutoOpenWindow();
                 DialogResult tf = MessageBox.Show(Common.GetMessageFromException(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
+            }
             return result;
+        }
+        private static void CloseGSTReturnFileClient(GSTReturnFileSoapClient api)
+        {
+            try
+            {
+                if (api.State == CommunicationState.Faulted)
+                    api.Abort();
+                else
+                    api.Close();
+            }
+            catch (Exception)
+            {
+                api.Abort();
+            }
         }
         #endregion
     }
