@@ -77,6 +77,10 @@ namespace LORDADOR
                 MessageBoxes.CloseFormOpen();
                 DialogResult dialog = CustomMessageBox.ShowError(ex.getMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
+            }
             // If the exception came from HandleErrorPrompt, a fetched result can come back here
             // while res still says StatusCancel.
             return result;
@@ -137,6 +141,10 @@ namespace LORDADOR
                 MessageBoxes.CloseFormOpen();
                 DialogResult dialog = CustomMessageBox.ShowError(ex.getMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
+            }
             return result;
         }
         /// <summary>
@@ -192,6 +200,10 @@ namespace LORDADOR
                 MessageBoxes.CloseFormOpen();
                 DialogResult dialog = CustomMessageBox.ShowError(ex.getMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
+            }
             return result;
         }
         /// <summary>
@@ -246,6 +258,10 @@ namespace LORDADOR
                 MessageBoxes.CloseFormOpen();
                 DialogResult dialog = CustomMessageBox.ShowError(ex.getMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
+            }
             return result;
         }
         /// <summary>
@@ -298,6 +314,10 @@ namespace LORDADOR
             {
                 MessageBoxes.CloseFormOpen();
                 DialogResult dialog = CustomMessageBox.ShowError(ex.getMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
             }
             return result;
         }
@@ -353,6 +373,10 @@ namespace LORDADOR
                 MessageBoxes.CloseFormOpen();
                 DialogResult dialog = CustomMessageBox.ShowError(ex.getMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
+            }
             return result;
         }
         /// <summary>
@@ -407,6 +431,10 @@ namespace LORDADOR
                 MessageBoxes.CloseFormOpen();
                 DialogResult dialog = CustomMessageBox.ShowError(ex.getMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
+            }
             return result;
         }
         /// <summary>
@@ -460,6 +488,10 @@ namespace LORDADOR
             {
                 MessageBoxes.CloseFormOpen();
                 DialogResult dialog = CustomMessageBox.ShowError(ex.getMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
             }
             return result;
         }
@@ -525,6 +557,10 @@ namespace LORDADOR
                 MessageBoxes.CloseFormOpen();
                 DialogResult dialog = CustomMessageBox.ShowError(ex.getMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
+            }
             return result;
         }
         /// <summary>
@@ -578,6 +614,10 @@ namespace LORDADOR
             {
                 MessageBoxes.CloseFormOpen();
                 DialogResult dialog = CustomMessageBox.ShowError(ex.getMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
             }
             return result;
         }
@@ -633,6 +673,10 @@ namespace LORDADOR
                 MessageBoxes.CloseFormOpen();
                 DialogResult dialog = CustomMessageBox.ShowError(ex.getMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
+            }
             return result;
         }
         /// <summary>
@@ -686,6 +730,10 @@ namespace LORDADOR
             {
                 MessageBoxes.CloseFormOpen();
                 DialogResult dialog = CustomMessageBox.ShowError(ex.getMessage(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                CloseGSTReturnFileClient(api);
             }
             return result;
         }
