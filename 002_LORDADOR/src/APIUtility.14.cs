@@ -279,10 +279,10 @@ namespace LORDADOR
                             // InvalidCastException.
                             Gstr2aPayload jsonObj = Newtonsoft.Json.JsonConvert.DeserializeObject<Gstr2aPayload>((String)t);
 
-                            // If a payload has no b2b list, this value is null and the foreach
-                            // below throws NullReferenceException.
+                            // If a payload has no b2b list, this value is null and the payload
+                            // adds no suppliers.
                             List<Gstr2aB2bSupplier> lstGSTR2AB2b = jsonObj.b2b;
-                            foreach (Gstr2aB2bSupplier GSTR2Ab2b in lstGSTR2AB2b)
+                            foreach (Gstr2aB2bSupplier GSTR2Ab2b in lstGSTR2AB2b ?? new List<Gstr2aB2bSupplier>())
                             {
                                 ldd.Add(GSTR2Ab2b);
                             }
@@ -401,10 +401,10 @@ namespace LORDADOR
                             Gstr2aPayload jsonObj = Newtonsoft.Json.JsonConvert.DeserializeObject<Gstr2aPayload>((String)t);
 
 
-                            // A payload without a cdn list throws here. That exception reaches the
-                            // catch in GSTR2A_GetCDNInvoices and is shown to the user.
+                            // A payload without a cdn list gives null here and adds no
+                            // records.
                             List<Gstr2aCdnRecord> lstGSTR2ACdn = jsonObj.cdn;
-                            foreach (Gstr2aCdnRecord GSTR2Acdn in lstGSTR2ACdn)
+                            foreach (Gstr2aCdnRecord GSTR2Acdn in lstGSTR2ACdn ?? new List<Gstr2aCdnRecord>())
                             {
 
                                 ldd.Add(GSTR2Acdn);
@@ -558,6 +558,10 @@ namespace LORDADOR
                 my.my_close();
                 System.Windows.Forms.DialogResult MyDialogResult = WebcControl.MessageBox.Show(Functions.FncCleanErrorMessage(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(ww);
+            }
             return ERP;
         }
 
@@ -608,6 +612,10 @@ namespace LORDADOR
                 my.my_close();
                 System.Windows.Forms.DialogResult MyDialogResult = WebcControl.MessageBox.Show(Functions.FncCleanErrorMessage(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            finally
+            {
+                CloseGSTReturnFileClient(ww);
+            }
             return ERP;
 
         }
@@ -652,6 +660,10 @@ namespace LORDADOR
             {
                 my.my_close();
                 System.Windows.Forms.DialogResult MyDialogResult = WebcControl.MessageBox.Show(Functions.FncCleanErrorMessage(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            finally
+            {
+                CloseGSTReturnFileClient(ww);
             }
             return ERP;
         }
