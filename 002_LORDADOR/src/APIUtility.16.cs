@@ -214,7 +214,7 @@ namespace LORDADOR
                             // The JSN text and the compressed data are encrypted separately, both
                             // with the same app key from GSP.
                             string receivedSignal = Service.EncyptDecyptAES.EncryptAES(JSN, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
-                            string Data  = Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
+                            string Data  = result1 > 0 ? Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err) : "";
 
                             if (result1 > 0)
                             {
@@ -255,7 +255,7 @@ namespace LORDADOR
                                         if (result1 > 0)
                                         {
                                             string receivedSignal = Service.EncyptDecyptAES.EncryptAES(JSN, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
-                                            string Data = Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
+                                            string Data = result1 > 0 ? Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err) : "";
 
                                             if (result1 > 0)
                                             {
@@ -325,7 +325,7 @@ namespace LORDADOR
                         if (_Data != null)
                         {
                             string receivedSignal = Service.EncyptDecyptAES.EncryptAES(JSN, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
-                            string Data = Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
+                            string Data = result1 > 0 ? Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err) : "";
 
                             if (result1 > 0)
                             {
@@ -346,7 +346,7 @@ namespace LORDADOR
                         else
                         {
                             StatusBar.Clear();
-                            Library.ShowError(EncyptedString_Err, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            Library.ShowError("Unable to compress the return data.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 
                     }
@@ -361,7 +361,7 @@ namespace LORDADOR
                                 if (_Data != null)
                                 {
                                     string receivedSignal = Service.EncyptDecyptAES.EncryptAES(JSN, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
-                                    string Data = Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
+                                    string Data = result1 > 0 ? Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err) : "";
 
                                     if (result1 > 0)
                                     {
@@ -382,7 +382,7 @@ namespace LORDADOR
                                 else
                                 {
                                     StatusBar.Clear();
-                                    Library.ShowError(EncyptedString_Err, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    Library.ShowError("Unable to compress the return data.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
 
                             }
@@ -428,7 +428,7 @@ namespace LORDADOR
                         if (result1 > 0)
                         {
                             string receivedSignal = Service.EncyptDecyptAES.EncryptAES(JSN, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
-                            string Data = Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
+                            string Data = result1 > 0 ? Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err) : "";
 
                             if (result1 > 0)
                             {
@@ -464,7 +464,7 @@ namespace LORDADOR
                                 if (result1 > 0)
                                 {
                                     string receivedSignal = Service.EncyptDecyptAES.EncryptAES(JSN, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
-                                    string Data = Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
+                                    string Data = result1 > 0 ? Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err) : "";
 
                                     if (result1 > 0)
                                     {
@@ -508,7 +508,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Files with an EVC. When the session is valid, a one-time code is requested for PAN, and
+        /// Files with an EVC. A one-time code is requested for PAN, and
         /// both payload parts are wrapped with the challenge ID before the usual AES encryption.
         /// </summary>
         public static  int GSTR3B_FilenewEVC(LORDADOR.selvinex.Users userData, string GSTIN, string ret_period, int month, int Fyear, byte[] JSNBytepartA, byte[] JSNBytePartB, string JSN,
@@ -527,7 +527,7 @@ namespace LORDADOR
                     webtelgstnapi.GSTNAuthClient GSP = ApiResultStatus.getAuthStatus(obj, userData, TxnID);
                     if (ApiResultStatus.Result(GSP))
                     {
-                        // The OTP request is made only when the session check succeeds, and it
+                        // The OTP request is made before filing, and it
                         // must precede the challenge ID read below.
                         GSTNResultOfOTPResponseModel gg  = Library.WGSTClient.RequestOTP(obj, userData, PAN, "GSTR3BFILE", TxnID);
                         string cID = Library.WGSTClient.ChallengeID;
@@ -539,7 +539,7 @@ namespace LORDADOR
                         if (_Data != null)
                         {
                             string receivedSignal = Service.EncyptDecyptAES.EncryptAES(JSN, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
-                            string Data = Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
+                            string Data = result1 > 0 ? Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err) : "";
 
                             if (result1 > 0)
                             {
@@ -565,7 +565,7 @@ namespace LORDADOR
                         else
                         {
                             StatusBar.Clear();
-                            Library.ShowError(EncyptedString_Err, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            Library.ShowError("Unable to compress the return data.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 
                     }
@@ -576,15 +576,18 @@ namespace LORDADOR
                             GSP = ApiResultStatus.getAuthStatus(obj, userData, TxnID);
                             if (ProcessReturnFileWithOtp(obj, ref GSP, userData, GSTIN, TxnID) == 1)
                             {
-                                string _Data = Service.CompressAndDecompress.CompressAndEncypt(JSNBytepartA, JSNBytePartB);
+                                GSTNResultOfOTPResponseModel gg = Library.WGSTClient.RequestOTP(obj, userData, PAN, "GSTR3BFILE", TxnID);
+                                string cID = Library.WGSTClient.ChallengeID;
+                                string _Data = Service.EVCCalculation.EncryptJsonFileSecondOneWithEVC((Byte[])JSNBytepartA, (Byte[])JSNBytePartB, cID, PAN);
                                 if (_Data != null)
                                 {
                                     string receivedSignal = Service.EncyptDecyptAES.EncryptAES(JSN, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
-                                    string Data = Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
+                                    string Data = result1 > 0 ? Service.EncyptDecyptAES.EncryptAES(_Data, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err) : "";
 
                                     if (result1 > 0)
                                     {
-                                        Result = ReturnSummaryService.FileGSTR3B(obj, userData, month, Fyear, TxnID, receivedSignal, Data, st, PAN, ret_period);
+                                        string evc = Service.EncyptDecyptAES.EncryptionWithoutKey(PAN);
+                                        Result = ReturnSummaryService.FileGSTR3BWithEVC(obj, userData, month, Fyear, TxnID, receivedSignal, Data, JSNSignType.D, evc, ret_period, cID);
                                         result = ApiResultStatus.SaveGSTR3BStatus(Result);
                                         if (result > 0)
                                         {
@@ -601,7 +604,7 @@ namespace LORDADOR
                                 else
                                 {
                                     StatusBar.Clear();
-                                    Library.ShowError(EncyptedString_Err, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    Library.ShowError("Unable to compress the return data.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
 
                             }
