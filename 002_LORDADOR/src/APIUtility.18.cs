@@ -191,7 +191,7 @@ namespace LORDADOR
                         if (size > 0)
                         {
                             string JsonStr = Data.Encrypt(JSN, Data.GetAppKey(auth), out size, out ErrMsg);
-                            string JsonbyteStr = Data.Encrypt(JsonByteString, Data.GetAppKey(auth), out size, out ErrMsg);
+                            string JsonbyteStr = size > 0 ? Data.Encrypt(JsonByteString, Data.GetAppKey(auth), out size, out ErrMsg) : "";
 
                             if (size > 0)
                             {
@@ -230,7 +230,7 @@ namespace LORDADOR
                                 // As in the first branch, both payloads are encrypted only after
                                 // re-authentication, so they use the app key of the new session.
                                 string JsonStr = Data.Encrypt(JSN, Data.GetAppKey(auth), out size, out ErrMsg);
-                                string JsonbyteStr = Data.Encrypt(JsonByteString, Data.GetAppKey(auth), out size, out ErrMsg);
+                                string JsonbyteStr = size > 0 ? Data.Encrypt(JsonByteString, Data.GetAppKey(auth), out size, out ErrMsg) : "";
 
                                 if (size > 0)
                                 {
@@ -360,8 +360,8 @@ namespace LORDADOR
                             else
                             {
                                 Get3bOut = Return.GetB2B(client, userData, month, Fyear, TxnID, ret_period, PartyTIN, from_time, action_required);
+                                res = HandleErrorPrompt(Get3bOut, 0, true);
                             }
-                             res = HandleErrorPrompt(Get3bOut, 0, true);
                         }
                     }
 
@@ -422,9 +422,8 @@ namespace LORDADOR
                             else
                             {
                                 Get3bOut = Return.GetB2BA(client, userData, month, Fyear, TxnID, ret_period, PartyTIN, action_required);
+                                res = HandleErrorPrompt(Get3bOut, 0, true);
                             }
-
-                            res = HandleErrorPrompt(Get3bOut, 0, true);
                         }
                     }
 
