@@ -203,14 +203,13 @@ namespace LORDADOR
                         if (intMess > (int)UtilityMessages.NoMessages)
                         {
                             // Both encryptions write their status into the same resuletDataStatus
-                            // variable. The check below sees the value left by the second call.
+                            // variable, so the summary is encrypted only when the payload was.
                             string encJSN = UtilityAPI.RSAEncryption(JSN, authSts.Sek, ref resuletDataStatus, ref errorDesc);
-                            string encJA = UtilityAPI.RSAEncryption(ja, authSts.Sek, ref resuletDataStatus, ref errorDesc);
+                            string encJA = resuletDataStatus == (int)ResultCodes.Success ? UtilityAPI.RSAEncryption(ja, authSts.Sek, ref resuletDataStatus, ref errorDesc) : "";
 
-                            // This check uses greater-than against Success, which is not the
-                            // equality test used by the save method. A change to the ResultCodes
-                            // values would affect the two methods differently.
-                            if (resuletDataStatus > (int)ResultCodes.Success)
+                            // This check uses the same equality test against Success as the save
+                            // method.
+                            if (resuletDataStatus == (int)ResultCodes.Success)
                             {
                                 // The encrypted payload, the encrypted summary and the signing
                                 // inputs go out together in one filing request.
@@ -251,9 +250,9 @@ namespace LORDADOR
                             if (intMess > (int)UtilityMessages.NoMessages)
                             {
                                 string encJSN = UtilityAPI.RSAEncryption(JSN, authSts.Sek, ref resuletDataStatus, ref errorDesc);
-                                string encJA = UtilityAPI.RSAEncryption(ja, authSts.Sek, ref resuletDataStatus, ref errorDesc);
+                                string encJA = resuletDataStatus == (int)ResultCodes.Success ? UtilityAPI.RSAEncryption(ja, authSts.Sek, ref resuletDataStatus, ref errorDesc) : "";
 
-                                if (resuletDataStatus > (int)ResultCodes.Success)
+                                if (resuletDataStatus == (int)ResultCodes.Success)
                                 {
                                     ret = WebService.GSTRGSTR8_FileReturn(gstrServiceProxy, userData, month, Fyear, TxnID, encJSN, encJA, st, PAN, ret_period);
                                     res = HandleErrorPrompt(ret, (int)AuthMode.RequestCredentail);
