@@ -53,7 +53,7 @@ namespace LORDADOR
                             // Encryption must follow authentication because the key comes from A.
                             // The JSON text and its hash are both encrypted with that key.
                             string str_encrypt_base64_str = GSTUtility.Utility.EncryptData(JSN, API.GetEK(A), ref len, ref error);
-                            string hs_encrypt_base64_str = GSTUtility.Utility.EncryptData(hs, API.GetEK(A), ref len, ref error);
+                            string hs_encrypt_base64_str = len > Utility.ResultCode_Fail ? GSTUtility.Utility.EncryptData(hs, API.GetEK(A), ref len, ref error) : "";
 
                             if (len > Utility.ResultCode_Fail)
                             {
@@ -98,7 +98,7 @@ namespace LORDADOR
                                 {
 
                                     string str_encrypt_base64_str = GSTUtility.Utility.EncryptData(JSN, API.GetEK(A), ref len, ref error);
-                                    string hs_encrypt_base64_str = GSTUtility.Utility.EncryptData(hs, API.GetEK(A), ref len, ref error);
+                                    string hs_encrypt_base64_str = len > Utility.ResultCode_Fail ? GSTUtility.Utility.EncryptData(hs, API.GetEK(A), ref len, ref error) : "";
 
                                     if (len > Utility.ResultCode_Fail)
                                     {
@@ -398,7 +398,7 @@ namespace LORDADOR
                         if (!string.Equals(APIcode.GSTR4Data.APIErrorCode.GetFlatMessage(APIcode.GSTR4Data.APIError.GetErrorDetail(R.InformationR2)), ""))
                         {
                             CloseGSTNProgressBar();
-                            DialogResult Res = FormContMessageBox.Show(APIcode.GSTR4Data.APIErrorCode.GetFlatMessage(R.InformationR2), GlobalVariable.ApplicationName,
+                            DialogResult Res = FormContMessageBox.Show(APIcode.GSTR4Data.APIErrorCode.GetFlatMessage(APIcode.GSTR4Data.APIError.GetErrorDetail(R.InformationR2)), GlobalVariable.ApplicationName,
                             MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
                         }
