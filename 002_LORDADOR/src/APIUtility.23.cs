@@ -332,6 +332,7 @@ namespace LORDADOR
                                 {
                                     objtrackReturns = APISupportClass.GetTrackReturnsTool(client, userData, objTrackReturnsData, month, Fyear, TxnID);
                                     res = HandleErrorPrompt(objtrackReturns, (int)CommonUtility.ActionType.Retriving, false);
+                                    objtrackReturns_List = objtrackReturns;
                                 }
                             }
 
