@@ -645,8 +645,8 @@ namespace LORDADOR
                             }
                             // The merged tables are published only after the last batch. Until
                             // then objresult stays the empty result created at the top. A batch
-                            // other than the last whose urlRes is not 1 adds nothing and shows no
-                            // message.
+                            // other than the last whose urlRes is not 1 shows the service message
+                            // and ends the download with res 0, leaving the token alone.
                             if (jLoop == steps1 - 1)
                             {
                                 objresult = new webtelgstnapi.GSTNResultOfITC04_TOTAL();
@@ -711,6 +711,13 @@ namespace LORDADOR
                                 }
                             }
                         }
+                        else
+                        {
+                            objresult.message = ul.message;
+                            GlobalFunctions.CloseWaitForm();
+                            DialogResult ds4 = System.Windows.Forms.MessageBox.Show(ul.message, GlobalVariable.ApplicationName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                            return;
+                        }
                     }
                     // After the batch loop the method always returns here. The error checks below
                     // run only when status_cd is not "1".
@@ -722,7 +729,7 @@ namespace LORDADOR
                 // res is left unchanged.
                 if (objresult1.error != null)
                 {
-                    if (Convert.ToString(objresult1.error.errorDesc) != "")
+                    if (!string.IsNullOrEmpty(Convert.ToString(objresult1.error.errorDesc)))
                     {
                         objresult.message = objresult1.error.errorDesc;
                         GlobalFunctions.CloseWaitForm();
