@@ -301,10 +301,10 @@ namespace LORDADOR
                         if (result > ConstantLookup.ConstantLookup2(43152))
                         {
                             string jsondata = SingletonHolder25611.Encrypt(JSN, Singleton3046.DecryptedAppKey(Authenticate_Data), ref result, ref msg);
-                            // Each Encrypt call overwrites result, so the check below sees only
-                            // the outcome of this second call. Swapping the two calls changes
-                            // which outcome gets checked.
-                            string encFilebase64 = SingletonHolder25611.Encrypt(base64, Singleton3046.DecryptedAppKey(Authenticate_Data), ref result, ref msg);
+                            // Each Encrypt call overwrites result, so the second call runs only
+                            // when the first succeeded, and the check below sees the outcome of
+                            // whichever call ran last.
+                            string encFilebase64 = result > ConstantLookup.ConstantLookup2(43156) ? SingletonHolder25611.Encrypt(base64, Singleton3046.DecryptedAppKey(Authenticate_Data), ref result, ref msg) : null;
                             if (result > ConstantLookup.ConstantLookup2(43156))
                             {
                                 // Both jsondata and encFilebase64 were encrypted with the app key
@@ -340,7 +340,7 @@ namespace LORDADOR
                             if (result > ConstantLookup.ConstantLookup2(43192))
                             {
                                 string jsondata = SingletonHolder25611.Encrypt(JSN, Singleton3046.DecryptedAppKey(Authenticate_Data), ref result, ref msg);
-                                string encFilebase64 = SingletonHolder25611.Encrypt(base64, Singleton3046.DecryptedAppKey(Authenticate_Data), ref result, ref msg);
+                                string encFilebase64 = result > ConstantLookup.ConstantLookup2(43196) ? SingletonHolder25611.Encrypt(base64, Singleton3046.DecryptedAppKey(Authenticate_Data), ref result, ref msg) : null;
                                 if (result > ConstantLookup.ConstantLookup2(43196))
                                 {
                                     resData = SingletonHolder08510.GstrFinalSubmit(client, userData, month, Fyear, TxnID, jsondata, encFilebase64, st, PAN, ret_period, StringTable.LookupString(78957));
@@ -437,8 +437,8 @@ namespace LORDADOR
                             if (encEVCOTP != null && Token0272.GetLength(SingletonHolder2224.FromBase64(encEVCOTP)) > ConstantLookup.ConstantLookup2(43252))
                             {
                                 string jsondata = SingletonHolder25611.Encrypt(JSN, Singleton3046.DecryptedAppKey(Authenticate_Data), ref result, ref msg);
-                                string encFilebase64 = SingletonHolder25611.Encrypt(encEVCOTP, Singleton3046.DecryptedAppKey(Authenticate_Data), ref result, ref msg);
-                                if (encEVCOTP != null && Token0272.GetLength(SingletonHolder2224.FromBase64(encEVCOTP)) > ConstantLookup.ConstantLookup2(43256))
+                                string encFilebase64 = result > ConstantLookup.ConstantLookup2(43256) ? SingletonHolder25611.Encrypt(encEVCOTP, Singleton3046.DecryptedAppKey(Authenticate_Data), ref result, ref msg) : null;
+                                if (result > ConstantLookup.ConstantLookup2(43256))
                                 {
                                     string payload = SingletonHolder1359.EncodeString(PAN, StringTable.LookupString(72866), OTPCode);
                                     res = HandleErrorPrompt(resData, ConstantLookup.ConstantLookup2(43260), ConstantLookup.ConstantLookup2(43264) != 0);
@@ -504,8 +504,8 @@ namespace LORDADOR
                                 if (encEVCOTP != null && Token0272.GetLength(SingletonHolder2224.FromBase64(encEVCOTP)) > ConstantLookup.ConstantLookup2(43308))
                                 {
                                     string jsondata = SingletonHolder25611.Encrypt(JSN, Singleton3046.DecryptedAppKey(Authenticate_Data), ref result, ref msg);
-                                    string encFilebase64 = SingletonHolder25611.Encrypt(encEVCOTP, Singleton3046.DecryptedAppKey(Authenticate_Data), ref result, ref msg);
-                                    if (encEVCOTP != null && Token0272.GetLength(SingletonHolder2224.FromBase64(encEVCOTP)) > ConstantLookup.ConstantLookup2(43312))
+                                    string encFilebase64 = result > ConstantLookup.ConstantLookup2(43312) ? SingletonHolder25611.Encrypt(encEVCOTP, Singleton3046.DecryptedAppKey(Authenticate_Data), ref result, ref msg) : null;
+                                    if (result > ConstantLookup.ConstantLookup2(43312))
                                     {
                                         string payload = SingletonHolder1359.EncodeString(PAN, StringTable.LookupString(72866), OTPCode);
                                         res = HandleErrorPrompt(resData, ConstantLookup.ConstantLookup2(43316), ConstantLookup.ConstantLookup2(43320) != 0);
