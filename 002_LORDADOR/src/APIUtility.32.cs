@@ -250,8 +250,8 @@ namespace LORDADOR
         public static int GSTR9C_GenerateHash(webtelgstnapi.Users userData, string GSTIN, string jsondata, string ret_period, int month, int Fyear, string TxnID, out string refid, out string hash, out byte[] hashbyte)
         {
             // Encrypts jsondata under the session key and puts it to the server. Returns the
-            // HandleErrorPrompt code, or NotResult when nothing was sent. On success in the first
-            // branch it also returns the reference id and the hash, both as hex text and as bytes.
+            // HandleErrorPrompt code, or NotResult when nothing was sent. On success it also
+            // returns the reference id and the hash, both as hex text and as bytes.
             int res1 = Constants.NotResult;
             string strMsg = "";
             int res = Constants.NotResult;
@@ -319,12 +319,13 @@ namespace LORDADOR
                                                                         jsondata,
                                                                         ret_period);
                                 res = HandleErrorPrompt(resultStatus, Constants.GSTR9C_StoreDataOnServerForPI, Constants.ShowErrorMessageGSTR9C_StoreDataOnServerForPI);
-                                // After a re-login only refid is filled here. hash stays empty and
-                                // hashbyte stays null, so a caller that needs the hash must check
-                                // for them.
+                                // After a re-login refid and the hash are filled as in the first
+                                // branch.
                                 if (res == Constants.ens_DATA_ENCRYPTION_SUCCESS)
                                 {
                                     refid = resultStatus.Data.RefId;
+                                    hash = Hexadecimal.toHexString(resultStatus.Data.StateCharge);
+                                    hashbyte = GetHash(resultStatus);
                                 }
                             }
                             else
