@@ -460,7 +460,7 @@ namespace LORDADOR
                         // Otherwise result stays null and res stays ERRCODE.
                         if (ProcessReturnFileWithOtp(File_Service, ref result_AuthGST, userData, GSTIN, TxnID) == Constants.OTPSENT)
                         {
-                            result = AwsAPIHelper._GetGSTR1SummaryStatus(File_Service, userData, month, Fyear, TxnID, ret_period, RefId, Constants.SUM);
+                            result = AwsAPIHelper._GetGSTR1Status(File_Service, userData, month, Fyear, TxnID, ret_period, RefId, Constants.TXP);
                             res = HandleErrorPrompt(result, Constants.OTPSENTAUTHTOKEN, AppKey._ISHOWMSGSUCCESSFUL);
                         }
                     }
