@@ -84,6 +84,10 @@ namespace LORDADOR
                 DialogResult dr;
                 dr = CustomMessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            finally
+            {
+                CloseClient(obj_GSTReturnFileClient);
+            }
 
             return result;
         }
@@ -134,9 +138,25 @@ namespace LORDADOR
                 DialogResult dr;
                 dr = CustomMessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            finally
+            {
+                CloseClient(obj_GSTReturnFileClient);
+            }
 
             return result;
 
+        }
+
+        private static void CloseClient(webtelgstnapi.GSTReturnFileSoapClient client)
+        {
+            try
+            {
+                client.Close();
+            }
+            catch (Exception)
+            {
+                client.Abort();
+            }
         }
 
         #region For AutoStreamLine : Create session
@@ -153,12 +173,19 @@ namespace LORDADOR
 
                 webtelgstnapi.GSTReturnFileSoapClient obj_GSTReturnFileClient;
                 obj_GSTReturnFileClient = new webtelgstnapi.GSTReturnFileSoapClient(GlobalVariable.GSTServiceType);
+                try
+                {
 
                 webtelgstnapi.GSTNAuthClient obj_GSTNAuthClient = GstReturnSchema.GenerateToken(obj_GSTReturnFileClient, userData, GSTMaster.GetTransactionID(DateTime.Now.ToString(), GlobalVariable.ConfigTransactionID, ""));
 
                 if (ProcessReturnFileWithOtp(obj_GSTReturnFileClient, ref obj_GSTNAuthClient, userData, GL.CHK(userData), GSTMaster.GetTransactionID(DateTime.Now.ToString(), GlobalVariable.ConfigTransactionID, "")) == GlobalVariable.SuccessStatus)
                 {
                     Ischk = true;
+                }
+                }
+                finally
+                {
+                    CloseClient(obj_GSTReturnFileClient);
                 }
             }
 
@@ -175,12 +202,19 @@ namespace LORDADOR
 
                 webtelgstnapi.GSTReturnFileSoapClient obj_GSTReturnFileClient;
                 obj_GSTReturnFileClient = new webtelgstnapi.GSTReturnFileSoapClient(GlobalVariable.GSTServiceType);
+                try
+                {
 
                 webtelgstnapi.GSTNAuthClient obj_GSTNAuthClient = GstReturnSchema.GenerateToken(obj_GSTReturnFileClient, userData, GSTMaster.GetTransactionID(DateTime.Now.ToString(), GlobalVariable.ConfigTransactionID, ""));
 
                 if (ProcessReturnFileWithOtpFromTable(obj_GSTReturnFileClient, ref obj_GSTNAuthClient, userData, GL.CHK(userData), GSTMaster.GetTransactionID(DateTime.Now.ToString(), GlobalVariable.ConfigTransactionID, ""), emailDet) == GlobalVariable.SuccessStatus)
                 {
                     Ischk = true;
+                }
+                }
+                finally
+                {
+                    CloseClient(obj_GSTReturnFileClient);
                 }
             }
 
