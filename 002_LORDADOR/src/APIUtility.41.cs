@@ -112,7 +112,7 @@ namespace LORDADOR
             if (X != null)
             {
                 // Only status "P" fetches the files. Every other status goes to the error branch,
-                // which reads X.data.error and throws if that is null.
+                // which shows the error of X.data and returns quietly when there is none.
                 if (Getstatus(X) == "P")
                 {
                     int result = 0;
@@ -264,6 +264,11 @@ namespace LORDADOR
                 else
                 {
                     Upload_Return.CheckFileOpen();
+
+                    if (X.data == null || X.data.error == null)
+                    {
+                        return;
+                    }
 
                     // Error fields are tried in the order errorCode, errorDesc, status_cd. The
                     // first one that gives a non-empty message is shown, and the first two end the
