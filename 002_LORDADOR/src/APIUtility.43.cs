@@ -21,14 +21,13 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Returns 1 on every path except one: 2 when the token still fails the check after an OTP
-        /// was entered. Callers go on to the service call only when it returns 1, so a failed
-        /// authentication that only shows a message still lets the call go ahead.
+        /// Returns 2 on every path except one: 1 when the token passes the check after an OTP
+        /// was entered. Callers go on to the service call only when it returns 1.
         /// </summary>
         private static int CheckSecurity(LORDADOR.selvinex.GSTReturnFileSoapClient wr, LORDADOR.selvinex.GSTNAuthClient authK
                                          , LORDADOR.selvinex.Users userData, string GSTIN, string TXNID)
         {
-            int intreturn = 1;
+            int intreturn = 2;
             // This method receives a key already fetched by the caller. Only when this check
             // passes does the user get asked for an OTP and a new token get requested.
             if (SecurityService.isAuthTokenExpire(authK))
@@ -42,10 +41,10 @@ namespace LORDADOR
                 // Getting authentication token object 
                 authK = SecurityService.get_auth_Token(wr, userData, authK, txtotp, TXNID);
                 // A second pass of the same check after the OTP exchange is the only way to get
-                // the return value 2.
+                // the return value 1.
                 if (SecurityService.isAuthTokenExpire(authK))
                 {
-                    intreturn = 2;
+                    intreturn = 1;
                 }
                 else
                 {
@@ -69,7 +68,7 @@ namespace LORDADOR
             else
             {
                 // This branch is reached without any OTP prompt. It uses the same message order as
-                // the branch above and still returns 1.
+                // the branch above and returns 2.
                 if (SecurityService.getAuthTokenEntity(authK) != null)
                 {
                     DialogResult dialogResult5 = ClassMessageBox.show(GSTApiAuthentication.getErrorMsg(
