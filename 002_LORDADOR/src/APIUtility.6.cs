@@ -632,10 +632,17 @@ namespace LORDADOR
                         if (iCallBackStatus > Constant.One)
                         {
                             #region Convert JSON File to Encrypt
-                            // Both encryption calls write the same out variables. The check below
-                            // therefore sees the status and message of the signed-file encryption.
+                            // Both encryption calls write the same out variables, so a failure of
+                            // the first call is carried back into them before the check below.
                             string strEncryptJSN = CommonGST.GetEncryptJSONFile(JSN, clsEWAYAPIUserData.GetDecryptTextAfterLogin(AuthUser), out iCallBackStatus, out strErrorMsg);
+                            int iJSNCallBackStatus = iCallBackStatus;
+                            string strJSNErrorMsg = strErrorMsg;
                             string strEncryptSignJSNFile = CommonGST.GetEncryptJSONFile(SignJSNFile, clsEWAYAPIUserData.GetDecryptTextAfterLogin(AuthUser), out iCallBackStatus, out strErrorMsg);
+                            if (iJSNCallBackStatus <= Constant.One)
+                            {
+                                iCallBackStatus = iJSNCallBackStatus;
+                                strErrorMsg = strJSNErrorMsg;
+                            }
 
                             if (iCallBackStatus > Constant.One)
                             {
@@ -674,7 +681,14 @@ namespace LORDADOR
                             {
                                 #region Convert JSON File to Encrypt
                                 string strEncryptJSN = CommonGST.GetEncryptJSONFile(JSN, clsEWAYAPIUserData.GetDecryptTextAfterLogin(AuthUser), out iCallBackStatus, out strErrorMsg);
+                                int iJSNCallBackStatus = iCallBackStatus;
+                                string strJSNErrorMsg = strErrorMsg;
                                 string strEncryptSignJSNFile = CommonGST.GetEncryptJSONFile(SignJSNFile, clsEWAYAPIUserData.GetDecryptTextAfterLogin(AuthUser), out iCallBackStatus, out strErrorMsg);
+                                if (iJSNCallBackStatus <= Constant.One)
+                                {
+                                    iCallBackStatus = iJSNCallBackStatus;
+                                    strErrorMsg = strJSNErrorMsg;
+                                }
 
                                 if (iCallBackStatus > Constant.One)
                                 {
