@@ -92,10 +92,10 @@ namespace LORDADOR
                                         // Encrypt call may change them, and strError is the text
                                         // the error boxes below show.
                                         string encryptedResult = clsEWAY.Encrypt(JSN, clsGSTNDecrypt.SessionKey(gstnAuthClient1), ref minVer, ref strError);
-                                        string strData = clsEWAY.Encrypt(data, clsGSTNDecrypt.SessionKey(gstnAuthClient1), ref minVer, ref strError);
-                                        if (data != null )
+                                        string strData = minVer > 0 ? clsEWAY.Encrypt(data, clsGSTNDecrypt.SessionKey(gstnAuthClient1), ref minVer, ref strError) : null;
+                                        if (strData != null )
                                         {
-                                            if (clsJsonSerialization.GetJSONString(data).Length > 5)
+                                            if (clsJsonSerialization.GetJSONString(strData).Length > 5)
                                             {
                                                 // The same OTP is encrypted a second time with the
                                                 // PAN and the e-invoice secret and sent as a
@@ -196,10 +196,10 @@ namespace LORDADOR
                                         if (clsJsonSerialization.GetJSONString(data).Length > 5)
                                         {
                                             string encryptedResult = clsEWAY.Encrypt(JSN, clsGSTNDecrypt.SessionKey(gstnAuthClient1), ref minVer, ref strError);
-                                            string strData = clsEWAY.Encrypt(data, clsGSTNDecrypt.SessionKey(gstnAuthClient1), ref minVer, ref strError);
-                                            if (data != null)
+                                            string strData = minVer > 0 ? clsEWAY.Encrypt(data, clsGSTNDecrypt.SessionKey(gstnAuthClient1), ref minVer, ref strError) : null;
+                                            if (strData != null)
                                             {
-                                                if (clsJsonSerialization.GetJSONString(data).Length > 5)
+                                                if (clsJsonSerialization.GetJSONString(strData).Length > 5)
                                                 {
                                                     string eInvOTP = clsGSTNCrypto.Encrypt(PAN, GlobalVariable.EInvSecret, otp);
                                                     dataResult = clsGSTNService.GSTR1_File(webService, userData, month, Fyear, TxnID, encryptedResult, strData, JSNSignType.ASP, eInvOTP, ret_period);
@@ -608,7 +608,7 @@ namespace LORDADOR
                     if (clsGSTNService.IsSuccess(gstnAuthClient1))
                     {
                         LogApiRequest.WriteToFile();
-                        dataResult = clsGSTNService.GSTR1_Save(webService, userData, month, Fyear, TxnID, ret_period, SaveApiType.SAVE,string.Empty);
+                        dataResult = clsGSTNService.GSTR1_Summary(webService, userData, month, Fyear, TxnID, ret_period);
                         res = APIUtility.CheckAPI_Errors(dataResult, 0, IsShowMsg);
                         Application.DoEvents();
                     }
@@ -733,7 +733,6 @@ namespace LORDADOR
                 {
                     System.Net.NetworkCredential credential = webService.ClientCredentials.Windows.ClientCredential;
                     string proxyUrl = string.Format("http://{0}:{1}", Proxy_Url, Proxy_Port);
-                    credential.Domain = proxyUrl;
                     // User name and password are applied only as a pair. If either one is empty,
                     // neither is set.
                     if (clsJsonSerialization.GetJSONString(_userName) != "")
