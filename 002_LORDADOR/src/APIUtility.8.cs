@@ -857,7 +857,7 @@ namespace LORDADOR
             catch (Exception ex)
             {
                 Logger.LogHistory();
-                DialogResult dt = CustomMessageBox.ShowCustomMessageBox(MessageCode.Check_User_Credential);
+                DialogResult result1 = MessageBox.Show(WapiMessage.ReturnMessage(ex.Message), GlobalVariable.ApplicationName, (MessageBoxButtons)DordaViaControl.MessageButtons.OK, (MessageBoxIcon)DordaViaControl.MessageIcon.Error);
             }
             return rlt;
         }
@@ -908,7 +908,7 @@ namespace LORDADOR
             catch (Exception ex)
             {
                 Logger.LogHistory();
-                DialogResult dt = CustomMessageBox.ShowCustomMessageBox(MessageCode.Check_User_Credential);
+                DialogResult result1 = MessageBox.Show(WapiMessage.ReturnMessage(ex.Message), GlobalVariable.ApplicationName, (MessageBoxButtons)DordaViaControl.MessageButtons.OK, (MessageBoxIcon)DordaViaControl.MessageIcon.Error);
             }
             return rlt;
         }
