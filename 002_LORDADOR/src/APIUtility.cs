@@ -131,6 +131,7 @@ namespace LORDADOR
                                                 Cls.Message.Show();
                                                 DialogResult TESTDR = Cls.Message.Msg(message, GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Error);
                                             }
+                                            frm1.Dispose();
                                             frm1 = null;
                                         }
                                         else
@@ -529,7 +530,7 @@ namespace LORDADOR
             // The stamp is the current time plus ten minutes, stored as a Windows file time
             // (100-nanosecond ticks since 1601, UTC) on a single decimal line, so
             // CheckExpiryNotice can read it back with Convert.ToInt64 and
-            // DateTime.FromFileTimeUtc.
+            // DateTime.FromFileTime.
             filedatetime = Convert.ToInt64(DateTime.Now.AddMinutes(10).ToFileTimeUtc());
             sw.WriteLine(Convert.ToString(filedatetime));
             sw.Flush();
@@ -555,9 +556,9 @@ namespace LORDADOR
                     long filedatetime = Convert.ToInt64(File.ReadAllText(path));
                     // The notice appears only once the stored moment has passed; a stamp still in
                     // the future, or no stamp file at all, returns false.
-                    if (DateTime.Now > DateTime.FromFileTimeUtc(filedatetime))
+                    if (DateTime.Now > DateTime.FromFileTime(filedatetime))
                     {
-                        DateTime t1 = DateTime.FromFileTimeUtc(filedatetime);
+                        DateTime t1 = DateTime.FromFileTime(filedatetime);
                         DialogResult ret1 = Cls.Message.Msg(GstMsg.Msg010 + t1.ToString(), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Warning);
                         ret = true;
                     }
