@@ -41,10 +41,10 @@ namespace LORDADOR
         {
             if (txtcaptchaValue.Text.Trim().Length > 4)
             {
-                // Only a six-character captcha is submitted; a five-character one skips the call
+                // Only a five- or six-character captcha is submitted; any other length skips the call
                 // and falls through with the previous result, which starts empty and so reaches
                 // the default error message below.
-                if (txtcaptchaValue.Text.Length == 6)
+                if (txtcaptchaValue.Text.Length == 5 || txtcaptchaValue.Text.Length == 6)
                 {
                     _strInserResult = LORDADOR.Class.AutoReq.GSTTRNUSEEIF.InsertBusinessDetail(_GSTUserity, _stTRN, txtcaptchaValue.Text);
                 }
