@@ -118,7 +118,7 @@ namespace Automation
                     fp.SetPreference("extensions.logging.enabled", LORDADOR.GlobalVariable.EnableTor);
                     fp.SetPreference("network.captive-portal-service.enabled", false);
                     fp.SetPreference("app.update.auto", false);
-                    fp.SetPreference("app.update.reason", path + "downloadfiles");
+                    fp.SetPreference("browser.download.dir", path + "downloadfiles");
                     // folderList 2 tells Firefox to use a custom download folder rather than the
                     // default one.
                     fp.SetPreference("browser.download.folderList", 2);
