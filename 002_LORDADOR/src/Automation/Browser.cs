@@ -132,6 +132,10 @@ namespace Automation
                 {
                     divs = driver.FindElements(By.XPath("html-comment-box"));
                 }
+                catch (WebDriverException)
+                {
+                    throw;
+                }
                 catch (Exception)
                 {
 
@@ -326,6 +330,16 @@ namespace Automation
         {
             int counter = 0;
             IWebElement element_;
+            TimeSpan? implicitWait = null;
+            try
+            {
+                implicitWait = driver.Manage().Timeouts().ImplicitWait;
+                driver.Manage().Timeouts().ImplicitWait = TimeSpan.Zero;
+            }
+            catch (Exception)
+            {
+
+            }
             while (true)
             {
                 try
@@ -333,7 +347,7 @@ namespace Automation
                     element_ = null;
                     if (counter == 120)
                     {
-                        return null;
+                        break;
                     }
                     counter++;
                     if (etype == Elementtype.ID)
@@ -356,6 +370,17 @@ namespace Automation
                     break;
                 }
                 System.Threading.Thread.Sleep(1000);
+            }
+            try
+            {
+                if (implicitWait.HasValue)
+                {
+                    driver.Manage().Timeouts().ImplicitWait = implicitWait.Value;
+                }
+            }
+            catch (Exception)
+            {
+
             }
             return element_;
         }
