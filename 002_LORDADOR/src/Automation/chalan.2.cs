@@ -112,8 +112,13 @@ namespace Automation
                 return true;
             }
             WaitForLoad(driver);
-            // Throws ArgumentOutOfRangeException when no download link is present.
-            driver.FindElements(By.XPath("//a[@id='downloadButton']"))[0].Click();
+            // Returns false when no download link is present.
+            var links = driver.FindElements(By.XPath("//a[@id='downloadButton']"));
+            if (links.Count == 0)
+            {
+                return false;
+            }
+            links[0].Click();
             int destroy = Sys32Api.ShowHideWindow(ShowHide.SW_SHOW, "chromedriver");
 
             return true;
@@ -135,12 +140,27 @@ namespace Automation
         }
 
         /// <summary>
-        /// Only sets the page-load timeout for later navigations; it does not wait for the current
-        /// page.
+        /// Sets the page-load timeout for later navigations and waits up to timeoutSec for the
+        /// current page to finish loading.
         /// </summary>
         public void WaitForLoad(IWebDriver driver, int timeoutSec = 15)
         {
             driver.Manage().Timeouts().SetPageLoadTimeout(TimeSpan.FromSeconds(timeoutSec));
+            var js = driver as IJavaScriptExecutor;
+            if (js == null)
+            {
+                return;
+            }
+            DateTime end = DateTime.Now.AddSeconds(timeoutSec);
+            while (DateTime.Now < end)
+            {
+                object state = js.ExecuteScript("return document.readyState");
+                if (state != null && state.ToString() == "complete")
+                {
+                    return;
+                }
+                System.Threading.Thread.Sleep(200);
+            }
         }
 
 
