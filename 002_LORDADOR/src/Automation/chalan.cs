@@ -112,7 +112,8 @@ namespace Automation
 			strs.Add("download.default_directory", filedownloadpath);
 			((ChromeDriver)this.driver).ExecuteChromeCommandWithResult("prefs", strs);
 			ReadOnlyCollection<IWebElement> webElements1 = SeleniumHelper.GetButtons(this.driver);
-			webElement = this.driver.FindElements(By.CssSelector(".cPRGft"))[0];
+			ReadOnlyCollection<IWebElement> webElements2 = this.driver.FindElements(By.CssSelector(".cPRGft"));
+			webElement = webElements2.Count > 0 ? webElements2[0] : null;
 			bool flag = false;
 			try
 			{
@@ -125,7 +126,7 @@ namespace Automation
 						if (enumerator.Current.Text == "PDF")
 						{
 							flag = true;
-							webElements1[num + 1].Click();
+							webElements1[num].Click();
 						}
 						num++;
 					}
@@ -337,6 +338,10 @@ namespace Automation
 				Thread.Sleep(5000);
 				webElements = this.driver.FindElements(By.CssSelector(".cPRGft"));
 			}
+			if (webElements.Count == 0)
+			{
+				return false;
+			}
 			TextNormalizer.WriteLog(string.Concat("Add", Convert.ToString(webElements[0].Text)), " ");
 			webElements[0].Click();
 			Thread.Sleep(5000);
@@ -380,7 +385,7 @@ namespace Automation
 		public string gethashGst(string gstin, string path)
 		{
 			this.driver = SeleniumHelper.CreateDriver(BrowserType.Chrome, false, out this.intBrowserwidth, path);
-			this.driver.Navigate().GoToUrl(string.Concat(Application.StartupPath, "https://services.gst.gov.in/services/searchtp"));
+			this.driver.Navigate().GoToUrl("https://services.gst.gov.in/services/searchtp");
 			this.WaitForLoad(this.driver, 2);
 			Thread.Sleep(2000);
 			IJavaScriptExecutor javaScriptExecutor = (IJavaScriptExecutor)this.driver;
@@ -445,6 +450,7 @@ namespace Automation
 			catch (Exception exception)
 			{
 				Convert.ToString(exception);
+				return false;
 			}
 			return true;
 		}
@@ -470,6 +476,11 @@ namespace Automation
 		public void WaitForLoad(IWebDriver driver, int timeoutSec = 15)
 		{
 			driver.Manage().Timeouts().PageLoad = TimeSpan.FromSeconds((double)timeoutSec);
+			DateTime dateTime = DateTime.Now.AddSeconds((double)timeoutSec);
+			while (driver is IJavaScriptExecutor && DateTime.Now < dateTime && Convert.ToString(((IJavaScriptExecutor)driver).ExecuteScript("return document.readyState", new object[0])) != "complete")
+			{
+				Thread.Sleep(200);
+			}
 		}
 
 		public int ValidatePAN1(BrowserType bt, string ctext)
