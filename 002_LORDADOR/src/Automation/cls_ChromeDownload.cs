@@ -234,13 +234,13 @@ namespace Automation
             try
             {
                 int Version = 0;
-                if (!ExceptionMsg.ToLower().Contains("This version of ChromeDriver".ToLower()))
+                if (ExceptionMsg.ToLower().Contains("This version of ChromeDriver".ToLower()))
                 {
                     string CurrentStr = "This version of ChromeDriver".ToLower();
                     string SearchStr = "Supported Chrome version is v".ToLower();
 
-                    int CurrentIdx = ExceptionMsg.IndexOf(CurrentStr, 0) + CurrentStr.Length;
-                    int LastIndex = ExceptionMsg.IndexOf(SearchStr, CurrentIdx) - 1;
+                    int CurrentIdx = ExceptionMsg.ToLower().IndexOf(CurrentStr, 0) + CurrentStr.Length;
+                    int LastIndex = ExceptionMsg.ToLower().IndexOf(SearchStr, CurrentIdx) - 1;
 
                     Version = Convert.ToInt32(ExceptionMsg.Substring(CurrentIdx, LastIndex - CurrentIdx));
                 }
