@@ -179,13 +179,13 @@ namespace LORDADOR
                 int rowcount = ciap.CurrentWorksheet.RowCount;
                 string[] splitter = new string[] { Environment.NewLine };
                 string[] lines = msg.Split(splitter, StringSplitOptions.None);
-                if (lines.Length > rowcount)
+                if (lines.Length + e.Range.StartPos.Row > rowcount)
                 {
                     Worksheet sheet = ciap.CurrentWorksheet;
-                    // Rows are added only when the clipboard has more lines than the sheet has
-                    // rows. For example, 120 lines, 100 rows and a paste starting at row index 5
-                    // append 16 rows.
-                    sheet.AppendRows(lines.Length - rowcount - e.Range.StartPos.Row + 1);
+                    // Rows are added only when the pasted lines reach past the last row of the
+                    // sheet. For example, 120 lines, 100 rows and a paste starting at row index 5
+                    // append 26 rows.
+                    sheet.AppendRows(lines.Length - rowcount + e.Range.StartPos.Row + 1);
                 }
                 // This is cleared so the next paste the user makes starts at the outer pass again.
                 IsDirty = false;
@@ -201,11 +201,13 @@ namespace LORDADOR
                     // Text without a line break or without a tab is pasted unchanged by the grid.
                     if (!ReadClipboardText.Contains(Environment.NewLine))
                     {
+                        IsDirty = false;
                         e.IsCancelled = false;
                         return;
                     }
                     if (!ReadClipboardText.Contains("\t"))
                     {
+                        IsDirty = false;
                         e.IsCancelled = false;
                         return;
                     }
@@ -213,24 +215,25 @@ namespace LORDADOR
                     // breaks are first swapped for "\r" so that removing tabs cannot change them.
                     ReadClipboardText = ReadClipboardText.Replace(Environment.NewLine, "\r").Replace("\t", "");
                     ReadClipboardText = ReadClipboardText.Replace("\r", Environment.NewLine);
-                    // Only '\n' is trimmed, so a copied single line "x\ty\r\n" becomes "xy\r",
-                    // which no longer contains a line break.
-                    ReadClipboardText = ReadClipboardText.TrimEnd(new char[] { '\n' });
+                    // Trailing '\r' and '\n' are trimmed, so a copied single line "x\ty\r\n" becomes
+                    // "xy", which no longer contains a line break.
+                    ReadClipboardText = ReadClipboardText.TrimEnd(new char[] { '\r', '\n' });
                     // A single line is repeated once per selected row so the paste fills the whole
-                    // selection. For example, "xy\r" with 3 rows selected gives "xy\rxy\rxy\r".
+                    // selection. For example, "xy" with 3 rows selected gives "xy", "xy" and "xy",
+                    // each followed by a line break.
                     if (!ReadClipboardText.Contains(Environment.NewLine))
                     {
                         StringBuilder sb = new StringBuilder();
                         for (int row = 0; row < ciap.CurrentWorksheet.SelectionRange.Rows; row++)
                         {
-                            sb.Append(ReadClipboardText);
+                            sb.AppendLine(ReadClipboardText);
                         }
                         ReadClipboardText = sb.ToString();
                     }
                     Clipboard.SetText(ReadClipboardText);
                     ciap.CurrentWorksheet.Paste();
                 }
-                catch (Exception) { }
+                catch (Exception ex) { MessageBox.Show(ex.Message); }
                 IsDirty = false;
                 // The original paste is cancelled because the nested Paste() above has already
                 // written the cells.
