@@ -42,8 +42,9 @@ namespace LORDADOR {
           // starts at row 8, which is even, so imported rows fall on the indices this loop visits.
           i += 2;
         }
-        // When no row qualified, nothing is saved and no message appears. The sheet is still reset
-        // and the tags are still cleared below.
+        // When no row qualified, nothing is saved and no message appears. The sheet is reset and
+        // the tags are cleared below only after a successful save.
+        bool saved = false;
         if (count > 0) {
           // Only a successful save resets LastRowCount and RowKeyTable. After a failure they keep
           // their values, and the message from chyr is shown.
@@ -52,16 +53,19 @@ namespace LORDADOR {
             LastRowCount = 0;
             RowKeyTable.Clear();
             IsBusy = false;
+            saved = true;
           } else {
             DialogResult cl = MessageBox.Show(chyr.UserMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
           }
         }
-        Worksheet bid = ReportSheet;
-        string bhj = StringTable.LookupString(1045425);
-        int index = ReportSheet.RowCount;
-        InstanceHolder39216.hajy(bid, bhj + index.ToString());
-        // Tags are cleared so that the same rows are not saved a second time.
-        ClearRowValues();
+        if (saved) {
+          Worksheet bid = ReportSheet;
+          string bhj = StringTable.LookupString(1045425);
+          int index = ReportSheet.RowCount;
+          InstanceHolder39216.hajy(bid, bhj + index.ToString());
+          // Tags are cleared so that the same rows are not saved a second time.
+          ClearRowValues();
+        }
       }
     }
     /// <summary>
@@ -151,6 +155,7 @@ namespace LORDADOR {
     private void ImportSalesFile(string JSONFilePath) {
       DataTable excelData = new DataTable();
       List<PartywiseSaleSummary> listofTable = new List<PartywiseSaleSummary>();
+      int recordCount = 0;
       try {
         using (OleDbConnection conn = new OleDbConnection()) {
           NameClosure closure = new NameClosure();
@@ -201,6 +206,7 @@ namespace LORDADOR {
           object[] aty = new object[4];
           aty[0] = "Record Found";
           aty[1] = Convert.ToInt32(excelData.Rows.Count);
+          recordCount = excelData.Rows.Count;
           aty[2] = " Records To Be Fetch";
           DateTime now = DateTime.Now;
           aty[3] = now.ToString(StringTable.LookupString(397828));
@@ -214,8 +220,11 @@ namespace LORDADOR {
         }
       } catch(Exception ex) {
         ComFunction.AddLogMessage("\nException Caught .\nMessage:\n" + ex.Message);
+        MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        StatusBar.bbnj();
+        return;
       }
-      ComFunction.wait(StringTable.LookupString(475477) + listofTable.Count, StringTable.LookupString(54827));
+      ComFunction.wait(StringTable.LookupString(475477) + recordCount, StringTable.LookupString(54827));
       StatusBar.bbnj();
     }
     /// <summary>
@@ -312,7 +321,8 @@ namespace LORDADOR {
       StatusBar.bbil(StringTable.LookupString(114449));
       SaveFileDialog sfd = new SaveFileDialog();
       sfd.Filter = StringTable.LookupString(1046090);
-      if (sfd.ShowDialog() == DialogResult.OK) {
+      DialogResult saveResult = sfd.ShowDialog();
+      if (saveResult == DialogResult.OK) {
         ReoGridControl grid = ciap;
         // The sheet is given the same name the import searches for, so an exported file carries
         // that name.
@@ -327,7 +337,9 @@ namespace LORDADOR {
         }
       }
       StatusBar.bbnj();
-      DialogResult dr = MessageBox.Show(StringTable.LookupString(384206), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+      if (saveResult == DialogResult.OK) {
+        DialogResult dr = MessageBox.Show(StringTable.LookupString(384206), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+      }
     }
     #endregion
     /// <summary>
