@@ -59,9 +59,9 @@ namespace LORDADOR.Class.AutoReq
                 // the request, and any entries are reported instead as errors.
                 if (dicdecodedString.Count == 0)
                 {
-                    // This reads the status from the built request acvv, not from the submit
-                    // response. The earlier value of res is replaced on both branches.
-                    if (((JObject)JsonConvert.DeserializeObject(acvv))[JsonParam.STATUSKEY].ToString() == JsonParam.STATUSVALUE)
+                    // This reads the status from the submit response held in res. The earlier
+                    // value of res is replaced on both branches.
+                    if ((string)((JObject)JsonConvert.DeserializeObject(res))[JsonParam.STATUSKEY] == JsonParam.STATUSVALUE)
                     {
                         res = webCallGetRetry(URLParam.REGISTRATIONSTATUS, ServiceEntity.Userlogin, false, URLParam.LOGOUTCHECK, cookies, JsonParam.REQUESTJSONHEADER, JsonParam.USERID, JsonParam.PASSWORD, "", new string[] { });
                     }
