@@ -17,6 +17,7 @@ namespace LORDADOR.Class.AutoReq
             {
                 acvt = acvt + 1;
                 string sStateCode = ""; string sLetterOfServie = "";
+                FAX_WithCountrycode_F2 = string.Empty; Landline_WithCountrycode_F2 = string.Empty;
                 DataTable dt = getCaptureDataTableByplaceholderName(ds.Tables["CaptureData"], "plcSignatoryTitle", ds.Tables["CaptureData_Proprietor_All_PartnerDetails"].Rows[i]["輸出值名稱10"].ToString());
 
                 if (dt.Rows.Count > 0)
@@ -81,6 +82,8 @@ namespace LORDADOR.Class.AutoReq
                             acvt,
                             "</totalRecord>"
                             };
+                for (int k = 2; k < objData.Length; k += 2)
+                { objData[k] = System.Security.SecurityElement.Escape(Convert.ToString(objData[k])); }
                 StrRecords11 = string.Concat(objData);
             }
             strConvert = string.Concat("<Records type=\"Partner\">", StrRecords11, "</Records>");
@@ -112,6 +115,8 @@ namespace LORDADOR.Class.AutoReq
                 string sStateCode_F1 = "";
                 string sLetterOfServie_F2 = "";
                 string sStateCode_F2 = "";
+                FAX_WithCountrycode_F1 = string.Empty; Landline_WithCountrycode_F1 = string.Empty;
+                FAX_WithCountrycode_F2 = string.Empty; Landline_WithCountrycode_F2 = string.Empty;
 
                 DataTable dt = getCaptureDataTableByplaceholderName(ds.Tables["CaptureData"], "plcSignatoryTitle", ds.Tables["CaptureData_Authorized_Signatory"].Rows[i]["輸出值名稱10"].ToString());
 
@@ -197,6 +202,8 @@ namespace LORDADOR.Class.AutoReq
                             "</totalRecord>"
                             };
 
+                for (int k = 2; k < objData.Length; k += 2)
+                { objData[k] = System.Security.SecurityElement.Escape(Convert.ToString(objData[k])); }
                 StrRecords11 = string.Concat(objData);
             }
             strConvert = string.Concat("<Records type=\"Signatory\">", StrRecords11, "</Records>");
