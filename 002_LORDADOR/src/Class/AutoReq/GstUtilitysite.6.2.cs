@@ -75,11 +75,11 @@ namespace LORDADOR.Class.AutoReq
                 {
                         bank,
                         "{\"cs\":[],\n\"find\":\"",
-                        xD1_view.Rows[j]["Con_name"].ToString(),
+                        JsonEscape(xD1_view.Rows[j]["Con_name"].ToString()),
                         "\",\n\"o\":\"",
-                        xD1_view.Rows[j]["Beneficiary_name"].ToString(),
+                        JsonEscape(xD1_view.Rows[j]["Beneficiary_name"].ToString()),
                         "\",\n\"br\":\"",
-                        xD1_view.Rows[j]["Bank_branch"].ToString(),
+                        JsonEscape(xD1_view.Rows[j]["Bank_branch"].ToString()),
                         "\",\n\"ac\":\"",
                         xD1_view.Rows[j]["Account_no"].ToString(),
                         "\",\n\"s\":\"",
@@ -110,6 +110,12 @@ namespace LORDADOR.Class.AutoReq
                 return result;
             }
             return result + "\n";
+        }
+
+        private static string JsonEscape(string value)
+        {
+            string quoted = JsonConvert.ToString(value);
+            return quoted.Substring(1, quoted.Length - 2);
         }
 
         public string RegisterDetails_StateSpecificInformation(DataSet ds)
@@ -163,19 +169,19 @@ namespace LORDADOR.Class.AutoReq
                 string dynamic_param_Url = string.Format("ewaybills/TransporterWiseDetails/{0}", myStamp);
 
                 string header_Auth_Key = string.Empty;
-                if (Path.GetExtension(path).ToUpper() == "IFSC")
+                if (Path.GetExtension(path).TrimStart('.').ToUpper() == "IFSC")
                 {
                     header_Auth_Key = "302";
                 }
-                else if (Path.GetExtension(path).ToUpper() == "IFSC" || Path.GetExtension(path).ToUpper() == "20/04/2020")
+                else if (Path.GetExtension(path).TrimStart('.').ToUpper() == "IFSC" || Path.GetExtension(path).TrimStart('.').ToUpper() == "20/04/2020")
                 {
                     header_Auth_Key = "301";
                 }
 
                 byte[] fileBytes = File.ReadAllBytes(path);
-                // Decodes with the system ANSI code page, so the file text sent is that decoding
-                // of the bytes.
-                string fileContent = Encoding.Default.GetString(fileBytes);
+                // Decodes with ISO-8859-1, so each byte maps to exactly one character of the
+                // file text sent.
+                string fileContent = Encoding.GetEncoding("iso-8859-1").GetString(fileBytes);
 
                 // Parts are file, then ifsc, then uuid. The closing boundary (--stamp--) is added
                 // only after the last part.
@@ -229,16 +235,16 @@ namespace LORDADOR.Class.AutoReq
                 }
                 else
                 {
-                    // The key is the same for every failure. Dictionary.Add throws
-                    // ArgumentException if that key is already present.
-                    acvo.Add("errorMessage_bnk_ifsc", _EWUUID);
+                    // The key is the same for every failure. A later failure replaces the
+                    // earlier value.
+                    if (acvo != null) acvo["errorMessage_bnk_ifsc"] = _EWUUID;
                 }
 
             }
             catch (System.Exception ex)
             {
                 // Records the full exception text, including the stack trace, under the same key.
-                acvo.Add("errorMessage_bnk_ifsc", ex.ToString());
+                if (acvo != null) acvo["errorMessage_bnk_ifsc"] = ex.ToString();
             }
 
             return Success;
