@@ -103,13 +103,13 @@ namespace LORDADOR.Class.AutoReq
                 }
 
 
-                // Each value is placed between single quotes as it comes, so the script stays well
-                // formed only while no value contains a single quote.
+                // Each value is placed between single quotes, with any single quote in the four
+                // name values escaped so the script stays well formed.
                 _SQL += "{" +
-                       "'name':'" + Conversion.ToJSON(ds.Tables["data_empBank"].Rows[i]["name"]) + "'," +
-                       "'beneficiaryName':'" + Conversion.ToJSON(ds.Tables["data_empBank"].Rows[i]["beneficiaryName"]) + "'," +
-                       "'bankName':'" + Conversion.ToJSON(ds.Tables["data_empBank"].Rows[i]["bankName"]) + "'," +
-                       "'branchName':'" + Conversion.ToJSON(ds.Tables["data_empBank"].Rows[i]["branchName"]) + "'," +
+                       "'name':'" + Conversion.ToJSON(ds.Tables["data_empBank"].Rows[i]["name"]).Replace("'", "\\'") + "'," +
+                       "'beneficiaryName':'" + Conversion.ToJSON(ds.Tables["data_empBank"].Rows[i]["beneficiaryName"]).Replace("'", "\\'") + "'," +
+                       "'bankName':'" + Conversion.ToJSON(ds.Tables["data_empBank"].Rows[i]["bankName"]).Replace("'", "\\'") + "'," +
+                       "'branchName':'" + Conversion.ToJSON(ds.Tables["data_empBank"].Rows[i]["branchName"]).Replace("'", "\\'") + "'," +
                        "'accountType':'" + accountType + "'," +
                        "'accountNumber':'" + accountnumber + "'," +
                        "'accountNumberApplicable':'" + accnumber + "'," +
