@@ -28,19 +28,22 @@ namespace LORDADOR.Class.AutoReq
         private   string                        result  = null;
         private   DataSet                       ds = null;
 
+        private static readonly RemoteCertificateValidationCallback certificateCallback =
+            (object  obj, X509Certificate   certificate, X509Chain   chain, SslPolicyErrors   errors) =>
+            {
+                return errors == SslPolicyErrors.None;
+            };
+
         /// <summary>
         /// Loads the captcha image
         /// </summary>
         public Image LoadStatusCaptcha()
         {
-            // The handler is added with += on a process-wide static, so every call to this method
-            // attaches one more copy; it accepts a certificate only when there are no policy
+            // The handler is removed and added again on a process-wide static, so only one copy
+            // stays attached; it accepts a certificate only when there are no policy
             // errors.
-            ServicePointManager.ServerCertificateValidationCallback += 
-            ((object  obj, X509Certificate   certificate, X509Chain   chain, SslPolicyErrors   errors) =>
-            {
-                return errors == SslPolicyErrors.None;
-            });
+            ServicePointManager.ServerCertificateValidationCallback -= certificateCallback;
+            ServicePointManager.ServerCertificateValidationCallback += certificateCallback;
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             // A new container starts a fresh session; loginregistration and validateotpandlogin
             // reuse these cookies, so the captcha must be loaded first or they send with a null
