@@ -61,9 +61,9 @@ namespace LORDADOR.Class.AutoReq
 
                 #region Asset Details: Consumer Meter
                 // Meter_Details_Required, Detail_Of_Occupier_Tenant_Required and
-                // Submitted_Document_Required all read row 0 of the Basement table without
-                // checking it. If that table is missing or empty, they throw even though
-                // Basement_Requirement has already reported it.
+                // Submitted_Document_Required all read row 0 of the Basement table when it has
+                // one. If that table is missing or empty, they run their checks as for a
+                // non-exempt value, since Basement_Requirement has already reported it.
                 Meter_Details_Required();
                 #endregion
 
@@ -351,9 +351,8 @@ namespace LORDADOR.Class.AutoReq
         /// </summary>
         void Meter_Details_Required()
         {
-            // This needs a Basement table with at least one row; otherwise Tables[...] gives null
-            // or Rows[0] throws.
-            if (Convert.ToString(ds.Tables[AutoReqTables.Basement].Rows[0][AutoReqColumns.BasementField6]) != AutoReqValues.BasementExemptValue)
+            // A missing or empty Basement table counts as not exempt.
+            if (ds.Tables[AutoReqTables.Basement] == null || ds.Tables[AutoReqTables.Basement].Rows.Count == 0 || Convert.ToString(ds.Tables[AutoReqTables.Basement].Rows[0][AutoReqColumns.BasementField6]) != AutoReqValues.BasementExemptValue)
             {
                 DataRow dr = dt.NewRow();
 
@@ -442,7 +441,7 @@ namespace LORDADOR.Class.AutoReq
         /// </summary>
         void Detail_Of_Occupier_Tenant_Required()
         {
-            if (Convert.ToString(ds.Tables[AutoReqTables.Basement].Rows[0][AutoReqColumns.BasementField6]) != AutoReqValues.BasementExemptValue)
+            if (ds.Tables[AutoReqTables.Basement] == null || ds.Tables[AutoReqTables.Basement].Rows.Count == 0 || Convert.ToString(ds.Tables[AutoReqTables.Basement].Rows[0][AutoReqColumns.BasementField6]) != AutoReqValues.BasementExemptValue)
             {
                 DataRow dr = dt.NewRow();
                 if (ds.Tables[AutoReqTables.Documents] != null)
@@ -624,9 +623,10 @@ namespace LORDADOR.Class.AutoReq
                         }
                     }
 
-                    // No Form is set on the details row, so its Form column stays DBNull.
+                    // The details row carries OwnerForm.
                     if (dr[AddtionalRequirements.Requirement].ToString() != "")
                     {
+                        dr[AddtionalRequirements.Form] = AutoReqMessages.OwnerForm;
                         dt.Rows.Add(dr);
                     }
 
@@ -801,22 +801,24 @@ namespace LORDADOR.Class.AutoReq
                         }
 
                         // The record id comes from OwnerField8, the same column checked above. If
-                        // it is empty or DBNull, Convert.ToInt64 throws after the missing item was
-                        // recorded.
-                        recordId = Convert.ToInt64(owner[AutoReqColumns.OwnerField8]);
-                        filter = AutoReqValues.ExtraFilterPrefix + recordId + AutoReqValues.ExtraFilterSuffix;
-                        // MeterDocumentExtra is not checked for null before Select.
-                        foreach (DataRow extra in ds.Tables[AutoReqTables.MeterDocumentExtra].Select(filter))
+                        // it is empty or DBNull, the extra rows are not looked up.
+                        if (Convert.ToString(owner[AutoReqColumns.OwnerField8]) != string.Empty)
                         {
-                            if (Convert.ToString(extra[AutoReqColumns.ExtraField]).Trim() == string.Empty)
+                            recordId = Convert.ToInt64(owner[AutoReqColumns.OwnerField8]);
+                            filter = AutoReqValues.ExtraFilterPrefix + recordId + AutoReqValues.ExtraFilterSuffix;
+                            // MeterDocumentExtra is not checked for null before Select.
+                            foreach (DataRow extra in ds.Tables[AutoReqTables.MeterDocumentExtra].Select(filter))
                             {
-                                if (dr[AddtionalRequirements.Requirement].ToString() == "")
+                                if (Convert.ToString(extra[AutoReqColumns.ExtraField]).Trim() == string.Empty)
                                 {
-                                    dr[AddtionalRequirements.Heading] = AutoReqMessages.MeterDocumentHeading;
-                                    dr[AddtionalRequirements.Requirement] = AutoReqMessages.ExtraFieldRequired;
+                                    if (dr[AddtionalRequirements.Requirement].ToString() == "")
+                                    {
+                                        dr[AddtionalRequirements.Heading] = AutoReqMessages.MeterDocumentHeading;
+                                        dr[AddtionalRequirements.Requirement] = AutoReqMessages.ExtraFieldRequired;
+                                    }
+                                    else
+                                        dr[AddtionalRequirements.Requirement] = dr[AddtionalRequirements.Requirement] + AutoReqMessages.ExtraFieldAppend;
                                 }
-                                else
-                                    dr[AddtionalRequirements.Requirement] = dr[AddtionalRequirements.Requirement] + AutoReqMessages.ExtraFieldAppend;
                             }
                         }
 
@@ -1113,14 +1115,13 @@ namespace LORDADOR.Class.AutoReq
                                     dt.Rows.Add(dr);
                             }
                         }
-                        else if (dr[AddtionalRequirements.Requirement].ToString() != "")
+                        else if (dr[AddtionalRequirements.Requirement].ToString() == "")
                         {
                             dr[AddtionalRequirements.Heading] = AutoReqMessages.SubmittedDocumentHeading;
                             dr[AddtionalRequirements.Requirement] = AutoReqMessages.SubmittedDocumentMissing;
                             dr[AddtionalRequirements.Form] = AutoReqMessages.DocumentForm;
                             // Rows.Add throws if the row is already in the table. The empty catch
-                            // discards that, so the overwrite stays visible through the attached
-                            // row.
+                            // discards that.
                             try
                             {
                                 dt.Rows.Add(dr);
@@ -1130,9 +1131,9 @@ namespace LORDADOR.Class.AutoReq
                             }
                         }
 
-                        // Row 0 of the Basement table is read once for each submitted row; this
-                        // needs that table to have a row.
-                        if (Convert.ToString(ds.Tables[AutoReqTables.Basement].Rows[0][AutoReqColumns.BasementField6]) != AutoReqValues.BasementExemptValue)
+                        // Row 0 of the Basement table is read once for each submitted row; a
+                        // missing or empty table counts as not exempt.
+                        if (ds.Tables[AutoReqTables.Basement] == null || ds.Tables[AutoReqTables.Basement].Rows.Count == 0 || Convert.ToString(ds.Tables[AutoReqTables.Basement].Rows[0][AutoReqColumns.BasementField6]) != AutoReqValues.BasementExemptValue)
                         {
                             // The filter variable is reused with the extra suffix, so the first
                             // filter is not needed after this point.
@@ -1170,11 +1171,10 @@ namespace LORDADOR.Class.AutoReq
                                         dt.Rows.Add(dr);
                                 }
                             }
-                            else
+                            else if (dr[AddtionalRequirements.Requirement].ToString() == "")
                             {
-                                // This overwrites any text gathered so far in the shared row, so
-                                // earlier missing items for this section can be replaced by this
-                                // message.
+                                // This message is recorded only when nothing else has been
+                                // gathered in the shared row.
                                 dr[AddtionalRequirements.Heading] = AutoReqMessages.SubmittedDocumentHeading;
                                 dr[AddtionalRequirements.Requirement] = AutoReqMessages.SubmittedExtraMissing;
                                 dr[AddtionalRequirements.Form] = AutoReqMessages.DocumentForm;
@@ -1355,7 +1355,7 @@ namespace LORDADOR.Class.AutoReq
 
         /// <summary>
         /// Checks each registration row and its documents in one shared row. When no document is
-        /// found, the row's text is replaced with the missing-document message.
+        /// found and nothing else was recorded, the row holds the missing-document message.
         /// </summary>
         void Regisatration_Form_Required_Non_Residential()
         {
@@ -1437,11 +1437,10 @@ namespace LORDADOR.Class.AutoReq
                                     dt.Rows.Add(dr);
                             }
                         }
-                        else
+                        else if (dr[AddtionalRequirements.Requirement].ToString() == "")
                         {
-                            // These assignments replace the heading and the text gathered so far
-                            // for this registration row, including those of earlier registration
-                            // rows.
+                            // These assignments are made only when nothing has been gathered yet
+                            // for this or earlier registration rows.
                             dr[AddtionalRequirements.Heading] = AutoReqMessages.RegistrationDocumentHeading;
                             dr[AddtionalRequirements.Requirement] = AutoReqMessages.RegistrationDocumentMissing;
                             dr[AddtionalRequirements.Form] = AutoReqMessages.DocumentForm;
