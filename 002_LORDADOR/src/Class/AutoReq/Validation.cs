@@ -1850,7 +1850,7 @@ namespace LORDADOR.Class.AutoReq
 										}
 									}
 								}
-								else
+								else if (SharedHolder1042.IsSecondarySource(DataRowGetter.gvlw(Sentinel1792.gpbj(holderRow, StringTable.LookupString(357899))), ""))
 								{
 									SingletonHolder28010.gtfa(holderRow, StringTable.LookupString(357882), StringTable.LookupString(1684693));
 									SingletonHolder28010.gtfa(holderRow, StringTable.LookupString(357899), StringTable.LookupString(1684943));
