@@ -259,13 +259,13 @@ namespace LORDADOR.Class.NAV
                                  "' [CompanyName] FROM [dbo].[" + company +
                                  "$Purch_ Inv_ Header] H WHERE '' <> '" + company +
                                  "' AND H.[Posting Date] >= '" + PeriodFrom +
-                                 "' AND H.[Document Date] <= '" + PeriodTo +
+                                 "' AND H.[Posting Date] <= '" + PeriodTo +
                                  "' AND H.[Buy-from Vendor No_] IN (SELECT V.[No_] FROM [dbo].[B2B_NAV_" + company +
                                  "_Vendor_] V WHERE H.[No_] NOT IN (SELECT C.[DocNo] FROM [dbo].[B2B_NAV_" + company +
                                  "_Party_] C INNER JOIN [dbo].[B2B_NAV_" + company +
                                  "_General_Setup_] G ON G.[CompanyName] = C.[CompanyName] INNER JOIN [dbo].[" + kndcompany +
-                                 "Sales Invoice Header] S ON S.[No_] = C.[DocNo] INNER JOIN [dbo].[" + kndcompany +
-                                 "Sales Invoice Line] L ON L.[Document No_] = S.[No_] CROSS APPLY (SELECT '" + ClsMain.fnDateServer() +
+                                 "Purch_ Inv_ Header] S ON S.[No_] = C.[DocNo] INNER JOIN [dbo].[" + kndcompany +
+                                 "Purch_ Inv_ Line] L ON L.[Document No_] = S.[No_] CROSS APPLY (SELECT '" + ClsMain.fnDateServer() +
                                  "' AS [DtTm], '" + PeriodFrom +
                                  "' AS [PeriodFrom], '" + PeriodTo +
                                  "' AS [PeriodTo]) P WHERE S.[Posting Date] BETWEEN P.[PeriodFrom] AND P.[PeriodTo])) ORDER BY H.[Posting Date], H.[No_]";
@@ -544,14 +544,13 @@ namespace LORDADOR.Class.NAV
                 // logged and the tables already filled are still returned.
                 try
                 {
-                    // Tables["Item"] returns null when no fill created that table, and .Rows then
-                    // throws into the inner catch. That happens for the "W", "K" and "D" user
-                    // types, none of which fill "Item" or "Inventory". It skips the mapping and
-                    // the "After" counts entirely.
-                    ClsMain.fnWriteLog(string.Format("Customer Count Before:- {0}", kndPartyList.Tables["Customer"].Rows.Count));
-                    ClsMain.fnWriteLog(string.Format("Vendor Count Before:- {0}", kndPartyList.Tables["Vendor"].Rows.Count));
-                    ClsMain.fnWriteLog(string.Format("Item Count Before:- {0}", kndPartyList.Tables["Item"].Rows.Count));
-                    ClsMain.fnWriteLog(string.Format("Inventory Count Before:- {0}", kndPartyList.Tables["Inventory"].Rows.Count));
+                    // Tables["Item"] returns null when no fill created that table, so a count is
+                    // taken only for a table that exists and 0 is logged otherwise. That happens
+                    // for the "W", "K" and "D" user types, none of which fill "Item" or "Inventory".
+                    ClsMain.fnWriteLog(string.Format("Customer Count Before:- {0}", kndPartyList.Tables.Contains("Customer") ? kndPartyList.Tables["Customer"].Rows.Count : 0));
+                    ClsMain.fnWriteLog(string.Format("Vendor Count Before:- {0}", kndPartyList.Tables.Contains("Vendor") ? kndPartyList.Tables["Vendor"].Rows.Count : 0));
+                    ClsMain.fnWriteLog(string.Format("Item Count Before:- {0}", kndPartyList.Tables.Contains("Item") ? kndPartyList.Tables["Item"].Rows.Count : 0));
+                    ClsMain.fnWriteLog(string.Format("Inventory Count Before:- {0}", kndPartyList.Tables.Contains("Inventory") ? kndPartyList.Tables["Inventory"].Rows.Count : 0));
 
                     // A DataSet's Tables collection is never null, so this test always passes.
                     if (kndPartyList.Tables != null)
@@ -618,9 +617,9 @@ namespace LORDADOR.Class.NAV
                                                 // DataColumn names must be unique within a table.
                                                 dtExisitng.Columns[NAVName].ColumnName = NAVGroup;
                                             }
-                                            else if (iXMLGroupIndexReplace.Contains(j))
+                                            else if (dtExisitng.Columns.Contains(NAVName))
                                             {
-                                                dtExisitng.Columns[j].ColumnName = NAVGroup;
+                                                dtExisitng.Columns[NAVName].ColumnName = NAVGroup;
                                             }
                                         }
                                     }
@@ -647,10 +646,10 @@ namespace LORDADOR.Class.NAV
 
                     // Renaming changes only column names, so these counts equal the "Before"
                     // counts.
-                    ClsMain.fnWriteLog(string.Format("Customer Count After:- {0}", kndPartyList.Tables["Customer"].Rows.Count));
-                    ClsMain.fnWriteLog(string.Format("Vendor Count After:- {0}", kndPartyList.Tables["Vendor"].Rows.Count));
-                    ClsMain.fnWriteLog(string.Format("Item Count After:- {0}", kndPartyList.Tables["Item"].Rows.Count));
-                    ClsMain.fnWriteLog(string.Format("Inventory Count After:- {0}", kndPartyList.Tables["Inventory"].Rows.Count));
+                    ClsMain.fnWriteLog(string.Format("Customer Count After:- {0}", kndPartyList.Tables.Contains("Customer") ? kndPartyList.Tables["Customer"].Rows.Count : 0));
+                    ClsMain.fnWriteLog(string.Format("Vendor Count After:- {0}", kndPartyList.Tables.Contains("Vendor") ? kndPartyList.Tables["Vendor"].Rows.Count : 0));
+                    ClsMain.fnWriteLog(string.Format("Item Count After:- {0}", kndPartyList.Tables.Contains("Item") ? kndPartyList.Tables["Item"].Rows.Count : 0));
+                    ClsMain.fnWriteLog(string.Format("Inventory Count After:- {0}", kndPartyList.Tables.Contains("Inventory") ? kndPartyList.Tables["Inventory"].Rows.Count : 0));
                 }
                 catch (Exception eKND_LE)
                 {
