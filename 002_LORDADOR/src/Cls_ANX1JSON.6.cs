@@ -15,7 +15,7 @@ namespace LORDADOR
 
             // This is an inner join, so a total with no matching item row is dropped, and a total
             // with several items gives one summary per item. The invoice rows therefore hold one
-            // entry per line item, and that item-level list is reused at 74 and 120 to fill each
+            // entry per line item, and that item-level list is reused to fill each invoice
             // document's items.
             List<PartywiseSaleSummary> invoiceRows = invoiceTotals
                 .Join(invoiceItems, SaleSummaryMappers.Instance.ReadRowId8, SaleSummaryMappers.Instance.ReadRowCode8, SaleSummaryMappers.Instance.BuildSummaryFromRowPair8)
@@ -115,6 +115,7 @@ namespace LORDADOR
                     // positions, where the invoice loop uses one fixed string.
                     SingletonHolder09814.SetDocType(export, GraphFilter.Slice(DocKindReader.GetDocType(scope.Summary), ConstantLookup.ConstantLookup2(1518972), ConstantLookup.ConstantLookup2(1518976)));
                     ExportFlagWriter.SetFlag(export, StringTable.LookupString(163182));
+                    InstanceHolder29314.SetDocument(export, SingletonHolder30616.CreateDocument());
                     DocNumberWriter.SetNumber(Holder1192.GetDocument(export), Holder326.GetNumber(scope.Summary));
                     Holder1192.GetDocument(export).InvoiceValue = new double?(Convert.ToDouble(QueueWriter.GetValue(scope.Summary)));
                     SingletonHolder11616.SetDate(Holder1192.GetDocument(export), Token0263.FormatDate(SharedHolder0212.GetDate(scope.Summary)));
@@ -138,7 +139,7 @@ namespace LORDADOR
                         }
                     }
 
-                    List<PartywiseSaleSummary> lines = invoiceRows.Where(scope.Matches).ToList();
+                    List<PartywiseSaleSummary> lines = exportRows.Where(scope.Matches).ToList();
                     LayoutFilter.SetItems(export, SingletonHolder13615.CreateItemList());
                     foreach (PartywiseSaleSummary line in lines)
                     {
@@ -183,14 +184,14 @@ namespace LORDADOR
                 .Select(SaleSummaryMappers.Instance.FirstSummaryInGroup11)
                 .ToList();
 
-            // Party keys are drawn twice from the notes with different projections. After 173 the
+            // Party keys are drawn from the notes and the deemed notes with different projections. After 173 the
             // combined list can hold the same party more than once.
             List<PartywiseSaleSummary> partyNotes = notes
                 .GroupBy(SaleSummaryMappers.Instance.ProjectIdText10)
                 .Select(SaleSummaryMappers.Instance.FirstSummaryInTextGroup10)
                 .ToList();
 
-            List<PartywiseSaleSummary> extraPartyNotes = notes
+            List<PartywiseSaleSummary> extraPartyNotes = deemedNotes
                 .GroupBy(SaleSummaryMappers.Instance.ProjectIdText11)
                 .Select(SaleSummaryMappers.Instance.FirstSummaryInTextGroup11)
                 .ToList();
