@@ -48,12 +48,11 @@ namespace LORDADOR
 
       
         /// <summary>
-        /// Returns the full type name rather than Text, so a ComboBox shows Text only when its
-        /// DisplayMember names it.
+        /// Returns Text, so a ComboBox shows Text even when no DisplayMember is set.
         /// </summary>
         public override string ToString()
         {
-            return base.ToString();
+            return Text;
         }
     }
 }
