@@ -28,11 +28,11 @@ namespace LORDADOR
                     summaryWorksheet.Cells["Total_Tot_3_1_e"].Data = rl.Sum(x => x.Tot_3_1_e);
                     summaryWorksheet.Cells["Total_Tot_3_1_IGST"].Data = rl.Sum(x => x.Tot_3_1_IGST);
                     summaryWorksheet.Cells["Total_Tot_3_1_CGST"].Data = rl.Sum(x => x.Tot_3_1_CGST);
-                    // These cells receive the text "0", not a number, whatever the monthly rows
-                    // hold. Code reading totals back from the sheet must accept both strings and
+                    // These cells receive the summed monthly values. Other cells below receive the
+                    // text "0". Code reading totals back from the sheet must accept both strings and
                     // numbers.
-                    summaryWorksheet.Cells["Total_Tot_3_1_SGST"].Data = "0";
-                    summaryWorksheet.Cells["Total_Tot_3_1_Cess"].Data = "0";
+                    summaryWorksheet.Cells["Total_Tot_3_1_SGST"].Data = rl.Sum(x => x.Tot_3_1_SGST);
+                    summaryWorksheet.Cells["Total_Tot_3_1_Cess"].Data = rl.Sum(x => x.Tot_3_1_Cess);
                     summaryWorksheet.Cells["Total_Tot_3_1_CessNonAdvol"].Data = rl.Sum(x => x.Tot_3_1_CessNonAdvol);
                     summaryWorksheet.Cells["Total_Tot_3_1_2_IGST"].Data = rl.Sum(x => x.Tot_3_1_2_IGST);
                     // In this group only the IGST total is summed; the remaining columns are fixed
