@@ -49,13 +49,15 @@ namespace LORDADOR
                 // below throws, the file is still saved and only the confirmation message is
                 // skipped.
                 SingletonHolder0107.gidw(exportGrid, InstanceHolder3199.gafa(saveDialog), (FileFormat)ConstantLookup.ConstantLookup2(719400));
+                Microsoft.Office.Interop.Excel.Application excelApp = null;
+                Microsoft.Office.Interop.Excel.Workbook workbook = null;
                 try
                 {
                     // Excel is created from the class ID held in the string table, not from a
                     // ProgID.
-                    Microsoft.Office.Interop.Excel.Application excelApp = (Microsoft.Office.Interop.Excel.Application)InstanceHolder270.idod(InstanceHolder288.idpn(new Guid(StringTable.LookupString(148191))));
+                    excelApp = (Microsoft.Office.Interop.Excel.Application)InstanceHolder270.idod(InstanceHolder288.idpn(new Guid(StringTable.LookupString(148191))));
                     // Type.Missing leaves each optional Open argument at Excel's default.
-                    Microsoft.Office.Interop.Excel.Workbook workbook = SingletonHolder14511.hefv(InstanceHolder252.idmt(excelApp), InstanceHolder3199.gafa(saveDialog), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                    workbook = SingletonHolder14511.hefv(InstanceHolder252.idmt(excelApp), InstanceHolder3199.gafa(saveDialog), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                     SingletonHolder20421.ggtc(workbook);
                     SingletonHolder0479.hbkr(workbook, ConstantLookup.ConstantLookup2(719404) != 0, Type.Missing, Type.Missing);
                     SingletonHolder1103.jccx(SharedHolder3512.hhkz(excelApp));
@@ -64,12 +66,28 @@ namespace LORDADOR
                     // released only after the application has been shut down above.
                     ReleaseComObject(workbook);
                     ReleaseComObject(excelApp);
+                    excelApp = null;
                     PathHandler.gube();
                     StatusBar.bbnj();
                     SingletonHolder0436.ShowMessage(StringTable.LookupString(384206), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(719408), (MessageBoxIcon)ConstantLookup.ConstantLookup2(719412));
                 }
                 catch (Exception)
                 {
+                    if (excelApp != null)
+                    {
+                        try
+                        {
+                            SingletonHolder1103.jccx(excelApp);
+                        }
+                        catch (Exception)
+                        {
+                        }
+                        if (workbook != null)
+                        {
+                            ReleaseComObject(workbook);
+                        }
+                        ReleaseComObject(excelApp);
+                    }
                 }
             }
             StatusBar.bbnj();
