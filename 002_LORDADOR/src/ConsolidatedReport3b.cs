@@ -101,7 +101,7 @@ namespace LORDADOR
                 int _year = 0;
                 // These months take the year after the base year. All other months use the base
                 // year itself.
-                if (Convert.ToString(strArr[i]) == "Mar" || Convert.ToString(strArr[i]) == "Apr" || Convert.ToString(strArr[i]) == "May")
+                if (Convert.ToDouble(strArr[i]) <= 3)
                 {
                     _year = (GlobalInfo.FinyearFlag() + 1);
                 }
@@ -135,6 +135,11 @@ namespace LORDADOR
                     if (Convert.ToString(_3b_drs[0][LORDADOR.Strings.princ_string5]).Length > 0)
                     {
                         downloadpath = Convert.ToString(_3b_drs[0][LORDADOR.Strings.princ_string5]);
+                        objGSTNResultOfGSTR3B_GETTOTAL = JsonConvert.DeserializeObject<GSTNResultOfGSTR3B_GETTOTAL>(downloadpath);
+                        if (objGSTNResultOfGSTR3B_GETTOTAL != null && objGSTNResultOfGSTR3B_GETTOTAL.response == null)
+                        {
+                            one = 1;
+                        }
 
                         if (one == 0 && _3b_drs.Length != 0 && one != 1)
                         {
