@@ -86,6 +86,8 @@ namespace LORDADOR.Forms.Transaction_Form.E_WAY_BILLS
 					this.issuccess = ConstantLookup.ConstantLookup2(1693512) != 0;
 					return;
 				}
+				DialogResult emptyPasswordResult = Sentinel4092.gptd("Please enter password.");
+				bool passwordFocused = SharedHolder1222.hgse(this.PasswordTextBox);
 			}
 			else
 			{
