@@ -80,10 +80,10 @@ namespace LORDADOR.Forms.Utility_Form {
     public FrmMailSetting() {
       InitializeComponent();
       if (rbWithOwnSettings.Checked) {
-        tpgpWithOwnSettings.Dispose();
+        tabsMailSetting.TabPages.Remove(tpgpDefault);
       }
       if (rbDefault.Checked) {
-        tpgpDefault.Dispose();
+        tabsMailSetting.TabPages.Remove(tpgpWithOwnSettings);
       }
     }
     /// <summary>
@@ -259,6 +259,7 @@ namespace LORDADOR.Forms.Utility_Form {
           return true;
         }
       } catch (Exception ee) {
+        MessageBoxes.ShowWarningMessageBox(ee.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         return false;
       }
       return false;
@@ -293,8 +294,9 @@ namespace LORDADOR.Forms.Utility_Form {
       GlobalMethods.ExitFormButtonClick(this);
     }
     private void FrmMailSetting_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
-      // Enter closes the form the same way Cancel does, without saving.
-      if (e.KeyCode == Keys.Enter) {
+      // Enter closes the form the same way Cancel does, without saving, except in the
+      // multi-line body text, where it starts a new line.
+      if (e.KeyCode == Keys.Enter && !txtEmailBodyText.Focused) {
         GlobalMethods.ExitFormButtonClick(this);
       }
     }
