@@ -147,10 +147,16 @@ namespace LORDADOR
         {
             bool BasValStatus = true;
             // The total must parse as a decimal; below 1 is refused, so 0.50 is rejected. The
-            // rejected amounts are not checked here, but SaveDetails parses them too.
-            if (Convert.ToDecimal(txtTotalRefundClaimed.Text) < decimal.One)
+            // rejected amounts must parse as well, since SaveDetails parses them too.
+            decimal total;
+            if (!decimal.TryParse(txtTotalRefundClaimed.Text, out total) || total < decimal.One)
             {
                 MessageBox.Show(StringTable.LookupString(889153), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                BasValStatus = false;
+            }
+            else if (!decimal.TryParse(txtRefundRejCGST.Text, out total) || !decimal.TryParse(txtRefundRejSGST.Text, out total) || !decimal.TryParse(txtRefundRejIGST.Text, out total) || !decimal.TryParse(txtRefundRejCESS.Text, out total))
+            {
+                MessageBox.Show(new FormatException().Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 BasValStatus = false;
             }
 
@@ -355,6 +361,8 @@ namespace LORDADOR
         private void UploadAttachment(string strFilePath)
         {
             byte[] fileData = ReadFileBytes(strFilePath);
+            if (fileData == null)
+                MessageBox.Show(webtelException.ErrorMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             if (fileData != null)
             {
                 if (fileData.Length != 0)
@@ -390,6 +398,10 @@ namespace LORDADOR
                         // The downloaded copy is written under the root path using the original
                         // file name, replacing any earlier copy.
                         WriteAndOpenFile(fileData, string.Concat(SingletonHolder05919.GetRootPath(), StringTable.LookupString(63789), _enter_HSNCode_filename));
+                    }
+                    else
+                    {
+                        MessageBox.Show(webtelException.ErrorMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
             }
