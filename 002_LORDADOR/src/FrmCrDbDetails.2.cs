@@ -64,10 +64,13 @@ namespace LORDADOR
             mtmpDict = Common_Function.StateList();
             oBLL = new Computation_BLL();
 
-            // oWebtelException is passed by ref but never checked here; a null DataSet just leaves
-            // the form empty.
+            // An error reported through oWebtelException is shown to the user before binding.
             omydt = oBLL.fnDebit_Credit_Details_Detail(Noteid, ref oWebtelException);
             oBLL = null;
+            if (oWebtelException != null && oWebtelException.ErrorCode != "0")
+            {
+                MessageBox.Show(oWebtelException.ErrorMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             if (omydt != null)
             {
                 DataRow row;
