@@ -315,6 +315,7 @@ namespace LORDADOR
                 // untouched.
                 WebtelException.ExceptionDB.FileHandling("GetEWBGenerateDataSetFromFile : BulkGetEwbGen.frm" + ex.Message);
                 dtAll = null;
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
 
