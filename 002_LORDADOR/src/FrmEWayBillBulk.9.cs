@@ -188,10 +188,13 @@ namespace LORDADOR
             }
 
             vehicleNumberFilter = lStrTxtJsonOut.ToString().Trim();
-            // This drops the separator left after the last appended entry. If the trimmed text is
-            // shorter than the looked-up count, for example when no document nodes matched, Remove
-            // throws ArgumentOutOfRangeException.
-            vehicleNumberFilter = vehicleNumberFilter.Remove(vehicleNumberFilter.Length - ConstantLookup.ConstantLookup2(678504), ConstantLookup.ConstantLookup2(678508));
+            // This drops the separator left after the last appended entry. It is skipped when the
+            // trimmed text is shorter than the looked-up count, for example when no document nodes
+            // matched.
+            if (vehicleNumberFilter.Length >= ConstantLookup.ConstantLookup2(678504))
+            {
+                vehicleNumberFilter = vehicleNumberFilter.Remove(vehicleNumberFilter.Length - ConstantLookup.ConstantLookup2(678504), ConstantLookup.ConstantLookup2(678508));
+            }
             // The joined text follows slot order, which the looked-up indices decide, not the
             // order of these assignments.
             string[] lJoinParts = new string[ConstantLookup.ConstantLookup2(678512)];
@@ -335,6 +338,7 @@ namespace LORDADOR
                             if (!conn.ConnectionString.ToLower().Contains(StringTable.LookupString(122310).ToLower()))
                             {
                                 conn.ConnectionString = string.Concat(StringTable.LookupString(122375), fileName, StringTable.LookupString(122466));
+                                ds.Tables.Clear();
                                 continue;
                             }
                             else
