@@ -85,15 +85,15 @@ namespace LORDADOR
                 int iRowCnt = (InstanceHolder02114.haoa(SharedHolder408.ioay(chic)) > InstanceHolder02114.haoa(SharedHolder408.ioay(chid))) ? InstanceHolder02114.haoa(SharedHolder408.ioay(chic)) : InstanceHolder02114.haoa(SharedHolder408.ioay(chid));
                 for (s = ConstantLookup.ConstantLookup2(1010060); s < iRowCnt; s += ConstantLookup.ConstantLookup2(1010456))
                 {
-                    // Whether a line is exported at all depends only on the register-grid row at
-                    // this index, not on the left row.
-                    if (SingletonHolder822.hjez(Sentinel2392.gpfz(SharedHolder408.ioay(chid), s)))
+                    // Whether a line is exported depends on the register-grid row at this index,
+                    // or on the left row once the register grid has no row at this index.
+                    if (s < InstanceHolder02114.haoa(SharedHolder408.ioay(chid)) ? SingletonHolder822.hjez(Sentinel2392.gpfz(SharedHolder408.ioay(chid), s)) : SingletonHolder822.hjez(Sentinel2392.gpfz(SharedHolder408.ioay(chic), s)))
                     {
                         DataGridViewRow objRowB2B = null;
                         DataGridViewRow objRowReg = null;
                         // A side's row is fetched only while s is inside that grid's row count.
-                        // Past that it stays null, and that side's cells are skipped for this
-                        // line.
+                        // Past that it stays null. A missing left row gets blank cells so later
+                        // columns keep their place; a missing register row is skipped.
                         if (s < InstanceHolder02114.haoa(SharedHolder408.ioay(chic)))
                         {
                             objRowB2B = Sentinel2392.gpfz(SharedHolder408.ioay(chic), s);
@@ -102,9 +102,9 @@ namespace LORDADOR
                         {
                             objRowReg = Sentinel2392.gpfz(SharedHolder408.ioay(chid), s);
                         }
-                        // val is read once from the register row. It decides the formatting of
-                        // both halves of the line, left cells included.
-                        string val = InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(objRowReg), ConstantLookup.ConstantLookup2(1010064))));
+                        // val is read once from the register row, and is empty without one. It
+                        // decides the formatting of both halves of the line, left cells included.
+                        string val = (objRowReg != null) ? InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(objRowReg), ConstantLookup.ConstantLookup2(1010064)))) : string.Empty;
                         DataGridViewCell objCell;
                         // The cell writers below take no row or column, so the order of these
                         // calls is the column order in the sheet.
@@ -175,6 +175,16 @@ namespace LORDADOR
                                             Singleton3445.gebs(xlWorkSheet, InstanceHolder1607.jilx(SingletonHolder27611.hccv(objCell)), (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(1010252), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(1010256), (CellFormat)ConstantLookup.ConstantLookup2(1010260), NPOI.SS.UserModel.IndexedColors.Black, SharedInstanceHolder0262.gejk(this, val), (SysFontName)ConstantLookup.ConstantLookup2(1010264));
                                         }
                                     }
+                                }
+                            }
+                        }
+                        else
+                        {
+                            foreach (DataGridViewColumn dgvr in SingletonHolder30518.gvbc(chic))
+                            {
+                                if (SingletonHolder822.hjez(dgvr))
+                                {
+                                    Singleton3445.gebs(xlWorkSheet, string.Empty, (MSExcel_HAlignment)ConstantLookup.ConstantLookup2(1010188), (MSExcel_FontStyle)ConstantLookup.ConstantLookup2(1010192), (CellFormat)ConstantLookup.ConstantLookup2(1010196), NPOI.SS.UserModel.IndexedColors.Black, NPOI.SS.UserModel.IndexedColors.White, (SysFontName)ConstantLookup.ConstantLookup2(1010200));
                                 }
                             }
                         }
@@ -321,7 +331,7 @@ namespace LORDADOR
                 {
                     // This mode reads and selects in the register grid (chid), but the loop bound
                     // still comes from the left grid's row count.
-                    if (Sentinel373.izah(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(chid), s)), ConstantLookup.ConstantLookup2(1010544)))), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw(searchTextBox)))))
+                    if (s < InstanceHolder02114.haoa(SharedHolder408.ioay(chid)) && Sentinel373.izah(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(chid), s)), ConstantLookup.ConstantLookup2(1010544)))), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw(searchTextBox)))))
                     {
                         SingletonHolder31713.hjxp(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(chid), s)), ConstantLookup.ConstantLookup2(1010548)), ConstantLookup.ConstantLookup2(1010552) != 0);
                         Sentinel3292.gpmz(chid, Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(chid), s)), ConstantLookup.ConstantLookup2(1010556)));
@@ -340,7 +350,10 @@ namespace LORDADOR
             // the same flag value.
             for (int s = ConstantLookup.ConstantLookup2(1010564); s < InstanceHolder02114.haoa(SharedHolder408.ioay(chic)); s += ConstantLookup.ConstantLookup2(1010576))
             {
-                InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(chid), s), ConstantLookup.ConstantLookup2(1010568) != 0);
+                if (s < InstanceHolder02114.haoa(SharedHolder408.ioay(chid)))
+                {
+                    InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(chid), s), ConstantLookup.ConstantLookup2(1010568) != 0);
+                }
                 InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(chic), s), ConstantLookup.ConstantLookup2(1010572) != 0);
             }
         }
