@@ -85,6 +85,7 @@ namespace LORDADOR
             month = monthid;
             Utility.FillCompanyCombo(CmbCLCompany);
             // The combo on this form shows the month being reconciled, not a company.
+            CmbCLCompany.DropDownStyle = ComboBoxStyle.DropDown;
             CmbCLCompany.Text = Utility.GetMonthName(month);
 
             // Parties must load before LoadData, because every summary row resolves its party name
@@ -255,16 +256,19 @@ namespace LORDADOR
                             {
                                 if (oldItems.Count > 0)
                                 {
-                                    // Only the first book item's record number is marked as
+                                    // Every matching book item's record number is marked as
                                     // matched. For example, if a book invoice has items 101 and
-                                    // 102 and the return has two items, both return items mark
-                                    // 101. Item 102 then also appears among the books-only rows.
-                                    long recordNo = oldItems.First().PMIT_RecordNo;
-                                    // ArrayList compares the boxed longs by value, so each record
-                                    // number is stored at most once.
-                                    if (matchedRecordNumbers.IndexOf(recordNo) < 0)
+                                    // 102 and the return has two items, both 101 and 102 are
+                                    // marked. Neither then appears among the books-only rows.
+                                    foreach (GST_ItemwisePurchageRegister oldItem in oldItems)
                                     {
-                                        matchedRecordNumbers.Add(recordNo);
+                                        long recordNo = oldItem.PMIT_RecordNo;
+                                        // ArrayList compares the boxed longs by value, so each record
+                                        // number is stored at most once.
+                                        if (matchedRecordNumbers.IndexOf(recordNo) < 0)
+                                        {
+                                            matchedRecordNumbers.Add(recordNo);
+                                        }
                                     }
                                     AddSummary(master, item, ref matchedSummaries);
                                 }
@@ -284,9 +288,8 @@ namespace LORDADOR
                     else
                     {
                         // With no book header, this overload adds every return item whose document
-                        // type equals the header's. It does not filter by document number or
-                        // period.
-                        AddSummary(master, IPRMNewList, ref unmatchedSummaries);
+                        // type equals the header's. Only this invoice's items are passed to it.
+                        AddSummary(master, IPRMNewList.Where(Da => (Da.PMDocnum == master.PMDocnum) && (Da.PMDocType == master.PMDocType) && (Da.PMFINYEAR == master.PMFINYEAR) && (Da.PMPERIOD == master.PMPERIOD)).ToList(), ref unmatchedSummaries);
                     }
 
 
