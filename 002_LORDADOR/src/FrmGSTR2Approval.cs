@@ -37,7 +37,7 @@ namespace LORDADOR
         DataSet ds2;
         DataSet dspurchase;
         DataSet dscompany;
-        string roundoffsampath = "₹ ";
+        string roundoffsampath = "₹ 0.00";
 
         private IContainer components = null;
         private GroupBox groupBox1;
@@ -251,7 +251,7 @@ namespace LORDADOR
                         var wherelist2item = lstpurchaseitemwise.Where(x => x.Attribute2 == items.Attribute2)?.ToList();
                         if (wherelist2item != null && wherelist2item.Count > 0)
                         {
-                            int index = lstIgstPayValue.IndexOf(wherelist2item.First().ProductID);
+                            int index = lstIgstPayValue.Add(wherelist2item.First().ProductID);
                             AddToList(items, data, ref lstpartywisepurchasesummary_completed);
                         }
                         else
@@ -285,7 +285,7 @@ namespace LORDADOR
                 _partyGstlist.InvoiceType = Convert.ToString(items.Attribute9);
                 _partyGstlist.GSTIN = items.Attribute11;
                 _partyGstlist.HSNCode = data.HSNCode;
-                _partyGstlist.GSTRate = (data.Attribute6 == "0.00" ? "" : "0.00");
+                _partyGstlist.GSTRate = (data.Attribute6 == "0.00" ? "" : data.Attribute6);
                 _partyGstlist.TaxableValue = data.CGSTRate;
                 _partyGstlist.IGST = data.IGSTAmt;
                 _partyGstlist.CGST = data.CGSTAmt;
@@ -315,7 +315,7 @@ namespace LORDADOR
                     _partyGstlist.InvoiceType = Convert.ToString(items.Attribute9);
                     _partyGstlist.GSTIN = items.Attribute11;
                     _partyGstlist.HSNCode = data2.HSNCode;
-                    _partyGstlist.GSTRate = (data2.Attribute6 == "0.00" ? "" : "0.00");
+                    _partyGstlist.GSTRate = (data2.Attribute6 == "0.00" ? "" : data2.Attribute6);
                     _partyGstlist.TaxableValue = data2.CGSTRate;
                     _partyGstlist.IGST = data2.IGSTAmt;
                     _partyGstlist.CGST = data2.CGSTAmt;
@@ -361,7 +361,7 @@ namespace LORDADOR
                         _partyGstlist.InvoiceType = Convert.ToString(retrunpurchasemaster.Attribute9);
                         _partyGstlist.GSTIN = retrunpurchasemaster.Attribute11;
                         _partyGstlist.HSNCode = newdata.HSNCode;
-                        _partyGstlist.GSTRate = (newdata.Attribute6 == "0.00" ? "" : "0.00");
+                        _partyGstlist.GSTRate = (newdata.Attribute6 == "0.00" ? "" : newdata.Attribute6);
                         _partyGstlist.TaxableValue = newdata.CGSTRate;
                         _partyGstlist.IGST = newdata.IGSTAmt;
                         _partyGstlist.CGST = newdata.CGSTAmt;
