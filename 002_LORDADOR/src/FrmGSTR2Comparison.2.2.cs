@@ -39,9 +39,8 @@ namespace LORDADOR
                    PRTY = master.Field<string>("PARTYNAME") == "" ? taxType.Field<string>("GSTRcode").Contains("Local") ? Convert.ToString("Local Transfter").ToUpper().Trim() : Convert.ToString("InterState Transfter").ToUpper().Trim() : Convert.ToString(master.Field<string>("PARTYNAME")).ToUpper().Trim(),
                }).ToList();
 
-            // The item-level TAXINVNO is trimmed, but the master TAXINVNO used in the matching
-            // below is not, so an invoice number with trailing spaces on the master finds no items
-            // and its amounts stay at their defaults.
+            // The item-level TAXINVNO is trimmed, and the master TAXINVNO is trimmed when items
+            // are matched to it below.
             itembyqry = dsPurchase.Tables["GST_ItemwisePurchageRegister"].AsEnumerable().Select(dataRow => new GST_ItemwisePurchageRegister
             {
                 GSTTNO = (dataRow.Field<string>("GSTTNO").ToUpper().Trim() != string.Empty) ? dataRow.Field<string>("GSTTNO").ToUpper().Trim() : "URD",
@@ -133,7 +132,7 @@ namespace LORDADOR
                 partype.RATE = lst.tax_rate;
                 // Item totals are summed per invoice using the same five-part key that pairs the
                 // two sides later: TAXINVNO, VCHNO, GSTTNO, GSTDLNO and TRANSPORTERID.
-                var filteredStudents = itembyqry.Where(student => student.TAXINVNO == lst.TAXINVNO &&
+                var filteredStudents = itembyqry.Where(student => student.TAXINVNO == lst.TAXINVNO?.Trim() &&
                                                             student.VCHNO == lst.VCHNO && student.GSTTNO == lst.GSTTNO && student.GSTDLNO == lst.GSTDLNO && student.TRANSPORTERID == lst.TRANSPORTERID).ToList();
                 if (filteredStudents != null)
                 {
