@@ -216,6 +216,7 @@ namespace LORDADOR
                     r.CGSTAmt = Aspects.First().CGSTAmt;
                     r.SGSTAmt = Aspects.First().SGSTAmt;
                     r.TrnDate = Aspects.First().TrnDate;
+                    r.Remark = Aspects.First().Remark;
                     r.Status = ConstantLookup.ConstantLookup2(1061880);
                     partySummaries.Add(r);
                     continue;
