@@ -66,8 +66,8 @@ namespace LORDADOR
                 CurrentWorkSheet.Ranges[string.Format("A1:T{0}", GSTINHeaderIdx)].Style.TextWrap = TextWrapMode.WordBreak;
                 CurrentWorkSheet.Ranges[string.Format("A1:T{0}", GSTINHeaderIdx)].Style.TextColor = Color.Black;
 
-                CurrentWorkSheet.SetRangeDataFormat("N" + GSTINHeaderIdx, CellDataFormatFlag.DateTime, null);
-                CurrentWorkSheet.SetRangeDataFormat("O" + GSTINHeaderIdx, CellDataFormatFlag.DateTime, null);
+                SetNumberFormat("N" + GSTINHeaderIdx);
+                SetNumberFormat("O" + GSTINHeaderIdx);
 
                 // Entries are sorted by GSTIN first so each supplier's rows are contiguous. The
                 // "new GSTIN" check below relies on this, and each total row is written once per
