@@ -89,13 +89,13 @@ namespace LORDADOR
                             // Reads an entry counted back from the end of gridRowsFirst, so the
                             // list must already hold at least that many keys.
                             FillRow(Convert.ToInt64(gridRowsFirst[gridRowsFirst.Count - ConstantLookup.ConstantLookup2(1062000)]), sheetIndex);
-                            int index = gridRowsFirst.IndexOf(parties.PartyKey);
+                            int index = gridRowsFirst.Add(parties.PartyKey);
                             sheetIndex = sheetIndex + ConstantLookup.ConstantLookup2(1062004);
                         }
                     }
                     else
                     {
-                        int amt = gridRowsFirst.IndexOf(parties.PartyKey);
+                        int amt = gridRowsFirst.Add(parties.PartyKey);
                     }
                     FillRow(parties, sheetIndex);
                     // Each summary row moves sheetIndex on by a looked-up step. Group rows add
