@@ -164,11 +164,10 @@ namespace LORDADOR
                 // menu only opens when DocTypeDisc is empty on that row.
                 if (e.CellPosition.Row > 2 && worksheet.Cells["DocTypeDisc" + (e.CellPosition.Row + 1).ToString()].DisplayText.Length == 0)
                 {
-                    // These lookups use the unshifted Row, which is the one-based row just above
-                    // the clicked row.
-                    this.uoh.Text = "GSTIN " + worksheet.Cells["GSTIN_RE" + e.CellPosition.Row.ToString()].DisplayText.Trim() + " GSTR-2 Accept data of Count : " + worksheet.Cells["TRADENAME_RE" + e.CellPosition.Row.ToString()].DisplayText.Trim();
+                    // These lookups use Row + 1, which is the one-based clicked row.
+                    this.uoh.Text = "GSTIN " + worksheet.Cells["GSTIN_RE" + (e.CellPosition.Row + 1).ToString()].DisplayText.Trim() + " GSTR-2 Accept data of Count : " + worksheet.Cells["TRADENAME_RE" + (e.CellPosition.Row + 1).ToString()].DisplayText.Trim();
                     // umv keeps the GSTIN for the accept action that the menu item runs later.
-                    this.umv = worksheet.Cells["GSTIN_RE" + e.CellPosition.Row.ToString()].DisplayText.Trim();
+                    this.umv = worksheet.Cells["GSTIN_RE" + (e.CellPosition.Row + 1).ToString()].DisplayText.Trim();
                     this.uog.Show(Cursor.Position);
                     return;
                 }
@@ -177,16 +176,16 @@ namespace LORDADOR
             {
                 // This clears the border from the previous highlight before drawing a new one. The
                 // value 0 means nothing is highlighted, which is why the check is ">= 3": lower
-                // rows are never highlighted. The clear targets the ITC cell of that row.
+                // rows are never highlighted. The clear targets the column 0 cell of that row.
                 if (this.ump >= 3)
                 {
-                    Cell previousCell = worksheet.GetCell("ITC" + (this.ump + 1));
+                    Cell previousCell = worksheet.GetCell(this.ump, 0);
                     worksheet.SetRangeStyles(previousCell.PositionAsRange, new WorksheetRangeStyle());
                     this.ump = 0;
                 }
                 // Convert.ToDecimal returns 0 for a null cell value but throws on text that is not
                 // numeric.
-                if (cell.Column == 0)
+                if (cell != null && cell.Column == 0)
                 {
                     // Rows with both StateCode and DocType above zero get the ums style. StateCode
                     // alone gets umq, and DocType alone gets umr. The order of these checks
