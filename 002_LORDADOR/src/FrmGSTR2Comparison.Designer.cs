@@ -666,7 +666,6 @@ namespace LORDADOR
             this.Controls.Add(this.optClientData);
             this.Controls.Add(this.pnlSAmend);
             this.Controls.Add(this.btnExcelRateMismtach);
-            this.Controls.Add(this.btnForm2BComparison);
             this.Controls.Add(this.txtCNRN);
             this.MainMenuStrip = this.mnStGSTR2;
             this.Name = "FrmGSTR2Comparison";
