@@ -34,7 +34,7 @@ namespace LORDADOR
                     StatusBar.SetWaitFormDescription("Please wait...,. working for you!  :)");
                     StringBuilder exportData = new StringBuilder();
                     Excel.Application objExcel = new Excel.Application();
-                    Excel.Workbook objWorkbook;
+                    Excel.Workbook objWorkbook = null;
                     bool Clicked = true;
 
                     try
@@ -91,7 +91,7 @@ namespace LORDADOR
                         exportData.Append("<Data ss:Type=\"String\">IGST</Data>");
                         exportData.Append("<Data ss:Type=\"String\">CGST</Data>");
 
-                        if ((int)GlobalVariable.GstReturnType != 3 || (int)GlobalVariable.GstReturnType != 4)
+                        if ((int)GlobalVariable.GstReturnType != 3 && (int)GlobalVariable.GstReturnType != 4)
                         {
                             exportData.Append("<Data ss:Type=\"String\">ITC Availed</Data>");
                             exportData.Append("<Data ss:Type=\"String\">ITC IGST</Data>");
@@ -231,7 +231,6 @@ namespace LORDADOR
                         // overwrites it, and it is deleted once the conversion succeeds.
                         File.WriteAllText(Path.GetTempPath() + "DataExport.htm", exportData.ToString());
                         GC.Collect();
-                        StatusBar.CloseWaitForm();
                         StatusBar.SetWaitFormCaption("Converting export file");
                         object misValue = System.Reflection.Missing.Value;
                         // Excel opens the markup file and then saves it in the chosen format,
@@ -247,14 +246,39 @@ namespace LORDADOR
                         // Excel's objects is left once Excel has quit.
                         ReleaseComObject(objWorkbook);
                         ReleaseComObject(objExcel);
+                        objWorkbook = null;
+                        objExcel = null;
 
                         File.Delete(Path.GetTempPath() + "DataExport.htm");
+                        StatusBar.CloseWaitForm();
                     }
                     catch (Exception ex)
                     {
                         // Clearing Clicked makes sure a failed export neither reports success nor
                         // opens a file.
                         Clicked = false;
+                        if (objExcel != null)
+                        {
+                            if (objWorkbook != null)
+                            {
+                                try
+                                {
+                                    objWorkbook.Close(false, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
+                                }
+                                catch (Exception)
+                                {
+                                }
+                                ReleaseComObject(objWorkbook);
+                            }
+                            try
+                            {
+                                objExcel.Quit();
+                            }
+                            catch (Exception)
+                            {
+                            }
+                            ReleaseComObject(objExcel);
+                        }
                         StatusBar.CloseWaitForm();
                         DialogResult ResultExp = MessageBox.Show(ex.Message);
                     }
