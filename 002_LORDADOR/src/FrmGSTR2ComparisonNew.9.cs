@@ -110,7 +110,6 @@ namespace LORDADOR
 
                 for (int row = ConstantLookup.ConstantLookup2(1068780); row < GridSize.gvto(detailGrid); row += ConstantLookup.ConstantLookup2(1068792))
                 {
-                    if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(leftGrid), row)), StringTable.LookupString(534067)))), StringTable.LookupString(293803)))
                     {
                         // This branch reads the detailGrid cell under a different key from the
                         // matched and mismatched branches.
