@@ -71,9 +71,9 @@ namespace LORDADOR
 
         private void SyncScrollPosition(object sender, ScrollEventArgs e)
         {
-            // When LeftGrid is scrolled back to its first row the index is 0, so RightGrid is not
-            // moved.
-            if (LeftGrid.FirstDisplayedScrollingRowIndex > 0)
+            // When LeftGrid is scrolled back to its first row the index is 0, and RightGrid is
+            // moved there too.
+            if (LeftGrid.FirstDisplayedScrollingRowIndex >= 0)
                 RightGrid.FirstDisplayedScrollingRowIndex = LeftGrid.FirstDisplayedScrollingRowIndex;
         }
 
@@ -87,7 +87,7 @@ namespace LORDADOR
             {
                 // The register row is only reloaded when the first cell of the current row is not
                 // blank; it is looked up by its ROI and filter code.
-                if (!string.IsNullOrWhiteSpace(LeftGrid.CurrentRow.Cells[0].Value.ToString()))
+                if (!string.IsNullOrWhiteSpace(Convert.ToString(LeftGrid.CurrentRow.Cells[0].Value)))
                 {
                     GSTDALC.TranDbCr_BLL DlDbCrPurchase = new GSTDALC.TranDbCr_BLL();
                     DlDbCrPurchase.FillGsrCrDbPurchaseRegisterSingleRow(LeftGrid.CurrentRow.Cells["ROI"].Value.ToString(), Convert.ToInt64(LeftGrid.CurrentRow.Cells["GSTRFilterCode"].Value));
@@ -255,7 +255,8 @@ namespace LORDADOR
                         }
                     }
                 }
-                dsReport.Dispose();
+                if (dsReport != null)
+                    dsReport.Dispose();
             }
         }
 
