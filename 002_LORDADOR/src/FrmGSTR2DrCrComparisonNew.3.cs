@@ -384,6 +384,7 @@ namespace LORDADOR
                             SingletonHolder1243.Set(matched, SingletonHolder2598.Get(first));
                             Sentinel0942.Set(matched, InstanceHolder20610.Get(first));
                             Singleton0073.Set(matched, InstanceHolder2814.Get(first));
+                            SingletonHolder4235.Set(matched, SharedHolder0512.Get(first));
                             Sentinel3382.Set(matched, Token3844.Get(first));
                             SingletonHolder32511.Set(matched, Singleton3736.Get(first));
                             Tag248.Set(matched, InstanceHolder12016.Get(first));
