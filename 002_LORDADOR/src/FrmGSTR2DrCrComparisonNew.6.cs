@@ -129,7 +129,7 @@ namespace LORDADOR
                     int settled = location8.Items.Add(StringTable.LookupString(108582));
                     int other = location8.Items.Add(StringTable.LookupString(108518));
                 }
-                if (SingletonHolder2459.gmrq() == 0)
+                else if (SingletonHolder2459.gmrq() == 0)
                 {
                     int settled = location8.Items.Add(StringTable.LookupString(108582));
                     int other = location8.Items.Add(StringTable.LookupString(108518));
