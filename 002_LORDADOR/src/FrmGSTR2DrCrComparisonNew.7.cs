@@ -89,7 +89,8 @@ namespace LORDADOR
 				}
 			}
 			// The loop runs to the larger of the two row counts. For indexes past a grid's own
-			// count its row stays null and that side writes no cells.
+			// count its row stays null; the left side then writes blank cells and the right side
+			// writes none.
 			int num = (this.LeftGrid.Rows.Count > this.RightGrid.Rows.Count) ? this.LeftGrid.Rows.Count : this.RightGrid.Rows.Count;
 			int num2 = 0;
 			while (num2 < num)
@@ -172,15 +173,33 @@ namespace LORDADOR
 								{
 									// Date-like values are written as strings, not as numbers.
 									MSExcel.IMSExcel_SetCell(Conversions.ToString(dataGridViewCell.Value), MSExcel_HAlignment.hCenter, MSExcel_FontStyle.fsBold, CellFormat.DataString, IndexedColors.Black, this.InvalidColor(Str), SysFontName.Tahoma);
+									if (Operators.CompareString(Conversions.ToString(dataGridViewColumn3.HeaderText), "Effective Date of Registration", false) == 0)
+									{
+										MSExcel.IMSExcel_SetCell(Conversions.ToString(dataGridViewRow.Cells["Effective Date of Registration As Per Portal"].Value), MSExcel_HAlignment.hCenter, MSExcel_FontStyle.fsBold, CellFormat.DataString, IndexedColors.Black, this.InvalidColor(Str), SysFontName.Tahoma);
+									}
 								}
 								else
 								{
 									MSExcel.IMSExcel_SetCell(Conversions.ToString(dataGridViewCell.Value), MSExcel_HAlignment.hCenter, MSExcel_FontStyle.fsBold, CellFormat.DataString, IndexedColors.Black, this.InvalidColor(Str), SysFontName.Tahoma);
 									if (Operators.CompareString(Conversions.ToString(dataGridViewColumn3.HeaderText), "Effective Date of Registration", false) == 0)
 									{
-										MSExcel.IMSExcel_SetCell(Conversions.ToString(dataGridViewCell.Value), MSExcel_HAlignment.hCenter, MSExcel_FontStyle.fsBold, CellFormat.DataString, IndexedColors.Black, this.InvalidColor(Str), SysFontName.Tahoma);
+										MSExcel.IMSExcel_SetCell(Conversions.ToString(dataGridViewRow.Cells["Effective Date of Registration As Per Portal"].Value), MSExcel_HAlignment.hCenter, MSExcel_FontStyle.fsBold, CellFormat.DataString, IndexedColors.Black, this.InvalidColor(Str), SysFontName.Tahoma);
 									}
 								}
+							}
+						}
+					}
+				}
+				else
+				{
+					foreach (DataGridViewColumn dataGridViewColumn5 in this.LeftGrid.Columns)
+					{
+						if (dataGridViewColumn5.Visible && !(Conversions.ToString(dataGridViewColumn5.HeaderText) == "Sr. No."))
+						{
+							MSExcel.IMSExcel_SetCell("", MSExcel_HAlignment.hCenter, MSExcel_FontStyle.fsBold, CellFormat.DataString, IndexedColors.Black, IndexedColors.White, SysFontName.Tahoma);
+							if (Operators.CompareString(Conversions.ToString(dataGridViewColumn5.HeaderText), "Effective Date of Registration", false) == 0)
+							{
+								MSExcel.IMSExcel_SetCell("", MSExcel_HAlignment.hCenter, MSExcel_FontStyle.fsBold, CellFormat.DataString, IndexedColors.Black, IndexedColors.White, SysFontName.Tahoma);
 							}
 						}
 					}
@@ -246,7 +265,7 @@ namespace LORDADOR
 									MSExcel.IMSExcel_SetCell(Conversions.ToString(dataGridViewCell3.Value), MSExcel_HAlignment.hCenter, MSExcel_FontStyle.fsBold, CellFormat.DataString, IndexedColors.Black, this.InvalidColor(Str), SysFontName.Tahoma);
 									if (Operators.CompareString(Conversions.ToString(dataGridViewColumn4.HeaderText), "Effective Date of Registration", false) == 0)
 									{
-										MSExcel.IMSExcel_SetCell(Conversions.ToString(dataGridViewCell3.Value), MSExcel_HAlignment.hCenter, MSExcel_FontStyle.fsBold, CellFormat.DataString, IndexedColors.Black, this.InvalidColor(Str), SysFontName.Tahoma);
+										MSExcel.IMSExcel_SetCell(Conversions.ToString(dataGridViewRow2.Cells["Effective Date of Registration As Per Portal"].Value), MSExcel_HAlignment.hCenter, MSExcel_FontStyle.fsBold, CellFormat.DataString, IndexedColors.Black, this.InvalidColor(Str), SysFontName.Tahoma);
 									}
 								}
 							}
