@@ -207,7 +207,11 @@ namespace LORDADOR
 
             // The branches are tested in order and only the first match applies. All of them index
             // both grids with the same row.
-            if (IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(rightRows, rowIndex)), ConstantLookup.ConstantLookup2(1079128)))) == ConstantLookup.ConstantLookup2(1079132))
+            if (rowIndex < 0)
+            {
+                // Header clicks have no row, so only the reset flags apply.
+            }
+            else if (IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(rightRows, rowIndex)), ConstantLookup.ConstantLookup2(1079128)))) == ConstantLookup.ConstantLookup2(1079132))
             {
                 activeRow = rowIndex;
                 Sentinel379.izat(menuEditRow, ConstantLookup.ConstantLookup2(1079136) != 0);
