@@ -560,12 +560,12 @@ namespace LORDADOR
                                     SingletonHolder19610.SetValue(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(this.PrimaryGrid), this.excludedRow)), ConstantLookup.ConstantLookup2(1092460)), "");
                                     var typeCell = (DataGridViewComboBoxCell)Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(this.PrimaryGrid), this.excludedRow)), ConstantLookup.ConstantLookup2(1092464));
                                     Token3754.Clear(SingletonHolder0018.GetItems(typeCell));
+                                    Sentinel0852.Add(SingletonHolder0018.GetItems(typeCell), "");
                                     // Only rows whose Tag231 value equals the constant get any
-                                    // actions. Other matching rows keep an emptied list and have
-                                    // the row flag set instead.
+                                    // actions. Other matching rows keep only the blank item and
+                                    // have the row flag set instead.
                                     if (Tag231.Get(registerItem) == ConstantLookup.ConstantLookup2(1092468))
                                     {
-                                        Sentinel0852.Add(SingletonHolder0018.GetItems(typeCell), "");
                                         // Here the first action depends only on Holder356 being
                                         // zero; the mode and year tests below add further items.
                                         if (Holder356.Get(registerItem) == 0L)
@@ -578,7 +578,10 @@ namespace LORDADOR
                                         }
                                         else if (this.ReturnYear < ConstantLookup.ConstantLookup2(1092476) || (this.ReturnYear == ConstantLookup.ConstantLookup2(1092480) && this.ReturnMonth > ConstantLookup.ConstantLookup2(1092484)))
                                         {
-                                            Sentinel0852.Add(SingletonHolder0018.GetItems(typeCell), StringTable.LookupString(108492));
+                                            if (Holder356.Get(registerItem) != 0L)
+                                            {
+                                                Sentinel0852.Add(SingletonHolder0018.GetItems(typeCell), StringTable.LookupString(108492));
+                                            }
                                             Sentinel0852.Add(SingletonHolder0018.GetItems(typeCell), StringTable.LookupString(108518));
                                         }
                                     }
