@@ -29,10 +29,10 @@ namespace LORDADOR
         }
         private void MergeRowCells(DataGridView dataview, int rowIndex, int FromTo1, int ToCell)
         {
-            // Steps by two, so only every other cell from FromTo1 through ToCell inclusive is
-            // cleared and spanned. For example, 3 to 7 touches cells 3, 5 and 7. Each cell must be
+            // Every cell from FromTo1 through ToCell inclusive is cleared and spanned. For
+            // example, 3 to 7 touches cells 3, 4, 5, 6 and 7. Each cell must be
             // an HMergedCell, or the cast throws InvalidCastException.
-            for (int i = FromTo1; i < ToCell + 1; i = i + 2)
+            for (int i = FromTo1; i < ToCell + 1; i = i + 1)
             {
                 dataview.Rows[rowIndex].Cells[i].Value = "";
                 HMergedCell mc = (HMergedCell)dataview.Rows[rowIndex].Cells[i];
@@ -98,7 +98,7 @@ namespace LORDADOR
                 SecondaryGrid.ClearSelection();
                 PrimaryGrid.ClearSelection();
                 int row = ConstantLookup.ConstantLookup2(1092672);
-                // Steps by two, so only every other row from the start index is compared, and the
+                // Every row from the start index is compared, and the
                 // text must match exactly.
                 while (row < SecondaryGrid.RowCount)
                 {
@@ -118,7 +118,7 @@ namespace LORDADOR
                             return;
                         }
                     }
-                    row = row + 2;
+                    row = row + 1;
                 }
             }
             else if (findFirstRadio.Checked)
