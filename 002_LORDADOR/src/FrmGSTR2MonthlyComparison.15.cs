@@ -79,7 +79,7 @@ namespace LORDADOR
                     InitializeSheet();
                     ArrayList excludedKeys = SingletonHolder22510.gtam();
                     // Order of the written rows: three keys, applied one after another.
-                    IEnumerable<PartywisePurchageSummary> orderedParties = uniqueParties.OrderBy(LambdaCache.DelegateHandlers.jwba).ThenBy(LambdaCache.DelegateHandlers.jvzv).ThenBy(LambdaCache.DelegateHandlers.jwan);
+                    IEnumerable<PartywisePurchageSummary> orderedParties = uniqueParties.GroupBy(LambdaCache.DelegateHandlers.GetPartyNameKey).Select(LambdaCache.DelegateHandlers.FirstPartyInGroup).OrderBy(LambdaCache.DelegateHandlers.jwba).ThenBy(LambdaCache.DelegateHandlers.jvzv).ThenBy(LambdaCache.DelegateHandlers.jwan);
                     foreach (PartywisePurchageSummary party in orderedParties)
                     {
                         // A fresh context per party, so the exmx predicate below sees only the
@@ -392,8 +392,9 @@ namespace LORDADOR
                     InitializeSheet();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }
