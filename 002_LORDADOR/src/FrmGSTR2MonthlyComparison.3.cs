@@ -35,7 +35,7 @@ namespace LORDADOR
                     {
                         if (Convert.ToString(PrimaryGrid.Rows[e.RowIndex].Cells[ConstantLookup.ConstantLookup2(1085928)].Value) == Convert.ToString(PrimaryGrid.Rows[activeRowIndex].Cells[ConstantLookup.ConstantLookup2(1085932)].Value))
                         {
-                            if (Convert.ToString(PrimaryGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(1061644)].Value) == Convert.ToString(PrimaryGrid.Rows[ckci].Cells[StringTable.LookupString(1061644)].Value))
+                            if (Convert.ToString(PrimaryGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(1061644)].Value) == Convert.ToString(PrimaryGrid.Rows[activeRowIndex].Cells[StringTable.LookupString(1061644)].Value))
                             {
                                 // Convert.ToInt64 turns a null cell into 0, so an empty
                                 // SecondaryGrid cell also lets the row through.
