@@ -146,7 +146,7 @@ namespace LORDADOR
 
                         cket.Show(MousePosition);
                     }
-                    else if (Convert.ToString(PrimaryGrid.Rows[b.RowIndex].Cells["table_type_desc_1"].Value).StartsWith("Transaction") || Convert.ToInt32(PrimaryGrid.Rows[b.RowIndex].Cells["SUPPLIER_GSTIN"].Value) == 0)
+                    else if (Convert.ToString(PrimaryGrid.Rows[b.RowIndex].Cells["table_type_desc_1"].Value).StartsWith("Transaction") || PrimaryGrid.Rows[b.RowIndex].Cells["SUPPLIER_GSTIN"].Value == null || (int.TryParse(Convert.ToString(PrimaryGrid.Rows[b.RowIndex].Cells["SUPPLIER_GSTIN"].Value), out int gstinNumber) && gstinNumber == 0))
                     {
                         SecondaryGrid.ClearSelection();
                         SecondaryGrid.Rows[b.RowIndex].Selected = true;
