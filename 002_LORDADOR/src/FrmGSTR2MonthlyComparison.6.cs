@@ -337,6 +337,7 @@ namespace LORDADOR
                                     primaryRows[row.Index].Cells[ConstantLookup.ConstantLookup2(1088108)].Value = "";
                                     primaryRows[row.Index].Cells[ConstantLookup.ConstantLookup2(1088112)].Value = "";
                                     primaryRows[row.Index].Cells[ConstantLookup.ConstantLookup2(1088116)].Value = "";
+                                    primaryRows[row.Index].Cells[StringTable.LookupString(534050)].Value = "";
                                     primaryRows[row.Index].Cells[StringTable.LookupString(1061587)].Value = "";
                                     primaryRows[row.Index].Cells[StringTable.LookupString(1061604)].Value = "";
                                     primaryRows[row.Index].Cells[StringTable.LookupString(1061625)].Value = "";
