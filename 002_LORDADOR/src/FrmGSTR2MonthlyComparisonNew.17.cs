@@ -52,7 +52,7 @@ namespace LORDADOR
             // party row or total.
             List<PartywisePurchageSummary> olist = oData.GroupBy(j => new { j.GSTIN, j.Address, j.VoucherTyp }).Select(g => g.First()).ToList().GroupBy(i => new { i.Address, i.SaleType, i.VoucherTyp }).Select(k => k.First()).ToList();
 
-            // Any exception here is swallowed, so the sheet can be left partly filled.
+            // Any exception here is shown to the user, and the sheet can be left partly filled.
             try
             {
                 if (olist != null)
@@ -382,9 +382,9 @@ namespace LORDADOR
 
                 InitializeSheet();
             }
-            catch(Exception)
+            catch(Exception ex)
             {
-
+                MessageBox.Show(this, ex.Message);
             }
         }
     }
