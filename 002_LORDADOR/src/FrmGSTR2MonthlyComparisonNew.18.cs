@@ -126,16 +126,17 @@ namespace LORDADOR
                 gridControl1.CurrentWorksheet.SetSettings((WorksheetSettings)ConstantLookup.ConstantLookup2(1118688), ConstantLookup.ConstantLookup2(1118692) != 0);
                 gridControl1.CurrentWorksheet.SetSettings((WorksheetSettings)ConstantLookup.ConstantLookup2(1118696), ConstantLookup.ConstantLookup2(1118700) != 0);
 
-                // This save runs before the try block, so an error while writing the file is not
+                // This save runs inside the try block, so an error while writing the file is
                 // handled by the catch below.
-                gridControl1.Save(sfdGSTR1.FileName, (FileFormat)ConstantLookup.ConstantLookup2(1118704));
+                Microsoft.Office.Interop.Excel.Application excelAppVar = null;
+                Microsoft.Office.Interop.Excel.Workbook xlWorkBook = null;
                 try
                 {
+                    gridControl1.Save(sfdGSTR1.FileName, (FileFormat)ConstantLookup.ConstantLookup2(1118704));
                     // The file ReoGrid wrote is opened and saved again by Excel through COM, so
                     // Excel must be present. If it cannot start, control goes to the catch and the
                     // file stays as ReoGrid wrote it.
-                    var excelAppVar = new Microsoft.Office.Interop.Excel.Application();
-                    Microsoft.Office.Interop.Excel.Workbook xlWorkBook;
+                    excelAppVar = new Microsoft.Office.Interop.Excel.Application();
                     // Workbooks.Open takes fifteen positional parameters. Each one after the file
                     // name is Type.Missing so Excel applies its own default.
                     xlWorkBook = excelAppVar.Workbooks.Open(sfdGSTR1.FileName,
@@ -161,6 +162,8 @@ namespace LORDADOR
                     excelAppVar.Quit();
                     ProcessRecord(xlWorkBook);
                     ProcessRecord(excelAppVar);
+                    xlWorkBook = null;
+                    excelAppVar = null;
 
                     StatusBar.CloseWait();
                     DialogResult dialogResult = MessageBox.Show(StringTable.LookupString(384206), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1118708), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1118712));
@@ -173,9 +176,19 @@ namespace LORDADOR
                 }
                 catch (Exception ex)
                 {
-                    // Any failure in the Excel round trip ends here. The wait is closed, and no
-                    // message is shown and no file is opened.
+                    // Any failure in the save or the Excel round trip ends here. Excel is quit and
+                    // released, the wait is closed and the error is shown; no file is opened.
+                    if (excelAppVar != null)
+                    {
+                        try { excelAppVar.DisplayAlerts = false; excelAppVar.Quit(); } catch (Exception) { }
+                        if (xlWorkBook != null)
+                        {
+                            ProcessRecord(xlWorkBook);
+                        }
+                        ProcessRecord(excelAppVar);
+                    }
                     StatusBar.CloseWait();
+                    MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -270,7 +283,7 @@ namespace LORDADOR
                 WorksheetWriteData.SetWorksheetCellText(reoSheet.Cells[StringTable.LookupString(112839) + Convert.ToString(mismatchTotal)], (CESSSum != 0 ? CESSSum.ToString(ckme) : ""));
 
                 Cell c6 = reoSheet.Cells[StringTable.LookupString(293790) + Convert.ToString(mismatchTotal)];
-                GSums = RevChgEnteredSum - CESSSum;
+                GSums = RevChgPayableSum - CESSSum;
                 WorksheetWriteData.SetWorksheetCellText(c6, GSums.ToString(ckme));
             }
         }
