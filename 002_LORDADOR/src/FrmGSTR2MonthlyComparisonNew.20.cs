@@ -58,9 +58,9 @@ namespace LORDADOR
                             if (i - updatedCount > insertedCount)
                                 break;
                         }
-                        // Each party group adds two rows to q. For example, 10 rows in 2 groups
-                        // gives 10 + 13 + 4 = 27 grid rows.
-                        q += 2;
+                        // Each party group adds three rows to q. For example, 10 rows in 2 groups
+                        // gives 10 + 13 + 6 = 29 grid rows.
+                        q += 3;
                     }
                     else if (i == unmatchedPartyList.Count - 1)
                     {
