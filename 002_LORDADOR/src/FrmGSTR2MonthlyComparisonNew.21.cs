@@ -128,6 +128,9 @@ namespace LORDADOR
         private void FetchPartyDetails()
         {
             StatusBar.ShowProcessingScreen();
+            bool blScreenClosed = false;
+            try
+            {
             StatusBar.SetProcessingTitle(StringTable.LookupString(539541));
             StatusBar.SetProcessingMessage(StringTable.LookupString(53112));
             int intAccess = Marker1983.GetAccessLevel(ConstantLookup.ConstantLookup2(1121264));
@@ -223,6 +226,7 @@ namespace LORDADOR
                     {
                         PartyMaster_BLL objPartyMaster = new PartyMaster_BLL();
                         StatusBar.CloseProcessingScreen();
+                        blScreenClosed = true;
                         // On success the user is told and the method returns; otherwise the error
                         // text from ckli is shown.
                         if (objPartyMaster.UpdatePartyDetails(lstQuery, ref ckli))
@@ -232,6 +236,14 @@ namespace LORDADOR
                         }
                         DialogResult dlgResult = MessageBox.Show(ckli.ExceptionMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
+                }
+            }
+            }
+            finally
+            {
+                if (!blScreenClosed)
+                {
+                    StatusBar.CloseProcessingScreen();
                 }
             }
         }
