@@ -20,7 +20,7 @@ namespace LORDADOR
 				// failure here is not caught below; it leaves the method before any status flag is
 				// checked.
 				Microsoft.Office.Interop.Excel.Application excelApp = (Microsoft.Office.Interop.Excel.Application)InstanceHolder270.idod(InstanceHolder288.idpn(new System.Guid(StringTable.LookupString(148191))));
-				Microsoft.Office.Interop.Excel.Workbook workbook;
+				Microsoft.Office.Interop.Excel.Workbook workbook = null;
 				// exportSucceeded starts from one constant, and the catch sets it from another.
 				// Only the value left after the try decides whether the closing message and the
 				// imcj call happen.
@@ -29,6 +29,9 @@ namespace LORDADOR
 				// once per list row and is reset after each flush.
 				int pendingRows = ConstantLookup.ConstantLookup2(1121432);
 				try {
+					// A file left by a failed run is removed, so the chunks below are not appended to it.
+					if (Sentinel355.iyxf(SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(595064))))
+						InstanceHolder3739.gaje(SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(595064)));
 					SingletonHolder0146.gbue(html, StringTable.LookupString(358633));
 					SingletonHolder0146.gbue(html, StringTable.LookupString(546438));
 					SingletonHolder0146.gbue(html, StringTable.LookupString(546451));
@@ -141,10 +144,11 @@ namespace LORDADOR
 						}
 						pendingRows += ConstantLookup.ConstantLookup2(1121480);
 						string rowStyle = "";
-						// Seven of the difference flags are set back from resetFlag at the start
+						// All eight difference flags are set back from resetFlag at the start
 						// of every row. A flag set for one invoice therefore does not mark cells
 						// of the next one.
 						int resetFlag = ConstantLookup.ConstantLookup2(1121484);
+						totalDiffers = resetFlag != 0;
 						fourthTaxDiffers = resetFlag != 0;
 						secondTaxDiffers = resetFlag != 0;
 						thirdTaxDiffers = resetFlag != 0;
@@ -719,9 +723,9 @@ namespace LORDADOR
 						// never has to sit in one builder. The builder's text, followed by hbyn(),
 						// goes to the path made from gvoq() and string 595064. pendingRows is then
 						// reset and a fresh builder replaces the old one, so rows already handed
-						// to jaan are not passed again. The final flush, the hefv call and the
-						// closing gaje call all use this same path expression, so all four must
-						// stay in step.
+						// to jaan are not passed again. The removal at the start, the final flush,
+						// the hefv call and the closing gaje call all use this same path
+						// expression, so they must stay in step.
 						if (pendingRows > ConstantLookup.ConstantLookup2(1122140)) {
 							InstanceHolder41.jaan(SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(595064)), SingletonHolder36011.hcjl(DataRowGetter.gvlw(html), SingletonHolder22011.hbyn()));
 							pendingRows = ConstantLookup.ConstantLookup2(1122144);
@@ -759,6 +763,15 @@ namespace LORDADOR
 					InstanceHolder3739.gaje(SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(595064)));
 				}
 				catch (Exception ex) {
+					try {
+						if (workbook != null)
+							SingletonHolder0479.hbkr(workbook, System.Type.Missing, System.Type.Missing, System.Type.Missing);
+						SingletonHolder1103.jccx(excelApp);
+						if (workbook != null)
+							ProcessRecord(workbook);
+						ProcessRecord(excelApp);
+					} catch {
+					}
 					exportSucceeded = ConstantLookup.ConstantLookup2(1122160) != 0;
 					StatusBar.bbnj();
 					Sentinel4092.gptd(InstanceHolder04010.gred(ex));
