@@ -352,8 +352,8 @@ namespace LORDADOR
 					// Each share is the count for that status over the sum of all four counts,
 					// times the lookup factor. For example, counts of 6, 1, 2 and 1 give 6 / 10 =
 					// 0.6 for the first before scaling. If all four are zero, this division throws
-					// DivideByZeroException. The outer catch swallows it, so the labels keep their
-					// old text and the scroll step is skipped.
+					// DivideByZeroException. The outer catch shows its message, so the labels keep
+					// their old text and the scroll step is skipped.
 					decimal vPercent = countFirst / (countFirst + countThird + countFourth + countSecond) * new decimal(ConstantLookup.ConstantLookup2(1144924));
 					summaryLabel.Text = StringTable.LookupString(536488) + vPercent.ToString(selectedPeriod) + StringTable.LookupString(310888);
 					vPercent = countFourth / (countFirst + countThird + countFourth + countSecond) * new decimal(ConstantLookup.ConstantLookup2(1144928));
@@ -390,7 +390,7 @@ namespace LORDADOR
 			}
 			catch (Exception ex)
 			{
-
+				MessageBox.Show(ex.Message);
 			}
 		}
 	}
