@@ -115,13 +115,16 @@ namespace LORDADOR
                 grid.CurrentWorksheet.SetSettings((WorksheetSettings)(long)ConstantLookup.ConstantLookup2(1145052), ConstantLookup.ConstantLookup2(1145056) != 0);
                 // The workbook is written by ReoGrid first. Excel then opens and re-saves the same
                 // file.
-                grid.Save(saveDialog.FileName, (FileFormat)ConstantLookup.ConstantLookup2(1145060));
+                Microsoft.Office.Interop.Excel.Application excel = null;
+                Microsoft.Office.Interop.Excel.Workbook workbook = null;
                 try
                 {
-                    // Excel is started through COM from a class id. Any failure from here on only
-                    // closes the status bar, with no message and no file opened.
-                    Microsoft.Office.Interop.Excel.Application excel = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new System.Guid(StringTable.LookupString(148191))));
-                    Microsoft.Office.Interop.Excel.Workbook workbook = excel.Workbooks.Open(saveDialog.FileName);
+                    grid.Save(saveDialog.FileName, (FileFormat)ConstantLookup.ConstantLookup2(1145060));
+                    // Excel is started through COM from a class id. Any failure in the save above or
+                    // from here on closes Excel and the status bar and shows the error, with no file
+                    // opened.
+                    excel = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new System.Guid(StringTable.LookupString(148191))));
+                    workbook = excel.Workbooks.Open(saveDialog.FileName);
                     workbook.Save();
                     // Close and Quit run before RunGuarded receives the workbook and application
                     // objects.
@@ -129,6 +132,8 @@ namespace LORDADOR
                     excel.Quit();
                     RunGuarded(workbook);
                     RunGuarded(excel);
+                    workbook = null;
+                    excel = null;
                     StatusBar.Close();
                     MessageBox.Show(StringTable.LookupString(384206), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1145064), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1145068));
                     // Process.Start opens the saved file with whatever program the shell
@@ -138,9 +143,20 @@ namespace LORDADOR
                         Process.Start(saveDialog.FileName);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    if (workbook != null)
+                    {
+                        try { workbook.Close(false); } catch (Exception) { }
+                        RunGuarded(workbook);
+                    }
+                    if (excel != null)
+                    {
+                        try { excel.Quit(); } catch (Exception) { }
+                        RunGuarded(excel);
+                    }
                     StatusBar.Close();
+                    MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
