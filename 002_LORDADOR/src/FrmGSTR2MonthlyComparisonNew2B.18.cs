@@ -31,7 +31,7 @@ namespace LORDADOR
                 // Excel is created before the try block. An exception while creating it propagates
                 // to the caller instead of reaching the error handler below.
                 Excel.Application excel = (Excel.Application)InstanceHolder270.CreateInstance(InstanceHolder288.GetTypeFromClsid(new Guid(StringTable.LookupString(148191))));
-                Excel.Workbook workbook;
+                Excel.Workbook workbook = null;
                 bool exported = ConstantLookup.ConstantLookup2(1147804) != 0;
                 int rowCount = ConstantLookup.ConstantLookup2(1147808);
                 try
@@ -39,6 +39,8 @@ namespace LORDADOR
                     // Every chunk of markup is appended to this temporary file. Excel opens it
                     // after the loop, and it is deleted only after Excel has closed it.
                     string tempFile = SingletonHolder36011.Concat(SingletonHolder05919.GetTempFolder(), StringTable.LookupString(595064));
+                    if (Sentinel355.FileExists(tempFile))
+                        InstanceHolder3739.DeleteFile(tempFile);
 
                     // These fragments open the document and must stay in this order, since they
                     // are concatenated exactly as listed.
@@ -747,6 +749,18 @@ namespace LORDADOR
                 {
                     // Any exception from building rows, writing the file or driving Excel ends up
                     // here. This is the only place after initialisation that changes exported.
+                    try
+                    {
+                        if (workbook != null)
+                            SingletonHolder0479.CloseWorkbook(workbook, Type.Missing, Type.Missing, Type.Missing);
+                        SingletonHolder1103.Quit(excel);
+                        if (workbook != null)
+                            RunGuarded(workbook);
+                        RunGuarded(excel);
+                    }
+                    catch
+                    {
+                    }
                     exported = ConstantLookup.ConstantLookup2(1148536) != 0;
                     StatusBar.Finish();
                     Sentinel4092.ShowError(InstanceHolder04010.GetMessage(ex));
