@@ -9,8 +9,8 @@ namespace LORDADOR
         /// Handles a click in the linked grids using the row stored in matchCount by
         /// RememberSelectedRow. A confirmed split ends at the return at 80, and a row already
         /// carrying the marker string ends at the return at 92. Both returns skip the reset of
-        /// matchCount at 207 and the clfz call at 209, so the stored row survives into the next
-        /// click.
+        /// matchCount at 207 and the clfz call at 209. A confirmed split clears matchCount
+        /// itself; otherwise the stored row survives into the next click.
         /// </summary>
         private void OnGridCellClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -131,6 +131,7 @@ namespace LORDADOR
                                                 // RememberSelectedRow.
                                                 isBusy = ConstantLookup.ConstantLookup2(1130204) != 0;
                                                 isFiltered = ConstantLookup.ConstantLookup2(1130208) != 0;
+                                                matchCount = ConstantLookup.ConstantLookup2(1130260);
                                             }
 
                                             return;
