@@ -41,7 +41,7 @@ namespace LORDADOR
         private bool BlnNotLoad;
         /// <summary>
         /// Set to true by VisibleUnitFlEtc only when its unit table has rows. From then on,
-        /// FillFinal skips any row whose GSTR7Month value is not an item in CmbUnitCode.
+        /// FillFinal skips any row whose UnitCode value is not an item in CmbUnitCode.
         /// </summary>
         private bool ReplacedGST1andGST2Invis;
         /// <summary>
@@ -204,7 +204,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Fetches both tables for the assessee, premise, year and month in one call. If ErrorCode
-        /// is not "0", the list keeps whatever it showed before.
+        /// is not "0", the error is shown and the list keeps whatever it showed before.
         /// </summary>
         private void fillgrid()
         {
@@ -221,6 +221,11 @@ namespace LORDADOR
             if (WebtelEx.ErrorCode == "0")
             {
                 LoadBankDetails();
+            }
+            else
+            {
+                SingletonHolder0436.ShowMessage(InstanceHolder03314.Describe(WebtelEx), GlobalVariable.ApplicationName,
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -282,7 +287,7 @@ namespace LORDADOR
                 DataRow row = dr[j];
                 if (ReplacedGST1andGST2Invis == true)
                 {
-                    if (!CmbUnitCode.Items.Contains(Convert.ToString(row["GSTR7Month"])))
+                    if (!CmbUnitCode.Items.Contains(Convert.ToString(row["UnitCode"])))
                     {
                         continue;
                     }
@@ -453,7 +458,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Rebuilds the combo from the distinct SectCode values of a second unit query. It also
-        /// enables the month-based row skip in FillFinal.
+        /// enables the unit-based row skip in FillFinal.
         /// </summary>
         private void VisibleUnitFlEtc()
         {
