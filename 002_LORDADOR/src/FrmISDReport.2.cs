@@ -135,6 +135,15 @@ namespace LORDADOR
             if (_HelpErrorWebtel.Help_ErrorCode == GlobalVariable.fhelperrcSystemError)
             {
                 DialogResult _success = MessageBox.Show(_HelpErrorWebtel.Help_ErrorMessage, GlobalVariable.ApplicationName, MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Error);
+                if (_success == System.Windows.Forms.DialogResult.Retry)
+                {
+                    Load_initprocess();
+                }
+                else if (_success == System.Windows.Forms.DialogResult.Abort)
+                {
+                    _GstInputDistribution_Ds = null;
+                    _GstISDSummary_Ds = null;
+                }
             }
         }
 
