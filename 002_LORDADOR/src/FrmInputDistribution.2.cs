@@ -606,7 +606,7 @@ namespace LORDADOR
                 // distribution is made from this view.
                 intDocumentType = selectedParty.DocumentType;
                 this.lblPartyName.Visible = ConstantLookup2(1401024) != 0;
-                this.lblPartyState.Visible = ConstantLookup2(1401028) != 0;
+                this.lblPartyGstin.Visible = ConstantLookup2(1401028) != 0;
                 this.lblPartyState.Visible = ConstantLookup2(1401032) != 0;
             }
         }
@@ -869,10 +869,10 @@ namespace LORDADOR
                             // Counts down the recipients still to be handled. When it is no longer
                             // above the threshold, the current recipient takes whatever amount
                             // remains.
-                            int intRemaining = lstCredit.Count;
+                            int intRemaining = lstCredit.Count(c => c.Ratio != decimal.Zero);
 
-                            // Recipients with a zero ratio are skipped. intRemaining still starts
-                            // from the full recipient count.
+                            // Recipients with a zero ratio are skipped. intRemaining counts only
+                            // the recipients with a non-zero ratio.
                             foreach (GST_CreditDistributionDetails credit in lstCredit.Where(c => c.Ratio != decimal.Zero))
                             {
                                 intRemaining -= ConstantLookup2(1401296);
@@ -1052,6 +1052,7 @@ namespace LORDADOR
                                 objInputDistribution.Data_GST_InputDistributionDetails.DetailVoucherId = Convert.ToInt64(x.DetailVoucherId);
                                 objInputDistribution.Data_GST_InputDistributionDetails.ReferenceNo = x.ReferenceNo;
                                 objInputDistribution.Data_GST_InputDistributionDetails.TaxableValue = CalculateShare(x.TaxableValue, credit.Ratio);
+                                objInputDistribution.Data_GST_InputDistributionDetails.Cess = CalculateShare(x.Cess, credit.Ratio);
 
                                 if (x.IGST != decimal.Zero)
                                 {
@@ -1105,8 +1106,8 @@ namespace LORDADOR
                     objInputDistribution.AddMaster();
                     objInputDistribution.NewMaster();
 
-                    // Only success is handled here. On failure the form keeps the current
-                    // selection.
+                    // On failure the business-layer error is shown and the form keeps the
+                    // current selection.
                     if (objInputDistribution.Save(ref exWebtel))
                     {
                         ResetControls();
@@ -1114,7 +1115,9 @@ namespace LORDADOR
                         isFormRefresh = ConstantLookup2(1401396) != 0;
                         MessageBox.Show(LookupString(1166129), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup2(1401400), (MessageBoxIcon)ConstantLookup2(1401404));
                         LoadPartywiseSummary();
+                        return;
                     }
+                    MessageBox.Show(exWebtel.StrErrorHint, GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup2(1401344), (MessageBoxIcon)ConstantLookup2(1401348));
                 }
             }
         }
