@@ -692,18 +692,18 @@ namespace LORDADOR
                         netVal += Convert.ToDouble(dr[("NetValue")]);
                         basicVal += Convert.ToDouble(dr[("ExBasicValue")]);
                         grossVal += Convert.ToDouble(dr[("GrossValue")]);
-                        otherVal += Convert.ToDouble(dr[("Weight")]);
+                        otherVal += Convert.ToDouble(dr[("OtherValue")]);
                         exRate += Convert.ToDouble(dr[("Rate")]);
                         i+=(1);
                     }
-                    // Totals are written only when at least one detail row exists; with none,
-                    // these boxes keep whatever text they already had.
-                    txtSteelNet.Text = netVal.ToString(inpNumberFormat);
-                    txtSteelGross.Text = grossVal.ToString(inpNumberFormat);
-                    txtSteelBasic.Text = basicVal.ToString(inpNumberFormat);
-                    txtCurr.Text = otherVal.ToString(inpNumberFormat);
-                    txtExrate.Text = exRate.ToString(inpNumberFormat);
                 }
+                // Totals are written even when there are no detail rows, so these boxes never
+                // keep text from an earlier invoice.
+                txtSteelNet.Text = netVal.ToString(inpNumberFormat);
+                txtSteelGross.Text = grossVal.ToString(inpNumberFormat);
+                txtSteelBasic.Text = basicVal.ToString(inpNumberFormat);
+                txtCurr.Text = otherVal.ToString(inpNumberFormat);
+                txtExrate.Text = exRate.ToString(inpNumberFormat);
 
             }
             // The DataSet is not kept; the form holds only the copied text.
