@@ -245,6 +245,7 @@ namespace LORDADOR
             {
                 // Any export failure is reported with the exception message appended to a fixed
                 // prefix.
+                StatusBar.CloseWait();
                 TextNormalizer.ShowMessageBox(StringTable.LookupString(428371) + Convert.ToString(ex.Message), StringTable.LookupString(54827));
             }
         }
@@ -484,7 +485,9 @@ namespace LORDADOR
             {
                 lblst.Visible = true;
                 lblmonth.Visible = true;
-                btnGSTR6Save.Enabled = true;
+                btnGSTR6Save.Enabled = !(SingletonHolder15712.GetUserType() == GSTUtility.DealerType.Regular
+                    && (GlobalVariable.GSTR2Submit == 1 || GlobalVariable.GSTR2File == 1
+                        || GlobalVariable.GSTR6Submit == 1 || GlobalVariable.GSTR6File == 1));
             }
 
             // The premise combo and the seen-key table are loaded only for unit-wise import.
