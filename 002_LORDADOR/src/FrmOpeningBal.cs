@@ -182,10 +182,10 @@ namespace LORDADOR
                     // The balances are taken from the row's ledger and adjustment columns, not
                     // from the text just written. Convert.ToDecimal throws InvalidCastException if
                     // either column is DBNull.
-                    this.igstBalanceTextBox.Text = Convert.ToString((object)SingletonHolder1199.gsrv(Convert.ToDecimal(row[StringTable.LookupString(1135999)]), Convert.ToDecimal(row[StringTable.LookupString(1222706)])));
-                    this.cgstBalanceTextBox.Text = Convert.ToString((object)SingletonHolder1199.gsrv(Convert.ToDecimal(row[StringTable.LookupString(1136014)]), Convert.ToDecimal(row[StringTable.LookupString(1222725)])));
-                    this.sgstBalanceTextBox.Text = Convert.ToString((object)SingletonHolder1199.gsrv(Convert.ToDecimal(row[StringTable.LookupString(1136029)]), Convert.ToDecimal(row[StringTable.LookupString(1222744)])));
-                    this.cessBalanceTextBox.Text = Convert.ToString((object)SingletonHolder1199.gsrv(Convert.ToDecimal(row[StringTable.LookupString(1136044)]), Convert.ToDecimal(row[StringTable.LookupString(1222763)])));
+                    this.igstBalanceTextBox.Text = Convert.ToString((object)(Convert.ToDecimal(row[StringTable.LookupString(1135999)]) - Convert.ToDecimal(row[StringTable.LookupString(1222706)])));
+                    this.cgstBalanceTextBox.Text = Convert.ToString((object)(Convert.ToDecimal(row[StringTable.LookupString(1136014)]) - Convert.ToDecimal(row[StringTable.LookupString(1222725)])));
+                    this.sgstBalanceTextBox.Text = Convert.ToString((object)(Convert.ToDecimal(row[StringTable.LookupString(1136029)]) - Convert.ToDecimal(row[StringTable.LookupString(1222744)])));
+                    this.cessBalanceTextBox.Text = Convert.ToString((object)(Convert.ToDecimal(row[StringTable.LookupString(1136044)]) - Convert.ToDecimal(row[StringTable.LookupString(1222763)])));
                 }
             }
             else
@@ -209,22 +209,22 @@ namespace LORDADOR
         /// </summary>
         private void IgstAmount_Key(object sender, KeyEventArgs e)
         {
-            this.igstBalanceTextBox.Text = Convert.ToString((object)SingletonHolder1199.gsrv(Convert.ToDecimal(this.igstLedgerTextBox.Text), Convert.ToDecimal(this.igstAdjustmentTextBox.Text)));
+            this.igstBalanceTextBox.Text = Convert.ToString((object)(Convert.ToDecimal(this.igstLedgerTextBox.Text) - Convert.ToDecimal(this.igstAdjustmentTextBox.Text)));
         }
 
         private void CgstAmount_Key(object sender, KeyEventArgs e)
         {
-            this.cgstBalanceTextBox.Text = Convert.ToString((object)SingletonHolder1199.gsrv(Convert.ToDecimal(this.cgstLedgerTextBox.Text), Convert.ToDecimal(this.cgstAdjustmentTextBox.Text)));
+            this.cgstBalanceTextBox.Text = Convert.ToString((object)(Convert.ToDecimal(this.cgstLedgerTextBox.Text) - Convert.ToDecimal(this.cgstAdjustmentTextBox.Text)));
         }
 
         private void SgstAmount_Key(object sender, KeyEventArgs e)
         {
-            this.sgstBalanceTextBox.Text = Convert.ToString((object)SingletonHolder1199.gsrv(Convert.ToDecimal(this.sgstLedgerTextBox.Text), Convert.ToDecimal(this.sgstAdjustmentTextBox.Text)));
+            this.sgstBalanceTextBox.Text = Convert.ToString((object)(Convert.ToDecimal(this.sgstLedgerTextBox.Text) - Convert.ToDecimal(this.sgstAdjustmentTextBox.Text)));
         }
 
         private void CessAmount_Key(object sender, KeyEventArgs e)
         {
-            this.cessBalanceTextBox.Text = Convert.ToString((object)SingletonHolder1199.gsrv(Convert.ToDecimal(this.cessLedgerTextBox.Text), Convert.ToDecimal(this.cessAdjustmentTextBox.Text)));
+            this.cessBalanceTextBox.Text = Convert.ToString((object)(Convert.ToDecimal(this.cessLedgerTextBox.Text) - Convert.ToDecimal(this.cessAdjustmentTextBox.Text)));
         }
 
         private void closeButton_Click(object sender, EventArgs e)
