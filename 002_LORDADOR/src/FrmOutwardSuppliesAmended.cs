@@ -173,7 +173,7 @@ namespace LORDADOR
         /// </summary>
         private void rdbSearchByName_CheckedChanged(object sender, EventArgs e)
         {
-            if (rdbtnPartBPOS.Checked)
+            if (rdbSearchByName.Checked)
             {
                 Sentinel017.SetSearchColumn(txtSearch, ConstantLookup.ConstantLookup2(257264));
             }
