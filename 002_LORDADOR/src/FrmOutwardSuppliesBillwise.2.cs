@@ -249,14 +249,15 @@ namespace LORDADOR
 
         /// <summary>
         /// Writes one data row into a fixed item of the list view, so that item must already exist.
-        /// For type d matching the lookup string, a short layout is filled from the row's table and
-        /// the method returns early. Otherwise every column is filled.
+        /// For a type d that matches the lookup string once normalized, as the caller tests it, a
+        /// short layout is filled from the row's table and the method returns early. Otherwise
+        /// every column is filled.
         /// </summary>
         private void FillInvoiceRow(DataRow c, string d)
         {
             ListViewItem aObjItemCtrt = InvoiceListView.Items[ConstantLookup.ConstantLookup2(260552)];
             int i;
-            if (d == StringTable.LookupString(223559))
+            if (InstanceHolder19710.Normalize(d) == StringTable.LookupString(223559))
             {
                 for (i = ConstantLookup.ConstantLookup2(260556); i < c.Table.Rows.Count; i += ConstantLookup.ConstantLookup2(260560))
                 {
