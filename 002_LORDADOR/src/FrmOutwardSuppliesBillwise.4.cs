@@ -185,9 +185,9 @@ namespace LORDADOR
         {
             GSTBLL.PartyMaster_BLL partymaster_bll = new GSTBLL.PartyMaster_BLL();
             ResultData = Marker0983.gkyw(partymaster_bll, CompanyId, premiseId, ConstantLookup.ConstantLookup2(260968), StringTable.LookupString(442104), ref LastError);
-            // A second party query is merged in only for this filter mode, and a null result is
-            // skipped.
-            if (PartyFilterMode == ConstantLookup.ConstantLookup2(260972))
+            // A second party query is merged in only for this filter mode and only after the first
+            // one gave data, so that a failed first query keeps its error; a null result is skipped.
+            if (PartyFilterMode == ConstantLookup.ConstantLookup2(260972) && ResultData != null)
             {
                 DataSet vwDataset = Marker0983.gkyw(partymaster_bll, CompanyId, premiseId, ConstantLookup.ConstantLookup2(260976), StringTable.LookupString(442113), ref LastError);
                 if (vwDataset != null) ResultData.Merge(vwDataset);
@@ -405,6 +405,7 @@ namespace LORDADOR
                 // ischecked decides whether HSN substrings are written below.
                 bool submit = confirmBox.submit;
                 bool applyHsn = confirmBox.ischecked;
+                confirmBox.Dispose();
                 if (submit)
                 {
                     int saleCount = ConstantLookup.ConstantLookup2(261136);
