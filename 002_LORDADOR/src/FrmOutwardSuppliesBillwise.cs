@@ -511,6 +511,10 @@ namespace LORDADOR
                                 // row is seen. A selection with only sale rows never queries it.
                                 if (!bbitchk) {
                                     LoadDebitNoteData();
+                                    if (LastError.ErrorCode != "0") {
+                                        MessageBox.Show(LastError.ToString(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                        return;
+                                    }
                                     bbitchk = (byte)ConstantLookup.ConstantLookup2(260212) != 0;
                                 } // check in debit and det note
 
@@ -531,6 +535,10 @@ namespace LORDADOR
                                 // sale row is seen.
                                 if (!nbiChk) {
                                     LoadSaleData();
+                                    if (LastError.ErrorCode != "0") {
+                                        MessageBox.Show(LastError.ToString(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                        return;
+                                    }
                                     nbiChk = (byte)ConstantLookup.ConstantLookup2(260224) != 0;
                                 }
 
@@ -557,6 +565,10 @@ namespace LORDADOR
                                 || SharedHolder1042.IsSecondarySource(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(liv), ConstantLookup.ConstantLookup2(260240))))), StringTable.LookupString(427522))) {
                                 if (!bbitchk) {
                                     LoadDebitNoteData();
+                                    if (LastError.ErrorCode != "0") {
+                                        MessageBox.Show(LastError.ToString(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                        return;
+                                    }
                                     bbitchk = (byte)ConstantLookup.ConstantLookup2(260244) != 0;
                                 } // check in debit and det note
 
@@ -572,6 +584,10 @@ namespace LORDADOR
                             else {
                                 if (!nbiChk) {
                                     LoadSaleData();
+                                    if (LastError.ErrorCode != "0") {
+                                        MessageBox.Show(LastError.ToString(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                        return;
+                                    }
                                     nbiChk = (byte)ConstantLookup.ConstantLookup2(260256) != 0;
                                 }
 
@@ -631,11 +647,14 @@ namespace LORDADOR
 
                                     // monthId and branchId are read from the form's fields at
                                     // click time, so the rows go into whichever period is current
-                                    // then. A failure is reported through LastError.
+                                    // then. A failure shows the message in LastError.
                                     if (InstanceHolder0576.jibh(SaleRegisterBll, monthId, branchId, StringTable.LookupString(441060), ((ReturnType)ConstantLookup.ConstantLookup2(260308)).ToString(), CompanyId, premiseId, liFnd, dtype, ref LastError, logT1)) {
 
                                         bsv = (byte)ConstantLookup.ConstantLookup2(260312) != 0;
 
+                                    }
+                                    else if (LastError.ErrorCode != "0") {
+                                        MessageBox.Show(LastError.ToString(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     }
                                 }
                                 if (nFndCnt > ConstantLookup.ConstantLookup2(260316)) {
@@ -653,6 +672,9 @@ namespace LORDADOR
                                     // because nothing here reads bsv before this call.
                                     if (InstanceHolder0576.jibh(SaleRegisterBll, monthId, branchId, StringTable.LookupString(441060), ((ReturnType)ConstantLookup.ConstantLookup2(260328)).ToString(), CompanyId, premiseId, liNFnd, dtype, ref LastError, logT2)) {
                                         bsv = (byte)ConstantLookup.ConstantLookup2(260332) != 0;
+                                    }
+                                    else if (LastError.ErrorCode != "0") {
+                                        MessageBox.Show(LastError.ToString(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     }
                                 }
 
