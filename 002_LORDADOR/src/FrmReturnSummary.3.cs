@@ -130,9 +130,9 @@ namespace LORDADOR
 			{
 				this.NoteLabel.Text = "GSTR1Q";
 				this.Text = "GSTR1Q";
-				this.processButton.Text = "Process GSTR3B";
-				this.viewPrintButton.Text = "View / Print GSTR3B";
-				this.submitButton.Text = "Submit GSTR3B";
+				this.processButton.Text = "Process GSTR1Q";
+				this.viewPrintButton.Text = "View / Print GSTR1Q";
+				this.submitButton.Text = "Submit GSTR1Q";
 				this.LoadReturnData();
 			}
 			else if (this.returnType == ReturnType.EWBSummaryReport)
