@@ -117,13 +117,13 @@ namespace LORDADOR
             }
             /// <summary>
             /// Convert.ToDecimal returns 0 for null text and throws FormatException for text it
-            /// cannot parse. It parses with the current thread culture. The en-IN text uses "." as
-            /// the decimal point, so it reads back as the same value only where the current culture
-            /// also uses ".".
+            /// cannot parse. This reader and every one below parse with en-IN, the culture the
+            /// builders format with, so the text reads back as the same value whatever the
+            /// machine's regional settings.
             /// </summary>
             internal decimal ReadSaleAmount01(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             /// <summary>
             /// Each filter here pairs with the reader after it. All ten test Igst, even when the
@@ -135,7 +135,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount02(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleDefaultKind03(PartywiseSaleSummary summary)
             {
@@ -143,7 +143,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount03(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleDefaultKind04(PartywiseSaleSummary summary)
             {
@@ -151,7 +151,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount04(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.CessAmt);
+                return Convert.ToDecimal(summary.CessAmt, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleDefaultKind05(PartywiseSaleSummary summary)
             {
@@ -159,7 +159,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount05(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.TaxableAmount);
+                return Convert.ToDecimal(summary.TaxableAmount, new System.Globalization.CultureInfo("en-IN"));
             }
             /// <summary>
             /// The five readers repeat in the same field order: Igst, Cgst, Sgst, CessAmt,
@@ -171,7 +171,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount06(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleDefaultKind07(PartywiseSaleSummary summary)
             {
@@ -179,7 +179,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount07(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleDefaultKind08(PartywiseSaleSummary summary)
             {
@@ -187,7 +187,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount08(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleDefaultKind09(PartywiseSaleSummary summary)
             {
@@ -195,7 +195,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount09(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.CessAmt);
+                return Convert.ToDecimal(summary.CessAmt, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleDefaultKind10(PartywiseSaleSummary summary)
             {
@@ -203,7 +203,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount10(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.TaxableAmount);
+                return Convert.ToDecimal(summary.TaxableAmount, new System.Globalization.CultureInfo("en-IN"));
             }
             /// <summary>
             /// Exact text "0.00", which is what the builders write for a zero amount, because "F"
@@ -216,7 +216,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount11(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleAltKind02(PartywiseSaleSummary summary)
             {
@@ -224,7 +224,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount12(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleAltKind03(PartywiseSaleSummary summary)
             {
@@ -232,7 +232,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount13(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleAltKind04(PartywiseSaleSummary summary)
             {
@@ -240,7 +240,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount14(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.CessAmt);
+                return Convert.ToDecimal(summary.CessAmt, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleAltKind05(PartywiseSaleSummary summary)
             {
@@ -248,7 +248,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount15(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.TaxableAmount);
+                return Convert.ToDecimal(summary.TaxableAmount, new System.Globalization.CultureInfo("en-IN"));
             }
             /// <summary>
             /// Readers 16 to 35 come in pairs on the same field and have no filter. Both members of
@@ -256,83 +256,83 @@ namespace LORDADOR
             /// </summary>
             internal decimal ReadSaleAmount16(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount17(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount18(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount19(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount20(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount21(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount22(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.CessAmt);
+                return Convert.ToDecimal(summary.CessAmt, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount23(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.CessAmt);
+                return Convert.ToDecimal(summary.CessAmt, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount24(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.TaxableAmount);
+                return Convert.ToDecimal(summary.TaxableAmount, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount25(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.TaxableAmount);
+                return Convert.ToDecimal(summary.TaxableAmount, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount26(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount27(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount28(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount29(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount30(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount31(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount32(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.CessAmt);
+                return Convert.ToDecimal(summary.CessAmt, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount33(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.CessAmt);
+                return Convert.ToDecimal(summary.CessAmt, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount34(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.TaxableAmount);
+                return Convert.ToDecimal(summary.TaxableAmount, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount35(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.TaxableAmount);
+                return Convert.ToDecimal(summary.TaxableAmount, new System.Globalization.CultureInfo("en-IN"));
             }
             /// <summary>
             /// Period filter using an exact ordinal match on "2". A null Period throws
@@ -345,7 +345,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount36(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind02(PartywiseSaleSummary summary)
             {
@@ -353,7 +353,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount37(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             /// <summary>
             /// Matches exact text "1". A Period such as "01" or " 1" matches neither this filter
@@ -365,7 +365,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount38(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind04(PartywiseSaleSummary summary)
             {
@@ -373,7 +373,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount39(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             /// <summary>
             /// From here the pattern repeats for Cgst, Sgst, CessAmt and TaxableAmount: two "2"
@@ -385,7 +385,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount40(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind06(PartywiseSaleSummary summary)
             {
@@ -393,7 +393,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount41(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind07(PartywiseSaleSummary summary)
             {
@@ -401,7 +401,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount42(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind08(PartywiseSaleSummary summary)
             {
@@ -409,7 +409,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount43(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind09(PartywiseSaleSummary summary)
             {
@@ -417,7 +417,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount44(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind10(PartywiseSaleSummary summary)
             {
@@ -425,7 +425,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount45(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind11(PartywiseSaleSummary summary)
             {
@@ -433,7 +433,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount46(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind12(PartywiseSaleSummary summary)
             {
@@ -441,7 +441,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount47(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind13(PartywiseSaleSummary summary)
             {
@@ -449,7 +449,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount48(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.CessAmt);
+                return Convert.ToDecimal(summary.CessAmt, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind14(PartywiseSaleSummary summary)
             {
@@ -457,7 +457,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount49(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.CessAmt);
+                return Convert.ToDecimal(summary.CessAmt, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind15(PartywiseSaleSummary summary)
             {
@@ -465,7 +465,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount50(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.CessAmt);
+                return Convert.ToDecimal(summary.CessAmt, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind16(PartywiseSaleSummary summary)
             {
@@ -473,7 +473,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount51(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.CessAmt);
+                return Convert.ToDecimal(summary.CessAmt, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind17(PartywiseSaleSummary summary)
             {
@@ -481,7 +481,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount52(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.TaxableAmount);
+                return Convert.ToDecimal(summary.TaxableAmount, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind18(PartywiseSaleSummary summary)
             {
@@ -489,7 +489,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount53(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.TaxableAmount);
+                return Convert.ToDecimal(summary.TaxableAmount, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind19(PartywiseSaleSummary summary)
             {
@@ -497,7 +497,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount54(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.TaxableAmount);
+                return Convert.ToDecimal(summary.TaxableAmount, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind20(PartywiseSaleSummary summary)
             {
@@ -505,7 +505,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount55(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.TaxableAmount);
+                return Convert.ToDecimal(summary.TaxableAmount, new System.Globalization.CultureInfo("en-IN"));
             }
             /// <summary>
             /// From here the filters alternate between "2" and "1", while every paired reader
@@ -517,7 +517,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount56(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind22(PartywiseSaleSummary summary)
             {
@@ -525,7 +525,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount57(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind23(PartywiseSaleSummary summary)
             {
@@ -533,7 +533,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount58(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind24(PartywiseSaleSummary summary)
             {
@@ -541,7 +541,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount59(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind25(PartywiseSaleSummary summary)
             {
@@ -549,7 +549,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount60(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind26(PartywiseSaleSummary summary)
             {
@@ -557,7 +557,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount61(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind27(PartywiseSaleSummary summary)
             {
@@ -565,7 +565,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount62(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind28(PartywiseSaleSummary summary)
             {
@@ -573,7 +573,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount63(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind29(PartywiseSaleSummary summary)
             {
@@ -581,7 +581,7 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount64(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsSaleCodeKind30(PartywiseSaleSummary summary)
             {
@@ -589,30 +589,30 @@ namespace LORDADOR
             }
             internal decimal ReadSaleAmount65(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             /// <summary>
             /// Readers 66 to 70 cover each of the five fields once and have no paired filter.
             /// </summary>
             internal decimal ReadSaleAmount66(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount67(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount68(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount69(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.CessAmt);
+                return Convert.ToDecimal(summary.CessAmt, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadSaleAmount70(PartywiseSaleSummary summary)
             {
-                return Convert.ToDecimal(summary.TaxableAmount);
+                return Convert.ToDecimal(summary.TaxableAmount, new System.Globalization.CultureInfo("en-IN"));
             }
             /// <summary>
             /// Same Int64 rule as ReadPartyId.
@@ -634,23 +634,23 @@ namespace LORDADOR
             /// </summary>
             internal decimal ReadPurchaseAmount01(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadPurchaseAmount02(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadPurchaseAmount03(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadPurchaseAmount04(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.CessAmt);
+                return Convert.ToDecimal(summary.CessAmt, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadPurchaseAmount05(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.TaxableAmount);
+                return Convert.ToDecimal(summary.TaxableAmount, new System.Globalization.CultureInfo("en-IN"));
             }
             /// <summary>
             /// Same exact-text "0" test on Igst as the sale filters. Each filter pairs with the
@@ -662,7 +662,7 @@ namespace LORDADOR
             }
             internal decimal ReadPurchaseAmount06(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsPurchaseDefaultKind02(PartywisePurchageSummary summary)
             {
@@ -670,7 +670,7 @@ namespace LORDADOR
             }
             internal decimal ReadPurchaseAmount07(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsPurchaseDefaultKind03(PartywisePurchageSummary summary)
             {
@@ -678,7 +678,7 @@ namespace LORDADOR
             }
             internal decimal ReadPurchaseAmount08(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsPurchaseDefaultKind04(PartywisePurchageSummary summary)
             {
@@ -686,7 +686,7 @@ namespace LORDADOR
             }
             internal decimal ReadPurchaseAmount09(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.CessAmt);
+                return Convert.ToDecimal(summary.CessAmt, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsPurchaseDefaultKind05(PartywisePurchageSummary summary)
             {
@@ -694,7 +694,7 @@ namespace LORDADOR
             }
             internal decimal ReadPurchaseAmount10(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.TaxableAmount);
+                return Convert.ToDecimal(summary.TaxableAmount, new System.Globalization.CultureInfo("en-IN"));
             }
             /// <summary>
             /// Same Int64 rule as ReadPartyId.
@@ -715,23 +715,23 @@ namespace LORDADOR
             /// </summary>
             internal decimal ReadPurchaseAmount11(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadPurchaseAmount12(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadPurchaseAmount13(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadPurchaseAmount14(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.CessAmt);
+                return Convert.ToDecimal(summary.CessAmt, new System.Globalization.CultureInfo("en-IN"));
             }
             internal decimal ReadPurchaseAmount15(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.TaxableAmount);
+                return Convert.ToDecimal(summary.TaxableAmount, new System.Globalization.CultureInfo("en-IN"));
             }
             internal long ReadPartyIdSixth(DataRow row)
             {
@@ -758,7 +758,7 @@ namespace LORDADOR
             /// </summary>
             internal decimal ReadPurchaseAmount16(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsPurchaseAltKind02(PartywisePurchageSummary summary)
             {
@@ -766,7 +766,7 @@ namespace LORDADOR
             }
             internal decimal ReadPurchaseAmount17(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.Igst);
+                return Convert.ToDecimal(summary.Igst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsPurchaseAltKind03(PartywisePurchageSummary summary)
             {
@@ -774,7 +774,7 @@ namespace LORDADOR
             }
             internal decimal ReadPurchaseAmount18(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsPurchaseAltKind04(PartywisePurchageSummary summary)
             {
@@ -782,7 +782,7 @@ namespace LORDADOR
             }
             internal decimal ReadPurchaseAmount19(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.Cgst);
+                return Convert.ToDecimal(summary.Cgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsPurchaseAltKind05(PartywisePurchageSummary summary)
             {
@@ -790,7 +790,7 @@ namespace LORDADOR
             }
             internal decimal ReadPurchaseAmount20(PartywisePurchageSummary summary)
             {
-                return Convert.ToDecimal(summary.Sgst);
+                return Convert.ToDecimal(summary.Sgst, new System.Globalization.CultureInfo("en-IN"));
             }
             internal bool IsPurchaseAltKind06(PartywisePurchageSummary summary)
             {
