@@ -339,17 +339,21 @@ namespace LORDADOR
         private bool ConfirmAndShowSupplies()
         {
             bool result = false;
-            frm_HSN_summary_outwardsupplies objHsnSummary = new frm_HSN_summary_outwardsupplies();
-            objHsnSummary.LoadSummary(fiscalYear, CompanyId, blbo, 0, FromYear, 0, "", "");
-            objHsnSummary.ShowDialog();
+            using (frm_HSN_summary_outwardsupplies objHsnSummary = new frm_HSN_summary_outwardsupplies())
+            {
+                objHsnSummary.LoadSummary(fiscalYear, CompanyId, blbo, 0, FromYear, 0, "", "");
+                objHsnSummary.ShowDialog();
+            }
             if (!CheckReturnDataExists())
             {
                 GSTLib.MessageBoxWarning();
                 if (MessageBox.Show(StringTable.LookupString(449666), GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    frm_InwardSuppliesReceived_Unregistered objUnregistered = new frm_InwardSuppliesReceived_Unregistered();
-                    objUnregistered.LoadSummary(FromYear, fiscalYear, CompanyId, blbo, 0, "");
-                    objUnregistered.ShowDialog();
+                    using (frm_InwardSuppliesReceived_Unregistered objUnregistered = new frm_InwardSuppliesReceived_Unregistered())
+                    {
+                        objUnregistered.LoadSummary(FromYear, fiscalYear, CompanyId, blbo, 0, "");
+                        objUnregistered.ShowDialog();
+                    }
                 }
             }
             // The check repeats after each dialog, so the prompt keeps coming back until the data
