@@ -37,6 +37,7 @@ namespace LORDADOR
             totalRow.TaxableAmount = totalRows.Sum(o => o.TaxableAmount);
             totalRow.CGSTamount = totalRows.Sum(o => o.CGSTamount);
             totalRow.SGString = totalRows.Sum(o => o.SGString);
+            totalRow.IGString = totalRows.Sum(o => o.IGString);
 
             return totalRow;
         }
