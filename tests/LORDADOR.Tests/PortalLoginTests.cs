@@ -87,6 +87,14 @@ namespace LORDADOR.Tests
             OtpLedgerJob job = (OtpLedgerJob)program.CreateInstanceAndUnwrap(typeof(OtpLedgerJob).Assembly.FullName, typeof(OtpLedgerJob).FullName);
             Assert.Equal(new[] { "otp asked: True", "status: 1", "closing balance: 0" }, job.Run());
         }
+
+        // In the users' Indian time a session that fails within the ten minutes that the last login's
+        // stamp holds shows no expiry notice and asks no new OTP: the stamp is read in local time.
+        [Fact]
+        public void ItcLedgerWithinTheLastLoginsTenMinutesAsksNoNewOtp()
+        {
+            Assert.Equal(new[] { "otp asked: False" }, Job<RecentLoginJob>().Run());
+        }
     }
 
     // APIUtility.36's CreateSession (the single-click screens' session button): a new login, the OTP
@@ -196,6 +204,47 @@ namespace LORDADOR.Tests
                 "ledger: " + (ledger == null ? "none" : OpDetails.GetStatus(ledger)),
                 "session: " + session.status_cd,
             };
+        }
+    }
+
+    public class RecentLoginJob : MarshalByRefObject
+    {
+        public string[] Run()
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            string gstin = "27RECSE" + new Random().Next(1000, 9999) + "A1Z5";
+            selvinex.Users user = new selvinex.Users { GSTIN = gstin, UserName = "recent-user" };
+            // the stamp a login wrote a minute ago: its moment plus ten minutes, as a UTC file time
+            GlobalVariable.Global_PremiseID = 7117;
+            string cache = Config.GetTBFilepath() + "APIUser.cache";
+            Directory.CreateDirectory(cache);
+            File.WriteAllText(Path.Combine(cache, "7117_logininfo.dataCache"), DateTime.UtcNow.AddMinutes(9).ToFileTimeUtc().ToString());
+            string zone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Asia/Kolkata");
+            TimeZoneInfo.ClearCachedData();
+            bool asked = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    asked |= open is frm_GSTNotp;
+                    open.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                int res;
+                APIUtility.LEDGER_GetITCLedgerDetails(user, gstin, "01-04-2019", DateTime.Today.ToString("dd-MM-yyyy"), DateTime.Today.Month, DateTime.Today.Year, DateTime.Today.ToString("MMyyyy"), "TXN-RECENT", out res);
+            }
+            finally
+            {
+                timer.Stop();
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
+            }
+            return new[] { "otp asked: " + asked };
         }
     }
 
