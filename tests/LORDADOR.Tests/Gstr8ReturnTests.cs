@@ -37,6 +37,14 @@ namespace LORDADOR.Tests
             }, Job<Gstr8Job>().Run());
         }
 
+        // GSTR-8 filed with the session open: the portal has the submitted return filed, so a second submit is
+        // refused as filed.
+        [Fact]
+        public void Gstr8FileFilesTheSubmittedReturn()
+        {
+            Assert.Equal("after filing: The return is filed, not saved", Job<Gstr8FileJob>().Run());
+        }
+
         private static void Stage(GSTBLL.Gst_GSTR8_BLL bll, long assessee, long premise, string gstin, decimal registered, decimal returned)
         {
             // The fields in the order Gstr8ReturnForm.SaveDocuments fills them for each grid row.
@@ -117,6 +125,20 @@ namespace LORDADOR.Tests
                 "saved: TCS " + tcs["ttl_rec"] + " records, value " + tcs["ttl_val"] + ", tax " + tcs["ttl_tax"],
                 "other period: " + (JObject.Parse(other)["sec_sum"] == null || !JObject.Parse(other)["sec_sum"].Any() ? "no sections" : other),
             };
+        }
+    }
+
+    public class Gstr8FileJob : PortalJob
+    {
+        public string Run()
+        {
+            selvinex.GSTReturnFileSoapClient client = Login();
+            string json = "{\"gstin\":\"" + Gstin + "\",\"fp\":\"042019\",\"tcs\":[{\"stin\":\"29BBBBB1111B1Z1\",\"supR\":10000,\"retsupR\":0,\"supU\":0,\"retsupU\":0,\"amt\":10000,\"iamt\":100,\"camt\":0,\"samt\":0}]}";
+            client.GSTR8_Save(User, 4, 2019, "A12-1", json, "042019");
+            client.GSTR8_Submit(User, 4, 2019, "A12-2", "042019");
+            string refid;
+            Answering(() => APIUtility.GSTR8_File(User, Gstin, "042019", 4, 2019, json, selvinex.JSNSignType.DSC, Gstin.Substring(2, 10), "A12-3", out refid));
+            return "after filing: " + client.GSTR8_Submit(User, 4, 2019, "A12-4", "042019").Message;
         }
     }
 }
