@@ -28,6 +28,7 @@ namespace LORDADOR.Class.AutoReq
                 dkag = dkag + 2;
                 string PType = "";
                 string sMobile = "";
+                sMail = string.Empty; bval = string.Empty;
                 DataRow row = ds.Tables["tbl_Registration_Case_Party_1"].Rows[ij];
                 // Only the first GST_Dump row whose Temp_Application_No equals REF_Number is used.
                 // If no row matches, PostRegistration is skipped for this partner.
@@ -149,6 +150,7 @@ namespace LORDADOR.Class.AutoReq
                 string sMobile = "";
                 string PType1 = "";
                 string sMobile1 = "";
+                sMail = string.Empty; bval = string.Empty; sMail1 = string.Empty; bval1 = string.Empty;
                 DataRow row = ds.Tables["tbl_Registration_Authorized_Signatory"].Rows[ij];
 
                 // The first search matches Temp_Application_No and fills the primary values. These
@@ -175,8 +177,8 @@ namespace LORDADOR.Class.AutoReq
 
                 data = null;
                 // The second search matches Registration_ID and fills the secondary values. These
-                // are written first, under VALUE_REF, MOBILE, PARTY_TYPE and MAIL. If neither
-                // search matches, both sets keep their earlier values.
+                // are written first, under VALUE_REF, MOBILE, PARTY_TYPE and MAIL. A search that
+                // does not match leaves its set empty.
                 data = SelectMatchingRows(ds.Tables["GST_Dump"], "Registration_ID", row["REF_Number"].ToString());
                 if (data.Rows.Count > 0)
                 {
