@@ -1,5 +1,6 @@
 using System.Data;
 using LORDADOR.Class.AutoReq;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace LORDADOR.Tests
@@ -67,6 +68,25 @@ namespace LORDADOR.Tests
             Assert.Contains("<mobile>9800000001</mobile>", section);
             Assert.Contains("<email_flag>Y</email_flag>", section);
             Assert.DoesNotContain("Ravi", section);
+        }
+
+        // The bank details go out as a script whose values stand in single quotes. A bank name with an apostrophe
+        // reads back whole from the script's list (no document matches: Sup_gstin and OrgFile are the columns that the
+        // document lookup filters on). Fails if the apostrophe ends the value and breaks the script.
+        [Fact]
+        public void ABankNameWithAnApostropheReadsBackWhole()
+        {
+            var ds = new DataSet();
+            DataTable banks = Table("data_empBank", "id", "name", "beneficiaryName", "bankName", "branchName", "accountType",
+                "Sup_gstin", "OrgFile");
+            banks.Rows.Add("1", "Asha Rao", "Asha Rao", "Women's Co-operative Bank", "Camp", "SB");
+            ds.Tables.Add(banks);
+
+            string script = new GstUtilitysite().RegisterDetails_BankAccountDetails(ds);
+
+            int start = script.IndexOf('[');
+            JArray list = JArray.Parse(script.Substring(start, script.IndexOf(" ];") - start + 2));
+            Assert.Equal("Women's Co-operative Bank", (string)list[0]["bankName"]);
         }
     }
 }
