@@ -110,6 +110,10 @@ namespace LORDADOR
 			objNoteBLL = new Computation_BLL();
 			objDs = objNoteBLL.funImportExcelData(Noteid, ref objEx);
 			objNoteBLL = null;
+			if (objEx != null && objEx.ErrorCode != "0")
+			{
+				MessageBox.Show(objEx.ErrorMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 			// With no dataset the form stays as ClearFields left it: an empty grid and no place of
 			// supply selected.
 			if (objDs != null)
