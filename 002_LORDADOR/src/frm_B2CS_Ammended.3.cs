@@ -38,15 +38,15 @@ namespace LORDADOR
                 // so "a\r\nb\r\n" counts as three lines.
                 string[] lines = text.Split(Strings, StringSplitOptions.None);
 
-                if (lines.Length > rowCount)
+                if (lines.Length + e.Range.StartPos.Row > rowCount)
                 {
                     Worksheet worksheet = this.cfor.CurrentWorksheet;
                     int extraRows = lines.Length - rowCount;
                     RangePosition range = e.Range;
                     CellPosition startPos = range.StartPos;
-                    // Example: 14 lines, 10 rows and start row 2 give extraRows 4, so 4 - 2 + 1 =
-                    // 3 rows are appended.
-                    worksheet.AppendRows(extraRows - startPos.Row + 1);
+                    // Example: 14 lines, 10 rows and start row 2 give extraRows 4, so 4 + 2 + 1 =
+                    // 7 rows are appended.
+                    worksheet.AppendRows(extraRows + startPos.Row + 1);
                 }
 
                 // Clearing the flag lets the next user paste take the rewriting path again.
@@ -104,11 +104,12 @@ namespace LORDADOR
                 Clipboard.SetText(text);
                 bool pasted = this.cfor.CurrentWorksheet.Paste();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
-            // This is reached after the inner paste or after an exception, which is dropped.
+            // This is reached after the inner paste or after an exception, which is shown.
             // Either way the original paste is cancelled, so after an exception nothing is pasted.
             isBusy = false;
             e.IsCancelled = true;
