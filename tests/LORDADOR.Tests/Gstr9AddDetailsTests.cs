@@ -1,4 +1,7 @@
 using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace LORDADOR.Tests
@@ -33,6 +36,39 @@ namespace LORDADOR.Tests
             Assert.True(save(recordId, 750m));
             Assert.Equal(750m, Convert.ToDecimal(Assert.Single(load(GSTUtility.ReturnType.GSTR9))["totalrefundclaimed"]));
             Assert.Empty(load(GSTUtility.ReturnType.GSTR1));
+        }
+
+        // The save button of the GSTR-9 additional details (FrmAddDetails.btnSaveAndClose_Click) with the total refund
+        // box left empty, as a new form shows it: the form's one warning is shown and nothing is saved, where the
+        // check's parse ended the click in an exception.
+        [Fact]
+        public void SaveWithAnEmptyTotalShowsTheWarning()
+        {
+            using (FrmAddDetails form = new FrmAddDetails())
+            {
+                var openBefore = Application.OpenForms.Cast<Form>().ToList();
+                int boxes = 0;
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != form && !openBefore.Contains(f)).ToList())
+                    {
+                        boxes++;
+                        open.Close();
+                    }
+                };
+                timer.Start();
+                try
+                {
+                    typeof(FrmAddDetails).GetMethod("btnSaveAndClose_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+                }
+                finally
+                {
+                    timer.Stop();
+                }
+                Assert.Equal(1, boxes);
+                Assert.Equal(DialogResult.None, form.DialogResult);
+            }
         }
     }
 }

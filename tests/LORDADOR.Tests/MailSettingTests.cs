@@ -95,5 +95,20 @@ namespace LORDADOR.Tests
             Assert.Equal(41, company);
             Assert.Equal(43, branch);
         }
+
+        // The settings dialog as it is made (FrmMailSetting's constructor): of the two mode pages, only the page of the
+        // mode whose radio button the layout checks stays in the tab control, and it can still be shown.
+        [Fact]
+        public void MailSettingKeepsThePageOfTheCheckedMode()
+        {
+            using (FrmMailSetting form = new FrmMailSetting())
+            {
+                Func<string, object> field = name => typeof(FrmMailSetting).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                TabPage own = (TabPage)field("tpgpWithOwnSettings"), preset = (TabPage)field("tpgpDefault");
+                TabPage kept = ((RadioButton)field("rbWithOwnSettings")).Checked ? own : preset;
+                Assert.Equal(new[] { kept }, ((TabControl)field("tabsMailSetting")).TabPages.Cast<TabPage>());
+                Assert.False(kept.IsDisposed);
+            }
+        }
     }
 }
