@@ -86,7 +86,7 @@ namespace LORDADOR
         {
             // Keeps the left grid's top row aligned with the right grid so that paired rows stay
             // side by side.
-            if (RightGrid.FirstDisplayedScrollingRowIndex > 0)
+            if (RightGrid.FirstDisplayedScrollingRowIndex >= 0)
                 LeftGrid.FirstDisplayedScrollingRowIndex = RightGrid.FirstDisplayedScrollingRowIndex;
 
         }
