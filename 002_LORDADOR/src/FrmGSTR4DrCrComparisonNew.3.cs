@@ -59,7 +59,7 @@ namespace LORDADOR
 
         partial void HandleGridScroll(object sender, System.Windows.Forms.ScrollEventArgs e)
         {
-            if (returnGrid.FirstDisplayedScrollingRowIndex > 0)
+            if (returnGrid.FirstDisplayedScrollingRowIndex >= 0)
             {
                 // Both grids have one row per index, so copying the top row index keeps matching
                 // rows side by side.
