@@ -60,7 +60,11 @@ namespace LORDADOR
 				int rowIndex = InstanceHolder19213.gxzo(e);
 				// Branches are tested in order and only the first match applies. Reordering them
 				// changes which menu a row gets when it meets more than one condition.
-				if (IntConverter.ggbc(GetCellValue(returnGrid, rowIndex, ConstantLookup.ConstantLookup2(1350680))) == ConstantLookup.ConstantLookup2(1350684))
+				if (rowIndex < 0)
+				{
+					// Header clicks have no row, so only the reset items apply.
+				}
+				else if (IntConverter.ggbc(GetCellValue(returnGrid, rowIndex, ConstantLookup.ConstantLookup2(1350680))) == ConstantLookup.ConstantLookup2(1350684))
 				{
 					currentRowIndex = rowIndex;
 					Sentinel379.izat(editMenuItem, ConstantLookup.ConstantLookup2(1350688) != 0);
