@@ -145,5 +145,57 @@ namespace LORDADOR.Tests
                 form.Dispose();
             }
         }
+
+        // The two grids scroll together: scrolling the book grid (SyncScrollPosition, .12, which the layout joins to
+        // its Scroll) puts the portal grid's top row where the book grid's is, the first row included.
+        [Fact]
+        public void ScrollingTheBookGridBackToTheTopTakesThePortalGridWithIt()
+        {
+            FrmGSTR2DrCrComparisonNew form = new FrmGSTR2DrCrComparisonNew();
+            try
+            {
+                form.Show();
+                DataGridView books = Field<DataGridView>(form, "LeftGrid");
+                DataGridView portal = Field<DataGridView>(form, "RightGrid");
+                books.Rows.Add(80);
+                portal.Rows.Add(80);
+                portal.FirstDisplayedScrollingRowIndex = 40;
+                books.FirstDisplayedScrollingRowIndex = 0;
+
+                typeof(FrmGSTR2DrCrComparisonNew).GetMethod("SyncScrollPosition", Flags)
+                    .Invoke(form, new object[] { books, new ScrollEventArgs(ScrollEventType.First, 0) });
+
+                Assert.Equal(0, portal.FirstDisplayedScrollingRowIndex);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        // Closing the comparison after a change (HandleFormClosing, .10, joined to FormClosing) reloads the register
+        // entry of the active book row (ApplyWindowSettings, .12) only when the row's first cell holds text; a blank
+        // active row is passed over and the form closes.
+        [Fact]
+        public void ClosingAfterAChangeWithABlankActiveRowClosesTheForm()
+        {
+            FrmGSTR2DrCrComparisonNew form = new FrmGSTR2DrCrComparisonNew();
+            try
+            {
+                form.Show();
+                DataGridView books = Field<DataGridView>(form, "LeftGrid");
+                books.Rows.Add();
+                books.CurrentCell = books.Rows[0].Cells[0];
+                Set(form, "hasPendingChanges", true);
+
+                form.Close();
+
+                Assert.True(form.IsDisposed);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
     }
 }
