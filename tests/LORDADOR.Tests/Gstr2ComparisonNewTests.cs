@@ -208,6 +208,55 @@ namespace LORDADOR.Tests
             }
         }
 
+        // With "all" chosen, the party search (HandleKeyDown, .8, runs HighlightFirstMismatch, .9) reads every line of
+        // the portal grid, matched lines included: the portal cell of the first line whose party (read under its own
+        // column name on this branch) is the typed text becomes the current cell.
+        [Fact]
+        public void SearchWithAllChosenFindsAMatchedLineOfTheTypedParty()
+        {
+            var form = (FrmGSTR2ComparisonNew)FormatterServices.GetUninitializedObject(typeof(FrmGSTR2ComparisonNew));
+            Form host = new Form();
+            try
+            {
+                var book = new WebDataGridView { AllowUserToAddRows = false };
+                var portal = new WebDataGridView { AllowUserToAddRows = false };
+                RadioButton allFilter = new RadioButton { Checked = true };
+                WebControl.WebTextBox search = new WebControl.WebTextBox();
+                host.Controls.AddRange(new Control[] { book, portal, new RadioButton(), new RadioButton(), allFilter, search });
+                host.Show();
+                SetField(form, "leftGrid", book);
+                SetField(form, "detailGrid", portal);
+                SetField(form, "filterMatchedRadio", host.Controls[2]);
+                SetField(form, "filterMismatchedRadio", host.Controls[3]);
+                SetField(form, "filterAllRadio", allFilter);
+                SetField(form, "searchBox", search);
+                string status = StringTable.LookupString(534067);
+                string party = StringTable.LookupString(1064001);
+                foreach (DataGridView grid in new[] { book, portal })
+                {
+                    grid.Columns.Add(status, status);
+                    grid.Columns.Add(party, party);
+                    grid.Columns.Add("amount", "amount");
+                }
+                // The search starts at and steps by the stand-in's one value (2), so line 2 is the first it reads.
+                for (int i = 0; i < 4; i++)
+                {
+                    book.Rows.Add(i == 2 ? "matched" : "", "", "100");
+                    portal.Rows.Add("", i == 2 ? "BHARAT STEEL WORKS" : "", "100");
+                }
+                portal.CurrentCell = portal.Rows[0].Cells[0];
+                search.Text = "Bharat Steel Works";
+                typeof(FrmGSTR2ComparisonNew).GetMethod("HandleKeyDown", Private)
+                    .Invoke(form, new object[] { search, new KeyEventArgs(Keys.Enter) });
+
+                Assert.Equal(2, portal.CurrentCell.RowIndex);
+            }
+            finally
+            {
+                host.Dispose();
+            }
+        }
+
         private static void Click(object form, string handler)
         {
             typeof(FrmGSTR2ComparisonNew).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
