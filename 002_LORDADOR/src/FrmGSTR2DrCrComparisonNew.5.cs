@@ -353,13 +353,13 @@ namespace LORDADOR
                             // column.
                             DataGridViewComboBoxCell dgvchkcess = (DataGridViewComboBoxCell)Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(RightGrid), rowIndex)), ConstantLookup.ConstantLookup2(1077444));
                             Token3754.gqxz(SingletonHolder0018.gsit(dgvchkcess));
+                            Sentinel0852.hhxd(SingletonHolder0018.gsit(dgvchkcess), "");
                             // Which options are offered depends on Tag231.gzjs, on Holder356.imav
                             // being zero, on SingletonHolder15712.hegt and on currentYear and
                             // currentMonth. The hegt branch and the date branch are mutually
                             // exclusive.
                             if (Tag231.gzjs(item1) == ConstantLookup.ConstantLookup2(1077448))
                             {
-                                Sentinel0852.hhxd(SingletonHolder0018.gsit(dgvchkcess), "");
                                 if (Holder356.imav(item1) == 0L)
                                 {
                                     Sentinel0852.hhxd(SingletonHolder0018.gsit(dgvchkcess), StringTable.LookupString(108492));
@@ -370,13 +370,16 @@ namespace LORDADOR
                                 }
                                 else if (currentYear < ConstantLookup.ConstantLookup2(1077456) || currentYear == ConstantLookup.ConstantLookup2(1077460) && currentMonth > ConstantLookup.ConstantLookup2(1077464))
                                 {
-                                    Sentinel0852.hhxd(SingletonHolder0018.gsit(dgvchkcess), StringTable.LookupString(108492));
+                                    if (Holder356.imav(item1) != 0L)
+                                    {
+                                        Sentinel0852.hhxd(SingletonHolder0018.gsit(dgvchkcess), StringTable.LookupString(108492));
+                                    }
                                     Sentinel0852.hhxd(SingletonHolder0018.gsit(dgvchkcess), StringTable.LookupString(108518));
                                 }
                             }
                             else
                             {
-                                // Rows that fail the Tag231.gzjs test get no option list. Instead
+                                // Rows that fail the Tag231.gzjs test get only the blank option, and
                                 // the row setting is applied through SingletonHolder1264.jfvv.
                                 SingletonHolder1264.jfvv(Sentinel2392.gpfz(SharedHolder408.ioay(RightGrid), rowIndex), ConstantLookup.ConstantLookup2(1077468) != 0);
                             }
