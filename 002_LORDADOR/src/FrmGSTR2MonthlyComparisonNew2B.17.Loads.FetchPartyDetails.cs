@@ -21,6 +21,8 @@ namespace LORDADOR
         partial void FetchPartyDetails()
         {
             Singletons.StatusBar.BeginLog();
+            try
+            {
             Singletons.StatusBar.LogHeader(StringTable.LookupString(539541));
             Singletons.StatusBar.LogLine(StringTable.LookupString(53112));
 
@@ -122,6 +124,12 @@ namespace LORDADOR
                         }
                     }
                 }
+            }
+            }
+            finally
+            {
+                // Closes the wait screen also when no row qualifies or a look-up throws.
+                Singletons.StatusBar.EndLog();
             }
         }
     }
