@@ -132,6 +132,8 @@ namespace LORDADOR
 		partial void SearchTaxpayerDetails()
 		{
 			StatusBar.FormInitializeWithOwner();
+			try
+			{
 			StatusBar.FormHeaderText(StringTable.LookupString(539541));
 			StatusBar.FormInfoText(StringTable.LookupString(53112));
 			int num2;
@@ -226,6 +228,12 @@ namespace LORDADOR
 					}
 					dialogResult = MessageBox.Show(this.lastException.ToString(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
+			}
+			}
+			finally
+			{
+				// Closes the wait form also when no row qualifies or a look-up throws.
+				StatusBar.FormCloseWithOwner();
 			}
 		}
 
