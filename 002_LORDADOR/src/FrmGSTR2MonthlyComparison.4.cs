@@ -97,9 +97,11 @@ namespace LORDADOR
                         Marker2753.glmo(primaryRows, removeIndex);
                         isCellEdited = ConstantLookup.ConstantLookup2(1086412) != 0;
                         isLoaded = ConstantLookup.ConstantLookup2(1086416) != 0;
+                        ckci = ConstantLookup.ConstantLookup2(1086644);
                     }
                     // Once the first test matches, the handler returns whether or not the dialog
-                    // was confirmed. On this path ckci is not cleared and rows are not renumbered.
+                    // was confirmed. On this path rows are not renumbered, and ckci is cleared only
+                    // when the move was confirmed.
                     return;
                 }
             }
