@@ -82,9 +82,11 @@ public partial class FrmGSTR2MonthlyComparisonNew : Form
 					purchaseGrid.Rows.RemoveAt(sourceRow);
 					isExporting = ConstantLookup.ConstantLookup2(1103576) != 0;
 					isRefreshing = ConstantLookup.ConstantLookup2(1103580) != 0;
+					ckma = ConstantLookup.ConstantLookup2(1103632);
 				}
 				// Once this branch is entered the method returns whether or not the user confirms.
-				// The ordinary match below never runs for this click, and ckma is not reset here.
+				// The ordinary match below never runs for this click, and ckma is reset here only
+				// when the user confirmed.
 				return;
 			}
 		}
