@@ -42,15 +42,15 @@ namespace LORDADOR
                 grid.CurrentWorksheet.SetSettings((WorksheetSettings)ConstantLookup.ConstantLookup2(1093864), ConstantLookup.ConstantLookup2(1093868) != 0);
                 grid.CurrentWorksheet.SetSettings((WorksheetSettings)ConstantLookup.ConstantLookup2(1093872), ConstantLookup.ConstantLookup2(1093876) != 0);
                 SingletonHolder17611.hbvd(grid.CurrentWorksheet);
-                // This save is outside the try, so a failure here reaches the caller and the
-                // status bar is not reset.
-                grid.Save(saveDialog.FileName, (FileFormat)ConstantLookup.ConstantLookup2(1093880));
+                Excel.Application excelApp = null;
+                Excel.Workbook workbook = null;
                 try
                 {
+                    grid.Save(saveDialog.FileName, (FileFormat)ConstantLookup.ConstantLookup2(1093880));
                     // Excel is started through COM only to open the saved file and save it again,
                     // so the file on disk is Excel's own rewrite.
-                    Excel.Application excelApp = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
-                    Excel.Workbook workbook = excelApp.Workbooks.Open(saveDialog.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                    excelApp = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
+                    workbook = excelApp.Workbooks.Open(saveDialog.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                     workbook.Save();
                     workbook.Close(Type.Missing, Type.Missing, Type.Missing);
                     excelApp.Quit();
@@ -58,6 +58,8 @@ namespace LORDADOR
                     // Close and Quit.
                     ProcessRecordSafely(workbook);
                     ProcessRecordSafely(excelApp);
+                    workbook = null;
+                    excelApp = null;
                     StatusBar.bbnj();
                     SingletonHolder0436.ShowMessage(StringTable.LookupString(384206), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1093884), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1093888));
                     // The file opens with the shell's default program, and only after the Excel
@@ -68,9 +70,16 @@ namespace LORDADOR
                         Process.Start(saveDialog.FileName);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    // A failed save or Excel step leaves no Excel running; the error is shown.
+                    if (excelApp != null)
+                    {
+                        try { if (workbook != null) workbook.Close(false); excelApp.Quit(); } catch (Exception) { }
+                        ProcessRecordSafely(excelApp);
+                    }
                     StatusBar.bbnj();
+                    MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
