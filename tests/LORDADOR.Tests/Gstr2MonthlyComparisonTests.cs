@@ -51,6 +51,34 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The older GSTR-2 monthly comparison: the exact party search. With the exact option chosen, the
+        // search step (part .13) compares the portal rows (SecondaryGrid) from the start row (2, under the
+        // number stand-in) one by one and selects the one whose party column holds the typed text.
+        [Fact]
+        public void ExactSearchSelectsTheMatchingPortalRowNextToTheStartRow()
+        {
+            using (var form = new FrmGSTR2MonthlyComparison())
+            {
+                form.Show();
+                DataGridView book = Field<DataGridView>(form, "PrimaryGrid");
+                DataGridView portal = Field<DataGridView>(form, "SecondaryGrid");
+                foreach (DataGridView grid in new[] { book, portal })
+                {
+                    for (int c = 0; c < 3; c++) grid.Columns.Add("c" + c, "c" + c);
+                    for (int r = 0; r < 5; r++) grid.Rows.Add();
+                    grid.ClearSelection();
+                }
+                portal.Rows[3].Cells[2].Value = "Delta Traders";
+                Field<RadioButton>(form, "ckge").Checked = true;
+                TextBox search = Field<TextBox>(form, "searchTextBox");
+                search.Text = "delta traders";
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(search, new object[] { new KeyEventArgs(Keys.Enter) });
+
+                Assert.True(portal.Rows[3].Selected);
+            }
+        }
+
         // The older GSTR-2 monthly comparison's party view: the sheet's mouse-down (.16) shows the view's
         // buttons and captions the party button; the view's toggle button (.14's UpdateControlStates, which the
         // layout now joins to its click, as the twins' layouts do) then turns the party button back and flips its
