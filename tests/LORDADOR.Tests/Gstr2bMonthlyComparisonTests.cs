@@ -120,6 +120,23 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The GSTR-2B monthly comparison (FrmGSTR2MonthlyComparisonNew2B): the party look-up that the designer (.20)
+        // joins to the undo menu item through HandleRefresh (.10), run in a domain with the program's configuration
+        // (the access check asks the portal stand-in). It opens the wait screen; when no party is looked up (the
+        // connection status, 0 or 1, is not above the stand-in's 2) the screen is closed again.
+        [Fact]
+        public void ThePartyLookUpClosesTheWaitScreenWhenNoPartyIsLookedUp()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            AppDomain program = AppDomain.CreateDomain("program", null, new AppDomainSetup { ApplicationBase = dir, ConfigurationFile = System.IO.Path.Combine(dir, "LORDADOR.exe.config") });
+            try
+            {
+                var job = (PartyLookUpJob)program.CreateInstanceAndUnwrap(typeof(PartyLookUpJob).Assembly.FullName, typeof(PartyLookUpJob).FullName);
+                Assert.False(job.WaitScreenShownAfterLookUp());
+            }
+            finally { AppDomain.Unload(program); }
+        }
+
         // The GSTR-2B monthly comparison (FrmGSTR2MonthlyComparisonNew2B): the item-wise register load (.2.Registers),
         // which LoadCarryForwardData (.2) calls once the summary set holds table 196622 and the item set table 124860.
         // Each row becomes a register through ReconciliationMappers, the columns filling the members of their names.
@@ -152,6 +169,16 @@ namespace LORDADOR.Tests
             Assert.Single(registers2b);
             Assert.Equal("P-9", registers2b[0].BillNo);
             Assert.Equal(42m, registers2b[0].TaxableAmt);
+        }
+    }
+
+    public class PartyLookUpJob : MarshalByRefObject
+    {
+        public bool WaitScreenShownAfterLookUp()
+        {
+            Type type = typeof(FrmGSTR2MonthlyComparisonNew2B);
+            type.GetMethod("HandleRefresh", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(FormatterServices.GetUninitializedObject(type), new object[] { null, EventArgs.Empty });
+            return ((Form)type.Assembly.GetType("Singletons.StatusBar").GetField("WaitForm").GetValue(null)).Visible;
         }
     }
 }
