@@ -27,6 +27,14 @@ namespace LORDADOR.Tests
             OpeningBalanceJob job = (OpeningBalanceJob)program.CreateInstanceAndUnwrap(typeof(OpeningBalanceJob).Assembly.FullName, typeof(OpeningBalanceJob).FullName);
             Assert.Equal(new[] { "balance: 800.25", "stored: 1000.50/200.25" }, job.Run("1000.50", "200.25"));
         }
+
+        // Typing in an amount box (the KeyUp that the head's ledger and adjustment boxes share) shows the same
+        // balance as Calculate, the ledger less the adjustment.
+        [Fact]
+        public void TypedAmountsShowTheLedgerLessTheAdjustment()
+        {
+            Assert.Equal("800.25", new OpeningBalanceJob().Type("1000.50", "200.25"));
+        }
     }
 
     public class OpeningBalanceJob : MarshalByRefObject
@@ -69,6 +77,32 @@ namespace LORDADOR.Tests
                     string balance = Box(form, "igstBalanceTextBox").Text;
                     Click(form, "saveButton_Click");
                     return balance;
+                }
+            }
+            finally { closer.Stop(); }
+        }
+
+        // Opens a new month as EnterAndSave does, fills the IGST ledger and adjustment and lets the key go in the
+        // adjustment box; returns the IGST balance then shown.
+        public string Type(string ledger, string adjustment)
+        {
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) open.Close();
+            };
+            closer.Start();
+            try
+            {
+                using (FrmOpeningBal form = new FrmOpeningBal())
+                {
+                    form.SendOption(new Random().Next(100000000, 999999999), 1, 2024, 5, Singletons.ConstantLookup.ConstantLookup2(1578064));
+                    form.Show();
+                    Box(form, "igstLedgerTextBox").Text = ledger;
+                    Control box = Box(form, "igstAdjustmentTextBox");
+                    box.Text = adjustment;
+                    typeof(Control).GetMethod("OnKeyUp", Private).Invoke(box, new object[] { new KeyEventArgs(Keys.D5) });
+                    return Box(form, "igstBalanceTextBox").Text;
                 }
             }
             finally { closer.Stop(); }
