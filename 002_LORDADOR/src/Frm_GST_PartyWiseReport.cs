@@ -408,14 +408,14 @@ namespace LORDADOR
                 string[] strLine = strClipData.Split(newlineChars, StringSplitOptions.None);
                 // Lines are counted by splitting on Environment.NewLine, so a trailing line break
                 // adds one empty entry to the count.
-                if (strLine.Length > iMaxRwoIndex)
+                if (strLine.Length + e.Range.StartPos.Row > iMaxRwoIndex)
                 {
                     Worksheet obWorksheet = upc_ReoGrid.CurrentWorksheet;
                     int iAddRowCount = strLine.Length - iMaxRwoIndex;
-                    // The rows appended are the excess lines minus the start row plus one. For
+                    // The rows appended are the excess lines plus the start row plus one. For
                     // example, 620 lines pasted into a 500-row sheet starting at row 3 append 120
-                    // - 3 + 1 = 118 rows.
-                    obWorksheet.AppendRows(iAddRowCount - e.Range.StartPos.Row + 1);
+                    // + 3 + 1 = 124 rows.
+                    obWorksheet.AppendRows(iAddRowCount + e.Range.StartPos.Row + 1);
                 }
                 bIsEvent = false;
                 e.IsCancelled = false;
@@ -465,11 +465,12 @@ namespace LORDADOR
                 Clipboard.SetText(strClipData);
                 upc_ReoGrid.CurrentWorksheet.PasteFromClipboard();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
-            // This is reached after the nested paste or after an exception. Either way the
-            // original paste is cancelled, and any error is dropped without a message.
+            // This is reached after the nested paste or after an exception, which is shown.
+            // Either way the original paste is cancelled.
             bIsEvent = false;
             e.IsCancelled = true;
         }
