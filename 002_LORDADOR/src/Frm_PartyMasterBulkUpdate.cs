@@ -155,13 +155,13 @@ namespace LORDADOR
                 string sClip = Clipboard.GetText();
                 int iLen = grdBulk_Upd.CurrentWorksheet.MaxContentRow;
                 string[] sLines = sClip.Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
-                if (sLines.Length > iLen)
+                if (sLines.Length + e.Range.StartPos.Row > iLen)
                 {
                     Worksheet wks = grdBulk_Upd.CurrentWorksheet;
                     // Appends enough rows to hold the pasted lines below the start row. Example:
                     // MaxContentRow 10, 15 lines and a paste starting at row index 3 give 15 - 10
-                    // - 3 + 1 = 3 new rows.
-                    wks.AppendRows((sLines.Length - iLen) - e.Range.StartPos.Row + 1);
+                    // + 3 + 1 = 9 new rows.
+                    wks.AppendRows((sLines.Length - iLen) + e.Range.StartPos.Row + 1);
                 }
                 ListSelectionChange = false;
                 e.IsCancelled = false;
@@ -177,11 +177,13 @@ namespace LORDADOR
                     // clipboard content cancels the paste and leaves the grid unchanged.
                     if (!txt.Contains(Environment.NewLine))
                     {
+                        ListSelectionChange = false;
                         e.IsCancelled = true;
                         return;
                     }
                     if (!txt.Contains("\t"))
                     {
+                        ListSelectionChange = false;
                         e.IsCancelled = true;
                         return;
                     }
@@ -211,6 +213,7 @@ namespace LORDADOR
                 }
                 catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
                 // The flag is cleared even when the rewrite throws, so the next paste starts again
                 // at the first pass.
