@@ -350,13 +350,13 @@ namespace LORDADOR
                 clipboardText = Clipboard.GetText();
                 rowCount = grid.CurrentWorksheet.RowCount;
                 lines = clipboardText.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
-                // Rows are appended when the clipboard has more lines than the sheet has rows. For
-                // example, 120 lines against 100 rows with the paste starting at row 2 gives 20 -
-                // 2 + 1 = 19 rows.
-                if (lines.Length > rowCount)
+                // Rows are appended when the pasted lines reach past the last row of the sheet. For
+                // example, 120 lines against 100 rows with the paste starting at row 2 gives 20 +
+                // 2 + 1 = 23 rows.
+                if (lines.Length + e.Range.StartPos.Row > rowCount)
                 {
                     int missingRows = lines.Length - rowCount;
-                    grid.CurrentWorksheet.AppendRows(missingRows - e.Range.StartPos.Row + 1);
+                    grid.CurrentWorksheet.AppendRows(missingRows + e.Range.StartPos.Row + 1);
                 }
                 isPasting = false;
                 e.IsCancelled = false;
@@ -371,11 +371,13 @@ namespace LORDADOR
                 // grid's own paste.
                 if (!clipboardText.Contains(Environment.NewLine))
                 {
+                    isPasting = false;
                     e.IsCancelled = false;
                     return;
                 }
                 if (!clipboardText.Contains(StringTable.LookupString(382814)))
                 {
+                    isPasting = false;
                     e.IsCancelled = false;
                     return;
                 }
@@ -383,7 +385,7 @@ namespace LORDADOR
                 // then restored on the next line, so the middle replacement cannot alter them.
                 clipboardText = clipboardText.Replace(Environment.NewLine, StringTable.LookupString(382817)).Replace(StringTable.LookupString(382814), StringTable.LookupString(63417));
                 clipboardText = clipboardText.Replace(StringTable.LookupString(382817), Environment.NewLine);
-                clipboardText = clipboardText.TrimEnd(new char[] { '\n' });
+                clipboardText = clipboardText.TrimEnd(new char[] { '\r', '\n' });
                 // A single remaining line is repeated once per selected row, so one copied row
                 // fills the whole selection.
                 if (!clipboardText.Contains(Environment.NewLine))
@@ -391,15 +393,16 @@ namespace LORDADOR
                     StringBuilder builder = new StringBuilder();
                     for (int index = 0; index < grid.CurrentWorksheet.SelectionRange.Rows; index++)
                     {
-                        builder.Append(clipboardText);
+                        builder.AppendLine(clipboardText);
                     }
                     clipboardText = builder.ToString();
                 }
                 Clipboard.SetText(clipboardText);
                 grid.CurrentWorksheet.Paste();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             // The flag is reset and the original paste cancelled even when the rewrite throws, so
             // a failed paste never leaves isPasting set for the next one.
