@@ -91,15 +91,15 @@ namespace LORDADOR
                 dat = Clipboard.GetText();
                 int x = oActiveReoGridControl.CurrentWorksheet.RowCount;
                 string[] newlines = dat.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
-                // This makes room when the clipboard has more lines than the sheet has rows. For
-                // example, 10 lines, 6 rows and a start at row 2 give 10 - 6 - 2 + 1 = 3 appended
+                // This makes room when the pasted lines reach past the last row of the sheet. For
+                // example, 10 lines, 6 rows and a start at row 2 give 10 - 6 + 2 + 1 = 7 appended
                 // rows.
-                if (newlines.Length > x)
+                if (newlines.Length + e.Range.StartPos.Row > x)
                 {
                     Worksheet activeSheet = oActiveReoGridControl.CurrentWorksheet;
                     int totalRowCount = newlines.Length - x;
                     CellPosition startPos = e.Range.StartPos;
-                    activeSheet.AppendRows(totalRowCount - startPos.Row + 1);
+                    activeSheet.AppendRows(totalRowCount + startPos.Row + 1);
                 }
                 pasteInProgress = false;
                 e.IsCancelled = false;
@@ -114,11 +114,13 @@ namespace LORDADOR
                 // Single-line text and text without "GSTIN" are pasted by ReoGrid unchanged.
                 if (!dat.Contains(Environment.NewLine))
                 {
+                    pasteInProgress = false;
                     e.IsCancelled = false;
                     return;
                 }
                 if (!dat.Contains("GSTIN"))
                 {
+                    pasteInProgress = false;
                     e.IsCancelled = false;
                     return;
                 }
@@ -141,8 +143,9 @@ namespace LORDADOR
                 Clipboard.SetText(dat);
                 bool b = oActiveReoGridControl.CurrentWorksheet.Paste();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
             // The original operation is cancelled because the nested Paste() has already written
