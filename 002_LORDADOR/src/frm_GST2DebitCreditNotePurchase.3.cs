@@ -202,13 +202,13 @@ namespace LORDADOR
                 int c = reoGridControl.CurrentWorksheet.RowCount;
                 string[] separators = new string[] { Environment.NewLine };
                 string[] lines = InputValue.Split(separators, StringSplitOptions.None);
-                if(lines.Length > c)
+                if(lines.Length + e.Range.StartPos.Row > c)
                 {
                     Worksheet w = reoGridControl.CurrentWorksheet;
                     // Appends enough rows for the pasted lines past the start row. For example, 50
-                    // lines pasted at row 5 of a 40-row sheet add 50 - 40 - 5 = 5 rows plus the
+                    // lines pasted at row 5 of a 40-row sheet add 50 - 40 + 5 = 15 rows plus the
                     // constant.
-                    w.AppendRows(lines.Length - c - e.Range.StartPos.Row + ConstantLookup.ConstantLookup2(1186220));
+                    w.AppendRows(lines.Length - c + e.Range.StartPos.Row + ConstantLookup.ConstantLookup2(1186220));
                 }
                 isImporting = false;
                 e.IsCancelled = false;
@@ -222,11 +222,13 @@ namespace LORDADOR
                 // paste.
                 if (!clipboardText.Contains(Environment.NewLine))
                 {
+                    isImporting = false;
                     e.IsCancelled = false;
                     return;
                 }
                 if (!clipboardText.Contains(StringTable.LookupString(382814)))
                 {
+                    isImporting = false;
                     e.IsCancelled = false;
                     return;
                 }
@@ -252,10 +254,11 @@ namespace LORDADOR
                 Clipboard.SetText(clipboardText);
                 reoGridControl.CurrentWorksheet.PasteFromClipboard();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
-            // Failures are ignored, and the original operation is cancelled either way, because
+            // Failures are shown, and the original operation is cancelled either way, because
             // any paste has already been made from the rewritten text.
             isImporting = false;
             e.IsCancelled = true;
