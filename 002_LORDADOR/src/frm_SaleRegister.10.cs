@@ -37,13 +37,13 @@ namespace LORDADOR
                 string[] sLines = strClipboardString.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
                 // A splitting option of None keeps a trailing empty entry, so clipboard text
                 // ending in a line break counts one extra line.
-                if (sLines.Length > iCurrentRowIndex)
+                if (sLines.Length + e.Range.StartPos.Row > iCurrentRowIndex)
                 {
                     Worksheet ws = dbbo.Worksheet;
                     // Example: 10 rows on the sheet, 15 clipboard lines and a paste starting at
-                    // row 2 give i = 5, so 5 - 2 + 1 = 4 rows are appended.
+                    // row 2 give i = 5, so 5 + 2 + 1 = 8 rows are appended.
                     int i = sLines.Length - iCurrentRowIndex;
-                    ws.AppendRows(i - e.Range.StartPos.Row + 1);
+                    ws.AppendRows(i + e.Range.StartPos.Row + 1);
                 }
                 // Clearing the flag makes this branch apply to one operation only.
                 dayy = false;
@@ -70,18 +70,18 @@ namespace LORDADOR
                 // replaced, then restored. This keeps the marker replacement off the line breaks.
                 strClipboardString = strClipboardString.Replace(Environment.NewLine, StringTable.LookupString(382817)).Replace(StringTable.LookupString(382814), StringTable.LookupString(63417));
                 strClipboardString = strClipboardString.Replace(StringTable.LookupString(382817), Environment.NewLine);
-                char[] chars = { (char)10 };
-                // This removes trailing line-feed characters only.
+                char[] chars = { (char)13, (char)10 };
+                // This removes trailing carriage returns and line feeds.
                 strClipboardString = strClipboardString.TrimEnd(chars);
 
-                // When one line remains, it is concatenated once per selected row so it covers the
-                // selection.
+                // When one line remains, it is written once per selected row, each followed by a
+                // line break, so it covers the selection.
                 if (!strClipboardString.Contains(Environment.NewLine))
                 {
                     StringBuilder sb = new StringBuilder();
                     for (int i = 0; i < dbbo.Worksheet.SelectionRange.Rows; i++)
                     {
-                        sb.Append(strClipboardString);
+                        sb.AppendLine(strClipboardString);
                     }
                     strClipboardString = sb.ToString();
                 }
