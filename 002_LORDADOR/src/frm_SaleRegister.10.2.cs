@@ -84,12 +84,12 @@ namespace LORDADOR
             {
                 string[] stringSeparators = new string[] { Environment.NewLine };
                 string[] lines = data.Split(stringSeparators, StringSplitOptions.None);
-                if (lines.Length > rowno)
+                if (lines.Length + e.Range.StartPos.Row > rowno)
                 {
                     // This grows the sheet so the pasted lines fit below the start row. For
-                    // example, with 10 lines, 8 rows and a start row of 2, it adds (10-8)-2+1 = 1
-                    // row.
-                    gridControl.CurrentWorksheet.AppendRows((lines.Length - rowno) - e.Range.StartPos.Row + 1);
+                    // example, with 10 lines, 8 rows and a start row of 2, it adds (10-8)+2+1 = 5
+                    // rows.
+                    gridControl.CurrentWorksheet.AppendRows((lines.Length - rowno) + e.Range.StartPos.Row + 1);
                 }
                 // The flag is cleared before returning so the next user paste starts again at the
                 // first pass.
@@ -108,11 +108,13 @@ namespace LORDADOR
                 // "TAXPAYER'S DETAILS" header.
                 if (!data.Contains(Environment.NewLine))
                 {
+                    _autoSaveLastCellData = false;
                     e.IsCancelled = true;
                     return;
                 }
                 if (!data.Contains("TAXPAYER'S DETAILS"))
                 {
+                    _autoSaveLastCellData = false;
                     e.IsCancelled = true;
                     return;
                 }
@@ -121,17 +123,17 @@ namespace LORDADOR
                 data = data.Replace(Environment.NewLine, ApplicationConstants.ApiThirtyThreeText);
                 data = data.Replace("TAXPAYER'S DETAILS", ApplicationConstants.ApiTwentyNineText);
                 data = data.Replace(ApplicationConstants.ApiThirtyThreeText, Environment.NewLine);
-                // Only trailing '\n' characters are removed here.
-                data = data.TrimEnd(new char[] { '\n' });
-                // If the text is now a single line, it is repeated once per selected row, joined
-                // with no separator.
+                // Trailing '\r' and '\n' characters are removed here.
+                data = data.TrimEnd(new char[] { '\r', '\n' });
+                // If the text is now a single line, it is repeated once per selected row, each
+                // copy followed by a line break.
                 if (!data.Contains(Environment.NewLine))
                 {
                     StringBuilder sbText = new StringBuilder();
                     int count = 0;
                     while (count < gridControl.CurrentWorksheet.SelectionRange.Rows)
                     {
-                        sbText.Append(data);
+                        sbText.AppendLine(data);
                         count++;
                     }
                     data = sbText.ToString();
@@ -141,9 +143,9 @@ namespace LORDADOR
                 // above handles it.
                 bool pasted = gridControl.CurrentWorksheet.Paste();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                UIHelper.ShowErrorWindow(ex);
             }
             _autoSaveLastCellData = false;
             // The user's own paste is always cancelled here, because the rewritten text has
