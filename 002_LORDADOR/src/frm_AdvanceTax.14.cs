@@ -350,12 +350,12 @@ namespace LORDADOR
 
 				// Adds only as many rows as the pasted lines need beyond the current content,
 				// counted from the target start row. For example, 30 lines, MaxContentRow 20 and
-				// start row 6 give 30 - 20 - 6 + 1 = 5 new rows.
-				if(arrFormula.Length > ContentRows)
+				// start row 6 give 30 - 20 + 6 + 1 = 17 new rows.
+				if(arrFormula.Length + e.Range.StartPos.Row > ContentRows)
 				{
 					Worksheet ws1 = reoGridControl1.CurrentWorksheet;
 					RangePosition r2 = e.Range;
-					ws1.AppendRows(arrFormula.Length - ContentRows - r2.StartPos.Row + 1);
+					ws1.AppendRows(arrFormula.Length - ContentRows + r2.StartPos.Row + 1);
 				}
 				// Clears the flag so the next user paste starts again at the first pass.
 				CellEditStart = false;
@@ -400,15 +400,16 @@ namespace LORDADOR
 					StringBuilder sb_st = new StringBuilder();
 					for(int i = 0; i < reoGridControl1.CurrentWorksheet.SelectionRange.Rows; i += 1)
 					{
-						sb_st.Append(CalculatorString);
+						sb_st.AppendLine(CalculatorString);
 					}
 					CalculatorString = sb_st.ToString();
 				}
 				Clipboard.SetText(CalculatorString);
 				reoGridControl1.CurrentWorksheet.Paste();
 			}
-			catch(Exception)
+			catch(Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 			CellEditStart = false;
 			e.IsCancelled = true;
