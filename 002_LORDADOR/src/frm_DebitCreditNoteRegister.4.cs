@@ -154,17 +154,17 @@ namespace LORDADOR
                 int max_count = Singleton2945.gdxs(this.dadk.CurrentWorksheet);
                 String[] Cell_Value = { "Select a Value" };
                 // Counts pieces of the clipboard text between placeholders. For example, 15
-                // pieces, max_count 10 and a range starting at row 2 give diff 5 and append 5 - 2
-                // + 1 = 4 rows.
+                // pieces, max_count 10 and a range starting at row 2 give diff 5 and append 5 + 2
+                // + 1 = 8 rows.
                 String[] Arr = Str.Split(Cell_Value, StringSplitOptions.RemoveEmptyEntries);
-                if (Arr.Length > max_count)
+                if (Arr.Length + e.Range.Row > max_count)
                 {
                     Worksheet wst = this.dadk.CurrentWorksheet;
 
                     int diff = Arr.Length - max_count;
                     RangePosition rp = e.Range;
 
-                    wst.AppendRows(diff - rp.Row + 1);
+                    wst.AppendRows(diff + rp.Row + 1);
                 }
                 // Clearing the flag makes the next range operation take the rewriting branch
                 // again.
@@ -179,15 +179,17 @@ namespace LORDADOR
                 try
                 {
                     string Str = Clipboard.GetText();
-                    // Returning here lets the paste through with the clipboard untouched, but dacz
-                    // is already true, so the next range operation takes the first branch.
+                    // Returning here lets the paste through with the clipboard untouched, and dacz
+                    // is cleared, so the next range operation takes this branch again.
                     if (!Str.Contains("Select a Value"))
                     {
+                        dacz = false;
                         e.IsCancelled = false;
                         return;
                     }
                     if (!Str.Contains("~"))
                     {
+                        dacz = false;
                         e.IsCancelled = false;
                         return;
                     }
@@ -214,8 +216,9 @@ namespace LORDADOR
                     Clipboard.SetText(Str);
                     Singleton2696.hdjd(this.dadk.CurrentWorksheet);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
                 dacz = ConstantLookup.ConstantLookup2(1560372) != 0;
                 e.IsCancelled = ConstantLookup.ConstantLookup2(1560376) != 0;
