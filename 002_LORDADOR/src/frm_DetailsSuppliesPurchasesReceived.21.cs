@@ -316,10 +316,10 @@ namespace LORDADOR
                 string str = Functions.getCopyPasteString();
                 int index = grdPurchase.CurrentWorksheet.Rows;
                 string[] lines = str.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
-                if (lines.Length > index)
+                if (lines.Length + e.Range.StartPos.Row > index)
                 {
                     Worksheet wrsheet = grdPurchase.CurrentWorksheet;
-                    wrsheet.AppendRows(lines.Length - index - e.Range.StartPos.Row + 1);
+                    wrsheet.AppendRows(lines.Length - index + e.Range.StartPos.Row + 1);
                 }
 
                 IsBeforePaste = false;
@@ -358,8 +358,8 @@ namespace LORDADOR
                     Functions.copyPasteTextFromExcel(str);
                     bool isEditing = grdPurchase.CurrentWorksheet.IsEditing;
                 }
-                catch (Exception)
-                { }
+                catch (Exception ex)
+                { MessageBox.Show(ex.Message); }
                 IsBeforePaste = true;
                 e.IsCancelled = true;
             }
