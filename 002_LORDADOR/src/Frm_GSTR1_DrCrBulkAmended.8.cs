@@ -256,8 +256,9 @@ namespace LORDADOR
                 Clipboard.SetText(strClipboard);
                 bool bPasted = boxd.CurrentWorksheet.Paste();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             // Whether or not the rewritten paste worked, the original operation is cancelled and
             // the flag cleared so the next paste starts fresh.
