@@ -333,6 +333,7 @@ namespace LORDADOR
                 catch (Exception fp)
                 {
                     Debug.WriteLine(fp);
+                    MessageBox.Show(fp.Message);
                 }
                 // Both flags are reset on every path out of the outer pass so the next paste
                 // starts again from the outer branch.
