@@ -286,13 +286,12 @@ namespace LORDADOR
                 int rowCount = ReoGirdMast.CurrentWorksheet.RowCount;
                 string[] separators = new string[] { Environment.NewLine };
                 string[] lines = clipText.Split(separators, (StringSplitOptions)ConstantLookup.ConstantLookup2(217912));
-                // The nested call grows the sheet only when the clipboard holds more lines than
-                // the sheet has rows; the number appended is reduced by the row the paste starts
-                // at.
-                if (lines.Length > rowCount)
+                // The nested call grows the sheet only when the pasted lines reach past the last
+                // row of the sheet; the number appended is raised by the row the paste starts at.
+                if (lines.Length + e.Range.StartPos.Row > rowCount)
                 {
                     Worksheet sheet = ReoGirdMast.CurrentWorksheet;
-                    sheet.AppendRows(lines.Length - rowCount - e.Range.StartPos.Row + ConstantLookup.ConstantLookup2(217916));
+                    sheet.AppendRows(lines.Length - rowCount + e.Range.StartPos.Row + ConstantLookup.ConstantLookup2(217916));
                 }
                 bPasting = ConstantLookup.ConstantLookup2(217920) != 0;
                 e.IsCancelled = ConstantLookup.ConstantLookup2(217924) != 0;
@@ -325,17 +324,18 @@ namespace LORDADOR
                     StringBuilder builder = new StringBuilder();
                     for (int i = ConstantLookup.ConstantLookup2(217956); i < ReoGirdMast.CurrentWorksheet.SelectionRange.Rows; i += ConstantLookup.ConstantLookup2(217960))
                     {
-                        builder.Append(clipText);
+                        builder.AppendLine(clipText);
                     }
                     clipText = builder.ToString();
                 }
                 Clipboard.SetText(clipText);
                 ReoGirdMast.CurrentWorksheet.Paste();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
-            // This point is reached after the try body and after the empty catch alike, so
+            // This point is reached after the try body and after the catch alike, so
             // bPasting is restored and the cancel flag written even when reading or writing the
             // clipboard throws.
             bPasting = ConstantLookup.ConstantLookup2(217964) != 0;
