@@ -394,18 +394,18 @@ namespace LORDADOR
         strSeparators = new string[ConstantLookup.ConstantLookup2(509188)];
         strSeparators[ConstantLookup.ConstantLookup2(509192)] = Environment.NewLine;
         strLines = str.Split(strSeparators, (StringSplitOptions)ConstantLookup.ConstantLookup2(509196));
-        // Rows are added only when the pasted text has more lines than the sheet has rows. A paste
+        // Rows are added only when the pasted lines reach past the last row of the sheet. A paste
         // that fits leaves RowCount unchanged.
-        if (strLines.Length > intRowCount)
+        if (strLines.Length + e.Range.StartPos.Row > intRowCount)
         {
           Worksheet objWorksheet = gridControl.CurrentWorksheet;
           // The number of rows added depends on where the paste starts. For example, 30 lines, 20
-          // rows and a start at row 4 give intNoOfRows 10, and 10 - 4 plus the fixed offset is
+          // rows and a start at row 4 give intNoOfRows 10, and 10 + 4 plus the fixed offset is
           // passed to AppendRows.
           int intNoOfRows = strLines.Length - intRowCount;
           objRange = e.Range;
           CellPosition objStart = objRange.StartPos;
-          objWorksheet.AppendRows(intNoOfRows - objStart.Row + ConstantLookup.ConstantLookup2(509200));
+          objWorksheet.AppendRows(intNoOfRows + objStart.Row + ConstantLookup.ConstantLookup2(509200));
         }
         blnProcessing = ConstantLookup.ConstantLookup2(509204) != 0;
         e.IsCancelled = ConstantLookup.ConstantLookup2(509208) != 0;
@@ -444,7 +444,7 @@ namespace LORDADOR
           StringBuilder objBuilder = new StringBuilder();
           for (int iCount = ConstantLookup.ConstantLookup2(509240); iCount < gridControl.CurrentWorksheet.SelectionRange.Rows; iCount += ConstantLookup.ConstantLookup2(509244))
           {
-            objBuilder.Append(str);
+            objBuilder.AppendLine(str);
           }
           str = objBuilder.ToString();
         }
@@ -453,10 +453,11 @@ namespace LORDADOR
         // This raises BeforePaste again while blnProcessing is set.
         gridControl.CurrentWorksheet.PasteFromClipboard();
       }
-      catch (Exception)
+      catch (Exception ex)
       {
+        MessageBox.Show(ex.Message);
       }
-      // Reached both after a normal paste and after a swallowed exception, so the flag is always
+      // Reached both after a normal paste and after a shown exception, so the flag is always
       // reset here once the outer path runs.
       blnProcessing = ConstantLookup.ConstantLookup2(509248) != 0;
       e.IsCancelled = ConstantLookup.ConstantLookup2(509252) != 0;
