@@ -678,13 +678,13 @@ namespace LORDADOR
                 separators[ConstantLookup2(1039260)] = Environment.NewLine;
                 string[] lines = clipboardText.Split(separators, (StringSplitOptions)ConstantLookup2(1039264));
 
-                // Rows are appended only when the clipboard holds more lines than the sheet has
-                // rows. The count also subtracts the row where the paste starts.
-                if (lines.Length > sheetRows)
+                // Rows are appended only when the pasted lines reach past the last row of the
+                // sheet. The count also adds the row where the paste starts.
+                if (lines.Length + e.Range.StartPos.Row > sheetRows)
                 {
                     Worksheet sheet = grdGSTR1.CurrentWorksheet;
                     int extraRows = lines.Length - sheetRows;
-                    sheet.AppendRows(extraRows - e.Range.StartPos.Row + ConstantLookup2(1039268));
+                    sheet.AppendRows(extraRows + e.Range.StartPos.Row + ConstantLookup2(1039268));
                 }
 
                 pasteInProgress = ConstantLookup2(1039272) != 0;
@@ -729,7 +729,7 @@ namespace LORDADOR
 
                     for (int i = ConstantLookup2(1039308); i < grdGSTR1.CurrentWorksheet.SelectionRange.Rows; i += ConstantLookup2(1039312))
                     {
-                        builder.Append(clipboardText);
+                        builder.AppendLine(clipboardText);
                     }
 
                     clipboardText = builder.ToString();
@@ -740,12 +740,13 @@ namespace LORDADOR
                 Clipboard.SetText(clipboardText);
                 grdGSTR1.CurrentWorksheet.Paste();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
-            // Reached whether Paste() succeeds or throws, because the catch above swallows every
-            // exception.
+            // Reached whether Paste() succeeds or throws, because the catch above shows every
+            // exception and goes on.
             pasteInProgress = ConstantLookup2(1039316) != 0;
             e.IsCancelled = ConstantLookup2(1039320) != 0;
         }
