@@ -445,19 +445,19 @@ namespace LORDADOR
 			{
 				string value2 = SingletonHolder904.GetClipboardText();
 				int rowCount = Singleton2945.GetRowCount(InstanceHolder14416.GetCurrentWorksheet(this.GridControl));
-				// The clipboard text is split on line breaks. If it has more lines than the sheet
-				// has rows, rows are appended first so the paste has somewhere to land.
+				// The clipboard text is split on line breaks. If its lines reach past the last row
+				// of the sheet, rows are appended first so the paste has somewhere to land.
 				string[] array = new string[ConstantLookup.ConstantLookup2(1166472)];
 				array[ConstantLookup.ConstantLookup2(1166476)] = SingletonHolder22011.GetNewLine();
 				string[] array2 = InstanceHolder05314.Split(value2, array, (StringSplitOptions)ConstantLookup.ConstantLookup2(1166480));
-				if (array2.Length > rowCount)
+				unvell.ReoGrid.RangePosition range = SingletonHolder0779.GetRange(b);
+				unvell.ReoGrid.CellPosition start = SingletonHolder2487.GetStartPosition(ref range);
+				if (array2.Length + InstanceHost205.GetRow(ref start) > rowCount)
 				{
-					unvell.ReoGrid.RangePosition range = SingletonHolder0779.GetRange(b);
-					unvell.ReoGrid.CellPosition start = SingletonHolder2487.GetStartPosition(ref range);
 					// The row count is derived from the paste size and position. For example, 20
-					// lines pasted at start row 5 into a 12-row sheet gives 20 − 12 − 5 = 3, plus
+					// lines pasted at start row 5 into a 12-row sheet gives 20 − 12 + 5 = 13, plus
 					// the lookup offset.
-					SelfHolder381.AppendRows(InstanceHolder14416.GetCurrentWorksheet(this.GridControl), array2.Length - rowCount - InstanceHost205.GetRow(ref start) + ConstantLookup.ConstantLookup2(1166484));
+					SelfHolder381.AppendRows(InstanceHolder14416.GetCurrentWorksheet(this.GridControl), array2.Length - rowCount + InstanceHost205.GetRow(ref start) + ConstantLookup.ConstantLookup2(1166484));
 				}
 				this.isValidating = ConstantLookup.ConstantLookup2(1166488) != 0;
 				InstanceHolder36712.SetCancel(b, ConstantLookup.ConstantLookup2(1166492) != 0);
@@ -497,7 +497,7 @@ namespace LORDADOR
 					unvell.ReoGrid.RangePosition usedRange = SingletonHolder2038.GetUsedRange(InstanceHolder14416.GetCurrentWorksheet(this.GridControl));
 					while (i < InstanceHolder30610.GetRows(ref usedRange))
 					{
-						SingletonHolder0146.Append(stringBuilder, value);
+						Token2073.AppendLine(stringBuilder, value);
 						i += ConstantLookup.ConstantLookup2(1166528);
 						usedRange = SingletonHolder2038.GetUsedRange(InstanceHolder14416.GetCurrentWorksheet(this.GridControl));
 					}
@@ -507,8 +507,9 @@ namespace LORDADOR
 				SingletonHolder31912.SetClipboardText(value);
 				bool flag = Singleton2696.Paste(InstanceHolder14416.GetCurrentWorksheet(this.GridControl));
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 			this.isValidating = ConstantLookup.ConstantLookup2(1166532) != 0;
 			InstanceHolder36712.SetCancel(b, ConstantLookup.ConstantLookup2(1166536) != 0);
