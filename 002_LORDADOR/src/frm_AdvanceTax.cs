@@ -426,17 +426,17 @@ namespace LORDADOR
                 separators[ConstantLookup.ConstantLookup2(1020904)] = SingletonHolder22011.hbyn();
                 string[] lines = InstanceHolder05314.haqo(text, separators, (StringSplitOptions)ConstantLookup.ConstantLookup2(1020908));
 
-                // The grid is grown only when the clipboard holds more lines than the sheet has
-                // rows, for example 12 lines against 10 rows.
-                if (lines.Length > rowCount)
+                // The grid is grown only when the pasted lines reach past the last row of the
+                // sheet, for example 12 lines pasted at row 0 against 10 rows.
+                range = SingletonHolder0779.hbnd(e);
+                CellPosition start = SingletonHolder2487.gcmy(ref range);
+                if (lines.Length + InstanceHost205.gbco(ref start) > rowCount)
                 {
                     Worksheet worksheet = InstanceHolder14416.haxt(reoGrid);
                     int extraRows = lines.Length - rowCount;
-                    range = SingletonHolder0779.hbnd(e);
-                    CellPosition start = SingletonHolder2487.gcmy(ref range);
-                    // The number of rows appended takes the paste's start row into account, not
-                    // only the surplus line count.
-                    SelfHolder381.ifup(worksheet, extraRows - InstanceHost205.gbco(ref start) + ConstantLookup.ConstantLookup2(1020912));
+                    // The number of rows appended adds the paste's start row to the surplus line
+                    // count.
+                    SelfHolder381.ifup(worksheet, extraRows + InstanceHost205.gbco(ref start) + ConstantLookup.ConstantLookup2(1020912));
                 }
                 isPasting = ConstantLookup.ConstantLookup2(1020916) != 0;
                 InstanceHolder36712.gxgw(e, ConstantLookup.ConstantLookup2(1020920) != 0);
@@ -474,7 +474,7 @@ namespace LORDADOR
                     range = SingletonHolder2038.giss(InstanceHolder14416.haxt(reoGrid));
                     while (index < InstanceHolder30610.ghuu(ref range))
                     {
-                        SingletonHolder0146.gbue(builder, text);
+                        Token2073.gqku(builder, text);
                         index += ConstantLookup.ConstantLookup2(1020956);
                         // The selection is read again on every pass, so the loop bound follows the
                         // grid's current range.
@@ -486,8 +486,9 @@ namespace LORDADOR
                 SingletonHolder31912.hetr(text);
                 Singleton2696.hdjd(InstanceHolder14416.haxt(reoGrid));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             isPasting = ConstantLookup.ConstantLookup2(1020960) != 0;
             InstanceHolder36712.gxgw(e, ConstantLookup.ConstantLookup2(1020964) != 0);
