@@ -44,13 +44,13 @@ namespace LORDADOR
 				// Empty lines are dropped, so blank lines in the clipboard do not count toward the
 				// rows needed.
 				array = text.Split(value, StringSplitOptions.RemoveEmptyEntries);
-				if (array.Length > num)
+				if (array.Length + e.Range.StartPos.Row > num)
 				{
 					Worksheet worksheet = this.gridControl.CurrentWorksheet;
 					int extraRows = array.Length - num;
 					range = e.Range;
 					CellPosition startPos = range.StartPos;
-					worksheet.AppendRows(extraRows - startPos.Row + ConstantLookup.ConstantLookup2(1536892));
+					worksheet.AppendRows(extraRows + startPos.Row + ConstantLookup.ConstantLookup2(1536892));
 				}
 				this.IsBusy = ConstantLookup.ConstantLookup2(1536896) != 0;
 				e.IsCancelled = ConstantLookup.ConstantLookup2(1536900) != 0;
@@ -58,7 +58,7 @@ namespace LORDADOR
 			}
 			this.IsBusy = ConstantLookup.ConstantLookup2(1536904) != 0;
 			// Clipboard access can throw when another process holds the clipboard. Any failure
-			// inside is swallowed and the paste is skipped.
+			// inside is shown and the paste is skipped.
 			try
 			{
 				text = Clipboard.GetText();
@@ -91,7 +91,7 @@ namespace LORDADOR
 					i = ConstantLookup.ConstantLookup2(1536932);
 					while (i < this.gridControl.CurrentWorksheet.SelectionRange.Rows)
 					{
-						stringBuilder.Append(text);
+						stringBuilder.AppendLine(text);
 						i += ConstantLookup.ConstantLookup2(1536936);
 					}
 					text = stringBuilder.ToString();
@@ -101,8 +101,9 @@ namespace LORDADOR
 				Clipboard.SetText(text);
 				this.gridControl.CurrentWorksheet.PasteFromClipboard();
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 			this.IsBusy = ConstantLookup.ConstantLookup2(1536940) != 0;
 			e.IsCancelled = ConstantLookup.ConstantLookup2(1536944) != 0;
