@@ -309,16 +309,16 @@ namespace LORDADOR
                 // The text is split only on Environment.NewLine, so a trailing newline yields one
                 // extra empty entry and counts as a line.
                 string[] cols = strPaste.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
-                if (cols.Length > intCol)
+                if (cols.Length + e.Range.StartPos.Row > intCol)
                 {
                     Worksheet ws = zql.CurrentWorksheet;
-                    // Rows missing = clipboard lines minus current row count, less the start row
-                    // of the target range. With 50 lines, 40 rows and a paste at row 3, 10 - 3
+                    // Rows missing = clipboard lines minus current row count, plus the start row
+                    // of the target range. With 50 lines, 40 rows and a paste at row 3, 10 + 3
                     // plus the configured extra are appended.
                     int I = cols.Length - intCol;
                     RangePosition rgpos = e.Range;
                     CellPosition cp = rgpos.StartPos;
-                    ws.AppendRows(I - cp.Row + GSTGlobalMemberVariables.VBGetInteger("6162"));
+                    ws.AppendRows(I + cp.Row + GSTGlobalMemberVariables.VBGetInteger("6162"));
                 }
                 zqd = GSTGlobalMemberVariables.VBGetBoolean("6163");
                 e.IsCancelled = GSTGlobalMemberVariables.VBGetBoolean("6164");
@@ -360,17 +360,18 @@ namespace LORDADOR
                         StringBuilder strBxMk = new StringBuilder();
                         for (long intCounter = GSTGlobalMemberVariables.VBGetLong("6176"); intCounter < zql.CurrentWorksheet.SelectionRange.Rows; intCounter += GSTGlobalMemberVariables.VBGetLong("6177"))
                         {
-                            strBxMk.Append(strPaste);
+                            strBxMk.AppendLine(strPaste);
                         }
                         strPaste = strBxMk.ToString();
                     }
                     // The clipboard is overwritten with the rewritten text. Any failure here or in
-                    // the paste is swallowed, and the flag and cancel state are still set below.
+                    // the paste is shown, and the flag and cancel state are still set below.
                     Clipboard.SetText(strPaste);
                     zql.CurrentWorksheet.PasteFromClipboard();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
                 zqd = GSTGlobalMemberVariables.VBGetBoolean("6178");
                 e.IsCancelled = GSTGlobalMemberVariables.VBGetBoolean("6179");
