@@ -224,5 +224,31 @@ namespace LORDADOR.Tests
             }
             finally { form.Dispose(); }
         }
+
+        // A copied column without tabs is refused; a block copied from Excel and pasted after it is taken as the
+        // user's paste again: each copied line lands in the one cell it is pasted at, not spread over the next column.
+        [Fact]
+        public void PartyBulkUpdateTakesACopiedBlockAfterARefusedColumn()
+        {
+            Frm_PartyMasterBulkUpdate form = new Frm_PartyMasterBulkUpdate();
+            try
+            {
+                form.SendOption(2019, 41, 43);
+                form.Show();
+                Application.DoEvents();
+                Worksheet sheet = ((ReoGridControl)typeof(Frm_PartyMasterBulkUpdate).GetField("grdBulk_Upd", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).CurrentWorksheet;
+                sheet.AppendRows(1);
+
+                sheet.SelectionRange = new RangePosition(1, 1, 1, 1);
+                Clipboard.SetText("24CCCCC2222C1Z7\r\n07DDDDD3333D1Z8\r\n");
+                Assert.False(sheet.PasteFromClipboard());
+                Clipboard.SetText("27AAAAA0000A1Z5\tNew Name\r\n29BBBBB1111B1Z6\tOther Name\r\n");
+                sheet.PasteFromClipboard();
+                Assert.StartsWith("27AAAAA0000A1Z5", Convert.ToString(sheet.GetCellData(1, 1)));
+                Assert.Null(sheet.GetCellData(1, 2));
+                Assert.Null(sheet.GetCellData(2, 2));
+            }
+            finally { form.Dispose(); }
+        }
     }
 }
