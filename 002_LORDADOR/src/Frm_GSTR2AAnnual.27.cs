@@ -21,6 +21,8 @@ namespace LORDADOR
         private void PushPartyDetails()
         {
             Singletons.StatusBar.bbnh();
+            try
+            {
             Singletons.StatusBar.bbik(StringTable.LookupString(539541));
             Singletons.StatusBar.bbil(StringTable.LookupString(52926));
             int selectedCount = Marker1983.glgq(ConstantLookup.ConstantLookup2(418692));
@@ -134,6 +136,11 @@ namespace LORDADOR
                         DialogResult errorResult = SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(exception), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(418944), (MessageBoxIcon)ConstantLookup.ConstantLookup2(418948));
                     }
                 }
+            }
+            }
+            finally
+            {
+                Singletons.StatusBar.bbnj();
             }
         }
 
