@@ -23,6 +23,8 @@ namespace LORDADOR
 		partial void FetchPartyDetails()
 		{
 			Singletons.StatusBar.bbnh();
+			try
+			{
 			Singletons.StatusBar.bbik(Singletons.StringTable.LookupString(539541));
 			Singletons.StatusBar.bbil(Singletons.StringTable.LookupString(53112));
 			int num = Singletons.ConstantLookup.ConstantLookup2(483256);
@@ -143,6 +145,11 @@ namespace LORDADOR
 					}
 					System.Windows.Forms.DialogResult aato = Singletons.SingletonHolder0436.ShowMessage(Singletons.InstanceHolder03314.haoy(this.brfo), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(483500), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(483504));
 				}
+			}
+			}
+			finally
+			{
+				Singletons.StatusBar.bbnj();
 			}
 		}
 
