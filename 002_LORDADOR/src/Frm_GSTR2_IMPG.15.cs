@@ -19,6 +19,8 @@ namespace LORDADOR
         private void ImportPartyDetails()
         {
             StatusBar.ShowBusy();
+            try
+            {
             StatusBar.SetCaption(StringTable.LookupString(539541));
             StatusBar.SetStatus(StringTable.LookupString(53112));
 
@@ -129,6 +131,11 @@ namespace LORDADOR
                         }
                     }
                 }
+            }
+            }
+            finally
+            {
+                StatusBar.ShowReady();
             }
         }
 
