@@ -285,6 +285,8 @@ namespace LORDADOR
         private void FetchTaxpayerDetails()
         {
             StatusBar.ShowProgress();
+            try
+            {
             StatusBar.SetMessage(StringTable.LookupString(539541));
             StatusBar.SetTitle(StringTable.LookupString(53112));
             int connection = Marker1983.CheckConnection(ConstantLookup.ConstantLookup2(1267328));
@@ -352,6 +354,11 @@ namespace LORDADOR
                     }
                     DialogResult failed = MessageBox.Show(LastError.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
+            }
+            }
+            finally
+            {
+                StatusBar.HideProgress();
             }
         }
 
