@@ -259,6 +259,8 @@ namespace LORDADOR
     private void FetchTaxpayerDetails()
     {
       StatusBar.Close_Splash();
+      try
+      {
       StatusBar.Show_Splash_Dod(StringTable.LookupString(539541));
       StatusBar.Run_Splash_Dod(StringTable.LookupString(53112));
       int status = Marker1983.GetValue(ConstantLookup.ConstantLookup2(1275344));
@@ -312,6 +314,11 @@ namespace LORDADOR
           }
           MessageBox.Show(InstanceHolder03314.GetMessage(this.LastError), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
+      }
+      }
+      finally
+      {
+        StatusBar.Hide_Splash();
       }
     }
 
