@@ -130,6 +130,8 @@ namespace LORDADOR
         partial void FetchTaxpayerDetails()
         {
             StatusBar.bbnh();
+            try
+            {
             StatusBar.bbik(StringTable.LookupString(539541));
             StatusBar.bbil(StringTable.LookupString(53112));
             int checkResult = Marker1983.glgq(ConstantLookup.ConstantLookup2(1344108));
@@ -213,6 +215,11 @@ namespace LORDADOR
                         }
                     }
                 }
+            }
+            }
+            finally
+            {
+                StatusBar.bbnj();
             }
         }
         /// <summary>
