@@ -334,6 +334,8 @@ namespace LORDADOR
         partial void FetchTaxpayerDetails()
         {
             StatusBar.StartProcess();
+            try
+            {
             StatusBar.SetCaption(StringTable.LookupString(539541));
             StatusBar.SetMessage(StringTable.LookupString(53112));
 
@@ -421,6 +423,11 @@ namespace LORDADOR
                         DialogResult dResult = MessageBox.Show(Utils.MessageEventExceptionHandle(lastError), wv.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
+            }
+            }
+            finally
+            {
+                StatusBar.EndProcess();
             }
         }
     }
