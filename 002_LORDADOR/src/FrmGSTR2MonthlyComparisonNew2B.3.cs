@@ -111,10 +111,10 @@ namespace LORDADOR
 
         private void SyncSecondaryScroll(object sender, ScrollEventArgs e)
         {
-            // Index 0 is never copied, so moving back to the top row leaves the other grid where
-            // it was. The index must also exist in the other grid, which holds while both have the
-            // same rows.
-            if (mainGrid.FirstDisplayedScrollingRowIndex > 0)
+            // Index 0 is copied too, so moving back to the top row takes the other grid with it.
+            // The index must also exist in the other grid, which holds while both have the same
+            // rows.
+            if (mainGrid.FirstDisplayedScrollingRowIndex >= 0)
             {
                 detailGrid.FirstDisplayedScrollingRowIndex = mainGrid.FirstDisplayedScrollingRowIndex;
             }
@@ -122,7 +122,7 @@ namespace LORDADOR
 
         private void SyncPrimaryScroll(object sender, ScrollEventArgs e)
         {
-            if (detailGrid.FirstDisplayedScrollingRowIndex > 0)
+            if (detailGrid.FirstDisplayedScrollingRowIndex >= 0)
             {
                 mainGrid.FirstDisplayedScrollingRowIndex = detailGrid.FirstDisplayedScrollingRowIndex;
             }
