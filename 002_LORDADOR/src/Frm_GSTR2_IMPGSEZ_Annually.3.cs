@@ -126,14 +126,14 @@ namespace LORDADOR
         /// </summary>
         private void SyncAmountGridScroll(object sender, ScrollEventArgs e)
         {
-            if (DetailGrid.FirstDisplayedScrollingRowIndex > 0)
+            if (DetailGrid.FirstDisplayedScrollingRowIndex >= 0)
             {
                 cplo.FirstDisplayedScrollingRowIndex = DetailGrid.FirstDisplayedScrollingRowIndex;
             }
         }
         private void SyncSupplierGridScroll(object sender, ScrollEventArgs e)
         {
-            if (cplo.FirstDisplayedScrollingRowIndex > 0)
+            if (cplo.FirstDisplayedScrollingRowIndex >= 0)
             {
                 DetailGrid.FirstDisplayedScrollingRowIndex = cplo.FirstDisplayedScrollingRowIndex;
             }
