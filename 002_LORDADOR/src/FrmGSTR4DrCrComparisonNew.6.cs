@@ -53,9 +53,8 @@ namespace LORDADOR
         }
         partial void OnGridScroll(object a, ScrollEventArgs b)
         {
-            // The return grid follows only once the purchase grid's first visible row is past 5.
-            // Until then the two scroll independently.
-            if (purchaseGrid.FirstDisplayedScrollingRowIndex > 5)
+            // The return grid follows the purchase grid's first visible row, the top row included.
+            if (purchaseGrid.FirstDisplayedScrollingRowIndex >= 0)
             {
                 returnGrid.FirstDisplayedScrollingRowIndex = purchaseGrid.FirstDisplayedScrollingRowIndex;
             }
