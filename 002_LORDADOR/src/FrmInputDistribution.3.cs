@@ -479,7 +479,7 @@ namespace LORDADOR
                 lblParty.Text = _PartywisePurchageSummary.PartyName;
                 lblPartyState.Text = _PartywisePurchageSummary.PartyState;
                 lblGSTIN.Visible = true;
-                lblPartyState.Visible = true;
+                lblParty.Visible = true;
                 lblPartyState.Visible = true;
             }
         }
