@@ -518,7 +518,7 @@ namespace LORDADOR
                 // master and the detail records.
                 DocType = InstanceHolder063.icyd(objFilter.fett);
                 lblPartyInfo1.Visible = ConstantLookup.ConstantLookup2(1406892) != 0;
-                lblPartyInfo3.Visible = ConstantLookup.ConstantLookup2(1406896) != 0;
+                lblPartyInfo2.Visible = ConstantLookup.ConstantLookup2(1406896) != 0;
                 lblPartyInfo3.Visible = ConstantLookup.ConstantLookup2(1406900) != 0;
             }
         }
