@@ -136,6 +136,29 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The book grid's scroll (OnGridScroll, .6, which the layout .7 joins to purchaseGrid's Scroll) puts the return
+        // grid's top line where the book grid's is, the first line included.
+        [Fact]
+        public void ScrollingTheBookGridBackToTheTopTakesTheReturnGridWithIt()
+        {
+            var form = (FrmGSTR4DrCrComparisonNew)FormatterServices.GetUninitializedObject(typeof(FrmGSTR4DrCrComparisonNew));
+            Form host = new Form();
+            try
+            {
+                DataGridView books = Grid(form, "purchaseGrid", host, 80), returns = Grid(form, "returnGrid", host, 80);
+                host.Show();
+                returns.FirstDisplayedScrollingRowIndex = 40;
+
+                typeof(FrmGSTR4DrCrComparisonNew).GetMethod("OnGridScroll", Own).Invoke(form, new object[] { books, new ScrollEventArgs(ScrollEventType.First, 0) });
+
+                Assert.Equal(0, returns.FirstDisplayedScrollingRowIndex);
+            }
+            finally
+            {
+                host.Dispose();
+            }
+        }
+
         // The GSTR-4 debit/credit note comparison's manual pairing: a click on a return line whose book side is empty
         // (HandleCellClick2, .4; the layout joins it to the return grid) picks it, and an edit of another line
         // (HandleCellEdit, .4; joined to the book grid) takes the picked line's party and tax cells into the edited
