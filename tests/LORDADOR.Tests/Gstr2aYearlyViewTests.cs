@@ -360,5 +360,32 @@ namespace LORDADOR.Tests
             Assert.Contains(invoices.Rows.Cast<DataGridViewRow>(), row => Convert.ToString(row.Cells[2].Value).Contains("29BBBPB2222B1Z2"));
             Assert.Equal(1, typeof(Frm_GSTR2AAnnual).GetField("mismatchRowCount", Members).GetValue(form));
         }
+
+        // The party look-up of all rows (PushPartyDetails, .27, which the layout joins to the delete menu item through
+        // OnRefreshClick), run in a domain with the program's configuration (the access check asks the portal
+        // stand-in). It opens the wait screen; when no party is looked up (the connection status, 0 or 1, is not above
+        // the stand-in's 2) the screen is closed again.
+        [Fact]
+        public void ThePartyLookUpClosesTheWaitScreenWhenNoPartyIsLookedUp()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            AppDomain program = AppDomain.CreateDomain("program", null, new AppDomainSetup { ApplicationBase = dir, ConfigurationFile = System.IO.Path.Combine(dir, "LORDADOR.exe.config") });
+            try
+            {
+                var job = (YearlyPartyLookUpJob)program.CreateInstanceAndUnwrap(typeof(YearlyPartyLookUpJob).Assembly.FullName, typeof(YearlyPartyLookUpJob).FullName);
+                Assert.False(job.WaitScreenShownAfterLookUp());
+            }
+            finally { AppDomain.Unload(program); }
+        }
+    }
+
+    public class YearlyPartyLookUpJob : MarshalByRefObject
+    {
+        public bool WaitScreenShownAfterLookUp()
+        {
+            Type type = typeof(Frm_GSTR2AAnnual);
+            type.GetMethod("OnRefreshClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(FormatterServices.GetUninitializedObject(type), new object[] { null, EventArgs.Empty });
+            return ((Form)type.Assembly.GetType("Singletons.StatusBar").GetField("WaitForm").GetValue(null)).Visible;
+        }
     }
 }
