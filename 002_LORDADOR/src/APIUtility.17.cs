@@ -266,7 +266,7 @@ namespace LORDADOR
                         if (err > 0)
                         {
                             string encrypted = SettingsUtility.EncodeJSON(JSN, authToken.SEK, out err, out errmsg);
-                            string encrypted_jsonsign = SettingsUtility.EncodeJSON(jsonsign, authToken.SEK, out err, out errmsg);
+                            string encrypted_jsonsign = err > 0 ? SettingsUtility.EncodeJSON(jsonsign, authToken.SEK, out err, out errmsg) : "";
                             if (err > 0)
                             {
                                 result = wcf.GSTR3_File(userData, month, Fyear, TxnID, encrypted, encrypted_jsonsign, st, PAN, ret_period);
@@ -300,7 +300,7 @@ namespace LORDADOR
                             if (err > 0)
                             {
                                 string encrypted = SettingsUtility.EncodeJSON(JSN, authToken.SEK, out err, out errmsg);
-                                string encrypted_jsonsign = SettingsUtility.EncodeJSON(jsonsign, authToken.SEK, out err, out errmsg);
+                                string encrypted_jsonsign = err > 0 ? SettingsUtility.EncodeJSON(jsonsign, authToken.SEK, out err, out errmsg) : "";
                                 if (err > 0)
                                 {
                                     result = wcf.GSTR3_File(userData, month, Fyear, TxnID, encrypted, encrypted_jsonsign, st, PAN, ret_period);
