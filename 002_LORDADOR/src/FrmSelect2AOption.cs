@@ -386,6 +386,12 @@ namespace LORDADOR
             Holder019.ConvertToRightToLeft(GroupBox2, ConstantLookup.ConstantLookup2(1156360) != 0);
             InstanceHolder21510.AddMouseScrolEvents(GroupBox2);
             Holder019.ConvertFormToRightToLeft(this, ConstantLookup.ConstantLookup2(1156364) != 0);
+            GroupBox1.ResumeLayout(false);
+            GroupBox1.PerformLayout();
+            GroupBox2.ResumeLayout(false);
+            GroupBox2.PerformLayout();
+            ResumeLayout(false);
+            PerformLayout();
         }
         internal WebLabel3D WebLabel3D_1;
         private GroupBox GroupBox1;
