@@ -173,8 +173,7 @@ namespace LORDADOR {
 				DataRow[] drs = dsParty.Tables[StringTable.LookupString(290554)].Select("td_ig_cd = " + objGSTEntity.td_ig_cd);
 				if (drs.Length != 0) {
 					objGSTEntity.td_pt_name = Convert.ToString(drs[0]["pt_name"]);
-					objGSTEntity.td_pt_pan_no = Convert.ToString(drs[0]["pt_cd"]);
-					objGSTEntity.td_acc_name = Convert.ToString(drs[0]["pt_pan_no"]);
+					objGSTEntity.td_pt_pan_no = Convert.ToString(drs[0]["pt_pan_no"]);
 				}
 				var actListItem = lsvTdsDetails.Items.Add(Convert.ToString(objGSTEntity.td_tds_id));
 				var itemSubId = actListItem.SubItems.Add(objGSTEntity.td_invoice_no);
@@ -242,8 +241,8 @@ namespace LORDADOR {
 			if (lsvPartyMaster.SelectedItems.Count > 0) {
 				// Val takes the leading number of the text and gives 0 when there is none, which
 				// turns the code condition off.
-				selectedCode = Conversion.Val(lsvPartyMaster.SelectedItems[0].SubItems[1].Text);
-				txtInvoiceNo.Text = Convert.ToString(lsvPartyMaster.SelectedItems[0].SubItems[1].Text);
+				selectedCode = Conversion.Val(lsvPartyMaster.SelectedItems[0].SubItems[2].Text);
+				txtInvoiceNo.Text = Convert.ToString(lsvPartyMaster.SelectedItems[0].SubItems[2].Text);
 				// TextUpdate fires only on user typing, so setting Text here does not refill;
 				// fillListView below does it once.
 				cmbPartyName.Text = Convert.ToString(lsvPartyMaster.SelectedItems[0].SubItems[2].Text);
