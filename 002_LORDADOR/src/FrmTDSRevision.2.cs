@@ -55,6 +55,8 @@ namespace LORDADOR
 			this.CodeValueLabel.Text = "";
 			this.StatusHintLabel.Visible = false;
 			this.StatusLabel.Text = "";
+			this.gchMemberId = Convert.ToInt64(assesseeId);
+			this.gchUnitId = Convert.ToInt64(premiseid);
 			this.gchfyear = fyear;
 			this.FinancialYearLabel.Text = TextNormalizer.ShowFormDefaults(this.gchfyear);
 			TextNormalizer.PeriodLoader(this.MonthCombo, 0);
@@ -279,8 +281,7 @@ namespace LORDADOR
 		/// Keeps the dependent totals in sync. Each total is the average of cell 8 and its partner:
 		/// 9 from 10, 11 from 12, 13 from 14. For example, 8 = 100 and 10 = 50 gives 9 = 75.
 		/// Writing 9, 11 or 13 raises this event again, but those columns have no branch here, so
-		/// the updates do not recurse. Convert.ToDecimal turns a null cell into 0, but it throws on
-		/// non-numeric text.
+		/// the updates do not recurse. CellDecimal reads a null cell or non-numeric text as 0.
 		/// </summary>
 		private void CwebGridView1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
@@ -290,26 +291,33 @@ namespace LORDADOR
 				{
 					// An edit to cell 8 changes all three averages. The other columns only update
 					// their own partner.
-					this.CwebGridView1.Rows[e.RowIndex].Cells[9].Value = ((Convert.ToDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[8].Value) + Convert.ToDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[10].Value)) / new decimal(2)).ToString(this.gchAmountFormat);
-					this.CwebGridView1.Rows[e.RowIndex].Cells[11].Value = ((Convert.ToDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[8].Value) + Convert.ToDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[12].Value)) / new decimal(2)).ToString(this.gchAmountFormat);
-					this.CwebGridView1.Rows[e.RowIndex].Cells[13].Value = ((Convert.ToDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[8].Value) + Convert.ToDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[14].Value)) / new decimal(2)).ToString(this.gchAmountFormat);
+					this.CwebGridView1.Rows[e.RowIndex].Cells[9].Value = ((CellDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[8].Value) + CellDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[10].Value)) / new decimal(2)).ToString(this.gchAmountFormat);
+					this.CwebGridView1.Rows[e.RowIndex].Cells[11].Value = ((CellDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[8].Value) + CellDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[12].Value)) / new decimal(2)).ToString(this.gchAmountFormat);
+					this.CwebGridView1.Rows[e.RowIndex].Cells[13].Value = ((CellDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[8].Value) + CellDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[14].Value)) / new decimal(2)).ToString(this.gchAmountFormat);
 					return;
 				}
 				else if (e.ColumnIndex == 10)
 				{
-					this.CwebGridView1.Rows[e.RowIndex].Cells[9].Value = ((Convert.ToDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[8].Value) + Convert.ToDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[10].Value)) / new decimal(2)).ToString(this.gchAmountFormat);
+					this.CwebGridView1.Rows[e.RowIndex].Cells[9].Value = ((CellDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[8].Value) + CellDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[10].Value)) / new decimal(2)).ToString(this.gchAmountFormat);
 					return;
 				}
 				else if (e.ColumnIndex == 12)
 				{
-					this.CwebGridView1.Rows[e.RowIndex].Cells[11].Value = ((Convert.ToDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[8].Value) + Convert.ToDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[12].Value)) / new decimal(2)).ToString(this.gchAmountFormat);
+					this.CwebGridView1.Rows[e.RowIndex].Cells[11].Value = ((CellDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[8].Value) + CellDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[12].Value)) / new decimal(2)).ToString(this.gchAmountFormat);
 					return;
 				}
 				else if (e.ColumnIndex == 14)
 				{
-					this.CwebGridView1.Rows[e.RowIndex].Cells[13].Value = ((Convert.ToDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[8].Value) + Convert.ToDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[14].Value)) / new decimal(2)).ToString(this.gchAmountFormat);
+					this.CwebGridView1.Rows[e.RowIndex].Cells[13].Value = ((CellDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[8].Value) + CellDecimal(this.CwebGridView1.Rows[e.RowIndex].Cells[14].Value)) / new decimal(2)).ToString(this.gchAmountFormat);
 				}
 			}
+		}
+
+		private decimal CellDecimal(object value)
+		{
+			decimal dValue;
+			decimal.TryParse(Convert.ToString(value), out dValue);
+			return dValue;
 		}
 
 		/// <summary>
@@ -789,7 +797,7 @@ namespace LORDADOR
 			this.BtnBack.Name = "BtnBack";
 			this.BtnBack.Size = new System.Drawing.Size(80, 23);
 			this.BtnBack.TabIndex = 284;
-			this.BtnBack.Text = "Update";
+			this.BtnBack.Text = "Back";
 			this.BtnBack.UseVisualStyleBackColor = true;
 			this.BtnBack.Click += this.BtnBack_Click;
 			//
@@ -799,7 +807,7 @@ namespace LORDADOR
 			this.btnsave.Name = "btnsave";
 			this.btnsave.Size = new System.Drawing.Size(80, 23);
 			this.btnsave.TabIndex = 285;
-			this.btnsave.Text = "Clear";
+			this.btnsave.Text = "Update";
 			this.btnsave.UseVisualStyleBackColor = true;
 			this.btnsave.Click += this.btnsave_Click;
 			//
