@@ -246,7 +246,7 @@ namespace LORDADOR
                 gridMovementProp.Rows[iRow].Cells[5].Value = Convert.ToString(Convert.ToInt32(objDetail.PropertyValue));
                 // Setting columns 3, 8, 10 and 12 triggers the recalculation in
                 // gridMovementProp_CellValueChanged. It runs while the later cells are still
-                // empty, which Convert.ToDecimal reads as 0. Each computed column (9, 11, 13) is
+                // empty, which CellDecimal reads as 0. Each computed column (9, 11, 13) is
                 // assigned from the stored value right after its rate column, so the loaded
                 // amounts overwrite the computed ones. Keep this assignment order.
                 gridMovementProp.Rows[iRow].Cells[6].Value = Convert.ToDecimal(objDetail.PropertyValueAmount).ToString(strAmountFormat);
@@ -268,6 +268,12 @@ namespace LORDADOR
         #region Function to Save
         private void SaveData()        
         {
+            if (lblHeaderID.Text.Trim() == "")
+            {
+                MessageBox.Show("Please select a party.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
             objTDS = new GST_TdsDetails_BLL();
             objTDSB = new GST_TdsDetails_BLL();
 
@@ -481,32 +487,39 @@ namespace LORDADOR
                     // example, gross 10000 with 2 in column 8 puts 200 into column 9. Writing
                     // columns 9, 11 and 13 raises this event again, but no branch handles those
                     // columns, so it does not recurse.
-                    dAmount = (Convert.ToDecimal(gridMovementProp.Rows[e.RowIndex].Cells[3].Value) * Convert.ToDecimal(gridMovementProp.Rows[e.RowIndex].Cells[8].Value)) / 100;
+                    dAmount = (CellDecimal(gridMovementProp.Rows[e.RowIndex].Cells[3].Value) * CellDecimal(gridMovementProp.Rows[e.RowIndex].Cells[8].Value)) / 100;
                     gridMovementProp.Rows[e.RowIndex].Cells[9].Value = dAmount.ToString(strAmountFormat);
-                    dAmount = (Convert.ToDecimal(gridMovementProp.Rows[e.RowIndex].Cells[3].Value) * Convert.ToDecimal(gridMovementProp.Rows[e.RowIndex].Cells[10].Value)) / 100;
+                    dAmount = (CellDecimal(gridMovementProp.Rows[e.RowIndex].Cells[3].Value) * CellDecimal(gridMovementProp.Rows[e.RowIndex].Cells[10].Value)) / 100;
                     gridMovementProp.Rows[e.RowIndex].Cells[11].Value = dAmount.ToString(strAmountFormat);
-                    dAmount = (Convert.ToDecimal(gridMovementProp.Rows[e.RowIndex].Cells[3].Value) * Convert.ToDecimal(gridMovementProp.Rows[e.RowIndex].Cells[12].Value)) / 100;
+                    dAmount = (CellDecimal(gridMovementProp.Rows[e.RowIndex].Cells[3].Value) * CellDecimal(gridMovementProp.Rows[e.RowIndex].Cells[12].Value)) / 100;
                     gridMovementProp.Rows[e.RowIndex].Cells[13].Value = dAmount.ToString(strAmountFormat);
                     return;
                 }
                 if (e.ColumnIndex == 8)
                 {
-                    dAmount = (Convert.ToDecimal(gridMovementProp.Rows[e.RowIndex].Cells[3].Value) * Convert.ToDecimal(gridMovementProp.Rows[e.RowIndex].Cells[8].Value)) / 100;
+                    dAmount = (CellDecimal(gridMovementProp.Rows[e.RowIndex].Cells[3].Value) * CellDecimal(gridMovementProp.Rows[e.RowIndex].Cells[8].Value)) / 100;
                     gridMovementProp.Rows[e.RowIndex].Cells[9].Value = dAmount.ToString(strAmountFormat);
                     return;
                 }
                 if (e.ColumnIndex == 10)
                 {
-                    dAmount = (Convert.ToDecimal(gridMovementProp.Rows[e.RowIndex].Cells[3].Value) * Convert.ToDecimal(gridMovementProp.Rows[e.RowIndex].Cells[10].Value)) / 100;
+                    dAmount = (CellDecimal(gridMovementProp.Rows[e.RowIndex].Cells[3].Value) * CellDecimal(gridMovementProp.Rows[e.RowIndex].Cells[10].Value)) / 100;
                     gridMovementProp.Rows[e.RowIndex].Cells[11].Value = dAmount.ToString(strAmountFormat);
                     return;
                 }
                 if (e.ColumnIndex == 12)
                 {
-                    dAmount = (Convert.ToDecimal(gridMovementProp.Rows[e.RowIndex].Cells[3].Value) * Convert.ToDecimal(gridMovementProp.Rows[e.RowIndex].Cells[12].Value)) / 100;
+                    dAmount = (CellDecimal(gridMovementProp.Rows[e.RowIndex].Cells[3].Value) * CellDecimal(gridMovementProp.Rows[e.RowIndex].Cells[12].Value)) / 100;
                     gridMovementProp.Rows[e.RowIndex].Cells[13].Value = dAmount.ToString(strAmountFormat);
                 }
             }
+        }
+
+        private decimal CellDecimal(object value)
+        {
+            decimal dValue;
+            decimal.TryParse(Convert.ToString(value), out dValue);
+            return dValue;
         }
 
         #endregion
