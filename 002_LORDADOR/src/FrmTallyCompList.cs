@@ -153,7 +153,7 @@ namespace LORDADOR
             if (m_CheckCount > 0)
             {
                 this.lblSelectCompanyPath.Visible = true;
-                this.lblSelectCompany.Visible = false;
+                this.lblSelectCompany.Visible = true;
                 if (m_CheckCount == 1)
                 {
                     this.lblSelectCompanyPath.Text = "Company not downloaded please close manually.";
@@ -203,6 +203,10 @@ namespace LORDADOR
                 {
                     DialogResult result = TransactionsGeneral.ShowMessageBoxError("Updated Successfully.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     this.Close();
+                }
+                else
+                {
+                    DialogResult result = TransactionsGeneral.ShowMessageBoxError(_Exception.Description, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
