@@ -188,13 +188,13 @@ namespace LORDADOR
             worksheet.Cells["I" + row].Data = Party.partyPinCode;
             worksheet.Cells["J" + row].Data = Party.partyEMail;
             worksheet.Cells["K" + row].Data = Party.partyMobile;
-            // Customer takes precedence. The supplier column is marked only when the party is not
-            // a customer, so at most one of L and M gets "Y" here.
+            // The customer and supplier columns are marked independently, so both L and M can get
+            // "Y" here.
             if (Party.partyIsCustomer == 1)
             {
                 worksheet.Cells["L" + row].Data = "Y";
             }
-            else if (Party.partyIsSupplier == 1)
+            if (Party.partyIsSupplier == 1)
             {
                 worksheet.Cells["M" + row].Data = "Y";
             }
@@ -241,10 +241,22 @@ namespace LORDADOR
             return dtDeactive;
         }
 
+        private bool _rowHasData(int row)
+        {
+            for (int col = 0; col < iColumnCount; col++)
+            {
+                if (Convert.ToString(worksheet.GetCellData(row - 1, col)) != "")
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
         /// <summary>
         /// Rebuilds lstParty from the grid and records every validation failure in lvPartyError.
         /// Returns true when no rule failed, or when the user chooses to continue despite errors. A
-        /// row is read only when its code cell is not blank.
+        /// row is read only when any of its cells is not blank.
         /// </summary>
         Boolean Check()
         {
@@ -253,7 +265,7 @@ namespace LORDADOR
             // The comparison is inclusive and starts at the first data row, which is row 3.
             for (int row = 3; row <= worksheet.RowCount; row++)
             {
-                if (Convert.ToString(worksheet.Cells["A" + row].Data) != "")
+                if (_rowHasData(row))
                 {
                     GST_PartyMaster Party = new GST_PartyMaster();
                     Party.partyCd = Convert.ToString(worksheet.Cells["A" + row].Data);
