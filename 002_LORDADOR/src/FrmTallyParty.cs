@@ -264,10 +264,10 @@ namespace LORDADOR
 
             foreach (string a in clist)
             {
-                // Every entry must be at least 15 characters long, or Substring throws. Characters
+                // Entries shorter than 15 characters go to the normal row. Characters
                 // 13-15 (or 14-15) choose between the UIN-style row and the normal GSTIN row.
-                if (a.Substring(12, 3) == StringTable.LookupString(293724) ||
-                    a.Substring(12, 3) == StringTable.LookupString(293745) || a.Substring(13, 2) == StringTable.LookupString(293766))
+                if (a.Length >= 15 && (a.Substring(12, 3) == StringTable.LookupString(293724) ||
+                    a.Substring(12, 3) == StringTable.LookupString(293745) || a.Substring(13, 2) == StringTable.LookupString(293766)))
                 {
                     // The third test passes the same three characters as the type. When that type
                     // matches neither branch in FillCsvUinRow, the row stays empty.
@@ -295,12 +295,13 @@ namespace LORDADOR
             _Grid.Cells[StringTable.LookupString(112839) + _Ro].Data = _PartyTally.Party_PinCode;
             _Grid.Cells[StringTable.LookupString(293790) + _Ro].Data = _PartyTally.Party_PhoneNo;
             _Grid.Cells[StringTable.LookupString(293793) + _Ro].Data = _PartyTally.Party_Email;
-            // Customer takes precedence, so a party flagged as both is marked only as a customer.
+            // The customer and supplier columns are marked independently, so a party flagged as
+            // both is marked as both.
             if (_PartyTally.IsCustomer == 1)
             {
                 _Grid.Cells[StringTable.LookupString(72920) + _Ro].Data = StringTable.LookupString(293796);
             }
-            else if (_PartyTally.IsSupplier == 1)
+            if (_PartyTally.IsSupplier == 1)
             {
                 _Grid.Cells[StringTable.LookupString(83972) + _Ro].Data = StringTable.LookupString(293796);
             }
@@ -320,7 +321,7 @@ namespace LORDADOR
                     }
                     else
                     {
-                        _State = _PartyTally.State_Name;
+                        _State = _State.Trim();
                     }
                 }
                 else
@@ -367,10 +368,13 @@ namespace LORDADOR
                 }
             }
             _Grid.Cells[StringTable.LookupString(83972) + _Ro].Data = StringTable.LookupString(293796);
-            // The state and PAN are derived from every entry, including those that were not placed
-            // in a GSTIN or UIN cell.
+            // The state and PAN are derived from every entry long enough to hold them, including
+            // those that were not placed in a GSTIN or UIN cell.
             _Grid.Cells[StringTable.LookupString(204855) + _Ro].Data = Singletons.TextNormalizer.GetStateNameByGstin(a.ToUpper());
-            _Grid.Cells[StringTable.LookupString(166719) + _Ro].Data = Singletons.TextNormalizer.GetPanFromGstin(a.ToUpper());
+            if (a.Length >= 12)
+            {
+                _Grid.Cells[StringTable.LookupString(166719) + _Ro].Data = Singletons.TextNormalizer.GetPanFromGstin(a.ToUpper());
+            }
         }
 
         private void FillCsvUinRow(string a, int _Ro, string _Type)
@@ -726,8 +730,8 @@ namespace LORDADOR
                     _Status = 0;
                     _Token = CommonLogic.GetAPIAuthToken(Singletons.Sentinel4173.CurrentSessionKey());
                 }
-                // Layout is paused while many cells are written, and resumed only on the success
-                // path.
+                // Layout is paused while many cells are written, and resumed on both the success
+                // and the error path.
                 SuspendLayout();
                 LORDADOR.selvinex.GSTNResultOfSearchTaxpayer taxpayerInfo;
                 string _GSTIN = null;
@@ -785,9 +789,11 @@ namespace LORDADOR
                 Singletons.StatusBar.Close();
                 ResumeLayout(false);
             }
-            catch
+            catch (Exception ex)
             {
                 Singletons.StatusBar.Close();
+                ResumeLayout(false);
+                CommonLogic.MsgBoxResult(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             BtnOk.Enabled = true;
             BtnCancel.Enabled = true;
