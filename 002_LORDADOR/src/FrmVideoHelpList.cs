@@ -109,6 +109,7 @@ namespace LORDADOR
                     if (Convert.ToString(wdgVideoHelpList.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag) == "")
                     {
                         DialogResult dlgResult = MessageBox.Show("Url is blank", GlobalVariable.ApplicationName, MessageBoxButtons.OK);
+                        Vh.Dispose();
                         return;
                     }
                     else
