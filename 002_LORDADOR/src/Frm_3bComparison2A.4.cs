@@ -41,17 +41,17 @@ namespace LORDADOR
                         msave.iicessavl = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMPG").Sum(he => he.iamt));
                         msave.iicessreceived = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMPG").Sum(he => he.iamt));
                         msave.iicessdifference = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMPG").Sum(he => he.iamt));
-                        // Rows with ty "IMP_SEZ" feed the single-i fields, and "IMPG" rows feed
+                        // Rows with ty "IMPS" feed the single-i fields, and "IMPG" rows feed
                         // the double-i fields above.
-                        msave.igstavl = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMP_SEZ").Sum(he => he.iamt));
-                        msave.igstreceived = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMP_SEZ").Sum(he => he.iamt));
-                        msave.igstdifference = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMP_SEZ").Sum(he => he.iamt));
-                        msave.isgstavl = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMP_SEZ").Sum(he => he.iamt));
-                        msave.isgstreceived = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMP_SEZ").Sum(he => he.iamt));
-                        msave.isgstdifference = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMP_SEZ").Sum(he => he.iamt));
-                        msave.icessavl = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMP_SEZ").Sum(he => he.iamt));
-                        msave.icessreceived = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMP_SEZ").Sum(he => he.iamt));
-                        msave.icessdifference = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMP_SEZ").Sum(he => he.iamt));
+                        msave.igstavl = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMPS").Sum(he => he.iamt));
+                        msave.igstreceived = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMPS").Sum(he => he.iamt));
+                        msave.igstdifference = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMPS").Sum(he => he.iamt));
+                        msave.isgstavl = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMPS").Sum(he => he.iamt));
+                        msave.isgstreceived = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMPS").Sum(he => he.iamt));
+                        msave.isgstdifference = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMPS").Sum(he => he.iamt));
+                        msave.icessavl = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMPS").Sum(he => he.iamt));
+                        msave.icessreceived = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMPS").Sum(he => he.iamt));
+                        msave.icessdifference = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "IMPS").Sum(he => he.iamt));
                         // Only the ISRC avl and received fields are filled here.
                         msave.rcmigstavl = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "ISRC").Sum(he => he.iamt));
                         msave.rcmigstreceived = Convert.ToDecimal(output.Data.itc_elg.itc_avl.Where(he => he.ty == "ISRC").Sum(he => he.iamt));
