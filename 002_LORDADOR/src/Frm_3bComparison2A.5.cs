@@ -26,10 +26,6 @@ namespace LORDADOR
 			{
 				for (int i = Conversions.ToInteger(this.cmbFY.Text); i <= Conversions.ToInteger(this.cmbPreFY.Text); i++)
 				{
-					if (i == 20)
-					{
-						i = 19;
-					}
 					// The first value goes in without a comma, so the list never starts with a
 					// separator.
 					if (this.sectionid.Trim().Length == 0)
