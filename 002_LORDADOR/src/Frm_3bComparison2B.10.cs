@@ -257,14 +257,15 @@ namespace LORDADOR
                 File.Delete(path);
 
                 // The saved file is opened with its associated program only when this check on
-                // savingPath passes. Process.Start runs whatever answer the dialog returns.
+                // savingPath passes. Process.Start runs only when the dialog answer is Yes.
                 if (InstanceHolder27612.IsPrimarySource(savingPath, ""))
                 {
                     Singletons.StatusBar.Close();
 
                     DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(546383),
                         GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Information);
-                    Process.Start(savingPath);
+                    if (dialogResult == DialogResult.Yes)
+                        Process.Start(savingPath);
                 }
             }
 
