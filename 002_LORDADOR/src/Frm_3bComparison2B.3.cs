@@ -517,7 +517,7 @@ namespace LORDADOR
 						gSTNResultOfListOfGSTR2AIMPG = Singletons.InstanceHost229.gbek(GlobalVariable.APIUserData, Singletons.Sentinel4173.CurrentSessionKey(), Singletons.IntConverter.ggbc(ArrlistPeriod[i]), Singletons.SingletonHolder0599.hblp(), text2, Singletons.InstanceHolder24.izzf(Singletons.Sentinel4173.CurrentSessionKey()), "", Singletons.ConstantLookup.ConstantLookup2(743512), out statusCode, Singletons.ConstantLookup.ConstantLookup2(743516) != 0);
 						// The transaction row is written only after the details saver reports
 						// success. A failed save leaves no transaction row for that period.
-						if ((Singletons.SingletonHolder1313.jcjh(gSTNResultOfListOfGSTR2AIMPG) != null || gSTNResultOfListOfGSTR2AIMPG != null) && detailsSaver.bcxw(gSTNResultOfListOfGSTR2AIMPG, Global_AsseesseID, lastSavedId, Global_Year, Singletons.IntConverter.ggbc(ArrlistPeriod[i])))
+						if ((gSTNResultOfListOfGSTR2AIMPG != null && Singletons.SingletonHolder1313.jcjh(gSTNResultOfListOfGSTR2AIMPG) != null) && detailsSaver.bcxw(gSTNResultOfListOfGSTR2AIMPG, Global_AsseesseID, lastSavedId, Global_Year, Singletons.IntConverter.ggbc(ArrlistPeriod[i])))
 						{
 							GSTBLL.GST_2ATransactions_BLL transactionsBll = Singletons.SharedInstanceHolder039.ifzt();
 							Singletons.Sentinel195.ixvr(transactionsBll.DataGST_GST_2ATransactions, Global_AsseesseID);
