@@ -284,7 +284,7 @@ namespace LORDADOR
                         // This is reached only when the first message type did not match or the
                         // response was null. It handles the other reported outcome, where the
                         // portal gives a parameter instead of return data.
-                        if (SharedHolder1042.AreEqual(SingletonHolder16811.GetMessageType(this.apiResponse), StringTable.GetString(65568)))
+                        if (this.apiResponse != null && SharedHolder1042.AreEqual(SingletonHolder16811.GetMessageType(this.apiResponse), StringTable.GetString(65568)))
                         {
                             // Any exception while reading or normalising the response parameter is
                             // dropped. The loop then moves on to the next period, and no row or
