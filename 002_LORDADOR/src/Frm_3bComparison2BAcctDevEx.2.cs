@@ -286,9 +286,8 @@ namespace LORDADOR
                     {
                         if (accountsTable.Rows.Count > ConstantLookup.avls(755632))
                         {
-                            // ToAmount must be able to convert whatever Compute returns.
-                            // Convert.ToDecimal accepts a number or a numeric string, but it
-                            // throws on DBNull.
+                            // Compute returns DBNull when no row matches a filter, which ToAmount
+                            // reads as 0.
                             RowAt(755636).aAmount = FormatAmount(ToAmount(RowAt(755640).aAmount) + ToAmount(accountsTable.Compute(StringTable.avly(603777), StringTable.avly(825687))));
                             RowAt(755644).aAmountc = FormatAmount(ToAmount(RowAt(755648).aAmountc) + ToAmount(accountsTable.Compute(StringTable.avly(603806), StringTable.avly(825687))));
                             RowAt(755652).aAmounts = FormatAmount(ToAmount(RowAt(755656).aAmounts) + ToAmount(accountsTable.Compute(StringTable.avly(603835), StringTable.avly(825687))));
@@ -404,12 +403,12 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Convert.ToDecimal returns 0 for null. It parses strings with the current culture, and it
-        /// throws FormatException on an empty or non-numeric string.
+        /// Null and DBNull give 0. Strings are parsed with the current culture, and an empty or
+        /// non-numeric string throws FormatException.
         /// </summary>
         private static decimal ToAmount(object value)
         {
-            return Convert.ToDecimal(value);
+            return value == DBNull.Value ? 0m : Convert.ToDecimal(value);
         }
 
         /// <summary>
