@@ -29,11 +29,11 @@ namespace LORDADOR
             {
                 for (int i = cauf.SelectedIndex.To_Int(); i <= caue.SelectedIndex.To_Int(); i++)
                 {
-                    // Index 3 is never listed in this branch because the loop jumps to 4. The
+                    // Index 3 is never listed in this branch because the loop skips it. The
                     // wrap-around branch below has no such skip.
                     if (i == 3)
                     {
-                        i = 4;
+                        continue;
                     }
 
                     if (catl.Length.To_Int() == 0)
