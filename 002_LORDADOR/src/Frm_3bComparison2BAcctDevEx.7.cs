@@ -358,7 +358,16 @@ namespace LORDADOR
                 }
             }
 
-            int[] Team1Scores = await Task.WhenAll(PostTasks);
+            int[] Team1Scores;
+            try
+            {
+                Team1Scores = await Task.WhenAll(PostTasks);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message);
+                return;
+            }
             LogComparisonEntries(bPartyLoaded, strIdList);
         }
     }
