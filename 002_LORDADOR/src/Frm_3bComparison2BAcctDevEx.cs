@@ -440,7 +440,7 @@ namespace LORDADOR
                         // This is reached when the response has no success status. Only this
                         // specific status is checked for error details. Any other status ends the
                         // month with no row and no message.
-                        if (SharedHolder1042.Matches(SingletonHolder16811.GetStatus(gstr2bResponse), StringTable.Get(65568)))
+                        if (gstr2bResponse != null && SharedHolder1042.Matches(SingletonHolder16811.GetStatus(gstr2bResponse), StringTable.Get(65568)))
                         {
                             // Any exception while reading the error details is discarded, so a
                             // month whose error cannot be read ends quietly and the loop
