@@ -667,7 +667,7 @@ namespace LORDADOR
                         // On the stored-reference path the request carries empty strings where the
                         // per-customer call below passes a CTIN. The ctin list is not used here
                         // and the section is requested as a whole.
-                        LORDADOR.selvinex.GSTNResultOfGSTR1Total oGSTRb2b = GSTR1ReturnPreprationController.GETGSTR1_B2B(GlobalVariable.APIUserData, CommonBLL.CompIndex, "", "", "", CommonBLL.SelectedFilterMonth, GlobalVariable.gCompanyIndex, strGSTN, strFY, strRefId, intCHKSUM, out iResult, true);
+                        LORDADOR.selvinex.GSTNResultOfGSTR1Total oGSTRb2b = GSTR1ReturnPreprationController.GETGSTR1_B2B(GlobalVariable.APIUserData, CommonBLL.CompIndex, "", "", "", CommonBLL.SelectedFilterMonth, CommonBLL.RetPrdFilterMonth, strGSTN, strFY, strRefId, intCHKSUM, out iResult, true);
                         if (oGSTRb2b != null)
                         {
                             if (oGSTRb2b.data != null)
@@ -693,7 +693,7 @@ namespace LORDADOR
                             return;
                         }
                         Cursor = System.Windows.Forms.Cursors.WaitCursor;
-                        LORDADOR.selvinex.GSTNResultOfGSTR1Total oGSTRb2b = GSTR1ReturnPreprationController.GETGSTR1_B2B(GlobalVariable.APIUserData, CommonBLL.CompIndex, "", "", "", CommonBLL.SelectedFilterMonth, GlobalVariable.gCompanyIndex, strGSTN, strFY, strRefId, intCHKSUM, out iResult, true);
+                        LORDADOR.selvinex.GSTNResultOfGSTR1Total oGSTRb2b = GSTR1ReturnPreprationController.GETGSTR1_B2B(GlobalVariable.APIUserData, CommonBLL.CompIndex, "", "", "", CommonBLL.SelectedFilterMonth, CommonBLL.RetPrdFilterMonth, strGSTN, strFY, strRefId, intCHKSUM, out iResult, true);
                         if (oGSTRb2b != null)
                         {
                             if (oGSTRb2b.data != null)
@@ -724,7 +724,7 @@ namespace LORDADOR
                     foreach (string strCustCTIN in ctin)
                     {
                         LORDADOR.selvinex.GSTNResultOfGSTR1Total oGSTRb2b = new LORDADOR.selvinex.GSTNResultOfGSTR1Total();
-                        oGSTRb2b = GSTR1ReturnPreprationController.GETGSTR1_B2B(GlobalVariable.APIUserData, CommonBLL.CompIndex, "", strCustCTIN, "", CommonBLL.SelectedFilterMonth, GlobalVariable.gCompanyIndex, strGSTN, strFY, strRefId, intCHKSUM, out iResult, true);
+                        oGSTRb2b = GSTR1ReturnPreprationController.GETGSTR1_B2B(GlobalVariable.APIUserData, CommonBLL.CompIndex, "", strCustCTIN, "", CommonBLL.SelectedFilterMonth, CommonBLL.RetPrdFilterMonth, strGSTN, strFY, strRefId, intCHKSUM, out iResult, true);
                         if (oGSTRb2b != null)
                         {
                             if (oGSTRb2b.status.Equals(GstCommonFunctions.APIStatus_Success))
