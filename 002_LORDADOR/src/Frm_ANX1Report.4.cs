@@ -16,6 +16,7 @@ namespace LORDADOR
 			// Shared by the B2B and CDNR blocks. When a block's status check does not assign it,
 			// it keeps whatever value it already held.
 			string strKey = "";
+			ListViewItem lvCaller = lvItems;
 			// These accumulators are declared once for all sections. Each block resets them from
 			// the lookups before summing, so no figures carry over from another section.
 			double dblAssableVal = ConstantLookup.jnmq(634248);
@@ -89,12 +90,13 @@ namespace LORDADOR
 											}
 										}
 									}
-									// This closes the row left by the previous step. On the first
-									// matched party that is the caller's item. After that it is
-									// the party row just written, which then gets the section
-									// value a second time and a second style call.
-									SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), strSection);
-									SingletonHolder0997.giks(lvItems, Singleton1214.isco(ConstantLookup.ConstantLookup2(634404), ConstantLookup.ConstantLookup2(634408), ConstantLookup.ConstantLookup2(634412)));
+									// This closes the caller's item, once, before the first
+									// matched party row is added.
+									if (lvItems == lvCaller)
+									{
+										SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), strSection);
+										SingletonHolder0997.giks(lvItems, Singleton1214.isco(ConstantLookup.ConstantLookup2(634404), ConstantLookup.ConstantLookup2(634408), ConstantLookup.ConstantLookup2(634412)));
+									}
 									// lvItems is passed by value, so this reassignment moves later
 									// appends to the new row. The caller's own reference still
 									// points to the item it passed in.
@@ -173,8 +175,11 @@ namespace LORDADOR
 											}
 										}
 									}
-									SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), strSection);
-									SingletonHolder0997.giks(lvItems, Singleton1214.isco(ConstantLookup.ConstantLookup2(634532), ConstantLookup.ConstantLookup2(634536), ConstantLookup.ConstantLookup2(634540)));
+									if (lvItems == lvCaller)
+									{
+										SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), strSection);
+										SingletonHolder0997.giks(lvItems, Singleton1214.isco(ConstantLookup.ConstantLookup2(634532), ConstantLookup.ConstantLookup2(634536), ConstantLookup.ConstantLookup2(634540)));
+									}
 									lvItems = SingletonHolder40112.hken(SelfHolder321.ifpz(listView), SingletonHolder36011.hcjl(StringTable.LookupString(503750), Sentinel303.iyod(objB2B)));
 									SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), CurrencyFormatter.guyg(ref dblCount));
 									SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), CurrencyFormatter.guyg(ref dblTotalVal));
@@ -217,15 +222,15 @@ namespace LORDADOR
 							dblTotalVal = ConstantLookup.jnmq(634604);
 							dblCount = ConstantLookup.jnmq(634612);
 							GSTR1B2CLInv[] arrInvoices = Tag151.gzdm(objB2CL);
-							for (int iInv = ConstantLookup.ConstantLookup2(634620); iInv < arrInvoices.Length; iInv += ConstantLookup.ConstantLookup2(634640))
+							for (int iInv = ConstantLookup.ConstantLookup2(634620); arrInvoices != null && iInv < arrInvoices.Length; iInv += ConstantLookup.ConstantLookup2(634640))
 							{
 								GSTR1B2CLInv objB2CLInv = arrInvoices[iInv];
 								dblTotalVal += SingletonHolder03618.gnvm(objB2CLInv);
 								dblCount += ConstantLookup.jnmq(634624);
-								// The item array of each invoice is read without a null check,
-								// unlike the B2B block.
+								// A null item array of an invoice adds no values, as in the
+								// B2B block.
 								GSTR1B2CLitem[] arrItems = Sentinel2412.gpgd(objB2CLInv);
-								for (int iItem = ConstantLookup.ConstantLookup2(634632); iItem < arrItems.Length; iItem += ConstantLookup.ConstantLookup2(634636))
+								for (int iItem = ConstantLookup.ConstantLookup2(634632); arrItems != null && iItem < arrItems.Length; iItem += ConstantLookup.ConstantLookup2(634636))
 								{
 									GSTR1B2CLitem item = arrItems[iItem];
 									// Only taxable value, IGST and cess are summed here. CGST and
@@ -235,7 +240,10 @@ namespace LORDADOR
 									dblCessAmt += Tag134.gzce(SingletonHolder1244.jfvr(item));
 								}
 							}
-							SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), strSection);
+							if (lvItems == lvCaller)
+							{
+								SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), strSection);
+							}
 							// The row caption is built from the state as stored, a lookup text and
 							// the state passed through ayxv.
 							lvItems = SingletonHolder40112.hken(SelfHolder321.ifpz(listView), Singleton2515.gduk(StringTable.LookupString(503750), strState, StringTable.LookupString(72934), TextNormalizer.ayxv(strState)));
@@ -347,11 +355,13 @@ namespace LORDADOR
 										}
 									}
 								}
-								// This follows the same row-closing pattern as the B2B blocks: it
-								// acts on the caller's item first, and after that on the row
-								// written for the previous party.
-								SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), strSection);
-								SingletonHolder0997.giks(lvItems, Singleton1214.isco(ConstantLookup.ConstantLookup2(634832), ConstantLookup.ConstantLookup2(634836), ConstantLookup.ConstantLookup2(634840)));
+								// As in the B2B blocks, this closes the caller's item once,
+								// before the first party row is added.
+								if (lvItems == lvCaller)
+								{
+									SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), strSection);
+									SingletonHolder0997.giks(lvItems, Singleton1214.isco(ConstantLookup.ConstantLookup2(634832), ConstantLookup.ConstantLookup2(634836), ConstantLookup.ConstantLookup2(634840)));
+								}
 								// The caption uses the party identifier read through ggde.
 								lvItems = SingletonHolder40112.hken(SelfHolder321.ifpz(listView), SingletonHolder36011.hcjl(StringTable.LookupString(503750), SingletonHolder714.ggde(objCdnr)));
 								SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), CurrencyFormatter.guyg(ref dblCount));
@@ -485,24 +495,22 @@ namespace LORDADOR
 				{
 					if (KelpRidgeHolder.hgcb(Gstr1Total) != null)
 					{
-						// The reset happens once before the state loop, not per state. Each state
-						// row therefore shows running totals over all states up to and including
-						// itself, and the last row holds the section total.
-						dblAssableVal = ConstantLookup.jnmq(635028);
-						dblIGSTAmt = ConstantLookup.jnmq(635036);
-						dblCGSTAmt = ConstantLookup.jnmq(635044);
-						dblSGSTAmt = ConstantLookup.jnmq(635052);
-						dblCessAmt = ConstantLookup.jnmq(635060);
-						dblTotalVal = ConstantLookup.jnmq(635068);
-						dblCount = ConstantLookup.jnmq(635076);
 						GSTR1AdvanceTaxInvoiceData[] arrAdvances = KelpRidgeHolder.hgcb(Gstr1Total);
 						for (int iAdv = ConstantLookup.ConstantLookup2(635084); iAdv < arrAdvances.Length; iAdv += ConstantLookup.ConstantLookup2(635128))
 						{
 							GSTR1AdvanceTaxInvoiceData objAdvance = arrAdvances[iAdv];
 							string strState = "";
 							strState = SingletonHolder29012.herl(objAdvance);
-							// Count rises per state record, not per item, so it shows how many
-							// state records have been read so far.
+							// The reset is per state, so each state row shows only that state's
+							// figures.
+							dblAssableVal = ConstantLookup.jnmq(635028);
+							dblIGSTAmt = ConstantLookup.jnmq(635036);
+							dblCGSTAmt = ConstantLookup.jnmq(635044);
+							dblSGSTAmt = ConstantLookup.jnmq(635052);
+							dblCessAmt = ConstantLookup.jnmq(635060);
+							dblTotalVal = ConstantLookup.jnmq(635068);
+							dblCount = ConstantLookup.jnmq(635076);
+							// Count rises per state record, not per item.
 							dblCount += ConstantLookup.jnmq(635088);
 							if (Singleton2406.hdgv(objAdvance) != null)
 							{
@@ -518,11 +526,13 @@ namespace LORDADOR
 									dblCessAmt += InstanceHolder14815.gsan(item);
 								}
 							}
-							// This follows the same row-closing pattern as the per-party blocks:
-							// it acts on the caller's item on the first state, and after that on
-							// the previous state row.
-							SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), strSection);
-							SingletonHolder0997.giks(lvItems, Singleton1214.isco(ConstantLookup.ConstantLookup2(635104), ConstantLookup.ConstantLookup2(635108), ConstantLookup.ConstantLookup2(635112)));
+							// As in the per-party blocks, this closes the caller's item once,
+							// before the first state row is added.
+							if (lvItems == lvCaller)
+							{
+								SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), strSection);
+								SingletonHolder0997.giks(lvItems, Singleton1214.isco(ConstantLookup.ConstantLookup2(635104), ConstantLookup.ConstantLookup2(635108), ConstantLookup.ConstantLookup2(635112)));
+							}
 							// The caption is built from the state in the same way as the large
 							// consumer rows.
 							lvItems = SingletonHolder40112.hken(SelfHolder321.ifpz(listView), Singleton2515.gduk(StringTable.LookupString(503750), strState, StringTable.LookupString(72934), TextNormalizer.ayxv(strState)));
@@ -547,23 +557,22 @@ namespace LORDADOR
 				{
 					if (SingletonHolder19211.hbwj(Gstr1Total) != null)
 					{
-						// As with advances received, the figures are reset once before the loop,
-						// so each state row carries the running totals of the states before it.
-						dblAssableVal = ConstantLookup.jnmq(635132);
-						dblIGSTAmt = ConstantLookup.jnmq(635140);
-						dblCGSTAmt = ConstantLookup.jnmq(635148);
-						dblSGSTAmt = ConstantLookup.jnmq(635156);
-						dblCessAmt = ConstantLookup.jnmq(635164);
-						dblTotalVal = ConstantLookup.jnmq(635172);
-						dblCount = ConstantLookup.jnmq(635180);
 						GSTR1AdvanceAdjustedDetail[] arrAdjusted = SingletonHolder19211.hbwj(Gstr1Total);
 						for (int iAdj = ConstantLookup.ConstantLookup2(635188); iAdj < arrAdjusted.Length; iAdj += ConstantLookup.ConstantLookup2(635232))
 						{
 							GSTR1AdvanceAdjustedDetail objAdjusted = arrAdjusted[iAdj];
 							string strState = "";
 							strState = InstanceHolder41014.halk(objAdjusted);
+							// As with advances received, the reset is per state.
+							dblAssableVal = ConstantLookup.jnmq(635132);
+							dblIGSTAmt = ConstantLookup.jnmq(635140);
+							dblCGSTAmt = ConstantLookup.jnmq(635148);
+							dblSGSTAmt = ConstantLookup.jnmq(635156);
+							dblCessAmt = ConstantLookup.jnmq(635164);
+							dblTotalVal = ConstantLookup.jnmq(635172);
+							dblCount = ConstantLookup.jnmq(635180);
 							// Count rises per adjusted-advance record. A record with a null item
-							// array still gets a row with the unchanged running totals.
+							// array still gets a row, with only its count.
 							dblCount += ConstantLookup.jnmq(635192);
 							if (Tag115.gzas(objAdjusted) != null)
 							{
@@ -580,10 +589,12 @@ namespace LORDADOR
 								}
 							}
 							// This follows the same closing pattern as the advances-received
-							// block, first on the caller's item and then on the previous state
-							// row.
-							SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), strSection);
-							SingletonHolder0997.giks(lvItems, Singleton1214.isco(ConstantLookup.ConstantLookup2(635208), ConstantLookup.ConstantLookup2(635212), ConstantLookup.ConstantLookup2(635216)));
+							// block, closing only the caller's item before the first state row.
+							if (lvItems == lvCaller)
+							{
+								SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), strSection);
+								SingletonHolder0997.giks(lvItems, Singleton1214.isco(ConstantLookup.ConstantLookup2(635208), ConstantLookup.ConstantLookup2(635212), ConstantLookup.ConstantLookup2(635216)));
+							}
 							lvItems = SingletonHolder40112.hken(SelfHolder321.ifpz(listView), Singleton2515.gduk(StringTable.LookupString(503750), strState, StringTable.LookupString(72934), TextNormalizer.ayxv(strState)));
 							SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), CurrencyFormatter.guyg(ref dblCount));
 							SharedHolder3212.hhip(Sentinel3643.hitp(lvItems), CurrencyFormatter.guyg(ref dblTotalVal));
