@@ -28,12 +28,12 @@ namespace LORDADOR
 								{
 										total.state_name = row.state_name;
 										total.State_Code = row.State_Code;
-										total.Txval = row.Txval;
-										total.IAmt = row.IAmt;
-										total.CAmt = row.CAmt;
-										total.SAmt = row.SAmt;
-										total.Csamt = row.Csamt;
-										total.Cessamt = row.Cessamt;
+										total.Txval += row.Txval;
+										total.IAmt += row.IAmt;
+										total.CAmt += row.CAmt;
+										total.SAmt += row.SAmt;
+										total.Csamt += row.Csamt;
+										total.Cessamt += row.Cessamt;
 								}
 								// The section string is written last so ProcessSelectedRows can
 								// read it back from ColumnHeader9 when the row is chosen.
@@ -67,12 +67,12 @@ namespace LORDADOR
 										total.state_name = row.state_name;
 										total.GSTIN = row.GSTIN;
 										total.State_Code = row.State_Code;
-										total.Txval = row.Txval;
-										total.IAmt = row.IAmt;
-										total.CAmt = row.CAmt;
-										total.SAmt = row.SAmt;
-										total.Csamt = row.Csamt;
-										total.Cessamt = row.Cessamt;
+										total.Txval += row.Txval;
+										total.IAmt += row.IAmt;
+										total.CAmt += row.CAmt;
+										total.SAmt += row.SAmt;
+										total.Csamt += row.Csamt;
+										total.Cessamt += row.Cessamt;
 								}
 								ListViewItem item = this.listView.Items.Add(total.GSTIN + " (" + accessdata.getPartyName(total.GSTIN));
 								item.SubItems.Add(Convert.ToString(total.State_Code));
