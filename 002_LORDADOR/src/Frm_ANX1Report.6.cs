@@ -61,6 +61,7 @@ namespace LORDADOR
                                         // done.
                                         DialogResult dr = form.ShowDialog();
                                         ret = form.IsAnyUpdate;
+                                        form.Dispose();
                                     }
                                 }
                             }
@@ -101,6 +102,7 @@ namespace LORDADOR
                                             values = null;
                                             getsdata = null;
                                             ret = form.IsAnyUpdate;
+                                            form.Dispose();
                                         }
                                     }
                                 }
@@ -116,6 +118,7 @@ namespace LORDADOR
                                     form.InvoiceView(getsdata);
                                     DialogResult dr = form.ShowDialog();
                                     ret = form.IsAnyUpdate;
+                                    form.Dispose();
                                 }
                             }
                             break;
@@ -143,6 +146,7 @@ namespace LORDADOR
                                     form.InvoiceView(values);
                                     DialogResult dr = form.ShowDialog();
                                     ret = form.IsAnyUpdate;
+                                    form.Dispose();
                                 }
                             }
                             break;
@@ -158,6 +162,7 @@ namespace LORDADOR
                                     form.InvoiceView(getsdata.ToList<B2clSection>());
                                     DialogResult dr = form.ShowDialog();
                                     ret = form.IsAnyUpdate;
+                                    form.Dispose();
                                 }
                             }
                             break;
@@ -186,6 +191,7 @@ namespace LORDADOR
                                     form.InvoiceView(returnvalue);
                                     DialogResult dr = form.ShowDialog();
                                     ret = form.IsAnyUpdate;
+                                    form.Dispose();
                                 }
                             }
                             break;
@@ -210,6 +216,7 @@ namespace LORDADOR
                                     form.InvoiceView(returnvalue);
                                     DialogResult dr = form.ShowDialog();
                                     ret = form.IsAnyUpdate;
+                                    form.Dispose();
                                 }
                             }
                             break;
@@ -223,6 +230,7 @@ namespace LORDADOR
                                     form.InvoiceView(getsdata);
                                     DialogResult dr = form.ShowDialog();
                                     ret = form.IsAnyUpdate;
+                                    form.Dispose();
                                 }
                             }
                             break;
@@ -236,6 +244,7 @@ namespace LORDADOR
                                     form.InvoiceView(getsdata);
                                     DialogResult dr = form.ShowDialog();
                                     ret = form.IsAnyUpdate;
+                                    form.Dispose();
                                 }
                             }
                             break;
@@ -249,6 +258,7 @@ namespace LORDADOR
                                     form.InvoiceView(getsdata);
                                     DialogResult dr = form.ShowDialog();
                                     ret = form.IsAnyUpdate;
+                                    form.Dispose();
                                 }
                             }
                             break;
@@ -274,6 +284,7 @@ namespace LORDADOR
                                     form.InvoiceView(returnvalue);
                                     DialogResult dr = form.ShowDialog();
                                     ret = form.IsAnyUpdate;
+                                    form.Dispose();
                                 }
                             }
                             break;
@@ -298,6 +309,7 @@ namespace LORDADOR
                                     form.InvoiceView(this.Gstr1Total.cdnra_values());
                                     DialogResult dr = form.ShowDialog();
                                     ret = form.IsAnyUpdate;
+                                    form.Dispose();
                                 }
                             }
                             break;
@@ -311,6 +323,7 @@ namespace LORDADOR
                                     form.InvoiceView(getsdata);
                                     DialogResult dr = form.ShowDialog();
                                     ret = form.IsAnyUpdate;
+                                    form.Dispose();
                                 }
                             }
                             break;
@@ -324,6 +337,7 @@ namespace LORDADOR
                                     form.InvoiceView(getsdata);
                                     DialogResult dr = form.ShowDialog();
                                     ret = form.IsAnyUpdate;
+                                    form.Dispose();
                                 }
                             }
                             break;
@@ -356,6 +370,7 @@ namespace LORDADOR
                                     form.InvoiceView(returnvalue);
                                     DialogResult dr = form.ShowDialog();
                                     ret = form.IsAnyUpdate;
+                                    form.Dispose();
                                 }
                             }
                             break;
@@ -371,6 +386,7 @@ namespace LORDADOR
                                 form.InvoiceView(hsnvalues);
                                 DialogResult dr = form.ShowDialog();
                                 ret = form.IsAnyUpdate;
+                                form.Dispose();
                             }
                             break;
                         default:
@@ -389,6 +405,7 @@ namespace LORDADOR
                                         form.InvoiceView(getsdata);
                                         DialogResult dr = form.ShowDialog();
                                         ret = form.IsAnyUpdate;
+                                        form.Dispose();
                                     }
                                 }
                             }
