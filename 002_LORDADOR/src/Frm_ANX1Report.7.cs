@@ -52,6 +52,7 @@ namespace LORDADOR
             _frm.SetFormData(_SaveInvoice);
             // The dialog is modal, so this form's load does not finish until it closes.
             DialogResult _result1 = _frm.ShowDialog();
+            _frm.Dispose();
         }
 
         private void OnInvoiceItemChecked(object sender, ItemCheckedEventArgs e)
@@ -169,6 +170,7 @@ namespace LORDADOR
             // Hidden before the modal dialog opens so it only covers the data load.
             StatusBar.Hide();
             DialogResult _result = _frm.ShowDialog();
+            _frm.Dispose();
         }
 
         protected override void Dispose(bool disposing)
