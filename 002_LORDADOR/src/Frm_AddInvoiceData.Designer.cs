@@ -244,7 +244,7 @@ namespace LORDADOR
 			txt_InvoiceNo.INPUT_TYPE = WebTextBox.INPUTTYPES_SETTINGS.Normal;
 			txt_InvoiceNo.IS_MANDATORY = false;
 			txt_InvoiceNo.LINE_COLOR = Color.Black;
-			txt_InvoiceNo.Location = new Point(110, 19);
+			txt_InvoiceNo.Location = new Point(110, 123);
 			txt_InvoiceNo.MANDATORY_COLOR = Color.FromArgb(255, 255, 192);
 			txt_InvoiceNo.MAX_CHAR = 0;
 			txt_InvoiceNo.Name = "txt_InvoiceNo";
@@ -641,7 +641,7 @@ namespace LORDADOR
 			pnlFormPanel.Controls.Add(PnlSGST);
 			pnlFormPanel.Location = new Point(0, 0);
 			pnlFormPanel.Name = "pnlFormPanel";
-			pnlFormPanel.Size = new Size(364, 189);
+			pnlFormPanel.Size = new Size(364, 232);
 			pnlFormPanel.TabIndex = 7;
 			//
 			//Frm_AddInvoiceData
