@@ -40,7 +40,7 @@ namespace LORDADOR
                     else if (SharedHolder1042.IsSecondarySource(Sentinel409.izgm(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(hsnCodeTypeBox))), StringTable.LookupString(1144021)))
                     {
                         LinkOptions.gugy(gST_ItemwiseSaleRegister, StringTable.LookupString(204875));
-                        InstanceHolder4037.jjez(gST_ItemwiseSaleRegister, SharedInstanceHolder1352.gerw(remarksBox));
+                        InstanceHolder4037.jjez(gST_ItemwiseSaleRegister, InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw(remarksBox)));
                     }
 
                     InstanceHolder3677.jjcd(gST_ItemwiseSaleRegister, Singleton3425.gebo(SharedInstanceHolder1352.gerw(descriptionBox)));
