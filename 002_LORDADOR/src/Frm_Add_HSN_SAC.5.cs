@@ -423,29 +423,29 @@ namespace LORDADOR
         /// </summary>
         private bool HasMissingTax()
         {
-            // Tax is only demanded when the field is enabled, the supply type box is shown and
-            // left empty; a filled supply type skips all six checks.
-            if (txt_IGSTRate.Enabled && txt_SupplyType.Visible && Convert.ToString(txt_SupplyType.Text) == "" && IsZeroAmount(txt_IGSTRate, "IGST rate must be greater than zero."))
+            // Tax is only demanded when the field is enabled and its panel shown, and the supply
+            // type box is shown and left empty; a filled supply type skips all six checks.
+            if (txt_IGSTRate.Enabled && pnl_IGST.Visible && txt_SupplyType.Visible && Convert.ToString(txt_SupplyType.Text) == "" && IsZeroAmount(txt_IGSTRate, "IGST rate must be greater than zero."))
             {
                 return true;
             }
-            if (txt_IGSTAmount.Enabled && txt_SupplyType.Visible && Convert.ToString(txt_SupplyType.Text) == "" && IsZeroAmount(txt_IGSTAmount, "IGST amount must be greater than zero."))
+            if (txt_IGSTAmount.Enabled && pnl_IGST.Visible && txt_SupplyType.Visible && Convert.ToString(txt_SupplyType.Text) == "" && IsZeroAmount(txt_IGSTAmount, "IGST amount must be greater than zero."))
             {
                 return true;
             }
-            if (txt_CGSTRate.Enabled && txt_SupplyType.Visible && Convert.ToString(txt_SupplyType.Text) == "" && IsZeroAmount(txt_CGSTRate, "CGST rate must be greater than zero."))
+            if (txt_CGSTRate.Enabled && pnl_CGST.Visible && txt_SupplyType.Visible && Convert.ToString(txt_SupplyType.Text) == "" && IsZeroAmount(txt_CGSTRate, "CGST rate must be greater than zero."))
             {
                 return true;
             }
-            if (txt_CGSTAmount.Enabled && txt_SupplyType.Visible && Convert.ToString(txt_SupplyType.Text) == "" && IsZeroAmount(txt_CGSTAmount, "CGST amount must be greater than zero."))
+            if (txt_CGSTAmount.Enabled && pnl_CGST.Visible && txt_SupplyType.Visible && Convert.ToString(txt_SupplyType.Text) == "" && IsZeroAmount(txt_CGSTAmount, "CGST amount must be greater than zero."))
             {
                 return true;
             }
-            if (txt_SGSTRate.Enabled && txt_SupplyType.Visible && Convert.ToString(txt_SupplyType.Text) == "" && IsZeroAmount(txt_SGSTRate, "SGST rate must be greater than zero."))
+            if (txt_SGSTRate.Enabled && pnl_SGST.Visible && txt_SupplyType.Visible && Convert.ToString(txt_SupplyType.Text) == "" && IsZeroAmount(txt_SGSTRate, "SGST rate must be greater than zero."))
             {
                 return true;
             }
-            if (txt_SGSTAmount.Enabled && txt_SupplyType.Visible && Convert.ToString(txt_SupplyType.Text) == "" && IsZeroAmount(txt_SGSTAmount, "SGST amount must be greater than zero."))
+            if (txt_SGSTAmount.Enabled && pnl_SGST.Visible && txt_SupplyType.Visible && Convert.ToString(txt_SupplyType.Text) == "" && IsZeroAmount(txt_SGSTAmount, "SGST amount must be greater than zero."))
             {
                 return true;
             }
