@@ -313,7 +313,7 @@ namespace LORDADOR
         private void txtUQC_Leave(object sender, EventArgs e)
         {
             lblrecverilbl.Text = "";
-            if (txtUQC.Text.ToString() != "" && txtUQC.Text.ToString().ToUpper() == AMessage.gstserviceCode2 && txtUQC.Text.ToString().ToUpper() == AMessage.gstserviceCode1)
+            if (txtUQC.Text.ToString() != "" && txtUQC.Text.ToString().ToUpper() != AMessage.gstserviceCode2 && txtUQC.Text.ToString().ToUpper() != AMessage.gstserviceCode1)
             {
                 lblrecverilbl.Text = AMessage.UQCvalidation;
             }
