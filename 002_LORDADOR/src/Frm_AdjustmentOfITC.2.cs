@@ -278,9 +278,9 @@ namespace LORDADOR
 
         #region KEY DOWN
         /// <summary>
-        /// KeyDown is raised before the pressed key's character reaches the box. Every check in
-        /// these handlers therefore reads the text as it stood before the current keystroke, and
-        /// the derived box catches up one key later.
+        /// These handlers are wired to KeyUp, which is raised after the pressed key's character
+        /// reaches the box. Every check in these handlers therefore reads the text including the
+        /// current keystroke, and the derived box is updated on the same key.
         /// </summary>
         private void txt_ReverseCess_KeyDown(object sender, KeyEventArgs e)
         {
@@ -289,8 +289,7 @@ namespace LORDADOR
                 if (GeneralUtils.ConvertMoneyToDecimal(txt_ReverseCess.Text) > GeneralUtils.ConvertMoneyToDecimal(txt_ReverseCess.Tag))
                 {
                     // The message concatenates the cap, formatted as money, onto the text. The
-                    // handlers below pass the cap as an unused string.Format argument instead, so
-                    // their message has no figure.
+                    // handlers below pass the cap as a string.Format argument instead.
                     GlobalVariable.ShowNotification("No use is entered more than DISPLAY OF bill no " + GeneralUtils.ConvertNumericToMoneyWithDecimal(txt_ReverseCess.Tag));
                     txt_ReverseCess.Text = GeneralUtils.ConvertNumericToMoneyWithDecimal(txt_ReverseCess.Tag);
                     // Math.Round(decimal) with no mode rounds half to even. For example, 2.5
@@ -386,7 +385,7 @@ namespace LORDADOR
             {
                 if (GeneralUtils.ConvertMoneyToDecimal(txt_ReverseCGST.Text) > GeneralUtils.ConvertMoneyToDecimal(txt_ReverseCGST.Tag))
                 {
-                    GlobalVariable.ShowNotification(string.Format("No use is entered more than DISPLAY OF bill no ", GeneralUtils.ConvertMoneyToDecimal(txt_ReverseCGST.Tag)));
+                    GlobalVariable.ShowNotification(string.Format("No use is entered more than DISPLAY OF bill no {0}", GeneralUtils.ConvertMoneyToDecimal(txt_ReverseCGST.Tag)));
                     txt_ReverseCGST.Text = GeneralUtils.ConvertNumericToMoneyWithDecimal(txt_ReverseCGST.Tag);
                     txt_ReverseOrIneli.Text = Math.Round(GeneralUtils.ConvertMoneyToDecimal(txt_ReverseCGST.Text) + GeneralUtils.ConvertMoneyToDecimal(txt_ReverseSGST.Text)).ToString();
                 }
@@ -403,7 +402,7 @@ namespace LORDADOR
 
         /// <summary>
         /// The branch is chosen by the CGST box, not by this one. While CGST is zero, an SGST
-        /// amount above its cap is not reset here, and only SGST is rounded into the total.
+        /// amount above its cap is reset to its Tag, and only SGST is rounded into the total.
         /// </summary>
         private void txt_ReverseSGST_KeyDown(object sender, KeyEventArgs e)
         {
@@ -411,7 +410,7 @@ namespace LORDADOR
             {
                 if (GeneralUtils.ConvertMoneyToDecimal(txt_ReverseSGST.Text) > GeneralUtils.ConvertMoneyToDecimal(txt_ReverseSGST.Tag))
                 {
-                    GlobalVariable.ShowNotification(string.Format("No use is entered more than DISPLAY OF bill no ", GeneralUtils.ConvertMoneyToDecimal(txt_ReverseSGST.Tag)));
+                    GlobalVariable.ShowNotification(string.Format("No use is entered more than DISPLAY OF bill no {0}", GeneralUtils.ConvertMoneyToDecimal(txt_ReverseSGST.Tag)));
                     txt_ReverseSGST.Text = GeneralUtils.ConvertNumericToMoneyWithDecimal(txt_ReverseSGST.Tag);
                     txt_ReverseOrIneli.Text = Math.Round(GeneralUtils.ConvertMoneyToDecimal(txt_ReverseCGST.Text) + GeneralUtils.ConvertMoneyToDecimal(txt_ReverseSGST.Text)).ToString();
                 }
@@ -422,6 +421,11 @@ namespace LORDADOR
             }
             else
             {
+                if (GeneralUtils.ConvertMoneyToDecimal(txt_ReverseSGST.Text) > GeneralUtils.ConvertMoneyToDecimal(txt_ReverseSGST.Tag))
+                {
+                    GlobalVariable.ShowNotification(string.Format("No use is entered more than DISPLAY OF bill no {0}", GeneralUtils.ConvertMoneyToDecimal(txt_ReverseSGST.Tag)));
+                    txt_ReverseSGST.Text = GeneralUtils.ConvertNumericToMoneyWithDecimal(txt_ReverseSGST.Tag);
+                }
                 txt_ReverseOrIneli.Text = Math.Round(GeneralUtils.ConvertMoneyToDecimal(txt_ReverseSGST.Text)).ToString();
             }
         }
@@ -437,7 +441,7 @@ namespace LORDADOR
             {
                 if (GeneralUtils.ConvertMoneyToDecimal(txt_Net_Cess.Text) > GeneralUtils.ConvertMoneyToDecimal(txt_Net_Cess.Tag))
                 {
-                    GlobalVariable.ShowNotification(string.Format("No use is entered more than DISPLAY OF bill no ", GeneralUtils.ConvertMoneyToDecimal(txt_Net_Cess.Tag)));
+                    GlobalVariable.ShowNotification(string.Format("No use is entered more than DISPLAY OF bill no {0}", GeneralUtils.ConvertMoneyToDecimal(txt_Net_Cess.Tag)));
                     txt_Net_Cess.Text = GeneralUtils.ConvertNumericToMoneyWithDecimal(txt_Net_Cess.Tag);
                     txt_Net_SGST.Text = Math.Round(
                                 GeneralUtils.ConvertMoneyToDecimal(txt_NetOfCredit_CGST.Text) +
@@ -716,7 +720,7 @@ namespace LORDADOR
             this.txt_Net_Cess.TabIndex = 14;
             this.txt_Net_Cess.Tag = "";
             this.txt_Net_Cess.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_Net_Cess.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_Net_Cess_KeyDown);
+            this.txt_Net_Cess.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_Net_Cess_KeyDown);
             // 
             // txt_NetOfCredit_CGST
             // 
@@ -726,7 +730,7 @@ namespace LORDADOR
             this.txt_NetOfCredit_CGST.TabIndex = 15;
             this.txt_NetOfCredit_CGST.Tag = "";
             this.txt_NetOfCredit_CGST.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_NetOfCredit_CGST.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_NetOfCredit_CGST_KeyDown);
+            this.txt_NetOfCredit_CGST.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_NetOfCredit_CGST_KeyDown);
             // 
             // txt_NetOfCredit_SGST
             // 
@@ -766,7 +770,7 @@ namespace LORDADOR
             this.txt_SubTotal_CGST.TabIndex = 19;
             this.txt_SubTotal_CGST.Tag = "";
             this.txt_SubTotal_CGST.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_SubTotal_CGST.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_SubTotal_CGST_KeyDown);
+            this.txt_SubTotal_CGST.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_SubTotal_CGST_KeyDown);
             // 
             // txt_SubTotal_SGST
             // 
@@ -806,7 +810,7 @@ namespace LORDADOR
             this.txt_ReverseCess.TabIndex = 23;
             this.txt_ReverseCess.Tag = "";
             this.txt_ReverseCess.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_ReverseCess.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_ReverseCess_KeyDown);
+            this.txt_ReverseCess.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_ReverseCess_KeyDown);
             // 
             // txt_ITCEli
             // 
@@ -866,7 +870,7 @@ namespace LORDADOR
             this.txt_ReverseSGST.TabIndex = 29;
             this.txt_ReverseSGST.Tag = "";
             this.txt_ReverseSGST.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_ReverseSGST.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_ReverseSGST_KeyDown);
+            this.txt_ReverseSGST.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_ReverseSGST_KeyDown);
             // 
             // txt_ReverseCGST
             // 
@@ -876,7 +880,7 @@ namespace LORDADOR
             this.txt_ReverseCGST.TabIndex = 30;
             this.txt_ReverseCGST.Tag = "";
             this.txt_ReverseCGST.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_ReverseCGST.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_ReverseCGST_KeyDown);
+            this.txt_ReverseCGST.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_ReverseCGST_KeyDown);
             // 
             // txt_ReverseOrIneli
             // 
