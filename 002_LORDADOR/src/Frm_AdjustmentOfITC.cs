@@ -170,7 +170,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Text and Tag get the same loaded value. Tag then serves as the upper bound the KeyDown
+        /// Text and Tag get the same loaded value. Tag then serves as the upper bound the key
         /// handlers clamp to, so it must be set here before any typing. A null entity leaves every
         /// box at its designer defaults, with an empty Tag.
         /// </summary>
@@ -358,9 +358,8 @@ namespace LORDADOR
 
         private void txt_ClaimedNonAdjustedRefundITC_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            // Text must parse as a decimal; Convert.ToDecimal throws FormatException on an empty
-            // string.
-            if (Convert.ToDecimal(txt_ClaimedNonAdjustedRefundITC.Text) != 0M)
+            // An empty Text counts as zero; any other text must parse as a decimal.
+            if (!string.IsNullOrEmpty(txt_ClaimedNonAdjustedRefundITC.Text) && Convert.ToDecimal(txt_ClaimedNonAdjustedRefundITC.Text) != 0M)
             {
                 decimal _decTempValue;
                 // The cap is strict, so a value equal to the loaded amount passes. Over the cap, a
@@ -393,7 +392,7 @@ namespace LORDADOR
         {
             if (Convert.ToDecimal(txt_ClaimedNonAdjustedRefundITC.Text) == 0M)
             {
-                if (Convert.ToDecimal(txt_IneligibleITCinoriginalclaim.Text) != 0M)
+                if (!string.IsNullOrEmpty(txt_IneligibleITCinoriginalclaim.Text) && Convert.ToDecimal(txt_IneligibleITCinoriginalclaim.Text) != 0M)
                 {
                     decimal _decTempValue;
                     if (Convert.ToDecimal(txt_IneligibleITCinoriginalclaim.Text) > Convert.ToDecimal(txt_IneligibleITCinoriginalclaim.Tag))
@@ -418,8 +417,8 @@ namespace LORDADOR
             else
             {
                 // While ClaimedNonAdjustedRefundITC is nonzero, this box is not checked at all.
-                // Its text is overwritten with the loaded value of that other box.
-                txt_IneligibleITCinoriginalclaim.Text = Convert.ToString(txt_ClaimedNonAdjustedRefundITC.Tag);
+                // Its text is reset to its own loaded value.
+                txt_IneligibleITCinoriginalclaim.Text = Convert.ToString(txt_IneligibleITCinoriginalclaim.Tag);
             }
         }
 
@@ -427,7 +426,7 @@ namespace LORDADOR
         {
             if (Convert.ToDecimal(txt_IneligibleITCinoriginalclaim.Text) == 0M)
             {
-                if (Convert.ToDecimal(txt_AugmentationofITCFromAnotherSource.Text) != 0M)
+                if (!string.IsNullOrEmpty(txt_AugmentationofITCFromAnotherSource.Text) && Convert.ToDecimal(txt_AugmentationofITCFromAnotherSource.Text) != 0M)
                 {
                     decimal _decTempValue;
                     if (Convert.ToDecimal(txt_AugmentationofITCFromAnotherSource.Text) > Convert.ToDecimal(txt_AugmentationofITCFromAnotherSource.Tag))
@@ -451,16 +450,16 @@ namespace LORDADOR
             }
             else
             {
-                // While IneligibleITCinoriginalclaim is nonzero, this box is reset to the loaded
-                // value of txt_IntegratedTaxPayable rather than its own.
-                txt_AugmentationofITCFromAnotherSource.Text = Convert.ToString(txt_IntegratedTaxPayable.Tag);
+                // While IneligibleITCinoriginalclaim is nonzero, this box is reset to its own
+                // loaded value.
+                txt_AugmentationofITCFromAnotherSource.Text = Convert.ToString(txt_AugmentationofITCFromAnotherSource.Tag);
             }
         }
 
         private void txt_RevisedClaimIntegratedTax_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             decimal _decTempValue;
-            if (Convert.ToDecimal(txt_RevisedClaimIntegratedTax.Text) != 0M)
+            if (!string.IsNullOrEmpty(txt_RevisedClaimIntegratedTax.Text) && Convert.ToDecimal(txt_RevisedClaimIntegratedTax.Text) != 0M)
             {
                 if (Convert.ToDecimal(txt_RevisedClaimIntegratedTax.Text) > Convert.ToDecimal(txt_RevisedClaimIntegratedTax.Tag))
                 {
@@ -489,9 +488,9 @@ namespace LORDADOR
         private void txt_RevisedClaimedIntegratedTax_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             decimal _decTempValue;
-            // This gate tests txt_RevisedClaimIntegratedTax, not this box. While that box is zero,
-            // this box's own cap is not checked, and IneligibleITC becomes just this box rounded.
-            if (Convert.ToDecimal(txt_RevisedClaimIntegratedTax.Text) != 0M)
+            // This gate tests this box. While it is zero, IneligibleITC becomes just the other
+            // revised claim rounded.
+            if (!string.IsNullOrEmpty(txt_RevisedClaimedIntegratedTax.Text) && Convert.ToDecimal(txt_RevisedClaimedIntegratedTax.Text) != 0M)
             {
                 if (Convert.ToDecimal(txt_RevisedClaimedIntegratedTax.Text) > Convert.ToDecimal(txt_RevisedClaimedIntegratedTax.Tag))
                 {
@@ -509,7 +508,7 @@ namespace LORDADOR
             }
             else
             {
-                _decTempValue = Math.Round(Convert.ToDecimal(txt_RevisedClaimedIntegratedTax.Text));
+                _decTempValue = Math.Round(Convert.ToDecimal(txt_RevisedClaimIntegratedTax.Text));
                 txt_IneligibleITC.Text = _decTempValue.ToString();
             }
         }
@@ -517,7 +516,7 @@ namespace LORDADOR
         private void txt_OpenBalIntegratedTaxPayable_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             decimal _decTempValue;
-            if (Convert.ToDecimal(txt_OpenBalIntegratedTaxPayable.Text) != 0M)
+            if (!string.IsNullOrEmpty(txt_OpenBalIntegratedTaxPayable.Text) && Convert.ToDecimal(txt_OpenBalIntegratedTaxPayable.Text) != 0M)
             {
                 if (Convert.ToDecimal(txt_OpenBalIntegratedTaxPayable.Text) > Convert.ToDecimal(txt_OpenBalIntegratedTaxPayable.Tag))
                 {
@@ -538,7 +537,7 @@ namespace LORDADOR
             }
             else
             {
-                _decTempValue = Math.Round(Convert.ToDecimal(txt_AugmentationofITCFromAnotherSource.Text) + Convert.ToDecimal(txt_OpenBalIntegratedTaxPayable.Text) + Convert.ToDecimal(txt_AdjustmentofITCIntegratedTax.Text));
+                _decTempValue = Math.Round(Convert.ToDecimal(txt_AugmentationofITCFromAnotherSource.Text) + Convert.ToDecimal(txt_AdjustmentofITCIntegratedTax.Text));
                 txt_IntegratedTaxPayable.Text = _decTempValue.ToString();
             }
         }
@@ -1165,7 +1164,7 @@ namespace LORDADOR
             this.txt_OpenBalIntegratedTaxPayable.TabIndex = 111;
             this.txt_OpenBalIntegratedTaxPayable.Tag = "";
             this.txt_OpenBalIntegratedTaxPayable.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_OpenBalIntegratedTaxPayable.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_OpenBalIntegratedTaxPayable_KeyDown);
+            this.txt_OpenBalIntegratedTaxPayable.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_OpenBalIntegratedTaxPayable_KeyDown);
             //
             //txt_AugmentationofITCFromAnotherSource
             //
@@ -1207,7 +1206,7 @@ namespace LORDADOR
             this.txt_AugmentationofITCFromAnotherSource.TabIndex = 111;
             this.txt_AugmentationofITCFromAnotherSource.Tag = "";
             this.txt_AugmentationofITCFromAnotherSource.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_AugmentationofITCFromAnotherSource.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_AugmentationofITCFromAnotherSource_KeyDown);
+            this.txt_AugmentationofITCFromAnotherSource.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_AugmentationofITCFromAnotherSource_KeyDown);
             //
             //txt_AugmtITCIntegratedTax
             //
@@ -1375,7 +1374,7 @@ namespace LORDADOR
             this.txt_IneligibleITCinoriginalclaim.TabIndex = 94;
             this.txt_IneligibleITCinoriginalclaim.Tag = "";
             this.txt_IneligibleITCinoriginalclaim.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_IneligibleITCinoriginalclaim.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_IneligibleITCinoriginalclaim_KeyDown);
+            this.txt_IneligibleITCinoriginalclaim.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_IneligibleITCinoriginalclaim_KeyDown);
             //
             //txt_IntegAdjReqWithoutAug
             //
@@ -1543,7 +1542,7 @@ namespace LORDADOR
             this.txt_ClaimedNonAdjustedRefundITC.TabIndex = 94;
             this.txt_ClaimedNonAdjustedRefundITC.Tag = "";
             this.txt_ClaimedNonAdjustedRefundITC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_ClaimedNonAdjustedRefundITC.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_ClaimedNonAdjustedRefundITC_KeyDown);
+            this.txt_ClaimedNonAdjustedRefundITC.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_ClaimedNonAdjustedRefundITC_KeyDown);
             //
             //txt_ReceivedITC
             //
@@ -1799,7 +1798,7 @@ namespace LORDADOR
             this.txt_RevisedClaimedIntegratedTax.TabIndex = 116;
             this.txt_RevisedClaimedIntegratedTax.Tag = "";
             this.txt_RevisedClaimedIntegratedTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_RevisedClaimedIntegratedTax.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_RevisedClaimedIntegratedTax_KeyDown);
+            this.txt_RevisedClaimedIntegratedTax.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_RevisedClaimedIntegratedTax_KeyDown);
             //
             //txt_RevisedClaimIntegratedTax
             //
@@ -1841,7 +1840,7 @@ namespace LORDADOR
             this.txt_RevisedClaimIntegratedTax.TabIndex = 115;
             this.txt_RevisedClaimIntegratedTax.Tag = "";
             this.txt_RevisedClaimIntegratedTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_RevisedClaimIntegratedTax.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_RevisedClaimIntegratedTax_KeyDown);
+            this.txt_RevisedClaimIntegratedTax.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_RevisedClaimIntegratedTax_KeyDown);
             //
             //txt_IneligibleITC
             //
