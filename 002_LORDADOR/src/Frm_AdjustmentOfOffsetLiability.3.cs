@@ -100,12 +100,12 @@ namespace LORDADOR
                 string TaxPeriod = MonthText + YearNo.ToString();
 
                 // The range runs from exactly three years before now up to now, both as
-                // day/month/year. On 29 February, AddYears lands on 28 February.
+                // day-month-year. On 29 February, AddYears lands on 28 February.
                 DateTime Date = DateTime.Now;
                 Date = Date.AddYears(-3);
-                Fperiod = Date.ToString("dd/MM/yyyy");
+                Fperiod = Date.ToString("dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 Date = DateTime.Now;
-                Tperiod = Date.ToString("dd/MM/yyyy");
+                Tperiod = Date.ToString("dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
                 GSTNResultOfCashLedger objOutPut = WGSTOperation.GstincashbalanceDetails(GlobalVariable.APIUserData, GlobalVariable.Global_GSTN, Fperiod, Tperiod, Common.StaticVariable.GetMonthNumber, Common.StaticVariable.GetYearNumber, TaxPeriod, CashBalanceRefNo, out RefNo);
                 // Boxes are overwritten only when both the data and its cash balance part are
