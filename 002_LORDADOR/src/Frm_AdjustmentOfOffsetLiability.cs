@@ -187,7 +187,15 @@ namespace LORDADOR
         {
             // The BLL is recreated on every load, so a later save never reuses a load's instance.
             balanceBll = new GST_AdjustmentofOffsetLiability_BLL();
+            lastError = null;
             DataSet Ds = balanceBll.GetAdjustmentCalData(assesseeId, premiseId, fiscalYear, monthId, ref lastError);
+            // The data layer fills lastError on every call; its code is "0" when the load went through.
+            btnSave.Enabled = lastError == null || lastError.ErrorCode == "0";
+            if (!btnSave.Enabled)
+            {
+                SingletonHolder0436.ShowMessage(lastError.ExceptionWithMsg(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // A null DataSet or one with no tables changes nothing, so every box keeps whatever it
             // showed before.
             if (Ds != null)
@@ -376,19 +384,23 @@ namespace LORDADOR
             toolTip.SetToolTip(txt, "Name: " + txt.Name);
         }
 
+        private static decimal ParseAmount(string text)
+        {
+            return string.IsNullOrWhiteSpace(text) ? 0m : Convert.ToDecimal(text);
+        }
+
         private void RecalculateRow1()
         {
-            // Convert.ToDecimal uses the current culture and throws on empty or non-numeric text.
-            // Every box read here must therefore hold a number, which is why the empty-load branch
-            // writes "0.00".
+            // ParseAmount reads empty text as zero; otherwise Convert.ToDecimal uses the current
+            // culture and throws on non-numeric text. The empty-load branch writes "0.00".
             WebTextBox txt = txtRow1Balance;
             // Balance = opening IGST - (row 5 + row 9). With IGST 1000.00, row 5 300.00 and row 9
             // 200.00, the balance is 500.00 and the total below is 500.00. Nothing stops the
             // balance going below zero when the amounts exceed the opening figure.
-            decimal de = Convert.ToDecimal(igstTextBox.Text) - (Convert.ToDecimal(txtRow5Amount.Text) + Convert.ToDecimal(txtRow9Amount.Text));
+            decimal de = ParseAmount(igstTextBox.Text) - (ParseAmount(txtRow5Amount.Text) + ParseAmount(txtRow9Amount.Text));
             txt.Text = de.ToString();
             WebTextBox txtTotal = txtRow1Total;
-            de = Convert.ToDecimal(txtRow5Amount.Text) + Convert.ToDecimal(txtRow9Amount.Text);
+            de = ParseAmount(txtRow5Amount.Text) + ParseAmount(txtRow9Amount.Text);
             txtTotal.Text = de.ToString();
         }
 
@@ -396,10 +408,10 @@ namespace LORDADOR
         {
             WebTextBox txt = txtRow2Balance;
             // Same rule for CGST: opening CGST minus rows 6 and 10.
-            decimal de = Convert.ToDecimal(cgstTextBox.Text) - (Convert.ToDecimal(txtRow6Amount.Text) + Convert.ToDecimal(txtRow10Amount.Text));
+            decimal de = ParseAmount(cgstTextBox.Text) - (ParseAmount(txtRow6Amount.Text) + ParseAmount(txtRow10Amount.Text));
             txt.Text = de.ToString();
             WebTextBox txtTotal = txtRow2Total;
-            de = Convert.ToDecimal(txtRow6Amount.Text) + Convert.ToDecimal(txtRow10Amount.Text);
+            de = ParseAmount(txtRow6Amount.Text) + ParseAmount(txtRow10Amount.Text);
             txtTotal.Text = de.ToString();
         }
 
@@ -407,10 +419,10 @@ namespace LORDADOR
         {
             WebTextBox txt = txtRow3Balance;
             // Same rule for SGST: opening SGST minus rows 7 and 11.
-            decimal de = Convert.ToDecimal(sgstTextBox.Text) - (Convert.ToDecimal(txtRow7Amount.Text) + Convert.ToDecimal(txtRow11Amount.Text));
+            decimal de = ParseAmount(sgstTextBox.Text) - (ParseAmount(txtRow7Amount.Text) + ParseAmount(txtRow11Amount.Text));
             txt.Text = de.ToString();
             WebTextBox txtTotal = txtRow3Total;
-            de = Convert.ToDecimal(txtRow7Amount.Text) + Convert.ToDecimal(txtRow11Amount.Text);
+            de = ParseAmount(txtRow7Amount.Text) + ParseAmount(txtRow11Amount.Text);
             txtTotal.Text = de.ToString();
         }
 
@@ -418,10 +430,10 @@ namespace LORDADOR
         {
             WebTextBox txt = txtRow4Balance;
             // Same rule for cess: opening cess minus rows 8 and 12.
-            decimal de = Convert.ToDecimal(cessTextBox.Text) - (Convert.ToDecimal(txtRow8Amount.Text) + Convert.ToDecimal(txtRow12Amount.Text));
+            decimal de = ParseAmount(cessTextBox.Text) - (ParseAmount(txtRow8Amount.Text) + ParseAmount(txtRow12Amount.Text));
             txt.Text = de.ToString();
             WebTextBox txtTotal = txtRow4Total;
-            de = Convert.ToDecimal(txtRow8Amount.Text) + Convert.ToDecimal(txtRow12Amount.Text);
+            de = ParseAmount(txtRow8Amount.Text) + ParseAmount(txtRow12Amount.Text);
             txtTotal.Text = de.ToString();
         }
 
@@ -430,10 +442,10 @@ namespace LORDADOR
             // The penalty row writes its balance to txtNetTotal2 and its used total to
             // txtPenaltyTotal. The box names do not follow the row numbers.
             WebTextBox txt = txtNetTotal2;
-            decimal de = Convert.ToDecimal(penaltyTextBox.Text) - (Convert.ToDecimal(txtPenaltyAmount1.Text) + Convert.ToDecimal(txtPenaltyAmount2.Text));
+            decimal de = ParseAmount(penaltyTextBox.Text) - (ParseAmount(txtPenaltyAmount1.Text) + ParseAmount(txtPenaltyAmount2.Text));
             txt.Text = de.ToString();
             WebTextBox txtTotal = txtPenaltyTotal;
-            de = Convert.ToDecimal(txtPenaltyAmount1.Text) + Convert.ToDecimal(txtPenaltyAmount2.Text);
+            de = ParseAmount(txtPenaltyAmount1.Text) + ParseAmount(txtPenaltyAmount2.Text);
             txtTotal.Text = de.ToString();
         }
 
@@ -442,10 +454,10 @@ namespace LORDADOR
             // The other-liability row writes its balance to txtNetTotal1 and its used total to
             // txtOtherTotal.
             WebTextBox txt = txtNetTotal1;
-            decimal de = Convert.ToDecimal(otherTextBox.Text) - (Convert.ToDecimal(txtOtherAmount1.Text) + Convert.ToDecimal(txtOtherAmount2.Text));
+            decimal de = ParseAmount(otherTextBox.Text) - (ParseAmount(txtOtherAmount1.Text) + ParseAmount(txtOtherAmount2.Text));
             txt.Text = de.ToString();
             WebTextBox txtTotal = txtOtherTotal;
-            de = Convert.ToDecimal(txtOtherAmount1.Text) + Convert.ToDecimal(txtOtherAmount2.Text);
+            de = ParseAmount(txtOtherAmount1.Text) + ParseAmount(txtOtherAmount2.Text);
             txtTotal.Text = de.ToString();
         }
 
@@ -454,10 +466,10 @@ namespace LORDADOR
             // The interest row writes its balance to txtInterestBalance and its used total to
             // txtNetTotal3.
             WebTextBox txt = txtInterestBalance;
-            decimal de = Convert.ToDecimal(interestTextBox.Text) - (Convert.ToDecimal(txtInterestAmount1.Text) + Convert.ToDecimal(txtInterestAmount2.Text));
+            decimal de = ParseAmount(interestTextBox.Text) - (ParseAmount(txtInterestAmount1.Text) + ParseAmount(txtInterestAmount2.Text));
             txt.Text = de.ToString();
             WebTextBox txtTotal = txtNetTotal3;
-            de = Convert.ToDecimal(txtInterestAmount1.Text) + Convert.ToDecimal(txtInterestAmount2.Text);
+            de = ParseAmount(txtInterestAmount1.Text) + ParseAmount(txtInterestAmount2.Text);
             txtTotal.Text = de.ToString();
         }
 
@@ -465,10 +477,10 @@ namespace LORDADOR
         {
             // The fee row writes its balance to txtFineBalance and its used total to txtNetTotal4.
             WebTextBox txt = txtFineBalance;
-            decimal de = Convert.ToDecimal(fineTextBox.Text) - (Convert.ToDecimal(txtFineAmount1.Text) + Convert.ToDecimal(txtFineAmount2.Text));
+            decimal de = ParseAmount(fineTextBox.Text) - (ParseAmount(txtFineAmount1.Text) + ParseAmount(txtFineAmount2.Text));
             txt.Text = de.ToString();
             WebTextBox txtTotal = txtNetTotal4;
-            de = Convert.ToDecimal(txtFineAmount1.Text) + Convert.ToDecimal(txtFineAmount2.Text);
+            de = ParseAmount(txtFineAmount1.Text) + ParseAmount(txtFineAmount2.Text);
             txtTotal.Text = de.ToString();
         }
 
