@@ -9,8 +9,9 @@ namespace LORDADOR
     {
         private void onAdvanceSummeryClick(object sender, EventArgs e)
         {
-            // Cleared first so that during the loop only utk, utl or utm can stop the marking.
+            // Cleared first so that during the loop only utk or utm can stop the marking.
             utq = Convert.ToBoolean(0);
+            utl = Convert.ToBoolean(0);
 
             if (uvb.Checked)
                 {
