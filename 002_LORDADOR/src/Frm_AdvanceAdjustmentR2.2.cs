@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using Singletons;
 
@@ -63,9 +64,9 @@ namespace LORDADOR {
 			indSGSTAmt = ConstantLookup.LookupDouble(1160884);
 			indCGSTAmt = ConstantLookup.LookupDouble(1160892);
 			indTdsAmt = default(decimal);
-			// The double is appended in its default string form, which follows the current
-			// culture.
-			DataRow[] dataTableFrmDatasetByIndex = this.adjustmentDataSet.Tables[StringTable.LookupString(115932)].Select(StringTable.LookupString(1085292) + remAmt);
+			// The double is appended in its invariant-culture string form, as the filter
+			// expression expects.
+			DataRow[] dataTableFrmDatasetByIndex = this.adjustmentDataSet.Tables[StringTable.LookupString(115932)].Select(StringTable.LookupString(1085292) + remAmt.ToString(CultureInfo.InvariantCulture));
 			for (int i = ConstantLookup.ConstantLookup2(1160900); i < dataTableFrmDatasetByIndex.Length; i += ConstantLookup.ConstantLookup2(1160904))
 			{
 				DataRow dataRow = dataTableFrmDatasetByIndex[i];
