@@ -317,13 +317,13 @@ namespace LORDADOR
                             // The cap here is the head total less the sum of column 13 in every
                             // other row; the result becomes this row's column 13, and the other
                             // rows are not changed.
-                            if (Convert.ToDouble(cells[5].Value) <= Convert.ToDouble(txtAdvanceHead3.Text) - d)
+                            if (Convert.ToDouble(cells[5].Value) <= Convert.ToDouble(txtAdvanceHead2.Text) - d)
                             {
                                 cells[13].Value = cells[5].Value;
                             }
                             else
                             {
-                                cells[13].Value = Convert.ToDouble(txtAdvanceHead3.Text) - d;
+                                cells[13].Value = Convert.ToDouble(txtAdvanceHead2.Text) - d;
                             }
 
                             dgvAdvanceAdjustment.CurrentCell = cells[13];
