@@ -314,7 +314,7 @@ namespace LORDADOR
                     }
                     else if (Singleton4123.ittu(b) == ConstantLookup.ConstantLookup2(1161596))
                     {
-                        // This branch repeats the two-step pattern above, checked against clos
+                        // This branch repeats the two-step pattern above, checked against clot
                         // instead of clpe. It warns and caps when one row cell exceeds the other,
                         // and otherwise caps only on overflow.
                         if (SharedHolder175.imsk(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), InstanceHolder2446.jaqp(b))), ConstantLookup.ConstantLookup2(1161600)))) > SharedHolder175.imsk(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), InstanceHolder2446.jaqp(b))), ConstantLookup.ConstantLookup2(1161604)))))
@@ -330,15 +330,15 @@ namespace LORDADOR
                                     dec5 = dec5 + SharedHolder175.imsk(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), row)), ConstantLookup.ConstantLookup2(1161632))));
                                 }
                             }
-                            // As with clpe, the room is the clos total minus the other rows' sum
+                            // As with clpe, the room is the clot total minus the other rows' sum
                             // in dec5, and a negative room is written as it stands.
-                            if (SharedHolder175.imsk(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), InstanceHolder2446.jaqp(b))), ConstantLookup.ConstantLookup2(1161640)))) <= SharedHolder175.imsk(SharedInstanceHolder1352.gerw(clos)) - dec5)
+                            if (SharedHolder175.imsk(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), InstanceHolder2446.jaqp(b))), ConstantLookup.ConstantLookup2(1161640)))) <= SharedHolder175.imsk(SharedInstanceHolder1352.gerw(clot)) - dec5)
                             {
                                 SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), InstanceHolder2446.jaqp(b))), ConstantLookup.ConstantLookup2(1161644)), SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), InstanceHolder2446.jaqp(b))), ConstantLookup.ConstantLookup2(1161648))));
                             }
                             else
                             {
-                                SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), InstanceHolder2446.jaqp(b))), ConstantLookup.ConstantLookup2(1161652)), SharedHolder175.imsk(SharedInstanceHolder1352.gerw(clos)) - dec5);
+                                SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), InstanceHolder2446.jaqp(b))), ConstantLookup.ConstantLookup2(1161652)), SharedHolder175.imsk(SharedInstanceHolder1352.gerw(clot)) - dec5);
                             }
                             Sentinel3292.gpmz(detailGrid, Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), InstanceHolder2446.jaqp(b))), ConstantLookup.ConstantLookup2(1161656)));
                         }
@@ -357,14 +357,14 @@ namespace LORDADOR
                                 Token2854.gqqx(detailGrid);
                                 Sentinel3292.gpmz(detailGrid, Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), InstanceHolder2446.jaqp(b))), ConstantLookup.ConstantLookup2(1161684)));
                                 DialogResult objSave = SingletonHolder0436.ShowMessage(StringTable.LookupString(1086885), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1161688), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1161692));
-                                SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), InstanceHolder2446.jaqp(b))), ConstantLookup.ConstantLookup2(1161696)), SharedHolder175.imsk(SharedInstanceHolder1352.gerw(clos)) - dec8);
+                                SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), InstanceHolder2446.jaqp(b))), ConstantLookup.ConstantLookup2(1161696)), SharedHolder175.imsk(SharedInstanceHolder1352.gerw(clot)) - dec8);
                                 Sentinel3292.gpmz(detailGrid, Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), InstanceHolder2446.jaqp(b))), ConstantLookup.ConstantLookup2(1161700)));
                             }
                         }
                     }
                     else if (Singleton4123.ittu(b) == ConstantLookup.ConstantLookup2(1161704))
                     {
-                        // This branch is also checked against clos, reading and writing its own
+                        // This branch is checked against clos, reading and writing its own
                         // pair of looked-up cells, and sums the other rows into dec2.
                         if (SharedHolder175.imsk(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), InstanceHolder2446.jaqp(b))), ConstantLookup.ConstantLookup2(1161708)))) > SharedHolder175.imsk(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGrid), InstanceHolder2446.jaqp(b))), ConstantLookup.ConstantLookup2(1161712)))))
                         {
