@@ -38,7 +38,7 @@ namespace LORDADOR
 			// Totals are accumulated only over rows whose EDDeleted cell is ticked; the tick marks
 			// an invoice as selected for adjustment. Cess is summed as decimal while the other
 			// amounts are summed as double.
-			for (var rowIndex = 1; rowIndex <= uul.Rows.Count - 1; rowIndex += 1)
+			for (var rowIndex = 0; rowIndex <= uul.Rows.Count - 1; rowIndex += 1)
 			{
 				if (Conversions.ToBoolean(RuntimeHelpers.GetObjectValue(uul.Rows[rowIndex].Cells["EDDeleted"].Value)) == true)
 				{
@@ -146,7 +146,7 @@ namespace LORDADOR
 		{
 			bool flag = true;
 			var i = 1;
-			for (i = 1; i <= uul.Rows.Count - 1; i += 1)
+			for (i = 0; i <= uul.Rows.Count - 1; i += 1)
 			{
 				if (Conversions.ToBoolean(RuntimeHelpers.GetObjectValue(uul.Rows[i].Cells["EDDeleted"].Value)))
 				{
@@ -214,7 +214,7 @@ namespace LORDADOR
 			uss.DataEntgst_advanceadjustmentMasterR2.NetAmount = Conversions.ToDouble(uvq.Text);
 			// The master record is queued first, then one detail record for each selected row.
 			uss.DataEntgst_advanceadjustmentMasterR2.AddNew();
-			for (var rowIndex = 1; rowIndex <= uul.Rows.Count - 1; rowIndex += 1)
+			for (var rowIndex = 0; rowIndex <= uul.Rows.Count - 1; rowIndex += 1)
 			{
 				if (Conversions.ToBoolean(RuntimeHelpers.GetObjectValue(uul.Rows[rowIndex].Cells["EDDeleted"].Value)))
 				{
