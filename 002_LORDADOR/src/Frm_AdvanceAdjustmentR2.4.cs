@@ -434,11 +434,11 @@ namespace LORDADOR
 									  join invAdvAgt in SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(invoiceDetails), StringTable.LookupString(125642))) on invAdj.Field<long>("invoiceid") equals invAdvAgt.Field<long>("invoiceid")
 									  select new PartywiseSaleSummary
 									  {
-										  TaxableValue = Convert.ToDecimal(invAdvAgt?["invoicetaxablevalue"] ?? 0.00),
-										  IGSTAmount = Convert.ToDecimal(invAdvAgt?["invoiceigstamount"] ?? 0.00),
-										  CGSTAmount = Convert.ToDecimal(invAdvAgt?["invoicecgstamount"] ?? 0.00),
-										  SGSTAmount = Convert.ToDecimal(invAdvAgt?["invoicesgstamount"] ?? 0.00),
-										  UTGSTAmount = Convert.ToDecimal(invAdvAgt?["invoiceutgstamount"] ?? 0.00)
+										  TaxableValue = Convert.ToDecimal(invAdvAgt?["invoicetaxablevalue"] is DBNull ? 0.00 : invAdvAgt?["invoicetaxablevalue"] ?? 0.00),
+										  IGSTAmount = Convert.ToDecimal(invAdvAgt?["invoiceigstamount"] is DBNull ? 0.00 : invAdvAgt?["invoiceigstamount"] ?? 0.00),
+										  CGSTAmount = Convert.ToDecimal(invAdvAgt?["invoicecgstamount"] is DBNull ? 0.00 : invAdvAgt?["invoicecgstamount"] ?? 0.00),
+										  SGSTAmount = Convert.ToDecimal(invAdvAgt?["invoicesgstamount"] is DBNull ? 0.00 : invAdvAgt?["invoicesgstamount"] ?? 0.00),
+										  UTGSTAmount = Convert.ToDecimal(invAdvAgt?["invoiceutgstamount"] is DBNull ? 0.00 : invAdvAgt?["invoiceutgstamount"] ?? 0.00)
 									  };
 			// ToList runs the joins once; otherwise each Sum call below would rerun the whole
 			// query.
@@ -468,11 +468,11 @@ namespace LORDADOR
                     var queryParterWiseSale1 = from data_1 in SingletonHolder14911.hbtb(TableLookup.grxb(Singleton2974.itkp(usedAmounts), StringTable.LookupString(308196)))
                                                select new PartywiseSaleSummary
                                                {
-                                                   TaxableValue = Convert.ToDecimal(data_1?["usedallownigtaxableamount"] ?? 0.00),
-                                                   IGSTAmount = Convert.ToDecimal(data_1?["usedigstamount"] ?? 0.00),
-                                                   CGSTAmount = Convert.ToDecimal(data_1?["usedcgstamount"] ?? 0.00),
-                                                   SGSTAmount = Convert.ToDecimal(data_1?["usedsgstamount"] ?? 0.00),
-                                                   UTGSTAmount = Convert.ToDecimal(data_1?["usedutgstamount"] ?? 0.00)
+                                                   TaxableValue = Convert.ToDecimal(data_1?["usedallownigtaxableamount"] is DBNull ? 0.00 : data_1?["usedallownigtaxableamount"] ?? 0.00),
+                                                   IGSTAmount = Convert.ToDecimal(data_1?["usedigstamount"] is DBNull ? 0.00 : data_1?["usedigstamount"] ?? 0.00),
+                                                   CGSTAmount = Convert.ToDecimal(data_1?["usedcgstamount"] is DBNull ? 0.00 : data_1?["usedcgstamount"] ?? 0.00),
+                                                   SGSTAmount = Convert.ToDecimal(data_1?["usedsgstamount"] is DBNull ? 0.00 : data_1?["usedsgstamount"] ?? 0.00),
+                                                   UTGSTAmount = Convert.ToDecimal(data_1?["usedutgstamount"] is DBNull ? 0.00 : data_1?["usedutgstamount"] ?? 0.00)
                                                };
                     var data1 = queryParterWiseSale1.ToList();
 
