@@ -211,7 +211,7 @@ namespace LORDADOR
                             }
                             uul.Rows.Add();
                             uul.Rows[i].Cells[AdvanceAdjustmentGridColumns.SupplierCode].Value = Convert.ToString(_gstCashSales[AdvanceAdjustmentColumns.SupplierCode]);
-                            uul.Rows[i].Cells[AdvanceAdjustmentGridColumns.GSTIN].Value = Convert.ToString(Convert.ToInt64(_gstCashSales[AdvanceAdjustmentColumns.GSTIN]));
+                            uul.Rows[i].Cells[AdvanceAdjustmentGridColumns.GSTIN].Value = Convert.ToString(_gstCashSales[AdvanceAdjustmentColumns.GSTIN]);
                             uul.Rows[i].Cells[AdvanceAdjustmentGridColumns.NetValue].Value = Convert.ToDouble(_gstCashSales[AdvanceAdjustmentColumns.InvoiceValue]).ToString(utc);
                             uul.Rows[i].Cells[AdvanceAdjustmentGridColumns.AdjustedNetValue].Value = gdfItems > 0 ? gdfItems.ToString(utc) : "";
                             uul.Rows[i].Cells[AdvanceAdjustmentGridColumns.IGST].Value = "";
