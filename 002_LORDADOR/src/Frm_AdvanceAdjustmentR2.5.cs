@@ -132,7 +132,7 @@ namespace LORDADOR
             detailGrid.Rows.Add();
             DataGridViewRow row = detailGrid.Rows[rowIndex];
             row.Cells[ConstantLookup.ConstantLookup2(1162608)].Value = Sentinel2183.hihl(adjustment);
-            row.Cells[ConstantLookup.ConstantLookup2(1162612)].Value = Sentinel2932.gpkf(SharedHolder1752.hgwl(adjustment));
+            row.Cells[ConstantLookup.ConstantLookup2(1162612)].Value = Convert.ToString(adjustment.GSTIN);
             row.Cells[ConstantLookup.ConstantLookup2(1162616)].Value = DuneGlacierHolder.hflj(adjustment).ToString(amountFormat);
             row.Cells[ConstantLookup.ConstantLookup2(1162620)].Value = DuneGlacierHolder.hflj(adjustment).ToString(amountFormat);
             // Zero or negative amounts are shown blank, not as 0.00. Each amount is written to two
@@ -165,6 +165,11 @@ namespace LORDADOR
             adjustmentDataSet = InstanceHolder0759.ghcg(adjustmentBll, companyId, monthId, assesseeId, premiseId, rangeToSeq, ref lastException);
             summaryDataSet = XmlFilter.gudu(adjustmentBll, companyId, monthId, assesseeId, premiseId, rangeToSeq, ref lastException);
             adjustmentBll = null;
+            if (adjustmentDataSet == null)
+            {
+                MessageBox.Show(InstanceHolder03314.haoy(lastException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             UpdateBalanceLabels();
             FillGridRows();
         }
@@ -184,11 +189,14 @@ namespace LORDADOR
                     // must have rows to get here; otherwise only RefreshSummaryLabels runs.
                     DataRow partyRow = adjustmentDataSet.Tables[StringTable.LookupString(115903)].Select(Holder323.ilyh(StringTable.LookupString(237139), partyId))[0];
                     ComputeTaxTotals(Convert.ToDouble(partyRow["Unit"]), out totalAmount, out taxAmount, out cessAmount, out surchargeAmount, out netAmount);
-                    clot.Text = (Convert.ToDouble(clot.Text) + Convert.ToDouble(partyRow[StringTable.LookupString(213592)]) - taxAmount).ToString(amountFormat);
-                    clos.Text = (Convert.ToDouble(clos.Text) + Convert.ToDouble(partyRow[StringTable.LookupString(213332)]) - cessAmount).ToString(amountFormat);
-                    clor.Text = (Convert.ToDouble(clor.Text) + Convert.ToDouble(partyRow[StringTable.LookupString(213351)]) - surchargeAmount).ToString(amountFormat);
-                    previousAdjustedLabel.Text = (Convert.ToDouble(previousAdjustedLabel.Text) + Convert.ToDouble(partyRow[StringTable.LookupString(213611)]) - netAmount).ToString(amountFormat);
-                    clpe.Text = (Convert.ToDouble(clpe.Text) + Convert.ToDouble(partyRow[StringTable.LookupString(1085022)]) - totalAmount).ToString(amountFormat);
+                    // Each balance starts again from the saved header that LoadAdjustments showed, so
+                    // a second refresh does not add onto the balance the first one wrote.
+                    DataRow headerRow = clme.Tables[StringTable.LookupString(308137)].Rows[0];
+                    clot.Text = (Convert.ToDouble(headerRow[StringTable.LookupString(213592)]) + Convert.ToDouble(partyRow[StringTable.LookupString(213592)]) - taxAmount).ToString(amountFormat);
+                    clos.Text = (Convert.ToDouble(headerRow[StringTable.LookupString(213332)]) + Convert.ToDouble(partyRow[StringTable.LookupString(213332)]) - cessAmount).ToString(amountFormat);
+                    clor.Text = (Convert.ToDouble(headerRow[StringTable.LookupString(213351)]) + Convert.ToDouble(partyRow[StringTable.LookupString(213351)]) - surchargeAmount).ToString(amountFormat);
+                    previousAdjustedLabel.Text = (Convert.ToDouble(headerRow[StringTable.LookupString(431483)]) + Convert.ToDouble(partyRow[StringTable.LookupString(213611)]) - netAmount).ToString(amountFormat);
+                    clpe.Text = (Convert.ToDouble(headerRow[StringTable.LookupString(1085220)]) + Convert.ToDouble(partyRow[StringTable.LookupString(1085022)]) - totalAmount).ToString(amountFormat);
                 }
             }
             RefreshSummaryLabels();
@@ -222,7 +230,7 @@ namespace LORDADOR
                                 detailGrid.Rows.Add();
                                 DataGridViewRow row = detailGrid.Rows[rowIndex];
                                 row.Cells[ConstantLookup.ConstantLookup2(1162796)].Value = Vtc.ConvertToString(summaryRow[StringTable.LookupString(400481)]);
-                                row.Cells[ConstantLookup.ConstantLookup2(1162800)].Value = Sentinel2932.gpkf(Convert.ToInt64(summaryRow[StringTable.LookupString(400500)]));
+                                row.Cells[ConstantLookup.ConstantLookup2(1162800)].Value = Vtc.ConvertToString(summaryRow[StringTable.LookupString(400500)]);
                                 row.Cells[ConstantLookup.ConstantLookup2(1162804)].Value = Convert.ToDouble(summaryRow[StringTable.LookupString(573434)]).ToString(amountFormat);
                                 row.Cells[ConstantLookup.ConstantLookup2(1162808)].Value = taxBalance > 0 ? taxBalance.ToString(amountFormat) : "";
                                 // The entry columns beside each balance start blank.
@@ -251,11 +259,12 @@ namespace LORDADOR
 
         private void OnGridSelectionChanged(object sender, EventArgs e)
         {
-            AddAdjustmentRow((GST_AdvanceAdjustmentR2)detailGrid.Rows[detailGrid.CurrentRow.Index].DataBoundItem);
+            AddAdjustmentRow((GST_AdvanceAdjustmentR2)detailGrid.Rows[detailGrid.CurrentRow.Index].Tag);
         }
         private void AddAdjustmentRow(GST_AdvanceAdjustmentR2 paymentItem)
         {
-            adjustmentRows.Add(paymentItem);
+            // A row that FillGridRows added carries no saved line in its Tag, so nothing is queued for it.
+            if (paymentItem != null) adjustmentRows.Add(paymentItem);
             // CurrentRow is read again here, so it must still be the row the item came from.
             detailGrid.Rows.RemoveAt(detailGrid.CurrentRow.Index);
             RefreshSummaryLabels();
