@@ -375,10 +375,10 @@ namespace LORDADOR
 
         private void txtTransaction_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && this.lvTransactions.SelectedItems.Count > 0)
             {
-                // SelectTransaction reads SelectedItems[0], so pressing Enter with nothing
-                // selected in the transaction list throws.
+                // SelectTransaction reads SelectedItems[0], so Enter is handled only when an
+                // item is selected in the transaction list.
                 this.SelectTransaction();
                 if (this.monthId > 0)
                 {
@@ -598,7 +598,7 @@ namespace LORDADOR
 
         /// <summary>
         /// This is a decimal variant of GetPaidAmounts that adds up the total paid as decimal. Its
-        /// row filter uses the TaxTypeFor column, unlike the double overload.
+        /// row filter uses the TaxTypeForMonthId column, like the double overload.
         /// </summary>
         private void GetPaidAmounts(
           double taxTypeForMonthId,
@@ -613,7 +613,7 @@ namespace LORDADOR
             penalty = Conversions.ToDouble("0");
             specialPenalty = Conversions.ToDouble("0");
             total = default(decimal);
-            foreach (DataRow row in this.paymentDataSet.Tables[Conversions.ToInteger("1")].Select("TaxTypeFor = " + taxTypeForMonthId))
+            foreach (DataRow row in this.paymentDataSet.Tables[Conversions.ToInteger("1")].Select("TaxTypeForMonthId = " + taxTypeForMonthId))
             {
                 tax = unchecked(tax + Conversions.ToDouble(row["TaxPayableInterest"]));
                 interest = unchecked(interest + Conversions.ToDouble(row["SecondShiftInterest"]));
