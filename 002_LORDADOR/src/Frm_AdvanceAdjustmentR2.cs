@@ -444,9 +444,8 @@ namespace LORDADOR
         }
         /// <summary>
         /// Resets the selection controls, then writes a fixed value into one cell of every grid
-        /// row. The loop over list items then overwrites selectedAmountLabel on each pass, so it
-        /// ends holding the subitem of the last item in the list. An empty list leaves the reset
-        /// text in place.
+        /// row. The loop over list items then sets selectedAmountLabel from the subitem of the
+        /// checked item. With no checked item the reset text stays in place.
         /// </summary>
         private void RefreshSummary()
         {
@@ -465,7 +464,8 @@ namespace LORDADOR
                 Sentinel2572.SetEnabled(detailGrid, ConstantLookup.ConstantLookup2(1160488) != 0);
                 ComboLoader.SetText(selectCheckBox, StringTable.LookupString(290704));
                 AmberWillowHolder.SetChecked(selectCheckBox, ConstantLookup.ConstantLookup2(1160492) != 0);
-                ComboLoader.SetText(selectedAmountLabel, InstanceHolder1607.ToText(Singleton1234.GetText(Singleton1414.GetSubItem(Sentinel3643.GetSubItems(item), ConstantLookup.ConstantLookup2(1160496)))));
+                if (InstanceHolder328.IsChecked(item))
+                    ComboLoader.SetText(selectedAmountLabel, InstanceHolder1607.ToText(Singleton1234.GetText(Singleton1414.GetSubItem(Sentinel3643.GetSubItems(item), ConstantLookup.ConstantLookup2(1160496)))));
             }
         }
         /// <summary>
@@ -498,6 +498,10 @@ namespace LORDADOR
         {
             if ((int)InstanceHolder27213.GetKeyCode(e) == ConstantLookup.ConstantLookup2(1160524))
             {
+                if (SingletonHolder3547.Count(SharedInstanceHolder4072.GetSelectedItems(detailList)) <= ConstantLookup.ConstantLookup2(1160544))
+                {
+                    return;
+                }
                 ReadSelectedRow();
                 if (monthId > ConstantLookup.ConstantLookup2(1160528))
                 {
@@ -508,7 +512,7 @@ namespace LORDADOR
             }
         }
         /// <summary>
-        /// Unlike HandleKeyDown, this checks that detailList has a selected item before
+        /// Like HandleKeyDown, this checks that detailList has a selected item before
         /// ReadSelectedRow indexes into the selection. It also requires rangeToSeq to pass its
         /// check.
         /// </summary>
@@ -537,6 +541,10 @@ namespace LORDADOR
         /// </summary>
         private void HandleRefreshClick(object sender, EventArgs e)
         {
+            if (SingletonHolder3547.Count(SharedInstanceHolder4072.GetSelectedItems(detailList)) <= ConstantLookup.ConstantLookup2(1160544))
+            {
+                return;
+            }
             ReadSelectedRow();
             if (monthId > ConstantLookup.ConstantLookup2(1160564))
             {
