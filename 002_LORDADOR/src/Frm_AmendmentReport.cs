@@ -243,7 +243,16 @@ namespace LORDADOR
                 Singletons.StatusBar.bbil(StringTable.LookupString(114449));
                 // The whole control is saved to the chosen path in the given file format, headers
                 // and formatting included.
-                reoGridControl1.Save(dlg.FileName, (FileFormat)ConstantLookup.ConstantLookup2(841904));
+                try
+                {
+                    reoGridControl1.Save(dlg.FileName, (FileFormat)ConstantLookup.ConstantLookup2(841904));
+                }
+                catch (Exception ex)
+                {
+                    Singletons.StatusBar.bbnj();
+                    MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 Singletons.StatusBar.bbnj();
                 MessageBox.Show(StringTable.LookupString(476762), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(841908), (MessageBoxIcon)ConstantLookup.ConstantLookup2(841912));
             }
