@@ -621,7 +621,7 @@ namespace LORDADOR
                     }
                     ljr.bpwz(P.DataGST_2PurchageRegisterMaster, Singletons.StringTable.LookupString(162121));
                     fhg.bdqc(P);
-                    fhg.bdqc(P);
+                    lit.bpvd(P);
                     if (jcs.blii(P, ref pWebtelException))
                     {
                         DialogResult dr=dwy.bauk(Singletons.StringTable.LookupString(162142), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.Get(118776), (MessageBoxIcon)Singletons.ConstantLookup.Get(118780));
