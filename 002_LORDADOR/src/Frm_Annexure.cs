@@ -104,6 +104,10 @@ namespace LORDADOR
             CreateColumnNames();
 
             LoadTemplate();
+            if (worksheet == null)
+            {
+                return;
+            }
 
             LoadAnnexureData();
 
@@ -1109,9 +1113,11 @@ namespace LORDADOR
             CellTag cellTag = (CellTag)worksheet.Cells[selectedCell].Tag;
             if (Convert.ToString(cellTag.Comment) != "")
             {
-                cellTag.Comment = "";
                 DeleteComment(cellTag);
-                worksheet.Cells[selectedCell].Body = worksheet.Cells[StringTable.LookupString(382869)].Body;
+                if (Convert.ToString(cellTag.Comment) == "")
+                {
+                    worksheet.Cells[selectedCell].Body = worksheet.Cells[StringTable.LookupString(382869)].Body;
+                }
             }
         }
 
@@ -1155,11 +1161,13 @@ namespace LORDADOR
             CellTag cellTag = (CellTag)CommentButton.Tag;
             if (Convert.ToString(cellTag.Comment) != "")
             {
-                cellTag.Comment = "";
                 DeleteComment(cellTag);
-                txtComment.Text = "";
-                pnlComment.Visible = false;
-                CommentButton.Text = "Add Comment";
+                if (Convert.ToString(cellTag.Comment) == "")
+                {
+                    txtComment.Text = "";
+                    pnlComment.Visible = false;
+                    CommentButton.Text = "Add Comment";
+                }
             }
         }
 
@@ -1309,6 +1317,11 @@ namespace LORDADOR
             if (MessageBox.Show(StringTable.LookupString(476819), GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 bool deleted = DeleteAnnexureData();
+                if (!deleted)
+                {
+                    MessageBox.Show(forException.ErrorMsg, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 worksheet.ClearRangeContent(StringTable.LookupString(166716) + (headerRowCount + 1).ToString() + StringTable.LookupString(64546) + columnNames[worksheet.ColumnCount] + worksheet.RowCount.ToString());
                 // On a form shown modally, setting DialogResult to anything but None closes it.
                 this.DialogResult = (DialogResult)ConstantLookup.ConstantLookup2(321564);
