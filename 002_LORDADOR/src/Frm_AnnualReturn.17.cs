@@ -81,6 +81,7 @@ namespace LORDADOR
                         GSTR2AB2bInv gstr2b = new GSTR2AB2bInv();
                         GSTIN = "";
                         Source = "";
+                        flgChanged = false;
                         foreach (GstnResultGstr2aB2bList objGSTNResultOfListOfGSTR2AB2b in lstGSTNResultOfListOfGSTR2Supplies2)
                         {
                             // The original invoice is matched first by supplier GSTIN, then by
