@@ -55,12 +55,14 @@ namespace LORDADOR
                             // Tax totals are cleared for each amended document, so the
                             // positive-tax test below reflects only this document's match.
                             CGST = 0; SGST = 0; IGST = 0;
+                            FlgTaxableValMismatch = false;
+                            FORMTYPE = string.Empty; DOCKEY = string.Empty;
 
                             GSTR9_8ADETAILS_Document ODocument = new GSTR9_8ADETAILS_Document();
 
                             // Originals are looked up by the return period the amendment replaces,
                             // not by the amendment's own period.
-                            List<GSTR9_8ADETAILS_B2b> lst_B2BFromPortal = ORetData.data.b2b.Where(x =>  x.ret_period == OB2ba.old_ret_period).ToList();
+                            List<GSTR9_8ADETAILS_B2b> lst_B2BFromPortal = ORetData.data.b2b?.Where(x =>  x.ret_period == OB2ba.old_ret_period).ToList();
 
                             if (lst_B2BFromPortal != null)
                             {
@@ -246,6 +248,7 @@ namespace LORDADOR
                                 double CESSAMT = Orneacdna.cess;
                                 double STCESSAMT = Orneacdna.stcs_amt;
                                 CGST = 0; SGST = 0; IGST = 0;
+                                TYPDOC = string.Empty; DOCKEY = string.Empty;
 
                                 GSTR9_8ADETAILS_Document5 ODocument = new GSTR9_8ADETAILS_Document5();
 
@@ -265,11 +268,8 @@ namespace LORDADOR
                                             foreach (GSTR9_8ADETAILS_Cdn OB2b in lst_B2BFromPortal)
                                             {
 
-                                                // Totals are cleared for every original record. A
-                                                // record with no matching note, coming after one
-                                                // that matched, leaves the totals at zero while
-                                                // ODocument keeps the earlier match.
-                                                CGST = 0; SGST = 0; IGST = 0;
+                                                // Totals keep the values of the last matching note,
+                                                // together with ODocument.
 
                                                 // Only notes of type "C" whose old_ntnum equals the
                                                 // amended note's old_ntnum are matched, and the
