@@ -370,10 +370,9 @@ namespace LORDADOR
                                             {
                                                 gstPayload = new ExportRecord();
                                                 gstPayload.setRetPd("CDNUR");
-                                                // The value passed here is the first two characters
-                                                // of ret_period, the month part, and not the year
-                                                // computed above.
-                                                gstPayload.setYr(Convert.ToInt32(lstCurentHeader.ret_period.Substring(0, 2)));
+                                                // The value passed here is the financial year
+                                                // computed above from ret_period.
+                                                gstPayload.setYr(year);
                                                 gstPayload.setDocNum(Convert.ToDecimal(item8.itm_det.rt));
                                                 gstPayload.settxval(Convert.ToDecimal(item8.itm_det.txval) * nAmdFrac);
                                                 gstPayload.setigst(Convert.ToDecimal(item8.itm_det.iamt) * nAmdFrac);
@@ -390,7 +389,7 @@ namespace LORDADOR
                                             {
                                                 gstPayload = (ExportRecord)summaryCache[Convert.ToDecimal(item8.itm_det.rt).ToString("") + lstCurentHeader.ret_period];
                                                 gstPayload.setRetPd("CDNUR");
-                                                gstPayload.setYr(Convert.ToInt32(lstCurentHeader.ret_period.Substring(0, 2)));
+                                                gstPayload.setYr(year);
                                                 gstPayload.setDocNum(Convert.ToDecimal(item8.itm_det.rt));
                                                 // Each head is accumulated onto the stored value,
                                                 // and the sign is applied per item.
