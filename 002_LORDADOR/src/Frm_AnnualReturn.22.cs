@@ -28,6 +28,7 @@ namespace LORDADOR
             sbMNM.Append(timerEndTicks);
             sbMNM.Append("</Client_BranchId><Year>");
             sbMNM.Append(retryCount);
+            sbMNM.Append("</Year></MNMFilters>");
 
             // Working rows are saved first, then export rows, then reversal totals; all three use
             // the same client, branch and year values.
