@@ -67,7 +67,7 @@ namespace LORDADOR
                     // that passes both filters is added here as well as above.
                     foreach (webtelgstnapi.CreditNoteNote x in y.nt.Where(IsCdnrValueAboveUpperB))
                     {
-                        if (Convert.ToDecimal(x.itms.Sum(d => (double)d.rt)) == 0.00M || (Convert.ToDecimal(x.itms.Sum(d => (double)d.iamt)) == 0.00M || Convert.ToDecimal(x.itms.Sum(d => (double)d.camt)) == 0.00M))
+                        if (Convert.ToDecimal(x.itms.Sum(d => (double)d.rt)) == 0.00M || (Convert.ToDecimal(x.itms.Sum(d => (double)d.iamt)) == 0.00M && Convert.ToDecimal(x.itms.Sum(d => (double)d.camt)) == 0.00M))
                         {
                             gstr2aCache["S4_TNVAL"] = (Convert.ToDecimal(x.itms.Sum(d => (double)d.txval)) + Convert.ToDecimal(gstr2aCache["S4_TNVAL"]));
                             gstr2aCache["S4_IGST"] = (Convert.ToDecimal(x.itms.Sum(d => (double)d.iamt)) + Convert.ToDecimal(gstr2aCache["S4_IGST"]));
