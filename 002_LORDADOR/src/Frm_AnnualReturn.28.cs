@@ -70,24 +70,21 @@ namespace LORDADOR
 										// Invoices typed "ISD" never add to any total.
 										if (Operators.CompareString(current2.typ, "ISD", false) != 0)
 										{
-											if (Operators.CompareString(current2.cflag, "N", false) != 0)
+											if (Operators.CompareString(current2.cflag, "N", false) == 0)
 											{
-												if (Operators.CompareString(current2.cflag, "N", false) == 0)
-												{
-													taxableValue = decimal.Add(taxableValue, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount01)));
-													integratedTax = decimal.Add(integratedTax, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount02)));
-													centralTax = decimal.Add(centralTax, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount03)));
-													stateTax = decimal.Add(stateTax, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount04)));
-													cess = decimal.Add(cess, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount05)));
-												}
-												else
-												{
-													otherTaxableValue = decimal.Add(otherTaxableValue, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount06)));
-													otherIntegratedTax = decimal.Add(otherIntegratedTax, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount07)));
-													otherCentralTax = decimal.Add(otherCentralTax, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount08)));
-													otherStateTax = decimal.Add(otherStateTax, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount09)));
-													otherCess = decimal.Add(otherCess, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount10)));
-												}
+												taxableValue = decimal.Add(taxableValue, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount01)));
+												integratedTax = decimal.Add(integratedTax, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount02)));
+												centralTax = decimal.Add(centralTax, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount03)));
+												stateTax = decimal.Add(stateTax, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount04)));
+												cess = decimal.Add(cess, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount05)));
+											}
+											else
+											{
+												otherTaxableValue = decimal.Add(otherTaxableValue, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount06)));
+												otherIntegratedTax = decimal.Add(otherIntegratedTax, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount07)));
+												otherCentralTax = decimal.Add(otherCentralTax, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount08)));
+												otherStateTax = decimal.Add(otherStateTax, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount09)));
+												otherCess = decimal.Add(otherCess, Conversions.ToDecimal(Enumerable.Sum<GSTR2AB2bItm>((IEnumerable<GSTR2AB2bItm>)current2.itms, SumSelectors.Instance.Ab2bItemAmount10)));
 											}
 										}
 									}
