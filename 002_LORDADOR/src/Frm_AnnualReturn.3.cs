@@ -84,12 +84,12 @@ namespace LORDADOR
                                                 // zero, but it still sets isFoundD, so a "Delete"
                                                 // row is written even though the value did not
                                                 // change.
-                                                if (gap < 0)
+                                                if (gap > 0)
                                                 {
                                                     isFoundG = true;
-                                                    // gap is negative here, so adding it lowers "NI
-                                                    // Other-I"; the else branch adds -gap, which lowers
-                                                    // "NI Other-III" by the size of any increase.
+                                                    // gap is positive here, so adding it raises "NI
+                                                    // Other-I"; the else branch adds -gap, which raises
+                                                    // "NI Other-III" by the size of any decrease.
                                                     gstr2aCache["NI Other-I"] = Convert.ToDecimal(gstr2aCache["NI Other-I"]) + Convert.ToDecimal(gap);
                                                 }
                                                 else
@@ -101,7 +101,7 @@ namespace LORDADOR
                                                 // Integrated tax is checked on its own, so one
                                                 // invoice can set both isFoundG and isFoundD and
                                                 // produce two rows.
-                                                if (gap1 < 0)
+                                                if (gap1 > 0)
                                                 {
                                                     isFoundG = true;
                                                     gstr2aCache["NI Other-II"] = Convert.ToDecimal(gstr2aCache["NI Other-II"]) + Convert.ToDecimal(gap1);
