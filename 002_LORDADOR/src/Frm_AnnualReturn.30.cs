@@ -78,6 +78,7 @@ namespace LORDADOR
                         origPeriod = "";
                         origCtin = "";
                         matchedInvNo = "";
+                        foundInAmendments = ConstantLookup.ConstantLookup2(860428) != 0;
                         GSTR2AB2bInv originalInvoice = new GSTR2AB2bInv();
 
                         // Searched first; a hit here decides whether the LstGSTR2AB2B search below
@@ -164,6 +165,8 @@ namespace LORDADOR
                                         {
                                             modified = ConstantLookup.ConstantLookup2(860540) != 0;
                                             originalInvoice = portalInvoices[ConstantLookup.ConstantLookup2(860544)];
+                                            matchedInvNo = originalInvoice.inum;
+                                            matchedSupplier = supplier;
                                             origCtin = supplier.ctin;
                                             origPeriod = portalResult.fp;
                                             foundInAmendments = ConstantLookup.ConstantLookup2(860548) != 0;
@@ -198,6 +201,11 @@ namespace LORDADOR
                                     }
                                 }
                             }
+                            txvalDiff = txval - txvalA;
+                            igstDiff = igst - igstA;
+                            cgstDiff = cgst - cgstA;
+                            sgstDiff = sgst - sgstA;
+                            cessDiff = cess - cessA;
                         }
 
                         // An invoice is reported when any summed amount differs or the referenced
