@@ -91,11 +91,11 @@ namespace LORDADOR
                     // The summary-table figures for the same month are added on top of the
                     // supplier totals, using the year and month numbers rather than the period
                     // string.
-                    _val_Total_Tax_ += Convert.ToDecimal(summaryTable.Compute("Taxable", StringTable.LookupString(915400) + retryCount + StringTable.LookupString(103808) + _TaxPeriod_MonthNo));
-                    _val_Total_IGST_ += Convert.ToDecimal(summaryTable.Compute("base", StringTable.LookupString(915400) + retryCount + StringTable.LookupString(103808) + _TaxPeriod_MonthNo));
-                    _val_Total_CGST_ += Convert.ToDecimal(summaryTable.Compute("city", StringTable.LookupString(915400) + retryCount + StringTable.LookupString(103808) + _TaxPeriod_MonthNo));
-                    _val_Total_SGST_ += Convert.ToDecimal(summaryTable.Compute("dnum", StringTable.LookupString(915400) + retryCount + StringTable.LookupString(103808) + _TaxPeriod_MonthNo));
-                    _val_Total_Cess_ += Convert.ToDecimal(summaryTable.Compute("gstn", StringTable.LookupString(915400) + retryCount + StringTable.LookupString(103808) + _TaxPeriod_MonthNo));
+                    _val_Total_Tax_ += Conversion.ToDecimal(summaryTable.Compute("Taxable", StringTable.LookupString(915400) + retryCount + StringTable.LookupString(103808) + _TaxPeriod_MonthNo));
+                    _val_Total_IGST_ += Conversion.ToDecimal(summaryTable.Compute("base", StringTable.LookupString(915400) + retryCount + StringTable.LookupString(103808) + _TaxPeriod_MonthNo));
+                    _val_Total_CGST_ += Conversion.ToDecimal(summaryTable.Compute("city", StringTable.LookupString(915400) + retryCount + StringTable.LookupString(103808) + _TaxPeriod_MonthNo));
+                    _val_Total_SGST_ += Conversion.ToDecimal(summaryTable.Compute("dnum", StringTable.LookupString(915400) + retryCount + StringTable.LookupString(103808) + _TaxPeriod_MonthNo));
+                    _val_Total_Cess_ += Conversion.ToDecimal(summaryTable.Compute("gstn", StringTable.LookupString(915400) + retryCount + StringTable.LookupString(103808) + _TaxPeriod_MonthNo));
 
                     // The same Data_GST_AnnexureMonthly object is overwritten for every month.
                     // Each month must be saved before the loop moves on.
