@@ -29,13 +29,13 @@ namespace LORDADOR
                 // Without this, the += below would carry the previous section's sums into this
                 // one.
                 total = centralAmount = stateAmount = integratedAmount = cessAmount = 0m;
-                // When no row matches the filter, Compute returns DBNull, and Convert.ToDecimal
-                // throws on DBNull instead of giving zero.
-                total += Convert.ToDecimal(summaryTable.Compute("sum(IntegratedTax)", filter));
-                centralAmount += Convert.ToDecimal(summaryTable.Compute("sum(CentralTax)", filter));
-                stateAmount += Convert.ToDecimal(summaryTable.Compute("sum(StateUTTax)", filter));
-                integratedAmount += Convert.ToDecimal(summaryTable.Compute("sum(CESSAmount)", filter));
-                cessAmount += Convert.ToDecimal(summaryTable.Compute("sum(TotalInverseAmount)", filter));
+                // When no row matches the filter, Compute returns DBNull, which
+                // Conversion.ToDecimal turns into zero.
+                total += Conversion.ToDecimal(summaryTable.Compute("sum(TotalInverseAmount)", filter));
+                centralAmount += Conversion.ToDecimal(summaryTable.Compute("sum(CentralTax)", filter));
+                stateAmount += Conversion.ToDecimal(summaryTable.Compute("sum(StateUTTax)", filter));
+                integratedAmount += Conversion.ToDecimal(summaryTable.Compute("sum(IntegratedTax)", filter));
+                cessAmount += Conversion.ToDecimal(summaryTable.Compute("sum(CESSAmount)", filter));
                 // The same Data_GST_AnnexureMonthly record is overwritten for every section and
                 // month. Every field is set again before each save, so no value from the previous
                 // section stays in it.
@@ -58,11 +58,11 @@ namespace LORDADOR
                 // Same steps as B2B, with the CDN filter and section key.
                 filter = String.Concat(new object[] { "CDN", retryCount, "_", month });
                 total = centralAmount = stateAmount = integratedAmount = cessAmount = 0m;
-                total += Convert.ToDecimal(summaryTable.Compute("sum(IntegratedTax)", filter));
-                centralAmount += Convert.ToDecimal(summaryTable.Compute("sum(CentralTax)", filter));
-                stateAmount += Convert.ToDecimal(summaryTable.Compute("sum(StateUTTax)", filter));
-                integratedAmount += Convert.ToDecimal(summaryTable.Compute("sum(CESSAmount)", filter));
-                cessAmount += Convert.ToDecimal(summaryTable.Compute("sum(TotalInverseAmount)", filter));
+                total += Conversion.ToDecimal(summaryTable.Compute("sum(TotalInverseAmount)", filter));
+                centralAmount += Conversion.ToDecimal(summaryTable.Compute("sum(CentralTax)", filter));
+                stateAmount += Conversion.ToDecimal(summaryTable.Compute("sum(StateUTTax)", filter));
+                integratedAmount += Conversion.ToDecimal(summaryTable.Compute("sum(IntegratedTax)", filter));
+                cessAmount += Conversion.ToDecimal(summaryTable.Compute("sum(CESSAmount)", filter));
                 annexureBll.Data_GST_AnnexureMonthly.FinYear = timerStartTicks;
                 annexureBll.Data_GST_AnnexureMonthly.Kmonth = timerEndTicks;
                 annexureBll.Data_GST_AnnexureMonthly.Kyear = retryCount;
@@ -81,11 +81,11 @@ namespace LORDADOR
                 // Same steps as B2B, with the B2A filter and section key.
                 filter = String.Concat(new object[] { "B2A", retryCount, "_", month });
                 total = centralAmount = stateAmount = integratedAmount = cessAmount = 0m;
-                total += Convert.ToDecimal(summaryTable.Compute("sum(IntegratedTax)", filter));
-                centralAmount += Convert.ToDecimal(summaryTable.Compute("sum(CentralTax)", filter));
-                stateAmount += Convert.ToDecimal(summaryTable.Compute("sum(StateUTTax)", filter));
-                integratedAmount += Convert.ToDecimal(summaryTable.Compute("sum(CESSAmount)", filter));
-                cessAmount += Convert.ToDecimal(summaryTable.Compute("sum(TotalInverseAmount)", filter));
+                total += Conversion.ToDecimal(summaryTable.Compute("sum(TotalInverseAmount)", filter));
+                centralAmount += Conversion.ToDecimal(summaryTable.Compute("sum(CentralTax)", filter));
+                stateAmount += Conversion.ToDecimal(summaryTable.Compute("sum(StateUTTax)", filter));
+                integratedAmount += Conversion.ToDecimal(summaryTable.Compute("sum(IntegratedTax)", filter));
+                cessAmount += Conversion.ToDecimal(summaryTable.Compute("sum(CESSAmount)", filter));
                 annexureBll.Data_GST_AnnexureMonthly.FinYear = timerStartTicks;
                 annexureBll.Data_GST_AnnexureMonthly.Kmonth = timerEndTicks;
                 annexureBll.Data_GST_AnnexureMonthly.Kyear = retryCount;
@@ -104,11 +104,11 @@ namespace LORDADOR
                 // Same steps as B2B, with the CNA filter and section key.
                 filter = String.Concat(new object[] { "CNA", retryCount, "_", month });
                 total = centralAmount = stateAmount = integratedAmount = cessAmount = 0m;
-                total += Convert.ToDecimal(summaryTable.Compute("sum(IntegratedTax)", filter));
-                centralAmount += Convert.ToDecimal(summaryTable.Compute("sum(CentralTax)", filter));
-                stateAmount += Convert.ToDecimal(summaryTable.Compute("sum(StateUTTax)", filter));
-                integratedAmount += Convert.ToDecimal(summaryTable.Compute("sum(CESSAmount)", filter));
-                cessAmount += Convert.ToDecimal(summaryTable.Compute("sum(TotalInverseAmount)", filter));
+                total += Conversion.ToDecimal(summaryTable.Compute("sum(TotalInverseAmount)", filter));
+                centralAmount += Conversion.ToDecimal(summaryTable.Compute("sum(CentralTax)", filter));
+                stateAmount += Conversion.ToDecimal(summaryTable.Compute("sum(StateUTTax)", filter));
+                integratedAmount += Conversion.ToDecimal(summaryTable.Compute("sum(IntegratedTax)", filter));
+                cessAmount += Conversion.ToDecimal(summaryTable.Compute("sum(CESSAmount)", filter));
                 annexureBll.Data_GST_AnnexureMonthly.FinYear = timerStartTicks;
                 annexureBll.Data_GST_AnnexureMonthly.Kmonth = timerEndTicks;
                 annexureBll.Data_GST_AnnexureMonthly.Kyear = retryCount;
