@@ -395,7 +395,7 @@ namespace LORDADOR
                                         annexureBll.Data_GST_AnnexureMonthly.UnderCess = Convert.ToDecimal(System.Linq.Enumerable.Sum(egstAll.data.itc_elg.itc_inelg.Where(txt => txt.ty == "IMPG"), elem => elem.csamt)) + Convert.ToDecimal(System.Linq.Enumerable.Sum(egstAll.data.itc_elg.itc_rev.Where(txt => txt.ty == "OTH"), elem => elem.csamt));
                                         // The total adds the per-entry four-head sums from the two
                                         // filtered lists.
-                                        annexureBll.Data_GST_AnnexureMonthly.TotalTax = Convert.ToDecimal(System.Linq.Enumerable.Sum(egstAll.data.itc_elg.itc_inelg.Where(txt => txt.ty == "IMPG"), elem => elem.iamt + elem.camt + elem.samt + elem.csamt)) + Convert.ToDecimal(System.Linq.Enumerable.Sum(egstAll.data.itc_elg.itc_inelg.Where(txt => txt.ty == "OTH"), elem => elem.iamt + elem.camt + elem.samt + elem.csamt));
+                                        annexureBll.Data_GST_AnnexureMonthly.TotalTax = Convert.ToDecimal(System.Linq.Enumerable.Sum(egstAll.data.itc_elg.itc_inelg.Where(txt => txt.ty == "IMPG"), elem => elem.iamt + elem.camt + elem.samt + elem.csamt)) + Convert.ToDecimal(System.Linq.Enumerable.Sum(egstAll.data.itc_elg.itc_rev.Where(txt => txt.ty == "OTH"), elem => elem.iamt + elem.camt + elem.samt + elem.csamt));
                                     }
                                 }
                             }
