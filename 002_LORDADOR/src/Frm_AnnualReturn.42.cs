@@ -160,9 +160,9 @@ namespace LORDADOR
 
             }
 
-            // i grows by one per queued row, so the batch is saved only once the counter has
-            // passed NumberOne. A save failure is shown to the user and not rethrown.
-            if (i > AppGeneral.NumberOne)
+            // i grows by one per queued row, so the batch is saved once at least one row has
+            // been queued. A save failure is shown to the user and not rethrown.
+            if (i > AppGeneral.StartValue)
             {
                 if (!annexureBll.ArlAutoInsert(ref lastException))
                 {
