@@ -43,7 +43,7 @@ namespace LORDADOR
 
                 System.Data.DataTable dt1 = annexureDataSet.Tables["Outward"];
                 // Each section row is matched to outward data through its intFlgBit value.
-                DataRow[] drs = dt1.Select("FY=" + retryCount + " OR QUARTER=" + 0 + " OR MONTH=" + 0 + " AND FLGFINAL='0' AND intFlgBit=" + Convert.ToInt32(dr["intFlgBit"]));
+                DataRow[] drs = dt1.Select("FY=" + retryCount + " AND QUARTER=" + 0 + " AND MONTH=" + 0 + " AND FLGFINAL='0' AND intFlgBit=" + Convert.ToInt32(dr["intFlgBit"]));
                 if (drs.Length != 0)
                 {
                     // Only the first matching row is used, and only when its intFlgBit is 0. Other
@@ -186,7 +186,7 @@ namespace LORDADOR
             }
             #endregion
 
-            if (showMessage)
+            if (showMessage && flgValid)
             {
                 // On success the fetch button is hidden. It is shown again only on the other
                 // branch.
