@@ -71,7 +71,7 @@ namespace LORDADOR
                     ValidateGstr2Records(LstGSTR2ACDNA);
 
                     ValidateSectionOne(LstGSTR1B2CL);
-                    ValidateSectionTwo(LstGSTR1B2CSA);
+                    ValidateSectionTwo(LstGSTR1B2CS);
                     ValidateSectionThree(LstGSTR1AT);
                     ValidateSectionFive(LstGSTR1TXPD);
                     ValidateSectionFour(LstGSTR1ATA);
