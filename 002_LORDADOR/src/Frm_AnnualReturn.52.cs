@@ -20,7 +20,7 @@ namespace LORDADOR
             // Each PeriodList entry must convert to int. A non-numeric entry makes Convert.ToInt32
             // throw, and the months before it stay queued.
             for (int i = 0; i < PeriodList.Count; i++) {
-                if (Convert.ToInt32(PeriodList[i]) < 10) { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
+                if (Convert.ToInt32(PeriodList[i]) < 10) { period = "0" + Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
                 else { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
                 // ToList copies the matches before the Remove below, so the removal cannot disturb
                 // this query. Only list[0] is examined, so when several records share a period the
@@ -52,7 +52,7 @@ namespace LORDADOR
             bool result = false;
             string period = "";
             for (int i = 0; i < PeriodList.Count; i++) {
-                if (Convert.ToInt32(PeriodList[i]) < 10) { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); } else { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
+                if (Convert.ToInt32(PeriodList[i]) < 10) { period = "0" + Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); } else { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
                 List<GSTNResultOfGSTR1Total> list = totals.Where(b => b.getret_period == period).ToList();
                 if (list != null) {
                     if (list.Count > 0) {
@@ -75,7 +75,7 @@ namespace LORDADOR
             bool result = false;
             string period = "";
             for (int i = 0; i < PeriodList.Count; i++) {
-                if (Convert.ToInt32(PeriodList[i]) < 10) { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
+                if (Convert.ToInt32(PeriodList[i]) < 10) { period = "0" + Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
                 else { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
                 List<GSTNResultOfGSTR1Total> list = totals.Where(b => b.getret_period == period).ToList();
                 if (list != null) {
@@ -100,7 +100,7 @@ namespace LORDADOR
             bool result = false;
             string period = "";
             for (int i = 0; i < PeriodList.Count; i++) {
-                if (Convert.ToInt32(PeriodList[i]) < 10) { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); } else { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
+                if (Convert.ToInt32(PeriodList[i]) < 10) { period = "0" + Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); } else { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
                 List<GstnResultGstr2aB2bList> list = records.Where(b => b.getret_period == period).ToList();
                 if (list != null) {
                     if (list.Count > 0) {
@@ -125,7 +125,7 @@ namespace LORDADOR
             bool result = false;
             string period = "";
             for (int i = 0; i < PeriodList.Count; i++) {
-                if (Convert.ToInt32(PeriodList[i]) < 10) { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); } else { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
+                if (Convert.ToInt32(PeriodList[i]) < 10) { period = "0" + Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); } else { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
                 List<GSTNResultOfListOfGSTR2ACdn> list = records.Where(b => b.getret_period == period).ToList();
                 if (list != null) {
                     if (list.Count > 0) {
@@ -148,7 +148,7 @@ namespace LORDADOR
             bool result = false;
             string period = "";
             for (int i = 0; i < PeriodList.Count; i++) {
-                if (Convert.ToInt32(PeriodList[i]) < 10) { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); } else { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
+                if (Convert.ToInt32(PeriodList[i]) < 10) { period = "0" + Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); } else { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
                 List<GstnResultGstr2aB2bAmendedList> list = records.Where(b => b.getret_period == period).ToList();
                 if (list != null) {
                     if (list.Count > 0) {
@@ -171,7 +171,7 @@ namespace LORDADOR
             bool result = false;
             string period = "";
             for (int i = 0; i < PeriodList.Count; i++) {
-                if (Convert.ToInt32(PeriodList[i]) < 10) { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); } else { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
+                if (Convert.ToInt32(PeriodList[i]) < 10) { period = "0" + Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); } else { period = Convert.ToString(Convert.ToInt32(PeriodList[i])) + Convert.ToString(financialYear); }
                 List<GSTNResultOfListOfGSTR2ACdna> list = records.Where(b => b.getret_period == period).ToList();
                 if (list != null) {
                     if (list.Count > 0) {

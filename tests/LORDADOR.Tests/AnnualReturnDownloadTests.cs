@@ -365,15 +365,15 @@ namespace LORDADOR.Tests
             Frm_AnnualReturn form = FormFor(0, 4, 5, 6);
             SetField(form, "financialYear", 2023);
             SetField(form, "ProgressHandle", new List<PendingJsons>());
-            GstnResultGstr2aB2bList resubmit = new GstnResultGstr2aB2bList { retperiod = "42023", Status = "RESUBMIT" };
-            GstnResultGstr2aB2bList filed = new GstnResultGstr2aB2bList { retperiod = "52023", Status = "Filed" };
+            GstnResultGstr2aB2bList resubmit = new GstnResultGstr2aB2bList { retperiod = "042023", Status = "RESUBMIT" };
+            GstnResultGstr2aB2bList filed = new GstnResultGstr2aB2bList { retperiod = "052023", Status = "Filed" };
             List<GstnResultGstr2aB2bList> records = new List<GstnResultGstr2aB2bList> { resubmit, filed };
 
             Run(form, "ValidateGstr2Records", records);
 
             Assert.Equal(new[] { filed }, records.ToArray());
             List<PendingJsons> queued = (List<PendingJsons>)typeof(Frm_AnnualReturn).GetField("ProgressHandle", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-            Assert.Equal(new[] { "42023", "62023" }, queued.Select(p => p.ReturnPd).ToArray());
+            Assert.Equal(new[] { "042023", "062023" }, queued.Select(p => p.ReturnPd).ToArray());
             Assert.All(queued, p => Assert.Equal(ReturnModule.AB2BA, p.objSection));
         }
 
