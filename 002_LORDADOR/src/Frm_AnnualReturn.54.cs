@@ -189,6 +189,7 @@ namespace LORDADOR
             // window closes.
             optionsGroup.Visible=false;
             softwaredemo.ShowDialog();
+            softwaredemo.Dispose();
         }
     }
 }
