@@ -338,6 +338,11 @@ namespace LORDADOR
 						// highestValue.
 						TextNormalizer.PeriodLoader(this.timerStartTicks, this.timerEndTicks, this.retryCount, IntConverter.ggbc(ArrayAccessor.gngk(this.PeriodList, index)), (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(877860), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(877864), InstanceHolder1607.jilx(InstanceHolder3648.jkyx(Sentinel69.ixab(TotalItemGetter.gnyg(list, ConstantLookup.ConstantLookup2(877868))))), IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(TotalItemGetter.gnyg(list, ConstantLookup.ConstantLookup2(877872))))), ConstantLookup.ConstantLookup2(877876) != 0);
 					}
+					else
+					{
+						handled = ConstantLookup.ConstantLookup2(877820) != 0;
+						SingletonHolder1939.gmnq(totals, TotalItemGetter.gnyg(list, ConstantLookup.ConstantLookup2(877824)));
+					}
 				}
 				else
 				{
