@@ -298,6 +298,8 @@ namespace LORDADOR
                 {
                     Singletons.TextNormalizer.Write_Log("InvoiceSuggestion_SetDocumentText() : " + ex.Message
                         + " : " + ex.StackTrace, "Frm_AnnualReturn");
+                    Singletons.StatusBar.CloseWaitWindow();
+                    MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else if (ccob)
@@ -599,8 +601,8 @@ namespace LORDADOR
             {
                 LoadReturnPage(returnType, returnModule);
             }
-            Singletons.StatusBar.ReturnDetailForm = null;
             ListView detailList = (ListView)Singletons.StatusBar.ReturnDetailForm.Controls["lvReturnDetails"];
+            Singletons.StatusBar.ReturnDetailForm = null;
         }
 
         private void OpenReportingForm(string Type)
