@@ -113,6 +113,10 @@ namespace LORDADOR
                     {
                         summary = summary.Replace(StringTable.LookupString(206317), StringTable.LookupString(206320));
                     }
+                    if (summary.Contains(StringTable.LookupString(83399)))
+                    {
+                        summary = summary.Replace(StringTable.LookupString(83399), StringTable.LookupString(206320));
+                    }
                     if (fetched.status_cd == StringTable.LookupString(65617))
                     {
                         this.AppendExportRow(summary, fetched.filing_date.Substring(ConstantLookup.ConstantLookup2(881696), ConstantLookup.ConstantLookup2(881700)).ToInt32(), this.retryCount, ConstantLookup.ConstantLookup2(881704), ConstantLookup.ConstantLookup2(881708), ConstantLookup.ConstantLookup2(881712));
@@ -140,6 +144,10 @@ namespace LORDADOR
                                 if (summary.Contains(StringTable.LookupString(206317)))
                                 {
                                     summary = summary.Replace(StringTable.LookupString(206317), StringTable.LookupString(206320));
+                                }
+                                if (summary.Contains(StringTable.LookupString(83399)))
+                                {
+                                    summary = summary.Replace(StringTable.LookupString(83399), StringTable.LookupString(206320));
                                 }
                                 if (fetched.status_cd == StringTable.LookupString(65617))
                                 {
