@@ -73,9 +73,9 @@ namespace LORDADOR
                 // unusable.
                 IsCallComplete = true;
 
-                // Each pass examines only the first cached reply that carries a result, whichever
+                // Each pass examines only the first cached reply that carries a result for the
                 // month j stands for.
-                List<webtelgstnapi.GSTNResultOfGSTR1Total> apivalues = LstGSTAPI.Where(p => p.gstn_result != null).ToList();
+                List<webtelgstnapi.GSTNResultOfGSTR1Total> apivalues = LstGSTAPI.Where(p => p.gstn_result != null && SingletonHolder1389.gsth(p) != null && Convert.ToInt32(GraphFilter.gucm(SingletonHolder1389.gsth(p), ConstantLookup.ConstantLookup2(883236), ConstantLookup.ConstantLookup2(883240))) == Convert.ToInt32(ccoe[j])).ToList();
 
                 if (apivalues != null)
 
@@ -126,8 +126,8 @@ namespace LORDADOR
 
                                 // An unrecognised error in the cached reply is removed from the
                                 // caller's list so that this month is downloaded again below.
-                                // Because the list itself changes, later passes of the loop see
-                                // whatever is first in it afterwards.
+                                // Because the list itself changes, the removed reply is not
+                                // seen again by later passes of the loop.
                                 LstGSTAPI.Remove(apivalues[0]);
 
                                 IsCallComplete = false;

@@ -460,14 +460,16 @@ namespace LORDADOR.Tests
         // error is one of the known codes counts as the month's settled answer, so the walk keeps it, asks the portal
         // nothing and reports the batch as settled. The form can't be constructed under the ConstantLookup stand-in
         // (its layout fills an array at a ConstantLookup index) and nothing that builds opens it, so the walk runs on
-        // the form's object with the year and months that the form holds; the form's GSTIN label is left unset, so
-        // a fetch from the portal would stop the walk.
+        // the form's object with the year and month that the form holds; the form's GSTIN label is left unset, so
+        // a fetch from the portal would stop the walk. Each month is judged by the cached download of that month;
+        // under the stand-in (2 for every id) the walk reads a download's month from the third and fourth
+        // characters of its period, 20 here.
         [Fact]
         public void TheB2bWalkKeepsACachedDownloadWithAKnownPortalErrorAndAsksThePortalNothing()
         {
             Frm_AnnualReturn form = (Frm_AnnualReturn)FormatterServices.GetUninitializedObject(typeof(Frm_AnnualReturn));
             SetField(form, "retryCount", 2023);
-            SetField(form, "ccoe", new ArrayList { 4, 5 });
+            SetField(form, "ccoe", new ArrayList { 20 });
             GSTNResultOfGSTR1Total knownError = new GSTNResultOfGSTR1Total
             {
                 Status = "2",
