@@ -158,9 +158,14 @@ namespace LORDADOR
 			bool flag = true;
 			annexureBll = new GST_Annexure_BLL().hfsi();
 			summaryDataSet = new ITC_MATCH_MISMATCH_BLL().gwei(annexureBll, timerStartTicks, timerEndTicks, retryCount, out lastException);
-			// Both fetches write lastException, so the check below sees only the result of this
-			// second call.
+			// Both fetches write lastException. A failure from the first call is kept for the
+			// check below.
+			var firstException = lastException;
 			DataSet dataSet = new GSTR2BRETURN_BLL().gutq(annexureBll, timerStartTicks, timerEndTicks, retryCount, out lastException);
+			if (!firstException.hdkl().Equals("00000000"))
+			{
+				lastException = firstException;
+			}
 			(new GSTClientUtility()).hild(summaryDataSet, dataSet);
 			(new WebApiFilterClient()).jagt(summaryDataSet);
 			dataSet = null;
@@ -243,7 +248,12 @@ namespace LORDADOR
 			bool flag = true;
 			annexureBll = new GST_Annexure_BLL().hfsi();
 			summaryDataSet = new DEEMEDSUPPLY_RETURN_BLL().gyzs(annexureBll, timerStartTicks, timerEndTicks, retryCount, out lastException);
+			var firstException = lastException;
 			DataSet dataSet = new GSTR2TDS_BLL().gxpc(annexureBll, timerStartTicks, timerEndTicks, retryCount, out lastException);
+			if (!firstException.hdkl().Equals("00000000"))
+			{
+				lastException = firstException;
+			}
 			(new GSTClientUtility()).hild(summaryDataSet, dataSet);
 			(new WebApiFilterClient()).jagt(summaryDataSet);
 			dataSet = null;
