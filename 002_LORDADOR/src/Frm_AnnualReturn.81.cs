@@ -87,8 +87,8 @@ namespace LORDADOR
 
 										txVal = Convert.ToDecimal(B2bInv.itms.Sum(x => x.itm_det.txval));
 										igst = Convert.ToDecimal(B2bInv.itms.Sum(x => x.itm_det.iamt));
-										cgst = Convert.ToDecimal(B2bInv.itms.Sum(x => x.itm_det.samt));
-										sgst = Convert.ToDecimal(B2bInv.itms.Sum(x => x.itm_det.camt));
+										cgst = Convert.ToDecimal(B2bInv.itms.Sum(x => x.itm_det.camt));
+										sgst = Convert.ToDecimal(B2bInv.itms.Sum(x => x.itm_det.samt));
 										cess = Convert.ToDecimal(B2bInv.itms.Sum(x => x.itm_det.csamt));
 
 										// The pairs are the row layout: each StringTable separator
@@ -190,8 +190,8 @@ namespace LORDADOR
 										invdate = Convert.ToString(B2CLb2cl.idt);
 										invval = Convert.ToDecimal(B2CLb2cl.val);
 
-										// Here arrlistb2c is matched against the invoice number.
-										if (arrlistb2c.Contains(Convert.ToString(inv_number)))
+										// Here arrlistb2c is matched against the group's state code.
+										if (arrlistb2c.Contains(Convert.ToString(stateCode)))
 										{
 											inv_type = 1;
 										}
