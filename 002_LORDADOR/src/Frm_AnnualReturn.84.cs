@@ -70,9 +70,9 @@ namespace LORDADOR
                                     {
                                         foreach (Gstr2aB2bSupplier removeGSTR2AB2b in LstGSTR2AB2BRemove)
                                         {
-                                            if (removeGSTR2AB2b != gstr2BB2b)
+                                            if (!string.Equals(removeGSTR2AB2b.Ctin, gstr2BB2b.Ctin))
                                             {
-                                                break;
+                                                continue;
                                             }
 
                                             if (string.Equals(removeGSTR2AB2b.Ctin, gstr2BB2b.Ctin))
