@@ -310,6 +310,7 @@ namespace LORDADOR
 										while (SingletonHolder0076.MoveNext(invoices))
 										{
 											GSTR2AB2bInv invoice = SingletonHolder3121.Current(invoices);
+											amendFlag = ConstantLookup.ConstantLookup2(903624);
 											firstCode = InstanceHolder19710.Normalize(InstanceHolder1607.AsString(SingletonHolder2624.GetInvoiceType(invoice)));
 											secondCode = InstanceHolder19710.Normalize(InstanceHolder1607.AsString(InstanceHolder40910.GetSupplyType(invoice)));
 											invoiceNumber = InstanceHolder1607.AsString(InstanceHolder3264.GetInvoiceNumber(invoice));
