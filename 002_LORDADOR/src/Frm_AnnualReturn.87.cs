@@ -234,6 +234,11 @@ namespace LORDADOR
                 // form was already closed before the dialogs.
                 WindowManager.CloseWaitForm();
             }
+            else
+            {
+                WindowManager.CloseWaitForm();
+                DialogResult noNet = MessageBox.Show("Internet is not available.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
         private void ShowCaptchaDialog()
         {
