@@ -51,8 +51,8 @@ namespace LORDADOR
 								// the focus, so the field left focused belongs to the last failing
 								// check.
 								documents.Sort();
-								// Declared outside the loop, so a document with no matching row
-								// keeps the previous document's form name.
+								// Declared outside the loop and cleared for each document, so a
+								// document with no matching row has no form name.
 								string formName = "";
 								HtmlDocument htmlDocument = this.webBrowser.Document;
 								int docIndex = 0;
@@ -63,6 +63,7 @@ namespace LORDADOR
 									decimal entryTax1Amount = new decimal();
 									decimal entryTax2Amount = new decimal();
 									decimal grossTurnover = new decimal();
+									formName = "";
 									string documentFilter = "recordtypeid = 1 AND recordsubtypeid = 2 AND taxingdocument = '" + documents[docIndex].ToString() + "'";
 									rows = annualReturn.Tables["Table"].Select(documentFilter);
 									if (rows.Length > 0)
@@ -313,7 +314,8 @@ namespace LORDADOR
 			}
 			else
 			{
-				// result is still true here, so a load failure returns true after the message.
+				// A load failure returns false after the message.
+				result = false;
 				MessageBox.Show(this.lastException.ErrorMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 			return result;
