@@ -68,7 +68,7 @@ namespace LORDADOR
                         AppendExportRow(Singleton3884.ToText(fetched), IntConverter.ToInt(GraphFilter.Slice(SingletonHolder1389.GetValue(fetched), ConstantLookup.ConstantLookup2(885252), ConstantLookup.ConstantLookup2(885256))), retryCount + ConstantLookup.ConstantLookup2(885260), ConstantLookup.ConstantLookup2(885264), ConstantLookup.ConstantLookup2(885268), ConstantLookup.ConstantLookup2(885272));
                         Marker3223.Add(totals, fetched);
                     }
-                    else if (Sentinel4073.GetError(fetched) != null
+                    else if (fetched != null && Sentinel4073.GetError(fetched) != null
                         && (Sentinel373.Matches(InstanceHolder19710.Normalize(InstanceHolder783.GetText(Sentinel4073.GetError(fetched))), StringTable.LookupString(71688))
                             || Sentinel373.Matches(InstanceHolder19710.Normalize(InstanceHolder783.GetText(Sentinel4073.GetError(fetched))), StringTable.LookupString(452411))
                             || Sentinel373.Matches(InstanceHolder19710.Normalize(InstanceHolder783.GetText(Sentinel4073.GetError(fetched))), StringTable.LookupString(452297))
