@@ -180,10 +180,9 @@ namespace LORDADOR
                     gstr2aCache[StringTable.LookupString(906397)] = Convert.ToDecimal(gstr2aCache[StringTable.LookupString(906397)]) + Convert.ToDecimal(reversed.Where(s.CentralTax).Sum(s.ItcRevValue02));
                     gstr2aCache[StringTable.LookupString(906412)] = Convert.ToDecimal(gstr2aCache[StringTable.LookupString(906412)]) + Convert.ToDecimal(reversed.Where(s.StateTax).Sum(s.ItcRevValue03));
                 }
-                // This block runs only when both the reversed and the ineligible sections are
-                // present, although it reads only the reversed list. A month with reversals but no
-                // ineligible section skips these four keys.
-                if (data != null && data.itc_elg != null && data.itc_elg.itc_rev != null && data.itc_elg.itc_inelg != null)
+                // This block runs whenever the reversed section is present, and it reads only the
+                // reversed list.
+                if (data != null && data.itc_elg != null && data.itc_elg.itc_rev != null)
                 {
                     var reversed = data.itc_elg.itc_rev;
                     gstr2aCache[StringTable.LookupString(906427)] = Convert.ToDecimal(gstr2aCache[StringTable.LookupString(906427)]) + Convert.ToDecimal(reversed.Where(s.CessAmount).Sum(s.ItcRevValue04));
