@@ -74,7 +74,10 @@ namespace LORDADOR
                         }
                     }
 
-                    Frm_Message.ShowBox(this, "Unable to Prepare Complete Report.Please Try again.");
+                    if (!(_boolB2b && _boolB2bA && _boolCDNR && _boolCDNRA && _boolEXP && _boolCDNUR && _boolB2C))
+                    {
+                        Frm_Message.ShowBox(this, "Unable to Prepare Complete Report.Please Try again.");
+                    }
                 }
             }
         }
@@ -93,8 +96,8 @@ namespace LORDADOR
             {
                 if (_NewPendingJson.Count > 0)
                 {
-                    GSTR1B2BAPICountSep = _NewPendingJson.Count();
-                    FileLog.MsgLog("B2B Pending Receieved 1 1 1 : " + retryAttempt + " , B2B Pending Count : " + GSTR1B2BAPICountSep, "Frm_AnnualReturn.cs");
+                    GSTR1B2BAPICount = _NewPendingJson.Count();
+                    FileLog.MsgLog("B2B Pending Receieved 1 1 1 : " + retryAttempt + " , B2B Pending Count : " + GSTR1B2BAPICount, "Frm_AnnualReturn.cs");
                     for (int _k = 0; _k < _NewPendingJson.Count(); _k++)
                     {
                         // Produces a list with a trailing comma. For example, periods A and B give
@@ -113,7 +116,7 @@ namespace LORDADOR
             {
                 if (_NewPendingJson.Count > 0)
                 {
-                    GSTR1B2BAAPICountSep = (int)_NewPendingJson.Count();
+                    GSTR1B2BAAPICount = (int)_NewPendingJson.Count();
                     FileLog.MsgLog("B2B Pending Receieved 1 1 1 : " + retryAttempt + " , B2BA Pending Count : " + GSTR1B2BAAPICount, "Frm_AnnualReturn.cs");
                     for (int _k = 0; _k < _NewPendingJson.Count(); _k++)
                     {
@@ -456,8 +459,7 @@ namespace LORDADOR
                 }
             }
             FileLog.MsgLog("ProcessCompleted.", "Frm_AnnualReturn.cs");
-            // Both conditions must hold. If a step returned false without setting hasFailures,
-            // neither branch below runs.
+            // Both conditions must hold. Otherwise the failure branch below runs.
             if (((allSucceeded == true) && (hasFailures == false)))
             {
                 int vxi_count_gstr3b_tran = LstGSTR3B.Count(s => s.TransactionType == CNS.FileTrans.Success.ToString());
@@ -499,12 +501,15 @@ namespace LORDADOR
                 // isDownloaded is set only on this path, where every step succeeded and none
                 // reported failures.
                 isDownloaded = true;
-                SysUtil.OpenDocument(PathOpt.ConDir(PathOpt.Value(), Blg.PathGetWebtelGSTNAPIFolder()), PathOpt.ConFile(webBrowser.Text.Trim(), Blg.ExcelFileFormat()));
                 Exportphy.OpenProgram(webBrowser, PathOpt.ConDir(PathOpt.Value(), Blg.PathGetWebtelGSTNAPIFolder()));
                 DialogResult Dr_GstInfo = MessageBox.Show("Downloaded Completed. Do you want to open the file.", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (Dr_GstInfo == DialogResult.Yes)
+                {
+                    SysUtil.OpenDocument(PathOpt.ConDir(PathOpt.Value(), Blg.PathGetWebtelGSTNAPIFolder()), PathOpt.ConFile(webBrowser.Text.Trim(), Blg.ExcelFileFormat()));
+                }
                 Faw.SheetEdit(gridPanel, true);
             }
-            else if (hasFailures)
+            else
             {
                 Faw.SheetEdit(fetchButton, false);
                 CNS.HideWaitMsg();
