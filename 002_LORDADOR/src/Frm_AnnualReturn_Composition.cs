@@ -598,7 +598,7 @@ namespace LORDADOR
 					string monthText = InstanceHolder1688.FormatInt(ref month, StringTable.LookupString(73135));
 					month = Fyear + ConstantLookup.ConstantLookup2(906492);
 					retPeriod = SingletonHolder36011.Concat(monthText, SingletonHolder0998.IntToString(ref month));
-					total = SharedInstanceHolder3652.GetReturns4(GlobalVariable.APIUserData, SharedInstanceHolder1352.GetText(ComputedPremiseID), IntConverter.ToInt(ArrayAccessor.GetItem(arActualAPIPeriod, i)), Fyear + ConstantLookup.ConstantLookup2(906496), retPeriod, portalCode, out status);
+					total = SharedInstanceHolder3652.GetReturns4(GlobalVariable.APIUserData, SharedInstanceHolder1352.GetText(ComputedPremiseID), IntConverter.ToInt(ArrayAccessor.GetItem(arActualAPIPeriod, i)), Fyear, retPeriod, portalCode, out status);
 					summary = SingletonHolder23712.GetReturnsSummary4(GlobalVariable.APIUserData, SharedInstanceHolder1352.GetText(ComputedPremiseID), IntConverter.ToInt(ArrayAccessor.GetItem(arActualAPIPeriod, i)), Fyear, retPeriod, portalCode, out status, out fileData, out fileText);
 				}
 				// On success the period text is stamped on the result before it is added.
@@ -622,6 +622,7 @@ namespace LORDADOR
 									total = SharedInstanceHolder3652.GetReturns4(GlobalVariable.APIUserData, SharedInstanceHolder1352.GetText(ComputedPremiseID), IntConverter.ToInt(ArrayAccessor.GetItem(arActualAPIPeriod, i)), Fyear, retPeriod, portalCode, out status);
 									if (SharedHolder1042.IsSecondarySource(Singleton3195.GetStatusCode(total), StringTable.LookupString(65617)))
 									{
+										SingletonHolder22921.SetRetPeriod(total, retPeriod);
 										ZoneFilter.Add(ListGSTR4_TXOS, total);
 										// Assigning retry here is what ends the loop after a
 										// success.
@@ -724,9 +725,9 @@ namespace LORDADOR
 		/// <summary>
 		/// Sums twelve figures across all fetched totals. Each figure covers one item type code,
 		/// read through one of three amount getters. The getters rotate: figures 1, 4, 7 and 10
-		/// share one getter, 2, 5, 8 and 11 the second, and 3, 6, 9 and 12 the third. This loop
-		/// checks nothing for null, unlike GrandCompute, so ListGSTR4_TXOS and every entry's data
-		/// and details must be present.
+		/// share one getter, 2, 5, 8 and 11 the second, and 3, 6, 9 and 12 the third. As in
+		/// GrandCompute, entries without data or details are skipped; ListGSTR4_TXOS must be
+		/// present.
 		/// </summary>
 		private void ClacSumm()
 		{
@@ -748,6 +749,10 @@ namespace LORDADOR
 				while (SingletonHolder04218.MoveNext(ref enumerator))
 				{
 					GSTNResultOfGSTR4Total current = SingletonHolder26319.GetCurrent(ref enumerator);
+					if (SingletonHolder38310.GetData(current) == null || InstanceHolder17115.GetDetails(SingletonHolder38310.GetData(current)) == null)
+					{
+						continue;
+					}
 					total1 = SingletonHolder1199.Add(total1, Singleton3425.ToDecimal((object)((IEnumerable<Gstr4TaxableOutwardItem>)Tag157.GetItems(InstanceHolder17115.GetDetails(SingletonHolder38310.GetData(current)))).Where(item => SingletonSlot078.GetTypeCode(item) == ConstantLookup.LookupCode(1742680)).Sum(item => SingletonSlot104.GetAmount(item))));
 					total2 = SingletonHolder1199.Add(total2, Singleton3425.ToDecimal((object)((IEnumerable<Gstr4TaxableOutwardItem>)Tag157.GetItems(InstanceHolder17115.GetDetails(SingletonHolder38310.GetData(current)))).Where(item => SingletonSlot078.GetTypeCode(item) == ConstantLookup.LookupCode(1742688)).Sum(item => Singleton121.GetAmount(item))));
 					total3 = SingletonHolder1199.Add(total3, Singleton3425.ToDecimal((object)((IEnumerable<Gstr4TaxableOutwardItem>)Tag157.GetItems(InstanceHolder17115.GetDetails(SingletonHolder38310.GetData(current)))).Where(item => SingletonSlot078.GetTypeCode(item) == ConstantLookup.LookupCode(1742696)).Sum(item => SingletonHolder11419.GetAmount(item))));
@@ -1422,11 +1427,18 @@ namespace LORDADOR
 		private void OpenAnnexure(int Mapcode)
 		{
 			Frm_Annexure frm_Annexure = SharedHolder1132.CreateAnnexureForm();
-			BirchDeltaHolder.PassValue(frm_Annexure, lngAssesseeID, PremiseID, Fyear, Mapcode, (GSTUtility.FormType)ConstantLookup.ConstantLookup2(906928));
-			if ((int)SelfHolder140.ShowDialog(frm_Annexure) == ConstantLookup.ConstantLookup2(906932) || frm_Annexure.IsComment)
+			try
 			{
-				FormsChanged = ConstantLookup.ConstantLookup2(906936) != 0;
-				InstanceHolder11610.Navigate(webBrowser1, SingletonHolder36011.Concat(SingletonHolder05919.GetLabelDir(), StringTable.LookupString(942439)));
+				BirchDeltaHolder.PassValue(frm_Annexure, lngAssesseeID, PremiseID, Fyear, Mapcode, (GSTUtility.FormType)ConstantLookup.ConstantLookup2(906928));
+				if ((int)SelfHolder140.ShowDialog(frm_Annexure) == ConstantLookup.ConstantLookup2(906932) || frm_Annexure.IsComment)
+				{
+					FormsChanged = ConstantLookup.ConstantLookup2(906936) != 0;
+					InstanceHolder11610.Navigate(webBrowser1, SingletonHolder36011.Concat(SingletonHolder05919.GetLabelDir(), StringTable.LookupString(942439)));
+				}
+			}
+			finally
+			{
+				frm_Annexure.Dispose();
 			}
 		}
 
