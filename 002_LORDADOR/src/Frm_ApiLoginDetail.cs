@@ -177,7 +177,7 @@ namespace LORDADOR
                     {
                         if (DataTableExtension.GetRowCount(ds.Tables[Tables.TABLE1]) > 0)
                         {
-                            _Option = NumericExtension.ID.ToInt(DataRowExtension.GetColumnValue(DataTableExtension.GetDataRow(ds.Tables[Tables.TABLE1], 0), "User_id"));
+                            _Option = 1;
                             ExpTextBox1.Text = StringExtension.ID.ToText(DataRowExtension.GetColumnValue(DataTableExtension.GetDataRow(ds.Tables[Tables.TABLE1], 0), "User_id"));
                             ExpTextBox2.Text = StringExtension.ID.ToText(DataRowExtension.GetColumnValue(DataTableExtension.GetDataRow(ds.Tables[Tables.TABLE1], 0), "User_id"));
                             ExpTextBox4.Text = StringExtension.ID.ToText(DataRowExtension.GetColumnValue(DataTableExtension.GetDataRow(ds.Tables[Tables.TABLE1], 0), "User_password"));

@@ -317,9 +317,7 @@ namespace LORDADOR.Tests
         }
 
         // The API login of the open premise (MDIMain.OpenApiLoginDetail), saved again with another
-        // login, shows that login when it is opened next. Each save of the screen adds a row; the
-        // screen's read (GST_EwayBillNBulk_BLL.Get_EwayBillAsseeDetails) took the first one, so it
-        // showed the old login.
+        // login, shows that login when it is opened next.
         [Fact]
         public void ApiLoginSavedAgainShowsTheNewLogin()
         {

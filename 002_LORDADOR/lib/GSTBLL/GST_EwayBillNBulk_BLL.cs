@@ -40,8 +40,8 @@ namespace GSTBLL
             error = null;
             try
             {
-                // The premises' login of API p2, as Frm_ApiLoginDetail stores it (each save adds a row),
-                // the latest first, in table "Table1".
+                // The premises' login of API p2, as Frm_ApiLoginDetail stores it, the latest first, in
+                // table "Table1".
                 DataSet data = DALC.Fill("SELECT username AS \"User_id\", userpassword AS \"User_password\" FROM cms.gst_ewayassesspremdtls WHERE assessee_id = @p0 AND premises_id = @p1 AND isapi = @p2 ORDER BY id DESC",
                     "Table1", DALC.Params(_AssessseeId, _PremiseId, p2));
                 BLLResult.Succeed(ref error);
