@@ -71,7 +71,7 @@ namespace LORDADOR
             // integer.
             if (userId > 0L && ds != null && ds.Tables.Count > 0 && ds.Tables[0] != null && ds.Tables[0].Rows.Count > 0)
             {
-                DataRow[] array = ds.Tables[0].Select(string.Concat(new object[] { "AssignUserId = '", userId, "' and StateGSTCode='", statehsncode }));
+                DataRow[] array = ds.Tables[0].Select(string.Concat(new object[] { "AssignUserId = '", userId, "' and StateGSTCode='", statehsncode, "'" }));
                 if (array.Length != 0)
                 {
                     string text = Convert.ToString(array[0]["ConsumeunitCount"]);
