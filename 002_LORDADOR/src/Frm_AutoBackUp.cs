@@ -209,6 +209,7 @@ namespace LORDADOR
             StartPosition = FormStartPosition.CenterScreen;
             Text = MstAutoBackUpEnum.fa_strAutoBackup;
             Load += new EventHandler(Frm_AutoBackUp_Load);
+            KeyPreview = true;
             KeyDown += new KeyEventHandler(Frm_AutoBackUp_KeyDown);
             (this).ResumeLayout(false);
             (this).PerformLayout();
