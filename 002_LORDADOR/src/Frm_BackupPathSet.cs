@@ -158,7 +158,7 @@ namespace LORDADOR
                         str = bekpathexe.ReadLine();
                         // The stored value is upper-cased before the comparison. It matches only
                         // if Option_Yes is itself upper-case.
-                        if (str.ToUpper().Equals(MstPath.Option_Yes))
+                        if (str != null && str.ToUpper().Equals(MstPath.Option_Yes))
                         {
                             chkbkupexe.Checked = true;
                         }
@@ -336,7 +336,7 @@ namespace LORDADOR
             //
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new Size(402, 158);
+            ClientSize = new Size(402, 205);
             Controls.Add(BackUp);
             Controls.Add(chkbkupexe);
             Controls.Add(txtpathb);
