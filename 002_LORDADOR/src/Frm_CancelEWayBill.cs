@@ -120,6 +120,7 @@ namespace LORDADOR
             {
                 if (_cancelSource == 0)
                 {
+                    bool _anyUpdated = false;
                     foreach (gst_ewaybillbulkmaster item in _PreBillDetails)
                     {
                         string sSelectionSql = string.Empty;
@@ -148,7 +149,7 @@ namespace LORDADOR
                         // for the comma above.
                         if (txt_val_resnrem.Text.Trim().Length > 0)
 
-                            sSelectionSql = sSelectionSql + "  CANCELRMRK:" + txt_val_resnrem.Text.Trim() + FrameworkLiterals.JsonQuote + Environment.NewLine;
+                            sSelectionSql = sSelectionSql + "  CANCELRMRK:" + ApplicationFunction.ReplaceSpecialCharactersreplace(txt_val_resnrem.Text.Trim(), 100) + FrameworkLiterals.JsonQuote + Environment.NewLine;
 
                         sSelectionSql = sSelectionSql + "  COMPANY:" + APICommon.COMPANY + Environment.NewLine;
                         // The request text is written to a file named after the bill number before
@@ -167,15 +168,11 @@ namespace LORDADOR
                             {
                                 if (_apiresponsedata.ErrorCode == APIConst.SuccessErrorcode)
                                 {
-                                    // updateewaymaster writes every entry in _PreBillDetails, not
-                                    // only the current item.
-                                    if (updateewaymaster(_apiresponsedata, _cancelSource))
+                                    // Only the bill that the service confirmed is marked cancelled.
+                                    if (updateewaymaster(_apiresponsedata, _cancelSource, new List<gst_ewaybillbulkmaster> { item }))
                                     {
                                         MessageBox.Show("Successfully Updated in Cancel TAble", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                        // Success leaves the result as No, the same value
-                                        // Close_Click sets.
-                                        this.DialogResult = DialogResult.No;
-                                        Close();
+                                        _anyUpdated = true;
                                     }
                                 }
                                 else
@@ -185,12 +182,19 @@ namespace LORDADOR
                             }
                         }
                     }
+                    if (_anyUpdated)
+                    {
+                        // Success leaves the result as No, the same value
+                        // Close_Click sets.
+                        this.DialogResult = DialogResult.No;
+                        Close();
+                    }
                 }
                 // Records are marked cancelled first, and the bulk file is written only if at
                 // least one save succeeded.
                 if (_cancelSource == 1)
                 {
-                    if (updateewaymaster(null, _cancelSource))
+                    if (updateewaymaster(null, _cancelSource, _PreBillDetails))
                     {
                         Upload();
                     }
@@ -285,11 +289,11 @@ namespace LORDADOR
         /// remarks. Returns true once any save succeeds. A failed save shows its error and the loop
         /// goes on to the next entry.
         /// </summary>
-        private bool updateewaymaster(ApiResultOfEWAY_Cancellation_RESPONSE _errCancelRES, int _cancelsrc)
+        private bool updateewaymaster(ApiResultOfEWAY_Cancellation_RESPONSE _errCancelRES, int _cancelsrc, List<gst_ewaybillbulkmaster> _bills)
         {
             bool Retsts = false;
             bll_EwayBillNBulk = (new GSTBLL.GST_EwayBillNBulk_BLL());
-            foreach (gst_ewaybillbulkmaster _source in _PreBillDetails)
+            foreach (gst_ewaybillbulkmaster _source in _bills)
             {
                 bll_EwayBillNBulk.Data_gst_ewaybillbulkmaster.eway_bill_no = APICommon.GetEwayBillnostring(_source);
                 ApplicationFunction.AssignIntField(bll_EwayBillNBulk.Data_gst_ewaybillbulkmaster, APIConst.EWAY_CANCELLED);
@@ -314,7 +318,6 @@ namespace LORDADOR
                 // Save applies the staged changes. On failure errException holds the detail shown
                 // below.
                 bll_EwayBillNBulk.Put_gst_ewaybillbulk();
-                bll_EwayBillNBulk.Delete_gst_ewaybillbulk();
                 if (bll_EwayBillNBulk.Save(ref errException))
                 {
                     Retsts = true;
