@@ -131,8 +131,8 @@ namespace LORDADOR
 
             worksheet.ColumnHeaders[0].Width = 100; worksheet.ColumnHeaders[1].Width = 100;
             worksheet.ColumnHeaders[2].Width = 15; worksheet.ColumnHeaders[3].Width = 17;
-            worksheet.ColumnHeaders[4].Width = 17; worksheet.ColumnHeaders[5].Width = 125; worksheet.ColumnHeaders[6].Width = 235;
-            worksheet.ColumnHeaders[7].Width = 75; worksheet.ColumnHeaders[8].Width = 50;
+            worksheet.ColumnHeaders[4].Width = 17; worksheet.ColumnHeaders[5].Width = 17; worksheet.ColumnHeaders[6].Width = 125;
+            worksheet.ColumnHeaders[7].Width = 235; worksheet.ColumnHeaders[8].Width = 75; worksheet.ColumnHeaders[9].Width = 50;
             FormatAlignedRange(worksheet, "A7", "INCEPTION DATE", 100, ReoGridHorAlign.Center, ReoGridVerAlign.Middle); FormatAlignedRange(worksheet, "B7", "CODE", 100, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
             FormatAlignedRange(worksheet, "C7", "RATE%", 15, ReoGridHorAlign.Center, ReoGridVerAlign.Middle); FormatAlignedRange(worksheet, "D7", "Type", 15, ReoGridHorAlign.Left, ReoGridVerAlign.Middle);
             FormatAlignedRange(worksheet, "E7", "AMOUNT", 17, ReoGridHorAlign.Center, ReoGridVerAlign.Middle); FormatAlignedRange(worksheet, "F7", "Cr / Dr", 17, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
