@@ -143,7 +143,7 @@ namespace LORDADOR
             // Row 18 is opening balance (row 5) plus challan (row 9) minus reversal (row 13) minus
             // RCM credit (row 17). For example, 1000 + 500 - 200 - 100 = 1200. All four terms come
             // from the CGST rows of each column.
-            FormatAlignedRange(sheet, "D18", "=J5+J9-J13-J17", (ushort)FontStyle.Regular, ReoGridHorAlign.Right, ReoGridVerAlign.Bottom);
+            FormatAlignedRange(sheet, "J18", "=J5+J9-J13-J17", (ushort)FontStyle.Regular, ReoGridHorAlign.Right, ReoGridVerAlign.Bottom);
             FormatAlignedRange(sheet, "L18", "=L5+L9-L13-L17", (ushort)FontStyle.Regular, ReoGridHorAlign.Right, ReoGridVerAlign.Bottom);
             FormatAlignedRange(sheet, "M18", "=M5+M9-M13-M17", (ushort)FontStyle.Regular, ReoGridHorAlign.Left, ReoGridVerAlign.Bottom);
             FormatAlignedRange(sheet, "O18", "=O5+O9-O13-O17", (ushort)FontStyle.Regular, ReoGridHorAlign.Right, ReoGridVerAlign.Bottom);
@@ -155,7 +155,8 @@ namespace LORDADOR
         /// <summary>
         /// Every range written here is merged, made read-only, bordered gray, and coloured with the
         /// header colours from GlobalVariable. Setting Data to a string that begins with "=" makes
-        /// ReoGrid treat it as a formula.
+        /// ReoGrid treat it as a formula. Text is bold unless FontStyle is Regular; the heading
+        /// calls pass their column width there, so headings stay bold.
         /// </summary>
         private void FormatAlignedRange(Worksheet Sheet, string OtherRange, string Value, ushort FontStyle, ReoGridHorAlign Haling = ReoGridHorAlign.Left, ReoGridVerAlign Valing = ReoGridVerAlign.Middle)
         {
@@ -165,7 +166,7 @@ namespace LORDADOR
             referenceRange.Style.HAlign = Haling;
             referenceRange.Style.VAlign = Valing;
             referenceRange.Style.TextWrap = TextWrapMode.NoWrap;
-            referenceRange.Style.Bold = true;
+            referenceRange.Style.Bold = FontStyle != (ushort)System.Drawing.FontStyle.Regular;
             referenceRange.Style.TextColor = GlobalVariable.ReoGridHeaderForColor;
             referenceRange.Style.BackColor = GlobalVariable.ReoGridHeaderBackColor;
             referenceRange.IsReadonly = true;
