@@ -143,8 +143,8 @@ public partial class Frm_CashPayable : System.Windows.Forms.Form
                             {
                                 if (Singletons.InstanceHolder10113.gwlq(_Remaining_T, Singletons.SharedHolder0012.ToDecimal(_Balance_SGST, _Balance_SGST_D)))
                                 {
-                                    _Balance_CGST_D_Crs = Singletons.SharedHolder0012.ToDecimal(Singletons.SingletonHolder1199.gsrv(_Balance_CGST_D_Crs, _Balance_SGST), _Balance_SGST_D);
-                                    _Remaining_T = Singletons.SharedHolder0012.ToDecimal(_Remaining_T, Singletons.SharedHolder0012.ToDecimal(_Balance_SGST, _Balance_SGST_D));
+                                    _Balance_CGST_D_Crs = Singletons.SingletonHolder1199.gsrv(_Balance_CGST_D_Crs, Singletons.SharedHolder0012.ToDecimal(_Balance_SGST_D, _Balance_SGST));
+                                    _Remaining_T = Singletons.SharedHolder0012.ToDecimal(_Remaining_T, Singletons.SharedHolder0012.ToDecimal(_Balance_SGST_D, _Balance_SGST));
                                     _Balance_SGST_D = Singletons.SharedHolder0012.ToDecimal(_Balance_SGST_D, _Balance_SGST);
                                 }
                                 else
@@ -225,6 +225,23 @@ public partial class Frm_CashPayable : System.Windows.Forms.Form
                             _Balance_IGST_D_Crs = _Balance_IGST_D;
                             _Balance_IGST_Crs = Singletons.SharedHolder0012.ToDecimal(_Balance_IGST_Crs, _Balance_IGST_D);
                             _Balance_IGST_D = default;
+                        }
+                    }
+                }
+                // This is the same own-head step for CESS.
+                if (Singletons.InstanceHolder10113.gwlq(_Balance_CESS_D, decimal.Zero))
+                {
+                    if (Singletons.InstanceHolder10113.gwlq(_Balance_CESS, decimal.Zero))
+                    {
+                        if (Singletons.InstanceHolder10113.gwlq(_Balance_CESS_D, _Balance_CESS))
+                        {
+                            _Balance_CESS_D_Crs = _Balance_CESS;
+                            _Balance_CESS_D = Singletons.SharedHolder0012.ToDecimal(_Balance_CESS_D, _Balance_CESS);
+                        }
+                        else
+                        {
+                            _Balance_CESS_D_Crs = _Balance_CESS_D;
+                            _Balance_CESS_D = default;
                         }
                     }
                 }
