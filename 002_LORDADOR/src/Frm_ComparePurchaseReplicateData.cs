@@ -81,7 +81,7 @@ namespace LORDADOR
         private DataGridViewTextBoxColumn colRepRunNo;
 
         #region . Other event .
-        private string Curr_SYMBOL = "₹";
+        private string Curr_SYMBOL = "₹#,##0.00";
         #endregion
 
         public Frm_ComparePurchaseReplicateData()
@@ -488,6 +488,7 @@ namespace LORDADOR
                 }
             }
 
+            finalPartyWisePurCompLst = new List<PartywiseSaleSummary>();
             if (PartyPcRDetLst != null)
             {
                 if (PartyPcRDetLst.Count > 0)
@@ -500,15 +501,15 @@ namespace LORDADOR
                             System.Collections.ArrayList SaveInvoice = new System.Collections.ArrayList();
                             foreach (var PcRLstItem17 in PartyPcRDetLst)
                             {
-                                // The register side keeps only the first row per invoice number. A
-                                // later row with the same INVNO is skipped even when it belongs to
-                                // another party. ArrayList.Contains compares the strings by value.
-                                if (SaveInvoice.Contains(PcRLstItem17.INVNO))
+                                // The register side keeps only the first row per supplier GSTIN
+                                // and invoice number. A later row with the same pair is skipped.
+                                // ArrayList.Contains compares the strings by value.
+                                if (SaveInvoice.Contains(PcRLstItem17.Ptin + "|" + PcRLstItem17.INVNO))
                                 {
                                     continue;
                                 }
 
-                                SaveInvoice.Add(PcRLstItem17.INVNO);
+                                SaveInvoice.Add(PcRLstItem17.Ptin + "|" + PcRLstItem17.INVNO);
 
                                 PartywiseSaleSummary PartySaleSummaryDet = new PartywiseSaleSummary();
                                 PartySaleSummaryDet.GSTNo = PcRLstItem17.Ptin;
@@ -555,13 +556,14 @@ namespace LORDADOR
         /// The first replicate copy with the same GSTIN and bill number shares the register row.
         /// Each further copy gets a new row below with only the replicate columns filled. Example:
         /// an invoice with three copies takes three rows, with the register values on the first
-        /// only. Requires finalPartyWisePurCompLst, which StockSummaryPartyWiseAnalysis assigns
-        /// only when register master and item rows exist.
+        /// only. Requires finalPartyWisePurCompLst, which StockSummaryPartyWiseAnalysis assigns;
+        /// it holds entries only when register master and item rows exist.
         /// </summary>
         private void FillStockSummaryPartyGridView()
         {
             int x = 0;
             dgFormDetList.Rows.Clear();
+            summaryValueLabel.Text = finalPartyWisePurCompLst.Count.ToString();
             Color b = Color.FromArgb(255, 250, 205);
 
             foreach (var aa in finalPartyWisePurCompLst.OrderBy(a => a.PartyName).ThenBy(a => a.BNO))
