@@ -116,7 +116,7 @@ namespace LORDADOR
                 // invoice number. So every replicated invoice of that party is lined up against
                 // each current invoice of the party, and the same replicated invoice can appear
                 // under several current rows.
-                List<PartywiseSaleSummary> lstOldSales = _lstOld.Where(b => (Convert.ToString(b.GSTIN) == Convert.ToString(p.GSTIN)) || (Convert.ToString(b.PartyCode) == Convert.ToString(p.PartyCode))).ToList();
+                List<PartywiseSaleSummary> lstOldSales = _lstOld.Where(b => (!string.IsNullOrEmpty(Convert.ToString(p.GSTIN)) && Convert.ToString(b.GSTIN) == Convert.ToString(p.GSTIN)) || (Convert.ToString(b.PartyCode) == Convert.ToString(p.PartyCode))).ToList();
 
                 if (lstOldSales != null)
                 {
@@ -201,7 +201,7 @@ namespace LORDADOR
             // The checkbox logic runs only when a ticked cell was clicked, in either the first
             // column or the replicated-side column. The && binds tighter than ||, so the two
             // conditions are tested separately.
-            if (e.ColumnIndex == 0 && Convert.ToBoolean(dgvNew.Rows[e.RowIndex].Cells[clReplicateIsTrn.Index].Value) == true || e.ColumnIndex == clReplicateIsMst.Index && Convert.ToBoolean(dgvNew.Rows[e.RowIndex].Cells[clReplicateIsMst.Index].Value) == true)
+            if (e.RowIndex >= 0 && (e.ColumnIndex == 0 && Convert.ToBoolean(dgvNew.Rows[e.RowIndex].Cells[clReplicateIsTrn.Index].Value) == true || e.ColumnIndex == clReplicateIsMst.Index && Convert.ToBoolean(dgvNew.Rows[e.RowIndex].Cells[clReplicateIsMst.Index].Value) == true))
             {
                 dgvNew.EndEdit();
                 // Only one tick is allowed per current invoice. A tick on another row with the
@@ -687,8 +687,7 @@ namespace LORDADOR
             }
             // ctr counts rows whose replicated invoice was found in _lstOldSales. The queued
             // deletes and copies are committed by UpdateFromReplicate only when it is above zero.
-            // If that call returns false, the grid is not reloaded and no message is shown from
-            // here.
+            // If that call returns false, the grid is not reloaded and the error message is shown.
             if (ctr > 0) //It indicates that some results have to be updated from Replicate Panel
             {
                 if (obj_GST_SaleRegister_Rep_BLL.UpdateFromReplicate(ref Error_))
@@ -699,6 +698,10 @@ namespace LORDADOR
                     // remains, so an empty grid means nothing is left to compare.
                     dgvNew.Rows.Clear();
                     FillBreakUpDetails();
+                }
+                else
+                {
+                    MessageBox.Show(Error_.WebtelErrorMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
