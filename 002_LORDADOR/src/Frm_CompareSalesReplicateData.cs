@@ -192,8 +192,8 @@ namespace LORDADOR
                 amount = result.cess_amount;
                 dgsummary.Rows[rowIndex].Cells[10].Value = amount > 0 ? SaleCalculation.GetCurrencyInString(ref amount, SC) : "";
 
-                // Match/UnMatch
-                List<PartywiseSaleSummary> ResultMatch = ListSaleSummary_Party.Where(s => s.gstin == result.gstin).ToList();
+                // Match/UnMatch: by GSTIN, and for parties without one by the party itself
+                List<PartywiseSaleSummary> ResultMatch = ListSaleSummary_Party.Where(s => s.gstin == result.gstin && (!string.IsNullOrEmpty(result.gstin) || s.partyrefno == result.partyrefno)).ToList();
 
                 bool rowWritten = false;
                 if (ResultMatch != null)
@@ -273,6 +273,7 @@ namespace LORDADOR
             // Reset before the error check, so a failed read leaves no replicated summary and the
             // grid is not redrawn.
             ListSaleSummary_Party = new List<PartywiseSaleSummary>();
+            ListSaleSummary = new List<PartywiseSaleSummary>();
 
             if (excep != null && excep.MessageText != "")
             {
@@ -476,7 +477,7 @@ namespace LORDADOR
                     if (ListTaxInvoiceItem_CT.Count > 0)
                     {
                         // ListSaleSummary is replaced only when both register tables have rows.
-                        // Otherwise it keeps whatever it held before.
+                        // Otherwise it stays empty from the reset above.
                         ListSaleSummary = new List<PartywiseSaleSummary>();
                         ArrayList partyList = new ArrayList();
                         foreach (var summary_row in ListTaxInvoiceMaster_CT)
@@ -649,6 +650,10 @@ namespace LORDADOR
         {
             SaleRegister_BLL = new GST_SaleRegister_Rep_BLL();
 
+            // Initial item row id and delete flag, restored before each copied item is written.
+            var newItemRowId = SaleRegister_BLL.DataGST_ItemwiseSaleRegister.RowId;
+            var newItemDeleteRow = SaleRegister_BLL.DataGST_ItemwiseSaleRegister.DeleteRow;
+
             int changeCount = 0;
             int count = 0;
 
@@ -731,6 +736,8 @@ namespace LORDADOR
                             foreach (GST_ItemwiseSaleRegister_Rep row in ListTaxInvoiceItem_Rep.Where(s => s.PartyRefNo == replicate_row.RowId))
                             {
                                 SaleRegister_BLL.DataGST_ItemwiseSaleRegister.PartyRefNo = ControlHelper.StrToLong(dgsummary.Rows[count].Cells[17].Value);
+                                SaleRegister_BLL.DataGST_ItemwiseSaleRegister.RowId = newItemRowId;
+                                SaleRegister_BLL.DataGST_ItemwiseSaleRegister.DeleteRow = newItemDeleteRow;
                                 SaleRegister_BLL.DataGST_ItemwiseSaleRegister.Description = row.Description;
                                 SaleRegister_BLL.DataGST_ItemwiseSaleRegister.IGSTRate = row.IGSTRate;
                                 SaleRegister_BLL.DataGST_ItemwiseSaleRegister.IntegratedTaxAmount = row.IntegratedTaxAmount;
@@ -824,6 +831,10 @@ namespace LORDADOR
                     // remain. Without this, rows already acted on would stay on screen.
                     dgsummary.Rows.Clear();
                     LoadData();
+                }
+                else if (excep != null && excep.MessageText != "")
+                {
+                    DialogResult dmb = MessageBox.Show(excep.MessageText, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
