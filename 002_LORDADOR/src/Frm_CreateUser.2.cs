@@ -286,8 +286,8 @@ namespace LORDADOR
                                 oNewAssign.MstGSTINNo = Conversion.ToInteger(gstin);
                                 oNewAssign.CpChildGSTIN = Conversion.ToStr(row[i]["CpChildGSTIN"]);
                                 oNewAssign.Cp_Username_C = Conversion.ToStr(row[i]["Cp_Username_C"]);
-                                oNewAssign.Cp_Password_C = Conversion.ToStr(row[i]["Cp_Username_C"]);
-                                oNewAssign.Cp_Apiusername_C = Conversion.ToStr(row[i]["Cp_Username_C"]);
+                                oNewAssign.Cp_Password_C = Conversion.ToStr(row[i]["Cp_Password_C"]);
+                                oNewAssign.Cp_Apiusername_C = Conversion.ToStr(row[i]["Cp_Apiusername_C"]);
                                 oNewAssign.Cp_API_Validity_D = Conversion.ToDate(row[i]["Cp_API_Validity_D"]);
                                 oNewAssign.Cp_AccessFromDt = Conversion.ToDate(row[i]["Cp_AccessFromDt"]);
                                 oNewAssign.Cp_AccessExpireDt = Conversion.ToDate(row[i]["Cp_AccessExpireDt"]);
@@ -428,6 +428,7 @@ namespace LORDADOR
                         {
                             if (((GST_AssignForm_ToUser)htListItem[p_OthListItem.SubItems[ColChildGSTIN.Index].Text]).DeleteRow == 1)
                             {
+                                p_OthListItem.Checked = false;
                                 continue;
                             }
                             p_OthListItem.Checked = true;
@@ -466,6 +467,7 @@ namespace LORDADOR
 
             if (gvwCase_Backcolor != -1) //Reselect current ListItem
             {
+                SetAssignment(LiStGSt.Items[gvwCase_Backcolor]);
                 LiStGSt_SelectedIndexChanged(LiStGSt.Items[gvwCase_Backcolor]);
             }
             dic = null;
@@ -593,10 +595,13 @@ namespace LORDADOR
                         }
                         if (!isAssignForm)
                         {
-                            DialogResult confirmResult = MessageBox.Show("You want save GSTIN information?\n GSTIN :" + lstItem.SubItems[ColState.Index].Text + ".", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                            LiStGSt.FocusedItem = lstItem;
-                            lstItem.Selected = true;
-                            return;
+                            DialogResult confirmResult = MessageBox.Show("You want save GSTIN information?\n GSTIN :" + lstItem.SubItems[ColGSTIN.Index].Text + " State :" + lstItem.SubItems[ColState.Index].Text + ".", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                            if (confirmResult != DialogResult.Yes)
+                            {
+                                LiStGSt.FocusedItem = lstItem;
+                                lstItem.Selected = true;
+                                return;
+                            }
                         }
 
                         oGST_UserMaster_BLL.AddAssignGSTIN_ToUser();
@@ -694,7 +699,7 @@ namespace LORDADOR
                 return false;
             }
 
-            if (LiStGSt.CheckedItems.Count == 0)
+            if (LiStGSt.CheckBoxes && LiStGSt.CheckedItems.Count == 0)
             {
                 DialogResult result = MessageBox.Show("GST IN Not Selected", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 LiStGSt.Focus();
