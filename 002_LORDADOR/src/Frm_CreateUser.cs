@@ -70,7 +70,7 @@ namespace LORDADOR
         private System.Windows.Forms.CheckBox chk_NoSecurityQuestions;
         private System.Windows.Forms.ColumnHeader col_Category;
         private string originalLogin = "";
-        private int selectedItemIndex = 0;
+        private int selectedItemIndex = -1;
         public Frm_CreateUser() {
             InitializeComponent();
         }
@@ -149,11 +149,11 @@ namespace LORDADOR
             gb_AssignForms.Enabled = true;
             gb_AssignGSTIN.Enabled = true;
             chk_AssignAll.Visible = false;
-            // Resellers get no row checkboxes and use the Select All box instead. Every other user
-            // type checks registrations one by one.
+            // Resellers also get the Select All box. Every user type can check registrations one
+            // by one.
             if (GlobalVariable.Global_UserType == UserType.Reseller) {
                 chk_AssignAll.Visible = true;
-                lv_AssignGSTIN.CheckBoxes = false;
+                lv_AssignGSTIN.CheckBoxes = true;
             } else {
                 lv_AssignGSTIN.CheckBoxes = true;
                 gb_AssignForms.Enabled = true;
@@ -289,7 +289,7 @@ namespace LORDADOR
         
         /// <summary>
         /// Looks up only while editing (userId &gt; 0) and only when GSTUserGSTIN has rows. It
-        /// returns the UserID of the first matching row, and "Interstate" in every other case.
+        /// returns the GSTIN of the first matching row, and "0" in every other case.
         /// </summary>
         private string GetAssignmentId(string status) {
             if (userId > 0) {
@@ -298,16 +298,16 @@ namespace LORDADOR
                         if (userDataSet.Tables["GSTUserGSTIN"] != null) {
                             if (userDataSet.Tables["GSTUserGSTIN"].Rows.Count > 0) {
                                 DataTable table = userDataSet.Tables["GSTUserGSTIN"];
-                                DataRow[] r = table.Select("UserID = " + userId + " and GSTIN = '" + status);
+                                DataRow[] r = table.Select("UserID = " + userId + " and GSTIN = '" + status + "'");
                                 if (r.Length != 0) {
-                                    return Convert.ToString(r[0]["UserID"]);
+                                    return Convert.ToString(r[0]["GSTIN"]);
                                 }
                             }
                         }
                     }
                 }
             }
-            return "Interstate";
+            return "0";
         }
         
         /// <summary>
@@ -321,7 +321,7 @@ namespace LORDADOR
                 if (userDataSet.Tables.Count > 0) {
                     if (userDataSet.Tables["GSTUserFormDetails"] != null) {
                         if (userDataSet.Tables["GSTUserFormDetails"].Rows.Count > 0) {
-                            DataRow[] r = userDataSet.Tables["GSTUserFormDetails"].Select("FormName_Code like '" + gstins);
+                            DataRow[] r = userDataSet.Tables["GSTUserFormDetails"].Select("GSTIN = '" + gstins + "'");
                             for (int i = 0; i < r.Length; i += 1) {
                                 DataRow ro = r[i];
                                 GSTEntity.GST_AssignForm_ToUser entom = new GSTEntity.GST_AssignForm_ToUser();
@@ -444,7 +444,7 @@ namespace LORDADOR
                 userMasterBll.DataGST_UserMaster.login = txt_LoginName.Text;
                 userMasterBll.DataGST_UserMaster.AddColumn("login");
                 // The password is set only on create. Editing leaves pwd unset and sets DeleteRow
-                // 1 on the master record.
+                // 0 on the master record.
                 if (userId == 0) {
                     if (GlobalVariable.LoginType == 0) {
                         // With Pwd_IsApplicable 1 the password uses Holder377.Encrypt and Temp1 is
@@ -463,7 +463,7 @@ namespace LORDADOR
                     }
                     userMasterBll.DataGST_UserMaster.UsertypeID = (int)userType;
                 } else {
-                    userMasterBll.DataGST_UserMaster.DeleteRow = 1;
+                    userMasterBll.DataGST_UserMaster.DeleteRow = 0;
                 }
                 userMasterBll.DataGST_UserMaster.AddColumn("Security_Q1");
                 userMasterBll.DataGST_UserMaster.Security_Q1 = chk_NoSecurityQuestions.Checked ? 0 : 1;
@@ -671,11 +671,11 @@ namespace LORDADOR
         }
         
         /// <summary>
-        /// selectedItemIndex is reset to 0 before the early returns, so a null or unchecked row
-        /// leaves it at 0. The forms panel is shown only for checked rows.
+        /// selectedItemIndex is reset to -1 before the early returns, so a null or unchecked row
+        /// leaves it at -1. The forms panel is shown only for checked rows.
         /// </summary>
         private void ShowFormRights(ListViewItem li) {
-            selectedItemIndex = 0;
+            selectedItemIndex = -1;
             if (li == null) {
                 return;
             }
@@ -697,12 +697,9 @@ namespace LORDADOR
                             // An empty rule_code_ext shows as "0", the same default that LoadForms
                             // uses.
                             li1.SubItems[col_RefType.Index].Text = ent.rule_code_ext == "" ? "0" : ent.rule_code_ext;
-                            // Entries flagged for deletion copy their ref type but skip the
-                            // checkbox update, so the box keeps its earlier state.
-                            if (ent.DeleteRow == 1) {
-                                continue;
-                            }
-                            li1.Checked = true;
+                            // Entries flagged for deletion copy their ref type and show
+                            // unchecked.
+                            li1.Checked = ent.DeleteRow != 1;
                         } else {
                             li1.Checked = false;
                         }
@@ -732,9 +729,8 @@ namespace LORDADOR
                     }
                 }
             }
-            // Index 0 counts as no selection, so row 0 is stored only when it is highlighted or
-            // Select All is on.
-            if (selectedItemIndex != 0) {
+            // Index -1 counts as no selection.
+            if (selectedItemIndex >= 0) {
                 StoreFormRights(lv_AssignGSTIN.Items[selectedItemIndex]);
             }
             // Dropping the map also drops the saved original colours. Later RemoveHighlight calls
@@ -871,7 +867,7 @@ namespace LORDADOR
         }
         
         private void mnu_AsShipment_Click(object sender, EventArgs e) {
-            SetSelectedRefType("0");
+            SetSelectedRefType("As Shipment");
         }
         
         /// <summary>
@@ -893,7 +889,7 @@ namespace LORDADOR
             if (e.Button == MouseButtons.Right) {
                 if (lv_Forms.SelectedItems.Count > 0) {
                     if (lv_Forms.SelectedItems[0].Checked) {
-                        context_RefType.Show(lv_Forms, lv_Forms.PointToClient(e.Location));
+                        context_RefType.Show(lv_Forms, e.Location);
                     }
                 }
             }
@@ -903,12 +899,12 @@ namespace LORDADOR
         }
         
         /// <summary>
-        /// Sets "As Delivery" on every checked form, not just the selected one.
+        /// Sets "As Invoice" on every checked form, not just the selected one.
         /// </summary>
         private void mnu_AsInvoice_Click(object sender, EventArgs e) {
             foreach (ListViewItem li in lv_Forms.Items) {
                 if (li.Checked) {
-                    li.SubItems[col_RefType.Index].Text = "As Delivery";
+                    li.SubItems[col_RefType.Index].Text = "As Invoice";
                 }
             }
         }
