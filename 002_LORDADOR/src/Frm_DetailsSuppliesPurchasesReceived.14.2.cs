@@ -37,8 +37,8 @@ namespace LORDADOR
                     string ExcellSheetName = "Sheet1";
 
                     // Any extension other than .xls or .xlsx leaves the connection string empty,
-                    // and Open then throws into the empty catch below, so nothing is imported and
-                    // no message appears.
+                    // and Open then throws into the catch below, so nothing is imported and the
+                    // error is shown.
                     if (FileExtention == ".xls")
                     {
                         // HDR=Yes makes the first sheet row the column names used below; IMEX=1
@@ -92,7 +92,7 @@ namespace LORDADOR
 
                                         // Named columns must match the header text exactly, or
                                         // indexing throws and the whole import is abandoned
-                                        // silently.
+                                        // with an error message.
                                         _ms.GSTIN = Convert.ToString(item["GSTIN of supplier"]);
                                         _ms.PartyName = Convert.ToString(item["Trade/Legal name"]);
                                         _ms.InvoiceNumber = Convert.ToString(item["Invoice Number"]);
@@ -147,9 +147,10 @@ namespace LORDADOR
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                MessageBox.Show(ex.Message,
+                    GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.None);
             }
         }
         #endregion
@@ -251,10 +252,9 @@ namespace LORDADOR
                                             IsFind = true;
                                             _getRowCounter = _rowIndex + 1;
                                             mReoGridWorksheet.Cells["B" + _getRowCounter.ToString()].Data = txtCorrectGSTIN.Text.ToString();
-                                            // After a match, continue skips the IsFind check for
-                                            // this row; the loop stops at the next block's check,
-                                            // so at most one more block is read after the match.
-                                            continue;
+                                            // After a match, the scan stops at once, so no
+                                            // further block is read.
+                                            break;
                                         }
                                     }
                                     // A match in the previous block ends the scan, so only the
@@ -284,7 +284,7 @@ namespace LORDADOR
                                                 IsFind = true;
                                                 _getRowCounter = _rowIndex + 1;
                                                 mReoGridWorksheet.Cells["B" + _getRowCounter.ToString()].Data = txtCorrectGSTIN.Text.ToString();
-                                                continue;
+                                                break;
                                             }
                                         }
                                     }
@@ -341,6 +341,10 @@ namespace LORDADOR
                             {
                                 DialogResult _emsg = MessageBox.Show(GlobalDataManage.ErrorToDisplay(WebtelException),
                                     GlobalVariable.ApplicationName, MessageBoxButtons.RetryCancel, MessageBoxIcon.None);
+                                if (_emsg == DialogResult.Retry)
+                                {
+                                    UpdateCorrectGSTIN();
+                                }
                             }
 
                             _blLL = null;
