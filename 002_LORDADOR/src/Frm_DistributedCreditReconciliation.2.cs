@@ -262,7 +262,7 @@ namespace LORDADOR
                         {
                             DataTable detailTable = _saleregistersdata.Tables[StringTable.LookupString(628518)];
                             DataRow[] rows = detailTable.Select(string.Concat(new object[] { StringTable.LookupString(628555), InstanceHolder16811.gjxo(summary), StringTable.LookupString(437214), Sentinel329.iyrv(summary), StringTable.LookupString(1170736), groupKey }));
-                            if (rows.Length < ConstantLookup.ConstantLookup2(1405388))
+                            if (rows.Length > 0 && rows.Length < ConstantLookup.ConstantLookup2(1405388))
                             {
                                 DataRow row = rows[ConstantLookup.ConstantLookup2(1405392)];
                                 if (row[StringTable.LookupString(1170769)].ToString() == StringTable.LookupString(65617))
