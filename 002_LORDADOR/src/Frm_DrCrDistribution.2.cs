@@ -716,9 +716,9 @@ namespace LORDADOR
                             dBalance1 = SingletonHolder27511.hcct(objSummary);
                             dBalance2 = ItcIgstReader.harw(objSummary);
                             dBalance3 = Tag198.gzhe(objSummary);
-                            int iRemaining = lstSelected.Count;
+                            int iRemaining = lstSelected.Count(x => InstanceHolder1192.ilml(x) != decimal.Zero);
                             // Only detail rows with a nonzero percentage get a record. iRemaining
-                            // still starts from the full count of selected rows.
+                            // starts from the count of those rows.
                             foreach (GSTEntity.GST_CreditDistributionDetails objCredit in lstSelected.Where(x => InstanceHolder1192.ilml(x) != decimal.Zero))
                             {
                                 iRemaining -= ConstantLookup.ConstantLookup2(1407132);
@@ -944,7 +944,9 @@ namespace LORDADOR
                         bComplete = ConstantLookup.ConstantLookup2(1407188) != 0;
                         MessageBox.Show(StringTable.LookupString(1166129), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1407192), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1407196));
                         LoadDistributionData();
+                        return;
                     }
+                    MessageBox.Show(InstanceHolder03314.haoy(objException), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1407160), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1407164));
                 }
             }
         }
