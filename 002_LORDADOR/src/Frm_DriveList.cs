@@ -27,8 +27,8 @@ namespace LORDADOR
             try
             {
                 // The old data file is deleted before anything is written. If no drive is checked,
-                // the file stays gone and the reminder is shown.
-                if (File.Exists(Application.StartupPath + GlobalVariable.Path_TAXPAYER_DATA))
+                // the file is kept and the reminder is shown.
+                if (lv_drive.CheckedItems.Count > 0 && File.Exists(Application.StartupPath + GlobalVariable.Path_TAXPAYER_DATA))
                 {
                     File.Delete(Application.StartupPath + GlobalVariable.Path_TAXPAYER_DATA);
                 }
