@@ -188,6 +188,7 @@ namespace LORDADOR
             {
                 PopulateTreeView();
                 EmailFilePath = "";
+                EmployeeId = Convert.ToInt32(cmb_template.SelectedValue);
                 byte[] data = null;
                 DataSet ds = new GST_EmailDesign_BLL().GetSPEmailFilePath(Convert.ToInt32(cmb_template.SelectedValue), ref ex);
                 if (ds != null)
@@ -259,10 +260,10 @@ namespace LORDADOR
                 {
                     if (childNode.Tag != null)
                     {
-                        // A node carrying the container tag is checked against the document text.
+                        // A field node, one not carrying the container tag, is checked against the document text.
                         // If found, it gets the in-document tag and image 1; otherwise it gets the
                         // not-in-document tag and image 2.
-                        if (Convert.ToString(childNode.Tag) == StringTable.LookupString(276065) && wordControl.document != null)
+                        if (Convert.ToString(childNode.Tag) != StringTable.LookupString(276065) && wordControl.document != null)
                         {
                             if (wordControl.Contains(childNode.Text.Trim(), wordControl.document))
                             {
@@ -299,7 +300,7 @@ namespace LORDADOR
             {
                 if (node.Tag != null)
                 {
-                    if (Convert.ToString(node.Tag) == StringTable.LookupString(276065) && wordControl.document != null)
+                    if (Convert.ToString(node.Tag) != StringTable.LookupString(276065) && wordControl.document != null)
                     {
                         if (wordControl.Contains(node.Text.Trim(), wordControl.document))
                         {
@@ -344,13 +345,13 @@ namespace LORDADOR
         #region- Form Events
         private void Frm_EmailDesigner_Activated(object sender, System.EventArgs e)
         {
-            // Activated fires on every activation. Each time, it re-arms documentTimer, which 100
-            // ms later reloads the document through treeWorker.
+            // Activated fires on every activation. While no document is open, it re-arms
+            // documentTimer, which 100 ms later loads the document through treeWorker.
             this.WindowState = FormWindowState.Maximized;
             treeTimer.Interval = 100;
             treeTimer.Enabled = false;
             documentTimer.Interval = 100;
-            documentTimer.Enabled = true;
+            documentTimer.Enabled = wordControl.document == null;
             this.KeyPreview = true;
             ApplicationClass.WindowMaximized(this);
         }
