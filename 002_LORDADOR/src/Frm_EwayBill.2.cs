@@ -44,7 +44,7 @@ namespace LORDADOR
                     CNT_TOT++;
                     item.BackColor = Color.Red;
                 }
-                else if (Convert.ToDecimal(item.SubItems[ColVehicleNo.Index].Text) == 0)
+                else if (item.SubItems[ColVehicleNo.Index].Text.Trim() == "" || (decimal.TryParse(item.SubItems[ColVehicleNo.Index].Text, out decimal vehicleNo) && vehicleNo == 0))
                 {
                     bzed = false;
                     MIS_MSR++;
@@ -286,7 +286,7 @@ namespace LORDADOR
                 // Convert.ToString turns a null name into "", so a missing or blank name shows as
                 // "Un-Registered".
                 item2.SubItems.Add(Convert.ToString(item.MAX_PAY_ECO_NAME).Trim() == "" ? "Un-Registered" : Convert.ToString(item.MAX_PAY_ECO_NAME));
-                item2.SubItems.Add(item.MAX_PAY_ECO_GSTN_NO.ToString());
+                item2.SubItems.Add(Convert.ToString(item.MAX_PAY_ECO_GSTN_NO));
                 item2.SubItems.Add(item.EMA_ECO.ToString());
                 item2.SubItems.Add(item.MAX_PAY_MAP_SGST.ToString());
                 item2.SubItems.Add(item.MAX_PAY_MAP_CGST.ToString());
@@ -338,10 +338,6 @@ namespace LORDADOR
                 item2.SubItems.Add("");
                 item2.SubItems.Add("");
                 List<PartywiseSaleSummary> lst = partySummaries.Where(col => col.CODE == item.CODE && col.MAX_PAY_MAX_SALE_AMT_SGS_ECO == item.MAX_PAY_MAX_SALE_AMT_SGS_ECO).ToList();
-                if (lst != null && lst.Count > 1)
-                {
-                    item2.BackColor = Color.LightPink;
-                }
                 // Rows alternate white and light blue in display order.
                 if (flag)
                 {
@@ -352,6 +348,10 @@ namespace LORDADOR
                 {
                     item2.BackColor = Color.FromArgb(230, 240, 250);
                     flag = true;
+                }
+                if (lst != null && lst.Count > 1)
+                {
+                    item2.BackColor = Color.LightPink;
                 }
             }
         }
