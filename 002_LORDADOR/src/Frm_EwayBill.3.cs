@@ -62,7 +62,7 @@ namespace LORDADOR
 
         private void CheckSelectionState()
         {
-            if (ItemsView.Items.Count > ConstantLookup.ConstantLookup2(697480))
+            if (ItemsView.SelectedItems.Count > ConstantLookup.ConstantLookup2(697480))
             {
                 bool isDisabled = ItemsView.SelectedItems[ConstantLookup.ConstantLookup2(697484)].BackColor == Color.DarkGray;
             }
@@ -223,9 +223,9 @@ namespace LORDADOR
             ChkEnableDetails.Enabled = ConstantLookup.ConstantLookup2(697660) != 0;
             ChkEnableTransport.Checked = ConstantLookup.ConstantLookup2(697664) != 0;
             DetailsGroup.Width = ItemsGroup.Width;
-            ItemsView.Top = DetailsGroup.Bottom;
             DetailsGroup.Location = new Point(ConstantLookup.ConstantLookup2(697668), ConstantLookup.ConstantLookup2(697672));
             DetailsGroup.Height = ConstantLookup.ConstantLookup2(697676);
+            ItemsView.Top = DetailsGroup.Bottom;
             TxtInvoiceNo.Text = TxtSupplierGstin.Text = TxtDocumentNo.Text = TxtVehicleNo.Text = TxtTransporterId.Text = TxtTransporterName.Text = "";
             CmbUnit.SelectedIndex = ConstantLookup.ConstantLookup2(697680);
         }
@@ -270,9 +270,9 @@ namespace LORDADOR
                 // without a code unchanged.
                 foreach (ListViewItem item in ItemsView.Items)
                 {
-                    if (codes[item.SubItems[ColItemKey.Index].Text] != null)
+                    if (codes[item.SubItems[ColItemKey.Index].Text.Trim()] != null)
                     {
-                        item.SubItems[ColVehicleNo.Index].Text = (string)codes[item.SubItems[ColItemKey.Index].Text];
+                        item.SubItems[ColVehicleNo.Index].Text = (string)codes[item.SubItems[ColItemKey.Index].Text.Trim()];
                     }
                 }
                 keys = null;
