@@ -287,10 +287,10 @@ namespace LORDADOR
 			}
 			else if (SharedHolder1042.IsSecondarySource(DocumentTypeCode, StringTable.LookupString(112839)))
 			{
-				// The transporter group is moved first, so the item group then takes that new
-				// location, not the old one.
-				Singleton2673.SetLocation(TransporterGroup, new Point(ConstantLookup.ConstantLookup2(696964), ConstantLookup.ConstantLookup2(696968)));
+				// The item group takes the transporter group's location first, and the transporter
+				// group is then moved.
 				SingletonHolder682.SetLocation(ItemsGroup, InstanceHolder3048.GetLocation(TransporterGroup));
+				Singleton2673.SetLocation(TransporterGroup, new Point(ConstantLookup.ConstantLookup2(696964), ConstantLookup.ConstantLookup2(696968)));
 				SingletonHolder0424.SetSize(TransporterGroup, SingletonHolder13923.GetSize(ItemsGroup));
 				ComboLoader.SetText(lblPartyCaption, StringTable.LookupString(772201));
 			}
@@ -346,7 +346,7 @@ namespace LORDADOR
 					string BusinessPlaceAddress3 = SingletonHolder36011.Concat(BusinessPlaceAddress1, BusinessPlaceAddress2);
 					// When the joined address ends with the given string, that tail is removed
 					// before display. Otherwise the text is shown as built.
-					if (SharedHolder1042.IsSecondarySource(GraphFilter.Substring(BusinessPlaceAddress3, Token0272.GetLength(BusinessPlaceAddress3) - ConstantLookup.ConstantLookup2(697004), ConstantLookup.ConstantLookup2(697008)), StringTable.LookupString(103359)))
+					if (Token0272.GetLength(BusinessPlaceAddress3) >= ConstantLookup.ConstantLookup2(697004) && SharedHolder1042.IsSecondarySource(GraphFilter.Substring(BusinessPlaceAddress3, Token0272.GetLength(BusinessPlaceAddress3) - ConstantLookup.ConstantLookup2(697004), ConstantLookup.ConstantLookup2(697008)), StringTable.LookupString(103359)))
 					{
 						ComboLoader.SetText(TxtBuyerAddress, Singleton1246.Remove(BusinessPlaceAddress3, Token0272.GetLength(BusinessPlaceAddress3) - ConstantLookup.ConstantLookup2(697012), ConstantLookup.ConstantLookup2(697016)));
 					}
