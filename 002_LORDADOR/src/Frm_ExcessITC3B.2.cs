@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -329,10 +330,18 @@ namespace LORDADOR
             return rowIndex;
         }
 
+        private readonly Dictionary<float, Font> rowFonts = new Dictionary<float, Font>();
+
         private void SetRowFont(int rowIndex, float size)
         {
-            // A new bold Font is created on every call.
-            gridItc.Rows[rowIndex].DefaultCellStyle.Font = new Font(StringTable.LookupString(52406), size, FontStyle.Bold);
+            // One bold Font is created per size and reused on later calls.
+            Font font;
+            if (!rowFonts.TryGetValue(size, out font))
+            {
+                font = new Font(StringTable.LookupString(52406), size, FontStyle.Bold);
+                rowFonts[size] = font;
+            }
+            gridItc.Rows[rowIndex].DefaultCellStyle.Font = font;
         }
     }
 }
