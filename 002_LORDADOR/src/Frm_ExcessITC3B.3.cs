@@ -588,11 +588,11 @@ namespace LORDADOR
                     decimal rowCgst = default(decimal);
                     decimal rowSgst = default(decimal);
                     decimal rowCess = default(decimal);
-                    var tables = Singleton2974.GetTables(dataSet);
+                    var tables = dataSet != null ? Singleton2974.GetTables(dataSet) : null;
                     // Base figures for this row come from the first row of one table, read by
                     // column name for the four heads. A missing table, or one that fails the
                     // row-count check, leaves all four at zero.
-                    if (SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796576)) != null)
+                    if (tables != null && SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796576)) != null)
                     {
                         if (InstanceHolder2738.CountOf(RowAccessor.GetRows(SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796580)))) > ConstantLookup.ConstantLookup2(796584))
                         {
@@ -606,7 +606,7 @@ namespace LORDADOR
                     // Two filtered selections on another table adjust the base figures. The first
                     // match is combined with ToDecimal and the second with Add. A filter with no
                     // matches leaves the figures as they were.
-                    if (SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796596)) != null)
+                    if (tables != null && SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796596)) != null)
                     {
                         if (InstanceHolder2738.CountOf(RowAccessor.GetRows(SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796600)))) > ConstantLookup.ConstantLookup2(796604))
                         {
@@ -640,7 +640,7 @@ namespace LORDADOR
                     rowIgst = rowCgst = rowSgst = rowCess = default(decimal);
                     // Same pattern as the block above, using other table indexes: base figures
                     // from a first row, then two filtered adjustments.
-                    if (SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796672)) != null)
+                    if (tables != null && SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796672)) != null)
                     {
                         if (InstanceHolder2738.CountOf(RowAccessor.GetRows(SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796676)))) > ConstantLookup.ConstantLookup2(796680))
                         {
@@ -651,7 +651,7 @@ namespace LORDADOR
                             rowCess = Singleton3425.ToAmount(Sentinel1792.GetValue(firstRow, StringTable.LookupString(485327)));
                         }
                     }
-                    if (SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796692)) != null)
+                    if (tables != null && SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796692)) != null)
                     {
                         if (InstanceHolder2738.CountOf(RowAccessor.GetRows(SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796696)))) > ConstantLookup.ConstantLookup2(796700))
                         {
@@ -685,7 +685,7 @@ namespace LORDADOR
                     // figures of the row just written.
                     rowIgst = rowCgst = rowSgst = rowCess = default(decimal);
                     bool reversalRowsWritten = false;
-                    if (SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796768)) != null)
+                    if (tables != null && SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796768)) != null)
                     {
                         if (InstanceHolder2738.CountOf(RowAccessor.GetRows(SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796772)))) > ConstantLookup.ConstantLookup2(796776))
                         {
@@ -772,7 +772,7 @@ namespace LORDADOR
                     SingletonHolder1444.SetForeColor(Tag097.GetStyle(Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(gridRows, ConstantLookup.ConstantLookup2(796932))), InstanceHolder16315.GetName(this.colItemTwelve))), InstanceHolder10113.IsGreater(excessCess, decimal.Zero) ? SingletonHolder05217.GetAlertColor() : SingletonHolder4119.GetNormalColor());
                     // Runs only when the table at this index has no rows. Otherwise this method
                     // leaves the label's visibility as it was.
-                    if (InstanceHolder2738.CountOf(RowAccessor.GetRows(SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796936)))) == 0)
+                    if (tables != null && InstanceHolder2738.CountOf(RowAccessor.GetRows(SharedHolder012.GetTable(tables, ConstantLookup.ConstantLookup2(796936)))) == 0)
                     {
                         SingletonHolder3259.SetVisible(this.dueLabel, ConstantLookup.ConstantLookup2(796940) != 0);
                     }
