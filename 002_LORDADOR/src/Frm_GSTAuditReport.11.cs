@@ -18,9 +18,13 @@ namespace LORDADOR
             String placeofplysics = "";
             String physicallyDisabledCerti = "";
             sbEWayBillpath = sbEWayBill;
-            if (Convert.ToInt32(ExUt.ObjectToString(cdag.applicantDetails.physicallyDisabledPerson)) > 50)
+            int disabledPercent;
+            int disabledCertiPercent;
+            int.TryParse(ExUt.ObjectToString(cdag.applicantDetails.physicallyDisabledPerson), out disabledPercent);
+            int.TryParse(ExUt.ObjectToString(cdag.applicantDetails.physicallyDisabledCerti), out disabledCertiPercent);
+            if (disabledPercent > 50)
             {
-                if (Convert.ToInt32(ExUt.ObjectToString(cdag.applicantDetails.physicallyDisabledCerti)) > 60)
+                if (disabledCertiPercent > 60)
                 {
                     placeofplysics = cdag.applicantDetails.physicallyDisabledPerson;
                     physicallyDisabledCerti = cdag.applicantDetails.physicallyDisabledCerti;
