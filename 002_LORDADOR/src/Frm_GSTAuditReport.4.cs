@@ -21,11 +21,11 @@ namespace LORDADOR
                 var doc = GSTAPIUtility.GetPageData();
                 HtmlDocument htmldoc = doc;
                 // cdat is only set after a successful replacement. After that, later calls store
-                // the text currently shown in the browser rather than cdat.
+                // the HTML currently shown in the browser rather than cdat.
                 if (cdat == "")
                 {
                     string url = GlobalVariable.apiURL + GlobalVariable.apiAddF4B2B + ReportKey + "?date=" + GlobalVariable.apiColumndata;
-                    Global_Variables.apiSaveData(url, cdat);
+                    Global_Variables.apiSaveData(url, doc.DocumentNode.OuterHtml);
                 }
                 else
                 {
@@ -33,7 +33,7 @@ namespace LORDADOR
                     HtmlDocument htmlDoc = GSTAPIUtility.GetWebBrowserData(reportBrowser);
                     HtmlNode htmlNodes = htmlDoc.DocumentNode;
                     string textDoc = GSTAPIUtility.GetInnerTextData(htmlNodes);
-                    Global_Variables.apiSaveData(url, textDoc);
+                    Global_Variables.apiSaveData(url, htmlNodes.OuterHtml);
                 }
                 // The page is stored first and then loaded back into doc, so the searches below
                 // run on the stored copy.
@@ -102,10 +102,15 @@ namespace LORDADOR
                                                                     string evet = "";
                                                                     // The second dash-separated part of the invoice
                                                                     // number must equal the third dash-separated part of
-                                                                    // the entry id. Fewer dashes throws. More than one
-                                                                    // matching row throws. No match leaves dsql null, so
-                                                                    // the indexer on the next line throws.
-                                                                    DataRow dsql = drowtrans.Where(x => x["Invoice No."].ToString().Split('-')[1] == values.Id.Split('-')[2]).SingleOrDefault();
+                                                                    // the entry id. Fewer dashes never match. More than one
+                                                                    // matching row throws. No match leaves dsql null, and
+                                                                    // the entry is skipped.
+                                                                    DataRow dsql = drowtrans.Where(x => x["Invoice No."].ToString().Split('-').Length > 1 && values.Id.Split('-').Length > 2 && x["Invoice No."].ToString().Split('-')[1] == values.Id.Split('-')[2]).SingleOrDefault();
+                                                                    if (dsql == null)
+                                                                    {
+                                                                        ids = ids + 1;
+                                                                        continue;
+                                                                    }
                                                                     string Path = GlobalVariable.LoadB2BData(ids, dsql["Invoice No."].ToString(), dsql["GSTIN Number"].ToString());
                                                                     evet = Path;
                                                                     // A result shorter than 3 characters gets one retry.
@@ -162,13 +167,13 @@ namespace LORDADOR
                                 var invCollection = valueInv.ToList();
                                 if (invCollection.Count() > 0)
                                 {
-                                    // Rows are handled in invoice-number order. For each row, only
-                                    // the last entry whose id equals that row's invoice part is
-                                    // replaced.
-                                    foreach (DataRow dsql in drowtrans.OrderBy(x => x["Invoice No."]))
+                                    // Rows whose invoice number has a dash are handled in invoice-number
+                                    // order. For each row, only the last entry whose id carries that row's
+                                    // invoice part is replaced.
+                                    foreach (DataRow dsql in drowtrans.Where(x => x["Invoice No."].ToString().Split('-').Length > 1).OrderBy(x => x["Invoice No."]))
                                     {
                                         string invoiceGst = dsql["Invoice No."].ToString().Split('-')[1];
-                                        var invCount = invCollection.Where(x => x.Id == invoiceGst);
+                                        var invCount = invCollection.Where(x => x.Id.Split('-').Length > 2 && x.Id.Split('-')[2] == invoiceGst);
                                         var invCollection2 = invCount.ToList();
                                         if (invCollection2.Count() > 0)
                                         {
