@@ -141,19 +141,19 @@ namespace LORDADOR
             HtmlElement _textName = objHtmlDocument.GetElementById("txtName");
             if (_textName != null)
             {
-                _textName.SetAttribute("value", yearLabel.Text);
+                _textName.SetAttribute("value", assesseeLabel.Text);
             }
 
             HtmlElement _textGSTN = objHtmlDocument.GetElementById("txtGSTN");
             if (_textGSTN != null)
             {
-                _textGSTN.SetAttribute("value", lblSignPassword.Text);
+                _textGSTN.SetAttribute("value", Utility.GetGSTNUsername());
             }
 
             HtmlElement _textPassword = objHtmlDocument.GetElementById("txtPassword");
             if (_textPassword != null)
             {
-                _textPassword.SetAttribute("value", Utility.GetFormatedDate());
+                _textPassword.SetAttribute("value", lblSignPassword.Text);
             }
 
             HtmlElement _textSignDate = objHtmlDocument.GetElementById("txtSignDate");
@@ -339,7 +339,10 @@ namespace LORDADOR
             {
                 // Uses the element captured by the last click, so the totals recalculated are
                 // those of the clicked field.
-                Calculate_ParentTotal(inputELement.id);
+                if (inputELement != null)
+                {
+                    Calculate_ParentTotal(inputELement.id);
+                }
             }
         }
 
