@@ -729,7 +729,7 @@ namespace LORDADOR
                             }
                         }
 
-                        if (_B2CSARow.IsInvalid == 0 && _FyMonthId < 4 && _B2CSARow.MonthId >= _FyMonthId && _B2CSARow.MonthId > 0 && _B2CSARow.MonthId < 4)
+                        if (_B2CSARow.IsInvalid == 0 && _FyMonthId < 4 && ((_B2CSARow.MonthId >= _FyMonthId && _B2CSARow.MonthId > 0 && _B2CSARow.MonthId < 4) || (_B2CSARow.MonthId > 3 && _B2CSARow.MonthId < 7)))
                         {
                             _B2CSARow.IsInvalid = 1;
                         }
