@@ -377,7 +377,7 @@ namespace LORDADOR
                     {
                         foreach (var item in searchlist)
                         {
-                            if (!arrlist.Contains(item.Note_Id.ToString(stringformat)))
+                            if (!arrlist.Contains(item.Note_Id.ToString()))
                             {
                                 To_Grid_Note(item, ref Lst_tieup);
                             }
@@ -584,7 +584,7 @@ namespace LORDADOR
         /// </summary>
         string Difference(string first, string second)
         {
-            decimal diff = Convert.ToDecimal(first) - Convert.ToDecimal(second);
+            decimal diff = (first == "" ? decimal.Zero : Convert.ToDecimal(first)) - (second == "" ? decimal.Zero : Convert.ToDecimal(second));
             return diff != decimal.Zero ? Convert.ToString(diff) : "";
         }
 
@@ -764,7 +764,7 @@ namespace LORDADOR
                         {
                             foreach (var item in searchlist)
                             {
-                                if (!arrlist.Contains(item.Note_Id.ToString(stringformat)))
+                                if (!arrlist.Contains(item.Note_Id.ToString()))
                                 {
                                     To_Grid_Note(item, ref Lst_Original_Note);
                                 }
@@ -880,7 +880,8 @@ namespace LORDADOR
         /// <summary>
         /// Replaces Lst_Freeze with a single pairing. Columns 0 to 9 come from the source row (with
         /// 10 as the id at 9), then columns 0 to 7 of the original, four differences, and the
-        /// original's place at 22. Lst_Freeze is moved to the top and the pairing panel is hidden.
+        /// original's place at 22, then the two amounts and their difference. Lst_Freeze is moved to
+        /// the top and the pairing panel is hidden.
         /// </summary>
         private void Fill_Ammendment_Row()
         {
@@ -912,6 +913,9 @@ namespace LORDADOR
             var subitem16 = lstitem.SubItems.Add(Difference(source.SubItems[7].Text, original.SubItems[4].Text));
             var subitem17 = lstitem.SubItems.Add(Difference(source.SubItems[8].Text, original.SubItems[5].Text));
             var subitem18 = lstitem.SubItems.Add(original.SubItems[8].Text);
+            lstitem.SubItems.Add(source.SubItems[11].Text);
+            lstitem.SubItems.Add(original.SubItems[9].Text);
+            lstitem.SubItems.Add(Difference(source.SubItems[11].Text, original.SubItems[9].Text));
             Grp_Fromdate.Visible = false;
             Grp_Detail.Location = new Point(12, 6);
             Grp_Detail.Visible = true;
