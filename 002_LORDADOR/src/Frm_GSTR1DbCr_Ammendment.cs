@@ -28,8 +28,7 @@ namespace LORDADOR
         #region Variables Declaration
 
         /// <summary>
-        /// Numeric format string for the amount columns. The locked-id check formats note ids with
-        /// the same lookup key.
+        /// Numeric format string for the amount columns.
         /// </summary>
         string before = StringTable.LookupString(287991);
 
@@ -580,10 +579,10 @@ namespace LORDADOR
                             foreach (var item in _listinvoicegstr1)
                             {
                                 long noteId = InstanceHolder17110.GetId(item);
-                                // Locked ids are compared as strings. The id is formatted with the
-                                // same lookup key as `before`, so entries added elsewhere must use
+                                // Locked ids are compared as strings. The id is written as plain
+                                // text, like the id column of the note list, so entries added elsewhere must use
                                 // identical text or the note will show again.
-                                if (!_arrLockedInvoice.Contains(noteId.ToString(StringTable.LookupString(287991))))
+                                if (!_arrLockedInvoice.Contains(noteId.ToString()))
                                 {
                                     this.SaveSaleSummaryDisplay(item, ref lv_notes);
                                 }
@@ -601,8 +600,8 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Returns to the party view. It clears the whole locked list, including ids loaded at
-        /// start, until Initialize or SendOption reloads it.
+        /// Returns to the party view. It reloads the locked list in the same way as Initialize,
+        /// so ids loaded at start stay locked.
         /// </summary>
         private void btn_cancel_Click(object sender, EventArgs e)
         {
@@ -611,7 +610,7 @@ namespace LORDADOR
             lvnewsalessummary.Left = ConstantLookup.ConstantLookup2(966836);
             lvnewsalessummary.Height = ConstantLookup.ConstantLookup2(966840);
             pnl_notes.Visible = ConstantLookup.ConstantLookup2(966844) != 0;
-            _arrLockedInvoice.Clear();
+            _arrLockedInvoice = SingletonHolder22510.GetLockedInvoices();
         }
 
         private void lv_gstr1_salesinvmaster_gstr_KeyDown(object sender, KeyEventArgs e)
@@ -887,7 +886,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Opens the amend panel for the selected summary row. It assumes a row is selected. The
+        /// Opens the amend panel for the selected summary row, and does nothing if none is. The
         /// row's index is stored because the selection can change before OK or Cancel.
         /// </summary>
         private void mnu_amend_Click(object sender, EventArgs e)
@@ -895,7 +894,7 @@ namespace LORDADOR
             int x;
             int y;
             StatusBar.GetPeriod(_fyear, _monthId, out y, out x);
-            if (x > ConstantLookup.ConstantLookup2(967212))
+            if (x > ConstantLookup.ConstantLookup2(967212) && lvsalesummary.SelectedItems.Count > 0)
             {
                 amendMonthCombo.SelectedItem = x;
                 lvsalesummary.SelectedItems[ConstantLookup.ConstantLookup2(967216)].BackColor = SharedHolder092.GetColor();
@@ -999,7 +998,7 @@ namespace LORDADOR
                             foreach (var item in _listinvoicegstr1)
                             {
                                 long noteId = InstanceHolder17110.GetId(item);
-                                if (!_arrLockedInvoice.Contains(noteId.ToString(StringTable.LookupString(287991))))
+                                if (!_arrLockedInvoice.Contains(noteId.ToString()))
                                 {
                                     this.SaveSaleSummaryDisplay(item, ref lv_amendnotes);
                                 }
@@ -1181,7 +1180,8 @@ namespace LORDADOR
 
         private void mnu_remove_Click(object sender, EventArgs e)
         {
-            this.RemoveAmendmentRow();
+            if (lvnewsalessummary.SelectedItems.Count > 0)
+                this.RemoveAmendmentRow();
         }
 
         /// <summary>
