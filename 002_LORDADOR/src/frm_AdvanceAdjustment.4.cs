@@ -319,9 +319,9 @@ namespace LORDADOR
 
         private void OnSearchListMouseDown(object sender, MouseEventArgs e)
         {
-            // The adjustment is loaded only when the first selected list item has a non-empty
-            // value in that sub-item.
-            if (Convert.ToString(SearchList.SelectedItems[0].SubItems[ConstantLookup.ConstantLookup2(1554132)].Text) != "")
+            // The adjustment is loaded only when a list item is selected and the first one has a
+            // non-empty value in that sub-item.
+            if (SearchList.SelectedItems.Count > 0 && Convert.ToString(SearchList.SelectedItems[0].SubItems[ConstantLookup.ConstantLookup2(1554132)].Text) != "")
             {
                 SelectedId = Convert.ToInt64(SearchList.SelectedItems[0].SubItems[ConstantLookup.ConstantLookup2(1554140)].Text);
                 LoadAdjustment();
@@ -371,7 +371,7 @@ namespace LORDADOR
 
         private void OnSearchKeyDown2(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && SearchList.SelectedItems.Count > 0)
             {
                 if (Convert.ToString(SearchList.SelectedItems[0].SubItems[ConstantLookup.ConstantLookup2(1554200)].Text) != "")
                 {
