@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using GSTBLL;
 using GSTEntity;
 using Singletons;
@@ -47,6 +48,26 @@ namespace LORDADOR.Tests
             Assert.Single(saved.Tables[1].Rows);
             Assert.Equal("INV-1", saved.Tables[1].Rows[0]["invoiceno"]);
             Assert.Empty(SingletonHolder05819.gvoo(new GST_AdvanceAdjustmentR2_BLL(), 7L, 2018, 5, 11L, 12L, ref error).Tables[0].Rows);
+        }
+
+        // A saved line of an advance adjustment whose supplier's GSTIN holds letters, as every GSTIN does, is put in
+        // the grid when the adjustment is reopened (LoadAdjustments fills each line through FillDetailRow), with the
+        // line kept on its row. Under the ConstantLookup stand-in every column index is the same, so only the row
+        // and its line are checked.
+        [Fact]
+        public void AReopenedAdjustmentLineWithALetteredGstinIsListed()
+        {
+            Frm_AdvanceAdjustmentR2 form = (Frm_AdvanceAdjustmentR2)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Frm_AdvanceAdjustmentR2));
+            using (WebtelDataGrid.WebtelDataGridView grid = new WebtelDataGrid.WebtelDataGridView())
+            {
+                grid.ColumnCount = 3;
+                grid.AllowUserToAddRows = false;
+                const System.Reflection.BindingFlags Private = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                typeof(Frm_AdvanceAdjustmentR2).GetField("detailGrid", Private).SetValue(form, grid);
+                GST_AdvanceAdjustmentR2 line = new GST_AdvanceAdjustmentR2 { GSTIN = "27AAPFU0939F1ZV", InvoiceNo = "INV-1" };
+                typeof(Frm_AdvanceAdjustmentR2).GetMethod("FillDetailRow", Private).Invoke(form, new object[] { line, 0 });
+                Assert.Same(line, Assert.Single(grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>()).Tag);
+            }
         }
     }
 }
