@@ -56,7 +56,7 @@ namespace LORDADOR
 						int apiIndex = SingletonHolder0599.hblp();
 						string requestData = SingletonHolder36011.hcjl(fp, SingletonHolder0998.gsqh(ref apiIndex));
 						objGSTNResultOfListOfGSTR2AIMPG = InstanceHost229.gbek(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), IntConverter.ggbc(Fp[i]), SingletonHolder0599.hblp(), requestData, InstanceHolder24.izzf(Sentinel4173.CurrentSessionKey()), "", ConstantLookup.ConstantLookup2(734788), out returnmonth, ConstantLookup.ConstantLookup2(734792) != 0);
-						if (SingletonHolder1313.jcjh(objGSTNResultOfListOfGSTR2AIMPG) != null || objGSTNResultOfListOfGSTR2AIMPG != null)
+						if (objGSTNResultOfListOfGSTR2AIMPG != null && SingletonHolder1313.jcjh(objGSTNResultOfListOfGSTR2AIMPG) != null)
 						{
 							if (objAPI.bcxw(objGSTNResultOfListOfGSTR2AIMPG, Branch_Assessee_Id, Branch_Premises_Id, YearID, IntConverter.ggbc(Fp[i])))
 							{
