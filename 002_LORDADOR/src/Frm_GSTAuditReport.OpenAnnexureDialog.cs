@@ -31,6 +31,7 @@ namespace LORDADOR
                     reportBrowser.Navigate(Application.StartupPath + "" + ReportKey + "");
                 }
             }
+            annexure.Dispose();
         }
     }
 }
