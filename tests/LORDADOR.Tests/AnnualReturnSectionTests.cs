@@ -516,5 +516,46 @@ namespace LORDADOR.Tests
             Assert.DoesNotContain(rows, r => Convert.ToInt32(r["name"]) == 5 && Convert.ToInt32(r["hsncode"]) == 110);
             Assert.All(rows, r => Assert.Equal(2017, Convert.ToInt32(r["monthnumber"])));
         }
+
+        // The same step's Row11 (imports of ineligible credit with the other reversed credit): each head adds the
+        // ineligible IMPG entries to the reversed OTH entries, and so does the total. Fails if the total takes its
+        // second part from the ineligible entries.
+        [Fact]
+        public void TheGstr3bStepTotalsTheIneligibleImportsWithTheOtherReversedCredit()
+        {
+            long company = DateTime.Now.Ticks % 1000000000L;
+            Frm_AnnualReturn form = (Frm_AnnualReturn)FormatterServices.GetUninitializedObject(typeof(Frm_AnnualReturn));
+            Hashtable rowKeys = new Hashtable();
+            for (int key = 1; key <= 19; key++) rowKeys["Row" + key.ToString("00")] = 100 + key;
+            GSTBLL.GST_Annexure_BLL bll = new GSTBLL.GST_Annexure_BLL();
+            SetField(form, "gstr1Cache", rowKeys);
+            SetField(form, "PeriodList", new ArrayList { "4" });
+            SetField(form, "retryCount", 2017);
+            SetField(form, "timerStartTicks", company);
+            SetField(form, "timerEndTicks", 77L);
+            SetField(form, "annexureBll", bll);
+            GSTNResultOfGSTR3B_GETTOTAL april = new GSTNResultOfGSTR3B_GETTOTAL
+            {
+                ret_period = "042017",
+                Data = new GSTR3B_GETTOTAL
+                {
+                    itc_elg = new GSTR3B_GET_ItcElg
+                    {
+                        itc_inelg = new[] { new GSTR3B_GET_ItcInelg { ty = "IMPG", iamt = 30 } },
+                        itc_rev = new[] { new GSTR3B_GET_ItcRev { ty = "OTH", iamt = 20 } }
+                    }
+                }
+            };
+
+            typeof(Frm_AnnualReturn).GetMethod("FillAnnexureMonthly", BindingFlags.Instance | BindingFlags.NonPublic, null,
+                new[] { typeof(List<GSTNResultOfGSTR3B_GETTOTAL>) }, null).Invoke(form, new object[] { new List<GSTNResultOfGSTR3B_GETTOTAL> { april } });
+            WebtelException.WebtelException error = null;
+            Assert.True(bll.SaveUpdateGSTRAnnex(bll.Data_GST_AnnexureMonthly, ref error));
+
+            DataRow imports = GSTDALC.EntityStore.Select("GST_AnnexureMonthly", GSTDALC.EntityStore.Named("CompanyID", company)).Tables[0].Select()
+                .Single(r => Convert.ToInt32(r["name"]) == 4 && Convert.ToInt32(r["hsncode"]) == 111);
+            Assert.Equal(50m, Convert.ToDecimal(imports["underigst"]));
+            Assert.Equal(50m, Convert.ToDecimal(imports["totaltax"]));
+        }
     }
 }
