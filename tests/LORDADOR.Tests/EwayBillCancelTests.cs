@@ -151,11 +151,28 @@ namespace LORDADOR.Tests
             }
             finally { AppDomain.Unload(program); }
         }
+
+        // Two bills cancelled in one go on that route, the second unknown to the service, which
+        // refuses it: only the bill the service cancelled is stored as cancelled.
+        [Fact]
+        public void ABillTheServiceRefusesToCancelIsNotStoredAsCancelled()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            AppDomain program = AppDomain.CreateDomain("program", null, new AppDomainSetup { ApplicationBase = dir, ConfigurationFile = Path.Combine(dir, "LORDADOR.exe.config") });
+            try
+            {
+                ServiceCancelJob job = (ServiceCancelJob)program.CreateInstanceAndUnwrap(typeof(ServiceCancelJob).Assembly.FullName, typeof(ServiceCancelJob).FullName);
+                string[] seen = job.Run("07EWBSC" + new Random().Next(1000, 9999) + "A1Z5", 380000 + new Random().Next(9999), "5" + new Random().Next(10000000, 99999999) + "039");
+                Assert.Equal("2", seen[1]);
+                Assert.Equal("", seen[5]);
+            }
+            finally { AppDomain.Unload(program); }
+        }
     }
 
     public class ServiceCancelJob : MarshalByRefObject
     {
-        public string[] Run(string gstin, long assessee)
+        public string[] Run(string gstin, long assessee, string refused = null)
         {
             WindowsFormsSynchronizationContext.AutoInstall = false;
             GlobalVariable.Global_GSTN = gstin;
@@ -163,7 +180,7 @@ namespace LORDADOR.Tests
             DALC.Execute("INSERT INTO cms.gst_ewayassesspremdtls (assessee_id, premises_id, username, userpassword, isapi) VALUES (@p0, @p1, 'ewbcncl', 'secret', 1)", DALC.Params(assessee, premise));
             GlobalVariable.Glb_CDKey = "CD-38G-" + assessee;
             DALC.Execute("INSERT INTO gst_apiloginmaster (cdkey, premiseid) VALUES (@p0, @p1)", DALC.Params(GlobalVariable.Glb_CDKey, premise));
-            try { return Cancel(gstin, assessee, premise); }
+            try { return Cancel(gstin, assessee, premise, refused); }
             finally
             {
                 // The rows are taken out again: other jobs read the first login and premise rows.
@@ -174,7 +191,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        private static string[] Cancel(string gstin, long assessee, long premise)
+        private static string[] Cancel(string gstin, long assessee, long premise, string refused)
         {
             using (Frm_GenerateEwayBill screen = new Frm_GenerateEwayBill())
             {
@@ -187,10 +204,17 @@ namespace LORDADOR.Tests
             string number = Convert.ToString(generated.Data.ewayBillNo);
             DALC.Execute("INSERT INTO gst_ewaybillbulkmaster (asses_id, business_place_id, fy_id, month_id, supplytype, docdate, docno, to_gstin, eway_bill_no) VALUES (@p0, @p1, 2025, 5, 1, '2025-08-14', 'SC/38', '29BBBBB1111B1Z1', @p2)", DALC.Params(assessee, premise, number));
 
+            var bills = new List<GSTEntity.gst_ewaybillbulkmaster> { new GSTEntity.gst_ewaybillbulkmaster { eway_bill_no = number } };
+            if (refused != null)
+            {
+                DALC.Execute("INSERT INTO gst_ewaybillbulkmaster (asses_id, business_place_id, fy_id, month_id, supplytype, docdate, docno, to_gstin, eway_bill_no) VALUES (@p0, @p1, 2025, 5, 1, '2025-08-14', 'SC/39', '29BBBBB1111B1Z1', @p2)", DALC.Params(assessee, premise, refused));
+                bills.Add(new GSTEntity.gst_ewaybillbulkmaster { eway_bill_no = refused });
+            }
+
             const BindingFlags Own = BindingFlags.Instance | BindingFlags.NonPublic;
             using (Frm_CancelEWayBill dialog = Frm_CancelEWayBill.GetIsntance())
             {
-                Frm_CancelEWayBill.GetFormInstance(dialog, new List<GSTEntity.gst_ewaybillbulkmaster> { new GSTEntity.gst_ewaybillbulkmaster { eway_bill_no = number } }, assessee, premise, 2025, 5, 0);
+                Frm_CancelEWayBill.GetFormInstance(dialog, bills, assessee, premise, 2025, 5, 0);
                 ((ComboBox)typeof(Frm_CancelEWayBill).GetField("cmb_cancelrsn", Own).GetValue(dialog)).SelectedIndex = 2;
                 ((TextBox)typeof(Frm_CancelEWayBill).GetField("txt_val_resnrem", Own).GetValue(dialog)).Text = "Wrong party";
                 // The login loader shows the API login form, and the dialog its messages: each is closed.
@@ -205,7 +229,8 @@ namespace LORDADOR.Tests
             }
             System.Data.DataRow stored = DALC.Fill("SELECT status, reasoncode, reasonremark FROM gst_ewaybillbulkmaster WHERE eway_bill_no = @p0", "t", DALC.Params(number)).Tables[0].Rows[0];
             var there = APIUtility.EWAYBILL_GET_DETAILS(user, number, "T38", out res);
-            return new[] { generated.Status, Convert.ToString(stored["status"]), Convert.ToString(stored["reasoncode"]), Convert.ToString(stored["reasonremark"]), there.ResJson };
+            object refusedStatus = refused == null ? null : DALC.Scalar("SELECT status FROM gst_ewaybillbulkmaster WHERE eway_bill_no = @p0", DALC.Params(refused));
+            return new[] { generated.Status, Convert.ToString(stored["status"]), Convert.ToString(stored["reasoncode"]), Convert.ToString(stored["reasonremark"]), there.ResJson, Convert.ToString(refusedStatus) };
         }
     }
 }
