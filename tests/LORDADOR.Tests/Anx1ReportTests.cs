@@ -104,6 +104,26 @@ namespace LORDADOR.Tests
                 AnxSectionRow(Singletons.StringTable.LookupString(223311), new GSTR1Total { at = new[] { null, null, advance } }));
         }
 
+        // The same step's advance rows for two states: each state's row holds only its own items. Under the
+        // ConstantLookup stand-in the walk reads the third and fifth advances. Fails if the second state's row carries
+        // the first state's amounts as running totals.
+        [Fact]
+        public void EachStatesAdvanceRowHoldsOnlyItsOwnItems()
+        {
+            GSTR1AdvanceTaxInvoiceData first = new GSTR1AdvanceTaxInvoiceData { pos = "29", itms = new[] { null, null, new GSTR1ATitemdtl { rt = 18, ad_amt = 1000, iamt = 30, camt = 50, samt = 70, csamt = 5 } } };
+            GSTR1AdvanceTaxInvoiceData second = new GSTR1AdvanceTaxInvoiceData { pos = "27", itms = new[] { null, null, new GSTR1ATitemdtl { rt = 18, ad_amt = 400, iamt = 10, camt = 20, samt = 40, csamt = 2 } } };
+            using (Frm_ANX1Report form = new Frm_ANX1Report())
+            {
+                typeof(Frm_ANX1Report).GetField("Gstr1Total", Own).SetValue(form, new GSTR1Total { at = new[] { null, null, first, null, second } });
+                ListView list = Field<ListView>(form, "listView");
+                int before = list.Items.Count;
+                typeof(Frm_ANX1Report).GetMethod("AddReportRows", Own).Invoke(form, new object[] { Singletons.StringTable.LookupString(223311), new ListViewItem("AT"), "S" });
+
+                Assert.Equal(new[] { "2", "401", "401", "11", "21", "41", "3" },
+                    list.Items[before + 1].SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Take(7).Select(s => s.Text).ToArray());
+            }
+        }
+
         // The same step's adjusted-advance rows (the TXP section). Fails if the adjusted amount, IGST, CGST and SGST are
         // read from the item's rate.
         [Fact]
