@@ -59,5 +59,19 @@ namespace LORDADOR.Tests
                 Assert.Equal("200", Field<Control>(form, "txt_IneligibleITC").Text);
             }
         }
+
+        // A key in an amount box that the user has cleared: the empty box counts as zero and clears the box it feeds.
+        // Fails if the key handler parses the empty text and throws.
+        [Fact]
+        public void AKeyInAClearedAmountBoxClearsTheBoxItFeeds()
+        {
+            var record = new GSTEntity.GST_AdjustmentOfITC { GSTYear = 2024, GSTMonth = 5, ClaimedNonAdjustedRefundITC = 300m, IntegTaxPayableOnCurrentLiability = 300m };
+            using (Frm_AdjustmentOfITC form = new Frm_AdjustmentOfITC())
+            {
+                typeof(Frm_AdjustmentOfITC).GetProperty("AdjustmentOfITC", Private).SetValue(form, record);
+                Type(form, "txt_ClaimedNonAdjustedRefundITC", "txt_ClaimedNonAdjustedRefundITC_KeyDown", "");
+                Assert.Equal("", Field<Control>(form, "txt_IntegTaxPayableOnCurrentLiability").Text);
+            }
+        }
     }
 }
