@@ -139,6 +139,21 @@ namespace LORDADOR.Tests
                 Assert.Equal(250m, decimal.Parse(igst(form).Text, System.Globalization.CultureInfo.InvariantCulture));
         }
 
+        // The same adjustment with an amount box cleared to type a new amount: the empty box counts as zero in the
+        // row's balance. Fails if the box's TextChanged handler parses the empty text and throws.
+        [Fact]
+        public void ClearingAnOffsetAdjustmentAmountLeavesTheOpeningBalanceAsTheBalance()
+        {
+            using (Frm_AdjustmentOfOffsetLiability form = new Frm_AdjustmentOfOffsetLiability())
+            {
+                Func<string, TextBox> box = name => (TextBox)typeof(Frm_AdjustmentOfOffsetLiability).GetField(name, Private).GetValue(form);
+                box("igstTextBox").Text = "1000.00";
+                box("txtRow5Amount").Text = "300.00";
+                box("txtRow5Amount").Text = "";
+                Assert.Equal(1000m, decimal.Parse(box("txtRow1Balance").Text, System.Globalization.CultureInfo.InvariantCulture));
+            }
+        }
+
         private static TextBox Box(frm_offsetliablity3b form, string name)
         {
             return (TextBox)typeof(frm_offsetliablity3b).GetField(name, Own).GetValue(form);
