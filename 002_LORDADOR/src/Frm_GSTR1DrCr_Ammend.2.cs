@@ -199,30 +199,33 @@ namespace LORDADOR
         }
         private void OnGridKeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            // Any exception while loading from the keyboard is swallowed. A failure midway can
-            // leave some fields taken from the new entry and others from the old one.
+            // A key with no entry selected loads nothing. Any exception while loading from the
+            // keyboard is shown to the user; a failure midway can leave some fields taken from the
+            // new entry and others from the old one.
             try
             {
-                if ((int)InstanceHolder27213.GetKeyCode(e) == ConstantLookup.ConstantLookup2(971088))
+                if ((int)InstanceHolder27213.GetKeyCode(e) == ConstantLookup.ConstantLookup2(971088) && SharedInstanceHolder4072.GetSelectedItems(NotesListView).Count > ConstantLookup.ConstantLookup2(971092))
                 {
                     LoadItemDetails(SingletonHolder29811.GetItem(SharedInstanceHolder4072.GetSelectedItems(NotesListView), ConstantLookup.ConstantLookup2(971092)));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void OnGridKeyUp(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             try
             {
-                if ((int)InstanceHolder27213.GetKeyCode(e) == ConstantLookup.ConstantLookup2(971096))
+                if ((int)InstanceHolder27213.GetKeyCode(e) == ConstantLookup.ConstantLookup2(971096) && SharedInstanceHolder4072.GetSelectedItems(NotesListView).Count > ConstantLookup.ConstantLookup2(971100))
                 {
                     LoadItemDetails(SingletonHolder29811.GetItem(SharedInstanceHolder4072.GetSelectedItems(NotesListView), ConstantLookup.ConstantLookup2(971100)));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void OnGridKeyPressed(System.Object sender, System.Windows.Forms.KeyEventArgs e)
