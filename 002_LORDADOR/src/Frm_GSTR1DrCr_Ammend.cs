@@ -287,7 +287,7 @@ namespace LORDADOR
             if (Sentinel053.goqw(ItemCombo2) < CON.ConstantLookup2(970460))
             {
                 DialogResult dr = MBX.ShowMessage(STR.LookupString(1013471), GlobalVariable.ApplicationName, (MessageBoxButtons)CON.ConstantLookup2(970464), (MessageBoxIcon)CON.ConstantLookup2(970468));
-                bool txt = CNVS.hgse(InvoiceCombo);
+                bool txt = CNVS.hgse(ItemCombo2);
                 return;
             }
 
@@ -332,8 +332,8 @@ namespace LORDADOR
 
         /// <summary>
         /// Nothing changes unless ValidateNote passes. When SelectedItemIndex equals the sentinel,
-        /// no row is being edited and a new row is appended. Otherwise the selected row is updated
-        /// in place.
+        /// no row is being edited and a new row is appended. Otherwise the row at SelectedItemIndex
+        /// is updated in place.
         /// </summary>
         private void SaveItemEdit(object sender, System.EventArgs e)
         {
@@ -360,7 +360,7 @@ namespace LORDADOR
                 }
                 else
                 {
-                    ListViewItem item = SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(ItemsListView), CON.ConstantLookup2(970536));
+                    ListViewItem item = SelfHolder321.ifpz(ItemsListView)[SelectedItemIndex];
                     var subItems = Sentinel3643.hitp(item);
                     Singleton3466.hdpb(ASS.isge(subItems, CON.ConstantLookup2(970540)), OBJS.gerw(RemarksTextBox));
                     Singleton3466.hdpb(ASS.isge(subItems, CON.ConstantLookup2(970544)), OBJS.gerw(IgstRateTextBox));
@@ -425,7 +425,7 @@ namespace LORDADOR
             {
                 DialogResult dr = MBX.ShowMessage(STR.LookupString(1010354), GlobalVariable.ApplicationName, (MessageBoxButtons)CON.ConstantLookup2(970644), (MessageBoxIcon)CON.ConstantLookup2(970648));
                 isValid = CON.ConstantLookup2(970652) != 0;
-                bool txt = CNVS.hgse(SgstTextBox);
+                bool txt = CNVS.hgse(CessTextBox);
             }
             else if (SharedHolder230.imwu(Singleton3425.gebo(OBJS.gerw(IgstRateTextBox)), decimal.Zero) && Marker1823.glfk(Singleton3425.gebo(OBJS.gerw(IgstTextBox)), decimal.Zero)
                 || Marker1823.glfk(Singleton3425.gebo(OBJS.gerw(IgstRateTextBox)), decimal.Zero) && SharedHolder230.imwu(Singleton3425.gebo(OBJS.gerw(IgstTextBox)), decimal.Zero))
