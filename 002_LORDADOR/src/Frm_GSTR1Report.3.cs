@@ -235,10 +235,10 @@ namespace LORDADOR
                                 sumcessAmt = ConstantLookup.jnmq(366352);
                                 sumAmt = ConstantLookup.jnmq(366360);
                                 iSumCess = ConstantLookup.jnmq(366368);
-                                // The invoice and item arrays are indexed directly with no null
-                                // check, unlike the B2B block.
+                                // The invoice and item arrays are read only when present, as in
+                                // the B2B block.
                                 GSTR1B2CLInv[] b2cl_inv = Tag151.gzdm(io);
-                                for (int l = ConstantLookup.ConstantLookup2(366376); l < b2cl_inv.Length; l += ConstantLookup.ConstantLookup2(366396))
+                                for (int l = ConstantLookup.ConstantLookup2(366376); b2cl_inv != null && l < b2cl_inv.Length; l += ConstantLookup.ConstantLookup2(366396))
                                 {
                                     GSTR1B2CLInv inv = b2cl_inv[l];
 
@@ -248,7 +248,7 @@ namespace LORDADOR
                                     sumAmt += SingletonHolder03618.gnvm(inv);
                                     iSumCess += ConstantLookup.jnmq(366380);
                                     GSTR1B2CLitem[] b2cl_itms = Sentinel2412.gpgd(inv);
-                                    for (int r = ConstantLookup.ConstantLookup2(366388); r < b2cl_itms.Length; r += ConstantLookup.ConstantLookup2(366392))
+                                    for (int r = ConstantLookup.ConstantLookup2(366388); b2cl_itms != null && r < b2cl_itms.Length; r += ConstantLookup.ConstantLookup2(366392))
                                     {
                                         GSTR1B2CLitem itms = b2cl_itms[r];
                                         SumTaxablevalue += SingletonHolder21111.hbxv(SingletonHolder1244.jfvr(itms));
@@ -500,12 +500,11 @@ namespace LORDADOR
                                         // The count step is added for each export invoice, whether
                                         // or not it has items.
                                         iSumCess += ConstantLookup.jnmq(366748);
-                                        // The invoice value is added only when the invoice has an
-                                        // item array. An invoice without items raises the count
-                                        // but not the value.
+                                        // The invoice value is added for each export invoice,
+                                        // whether or not it has an item array.
+                                        sumAmt += InstanceHolder3178.jkvd(ninv);
                                         if (Singleton0795.gdgg(ninv) != null)
                                         {
-                                            sumAmt += InstanceHolder3178.jkvd(ninv);
                                             GSTR1items[] items = Singleton0795.gdgg(ninv);
                                             for (int r = ConstantLookup.ConstantLookup2(366756); r < items.Length; r += ConstantLookup.ConstantLookup2(366760))
                                             {
@@ -541,9 +540,8 @@ namespace LORDADOR
                     {
                         if (KelpRidgeHolder.hgcb(boos) != null)
                         {
-                            // AT sets the totals here, but they are reset again only at this
-                            // point, not for each state. Each state row therefore shows running
-                            // totals that include every earlier state.
+                            // AT sets the totals here, and they are reset again for each state,
+                            // so each state row shows that state's own totals.
                             SumTaxablevalue = ConstantLookup.jnmq(366772);
                             sumiAmt = ConstantLookup.jnmq(366780);
                             sumcAmt = ConstantLookup.jnmq(366788);
@@ -559,6 +557,13 @@ namespace LORDADOR
                                 string strState_code = "";
                                 // The state code read here is used only in the row label.
                                 strState_code = SingletonHolder29012.herl(io);
+                                SumTaxablevalue = ConstantLookup.jnmq(366772);
+                                sumiAmt = ConstantLookup.jnmq(366780);
+                                sumcAmt = ConstantLookup.jnmq(366788);
+                                sumstAmt = ConstantLookup.jnmq(366796);
+                                sumcessAmt = ConstantLookup.jnmq(366804);
+                                sumAmt = ConstantLookup.jnmq(366812);
+                                iSumCess = ConstantLookup.jnmq(366820);
 
                                 // The count step is added once per state entry, not once per item.
                                 iSumCess += ConstantLookup.jnmq(366832);
@@ -566,7 +571,7 @@ namespace LORDADOR
                                 {
                                     GSTR1ATitemdtl[] atdtl = Singleton2406.hdgv(io);
                                     // A state with no item array still gets a row, showing the
-                                    // running totals unchanged apart from the count.
+                                    // reset totals apart from the count.
                                     for (int l = ConstantLookup.ConstantLookup2(366840); l < atdtl.Length; l += ConstantLookup.ConstantLookup2(366844))
                                     {
                                         GSTR1ATitemdtl io_atitm_dtl = atdtl[l];
@@ -608,8 +613,8 @@ namespace LORDADOR
                     {
                         if (SingletonHolder19211.hbwj(boos) != null)
                         {
-                            // Advances adjusted follow the AT pattern. The totals are reset only
-                            // once, so later state rows carry the figures of earlier states.
+                            // Advances adjusted follow the AT pattern. The totals are reset for
+                            // each state, so each state row shows its own figures.
                             SumTaxablevalue = ConstantLookup.jnmq(366864);
                             sumiAmt = ConstantLookup.jnmq(366872);
                             sumcAmt = ConstantLookup.jnmq(366880);
@@ -624,6 +629,13 @@ namespace LORDADOR
                                 GSTR1AdvanceAdjustedDetail io = atdata[d];
                                 string strState_code = "";
                                 strState_code = InstanceHolder41014.halk(io);
+                                SumTaxablevalue = ConstantLookup.jnmq(366864);
+                                sumiAmt = ConstantLookup.jnmq(366872);
+                                sumcAmt = ConstantLookup.jnmq(366880);
+                                sumstAmt = ConstantLookup.jnmq(366888);
+                                sumcessAmt = ConstantLookup.jnmq(366896);
+                                sumAmt = ConstantLookup.jnmq(366904);
+                                iSumCess = ConstantLookup.jnmq(366912);
 
                                 // The count step is added once per adjusted-advance entry,
                                 // whatever its item count.
