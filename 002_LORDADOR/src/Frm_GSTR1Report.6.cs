@@ -150,19 +150,25 @@ namespace LORDADOR
         private void OnExportClick(object sender, EventArgs e)
         {
             StatusBar.ShowWaitForm();
-            StatusBar.SetWaitFormCaption(StringTable.LookupString(439589));
-            StatusBar.SetWaitFormDescription(StringTable.LookupString(52926));
-            if (bopb.Items.Count > ConstantLookup.ConstantLookup2(367304))
+            try
             {
-                bopb.ExportToExcel(ConstantLookup.ConstantLookup2(367308) != 0, ConstantLookup.ConstantLookup2(367312) != 0);
-                // Processes pending window messages before the wait form is closed.
-                Application.DoEvents();
+                StatusBar.SetWaitFormCaption(StringTable.LookupString(439589));
+                StatusBar.SetWaitFormDescription(StringTable.LookupString(52926));
+                if (bopb.Items.Count > ConstantLookup.ConstantLookup2(367304))
+                {
+                    bopb.ExportToExcel(ConstantLookup.ConstantLookup2(367308) != 0, ConstantLookup.ConstantLookup2(367312) != 0);
+                    // Processes pending window messages before the wait form is closed.
+                    Application.DoEvents();
+                }
+                else
+                {
+                    new SharedHelpers().ExportToExcel((ListView)bopb, ConstantLookup.ConstantLookup2(367316) != 0, ConstantLookup.ConstantLookup2(367320) != 0);
+                }
             }
-            else
+            finally
             {
-                new SharedHelpers().ExportToExcel((ListView)bopb, ConstantLookup.ConstantLookup2(367316) != 0, ConstantLookup.ConstantLookup2(367320) != 0);
+                StatusBar.CloseWaitForm();
             }
-            StatusBar.CloseWaitForm();
         }
 
         /// <summary>
