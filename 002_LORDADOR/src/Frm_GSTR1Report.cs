@@ -21,7 +21,7 @@ namespace LORDADOR
             {
                 string txnNo = "";
                 // for retreiving invoices if authentication is required
-                string finYear = objCommonFunc.Mid_fy(DateTime.Now.Year);
+                string finYear = objCommonFunc.Mid_fy(Convert.ToInt32(this.cmbFyear.EditValue));
                 string finMonth = objCommonFunc.Mid_FP(this.glbmthid);
                 string errCode = "";
                 string error = "";
