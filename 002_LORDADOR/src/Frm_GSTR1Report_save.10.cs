@@ -97,14 +97,14 @@ namespace LORDADOR
             try
             {
                 borp = new List<cls_CreditDebitNoteRegister>();
-                // A single borq instance is created here, before the loop, and is added once per
-                // item.
+                // A fresh borq instance is created for each item and added once per item.
                 borq = new cls_CreditDebitNoteRegister();
                 var InrTerm = _goods_CDNR.itms;
 
                 for (var i = 0; i < InrTerm.Length; i++)
                 {
                     var auInBInbrTerm = InrTerm[i];
+                    borq = new cls_CreditDebitNoteRegister();
 
                     if (borx != null)
                     {
@@ -113,7 +113,7 @@ namespace LORDADOR
                             // The place of supply comes from an accounts row whose Party_Type is
                             // "Place Of Supply" and whose Business_Name equals the trimmed invoice
                             // number. Only the first match's Party_Code is used.
-                            DataRow[] result = borx.Tables[Constants.strAcconts].Select("Party_Type" + " = '" + "Place Of Supply" + "' and Business_Name = '" + Strings.Trim(InvoiceNo) + "'");
+                            DataRow[] result = borx.Tables[Constants.strAcconts].Select("Party_Type" + " = '" + "Place Of Supply" + "' and Business_Name = '" + Strings.Trim(InvoiceNo).Replace("'", "''") + "'");
 
                             if (result.Length > 0)
                             {
@@ -159,7 +159,7 @@ namespace LORDADOR
                             borq.TaxableAmount = Convert.ToInt64(Convert.ToDouble(auInBInbrTerm.itm_det.txval));
 
                             // A rate is computed only when the tax amount is positive, so zero-tax
-                            // items keep whatever rate borq already holds. Example: iamt 180 on
+                            // items keep the default rate. Example: iamt 180 on
                             // txval 1000 gives 180 / 1000 * 100 = 18.
                             if (Convert.ToDouble(auInBInbrTerm.itm_det.iamt) > ExcelConstants.INT_NUMERIC_ZERO_VALUE)
                             {
@@ -181,7 +181,7 @@ namespace LORDADOR
                             }
                             borq.SGST = Convert.ToInt64(Convert.ToDouble(auInBInbrTerm.itm_det.samt));
 
-                            if (Convert.ToDouble(auInBInbrTerm.itm_det.csamt) > ExcelConstants.INT_NUMERIC_ZERO_VALUE)
+                            if (Convert.ToDouble(auInBInbrTerm.itm_det.csamt) > ExcelConstants.INT_NUMERIC_ZERO_VALUE && Convert.ToDouble(auInBInbrTerm.itm_det.txval) != ExcelConstants.INT_NUMERIC_ZERO_VALUE)
                             {
                                 borq.CESSRate = Convert.ToInt64(Convert.ToDouble(auInBInbrTerm.itm_det.csamt / auInBInbrTerm.itm_det.txval * ExcelConstants.INT_NUMERIC_ONE_HUNDRED));
                             }
