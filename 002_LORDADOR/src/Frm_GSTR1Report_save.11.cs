@@ -51,6 +51,8 @@ namespace LORDADOR
             List<PartywiseSaleSummary> listVouchers = bore.GroupBy(q => q.VoucherNo).Select(g => g.First()).ToList();
             if (listVouchers != null && listVouchers.Count > 0)
             {
+                try
+                {
                 foreach (PartywiseSaleSummary group in listVouchers)
                 {
                     // The counter is incremented inside the expression, so the first caption reads
@@ -62,7 +64,7 @@ namespace LORDADOR
                     dcmlTotalTaxableValue = 0;
 
                     // If the stored data or its SaleRegister table is missing, no voucher is
-                    // added. Verified then stays false, and the "No new voucher" message is shown.
+                    // added. Verified then stays false, and the read error or the "No new voucher" message is shown.
                     if (ds_GetFormData != null && ds_GetFormData.Tables["SaleRegister"] != null)
                     {
                         // Single quotes are doubled for the DataTable.Select filter, so a number
@@ -270,6 +272,13 @@ namespace LORDADOR
                     }
                 }
 
+                }
+                catch
+                {
+                    Frm_AffAppWaitForm.CloseWaitForm();
+                    throw;
+                }
+
                 Frm_AffAppWaitForm.CloseWaitForm();
                 if (Verified)
                 {
@@ -279,17 +288,25 @@ namespace LORDADOR
                     {
                         // borg is set only after a successful save.
                         borg = true;
-                        Frm_AffAppWaitForm.SetCaptionText("Completed", "GSTR1 Sales voucher generated successfully..!");
+                        MessageBox.Show("GSTR1 Sales voucher generated successfully..!", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     else
                     {
                         DialogResult dlgresult = MessageBox.Show(CSUtil.GetHTMLFormattedErrorMessageAssignString(LastException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
+                else if (ds_GetFormData == null)
+                {
+                    DialogResult dlgresult = MessageBox.Show(CSUtil.GetHTMLFormattedErrorMessageAssignString(LastException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 else
                 {
                     DialogResult dlgresult = MessageBox.Show("No new voucher found to save.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
+            }
+            else
+            {
+                Frm_AffAppWaitForm.CloseWaitForm();
             }
             listVouchers = null;
         }
@@ -322,6 +339,8 @@ namespace LORDADOR
             List<PartywiseSaleSummary> listVouchers = borh.GroupBy(q => q.VoucherNo).Select(g => g.First()).ToList();
             if (listVouchers != null && listVouchers.Count > 0)
             {
+                try
+                {
                 foreach (PartywiseSaleSummary group in listVouchers)
                 {
                     Frm_AffAppWaitForm.SetCaptionText("Please Wait", "Invoice Voucher " + (int_VoucherCounter += 1) + " / " + listVouchers.Count);
@@ -487,10 +506,22 @@ namespace LORDADOR
                     }
                 }
 
+                }
+                catch
+                {
+                    Frm_AffAppWaitForm.CloseWaitForm();
+                    throw;
+                }
+
                 Frm_AffAppWaitForm.CloseWaitForm();
                 // Unlike the registered pass, there is no Verified check. SaveData runs even when
-                // every voucher was skipped as already stored.
-                if (SaleRegisterBll.SaveData(ref LastException))
+                // every voucher was skipped as already stored. When the stored data could not be
+                // read, the read error is shown instead.
+                if (ds_GetFormData == null)
+                {
+                    DialogResult dlgresult = MessageBox.Show(CSUtil.GetHTMLFormattedErrorMessageAssignString(LastException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                else if (SaleRegisterBll.SaveData(ref LastException))
                 {
                     // borg is set only after a successful save. This pass sets no completion
                     // caption.
@@ -500,6 +531,10 @@ namespace LORDADOR
                 {
                     DialogResult dlgresult = MessageBox.Show(CSUtil.GetHTMLFormattedErrorMessageAssignString(LastException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
+            }
+            else
+            {
+                Frm_AffAppWaitForm.CloseWaitForm();
             }
             listVouchers = null;
         }
