@@ -82,7 +82,9 @@ namespace LORDADOR
                     StatusBar.Wait_Close();
                     frmcaptcha captchaForm = new frmcaptcha(objgentemp, null);
                     DialogResult captchaResult = captchaForm.ShowDialog();
-                    if (captchaForm.strcaptcha.Trim().Length == 0)
+                    string captchaText = captchaForm.strcaptcha;
+                    captchaForm.Dispose();
+                    if (captchaText.Trim().Length == 0)
                     {
                         StatusBar.Wait_Close();
                         DialogResult dr = MessageBox.Show(StringTable.LookupString(69836), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(374240), (MessageBoxIcon)ConstantLookup.ConstantLookup2(374244));
@@ -91,7 +93,7 @@ namespace LORDADOR
                     StatusBar.Wait_InitProgressBar();
                     StatusBar.Wait_SetCaption(StringTable.LookupString(70968));
                     StatusBar.Wait_SetDescription(StringTable.LookupString(52926));
-                    if (SharedHolder3562.Login(objgentemp, usernametemp, passwordtemp, captchaForm.strcaptcha, out message))
+                    if (SharedHolder3562.Login(objgentemp, usernametemp, passwordtemp, captchaText, out message))
                     {
                         int successtemp = ConstantLookup.ConstantLookup2(374248);
                         string errmsgtemp = "";
@@ -120,7 +122,22 @@ namespace LORDADOR
                             this.Close();
                         }
                     }
+                    else
+                    {
+                        StatusBar.Wait_Close();
+                        MessageBox.Show(message, GlobalVariable.ApplicationName);
+                    }
                 }
+                else
+                {
+                    StatusBar.Wait_Close();
+                    MessageBox.Show("Portal user name or password is not set.", GlobalVariable.ApplicationName);
+                }
+            }
+            else
+            {
+                StatusBar.Wait_Close();
+                MessageBox.Show("Portal user name or password is not set.", GlobalVariable.ApplicationName);
             }
         }
 
@@ -249,11 +266,17 @@ namespace LORDADOR
 
                     FileStream outStream = File.Create(Path.Combine(extractfolder, filenam));
 
-                    HarborGlacierHolder.CopyStream(objgen, stream, outStream);
-                    InstanceHolder2916.CloseStream(outStream);
-                    SingletonHolder20213.DisposeStream(outStream);
-                    InstanceHolder2916.CloseStream(stream);
-                    SingletonHolder20213.DisposeStream(stream);
+                    try
+                    {
+                        HarborGlacierHolder.CopyStream(objgen, stream, outStream);
+                    }
+                    finally
+                    {
+                        InstanceHolder2916.CloseStream(outStream);
+                        SingletonHolder20213.DisposeStream(outStream);
+                        InstanceHolder2916.CloseStream(stream);
+                        SingletonHolder20213.DisposeStream(stream);
+                    }
 
                     ZipFile zipToUnpack = ZipFile.Read(Path.Combine(extractfolder, filenam));
 
