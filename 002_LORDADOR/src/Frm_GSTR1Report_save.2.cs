@@ -108,7 +108,8 @@ namespace LORDADOR
                             }
                             else
                             {
-                                // This return skips both ReturnProgressOFF calls below.
+                                // The progress display is closed before this return.
+                                clsMessage.ReturnProgressOFF();
                                 return;
                             }
                         }
@@ -190,6 +191,7 @@ namespace LORDADOR
                             }
                             else
                             {
+                                clsMessage.ReturnProgressOFF();
                                 return;
                             }
                         }
@@ -331,6 +333,7 @@ namespace LORDADOR
                             }
                             else
                             {
+                                clsMessage.ReturnProgressOFF();
                                 return;
                             }
                         }
