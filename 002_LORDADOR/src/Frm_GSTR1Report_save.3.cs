@@ -119,7 +119,7 @@ namespace LORDADOR
                             StringBuilder rl2 = requestobj.AppendFormat("Error :{0}", returnResult.status);
 
                             StringBuilder messageobj = requestobj.AppendFormat("message :{0}", returnResult.message);
-                            StringBuilder skclppo = requestobj.AppendFormat("GSTIN :{0}", returnResult.status_cd);
+                            StringBuilder skclppo = requestobj.AppendFormat("Status Code :{0}", returnResult.status_cd);
                             StringBuilder skclpss = requestobj.AppendFormat(Environment.NewLine + "Reason :{0}", returnResult.status_desc);
                             MessageBox.Show(requestobj.ToString());
                         }
@@ -131,7 +131,7 @@ namespace LORDADOR
                         StringBuilder rl2 = requestobj.AppendFormat("Error :{0}", returnResult.status);
 
                         StringBuilder messageobj = requestobj.AppendFormat("message :{0}", returnResult.message);
-                        StringBuilder skclppo = requestobj.AppendFormat("GSTIN :{0}", returnResult.status_cd);
+                        StringBuilder skclppo = requestobj.AppendFormat("Status Code :{0}", returnResult.status_cd);
                         StringBuilder skclpss = requestobj.AppendFormat(Environment.NewLine + "Reason :{0}", returnResult.status_desc);
                         MessageBox.Show(requestobj.ToString());
                         this.Close();
