@@ -346,8 +346,9 @@ namespace LORDADOR
                         newdr.CIGIGST = UserDefineFunction.DecimalNullHandler(Y.iamt);
                     }
                     // The cess rate is taken from this item's own taxable value. Example: cess 50
-                    // on 1000 gives 5.
-                    newdr.GBR_CESS = UserDefineFunction.DecimalNullHandler(Y.csamt / Y.txval * 100);
+                    // on 1000 gives 5. An item without taxable value keeps the default rate.
+                    if (Y.txval != 0)
+                        newdr.GBR_CESS = UserDefineFunction.DecimalNullHandler(Y.csamt / Y.txval * 100);
                     newdr.CESS = UserDefineFunction.DecimalNullHandler(Y.csamt);
                     newdr.ETIN = UserDefineFunction.StrNullHandler(b2csarspins.etin);
                     // Any positive diff_percent is stored as 65. Zero or a negative value is
@@ -404,12 +405,12 @@ namespace LORDADOR
                     if (newdr.CIGCGST != 0)
                         newdr.GBR_CGST = UserDefineFunction.DecimalNullHandler(Y.itm_det.rt / 2);
                     newdr.CIGSGST = UserDefineFunction.DecimalNullHandler(Y.itm_det.samt);
-                    if (newdr.CIGCGST != 0)
+                    if (newdr.CIGSGST != 0)
                         newdr.GBR_SGST = UserDefineFunction.DecimalNullHandler(Y.itm_det.rt / 2);
                     newdr.CESS = UserDefineFunction.DecimalNullHandler(Y.itm_det.csamt);
-                    // The cess rate is computed only when there is cess, so a note without cess
-                    // keeps the default rate.
-                    if (newdr.CESS != 0)
+                    // The cess rate is computed only when there is cess and a taxable value, so a
+                    // note without either keeps the default rate.
+                    if (newdr.CESS != 0 && Y.itm_det.txval != 0)
                         newdr.GBR_CESS = UserDefineFunction.DecimalNullHandler(Y.itm_det.csamt / Y.itm_det.txval * 100);
                     objLst.Add(newdr);
                 }
@@ -460,10 +461,10 @@ namespace LORDADOR
                     if (newdr.CIGCGST != 0)
                         newdr.GBR_CGST = UserDefineFunction.DecimalNullHandler(Y.itm_det.rt / 2);
                     newdr.CIGSGST = UserDefineFunction.DecimalNullHandler(Y.itm_det.samt);
-                    if (newdr.CIGCGST != 0)
+                    if (newdr.CIGSGST != 0)
                         newdr.GBR_SGST = UserDefineFunction.DecimalNullHandler(Y.itm_det.rt / 2);
                     newdr.CESS = UserDefineFunction.DecimalNullHandler(Y.itm_det.csamt);
-                    if (newdr.CESS != 0)
+                    if (newdr.CESS != 0 && Y.itm_det.txval != 0)
                         newdr.GBR_CESS = UserDefineFunction.DecimalNullHandler(Y.itm_det.csamt / Y.itm_det.txval * 100);
                     objLst.Add(newdr);
                 }
