@@ -221,9 +221,8 @@ namespace LORDADOR
                         b2bInvoices.Shipping_Bill_No = item.Shipping_Bill_No;
                         b2bInvoices.State = Convert.ToInt64(Convert.ToInt32(item.Inv_shipnum_state));
                         b2bInvoices.Customer_Category = Convert.ToDecimal(item.Round_off) != 0.00m ? 3 : 4;
+                        output_Ir.Add(b2bInvoices);
                     }
-
-                    output_Ir.Add(b2bInvoices);
                 }
             }
             catch (Exception ex)
@@ -310,7 +309,7 @@ namespace LORDADOR
                 }
                 pws.SGST = Convert.ToDecimal(Convert.ToDecimal(advitem.samt));
 
-                if (Convert.ToDecimal(advitem.csamt) > 0)
+                if (Convert.ToDecimal(advitem.csamt) > 0 && Convert.ToDecimal(advitem.ad_amt) != 0)
                 {
                     // Cess rate is taken relative to the advance amount, e.g. csamt 20 on ad_amt
                     // 1000 gives 2.
@@ -393,7 +392,8 @@ namespace LORDADOR
                                 {
                                     // Cess rate is derived as a percentage of the assessable
                                     // amount, e.g. cess 50 on 1000 gives 5.
-                                    b2bInvoices.Cess_Rate = Convert.ToDecimal(inv.Itm_Det.Itm_Cess_Amt / inv.Itm_Det.Itm_Assessable_Amount * 100);
+                                    if (inv.Itm_Det.Itm_Assessable_Amount > 0)
+                                        b2bInvoices.Cess_Rate = Convert.ToDecimal(inv.Itm_Det.Itm_Cess_Amt / inv.Itm_Det.Itm_Assessable_Amount * 100);
                                     b2bInvoices.CESS = Convert.ToDecimal(inv.Itm_Det.Itm_Cess_Amt);
                                 }
 
@@ -405,6 +405,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
+                GSTReportLibrary.LogException(ex.Err(), "WGST-26");
             }
             // This runs after the try/catch, so rows built before an exception are still appended.
             // borw is replaced on each call, so earlier calls' rows are not added twice.
@@ -456,6 +457,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
+                GSTReportLibrary.LogException(ex.Err(), "WGST-26");
             }
             // Appended after the try/catch, so partial results reach borh even when an item fails.
             borh.AddRange(borw);
