@@ -174,6 +174,7 @@ namespace LORDADOR
         private bool ImportPartyMasters()
         {
             bool PartyCheck = true;
+            bool PartyStaged = false;
             var TallyPartyAdd2 = new List<cls_AdvanceTaxRegister>();
             // Phone and pin are part of the key, so the same name and GSTIN with a different phone
             // gives a second entry.
@@ -267,14 +268,19 @@ namespace LORDADOR
                             bory.DataGST_PartyMaster.BlockMobileSMS = 0;
                             bory.Save_GST_PartyMaster_BLL();
                             bory.Save_GST_PartyMaster_BLL_Details();
+                            PartyStaged = true;
                         }
                     }
 
-                    // When there are parties to review, the form is shown and
-                    // Save_Data_PartyMaster is not called in this branch. It runs only when the
-                    // review list is empty.
+                    // When there are parties to review, any parties already staged through bory are
+                    // committed first and then the form is shown.
                     if (borz != null && borz.Count() > 0)
                     {
+                        if (PartyStaged && !bory.Save_Data_PartyMaster(ref LastException))
+                        {
+                            PartyCheck = false;
+                            GlobalVariable.MsgBox(LastException.ShowUserAlert(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        }
                         FrmTallyParty frm = new FrmTallyParty();
                         frm.Setup(borz, Convert.ToInt32(GlobalVariable.ActiveTallyLicence));
                         DialogResult msg = frm.ShowDialog();
