@@ -192,11 +192,11 @@ namespace LORDADOR
                         if (downloadedjson != null)
                         {
                             // Only the text between the two markers is taken from the decrypted
-                            // file. Totals below is built from that fragment, not from the whole
-                            // document.
+                            // file. Totals below is built from the whole document, not from that
+                            // fragment.
                             string jsondownloaddate = webtelgstapi.WebtelgstOffline.GetDocketdownloaddate(downloadedjson, "{\"Download_Date\":\"", "\",\"Filename\":[");
                             OutwardSummary = Newtonsoft.Json.JsonConvert.DeserializeObject<webtelgstnapi.GSTR1SummaryOutward>(downloadedjson);
-                            Totals = Newtonsoft.Json.JsonConvert.DeserializeObject<webtelgstnapi.GSTR1Total>(jsondownloaddate);
+                            Totals = Newtonsoft.Json.JsonConvert.DeserializeObject<webtelgstnapi.GSTR1Total>(downloadedjson);
                         }
                         // This runs even when decryption returned null. In that case it works on
                         // the empty formats loaded earlier in SendOption.
