@@ -685,7 +685,7 @@ namespace LORDADOR
                 iLastDropdownRow = 0;
             }
             // Column index 17 is column R (Action).
-            if (cell.Column == 17)
+            if (cell.Column == 17 && e.CellPosition.Row >= 2)
             {
                 var cells = sheet.Cells;
                 string idColumn = "O";
@@ -834,9 +834,8 @@ namespace LORDADOR
 
         private void cmbFilter_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Filters on the Status column below the two header rows. "All Records" selects only
-            // Matched and Not Matched, so rows with status "Pending" are not among the selected
-            // items.
+            // Filters on the Status column below the two header rows. "All Records" selects
+            // Matched, Not Matched and Pending.
             AutoColumnFilter filter = qrySheet.CreateColumnFilter("S", "S", 2, AutoColumnFilterUI.NoGUI);
             if (cmbFilter.Text == "Matched Records")
             {
@@ -848,7 +847,7 @@ namespace LORDADOR
             }
             else
             {
-                filter.Columns["S"].SelectedTextItems.AddRange(new string[] { "Matched", "Not Matched" });
+                filter.Columns["S"].SelectedTextItems.AddRange(new string[] { "Matched", "Not Matched", "Pending" });
             }
             filter.Apply();
         }
