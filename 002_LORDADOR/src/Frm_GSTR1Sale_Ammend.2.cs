@@ -526,10 +526,13 @@ namespace LORDADOR
                             // The row Tag must hold a GST_ItemwiseSaleRegister, or this cast
                             // throws InvalidCastException.
                             GST_ItemwiseSaleRegister itemEntity = (GST_ItemwiseSaleRegister)lv_HSN_SAC_List.SelectedItems[ConstantLookup.ConstantLookup2(978932)].Tag;
-                            SaveSaleRegister(StringTable.LookupString(123699), InstanceHolder3137.jixz(itemEntity), ConstantLookup.ConstantLookup2(978936));
+                            if (!SaveSaleRegister(StringTable.LookupString(123699), InstanceHolder3137.jixz(itemEntity), ConstantLookup.ConstantLookup2(978936)))
+                            {
+                                return;
+                            }
                         }
-                        // The row is removed from the grid whether or not the register write
-                        // succeeded.
+                        // The row is removed from the grid only when no register write was
+                        // needed or it succeeded.
                         lv_HSN_SAC_List.SelectedItems[ConstantLookup.ConstantLookup2(978940)].Remove();
                         ItemRowIndex = ConstantLookup.ConstantLookup2(978944);
                         CalculateTotals();
@@ -651,6 +654,7 @@ namespace LORDADOR
             // WinForms throws if Items is modified while DataSource is set, so the binding is
             // cleared first.
             PlaceCombo.DataSource = null;
+            PlaceCombo.Items.Clear();
             PlaceCombo.Items.Add(StringTable.LookupString(100551));
             PlaceCombo.SelectedIndex = ConstantLookup.ConstantLookup2(979040);
         }
@@ -662,6 +666,7 @@ namespace LORDADOR
             // The dialog is modal. The party list is reloaded afterwards whatever the dialog
             // result, so parties added in it appear.
             DialogResult dlgSalesAbtMaster = frmAccMaster.ShowDialog();
+            frmAccMaster.Dispose();
             LoadPartyList();
         }
     }
