@@ -113,9 +113,7 @@ namespace LORDADOR
                     {
                         foreach (ListViewItem li in lv_HSN_SAC_List.Items)
                         {
-                            // Column 6 must hold whole-number text. A value such as "1.50" makes
-                            // Convert.ToInt32 throw FormatException instead of showing a message.
-                            if (Convert.ToInt32(Common.ReplaceSingleQuote(li.SubItems[6].Text)) > 0)
+                            if (Convert.ToDecimal(Common.ReplaceSingleQuote(li.SubItems[6].Text)) > 0)
                             {
                                 flag = false;
                                 var a = MessageBox.Show("In Case of Reverse Charge TCS not Applicable", GlobalVariable.ApplicationName, MessageBoxButtons.RetryCancel, MessageBoxIcon.Exclamation);
@@ -146,7 +144,7 @@ namespace LORDADOR
                             if (ItemCodeBox.Text.Trim().StartsWith(GlobalVariable.Registration_StateCode) == true)
                             {
                                 flag = false;
-                                var a = MessageBox.Show("{0} GST Cant Be Same.Please Validate. ", GlobalVariable.ApplicationName, MessageBoxButtons.RetryCancel, MessageBoxIcon.Exclamation);
+                                var a = MessageBox.Show(string.Format("{0} GST Cant Be Same.Please Validate. ", ItemCodeBox.Text.Trim()), GlobalVariable.ApplicationName, MessageBoxButtons.RetryCancel, MessageBoxIcon.Exclamation);
 
                                 ItemCodeBox.Focus();
                                 cgfw = null;
@@ -234,7 +232,7 @@ namespace LORDADOR
 
                                     foreach (ListViewItem li in lv_HSN_SAC_List.Items)
                                     {
-                                        if (Convert.ToInt32(Common.ReplaceSingleQuote(li.SubItems[8].Text)) > 0)
+                                        if (Convert.ToDecimal(Common.ReplaceSingleQuote(li.SubItems[8].Text)) > 0)
                                         {
                                             flag = false;
                                             var a = MessageBox.Show("In Case of Reverse Charge Docs date not Applicable", GlobalVariable.ApplicationName, MessageBoxButtons.RetryCancel, MessageBoxIcon.Exclamation);
@@ -544,9 +542,8 @@ namespace LORDADOR
 
             }
 
-            // PartyCombo must hold at least three items, or setting index 2 throws
-            // ArgumentOutOfRangeException.
-            PartyCombo.SelectedIndex = 2;
+            // Selects the computed position. A position of -1 clears the selection.
+            PartyCombo.SelectedIndex = LedPos;
         }
 
         #endregion
