@@ -369,7 +369,7 @@ namespace LORDADOR
                         .ToList();
 
                     // Both lists must pass their count checks, otherwise listAdvTaxRegister is
-                    // left unchanged and a message is shown. A null ds or too few tables shows no
+                    // cleared and a message is shown. A null ds or too few tables shows no
                     // message at all.
                     if (lstRegister != null && lstRegister.Count > ConstantLookup.ConstantLookup2(987828) && lstAdjusted != null
                         && lstAdjusted.Count > ConstantLookup.ConstantLookup2(987832))
@@ -397,6 +397,7 @@ namespace LORDADOR
                         // The return skips the message below, which covers only the empty case.
                         return;
                     }
+                    listAdvTaxRegister.Items.Clear();
                     SingletonHolder0436.ShowMessage(StringTable.LookupString(1021143), GlobalVariable.ApplicationName,
                         (MessageBoxButtons)ConstantLookup.ConstantLookup2(987848), (MessageBoxIcon)ConstantLookup.ConstantLookup2(987852));
                 }
@@ -886,7 +887,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Needs a selected register row, or SelectedItems indexing throws. SelectedRowIndex is
+        /// Does nothing without a selected register row. SelectedRowIndex is
         /// kept as a plain index, and btnCancel, btnSelect and AddAdjustedRecord all read
         /// Items[SelectedRowIndex]. So listAdvTaxRegister must not be refilled while grpVoucher is
         /// open.
@@ -896,7 +897,7 @@ namespace LORDADOR
             int iIndx;
             int iMonth;
             StatusBar.GetMonthIndex(Fyear, MonthID, out iIndx, out iMonth);
-            if (iMonth > ConstantLookup.ConstantLookup2(988256))
+            if (iMonth > ConstantLookup.ConstantLookup2(988256) && listAdvTaxRegister.SelectedItems.Count > 0)
             {
                 // detailMonthCombo is set before LoadVoucherDetails, which reads its
                 // SelectedValue.
@@ -970,8 +971,8 @@ namespace LORDADOR
                         .Select(string.Concat(StringTable.LookupString(1011618), SelectedPartyID, StringTable.LookupString(1011753)))
                         .AsEnumerable()
                         .Join(dsParty.Tables[StringTable.LookupString(123539)].AsEnumerable(),
-                            r => r.Field<double>(StringTable.LookupString(123064)),
-                            p => p.Field<double>(StringTable.LookupString(52876)),
+                            r => r.Field<long>(StringTable.LookupString(123064)),
+                            p => p.Field<long>(StringTable.LookupString(52876)),
                             (r, p) => BuildTaxRegister(r, p))
                         .ToList();
                     List<cls_AdvanceTaxRegister> lstAdjusted = dsSaleData.Tables[StringTable.LookupString(124507)].AsEnumerable()
@@ -1002,12 +1003,11 @@ namespace LORDADOR
 
         /// <summary>
         /// btnSelect, listVoucher_DoubleClick and listVoucher_KeyDown run the same steps, so change
-        /// them together. SelectedItems indexing throws when listVoucher has rows but none is
-        /// selected.
+        /// them together. They do nothing while no row of listVoucher is selected.
         /// </summary>
         private void btnSelect_Click(object sender, EventArgs e)
         {
-            if (listVoucher.Items.Count > ConstantLookup.ConstantLookup2(988328))
+            if (listVoucher.SelectedItems.Count > ConstantLookup.ConstantLookup2(988328))
             {
                 if (listVoucher.SelectedItems[ConstantLookup.ConstantLookup2(988332)].Index > ConstantLookup.ConstantLookup2(988336))
                 {
@@ -1201,7 +1201,8 @@ namespace LORDADOR
 
         private void mnuRemove_Click(object sender, EventArgs e)
         {
-            RemoveAdjustedRecord();
+            if (listrecord.SelectedItems.Count > 0)
+                RemoveAdjustedRecord();
         }
 
         /// <summary>
@@ -1245,7 +1246,7 @@ namespace LORDADOR
         /// </summary>
         private void listVoucher_DoubleClick(object sender, EventArgs e)
         {
-            if (listVoucher.Items.Count > ConstantLookup.ConstantLookup2(988824))
+            if (listVoucher.SelectedItems.Count > ConstantLookup.ConstantLookup2(988824))
             {
                 if (listVoucher.SelectedItems[ConstantLookup.ConstantLookup2(988828)].Index > ConstantLookup.ConstantLookup2(988832))
                 {
@@ -1264,7 +1265,7 @@ namespace LORDADOR
         {
             if ((int)e.KeyCode == ConstantLookup.ConstantLookup2(988844))
             {
-                if (listVoucher.Items.Count > ConstantLookup.ConstantLookup2(988848))
+                if (listVoucher.SelectedItems.Count > ConstantLookup.ConstantLookup2(988848))
                 {
                     if (listVoucher.SelectedItems[ConstantLookup.ConstantLookup2(988852)].Index > ConstantLookup.ConstantLookup2(988856))
                     {
