@@ -182,8 +182,9 @@ namespace LORDADOR
             // set_header_footer.
             if (summaryList.Count > worksheet.RowCount - ConstantLookup.ConstantLookup2(1033932))
             {
-                SelfHolder381.AddRows(worksheet, summaryList.Count() - worksheet.RowCount - ConstantLookup.ConstantLookup2(1033936) + ConstantLookup.ConstantLookup2(1033940));
-                format_rows(worksheet.RowCount + ConstantLookup.ConstantLookup2(1033944), summaryList.Count() - worksheet.RowCount - ConstantLookup.ConstantLookup2(1033948) + ConstantLookup.ConstantLookup2(1033952));
+                int oldRowCount = worksheet.RowCount;
+                SelfHolder381.AddRows(worksheet, summaryList.Count() - oldRowCount - ConstantLookup.ConstantLookup2(1033936) + ConstantLookup.ConstantLookup2(1033940));
+                format_rows(oldRowCount + ConstantLookup.ConstantLookup2(1033944), worksheet.RowCount);
             }
             foreach (PartywiseSaleSummary item in summaryList)
             {
@@ -531,7 +532,15 @@ namespace LORDADOR
             TidyGlacier.ClearErrors(errorList1);
             // read_grid must run first, because it rebuilds summaryList and fills the lists
             // validateData reports.
-            read_grid();
+            try
+            {
+                read_grid();
+            }
+            catch (FormatException ex)
+            {
+                SingletonHolder0436.ShowMessage(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // When no filled row is read, nothing is validated and only a message is shown.
             if (summaryList != null)
             {
@@ -1270,6 +1279,7 @@ namespace LORDADOR
                 // in its tag and id cell. A second save then refers to the same records.
                 if (OpenType == 0)
                 {
+                    isSaveChanges = ConstantLookup.ConstantLookup2(1035136) != 0;
                     reset_grid();
                     load_data();
                 }
