@@ -85,8 +85,7 @@ namespace LORDADOR
         /// </summary>
         bool lbAmendMenu = false;
         /// <summary>
-        /// Used both to format amounts for display and to format the ID in the Contains check in
-        /// LoadAmendMonthDocuments.
+        /// Used to format amounts for display.
         /// </summary>
         private string lsAmountFormat = "0.00";
 
@@ -506,7 +505,7 @@ namespace LORDADOR
                         {
                             ArrayList itemlist = litAmendedIds;
                             long itxId = IterSalePartywise.SaleRegisterMaster_ID;
-                            if (!itemlist.Contains(itxId.ToString(lsAmountFormat)))
+                            if (!itemlist.Contains(itxId.ToString()))
                             {
                                 AddAmendDocumentRow(IterSalePartywise, ref jlst_AddDocuments);
                             }
@@ -751,16 +750,16 @@ namespace LORDADOR
                 // Differences are original minus revised. For example, an original taxable value
                 // of 1000.00 and a revised one of 1200.00 give -200.00. A difference of zero is
                 // written as an empty string.
-                litAmendRow.SubItems.Add((Convert.ToDecimal(itmOriginal.SubItems[2].Text) - Convert.ToDecimal(itmAmend.SubItems[2].Text)) != decimal.Zero ? Convert.ToString(Convert.ToDecimal(itmOriginal.SubItems[2].Text) - Convert.ToDecimal(itmAmend.SubItems[2].Text)) : "");
-                litAmendRow.SubItems.Add((Convert.ToDecimal(itmOriginal.SubItems[3].Text) - Convert.ToDecimal(itmAmend.SubItems[3].Text)) != decimal.Zero ? Convert.ToString(Convert.ToDecimal(itmOriginal.SubItems[3].Text) - Convert.ToDecimal(itmAmend.SubItems[3].Text)) : "");
-                litAmendRow.SubItems.Add((Convert.ToDecimal(itmOriginal.SubItems[4].Text) - Convert.ToDecimal(itmAmend.SubItems[4].Text)) != decimal.Zero ? Convert.ToString(Convert.ToDecimal(itmOriginal.SubItems[4].Text) - Convert.ToDecimal(itmAmend.SubItems[4].Text)) : "");
-                litAmendRow.SubItems.Add((Convert.ToDecimal(itmOriginal.SubItems[5].Text) - Convert.ToDecimal(itmAmend.SubItems[5].Text)) != decimal.Zero ? Convert.ToString(Convert.ToDecimal(itmOriginal.SubItems[5].Text) - Convert.ToDecimal(itmAmend.SubItems[5].Text)) : "");
+                litAmendRow.SubItems.Add((ToAmount(itmOriginal.SubItems[2].Text) - ToAmount(itmAmend.SubItems[2].Text)) != decimal.Zero ? Convert.ToString(ToAmount(itmOriginal.SubItems[2].Text) - ToAmount(itmAmend.SubItems[2].Text)) : "");
+                litAmendRow.SubItems.Add((ToAmount(itmOriginal.SubItems[3].Text) - ToAmount(itmAmend.SubItems[3].Text)) != decimal.Zero ? Convert.ToString(ToAmount(itmOriginal.SubItems[3].Text) - ToAmount(itmAmend.SubItems[3].Text)) : "");
+                litAmendRow.SubItems.Add((ToAmount(itmOriginal.SubItems[4].Text) - ToAmount(itmAmend.SubItems[4].Text)) != decimal.Zero ? Convert.ToString(ToAmount(itmOriginal.SubItems[4].Text) - ToAmount(itmAmend.SubItems[4].Text)) : "");
+                litAmendRow.SubItems.Add((ToAmount(itmOriginal.SubItems[5].Text) - ToAmount(itmAmend.SubItems[5].Text)) != decimal.Zero ? Convert.ToString(ToAmount(itmOriginal.SubItems[5].Text) - ToAmount(itmAmend.SubItems[5].Text)) : "");
                 // The rate difference pairs the original rate at index 7 with the revised rate at
                 // index 8.
-                litAmendRow.SubItems.Add((Convert.ToDecimal(itmOriginal.SubItems[7].Text) - Convert.ToDecimal(itmAmend.SubItems[8].Text)) != decimal.Zero ? Convert.ToString(Convert.ToDecimal(itmOriginal.SubItems[7].Text) - Convert.ToDecimal(itmAmend.SubItems[8].Text)) : "");
+                litAmendRow.SubItems.Add((ToAmount(itmOriginal.SubItems[7].Text) - ToAmount(itmAmend.SubItems[8].Text)) != decimal.Zero ? Convert.ToString(ToAmount(itmOriginal.SubItems[7].Text) - ToAmount(itmAmend.SubItems[8].Text)) : "");
 
                 string lsOriginalRate;
-                if (Convert.ToDecimal(itmOriginal.SubItems[7].Text) != decimal.Zero)
+                if (ToAmount(itmOriginal.SubItems[7].Text) != decimal.Zero)
                 {
                     lsOriginalRate = Convert.ToDecimal(itmOriginal.SubItems[7].Text).ToString(lsAmountFormat);
                 }
@@ -771,7 +770,7 @@ namespace LORDADOR
                 litAmendRow.SubItems.Add(lsOriginalRate);
 
                 string lsAmendRate;
-                if (Convert.ToDecimal(itmAmend.SubItems[8].Text) != decimal.Zero)
+                if (ToAmount(itmAmend.SubItems[8].Text) != decimal.Zero)
                 {
                     lsAmendRate = Convert.ToDecimal(itmAmend.SubItems[8].Text).ToString(lsAmountFormat);
                 }
@@ -791,6 +790,14 @@ namespace LORDADOR
                 litListview = null;
                 liLstit = null;
             }
+        }
+
+        /// <summary>
+        /// Reads an amount cell, where a zero amount is shown as empty text.
+        /// </summary>
+        private decimal ToAmount(string lsText)
+        {
+            return string.IsNullOrEmpty(lsText) ? decimal.Zero : Convert.ToDecimal(lsText);
         }
 
         private void jBtn_Show_Click(object sender, EventArgs e)
@@ -928,7 +935,8 @@ namespace LORDADOR
                 ItemMaster_ID = dr.Field<long>("ItemMaster_ID"),
                 Qty = dr.Field<decimal>("Qty"),
                 TaxableValue = dr.Field<decimal>("TaxableValue"),
-                IGSTAmt = dr.Field<decimal>("IGSTAmt")
+                IGSTAmt = dr.Field<decimal>("IGSTAmt"),
+                CessAmt = dr.Field<decimal>("CessAmt")
             }).ToList();
 
             if (litsinglePartywiseview != null)
@@ -943,6 +951,7 @@ namespace LORDADOR
                         itemwisePartywise.TotalTaxableValue = itemwisesaleregister.Where(dcit => dcit.SaleRegisterMaster_ID == itemwisePartywise.SaleRegisterMaster_ID).Sum(dcit => dcit.TaxableValue);
                         itemwisePartywise.TotalIGSTAmt = itemwisesaleregister.Where(dcit => dcit.SaleRegisterMaster_ID == itemwisePartywise.SaleRegisterMaster_ID).Sum(dcit => dcit.IGSTAmt);
                         itemwisePartywise.TotalCESSAmt = itemwisesaleregister.Where(dcit => dcit.SaleRegisterMaster_ID == itemwisePartywise.SaleRegisterMaster_ID).Sum(dcit => dcit.CessAmt);
+                        itemwisePartywise.TotalValue = itemwisesaleregister.Where(dcit => dcit.SaleRegisterMaster_ID == itemwisePartywise.SaleRegisterMaster_ID).Sum(dcit => dcit.Amount);
                         litPartywiseSummary.Add(itemwisePartywise);
                     }
 
@@ -1097,12 +1106,12 @@ namespace LORDADOR
             RowforSummary.SubItems.Add(litRevisedRow.SubItems[7].Text);                                      // Amend Flag
             // Differences are original minus revised, using search indexes 5 to 8 against revised
             // indexes 2 to 5. A zero difference is left blank.
-            RowforSummary.SubItems.Add((Convert.ToDecimal(litDocumentRow.SubItems[5].Text) - Convert.ToDecimal(litRevisedRow.SubItems[2].Text)) != decimal.Zero ? Convert.ToString(Convert.ToDecimal(litDocumentRow.SubItems[5].Text) - Convert.ToDecimal(litRevisedRow.SubItems[2].Text)) : "");
+            RowforSummary.SubItems.Add((ToAmount(litDocumentRow.SubItems[5].Text) - ToAmount(litRevisedRow.SubItems[2].Text)) != decimal.Zero ? Convert.ToString(ToAmount(litDocumentRow.SubItems[5].Text) - ToAmount(litRevisedRow.SubItems[2].Text)) : "");
 
             string lsIGSTDifference;
-            if ((Convert.ToDecimal(litDocumentRow.SubItems[6].Text) - Convert.ToDecimal(litRevisedRow.SubItems[3].Text)) != decimal.Zero)
+            if ((ToAmount(litDocumentRow.SubItems[6].Text) - ToAmount(litRevisedRow.SubItems[3].Text)) != decimal.Zero)
             {
-                lsIGSTDifference = Convert.ToString(Convert.ToDecimal(litDocumentRow.SubItems[6].Text) - Convert.ToDecimal(litRevisedRow.SubItems[3].Text));
+                lsIGSTDifference = Convert.ToString(ToAmount(litDocumentRow.SubItems[6].Text) - ToAmount(litRevisedRow.SubItems[3].Text));
             }
             else
             {
@@ -1110,8 +1119,8 @@ namespace LORDADOR
             }
             RowforSummary.SubItems.Add(lsIGSTDifference);
 
-            RowforSummary.SubItems.Add((Convert.ToDecimal(litDocumentRow.SubItems[7].Text) - Convert.ToDecimal(litRevisedRow.SubItems[4].Text)) != decimal.Zero ? Convert.ToString(Convert.ToDecimal(litDocumentRow.SubItems[7].Text) - Convert.ToDecimal(litRevisedRow.SubItems[4].Text)) : "");
-            RowforSummary.SubItems.Add((Convert.ToDecimal(litDocumentRow.SubItems[8].Text) - Convert.ToDecimal(litRevisedRow.SubItems[5].Text)) != decimal.Zero ? Convert.ToString(Convert.ToDecimal(litDocumentRow.SubItems[8].Text) - Convert.ToDecimal(litRevisedRow.SubItems[5].Text)) : "");
+            RowforSummary.SubItems.Add((ToAmount(litDocumentRow.SubItems[7].Text) - ToAmount(litRevisedRow.SubItems[4].Text)) != decimal.Zero ? Convert.ToString(ToAmount(litDocumentRow.SubItems[7].Text) - ToAmount(litRevisedRow.SubItems[4].Text)) : "");
+            RowforSummary.SubItems.Add((ToAmount(litDocumentRow.SubItems[8].Text) - ToAmount(litRevisedRow.SubItems[5].Text)) != decimal.Zero ? Convert.ToString(ToAmount(litDocumentRow.SubItems[8].Text) - ToAmount(litRevisedRow.SubItems[5].Text)) : "");
 
             // The amendment screen is shown with the drag panel hidden and the list stretched to
             // fill the box. Back and Escape restore the list's Top of 350 and Height of 250.
@@ -1159,10 +1168,11 @@ namespace LORDADOR
             litOriginalRow.SubItems.Add(litAmendRow.SubItems[7].Text);                                      // Cess
             litOriginalRow.SubItems.Add(litAmendRow.SubItems[8].Text);                                      // Total Value
             litOriginalRow.SubItems.Add(litAmendRow.SubItems[9].Text);                                      // Sale Register ID
+            litOriginalRow.SubItems.Add(litAmendRow.SubItems[24].Text);                                     // Rate
 
             // A pair whose revised document belongs to another month than the one now loaded does
             // not return to the revised list.
-            if (lindsItemWise.Tables["GSTSaleRegisterMaster_DataTable"].Select("SaleRegisterMaster_ID = " + litAmendRow.SubItems[16].Text).Length != 0)
+            if (lindsItemWise.Tables["GSTSaleRegister_DataTable"].Select("SaleRegisterMaster_ID = " + litAmendRow.SubItems[16].Text).Length != 0)
             {
                 ListViewItem litRevisedRow = jlst_AddDocuments.Items.Add(litAmendRow.SubItems[10].Text);    // Revised Invoice No
                 litRevisedRow.SubItems.Add(litAmendRow.SubItems[11].Text);                                  // Revised Month
