@@ -36,6 +36,8 @@ namespace LORDADOR
             internal bool MatchesCgst(GST_ItemwiseSaleRegister item) { return item.SaleRegisterMaster_ID == Summary.ItemId; }
 
             internal bool MatchesSgst(GST_ItemwiseSaleRegister item) { return item.SaleRegisterMaster_ID == Summary.ItemId; }
+
+            internal bool MatchesIgst(GST_ItemwiseSaleRegister item) { return item.SaleRegisterMaster_ID == Summary.ItemId; }
         }
     }
 }

@@ -386,8 +386,8 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Adds the amount from the column named by lastColumnKey. pre_datas and FillRevisedList
-        /// pass different keys, and FillPickList uses the overload without this column.
+        /// Adds the amount from the column named by lastColumnKey. pre_datas passes a different key
+        /// from FillRevisedList and FillPickList, which read the same rpds table.
         /// </summary>
         private static GSTEntity.GST_ItemwiseSaleRegister CreateItem (DataRow row, int lastColumnKey)
         {
@@ -581,6 +581,11 @@ namespace LORDADOR
         private void FillRevisedList ()
         {
             lvrevised.Items.Clear();
+            if (rpds == null)
+            {
+                SingletonHolder0436.ShowMessage(Singleton2866.Get(we), GlobalVariable.ApplicationName, (MessageBoxButtons)Num(992068), (MessageBoxIcon)Num(992072));
+                return;
+            }
             List<PartywiseSaleSummary> salelist = rpds.Tables[Str(115975)]
                 .Select(string.Concat(Str(1011618), selectedGid, Str(1011753))).AsEnumerable()
                 .Join(ppds.Tables[Str(123539)].AsEnumerable(), s => s.Field<long>(Str(123064)), p => p.Field<long>(Str(52876)), (s, p) => CreateSummary(s, p))
@@ -765,6 +770,10 @@ namespace LORDADOR
             // A drop is handled only as the end of an ItemDrag from lvoriginal or lvrevised.
             // selecteditem, read here, is set by those ItemDrag handlers and cleared by
             // CombineItems.
+            if (selecteditem == null)
+            {
+                return;
+            }
             Singleton3376.Set(selecteditem.SubItems[Num(991632)], InstanceHolder3794.GetColor());
             if (selectedlistview_target != null)
             {
@@ -799,6 +808,10 @@ namespace LORDADOR
         private void lvrevised_DragDrop (object sender, DragEventArgs e)
         {
             selectedlistview_target = (ListView)sender;
+            if (selecteditem == null)
+            {
+                return;
+            }
             Singleton3376.Set(selecteditem.SubItems[Num(991652)], InstanceHolder3794.GetColor());
             if (selectedlistview_target != null)
             {
@@ -837,8 +850,8 @@ namespace LORDADOR
         private static string DifferenceText (ListViewItem first, int firstKey, ListViewItem second, int secondKey,
             ListViewItem firstValue, int firstValueKey, ListViewItem secondValue, int secondValueKey)
         {
-            return SharedHolder230.Check(SharedHolder0012.ToDecimal(Singleton3425.Get(first.SubItems[Num(firstKey)].Text), Singleton3425.Get(second.SubItems[Num(secondKey)].Text)), decimal.Zero)
-                ? InstanceHolder1607.Get((object)SharedHolder0012.ToDecimal(Singleton3425.Get(firstValue.SubItems[Num(firstValueKey)].Text), Singleton3425.Get(secondValue.SubItems[Num(secondValueKey)].Text)))
+            return SharedHolder230.Check(SharedHolder0012.ToDecimal(Singleton3425.ParseDecimal(first.SubItems[Num(firstKey)].Text), Singleton3425.ParseDecimal(second.SubItems[Num(secondKey)].Text)), decimal.Zero)
+                ? InstanceHolder1607.Get((object)SharedHolder0012.ToDecimal(Singleton3425.ParseDecimal(firstValue.SubItems[Num(firstValueKey)].Text), Singleton3425.ParseDecimal(secondValue.SubItems[Num(secondValueKey)].Text)))
                 : "";
         }
 
@@ -848,11 +861,11 @@ namespace LORDADOR
         /// </summary>
         private string FormatColumn (ListViewItem item, int checkKey, int valueKey)
         {
-            if (!InstanceHolder10113.Check(Singleton3425.Get(item.SubItems[Num(checkKey)].Text), decimal.Zero))
+            if (!InstanceHolder10113.Check(Singleton3425.ParseDecimal(item.SubItems[Num(checkKey)].Text), decimal.Zero))
             {
                 return "";
             }
-            decimal value = Singleton3425.Get(item.SubItems[Num(valueKey)].Text);
+            decimal value = Singleton3425.ParseDecimal(item.SubItems[Num(valueKey)].Text);
             return value.ToString(numberFormat);
         }
 
@@ -1007,19 +1020,24 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Fills lvpick from rpds for the month in AmendmentMonthCombo. Items are built without the
-        /// extra column and only three totals are summed. Unlike FillRevisedList, nothing is left
-        /// out through addingarray here.
+        /// Fills lvpick from rpds for the month in AmendmentMonthCombo, with the same four totals
+        /// as FillRevisedList. Unlike FillRevisedList, nothing is left out through addingarray
+        /// here.
         /// </summary>
         private void FillPickList ()
         {
             lvpick.Items.Clear();
+            if (rpds == null)
+            {
+                SingletonHolder0436.ShowMessage(Singleton2866.Get(we), GlobalVariable.ApplicationName, (MessageBoxButtons)Num(992068), (MessageBoxIcon)Num(992072));
+                return;
+            }
             List<PartywiseSaleSummary> salelist = rpds.Tables[Str(115975)]
                 .Select(string.Concat(Str(1011618), selectedGid, Str(1011753))).AsEnumerable()
                 .Join(ppds.Tables[Str(123539)].AsEnumerable(), s => s.Field<long>(Str(123064)), p => p.Field<long>(Str(52876)), (s, p) => CreateSummary(s, p))
                 .ToList();
             List<GSTEntity.GST_ItemwiseSaleRegister> itmlist = rpds.Tables[Str(123699)].AsEnumerable()
-                .Select(r => CreateItem(r)).ToList();
+                .Select(r => CreateItem(r, 213611)).ToList();
             if (salelist != null)
             {
                 if (salelist.Count > Num(991932) && itmlist != null)
@@ -1034,6 +1052,7 @@ namespace LORDADOR
                             SummaryIgstSetter.Set(holder.Summary, itmlist.Where(holder.MatchesTaxable).Sum(i => SingletonHolder10622.Get(i)));
                             SummaryTaxSetter.Set(holder.Summary, itmlist.Where(holder.MatchesCgst).Sum(i => SingletonHolder2279.Get(i)));
                             Sentinel3082.Set(holder.Summary, itmlist.Where(holder.MatchesSgst).Sum(i => Marker1873.Get(i)));
+                            InstanceHolder1548.Set(holder.Summary, itmlist.Where(holder.MatchesIgst).Sum(i => SingletonHolder1233.Get(i)));
                             psummarylist.Add(holder.Summary);
                         }
                         if (psummarylist.Count > Num(991940))
@@ -2590,7 +2609,7 @@ namespace LORDADOR
         private sealed partial class RevisedSummaryHolder
         {
             /// <summary>
-            /// Used by FillPickList. Only three of its Matches methods are used there.
+            /// Used by FillPickList in the same way AmendmentSummaryHolder is used by FillRevisedList.
             /// </summary>
             public PartywiseSaleSummary Summary;
         }
