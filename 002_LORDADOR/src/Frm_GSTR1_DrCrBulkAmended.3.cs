@@ -73,8 +73,8 @@ namespace LORDADOR
                 {
                     SingletonHolder28413.hjuv(boux);
                 }
-                // emptyRowCount is never reset when a filled row follows, so the limit counts all
-                // blank key cells seen so far, not only consecutive ones.
+                // emptyRowCount is reset when a filled row follows, so the limit counts only
+                // consecutive blank key cells.
                 int emptyRowCount = ConstantLookup.ConstantLookup2(379344);
                 int row = ConstantLookup.ConstantLookup2(379348);
                 // Reading stops at the row count reported for the sheet, or earlier once the
@@ -93,6 +93,7 @@ namespace LORDADOR
                     }
                     else
                     {
+                        emptyRowCount = ConstantLookup.ConstantLookup2(379344);
                         cls_CreditDebitNoteRegister note = SingletonHolder0038.gsix();
                         closure.Note = note;
                         Token3774.gqyd(note, ReadCellText(sheet, StringTable.LookupString(166713), row));
