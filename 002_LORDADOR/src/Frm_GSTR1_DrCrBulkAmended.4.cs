@@ -34,10 +34,10 @@ namespace LORDADOR
                     if (dtType.Count > NoValue)
                     {
                         // The join keeps only rows whose INVOICE_TYPE is in dtType. It keeps every
-                        // row of each such note, not one row per note. Sorting by CDRN_VALUE and
-                        // then INVOICE_ID fixes which rows sit next to each other and which row
-                        // leads each run.
-                        lstDistinctType = bouy.Join(dtType, sale => sale.INVOICE_TYPE, type => type, (sale, type) => sale).OrderBy(c => c.CDRN_VALUE).ThenBy(c => c.INVOICE_ID).ToList();
+                        // row of each such note, not one row per note. Sorting by the blanked
+                        // CDRN_DOC_DATE and then INVOICE_ID fixes which rows sit next to each
+                        // other and which row leads each run.
+                        lstDistinctType = bouy.Join(dtType, sale => sale.INVOICE_TYPE, type => type, (sale, type) => sale).OrderBy(c => GV.ReplaceWithBlank(c.CDRN_DOC_DATE)).ThenBy(c => c.INVOICE_ID).ToList();
                         if (lstDistinctType != null && lstDistinctType.Count() > NoValue)
                         {
                             // There is one flag per check. Each flag makes sure the run's first
