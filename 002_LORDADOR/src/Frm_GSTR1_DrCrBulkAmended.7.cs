@@ -329,10 +329,9 @@ namespace LORDADOR
                 }
             }
 
-            // Any exception thrown by the two rules in this block is swallowed, and the run goes
+            // Any exception thrown by the two rules in this block sets the flag, and the run goes
             // on with the next rule. ToList builds the whole list before the flag or CellList is
-            // touched, so a rule that throws while filtering adds no rows and leaves the flag as
-            // it was.
+            // touched, so a rule that throws while filtering adds no rows.
             try
             {
                 list = this.creditdebitregisterlist.Where(DelegateCache.Instance.IsAfterCutoffDate).Select(DelegateCache.Instance.SelectNote12).ToList();
@@ -366,6 +365,7 @@ namespace LORDADOR
             }
             catch
             {
+                this.blnvalidationerror = ConstantLookup.ConstantLookup2(380452) != 0;
             }
 
             list = this.creditdebitregisterlist.Where(DelegateCache.Instance.HasZeroRateAndPrice).Select(DelegateCache.Instance.SelectNote14).ToList();
@@ -403,10 +403,11 @@ namespace LORDADOR
             }
             catch
             {
+                this.blnvalidationerror = ConstantLookup.ConstantLookup2(380500) != 0;
             }
 
-            // Exceptions from IsInDateWindow are swallowed in the same way, so a row it cannot
-            // evaluate leaves this rule with nothing reported.
+            // Exceptions from IsInDateWindow are caught in the same way, so a row it cannot
+            // evaluate sets the flag but adds no rows.
             try
             {
                 list = this.creditdebitregisterlist.Where(DelegateCache.Instance.IsInDateWindow).Select(DelegateCache.Instance.SelectNote16).ToList();
@@ -425,6 +426,7 @@ namespace LORDADOR
             }
             catch
             {
+                this.blnvalidationerror = ConstantLookup.ConstantLookup2(380516) != 0;
             }
 
             list = this.creditdebitregisterlist.Where(DelegateCache.Instance.HasZeroCessAmount).Select(DelegateCache.Instance.SelectNote17).ToList();
