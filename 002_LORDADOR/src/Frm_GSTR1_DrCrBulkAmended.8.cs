@@ -20,7 +20,7 @@ namespace LORDADOR
             StatusBar.subLogForm("Credit/Debit Note Amended");
             StatusBar.subLogDebug("Export Excel");
             var objFileNameSave = new SaveFileDialog();
-            objFileNameSave.Filter = "Excel 97-2003(.xls)Files|*.xls";
+            objFileNameSave.Filter = "Excel Workbook(.xlsx)Files|*.xlsx";
             if (objFileNameSave.ShowDialog() == DialogResult.OK)
             {
                 ReoGridControl rgGrid = boxd;
@@ -32,7 +32,9 @@ namespace LORDADOR
                 {
                     // Opening the file in Excel is optional. Any failure, such as Excel not being
                     // installed, is ignored and the success message is still shown.
-                    new Microsoft.Office.Interop.Excel.Application().Workbooks.Open(objFileNameSave.FileName);
+                    var xlApp = new Microsoft.Office.Interop.Excel.Application();
+                    xlApp.Visible = true;
+                    xlApp.Workbooks.Open(objFileNameSave.FileName);
                 }
                 catch
                 {
