@@ -175,6 +175,7 @@ namespace LORDADOR
                                 {
                                     DialogResult dialogResult = SelfHolder140.ifbh(report);
                                 }
+                                report.Dispose();
                                 attempts = attempts + ConstantLookup.ConstantLookup2(385844);
                                 // isDone is decided again after every pass from the records
                                 // matching eaal, so it reflects the list as it stands after this
