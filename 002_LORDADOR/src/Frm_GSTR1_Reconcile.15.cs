@@ -160,10 +160,9 @@ namespace LORDADOR
                 SummaryTaxSetter.gshd(summary, group.Sum(eack ?? (eack = new Func<PartywiseSaleSummary, decimal>(Instance.GetPlainCgst))));
                 Sentinel3082.gplj(summary, group.Sum(eacl ?? (eacl = new Func<PartywiseSaleSummary, decimal>(Instance.GetPlainSgst))));
                 InstanceHolder1548.jkin(summary, group.Sum(eacm ?? (eacm = new Func<PartywiseSaleSummary, decimal>(Instance.GetPlainCess))));
-                // irnk is not summed here. It takes only the first item's himr value, so a group
-                // whose items carry 500 and 300 ends with 500. himr is not a key member, so the
-                // order of items inside the group decides which value survives.
-                InstanceHolder3433.irnk(summary, Sentinel2813.himr(first));
+                // irnk is summed from each item's himr value, so a group whose items carry 500
+                // and 300 ends with 800.
+                InstanceHolder3433.irnk(summary, group.Sum(eade ?? (eade = new Func<PartywiseSaleSummary, decimal>(Instance.GetTaxGroupTotal))));
                 return summary;
             }
 
@@ -318,7 +317,7 @@ namespace LORDADOR
                 Sentinel3082.gplj(summary, group.Sum(eadb ?? (eadb = new Func<PartywiseSaleSummary, decimal>(Instance.GetTaxGroupSgst))));
                 InstanceHolder1548.jkin(summary, group.Sum(eadc ?? (eadc = new Func<PartywiseSaleSummary, decimal>(Instance.GetTaxGroupCess))));
                 // Here hdov is summed from each item's gtta, and irnk is summed too. The
-                // TaxRateRecord overload of AggregateLedgerGroup instead takes irnk from the first
+                // InvoiceKey2 overload of AggregateLedgerGroup instead takes irnk from the first
                 // item.
                 Singleton3436.hdov(summary, group.Sum(eadd ?? (eadd = new Func<PartywiseSaleSummary, decimal>(Instance.GetTaxGroupLateFee))));
                 InstanceHolder3433.irnk(summary, group.Sum(eade ?? (eade = new Func<PartywiseSaleSummary, decimal>(Instance.GetTaxGroupTotal))));
@@ -424,7 +423,7 @@ namespace LORDADOR
                 SummaryTaxSetter.gshd(summary, group.Sum(eadm ?? (eadm = new Func<PartywiseSaleSummary, decimal>(Instance.GetLedgerCgst))));
                 Sentinel3082.gplj(summary, group.Sum(eadn ?? (eadn = new Func<PartywiseSaleSummary, decimal>(Instance.GetLedgerSgst))));
                 InstanceHolder1548.jkin(summary, group.Sum(eado ?? (eado = new Func<PartywiseSaleSummary, decimal>(Instance.GetLedgerCess))));
-                // As in the TaxRateRecord overload, irnk is the first item's himr alone, not a
+                // Unlike the TaxRateRecord overload, irnk is the first item's himr alone, not a
                 // sum. himr is not part of the InvoiceKey2 key, so the result depends on item
                 // order within the group.
                 InstanceHolder3433.irnk(summary, Sentinel2813.himr(first));
