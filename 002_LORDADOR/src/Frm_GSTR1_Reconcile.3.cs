@@ -125,11 +125,11 @@ namespace LORDADOR
                                                     decimal chkcessval = provider3.Cess - provider3.GstnCess;
 
 
-                                                    // This single equation holds exactly when the six
+                                                    // This test holds exactly when each of the six
                                                     // differences (return minus books for each field)
-                                                    // add up to zero.
-                                                    if (provider3.GstnInvoiceVal + provider3.GstnTaxableAmt + provider3.Igst + provider3.Cgst + provider3.Sgst + provider3.Cess
-                                                        == provider3.TaxableAmt + provider3.GstnIgst + provider3.GstnCgst + provider3.GstnSgst + provider3.GstnCess + provider3.InvoiceVal)
+                                                    // is zero.
+                                                    if (chktaxabval == 0 && chkigstval == 0 && chkcgstval == 0
+                                                        && chksgstval == 0 && chkcessval == 0 && chkinvval == 0)
                                                     {
                                                         provider3.ValidityId = (int)(Valid.Invoice);
                                                     }
@@ -197,7 +197,7 @@ namespace LORDADOR
                     if (GlobalVariable.IsInvoiceValCal == 0) provider4.InvoiceVal = itemSale2.InvoiceVal;
                     else
                     {
-                        provider4.InvoiceVal = provider4.GstnTaxableAmt + provider4.Igst + provider4.Cgst + provider4.Sgst + provider4.Cess + itemSale2.OtherAmt;
+                        provider4.InvoiceVal = provider4.TaxableAmt + provider4.Igst + provider4.Cgst + provider4.Sgst + provider4.Cess + itemSale2.OtherAmt;
                     }
                     provider4.ValidityId = (int)Valid.NotInGST;
                     reconciledRows.Add(provider4);
@@ -319,8 +319,8 @@ namespace LORDADOR
 
 
 
-                                                    if (provider3.GstnInvoiceVal + provider3.GstnTaxableAmt + provider3.Igst + provider3.Cgst + provider3.Sgst + provider3.Cess
-                                                        == provider3.TaxableAmt + provider3.GstnIgst + provider3.GstnCgst + provider3.GstnSgst + provider3.GstnCess + provider3.InvoiceVal)
+                                                    if (chktaxabval == 0 && chkigstval == 0 && chkcgstval == 0
+                                                        && chksgstval == 0 && chkcessval == 0 && chkinvval == 0)
                                                     {
                                                         provider3.ValidityId = (int)(Valid.Invoice);
                                                     }
@@ -367,6 +367,7 @@ namespace LORDADOR
                     provider5.VoucherNo = itemSale2.InvoiceNo;
                     provider5.GSTIN = itemSale2.GSTIN;
                     provider5.VoucherDate = itemSale2.InvoiceDate;
+                    provider5.PartyName = itemSale2.PartyName;
                     provider5.VoucherId = itemSale2.VoucherId;
                     provider5.TaxableAmt = itemSale2.TaxableAmt;
                     provider5.Igst = itemSale2.Igst;
@@ -376,7 +377,7 @@ namespace LORDADOR
                     if (GlobalVariable.IsInvoiceValCal == 0) provider5.InvoiceVal = itemSale2.InvoiceVal;
                     else
                     {
-                        provider5.InvoiceVal = provider5.GstnTaxableAmt + provider5.Igst + provider5.Cgst + provider5.Sgst + provider5.Cess + itemSale2.OtherAmt;
+                        provider5.InvoiceVal = provider5.TaxableAmt + provider5.Igst + provider5.Cgst + provider5.Sgst + provider5.Cess + itemSale2.OtherAmt;
                     }
                     provider5.ValidityId = (int)Valid.NotInGST;
 
