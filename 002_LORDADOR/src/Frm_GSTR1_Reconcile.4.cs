@@ -70,8 +70,8 @@ namespace LORDADOR
                 // The local figures must be written onto portalRow before the invoice value is
                 // recomputed and before the diffs are taken. Both of those read the local figures
                 // back from portalRow, not from localRow.
-                Singletons.InstanceHolder13411.SetNumber(portalRow, Singletons.Holder326.GetNumber(portalRow));
-                Singletons.SharedInstanceHolder426.SetPartyName(portalRow, Singletons.SharedHolder0212.GetPartyName(portalRow));
+                Singletons.InstanceHolder13411.SetNumber(portalRow, Singletons.Holder326.GetNumber(localRow));
+                Singletons.SharedInstanceHolder426.SetPartyName(portalRow, Singletons.SharedHolder0212.GetPartyName(localRow));
                 Singletons.Singleton3975.SetGstinStatus(portalRow, Singletons.InstanceHost308.GetGstinStatus(localRow));
                 Singletons.SummaryIdSetter.SetId(portalRow, Singletons.SingletonHolder1076.GetId(localRow));
                 Singletons.InstanceHolder16.SetLocalTaxableValue(portalRow, Singletons.Singleton3606.GetTaxableValue(localRow));
@@ -100,12 +100,9 @@ namespace LORDADOR
                 decimal sgstDiff         = Singletons.SharedHolder0012.ToDecimal(Singletons.Sentinel3252.GetLocalSgst(portalRow), Singletons.AboveLimitReaderC.GetSgst(portalRow));
                 decimal cessDiff         = Singletons.SharedHolder0012.ToDecimal(Singletons.SingletonHolder1056.GetLocalCess(portalRow), Singletons.InstanceHolder38611.GetCess(portalRow));
 
-                // The exact-match status depends only on two totals. One is the local invoice
-                // value plus local taxable value, IGST, CGST, SGST and cess. The other is portal
-                // taxable value, IGST, CGST, SGST and cess plus the portal invoice value. The
-                // per-field tolerance test below runs only when this comparison fails.
-                if (Singletons.Marker1823.Compare(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.Singleton1535.GetLocalInvoiceValue(portalRow), Singletons.SelfHolder240.GetLocalTaxableValue(portalRow)), Singletons.DiscountAmountReader.GetLocalIgst(portalRow)), Singletons.Token3714.GetLocalCgst(portalRow)), Singletons.Sentinel3252.GetLocalSgst(portalRow)), Singletons.SingletonHolder1056.GetLocalCess(portalRow)),
-                    Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.Singleton3606.GetTaxableValue(portalRow), Singletons.SharedHolder0382.GetIgst(portalRow)), Singletons.SingletonHolder31211.GetCgst(portalRow)), Singletons.AboveLimitReaderC.GetSgst(portalRow)), Singletons.InstanceHolder38611.GetCess(portalRow)), Singletons.QueueWriter.GetInvoiceValue(portalRow))))
+                // The exact-match status needs all six diffs to be zero. The per-field tolerance
+                // test below runs only when this comparison fails.
+                if (taxableDiff == 0 && invoiceValueDiff == 0 && igstDiff == 0 && cgstDiff == 0 && sgstDiff == 0 && cessDiff == 0)
                 {
                   Singletons.Sentinel2833.SetReconcileStatus(portalRow, Singletons.ConstantLookup.ConstantLookup2(387984));
                 }
@@ -144,7 +141,7 @@ namespace LORDADOR
             // The key marks this portal invoice as handled so the local-only pass can skip rows
             // already shown. A local row is skipped only when the text it builds at the check
             // below equals a stored key exactly.
-            Singletons.SingletonHolder1014.AddKey(processedKeys, Singletons.SingletonHolder36011.Concat(Singletons.StringTable.LookupString(103359), Singletons.Holder326.GetNumber(portalRow)));
+            Singletons.SingletonHolder1014.AddKey(processedKeys, Singletons.SingletonHolder1359.Concat(Singletons.SelfInstanceHolder337.GetPartyGstin(localRow), Singletons.StringTable.LookupString(103359), Singletons.Holder326.GetNumber(portalRow)));
           }
         }
       }
@@ -264,8 +261,7 @@ namespace LORDADOR
             decimal sgstDiff         = Singletons.SharedHolder0012.ToDecimal(Singletons.Sentinel3252.GetLocalSgst(portalRow), Singletons.AboveLimitReaderC.GetSgst(portalRow));
             decimal cessDiff         = Singletons.SharedHolder0012.ToDecimal(Singletons.SingletonHolder1056.GetLocalCess(portalRow), Singletons.InstanceHolder38611.GetCess(portalRow));
 
-            if (Singletons.Marker1823.Compare(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.Singleton1535.GetLocalInvoiceValue(portalRow), Singletons.SelfHolder240.GetLocalTaxableValue(portalRow)), Singletons.DiscountAmountReader.GetLocalIgst(portalRow)), Singletons.Token3714.GetLocalCgst(portalRow)), Singletons.Sentinel3252.GetLocalSgst(portalRow)), Singletons.SingletonHolder1056.GetLocalCess(portalRow)),
-                    Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.Singleton3606.GetTaxableValue(portalRow), Singletons.SharedHolder0382.GetIgst(portalRow)), Singletons.SingletonHolder31211.GetCgst(portalRow)), Singletons.AboveLimitReaderC.GetSgst(portalRow)), Singletons.InstanceHolder38611.GetCess(portalRow)), Singletons.QueueWriter.GetInvoiceValue(portalRow))))
+            if (taxableDiff == 0 && invoiceValueDiff == 0 && igstDiff == 0 && cgstDiff == 0 && sgstDiff == 0 && cessDiff == 0)
             {
               Singletons.Sentinel2833.SetReconcileStatus(portalRow, Singletons.ConstantLookup.ConstantLookup2(388024));
             }
@@ -404,8 +400,8 @@ namespace LORDADOR
               localRow = matches.First();
               if (localRow != null)
               {
-                Singletons.InstanceHolder13411.SetNumber(portalRow, Singletons.Holder326.GetNumber(portalRow));
-                Singletons.SharedInstanceHolder426.SetPartyName(portalRow, Singletons.SharedHolder0212.GetPartyName(portalRow));
+                Singletons.InstanceHolder13411.SetNumber(portalRow, Singletons.Holder326.GetNumber(localRow));
+                Singletons.SharedInstanceHolder426.SetPartyName(portalRow, Singletons.SharedHolder0212.GetPartyName(localRow));
                 Singletons.Singleton3975.SetGstinStatus(portalRow, Singletons.InstanceHost308.GetGstinStatus(localRow));
                 Singletons.SummaryIdSetter.SetId(portalRow, Singletons.SingletonHolder1076.GetId(localRow));
                 Singletons.InstanceHolder16.SetLocalTaxableValue(portalRow, Singletons.Singleton3606.GetTaxableValue(localRow));
@@ -429,8 +425,7 @@ namespace LORDADOR
                 decimal sgstDiff         = Singletons.SharedHolder0012.ToDecimal(Singletons.Sentinel3252.GetLocalSgst(portalRow), Singletons.AboveLimitReaderC.GetSgst(portalRow));
                 decimal cessDiff         = Singletons.SharedHolder0012.ToDecimal(Singletons.SingletonHolder1056.GetLocalCess(portalRow), Singletons.InstanceHolder38611.GetCess(portalRow));
 
-                if (Singletons.Marker1823.Compare(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.Singleton1535.GetLocalInvoiceValue(portalRow), Singletons.SelfHolder240.GetLocalTaxableValue(portalRow)), Singletons.DiscountAmountReader.GetLocalIgst(portalRow)), Singletons.Token3714.GetLocalCgst(portalRow)), Singletons.Sentinel3252.GetLocalSgst(portalRow)), Singletons.SingletonHolder1056.GetLocalCess(portalRow)),
-                    Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.SingletonHolder1199.Add(Singletons.Singleton3606.GetTaxableValue(portalRow), Singletons.SharedHolder0382.GetIgst(portalRow)), Singletons.SingletonHolder31211.GetCgst(portalRow)), Singletons.AboveLimitReaderC.GetSgst(portalRow)), Singletons.InstanceHolder38611.GetCess(portalRow)), Singletons.QueueWriter.GetInvoiceValue(portalRow))))
+                if (taxableDiff == 0 && invoiceValueDiff == 0 && igstDiff == 0 && cgstDiff == 0 && sgstDiff == 0 && cessDiff == 0)
                 {
                   Singletons.Sentinel2833.SetReconcileStatus(portalRow, Singletons.ConstantLookup.ConstantLookup2(388068));
                 }
