@@ -65,7 +65,7 @@ namespace LORDADOR
                                     objitem = InvoiceList.First();
                                     if (objitem != null)
                                     {
-                                        _SalSmrObj.ControlId = _SalSmrObj.ControlId;
+                                        _SalSmrObj.ControlId = objitem.ControlId;
                                         _SalSmrObj.NOTETYPE2 = _SalSmrObj.NOTETYPE2;
                                         _SalSmrObj.DISCOUNT = objitem.DISCOUNT;
                                         _SalSmrObj.TRNAME = objitem.TRNAME;
@@ -96,13 +96,11 @@ namespace LORDADOR
                                         decimal sgstDiff = _SalSmrObj.SGSTAMT - _SalSmrObj.CDNURSGSTAMT;
                                         decimal cessDiff = _SalSmrObj.CESAMT - _SalSmrObj.CDNURCESAMT;
 
-                                        // Exact test. Each side holds a net and its components, so
-                                        // this equality holds when book total plus portal value
-                                        // equals portal total plus book net. For example, book
+                                        // Exact test: every difference is zero. For example, book
                                         // 1000 taxable, 180 IGST, net 1180 against a portal note
-                                        // of 1000, 180, value 1180 gives 2360 on each side.
-                                        if (_SalSmrObj.CDNURNETAMT + _SalSmrObj.TOTALAMT + _SalSmrObj.IGSTAMT + _SalSmrObj.CGSTAMT + _SalSmrObj.SGSTAMT + _SalSmrObj.CESAMT
-                                            == _SalSmrObj.TOTAMT + _SalSmrObj.CDNURIGSTAMT + _SalSmrObj.CDNURCGSTAMT + _SalSmrObj.CDNURSGSTAMT + _SalSmrObj.CDNURCESAMT + _SalSmrObj.NETAMT)
+                                        // of 1000, 180, value 1180.
+                                        if (taxableDiff == 0 && igstDiff == 0 && cgstDiff == 0 && sgstDiff == 0
+                                            && cessDiff == 0 && totalDiff == 0)
                                         {
                                             _SalSmrObj.ReconciliationStatus = ((int)ReconciliationStatus.Matched);
                                         }
@@ -271,12 +269,10 @@ namespace LORDADOR
                                         decimal sgstDiff = _SalSmrObj.SGSTAMT - _SalSmrObj.CDNURSGSTAMT;
                                         decimal cessDiff = _SalSmrObj.CESAMT - _SalSmrObj.CDNURCESAMT;
 
-                                        // Book and portal nets are each the sum of their own
-                                        // components, so this equality reduces to both totals
-                                        // being equal. For example, 1000 taxable plus 180 IGST
-                                        // gives 1180 + 1180 = 2360 on each side.
-                                        if (_SalSmrObj.NETAMT + _SalSmrObj.TOTALAMT + _SalSmrObj.IGSTAMT + _SalSmrObj.CGSTAMT + _SalSmrObj.SGSTAMT + _SalSmrObj.CESAMT
-                                            == _SalSmrObj.TOTAMT + _SalSmrObj.CDNURIGSTAMT + _SalSmrObj.CDNURCGSTAMT + _SalSmrObj.CDNURSGSTAMT + _SalSmrObj.CDNURCESAMT + _SalSmrObj.CDNURNETAMT)
+                                        // Exact test: every difference is zero. For example, 1000
+                                        // taxable plus 180 IGST on both sides.
+                                        if (taxableDiff == 0 && igstDiff == 0 && cgstDiff == 0 && sgstDiff == 0
+                                            && cessDiff == 0 && totalDiff == 0)
                                         {
                                             _SalSmrObj.ReconciliationStatus = ((int)ReconciliationStatus.Matched);
                                         }
@@ -426,8 +422,8 @@ namespace LORDADOR
                                         decimal sgstDiff = _SalSmrObj.SGSTAMT - _SalSmrObj.CDNURSGSTAMT;
                                         decimal cessDiff = _SalSmrObj.CESAMT - _SalSmrObj.CDNURCESAMT;
 
-                                        if (_SalSmrObj.NETAMT + _SalSmrObj.TOTALAMT + _SalSmrObj.IGSTAMT + _SalSmrObj.CGSTAMT + _SalSmrObj.SGSTAMT + _SalSmrObj.CESAMT
-                                            == _SalSmrObj.TOTAMT + _SalSmrObj.CDNURIGSTAMT + _SalSmrObj.CDNURCGSTAMT + _SalSmrObj.CDNURSGSTAMT + _SalSmrObj.CDNURCESAMT + _SalSmrObj.CDNURNETAMT)
+                                        if (taxableDiff == 0 && igstDiff == 0 && cgstDiff == 0 && sgstDiff == 0
+                                            && cessDiff == 0 && totalDiff == 0)
                                         {
                                             _SalSmrObj.ReconciliationStatus = ((int)ReconciliationStatus.Matched);
                                         }
