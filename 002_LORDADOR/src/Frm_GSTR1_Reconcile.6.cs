@@ -84,15 +84,15 @@ namespace LORDADOR
                                     // Each difference is book minus portal. A positive result
                                     // means the books show more.
                                     decimal taxbval = decimal.Subtract(psc.Taxableper, psc.Taxablevalue);
-                                    decimal cgsttax = decimal.Subtract(psc.Csgstper, psc.IGST);
-                                    decimal sgsttax = decimal.Subtract(psc.Sgstper, psc.CGST);
-                                    decimal igsttax = decimal.Subtract(psc.Igstper, psc.SGST);
+                                    decimal cgsttax = decimal.Subtract(psc.Csgstper, psc.CGST);
+                                    decimal sgsttax = decimal.Subtract(psc.Sgstper, psc.SGST);
+                                    decimal igsttax = decimal.Subtract(psc.Igstper, psc.IGST);
                                     decimal igstaxcess = decimal.Subtract(psc.Cessper, psc.Cess);
                                     decimal invoicevalue = decimal.Subtract(psc.Invoice_Value, psc.InvoiceValue);
 
                                     // The exact-match test comes first. The tolerance band is only
                                     // consulted when it fails.
-                                    if (psc.Invoice_Value + psc.Taxableper + psc.Csgstper + psc.Sgstper + psc.Igstper + psc.Cessper == psc.Taxablevalue + psc.IGST + psc.CGST + psc.SGST + psc.Cess + psc.InvoiceValue)
+                                    if (taxbval == 0 && cgsttax == 0 && sgsttax == 0 && igsttax == 0 && igstaxcess == 0 && invoicevalue == 0)
                                     {
                                         psc.IsFile = (int)GSTRFile.Matched;
                                     }
@@ -219,7 +219,7 @@ namespace LORDADOR
                                     if (pcn != null)
                                     {
                                         psc.GunqidNo = psc.InvoiceNo;
-                                        psc.Ledger_Name = psc.Ledger_Name;
+                                        psc.Ledger_Name = pcn.Ledger_Name;
                                         psc.Narration_12 = pcn.Narration_12;
                                         psc.Invoice_DateTime = pcn.Invoice_DateTime;
                                         psc.Taxableper = pcn.Taxablevalue;
@@ -240,15 +240,15 @@ namespace LORDADOR
                                         }
 
                                         decimal taxbval = decimal.Subtract(psc.Taxableper, psc.Taxablevalue);
-                                        decimal cgsttax = decimal.Subtract(psc.Csgstper, psc.IGST);
-                                        decimal sgsttax = decimal.Subtract(psc.Sgstper, psc.CGST);
-                                        decimal igsttax = decimal.Subtract(psc.Igstper, psc.SGST);
+                                        decimal cgsttax = decimal.Subtract(psc.Csgstper, psc.CGST);
+                                        decimal sgsttax = decimal.Subtract(psc.Sgstper, psc.SGST);
+                                        decimal igsttax = decimal.Subtract(psc.Igstper, psc.IGST);
                                         decimal igstaxcess = decimal.Subtract(psc.Cessper, psc.Cess);
                                         decimal invoicevalue = decimal.Subtract(psc.Invoice_Value, psc.InvoiceValue);
 
                                         // An exact match is decided first. Only when it fails are
                                         // the tolerance limits applied.
-                                        if (psc.Invoice_Value + psc.Taxableper + psc.Csgstper + psc.Sgstper + psc.Igstper + psc.Cessper == psc.Taxablevalue + psc.IGST + psc.CGST + psc.SGST + psc.Cess + psc.InvoiceValue)
+                                        if (taxbval == 0 && cgsttax == 0 && sgsttax == 0 && igsttax == 0 && igstaxcess == 0 && invoicevalue == 0)
                                             psc.IsFile = (int)GSTRFile.Matched;
                                         else
                                         {
@@ -273,7 +273,7 @@ namespace LORDADOR
 
                             // Every portal invoice is added, whether or not a book row was found.
                             reconciledRows.Add(psc);
-                            arrExis.Add(string.Concat("_", psc.InvoiceNo));
+                            arrExis.Add(string.Concat(pcn.Party_Gstin, "_", psc.InvoiceNo));
                         }
 
                     }
