@@ -112,11 +112,10 @@ namespace LORDADOR
 
                             decimal cessDiff = saleSum.CESS_AMT - saleSum.GSTN_CESS_AMT;
 
-                            // Adds portal invoice value plus the book figures on one side, and the
-                            // book invoice value plus the portal figures on the other. Equal
-                            // totals mark the row MATCHED without looking at each field.
-                            if (saleSum.GSTN_INVOICE_VAL + saleSum.LOC_TAXABLE_VAL + saleSum.IGST_AMT + saleSum.CGST_AMT + saleSum.SGST_AMT + saleSum.CESS_AMT
-                                == saleSum.GSTN_TAXABLE_VAL + saleSum.GSTN_IGST_AMT + saleSum.GSTN_CGST_AMT + saleSum.GSTN_SGST_AMT + saleSum.GSTN_CESS_AMT + saleSum.TOTAL_INVOICE_VAL)
+                            // The row is MATCHED when every difference is zero, or when each lies
+                            // strictly inside the tolerance band.
+                            if (taxableDiff == AppUtility.ZERO && igstDiff == AppUtility.ZERO && cgstDiff == AppUtility.ZERO
+                                && sgstDiff == AppUtility.ZERO && cessDiff == AppUtility.ZERO && invoiceDiff == AppUtility.ZERO)
                             {
                                 saleSum.SERIAL_MATCH = MATCHED;
                             }
@@ -192,7 +191,7 @@ namespace LORDADOR
 
                     reconciledRows.Add(saleSumm);
 
-                    apSetTranstype.Add(saleSumm.NOTE_TYPE + AppUtility.HIPHEN + saleSumm.GSTN_SERIAL_NO);
+                    apSetTranstype.Add(AppUtility.HIPHEN + saleSumm.SERIAL_NO);
                 }
             }
 
@@ -298,11 +297,10 @@ namespace LORDADOR
 
                             decimal CESS = saleSum.CESS_AMT - saleSum.GSTN_CESS_AMT;
 
-                            // Same rule as for notes: equal overall totals alone mark the row
-                            // MATCHED. Otherwise, every field must be strictly within the
-                            // tolerance.
-                            if (saleSum.TOTAL_INVOICE_VAL + saleSum.LOC_TAXABLE_VAL + saleSum.IGST_AMT + saleSum.CGST_AMT + saleSum.SGST_AMT + saleSum.CESS_AMT
-                                == saleSum.GSTN_TAXABLE_VAL + saleSum.GSTN_IGST_AMT + saleSum.GSTN_CGST_AMT + saleSum.GSTN_SGST_AMT + saleSum.GSTN_CESS_AMT + saleSum.GSTN_INVOICE_VAL)
+                            // Same rule as for notes: the row is MATCHED when every difference is
+                            // zero. Otherwise, every field must be strictly within the tolerance.
+                            if (b == AppUtility.ZERO && IGST == AppUtility.ZERO && CGST == AppUtility.ZERO
+                                && SGST == AppUtility.ZERO && CESS == AppUtility.ZERO && a == AppUtility.ZERO)
                             {
                                 saleSum.SERIAL_MATCH = Frm_GSTR1_Reconcile.MATCHED;
                             }
@@ -468,11 +466,10 @@ namespace LORDADOR
 
                             decimal CESS = saleSum.CESS_AMT - saleSum.GSTN_CESS_AMT;
 
-                            // Equal overall totals mark the row MATCHED even if single fields
-                            // differ. Otherwise, each difference must lie strictly inside the
-                            // tolerance band.
-                            if (saleSum.TOTAL_INVOICE_VAL + saleSum.LOC_TAXABLE_VAL + saleSum.IGST_AMT + saleSum.CGST_AMT + saleSum.SGST_AMT + saleSum.CESS_AMT
-                                == saleSum.GSTN_TAXABLE_VAL + saleSum.GSTN_IGST_AMT + saleSum.GSTN_CGST_AMT + saleSum.GSTN_SGST_AMT + saleSum.GSTN_CESS_AMT + saleSum.GSTN_INVOICE_VAL)
+                            // The row is MATCHED when every difference is zero. Otherwise, each
+                            // difference must lie strictly inside the tolerance band.
+                            if (b == AppUtility.ZERO && IGST == AppUtility.ZERO && CGST == AppUtility.ZERO
+                                && SGST == AppUtility.ZERO && CESS == AppUtility.ZERO && a == AppUtility.ZERO)
                             {
                                 saleSum.SERIAL_MATCH = Frm_GSTR1_Reconcile.MATCHED;
                             }
