@@ -35,14 +35,13 @@ namespace LORDADOR
                     // Nil Rated
                     lstPartywiseSummary.Where(p => p.Category == "Nil Rated" || p.Category == "Exempted").GroupBy(p => p.Category).Select(p => p.First()).ToList();
                     objRegisterSummary = GSTModelBusiness.getObjEmpty();
-                    // This row's value includes both "Nil Rated" and "Exempted" lines. The
-                    // "Exempted" row further down sums "Exempted" again, so exempted amounts
-                    // appear in both rows.
-                    GSTModelBusiness.setDescription(objRegisterSummary, lstPartywiseSummary.Where(p => p.Category == "Nil Rated" || p.Category == "Exempted").Sum(p => p.Net_Amount));
+                    // This row's value includes only "Nil Rated" lines. The "Exempted" row
+                    // further down sums "Exempted" lines.
+                    GSTModelBusiness.setDescription(objRegisterSummary, lstPartywiseSummary.Where(p => p.Category == "Nil Rated").Sum(p => p.Net_Amount));
 
-                    // The count is the number of distinct categories (0, 1 or 2), not the number
-                    // of invoices.
-                    GSTModelBusiness.setInvoiceCount(objRegisterSummary, lstPartywiseSummary.Where(p => p.Category == "Nil Rated" || p.Category == "Exempted").GroupBy(p => p.Category).Count());
+                    // The count is the number of distinct categories (0 or 1), not the number of
+                    // invoices.
+                    GSTModelBusiness.setInvoiceCount(objRegisterSummary, lstPartywiseSummary.Where(p => p.Category == "Nil Rated").GroupBy(p => p.Category).Count());
                     // The integrated tax is cleared for the combined nil/exempt row. The rate
                     // fields that follow are blanked the same way.
                     GSTModelBusiness.setIntegratedTax(objRegisterSummary, "");
@@ -72,9 +71,9 @@ namespace LORDADOR
                     objRegisterSummary = GSTModelBusiness.getObjEmpty();
                     GSTModelBusiness.setDescription(objRegisterSummary, lstPartywiseSummary.Where(p => p.Category == "Exempted").Sum(p => p.Net_Amount));
                     // Grouping by Category with HSN_No as the element still yields one group per
-                    // category. So this counts categories present among Nil Rated and Exempted (0
-                    // to 2), not HSN codes or invoices.
-                    GSTModelBusiness.setInvoiceCount(objRegisterSummary, lstPartywiseSummary.Where(p => p.Category == "Nil Rated" || p.Category == "Exempted").GroupBy(p => p.Category, p => p.HSN_No).Count());
+                    // category. So this counts whether Exempted is present (0 or 1), not HSN
+                    // codes or invoices.
+                    GSTModelBusiness.setInvoiceCount(objRegisterSummary, lstPartywiseSummary.Where(p => p.Category == "Exempted").GroupBy(p => p.Category, p => p.HSN_No).Count());
 
                     if (GSTModelBusiness.getDescription(objRegisterSummary) != Conversions.ToDecimal("0"))
                     {
@@ -293,15 +292,13 @@ namespace LORDADOR
 
                     // Sales B2B
                     objRegisterSummary = GSTModelBusiness.getObjEmpty();
-                    // Despite the setter's name, this stores the CGST total over every listed
-                    // category. That total is what the row's value check below tests, so a period
-                    // with no CGST drops the B2B row.
-                    GSTModelBusiness.setDescription(objRegisterSummary, lstPartywiseSummary.Where(p => p.Category == "Nil Rated" || p.Category == "Exempted" || p.Category == "NIL" || p.Category == "0.00%" || p.Category == "0.25%" || p.Category == "3.00%" || p.Category == "0.1%" || p.Category == "5.00%" || p.Category == "13.80%" || p.Category == "18.00%" || p.Category == "12.00%" || p.Category == "28.00%").Sum(p => p.CGST));
+                    // This stores the taxable value total over every listed category. That total
+                    // is what the row's value check below tests.
+                    GSTModelBusiness.setDescription(objRegisterSummary, lstPartywiseSummary.Where(p => p.Category == "Nil Rated" || p.Category == "Exempted" || p.Category == "NIL" || p.Category == "0.00%" || p.Category == "0.25%" || p.Category == "3.00%" || p.Category == "0.1%" || p.Category == "5.00%" || p.Category == "13.80%" || p.Category == "18.00%" || p.Category == "12.00%" || p.Category == "28.00%").Sum(p => p.Net_Amount));
                     GSTModelBusiness.setSGSTAmount(objRegisterSummary, lstPartywiseSummary.Where(p => p.Category == "Nil Rated" || p.Category == "Exempted" || p.Category == "NIL" || p.Category == "0.00%" || p.Category == "0.25%" || p.Category == "3.00%" || p.Category == "0.1%" || p.Category == "5.00%" || p.Category == "13.80%" || p.Category == "18.00%" || p.Category == "12.00%" || p.Category == "28.00%").Sum(p => p.SGST));
                     GSTModelBusiness.setIntegratedTax(objRegisterSummary, lstPartywiseSummary.Where(p => p.Category == "Nil Rated" || p.Category == "Exempted" || p.Category == "NIL" || p.Category == "0.00%" || p.Category == "0.25%" || p.Category == "3.00%" || p.Category == "0.1%" || p.Category == "5.00%" || p.Category == "13.80%" || p.Category == "18.00%" || p.Category == "12.00%" || p.Category == "28.00%").Sum(p => p.IGST));
-                    // The net amount here is the CGST total plus getCGSTAmount plus getSGSTAmount.
-                    // IGST, set just above, is not part of it.
-                    GSTModelBusiness.setNetAmount(objRegisterSummary, (GSTModelBusiness.getDescription(objRegisterSummary) + GSTModelBusiness.getCGSTAmount(objRegisterSummary) + GSTModelBusiness.getSGSTAmount(objRegisterSummary)));
+                    // The net amount here is the taxable value plus the CGST, SGST and IGST totals.
+                    GSTModelBusiness.setNetAmount(objRegisterSummary, (GSTModelBusiness.getDescription(objRegisterSummary) + lstPartywiseSummary.Where(p => p.Category == "Nil Rated" || p.Category == "Exempted" || p.Category == "NIL" || p.Category == "0.00%" || p.Category == "0.25%" || p.Category == "3.00%" || p.Category == "0.1%" || p.Category == "5.00%" || p.Category == "13.80%" || p.Category == "18.00%" || p.Category == "12.00%" || p.Category == "28.00%").Sum(p => p.CGST) + GSTModelBusiness.getSGSTAmount(objRegisterSummary) + GSTModelBusiness.getIntegratedTax(objRegisterSummary)));
 
                     if (GSTModelBusiness.getDescription(objRegisterSummary) != Conversions.ToDecimal("0"))
                     {
