@@ -179,8 +179,8 @@ namespace LORDADOR
                         registerSummaries.Add(_obj_Sale);
                     }
 
-                    // Keeps one row per subtype via First(), so each line below shows that single
-                    // row's amounts, not a sum. Others rows therefore appear both in the summed
+                    // Keeps one row per subtype via First(); each line below sums the amounts of
+                    // all rows of that subtype. Others rows therefore appear both in the summed
                     // line above and here.
                     List<PartywiseSaleSummary> OtherGroup =
                     partySales.Where(i => i.TransactionSubType == WConstants.StringTaxGroupSaleExpensess
@@ -195,11 +195,11 @@ namespace LORDADOR
                     foreach (var _obj_Other in OtherGroup.OrderBy(i => i.TransactionSubType))
                     {
                         _obj_Sale = new RegisterSummary();
-                        _obj_Sale.IGSTAmount = _obj_Other.IGSTAmount;
+                        _obj_Sale.IGSTAmount = partySales.Where(i => i.TransactionSubType == _obj_Other.TransactionSubType).Sum(k => k.IGSTAmount);
                         // CGST and SGST are kept only when PlaceOfSupply is exactly ""; any other
                         // value, including null, zeroes them.
-                        _obj_Sale.CGSTAmount = _obj_Other.PlaceOfSupply == "" ? _obj_Other.CGSTAmount : decimal.Zero;
-                        _obj_Sale.SGSTAmount = _obj_Other.PlaceOfSupply == "" ? _obj_Other.SGSTAmount : decimal.Zero;
+                        _obj_Sale.CGSTAmount = partySales.Where(i => i.TransactionSubType == _obj_Other.TransactionSubType).Sum(k => k.PlaceOfSupply == "" ? k.CGSTAmount : decimal.Zero);
+                        _obj_Sale.SGSTAmount = partySales.Where(i => i.TransactionSubType == _obj_Other.TransactionSubType).Sum(k => k.PlaceOfSupply == "" ? k.SGSTAmount : decimal.Zero);
                         _obj_Sale.Total = _obj_Sale.IGSTAmount + _obj_Sale.CGSTAmount + _obj_Sale.SGSTAmount;
                         // Unlike the other categories, this tests != 0, so a negative IGST amount
                         // is still listed.
