@@ -57,9 +57,8 @@ namespace LORDADOR
                             summary.InvoiceNo = item.InvoiceNo;
                             summary.TransactionDate = item.TransactionDate;
                             summary.GSTIN = item.GSTIN;
-                            // StateCode is never copied into summary, so this compares each
-                            // p.StateCode against the default of a new object. Only entries whose
-                            // StateCode equals that default add to the sum.
+                            summary.StateCode = item.StateCode;
+                            // The sum matches each p on invoice, GSTIN and state code.
                             summary.Amount = this.ubi.Sum(p => summary.InvoiceNo == p.InvoiceNo && summary.GSTIN == p.GSTIN && summary.StateCode == p.StateCode ? p.Amount : 0);
                             this.AddDetailRow(summary);
                         }
@@ -75,6 +74,7 @@ namespace LORDADOR
                             summary.InvoiceNo = item.InvoiceNo;
                             summary.TransactionDate = item.TransactionDate;
                             summary.GSTIN = item.GSTIN;
+                            summary.StateCode = item.StateCode;
                             summary.Amount = this.ubi.Sum(p => summary.InvoiceNo == p.InvoiceNo && summary.GSTIN == p.GSTIN && summary.StateCode == p.StateCode ? p.Amount : 0);
                             this.AddDetailRow(summary);
                         }
@@ -83,9 +83,8 @@ namespace LORDADOR
                 case 3:
                     foreach (PartywisePurchageSummary item in this.ubi.Where(p => p.Count > 0).AsEnumerable())
                     {
-                        // The row key here is date, GSTIN and state, but the sum below is matched
-                        // on invoice, GSTIN and state. The shown amount can therefore include
-                        // entries from other dates, or leave out same-day invoices.
+                        // The row key here is date, GSTIN and state, and the sum below is matched
+                        // on the same date, GSTIN and state.
                         if (!addedKeys.Contains(item.TransactionDate + "_" + item.GSTIN + "_" + item.StateCode))
                         {
                             addedKeys.Add(item.TransactionDate + "_" + item.GSTIN + "_" + item.StateCode);
@@ -93,7 +92,8 @@ namespace LORDADOR
                             summary.InvoiceNo = item.InvoiceNo;
                             summary.TransactionDate = item.TransactionDate;
                             summary.GSTIN = item.GSTIN;
-                            summary.Amount = this.ubi.Sum(p => summary.InvoiceNo == p.InvoiceNo && summary.GSTIN == p.GSTIN && summary.StateCode == p.StateCode ? p.Amount : 0);
+                            summary.StateCode = item.StateCode;
+                            summary.Amount = this.ubi.Sum(p => summary.TransactionDate == p.TransactionDate && summary.GSTIN == p.GSTIN && summary.StateCode == p.StateCode ? p.Amount : 0);
                             this.AddDetailRow(summary);
                         }
                     }
@@ -108,7 +108,8 @@ namespace LORDADOR
                             summary.InvoiceNo = item.InvoiceNo;
                             summary.TransactionDate = item.TransactionDate;
                             summary.GSTIN = item.GSTIN;
-                            summary.Amount = this.ubi.Sum(p => summary.InvoiceNo == p.InvoiceNo && summary.GSTIN == p.GSTIN && summary.StateCode == p.StateCode ? p.Amount : 0);
+                            summary.StateCode = item.StateCode;
+                            summary.Amount = this.ubi.Sum(p => summary.TransactionDate == p.TransactionDate && summary.GSTIN == p.GSTIN && summary.StateCode == p.StateCode ? p.Amount : 0);
                             this.AddDetailRow(summary);
                         }
                     }
@@ -123,6 +124,7 @@ namespace LORDADOR
                             summary.InvoiceNo = item.InvoiceNo;
                             summary.TransactionDate = item.TransactionDate;
                             summary.GSTIN = item.GSTIN;
+                            summary.StateCode = item.StateCode;
                             summary.Amount = this.ubi.Sum(p => summary.InvoiceNo == p.InvoiceNo && summary.GSTIN == p.GSTIN && summary.StateCode == p.StateCode ? p.Amount : 0);
                             this.AddDetailRow(summary);
                         }
@@ -138,6 +140,7 @@ namespace LORDADOR
                             summary.InvoiceNo = item.InvoiceNo;
                             summary.TransactionDate = item.TransactionDate;
                             summary.GSTIN = item.GSTIN;
+                            summary.StateCode = item.StateCode;
                             summary.Amount = this.ubi.Sum(p => summary.InvoiceNo == p.InvoiceNo && summary.GSTIN == p.GSTIN && summary.StateCode == p.StateCode ? p.Amount : 0);
                             this.AddDetailRow(summary);
                         }
@@ -248,10 +251,14 @@ namespace LORDADOR
         private void ListViewSummaryView_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.ubn.SortColumn = 0;
+            // SelectedIndexChanged also fires when the selection clears, and then there is
+            // nothing to load.
+            if (ubq.SelectedItems.Count == 0)
+            {
+                return;
+            }
             if (uck.Checked)
             {
-                // Reading SelectedItems[0] assumes something is selected. SelectedIndexChanged
-                // also fires when the selection clears, and then the list is empty.
                 RegisterSummary summary = (RegisterSummary)ubq.SelectedItems[0].Tag;
                 // ubj chooses which loader runs. Any value other than 0 or 1 reloads nothing.
                 if (this.ubj == 0)
