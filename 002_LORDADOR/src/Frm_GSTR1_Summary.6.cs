@@ -402,9 +402,9 @@ namespace LORDADOR
             this.detailColumn8});
             this.cikg.DefaultSortColumn = 0;
             this.cikg.FullRowSelect = true;
-            this.cikg.Location = new System.Drawing.Point(12, 136);
+            this.cikg.Location = new System.Drawing.Point(12, 101);
             this.cikg.Name = "lstv_Document";
-            this.cikg.Size = new System.Drawing.Size(766, 173);
+            this.cikg.Size = new System.Drawing.Size(766, 88);
             this.cikg.TabIndex = 0;
             this.cikg.Tag = null;
             this.cikg.UseCompatibleStateImageBehavior = false;
