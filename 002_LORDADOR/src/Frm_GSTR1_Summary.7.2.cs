@@ -42,7 +42,7 @@ namespace LORDADOR
             // with 9000 SGST and 9000 CGST gives TaxableAmount 118000. Party, invoice and series
             // fields come from the first row of each group only. GSTIN must not be null, since
             // ToString is called on it.
-            IList<PartywiseSaleSummary> B2BSaleSummary = Sale.Where(s => s.GSTIN.ToString() != "")
+            IList<PartywiseSaleSummary> B2BSaleSummary = Sale.Where(s => s.GSTIN.ToString().Trim() != "")
                .GroupBy(r => r.GSTIN)
                .Select(r => new PartywiseSaleSummary
                {
@@ -59,10 +59,10 @@ namespace LORDADOR
                    AmountCess = r.Sum(s2 => s2.AmountCess),
                }).ToList();
             IList<PartywiseSaleSummary> B2BSaleDetailSummary = Sale.Where(s => s.GSTIN.ToString().Trim() != "").ToList();
-            // From here on, Sale holds only rows whose GSTIN is empty, so every later sale section
+            // From here on, Sale holds only rows whose trimmed GSTIN is empty, so every later sale section
             // works on unregistered sales alone. B2BSaleSummary and B2BSaleDetailSummary must be
             // built before this line, because they need the registered rows it drops.
-            Sale = Sale.Where(s => s.GSTIN.ToString() == "").ToList();
+            Sale = Sale.Where(s => s.GSTIN.ToString().Trim() == "").ToList();
             // The 250000 cut-off is tested on the gross value: taxable amount plus SGST, CGST,
             // IGST and cess. Each unregistered row therefore goes to exactly one of B2CL (>=) or
             // B2CS (<). For example, 220000 taxable plus 39600 IGST gives 259600 and lands here.
@@ -85,7 +85,7 @@ namespace LORDADOR
                }).ToList();
             // Detail rows are listed largest gross value first, using the same sum and cut-off as
             // B2CLSaleSummary.
-            IList<PartywiseSaleSummary> B2CLSaleDetailSummary = Sale.Where(s => s.GSTIN.ToString() == "" && s.TaxableAmount + s.AmountCGST + s.AmountSGST + s.AmountIGST + s.AmountCess >= 250000).OrderByDescending(r => Convert.ToDecimal(r.TaxableAmount + r.AmountCGST + r.AmountSGST + r.AmountIGST + r.AmountCess)).ToList();
+            IList<PartywiseSaleSummary> B2CLSaleDetailSummary = Sale.Where(s => s.GSTIN.ToString().Trim() == "" && s.TaxableAmount + s.AmountCGST + s.AmountSGST + s.AmountIGST + s.AmountCess >= 250000).OrderByDescending(r => Convert.ToDecimal(r.TaxableAmount + r.AmountCGST + r.AmountSGST + r.AmountIGST + r.AmountCess)).ToList();
 
             // Groups are ordered by StateCode, converted to Int64, highest first. A code that
             // cannot convert throws and stops the whole load. TaxRate and the party fields come
@@ -113,7 +113,7 @@ namespace LORDADOR
             // The grouping key is Taxrate, a different member from the TaxRate used for B2CS, and
             // groups run in ascending order. These rows feed DisplayDocumentSummaryData, which
             // reads them through dynamic, so the members it names are bound only at run time.
-            IList<PartywiseSaleSummary> DocSaleSummary = Sale.Where(s => s.GSTIN.ToString() == ""
+            IList<PartywiseSaleSummary> DocSaleSummary = Sale.Where(s => s.GSTIN.ToString().Trim() == ""
                 && s.TaxableAmount + s.AmountCGST + s.AmountSGST + s.AmountIGST + s.AmountCess < 250000).GroupBy(r => r.Taxrate).OrderBy(r => r.Key)
            .Select(r => new PartywiseSaleSummary
            {
@@ -132,7 +132,7 @@ namespace LORDADOR
             // This gives one row per party name. TypeOfInv looks only at the party's first row. A
             // TaxableAmount above HSNAmount gives the credit label, one below gives the debit
             // label, and equal amounts give an empty string.
-            IList<PartywiseSaleSummary> DocSaleSummaryDetail = Sale.Where(s => s.GSTIN.ToString() == ""
+            IList<PartywiseSaleSummary> DocSaleSummaryDetail = Sale.Where(s => s.GSTIN.ToString().Trim() == ""
                && s.TaxableAmount + s.AmountCGST + s.AmountSGST + s.AmountIGST + s.AmountCess < 250000).GroupBy(r => r.PartyName)
           .Select(r => new PartywiseSaleSummary
           {
@@ -151,7 +151,7 @@ namespace LORDADOR
             #endregion
             #region Purchage
 
-            IList<PartywisePurchageSummary> B2BPurSummary = Purchage.Where(s => s.GSTIN.ToString() != "")
+            IList<PartywisePurchageSummary> B2BPurSummary = Purchage.Where(s => s.GSTIN.ToString().Trim() != "")
                .GroupBy(r => r.GSTIN)
                .Select(r => new PartywisePurchageSummary
                {
@@ -167,7 +167,7 @@ namespace LORDADOR
                    AmountIGST = r.Sum(s2 => s2.AmountIGST),
                    AmountCess = r.Sum(s2 => s2.AmountCess),
                }).ToList();
-            IList<PartywisePurchageSummary> B2BPurSummaryDetail = Purchage.Where(s => s.GSTIN.ToString() != "").ToList();
+            IList<PartywisePurchageSummary> B2BPurSummaryDetail = Purchage.Where(s => s.GSTIN.ToString().Trim() != "").ToList();
             // From here on, Purchage holds only rows whose trimmed GSTIN is empty. The B2B
             // purchase lists above must be built first, because this line drops the rows they use.
             Purchage = Purchage.Where(s => s.GSTIN.ToString().Trim() == "").ToList();
@@ -189,7 +189,7 @@ namespace LORDADOR
                }).ToList();
             // Detail rows are listed largest gross value first, using the same sum and cut-off as
             // B2CLPurSummary.
-            IList<PartywisePurchageSummary> B2CLPurSummaryDetail = Purchage.Where(s => s.GSTIN.ToString() == "" && s.TaxableAmount + s.AmountCGST + s.AmountSGST + s.AmountIGST + s.AmountCess >= 250000).OrderByDescending(r => Convert.ToDecimal(r.TaxableAmount + r.AmountCGST + r.AmountSGST + r.AmountIGST + r.AmountCess)).ToList();
+            IList<PartywisePurchageSummary> B2CLPurSummaryDetail = Purchage.Where(s => s.GSTIN.ToString().Trim() == "" && s.TaxableAmount + s.AmountCGST + s.AmountSGST + s.AmountIGST + s.AmountCess >= 250000).OrderByDescending(r => Convert.ToDecimal(r.TaxableAmount + r.AmountCGST + r.AmountSGST + r.AmountIGST + r.AmountCess)).ToList();
             IList<PartywisePurchageSummary> B2CSPursummary = Purchage.Where(s => s.TaxableAmount + s.AmountCGST + s.AmountSGST + s.AmountIGST + s.AmountCess < 250000)
             .GroupBy(r => r.StateName).OrderByDescending(r => Convert.ToInt64(r.First().StateCode))
             .Select(r => new PartywisePurchageSummary
@@ -208,7 +208,7 @@ namespace LORDADOR
                 AmountIGST = r.Sum(s2 => s2.AmountIGST),
                 AmountCess = r.Sum(s2 => s2.AmountCess),
             }).ToList();
-            IList<PartywisePurchageSummary> DocPurSummary = Purchage.Where(s => s.GSTIN.ToString() == ""
+            IList<PartywisePurchageSummary> DocPurSummary = Purchage.Where(s => s.GSTIN.ToString().Trim() == ""
                 && s.TaxableAmount + s.AmountCGST + s.AmountSGST + s.AmountIGST + s.AmountCess < 250000).GroupBy(r => r.Taxrate).OrderBy(r => r.Key)
            .Select(r => new PartywisePurchageSummary
            {
@@ -225,7 +225,7 @@ namespace LORDADOR
                AmountCess = r.Sum(s2 => s2.AmountCess),
            }).ToList();
             // Unlike the sale version, no TypeOfInv is set here.
-            IList<PartywisePurchageSummary> DocPurSummaryDetail = Purchage.Where(s => s.GSTIN.ToString() == ""
+            IList<PartywisePurchageSummary> DocPurSummaryDetail = Purchage.Where(s => s.GSTIN.ToString().Trim() == ""
                && s.TaxableAmount + s.AmountCGST + s.AmountSGST + s.AmountIGST + s.AmountCess < 250000).GroupBy(r => r.PartyName)
           .Select(r => new PartywisePurchageSummary
           {
@@ -482,9 +482,9 @@ namespace LORDADOR
             // Setting MaxRow to 0 before resizing clears rows left by any earlier fill.
             _gridView.MaxRow = 0;
             _gridView.SetColsXE(ChildMessage.Columns.Count);
-            // An empty table still gets one row so the heading row has somewhere to sit. For
-            // example, 0 rows gives 1 and 5 rows gives 5.
-            _gridView.MaxRow = Convert.ToInt32(ChildMessage.Rows.Count != 0 ? ChildMessage.Rows.Count : ChildMessage.Rows.Count + 1);
+            // One row is added above the data so the heading row has somewhere to sit. For
+            // example, 0 rows gives 1 and 5 rows gives 6.
+            _gridView.MaxRow = Convert.ToInt32(ChildMessage.Rows.Count + 1);
             IList<String> HeadingColumn = new List<String>();
             for (int i = 0; i < ChildMessage.Columns.Count; i++)
             {
@@ -535,13 +535,13 @@ namespace LORDADOR
         }
         /// <summary>
         /// Writes row 0 of dtSumary into grid row 0, skipping the table's first column. A 12-column
-        /// table gives an 11-column grid, with table column 1 in cell 0. dtSumary needs at least
-        /// one row, since Rows[0] is read.
+        /// table gives an 11-column grid, with table column 1 in cell 0. When dtSumary has no
+        /// rows, no cells are written.
         /// </summary>
         public void DisplaySummaryDetail(DataTable dtSumary, GridListView _gridView, TreeNode nd)
         {
             _gridView.SetColsXE(dtSumary.Columns.Count - 1);
-            for (int j = 0; j <= dtSumary.Columns.Count - 2; j++)
+            for (int j = 0; dtSumary.Rows.Count > 0 && j <= dtSumary.Columns.Count - 2; j++)
             {
                 _gridView.WorksheetXE.Cells[0, j].Data = dtSumary.Rows[0].ItemArray[j + 1];
             }
