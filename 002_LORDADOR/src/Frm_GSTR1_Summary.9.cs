@@ -18,6 +18,7 @@ namespace LORDADOR
         private List<PartywisePurchageSummary> _lstPur;
         private int _IntFormType;
         private Font fntBold;
+        private Font fntZero;
         RegisterSummary rgrsr;
         private bool isApplyNew=false;
         ListViewColumnSorter _ListViewColumnSorter;
@@ -116,7 +117,7 @@ namespace LORDADOR
                             && (objReg.DiplaySgst.Substring(0, objReg.DiplaySgst.IndexOf(".")) == "0")
                             && (objReg.DiplayIgst.Substring(0, objReg.DiplayIgst.IndexOf(".")) == "0"))
                         {
-                            lw.Font = new System.Drawing.Font("Verdana", 8, FontStyle.Bold);
+                            lw.Font = fntZero ?? (fntZero = new System.Drawing.Font("Verdana", 8, FontStyle.Bold));
                         }
                     }
                     uwlvwSummary.Refresh();
