@@ -152,7 +152,7 @@ namespace LORDADOR
          StatusBar.SetMessage(StringTable.LookupString(1049049) + reportType);
          StatusBar.SetTitle(StringTable.LookupString(284669));
          detailListView.Items.Clear();
-         List<PartywiseSaleSummary> sales = null;
+         List<PartywiseSaleSummary> sales = new List<PartywiseSaleSummary>();
          if (GlobalVariable.GLB_Nav_UserType == StringTable.LookupString(72111))
          {
              if (reportType == StringTable.LookupString(100572))
