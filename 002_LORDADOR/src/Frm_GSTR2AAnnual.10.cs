@@ -302,6 +302,7 @@ namespace LORDADOR
                 PageSet pageSet;
 
                 int index = mismatchRowCount;
+                bool pageFilled = false;
                 // Walks from the page start to find where this page ends. A page may end only
                 // where a new group begins, so one supplier's rows never split across pages. With
                 // mismatchRowCount 0 and matchedRowCount 50, a group starting at index 60 ends the
@@ -321,7 +322,10 @@ namespace LORDADOR
                             // at lastIndex is left out of gstinCount and rowCount and opens the
                             // next page instead.
                             if (index - mismatchRowCount > matchedRowCount)
+                            {
+                                pageFilled = true;
                                 break;
+                            }
                         }
                         gstinCount += ConstantLookup.ConstantLookup2(402248);
                     }
@@ -344,7 +348,7 @@ namespace LORDADOR
                 strValGstin = "";
                 groupRowNo = ConstantLookup.ConstantLookup2(402264);
 
-                for (int rowNo = mismatchRowCount; rowNo < rowCount; rowNo += ConstantLookup.ConstantLookup2(402340))
+                for (int rowNo = mismatchRowCount; rowNo < mismatchRowCount + rowCount; rowNo += ConstantLookup.ConstantLookup2(402340))
                 {
                     // These calls run once every so many rows, not on every row.
                     if (rowIndex % ConstantLookup.ConstantLookup2(402268) == 0)
@@ -431,8 +435,8 @@ namespace LORDADOR
                 mismatchRowCount = lastIndex;
 
                 // addButton state depends on whether the next start index has reached the end of
-                // the list.
-                if (ReconcileCounter.grpb(pendingReconciles) - ConstantLookup.ConstantLookup2(402380) <= mismatchRowCount)
+                // the list and whether the walk stopped before a group not yet shown.
+                if (!pageFilled && ReconcileCounter.grpb(pendingReconciles) - ConstantLookup.ConstantLookup2(402380) <= mismatchRowCount)
                     SingletonHolder3259.gmxx(addButton, ConstantLookup.ConstantLookup2(402384) != 0);
                 else
                     SingletonHolder3259.gmxx(addButton, ConstantLookup.ConstantLookup2(402388) != 0);
