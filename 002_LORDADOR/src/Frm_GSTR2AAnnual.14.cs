@@ -48,7 +48,7 @@ namespace LORDADOR
                 }
                 else
                 {
-                    for (int i = ConstantLookup.ConstantLookup2(403660); i < invoiceGrid.RowCount; i += ConstantLookup.ConstantLookup2(403676))
+                    for (int i = ConstantLookup.ConstantLookup2(403660); i < summaryGrid.RowCount; i += ConstantLookup.ConstantLookup2(403676))
                     {
                         warningCount = i;
                         DataGridViewRow gridRow = summaryGrid.Rows[i];
