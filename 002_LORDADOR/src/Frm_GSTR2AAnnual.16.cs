@@ -256,15 +256,13 @@ namespace LORDADOR
                 test.CurrentWorksheet.SetSettings((WorksheetSettings)ConstantLookup.ConstantLookup2(405444), ConstantLookup.ConstantLookup2(405448) != 0);
                 bool frozen = test.CurrentWorksheet.IsFrozen;
 
-                // This write sits outside the try, so an error here does not reach the catch
-                // below.
-                test.Save(save.FileName, unvell.ReoGrid.IO.FileFormat.Excel2007);
-
                 try
                 {
-                    // The try covers only the Excel steps. If Excel cannot be started or the file
-                    // fails to open, the wait indicator closes with no message, and the file
-                    // written by ReoGrid stays on disk.
+                    // This write sits inside the try, so an error here reaches the catch below.
+                    test.Save(save.FileName, unvell.ReoGrid.IO.FileFormat.Excel2007);
+
+                    // If Excel cannot be started or the file fails to open, the wait indicator
+                    // closes and the error is shown, and the file written by ReoGrid stays on disk.
                     Microsoft.Office.Interop.Excel.Application app =
                         (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(
                             Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
@@ -297,9 +295,10 @@ namespace LORDADOR
                         Process.Start(save.FileName);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
                     Singletons.StatusBar.CloseWait();
+                    MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -441,7 +440,7 @@ namespace LORDADOR
             for (int row = ConstantLookup.ConstantLookup2(405568); row < reoSheet.RowCount;
                 row += ConstantLookup.ConstantLookup2(405572))
             {
-                if (reoSheet.Cells[StringTable.LookupString(166713) + row.ToString()].IsVisible && row != anchorColumn)
+                if (reoSheet.Cells[StringTable.LookupString(166713) + row.ToString()].IsVisible && row != anchorColumn + ConstantLookup.ConstantLookup2(405480))
                 {
                     // A cell holding null adds zero. A cell holding non-numeric text throws a
                     // FormatException before anything is written, so the totals row keeps its
@@ -625,6 +624,7 @@ namespace LORDADOR
                     ProcessCaptchaAndSubmit();
                 }
             }
+            gstr2aReportSection.Dispose();
             gstr2aReportSection = null;
         }
 
