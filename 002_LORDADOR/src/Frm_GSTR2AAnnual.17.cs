@@ -278,6 +278,7 @@ namespace LORDADOR
 					// and takes the periods straight from the clicked row, with no upward search.
 					if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.InstanceHolder1607.jilx(Singletons.SingletonHolder27611.hccv(Singletons.Singleton3246.hdnj(Singletons.InstanceHolder054.icxj(Singletons.Sentinel2392.gpfz(Singletons.SharedHolder408.ioay(summaryGrid), Singletons.InstanceHolder19213.gxzo(e))), Singletons.ConstantLookup.ConstantLookup2(406208)))), Singletons.StringTable.LookupString(293803)))
 					{
+						retryCount = Singletons.InstanceHolder19213.gxzo(e);
 						Singletons.Sentinel379.izat(copyMenuItem, Singletons.ConstantLookup.ConstantLookup2(406212) != 0);
 						Singletons.Sentinel379.izat(pasteMenuItem, Singletons.ConstantLookup.ConstantLookup2(406216) != 0);
 						Singletons.Sentinel379.izat(exportMenuItem, Singletons.ConstantLookup.ConstantLookup2(406220) != 0);
