@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace LORDADOR
@@ -7,7 +8,7 @@ namespace LORDADOR
         private void OnGridCellClick2(object sender, DataGridViewCellEventArgs e)
         {
             this.footerRowCount = 0;
-            if ((e.RowIndex > -1 && this.summaryGrid["Supplier_ST_no", e.RowIndex].Value.ToString().Length > 15) || (e.RowIndex > -1 && this.summaryGrid["Supplier_ST_no", e.RowIndex].Value.ToString().ToString() == "D2DAD2DA343GST"))
+            if ((e.RowIndex > -1 && Convert.ToString(this.summaryGrid["Supplier_ST_no", e.RowIndex].Value).Length > 15) || (e.RowIndex > -1 && Convert.ToString(this.summaryGrid["Supplier_ST_no", e.RowIndex].Value).ToString() == "D2DAD2DA343GST"))
             {
                 this.footerRowCount = e.RowIndex;
                 this.isClosing = true;
