@@ -156,8 +156,9 @@ namespace LORDADOR
                 return;
 
             // This is the merge path. Here the summary cell must be zero, whereas the first branch
-            // tests the invoice cell.
-            if (e.RowIndex > ConstantLookup.ConstantLookup2(410800) && footerRowCount > ConstantLookup.ConstantLookup2(410804) && isClosing)
+            // tests the invoice cell. Like the split branch, it needs a clicked row other than the
+            // mark.
+            if (e.RowIndex > ConstantLookup.ConstantLookup2(410800) && footerRowCount > ConstantLookup.ConstantLookup2(410804) && footerRowCount != e.RowIndex && isClosing)
             {
                 if (Convert.ToInt64(summaryGrid.Rows[e.RowIndex].Cells[ConstantLookup.ConstantLookup2(410808)].Value) == 0)
                 {
@@ -294,11 +295,13 @@ namespace LORDADOR
                                                 statusCell.Items.Add("");
                                                 statusCell.Items.Add(StringTable.LookupString(108479));
 
-                                                // headerRowCount is bumped only when the clicked row
-                                                // sits above the marked row.
+                                                // headerRowCount and the mark in footerRowCount are
+                                                // bumped only when the clicked row sits above the
+                                                // marked row, which the new row pushes down.
                                                 if (e.RowIndex < footerRowCount)
                                                 {
                                                     headerRowCount += ConstantLookup.ConstantLookup2(411068);
+                                                    footerRowCount += ConstantLookup.ConstantLookup2(411076);
                                                 }
 
                                                 // The new row goes directly below the clicked row in
