@@ -20,9 +20,13 @@ namespace LORDADOR
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Title = "Select file to be upoaded";
             DialogResult dr = saveFileDialog1.ShowDialog();
-            if (dr == DialogResult.OK && !File.Exists(saveFileDialog1.FileName))
+            if (dr == DialogResult.OK)
             {
-                MessageBox.Show("Please Select Correct Directory !", "Prompt !");
+                if (!Directory.Exists(Path.GetDirectoryName(saveFileDialog1.FileName)))
+                {
+                    MessageBox.Show("Please Select Correct Directory !", "Prompt !");
+                    return;
+                }
                 StatusBar.Show();
                 StatusBar.SetCaption("");
                 StatusBar.SetMessage("");
@@ -38,7 +42,7 @@ namespace LORDADOR
                         clipboardText.Append("~" +
                             Convert.ToString(this.invoiceGrid.Rows[rowIndex].Cells[0].Value) + "~" + "~" +
                             Convert.ToString(this.invoiceGrid.Rows[rowIndex].Cells[1].Value) + "~~~~~~~" +
-                            Convert.ToString(this.summaryGrid.Rows[rowIndex].Cells[1].Value));
+                            Convert.ToString(this.summaryGrid.Rows[rowIndex].Cells[1].Value) + "\n");
                     }
                     else
                     {
@@ -61,7 +65,7 @@ namespace LORDADOR
                             Convert.ToString(this.summaryGrid.Rows[rowIndex].Cells[7].Value) + "~" +
                             Convert.ToString(this.summaryGrid.Rows[rowIndex].Cells[8].Value) + "~" +
                             Convert.ToString(this.summaryGrid.Rows[rowIndex].Cells[9].Value) + "~" +
-                            Convert.ToString(this.summaryGrid.Rows[rowIndex].Cells[10].Value));
+                            Convert.ToString(this.summaryGrid.Rows[rowIndex].Cells[10].Value) + "\n");
                     }
                 }
                 // The text always holds the header line, so it is never empty.
@@ -70,78 +74,85 @@ namespace LORDADOR
                 StatusBar.SetMessage(Properties.Settings.Default.Upload_Successfully);
 
                 Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.Application();
-                Workbook wb = excel.Workbooks.Add(System.Reflection.Missing.Value);
-                Worksheet ws = null;
-                if (wb.Worksheets.Count > 0)
-                    ws = (Microsoft.Office.Interop.Excel.Worksheet)wb.Worksheets[1];
-                else
-                    ws = (Microsoft.Office.Interop.Excel.Worksheet)wb.Worksheets.Add();
-                ws.Select();
-                ((Microsoft.Office.Interop.Excel._Worksheet)ws).Activate();
-                ws.Range["A1"].Select();
-                ws.Paste();
-
-                ws.Range[ws.Cells[1, 1], ws.Cells[1, 9]].Merge();
-                ws.Range[ws.Cells[1, 11], ws.Cells[1, 20]].Merge();
-                ws.Range[ws.Cells[2, 1], ws.Cells[2, 9]].Merge();
-                ws.Range[ws.Cells[2, 11], ws.Cells[2, 20]].Merge();
-                ws.Range[ws.Cells[1, 10], ws.Cells[2, 10]].Merge();
-
-                // The width comes from UsedRange after the paste, so it follows however many
-                // columns the pasted text filled.
-                ws.Range[ws.Cells[1, 1], ws.Cells[2, ws.UsedRange.Columns.Count]].HorizontalAlignment = XlHAlign.xlHAlignCenter;
-                ws.Range[ws.Cells[1, 1], ws.Cells[3, ws.UsedRange.Columns.Count]].Font.Bold = true;
-                ws.Range[ws.Cells[1, 1], ws.Cells[3, ws.UsedRange.Columns.Count]].Font.Color = Microsoft.VisualBasic.Information.RGB(0, 0, 128);
-
-                // This sets size 10 on columns A to T first, so the later size 11 for columns A
-                // and K overrides it. Swapping the order would lose that.
-                ws.Range[ws.Cells[1, 1], ws.Cells[1, 20]].EntireColumn.Font.Size = 10;
-                ws.Range[ws.Cells[1, 10], ws.Cells[1, 10]].EntireColumn.Font.Bold = true;
-                ws.Range[ws.Cells[1, 10], ws.Cells[1, 10]].EntireColumn.HorizontalAlignment = XlHAlign.xlHAlignCenter;
-                ws.Range[ws.Cells[1, 1], ws.Cells[1, 1]].EntireColumn.Font.Size = 11;
-                ws.Range[ws.Cells[1, 11], ws.Cells[1, 11]].EntireColumn.Font.Size = 11;
-                ws.Range[ws.Cells[1, 11], ws.Cells[1, 11]].EntireColumn.Font.Bold = true;
-                ws.Range[ws.Cells[1, 10], ws.Cells[1, 10]].EntireColumn.Font.Color = System.Drawing.Color.Red;
-                ws.Range[ws.Cells[1, 10], ws.Cells[2, 10]].Interior.Color = System.Drawing.Color.LightGray;
-                // Whole columns G and T are right-aligned. The row bounds do not narrow
-                // EntireColumn.
-                ws.Range[ws.Cells[3, 7], ws.Cells[ws.UsedRange.Rows.Count, 7]].EntireColumn.HorizontalAlignment = XlHAlign.xlHAlignRight;
-                ws.Range[ws.Cells[3, 20], ws.Cells[ws.UsedRange.Rows.Count, 20]].EntireColumn.HorizontalAlignment = XlHAlign.xlHAlignRight;
-
-                MessageBox.Show("Formatting sheet...", "Prompt !");
-                StatusBar.SetMessage("Formatting sheet...");
-                int sheetRow = 0;
-                while (sheetRow < this.summaryGrid.Rows.Count)
+                try
                 {
-                    if (Convert.ToString(this.summaryGrid.Rows[sheetRow].Cells[0].Value).Contains("B2B"))
-                    {
-                        // Grid row n formats sheet row n + 3, which skips the two header rows.
-                        ws.Range[ws.Cells[sheetRow + 3, 1], ws.Cells[sheetRow + 3, ws.UsedRange.Columns.Count]].Font.Bold = true;
-                    }
+                    Workbook wb = excel.Workbooks.Add(System.Reflection.Missing.Value);
+                    Worksheet ws = null;
+                    if (wb.Worksheets.Count > 0)
+                        ws = (Microsoft.Office.Interop.Excel.Worksheet)wb.Worksheets[1];
                     else
+                        ws = (Microsoft.Office.Interop.Excel.Worksheet)wb.Worksheets.Add();
+                    ws.Select();
+                    ((Microsoft.Office.Interop.Excel._Worksheet)ws).Activate();
+                    ws.Range["A1"].Select();
+                    ws.Paste();
+
+                    ws.Range[ws.Cells[1, 1], ws.Cells[1, 9]].Merge();
+                    ws.Range[ws.Cells[1, 11], ws.Cells[1, 20]].Merge();
+                    ws.Range[ws.Cells[1, 10], ws.Cells[2, 10]].Merge();
+
+                    // The width comes from UsedRange after the paste, so it follows however many
+                    // columns the pasted text filled.
+                    ws.Range[ws.Cells[1, 1], ws.Cells[2, ws.UsedRange.Columns.Count]].HorizontalAlignment = XlHAlign.xlHAlignCenter;
+                    ws.Range[ws.Cells[1, 1], ws.Cells[3, ws.UsedRange.Columns.Count]].Font.Bold = true;
+                    ws.Range[ws.Cells[1, 1], ws.Cells[3, ws.UsedRange.Columns.Count]].Font.Color = Microsoft.VisualBasic.Information.RGB(0, 0, 128);
+
+                    // This sets size 10 on columns A to T first, so the later size 11 for columns A
+                    // and K overrides it. Swapping the order would lose that.
+                    ws.Range[ws.Cells[1, 1], ws.Cells[1, 20]].EntireColumn.Font.Size = 10;
+                    ws.Range[ws.Cells[1, 10], ws.Cells[1, 10]].EntireColumn.Font.Bold = true;
+                    ws.Range[ws.Cells[1, 10], ws.Cells[1, 10]].EntireColumn.HorizontalAlignment = XlHAlign.xlHAlignCenter;
+                    ws.Range[ws.Cells[1, 1], ws.Cells[1, 1]].EntireColumn.Font.Size = 11;
+                    ws.Range[ws.Cells[1, 11], ws.Cells[1, 11]].EntireColumn.Font.Size = 11;
+                    ws.Range[ws.Cells[1, 11], ws.Cells[1, 11]].EntireColumn.Font.Bold = true;
+                    ws.Range[ws.Cells[1, 10], ws.Cells[1, 10]].EntireColumn.Font.Color = System.Drawing.Color.Red;
+                    ws.Range[ws.Cells[1, 10], ws.Cells[2, 10]].Interior.Color = System.Drawing.Color.LightGray;
+                    // Whole columns G and T are right-aligned. The row bounds do not narrow
+                    // EntireColumn.
+                    ws.Range[ws.Cells[3, 7], ws.Cells[ws.UsedRange.Rows.Count, 7]].EntireColumn.HorizontalAlignment = XlHAlign.xlHAlignRight;
+                    ws.Range[ws.Cells[3, 20], ws.Cells[ws.UsedRange.Rows.Count, 20]].EntireColumn.HorizontalAlignment = XlHAlign.xlHAlignRight;
+
+                    MessageBox.Show("Formatting sheet...", "Prompt !");
+                    StatusBar.SetMessage("Formatting sheet...");
+                    int sheetRow = 0;
+                    while (sheetRow < this.summaryGrid.Rows.Count)
                     {
-                        // Other rows copy the on-screen back colour of the matching invoice row.
-                        ws.Range[ws.Cells[sheetRow + 3, 1], ws.Cells[sheetRow + 3, ws.UsedRange.Columns.Count]].Interior.Color = this.invoiceGrid.Rows[sheetRow].DefaultCellStyle.BackColor;
+                        if (Convert.ToString(this.summaryGrid.Rows[sheetRow].Cells[0].Value).Contains("B2B"))
+                        {
+                            // Grid row n formats sheet row n + 2, which skips the header row.
+                            ws.Range[ws.Cells[sheetRow + 2, 1], ws.Cells[sheetRow + 2, ws.UsedRange.Columns.Count]].Font.Bold = true;
+                        }
+                        else
+                        {
+                            // Other rows copy the on-screen back colour of the matching invoice row.
+                            ws.Range[ws.Cells[sheetRow + 2, 1], ws.Cells[sheetRow + 2, ws.UsedRange.Columns.Count]].Interior.Color = this.invoiceGrid.Rows[sheetRow].DefaultCellStyle.BackColor;
+                        }
+                        sheetRow = sheetRow + 1;
                     }
-                    sheetRow = sheetRow + 1;
+
+                    MessageBox.Show("Saving file...", "Prompt !");
+                    StatusBar.SetMessage("Saving file...");
+                    // This runs after all font changes, so row heights fit the final sizes.
+                    ws.Rows.AutoFit();
+                    ws.Range["A1"].Select();
+
+                    // Type.Missing makes Interop use Excel's default for each skipped optional
+                    // argument.
+                    object Misva = Type.Missing;
+
+                    wb.SaveAs(saveFileDialog1.FileName, XlFileFormat.xlOpenXMLWorkbook, Misva, Misva, Misva, Misva, XlSaveAsAccessMode.xlNoChange, Misva, Misva, Misva, Misva, Misva);
+
+                    StatusBar.Hide();
+                    // Excel is shown only after the save and is not quit, so the saved workbook stays
+                    // open for review.
+                    excel.Visible = true;
                 }
-
-                MessageBox.Show("Saving file...", "Prompt !");
-                StatusBar.SetMessage("Saving file...");
-                // This runs after all font changes, so row heights fit the final sizes.
-                ws.Rows.AutoFit();
-                ws.Range["A1"].Select();
-
-                // Type.Missing makes Interop use Excel's default for each skipped optional
-                // argument.
-                object Misva = Type.Missing;
-
-                wb.SaveAs(saveFileDialog1.FileName, XlFileFormat.xlOpenXMLWorkbook, Misva, Misva, Misva, Misva, XlSaveAsAccessMode.xlNoChange, Misva, Misva, Misva, Misva, Misva);
-
-                StatusBar.Hide();
-                // Excel is shown only after the save and is not quit, so the saved workbook stays
-                // open for review.
-                excel.Visible = true;
+                catch
+                {
+                    excel.DisplayAlerts = false;
+                    excel.Quit();
+                    throw;
+                }
             }
         }
     }
