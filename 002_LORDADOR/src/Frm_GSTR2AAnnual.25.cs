@@ -54,6 +54,10 @@ namespace LORDADOR
             {
                 File.Delete(SingletonHolder05919.gvoq() + StringTable.LookupString(542098));
             }
+            if (File.Exists(SingletonHolder05919.gvoq() + StringTable.LookupString(546328)))
+            {
+                File.Delete(SingletonHolder05919.gvoq() + StringTable.LookupString(546328));
+            }
             // Rebuilt on every export. Hashtable.Add throws on a duplicate key, so two group rows
             // with the same val end in the catch block.
             gstinIndex = new Hashtable();
@@ -64,7 +68,7 @@ namespace LORDADOR
             // Created before the try, so a failure to start Excel leaves this method as an
             // exception instead of going through the error handling below.
             Microsoft.Office.Interop.Excel.Application excelApp = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
-            Workbook workbook;
+            Workbook workbook = null;
             bool re = ConstantLookup.ConstantLookup2(416092) != 0;
             // Counts processed rows for the batch flush. It is also appended to the error message
             // in the catch block.
@@ -251,6 +255,7 @@ namespace LORDADOR
                 setKeval.Append(StringTable.LookupString(360429));
                 StatusBar.bbik(StringTable.LookupString(360444));
                 File.AppendAllText(SingletonHolder05919.gvoq() + StringTable.LookupString(546328), setKeval.ToString() + SingletonHolder22011.hbyn());
+                setKeval = new StringBuilder();
                 TextNormalizer.ayxq(StringTable.LookupString(459108), StringTable.LookupString(54827));
                 PathHandler.gube();
                 StatusBar.bbik(StringTable.LookupString(360530));
@@ -264,6 +269,8 @@ namespace LORDADOR
                 excelApp.Quit();
                 RunGuarded(workbook);
                 RunGuarded(excelApp);
+                workbook = null;
+                excelApp = null;
                 // Removed only on this path. The catch block uses its presence to tell that at
                 // least one batch reached disk.
                 File.Delete(SingletonHolder05919.gvoq() + StringTable.LookupString(546328));
@@ -293,17 +300,35 @@ namespace LORDADOR
                 re = ConstantLookup.ConstantLookup2(416284) != 0;
                 StatusBar.bbnj();
                 TextNormalizer.ayxq(InstanceHolder04010.gred(ex), StringTable.LookupString(54827));
+                if (excelApp != null)
+                {
+                    excelApp.DisplayAlerts = false;
+                    excelApp.Quit();
+                }
+                if (workbook != null)
+                {
+                    RunGuarded(workbook);
+                }
+                if (excelApp != null)
+                {
+                    RunGuarded(excelApp);
+                }
                 // Reached only if the failure came after the first flush and before the temporary
                 // file was removed.
                 if (File.Exists(SingletonHolder05919.gvoq() + StringTable.LookupString(546328)))
                 {
-                    // Writes the builder's current contents. After a flush, that is only the text
-                    // added since that flush, not the batches already in the temporary file.
-                    File.WriteAllText(SingletonHolder05919.gvoq() + StringTable.LookupString(541691), setKeval.ToString());
-                    File.Copy(SingletonHolder05919.gvoq() + StringTable.LookupString(541691), outputLlocation, ConstantLookup.ConstantLookup2(416288) != 0);
-                    File.Delete(SingletonHolder05919.gvoq() + StringTable.LookupString(541691));
-                    DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(546383), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(416292), (MessageBoxIcon)ConstantLookup.ConstantLookup2(416296));
-                    Process.Start(outputLlocation);
+                    // Writes the batches already in the temporary file followed by the text
+                    // added since the last flush.
+                    File.Copy(SingletonHolder05919.gvoq() + StringTable.LookupString(546328), SingletonHolder05919.gvoq() + StringTable.LookupString(541691), true);
+                    File.AppendAllText(SingletonHolder05919.gvoq() + StringTable.LookupString(541691), setKeval.ToString());
+                    // As on the normal path, an empty target leaves the file at the 541691 path.
+                    if (InstanceHolder27612.IsPrimarySource(outputLlocation, ""))
+                    {
+                        File.Copy(SingletonHolder05919.gvoq() + StringTable.LookupString(541691), outputLlocation, ConstantLookup.ConstantLookup2(416288) != 0);
+                        File.Delete(SingletonHolder05919.gvoq() + StringTable.LookupString(541691));
+                        DialogResult dialogResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(546383), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(416292), (MessageBoxIcon)ConstantLookup.ConstantLookup2(416296));
+                        Process.Start(outputLlocation);
+                    }
                 }
                 else
                 {
