@@ -372,58 +372,81 @@ namespace LORDADOR
             File.WriteAllText(htmlPath, html.ToString());
 
             excelApp = new Excel.Application();
-            workbook = excelApp.Workbooks.Open(htmlPath,
-                Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
-                Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-            workbook.SaveAs(workbookPath, (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418480),
-                Type.Missing, Type.Missing, Type.Missing, Type.Missing,
-                (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418484),
-                Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-            // The first Excel instance is closed and quit before a second one opens workbookPath,
-            // so two instances never hold that file at once.
-            workbook.Close(Type.Missing, Type.Missing, Type.Missing);
-            excelApp.Quit();
-            this.RunGuarded(workbook);
-            this.RunGuarded(excelApp);
-            this.RunGuarded(workbook);
-            this.RunGuarded(excelApp);
+            workbook = null;
+            try
+            {
+                workbook = excelApp.Workbooks.Open(htmlPath,
+                    Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
+                    Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                workbook.SaveAs(workbookPath, (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418480),
+                    Type.Missing, Type.Missing, Type.Missing, Type.Missing,
+                    (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418484),
+                    Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+            }
+            finally
+            {
+                // The first Excel instance is closed and quit before a second one opens workbookPath,
+                // so two instances never hold that file at once.
+                if (workbook != null)
+                {
+                    workbook.Close(Type.Missing, Type.Missing, Type.Missing);
+                }
+                excelApp.Quit();
+                if (workbook != null)
+                {
+                    this.RunGuarded(workbook);
+                    this.RunGuarded(workbook);
+                }
+                this.RunGuarded(excelApp);
+                this.RunGuarded(excelApp);
+            }
 
             excelApp = new Excel.Application();
-            // Workbooks.Add creates new, unsaved workbooks based on these files, so neither source
-            // file is changed by the copy step.
-            excelApp.Workbooks.Add(templatePath);
-            excelApp.Workbooks.Add(workbookPath);
+            sheet = null;
+            try
+            {
+                // Workbooks.Add creates new, unsaved workbooks based on these files, so neither source
+                // file is changed by the copy step.
+                excelApp.Workbooks.Add(templatePath);
+                excelApp.Workbooks.Add(workbookPath);
 
-            sheet = (Excel.Worksheet)excelApp.Workbooks[ConstantLookup.ConstantLookup2(418492)].Worksheets[ConstantLookup.ConstantLookup2(418496)];
-            // The target is the last worksheet of the destination workbook, found through
-            // Worksheets.Count. It therefore moves as sheets accumulate across calls.
-            object targetSheet = excelApp.Workbooks[ConstantLookup.ConstantLookup2(418532)].Worksheets[excelApp.Workbooks[ConstantLookup.ConstantLookup2(418536)].Worksheets.Count];
-            // The member is late-bound by name. Type.Missing fills the first argument and
-            // targetSheet the second, so the sheet is positioned relative to targetSheet.
-            sheet.GetType().InvokeMember(StringTable.LookupString(567292), BindingFlags.InvokeMethod, null, sheet, new object[] { Type.Missing, targetSheet });
+                sheet = (Excel.Worksheet)excelApp.Workbooks[ConstantLookup.ConstantLookup2(418492)].Worksheets[ConstantLookup.ConstantLookup2(418496)];
+                // The target is the last worksheet of the destination workbook, found through
+                // Worksheets.Count. It therefore moves as sheets accumulate across calls.
+                object targetSheet = excelApp.Workbooks[ConstantLookup.ConstantLookup2(418532)].Worksheets[excelApp.Workbooks[ConstantLookup.ConstantLookup2(418536)].Worksheets.Count];
+                // The member is late-bound by name. Type.Missing fills the first argument and
+                // targetSheet the second, so the sheet is positioned relative to targetSheet.
+                sheet.GetType().InvokeMember(StringTable.LookupString(567292), BindingFlags.InvokeMethod, null, sheet, new object[] { Type.Missing, targetSheet });
 
-            // Saving the two new workbooks gives them file names. Only copiedPath and mergedPath
-            // are recorded for cleanup, because workbookPath and htmlPath are deleted directly
-            // below.
-            excelApp.Workbooks[ConstantLookup.ConstantLookup2(418540)].SaveAs(copiedPath, (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418544),
-                Type.Missing, Type.Missing, Type.Missing, Type.Missing,
-                (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418548),
-                Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-            excelApp.Workbooks[ConstantLookup.ConstantLookup2(418552)].SaveAs(mergedPath, (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418556),
-                Type.Missing, Type.Missing, Type.Missing, Type.Missing,
-                (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418560),
-                Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                // Saving the two new workbooks gives them file names. Only copiedPath and mergedPath
+                // are recorded for cleanup, because workbookPath and htmlPath are deleted directly
+                // below.
+                excelApp.Workbooks[ConstantLookup.ConstantLookup2(418540)].SaveAs(copiedPath, (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418544),
+                    Type.Missing, Type.Missing, Type.Missing, Type.Missing,
+                    (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418548),
+                    Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                excelApp.Workbooks[ConstantLookup.ConstantLookup2(418552)].SaveAs(mergedPath, (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418556),
+                    Type.Missing, Type.Missing, Type.Missing, Type.Missing,
+                    (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418560),
+                    Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 
-            this.pendingRows.Add(copiedPath);
-            this.pendingRows.Add(mergedPath);
-
-            // Excel keeps its saved workbooks open until it quits. Quitting and releasing it first
-            // lets File.Copy and File.Delete below reach those files.
-            excelApp.Quit();
-            this.RunGuarded(sheet);
-            this.RunGuarded(excelApp);
-            this.RunGuarded(sheet);
-            this.RunGuarded(excelApp);
+                this.pendingRows.Add(copiedPath);
+                this.pendingRows.Add(mergedPath);
+            }
+            finally
+            {
+                // Excel keeps its saved workbooks open until it quits. Quitting and releasing it first
+                // lets File.Copy and File.Delete below reach those files.
+                excelApp.DisplayAlerts = false;
+                excelApp.Quit();
+                if (sheet != null)
+                {
+                    this.RunGuarded(sheet);
+                    this.RunGuarded(sheet);
+                }
+                this.RunGuarded(excelApp);
+                this.RunGuarded(excelApp);
+            }
 
             // This overwrites the template with the merged workbook, and the next export copies
             // into it. If the overwrite flag evaluates to false and the template exists, File.Copy
