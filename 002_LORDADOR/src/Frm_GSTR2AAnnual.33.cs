@@ -80,9 +80,9 @@ namespace LORDADOR
                 if (SingletonHolder1977.GetTaxType(a) == ConstantLookup.ConstantLookup2(1736592))
                 {
                     if (InstanceHolder27612.IsPrimarySource(Sentinel409.NormalizeCase(SingletonHolder32510.GetPrimaryText(a)), StringTable.LookupString(1689044))
-                        || InstanceHolder27612.IsPrimarySource(Sentinel409.NormalizeCase(SingletonHolder32510.GetPrimaryText(a)), StringTable.LookupString(1233336))
-                        || InstanceHolder27612.IsPrimarySource(Sentinel409.NormalizeCase(InstanceHolder0974.GetSecondaryText(a)), StringTable.LookupString(1689044))
-                        || InstanceHolder27612.IsPrimarySource(Sentinel409.NormalizeCase(InstanceHolder0974.GetSecondaryText(a)), StringTable.LookupString(1233336)))
+                        && InstanceHolder27612.IsPrimarySource(Sentinel409.NormalizeCase(SingletonHolder32510.GetPrimaryText(a)), StringTable.LookupString(1233336))
+                        && InstanceHolder27612.IsPrimarySource(Sentinel409.NormalizeCase(InstanceHolder0974.GetSecondaryText(a)), StringTable.LookupString(1689044))
+                        && InstanceHolder27612.IsPrimarySource(Sentinel409.NormalizeCase(InstanceHolder0974.GetSecondaryText(a)), StringTable.LookupString(1233336)))
                     {
                         return (ReconcileCountReader.GetAmount(a) > ConstantLookup.ConstantLookup2(1736596) ? 1 : 0) == ConstantLookup.ConstantLookup2(1736600);
                     }
