@@ -319,6 +319,7 @@ namespace LORDADOR
 						InstanceHolder38811.Write(GSTR2aRecon, CgstValueReader.Read(Gst2ASum));
 						InstanceHolder0074.Write(GSTR2aRecon, Tag027.Read(Gst2ASum));
 						SharedHolder148.Write(GSTR2aRecon, InstanceHolder39412.Read(Gst2ASum));
+						Sentinel1172.Write(GSTR2aRecon, SingletonHolder19710.Read(Gst2ASum));
 
 						GSTR2B_Class gst2b = FindInvoiceDetails(Convert.ToString(InstanceHolder17111.Read(Gst2ASum)), Convert.ToString(InstanceHolder071.Read(Gst2ASum)), Convert.ToInt32(Token1023.Parse(InstanceHolder035.Read(Gst2ASum))), Convert.ToString(InvoiceValueReader.Read(Gst2ASum)), StringTable.LookupString(159391));
 						SingletonHolder3508.Write(GSTR2aRecon, gst2b.ITCAvl);
