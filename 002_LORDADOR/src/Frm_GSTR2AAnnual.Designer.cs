@@ -20,8 +20,8 @@ namespace LORDADOR
                         {
                             if (Convert.ToInt32(summaryGrid.Rows[retryCount + 1].Cells[2].Value) != Convert.ToInt32(summaryGrid.Rows[retryCount].Cells[2].Value))
                             {
-                                invoiceGrid.Rows.Insert(retryCount + 1, 2);
-                                summaryGrid.Rows.Insert(retryCount + 1, 2);
+                                invoiceGrid.Rows.Insert(retryCount + 1, 1);
+                                summaryGrid.Rows.Insert(retryCount + 1, 1);
                                 summaryGrid.Rows[retryCount + 1].Cells[3].Value = summaryGrid.Rows[retryCount].Cells[3].Value;
                                 summaryGrid.Rows[retryCount + 1].Cells[4].Value = summaryGrid.Rows[retryCount].Cells[4].Value;
                                 summaryGrid.Rows[retryCount + 1].Cells[5].Value = summaryGrid.Rows[retryCount].Cells[5].Value;

@@ -69,7 +69,7 @@ namespace LORDADOR
 		// (Fields.cs), the designer creates no control for it.
 		private RadioButton bpog;
 
-		// HandleRowReorder (.Designer) calls bprh with the row's column-8 number before it inserts the two rows;
+		// HandleRowReorder (.Designer) calls bprh with the row's column-8 number before it inserts a row into each grid;
 		// no file holds this one-number form or shows what it does, so the call does nothing.
 		partial void bprh(int value);
 
