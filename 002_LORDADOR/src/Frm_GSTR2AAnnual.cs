@@ -95,10 +95,13 @@ namespace LORDADOR
                                     {
                                         // These fields read gstr2al[0], which may be empty here if
                                         // only gstr2 matched at line 50.
-                                        gstr.Chksum = Generic.ToInt64(gstr2al[0]["chksum"]);
-                                        gstr.Rate = Generic.ToInt32(gstr2al[0]["rt"]);
-                                        gstr.DocType = modGeneric.Trim(gstr2al[0]["doctyp"]);
-                                        gstr.INVTYP = Generic.ToInt32(gstr2al[0]["invty"]);
+                                        if (gstr2al.Length > 0)
+                                        {
+                                            gstr.Chksum = Generic.ToInt64(gstr2al[0]["chksum"]);
+                                            gstr.Rate = Generic.ToInt32(gstr2al[0]["rt"]);
+                                            gstr.DocType = modGeneric.Trim(gstr2al[0]["doctyp"]);
+                                            gstr.INVTYP = Generic.ToInt32(gstr2al[0]["invty"]);
+                                        }
                                         gstr.GSTIN_2A = Generic.ToInt64(drRow[0]["chksum"]);
                                         gstr.Rate2 = Generic.ToInt32(drRow[0]["rt"]);
                                         gstr.GSTIN = modGeneric.Trim(drRow[0]["ctin"]);
@@ -126,7 +129,7 @@ namespace LORDADOR
                                         }
 
                                     }
-                                    if (bool1 == 0)
+                                    if (bool1 == 0 && gstr2al.Length > 0)
                                     {
                                         bool1 += 1;
                                         gstr.Chksum = Generic.ToInt64(gstr2al[0]["chksum"]);
@@ -179,7 +182,8 @@ namespace LORDADOR
                                     {
                                         if (gstr2.Length > 0)
                                             gstr.LinkId2 = Generic.ToInt32(gstr2[0]["linkid"]);
-                                        gstr.LinkId = Generic.ToInt32(gstr2al[0]["linkid"]);
+                                        if (gstr2al.Length > 0)
+                                            gstr.LinkId = Generic.ToInt32(gstr2al[0]["linkid"]);
                                         gstr.Response_Flag = Generic.Trim(dtCDN["vctin"]);
                                     }
                                     // The status is worked out after all fields are set, so it
@@ -202,7 +206,7 @@ namespace LORDADOR
 
                                         // The first iteration always carries the mismatch side,
                                         // whether or not a purchase row matched.
-                                        if (bool1 == 0)
+                                        if (bool1 == 0 && gstr2.Length > 0)
                                         {
                                             bool1 += 1;
                                             gstr.GSTIN_2A = Generic.ToInt64(gstr2[0]["chksum"]);
@@ -233,17 +237,20 @@ namespace LORDADOR
                                         if (drPurchase.Length > 0)
                                         {
                                             bool1 += 1;
-                                            gstr.GSTIN_2A = Generic.ToInt64(gstr2[0]["chksum"]);
-                                            gstr.Rate2 = Generic.ToInt32(gstr2[0]["rt"]);
-                                            gstr.GSTIN = modGeneric.Trim(gstr2[0]["ctin"]);
-                                            gstr.Trd_name = modGeneric.Trim(gstr2[0]["trdnm"]);
-                                            gstr.Supplier = modGeneric.Trim(gstr2[0]["supplier"]);
-                                            gstr.Chksum1 = Generic.ToInt64(gstr2[0]["chksump"]);
-                                            gstr.Rchrg = Generic.ToInt32(gstr2[0]["rchrg"]);
-                                            // ReconStatus is set to the mismatch invoice number
-                                            // here. Line 238 then computes a status only when this
-                                            // was not set or came out empty.
-                                            gstr.ReconStatus = modGeneric.Trim(gstr2[0]["invno"]);
+                                            if (gstr2.Length > 0)
+                                            {
+                                                gstr.GSTIN_2A = Generic.ToInt64(gstr2[0]["chksum"]);
+                                                gstr.Rate2 = Generic.ToInt32(gstr2[0]["rt"]);
+                                                gstr.GSTIN = modGeneric.Trim(gstr2[0]["ctin"]);
+                                                gstr.Trd_name = modGeneric.Trim(gstr2[0]["trdnm"]);
+                                                gstr.Supplier = modGeneric.Trim(gstr2[0]["supplier"]);
+                                                gstr.Chksum1 = Generic.ToInt64(gstr2[0]["chksump"]);
+                                                gstr.Rchrg = Generic.ToInt32(gstr2[0]["rchrg"]);
+                                                // Inv_no2 is set to the mismatch invoice number
+                                                // here. The status is computed below when
+                                                // ReconStatus was not set or came out empty.
+                                                gstr.Inv_no2 = modGeneric.Trim(gstr2[0]["invno"]);
+                                            }
                                             gstr.Chksum = Generic.ToInt64(drPurchase[0]["chksum"]);
                                             gstr.Rate = Generic.ToInt32(drPurchase[0]["rt"]);
                                             gstr.Inv_no = modGeneric.Trim(drPurchase[0]["invno"]);
@@ -285,11 +292,11 @@ namespace LORDADOR
                                         if (endTicks == 0)
                                         {
                                             if (gstr2.Length > 0)
-                                                gstr.LinkId2 = Generic.ToInt32(dtGSTR2A1["linkid"]);
+                                                gstr.LinkId2 = Generic.ToInt32(gstr2[0]["linkid"]);
                                             gstr.LinkId = Generic.ToInt32(dtGSTR2A1["linkid"]);
                                             gstr.Response_Flag = Generic.Trim(dtGSTR2A1["vctin"]);
                                         }
-                                        if (gstr.ReconStatus == "")
+                                        if (string.IsNullOrEmpty(gstr.ReconStatus))
                                         {
                                             gstr.ReconStatus = gstr.ReconStatusString();
                                         }
@@ -382,9 +389,10 @@ namespace LORDADOR
                             {
                                 if (gstr2.Length > 0)
                                     gstr.LinkId2 = Generic.ToInt32(gstr2[0]["linkid"]);
-                                // gstr2al[0] is read without checking its length, unlike gstr2 on
-                                // the line above.
-                                gstr.LinkId = Generic.ToInt32(gstr2al[0]["linkid"]);
+                                // gstr2al[0] is read only when it has a row, like gstr2 on the
+                                // line above.
+                                if (gstr2al.Length > 0)
+                                    gstr.LinkId = Generic.ToInt32(gstr2al[0]["linkid"]);
                                 gstr.Response_Flag = Generic.Trim(dtrow["vctin"]);
                             }
                             gstr.ReconStatus = gstr.ReconStatusString();
