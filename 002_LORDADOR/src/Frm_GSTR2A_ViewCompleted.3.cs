@@ -46,7 +46,7 @@ namespace LORDADOR
             {
                 // Walks down from the header until the next header row. A continue in this for
                 // loop still runs the step, so skipped rows are passed over rather than revisited.
-                for (bool inGroup = ConstantLookup.ConstantLookup2(434560) != 0; inGroup; rowIndex += ConstantLookup.ConstantLookup2(434604))
+                for (bool inGroup = ConstantLookup.ConstantLookup2(434560) != 0; inGroup && rowIndex + ConstantLookup.ConstantLookup2(434564) < gstr2aGrid.Rows.Count; rowIndex += ConstantLookup.ConstantLookup2(434604))
                 {
                     if (Convert.ToString(gstr2aGrid.Rows[rowIndex + ConstantLookup.ConstantLookup2(434564)].Cells[ConstantLookup.ConstantLookup2(434568)].Value) != StringTable.LookupString(293803))
                     {
@@ -110,7 +110,7 @@ namespace LORDADOR
             if (Convert.ToString(gstr2aGrid.Rows[rowIndex].Cells[ConstantLookup.ConstantLookup2(434648)].Value) == StringTable.LookupString(293803))
             {
                 bool inGroup = ConstantLookup.ConstantLookup2(434652) != 0;
-                while (inGroup)
+                while (inGroup && rowIndex + ConstantLookup.ConstantLookup2(434656) < gstr2aGrid.Rows.Count)
                 {
                     if (Convert.ToString(gstr2aGrid.Rows[rowIndex + ConstantLookup.ConstantLookup2(434656)].Cells[ConstantLookup.ConstantLookup2(434660)].Value) != StringTable.LookupString(293803))
                     {
@@ -133,7 +133,7 @@ namespace LORDADOR
             if (Convert.ToString(gstr2aGrid.Rows[rowIndex].Cells[ConstantLookup.ConstantLookup2(434684)].Value) == StringTable.LookupString(293803))
             {
                 bool inGroup = ConstantLookup.ConstantLookup2(434688) != 0;
-                while (inGroup)
+                while (inGroup && rowIndex + ConstantLookup.ConstantLookup2(434692) < gstr2aGrid.Rows.Count)
                 {
                     if (Convert.ToString(gstr2aGrid.Rows[rowIndex + ConstantLookup.ConstantLookup2(434692)].Cells[ConstantLookup.ConstantLookup2(434696)].Value) != StringTable.LookupString(293803))
                     {
