@@ -21,24 +21,21 @@ namespace LORDADOR
             {
                 if (!string.IsNullOrEmpty(sfd.FileName))
                 {
-                    // An existing file at the chosen path is removed before any data is built, so
-                    // SaveAs never meets it. The removal happens even if the export later fails.
-                    if (File.Exists(sfd.FileName)) File.Delete(sfd.FileName);
-
                     Singletons.StatusBar.Start();
                     Singletons.StatusBar.SetText(StringTable.LookupString(358592));
                     Singletons.StatusBar.SetCaption(StringTable.LookupString(53112));
 
                     StringBuilder data = new StringBuilder();
-                    // Excel is created outside the try, so a failure to start it is not handled by
+                    // Excel is created inside the try, so a failure to start it is handled by
                     // the catch below.
-                    Microsoft.Office.Interop.Excel.Application xlApp = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
-                    Microsoft.Office.Interop.Excel.Workbook xlWorkbook;
+                    Microsoft.Office.Interop.Excel.Application xlApp = null;
+                    Microsoft.Office.Interop.Excel.Workbook xlWorkbook = null;
                     // The completion message is shown only while this value is nonzero. The catch
                     // resets it from a different constant.
                     bool blnNotify = ConstantLookup.ConstantLookup2(434952) != 0;
                     try
                     {
+                        xlApp = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
                         data.Append(StringTable.LookupString(358633));
                         data.Append(StringTable.LookupString(358646));
                         data.Append(StringTable.LookupString(358659));
@@ -285,6 +282,9 @@ namespace LORDADOR
                         Singletons.StatusBar.Stop();
                         Singletons.StatusBar.SetText(StringTable.LookupString(360530));
                         xlWorkbook = xlApp.Workbooks.Open(Application.StartupPath + StringTable.LookupString(63789) + prefix + StringTable.LookupString(52856), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                        // An existing file at the chosen path is removed just before SaveAs, so
+                        // SaveAs never meets it.
+                        if (File.Exists(sfd.FileName)) File.Delete(sfd.FileName);
                         // xlOpenXMLWorkbook saves as .xlsx, and xlNoChange leaves the access mode
                         // as it is.
                         xlWorkbook.SaveAs(sfd.FileName, Microsoft.Office.Interop.Excel.XlFileFormat.xlOpenXMLWorkbook, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
@@ -293,7 +293,9 @@ namespace LORDADOR
                         xlWorkbook.Close(Type.Missing, Type.Missing, Type.Missing);
                         xlApp.Quit();
                         ReleaseComObject(xlWorkbook);
+                        xlWorkbook = null;
                         ReleaseComObject(xlApp);
+                        xlApp = null;
                         // The temporary file is removed only on success. After an exception it
                         // remains in the startup folder.
                         File.Delete(Application.StartupPath + StringTable.LookupString(63789) + prefix + StringTable.LookupString(52856));
@@ -304,6 +306,16 @@ namespace LORDADOR
                     catch (Exception ex) 
                     {
                         blnNotify = ConstantLookup.ConstantLookup2(435148) != 0;
+                        if (xlWorkbook != null)
+                        {
+                            try { xlWorkbook.Close(false, Type.Missing, Type.Missing); } catch { }
+                            ReleaseComObject(xlWorkbook);
+                        }
+                        if (xlApp != null)
+                        {
+                            try { xlApp.Quit(); } catch { }
+                            ReleaseComObject(xlApp);
+                        }
                         Singletons.StatusBar.Stop();
                         MessageBox.Show(ex.Message);
                     }
