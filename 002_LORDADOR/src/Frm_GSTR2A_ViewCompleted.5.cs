@@ -208,11 +208,12 @@ namespace LORDADOR
 						// fiscalYearSetting rows have been taken, so a group is never split across
 						// pages. The break index becomes endIndex, the next page's start. With
 						// fiscalYearSetting 50 and key changes at 48 and 53, the page takes rows 0
-						// to 52 and endIndex is 53.
+						// to 52 and endIndex is 53. A key change on the last row does not end the
+						// page, so that row is shown.
 						if (index - this.pageStart > this.fiscalYearSetting || this.pageRows.Count - 1 == index)
 						{
 							endIndex = index;
-							if (index - this.pageStart > this.fiscalYearSetting)
+							if (index - this.pageStart > this.fiscalYearSetting && this.pageRows.Count - 1 != index)
 							{
 								break;
 							}
@@ -236,6 +237,7 @@ namespace LORDADOR
 			// the same count so that row i in both grids describes the same record.
 			this.itemGrid.Rows.Add(rowCount + groupCount);
 			this.gstr2aGrid.Rows.Add(this.itemGrid.Rows.Count);
+			lastKey = "";
 			for (index = this.pageStart; index < this.pageStart + rowCount; index += 1)
 			{
 				if (lastKey != SharedHolder3302.GetInvoiceKey(this.pageRows[index]))
@@ -248,11 +250,11 @@ namespace LORDADOR
 					this.gstr2aGrid.Rows[rowIndex].Cells[StringTable.LookupString(533849)].Value = TextNormalizer.ayxz(SharedHolder3302.GetInvoiceKey(this.pageRows[index]));
 					this.gstr2aGrid.Rows[rowIndex].Cells[StringTable.LookupString(534067)].Value = StringTable.LookupString(293803);
 					this.gstr2aGrid.Rows[rowIndex].Cells[StringTable.LookupString(534050)].Value = InstanceHolder0794.iubi(this.pageRows[index]);
-					rowIndex += 1;
 					lastKey = SharedHolder3302.GetInvoiceKey(this.pageRows[index]);
 					sortKey = SingletonHolder2224.jdci(InstanceHost118.GetPartyName(this.pageRows[index])) + SharedHolder3302.GetInvoiceKey(this.pageRows[index]);
 					this.itemGrid.Rows[rowIndex].Cells["billNo"].Value = sortKey;
 					this.gstr2aGrid.Rows[rowIndex].Cells["compare2"].Value = sortKey;
+					rowIndex += 1;
 				}
 				this.WriteReconcileRow(this.pageRows[index], ref rowIndex, sortKey);
 			}
@@ -329,11 +331,11 @@ namespace LORDADOR
 						this.gstr2aGrid.Rows[rowIndex].Cells[StringTable.LookupString(533849)].Value = TextNormalizer.ayxz(SharedHolder3302.GetInvoiceKey(this.pageRows[index]));
 						this.gstr2aGrid.Rows[rowIndex].Cells[StringTable.LookupString(534067)].Value = StringTable.LookupString(293803);
 						this.gstr2aGrid.Rows[rowIndex].Cells[StringTable.LookupString(534050)].Value = InstanceHolder0794.iubi(this.pageRows[index]);
-						rowIndex += 1;
 						lastKey = SharedHolder3302.GetInvoiceKey(this.pageRows[index]);
 						sortKey = SingletonHolder2224.jdci(InstanceHost118.GetPartyName(this.pageRows[index])) + SharedHolder3302.GetInvoiceKey(this.pageRows[index]);
 						this.itemGrid.Rows[rowIndex].Cells["billNo"].Value = sortKey;
 						this.gstr2aGrid.Rows[rowIndex].Cells["compare2"].Value = sortKey;
+						rowIndex += 1;
 					}
 					this.WriteReconcileRow(this.pageRows[index], ref rowIndex, sortKey);
 					index += 1;
