@@ -388,9 +388,8 @@ namespace LORDADOR
                     if (liAvailAdvanceTax != null)
                     {
                         // The list is rebuilt only when both the register table and the
-                        // applied-amount table have rows. Otherwise the message is shown and
-                        // lstAdvTax keeps whatever it held before, possibly rows of an earlier
-                        // party.
+                        // applied-amount table have rows. Otherwise lstAdvTax is cleared and the
+                        // message is shown.
                         if (liAvailAdvanceTax.Count > 0 && oldAdvanceTax != null)
                         {
                             if (oldAdvanceTax.Count > 0)
@@ -421,6 +420,7 @@ namespace LORDADOR
                             }
                         }
                     }
+                    lstAdvTax.Items.Clear();
                     DialogResult result = MessageBox.Show(StringTable.LookupString(1021143), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1206244), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1206248));
                 }
             }
@@ -556,9 +556,9 @@ namespace LORDADOR
                                 foreach (cls_AdvanceTaxRegister objAdvanceTax in _lstAmmendmentAdvTaxRegister)
                                 {
                                     // Membership is tested by exact string. The id is formatted
-                                    // with _AmountFormat here, so a register is hidden only when
-                                    // the text MoveItems stored equals this formatted form.
-                                    if (!strClaimList.Contains(objAdvanceTax.advtaxid.ToString(_AmountFormat)))
+                                    // the same way getAdvTaxlist writes it, which is the text
+                                    // MoveItems stores.
+                                    if (!strClaimList.Contains(objAdvanceTax.advtaxid.ToString()))
                                     {
                                         getAdvTaxlist(objAdvanceTax, ref lstAmdAdvTax2);
                                     }
@@ -854,7 +854,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Needs a selected row in lstAdvTax, or SelectedItems[0] throws. The month must be set
+        /// Does nothing without a selected row in lstAdvTax. The month must be set
         /// before GetAdjustmentRegister reads RegisterMonthCombo.
         /// </summary>
         private void adjustToolStripMenuItem_Click(object sender, EventArgs e)
@@ -862,7 +862,7 @@ namespace LORDADOR
             int month = 0;
             int year = 0;
             StatusBar.GetAmendmentPeriod(_Fyear, _Monthid, out year, out month);
-            if (month > 0)
+            if (month > 0 && lstAdvTax.SelectedItems.Count > 0)
             {
                 RegisterMonthCombo.SelectedValue = month;
                 lstAdvTax.SelectedItems[0].BackColor = Color.LightGreen;
@@ -923,7 +923,7 @@ namespace LORDADOR
             _objAdvTaxBLL = null;
             if (_dsAmmendmentAdvTax != null)
             {
-                if (_dsAdvTaxRegisters.Tables.Count > 0)
+                if (_dsAmmendmentAdvTax.Tables.Count > 0)
                 {
                     List<cls_AdvanceTaxRegister> liAvailAdvanceTax = (from DataRow avAdvTax in _dsAmmendmentAdvTax.Tables[StringTable.LookupString(125597)].Select(StringTable.LookupString(1011618) + _PartyId + StringTable.LookupString(1011753)).AsEnumerable()
                                                                       join DataRow adTax in _dsAssesseeDetails.Tables[StringTable.LookupString(123539)].AsEnumerable()
@@ -977,12 +977,12 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Needs a selected row whose index is above the configured minimum, or SelectedItems[0]
-        /// throws. The same steps run on double-click and on the handled key in lstCloned1.
+        /// Needs a selected row whose index is above the configured minimum. The same steps run
+        /// on double-click and on the handled key in lstCloned1.
         /// </summary>
         private void btnAddAdjust_Click(object sender, EventArgs e)
         {
-            if (lstCloned1.Items.Count > 0)
+            if (lstCloned1.SelectedItems.Count > 0)
             {
                 if (lstCloned1.SelectedItems[0].Index > ConstantLookup.ConstantLookup2(1206720))
                 {
@@ -1138,7 +1138,8 @@ namespace LORDADOR
 
         private void removeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            RemoveAmendmentRow();
+            if (lstAmdAdvTax1.SelectedItems.Count > 0)
+                RemoveAmendmentRow();
         }
 
         /// <summary>
@@ -1179,7 +1180,7 @@ namespace LORDADOR
 
         private void lstCloned1_DoubleClick(object sender, EventArgs e)
         {
-            if (lstCloned1.Items.Count > 0)
+            if (lstCloned1.SelectedItems.Count > 0)
             {
                 if (lstCloned1.SelectedItems[0].Index > ConstantLookup.ConstantLookup2(1207264))
                 {
@@ -1195,7 +1196,7 @@ namespace LORDADOR
         {
             if ((int)e.KeyCode == ConstantLookup.ConstantLookup2(1207276))
             {
-                if (lstCloned1.Items.Count > 0)
+                if (lstCloned1.SelectedItems.Count > 0)
                 {
                     if (lstCloned1.SelectedItems[0].Index > ConstantLookup.ConstantLookup2(1207288))
                     {
