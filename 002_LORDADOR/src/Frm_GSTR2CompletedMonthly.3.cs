@@ -35,7 +35,7 @@ namespace LORDADOR
             // by the first.
             dataSetB = purchaseComparisonBll.GetSourceTable(sourceYear, sourceMonth, gstinPeriod, gstinStateCode, ref lastException);
             purchaseComparisonBll = null;
-            if (dataSetB.Tables.Count > 0 || dataSetA.Tables.Count > 0)
+            if ((dataSetB != null && dataSetB.Tables.Count > 0) || (dataSetA != null && dataSetA.Tables.Count > 0))
             {
                 if (dataSetB != null)
                 {
