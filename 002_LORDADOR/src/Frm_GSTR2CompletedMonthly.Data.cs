@@ -187,9 +187,10 @@ namespace LORDADOR
             var arrayGstinBillno = new ArrayList();
             foreach (var item in purchaseRegisterMasters)
             {
-                if (!arrayGstinBillno.Contains(item.FromDate))
+                if (!arrayGstinBillno.Contains(item.GSTIN + item.BillNo))
                 {
-                    var index = arrayGstinBillno.IndexOf(item.FromDate);
+                    var index = arrayGstinBillno.IndexOf(item.GSTIN + item.BillNo);
+                    arrayGstinBillno.Add(item.GSTIN + item.BillNo);
 
                     PartywisePurchageSummary objPurchageSummary = new PartywisePurchageSummary();
                     objPurchageSummary.GSTIN = item.GSTIN;
@@ -234,9 +235,10 @@ namespace LORDADOR
             var arrayGstinBillno1 = new ArrayList();
             foreach (var item in gst2PurchaseRegisterMasters)
             {
-                if (!arrayGstinBillno1.Contains(item.FromDate))
+                if (!arrayGstinBillno1.Contains(item.GSTIN + item.BillNo))
                 {
-                    var index = arrayGstinBillno1.IndexOf(item.FromDate);
+                    var index = arrayGstinBillno1.IndexOf(item.GSTIN + item.BillNo);
+                    arrayGstinBillno1.Add(item.GSTIN + item.BillNo);
 
                     PartywisePurchageSummary objPurchageSummary = new PartywisePurchageSummary();
                     objPurchageSummary.GSTIN = item.GSTIN;
@@ -358,7 +360,7 @@ namespace LORDADOR
 
                     // The tax rate decides which source supplies the tax figures. Decimal equality
                     // ignores scale, so 5m and 5.0m both match here. A null TaxPer was turned into
-                    // 0 and so falls to the else-if branch.
+                    // 0 and so falls to the else branch.
                     if (objGSTR2.TaxPer == 1m || objGSTR2.TaxPer == 3.0m || objGSTR2.TaxPer == 5.0m || objGSTR2.TaxPer == 5.25m || objGSTR2.TaxPer == 28.25m)
                     {
                         // For these rates the tax amounts come from the GSTR-2A dump invoice with
@@ -381,7 +383,7 @@ namespace LORDADOR
                             objFinal.TaxableAmount = objGSTR2.TaxableAmount;
                         }
                     }
-                    else if (!(objGSTR2.TaxPer == 12.0m || objGSTR2.TaxPer == 14.0m))
+                    else
                     {
                         objFinal.GSTR2InvoiceNo = objGSTR2.InvoiceNo;
                         objFinal.GSTR2ReverseCharge = objGSTR2.GSTR2ReverseCharge;
