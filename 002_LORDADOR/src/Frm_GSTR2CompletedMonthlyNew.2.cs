@@ -63,6 +63,7 @@ namespace LORDADOR
 					pObj.fnPOS = objRow.fnPOS;
 					pObj.fnTotalValue = objRow.fnTotalValue;
 					pObj.fnDC_Id = Convert.ToInt64(objRow.fnDC_Id);
+					pObj.fnDC_Id2A = Convert.ToInt64(objRow.fnDC_Id);
 					pObj.fdInvoiceDate2A = Convert.ToString(objRow.fdInvoiceDate2A);
 					pObj.fcReverseCharge = objRow.fcReverseCharge;
 					pObj.fcInvoiceNumber2A = objRow.fcInvoiceNumber2A;
@@ -105,10 +106,11 @@ namespace LORDADOR
 					pObj2.fnInvoiceType = objRow2.fnInvoiceType;
 					pObj2.fcGSTRate = Convert.ToString(objRow2.fnGSTRate);
 					pObj2.fcReverseCharge = objRow2.fnReverseCharge.ToString();
-					// The portal row's own id goes into fnRegister_Id and its voucher id into
-					// fnDC_Id2A. The snapshot lookups in the matching loop join on fnRegister_Id,
-					// so this must stay aligned with the snapshot mapping.
+					// The portal row's own id goes into fnRegister_Id and fnDC_Id, and its voucher
+					// id into fnDC_Id2A. The snapshot lookups in the matching loop join on
+					// fnRegister_Id, so this must stay aligned with the snapshot mapping.
 					pObj2.fnRegister_Id = Convert.ToInt64(objRow2.fnDC_Id);
+					pObj2.fnDC_Id = Convert.ToInt64(objRow2.fnDC_Id);
 					pObj2.fnDC_Id2A = Convert.ToInt64(objRow2.fnVoucher_Id);
 					pObj2.fnTotalValue2A = Convert.ToDecimal(objRow2.fnInvoiceValue);
 					pObj2.fnOtherAmt = objRow2.fnOtherAmt;
