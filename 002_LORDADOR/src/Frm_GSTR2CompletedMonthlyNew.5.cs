@@ -76,19 +76,19 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Resetting the index to 0 makes the next Find Next start at row 1. A key press in the
+        /// Resetting the index to -1 makes the next Find Next start at row 0. A key press in the
         /// search box scans from row 0.
         /// </summary>
         private void OnCellEnterResetSearch(object sender, DataGridViewCellEventArgs e)
         {
             searchDirection = 0;
-            lastRowIndex = 0;
+            lastRowIndex = -1;
         }
 
         private void OnCellLeaveResetSearch(object sender, DataGridViewCellEventArgs e)
         {
             searchDirection = 1;
-            lastRowIndex = 0;
+            lastRowIndex = -1;
         }
 
         /// <summary>
