@@ -29,18 +29,13 @@ namespace LORDADOR
 		/// </summary>
 		private void ExportReturn(string outputTypemanual = "reconcile")
 		{
-			SaveFileDialog saveFileDialog = new SaveFileDialog();
+			using (SaveFileDialog saveFileDialog = new SaveFileDialog())
+			{
 			saveFileDialog.FileName = StringTable.LookupString(1116971);
 			if ((int)saveFileDialog.ShowDialog() == ConstantLookup.ConstantLookup2(1227356))
 			{
 				if (!string.IsNullOrEmpty(saveFileDialog.FileName))
 				{
-					// File.Copy below does not overwrite, so an existing file at the chosen path
-					// has to be removed first or the copy throws.
-					if (File.Exists(saveFileDialog.FileName))
-					{
-						File.Delete(saveFileDialog.FileName);
-					}
 					Singletons.StatusBar.bbnh();
 					Singletons.StatusBar.bbik(StringTable.LookupString(358592));
 					Singletons.StatusBar.bbil(StringTable.LookupString(53112));
@@ -246,6 +241,12 @@ namespace LORDADOR
 						// to the chosen file. A missing scratch folder throws and is reported like
 						// any other failure. WriteAllText writes UTF-8 without a BOM.
 						File.WriteAllText(Path.Combine(GlobalClass.FinancialPath, StringTable.LookupString(63789), outputTypemanual, StringTable.LookupString(52818)), stringBuilder.ToString());
+						// File.Copy below does not overwrite, so an existing file at the chosen path
+						// has to be removed first or the copy throws.
+						if (File.Exists(saveFileDialog.FileName))
+						{
+							File.Delete(saveFileDialog.FileName);
+						}
 						File.Copy(Path.Combine(GlobalClass.FinancialPath, StringTable.LookupString(63789), outputTypemanual, StringTable.LookupString(52818)), saveFileDialog.FileName);
 						File.Delete(Path.Combine(GlobalClass.FinancialPath, StringTable.LookupString(63789), outputTypemanual, StringTable.LookupString(52818)));
 						stringBuilder = null;
@@ -271,6 +272,7 @@ namespace LORDADOR
 						}
 					}
 				}
+			}
 			}
 		}
 	}
