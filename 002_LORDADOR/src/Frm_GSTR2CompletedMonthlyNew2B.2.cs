@@ -315,9 +315,9 @@ namespace LORDADOR
                 }
             }
             // The total counts every row in both lists, including rows that matched no status
-            // branch above, so it can exceed the sum of the per-status counts. Both lists are
-            // dereferenced here without the null checks used in the loops.
-            int totalCount = objPartywisePurchageSummaryB2B_Dump.Count + lstDBCRPurRegMas_Dump.Count;
+            // branch above, so it can exceed the sum of the per-status counts. A list that is
+            // null adds nothing, as in the loops.
+            int totalCount = (objPartywisePurchageSummaryB2B_Dump != null ? objPartywisePurchageSummaryB2B_Dump.Count : 0) + (lstDBCRPurRegMas_Dump != null ? lstDBCRPurRegMas_Dump.Count : 0);
             lblTotalCount.Text = string.Concat(StringTable.LookupString(433057), totalCount.ToString(), StringTable.LookupString(83420));
             lblCount1.Text = string.Concat(StringTable.LookupString(433082), count1.ToString(), StringTable.LookupString(83420));
             lblCount2.Text = string.Concat(StringTable.LookupString(433109), count2.ToString(), StringTable.LookupString(83420));
