@@ -79,15 +79,13 @@ namespace LORDADOR
 
 					foreach (GSTR2_ImpSaItm savelist in objGSTR2ImpSa.itms)
 					{
-						if (flagheader == false)
-						{
-							// Only the first item adds a row, so the invoice fields stay on their
-							// own row and item values go on the row below it. An invoice with no
-							// items keeps just its own row.
-							int rowbefore = invoiceGrid.Rows.Add();
-						}
+						// Each item adds its own row, so the invoice fields stay on their
+						// own row and item values go on the rows below it. An invoice with no
+						// items keeps just its own row.
+						int rowbefore = invoiceGrid.Rows.Add();
 						flagheader = true;
 
+						invoiceGrid.Columns[colIgst2.Index].Visible = true;
 						invoiceGrid.Rows[(invoiceGrid.Rows.Count) - 1].Cells[colIgst2.Index].Value = savelist.num;
 						invoiceGrid.Rows[(invoiceGrid.Rows.Count) - 1].Cells[colCgstAmount.Index].Value = savelist.ramt.ToString();
 						invoiceGrid.Rows[(invoiceGrid.Rows.Count) - 1].Cells[colSgstAmount.Index].Value = savelist.tiamt.ToString();
@@ -96,6 +94,7 @@ namespace LORDADOR
 						invoiceGrid.Columns[colCessAmount.Index].HeaderText = "IGST Amount";
 						invoiceGrid.Rows[(invoiceGrid.Rows.Count) - 1].Cells[colCessAmount.Index].Value = savelist.iamt.ToString();
 						invoiceGrid.Columns[colAction.Index].HeaderText = "CR Amount";
+						invoiceGrid.Columns[colAction.Index].Visible = true;
 						invoiceGrid.Rows[(invoiceGrid.Rows.Count) - 1].Cells[colAction.Index].Value = savelist.cramt;
 					}
 				}
@@ -124,10 +123,7 @@ namespace LORDADOR
 					invoiceGrid.Rows[(invoiceGrid.Rows.Count) - 1].Cells[colInvoiceDate2.Index].Value = Convert.ToString(txlilist.idt);
 					foreach (TaxLineItem txlilistitm in txlilist.itms)
 					{
-						if (flagheader == false)
-						{
-							int rowbefore = invoiceGrid.Rows.Add();
-						}
+						int rowbefore = invoiceGrid.Rows.Add();
 						flagheader = true;
 
 						invoiceGrid.Rows[(invoiceGrid.Rows.Count) - 1].Cells[colItemNo.Index].Value = txlilistitm.ropm;
