@@ -217,6 +217,7 @@ namespace LORDADOR
                 // Entries from this method are logged under the name "BindAuthToken", so search
                 // the log for that name.
                 webtelExc.clsLog.WriteLog(string.Format("Error in {0} Error is - {1}", "BindAuthToken", Common.ErrorLineNo(ee)), "BindAuthToken");
+                MessageBox.Show("Not all invoice rows could be loaded. The list shown is incomplete.", "Invoice Details", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
     }
