@@ -189,10 +189,8 @@ namespace LORDADOR
                     {
                         foreach (LORDADOR.selvinex.InvoiceItem2 itm in b2bInv.Itms)
                         {
-                            // isImportData makes sure only one item row is added per invoice.
-                            // Every item writes into that same last row.
-                            if (!isImportData)
-                            { invoiceGrid.Rows.Add(); }
+                            // Each item gets its own row below the header row.
+                            invoiceGrid.Rows.Add();
                             isImportData = true;
                             invoiceGrid.Rows[invoiceGrid.Rows.Count - 1].Cells[colItemNo.Index].Value = itm.rt.ToString();
                             invoiceGrid.Rows[invoiceGrid.Rows.Count - 1].Cells[colTaxableValue.Index].Value = itm.Itm_det.txval.ToString();
@@ -252,10 +250,8 @@ namespace LORDADOR
                         {
                             foreach (LORDADOR.selvinex.GSTR2_B2baItm itm in b2baInv.Itms)
                             {
-                                // Same layout as B2B: one item row per invoice, and each item
-                                // writes into it.
-                                if (!isImportData)
-                                { invoiceGrid.Rows.Add(); }
+                                // Same layout as B2B: one row per item below the header row.
+                                invoiceGrid.Rows.Add();
                                 isImportData = true;
                                 invoiceGrid.Rows[invoiceGrid.Rows.Count - 1].Cells[colItemNo.Index].Value = itm.num;
                                 // The taxable value cell is left blank for these items.
@@ -302,8 +298,7 @@ namespace LORDADOR
                         {
                             foreach (LORDADOR.selvinex.GSTR2_B2burItm itm in b2burInv.items)
                             {
-                                if (!isImportData)
-                                { invoiceGrid.Rows.Add(); }
+                                invoiceGrid.Rows.Add();
                                 isImportData = true;
                                 invoiceGrid.Rows[invoiceGrid.Rows.Count - 1].Cells[colItemNo.Index].Value = itm.num;
                                 // The column is hidden only when at least one item exists. None of
