@@ -221,11 +221,17 @@ namespace LORDADOR
                         _obj.Append(StringTable.LookupString(360429));
                         Singletons.StatusBar.Message = StringTable.LookupString(360444);
                         // The same temporary path is built three times and must stay identical in
-                        // all three. If the copy fails, the delete is never reached and the
-                        // temporary file stays.
+                        // all three. The temporary file is deleted whether or not the copy
+                        // succeeds.
                         File.WriteAllText(string.Concat(WriteFile.GATSExtractPath, StringTable.LookupString(63789), check, StringTable.LookupString(52818)), _obj.ToString());
-                        File.Copy(string.Concat(WriteFile.GATSExtractPath, StringTable.LookupString(63789), check, StringTable.LookupString(52818)), _SaveFileDialog.FileName);
-                        File.Delete(string.Concat(WriteFile.GATSExtractPath, StringTable.LookupString(63789), check, StringTable.LookupString(52818)));
+                        try
+                        {
+                            File.Copy(string.Concat(WriteFile.GATSExtractPath, StringTable.LookupString(63789), check, StringTable.LookupString(52818)), _SaveFileDialog.FileName);
+                        }
+                        finally
+                        {
+                            File.Delete(string.Concat(WriteFile.GATSExtractPath, StringTable.LookupString(63789), check, StringTable.LookupString(52818)));
+                        }
                         _obj = null;
                         GC.Collect();
                         // There is no finally block, so the success path and the catch must each
