@@ -107,7 +107,7 @@ namespace LORDADOR
             // Without a positive trader id nothing happens, so the panel stays hidden and wdt
             // keeps its value.
             GlobalVariable.GetSupplierIds(wdk, wdl, out firmId, out traderId);
-            if (traderId > 0)
+            if (traderId > 0 && wef.SelectedItems.Count > 0)
             {
                 whf.SelectedValue = traderId;
                 wef.SelectedItems[0].BackColor = Color.LightBlue;
@@ -174,7 +174,7 @@ namespace LORDADOR
             p2 => p2.Field<long>("Trader_Id"),
             (p1, p2) => new PartywisePurchageSummary
             {
-                Trader_Id = p2.Field<int>("Trader_Id").ToInt(),
+                Trader_Id = p2.Field<long>("Trader_Id").ToInt(),
                 supplierCode = p2.Field<string>("supplierCode").ToString(),
                 supplierGSTIN = p2.Field<string>("supplierGSTIN").ToString(),
                 supplierName = p2.Field<string>("supplierName").ToString(),
@@ -232,6 +232,7 @@ namespace LORDADOR
                 CessRate = Val.ToDecimal(QW.Field<decimal>("CessRate")),
                 CGSTAmt = Val.ToDecimal(QW.Field<decimal>("CGSTAmt")),
                 CGSTRate = Val.ToDecimal(QW.Field<decimal>("CGSTRate")),
+                SGSTAmt = Val.ToDecimal(QW.Field<decimal>("SGSTAmt")),
                 itemNo = Val.ToInt(QW.Field<decimal?>("itemNo")),
                 itemType = Val.ToString(QW.Field<string>("itemType")),
                 productcode = Val.ToString(QW.Field<string>("productcode")),
