@@ -242,11 +242,14 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Each selection change moves a row. An event raised with no selection reaches the indexer
-        /// in LoadDetailItems with nothing selected.
+        /// Each selection change moves a row. An event raised with no selection moves nothing.
         /// </summary>
         private void OnSelectionChanged(object sender, EventArgs e)
         {
+            if (lstItemsWisepurchase.SelectedItems.Count == 0)
+            {
+                return;
+            }
             this.LoadDetailItems();
         }
 
