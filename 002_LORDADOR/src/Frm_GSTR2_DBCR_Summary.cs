@@ -162,8 +162,10 @@ namespace LORDADOR
 				SingletonHolder11321.Execute();
 				Singletons.StatusBar.Close();
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				Singletons.StatusBar.Close();
+				SingletonHolder0436.ShowMessage(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -351,6 +353,7 @@ namespace LORDADOR
 			Tb_IntegratedTax.Text = "";
 			Tb_cessAmt.Text = "";
 			Tb_TaxableValue.Text = "";
+			tb_TotalTax.Text = "";
 
 			ListView1.Items.Clear();
 			DataSet _ds_GSTR2_Fetched = new DataSet();
