@@ -205,7 +205,7 @@ namespace LORDADOR
 			{
 				if (wkm.Name != wko.Name)
 				{
-					if (wko.Items.Count > NumberPool.Get(207192))
+					if (wko.Items.Count > NumberPool.Get(207192) && wko.SelectedItems.Count > 0)
 					{
 						if (wko.SelectedItems[NumberPool.Get(207196)].SubItems[NumberPool.Get(207200)].Text == wkn.SubItems[NumberPool.Get(207204)].Text)
 						{
@@ -352,7 +352,7 @@ namespace LORDADOR
 			int periodTo;
 			int periodFrom;
 			PeriodHelper.GetPeriodCodes(wkh, wki, out periodFrom, out periodTo);
-			if (periodTo > NumberPool.Get(207512))
+			if (periodTo > NumberPool.Get(207512) && wlc.SelectedItems.Count > 0)
 			{
 				woc.SelectedValue = periodTo;
 				// Highlights the row being amended. Its index is saved in wkp so Cancel can
