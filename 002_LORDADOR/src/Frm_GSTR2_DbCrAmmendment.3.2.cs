@@ -69,9 +69,9 @@ namespace LORDADOR
         {
             if (wnt.Items.Count > 0)
             {
-                // SelectedItems[0] throws when wnt has rows but none is selected, so the Count
-                // check alone does not guard this read.
-                if (wnt.SelectedItems[0].Index > -1)
+                // SelectedItems[0] is read only when a row is selected, since the Count check
+                // on Items alone does not guard this read.
+                if (wnt.SelectedItems.Count > 0 && wnt.SelectedItems[0].Index > -1)
                 {
                     wqr();
                     // Marks the handled row in wlc red; wkp must be a valid index into wlc.Items.
@@ -93,7 +93,7 @@ namespace LORDADOR
             {
                 if (wnt.Items.Count > 0)
                 {
-                    if (wnt.SelectedItems[0].Index > -1)
+                    if (wnt.SelectedItems.Count > 0 && wnt.SelectedItems[0].Index > -1)
                     {
                         wqr();
                         wlc.Items[wkp].ForeColor = Color.Red;
