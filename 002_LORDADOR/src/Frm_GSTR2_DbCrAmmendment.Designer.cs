@@ -72,7 +72,7 @@ namespace LORDADOR
                                                           TCSSGSTAmt = COMMAN_FUNCTIONS.NullToNumeric.zGet_decimal((decimal?)(MTD1.tblDTL.Field<dynamic>(DTT.TCSSGSTAmt))),
                                                           TCSCGSTAmt = COMMAN_FUNCTIONS.NullToNumeric.zGet_decimal((decimal?)(MTD1.tblDTL.Field<dynamic>(DTT.TCSCGSTAmt))),
                                                           TCSIGSTAmt = COMMAN_FUNCTIONS.NullToNumeric.zGet_decimal((decimal?)(MTD1.tblDTL.Field<dynamic>(DTT.TCSIGSTAmt))),
-                                                          TDSAmt = (decimal)(MTD1.tblDTL.Field<dynamic>(DTT.TotalTCS)),
+                                                          TDSAmt = (decimal)(MTD1.tblDTL.Field<dynamic>(DTT.TotalTDS)),
                                                           TDSSGSTAmt = COMMAN_FUNCTIONS.NullToNumeric.zGet_decimal((decimal?)(MTD1.tblDTL.Field<dynamic>(DTT.TDSSGSTAmt))),
                                                           TDSCGSTAmt = COMMAN_FUNCTIONS.NullToNumeric.zGet_decimal((decimal?)(MTD1.tblDTL.Field<dynamic>(DTT.TDSCGSTAmt))),
                                                           TDSIGSTAmt = COMMAN_FUNCTIONS.NullToNumeric.zGet_decimal((decimal?)(MTD1.tblDTL.Field<dynamic>(DTT.TDSIGSTAmt))),
@@ -119,9 +119,9 @@ namespace LORDADOR
         {
             if (ISNULL.zArray_count(ISNULL.zListView(wml)) > CONST.Zero)
             {
-                if (bqov())
+                DialogResult selection = CALL.MsgBx(M.ConfirmToDelete + "?", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (selection == DialogResult.Yes && bqov())
                 {
-                    DialogResult selection = CALL.MsgBx(M.ConfirmToDelete + "?", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     WebUI.FORM.RefreshForm(this);
                     wqk();
                     wly.Visible = ENABLE.Yes;
