@@ -154,6 +154,7 @@ namespace LORDADOR
                     SingletonHolder070.LoadRegister(frm_Register, Convert.ToInt32(gridItems.Rows[SelectedRowIndex].Cells[ConstantLookup.ConstantLookup2(1255304)].Value), currentRowIndex, selectedRowIndex, totalRecordCount, fileSize);
                     StatusBar.HideProgress();
                     frm_Register.ShowDialog();
+                    frm_Register.Dispose();
                 }
             }
         }
