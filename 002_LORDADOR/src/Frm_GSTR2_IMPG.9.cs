@@ -85,7 +85,7 @@ namespace LORDADOR
                     }
                 }
                 // Rows whose isItc is already "1" stop here and are not merged below.
-                if (Convert.ToString(gridItems.Rows[e.RowIndex].Cells["isItc"].Value) == "1")
+                if (e.RowIndex < 0 || Convert.ToString(gridItems.Rows[e.RowIndex].Cells["isItc"].Value) == "1")
                 {
                     return;
                 }
