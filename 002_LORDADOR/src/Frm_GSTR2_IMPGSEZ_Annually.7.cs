@@ -20,9 +20,9 @@ namespace LORDADOR
         {
             if (e.Button == MouseButtons.Right) // right clicked
             {
-                // Row 0 and the header row (index -1) never get a context menu; only rows from
-                // index 1 on are handled.
-                if (e.RowIndex > 0)
+                // The header row (index -1) never gets a context menu; only rows from
+                // index 0 on are handled.
+                if (e.RowIndex >= 0)
                 {
                     // Every item that depends on the clicked row is reset first, so a branch below
                     // only has to enable its own items. A row that matches no branch shows no menu
