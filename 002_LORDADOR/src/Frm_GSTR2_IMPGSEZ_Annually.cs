@@ -128,7 +128,14 @@ namespace LORDADOR
             // Neither CheckDataInDB overload awaits anything, so each one runs to completion
             // synchronously when it is called in the loop. WhenAll here only gathers tasks that
             // have already finished.
-            await Task.WhenAll(tasks);
+            try
+            {
+                await Task.WhenAll(tasks);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             FinishImport(connected, months);
         }
 
