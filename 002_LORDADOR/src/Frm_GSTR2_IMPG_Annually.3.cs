@@ -219,6 +219,7 @@ namespace LORDADOR
                     StatusBar.bbnj();
                     // The dialog is modal, so this handler waits until the register form closes.
                     registerForm.ShowDialog();
+                    registerForm.Dispose();
                 }
             }
         }
