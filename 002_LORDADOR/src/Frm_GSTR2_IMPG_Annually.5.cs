@@ -55,7 +55,7 @@ namespace LORDADOR
                 }
             }
             // Each label is a looked-up prefix, the count, and the same looked-up suffix.
-            partyCountLabel.Text = string.Concat(StringTable.LookupString(433057), PartySummaries.Count.ToString(), StringTable.LookupString(83420));
+            partyCountLabel.Text = string.Concat(StringTable.LookupString(433057), (PartySummaries != null ? PartySummaries.Count : 0).ToString(), StringTable.LookupString(83420));
             infoLabel.Text = string.Concat(StringTable.LookupString(433082), regularCount.ToString(), StringTable.LookupString(83420));
             igstLabel.Text = string.Concat(StringTable.LookupString(433109), exportWithTaxCount.ToString(), StringTable.LookupString(83420));
             amountLabel.Text = string.Concat(StringTable.LookupString(433188), exportWithoutTaxCount.ToString(), StringTable.LookupString(83420));
@@ -182,7 +182,7 @@ namespace LORDADOR
                         {
                             Sentinel3292.gpmz(SummaryGrid, SummaryGrid.Rows[i].Cells[StringTable.LookupString(1076868)]);
                         }
-                        SummaryGrid.Rows[i].Visible = false;
+                        SummaryGrid.Rows[i].Visible = true;
                         return;
                     }
                 }
