@@ -30,8 +30,8 @@ namespace LORDADOR
         {
             if (e.Button == MouseButtons.Right)
             {
-                // The header (-1) and row 0 never open the menu.
-                if (e.RowIndex > 0)
+                // The header (-1) never opens the menu.
+                if (e.RowIndex >= 0)
                 {
                     // Every item is hidden and the row index is cleared first, so only a branch
                     // below can show an item or mark a row as the context row.
