@@ -100,7 +100,16 @@ namespace LORDADOR
 
             // The returned codes are not inspected, so a period that fails still appears in the
             // report.
-            int[] result = await Task.WhenAll(tasks);
+            int[] result;
+            try
+            {
+                result = await Task.WhenAll(tasks);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
 
             FinishImport(partiesLoaded, processedMonths);
         }
