@@ -314,7 +314,7 @@ namespace LORDADOR
 
                             // Only an SPD claim exists here. The offered amount is its ITC amount
                             // minus what it has already claimed.
-                            if (dr.Length == 0 && drSPD.Length > 0)
+                            if (drPur.Length == 0 && drSPD.Length > 0)
                             {
                                 dgridITCReceived.Rows[row_Index].Cells["CgstITCAmt"].Value = Convert.ToDouble(drSPD[0]["CgstITCAmt"]) - Convert.ToDouble(drSPD[0]["ActCgst"]);
                                 dgridITCReceived.Rows[row_Index].Cells["SgstITCAmt"].Value = Convert.ToDouble(drSPD[0]["SgstITCAmt"]) - Convert.ToDouble(drSPD[0]["ActSgst"]);
@@ -581,9 +581,9 @@ namespace LORDADOR
                             // limits below apply to this row.
                             bool currentMonth = Convert.ToInt32(gridRow.Cells["Op"].Value) == monthId;
 
-                            // For CGST this limit applies whatever currentMonth is. For example,
+                            // For CGST this limit applies only when currentMonth is false. For example,
                             // with 100 available and 30 claimed, at most 70 is allowed.
-                            if (cgstAmt > cgstAvailable - actualCgst)
+                            if (cgstAmt > cgstAvailable - actualCgst && !currentMonth)
                             {
                                 btn = false;
                                 gridRow.Cells["CgstITCAmt"].Selected = true;
@@ -609,11 +609,11 @@ namespace LORDADOR
                                 MessageBox.Show("You Can Not Enter Negative CGST Credit. Please Take Print For Debit Column Manually", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 break;
                             }
-                            // The amount entered is not checked here: any claimed CGST against
-                            // zero available is rejected.
+                            // Rejected only when the claimed amount is nonzero, the available
+                            // amount is zero and the amount entered is zero.
                             if (cgstAvailable == 0)
                             {
-                                if (actualCgst != 0)
+                                if (actualCgst != 0 && cgstAmt == 0)
                                 {
                                     btn = false;
                                     gridRow.Cells["CgstITCAmt"].Selected = true;
@@ -809,6 +809,7 @@ namespace LORDADOR
                 // Switching to "Yet To Claim" clears the grid until a supplier is chosen again.
                 dgridITCReceived.Rows.Clear();
                 txtSearch.Enabled = true;
+                txtSupplierName.Enabled = true;
                 bool btn = txtSearch.Focus();
                 return;
             }
