@@ -37,9 +37,8 @@ namespace LORDADOR
         /// </summary>
         private double srNo;
         /// <summary>
-        /// Running claimed totals. Cls_ControlInit overwrites them for each invoice it processes,
-        /// and Cls_Validation reads them afterwards. After a load they therefore hold the figures
-        /// of the last invoice processed, not of any particular grid row.
+        /// Running claimed totals. Cls_ControlInit overwrites them for each invoice it processes.
+        /// Cls_Validation reads each grid row's own claimed cells instead.
         /// </summary>
         private double CGST;
         private double SGST;
@@ -314,9 +313,8 @@ namespace LORDADOR
                         else
                         {
                             // This invoice has no earlier claims, so the running totals go back to
-                            // their looked-up start values. They are not filled from this row, so
-                            // Cls_Validation sees those start values if this is the last invoice
-                            // processed.
+                            // their looked-up start values. The claimed cells are filled from this
+                            // row below.
                             CGST = ConstantLookup.DoubleLookup(1279896);
                             SGST = ConstantLookup.DoubleLookup(1279904);
                             IGST = ConstantLookup.DoubleLookup(1279912);
@@ -476,25 +474,28 @@ namespace LORDADOR
                         if (Convert.ToDouble(objRow.Cells[StringTable.LookupString(1133946)].Value) + Convert.ToDouble(objRow.Cells[StringTable.LookupString(1133969)].Value) + Convert.ToDouble(objRow.Cells[StringTable.LookupString(1133992)].Value) > ConstantLookup.DoubleLookup(1280208))
                         {
                             // Conversion.Val reads the leading number of the cell text and gives 0
-                            // for empty or non-numeric text. Example: total 100 and claimed 30
-                            // allow at most 70, and 70 is appended to the message.
+                            // for empty or non-numeric text. For rows from other months, total
+                            // 100 and claimed 30 allow at most 70, and 70 is appended to the
+                            // message.
                             if (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280216)].Value) > Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280220)].Value) - Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280224)].Value))
                             {
-                                IsValid = ConstantLookup.ConstantLookup2(1280228) != 0;
-                                objRow.Cells[ConstantLookup.ConstantLookup2(1280232)].Selected = ConstantLookup.ConstantLookup2(1280236) != 0;
-                                MessageBox.Show(StringTable.LookupString(1134292) + (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280240)].Value) - Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280244)].Value)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1280248), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1280252));
-                                break;
+                                if (Convert.ToInt16(objRow.Cells[StringTable.LookupString(1134042)].Value) != FP_MonthID)
+                                {
+                                    IsValid = ConstantLookup.ConstantLookup2(1280228) != 0;
+                                    objRow.Cells[ConstantLookup.ConstantLookup2(1280232)].Selected = ConstantLookup.ConstantLookup2(1280236) != 0;
+                                    MessageBox.Show(StringTable.LookupString(1134292) + (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280240)].Value) - Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280244)].Value)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1280248), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1280252));
+                                    break;
+                                }
                             }
-                            // Rows carrying this period's month are also checked against total
-                            // minus the CGST field. That field holds the value left by the last
-                            // load, not a value computed for this row.
-                            if (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280256)].Value) > Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280260)].Value) - CGST)
+                            // Rows carrying this period's month are checked against total minus
+                            // this row's claimed CGST cell.
+                            if (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280256)].Value) > Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280260)].Value) - Conversion.Val(objRow.Cells[StringTable.LookupString(1134100)].Value))
                             {
                                 if (Convert.ToInt16(objRow.Cells[StringTable.LookupString(1134042)].Value) == FP_MonthID)
                                 {
                                     IsValid = ConstantLookup.ConstantLookup2(1280264) != 0;
                                     objRow.Cells[ConstantLookup.ConstantLookup2(1280268)].Selected = ConstantLookup.ConstantLookup2(1280272) != 0;
-                                    MessageBox.Show(StringTable.LookupString(1134292) + (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280276)].Value) - CGST), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1280280), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1280284));
+                                    MessageBox.Show(StringTable.LookupString(1134292) + (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280276)].Value) - Conversion.Val(objRow.Cells[StringTable.LookupString(1134100)].Value)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1280280), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1280284));
                                     break;
                                 }
                             }
@@ -519,8 +520,8 @@ namespace LORDADOR
                                 }
                             }
                             // The same pair of checks for SGST. The total-minus-claimed limit
-                            // applies to rows from other months, and the limit using the SGST
-                            // field applies to this period's rows.
+                            // applies to rows from other months, and the limit using this row's
+                            // claimed SGST cell applies to this period's rows.
                             if (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280360)].Value) > Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280364)].Value) - Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280368)].Value))
                             {
                                 if (Convert.ToInt16(objRow.Cells[StringTable.LookupString(1134042)].Value) != FP_MonthID)
@@ -531,13 +532,13 @@ namespace LORDADOR
                                     break;
                                 }
                             }
-                            if (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280400)].Value) > Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280404)].Value) - SGST)
+                            if (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280400)].Value) > Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280404)].Value) - Conversion.Val(objRow.Cells[StringTable.LookupString(1134117)].Value))
                             {
                                 if (Convert.ToInt16(objRow.Cells[StringTable.LookupString(1134042)].Value) == FP_MonthID)
                                 {
                                     IsValid = ConstantLookup.ConstantLookup2(1280408) != 0;
                                     objRow.Cells[ConstantLookup.ConstantLookup2(1280412)].Selected = ConstantLookup.ConstantLookup2(1280416) != 0;
-                                    MessageBox.Show(StringTable.LookupString(1134537) + (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280420)].Value) - SGST), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1280424), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1280428));
+                                    MessageBox.Show(StringTable.LookupString(1134537) + (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280420)].Value) - Conversion.Val(objRow.Cells[StringTable.LookupString(1134117)].Value)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1280424), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1280428));
                                     break;
                                 }
                             }
@@ -574,13 +575,13 @@ namespace LORDADOR
                                     break;
                                 }
                             }
-                            if (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280556)].Value) > Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280560)].Value) - IGST)
+                            if (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280556)].Value) > Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280560)].Value) - Conversion.Val(objRow.Cells[StringTable.LookupString(1134134)].Value))
                             {
                                 if (Convert.ToInt16(objRow.Cells[StringTable.LookupString(1134042)].Value) == FP_MonthID)
                                 {
                                     IsValid = ConstantLookup.ConstantLookup2(1280564) != 0;
                                     objRow.Cells[ConstantLookup.ConstantLookup2(1280568)].Selected = ConstantLookup.ConstantLookup2(1280572) != 0;
-                                    MessageBox.Show(StringTable.LookupString(1134782) + (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280576)].Value) - IGST), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1280580), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1280584));
+                                    MessageBox.Show(StringTable.LookupString(1134782) + (Conversion.Val(objRow.Cells[ConstantLookup.ConstantLookup2(1280576)].Value) - Conversion.Val(objRow.Cells[StringTable.LookupString(1134134)].Value)), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1280580), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1280584));
                                     break;
                                 }
                             }
@@ -735,7 +736,7 @@ namespace LORDADOR
                 stListView.Visible = ConstantLookup.ConstantLookup2(1280068) != 0;
                 // txtSearch sits inside groupBox1, but stListView is added to the form itself. The
                 // box's coordinates are therefore offset by groupBox1's edges.
-                stListView.Top = txtSearch.Bottom + groupBox1.Bottom;
+                stListView.Top = txtSearch.Bottom + groupBox1.Top;
                 stListView.Left = txtSearch.Left + groupBox1.Left;
                 stListView.Width = txtSearch.Width;
                 stListView.Height = ConstantLookup.ConstantLookup2(1280072);
@@ -761,7 +762,7 @@ namespace LORDADOR
             if (arg.KeyValue >= ConstantLookup.ConstantLookup2(1280092) && arg.KeyValue <= ConstantLookup.ConstantLookup2(1280096) || arg.KeyValue == ConstantLookup.ConstantLookup2(1280100))
             {
                 stListView.Visible = ConstantLookup.ConstantLookup2(1280104) != 0;
-                stListView.Top = txtInvoiceSearch.Bottom + groupBox1.Bottom;
+                stListView.Top = txtInvoiceSearch.Bottom + groupBox1.Top;
                 stListView.Left = txtInvoiceSearch.Left + groupBox1.Left;
                 stListView.Width = txtInvoiceSearch.Width;
                 stListView.Height = ConstantLookup.ConstantLookup2(1280108);
@@ -780,8 +781,8 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Uses the same fixed index as the text box handlers. An out-of-range index on an empty
-        /// list is swallowed by the catch.
+        /// Uses the selected item. With nothing selected, the out-of-range index is swallowed by
+        /// the catch.
         /// </summary>
         private void stListView_KeyDown(object sender, KeyEventArgs arg)
         {
@@ -789,7 +790,7 @@ namespace LORDADOR
             {
                 if ((int)arg.KeyCode == ConstantLookup.ConstantLookup2(1280128))
                 {
-                    Cls_RowToControlSet(stListView.Items[ConstantLookup.ConstantLookup2(1280132)]);
+                    Cls_RowToControlSet(stListView.SelectedItems[0]);
                     Cls_ControlInit();
                 }
             }
@@ -802,7 +803,7 @@ namespace LORDADOR
         {
             try
             {
-                Cls_RowToControlSet(stListView.Items[ConstantLookup.ConstantLookup2(1280136)]);
+                Cls_RowToControlSet(stListView.SelectedItems[0]);
                 Cls_ControlInit();
             }
             catch
@@ -868,6 +869,7 @@ namespace LORDADOR
             {
                 dgView.Rows.Clear();
                 txtSearch.Enabled = ConstantLookup.ConstantLookup2(1280796) != 0;
+                txtInvoiceSearch.Enabled = txtSearch.Enabled;
                 txtSearch.Focus();
                 return;
             }
