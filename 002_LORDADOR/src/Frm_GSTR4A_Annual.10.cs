@@ -58,7 +58,7 @@ namespace LORDADOR
                         || reconcileRows[i].Status == "AA" || reconcileRows[i].Status == "RA" || reconcileRows[i].Status == null)
                     {
                         // A null Status counts as accepted. Comparisons are exact and
-                        // case-sensitive, so "accepted" in lower case falls through every branch.
+                        // case-sensitive, so "accepted" in lower case is counted under Others.
                         itemAccepted += 1;
                     }
                     else if (reconcileRows[i].Status == "PENDING")
@@ -81,11 +81,15 @@ namespace LORDADOR
                     {
                         itemDeleted += 1;
                     }
+                    else
+                    {
+                        itemOthers += 1;
+                    }
                 }
 
 
-                // The total counts every row, so it exceeds the sum of the status counts when a
-                // row's Status matches none of the branches above.
+                // The total counts every row; rows whose Status matches none of the listed
+                // codes are counted under Others.
                 noteLabel.Text = "Total Items : " + reconcileRows.Count;
                 statusMessageLabel.Text = "Accepted : " + itemAccepted;
                 amountLabel.Text = "Not Available : " + itemNA;
