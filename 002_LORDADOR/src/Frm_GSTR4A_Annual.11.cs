@@ -324,6 +324,7 @@ namespace LORDADOR
                 int groupRowCount;
                 PageSet4A pageSet;
                 int index = sortIndex;
+                bool pageFilled = false;
                 // Walks forward from the page start to size the page. A page may end only where
                 // the party changes, so one party's rows are never split across two pages. Once
                 // more than searchIndex rows have been passed, lastIndex is set to the first row
@@ -341,6 +342,7 @@ namespace LORDADOR
                             lastIndex = index;
                             if (index - sortIndex > searchIndex)
                             {
+                                pageFilled = true;
                                 break;
                             }
                         }
@@ -366,7 +368,7 @@ namespace LORDADOR
                 int detailRowsAdded = SharedInstanceHolder063.igbr(SharedHolder408.ioay(detailGridView), InstanceHolder02114.haoa(SharedHolder408.ioay(mainGridView)));
                 currentParty = "";
                 groupRowCount = ConstantLookup.ConstantLookup2(468588);
-                for (int position = sortIndex; position < rowCount; position += ConstantLookup.ConstantLookup2(468664))
+                for (int position = sortIndex; position < sortIndex + rowCount; position += ConstantLookup.ConstantLookup2(468664))
                 {
                     // Runs the same three calls used between the grouping passes, but only when
                     // rowIndex is a multiple of the constant. They run once per block of rows, not
@@ -449,8 +451,8 @@ namespace LORDADOR
 
                 sortIndex = lastIndex;
                 // The next button state depends on whether the new start index has reached the end
-                // of the filtered rows.
-                if (InstanceHolder2126.jaob(mismatchRows) - ConstantLookup.ConstantLookup2(468704) <= sortIndex)
+                // of the filtered rows and whether the walk stopped before a party not yet shown.
+                if (!pageFilled && InstanceHolder2126.jaob(mismatchRows) - ConstantLookup.ConstantLookup2(468704) <= sortIndex)
                 {
                     SingletonHolder3259.gmxx(nextButton, ConstantLookup.ConstantLookup2(468708) != 0);
                 }
