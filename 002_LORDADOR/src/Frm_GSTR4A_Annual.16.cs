@@ -137,8 +137,8 @@ namespace LORDADOR
                 // The target path comes from the string table. The file is saved once, after all
                 // rows are written, so any exception in the loop leaves no partial file.
                 workbook.SaveAs(StringTable.LookupString(539350), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                // Quit only runs on success. On failure, the finally block below is the only
-                // cleanup.
+                // Quit runs here on success and in the catch block on failure, before the finally
+                // block below releases the references.
                 objExcel.Quit();
             }
             catch (Exception ex)
@@ -146,6 +146,7 @@ namespace LORDADOR
                 // The exception is logged and swallowed, so the caller and the user get no signal
                 // that the export failed.
                 ErrorHandling.AppExceptionLog(ex.Message, "ExportOutWardRcm");
+                objExcel.Quit();
             }
             finally
             {
