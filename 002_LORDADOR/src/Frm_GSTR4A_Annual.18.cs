@@ -110,8 +110,8 @@ namespace LORDADOR
             // can act. Both pairings below are skipped.
             if (activeRow > 0 && Operators.CompareString(Conversions.ToString(detailGridView.Rows[activeRow].Cells[0].Value), "Modify", false) == 0)
                 return;
-            // Unlike the other two pairings, this one does not test num != selectedRow.
-            if (num > 0 && selectedRow > 0 && isSelectionPending)
+            // Like the other two pairings, this one tests num != selectedRow.
+            if (num > 0 && selectedRow > 0 && num != selectedRow && isSelectionPending)
             {
                 // This pairing requires the clicked row to have a positive value in column 15,
                 // where the others test column 8. It is tried before the split below, so a click
