@@ -154,8 +154,9 @@ namespace LORDADOR
                 return;
             }
             // The in-place branch fills the clicked row with the selected row's values without
-            // inserting any rows.
-            if (row > ConstantLookup.ConstantLookup2(475940) && selectedRowIndex > ConstantLookup.ConstantLookup2(475944) && isPrinting)
+            // inserting any rows. Like the split branch, it needs a different clicked row and
+            // selected row.
+            if (row > ConstantLookup.ConstantLookup2(475940) && selectedRowIndex > ConstantLookup.ConstantLookup2(475944) && row != selectedRowIndex && isPrinting)
             {
                 // This zero test reads the detail grid, while the first branch reads the summary
                 // grid. The two branches are therefore entered under different conditions.
@@ -280,6 +281,7 @@ namespace LORDADOR
                                                 if (row < selectedRowIndex)
                                                 {
                                                     rowShiftCount += ConstantLookup.ConstantLookup2(476208);
+                                                    selectedRowIndex += ConstantLookup.ConstantLookup2(476224);
                                                 }
                                                 // The split branch keeps the clicked row's original
                                                 // detail by moving it into a new row inserted just
