@@ -34,7 +34,7 @@ namespace LORDADOR
             int row = e.RowIndex;
             // A click on the match column opens its dropdown at once instead of needing a second
             // click to enter edit mode.
-            if (e.ColumnIndex == csIsVchNoMatched)
+            if (row >= 0 && e.ColumnIndex == csIsVchNoMatched)
             {
                 // For a read-only cell BeginEdit creates no editing control, so the ComboBox cast
                 // below would fail.
