@@ -55,6 +55,10 @@ namespace LORDADOR
             {
                 File.Delete(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\TaxLiable.xlsx");
             }
+            if (File.Exists(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JsonFormat.txt"))
+            {
+                File.Delete(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JsonFormat.txt");
+            }
 
             // bric is recreated on each run, so labels from an earlier export never remain.
             bric = new Hashtable();
@@ -66,6 +70,7 @@ namespace LORDADOR
             // instead of the fallback below.
             Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
             Workbook workbook;
+            bool excelQuit = false;
             bool result = true;
             int pendingRows = 0;
             try
@@ -222,10 +227,10 @@ namespace LORDADOR
                     }
                     if (pendingRows > 50)
                     {
-                        // The intermediate file holds plain appended text despite its .xlsx name.
+                        // The intermediate file holds plain appended text, so it carries a .txt name.
                         // Only the Excel open and SaveAs below turn it into a real Open XML
                         // workbook.
-                        File.AppendAllText(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JsonFormat.xlsx", json.ToString() + Environment.NewLine);
+                        File.AppendAllText(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JsonFormat.txt", json.ToString() + Environment.NewLine);
                         pendingRows = 0;
                         json = new StringBuilder();
                     }
@@ -238,22 +243,24 @@ namespace LORDADOR
                 json.Append("\"Flag\":");
                 json.Append("1}");
                 StatusBar.SetStatus("Generating 'Cess','CGST','IGST','SGST', 'TODate'...");
-                File.AppendAllText(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JsonFormat.xlsx", json.ToString() + Environment.NewLine);
+                File.AppendAllText(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JsonFormat.txt", json.ToString() + Environment.NewLine);
+                json = new StringBuilder();
                 TextNormalizer.WriteLog(StringTable.LookupString(459108), "error_test");
                 PathHandler.BackupFolder();
                 StatusBar.SetStatus("Generating JSON.xlsx...");
                 // Runs only after the final append, so Excel reads the complete text.
-                workbook = excelApp.Workbooks.Open(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JsonFormat.xlsx");
+                workbook = excelApp.Workbooks.Open(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JsonFormat.txt");
                 workbook.SaveAs(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JSON.xlsx", XlFileFormat.xlOpenXMLWorkbook, Type.Missing, Type.Missing, Type.Missing, Type.Missing, XlSaveAsAccessMode.xlExclusive, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                 // The workbook is closed and Excel quit before both objects are handed on.
                 // Otherwise the Excel process can keep the files locked.
                 workbook.Close(Type.Missing, Type.Missing, Type.Missing);
                 excelApp.Quit();
+                excelQuit = true;
                 RunAndReportError(workbook);
                 RunAndReportError(excelApp);
                 // The intermediate is removed here. A failure after this point therefore takes the
                 // message-only branch of the catch.
-                File.Delete(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JsonFormat.xlsx");
+                File.Delete(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JsonFormat.txt");
                 // The file is copied out only for exportAll or one of the listed options, and only
                 // with a non-empty target. Otherwise JSON.xlsx stays in the temp folder.
                 if ((exportAll || this.monthlyRadio.Checked == true || this.approvedRadio.Checked == true || this.pendingRadio.Checked == true || this.brmi.Checked == true) && Operators.CompareString(targetPath, "", false) != 0)
@@ -272,16 +279,30 @@ namespace LORDADOR
                 result = false;
                 StatusBar.Close();
                 TextNormalizer.WriteLog(ex.Message, "error_test");
-                // The intermediate file exists only between the first flush and its deletion after
-                // conversion. In that window, JSON.xlsx receives just the text not yet flushed,
-                // not the chunks already written.
-                if (File.Exists(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JsonFormat.xlsx") == true)
+                if (excelQuit == false)
                 {
-                    File.WriteAllText(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JSON.xlsx", json.ToString());
-                    File.Copy(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JSON.xlsx", targetPath, true);
-                    File.Delete(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JSON.xlsx");
-                    MessageBox.Show("Your JSON.xlsx file is generated on location \r\n \r\n", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    Process.Start(targetPath);
+                    try
+                    {
+                        excelApp.Quit();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    RunAndReportError(excelApp);
+                }
+                // The intermediate file exists only between the first flush and its deletion after
+                // conversion. In that window, JSON.xlsx receives the chunks already written followed
+                // by the text not yet flushed.
+                if (File.Exists(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JsonFormat.txt") == true)
+                {
+                    File.WriteAllText(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JSON.xlsx", File.ReadAllText(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JsonFormat.txt") + json.ToString());
+                    if (Operators.CompareString(targetPath, "", false) != 0)
+                    {
+                        File.Copy(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JSON.xlsx", targetPath, true);
+                        File.Delete(AppPath.GetAppPath(AppPath.Path.TempHelp) + @"\JsonData\JSON.xlsx");
+                        MessageBox.Show("Your JSON.xlsx file is generated on location \r\n \r\n", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        Process.Start(targetPath);
+                    }
                 }
                 else
                 {
