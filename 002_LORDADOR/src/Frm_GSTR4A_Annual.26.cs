@@ -566,6 +566,11 @@ namespace LORDADOR
                 // Process.Start opens xml_path with the shell's default handler for its file type.
                 Process.Start(xml_path);
             }
+            else
+            {
+                xcelApp.Quit();
+                RunAndReportError(xcelApp);
+            }
         }
     }
 }
