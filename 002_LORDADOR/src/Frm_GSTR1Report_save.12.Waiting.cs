@@ -94,6 +94,7 @@ namespace LORDADOR
             List<PartywiseSaleSummary> _lstDistinctSale = bore.Where(p => p.GSTNO == string.Empty).GroupBy(p => new { p.GSTNO, p.PartyName, p.State, StateCode = LORDADOR.selvinex.GlobalMethod.GetStateCodeCommon(p.State) }).Select(s => s.First()).ToList();
             this.borz = new List<GST_PartyMaster>();
             bory = new PartyMaster_BLL();
+            bool PartyStaged = false;
 
             if (_lstDistinctSale != null && _lstDistinctSale.Count > 0)
             {
@@ -177,6 +178,7 @@ namespace LORDADOR
                         bory.DataGST_PartyMaster.GROUP_ID = 16;
                         bory.AddToList();
                         bory.ResetData();
+                        PartyStaged = true;
                     }
                 }
 
@@ -184,8 +186,14 @@ namespace LORDADOR
                 CommonMethod.CloseWaitScreen();
 
                 //Check register count
+                // Parties already queued through bory are saved before the review dialog opens.
                 if (borz != null && borz.Count > 0)
                 {
+                    if (PartyStaged && !bory.SaveFromSaleRegister(ref LastException))
+                    {
+                        ret = true;
+                        DialogResult dialogResult = MessageBox.Show(LastException.ToString(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                     FrmTallyParty frm = new FrmTallyParty();
                     frm.SetDataList(borz, 2);
                     DialogResult dr = frm.ShowForm();
