@@ -77,6 +77,7 @@ namespace LORDADOR.Tests
         // SendOption reads the period's sale register and its export invoices from the database and
         // shows the financial year; February of 2019-20 falls in calendar year 2020. A period whose
         // sales hold no export has sales but no exports; a period of another premise has neither.
+        // With no portal user stored, each opening tells the user so (the message is answered).
         [Fact]
         public void OpenedForAMonthItFindsThatPeriodsSalesAndExportsAndShowsItsYear()
         {
@@ -88,6 +89,21 @@ namespace LORDADOR.Tests
             Frm_GSTR1Report_save withExport = Singletons.SingletonHolder2434.jdeb();
             Frm_GSTR1Report_save withoutExport = Singletons.SingletonHolder2434.jdeb();
             Frm_GSTR1Report_save otherPremise = Singletons.SingletonHolder2434.jdeb();
+            int notices = 0;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    if (open.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string))
+                        .Any(f => ((string)f.GetValue(open) ?? "").Contains("Portal user name or password is not set.")))
+                    {
+                        notices++;
+                    }
+                    open.Close();
+                }
+            };
+            timer.Start();
             try
             {
                 Singletons.SharedHolder2222.hhaf(withExport, assessee, 1, 2019, 2, true, 1);
@@ -103,9 +119,11 @@ namespace LORDADOR.Tests
                 Singletons.SharedHolder2222.hhaf(otherPremise, assessee, 3, 2019, 2, true, 1);
                 Assert.False((bool)Field(otherPremise, "IsBusy"));
                 Assert.False((bool)Field(otherPremise, "IsExporting"));
+                Assert.Equal(3, notices);
             }
             finally
             {
+                timer.Stop();
                 withExport.Dispose();
                 withoutExport.Dispose();
                 otherPremise.Dispose();
