@@ -378,6 +378,7 @@ namespace LORDADOR
                     frm_SinglePurchaseRegister frm_SinglePurchaseRegister = new frm_SinglePurchaseRegister(Convert.ToInt64(DetailGrid.Rows[ScanResult].Cells["PurchageNo"].Value), Convert.ToInt32(DetailGrid.Rows[ScanResult].Cells["PartyTypeShortName"].Value.ToString()), FinancialYear, AssesseeId, LastSearchSequence);
                     FinalLayer.ClosetheFormGreen();
                     DialogResult NewResult = frm_SinglePurchaseRegister.ShowDialog();
+                    frm_SinglePurchaseRegister.Dispose();
                 }
             }
         }
@@ -491,7 +492,7 @@ namespace LORDADOR
         {
             if (e.Button == MouseButtons.Right)
             {
-                if (e.RowIndex > 0)
+                if (e.RowIndex >= 0)
                 {
                     // These items are switched off on every right-click; only MenuClearMarks is
                     // turned back on below.
