@@ -55,7 +55,9 @@ namespace LORDADOR
       StatusBar.Run_Splash_Dod(StringTable.LookupString(53112));
       StringBuilder stringBuilder1 = new StringBuilder();
       Excel.Application excelApp = new Excel.Application();
-      Excel.Workbook workbook;
+      Excel.Workbooks workbooks = null;
+      Excel.Workbook workbook = null;
+      string Source = null;
       bool exported = true;
       try
       {
@@ -182,22 +184,49 @@ namespace LORDADOR
         stringBuilder1.AppendLine(StringTable.LookupString(360414));
         stringBuilder1.AppendLine(StringTable.LookupString(360429));
         StatusBar.Show_Splash_Dod(StringTable.LookupString(360444));
-        string Source = Path.GetTempPath() + StringTable.LookupString(1133026);
+        Source = Path.GetTempPath() + StringTable.LookupString(1133026);
         File.WriteAllText(Source, stringBuilder1.ToString());
         GC.Collect();
         StatusBar.Hide_Splash();
         StatusBar.Show_Splash_Dod(StringTable.LookupString(360530));
-        workbook = excelApp.Workbooks.Open(Source, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+        workbooks = excelApp.Workbooks;
+        workbook = workbooks.Open(Source, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
         workbook.SaveAs(saveFileDialog1.FileName, Excel.XlFileFormat.xlOpenXMLWorkbook, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
         workbook.Close(Type.Missing, Type.Missing, Type.Missing);
         excelApp.Quit();
         this.ReleaseComObject((object) workbook);
+        this.ReleaseComObject((object) workbooks);
         this.ReleaseComObject((object) excelApp);
+        excelApp = null;
         File.Delete(Source);
       }
       catch (Exception ex)
       {
         exported = false;
+        if (excelApp != null)
+        {
+          try
+          {
+            excelApp.DisplayAlerts = false;
+            excelApp.Quit();
+          }
+          catch (Exception)
+          {
+          }
+          if (workbook != null)
+            this.ReleaseComObject((object) workbook);
+          if (workbooks != null)
+            this.ReleaseComObject((object) workbooks);
+          this.ReleaseComObject((object) excelApp);
+        }
+        try
+        {
+          if (Source != null)
+            File.Delete(Source);
+        }
+        catch (Exception)
+        {
+        }
         StatusBar.Hide_Splash();
         MessageBox.Show(ex.Message);
       }
