@@ -28,7 +28,9 @@ namespace LORDADOR
                     StatusBar.SetTitle(StringTable.LookupString(53112));
                     StringBuilder stringBuilder = new StringBuilder();
                     Excel.Application excel = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
-                    Excel.Workbook workbook;
+                    Excel.Workbooks workbooks = null;
+                    Excel.Workbook workbook = null;
+                    string LocalPath = null;
                     bool exported = true;
                     try
                     {
@@ -82,7 +84,6 @@ namespace LORDADOR
                         StringBuilder tbl_str = stringBuilder.Append(StringTable.LookupString(1130498));
                         StringBuilder tee_str = stringBuilder.Append(StringTable.LookupString(127768));
 
-                        string LocalPath;
                         for (int i = 0; i < cplo.RowCount; i++)
                         {
                             if (DetailGrid.Rows[i].Visible)
@@ -195,24 +196,48 @@ namespace LORDADOR
                         GC.Collect();
                         StatusBar.HideProgress();
                         StatusBar.SetMessage(StringTable.LookupString(360530));
-                        workbook = excel.Workbooks.Open(LocalPath);
+                        workbooks = excel.Workbooks;
+                        workbook = workbooks.Open(LocalPath);
                         workbook.SaveAs(save.FileName, Excel.XlFileFormat.xlOpenXMLWorkbook, AccessMode: Excel.XlSaveAsAccessMode.xlNoChange);
                         workbook.Close();
                         excel.Quit();
                         ReleaseComObject(workbook);
+                        ReleaseComObject(workbooks);
                         ReleaseComObject(excel);
+                        excel = null;
                         File.Delete(LocalPath);
                     }
                     catch (Exception e)
                     {
                         exported = false;
+                        if (excel != null)
+                        {
+                            try
+                            {
+                                excel.DisplayAlerts = false;
+                                excel.Quit();
+                            }
+                            catch (Exception)
+                            {
+                            }
+                            if (workbook != null) ReleaseComObject(workbook);
+                            if (workbooks != null) ReleaseComObject(workbooks);
+                            ReleaseComObject(excel);
+                        }
+                        try
+                        {
+                            if (LocalPath != null) File.Delete(LocalPath);
+                        }
+                        catch (Exception)
+                        {
+                        }
                         StatusBar.HideProgress();
                         DialogResult result = MessageBox.Show(WebtelException.WebtelException.GetAllException(e));
                     }
                     if (exported)
                     {
                         DialogResult answer = MessageBox.Show(StringTable.LookupString(360573), GlobalVariable.ApplicationName, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                        if (File.Exists(save.FileName))
+                        if (answer == DialogResult.OK && File.Exists(save.FileName))
                         {
                             System.Diagnostics.Process process = System.Diagnostics.Process.Start(save.FileName);
                         }
