@@ -197,6 +197,41 @@ namespace LORDADOR.Tests
             Assert.False(((ToolStripMenuItem)typeof(Frm_GSTR2_IMPGSEZ_Annually).GetField("MenuMarkNoteD", Private).GetValue(form)).Enabled);
         }
 
+        // The yearly import of goods view (Frm_GSTR2_IMPG_Annually): with "show all" chosen, a search in its search box
+        // (OnSearchKeyDown, FocusMatchingRow) for a supplier's GSTIN keeps every row shown, the matched supplier's row
+        // among them, and moves the current cell to that row. The view's layout stops at a ConstantLookup value, so the
+        // step runs on the form's object with the grids that it reads (hidden column names as the string stand-in gives them).
+        [Fact]
+        public void YearlySearchWithShowAllKeepsTheMatchedSuppliersRowShown()
+        {
+            var form = (Frm_GSTR2_IMPG_Annually)FormatterServices.GetUninitializedObject(typeof(Frm_GSTR2_IMPG_Annually));
+            GC.SuppressFinalize(form);
+            DataGridView summary = Grid(new WebControlCS.WebDataGridView.WebDataGridView(), "S1076868", "S1127949");
+            DataGridView detail = Grid(new WebControlCS.WebDataGridView.WebDataGridView(), "S1127916");
+            foreach (string gstin in new[] { "29AAAPA1111A1Z1", "27AAAPB2222B1Z2", "24AAAPC3333C1Z3" })
+            {
+                summary.Rows.Add(gstin, "");
+                detail.Rows.Add("");
+            }
+            using (Form host = new Form())
+            {
+                host.Controls.Add(summary);
+                host.Controls.Add(detail);
+                host.Show();
+                Set(form, "SummaryGrid", summary);
+                Set(form, "detailGrid", detail);
+                Set(form, "modeRadioSearch", new RadioButton());
+                Set(form, "modeRadioAll", new RadioButton { Checked = true });
+                Set(form, "searchTextBox", new WebControl.WebTextBox { Text = "27aaapb2222b1z2" });
+
+                typeof(Frm_GSTR2_IMPG_Annually).GetMethod("FocusMatchingRow", Private).Invoke(form, null);
+
+                Assert.Equal(new[] { true, true, true }, summary.Rows.Cast<DataGridViewRow>().Select(r => r.Visible).ToArray());
+                Assert.Equal(new[] { true, true, true }, detail.Rows.Cast<DataGridViewRow>().Select(r => r.Visible).ToArray());
+                Assert.Equal(1, summary.CurrentCell.RowIndex);
+            }
+        }
+
         // The yearly import of goods from SEZ view (Frm_GSTR2_IMPGSEZ_Annually, which the main window's
         // OnGsezAnnualReportClick opens): a status button (ButtonExportSummary, OnMarkPending) shows only the rows of
         // its status; the supplier's mark (MenuMarkNoteC, ApplySecondaryAction, after a right-click on the supplier
