@@ -37,7 +37,7 @@ namespace LORDADOR
             purchaseComparisonBll = new GST_PurchageMonthlyComparisonNew_BLL();
             purchaseDetailDataSet = CommonBLL.GetGSTR2AutoReconsBasedOnGST(purchaseComparisonBll, companyId, branchId, reportYear, reportMonth, out lastException, Singletons.ConstantLookup.ConstantLookup2(1225196));
             purchaseComparisonBll = null;
-            if ((purchaseDetailDataSet.Tables.Count > 0 || purchaseDataSet.Tables.Count > 0))
+            if ((purchaseDetailDataSet != null && purchaseDetailDataSet.Tables.Count > 0) || (purchaseDataSet != null && purchaseDataSet.Tables.Count > 0))
             {
                 if (purchaseDetailDataSet != null)
                 {
