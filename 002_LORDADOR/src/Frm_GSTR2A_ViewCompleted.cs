@@ -157,10 +157,10 @@ namespace LORDADOR
                         value_End = jl;
                         // The break happens before jk is incremented, so the row that opens the
                         // next group is not counted here. It becomes the first row of the next
-                        // page through pageStart = value_End. A single group longer than
-                        // fiscalYearSetting still stays whole, because the check only runs at key
-                        // changes.
-                        if (jl - pageStart > fiscalYearSetting)
+                        // page through pageStart = value_End. The last row never breaks, so it
+                        // stays on this page. A single group longer than fiscalYearSetting still
+                        // stays whole, because the check only runs at key changes.
+                        if (jl - pageStart > fiscalYearSetting && Singletons.ReconcileCounter.grpb(pageRows) - Singletons.ConstantLookup.ConstantLookup2(433856) != jl)
                         {
                             break;
                         }
