@@ -71,6 +71,39 @@ namespace LORDADOR.Tests
             }
         }
 
+        // A B2B invoice with two items, at different rates, lists each item on its own row below the invoice's row.
+        [Fact]
+        public void EachItemOfAB2BInvoiceHasItsOwnRow()
+        {
+            var form = new Frm_GSTR2InvoiceDetails("GSTR-2 B2B", new GSTR2Total());
+            try
+            {
+                var items = new[]
+                {
+                    new InvoiceItem2 { Number = 1, ItemDetail = new Gstr2ItemDetail { Rate = 18, txval = 1000, IntegratedTax = 180 } },
+                    new InvoiceItem2 { Number = 2, ItemDetail = new Gstr2ItemDetail { Rate = 5, txval = 400, IntegratedTax = 20 } },
+                };
+                form.BindB2BInvoices(new List<GSTR2B2bInv>
+                {
+                    new GSTR2B2bInv { stin = "07AAAAA1111A1Z5", InvoiceNumber = "P/1", InvoiceDate = "02-04-2018", PlaceOfSupply = "07", Items = items },
+                });
+
+                DataGridView grid = Grid(form);
+                Assert.Equal(3, grid.Rows.Count);
+                Assert.Equal("P/1", grid.Rows[0].Cells["pos"].Value);
+                Assert.Equal("18", grid.Rows[1].Cells["TotalCess"].Value);
+                Assert.Equal("1000", grid.Rows[1].Cells["Totalinval"].Value);
+                Assert.Equal("180", grid.Rows[1].Cells["TotalTaxVal"].Value);
+                Assert.Equal("5", grid.Rows[2].Cells["TotalCess"].Value);
+                Assert.Equal("400", grid.Rows[2].Cells["Totalinval"].Value);
+                Assert.Equal("20", grid.Rows[2].Cells["TotalTaxVal"].Value);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
         // Tax paid on advances (BindTXPDInvoices): a row each item, with its advance's invoice number and its amount
         // and taxes. The step wrote each row through RowCount - 2, the row before the one it added, which the
         // designer's grid (no new-row line) does not have for the first item: the step stopped in its error box.
