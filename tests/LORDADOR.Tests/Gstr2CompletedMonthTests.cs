@@ -169,6 +169,27 @@ namespace LORDADOR.Tests
             Assert.Equal(3, Field<int>(form, "lastRowIndex"));
         }
 
+        // A click on a grid cell starts the search over: Find Next then looks from the first row on, and selects a
+        // match there.
+        [Fact]
+        public void FindNextAfterAClickOnTheGridLooksFromTheFirstRow()
+        {
+            Frm_GSTR2CompletedMonthlyNew form = NewSearchForm();
+            Fill(form,
+                new[] { "INV-105", "27AAACA1111A1Z1", "" },
+                new[] { "INV-200", "27AAACA1111A1Z1", "" },
+                new[] { "INV-105-B", "29BBBCB2222B1Z2", "" },
+                new[] { "INV-300", "29BBBCB2222B1Z2", "" });
+            DataGridView register = Field<DataGridView>(form, "registerGrid");
+            Field<TextBox>(form, "searchTextBox").Text = "inv-105";
+
+            Raise(form, "OnCellEnterResetSearch", new DataGridViewCellEventArgs(0, 3));
+            Raise(form, "OnFindNextClick", EventArgs.Empty);
+            Assert.True(register.Rows[0].Selected);
+            Assert.False(register.Rows[2].Selected);
+            Assert.Equal(0, Field<int>(form, "lastRowIndex"));
+        }
+
         // The other search options look at the reviewed group heads only, and match the start of the text:
         // the first option (invoice numbers) passes over the unreviewed rows that hold the text.
         [Fact]
