@@ -288,12 +288,16 @@ namespace LORDADOR
 			{
 				Singletons.Sentinel2923.hinp(this.filterLookup, this.brho, pageSet4A2);
 			}
+			// The page's records end at sortIndex + num2. When that is num3, the page stopped
+			// before the group at num3, which the next page still has to show, even on the last
+			// row. This holds for a scanned page and for one restored from its snapshot.
+			bool pageFilled = this.sortIndex + num2 <= num3;
 			// Done only after the snapshot is stored, because the snapshot needs this page's own
 			// start.
 			this.sortIndex = num3;
-			// Once the next start reaches the last row there is nothing further to show, so brmo
-			// is set from its constant.
-			if (Singletons.InstanceHolder2126.jaob(this.mismatchRows) - Singletons.ConstantLookup.ConstantLookup2(483680) <= (long)this.sortIndex)
+			// Once the next start reaches the last row and no group is left for a next page,
+			// there is nothing further to show, so brmo is set from its constant.
+			if (!pageFilled && Singletons.InstanceHolder2126.jaob(this.mismatchRows) - Singletons.ConstantLookup.ConstantLookup2(483680) <= (long)this.sortIndex)
 			{
 				Singletons.SingletonHolder3259.gmxx(this.brmo, (Singletons.ConstantLookup.ConstantLookup2(483684) != 0));
 			}
