@@ -1637,6 +1637,7 @@ namespace LORDADOR
                     string strCompanyName;
                     PageSet4A oPageSet;
                     int iRow = sortIndex;
+                    bool pageFilled = false;
                     // Walks from sortIndex to find where this page ends. It stops only when a new
                     // GSTIN begins and more than searchIndex rows have been taken since sortIndex.
                     // So a page always ends on a supplier boundary and one supplier's rows are
@@ -1650,6 +1651,7 @@ namespace LORDADOR
                             if (iRow - sortIndex > searchIndex)
                             {
                                 iFinishIndex = iRow;
+                                pageFilled = true;
                                 break;
                             }
                             iHeaderNumber += ConstantLookup.ConstantLookup2(468792);
@@ -1740,9 +1742,10 @@ namespace LORDADOR
                         filterLookup[brho] = oPageSet;
                     }
                     // The next page starts where this one stopped. brmo is toggled by whether the
-                    // end of mismatchRows has been reached.
+                    // end of mismatchRows has been reached and whether the scan stopped before a
+                    // GSTIN not yet shown.
                     sortIndex = iFinishIndex;
-                    if (mismatchRows.Count - ConstantLookup.ConstantLookup2(468908) <= sortIndex)
+                    if (!pageFilled && mismatchRows.Count - ConstantLookup.ConstantLookup2(468908) <= sortIndex)
                     {
                         SingletonHolder3259.gmxx(brmo, ConstantLookup.ConstantLookup2(468912) != 0);
                     }
@@ -1915,11 +1918,11 @@ namespace LORDADOR
                 return;
             }
 
-            // Only visible rows are counted and the row in endRow is skipped. An empty cell adds
-            // 0.
+            // Only visible rows are counted and the row in endRow is skipped; endRow counts from
+            // zero and the "A" addresses from one. An empty cell adds 0.
             for (int i = 0; i < brga.RowCount; i++)
             {
-                if (brga.Cells["A" + i.ToString()].IsVisible && i != endRow)
+                if (brga.Cells["A" + i.ToString()].IsVisible && i != endRow + 1)
                 {
                     value1 += Convert.ToDecimal(brga.Cells[valueColumn + i.ToString()].Data);
                     value2 += Convert.ToDecimal(brga.Cells[taxColumn + i.ToString()].Data);
