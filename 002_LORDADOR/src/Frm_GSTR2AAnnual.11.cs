@@ -146,6 +146,7 @@ namespace LORDADOR
                     string supplyType;
                     PageSet pageset;
                     int index = mismatchRowCount;
+                    bool pageFilled = false;
                     // This scan only measures the page. Whenever the condition below is true a new
                     // group begins and adds one header row. A page can only end at such a group
                     // start, once more than matchedRowCount records have been passed. Groups are
@@ -159,6 +160,7 @@ namespace LORDADOR
                             if (index - mismatchRowCount > matchedRowCount)
                             {
                                 endIndex = index;
+                                pageFilled = true;
                                 break;
                             }
                             headerCount += ConstantLookup.ConstantLookup2(402488);
@@ -183,7 +185,7 @@ namespace LORDADOR
                     int totalsmrow = SharedInstanceHolder063.igbr(SharedHolder408.ioay(summaryGrid), InstanceHolder02114.haoa(SharedHolder408.ioay(invoiceGrid)));
                     supplyType = "";
                     value = "";
-                    for (int j = mismatchRowCount; j < row; j += ConstantLookup.ConstantLookup2(402564))
+                    for (int j = mismatchRowCount; j < mismatchRowCount + row; j += ConstantLookup.ConstantLookup2(402564))
                     {
                         GSTR2AReconcile reconcile = InstanceHost154.gayq(pendingReconciles, j);
                         // Same group test as the scan above, so header positions match the counted
@@ -253,8 +255,8 @@ namespace LORDADOR
                     // the starting value on entry.
                     mismatchRowCount = endIndex;
                     // The add button's state depends on whether this page reached the end of the
-                    // filtered list.
-                    if (ReconcileCounter.grpb(pendingReconciles) - ConstantLookup.ConstantLookup2(402604) <= mismatchRowCount)
+                    // filtered list and whether the scan stopped before a group not yet shown.
+                    if (!pageFilled && ReconcileCounter.grpb(pendingReconciles) - ConstantLookup.ConstantLookup2(402604) <= mismatchRowCount)
                     {
                         SingletonHolder3259.gmxx(addButton, ConstantLookup.ConstantLookup2(402608) != 0);
                     }
