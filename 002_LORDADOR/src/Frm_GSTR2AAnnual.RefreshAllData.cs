@@ -1177,6 +1177,7 @@ namespace LORDADOR
                     string partyText;
                     PageSet pageSet;
                     int index = mismatchRowCount;
+                    bool pageFilled = false;
                     while (index < ReconcileCounter.Count(pendingReconciles))
                     {
                         // lastKey changes only in this branch, and a page can only end here. Once
@@ -1189,6 +1190,7 @@ namespace LORDADOR
                             if (index - mismatchRowCount > matchedRowCount)
                             {
                                 endRow = index;
+                                pageFilled = true;
                                 break;
                             }
                             groupCount += ConstantLookup.ConstantLookup2(402716);
@@ -1218,7 +1220,7 @@ namespace LORDADOR
                     int itemIndex;
                     // Fill pass: lastKey and partyText are reset above so the first item always
                     // gets a header row.
-                    for (itemIndex = mismatchRowCount; itemIndex < rowCount; itemIndex += ConstantLookup.ConstantLookup2(402792))
+                    for (itemIndex = mismatchRowCount; itemIndex < mismatchRowCount + rowCount; itemIndex += ConstantLookup.ConstantLookup2(402792))
                     {
                         // Header row: merges cells in both grids and writes the invoice key and
                         // party name. It also writes the StringTable(293803) text into
@@ -1288,8 +1290,8 @@ namespace LORDADOR
                     // The next load continues from where this page stopped.
                     mismatchRowCount = endRow;
                     // addButton's state depends on whether endRow has reached the final rows of
-                    // pendingReconciles.
-                    if (ReconcileCounter.Count(pendingReconciles) - ConstantLookup.ConstantLookup2(402832) <= mismatchRowCount)
+                    // pendingReconciles and whether the walk stopped before a group not yet shown.
+                    if (!pageFilled && ReconcileCounter.Count(pendingReconciles) - ConstantLookup.ConstantLookup2(402832) <= mismatchRowCount)
                     {
                         SingletonHolder3259.SetEnabled(addButton, ConstantLookup.ConstantLookup2(402836) != 0);
                     }
