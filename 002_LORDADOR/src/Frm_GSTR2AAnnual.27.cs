@@ -249,8 +249,12 @@ namespace LORDADOR
             {
                 Sentinel2923.hinp(rowKeyIndex, (object)sortIndex, pageSet);
             }
+            // The page's records end at mismatchRowCount + pageRowCount. When that is nextStart,
+            // the page stopped before the group at nextStart, which the next page still has to
+            // show, even on the last row. This holds for a scanned page and for a cached one.
+            bool pageFilled = mismatchRowCount + pageRowCount <= nextStart;
             mismatchRowCount = nextStart;
-            if (ReconcileCounter.grpb(pendingReconciles) - ConstantLookup.ConstantLookup2(419124) <= mismatchRowCount)
+            if (!pageFilled && ReconcileCounter.grpb(pendingReconciles) - ConstantLookup.ConstantLookup2(419124) <= mismatchRowCount)
             {
                 SingletonHolder3259.gmxx(addButton, ConstantLookup.ConstantLookup2(419128) != 0);
             }
