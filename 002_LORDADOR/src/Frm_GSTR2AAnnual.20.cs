@@ -137,10 +137,10 @@ namespace LORDADOR {
                 }
             }
             // Second branch. It is reached only when the first branch did not return. Its guards
-            // follow the same shape but read their own looked-up columns. Unlike the first branch,
-            // it does not require the clicked row to differ from headerRowCount, and it has no
+            // follow the same shape but read their own looked-up columns. Like the first branch,
+            // it requires the clicked row to differ from headerRowCount, but it has no
             // confirmation prompt.
-            if (InstanceHolder2446.jaqp(e) > ConstantLookup.ConstantLookup2(409672) && headerRowCount > ConstantLookup.ConstantLookup2(409676) && isPrinting) {
+            if (InstanceHolder2446.jaqp(e) > ConstantLookup.ConstantLookup2(409672) && headerRowCount > ConstantLookup.ConstantLookup2(409676) && InstanceHolder2446.jaqp(e) != headerRowCount && isPrinting) {
                 if (SharedInstanceHolder330.iini(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), InstanceHolder2446.jaqp(e))), ConstantLookup.ConstantLookup2(409680)))) > ConstantLookup.ConstantLookup2(409684)) {
                     if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), InstanceHolder2446.jaqp(e))), ConstantLookup.ConstantLookup2(409688)))), InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), headerRowCount)), ConstantLookup.ConstantLookup2(409692)))))) {
                         if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), InstanceHolder2446.jaqp(e))), ConstantLookup.ConstantLookup2(409696)))), InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), headerRowCount)), ConstantLookup.ConstantLookup2(409700)))))
