@@ -120,6 +120,7 @@ namespace LORDADOR
                 xlApp.Quit();
             }
             catch (Exception ex) { MessageBox.Show(ex.Message, "GST");
+                xlApp.Quit();
             }
             finally
             {
