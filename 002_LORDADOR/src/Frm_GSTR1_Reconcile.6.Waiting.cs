@@ -10,7 +10,7 @@ using LORDADOR.Forms;
 using LORDADOR.selvinex;
 using StatusBar = Singletons.StatusBar;
 
-// ReconcileCdnr2 of Frm_GSTR1_Reconcile.6.cs, moved here unchanged so that the rest of that part
+// ReconcileCdnr2 of Frm_GSTR1_Reconcile.6.cs, moved here so that the rest of that part
 // builds: it reads each unfiled note's party status through GetGstinStatus (.8) and fills
 // the grids through PopulateReconcileGrids, whose body waits in .8.Waiting (its grid columns, GSTNGridColumn,
 // are held by no file). It builds; nothing that builds calls it.
@@ -69,7 +69,7 @@ namespace LORDADOR
                                     if (pcn != null)
                                     {
                                         psc.GunqidNo = psc.InvoiceNo;
-                                        psc.Ledger_Name = psc.Ledger_Name;
+                                        psc.Ledger_Name = pcn.Ledger_Name;
                                         psc.Narration_12 = pcn.Narration_12;
                                         psc.Invoice_DateTime = pcn.Invoice_DateTime;
                                         psc.Taxableper = pcn.Taxablevalue;
@@ -90,15 +90,15 @@ namespace LORDADOR
                                         }
 
                                         decimal taxbval = decimal.Subtract(psc.Taxableper, psc.Taxablevalue);
-                                        decimal cgsttax = decimal.Subtract(psc.Csgstper, psc.IGST);
-                                        decimal sgsttax = decimal.Subtract(psc.Sgstper, psc.CGST);
-                                        decimal igsttax = decimal.Subtract(psc.Igstper, psc.SGST);
+                                        decimal cgsttax = decimal.Subtract(psc.Csgstper, psc.CGST);
+                                        decimal sgsttax = decimal.Subtract(psc.Sgstper, psc.SGST);
+                                        decimal igsttax = decimal.Subtract(psc.Igstper, psc.IGST);
                                         decimal igstaxcess = decimal.Subtract(psc.Cessper, psc.Cess);
                                         decimal invoicevalue = decimal.Subtract(psc.Invoice_Value, psc.InvoiceValue);
 
                                         // The exact-match test comes first. The tolerance band is
                                         // only checked when it fails.
-                                        if (psc.Invoice_Value + psc.Taxableper + psc.Csgstper + psc.Sgstper + psc.Igstper + psc.Cessper == psc.Taxablevalue + psc.IGST + psc.CGST + psc.SGST + psc.Cess + psc.InvoiceValue)
+                                        if (taxbval == 0 && cgsttax == 0 && sgsttax == 0 && igsttax == 0 && igstaxcess == 0 && invoicevalue == 0)
                                             psc.IsFile = (int)GSTRFile.Matched;
                                         else
                                         {
@@ -168,7 +168,7 @@ namespace LORDADOR
                     // The row is in the books but has no portal entry.
                     PSS.IsFile = (int)GSTRFile.NotInGst;
                     reconciledRows.Add(PSS);
-                    arrExis.Add(string.Concat(PSS.Party_Gstin, "_", PSS.InvoiceNo));
+                    arrExis.Add(string.Concat(PSS.Party_Gstin, "_", PSS.GunqidNo));
                 }
             }
             if (reconciledRows != null)
