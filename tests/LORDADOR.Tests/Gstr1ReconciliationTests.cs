@@ -273,6 +273,30 @@ namespace LORDADOR.Tests
             Assert.Equal(2m, at5.IGSTValue);
         }
 
+        // The same rate-wise step: the folded line's total (G_Total) is the sum of its lines' totals, whatever their
+        // order, as its taxable value and taxes are.
+        [Fact]
+        public void SaleLinesOfOneRateFoldIntoOneLineWithTheSumOfTheirTotals()
+        {
+            Type selectors = typeof(Frm_GSTR1_Reconcile).GetNestedType("ReconcileSelectors", BindingFlags.NonPublic);
+            object instance = selectors.GetField("Instance").GetValue(null);
+            MethodInfo key = selectors.GetMethod("CreateRateGroupKey", BindingFlags.Instance | BindingFlags.NonPublic);
+            MethodInfo fold = selectors.GetMethod("AggregateLedgerGroup", BindingFlags.Instance | BindingFlags.NonPublic, null,
+                new[] { typeof(IGrouping<Singletons.TaxRateRecord<string, decimal, decimal, decimal, string, decimal>, PartywiseSaleSummary>) }, null);
+            PartywiseSaleSummary first = Line(18m, 100m, 18m);
+            first.G_Total = 118m;
+            PartywiseSaleSummary second = Line(18m, 250m, 45m);
+            second.G_Total = 295m;
+
+            PartywiseSaleSummary folded = new List<PartywiseSaleSummary> { first, second }
+                .GroupBy(l => (Singletons.TaxRateRecord<string, decimal, decimal, decimal, string, decimal>)key.Invoke(instance, new object[] { l }))
+                .Select(g => (PartywiseSaleSummary)fold.Invoke(instance, new object[] { g }))
+                .Single();
+
+            Assert.Equal(350m, folded.TaxableValue);
+            Assert.Equal(413m, folded.G_Total);
+        }
+
         private static PartywiseSaleSummary Line(decimal rate, decimal taxable, decimal igst)
         {
             return new PartywiseSaleSummary { PlaceOfSupply = "27", IGSTRate = rate, TaxableValue = taxable, IGSTValue = igst };
