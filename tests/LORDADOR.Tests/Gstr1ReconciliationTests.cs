@@ -197,6 +197,46 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The same registered-note step, with a tolerance of 1: each book figure is set against the portal's figure of
+        // the same tax. A note whose taxable value is higher and IGST lower by the same amount is FPV (its totals agree,
+        // its fields do not); a note whose SGST and value differ by 0.50 is FBTM.
+        [Fact]
+        public void RegisteredNotesAreComparedFieldByFieldWithThePortal()
+        {
+            GlobalVariable.IsInvoiceValCal = 0;
+            using (var form = new Frm_GSTR1_Reconcile())
+            {
+                var intraState = new GSTR1GSTR1ItmDet { txval = 1000, camt = 90, samt = 90 };
+                var portal = new GSTR1Total
+                {
+                    cdnr = new[]
+                    {
+                        new GSTR1_Cdnr
+                        {
+                            ctin = "27AAACA1111A1Z1",
+                            nt = new[]
+                            {
+                                Note("CN-1", 1000, 180),
+                                new CreditNoteNote { nt_num = "CN-2", nt_dt = "10-04-2020", val = 1180, itms = new[] { new CreditNoteItem { num = 1, itm_det = intraState } } },
+                            }
+                        },
+                    }
+                };
+                var books = new List<PartywiseSaleSummary>
+                {
+                    BookNote("27AAACA1111A1Z1", "CN-1", 1100m, 80m),
+                    new PartywiseSaleSummary { Party_Gstin = "27AAACA1111A1Z1", InvoiceNo = "CN-2", Taxablevalue = 1000m, Csgstper = 90m, Sgstper = 90.5m, InvoiceValue = 1180.5m },
+                };
+                typeof(Frm_GSTR1_Reconcile).GetField("tolerance", Own).SetValue(form, 1m);
+                typeof(Frm_GSTR1_Reconcile).GetField("gstr1Total", Own).SetValue(form, portal);
+                typeof(Frm_GSTR1_Reconcile).GetField("bpat", Own).SetValue(form, books);
+                typeof(Frm_GSTR1_Reconcile).GetMethod("ReconcileCdnr2", Own).Invoke(form, null);
+
+                var rows = (List<PartywiseSaleSummary>)typeof(Frm_GSTR1_Reconcile).GetField("reconciledRows", Own).GetValue(form);
+                Assert.Equal(new[] { (int)GSTRFile.FPV, (int)GSTRFile.FBTM }, rows.Select(r => r.IsFile).ToArray());
+            }
+        }
+
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
         // The GSTR-1 reconciliation's item lines (Frm_GSTR1_Reconcile's mismatch list: each item row joined to its rate row by
