@@ -237,6 +237,29 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The same registered-note step: a book note that the portal lacks is listed once as NotInGst, even when the
+        // books hold it twice under the same GSTIN and number.
+        [Fact]
+        public void ABookNoteHeldTwiceAndMissingFromThePortalIsListedOnce()
+        {
+            GlobalVariable.IsInvoiceValCal = 0;
+            using (var form = new Frm_GSTR1_Reconcile())
+            {
+                var books = new List<PartywiseSaleSummary>
+                {
+                    BookNote("27AAACA1111A1Z1", "CN-9", 300m, 54m),
+                    BookNote("27AAACA1111A1Z1", "CN-9", 300m, 54m),
+                };
+                typeof(Frm_GSTR1_Reconcile).GetField("gstr1Total", Own).SetValue(form, new GSTR1Total());
+                typeof(Frm_GSTR1_Reconcile).GetField("bpat", Own).SetValue(form, books);
+                typeof(Frm_GSTR1_Reconcile).GetMethod("ReconcileCdnr2", Own).Invoke(form, null);
+
+                var rows = (List<PartywiseSaleSummary>)typeof(Frm_GSTR1_Reconcile).GetField("reconciledRows", Own).GetValue(form);
+                Assert.Equal(new[] { "CN-9" }, rows.Select(r => r.GunqidNo).ToArray());
+                Assert.Equal((int)GSTRFile.NotInGst, rows[0].IsFile);
+            }
+        }
+
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
         // The GSTR-1 reconciliation's item lines (Frm_GSTR1_Reconcile's mismatch list: each item row joined to its rate row by
