@@ -368,6 +368,7 @@ namespace LORDADOR
                     string partyLabel;
                     PageSet pageSet;
                     int position = mismatchRowCount;
+                    bool pageFilled = false;
                     while (position < ReconcileCounter.Count(pendingReconciles))
                     {
                         if (InstanceHolder27612.IsPrimarySource(lastKey, SharedHolder3302.GetInvoiceKey(InstanceHost154.ElementAt(pendingReconciles, position))))
@@ -376,6 +377,7 @@ namespace LORDADOR
                             if (position - mismatchRowCount > matchedRowCount)
                             {
                                 endIndex = position;
+                                pageFilled = true;
                                 break;
                             }
                             extraRows += ConstantLookup.ConstantLookup2(407368);
@@ -395,7 +397,7 @@ namespace LORDADOR
                     SharedInstanceHolder063.AddRows(SharedHolder408.GetRows(summaryGrid), InstanceHolder02114.Count(SharedHolder408.GetRows(invoiceGrid)));
                     partyLabel = "";
                     lastKey = "";
-                    for (int item = mismatchRowCount; item < rowCount; item += ConstantLookup.ConstantLookup2(407444))
+                    for (int item = mismatchRowCount; item < mismatchRowCount + rowCount; item += ConstantLookup.ConstantLookup2(407444))
                     {
                         if (InstanceHolder27612.IsPrimarySource(lastKey, SharedHolder3302.GetInvoiceKey(InstanceHost154.ElementAt(pendingReconciles, item))))
                         {
@@ -444,7 +446,7 @@ namespace LORDADOR
                         Sentinel2923.Add(rowKeyIndex, sortIndex, pageSet);
                     }
                     mismatchRowCount = endIndex;
-                    if (ReconcileCounter.Count(pendingReconciles) - ConstantLookup.ConstantLookup2(407484) <= mismatchRowCount)
+                    if (!pageFilled && ReconcileCounter.Count(pendingReconciles) - ConstantLookup.ConstantLookup2(407484) <= mismatchRowCount)
                     {
                         SingletonHolder3259.SetEnabled(addButton, ConstantLookup.ConstantLookup2(407488) != 0);
                     }
