@@ -143,29 +143,55 @@ namespace LORDADOR
             Token2073.gqku(html, BuildInvoiceHeaderText());
             InstanceHolder01413.grpt(Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52856)), DataRowGetter.gvlw(html));
             excelApp = (Excel.Application)InstanceHolder270.idod(InstanceHolder288.idpn(new Guid(StringTable.LookupString(148191))));
-            workbook = SingletonHolder14511.hefv(InstanceHolder252.idmt(excelApp), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52856)), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-            Singleton0956.hcvj(workbook, Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52827)), (object)(Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418600), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418604), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-            SingletonHolder0479.hbkr(workbook, Type.Missing, Type.Missing, Type.Missing);
-            SingletonHolder1103.jccx(excelApp);
-            RunGuarded((object)workbook);
-            RunGuarded((object)excelApp);
-            RunGuarded((object)workbook);
-            RunGuarded((object)excelApp);
+            workbook = null;
+            try
+            {
+                workbook = SingletonHolder14511.hefv(InstanceHolder252.idmt(excelApp), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52856)), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                Singleton0956.hcvj(workbook, Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52827)), (object)(Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418600), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418604), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+            }
+            finally
+            {
+                // Excel is quit and released whether or not the conversion succeeded, so no hidden
+                // Excel process stays behind.
+                if (workbook != null)
+                {
+                    SingletonHolder0479.hbkr(workbook, Type.Missing, Type.Missing, Type.Missing);
+                }
+                SingletonHolder1103.jccx(excelApp);
+                if (workbook != null)
+                {
+                    RunGuarded((object)workbook);
+                    RunGuarded((object)workbook);
+                }
+                RunGuarded((object)excelApp);
+                RunGuarded((object)excelApp);
+            }
             excelApp = (Excel.Application)InstanceHolder270.idod(InstanceHolder288.idpn(new Guid(StringTable.LookupString(148191))));
-            Excel.Workbook templateBook = InstanceHolder234.idlj(InstanceHolder252.idmt(excelApp), SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(541746)));
-            Excel.Workbook dataBook = InstanceHolder234.idlj(InstanceHolder252.idmt(excelApp), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52827)));
-            sheet = (Excel.Worksheet)SharedHolder3842.hhnn(Token2894.gqrf(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418612))), (object)ConstantLookup.ConstantLookup2(418616));
-            object targetSheet = SharedHolder3842.hhnn(Token2894.gqrf(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418652))), (object)InstanceHolder16715.gsbz(Token2894.gqrf(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418656)))));
-            sheet.GetType().InvokeMember(StringTable.LookupString(567292), BindingFlags.InvokeMethod, null, sheet, new object[] { Type.Missing, targetSheet });
-            Singleton0956.hcvj(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418660)), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571064), fileName, StringTable.LookupString(52827)), (object)(Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418664), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418668), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-            Singleton0956.hcvj(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418672)), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571081), fileName, StringTable.LookupString(52827)), (object)(Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418676), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418680), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-            int firstFileCount = SingletonHolder1014.jftr(pendingRows, Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571064), fileName, StringTable.LookupString(52827)));
-            int secondFileCount = SingletonHolder1014.jftr(pendingRows, Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571081), fileName, StringTable.LookupString(52827)));
-            SingletonHolder1103.jccx(excelApp);
-            RunGuarded((object)sheet);
-            RunGuarded((object)excelApp);
-            RunGuarded((object)sheet);
-            RunGuarded((object)excelApp);
+            sheet = null;
+            try
+            {
+                Excel.Workbook templateBook = InstanceHolder234.idlj(InstanceHolder252.idmt(excelApp), SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(541746)));
+                Excel.Workbook dataBook = InstanceHolder234.idlj(InstanceHolder252.idmt(excelApp), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52827)));
+                sheet = (Excel.Worksheet)SharedHolder3842.hhnn(Token2894.gqrf(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418612))), (object)ConstantLookup.ConstantLookup2(418616));
+                object targetSheet = SharedHolder3842.hhnn(Token2894.gqrf(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418652))), (object)InstanceHolder16715.gsbz(Token2894.gqrf(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418656)))));
+                sheet.GetType().InvokeMember(StringTable.LookupString(567292), BindingFlags.InvokeMethod, null, sheet, new object[] { Type.Missing, targetSheet });
+                Singleton0956.hcvj(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418660)), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571064), fileName, StringTable.LookupString(52827)), (object)(Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418664), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418668), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                Singleton0956.hcvj(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418672)), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571081), fileName, StringTable.LookupString(52827)), (object)(Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418676), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418680), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                int firstFileCount = SingletonHolder1014.jftr(pendingRows, Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571064), fileName, StringTable.LookupString(52827)));
+                int secondFileCount = SingletonHolder1014.jftr(pendingRows, Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571081), fileName, StringTable.LookupString(52827)));
+            }
+            finally
+            {
+                excelApp.DisplayAlerts = false;
+                SingletonHolder1103.jccx(excelApp);
+                if (sheet != null)
+                {
+                    RunGuarded((object)sheet);
+                    RunGuarded((object)sheet);
+                }
+                RunGuarded((object)excelApp);
+                RunGuarded((object)excelApp);
+            }
             Sentinel337.iyud(Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571081), fileName, StringTable.LookupString(52827)), SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(541746)), ConstantLookup.ConstantLookup2(418684) != 0);
             InstanceHolder3739.gaje(Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52827)));
             InstanceHolder3739.gaje(Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52856)));
