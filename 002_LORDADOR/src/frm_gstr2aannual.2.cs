@@ -311,10 +311,13 @@ namespace LORDADOR
                                     reconcile = SingletonHolder33.CreateReconcile();
                                     if (vendorMismatchRows.Length != 0)
                                     {
-                                        SingletonHolder0869.Set(reconcile, SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(purchaseRows[ConstantLookup.Get(396500)], StringTable.Get(52876))));
-                                        ReconcileRateSetter.Set(reconcile, IntConverter.ToInt(Sentinel1792.GetValue(purchaseRows[ConstantLookup.Get(396504)], StringTable.Get(116696))));
-                                        ReconcileNoteSetter.Set(reconcile, InstanceHolder1607.ToText(Sentinel1792.GetValue(purchaseRows[ConstantLookup.Get(396508)], StringTable.Get(459142))));
-                                        SingletonHolder15.Set(reconcile, IntConverter.ToInt(Sentinel1792.GetValue(purchaseRows[ConstantLookup.Get(396512)], StringTable.Get(427968))));
+                                        if (purchaseRows.Length != 0)
+                                        {
+                                            SingletonHolder0869.Set(reconcile, SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(purchaseRows[ConstantLookup.Get(396500)], StringTable.Get(52876))));
+                                            ReconcileRateSetter.Set(reconcile, IntConverter.ToInt(Sentinel1792.GetValue(purchaseRows[ConstantLookup.Get(396504)], StringTable.Get(116696))));
+                                            ReconcileNoteSetter.Set(reconcile, InstanceHolder1607.ToText(Sentinel1792.GetValue(purchaseRows[ConstantLookup.Get(396508)], StringTable.Get(459142))));
+                                            SingletonHolder15.Set(reconcile, IntConverter.ToInt(Sentinel1792.GetValue(purchaseRows[ConstantLookup.Get(396512)], StringTable.Get(427968))));
+                                        }
                                         SingletonHolder1655.Set(reconcile, SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(vendorMismatchRows[ConstantLookup.Get(396516)], StringTable.Get(52876))));
                                         InstanceHolder2836.Set(reconcile, IntConverter.ToInt(Sentinel1792.GetValue(vendorMismatchRows[ConstantLookup.Get(396520)], StringTable.Get(116696))));
                                         SingletonHolder18412.Set(reconcile, InstanceHolder1607.ToText(Sentinel1792.GetValue(vendorMismatchRows[ConstantLookup.Get(396524)], StringTable.Get(207737))));
@@ -339,7 +342,7 @@ namespace LORDADOR
                                     }
                                     // The guard flips after the first pass, so the purchase block
                                     // runs once per source row.
-                                    if (vendorCount == 0)
+                                    if (vendorCount == 0 && purchaseRows.Length != 0)
                                     {
                                         vendorCount += ConstantLookup.Get(396600);
                                         SingletonHolder0869.Set(reconcile, SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(purchaseRows[ConstantLookup.Get(396604)], StringTable.Get(52876))));
@@ -430,7 +433,7 @@ namespace LORDADOR
                                     // The purchase rows are looked up per sibling by that
                                     // sibling's vendor key.
                                     DataRow[] counterpartyPurchaseRows = SharedHolder2852.Select(TableLookup.GetTable(Singleton2974.GetTables(purchaseDataSet), StringTable.Get(210649)), Holder323.Concat(StringTable.Get(96355), (object)SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(counterpartyRow, StringTable.Get(535570)))));
-                                    if (counterpartyCount == 0)
+                                    if (counterpartyCount == 0 && mismatchRows.Length != 0)
                                     {
                                         counterpartyCount += ConstantLookup.Get(396804);
                                         SingletonHolder1655.Set(reconcile, SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396808)], StringTable.Get(52876))));
@@ -473,17 +476,20 @@ namespace LORDADOR
                                     if (counterpartyPurchaseRows.Length != 0)
                                     {
                                         counterpartyCount += ConstantLookup.Get(396928);
-                                        SingletonHolder1655.Set(reconcile, SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396932)], StringTable.Get(52876))));
-                                        InstanceHolder2836.Set(reconcile, IntConverter.ToInt(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396936)], StringTable.Get(116696))));
-                                        SingletonHolder18412.Set(reconcile, InstanceHolder1607.ToText(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396940)], StringTable.Get(207737))));
-                                        Singleton1346.Set(reconcile, InstanceHolder1607.ToText(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396944)], StringTable.Get(164585))));
-                                        ReconcileSupplierSetter.Set(reconcile, InstanceHolder1607.ToText(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396948)], StringTable.Get(379415))));
-                                        EmberLagoonHolder.Set(reconcile, SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396952)], StringTable.Get(535693))));
-                                        SelfHolder276.Set(reconcile, IntConverter.ToInt(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396956)], StringTable.Get(74352))));
-                                        // SharedHolder2582 is set here from the mismatch text.
-                                        // Line 418 then keeps it, because it only fills the field
-                                        // when it is empty.
-                                        SharedHolder2582.Set(reconcile, InstanceHolder1607.ToText(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396960)], StringTable.Get(400481))));
+                                        if (mismatchRows.Length != 0)
+                                        {
+                                            SingletonHolder1655.Set(reconcile, SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396932)], StringTable.Get(52876))));
+                                            InstanceHolder2836.Set(reconcile, IntConverter.ToInt(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396936)], StringTable.Get(116696))));
+                                            SingletonHolder18412.Set(reconcile, InstanceHolder1607.ToText(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396940)], StringTable.Get(207737))));
+                                            Singleton1346.Set(reconcile, InstanceHolder1607.ToText(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396944)], StringTable.Get(164585))));
+                                            ReconcileSupplierSetter.Set(reconcile, InstanceHolder1607.ToText(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396948)], StringTable.Get(379415))));
+                                            EmberLagoonHolder.Set(reconcile, SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396952)], StringTable.Get(535693))));
+                                            SelfHolder276.Set(reconcile, IntConverter.ToInt(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396956)], StringTable.Get(74352))));
+                                            // SharedHolder2582 is set here from the mismatch text.
+                                            // Line 418 then keeps it, because it only fills the field
+                                            // when it is empty.
+                                            SharedHolder2582.Set(reconcile, InstanceHolder1607.ToText(Sentinel1792.GetValue(mismatchRows[ConstantLookup.Get(396960)], StringTable.Get(400481))));
+                                        }
                                         SingletonHolder0869.Set(reconcile, SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(counterpartyPurchaseRows[ConstantLookup.Get(396964)], StringTable.Get(52876))));
                                         ReconcileRateSetter.Set(reconcile, IntConverter.ToInt(Sentinel1792.GetValue(counterpartyPurchaseRows[ConstantLookup.Get(396968)], StringTable.Get(116696))));
                                         Tag009.Set(reconcile, InstanceHolder1607.ToText(Sentinel1792.GetValue(counterpartyPurchaseRows[ConstantLookup.Get(396972)], StringTable.Get(400481))));
