@@ -377,6 +377,71 @@ namespace LORDADOR.Tests
             }
             finally { AppDomain.Unload(program); }
         }
+
+        // A click in the summary grid (OnGridCellClick2, .2.Designer, which the layout joins to summaryGrid's cell click)
+        // on a row whose supplier number cell is empty, such as a blank row, clears the mark and the search position.
+        [Fact]
+        public void ClickingASummaryRowWithAnEmptySupplierCellClearsTheMark()
+        {
+            var form = (Frm_GSTR2AAnnual)FormatterServices.GetUninitializedObject(typeof(Frm_GSTR2AAnnual));
+            GC.SuppressFinalize(form);
+            var summary = new WebControlCS.WebDataGridView.WebDataGridView { AllowUserToAddRows = false };
+            summary.Columns.Add("Supplier_ST_no", "Supplier_ST_no");
+            summary.Rows.Add(3);
+            summary.Rows[0].Cells[0].Value = "27AAACR1234K1Z5";
+            Set(form, "summaryGrid", summary);
+            Set(form, "footerRowCount", 2);
+            Set(form, "errorCount", 4);
+
+            Run(form, "OnGridCellClick2", new DataGridViewCellEventArgs(0, 1));
+
+            Assert.Equal(0, (int)typeof(Frm_GSTR2AAnnual).GetField("footerRowCount", Any).GetValue(form));
+            Assert.Equal(0, (int)typeof(Frm_GSTR2AAnnual).GetField("errorCount", Any).GetValue(form));
+        }
+
+        // The row menu's reorder item (HandleRowReorder, .Designer, which the layout joins to exportMenuItem) splits the
+        // chosen row when both its invoice group and its summary group differ from the next row's: one new row goes below
+        // it in each grid and takes its summary values, and the next row moves down by one.
+        [Fact]
+        public void ReorderingARowPutsOneNewRowBelowItInEachGrid()
+        {
+            var form = (Frm_GSTR2AAnnual)FormatterServices.GetUninitializedObject(typeof(Frm_GSTR2AAnnual));
+            GC.SuppressFinalize(form);
+            var invoices = new WebControlCS.WebDataGridView.WebDataGridView { AllowUserToAddRows = false };
+            var summary = new WebControlCS.WebDataGridView.WebDataGridView { AllowUserToAddRows = false };
+            for (int column = 0; column < 10; column++)
+                invoices.Columns.Add("i" + column, "i" + column);
+            for (int column = 0; column < 34; column++)
+            {
+                if (column == 27)
+                    summary.Columns.Add(new DataGridViewComboBoxColumn { Name = "s27" });
+                else
+                    summary.Columns.Add("s" + column, "s" + column);
+            }
+            foreach (string name in new[] { "IMEGST", "ITCFLAG" }.Concat(new[] { 435625, 539532, 534421, 534522, 534462, 537689, 539511 }.Select(StringTable.LookupString)))
+                summary.Columns.Add(name, name);
+            invoices.Rows.Add(6);
+            summary.Rows.Add(6);
+            for (int row = 0; row < 6; row++)
+            {
+                invoices.Rows[row].Cells[2].Value = row;
+                summary.Rows[row].Cells[2].Value = row;
+                invoices.Rows[row].Cells[0].Value = "Inv " + row;
+            }
+            invoices.Rows[3].Cells[9].Value = "INV/7";
+            summary.Rows[3].Cells[9].Value = "1800.00";
+            summary.Rows[3].Cells[5].Value = "27AAACR1234K1Z5";
+            Set(form, "invoiceGrid", invoices);
+            Set(form, "summaryGrid", summary);
+            Set(form, "retryCount", 3);
+
+            Run(form, "HandleRowReorder", EventArgs.Empty);
+
+            Assert.Equal(7, invoices.Rows.Count);
+            Assert.Equal(7, summary.Rows.Count);
+            Assert.Equal("27AAACR1234K1Z5", summary.Rows[4].Cells[5].Value);
+            Assert.Equal("Inv 4", invoices.Rows[5].Cells[0].Value);
+        }
     }
 
     public class YearlyPartyLookUpJob : MarshalByRefObject
