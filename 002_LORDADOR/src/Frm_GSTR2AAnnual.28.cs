@@ -95,8 +95,8 @@ namespace LORDADOR
                 summaryGrid.ClearSelection();
                 if (errorCount == ConstantLookup.ConstantLookup2(419516))
                 {
-                    // The bound uses invoiceGrid.RowCount for both grids, which relies on the
-                    // grids staying row-aligned.
+                    // The bound uses invoiceGrid.RowCount while summaryGrid is read too, which
+                    // relies on the grids staying row-aligned.
                     for (int i = warningCount + ConstantLookup.ConstantLookup2(419520); i < invoiceGrid.RowCount; i += ConstantLookup.ConstantLookup2(419540))
                     {
                         warningCount = i;
@@ -113,7 +113,7 @@ namespace LORDADOR
                 }
                 else
                 {
-                    for (int i = warningCount + ConstantLookup.ConstantLookup2(419544); i < invoiceGrid.RowCount; i += ConstantLookup.ConstantLookup2(419564))
+                    for (int i = warningCount + ConstantLookup.ConstantLookup2(419544); i < summaryGrid.RowCount; i += ConstantLookup.ConstantLookup2(419564))
                     {
                         warningCount = i;
                         if (InstanceHolder27612.IsPrimarySource(Convert.ToString(Holder2893.gnio(summaryGrid.Rows[i].Cells[ConstantLookup.ConstantLookup2(419548)].Value)), StringTable.LookupString(293803)))
