@@ -262,11 +262,11 @@ namespace LORDADOR
                             }
                         }
                     }
-                    // This fallback path does not update currentRowIndex. OpenDocument and
-                    // OpenDebitCreditNote will then read whichever row was stored by an earlier
-                    // click.
+                    // This fallback path also stores currentRowIndex, so OpenDocument and
+                    // OpenDebitCreditNote act on the clicked row.
                     if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGridView), InstanceHolder19213.gxzo(e))), ConstantLookup.ConstantLookup2(471868)))), StringTable.LookupString(293803)))
                     {
+                        currentRowIndex = InstanceHolder19213.gxzo(e);
                         Sentinel379.izat(copyMenuItem, ConstantLookup.ConstantLookup2(471872) != 0);
                         Sentinel379.izat(pasteMenuItem, ConstantLookup.ConstantLookup2(471876) != 0);
                         Sentinel379.izat(deleteMenuItem, ConstantLookup.ConstantLookup2(471880) != 0);
@@ -328,7 +328,7 @@ namespace LORDADOR
                             return;
                         }
                     }
-                    // Unlike the matching path in ShowRowContextMenu, this path stores
+                    // Like the matching path in ShowRowContextMenu, this path stores
                     // currentRowIndex, so the menu handlers act on the clicked row.
                     if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(detailGridView), InstanceHolder19213.gxzo(e))), ConstantLookup.ConstantLookup2(471996)))), StringTable.LookupString(293803)))
                     {
