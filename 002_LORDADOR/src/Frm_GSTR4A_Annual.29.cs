@@ -169,7 +169,7 @@ namespace LORDADOR
                 }
                 else
                 {
-                    for (int i = sheetColumnIndex + ConstantLookup.ConstantLookup2(484092); i < briv.RowCount; i += ConstantLookup.ConstantLookup2(484112))
+                    for (int i = sheetColumnIndex + ConstantLookup.ConstantLookup2(484092); i < detailGridView.RowCount; i += ConstantLookup.ConstantLookup2(484112))
                     {
                         sheetColumnIndex = i;
                         if (Convert.ToString(detailGridView.Rows[i].Cells[ConstantLookup.ConstantLookup2(484096)].Value) != StringTable.LookupString(293803))
