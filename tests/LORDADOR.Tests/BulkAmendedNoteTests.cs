@@ -228,6 +228,33 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The same read counts only an unbroken run of blank key rows towards the end of the sheet: a single blank row
+        // before a keyed row is passed over, and every keyed row before the closing run makes a note. Under the stand-ins
+        // the rows step by two from row 2 and two blank rows in a row end the read, so the keyed rows 4 and 8, each after
+        // a single blank row (2 and 6), are both read. Fails if a blank row still counts after a keyed row.
+        [Fact]
+        public void TheAmendedNoteSheetReadPassesOverASingleBlankRowBeforeAKeyedRow()
+        {
+            using (var form = new Frm_GSTR1_DrCrBulkAmended())
+            {
+                Worksheet sheet = ((ReoGridControl)typeof(Frm_GSTR1_DrCrBulkAmended).GetField("reoGrid", Inst).GetValue(form)).CurrentWorksheet;
+                sheet.RowCount = 5179400;
+                string key = Singletons.StringTable.LookupString(517934), noteDate = Singletons.StringTable.LookupString(204855);
+                foreach (int row in new[] { 4, 8 })
+                {
+                    sheet.Cells[key + row].Data = "CN-" + row;
+                    sheet.Cells[noteDate + row].Data = "20240415";
+                }
+                typeof(Frm_GSTR1_DrCrBulkAmended).GetField("isBusy", Inst).SetValue(form, true);
+
+                typeof(Frm_GSTR1_DrCrBulkAmended).GetMethod("BuildBulkAmendedSheet", Inst).Invoke(form, null);
+
+                var notes = (List<cls_CreditDebitNoteRegister>)typeof(Frm_GSTR1_DrCrBulkAmended).GetField("importedNotes", Inst).GetValue(form);
+                Assert.Equal(new[] { "CN-4", "CN-8" }, notes.Select(n => n.OriginalNoteNumber));
+                Assert.Equal(new[] { 4, 8 }, notes.Select(n => n.rowidx));
+            }
+        }
+
         // The same read feeds the register checks that the save runs next (ExportCreditDebitNotes): the value of cell
         // 72920 goes onto the note through SingletonHolder1197 and the negative-value rule reads it back through
         // GraphHandler (as the register import multiplies it by the tax rate, the single-note amendment shows it and the
