@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -48,6 +49,61 @@ namespace LORDADOR.Tests
                 ListView lines = Field<ListView>(form, "lv_HSN_SAC_List");
                 Assert.Single(lines.Items);
                 Assert.Contains(lines.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>(), s => s.Text == "180");
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        // The screen's Save (ActionButton: OnCancelClick2 -> ValidateAmendment) with the invoice date box left blank
+        // refuses a line whose amount in column 8 is above zero, saying so, when that amount has paise ("12.50").
+        // The period check compares the year with ErrorCodeValue, which the number stand-in leaves at the thread id,
+        // so the test sets it past the invoice's year.
+        [Fact]
+        public void SaleAmendmentSaveRefusesALineAmountWithPaiseWhenTheInvoiceDateIsBlank()
+        {
+            Frm_GSTR1Sale_Ammend form = new Frm_GSTR1Sale_Ammend();
+            try
+            {
+                WithMessagesClosed(() => form.SendOption(1, 1, 2024, 4));
+                form.Show();
+                const BindingFlags inst = BindingFlags.NonPublic | BindingFlags.Instance;
+                typeof(Frm_GSTR1Sale_Ammend).GetField("CurrentRate", inst).SetValue(form, 1L);
+                typeof(Frm_GSTR1Sale_Ammend).GetField("ErrorCodeValue", inst).SetValue(form, 2025);
+                Field<WebControl.WebTextBox>(form, "OriginalDateBox").Text = "INV-1";
+                DateTimePicker date = Field<DateTimePicker>(form, "OriginalDatePicker");
+                date.ShowCheckBox = true;
+                date.Checked = true;
+                date.Value = new DateTime(2024, 5, 1);
+                foreach (string box in new[] { "PlaceBox", "ItemCodeBox", "InvoiceDateBox" })
+                    Field<WebControl.WebTextBox>(form, box).Text = "";
+                Field<WebControl.WebCheckBox>(form, "chkReverseCharge").Checked = false;
+                WebControl.WebCombo ledger = Field<WebControl.WebCombo>(form, "GstRateCombo");
+                ledger.DataSource = null;
+                ledger.Items.Clear();
+                ledger.Items.AddRange(new object[] { "", "SALES" });
+                ledger.SelectedIndex = 1;
+                ListView lines = Field<ListView>(form, "lv_HSN_SAC_List");
+                lines.Items.Clear();
+                ListViewItem line = lines.Items.Add("1");
+                for (int i = 1; i <= 25; i++)
+                    line.SubItems.Add(i == 8 ? "12.50" : i == 20 ? "9983" : i >= 24 ? "1" : "0");
+
+                List<string> shown = new List<string>();
+                Timer closer = new Timer { Interval = 200 };
+                closer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        shown.Add(Convert.ToString(open.GetType().GetField("msgbox_text", inst)?.GetValue(open)));
+                        open.Close();
+                    }
+                };
+                closer.Start();
+                try { Assert.Null(Record.Exception(() => Field<Button>(form, "ActionButton").PerformClick())); }
+                finally { closer.Stop(); }
+                Assert.Equal(new[] { "In Case of Reverse Charge Docs date not Applicable" }, shown);
             }
             finally
             {
