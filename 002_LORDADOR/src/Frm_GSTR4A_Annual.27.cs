@@ -132,9 +132,9 @@ namespace LORDADOR
 			{
 				if (this.brlo.SelectedIndex > ConstantLookup.ConstantLookup2(482912))
 				{
-					if (!this.brlo.SelectedText.Equals(""))
+					if (!this.brlo.Text.Equals(""))
 					{
-						this.LoadReconcileView(this.brlo.SelectedText, ConstantLookup.ConstantLookup2(482916));
+						this.LoadReconcileView(this.brlo.Text, ConstantLookup.ConstantLookup2(482916));
 						return;
 					}
 				}
@@ -155,9 +155,9 @@ namespace LORDADOR
 				{
 					if (this.brlo.SelectedIndex > ConstantLookup.ConstantLookup2(482924))
 					{
-						if (!this.brlo.SelectedText.Equals(""))
+						if (!this.brlo.Text.Equals(""))
 						{
-							this.LoadReconcileView(this.brlo.SelectedText, ConstantLookup.ConstantLookup2(482928));
+							this.LoadReconcileView(this.brlo.Text, ConstantLookup.ConstantLookup2(482928));
 							return;
 						}
 					}
@@ -169,9 +169,9 @@ namespace LORDADOR
 					{
 						if (this.brlo.SelectedIndex > ConstantLookup.ConstantLookup2(482936))
 						{
-							if (!this.brlo.SelectedText.Equals(""))
+							if (!this.brlo.Text.Equals(""))
 							{
-								this.LoadReconcileView(this.brlo.SelectedText, ConstantLookup.ConstantLookup2(482940));
+								this.LoadReconcileView(this.brlo.Text, ConstantLookup.ConstantLookup2(482940));
 								return;
 							}
 						}
@@ -183,9 +183,9 @@ namespace LORDADOR
 						{
 							if (this.brlo.SelectedIndex > ConstantLookup.ConstantLookup2(482948))
 							{
-								if (!this.brlo.SelectedText.Equals(""))
+								if (!this.brlo.Text.Equals(""))
 								{
-									this.LoadReconcileView(this.brlo.SelectedText, ConstantLookup.ConstantLookup2(482952));
+									this.LoadReconcileView(this.brlo.Text, ConstantLookup.ConstantLookup2(482952));
 									return;
 								}
 							}
@@ -197,9 +197,9 @@ namespace LORDADOR
 							{
 								if (this.brlo.SelectedIndex > ConstantLookup.ConstantLookup2(482960))
 								{
-									if (!this.brlo.SelectedText.Equals(""))
+									if (!this.brlo.Text.Equals(""))
 									{
-										this.LoadReconcileView(this.brlo.SelectedText, ConstantLookup.ConstantLookup2(482964));
+										this.LoadReconcileView(this.brlo.Text, ConstantLookup.ConstantLookup2(482964));
 										return;
 									}
 								}
@@ -211,9 +211,9 @@ namespace LORDADOR
 								{
 									if (this.brlo.SelectedIndex > ConstantLookup.ConstantLookup2(482972))
 									{
-										if (!this.brlo.SelectedText.Equals(""))
+										if (!this.brlo.Text.Equals(""))
 										{
-											this.LoadReconcileView(this.brlo.SelectedText, ConstantLookup.ConstantLookup2(482976));
+											this.LoadReconcileView(this.brlo.Text, ConstantLookup.ConstantLookup2(482976));
 											return;
 										}
 									}
@@ -246,9 +246,9 @@ namespace LORDADOR
 			{
 				if (this.brlo.SelectedIndex > ConstantLookup.ConstantLookup2(482988))
 				{
-					if (!this.brlo.SelectedText.Equals(""))
+					if (!this.brlo.Text.Equals(""))
 					{
-						this.LoadReconcileView(this.brlo.SelectedText, ConstantLookup.ConstantLookup2(482992));
+						this.LoadReconcileView(this.brlo.Text, ConstantLookup.ConstantLookup2(482992));
 						return;
 					}
 				}
@@ -262,9 +262,9 @@ namespace LORDADOR
 			{
 				if (this.brlo.SelectedIndex > ConstantLookup.ConstantLookup2(483000))
 				{
-					if (!this.brlo.SelectedText.Equals(""))
+					if (!this.brlo.Text.Equals(""))
 					{
-						this.LoadReconcileView(this.brlo.SelectedText, ConstantLookup.ConstantLookup2(483004));
+						this.LoadReconcileView(this.brlo.Text, ConstantLookup.ConstantLookup2(483004));
 						return;
 					}
 				}
@@ -353,41 +353,77 @@ namespace LORDADOR
 			// Excel is created from a CLSID and is late-bound. This instance ends with the Quit
 			// below, and a second one is started for the merge.
 			Excel.Application application = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
-			Excel.Workbook workbook = application.Workbooks.Open(string.Concat(Operation.AppData(), StringTable.LookupString(63789), tranTy, StringTable.LookupString(52856)), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-			workbook.SaveAs(string.Concat(Operation.AppData(), StringTable.LookupString(63789), tranTy, StringTable.LookupString(52827)), (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(483040), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(483044), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-			workbook.Close(Type.Missing, Type.Missing, Type.Missing);
-			application.Quit();
-			this.RunAndReportError(workbook);
-			this.RunAndReportError(application);
-			this.RunAndReportError(workbook);
-			this.RunAndReportError(application);
-			application = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
-			// Workbooks.Add opens a new workbook based on the file, so the file on disk stays as
-			// it is until the copy below overwrites it.
-			Excel.Workbook workbook2 = application.Workbooks.Add(string.Concat(Operation.AppData(), StringTable.LookupString(541746)));
-			Excel.Workbook workbook3 = application.Workbooks.Add(string.Concat(Operation.AppData(), StringTable.LookupString(63789), tranTy, StringTable.LookupString(52827)));
-			// Workbooks indices follow the order in which the workbooks were opened, so reordering
-			// the Add calls changes which workbook each index selects.
-			Excel.Worksheet sht = (Excel.Worksheet)application.Workbooks[ConstantLookup.ConstantLookup2(483052)].Worksheets[ConstantLookup.ConstantLookup2(483056)];
-			// A member named by the lookup is invoked late-bound on the sheet. The last worksheet
-			// of a workbook is passed as the second argument, with the first argument left
-			// missing.
-			sht.GetType().InvokeMember(StringTable.LookupString(567292), BindingFlags.InvokeMethod, null, sht, new object[]
+			Excel.Workbook workbook = null;
+			try
 			{
-				Type.Missing,
-				application.Workbooks[ConstantLookup.ConstantLookup2(483092)].Worksheets[application.Workbooks[ConstantLookup.ConstantLookup2(483096)].Worksheets.Count]
-			});
-			application.Workbooks[ConstantLookup.ConstantLookup2(483100)].SaveAs(string.Concat(Operation.AppData(), StringTable.LookupString(571064), tranTy, StringTable.LookupString(52827)), (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(483104), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(483108), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-			application.Workbooks[ConstantLookup.ConstantLookup2(483112)].SaveAs(string.Concat(Operation.AppData(), StringTable.LookupString(571081), tranTy, StringTable.LookupString(52827)), (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(483116), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(483120), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-			// These paths must match the two SaveAs calls exactly, or ProcessPendingItems will
-			// look for files that were never written.
-			int num6 = this.pendingEntries.Add(string.Concat(Operation.AppData(), StringTable.LookupString(571064), tranTy, StringTable.LookupString(52827)));
-			int num7 = this.pendingEntries.Add(string.Concat(Operation.AppData(), StringTable.LookupString(571081), tranTy, StringTable.LookupString(52827)));
-			application.Quit();
-			this.RunAndReportError(sht);
-			this.RunAndReportError(application);
-			this.RunAndReportError(sht);
-			this.RunAndReportError(application);
+				workbook = application.Workbooks.Open(string.Concat(Operation.AppData(), StringTable.LookupString(63789), tranTy, StringTable.LookupString(52856)), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+				workbook.SaveAs(string.Concat(Operation.AppData(), StringTable.LookupString(63789), tranTy, StringTable.LookupString(52827)), (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(483040), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(483044), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+				workbook.Close(Type.Missing, Type.Missing, Type.Missing);
+			}
+			finally
+			{
+				application.Quit();
+				if (workbook != null)
+				{
+					this.RunAndReportError(workbook);
+				}
+				this.RunAndReportError(application);
+				if (workbook != null)
+				{
+					this.RunAndReportError(workbook);
+				}
+				this.RunAndReportError(application);
+			}
+			application = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
+			Excel.Workbook workbook2 = null;
+			Excel.Workbook workbook3 = null;
+			Excel.Worksheet sht = null;
+			try
+			{
+				// Workbooks.Add opens a new workbook based on the file, so the file on disk stays as
+				// it is until the copy below overwrites it.
+				workbook2 = application.Workbooks.Add(string.Concat(Operation.AppData(), StringTable.LookupString(541746)));
+				workbook3 = application.Workbooks.Add(string.Concat(Operation.AppData(), StringTable.LookupString(63789), tranTy, StringTable.LookupString(52827)));
+				// Workbooks indices follow the order in which the workbooks were opened, so reordering
+				// the Add calls changes which workbook each index selects.
+				sht = (Excel.Worksheet)application.Workbooks[ConstantLookup.ConstantLookup2(483052)].Worksheets[ConstantLookup.ConstantLookup2(483056)];
+				// A member named by the lookup is invoked late-bound on the sheet. The last worksheet
+				// of a workbook is passed as the second argument, with the first argument left
+				// missing.
+				sht.GetType().InvokeMember(StringTable.LookupString(567292), BindingFlags.InvokeMethod, null, sht, new object[]
+				{
+					Type.Missing,
+					application.Workbooks[ConstantLookup.ConstantLookup2(483092)].Worksheets[application.Workbooks[ConstantLookup.ConstantLookup2(483096)].Worksheets.Count]
+				});
+				application.Workbooks[ConstantLookup.ConstantLookup2(483100)].SaveAs(string.Concat(Operation.AppData(), StringTable.LookupString(571064), tranTy, StringTable.LookupString(52827)), (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(483104), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(483108), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+				application.Workbooks[ConstantLookup.ConstantLookup2(483112)].SaveAs(string.Concat(Operation.AppData(), StringTable.LookupString(571081), tranTy, StringTable.LookupString(52827)), (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(483116), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(483120), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+				// These paths must match the two SaveAs calls exactly, or ProcessPendingItems will
+				// look for files that were never written.
+				int num6 = this.pendingEntries.Add(string.Concat(Operation.AppData(), StringTable.LookupString(571064), tranTy, StringTable.LookupString(52827)));
+				int num7 = this.pendingEntries.Add(string.Concat(Operation.AppData(), StringTable.LookupString(571081), tranTy, StringTable.LookupString(52827)));
+			}
+			finally
+			{
+				application.Quit();
+				if (sht != null)
+				{
+					this.RunAndReportError(sht);
+				}
+				if (workbook3 != null)
+				{
+					this.RunAndReportError(workbook3);
+				}
+				if (workbook2 != null)
+				{
+					this.RunAndReportError(workbook2);
+				}
+				this.RunAndReportError(application);
+				if (sht != null)
+				{
+					this.RunAndReportError(sht);
+				}
+				this.RunAndReportError(application);
+			}
 			// The second saved workbook overwrites the fixed file that the Workbooks.Add call
 			// above opens, so the next export starts from this result. If the overwrite flag is
 			// false and the target exists, File.Copy throws.
