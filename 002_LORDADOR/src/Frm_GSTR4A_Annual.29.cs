@@ -374,7 +374,7 @@ namespace LORDADOR
                 {
                     if (Convert.ToString(detailGridView.Rows[i].Cells[ConstantLookup.ConstantLookup2(484456)].Value) != StringTable.LookupString(293803))
                     {
-                        if (detailGridView.Rows[i].Cells[ConstantLookup.ConstantLookup2(484460)].Value.ToString() == brgi)
+                        if (Convert.ToString(detailGridView.Rows[i].Cells[ConstantLookup.ConstantLookup2(484460)].Value) == brgi)
                         {
                             detailGridView.Rows[i].Cells[ConstantLookup.ConstantLookup2(484464)].Value = value;
                             found = ConstantLookup.ConstantLookup2(484468) != 0;
