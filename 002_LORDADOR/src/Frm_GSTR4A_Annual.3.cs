@@ -110,12 +110,12 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Builds the row filter expression for a party. A party value that contains the filter's
-        /// quote character will break the expression.
+        /// Builds the row filter expression for a party. Apostrophes in the party value are
+        /// doubled so the expression stays well formed.
         /// </summary>
         private static string ReconcilePartyFilter(string party)
         {
-            return SingletonHolder1359.Concat(StringTable.Get(535967), party, StringTable.Get(83399));
+            return SingletonHolder1359.Concat(StringTable.Get(535967), (party ?? "").Replace("'", "''"), StringTable.Get(83399));
         }
 
         private DataTable ReconcileSummaryTable()
