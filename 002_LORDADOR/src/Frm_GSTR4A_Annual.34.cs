@@ -151,10 +151,10 @@ namespace LORDADOR
       internal int GetRowIndexSix(GSTR4AReconcile a) { return InstanceHolder02413.Invoke(a); }
       internal bool IsRecordKindThree(GSTR4AReconcile a) { return Sentinel3023.Invoke(a) == ConstantLookup.ConstantLookup2(1738076); }
       /// <summary>
-      /// Uses the same all-must-pass nesting as IsSubmissionFlagB, but with IsSecondarySource
-      /// comparisons, so the two methods are not interchangeable.
+      /// Passes when the Sentinel1002 value or the SingletonHolder3518 value equals either of the
+      /// two strings, like IsSubmissionFlagD, which the same view uses when no sheet is named.
       /// </summary>
-      internal bool IsSubmissionFlagC(GSTR4AReconcile a) { if (SharedHolder1042.IsSecondarySource(Sentinel409.Invoke(Sentinel1002.Invoke(a)), StringTable.LookupString(1689044))) { if (SharedHolder1042.IsSecondarySource(Sentinel409.Invoke(Sentinel1002.Invoke(a)), StringTable.LookupString(1233336))) { if (SharedHolder1042.IsSecondarySource(Sentinel409.Invoke(SingletonHolder3518.Invoke(a)), StringTable.LookupString(1689044))) { return SharedHolder1042.IsSecondarySource(Sentinel409.Invoke(SingletonHolder3518.Invoke(a)), StringTable.LookupString(1233336)); } } } return ConstantLookup.ConstantLookup2(1738080) != 0; }
+      internal bool IsSubmissionFlagC(GSTR4AReconcile a) { if (SharedHolder1042.IsSecondarySource(Sentinel409.Invoke(Sentinel1002.Invoke(a)), StringTable.LookupString(1689044)) || SharedHolder1042.IsSecondarySource(Sentinel409.Invoke(Sentinel1002.Invoke(a)), StringTable.LookupString(1233336)) || SharedHolder1042.IsSecondarySource(Sentinel409.Invoke(SingletonHolder3518.Invoke(a)), StringTable.LookupString(1689044)) || SharedHolder1042.IsSecondarySource(Sentinel409.Invoke(SingletonHolder3518.Invoke(a)), StringTable.LookupString(1233336))) { return true; } return ConstantLookup.ConstantLookup2(1738080) != 0; }
       internal string GetReconcileKeySeven(GSTR4AReconcile a) { return InstanceHolder3928.Invoke(a); }
       internal int GetRowIndexSeven(GSTR4AReconcile a) { return InstanceHolder02413.Invoke(a); }
       internal bool IsInvoiceKindE(GSTR4AReconcile a) { return SharedHolder1042.IsSecondarySource(SelfHolder259.Invoke(a), StringTable.LookupString(112839)); }
