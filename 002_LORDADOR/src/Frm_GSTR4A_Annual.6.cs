@@ -31,10 +31,10 @@ namespace LORDADOR
                     // The total is recalculated before any row is moved, while the selected row
                     // still holds its original values.
                     CalculateColoum(Convert.ToInt32(detailGridView.Rows[currentRowIndex].Cells[ConstantLookup.avls(476772)].Value));
-                    // This reads the row after currentRowIndex, so it expects a following row to
-                    // exist in both grids.
-                    if (Convert.ToInt32(briv.Rows[currentRowIndex + ConstantLookup.avls(476776)].Cells[ConstantLookup.avls(476780)].Value) != Convert.ToInt32(briv.Rows[currentRowIndex].Cells[ConstantLookup.avls(476784)].Value) &&
-                        Convert.ToInt32(detailGridView.Rows[currentRowIndex + ConstantLookup.avls(476788)].Cells[ConstantLookup.avls(476792)].Value) != Convert.ToInt32(detailGridView.Rows[currentRowIndex].Cells[ConstantLookup.avls(476796)].Value))
+                    // This reads the row after currentRowIndex when one exists. A missing following
+                    // row counts as a different group.
+                    if ((currentRowIndex + ConstantLookup.avls(476776) >= briv.RowCount || Convert.ToInt32(briv.Rows[currentRowIndex + ConstantLookup.avls(476776)].Cells[ConstantLookup.avls(476780)].Value) != Convert.ToInt32(briv.Rows[currentRowIndex].Cells[ConstantLookup.avls(476784)].Value)) &&
+                        (currentRowIndex + ConstantLookup.avls(476788) >= detailGridView.RowCount || Convert.ToInt32(detailGridView.Rows[currentRowIndex + ConstantLookup.avls(476788)].Cells[ConstantLookup.avls(476792)].Value) != Convert.ToInt32(detailGridView.Rows[currentRowIndex].Cells[ConstantLookup.avls(476796)].Value)))
                     {
                         // A blank row is inserted into both grids so the indices stay aligned. The
                         // detail values are then copied into it, and the original row is emptied.
@@ -88,7 +88,7 @@ namespace LORDADOR
                         currentCombo.Items.Clear();
                         currentCombo.Items.Add("");
                     }
-                    else if (Convert.ToInt32(briv.Rows[currentRowIndex + ConstantLookup.avls(477084)].Cells[ConstantLookup.avls(477088)].Value) == Convert.ToInt32(briv.Rows[currentRowIndex].Cells[ConstantLookup.avls(477092)].Value))
+                    else if (currentRowIndex + ConstantLookup.avls(477084) < briv.RowCount && Convert.ToInt32(briv.Rows[currentRowIndex + ConstantLookup.avls(477084)].Cells[ConstantLookup.avls(477088)].Value) == Convert.ToInt32(briv.Rows[currentRowIndex].Cells[ConstantLookup.avls(477092)].Value))
                     {
                         // The next briv row is in the same group, so this briv row's values shift
                         // down into it and this row is blanked. detailGridView keeps its row in
@@ -108,7 +108,7 @@ namespace LORDADOR
                         combo.Items.Clear();
                         combo.Items.Add("");
                     }
-                    else if (Convert.ToInt32(detailGridView.Rows[currentRowIndex + ConstantLookup.avls(477152)].Cells[ConstantLookup.avls(477156)].Value) == Convert.ToInt32(detailGridView.Rows[currentRowIndex].Cells[ConstantLookup.avls(477160)].Value))
+                    else if (currentRowIndex + ConstantLookup.avls(477152) < detailGridView.RowCount && Convert.ToInt32(detailGridView.Rows[currentRowIndex + ConstantLookup.avls(477152)].Cells[ConstantLookup.avls(477156)].Value) == Convert.ToInt32(detailGridView.Rows[currentRowIndex].Cells[ConstantLookup.avls(477160)].Value))
                     {
                         // The next detailGridView row is in the same group, so the values are
                         // copied down. Columns inside the kept range stay on the current row and
