@@ -10,6 +10,18 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR4A_Annual : Form
     {
+        private static bool KeysHoldCtin(System.Collections.IEnumerable keys, string ctin)
+        {
+            foreach (object key in keys)
+            {
+                string text = Convert.ToString(key);
+                if (text.StartsWith(ctin + "|") || text.Contains("|" + ctin + "|"))
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
         /// <summary>
         /// This builds one reconciliation row per brha b2b row. It pairs the first register invoice
         /// and the first return invoice that share its ctin, appends the pair to reconcileRows, and
@@ -26,10 +38,9 @@ namespace LORDADOR
                 // GSTR4FilingPeriod instead.
                 if (itemCountB == 0)
                 {
-                    // Row["ctin"] must convert to Int64, or Convert throws before any lookup. The
-                    // filter uses its decimal text, so 42 gives ctin = '42'. Field<object> turns a
+                    // The filter uses Row["ctin"] as text, so 42 gives ctin = '42'. Field<object> turns a
                     // DBNull cell into null, which is why such cells come out as "NA".
-                    Listobj2A = reconcileDataSet.Tables["b2b"].Select(string.Format("ctin = '{0}'", Convert.ToInt64(Row["ctin"])) ?? "").AsEnumerable().Select(f =>
+                    Listobj2A = reconcileDataSet.Tables["b2b"].Select(string.Format("ctin = '{0}'", Convert.ToString(Row["ctin"])) ?? "").AsEnumerable().Select(f =>
                      new PartywisePurchageSummary()
                      {
                          GSTIN = f.Field<object>("ctin") == null ? "NA" : Convert.ToString(f.Field<object>("ctin")),
@@ -39,7 +50,7 @@ namespace LORDADOR
                          FilingPeriod = f.Field<object>("flprdflg") == null ? "NA" : Convert.ToString(f.Field<object>("flprdflg")),
 
                      }).ToList();
-                    Listobj2B = returnDataSet.Tables["b2b"].Select(string.Format("ctin = '{0}'", Convert.ToInt64(Row["ctin"])) ?? "").AsEnumerable().Select(f =>
+                    Listobj2B = returnDataSet.Tables["b2b"].Select(string.Format("ctin = '{0}'", Convert.ToString(Row["ctin"])) ?? "").AsEnumerable().Select(f =>
                      new PartywisePurchageSummary()
                      {
                          GSTIN = f.Field<object>("ctin") == null ? "NA" : Convert.ToString(f.Field<object>("ctin")),
@@ -51,7 +62,7 @@ namespace LORDADOR
                 }
                 else
                 {
-                    Listobj2A = reconcileDataSet.Tables["b2b"].Select(string.Format("ctin = '{0}'", Convert.ToInt64(Row["ctin"])) ?? "").AsEnumerable().Select(f =>
+                    Listobj2A = reconcileDataSet.Tables["b2b"].Select(string.Format("ctin = '{0}'", Convert.ToString(Row["ctin"])) ?? "").AsEnumerable().Select(f =>
                       new PartywisePurchageSummary()
                       {
                           GSTIN = f.Field<object>("ctin") == null ? "NA" : Convert.ToString(f.Field<object>("ctin")),
@@ -62,7 +73,7 @@ namespace LORDADOR
 
 
                       }).ToList();
-                    Listobj2B = returnDataSet.Tables["b2b"].Select(string.Format("ctin = '{0}'", Convert.ToInt64(Row["ctin"])) ?? "").AsEnumerable().Select(f =>
+                    Listobj2B = returnDataSet.Tables["b2b"].Select(string.Format("ctin = '{0}'", Convert.ToString(Row["ctin"])) ?? "").AsEnumerable().Select(f =>
                      new PartywisePurchageSummary()
                      {
                          GSTIN = f.Field<object>("ctin") == null ? "NA" : Convert.ToString(f.Field<object>("ctin")),
@@ -75,12 +86,11 @@ namespace LORDADOR
                 if (Listobj2A != null && Listobj2B != null)
                 {
                     // A row is built when at least one source has an invoice for this supplier.
-                    // The side with no match keeps a freshly constructed PartywisePurchageSummary,
-                    // so its fields hold that type's defaults.
+                    // The side with no match stays null, so its fields come out as empty strings.
                     if (Listobj2A.Count > 0 || Listobj2B.Count > 0)
                     {
-                        PartywisePurchageSummary obB2A = new PartywisePurchageSummary();
-                        PartywisePurchageSummary obGSTR4 = new PartywisePurchageSummary();
+                        PartywisePurchageSummary obB2A = null;
+                        PartywisePurchageSummary obGSTR4 = null;
                         if (Listobj2A.Count > 0)
                         {
                             // Only the first matching invoice from each source is compared. Any
@@ -93,7 +103,7 @@ namespace LORDADOR
                             obGSTR4 = Listobj2B.First();
                         }
                         GSTR4AReconcile obj = new GSTR4AReconcile();
-                        obj.BillInvoiceType = obB2A == null ? "" : obB2A.Inv_TypStat;
+                        obj.BillInvoiceType = obB2A == null ? "" : obB2A.Status;
                         obj.BillInvoiceValue = obB2A == null ? "" : obB2A.InvoiceValue;
                         obj.GSTR4SupplierGSTIN = obB2A == null ? "" : obB2A.GSTIN;
                         obj.GSTR4SupplierName = obB2A == null ? "" : obB2A.SuppliarName_Trdnm;
@@ -105,7 +115,7 @@ namespace LORDADOR
                         obj.BillIGST = obB2A == null ? "" : obB2A.IGST;
                         obj.BillCGST = obB2A == null ? "" : obB2A.CGST;
                         obj.BillSGST = obB2A == null ? "" : obB2A.SGST;
-                        obj.GSTR4InvoiceType = obGSTR4 == null ? "" : obGSTR4.Inv_TypStat;
+                        obj.GSTR4InvoiceType = obGSTR4 == null ? "" : obGSTR4.Status;
                         obj.GSTR4InvoiceValue = obGSTR4 == null ? "" : obGSTR4.InvoiceValue;
                         obj.GSTR4InvoiceNumber = obGSTR4 == null ? "" : obGSTR4.InvoiceNumber;
                         obj.GSTR4InvoiceDate = obGSTR4 == null ? "" : obGSTR4.InvoiceDate;
@@ -137,7 +147,7 @@ namespace LORDADOR
                         obj.BillBranchOrIE = obB2A == null ? "" : obB2A.ImportINTFT_GSTIN;
                         obj.GSTR4BranchOrIE = obGSTR4 == null ? "" : obGSTR4.ImportINTFT_BranchIE;
                         obj.BillTotalTaxableAmount = obB2A == null ? "" : obB2A.TotaltaxableAmount;
-                        obj.BillTotalTax = obB2A == null ? "" : obB2A.TotaltaxableAmount;
+                        obj.BillTotalTax = obB2A == null ? "" : obB2A.TotalTaxAmount;
                         obj.GSTR4TotalTaxableAmount = obGSTR4 == null ? "" : obGSTR4.TotaltaxableAmount;
                         obj.BillShippingBillNo = obB2A == null ? "" : obB2A.ImportINTFT_SBnew;
                         obj.GSTR4ShippingBillNo = obGSTR4 == null ? "" : obGSTR4.ImportINTFT_SBnew;
@@ -201,23 +211,23 @@ namespace LORDADOR
         {
             foreach (DataRow Row in brha.Tables["b2b"].Rows)
             {
-                long ctinValue;
-                // The skip checks run only for a positive ctin. A zero or negative ctin falls
+                string ctinValue;
+                // The skip checks run only for a non-empty ctin. An empty ctin falls
                 // through and still builds a row.
-                if (Convert.ToInt64(Row["ctin"]) > 0)
+                if (Convert.ToString(Row["ctin"]) != "")
                 {
-                    ctinValue = Convert.ToInt64(Row["ctin"]);
-                    // The key tested here is the bare ctin digits, so 42 is tested as "42". Rows
+                    ctinValue = Convert.ToString(Row["ctin"]);
+                    // The ctin is tested against the GSTIN part of each recorded key. Rows
                     // whose ctin is present in either lookup are skipped entirely.
-                    if (rateLookup.ContainsKey(ctinValue.ToString()))
+                    if (KeysHoldCtin(rateLookup.Keys, ctinValue))
                     {
                         continue;
                     }
                 }
-                if (Convert.ToInt64(Row["ctin"]) > 0)
+                if (Convert.ToString(Row["ctin"]) != "")
                 {
-                    ctinValue = Convert.ToInt64(Row["ctin"]);
-                    if (branchLookup.ContainsKey(ctinValue.ToString()))
+                    ctinValue = Convert.ToString(Row["ctin"]);
+                    if (KeysHoldCtin(branchLookup.Keys, ctinValue))
                     {
                         continue;
                     }
@@ -225,7 +235,7 @@ namespace LORDADOR
                 List<PartywisePurchageSummary> Listobj2A, Listobj2B;
                 // Unlike the itemCountB > 0 path of BuildReconciliations, FilingPeriod is always
                 // filled from flprdflg here.
-                Listobj2A = reconcileDataSet.Tables["b2b"].Select(string.Format("ctin = '{0}'", Convert.ToInt64(Row["ctin"])) ?? "").AsEnumerable().Select(f =>
+                Listobj2A = reconcileDataSet.Tables["b2b"].Select(string.Format("ctin = '{0}'", Convert.ToString(Row["ctin"])) ?? "").AsEnumerable().Select(f =>
                  new PartywisePurchageSummary()
                  {
                      GSTIN = f.Field<object>("ctin") == null ? "NA" : Convert.ToString(f.Field<object>("ctin")),
@@ -235,7 +245,7 @@ namespace LORDADOR
                      FilingPeriod = f.Field<object>("flprdflg") == null ? "NA" : Convert.ToString(f.Field<object>("flprdflg")),
 
                  }).ToList();
-                Listobj2B = returnDataSet.Tables["b2b"].Select(string.Format("ctin = '{0}'", Convert.ToInt64(Row["ctin"])) ?? "").AsEnumerable().Select(f =>
+                Listobj2B = returnDataSet.Tables["b2b"].Select(string.Format("ctin = '{0}'", Convert.ToString(Row["ctin"])) ?? "").AsEnumerable().Select(f =>
                  new PartywisePurchageSummary()
                  {
                      GSTIN = f.Field<object>("ctin") == null ? "NA" : Convert.ToString(f.Field<object>("ctin")),
@@ -249,8 +259,8 @@ namespace LORDADOR
                 {
                     if (Listobj2A.Count > 0 || Listobj2B.Count > 0)
                     {
-                        PartywisePurchageSummary obB2A = new PartywisePurchageSummary();
-                        PartywisePurchageSummary obGSTR4 = new PartywisePurchageSummary();
+                        PartywisePurchageSummary obB2A = null;
+                        PartywisePurchageSummary obGSTR4 = null;
                         if (Listobj2A.Count > 0)
                         {
                             obB2A = Listobj2A.First();
@@ -260,7 +270,7 @@ namespace LORDADOR
                             obGSTR4 = Listobj2B.First();
                         }
                         GSTR4AReconcile obj = new GSTR4AReconcile();
-                        obj.BillInvoiceType = obB2A == null ? "" : obB2A.Inv_TypStat;
+                        obj.BillInvoiceType = obB2A == null ? "" : obB2A.Status;
                         obj.BillInvoiceValue = obB2A == null ? "" : obB2A.InvoiceValue;
                         obj.GSTR4SupplierGSTIN = obB2A == null ? "" : obB2A.GSTIN;
                         obj.GSTR4SupplierName = obB2A == null ? "" : obB2A.SuppliarName_Trdnm;
@@ -272,7 +282,7 @@ namespace LORDADOR
                         obj.BillIGST = obB2A == null ? "" : obB2A.IGST;
                         obj.BillCGST = obB2A == null ? "" : obB2A.CGST;
                         obj.BillSGST = obB2A == null ? "" : obB2A.SGST;
-                        obj.GSTR4InvoiceType = obGSTR4 == null ? "" : obGSTR4.Inv_TypStat;
+                        obj.GSTR4InvoiceType = obGSTR4 == null ? "" : obGSTR4.Status;
                         obj.GSTR4InvoiceValue = obGSTR4 == null ? "" : obGSTR4.InvoiceValue;
                         obj.GSTR4InvoiceNumber = obGSTR4 == null ? "" : obGSTR4.InvoiceNumber;
                         obj.GSTR4InvoiceDate = obGSTR4 == null ? "" : obGSTR4.InvoiceDate;
@@ -301,7 +311,7 @@ namespace LORDADOR
                         obj.BillBranchOrIE = obB2A == null ? "" : obB2A.ImportINTFT_GSTIN;
                         obj.GSTR4BranchOrIE = obGSTR4 == null ? "" : obGSTR4.ImportINTFT_BranchIE;
                         obj.BillTotalTaxableAmount = obB2A == null ? "" : obB2A.TotaltaxableAmount;
-                        obj.BillTotalTax = obB2A == null ? "" : obB2A.TotaltaxableAmount;
+                        obj.BillTotalTax = obB2A == null ? "" : obB2A.TotalTaxAmount;
                         obj.GSTR4TotalTaxableAmount = obGSTR4 == null ? "" : obGSTR4.TotaltaxableAmount;
                         obj.BillShippingBillNo = obB2A == null ? "" : obB2A.ImportINTFT_SBnew;
                         obj.GSTR4ShippingBillNo = obGSTR4 == null ? "" : obGSTR4.ImportINTFT_SBnew;
