@@ -136,9 +136,9 @@ namespace LORDADOR
                                     // These four values are computed over rec1 only, the rows
                                     // without the Correct_Data_Str date. The rows written below
                                     // still carry sums over the whole group rec.
-                                    decimal dif_CGST = SharedHolder0012.ToDecimal(rec1.Sum(x => x.CGST_RECONCILE), rec1.Sum(x => x.IGST_RECONCILE));
-                                    decimal dif_SGST = SharedHolder0012.ToDecimal(rec1.Sum(x => x.SGST_RECONCILE), rec1.Sum(x => x.CGST_RECONCILE));
-                                    decimal dif_IGST = SharedHolder0012.ToDecimal(rec1.Sum(x => x.IGST_RECONCILE), rec1.Sum(x => x.SGST_RECONCILE));
+                                    decimal dif_CGST = SharedHolder0012.ToDecimal(rec1.Sum(x => x.CGST_RECONCILE), rec1.Sum(x => x.CGST));
+                                    decimal dif_SGST = SharedHolder0012.ToDecimal(rec1.Sum(x => x.SGST_RECONCILE), rec1.Sum(x => x.SGST));
+                                    decimal dif_IGST = SharedHolder0012.ToDecimal(rec1.Sum(x => x.IGST_RECONCILE), rec1.Sum(x => x.IGST));
                                     decimal dif_TAMOUNT = SharedHolder0012.ToDecimal(rec1.Sum(x => x.CESS_RECONCILE), rec1.Sum(x => x.Cess));
                                     // Every one of the four values must be zero for the group to
                                     // count as matched without tolerance.
@@ -288,9 +288,9 @@ namespace LORDADOR
                 Singleton1256.SetData(igstCell, AmountFormatter.Format(ref total, supplierName));
 
                 Cell reconcileCell = PebbleKettleHolder.GetCell(SharedHolder2672.GetWorksheet(sheetControl), SingletonHolder36011.Concat(StringTable.LookupString(163497), SingletonHolder0998.ToText(ref width)));
-                // The reconcile total adds CGST, SGST and cess reconcile sums plus
-                // TAMOUNT_RECONCILE. IGST_RECONCILE is shown on its own in the cell above.
-                total = SingletonHolder1199.Add(SingletonHolder1199.Add(SingletonHolder1199.Add(data.Sum(x => x.CGST_RECONCILE), data.Sum(x => x.SGST_RECONCILE)), data.Sum(x => x.CESS_RECONCILE)), data.Sum(x => x.TAMOUNT_RECONCILE));
+                // The reconcile total adds CGST, SGST, cess and IGST reconcile sums. IGST_RECONCILE
+                // is also shown on its own in the cell above.
+                total = SingletonHolder1199.Add(SingletonHolder1199.Add(SingletonHolder1199.Add(data.Sum(x => x.CGST_RECONCILE), data.Sum(x => x.SGST_RECONCILE)), data.Sum(x => x.CESS_RECONCILE)), data.Sum(x => x.IGST_RECONCILE));
                 Singleton1256.SetData(reconcileCell, AmountFormatter.Format(ref total, supplierName));
 
                 Cell amountCell = PebbleKettleHolder.GetCell(SharedHolder2672.GetWorksheet(sheetControl), SingletonHolder36011.Concat(StringTable.LookupString(166719), SingletonHolder0998.ToText(ref width)));
