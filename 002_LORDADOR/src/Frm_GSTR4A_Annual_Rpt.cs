@@ -229,7 +229,7 @@ namespace LORDADOR
                 }
                 else
                 {
-                    for (int i = ConstantLookup.ConstantLookup2(469408); i < GridSize.gvto(briv); i += ConstantLookup.ConstantLookup2(469424))
+                    for (int i = ConstantLookup.ConstantLookup2(469408); i < GridSize.gvto(detailGridView); i += ConstantLookup.ConstantLookup2(469424))
                     {
                         sheetColumnIndex = i;
                         // Here the values go through ghlr instead of the DataRowGetter step used
