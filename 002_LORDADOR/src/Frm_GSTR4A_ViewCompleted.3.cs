@@ -58,7 +58,7 @@ namespace LORDADOR
             // A zero or negative sequence leaves this cell as it was.
             if (_GSTR2AReconcile.Invoice_Seq_No > 0)
             {
-                GridSecondary[C.DataGST_4A_Reconsile.Form3BDatadgcDocNo, Countcopy].Value = GetLookupText(_GSTR2AReconcile.Invoice_Seq_No);
+                GridPrimary[C.DataGST_4A_Reconsile.Form3BDatadgcDocNo, Countcopy].Value = GetLookupText(_GSTR2AReconcile.Invoice_Seq_No);
             }
             GridPrimary[C.DataGST_4A_Reconsile.Form3BDatadgcGSTIN, Countcopy].Value = _GSTR2AReconcile.Recipient_GSTIN;
             GridPrimary[C.DataGST_4A_Reconsile.Form3BDatadgcOriginalDocNo, Countcopy].Value = _GSTR2AReconcile.Document_Seq_No;
@@ -309,14 +309,14 @@ namespace LORDADOR
 
         /// <summary>
         /// If row defaultCount is a group header, ticks the rows after it whose action is accept or
-        /// modify. The walk stops only when it reaches the next group header row.
+        /// modify. The walk stops at the next group header row or at the grid's last row.
         /// </summary>
         private void SelectGroupRows(object sender, EventArgs e)
         {
             int Row = defaultCount;
             if (Convert.ToString(GridPrimary[C.DataGST_4A_Reconsile.Form3BDatadgcRowType, Row].Value) == C.DataGST_4A_Reconsile.GroupHeaderRow)
             {
-                for (bool IsGroupRow = true; IsGroupRow; Row += 1)
+                for (bool IsGroupRow = true; IsGroupRow && Row + 1 < GridPrimary.Rows.Count; Row += 1)
                 {
                     if (Convert.ToString(GridPrimary[C.DataGST_4A_Reconsile.Form3BDatadgcRowType, Row + 1].Value) != C.DataGST_4A_Reconsile.GroupHeaderRow)
                     {
