@@ -269,14 +269,14 @@ namespace LORDADOR
             else if (type == ConstantLookup.ConstantLookup2(491100))
             {
                 totalLData = (from v in lstData
-                              where v.ActionType == 1 & v.StatusEx == status
+                              where v.ActionType == 2 & v.StatusEx == status
                               orderby v.RcmAs, v.GSTINNum, v.Gstr1Ede, v.AsPerEde
                               select v).ToList<GSTR2AReconcile>();
             }
             else
             {
                 totalLData = (from v in lstData
-                              where v.ActionType == 1 & v.StatusEx == status
+                              where v.ActionType == 3 & v.StatusEx == status
                               orderby v.RcmAs, v.GSTINNum, v.Gstr1Ede, v.AsPerEde
                               select v).ToList<GSTR2AReconcile>();
             }
@@ -310,10 +310,10 @@ namespace LORDADOR
 
                     icounter += ConstantLookup.ConstantLookup2(491132);
 
-                    // The header's child rows are every record in the list with the same GSTIN and
-                    // status.
+                    // The header's child rows are every record in the list with the same invoice
+                    // key and status.
                     List<GSTR2AReconcile> invoiceRows = (from v in totalLData
-                                                         where v.GSTINNum == totalLData[i].GSTINNum & v.StatusEx == status
+                                                         where SharedHolder3302.GetInvoiceKey(v).ToString() == SharedHolder3302.GetInvoiceKey(totalLData[i]).ToString() & v.StatusEx == status
                                                          select v).ToList<GSTR2AReconcile>();
                     int j = ConstantLookup.ConstantLookup2(491136);
                     while (j < invoiceRows.Count)
