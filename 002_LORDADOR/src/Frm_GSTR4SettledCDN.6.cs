@@ -261,11 +261,11 @@ namespace LORDADOR
                         Lst_cdnraDetail = gstr4DbCrRegisters.Where(filterState.MatchesAmendment).ToList();
                         if (Lst_cdnraDetail != null)
                         {
-                            if (SingletonHolder22514.Count(Lst_cdnraDetail) > ConstantLookup.ConstantLookup2(1389916))
+                            if (SingletonHolder22514.Count(Lst_cdnraDetail) > ConstantLookup.ConstantLookup2(1389916) && gstr4DbCrRegisterDumps.Any(filterState.MatchesAmendment))
                             {
-                                // First() throws InvalidOperationException when no register dump
-                                // row matches MatchesAmendment. An amendment row therefore needs a
-                                // matching dump row as well as the register rows counted above.
+                                // The check above ensures a register dump row matches
+                                // MatchesAmendment. An amendment row therefore needs a matching
+                                // dump row as well as the register rows counted above.
                                 objCdnraDetailD = gstr4DbCrRegisterDumps.Where(filterState.MatchesAmendment).ToList().First();
                                 // The id comes from sourceRows at the same RowIndex used for
                                 // selectedRows. Both grids must list the same rows in the same
