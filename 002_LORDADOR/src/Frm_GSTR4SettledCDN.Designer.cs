@@ -11,7 +11,7 @@ namespace LORDADOR
         private void ExportSettledCdnReport(string reportName = "reconcile")
 		{
 			SaveFileDialog saveFileDialog = new SaveFileDialog();
-			saveFileDialog.Filter = "Excel Document | *.xlsx";
+			saveFileDialog.Filter = "Excel CSV Document | *.csv";
 			if (saveFileDialog.ShowDialog() == DialogResult.OK)
 			{
 				if (!Directory.Exists(saveFileDialog.FileName))
@@ -130,7 +130,7 @@ namespace LORDADOR
 														continue;
 													}
 												}
-												stringBuilder.Append(",\"" + ctuo.Rows[i].Cells[j].Value + "\"");
+												stringBuilder.Append(",\"" + Convert.ToString(ctuo.Rows[i].Cells[j].Value).Replace("\"", "\"\"") + "\"");
 											}
 											else if ((j == 12 && object.Equals(ctuo.Rows[i].Cells[11].Value, ctuo.Rows[i].Cells[12].Value)) || (j == 14 && object.Equals(ctuo.Rows[i].Cells[13].Value, ctuo.Rows[i].Cells[14].Value)))
 											{
@@ -149,7 +149,7 @@ namespace LORDADOR
 										{
 											if (k <= 4)
 											{
-												stringBuilder.Append(",\"" + ctup.Rows[i].Cells[k].Value + "\"");
+												stringBuilder.Append(",\"" + Convert.ToString(ctup.Rows[i].Cells[k].Value).Replace("\"", "\"\"") + "\"");
 											}
 											else
 											{
@@ -188,6 +188,7 @@ namespace LORDADOR
 					}
 				}
 			}
+			saveFileDialog.Dispose();
 		}
 
         protected override void Dispose(bool disposing)
