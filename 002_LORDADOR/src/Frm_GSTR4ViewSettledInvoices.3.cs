@@ -98,10 +98,9 @@ namespace LORDADOR
                 {
                     if (ctxi.Count > 0)
                     {
-                        // A match is highlighted only when a full block of three entries exists
-                        // from CurrentIndex on. With 7 matches and CurrentIndex 6, 7 >= 9 fails
-                        // and nothing is selected.
-                        if (ctxi.Count >= (CurrentIndex + 3))
+                        // A match is highlighted whenever an entry exists at CurrentIndex, so a
+                        // final partial block of fewer than three entries is still selected.
+                        if (ctxi.Count > CurrentIndex)
                         {
                             Cell StartLint = ctxi[CurrentIndex];
 
@@ -297,10 +296,9 @@ namespace LORDADOR
         {
             if (ctxi != null)
             {
-                // Advances only if at least one match lies past the current block, but
-                // AppendSearchResult still needs three entries from the new index. With 5 matches
-                // and CurrentIndex 0, 3 < 5 moves to 3, then 5 >= 6 fails, so the index moves but
-                // nothing is highlighted.
+                // Advances only if at least one match lies past the current block, and
+                // AppendSearchResult highlights the block at the new index even when it holds
+                // fewer than three entries.
                 if (ctxi.Count > 0 && CurrentIndex + 3 < ctxi.Count)
                 {
                     CurrentIndex += 3;
