@@ -144,7 +144,7 @@ namespace LORDADOR
                             foreach (var itmind in itmobj.cpty_sum.Where(u => u.ttl_rec > 0))
                             {
                                 PartywiseSaleSummary partyEntity = new PartywiseSaleSummary();
-                                partyEntity.Description = "B2B - " + itmind.ctin_name;
+                                partyEntity.Description = "B2BA - " + itmind.ctin_name;
                                 partyEntity.TotalCount = Convert.ToInt32(itmind.ttl_rec);
                                 partyEntity.TaxableValue = Convert.ToDecimal(itmind.ttl_tax);
                                 partyEntity.IGSTAmount = Convert.ToDecimal(itmind.ttl_igst);
@@ -188,7 +188,7 @@ namespace LORDADOR
                             {
                                 PartywiseSaleSummary partyEntity = new PartywiseSaleSummary();
                                 partyEntity.TotalCount = Convert.ToInt32(itmind.ttl_rec);
-                                partyEntity.Description = "B2B - " + itmind.ctin_name;
+                                partyEntity.Description = "B2CL - " + itmind.ctin_name;
                                 partyEntity.TaxableValue = Convert.ToDecimal(itmind.ttl_tax);
                                 partyEntity.IGSTAmount = Convert.ToDecimal(itmind.ttl_igst);
                                 partyEntity.CGSTAmount = Convert.ToDecimal(itmind.ttl_cgst);
@@ -231,7 +231,7 @@ namespace LORDADOR
                             {
                                 PartywiseSaleSummary partyEntity = new PartywiseSaleSummary();
                                 partyEntity.TotalCount = Convert.ToInt32(itmind.ttl_rec);
-                                partyEntity.Description = "B2B - " + itmind.ctin_name;
+                                partyEntity.Description = "B2CLA - " + itmind.ctin_name;
                                 partyEntity.TaxableValue = Convert.ToDecimal(itmind.ttl_tax);
                                 partyEntity.IGSTAmount = Convert.ToDecimal(itmind.ttl_igst);
                                 partyEntity.CGSTAmount = Convert.ToDecimal(itmind.ttl_cgst);
@@ -274,7 +274,7 @@ namespace LORDADOR
                             {
                                 PartywiseSaleSummary partyEntity = new PartywiseSaleSummary();
                                 partyEntity.TotalCount = Convert.ToInt32(itmind.ttl_rec);
-                                partyEntity.Description = "B2B - " + itmind.ctin_name;
+                                partyEntity.Description = "B2CS - " + itmind.ctin_name;
                                 partyEntity.TaxableValue = Convert.ToDecimal(itmind.ttl_tax);
                                 partyEntity.IGSTAmount = Convert.ToDecimal(itmind.ttl_igst);
                                 partyEntity.CGSTAmount = Convert.ToDecimal(itmind.ttl_cgst);
@@ -317,7 +317,7 @@ namespace LORDADOR
                             {
                                 PartywiseSaleSummary partyEntity = new PartywiseSaleSummary();
                                 partyEntity.TotalCount = Convert.ToInt32(itmind.ttl_rec);
-                                partyEntity.Description = "B2B - " + itmind.ctin_name;
+                                partyEntity.Description = "B2CSA - " + itmind.ctin_name;
                                 partyEntity.TaxableValue = Convert.ToDecimal(itmind.ttl_tax);
                                 partyEntity.IGSTAmount = Convert.ToDecimal(itmind.ttl_igst);
                                 partyEntity.CGSTAmount = Convert.ToDecimal(itmind.ttl_cgst);
@@ -360,7 +360,7 @@ namespace LORDADOR
                             {
                                 PartywiseSaleSummary partyEntity = new PartywiseSaleSummary();
                                 partyEntity.TotalCount = Convert.ToInt32(itmind.ttl_rec);
-                                partyEntity.Description = "B2B - " + itmind.ctin_name;
+                                partyEntity.Description = "CDNR - " + itmind.ctin_name;
                                 partyEntity.TaxableValue = Convert.ToDecimal(itmind.ttl_tax);
                                 partyEntity.IGSTAmount = Convert.ToDecimal(itmind.ttl_igst);
                                 partyEntity.CGSTAmount = Convert.ToDecimal(itmind.ttl_cgst);
