@@ -93,12 +93,15 @@ namespace LORDADOR
                                 if (errorForm.DSGSTR1.Tables[0].Rows.Count > 0)
                                 {
                                     errorForm.ShowDialog();
+                                    errorForm.Dispose();
                                     return;
                                 }
+                                errorForm.Dispose();
                                 MessageBox.Show(StringTable.LookupString(451192), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 return;
                             }
                         }
+                        errorForm.Dispose();
                         MessageBox.Show(StringTable.LookupString(451192), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
@@ -275,6 +278,7 @@ namespace LORDADOR
                 StatusBar.bbik("Please wait processing...");
                 StatusBar.bbil(StringTable.LookupString(52926));
                 string panNo = panForm.PanNumber;
+                panForm.Dispose();
                 // A blank or whitespace-only PAN stops the filing with a message.
                 if (Strings.Trim(panNo) != string.Empty)
                 {
