@@ -11,7 +11,7 @@ namespace LORDADOR
     {
         partial void OnConfirmClickedBody(object sender, EventArgs e)
         {
-            if (JsonText != "")
+            if (!string.IsNullOrEmpty(JsonText))
 
             {
                 if (ProcessStatusRows())
@@ -50,10 +50,10 @@ namespace LORDADOR
                         // fetch leaves Confirm doing nothing.
                         JsonText = jrj.Data;
 
-                        if (Directory.Exists(GlobalVariable.VDesktopPath + ENU.MASTER_JSON_FOLDER))
+                        if (!Directory.Exists(GlobalVariable.VDesktopPath + ENU.MASTER_JSON_FOLDER))
 
                         {
-                            DirectoryInfo dirinf = new DirectoryInfo(GlobalVariable.VDesktopPath + ENU.MASTER_JSON_FOLDER);
+                            DirectoryInfo dirinf = Directory.CreateDirectory(GlobalVariable.VDesktopPath + ENU.MASTER_JSON_FOLDER);
                         }
 
                         System.IO.File.WriteAllText(string.Concat(GlobalVariable.VDesktopPath, ENU.MASTER_JSON_FOLDER, ENU.GST_HO, Convert.ToString(TaxpayerLabel.Text), ENU.M_JSON), JsonText);
