@@ -41,7 +41,7 @@ namespace LORDADOR
                     // This path sends the raw UTF-8 bytes of JsonText, not a Base64 form. A
                     // submission counts only when the result is above the success code and a queue
                     // reference comes back.
-                    if (api.doGSTR9_LAT_SUBMIT(GlobalVariable.APIUserData, Singletons.Sentinel4173.CurrentSessionKey(), returnPeriod, Forms.GetAPIVersion(), IntValue + 1, Encoding.UTF8.GetBytes(JsonText), JsonText, JSNSignType.DSC, panNo, gstin, out QueStatus) > (int)API_CODE.CODE0000_SUCCESS)
+                    if (api.doGSTR9_LAT_SUBMIT(GlobalVariable.APIUserData, Singletons.Sentinel4173.CurrentSessionKey(), returnPeriod, Forms.GetAPIVersion(), IntValue, Encoding.UTF8.GetBytes(JsonText), JsonText, JSNSignType.DSC, panNo, gstin, out QueStatus) > (int)API_CODE.CODE0000_SUCCESS)
                     {
                         if (Utility.String2Str(QueStatus) != String.Empty)
                         {
