@@ -284,6 +284,7 @@ namespace LORDADOR
             _Line05.TransactionType = "";
             _Line05.Count_of_BillRef = StringTable.LookupString(541071);
             // This row shows the first filed row as it is, not a difference.
+            _Taxable = 0; _IGST = 0; _CGST = 0; _SGST = 0; _Cess = 0;
             if (_DataSet.Tables[StringTable.LookupString(978577)].Rows.Count > ConstantLookup.ConstantLookup2(925192))
             {
                 DataRow _FiledRow = _DataSet.Tables[StringTable.LookupString(978577)].Rows[ConstantLookup.ConstantLookup2(925196)];
@@ -899,12 +900,13 @@ namespace LORDADOR
 
         /// <summary>
         /// Aggregates over a table picked by index, not by name, so it depends on the order of the
-        /// result tables. Unlike GetAmount, there is no zero fallback: if Compute yields DBNull,
-        /// Convert.ToDecimal throws.
+        /// result tables. Like GetAmount, it returns zero when Compute yields DBNull because no
+        /// row matches.
         /// </summary>
         decimal ComputeAmount(int _TableIndex, string _Expression, string _Filter)
         {
-            return Convert.ToDecimal(_DataSet.Tables[_TableIndex].Compute(_Expression, _Filter));
+            object _Result = _DataSet.Tables[_TableIndex].Compute(_Expression, _Filter);
+            return _Result == DBNull.Value ? decimal.Zero : Convert.ToDecimal(_Result);
         }
 
         /// <summary>
