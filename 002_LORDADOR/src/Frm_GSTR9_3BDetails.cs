@@ -465,6 +465,7 @@ namespace LORDADOR
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "3.B - Details";
             base.Load += new EventHandler(this.Frm_GSTR9_3BDetails_Load);
+            base.KeyPreview = true;
             base.KeyDown += new KeyEventHandler(this.Frm_GSTR9_3BDetails_KeyDown);
             this.headerGroupBox.ResumeLayout(false);
             this.headerGroupBox.PerformLayout();
