@@ -1910,6 +1910,13 @@ namespace LORDADOR
                     }
                 }
             }
+            else
+            {
+                // The stored figures could not be read, so the error is shown and saving is
+                // disabled to keep the empty boxes from replacing the stored record.
+                SingletonHolder0436.ShowMessage(InstanceHolder03314.GetMessage(_WebtelException), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)ConstantLookup.ConstantLookup2(1369944), (System.Windows.Forms.MessageBoxIcon)ConstantLookup.ConstantLookup2(1369948));
+                cmdSave.Enabled = false;
+            }
             // The data set is released once its values have been copied into the text boxes.
             _dsOutwardSupplies = null;
         }
