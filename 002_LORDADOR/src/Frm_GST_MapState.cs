@@ -40,9 +40,8 @@ namespace LORDADOR
             dataGridViewComboBoxColumn1.DisplayMember = "State Name";
             dataGridViewComboBoxColumn1.ValueMember = "STATECODE";
             dataGridViewComboBoxColumn1.DataSource = ValueResolver.guoi();
-            // Because column 0 is typed as int, text that cannot be parsed raises DataError
-            // instead of being stored.
-            dataGridView1.Columns[0].ValueType = typeof(int);
+            // Column 0 holds the state name as text.
+            dataGridView1.Columns[0].ValueType = typeof(string);
             // With no placeholder new row, every row in Rows is a real entry, so the validation
             // and save loops see only user rows.
             dataGridView1.AllowUserToAddRows = false;
@@ -70,7 +69,7 @@ namespace LORDADOR
                         return false;
                     }
                 }
-                else if (_sLocalCode != "" || _sLocalCode == "Select")
+                else if (_sLocalCode != "" && _sLocalCode != "Select")
                 {
                     if (dataGridView1.Rows[Convert.ToInt32(r.Index.ToString())].Cells[0].Value.ToString() == "")
                     {
@@ -204,6 +203,10 @@ namespace LORDADOR
                     DialogResult res = MessageBox.Show("Deleted SuccessFully", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     dataGridView1.Rows.RemoveAt(dataGridView1.SelectedRows[0].Index);
                 }
+                else
+                {
+                    DialogResult res = MessageBox.Show(exmess.message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
         void Delete()
@@ -233,8 +236,13 @@ namespace LORDADOR
 
                     DialogResult res = MessageBox.Show("Deleted SuccessFully", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
+                else
+                {
+                    DialogResult res = MessageBox.Show(exmess.message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
-            // The grid is cleared whatever the outcome above, so unsaved rows are dropped too.
+            // The grid is cleared unless the delete failed, so unsaved rows are dropped too.
             dataGridView1.Rows.Clear();
         }
         private void DeleteAllToolStripMenuItem_Click(object sender, EventArgs e)
