@@ -85,7 +85,8 @@ namespace LORDADOR
             }
             catch (System.Exception ex)
             {
-
+                StatusBar.EndWait();
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -186,7 +187,7 @@ namespace LORDADOR
                                     if (!firstRead)
                                     {
                                         firstMode = Convert.ToInt32(rowsEwayBill[0][StringTable.LookupString(755549)]);
-                                        firstVehicle = Convert.ToString(rowsEwayBill[0][StringTable.LookupString(760194)]);
+                                        firstVehicle = Convert.ToString(rowsEwayBill[0][StringTable.LookupString(760194)]).Trim();
                                         firstDetail = Convert.ToString(rowsEwayBill[0][StringTable.LookupString(740731)]);
                                         firstRead = true;
                                     }
@@ -373,7 +374,7 @@ namespace LORDADOR
         {
             if (CountCheckedItems() == 1)
             {
-                long EwaySano = Convert.ToInt64(ListViewBills.SelectedItems[0].SubItems[ConstantLookup.ConstantLookup2(709440)].Text);
+                long EwaySano = Convert.ToInt64(ListViewBills.CheckedItems[0].SubItems[ConstantLookup.ConstantLookup2(709440)].Text);
                 if (EwaySano > 0)
                 {
                     PrintEwayBill(assesseeId, premiseId, fiscalYear, endNo, EwaySano);
@@ -498,10 +499,12 @@ namespace LORDADOR
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue(StringTable.LookupString(125913)));
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(StringTable.LookupString(125946), StringTable.LookupString(785643));
                 StringContent content = new StringContent(requestJson, Encoding.UTF8, StringTable.LookupString(125913));
-                HttpResponseMessage response = client.PostAsync(requestPath, content).Result;
-                if (response.IsSuccessStatusCode)
+                using (HttpResponseMessage response = client.PostAsync(requestPath, content).Result)
                 {
-                    result = response.Content.ReadAsStringAsync().Result.ToString();
+                    if (response.IsSuccessStatusCode)
+                    {
+                        result = response.Content.ReadAsStringAsync().Result.ToString();
+                    }
                 }
             }
             return result;
