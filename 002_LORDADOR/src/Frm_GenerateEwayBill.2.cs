@@ -27,7 +27,7 @@ namespace LORDADOR
                 // selected, every row in the table is listed.
                 ComboUnit.SelectedItem = new List<string>();
             }
-            List<string> combosel = (List<string>)ComboUnit.SelectedItem;
+            List<string> combosel = (List<string>)ComboUnit.SelectedItem ?? new List<string>();
             // Makes Select compare strings without regard to case, so a GSTIN typed in a different
             // case still matches its rows.
             billDataSet.Tables["Table"].CaseSensitive = false;
@@ -220,6 +220,10 @@ namespace LORDADOR
                     {
                         oioe.BackColor = Color.LightGreen;
                     }
+                    else if (Convert.ToInt32(qt["TransportMode"]) == 2 && Convert.ToString(qt["GeneratedEwayBillNo"]) != "")
+                    {
+                        oioe.BackColor = Color.LightGreen;
+                    }
                     else if (Convert.ToString(qt["GeneratedEwayBillNo"]) == "" && Convert.ToString(qt["Status"]) == "Pending")
                     {
                         oioe.BackColor = Color.Yellow;
@@ -391,6 +395,7 @@ namespace LORDADOR
                     {
                         getone = false;
                     }
+                    frmbusunp.Dispose();
                     frmbusunp = null;
                 }
 
