@@ -300,6 +300,8 @@ namespace LORDADOR
                                             bool anyGenerated = ConstantLookup.ConstantLookup2(708840) != 0;
                                             ewayBillBulkBll = InstanceHost368.CreateBll();
                                             int index = ConstantLookup.ConstantLookup2(708844);
+                                            try
+                                            {
                                             while (index < SingletonHolder0859.GetCount(bills))
                                             {
                                                 result = SingletonHolder39618.GenerateEwayBill(GlobalVariable.EWAYAPIUserData, SingletonHolder15823.GetItem3(InstanceHolder2146.GetAt(bills, index)), userName, out remaining, ref refreshToken);
@@ -376,6 +378,12 @@ namespace LORDADOR
                                                     Singleton3466.SetText(Singleton1414.GetSubItem(Sentinel3643.GetSubItems(InstanceHolder0979.GetItem(SelfHolder321.GetItems(ListViewBills), Sentinel1712.GetItem1(InstanceHolder2146.GetAt(bills, index)))), ConstantLookup.ConstantLookup2(708908)), Singleton3824.GetErrorMessage(Singleton1044.GetResponse(result)));
                                                 }
                                                 index += ConstantLookup.ConstantLookup2(708912);
+                                            }
+                                            }
+                                            catch (Exception loopException)
+                                            {
+                                                TextNormalizer.LogError(InstanceHolder04010.GetMessage(loopException), StringTable.LookupString(54827));
+                                                Sentinel4092.ShowError(SingletonHolder36011.Concat2(StringTable.LookupString(98002), DataRowGetter.AsText(InstanceHolder04010.GetMessage(Singleton1963.GetBaseException(loopException)))));
                                             }
                                             if (anyGenerated)
                                             {
