@@ -150,14 +150,14 @@ namespace LORDADOR
                 if (endNo <= 12)
                 {
                     // For endNo from 8 to 12 the range starts on the first day of month endNo in
-                    // calendar year fiscalYear + 1.
-                    fromDatePicker.Value = new DateTime(fiscalYear + 1, endNo, 1);
+                    // calendar year fiscalYear.
+                    fromDatePicker.Value = new DateTime(fiscalYear, endNo, 1);
                 }
                 else
                     fromDatePicker.Value = new DateTime(fiscalYear, endNo, 31);
-                // Ends on the last day of that month: a 30-day month gives start + 29, which is
+                // Ends on the last day of that month, but never past start + 29, which is
                 // exactly the 29-day limit LoadBills accepts.
-                toDatePicker.Value = fromDatePicker.Value.AddDays(DateTime.DaysInMonth(fromDatePicker.Value.Year, fromDatePicker.Value.Month) - 1);
+                toDatePicker.Value = fromDatePicker.Value.AddDays(Math.Min(DateTime.DaysInMonth(fromDatePicker.Value.Year, fromDatePicker.Value.Month), 30) - 1);
                 // The end is capped at today so the range never reaches into the future.
                 if (toDatePicker.Value > DateTime.Now.Date)
                 {
