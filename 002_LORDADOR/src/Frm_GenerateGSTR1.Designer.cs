@@ -257,15 +257,15 @@ namespace LORDADOR
             // 
             this.grp_Period.Controls.Add(this.txt_PeriodY);
             this.grp_Period.Controls.Add(this.txt_PeriodM);
-            this.grp_Period.Controls.Add(this.lbl_period);
-            this.grp_Period.Controls.Add(this.txt_gstin);
-            this.grp_Period.Controls.Add(this.txtName);
-            this.grp_Period.Controls.Add(this.lbl_name);
-            this.grp_Period.Controls.Add(this.txtAgg);
-            this.grp_Period.Controls.Add(this.lbl_forFinancialY);
-            this.grp_Period.Controls.Add(this.lbl_noDatafound);
-            this.grp_Period.Controls.Add(this.lbl_aggreation);
-            this.grp_Period.Controls.Add(this.lbl_fp);
+            this.Controls.Add(this.lbl_period);
+            this.Controls.Add(this.txt_gstin);
+            this.Controls.Add(this.txtName);
+            this.Controls.Add(this.lbl_name);
+            this.Controls.Add(this.txtAgg);
+            this.Controls.Add(this.lbl_forFinancialY);
+            this.Controls.Add(this.lbl_noDatafound);
+            this.Controls.Add(this.lbl_aggreation);
+            this.Controls.Add(this.lbl_fp);
             this.grp_Period.Location = new System.Drawing.Point(124, 83);
             this.grp_Period.Name = "grp_Period";
             this.grp_Period.Size = new System.Drawing.Size(150, 11);
