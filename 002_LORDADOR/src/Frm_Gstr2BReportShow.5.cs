@@ -19,7 +19,7 @@ namespace LORDADOR
                 // Column 0 shows the row number; the invoice number goes in column 1 and the
                 // taxable value in column 8.
                 ListViewItem QQQ = summaryListView.Items.Add(i.ToString());
-                QQQ.Font = new Font("Arial", 30F, FontStyle.Italic, GraphicsUnit.Point);
+                QQQ.Font = summaryListView.Font;
                 // The invoice number is the item key, so key lookups find this row; with duplicate
                 // invoice numbers only the first match is returned.
                 QQQ.Name = stinvono;
@@ -83,9 +83,8 @@ namespace LORDADOR
             {
                 foreach (ColumnHeader clm in summaryListView.Columns)
                 {
-                    // Each width becomes the column's index: column 0 gets width 0 and column 3
-                    // gets 3, so all columns are collapsed to near zero.
-                    clm.Width = clm.Index;
+                    // Each column is sized to fit its header text.
+                    clm.AutoResize(ColumnHeaderAutoResizeStyle.HeaderSize);
                 }
             }
             else if (Tp == 1)
