@@ -199,6 +199,7 @@ namespace LORDADOR
                                     // head. A change to which amount a cell shows has to be
                                     // matched here, or the totals row will differ from the rows
                                     // above it.
+                                    V_TotValue += SharedHolder175.ToDoubleValue(Singleton3425.ToDecimalValue(SharedInstanceHolder130.GetValue(v_Inv)));
                                     V_TotTaxable += SharedHolder175.ToDoubleValue(Holder293.GetItems(v_Inv).Where(new Func<GSTR2B_Item, bool>(v_Holder.IsSameItemA)).Sum(new Func<GSTR2B_Item, double>(DelegateCache.Instance.GetItemValueF)));
                                     V_TotIgst += SharedHolder175.ToDoubleValue(Holder293.GetItems(v_Inv).Where(new Func<GSTR2B_Item, bool>(v_Holder.IsSameItemB)).Sum(new Func<GSTR2B_Item, double>(DelegateCache.Instance.GetItemValueG)));
                                     V_TotCgst += SharedHolder175.ToDoubleValue(Holder293.GetItems(v_Inv).Where(new Func<GSTR2B_Item, bool>(v_Holder.IsSameItemC)).Sum(new Func<GSTR2B_Item, double>(DelegateCache.Instance.GetItemValueH)));
@@ -1598,8 +1599,7 @@ namespace LORDADOR
 
                         foreach (GSTR2B_IMPGSEZ v_Sez in lstSez)
                         {
-                            if (SharedHolder1042.IsSecondarySource(strSection, StringTable.LookupString(588156)) || SharedHolder1042.IsSecondarySource(strSection, StringTable.LookupString(588230)))
-                                lstEntries = Singleton4153.GetEntries(v_Sez).Where(new Func<GSTR2B_IMPGSEZData, bool>(DelegateCache.Instance.IsImpgSezTypeA)).ToList();
+                            lstEntries = Singleton4153.GetEntries(v_Sez).Where(new Func<GSTR2B_IMPGSEZData, bool>(DelegateCache.Instance.IsImpgSezTypeA)).ToList();
 
                             // One row per entry of the record.
                             foreach (GSTR2B_IMPGSEZData v_Entry in lstEntries)
@@ -1683,8 +1683,7 @@ namespace LORDADOR
 
                             foreach (GSTR2B_IMPGSEZ v_Sez in lstSez)
                             {
-                                if (SharedHolder1042.IsSecondarySource(strSection, StringTable.LookupString(588156)) || SharedHolder1042.IsSecondarySource(strSection, StringTable.LookupString(588230)))
-                                    lstEntries = Singleton4153.GetEntries(v_Sez).Where(new Func<GSTR2B_IMPGSEZData, bool>(DelegateCache.Instance.IsImpgSezTypeB)).ToList();
+                                lstEntries = Singleton4153.GetEntries(v_Sez).Where(new Func<GSTR2B_IMPGSEZData, bool>(DelegateCache.Instance.IsImpgSezTypeB)).ToList();
 
                                 foreach (GSTR2B_IMPGSEZData v_Entry in lstEntries)
                                 {
