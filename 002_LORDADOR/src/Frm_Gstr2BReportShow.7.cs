@@ -49,7 +49,7 @@ namespace LORDADOR
                 lst.SubItems.Add(UtilityFunction.GetString(row.rgsti).Replace((char)ConstantLookup.ConstantLookup2(444548), (char)ConstantLookup.ConstantLookup2(444552)));
                 lst.SubItems.Add(UtilityFunction.ToDecimal(row.gstr2b_Taxval).ToString(StringTable.LookupString(140918)));
                 lst.SubItems.Add(UtilityFunction.ToDecimal(row.gstr2b_Taxval).ToString(StringTable.LookupString(140918)));
-                li_lstGstr2B = lst.SubItems.Add(Convert.ToDecimal("").ToString(StringTable.LookupString(140918)));
+                li_lstGstr2B = lst.SubItems.Add(0m.ToString(StringTable.LookupString(140918)));
                 lst.SubItems.Add(UtilityFunction.ToDecimal(row.tax_Ct).ToString(StringTable.LookupString(140918)));
                 lst.SubItems.Add(UtilityFunction.ToDecimal(row.tax_Sg).ToString(StringTable.LookupString(140918)));
                 lst.SubItems.Add(UtilityFunction.ToDecimal(row.tax_Ig).ToString(StringTable.LookupString(140918)));
