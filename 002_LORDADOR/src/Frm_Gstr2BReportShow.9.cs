@@ -33,12 +33,12 @@ namespace LORDADOR
                         // four amounts read here come from the clicked row, not from the children
                         // built below, and are used only in the blank check before
                         // ApplyReportView.
-                        string sectionName = gridTreeView.Rows[Constant(446768)].Cells[Constant(446772)].Value != null ? gridTreeView.Rows[Constant(446776)].Cells[Constant(446780)].Value.ToString().Trim() : "";
-                        string sectionDescription = gridTreeView.Rows[Constant(446784)].Cells[Constant(446788)].Value != null ? gridTreeView.Rows[Constant(446792)].Cells[Constant(446796)].Value.ToString().Trim() : "";
-                        string igstValue = gridTreeView.Rows[Constant(446800)].Cells[Constant(446804)].Value != null ? gridTreeView.Rows[Constant(446808)].Cells[Constant(446812)].Value.ToString().Trim() : "";
-                        string cgstValue = gridTreeView.Rows[Constant(446816)].Cells[Constant(446820)].Value != null ? gridTreeView.Rows[Constant(446824)].Cells[Constant(446828)].Value.ToString().Trim() : "";
-                        string sgstValue = gridTreeView.Rows[Constant(446832)].Cells[Constant(446836)].Value != null ? gridTreeView.Rows[Constant(446840)].Cells[Constant(446844)].Value.ToString().Trim() : "";
-                        string cessValue = gridTreeView.Rows[Constant(446848)].Cells[Constant(446852)].Value != null ? gridTreeView.Rows[Constant(446856)].Cells[Constant(446860)].Value.ToString().Trim() : "";
+                        string sectionName = currentNode.Cells[Constant(446772)].Value != null ? currentNode.Cells[Constant(446780)].Value.ToString().Trim() : "";
+                        string sectionDescription = currentNode.Cells[Constant(446788)].Value != null ? currentNode.Cells[Constant(446796)].Value.ToString().Trim() : "";
+                        string igstValue = currentNode.Cells[Constant(446804)].Value != null ? currentNode.Cells[Constant(446812)].Value.ToString().Trim() : "";
+                        string cgstValue = currentNode.Cells[Constant(446820)].Value != null ? currentNode.Cells[Constant(446828)].Value.ToString().Trim() : "";
+                        string sgstValue = currentNode.Cells[Constant(446836)].Value != null ? currentNode.Cells[Constant(446844)].Value.ToString().Trim() : "";
+                        string cessValue = currentNode.Cells[Constant(446852)].Value != null ? currentNode.Cells[Constant(446860)].Value.ToString().Trim() : "";
                         WebTreeGridNode node;
                         WebTreeGridNode parent = gridTreeView.CurrentNode;
                         // pendingFilter is set for five section names. It is not set for the one
@@ -292,7 +292,7 @@ namespace LORDADOR
                         // them makes the next expansion rebuild the rows from detailsQuery.
                         if (nd.Nodes.Count > Constant(448136))
                         {
-                            string rec = gridTreeView.Rows[Constant(448140)].Cells[Constant(448144)].Value != null ? gridTreeView.Rows[Constant(448148)].Cells[Constant(448152)].Value.ToString().Trim() : "";
+                            string rec = nd.Cells[Constant(448144)].Value != null ? nd.Cells[Constant(448152)].Value.ToString().Trim() : "";
                             // Rows with these two names keep their children, so they are never
                             // rebuilt on re-expansion.
                             if (rec != LookupText(587561) && rec != LookupText(589902))
