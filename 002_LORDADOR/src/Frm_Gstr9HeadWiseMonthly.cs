@@ -126,10 +126,10 @@ namespace LORDADOR
                 StatusBar.ShowProgress();
                 StatusBar.SetMessage(StringTable.LookupString(384157));
                 StatusBar.SetCaption(StringTable.LookupString(114449));
-                // Saves the whole workbook, every head sheet included, in the Excel 2007 format.
-                reoGridControl.Save(objSaveFileDialog.FileName, FileFormat.Excel2007);
                 try
                 {
+                    // Saves the whole workbook, every head sheet included, in the Excel 2007 format.
+                    reoGridControl.Save(objSaveFileDialog.FileName, FileFormat.Excel2007);
                     StatusBar.HideProgress();
                     DialogResult objResult = SingletonHolder0436.ShowMessage(StringTable.LookupString(384206), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -163,6 +163,7 @@ namespace LORDADOR
                         // Excel limits sheet names to 31 characters, so longer head names are cut
                         // to fit.
                         addSheet(sheetIndex + 1, Convert.ToInt32(dr[StringTable.LookupString(968049)]), Microsoft.VisualBasic.Strings.Left(Convert.ToString(dr[StringTable.LookupString(446004)]), 31));
+                        sheetIndex += 1;
                     }
                 }
             }
