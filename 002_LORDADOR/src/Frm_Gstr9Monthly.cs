@@ -132,9 +132,9 @@ namespace LORDADOR
                 {
                     return;
                 }
-                reoGridControl1.Save(dialog.FileName, (FileFormat)ConstantLookup2(920032));
                 try
                 {
+                    reoGridControl1.Save(dialog.FileName, (FileFormat)ConstantLookup2(920032));
                     StatusBar.HideProgress();
                     DialogResult answer = MessageBox.Show(LookupString(384206), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup2(920036), (MessageBoxIcon)ConstantLookup2(920040));
                 }
@@ -236,9 +236,9 @@ namespace LORDADOR
                             month = ConstantLookup2(920112);
                         }
                         // CopyToDataTable throws InvalidOperationException when no row matches,
-                        // and nothing here catches it. Every period in range therefore needs at
-                        // least one row.
-                        DataTable monthTable = tables[ConstantLookup2(920120)].Select(LookupString(968387) + month).CopyToDataTable();
+                        // so a period without rows gets an empty copy of the table's schema.
+                        DataRow[] monthRows = tables[ConstantLookup2(920120)].Select(LookupString(968387) + month);
+                        DataTable monthTable = monthRows.Length > 0 ? monthRows.CopyToDataTable() : tables[ConstantLookup2(920120)].Clone();
                         AddSummarySheet(monthTable, headerIndex + ConstantLookup2(920124), Header[headerIndex]);
                         sheetCount += ConstantLookup2(920128);
                         headerIndex += ConstantLookup2(920132);
@@ -251,15 +251,15 @@ namespace LORDADOR
                     {
                         DataView view = tables[ConstantLookup2(920164)].DefaultView;
                         DataTable distinctRows = view.ToTable(ConstantLookup2(920168) != 0, new string[] { LookupString(968049), LookupString(446004) });
-                        int firstDetailIndex = sheetCount;
+                        int detailIndex = sheetCount;
                         foreach (DataRow row in distinctRows.Select("", LookupString(968060)))
                         {
-                            // All detail sheets are inserted at the same position, so each new one
-                            // lands before those already inserted. They end up in reverse of the
-                            // sort order. The name is the description cut to a fixed length by
+                            // Each detail sheet is inserted after the one before it, so they keep
+                            // the sort order. The name is the description cut to a fixed length by
                             // Strings.Left, which returns shorter strings whole. It must match a
                             // name in DetailSheetNameIds for navigation to reach it.
-                            AddDetailSheet(firstDetailIndex + ConstantLookup2(920188), Convert.ToInt32(row[LookupString(968049)]), Strings.Left(Convert.ToString(row[LookupString(446004)]), ConstantLookup2(920192)));
+                            AddDetailSheet(detailIndex + ConstantLookup2(920188), Convert.ToInt32(row[LookupString(968049)]), Strings.Left(Convert.ToString(row[LookupString(446004)]), ConstantLookup2(920192)));
+                            detailIndex += 1;
                         }
                     }
                 }
@@ -425,7 +425,7 @@ namespace LORDADOR
         /// <summary>
         /// Builds one summary sheet from table. Body rows are chosen by one filter, followed by a
         /// heading block and the totals rows chosen by another filter. Any exception is caught and
-        /// ignored, so bad data leaves a partly filled sheet and the report goes on. Both callers
+        /// reported, so bad data leaves a partly filled sheet and the report goes on. Both callers
         /// pass sheetName, which must be in SummarySheetNameIds for its links to work.
         /// </summary>
         private void AddSummarySheet(DataTable table, int index, string sheetName = "Annual")
@@ -517,8 +517,9 @@ namespace LORDADOR
                     sheet.RowHeaders[row].IsAutoHeight = ConstantLookup2(920924) != 0;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                FormControlCS.FormControlCS.ShowExceptionMessage(ex.Message, LookupString(54827));
             }
         }
         private void FormatDetailSheet(Worksheet sheet, string sheetName, string title)
@@ -592,11 +593,11 @@ namespace LORDADOR
         private void RemoveWorksheets()
         {
             reoGridControl1.CurrentWorksheet = reoGridControl1.Worksheets[LookupString(735485)];
-            int index = ConstantLookup2(921156);
-            while (index < reoGridControl1.Worksheets.Count)
+            int index = reoGridControl1.Worksheets.Count - 1;
+            while (index >= ConstantLookup2(921156))
             {
                 reoGridControl1.Worksheets.Remove(reoGridControl1.Worksheets[index]);
-                index += ConstantLookup2(921160);
+                index -= ConstantLookup2(921160);
             }
         }
         private void FillDetailSheet(int detailId, Worksheet sheet)
@@ -815,7 +816,7 @@ namespace LORDADOR
                     cellClass = col == 0 ? LookupString(974395) : LookupString(963940);
                     html.Append(string.Concat(LookupString(974404), cellClass, LookupString(974447), sheet.Cells[ConstantLookup2(921492), col].Data, LookupString(127944)));
                 }
-                for (int row = ConstantLookup2(921504); row < sheet.MaxContentRow; row += ConstantLookup2(921540))
+                for (int row = ConstantLookup2(921504); row <= sheet.MaxContentRow; row += ConstantLookup2(921540))
                 {
                     html.Append(LookupString(126793));
                     for (int col = ConstantLookup2(921508); col < sheet.ColumnCount; col += ConstantLookup2(921536))
@@ -831,13 +832,14 @@ namespace LORDADOR
                 File.WriteAllText(htmlFile, html.ToString());
                 index += ConstantLookup2(921544);
             }
+            Excel.Application excel = null;
             try
             {
                 // Excel is started late-bound from a COM class id. If it cannot be created or any
                 // step fails, the catch shows the message and sets result.
                 Type excelType = Type.GetTypeFromCLSID(new Guid(LookupString(148191)));
                 string tempFile = System.Windows.Forms.Application.StartupPath + LookupString(974728);
-                Excel.Application excel = (Excel.Application)Activator.CreateInstance(excelType);
+                excel = (Excel.Application)Activator.CreateInstance(excelType);
                 Excel.Workbook wbWorkBook;
                 Worksheet sheet = reoGridControl1.Worksheets[ConstantLookup2(921548)];
                 // The first sheet's workbook is made on its own before the loop. The loop starts
@@ -850,6 +852,7 @@ namespace LORDADOR
                 excel.Quit();
                 release_object(wbWorkBook);
                 release_object(excel);
+                excel = null;
                 File.Delete(StartupFile(LookupString(63789), sheet.Name, LookupString(52856)));
                 int sheetIndex = ConstantLookup2(921560);
                 while (sheetIndex < reoGridControl1.Worksheets.Count)
@@ -866,10 +869,11 @@ namespace LORDADOR
                     excel.Quit();
                     release_object(wbWorkBook);
                     release_object(excel);
+                    excel = null;
                     File.Delete(htmlFile);
                     excel = (Excel.Application)Activator.CreateInstance(excelType);
-                    excel.Workbooks.Open(tempFile);
-                    excel.Workbooks.Open(xlsxFile);
+                    Excel.Workbook targetBook = excel.Workbooks.Open(tempFile);
+                    Excel.Workbook sourceBook = excel.Workbooks.Open(xlsxFile);
                     // The two Open calls fix the order of excel.Workbooks: tempFile is opened
                     // first and the sheet's own workbook second. The workbook indexes used below
                     // depend on that order.
@@ -883,10 +887,12 @@ namespace LORDADOR
                     excel.Workbooks[ConstantLookup2(921636)].SaveAs(mergedFile, (Excel.XlFileFormat)ConstantLookup2(921640), AccessMode: (Excel.XlSaveAsAccessMode)ConstantLookup2(921644));
                     ((dynamic)excel.Workbooks[ConstantLookup2(921672)].Sheets[ConstantLookup2(921676)]).Select(Type.Missing);
                     excel.Quit();
+                    release_object(targetSheets);
                     release_object(sourceSheet);
+                    release_object(sourceBook);
+                    release_object(targetBook);
                     release_object(excel);
-                    release_object(sourceSheet);
-                    release_object(excel);
+                    excel = null;
                     // The merged workbook replaces tempFile, which the next pass opens as its
                     // target. The sheets therefore pile up one per pass, in grid order.
                     File.Copy(mergedFile, tempFile, ConstantLookup2(921680) != 0);
@@ -904,6 +910,11 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
+                if (excel != null)
+                {
+                    excel.Quit();
+                    release_object(excel);
+                }
                 result = ConstantLookup2(921704) != 0;
                 FormControlCS.FormControlCS.ShowExceptionMessage(ex.Message, LookupString(54827));
             }
