@@ -192,7 +192,7 @@ namespace LORDADOR
                 centralTax = centralTax + SumFor(inwardTable, StringTable.LookupString(627275), dataRow, inwardCondition);
                 stateTax = stateTax + SumFor(inwardTable, StringTable.LookupString(627294), dataRow, inwardCondition);
                 cess = cess + SumFor(inwardTable, StringTable.LookupString(627313), dataRow, inwardCondition);
-                totalTax = totalTax + (integratedTax + centralTax + stateTax + cess);
+                totalTax = integratedTax + centralTax + stateTax + cess;
 
                 // The third pass combines each running total with the inward sums matching
                 // inwardReduction through SharedHolder0012.ToDecimal. The taxes are combined
@@ -203,7 +203,7 @@ namespace LORDADOR
                 centralTax = SharedHolder0012.ToDecimal(centralTax, SumFor(inwardTable, StringTable.LookupString(627275), dataRow, inwardReduction));
                 stateTax = SharedHolder0012.ToDecimal(stateTax, SumFor(inwardTable, StringTable.LookupString(627294), dataRow, inwardReduction));
                 cess = SharedHolder0012.ToDecimal(cess, SumFor(inwardTable, StringTable.LookupString(627313), dataRow, inwardReduction));
-                totalTax = SharedHolder0012.ToDecimal(totalTax, integratedTax + centralTax + stateTax + cess);
+                totalTax = integratedTax + centralTax + stateTax + cess;
                 // Total value is rebuilt from the final taxable value and the four taxes,
                 // replacing the outward-only sum read earlier. Example: taxable 1000, integrated
                 // 180, central 0, state 0 and cess 0 give 1180.
@@ -299,7 +299,7 @@ namespace LORDADOR
         /// Looks up the master description by the length of the code. The first two length ranges
         /// match on a leading part of the code, and the exact-length case matches on the whole
         /// code. The default text stays when no range applies or no row matches. A longer result is
-        /// cut, and the value is returned passed through EscapeFilterValue.
+        /// cut before it is returned.
         /// </summary>
         private string DataCheckType(string type)
         {
@@ -332,7 +332,7 @@ namespace LORDADOR
             {
                 type_val = Holder3013.LeftPart(type_val, ConstantLookup.ConstantLookup2(521316));
             }
-            return EscapeFilterValue(type_val);
+            return type_val;
         }
         private void closeButton_Click(object sender, EventArgs e)
         {
