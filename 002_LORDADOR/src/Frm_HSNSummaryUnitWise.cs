@@ -185,8 +185,8 @@ namespace LORDADOR
             // filled, which also means no unit filter.
             if (((int)Fun.CDecimal_CTest(cmbPremiseNames.SelectedIndex)) > 0)
             {
-                // The combo text goes into the filter expression as it stands.
-                strFilterExpression += StringTable.LookupString(112753) + cmbPremiseNames.Text + StringTable.LookupString(83399);
+                // The combo text goes into the filter expression with single quotes doubled.
+                strFilterExpression += StringTable.LookupString(112753) + cmbPremiseNames.Text.Replace("'", "''") + StringTable.LookupString(83399);
             }
 
             // serialNo ends at rows shown + 1, so the check below means at least one row was
