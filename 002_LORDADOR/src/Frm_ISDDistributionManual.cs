@@ -833,15 +833,15 @@ namespace LORDADOR
                 }
                 else if (Convert.ToInt64(GridCell(rowIndex, colDistributionId).Value) > Constant(1424564))
                 {
-                    _objISDManualBLL = new GST_ISDManualDistribution_BLL();
                     _objISDManualBLL.Data_GST_ISDManualDistribution.Id = Convert.ToInt64(GridCell(rowIndex, colDistributionId).Value);
                     _objISDManualBLL.Data_GST_ISDManualDistribution.DeleteRow = Constant(1424568);
                     _objISDManualBLL.AddISDManualML();
+                    savedRows++;
                 }
             }
 
-            // SaveISDManualML_BLL runs only when more rows passed the amount test than the
-            // looked-up minimum.
+            // SaveISDManualML_BLL runs only when more rows were queued, for saving or deletion,
+            // than the looked-up minimum.
             if (savedRows > Constant(1424576))
             {
                 if (_objISDManualBLL.SaveISDManualML_BLL(ref _ReturnMessage))
@@ -922,7 +922,7 @@ namespace LORDADOR
                     ShowMessage(Resource(436824), 1424656);
                     IsRefresh = Flag(1424664);
                     RefreshGrid();
-                    if (_ISDManualDataset != null && _ISDManualDataset.Tables.Count <= Constant(1424668))
+                    if (_ISDManualDataset != null && _ISDManualDataset.Tables.Count > 0 && _ISDManualDataset.Tables[Resource(1180546)] != null && _ISDManualDataset.Tables[Resource(1180546)].Rows.Count <= Constant(1424668))
                     {
                         GlobalVariable.IsDistributeManual = Flag(1424672);
                     }
@@ -1080,7 +1080,7 @@ namespace LORDADOR
                 {
                     if (IsValidDate(CellText(e.RowIndex, colOriginalDocumentDate)))
                     {
-                        maxDate = DateFromText(CellText(e.RowIndex, colDocumentDate), 1424812);
+                        maxDate = DateFromText(CellText(e.RowIndex, colOriginalDocumentDate), 1424812);
                         return;
                     }
                     GridCell(e.RowIndex, colOriginalDocumentDate).Value = maxDate.ToString(Resource(69130));
@@ -1273,7 +1273,7 @@ namespace LORDADOR
 
                 // Every validated row's GSTIN must share its first two characters with the
                 // distributor's GSTIN in lblGstin.
-                if (CellText(rowIndex, colGstin).Substring(0, 2) != lblGstin.Text.Substring(0, 2))
+                if (CellText(rowIndex, colGstin).Length < 2 || CellText(rowIndex, colGstin).Substring(0, 2) != lblGstin.Text.Substring(0, 2))
                 {
                     wrongState = Flag(1425268);
                     MarkInvalid(rowIndex, colGstin);
