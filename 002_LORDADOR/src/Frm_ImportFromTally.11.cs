@@ -57,10 +57,12 @@ namespace LORDADOR
                                     // what this call left in it.
                                     bool isExists = SingletonHolder1817.gchu(SingletonHolder0314.jfob(), UserId, BranchId, BranchId2, CompanyId, ref LastError);
                                     // When this condition holds, the message is shown and the run
-                                    // goes on. isExists is not consulted in that case.
+                                    // stops. isExists is not consulted in that case.
                                     if (SharedHolder1042.IsSecondarySource(InstanceHolder03314.haoy(LastError), StringTable.LookupString(72797)))
                                     {
                                         SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(LastError), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(620416), (MessageBoxIcon)ConstantLookup.ConstantLookup2(620420));
+                                        StatusBar.bbnj();
+                                        return;
                                     }
                                     else if (isExists)
                                     {
@@ -253,6 +255,7 @@ namespace LORDADOR
                                 {
                                     VouchersImported = ConstantLookup.ConstantLookup2(621540) != 0;
                                     AppendLog(StringTable.LookupString(694717));
+                                    StatusBar.bbnj();
                                     return;
                                 }
                             }
@@ -267,6 +270,7 @@ namespace LORDADOR
                                 {
                                     VouchersImported = ConstantLookup.ConstantLookup2(621548) != 0;
                                     AppendLog(StringTable.LookupString(694940));
+                                    StatusBar.bbnj();
                                     return;
                                 }
                             }
@@ -281,6 +285,7 @@ namespace LORDADOR
                                 {
                                     VouchersImported = ConstantLookup.ConstantLookup2(621556) != 0;
                                     AppendLog(StringTable.LookupString(695165));
+                                    StatusBar.bbnj();
                                     return;
                                 }
                             }
@@ -295,6 +300,7 @@ namespace LORDADOR
                                 {
                                     VouchersImported = ConstantLookup.ConstantLookup2(621564) != 0;
                                     AppendLog(StringTable.LookupString(695428));
+                                    StatusBar.bbnj();
                                     return;
                                 }
                             }
@@ -307,8 +313,9 @@ namespace LORDADOR
                                 VouchersImported = ConstantLookup.ConstantLookup2(621568) != 0;
                                 if (!session.djvi(costCentreNames, ImportData, FilePath))
                                 {
-                                    StepBillsOk = ConstantLookup.ConstantLookup2(621572) != 0;
+                                    VouchersImported = ConstantLookup.ConstantLookup2(621572) != 0;
                                     AppendLog(StringTable.LookupString(695879));
+                                    StatusBar.bbnj();
                                     return;
                                 }
                             }
@@ -406,6 +413,7 @@ namespace LORDADOR
                                 {
                                     VouchersImported = ConstantLookup.ConstantLookup2(621768) != 0;
                                     AppendLog(StringTable.LookupString(694717));
+                                    StatusBar.bbnj();
                                     return;
                                 }
                             }
@@ -421,6 +429,7 @@ namespace LORDADOR
                                 {
                                     VouchersImported = ConstantLookup.ConstantLookup2(621776) != 0;
                                     AppendLog(StringTable.LookupString(695165));
+                                    StatusBar.bbnj();
                                     return;
                                 }
                             }
