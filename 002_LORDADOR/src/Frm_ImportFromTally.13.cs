@@ -35,8 +35,8 @@ namespace LORDADOR
 		}
 
 		/// <summary>
-		/// An empty string comes back both for an empty file and for any failure, so callers can't
-		/// tell the two apart.
+		/// An empty string comes back for an empty or missing file. Any other failure is noted in
+		/// the status and passed on to the caller.
 		/// </summary>
 		private string ReadTextFile(string path, bool deleteAfterRead = false)
 		{
@@ -49,7 +49,7 @@ namespace LORDADOR
 				if (deleteAfterRead)
 				{
 					// The catch only rethrows into the outer handler. If the delete fails, the
-					// text already read is discarded and an empty string is returned.
+					// text already read is discarded and the failure is passed on.
 					try
 					{
 						Singletons.InstanceHolder3739.gaje(path);
@@ -64,6 +64,10 @@ namespace LORDADOR
 			catch (Exception ex)
 			{
 				Singletons.SingletonHolder23811.hbzx(Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(709294), Singletons.InstanceHolder04010.gred(ex)));
+				if (!(ex is FileNotFoundException))
+				{
+					throw;
+				}
 			}
 			return "";
 		}
