@@ -49,6 +49,8 @@ namespace LORDADOR
                                 {
                                     SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(LastError), GlobalVariable.ApplicationName,
                                         (MessageBoxButtons)ConstantLookup.ConstantLookup2(611848), (MessageBoxIcon)ConstantLookup.ConstantLookup2(611852));
+                                    StatusBar.bbnj();
+                                    return;
                                 }
                                 else
                                 {
@@ -230,13 +232,14 @@ namespace LORDADOR
                         StatusBar.bbnh();
                         StatusBar.bbil(StringTable.LookupString(235875));
                         AppendLog(StringTable.LookupString(694662));
-                        VouchersImported = ConstantLookup.ConstantLookup2(612888) != 0;
+                        ItemsImported = ConstantLookup.ConstantLookup2(612888) != 0;
                         // A false return ends the run here, so later categories and SaveSettings
                         // are skipped.
                         if (!session.djvf(VoucherNames, CodeKeys, ContraKeys, ItemXml, DetailXml, ImportData, FilePath))
                         {
-                            VouchersImported = ConstantLookup.ConstantLookup2(612892) != 0;
+                            ItemsImported = ConstantLookup.ConstantLookup2(612892) != 0;
                             AppendLog(StringTable.LookupString(694717));
+                            StatusBar.bbnj();
                             return;
                         }
                     }
@@ -253,6 +256,7 @@ namespace LORDADOR
                         {
                             VouchersImported = ConstantLookup.ConstantLookup2(612900) != 0;
                             AppendLog(StringTable.LookupString(694940));
+                            StatusBar.bbnj();
                             return;
                         }
                     }
@@ -269,6 +273,7 @@ namespace LORDADOR
                         {
                             VouchersImported = ConstantLookup.ConstantLookup2(612908) != 0;
                             AppendLog(StringTable.LookupString(695165));
+                            StatusBar.bbnj();
                             return;
                         }
                     }
@@ -283,6 +288,7 @@ namespace LORDADOR
                         {
                             VouchersImported = ConstantLookup.ConstantLookup2(612916) != 0;
                             AppendLog(StringTable.LookupString(695428));
+                            StatusBar.bbnj();
                             return;
                         }
                     }
