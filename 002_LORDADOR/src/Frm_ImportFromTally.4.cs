@@ -259,6 +259,7 @@ namespace LORDADOR
                             {
                                 VouchersImported = Singletons.ConstantLookup.ConstantLookup2(613988) != 0;
                                 AppendLog(Singletons.StringTable.LookupString(694717));
+                                Singletons.StatusBar.bbnj();
                                 return;
                             }
                         }
@@ -272,6 +273,7 @@ namespace LORDADOR
                             {
                                 VouchersImported = Singletons.ConstantLookup.ConstantLookup2(613996) != 0;
                                 AppendLog(Singletons.StringTable.LookupString(694940));
+                                Singletons.StatusBar.bbnj();
                                 return;
                             }
                         }
@@ -285,6 +287,7 @@ namespace LORDADOR
                             {
                                 VouchersImported = Singletons.ConstantLookup.ConstantLookup2(614004) != 0;
                                 AppendLog(Singletons.StringTable.LookupString(695165));
+                                Singletons.StatusBar.bbnj();
                                 return;
                             }
                         }
@@ -298,6 +301,7 @@ namespace LORDADOR
                             {
                                 VouchersImported = Singletons.ConstantLookup.ConstantLookup2(614012) != 0;
                                 AppendLog(Singletons.StringTable.LookupString(695428));
+                                Singletons.StatusBar.bbnj();
                                 return;
                             }
                         }
@@ -308,9 +312,13 @@ namespace LORDADOR
                             AppendLog(Singletons.StringTable.LookupString(695808));
                             StepBillsOk = Singletons.ConstantLookup.ConstantLookup2(614016) != 0;
                             var Status_PR = bcClass.djvi(costCentreNames, ImportData, FilePath);
-                            StepBillsOk = Singletons.ConstantLookup.ConstantLookup2(614020) != 0;
-                            AppendLog(Singletons.StringTable.LookupString(695879));
-                            return;
+                            if (!Status_PR)
+                            {
+                                StepBillsOk = Singletons.ConstantLookup.ConstantLookup2(614020) != 0;
+                                AppendLog(Singletons.StringTable.LookupString(695879));
+                                Singletons.StatusBar.bbnj();
+                                return;
+                            }
                         }
                         if (Singletons.SingletonHolder534.gggy(ImportBudgetsCheckBox))
                         {
@@ -322,6 +330,7 @@ namespace LORDADOR
                             {
                                 StepBudgetsOk = Singletons.ConstantLookup.ConstantLookup2(614028) != 0;
                                 AppendLog(Singletons.StringTable.LookupString(696118));
+                                Singletons.StatusBar.bbnj();
                                 return;
                             }
                         }
