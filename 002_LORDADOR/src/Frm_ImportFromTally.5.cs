@@ -310,6 +310,7 @@ namespace LORDADOR
                             {
                                 this.VouchersImported = ConstantLookup.ConstantLookup2(615092) != 0;
                                 AppendLog(StringTable.LookupString(694717));
+                                StatusBar.bbnj();
                                 return;
                             }
                         }
@@ -325,6 +326,7 @@ namespace LORDADOR
                             {
                                 this.VouchersImported = ConstantLookup.ConstantLookup2(615100) != 0;
                                 AppendLog(StringTable.LookupString(694940));
+                                StatusBar.bbnj();
                                 return;
                             }
                         }
@@ -342,6 +344,7 @@ namespace LORDADOR
                             {
                                 this.VouchersImported = ConstantLookup.ConstantLookup2(615108) != 0;
                                 AppendLog(StringTable.LookupString(695165));
+                                StatusBar.bbnj();
                                 return;
                             }
                         }
@@ -356,6 +359,7 @@ namespace LORDADOR
                             {
                                 this.VouchersImported = ConstantLookup.ConstantLookup2(615116) != 0;
                                 AppendLog(StringTable.LookupString(695428));
+                                StatusBar.bbnj();
                                 return;
                             }
                         }
