@@ -481,6 +481,7 @@ namespace LORDADOR
                             {
                                 VouchersImported = ConstantLookup.ConstantLookup2(616020) != 0;
                                 AppendLog(StringTable.LookupString(696268));
+                                StatusBar.Hide();
                                 return;
                             }
                         }
@@ -498,6 +499,7 @@ namespace LORDADOR
                             {
                                 VouchersImported = ConstantLookup.ConstantLookup2(616028) != 0;
                                 AppendLog(StringTable.LookupString(694717));
+                                StatusBar.Hide();
                                 return;
                             }
                         }
@@ -514,6 +516,7 @@ namespace LORDADOR
                             {
                                 VouchersImported = ConstantLookup.ConstantLookup2(616036) != 0;
                                 AppendLog(StringTable.LookupString(695428));
+                                StatusBar.Hide();
                                 return;
                             }
                         }
