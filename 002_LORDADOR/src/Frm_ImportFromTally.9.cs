@@ -239,16 +239,15 @@ namespace LORDADOR
         #region
         private bool ValidateImportRequest(string a)
         {
-            // Returns true only when the query succeeded and its first table has at least one row;
-            // every other outcome returns false.
+            // Returns true when the query succeeded and its first table has at least one row, or
+            // when the query failed with an unrecognised error; other outcomes return false.
             bool F_matches = false;
             GSTBLL.GST_SettingMaster_BLL clsSettingBLL = GlobalVariable.F_clsSetting;
             DataSet CopmpanyDataset;
             ArrayList F_reasonID = new ArrayList();
             F_reasonID.Add(a);
             CopmpanyDataset = clsShareSettingBLL.fncGetSettingData(clsSettingBLL, F_reasonID, ref LastError);
-            // Rows are looked at only when LastError carries this message; any other message means
-            // no match.
+            // Rows are looked at only when LastError carries this message.
             if (StringTable.LookupString(83806).Equals(LastError.Message))
             {
                 if (CopmpanyDataset != null)
@@ -268,6 +267,11 @@ namespace LORDADOR
             if (ObjGlobal.SysLanguage.CharactersFilter.Equals(LastError.Message))
             {
                 DialogResult F_voidDeleteData1 = GlobalVariable.ShowMessageBox(WebtelException.WebtelException.GetException(LastError), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else if (!StringTable.LookupString(83806).Equals(LastError.Message))
+            {
+                DialogResult F_voidQueryError = GlobalVariable.ShowMessageBox(WebtelException.WebtelException.GetException(LastError), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                F_matches = true;
             }
             return F_matches;
         }
@@ -292,6 +296,7 @@ namespace LORDADOR
             // ShowDialog is modal, so the amendment form is set up only after the sale register
             // closes.
             DialogResult F_dlgSaleRegister = F_frmSaleRegister.ShowDialog();
+            F_frmSaleRegister.Dispose();
             AppendLog(StringTable.LookupString(702759));
             frm_GSTR1Sale_AmmendBulk F_frmAmendBulk = new frm_GSTR1Sale_AmmendBulk();
             InstanceHolder18910.ghla(F_frmAmendBulk, SingletonHolder0599.hblp(), SharedInstanceHolder294.iigm(), SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), Marker3943.glvw(), null, ConstantLookup.ConstantLookup2(620332), ConstantLookup.ConstantLookup2(620336) != 0, ConstantLookup.ConstantLookup2(620340) != 0, b);
@@ -302,6 +307,7 @@ namespace LORDADOR
             {
                 DialogResult F_dlgAmendBulk = F_frmAmendBulk.ShowDialog();
             }
+            F_frmAmendBulk.Dispose();
             F_frmAmendBulk = null;
         }
         /// <summary>
@@ -320,6 +326,7 @@ namespace LORDADOR
             B2csReportForm F_frmB2cs = new B2csReportForm();
             InstanceHolder0634.iuac(F_frmB2cs, SharedInstanceHolder294.iigm(), SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), Marker3943.glvw(), d.Tables[0], ConstantLookup.ConstantLookup2(620348), ConstantLookup.ConstantLookup2(620352) != 0, "", FilePath);
             DialogResult F_dlgB2cs = F_frmB2cs.ShowDialog();
+            F_frmB2cs.Dispose();
             StatusBar.bbnj();
         }
         #endregion
