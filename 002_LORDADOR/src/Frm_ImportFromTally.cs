@@ -590,25 +590,27 @@ namespace LORDADOR
             {
                 StatusBar.Log(StringTable.LookupString(689444));
                 Thread.Sleep(ConstantLookup.ConstantLookup2(611644));
-                Process process = new Process();
-                ProcessStartInfo startInfo = new ProcessStartInfo();
-                startInfo.FileName = tallyPath;
-                // The company argument is passed only when mode is blank. With any other mode the
-                // package starts with no arguments.
-                if (mode.Trim().Length == 0)
+                using (Process process = new Process())
                 {
-                    startInfo.Arguments = StringTable.LookupString(689479) + companyName;
+                    ProcessStartInfo startInfo = new ProcessStartInfo();
+                    startInfo.FileName = tallyPath;
+                    // The company argument is passed only when mode is blank. With any other mode the
+                    // package starts with no arguments.
+                    if (mode.Trim().Length == 0)
+                    {
+                        startInfo.Arguments = StringTable.LookupString(689479) + companyName;
+                    }
+                    process.StartInfo = startInfo;
+                    StatusBar.Log(StringTable.LookupString(689492));
+                    process.Start();
+                    StatusBar.Log(StringTable.LookupString(689527));
+                    // WaitForInputIdle throws InvalidOperationException if the started program has no
+                    // message loop, as a console process would not.
+                    process.WaitForInputIdle();
+                    StatusBar.Log(StringTable.LookupString(689562));
+                    Thread.Sleep(ConstantLookup.ConstantLookup2(611648));
+                    StatusBar.Log(StringTable.LookupString(689597));
                 }
-                process.StartInfo = startInfo;
-                StatusBar.Log(StringTable.LookupString(689492));
-                process.Start();
-                StatusBar.Log(StringTable.LookupString(689527));
-                // WaitForInputIdle throws InvalidOperationException if the started program has no
-                // message loop, as a console process would not.
-                process.WaitForInputIdle();
-                StatusBar.Log(StringTable.LookupString(689562));
-                Thread.Sleep(ConstantLookup.ConstantLookup2(611648));
-                StatusBar.Log(StringTable.LookupString(689597));
             }
             return result != 0;
         }
