@@ -26,7 +26,7 @@ namespace LORDADOR
             int result = 0;
             WebtelException.WebtelException wbe = null;
             // Any exception thrown in this block ends the method with the result reached so far,
-            // and no message is shown.
+            // and its message is shown.
             try
             {
                 // The whole company list is loaded once, and the duplicate search below runs
@@ -91,7 +91,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return result;
         }
@@ -146,7 +146,7 @@ namespace LORDADOR
                             string companyName = string.Empty;
                             // This GSTIN row is chosen by a fixed filter, not by sequence as in
                             // ImportGstData.
-                            DataRow[] foundRow = ds.Tables[StringTable.LookupString(363212)].Select(StringTable.LookupString(363433));
+                            DataRow[] foundRow = ds.Tables[StringTable.LookupString(363212)] != null ? ds.Tables[StringTable.LookupString(363212)].Select(StringTable.LookupString(363433)) : new DataRow[0];
                             if (foundRow.Length != 0)
                             {
                                 if (ds.Tables[StringTable.LookupString(363212)].Columns.Contains(StringTable.LookupString(163510)))
@@ -173,7 +173,7 @@ namespace LORDADOR
                             companyListBll.DataEnt_CompanyMaster.Company_Name = companyName;
                             // Software_Name is given the same value as Company_Name.
                             companyListBll.DataEnt_CompanyMaster.Software_Name = companyName;
-                            if (ds.Tables[StringTable.LookupString(363401)].Columns.Contains(StringTable.LookupString(363490)))
+                            if (found.Length != 0 && ds.Tables[StringTable.LookupString(363401)].Columns.Contains(StringTable.LookupString(363490)))
                             {
                                 string state = Convert.ToString(found[0][StringTable.LookupString(363490)]).Trim();
                                 if (GSTLiveUtil.StateInforList() != null && state != null)
@@ -319,7 +319,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return result;
         }
@@ -368,7 +368,7 @@ namespace LORDADOR
                             companyListBll = new GST_CompanyList_BLL();
                             string gstin = string.Empty;
                             string companyName = string.Empty;
-                            DataRow[] foundRow = ds.Tables[StringTable.LookupString(363212)].Select(StringTable.LookupString(363663));
+                            DataRow[] foundRow = ds.Tables[StringTable.LookupString(363212)] != null ? ds.Tables[StringTable.LookupString(363212)].Select(StringTable.LookupString(363663)) : new DataRow[0];
                             if (foundRow.Length != 0)
                             {
                                 if (ds.Tables[StringTable.LookupString(363212)].Columns.Contains(StringTable.LookupString(163510)))
@@ -392,7 +392,7 @@ namespace LORDADOR
                             }
                             companyListBll.DataEnt_CompanyMaster.Company_Name = companyName;
                             companyListBll.DataEnt_CompanyMaster.Software_Name = companyName;
-                            if (ds.Tables[StringTable.LookupString(363646)].Columns.Contains(StringTable.LookupString(363490)))
+                            if (found.Length != 0 && ds.Tables[StringTable.LookupString(363646)].Columns.Contains(StringTable.LookupString(363490)))
                             {
                                 string state = Convert.ToString(found[0][StringTable.LookupString(363490)]).Trim();
                                 if (GSTLiveUtil.StateInforList() != null && state != null)
