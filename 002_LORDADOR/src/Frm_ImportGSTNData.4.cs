@@ -155,9 +155,8 @@ namespace LORDADOR
                                         string filter = Convert.ToString(drAddressDetails[0]["State"]);
                                         if (GlobalVariable.dtStateMaster != null && filter != null && regionName != null)
                                         {
-                                            // GetResponse returns a shared field, so a failed
-                                            // request yields the text left there by the previous
-                                            // call.
+                                            // GetResponse returns a shared field, which a failed
+                                            // request leaves empty.
                                             string result = GetResponse(string.Concat("https://lookup.example/api/states/", regionName) ?? "", "GET", false, "https://lookup.example/", cookies, "application/json", "Mozilla/5.0", "application/json", "");
                                             if (result != "")
                                             {
@@ -167,18 +166,18 @@ namespace LORDADOR
                                                 {
                                                     // Finds the lookup item whose Name equals the State
                                                     // text exactly and takes its Code. The substring
-                                                    // starts at the hyphen and keeps it, so a code
-                                                    // "AB-12" becomes "-12", and that is the value
+                                                    // starts after the hyphen, so a code
+                                                    // "AB-12" becomes "12", and that is the value
                                                     // matched against StateCode. Any exception in this
                                                     // block leaves filter at whatever it held when the
                                                     // exception was thrown, and the state master lookup
                                                     // below still runs.
                                                     stateCode = Convert.ToString(rootObject.data[0].Items.Where(n => n.Name == filter).Select(n => n.Code).FirstOrDefault());
-                                                    if (stateCode != "")
+                                                    if (!string.IsNullOrEmpty(stateCode))
                                                     {
                                                         filter = stateCode;
                                                         int index = filter.IndexOf("-");
-                                                        filter = filter.Substring(index, filter.Length - index);
+                                                        filter = filter.Substring(index + 1);
                                                     }
                                                 }
                                                 catch (Exception)
@@ -245,8 +244,9 @@ namespace LORDADOR
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                CommonClass.OpenMessageWindow(Convert.ToString(ex.Message), MapGSTValue.Constant._MainHeading);
             }
             return TaxpayerReference;
         }
@@ -254,7 +254,7 @@ namespace LORDADOR
         /// <summary>
         /// Queries the tax portal for GSTIN and maps the returned status code through
         /// GetDataTableValueFormCan. The form's gstin is used for the transaction id and as the
-        /// second argument. res is set to _ValueIs_Zero before the call and not changed afterwards.
+        /// second argument. res is set to _ValueIs_Zero before the call and to _ValueIs_One once the portal answers.
         /// On any exception a message is shown and the Login_ValueIs_Zero constant is returned.
         /// </summary>
         public int GetTaxPayerIdByGSTIN(string GSTIN, ref int res)
@@ -268,6 +268,7 @@ namespace LORDADOR
                     string txnId = CommonExceptionMsg.GenrateTransactionId(gstin);
                     webtelgstnapi.GSTNResultOfSearchTaxpayer webtelgstnapiResult = GSTNAPIFactory.GetTaxPayerDetailsByGSTIN(GlobalVariable.APIUserData, GSTIN, gstin, txnId, out ErrorId);
                     string status = Convert.ToString(webtelgstnapiResult.Status_cd);
+                    res = Convert.ToInt32(Constant_WF.Configconstant._ValueIs_One);
                     return GetDataTableValueFormCan(status);
                 }
             }
@@ -437,14 +438,13 @@ namespace LORDADOR
                                                     {
                                                         // This is the reverse of the other import. The item
                                                         // whose Code equals the State text supplies its
-                                                        // Name, which is then cut from its hyphen onward,
-                                                        // hyphen included.
+                                                        // Name, which is then cut after its hyphen.
                                                         stateName = Convert.ToString(rootObject.data[0].Items.Where(n => n.Code == search).Select(n => n.Name).FirstOrDefault());
-                                                        if (stateName != "")
+                                                        if (!string.IsNullOrEmpty(stateName))
                                                         {
                                                             search = stateName;
                                                             int index = search.IndexOf("-");
-                                                            search = search.Substring(index, search.Length - index);
+                                                            search = search.Substring(index + 1);
                                                         }
                                                     }
                                                     catch (Exception)
@@ -502,8 +502,9 @@ namespace LORDADOR
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                CommonClass.OpenMessageWindow(Convert.ToString(ex.Message), MapGSTValue.Constant._MainHeading);
             }
             return TaxpayerReference;
         }
@@ -586,12 +587,12 @@ namespace LORDADOR
             }
             catch (Exception Ex)
             {
-                // The message includes the URL and the exception text. The method then returns the
-                // current value of gstinNumber.
+                // The message includes the URL and the exception text. The method then returns an
+                // empty string.
                 CommonClass.OpenMessageWindow(string.Concat("Error while handshaking with Remote Site,[", URL, "]->", Convert.ToString(Ex.ToException())), CommonConstantExceptionMsg._MainHeading);
+                gstinNumber = string.Empty;
             }
-            // The result is a field, so after a failure callers receive whatever an earlier call
-            // left in it.
+            // The result is a field, and it is cleared after a failure.
             return gstinNumber;
         }
     }
