@@ -54,10 +54,11 @@ namespace LORDADOR
                                     if (drsFormNature[0].Table.Columns.Contains(QStrings.ColPlaceOfTheSore))
                                         businessPlaceBll.DataEntGST_BusinessPlace.IsPlaceOfTheSore = Convert.ToString(drsFormNature[0][QStrings.ColPlaceOfTheSore]);
                                     // The area goes through a string first, so a DBNull becomes
-                                    // "". An empty or non-numeric area throws FormatException.
+                                    // "". An empty area leaves the property as it was. A
+                                    // non-numeric area throws FormatException.
                                     // That ends the whole method before AddBusinessPlace or Save
                                     // runs.
-                                    if (drsFormNature[0].Table.Columns.Contains(QStrings.ColAreaSquareFeet))
+                                    if (drsFormNature[0].Table.Columns.Contains(QStrings.ColAreaSquareFeet) && !string.IsNullOrEmpty(Convert.ToString(drsFormNature[0][QStrings.ColAreaSquareFeet])))
                                         businessPlaceBll.DataEntGST_BusinessPlace.AreaSquareFeet = Convert.ToDecimal(Convert.ToString(drsFormNature[0][QStrings.ColAreaSquareFeet]));
                                 }
                             }
@@ -145,6 +146,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
         /// <summary>
@@ -179,7 +181,7 @@ namespace LORDADOR
                                     int mPrincipalPlaceBusinessID = Convert.ToInt32(row[QStrings.ColSlNo]);
                                     // Only the first nature-of-place row linked to this serial
                                     // number is read.
-                                    DataRow[] drsFormNature = pdsTaxPaner.Tables[QStrings.Table_natureOfPlaceBusinessInformation].Select(QStrings.ColKeyForeignGST_CustomerProfaile + "=" + mPrincipalPlaceBusinessID);
+                                    DataRow[] drsFormNature = pdsTaxPaner.Tables[QStrings.Table_natureOfPlaceBusinessInformation] != null ? pdsTaxPaner.Tables[QStrings.Table_natureOfPlaceBusinessInformation].Select(QStrings.ColKeyForeignGST_CustomerProfaile + "=" + mPrincipalPlaceBusinessID) : new DataRow[0];
                                     if (drsFormNature.Length != 0)
                                     {
                                         if (drsFormNature[0].Table.Columns.Contains(QStrings.ColPlaceOfWarehouse))
@@ -194,10 +196,10 @@ namespace LORDADOR
                                             businessPlaceBll.DataEntGST_BusinessPlace.IsPlaceOfBranchOfficeP = Convert.ToString(drsFormNature[0][QStrings.ColPlaceOfBranchOfficeP]);
                                         if (drsFormNature[0].Table.Columns.Contains(QStrings.ColPlaceOfTheSore))
                                             businessPlaceBll.DataEntGST_BusinessPlace.IsPlaceOfTheSore = Convert.ToString(drsFormNature[0][QStrings.ColPlaceOfTheSore]);
-                                        // An empty area throws FormatException as in
-                                        // ImportBusinessPlaces. Here it stops this place and all
-                                        // the rows after it.
-                                        if (drsFormNature[0].Table.Columns.Contains(QStrings.ColAreaSquareFeet))
+                                        // An empty area leaves the property as it was. A
+                                        // non-numeric area throws FormatException. Here it stops
+                                        // this place and all the rows after it.
+                                        if (drsFormNature[0].Table.Columns.Contains(QStrings.ColAreaSquareFeet) && !string.IsNullOrEmpty(Convert.ToString(drsFormNature[0][QStrings.ColAreaSquareFeet])))
                                             businessPlaceBll.DataEntGST_BusinessPlace.AreaSquareFeet = Convert.ToDecimal(Convert.ToString(drsFormNature[0][QStrings.ColAreaSquareFeet]));
                                     }
                                     if (pdsTaxPaner.Tables[QStrings.Table_additionalPlacesOfBusiness] != null)
@@ -279,6 +281,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
         #endregion
