@@ -278,7 +278,7 @@ namespace LORDADOR
             {
                 if (TextNormalizer.IsValidGSTINFormat(_strGSTINNumber, "", ""))
                 {
-                    // Any exception in this block is swallowed without a message, and 0 is
+                    // Any exception in this block is logged without a message, and 0 is
                     // returned unless an id was already read.
                     try
                     {
@@ -384,8 +384,9 @@ namespace LORDADOR
                             }
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        TextNormalizer.LogWrite(Utility.FormatError("Fetch taxpayer from API", Utility.GetExceptionMessage(ex)), StringTable.LookupString(54827));
                     }
                 }
                 else
