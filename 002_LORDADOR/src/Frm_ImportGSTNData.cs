@@ -309,14 +309,16 @@ namespace LORDADOR
                     SelfInstanceHolder026.Set(mbjPrimarySignatoryBLL.DataEntGST_PrimaryAuthorisedSignatory, mbjCompanyID);
                     // The signatory list is loaded through the person's business object. The
                     // primary signatory ID is taken from a field of its first table, with an empty
-                    // string as the fallback before Convert.ToInt32.
+                    // string as the fallback, in which case the ID is left unset.
                     mbjSignatoryData = SingletonHolder1805.Load(mbjKmpBLL, ref mbjFlagEx);
                     if (mbjSignatoryData != null)
                     {
                         if (mbjSignatoryData.Tables.Count > ConstantLookup.Get(181104))
                         {
                             DataView mbjSignatoryView = DataViewFactory.Create(mbjSignatoryData.Tables[StringTable.Get(364835)]);
-                            InstanceHolder2986.Set(mbjPrimarySignatoryBLL.DataEntGST_PrimaryAuthorisedSignatory, Convert.ToInt32(InstanceHolder091.GetFieldValue(NodeAdapter.GetTable(mbjSignatoryView), StringTable.Get(363583), string.Empty)));
+                            string mbjPrimaryID = Convert.ToString(InstanceHolder091.GetFieldValue(NodeAdapter.GetTable(mbjSignatoryView), StringTable.Get(363583), string.Empty));
+                            if (mbjPrimaryID != string.Empty)
+                                InstanceHolder2986.Set(mbjPrimarySignatoryBLL.DataEntGST_PrimaryAuthorisedSignatory, Convert.ToInt32(mbjPrimaryID));
                         }
                     }
 
@@ -553,8 +555,9 @@ namespace LORDADOR
                 mbjAuthorisedSignatoryBLL = null;
                 mbjPremiseBLL = null;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
