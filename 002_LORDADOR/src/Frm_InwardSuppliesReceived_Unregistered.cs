@@ -207,10 +207,8 @@ namespace LORDADOR
                                         {
                                             long fromNo, toNo;
                                             fromNo = toNo = 0;
-                                            // If both prefix and suffix are empty, none of these
-                                            // branches runs. Then fromNo and toNo stay 0, so the
-                                            // range and count come out as 1 whatever the serials
-                                            // are.
+                                            // If both prefix and suffix are empty, the whole
+                                            // serial is parsed as the number.
                                             if (supplyType != "" && suno != "")
                                             {
                                                 // Both prefix and suffix are set, so the supply type
@@ -242,6 +240,11 @@ namespace LORDADOR
                                                 // suffix "/A" becomes "0042", which is 42.
                                                 fromNo = Convert.ToInt64(firstSerial.Substring(0, firstSerial.Length - suno.Length));
                                                 toNo = Convert.ToInt64(lastSerial.Substring(0, lastSerial.Length - suno.Length));
+                                            }
+                                            else
+                                            {
+                                                fromNo = Convert.ToInt64(firstSerial);
+                                                toNo = Convert.ToInt64(lastSerial);
                                             }
                                             // The cancelled count is the size of the serial range
                                             // minus the value in the third result column. For
