@@ -78,7 +78,7 @@ namespace LORDADOR
                         {
                             // A row that fails the format check gets the same colour as an
                             // inactive or failed lookup, without calling the portal.
-                            Singleton2046.hdeb(SharedHolder001.imeh(cwad.Cells[StringTable.LookupString(166713) + i]), Singleton2525.gdum(SingletonHolder05217.gnws()));
+                            Singleton2046.hdeb(SharedHolder001.imeh(cwad.Cells[cbovalue + i]), Singleton2525.gdum(SingletonHolder05217.gnws()));
                             cwad.FocusPos = new CellPosition(cbovalue + i);
                         }
                     }
