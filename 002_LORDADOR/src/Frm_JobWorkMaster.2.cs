@@ -135,8 +135,8 @@ namespace LORDADOR
             DataSet ds = JobWorkBll.GetErrorExcelReport(CompanyId, BranchId, FinancialYear, PeriodType, ref LastError);
             JobWorkBll = null;
             GC.Collect();
-            // Any LastError other than "All Good" shows the message and leaves proceedYN true, so
-            // the method still returns true.
+            // Any LastError other than "All Good" shows the message and sets proceedYN false, so
+            // the method returns false.
             if (Functions.C_Str(LastError).Equals("All Good"))
             {
                 List<cls_JobWork_ITC_04> lstSaved = ds.Tables["Table"].AsEnumerable()
@@ -186,6 +186,7 @@ namespace LORDADOR
             }
             else
             {
+                proceedYN = false;
                 DialogResult DR = MessageBox.Show(Functions.message(LastError), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             ds = null;
@@ -313,14 +314,13 @@ namespace LORDADOR
                 {
                     string tmpName = "", tmpColumn = "";
                     // Entries are ordered by ErrorText as strings, so "Excel Row No= 10" sorts
-                    // before "Excel Row No= 2". A file is written each time Index changes between
+                    // before "Excel Row No= 2". A file is written each time Message changes between
                     // neighbouring entries.
                     foreach (cls_Error err in lstError.OrderBy(x => x.ErrorText).ToList())
                     {
-                        errorList.CellList.Add(err.ErrorText);
-                        if (err.Index != tmpName)
+                        if (err.Message != tmpColumn)
                         {
-                            if (tmpName == "")
+                            if (tmpColumn == "")
                             {
                                 tmpName = err.Index;
                                 tmpColumn = err.Message;
@@ -332,6 +332,7 @@ namespace LORDADOR
                                 tmpColumn = err.Message;
                             }
                         }
+                        errorList.CellList.Add(err.ErrorText);
                     }
                     // This writes the last run, which the loop never flushes.
                     CreateErrorFile(errorList, tmpColumn, tmpName, false, false);
