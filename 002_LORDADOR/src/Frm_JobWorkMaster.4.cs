@@ -329,7 +329,7 @@ namespace LORDADOR
                             {
                                 foreach (cls_JobWork_ITC_04 objJobWork in ExtraRecords)
                                 {
-                                    if (filingDataSet.Tables["FilingData"].Select("doc_num = '" + objJobWork.Col_JobWork_DocumentNumber + "'").Length != 0)
+                                    if (filingDataSet.Tables["FilingData"].Select("doc_num = '" + Convert.ToString(objJobWork.Col_JobWork_DocumentNumber).Replace("'", "''") + "'").Length != 0)
                                     {
                                         errorList.CellList.Add("A" + objJobWork.Col_JobWork_GridInvoiceRowIndex);
                                     }
