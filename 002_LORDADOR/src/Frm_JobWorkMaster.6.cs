@@ -203,36 +203,35 @@ namespace LORDADOR
                                         worksheet.Cells[string.Format(StringTable.LookupString(293787), rowNumber)].Data = Convert.ToString(row[ConstantLookup.ConstantLookup2(1440988)]).Trim();
                                         #endregion
                                         #region Set Rate
-                                        // An empty Excel cell gives an empty string here.
-                                        // Convert.ToDecimal rejects that with a FormatException,
-                                        // which ends the whole import through the outer catch.
+                                        // An empty Excel cell gives an empty string here,
+                                        // which is read as zero.
                                         // Parsing uses the current culture.
-                                        decimal value = Convert.ToDecimal(Convert.ToString(row[ConstantLookup.ConstantLookup2(1440992)]));
+                                        decimal value = ToDecimalOrZero(row[ConstantLookup.ConstantLookup2(1440992)]);
                                         // The numeric columns are written as text formatted with
                                         // NumberFormat, not as numbers.
                                         worksheet.Cells[string.Format(StringTable.LookupString(112839), rowNumber)].Data = value.ToString(NumberFormat);
                                         #endregion
                                         #region Set Rate shiv
-                                        value = Convert.ToDecimal(Convert.ToString(row[ConstantLookup.ConstantLookup2(1440996)]));
+                                        value = ToDecimalOrZero(row[ConstantLookup.ConstantLookup2(1440996)]);
                                         worksheet.Cells[string.Format(StringTable.LookupString(293790), rowNumber)].Data = value.ToString(NumberFormat);
                                         #endregion
                                         #region Set Karigar
                                         worksheet.Cells[string.Format(StringTable.LookupString(293793), rowNumber)].Data = Convert.ToString(row[ConstantLookup.ConstantLookup2(1441000)]).Trim();
                                         #endregion
                                         #region Carat
-                                        value = Convert.ToDecimal(Convert.ToString(row[ConstantLookup.ConstantLookup2(1441004)]));
+                                        value = ToDecimalOrZero(row[ConstantLookup.ConstantLookup2(1441004)]);
                                         worksheet.Cells[string.Format(StringTable.LookupString(72920), rowNumber)].Data = value.ToString(NumberFormat);
                                         #endregion
                                         #region Pure Wt
-                                        value = Convert.ToDecimal(Convert.ToString(row[ConstantLookup.ConstantLookup2(1441008)]));
+                                        value = ToDecimalOrZero(row[ConstantLookup.ConstantLookup2(1441008)]);
                                         worksheet.Cells[string.Format(StringTable.LookupString(83972), rowNumber)].Data = value.ToString(NumberFormat);
                                         #endregion
                                         #region To Be Paid
-                                        value = Convert.ToDecimal(Convert.ToString(row[ConstantLookup.ConstantLookup2(1441012)]));
+                                        value = ToDecimalOrZero(row[ConstantLookup.ConstantLookup2(1441012)]);
                                         worksheet.Cells[string.Format(StringTable.LookupString(74216), rowNumber)].Data = value.ToString(NumberFormat);
                                         #endregion
                                         #region Body
-                                        value = Convert.ToDecimal(Convert.ToString(row[ConstantLookup.ConstantLookup2(1441016)]));
+                                        value = ToDecimalOrZero(row[ConstantLookup.ConstantLookup2(1441016)]);
                                         worksheet.Cells[string.Format(StringTable.LookupString(112836), rowNumber)].Data = value.ToString(NumberFormat);
                                         #endregion
 
@@ -246,14 +245,24 @@ namespace LORDADOR
                         }
                     }
                 }
-                StatusBar.HideLoader();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 // Any failure after the retry loop, including parse errors, ends the method here
-                // without a message.
+                // after the error text is shown.
+                MessageBox.Show(ex.Message);
                 return;
             }
+            finally
+            {
+                StatusBar.HideLoader();
+            }
+        }
+
+        private static decimal ToDecimalOrZero(object cell)
+        {
+            string text = Convert.ToString(cell);
+            return string.IsNullOrWhiteSpace(text) ? 0m : Convert.ToDecimal(text);
         }
     }
 }
