@@ -95,9 +95,9 @@ namespace LORDADOR
                             {
                                 if (Convert.ToString(worksheet.Cells["C" + (j + 1)].Data).Length < 1)
                                 {
-                                    // i11 starts at 1 and is never reset by a filled row. The
-                                    // export therefore stops at the eleventh blank row in total,
-                                    // not the eleventh in a row.
+                                    // i11 starts at 1 and is reset by every filled row. The
+                                    // export therefore stops at the eleventh blank row in a row,
+                                    // not the eleventh in total.
                                     if (i11 > 10)
                                     {
                                         break;
@@ -115,6 +115,7 @@ namespace LORDADOR
                             }
                         }
 
+                        i11 = 1;
                         worksheet1.Cells[j, 1] = Convert.ToString(worksheet.Cells["A" + (j + 1)].Data);
                         worksheet1.Cells[j, 2] = Convert.ToString(worksheet.Cells["B" + (j + 1)].Data);
                         worksheet1.Cells[j, 3] = Convert.ToString(worksheet.Cells["C" + (j + 1)].Data);
@@ -140,12 +141,17 @@ namespace LORDADOR
 
                     DialogResult dr = MessageBox.Show("Completed", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
+                else
+                {
+                    Cls_CommanLib.WaitFormHide();
+                }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any failure is swallowed here. Excel stays open with the rows written so far,
-                // and no message is shown.
+                // Any failure is reported here. Excel stays open with the rows written so far,
+                // and the error message is shown.
                 Cls_CommanLib.WaitFormHide();
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
