@@ -202,12 +202,12 @@ namespace LORDADOR
             Ledger_BLL.DataGST_TallyLedgerMaster.LocalPremiseID = PremiseID;
             Ledger_BLL.DataGST_TallyLedgerMaster.FinancialYear = FYear;
             Ledger_BLL.DataGST_TallyLedgerMaster.BookingDate = "";
-            Ledger_BLL.DataGST_TallyLedgerMaster.LedgerName = txtGstNo.Text;
-            Ledger_BLL.DataGST_TallyLedgerMaster.GSTNo = Convert.ToString(cmbGroup.SelectedItem);
+            Ledger_BLL.DataGST_TallyLedgerMaster.LedgerName = txtLedgerName.Text;
+            Ledger_BLL.DataGST_TallyLedgerMaster.GSTNo = txtGstNo.Text;
             Ledger_BLL.DataGST_TallyLedgerMaster.State = (int)TBUtility.Tally.Tally_GroupUnder.txt_Current_Tally;
-            Ledger_BLL.DataGST_TallyLedgerMaster.RegisterDate = txtLedgerName.Text;
-            // An empty name is stored as an empty string.
-            Ledger_BLL.DataGST_TallyLedgerMaster.TaxpayerType = Convert.ToString(txtName.Text == "" ? "" : txtName.Text);
+            Ledger_BLL.DataGST_TallyLedgerMaster.RegisterDate = txtRegisterDate.Text;
+            // An empty taxpayer type is stored as an empty string.
+            Ledger_BLL.DataGST_TallyLedgerMaster.TaxpayerType = Convert.ToString(txtTaxpayerType.Text == "" ? "" : txtTaxpayerType.Text);
             // When the group is neither Debtors nor Creditors, TallyLedgerID and DebtorsCreditors
             // keep their default values.
             if (SelectType == (int)TBUtility.Tally.Tally_GroupUnder.txt_Debtors_Tally)
@@ -225,12 +225,16 @@ namespace LORDADOR
             TallySchedulelistManage.TallyScheduleList(Ledger_BLL);
             GSTDALSP_BLL.GSTDALSP_GSTR_Settings_BLL.GSTR1Summary_Ledger_Result(Ledger_BLL);
             WebtelException.WebtelException ex = null;
-            // On a false result no message is shown and the fields are kept, so the user can
+            // On a false result an error message is shown and the fields are kept, so the user can
             // retry.
             if (GSTDAL.GSTData.InsertUpdate_TransReturnID(Ledger_BLL, ref ex))
             {
                 DialogResult drw = MessageBox.Show("Data saved successfully.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this._ClearTaxPayerControl();
+            }
+            else
+            {
+                DialogResult drf = MessageBox.Show("Data could not be saved.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
