@@ -64,7 +64,7 @@ namespace LORDADOR
 						else
 						{
 							TextBox2.Text = "";
-							DialogResult userResponse = WorkFlow.MessageBoxDisplay("Username and Password are Mismatched or you have Entered Bad Password. Please Re_Enter", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+							DialogResult userResponse = WorkFlow.MessageBoxDisplay("Username and Password are Mismatched or you have Entered Bad Password. Please Re_Enter", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							bool flag2 = TextBox2.Focus();
 						}
 					}
@@ -80,6 +80,10 @@ namespace LORDADOR
 				{
 					DialogResult userResponse3 = WorkFlow.MessageBoxDisplay("No user exists in system, Click F2 to enter a new user", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.None);
 				}
+			}
+			else
+			{
+				DialogResult userResponse4 = WorkFlow.MessageBoxDisplay("Unable to load user details. Error No: " + myException.GetErrorNo(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 			gst_usermaster_bll = null;
 		}
