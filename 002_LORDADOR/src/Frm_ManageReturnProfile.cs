@@ -353,6 +353,7 @@ namespace LORDADOR
                 // This is the text ShowReturnProfileResult deserializes. It stays null until this
                 // button passes validation.
                 Arg_Result = V_Json.ToString();
+                ShowReturnProfileResult();
 
             }
 
