@@ -287,15 +287,15 @@ namespace LORDADOR
         bool IsSheet3IsBlank()
         {
             bool retVal = false;
-            // Saving is allowed only when the twelve amount cells of the E, F and G rows add up to
+            // Saving is allowed only when the twelve amount cells of the E, F and G rows are all
             // exactly zero. For example, with every cell empty or zero the total is 0 and the
             // method returns true; a single 0.01 anywhere makes it false.
-            if (BigMath.ToDecimal(worksheet.Cells["ECESSAMT"].Data) + BigMath.ToDecimal(worksheet.Cells["ECGSTAMT"].Data)
-                 + BigMath.ToDecimal(worksheet.Cells["EIGSTAMT"].Data) + BigMath.ToDecimal(worksheet.Cells["ESGSTAMT"].Data)
-                 + BigMath.ToDecimal(worksheet.Cells["FCESSAMT"].Data) + BigMath.ToDecimal(worksheet.Cells["FCGSTAMT"].Data)
-                 + BigMath.ToDecimal(worksheet.Cells["FIGSTAMT"].Data) + BigMath.ToDecimal(worksheet.Cells["FSGSTAMT"].Data)
-                 + BigMath.ToDecimal(worksheet.Cells["GCESSAMT"].Data) + BigMath.ToDecimal(worksheet.Cells["GCGSTAMT"].Data)
-                 + BigMath.ToDecimal(worksheet.Cells["GIGSTAMT"].Data) + BigMath.ToDecimal(worksheet.Cells["GSGSTAMT"].Data) == decimal.Zero)
+            if (Math.Abs(BigMath.ToDecimal(worksheet.Cells["ECESSAMT"].Data)) + Math.Abs(BigMath.ToDecimal(worksheet.Cells["ECGSTAMT"].Data))
+                 + Math.Abs(BigMath.ToDecimal(worksheet.Cells["EIGSTAMT"].Data)) + Math.Abs(BigMath.ToDecimal(worksheet.Cells["ESGSTAMT"].Data))
+                 + Math.Abs(BigMath.ToDecimal(worksheet.Cells["FCESSAMT"].Data)) + Math.Abs(BigMath.ToDecimal(worksheet.Cells["FCGSTAMT"].Data))
+                 + Math.Abs(BigMath.ToDecimal(worksheet.Cells["FIGSTAMT"].Data)) + Math.Abs(BigMath.ToDecimal(worksheet.Cells["FSGSTAMT"].Data))
+                 + Math.Abs(BigMath.ToDecimal(worksheet.Cells["GCESSAMT"].Data)) + Math.Abs(BigMath.ToDecimal(worksheet.Cells["GCGSTAMT"].Data))
+                 + Math.Abs(BigMath.ToDecimal(worksheet.Cells["GIGSTAMT"].Data)) + Math.Abs(BigMath.ToDecimal(worksheet.Cells["GSGSTAMT"].Data)) == decimal.Zero)
             {
                 retVal = true;
             }
