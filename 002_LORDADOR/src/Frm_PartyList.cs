@@ -283,6 +283,7 @@ namespace LORDADOR
 
                             if (!lstPartycode.Contains(DataParser.Parse_Long(Dr[Constants.STR_BillSundryNo])))
                             {
+                                lstPartycode.Add(DataParser.Parse_Long(Dr[Constants.STR_BillSundryNo]));
                                 ListViewItem.ListViewSubItem item11 = lvItem.SubItems.Add(StringParser.Parse_String(Dr[Constants.STR_InvoiceDate]));
                                 ListViewItem.ListViewSubItem item12 = lvItem.SubItems.Add(NumberFormat.ThousandSeperator(StringParser.Parse_String(Dr[Constants.STR_InvoiceValue])));
                             }
