@@ -39,8 +39,8 @@ namespace  LORDADOR
         System.Data.DataSet DSTaxless;
         /// <summary>
         /// One slot per screen row, filled only by FillPendingStatus and read back by DBOprations
-        /// for the same row. Nothing here ever clears it, so a slot keeps its last loaded value
-        /// across reloads and after DeletePending. A slot that was never loaded sends the long
+        /// for the same row. CleareGird resets every slot to 0, so a slot keeps its last loaded
+        /// value only until the grid is next cleared. A slot that was never loaded sends the long
         /// default 0. Any index used on this array must be below its length, or the access throws
         /// IndexOutOfRangeException.
         /// </summary>
@@ -155,6 +155,7 @@ namespace  LORDADOR
             Token354.hwri(FrmTTLMonthlyOperation_MasterCS1, PAssesseeId, PPremiseId, PFinancialYear);
             DialogResult Result;
             Result = SelfHolder140.ifbh(FrmTTLMonthlyOperation_MasterCS1);
+            FrmTTLMonthlyOperation_MasterCS1.Dispose();
 
             // Reloads after the master screen call returns. Combo items are rebuilt only when the
             // list table has rows (see DisplayGrid).
@@ -181,7 +182,7 @@ namespace  LORDADOR
                 Holder0552.hlpv(GST_PendingDetails_BLL1.DataGST_PendingDetails, PMonthId);
                 // Sends the Tax slot loaded for this row by FillPendingStatus. A head typed or
                 // picked by hand on a row with no loaded data sends whatever the slot still holds:
-                // 0 if never loaded, otherwise the last loaded value.
+                // 0 if never loaded or reset by CleareGird, otherwise the last loaded value.
                 SingletonHolder11414.hkzv(GST_PendingDetails_BLL1.DataGST_PendingDetails, Tax[ConstantLookup.ConstantLookup2(1501328)]);
                 // The checkbox state is turned into one of two numeric codes for storage.
                 // FillPendingStatus compares the loaded column against a code to set the checkbox,
@@ -445,10 +446,12 @@ namespace  LORDADOR
         }
         /// <summary>
         /// Empties both the item list and the text of every combo. Afterwards each row's text test
-        /// sees the cleared text. Checkboxes, status labels and Tax are left as they are.
+        /// sees the cleared text. Every Tax slot is reset to 0. Checkboxes and status labels are
+        /// left as they are.
         /// </summary>
         private void CleareGird()
         {
+            Array.Clear(Tax, 0, Tax.Length);
             cboHead1.Items.Clear();
             cboHead1.Text = "";
             cboHead2.Items.Clear();
@@ -1333,8 +1336,8 @@ namespace  LORDADOR
             }
         }
         /// <summary>
-        /// In InitializeComponent this handler is attached to cboHead1 through cboHead17 only. For
-        /// rows 18 and 19 the label follows a change of head only when their checkbox changes.
+        /// In InitializeComponent this handler is attached to cboHead1 through cboHead19, so every
+        /// row's label follows a change of head.
         /// </summary>
         private void cbIndicator_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -1385,8 +1388,8 @@ namespace  LORDADOR
             {
                 DialogResult Result = SingletonHolder0436.ShowMessage(StringTable.LookupString(436824), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1502368), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1502372));
                 // Combos are cleared before StateMechineDown so that each row's text test sees the
-                // cleared text rather than the deleted heads. Tax is not cleared here, so a later
-                // save of a hand-filled row can still send an old slot value.
+                // cleared text rather than the deleted heads. CleareGird also resets Tax, so a
+                // later save of a hand-filled row does not send an old slot value.
                 CleareGird();
                 DisableRS1();
                 // Runs last, so every checkbox change it causes refreshes labels that DisableRS1
@@ -1617,6 +1620,7 @@ namespace  LORDADOR
             this.cboHead19.Name = StringTable.LookupString(1235982);
             this.cboHead19.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1502500), ConstantLookup.ConstantLookup2(1502504));
             this.cboHead19.TabIndex = ConstantLookup.ConstantLookup2(1502508);
+            Marker0433.gkuo(this.cboHead19, new System.EventHandler(this.cbIndicator_SelectedIndexChanged));
             // 
             // cboHead18
             // 
@@ -1644,6 +1648,7 @@ namespace  LORDADOR
             this.cboHead18.Name = StringTable.LookupString(1236009);
             this.cboHead18.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(1502560), ConstantLookup.ConstantLookup2(1502564));
             this.cboHead18.TabIndex = ConstantLookup.ConstantLookup2(1502568);
+            Marker0433.gkuo(this.cboHead18, new System.EventHandler(this.cbIndicator_SelectedIndexChanged));
             // 
             // chkHead19
             // 
