@@ -40,6 +40,10 @@ namespace LORDADOR
         {
             GSTBLL.GST_PendingDetails_BLL gst_pendingdetails_bll = new GSTBLL.GST_PendingDetails_BLL();
             dsPending = gst_pendingdetails_bll.GetPendingDetails(AssesseeID, PremiseID, fyear, monthid, out _WebtelException);
+            if (_WebtelException != null && _WebtelException.ErrorCode != "0")
+            {
+                MessageBox.Show(_WebtelException.ToString(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             if (dsPending != null)
             {
                 if (dsPending.Tables.Count > Convert.ToInt32(GlobalVariable.StaticValue.Zero))
