@@ -168,8 +168,8 @@ namespace LORDADOR
             lstQuery = TextNormalizer.GetQueryTypes();
             // The flag is cleared before the combo is rebound because changing DataSource raises
             // SelectedIndexChanged. While it is false, the handler returns at once, so binding the
-            // list fetches no columns or templates. They load only when the user next changes the
-            // selection after the flag is set back to true below.
+            // list fetches no columns or templates. They are loaded for the shown type once the
+            // flag is set back to true below.
             mblnProcessCheck = false;
             cboUploadType.DataSource = null;
             cboUploadType.DisplayMember = StringTable.LookupString(422287);
@@ -180,8 +180,9 @@ namespace LORDADOR
                 cboUploadType.MaxDropDownItems = ConstantLookup.ConstantLookup2(239420);
             }
             mblnProcessCheck = true;
-            // DataRule runs with whatever mintTimeCounter already holds. Binding did not update
-            // it, because the handler was suppressed, so on a first call it is still 0.
+            // The handler is run once for the shown type, which sets mintTimeCounter before
+            // DataRule runs.
+            cboUploadType_SelectedIndexChanged(cboUploadType, EventArgs.Empty);
             DataRule();
         }
 
@@ -210,6 +211,8 @@ namespace LORDADOR
                         // LoadSavedTemplates because picking a template matches its entries
                         // against the available-columns grid.
                         mintTimeCounter = queryType.TypeId;
+                        strLUTDate = "";
+                        DataRule();
                         LoadColumns();
                         LoadSavedTemplates();
                         txtReportName.Text = "";
@@ -365,6 +368,7 @@ namespace LORDADOR
             fn_dgvFailedDocuments_Security_formatting();
             dgvAvailableColumns.Rows.Clear();
             dgvSelectedColumns.Rows.Clear();
+            arrResult.Clear();
             DataSet dstColumns = null;
             if (mintTimeCounter > ConstantLookup.ConstantLookup2(239500)) {
                 gstbllReportTemplate = new GSTBLL.GST_ReportTemplate_BLL();
@@ -471,7 +475,9 @@ namespace LORDADOR
                 dgvSelectedColumns.Rows.Clear();
                 // Blank rows are created first and then filled by index, so row intRow in the
                 // selected grid mirrors row intRow in the available grid.
-                dgvSelectedColumns.Rows.Add(dgvAvailableColumns.Rows.Count);
+                if (dgvAvailableColumns.Rows.Count > 0) {
+                    dgvSelectedColumns.Rows.Add(dgvAvailableColumns.Rows.Count);
+                }
                 int intRow = 0;
                 foreach (DataGridViewRow row in dgvAvailableColumns.Rows) {
                     DataGridViewRow selRow = dgvSelectedColumns.Rows[intRow];
@@ -612,8 +618,9 @@ namespace LORDADOR
                 return false;
             }
 
-            // strLUTDate holds the layout XML. Only OpenDesigner and btnEditDesign_Click set it,
-            // from a saved row or from the designer's result. Saving is therefore blocked until
+            // strLUTDate holds the layout XML. Only OpenDesigner and btnEditDesign_Click fill it,
+            // from a saved row or from the designer's result, and a type change clears it. Saving
+            // is therefore blocked until
             // one of them has run. Because each of them calls DataRule first, mdstTrnData, which
             // GetTemplateId reads, is at least as recent as that run.
             if (strLUTDate.Trim() == "") {
@@ -935,6 +942,7 @@ namespace LORDADOR
                     // SaveTemplate sets both again after a successful save.
                     btnDesign.Enabled = ConstantLookup.ConstantLookup2(240080) != 0;
                 }
+                objDevGrid.Dispose();
                 objDevGrid = null;
             } catch (Exception ex) {
                 // Any failure while building or showing the designer ends in this error message.
@@ -1028,6 +1036,7 @@ namespace LORDADOR
                     strLUTDate = objDevGrid.LayoutXml;
                     btnSave.Visible = ConstantLookup.ConstantLookup2(240204) != 0;
                 }
+                objDevGrid.Dispose();
                 objDevGrid = null;
             } catch (Exception ex) {
                 TextNormalizer.ShowError(string.Concat(StringTable.LookupString(426455), ex.Message), StringTable.LookupString(54827));
