@@ -176,7 +176,7 @@ namespace LORDADOR
                             StringTable.LookupString(103359), (int)objFormType,
                             StringTable.LookupString(115043), GlobalVariable.Global_UserName,
                             StringTable.LookupString(115038), Convert.ToDateTime(DateTime.Now.ToString("dd-MMM-yyyy")),
-                            StringTable.LookupString(115043), DateTime.Now.ToString("hh:mm:ss"),
+                            StringTable.LookupString(115043), DateTime.Now.ToString("HH:mm:ss"),
                             StringTable.LookupString(1000137)));
                     }
                     else
