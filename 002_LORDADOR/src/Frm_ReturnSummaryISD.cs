@@ -522,7 +522,7 @@ namespace LORDADOR
 		/// </summary>
 		private void dgvStatus_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
-			if (e.ColumnIndex == colErrorList.Index)
+			if (e.ColumnIndex == colErrorList.Index && e.RowIndex >= 0)
 			{
 				long statusId = SharedInstanceHolder330.ToInt64(dgvStatus.Rows[e.RowIndex].Cells[StringTable.LookupString(385463)].Value);
 				// The error list is offered only for one status value. For any other status the
@@ -551,7 +551,7 @@ namespace LORDADOR
 					return;
 				}
 			}
-			else if (e.ColumnIndex == colRefreshStatus.Index)
+			else if (e.ColumnIndex == colRefreshStatus.Index && e.RowIndex >= 0)
 			{
 				try
 				{
@@ -571,9 +571,10 @@ namespace LORDADOR
 						StatusBar.HideProgress();
 					}
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
 					StatusBar.HideProgress();
+					MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
 		}
@@ -594,7 +595,7 @@ namespace LORDADOR
 
 		/// <summary>
 		/// Sets the key, marks the two columns to change with their values, and then updates.
-		/// Exceptions are swallowed after progress is hidden, and the error left in _webtelex is
+		/// Exceptions are rethrown after progress is hidden, and the error left in _webtelex is
 		/// not read here.
 		/// </summary>
 		private void UpdateFilingStatus(long statusId, string status, int statusCode = 0)
@@ -614,6 +615,7 @@ namespace LORDADOR
 			catch (Exception)
 			{
 				StatusBar.HideProgress();
+				throw;
 			}
 		}
 
