@@ -205,6 +205,8 @@ namespace LORDADOR
             if (mRetException.ErrorCode == LookupString(83806))
             {
                 int serial;
+                mListGSTR1Detail = null;
+                mListGSTR1Cdnr = null;
                 if (mds != null)
                 {
                     if (mds.Tables[LookupString(115975)] != null)
@@ -270,7 +272,7 @@ namespace LORDADOR
                                 cmbRate.Items.Insert(ConstantLookup2(600108), LookupString(279259));
                                 cmbRate.SelectedIndex = ConstantLookup2(600112);
                             }
-                            if (cmbRate.SelectedIndex == 0)
+                            if (cmbRate.SelectedIndex <= 0)
                             {
                                 // Both projections must stay in step. They differ in the rate
                                 // filter and in how ECommGSTN, BillFromState and BillToStateCode
@@ -464,7 +466,7 @@ namespace LORDADOR
                         {
                             // Same rate rule as for the detail table, but this table's rate sits
                             // under another column name, so it is tested by IsSelectedRateValue.
-                            if (cmbRate.SelectedIndex == 0)
+                            if (cmbRate.SelectedIndex <= 0)
                             {
                                 // Credit/debit rows get an empty Source, so listView1_MouseClick
                                 // never offers the open-entry menu on them.
