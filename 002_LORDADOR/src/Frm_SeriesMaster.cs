@@ -400,8 +400,10 @@ namespace LORDADOR
             if (_ObjBLL.DataEnt_SeriesMaster.SeriesMasterID == 0L)
             {
                 dgvSeriesMaster.Rows.Remove(dgvSeriesMaster.CurrentRow);
+                GlobalVariable.ProcOff();
                 return;
             }
+            _ObjBLL.DataEnt_SeriesMaster.DeleteRow = ConstantLookup.ConstantLookup2(214236);
             _ObjBLL.GSTSeriesMasters();
             if (_ObjBLL.AddGSTSeriesMasters(ref _objException))
             {
@@ -459,7 +461,7 @@ namespace LORDADOR
             {
                 this.Close();
             }
-            if ((int)e.KeyCode == ConstantLookup.ConstantLookup2(214316))
+            if ((int)e.KeyCode == ConstantLookup.ConstantLookup2(214316) && !dgvSeriesMaster.CurrentRow.IsNewRow)
             {
                 deleteRowToolStripMenuItem_Click(sender, e);
             }
