@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 
 using GSTBLL;
@@ -150,9 +151,9 @@ namespace LORDADOR
             else
             {
                 DateTime myDateAdvanceTax = xbo.Value;
-                AdvanceTax_Date = Convert.ToString(myDateAdvanceTax.ToString("dd/MM/yyyy"));
+                AdvanceTax_Date = Convert.ToString(myDateAdvanceTax.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture));
             }
-            AdvanceTaxMaster.BillDate = Convert.ToDateTime(AdvanceTax_Date);
+            AdvanceTaxMaster.BillDate = DateTime.ParseExact(AdvanceTax_Date, "dd/MM/yyyy", CultureInfo.InvariantCulture);
             wyi.Data_AdvanceTaxMaster.GrossAmount = Convert.ToDecimal(xbe.Text);
             if (rdbExclusive.Checked)
             {
@@ -396,6 +397,7 @@ namespace LORDADOR
             frm_PartyMaster frmSalePartyMaster = new frm_PartyMaster();
             frmSalePartyMaster.MdiParent = null;
             DialogResult dialogResult = frmSalePartyMaster.ShowDialog();
+            frmSalePartyMaster.Dispose();
             xdo();
             xdp();
         }
@@ -451,7 +453,7 @@ namespace LORDADOR
                 xce.Text = "IGST value must be in between 0 and 99.";
                 success = false;
             }
-            else if (Convert.ToDecimal(xcy.Text) != 0 && Convert.ToDecimal(xct.Text) != 0 && Convert.ToDecimal(xco.Text) != 0)
+            else if ((Convert.ToDecimal(xcy.Text) != 0 || Convert.ToDecimal(xct.Text) != 0) && Convert.ToDecimal(xco.Text) != 0 || (Convert.ToDecimal(xcy.Text) != 0) != (Convert.ToDecimal(xct.Text) != 0))
             {
                 xce.Text = "Please either enter IGST or SGST and CGST.";
                 success = false;
