@@ -135,6 +135,7 @@ namespace LORDADOR
             // ShowDialog blocks until the party form closes. The data is reloaded afterwards
             // whatever the dialog result.
             DialogResult theDialogResult = objFrm_PartyMaster.ShowDialog();
+            objFrm_PartyMaster.Dispose();
             LoadAdvanceTaxData();
         }
 
@@ -204,7 +205,7 @@ namespace LORDADOR
 
                 // The comparison is between the upper-cased, trimmed combo text and the enum name,
                 // so case and surrounding spaces in the combo do not matter.
-                if (cmbFinancialYear.Text.Trim().ToUpper() == enames.BillType_F_Credit.ToString())
+                if (cmbFinancialYear.Text.Trim().ToUpper() == enames.BillType_F_Credit.ToString().ToUpper())
                 {
                     if (cmbMonth.Text.Trim().ToUpper() == GlobalVariable.Global_StateCode)
                     {
