@@ -443,7 +443,7 @@ namespace LORDADOR
                     txtTotalGross.Text = Convert.ToString(_masterRow[GSTUtility.Fld.ADVANCE_AMOUNT.UIName]);
                     // The stored date is numeric. It is converted to its digit string, which
                     // Get_Date parses.
-                    string _advanceDate = Convert.ToString(Convert.ToInt64(_masterRow[GSTUtility.Fld.ADVANCE_DATE.UIName]));
+                    string _advanceDate = Convert.ToString(_masterRow[GSTUtility.Fld.ADVANCE_DATE.UIName]).Trim() == "" ? "" : Convert.ToString(Convert.ToInt64(_masterRow[GSTUtility.Fld.ADVANCE_DATE.UIName]));
                     cmbPlaceOfSupply.Text = GSTUtility.Tools.Get_State_Combo_Text(Convert.ToString(_masterRow[GSTUtility.Fld.PLACE_OF_SUPPLY.UIName]));
                     if (_advanceDate != "")
                     {
