@@ -694,7 +694,15 @@ namespace LORDADOR
 
         private void btnRefresh_Click(object sender, System.EventArgs e)
         {
+            for (int i = ListView1.Items.Count - 1; i >= 0; i--)
+            {
+                if (ListView1.Items[i].SubItems[17].Text == "N")
+                {
+                    ListView1.Items[i].Remove();
+                }
+            }
             FillTdsDeductionDetails();
+            CalculateTotal();
         }
 
         /// <summary>
