@@ -301,7 +301,7 @@ namespace LORDADOR
                     item.SubItems[9].Text = special.set_decimal(ob_tds.Tds_Cess_Amt).ToString(StrValueToRound);
                     item.SubItems[10].Text = special.set_decimal(ob_tds.Tds_Amt).ToString(StrValueToRound);
                     item.SubItems[11].Text = Convert.ToString(ob_tds.Bup_InvoiceType);
-                    item.SubItems.Add(Convert.ToString(ob_tds.Bup_InvoiceId));
+                    item.SubItems[12].Text = Convert.ToString(ob_tds.Bup_InvoiceId);
                 }
                 additionmode = -1;
                 lst_Invoices.Refresh();
@@ -539,7 +539,7 @@ namespace LORDADOR
         {
             if (e.Button == MouseButtons.Right)
             {
-                if (Convert.ToDouble(lst_Invoices.SelectedItems[0].Index) >= 0)
+                if (lst_Invoices.SelectedItems.Count > 0 && Convert.ToDouble(lst_Invoices.SelectedItems[0].Index) >= 0)
                 {
                     cms_Invoices.Show(lst_Invoices, e.Location);
                 }
