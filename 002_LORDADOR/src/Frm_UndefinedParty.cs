@@ -384,6 +384,10 @@ namespace LORDADOR
         /// </summary>
         private void dgvUndefinedParty_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
+            if (e.Control is ComboBox)
+            {
+                ((ComboBox)e.Control).SelectedIndexChanged -= new EventHandler(Combo_SelectedIndexChanged);
+            }
             if (dgvUndefinedParty.CurrentCell.ColumnIndex == ConstantLookup.ConstantLookup2(221428))
             {
                 if (e.Control is ComboBox)
