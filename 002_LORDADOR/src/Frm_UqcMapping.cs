@@ -104,6 +104,8 @@ namespace LORDADOR
             // empty and a reload after saving does not add duplicate rows.
             LV_LinkedMapping.Items.Clear();
             LV_NewMapping.Items.Clear();
+            blnSelected = false;
+            intFirst = -1;
             if (clsSettings.gValidateDataSet(oWebtelException))
             {
                 if (oDatasetSavedUnitCode != null)
@@ -308,10 +310,10 @@ namespace LORDADOR
                     {
                         // A positive value takes the stored-row path, which sends a delete request
                         // with DeleteRow = 1. Anything else is only moved back on screen.
-                        if (Convert.ToInt32(LV_LinkedMapping.SelectedItems[0].SubItems[0].Text) > 0)
+                        if (!string.IsNullOrEmpty(LV_LinkedMapping.SelectedItems[0].SubItems[3].Text) && Convert.ToInt32(LV_LinkedMapping.SelectedItems[0].SubItems[3].Text) > 0)
                         {
                             oBLLImportUqcMapping = new GST_UQCMapping_BLL();
-                            oBLLImportUqcMapping.Data_GST_UqcMapping.ItemId = Convert.ToInt32(LV_LinkedMapping.SelectedItems[0].SubItems[0].Text);
+                            oBLLImportUqcMapping.Data_GST_UqcMapping.ItemId = Convert.ToInt32(LV_LinkedMapping.SelectedItems[0].SubItems[3].Text);
                             oBLLImportUqcMapping.Data_GST_UqcMapping.DeleteRow = 1;
                             GS.execute(oBLLImportUqcMapping);
                             GS.loadData(oBLLImportUqcMapping);
