@@ -72,7 +72,7 @@ namespace LORDADOR
             ObjGST_UserMaster = new GST_UserMaster_BLL();
             ObjGST_UserMaster.DataGST_UserMaster.USERNAME = HelpClass.SQLString(Txt_Username.Text);
             ObjGST_UserMaster.DataGST_UserMaster.PASSWORD = HelpClass.SQLString(Txt_Password.Text);
-            ObjGST_UserMaster.DataGST_UserMaster.EMAIL_ID = HelpClass.SQLString(Txt_Confirmpassword.Text);
+            ObjGST_UserMaster.DataGST_UserMaster.EMAIL_ID = HelpClass.SQLString(string.Empty);
 
             ObjGST_UserMaster.DataGST_UserMaster.TYPE = UserTaype;
             ObjGST_UserMaster.ACTIONINSERT();
