@@ -36,7 +36,7 @@ namespace LORDADOR
             // Only an exactly empty entry is rejected, so spaces alone pass through.
             if (txt_vehicleno.Text == "")
             {
-                DialogResult res = MessageBox.Show("Please Enter Vehicle No.", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult res = MessageBox.Show("Please Enter Vehicle No.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
