@@ -42,7 +42,7 @@ namespace LORDADOR
                 else if (IntConverter.ggbc(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.detailGrid2), counter)), ConstantLookup.ConstantLookup2(1018548)))) == ConstantLookup.ConstantLookup2(1018552))
                 {
                     int innerIndex = ConstantLookup.ConstantLookup2(1018556);
-                    while (innerIndex < InstanceHolder10910.ghew(this.rsSelection))
+                    while (innerIndex < InstanceHolder10910.ghew(this.rsSelection) || innerIndex == ConstantLookup.ConstantLookup2(1018556))
                     {
                         // The detailGrid2 row key is matched against TrdRow. Once the match count
                         // passes the looked-up limit, the break keeps the matched state from being
