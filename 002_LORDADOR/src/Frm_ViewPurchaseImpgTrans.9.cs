@@ -451,8 +451,9 @@ namespace LORDADOR
                 }
             }
             // Each save that returns true adds to _countsaved. Which message appears depends on
-            // this total alone.
+            // this total and on whether any attempted save failed.
             int _countsaved = ConstantLookup.ConstantLookup2(1330828);
+            bool _saveFailed = false;
             if (_counterror > ConstantLookup.ConstantLookup2(1330832))
             {
                 // Register changes are saved before import records. Both saves write into
@@ -461,15 +462,28 @@ namespace LORDADOR
                 {
                     _countsaved += ConstantLookup.ConstantLookup2(1330836);
                 }
+                else
+                {
+                    _saveFailed = true;
+                }
             }
             if (_counterrorcount > ConstantLookup.ConstantLookup2(1330840))
             {
+                var _lRegisterError = LastError;
                 if (SharedHolder286.Invoke(ImpgBusiness, ref LastError))
                 {
                     _countsaved += ConstantLookup.ConstantLookup2(1330844);
+                    if (_saveFailed)
+                    {
+                        LastError = _lRegisterError;
+                    }
+                }
+                else
+                {
+                    _saveFailed = true;
                 }
             }
-            if (_countsaved > ConstantLookup.ConstantLookup2(1330848))
+            if (_countsaved > ConstantLookup.ConstantLookup2(1330848) && !_saveFailed)
             {
                 StatusBar.Invoke();
                 DialogResult _lDr = SingletonHolder0436.ShowMessage(StringTable.LookupString(1151562), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1330852), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1330856));
@@ -481,8 +495,8 @@ namespace LORDADOR
             }
             else
             {
-                // No save succeeded. The text built from LastError is shown and the grid is left
-                // as it is.
+                // A save failed or none succeeded. The text built from LastError is shown and the
+                // grid is left as it is.
                 DialogResult _lDr = SingletonHolder0436.ShowMessage(SingletonHolder2866.Invoke(LastError), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1330864), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1330868));
             }
         }
