@@ -151,6 +151,7 @@ namespace LORDADOR
                 // F19id becomes the numeric status code that decides below which figures a matched
                 // own invoice takes.
                 PPSO.F_STATUS_CODE = Convert.ToDecimal(item.F19id);
+                PPSO.uniq_key = string.Concat(item.InvoiceNo, item.ImportType, item.UploadType);
                 PPSO.F_STATUS = item.F_STATUS;
                 PPSO.PurchaseOrderDate = Convert.ToDateTime(item.PoDate);
                 PPSO.FullTaxInvNo = item.FullTaxInvoiceNo;
@@ -183,6 +184,7 @@ namespace LORDADOR
                 PPSO.GST2_DOCTYPE = item.InvoiceType;
                 PPSO.GST2_ApprovedOn = Convert.ToDateTime(item.GSTReturnPeriod);
                 PPSO.FullTaxInvDate = Convert.ToDateTime(item.FullTaxInvocieDate);
+                PPSO.uniq_key = string.Concat(item.InvoiceNo, item.ImportType, item.UploadType);
                 PPSO.FullTaxInvNo = item.FullTaxInvoiceNo;
                 List<GST_2itemwisepurchaseregisterDump> igstList = ItemWiseDumpRecords.Where(p => p.PR2MID == item.Id).ToList();
                 if (igstList != null)
