@@ -872,21 +872,17 @@ namespace LORDADOR
             }
 
             /// <summary>
-            /// This uses the same nesting as IsPlaceOfSupplyMismatch but with IsSecondarySource.
-            /// The final test is reached only when the supply state passes against both looked-up
-            /// strings and the recipient state passes against the first.
+            /// Passes when the normalized supply state or recipient state equals either looked-up
+            /// string, like IsPlaceOfSupplyMismatchAlt, which the same view uses without a filter.
             /// </summary>
             internal bool IsPlaceOfSupplyMatchAlt(GSTR2AReconcile a)
             {
-                if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.Sentinel409.NormalizeCode(Singletons.SingletonHolder32510.GetSupplyState(a)), Singletons.StringTable.LookupString(1689044)))
+                if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.Sentinel409.NormalizeCode(Singletons.SingletonHolder32510.GetSupplyState(a)), Singletons.StringTable.LookupString(1689044))
+                    || Singletons.SharedHolder1042.IsSecondarySource(Singletons.Sentinel409.NormalizeCode(Singletons.SingletonHolder32510.GetSupplyState(a)), Singletons.StringTable.LookupString(1233336))
+                    || Singletons.SharedHolder1042.IsSecondarySource(Singletons.Sentinel409.NormalizeCode(Singletons.InstanceHolder0974.GetRecipientState(a)), Singletons.StringTable.LookupString(1689044))
+                    || Singletons.SharedHolder1042.IsSecondarySource(Singletons.Sentinel409.NormalizeCode(Singletons.InstanceHolder0974.GetRecipientState(a)), Singletons.StringTable.LookupString(1233336)))
                 {
-                    if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.Sentinel409.NormalizeCode(Singletons.SingletonHolder32510.GetSupplyState(a)), Singletons.StringTable.LookupString(1233336)))
-                    {
-                        if (Singletons.SharedHolder1042.IsSecondarySource(Singletons.Sentinel409.NormalizeCode(Singletons.InstanceHolder0974.GetRecipientState(a)), Singletons.StringTable.LookupString(1689044)))
-                        {
-                            return Singletons.SharedHolder1042.IsSecondarySource(Singletons.Sentinel409.NormalizeCode(Singletons.InstanceHolder0974.GetRecipientState(a)), Singletons.StringTable.LookupString(1233336));
-                        }
-                    }
+                    return true;
                 }
                 return Singletons.ConstantLookup.ConstantLookup2(1736424) != 0;
             }
