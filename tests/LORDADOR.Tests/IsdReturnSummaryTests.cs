@@ -77,5 +77,26 @@ namespace LORDADOR.Tests
             Assert.Equal("2", line.SubItems[1].Text);
             list.Dispose();
         }
+
+        // The filing status grid of the ISD return summary: a click on the header of its error-list
+        // button column (row -1) opens no error list and raises nothing.
+        [Fact]
+        public void IsdStatusGridHeaderClickOnTheErrorListColumnIsIgnored()
+        {
+            var form = (Frm_ReturnSummaryISD)FormatterServices.GetUninitializedObject(typeof(Frm_ReturnSummaryISD));
+            var grid = new WebtelDataGrid.WebtelDataGridView();
+            var errorList = new System.Windows.Forms.DataGridViewButtonColumn();
+            var refreshStatus = new System.Windows.Forms.DataGridViewButtonColumn();
+            grid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { errorList, refreshStatus });
+            grid.Rows.Add();
+            typeof(Frm_ReturnSummaryISD).GetField("dgvStatus", Members).SetValue(form, grid);
+            typeof(Frm_ReturnSummaryISD).GetField("colErrorList", Members).SetValue(form, errorList);
+            typeof(Frm_ReturnSummaryISD).GetField("colRefreshStatus", Members).SetValue(form, refreshStatus);
+
+            MethodInfo click = typeof(Frm_ReturnSummaryISD).GetMethod("dgvStatus_CellContentClick", Members);
+
+            Assert.Null(Record.Exception(() => click.Invoke(form, new object[] { grid, new System.Windows.Forms.DataGridViewCellEventArgs(errorList.Index, -1) })));
+            grid.Dispose();
+        }
     }
 }
