@@ -147,5 +147,38 @@ namespace LORDADOR.Tests
                 form.Dispose();
             }
         }
+
+        // Enter on a statement section in the tree's first row, with two rows below it, builds that section's parts
+        // under it.
+        [Fact]
+        public void EnterOnTheFirstSectionRowAddsItsParts()
+        {
+            Frm_Gstr2BReportShow form = new Frm_Gstr2BReportShow();
+            try
+            {
+                form.Show();
+                GSTR2B_GetAllDetails statement = new GSTR2B_GetAllDetails();
+                statement.data = new GSTR2B_Data();
+                statement.data.itcsumm = new GSTR2B_Itcsumm { itcavl = new GSTR2B_Itcavl { nonrevsup = new GSTR2B_TaxItems { b2b = new GSTR2B_TaxItems { cess = 4 } } } };
+                typeof(Frm_Gstr2BReportShow).GetField("detailsQuery", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, statement);
+                WebTreeGridView tree = Field<WebTreeGridView>(form, "gridTreeView");
+                Field<RadioButton>(form, "b2bAllRadio").Checked = true;
+                tree.Nodes.Clear();
+                WebTreeGridNode section = tree.Nodes.Add("");
+                tree.Nodes.Add("");
+                tree.Nodes.Add("");
+                section.Cells[2].Value = Singletons.StringTable.LookupString(589464);
+                tree.CurrentCell = section.Cells[0];
+
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { new KeyEventArgs(Keys.Enter) });
+
+                Assert.Equal(4, section.Nodes.Count);
+                Assert.Equal(Amount(4), section.Nodes[0].Cells[2].Value);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
     }
 }
