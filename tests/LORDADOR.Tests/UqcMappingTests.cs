@@ -132,5 +132,37 @@ namespace LORDADOR.Tests
                 Assert.Equal(item, found[0].SubItems[3].Text);
             }
         }
+
+        [Fact]
+        public void UqcMappingLinksNothingWithAPickMadeBeforeSaving()
+        {
+            string code = "uq-" + Guid.NewGuid().ToString("N");
+            int first = new Random().Next(100000000, 999999999);
+            string linked = first.ToString(), picked = (first + 1).ToString();
+            DALC.Execute("INSERT INTO erp_items (doc_no, item_name, hsn_type) VALUES (@p0, @p1, 'HSN Code')", DALC.Params(code, "NOS"));
+            DALC.Execute("INSERT INTO savedmapping (item) VALUES (@p0), (@p1)", DALC.Params(linked, picked));
+            int saved = -1, after = -1;
+            using (MDIMain main = new MDIMain())
+            {
+                OpenFromMainWindow(main, form =>
+                {
+                    ListView items = Field<ListView>(form, "LV_NewMapping"), codes = Field<ListView>(form, "LV_UqcMapping"), links = Field<ListView>(form, "LV_LinkedMapping");
+                    items.Items.Cast<ListViewItem>().Single(i => i.Text == linked).Selected = true;
+                    Call(form, "LV_NewMapping_Click", EventArgs.Empty);
+                    codes.Items.Cast<ListViewItem>().Single(i => i.Text == code).Selected = true;
+                    Call(form, "LV_UqcMapping_MouseDown", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                    items.SelectedItems.Clear();
+                    items.Items.Cast<ListViewItem>().Single(i => i.Text == picked).Selected = true;
+                    Call(form, "LV_NewMapping_Click", EventArgs.Empty);
+                    Field<Button>(form, "BT_Save").PerformClick();
+                    saved = links.Items.Count;
+                    codes.Items.Cast<ListViewItem>().Single(i => i.Text == code).Selected = true;
+                    Call(form, "LV_UqcMapping_MouseDown", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                    after = links.Items.Count;
+                });
+            }
+            Assert.True(saved > 0);
+            Assert.Equal(saved, after);
+        }
     }
 }
