@@ -238,12 +238,12 @@ namespace LORDADOR
 							// LastError is filled by reference here and read on the next line, so
 							// this call must come before the test that follows.
 							bool hasPending = SingletonHolder1817.HasPendingData(SingletonHolder0314.GetContext(), ClientId, BranchId, BranchId2, CompanyId, ref LastError);
-							// When LastError matches this text, the user only gets a warning and
-							// the code carries on. Because of the else-if, the pending-data check
-							// is then skipped and does not stop the import.
+							// When LastError matches this text, the user gets a warning and the
+							// import stops. The pending-data check is not consulted in that case.
 							if (SharedHolder1042.IsSecondarySource(InstanceHolder03314.ToText(LastError), StringTable.LookupString(72797)))
 							{
 								DialogResult errorResult = SingletonHolder0436.ShowMessage(InstanceHolder03314.ToText(LastError), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+								return;
 							}
 							else if (hasPending)
 							{
