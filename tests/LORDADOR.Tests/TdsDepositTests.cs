@@ -244,5 +244,44 @@ namespace LORDADOR.Tests
             });
             Assert.Equal((header + 1).ToString(), DALC.Scalar(headers, DALC.Params(header, header + 1)));
         }
+
+        // Refresh on the deposit screen while a saved deposit is open (btnRefresh_Click) lists the month's
+        // deductions that are still unpaid under the deposit's lines; pressing it again lists each of them once.
+        [Fact]
+        public void RefreshWhileEditingListsEachUnpaidDeductionOnce()
+        {
+            int month = 11;
+            long header = new Random().Next(100000, 999999);
+            foreach (long h in new[] { header, header + 1 })
+            {
+                GSTBLL.GST_TdsDetails_BLL deductions = GSTBLL.GST_TdsDetails_BLL.GetInstance();
+                deductions.DataEntgst_TDSDetails = new GSTEntity.GST_TdsDetails
+                {
+                    TDSHeaderId = h, MonthId = month, CompanyID = Get_CompID.GetCompanyID(), BranchId = Get_BranchID.GetBranchID(),
+                    TDSSection = "194C", TDSType = "C", InvestAmount = 1000, TaxRate = 2, TaxAmount = 20,
+                };
+                deductions.AddToCollection();
+                WebtelException.WebtelException error;
+                Assert.True(deductions.Save(out error));
+            }
+            OnDeposit(month, 0, form =>
+            {
+                Field<TextBox>(form, "txtChallanNo").Text = "CH" + header;
+                Field<TextBox>(form, "txtBSRCode").Text = "0510308";
+                Field<DateTimePicker>(form, "dtpDeposit").Checked = true;
+                foreach (ListViewItem line in Field<ListView>(form, "ListView1").Items)
+                    line.Checked = line.SubItems[3].Text == header.ToString();
+            });
+            long id = Convert.ToInt64(DALC.Scalar("SELECT tdsdepositmasterid FROM gst_tdsdepositmaster WHERE bankchallanno = @p0", DALC.Params("CH" + header)));
+
+            OnDeposit(month, id, form =>
+            {
+                Click(form, "btnRefresh_Click");
+                Click(form, "btnRefresh_Click");
+                ListView list = Field<ListView>(form, "ListView1");
+                Assert.Single(list.Items.Cast<ListViewItem>().Where(line => line.SubItems[3].Text == (header + 1).ToString()));
+                Assert.Single(list.Items.Cast<ListViewItem>().Where(line => line.SubItems[3].Text == header.ToString()));
+            });
+        }
     }
 }
