@@ -419,6 +419,7 @@ namespace LORDADOR
             frm_PartyMaster partyMaster = new frm_PartyMaster();
             partyMaster.Tag = null;
             System.Windows.Forms.DialogResult result = partyMaster.ShowDialog();
+            partyMaster.Dispose();
             // The party list is reloaded after the dialog closes, whatever the dialog result.
             aazc();
         }
