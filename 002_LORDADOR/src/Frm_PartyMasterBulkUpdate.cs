@@ -71,6 +71,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             global::WebGSTUtil.WaitBox.ShowWaitFormClose();
         }
@@ -234,10 +235,11 @@ namespace LORDADOR
                 WKS_PartyMasterBulkUpd = grdBulk_Upd.CurrentWorksheet;
                 WKS_PartyMasterBulkUpd.Ranges[StringTable.LookupString(382869)].Select();
                 ArrayList lstQuery = new ArrayList();
-                int iRow = 0;
+                // Row 0 holds the header captions, so the data rows run from 1 to MaxContentRow.
+                int iRow = 1;
                 // Grid addresses are 1-based, hence iRow + 1. A row is saved only when its party
                 // ID cell holds a positive number and its update cell shows non-empty text.
-                while (iRow < WKS_PartyMasterBulkUpd.MaxContentRow)
+                while (iRow <= WKS_PartyMasterBulkUpd.MaxContentRow)
                 {
                     string sRow = (iRow + 1).ToString();
                     if (csCommonValidation.GetInt(WKS_PartyMasterBulkUpd.Cells[sColPartyID + sRow].Data) > 0)
@@ -249,7 +251,7 @@ namespace LORDADOR
                             // into the query text.
                             string sSafeValue = sValue.Replace("'", "''");
                             iGlobalPartyID = csCommonValidation.GetLong(WKS_PartyMasterBulkUpd.Cells[sColPartyID + sRow].Data);
-                            iValueID = csCommonValidation.GetLong(WKS_PartyMasterBulkUpd.Cells[sColUpdateValue + sRow].Data);
+                            iValueID = csCommonValidation.GetLong(WKS_PartyMasterBulkUpd.Cells[sColUpdateValue + sRow].Tag);
                             // The query template and its arguments depend on the party master type
                             // and GlobalPartyLevel. Level 1 uses the value and party IDs only,
                             // level 2 adds the assessee ID, and any other level adds the premise
@@ -301,6 +303,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
+                err = new WebtelException.WebtelException(ex);
             }
             global::WebGSTUtil.WaitBox.ShowWaitFormClose();
             return false;
@@ -419,8 +422,8 @@ namespace LORDADOR
             }
             else
             {
-                // Shows the error from the last database call when there is one, and a fixed
-                // message otherwise.
+                // Shows the error of the failed save when there is one, and a fixed message
+                // otherwise.
                 System.Windows.Forms.DialogResult DResult = MessageBox.Show((err != null) ? WebtelLibrary.GetErrorMessage(err) : "Enable to save" , GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
