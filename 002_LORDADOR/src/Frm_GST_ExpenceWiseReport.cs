@@ -199,7 +199,7 @@ namespace LORDADOR
       gridControl.CurrentWorksheet.CellDataChanged += OnCellEvent;
       ReportTable = AppPaths.GetAllMasterData();
       RefreshItemLists();
-      CellEventArgs cell = new CellEventArgs(Sheet.Cells[selectedCellName]);
+      CellEventArgs cell = new CellEventArgs(selectedCellName != "" ? Sheet.Cells[selectedCellName] : Sheet.Cells[Sheet.SelectionRange.StartPos]);
       UpdateTotals(cell);
 
       // DateTime throws ArgumentOutOfRangeException for a year outside 1 to 9999. Below the
