@@ -235,7 +235,7 @@ namespace LORDADOR
                 // label must hold a plain number between iterations.
                 lbl_Taxable.Text = "0";
                 int iCount = 2;
-                while (iCount < objWorksheet.RowCount)
+                while (iCount <= objWorksheet.RowCount)
                 {
                     if (Convert.ToString(objWorksheet.Cells[string.Concat(StringTable.LookupString(166713), iCount.ToString())].Data).Length != 0)
                         lbl_Taxable.Text = Convert.ToString(decimal.Add(Convert.ToDecimal(lbl_Taxable.Text), Convert.ToDecimal(objWorksheet.Cells[string.Concat(StringTable.LookupString(166716), iCount.ToString())].Data)));
@@ -243,7 +243,7 @@ namespace LORDADOR
                 }
                 lbl_IGST.Text = "0";
                 iCount = 2;
-                while (iCount < objWorksheet.RowCount)
+                while (iCount <= objWorksheet.RowCount)
                 {
                     if (Convert.ToString(objWorksheet.Cells[string.Concat(StringTable.LookupString(166713), iCount.ToString())].Data).Length != 0)
                         lbl_IGST.Text = Convert.ToString(decimal.Add(Convert.ToDecimal(lbl_IGST.Text), Convert.ToDecimal(objWorksheet.Cells[string.Concat(StringTable.LookupString(96867), iCount.ToString())].Data)));
@@ -251,7 +251,7 @@ namespace LORDADOR
                 }
                 lbl_CGST.Text = "0";
                 iCount = 2;
-                while (iCount < objWorksheet.RowCount)
+                while (iCount <= objWorksheet.RowCount)
                 {
                     if (Convert.ToString(objWorksheet.Cells[string.Concat(StringTable.LookupString(166713), iCount.ToString())].Data).Length != 0)
                         lbl_CGST.Text = Convert.ToString(decimal.Add(Convert.ToDecimal(lbl_CGST.Text), Convert.ToDecimal(objWorksheet.Cells[string.Concat(StringTable.LookupString(163497), iCount.ToString())].Data)));
@@ -259,7 +259,7 @@ namespace LORDADOR
                 }
                 lbl_SGST.Text = "0";
                 iCount = 2;
-                while (iCount < objWorksheet.RowCount)
+                while (iCount <= objWorksheet.RowCount)
                 {
                     if (Convert.ToString(objWorksheet.Cells[string.Concat(StringTable.LookupString(166713), iCount.ToString())].Data).Length != 0)
                         lbl_SGST.Text = Convert.ToString(decimal.Add(Convert.ToDecimal(lbl_SGST.Text), Convert.ToDecimal(objWorksheet.Cells[string.Concat(StringTable.LookupString(166719), iCount.ToString())].Data)));
@@ -267,7 +267,7 @@ namespace LORDADOR
                 }
                 lbl_Cess.Text = "0";
                 iCount = 2;
-                while (iCount < objWorksheet.RowCount)
+                while (iCount <= objWorksheet.RowCount)
                 {
                     if (Convert.ToString(objWorksheet.Cells[string.Concat(StringTable.LookupString(166713), iCount.ToString())].Data).Length != 0)
                         lbl_Cess.Text = Convert.ToString(decimal.Add(Convert.ToDecimal(lbl_Cess.Text), Convert.ToDecimal(objWorksheet.Cells[string.Concat(StringTable.LookupString(122602), iCount.ToString())].Data)));
@@ -620,6 +620,7 @@ namespace LORDADOR
                                     xlApp.Start();
                                     xlApp.WaitForInputIdle();
                                     Thread.Sleep(5000);
+                                    xlApp.Dispose();
                                 }
                                 if (TextNormalizer.IsProcessRunning(StringTable.LookupString(92030)))
                                 {
@@ -644,6 +645,7 @@ namespace LORDADOR
                                     xlApp.Start();
                                     xlApp.WaitForInputIdle();
                                     Thread.Sleep(5000);
+                                    xlApp.Dispose();
                                 }
                                 if (TextNormalizer.IsProcessRunning(StringTable.LookupString(92030)))
                                 {
@@ -868,7 +870,7 @@ namespace LORDADOR
             Gst_PartyWiseReport objGst_PartyWiseReport;
             Worksheet objWorksheet = upc_ReoGrid.CurrentWorksheet;
             int iCount = 2;
-            while (iCount < objWorksheet.RowCount)
+            while (iCount <= objWorksheet.RowCount)
             {
                 // Uses the same row rule as the totals. Blank rows between filled ones are
                 // skipped, not stored.
@@ -1025,7 +1027,17 @@ namespace LORDADOR
             StatusBar.SetCaption(StringTable.LookupString(382832));
             StatusBar.SetStatus(StringTable.LookupString(52926));
             upc_ErrorList.ClearErrors();
-            GetSheetData();
+            try
+            {
+                GetSheetData();
+            }
+            catch (Exception ex)
+            {
+                StatusBar.HideProgress();
+                saveButton.Enabled = true;
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             if (IsValidData())
             {
                 SaveData();
@@ -2197,6 +2209,7 @@ namespace LORDADOR
             Text = StringTable.LookupString(626521);
             WindowState = FormWindowState.Maximized;
             FormClosing += new FormClosingEventHandler(Frm_GST_PartyWiseReport_FormClosing);
+            KeyPreview = true;
             KeyDown += new KeyEventHandler(Frm_GST_PartyWiseReport_KeyDown);
             headerGroupBox.ResumeLayout(false);
             headerGroupBox.PerformLayout();
