@@ -65,7 +65,7 @@ namespace LORDADOR
             {
                 string seqNo = "";
                 string filePath = "";
-                foreach (ListViewItem item in ListViewBills.SelectedItems)
+                foreach (ListViewItem item in ListViewBills.CheckedItems)
                 {
                     seqNo = GlobalFunctions.Convert_StringToString(item.SubItems[0].Text);
                     filePath = "C:\\temp";
