@@ -398,6 +398,56 @@ namespace LORDADOR.Tests
             Assert.Contains("Incorrect Dates.Dates Should be within 30 Days Limit", shown);
         }
 
+        // The e-way bill generation list (MDIMain.GenerateEwayBill1) opened for August of a past year: the dates run
+        // from 1 August of the year's first calendar year for 30 days, and the month's bill is listed without a
+        // date message.
+        [Fact]
+        public void EwayBillListForAPastAugustTakesThatAugustsDates()
+        {
+            long assessee = new Random().Next(100000, 999999), premise = 7;
+            DALC.Execute("INSERT INTO gst_ewaybillbulkmaster (asses_id, business_place_id, fy_id, month_id, supplytype, subsupplytype, doctype, docdate, docno, to_gstin, to_tradename, to_statecode, totalvalue, deleterow) " +
+                "VALUES (@p0, @p1, 2024, 8, 1, 1, 1, '2024-08-14', 'A8/1', '07AAACH1234Q1Z5', 'Delhi Traders', 7, 1000, 0)", DALC.Params(assessee, premise));
+            PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
+            object before = mainWindow.GetValue(null);
+            long oldPremise = GlobalVariable.Global_PremiseID, oldAssessee = GlobalVariable.Global_AsseesseID;
+            int oldYear = GlobalVariable.Global_Fyear, oldMonth = GlobalVariable.Global_MonthId;
+            string oldService = GlobalVariable.EWayServiceType;
+            DateTime from = DateTime.MinValue, to = DateTime.MinValue;
+            int listed = -1;
+            List<string> shown;
+            try
+            {
+                GlobalVariable.Global_AsseesseID = assessee;
+                GlobalVariable.Global_PremiseID = premise;
+                GlobalVariable.Global_Fyear = 2024;
+                GlobalVariable.Global_MonthId = 8;
+                using (MDIMain main = new MDIMain())
+                {
+                    mainWindow.SetValue(null, main);
+                    main.Show();
+                    shown = OpenOnWindowKeepingMessages<Frm_GenerateEwayBill>(main, "GenerateEwayBill1", null, form =>
+                    {
+                        from = Field<DateTimePicker>(form, "fromDatePicker").Value.Date;
+                        to = Field<DateTimePicker>(form, "toDatePicker").Value.Date;
+                        listed = Field<ListView>(form, "ListViewBills").Items.Count;
+                    });
+                }
+            }
+            finally
+            {
+                mainWindow.SetValue(null, before);
+                GlobalVariable.Global_AsseesseID = oldAssessee;
+                GlobalVariable.Global_PremiseID = oldPremise;
+                GlobalVariable.Global_Fyear = oldYear;
+                GlobalVariable.Global_MonthId = oldMonth;
+                GlobalVariable.EWayServiceType = oldService;
+            }
+            Assert.Equal(new DateTime(2024, 8, 1), from);
+            Assert.Equal(new DateTime(2024, 8, 30), to);
+            Assert.DoesNotContain("Incorrect Dates.Dates Should be within 30 Days Limit", shown);
+            Assert.Equal(1, listed);
+        }
+
         // The generation screen (MDIMain.GenerateEwayBill1) lists a stored bill of the open premise,
         // year and month with its line's taxes. The bill is stored as the single e-way bill screen's
         // save (frmewaybill_single.SaveBill) stores it: the master, then its line with the taxes under
