@@ -306,5 +306,31 @@ namespace LORDADOR.Tests
             Assert.StartsWith("Duplicate:In Row", shown[0]);
             Assert.StartsWith("Please Select Local Code In Row", shown[1]);
         }
+        // The state mapping master (MDIMain.OnMapStateClick): a delete all that the database refuses leaves the
+        // listed mappings on the grid, as they stay stored.
+        [Fact]
+        public void MapStateDeleteAllThatTheDatabaseRefusesKeepsTheList()
+        {
+            string local = "kept-" + Guid.NewGuid().ToString("N");
+            DALC.Execute("INSERT INTO data_gst_mapstate (deleterow, localcode, statecode) VALUES (0, @p0, '27')", DALC.Params(local));
+            DALC.Execute("CREATE FUNCTION refuse_mapstate() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN RAISE EXCEPTION ''refused_map''; END'");
+            DALC.Execute("CREATE TRIGGER refused_map BEFORE UPDATE OR DELETE ON data_gst_mapstate FOR EACH ROW EXECUTE FUNCTION refuse_mapstate()");
+            int listedAfter = -1;
+            try
+            {
+                MainWindowDialogs.OpenAnsweringYes<Frm_GST_MapState>("OnMapStateClick", form =>
+                {
+                    Click(form, "DeleteAllToolStripMenuItem_Click");
+                    listedAfter = Field<DataGridView>(form, "dataGridView1").Rows.Count;
+                });
+            }
+            finally
+            {
+                DALC.Execute("DROP TRIGGER refused_map ON data_gst_mapstate");
+                DALC.Execute("DROP FUNCTION refuse_mapstate()");
+            }
+            Assert.Equal(1L, Count("SELECT count(*) FROM data_gst_mapstate WHERE localcode = @p0", local));
+            Assert.True(listedAfter > 0);
+        }
     }
 }
