@@ -1155,6 +1155,7 @@ namespace LORDADOR
             Text = "GST Expense Report";
             WindowState = System.Windows.Forms.FormWindowState.Maximized;
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(OnFormClosing);
+            KeyPreview = true;
             KeyDown += new System.Windows.Forms.KeyEventHandler(OnKeyDown);
             headerGroup.ResumeLayout(ConstantLookup.ConstantLookup2(513928) != 0);
             headerGroup.PerformLayout();
