@@ -195,7 +195,7 @@ namespace LORDADOR
                 int row = ConstantLookup.ConstantLookup2(510216);
 
                 // Counting the filled rows of the grid
-                while (row < worksheet.RowCount)
+                while (row <= worksheet.RowCount)
                 {
                     if (Convert.ToString(worksheet.Cells[StringTable.LookupString(166713) + row.ToString()].Data).Length != 0)
                     {
@@ -292,7 +292,7 @@ namespace LORDADOR
             Gst_ExpensiveWiseReport objGstVAT17;
             Worksheet worksheet = gridControl.CurrentWorksheet;
             int i = ConstantLookup.ConstantLookup2(510252);
-            for (i = ConstantLookup.ConstantLookup2(510252); i < worksheet.RowCount; i = i + ConstantLookup.ConstantLookup2(510256))
+            for (i = ConstantLookup.ConstantLookup2(510252); i <= worksheet.RowCount; i = i + ConstantLookup.ConstantLookup2(510256))
             {
                 // Unlike UpdateTotals, this walks every row up to RowCount and skips rows whose
                 // description is empty, so gaps do not stop it.
