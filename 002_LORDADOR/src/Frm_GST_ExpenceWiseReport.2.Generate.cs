@@ -207,6 +207,7 @@ namespace LORDADOR
                                 bool Result = SharedHolder211.imvg(process);
                                 bool Result1 = SingletonHolder1467.gioi(process);
                                 SingletonHolder1844.jcxr(ConstantLookup.ConstantLookup2(509940));
+                                process.Dispose();
                             }
 
                             // The launch attempt alone decides nothing. This second check decides
@@ -234,6 +235,7 @@ namespace LORDADOR
                                 bool Result = SharedHolder211.imvg(process);
                                 bool Result1 = SingletonHolder1467.gioi(process);
                                 SingletonHolder1844.jcxr(ConstantLookup.ConstantLookup2(509956));
+                                process.Dispose();
                             }
                             if (TextNormalizer.jnoc(StringTable.LookupString(92030)))
                             {
