@@ -33,7 +33,17 @@ namespace LORDADOR
             errorList.Clear();
             // Rows are collected first so that ReportRows reflects the grid as it stands, edits
             // included, before any save.
-            CollectGridRows();
+            try
+            {
+                CollectGridRows();
+            }
+            catch (Exception ex)
+            {
+                LoadingLabel.closeForm();
+                periodSecondButton.Enabled = ConstantLookup.ConstantLookup2(510352) != 0;
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             if (IsAutoSaveEnabled())
             {
                 bsxw();
