@@ -210,8 +210,8 @@ namespace LORDADOR
 
         private void OnClickbtnSave(object sender, EventArgs e)
         {
-            // Only grdlist is tested: when it has no rows, rdGrid rows are not saved either.
-            if (this.grdlist.Rows.Count > 0)
+            // The save proceeds when either grid has rows.
+            if (this.grdlist.Rows.Count > 0 || this.rdGrid.Rows.Count > 0)
             {
                 System.Collections.Generic.List<GSTEntity.Tally.TaxClassification> list = new System.Collections.Generic.List<GSTEntity.Tally.TaxClassification>();
                 System.Collections.IEnumerator enumerator = ((System.Collections.IEnumerable)this.grdlist.Rows).GetEnumerator();
@@ -492,6 +492,7 @@ namespace LORDADOR
                 {
                     bool flag = this.lsvLedgerGroup.Focus();
                     this.lsvLedgerGroup.Items[0].Selected = true;
+                    this.lsvLedgerGroup.Items[0].Focused = true;
                 }
             }
         }
@@ -515,11 +516,10 @@ namespace LORDADOR
             {
                 if (this.nRowEditIndex > -1)
                 {
-                    if (this.grdlist.Rows[this.nRowEditIndex].Cells[this.dataGridTextBoxColumn1.Index].Value != null && this.sLedgerSubGroup != "")
+                    if (this.grdlist.Rows[this.nRowEditIndex].Cells[this.dataGridTextBoxColumn1.Index].Value != null && this.sLedgerSubGroup != "" && this.lsvLedgerGroup.FocusedItem != null && this.lsvLedgerGroup.FocusedItem.Text != "No Record Found")
                     {
                         this.grdlist.ClearSelection();
-                        // FocusedItem is assumed non-null here. The placeholder text can be
-                        // inserted like a real item.
+                        // FocusedItem is non-null here and is never the placeholder row.
                         this.grdlist.Rows[this.nRowEditIndex].Cells[this.nRowEditStartIndex].Value = this.lsvLedgerGroup.FocusedItem.Text;
                         bool flag = this.grdlist.Focus();
                         this.grdlist.CurrentCell = this.grdlist.Rows[this.nRowEditIndex].Cells[this.nRowEditStartIndex];
@@ -529,7 +529,7 @@ namespace LORDADOR
                         {
                             // An existing non-zero rate is kept and no prompt is shown; only a
                             // zero or blank rate with one of these GST classes asks for a rate.
-                            d = Convert.ToDecimal(NullHandler.GetString(this.grdlist.Rows[this.nRowEditIndex].Cells[this.Column3.Index].Value));
+                            decimal.TryParse(NullHandler.GetString(this.grdlist.Rows[this.nRowEditIndex].Cells[this.Column3.Index].Value).Replace("%", "").Trim(), out d);
                         }
                         bool askRate = false;
                         if (d == 0m)
@@ -558,6 +558,7 @@ namespace LORDADOR
                                 frm_RateofTax frm_RateofTax = new frm_RateofTax();
                                 DialogResult dialogResult = frm_RateofTax.ShowDialog();
                                 d = frm_RateofTax.taxrate;
+                                frm_RateofTax.Dispose();
                             }
                         }
                         if (this.sLedgerSubGroup == "Indirect Tax")
