@@ -35,14 +35,15 @@ namespace LORDADOR
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // Closing here leaves Mobileotp empty.
+            // The entered code is kept in Mobileotp; with an empty box the form still closes.
+            Mobileotp = txt_str.Text.Trim();
             this.Close();
         }
         private void txt_str_KeyUp(object sender, KeyEventArgs e)
         {
-            // Key code 13 is Enter. Enter already triggers cmdAccept as the AcceptButton, so check
-            // for a double accept.
-            if ((int)e.KeyCode == Convert.ToInt32("13"))
+            // Key code 13 is Enter. Enter already triggers cmdAccept when it is the AcceptButton, so
+            // only click it here otherwise.
+            if ((int)e.KeyCode == Convert.ToInt32("13") && this.AcceptButton != this.cmdAccept)
             {
                 this.cmdAccept.PerformClick();
             }
