@@ -96,6 +96,7 @@ namespace LORDADOR
                                     MessageBox.Show(errMsg, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
                         }
+                        frm.Dispose();
                     }
                 }
                 else
@@ -207,14 +208,13 @@ namespace LORDADOR
 
                 objgen = new Generatechalan();
 
-                // The login result is not checked, and the new object is stored either way,
-                // because GetCaptchLoging always creates it before prompting. Later calls will not
+                // The new object is stored only when the login succeeds. Later calls will not
                 // prompt again until GlobalVariable.objgen is cleared. errmsg from the login is
-                // not cleared afterwards, so its message can be returned even when the portal
-                // calls below succeed.
+                // cleared before the portal calls below.
                 var re = GetCaptchLoging(out objgen, out success, out errmsg);
 
-                GlobalVariable.objgen = objgen;
+                if (re)
+                    GlobalVariable.objgen = objgen;
 
                 objgen = null;
             }
@@ -222,6 +222,7 @@ namespace LORDADOR
 
             try
             {
+                errmsg = "";
                 string json = GSTINOnlinePortalBLL.ApiCall(GlobalVariable.objgen, (GlobalVariable.IsOldSite ? "https://return.gst.gov.in/returns/auth/api" : "https://services.gst.gov.in/services/auth/api") + GSTINOnlineURLS.UrlAuthrization + "&action=AUTHTOKEN", "GET", true, (GlobalVariable.IsOldSite ? "https://return.gst.gov.in/returns/auth/dashboard" : "https://services.gst.gov.in/services/auth/dashboard"), GlobalVariable.objgen.cookies, "", "", "", "", new string[0]);
                 string uri = (GlobalVariable.IsOldSite ? "https://return.gst.gov.in/returns/" : "https://services.gst.gov.in/") + "auth/api/offline/downloadfiles";
                 // Keys are the portal's field names. Note "doc_name" is lower case although the
