@@ -593,6 +593,7 @@ namespace LORDADOR
                             }
                         }
                     }
+                    fc.Dispose();
                 }
             }
 
@@ -650,7 +651,7 @@ namespace LORDADOR
                     dynamic objJson = JsonConvert.DeserializeObject(res);
                     // Status "1" means the download status came back. Any other value reads
                     // error.message, and a reply without that field throws into the outer catch,
-                    // which leaves errmsg empty.
+                    // which sets errmsg to the error detail.
                     if (objJson["status_cd"].Value == "1")
                     {
                         string message = "";
@@ -739,14 +740,20 @@ namespace LORDADOR
                         }
                         fileStream = File.Create(Path.Combine(path, file_name));
 
-                        PageContoller.StreamCopy(objgen, stream, fileStream);
-                        // The file stream is closed before ZipFile.Read reopens the archive.
-                        // File.Create opens the file without sharing, so reading it while it is
-                        // still open would fail.
-                        fileStream.Close();
-                        fileStream.Dispose();
-                        stream.Close();
-                        stream.Dispose();
+                        try
+                        {
+                            PageContoller.StreamCopy(objgen, stream, fileStream);
+                        }
+                        finally
+                        {
+                            // The file stream is closed before ZipFile.Read reopens the archive.
+                            // File.Create opens the file without sharing, so reading it while it is
+                            // still open would fail.
+                            fileStream.Close();
+                            fileStream.Dispose();
+                            stream.Close();
+                            stream.Dispose();
+                        }
                         stream = null;
                         fileStream = null;
 
@@ -788,10 +795,10 @@ namespace LORDADOR
             catch (Exception ex)
             {
                 // Any failure in the requests, parsing, file handling or unzip ends here with
-                // success 0 and errmsg empty.
+                // success 0 and errmsg holding the error detail.
                 string strError = CmnFunction.GetErrorDetailMessage(ex.Message);
                 success = 0;
-                errmsg = "";
+                errmsg = strError;
             }
         }
         /// <summary>
@@ -859,6 +866,7 @@ namespace LORDADOR
                             MessageBox.Show(strErrorMessafe, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                     }
+                    fc.Dispose();
                 }
             }
 
