@@ -148,8 +148,12 @@ namespace GstNewRegister
             request.CookieContainer = cookies;
             response = (HttpWebResponse)request.GetResponse();
             // Image.FromStream needs its stream open for as long as the image is used, so the
-            // response stream is left open here.
-            return Image.FromStream(response.GetResponseStream());
+            // body is copied into a memory stream that stays with the image.
+            MemoryStream ms = new MemoryStream();
+            response.GetResponseStream().CopyTo(ms);
+            response.Close();
+            ms.Position = 0;
+            return Image.FromStream(ms);
 
         }
 
@@ -171,6 +175,7 @@ namespace GstNewRegister
             int proxyport = 0;
             string proxname = "";
             string proxpass = "";
+            FormContCS.getproxydetail(Form1.qur, ref proxyhost, ref proxyport, ref proxname, ref proxpass);
             if (proxyhost.Length > 0 && proxyport > 0)
             {
 
@@ -197,7 +202,11 @@ namespace GstNewRegister
             request.Method = "GET";
             request.CookieContainer = cookies;
             response = (HttpWebResponse)request.GetResponse();
-            return Image.FromStream(response.GetResponseStream());
+            MemoryStream ms = new MemoryStream();
+            response.GetResponseStream().CopyTo(ms);
+            response.Close();
+            ms.Position = 0;
+            return Image.FromStream(ms);
 
         }
 
@@ -272,10 +281,9 @@ namespace GstNewRegister
                 if (table1 != null)
                 {
                     HtmlAgilityPack.HtmlNodeCollection headers = table1.SelectNodes("tr/th");
-                    // Columns are added only while the table has no rows, so rows from later calls
-                    // reuse the first report's headers. If columns already exist but no row was
-                    // kept, adding them again with the same names throws DuplicateNameException.
-                    if (table.Rows.Count == 0)
+                    // Columns are added only while the table has none, so rows from later calls
+                    // reuse the first report's headers.
+                    if (table.Columns.Count == 0)
                     {
                         foreach (HtmlAgilityPack.HtmlNode th in headers)
                         {
@@ -369,9 +377,9 @@ namespace GstNewRegister
                 if (table1 != null)
                 {
                     HtmlAgilityPack.HtmlNodeCollection headers = table1.SelectNodes("tr/th");
-                    // Columns come from the first report that kept rows. The pending and outward
+                    // Columns come from the first report that ran. The pending and outward
                     // reports share this one table.
-                    if (table.Rows.Count == 0)
+                    if (table.Columns.Count == 0)
                     {
                         foreach (HtmlAgilityPack.HtmlNode th in headers)
                         {
@@ -455,7 +463,7 @@ namespace GstNewRegister
             foreach (string name in nvc)
             {
                 rs.Write(boundrybytes, 0, boundrybytes.Length);
-                string formitem = string.Format(postdata + (postdata == "\r\n--" ? "" : "&") + name + "=" + WebUtility.UrlEncode(nvc[name]));
+                string formitem = string.Format("Content-Disposition: form-data; name=\"{0}\"\r\n\r\n{1}", name, nvc[name]);
                 byte[] formitembytes = Encoding.UTF8.GetBytes(formitem);
                 rs.Write(formitembytes, 0, formitembytes.Length);
             }
@@ -531,9 +539,8 @@ namespace GstNewRegister
 
             Uploadupdatebulkewaybill(fullfilepath, "ctl00_PrimaryContent_file_UplaodExcelFile", "application/vnd.ms-excel", nvc);
 
-            // Uploadupdatebulkewaybill sets res only when its response arrives. If the request
-            // fails, res still holds the BulkEwaybill.aspx form from the GET above, and this parse
-            // reads that page instead.
+            // Uploadupdatebulkewaybill sets res when its response arrives. If the request fails,
+            // the exception reaches the caller.
             hdhtml.LoadHtml(res);
 
             try
@@ -695,7 +702,7 @@ namespace GstNewRegister
             foreach (string name in nvc)
             {
                 rs.Write(boundrybytes, 0, boundrybytes.Length);
-                string formitem = string.Format(postdata + (postdata == "\r\n--" ? "" : "&") + name + "=" + WebUtility.UrlEncode(nvc[name]));
+                string formitem = string.Format("Content-Disposition: form-data; name=\"{0}\"\r\n\r\n{1}", name, nvc[name]);
                 byte[] formitembytes = Encoding.UTF8.GetBytes(formitem);
                 rs.Write(formitembytes, 0, formitembytes.Length);
             }
@@ -743,6 +750,7 @@ namespace GstNewRegister
                     response.Close();
                     response = null;
                 }
+                throw;
             }
 
         }
@@ -785,7 +793,7 @@ namespace GstNewRegister
 
             string postData = String.Format("{0}={1}" + "&{2}={3}" + "&{4}={5}" + "&{6}={7}" + "&{8}={9}", "__VIEWSTATE", WebUtility.UrlEncode(__VIEWSTATE), "__VIEWSTATEGENERATOR", __VIEWSTATEGENERATOR, "__EVENTTARGET", __EVENTTARGET, "__EVENTARGUMENT", __EVENTARGUMENT, "__LASTFOCUS", __LASTFOCUS);
 
-            postData += String.Format("&{0}={1}" + "&{2}={3}", "__EVENTVALIDATION", __EVENTVALIDATION, "__Hdnisvalide", __Hdnisvalide);
+            postData += String.Format("&{0}={1}" + "&{2}={3}", "__EVENTVALIDATION", WebUtility.UrlEncode(__EVENTVALIDATION), "__Hdnisvalide", __Hdnisvalide);
 
             postData += String.Format("&{0}={1}", "ctl00_PrimaryContent_TxtUsername", WebUtility.UrlEncode(username));
             postData += String.Format("&{0}={1}", "ctl00_PrimaryContent_TxtPassword", WebUtility.UrlEncode(password));
@@ -809,7 +817,7 @@ namespace GstNewRegister
             }
             else if (CommonFunctionCS.stringcontains(html, "Invalid Username,OR Passowrd,OR Secure Name") == true)
             {
-                errmsg = "Multiple Login Not allowed[Navigate to other GST Sites and come back to Ewaybill Login page Intiate Login Again!]";
+                errmsg = "Invalid Username OR Password";
                 return false;
             }
             else if (CommonFunctionCS.stringcontains(html, "Please enter correct captcha") == true)
@@ -925,7 +933,7 @@ namespace GstNewRegister
                                     if (tdn.SelectNodes("td").Skip(9).FirstOrDefault().InnerText != null)
                                     {
                                         objewaybill.ewaybillno = tdn.SelectNodes("td").Skip(10).FirstOrDefault().InnerText;
-                                        if (UseFulFunction.checkNull_String(objewaybill.status) == "Cancelled")
+                                        if (CommonFunctionCS.stringcontains(tdn.SelectNodes("td").Skip(9).FirstOrDefault().InnerText, "Cancelled") == true)
                                         {
                                             objewaybill.ewaybillno = "";
                                         }
@@ -1142,7 +1150,7 @@ namespace GstNewRegister
             foreach (string name in nvc)
             {
                 rs.Write(boundrybytes, 0, boundrybytes.Length);
-                string formitem = string.Format(postdata + (postdata == "\r\n--" ? "" : "&") + name + "=" + WebUtility.UrlEncode(nvc[name]));
+                string formitem = string.Format("Content-Disposition: form-data; name=\"{0}\"\r\n\r\n{1}", name, nvc[name]);
                 byte[] formitembytes = Encoding.UTF8.GetBytes(formitem);
                 rs.Write(formitembytes, 0, formitembytes.Length);
             }
@@ -1229,7 +1237,7 @@ namespace GstNewRegister
             foreach (string name in nvc)
             {
                 rs.Write(boundrybytes, 0, boundrybytes.Length);
-                string formitem = string.Format(postdata + (postdata == "\r\n--" ? "" : "&") + name + "=" + WebUtility.UrlEncode(nvc[name]));
+                string formitem = string.Format("Content-Disposition: form-data; name=\"{0}\"\r\n\r\n{1}", name, nvc[name]);
                 byte[] formitembytes = Encoding.UTF8.GetBytes(formitem);
                 rs.Write(formitembytes, 0, formitembytes.Length);
             }
@@ -1276,6 +1284,7 @@ namespace GstNewRegister
                     response.Close();
                     response = null;
                 }
+                throw;
             }
 
         }
@@ -1325,7 +1334,7 @@ namespace GstNewRegister
                         EwaybillConsolidated objewaybillConsolidator = new EwaybillConsolidated();
                         objewaybillConsolidator.Ewaybillno = tdn[1].InnerText;
                         objewaybillConsolidator.status = tdn[2].InnerText;
-                        objewaybillConsolidator.error = tdn[3].InnerText;
+                        objewaybillConsolidator.error = tdn.Count > 3 ? tdn[3].InnerText : "";
                         lst_eway.Add(objewaybillConsolidator);
                     }
                     rowcnt += 1;
@@ -1385,7 +1394,7 @@ namespace GstNewRegister
             foreach (string name in nvc)
             {
                 rs.Write(boundrybytes, 0, boundrybytes.Length);
-                string formitem = string.Format(postdata + (postdata == "\r\n--" ? "" : "&") + name + "=" + WebUtility.UrlEncode(nvc[name]));
+                string formitem = string.Format("Content-Disposition: form-data; name=\"{0}\"\r\n\r\n{1}", name, nvc[name]);
                 byte[] formitembytes = Encoding.UTF8.GetBytes(formitem);
                 rs.Write(formitembytes, 0, formitembytes.Length);
             }
