@@ -188,6 +188,8 @@ namespace GstNewRegister
                 // download runs only when IsOutwardSuccessPending is 1. Each call passes 0, so
                 // each one authenticates again with the same one-time code.
                 IsOutwardSuccess = getOutwardSupply();
+                IsOutwardSuccessPending = 0;
+                IsOutwardSuccessAssignTrans = 0;
                 if (IsOutwardSuccess == 1)
                 {
                     IsOutwardSuccessPending = getOutwardSupplyForPendingEwayBillInfo(0);
@@ -257,6 +259,10 @@ namespace GstNewRegister
                                 WindowParser.CloseWindow(this);
                                 return;
                             }
+                        }
+                        if (message != "")
+                        {
+                            LORDADOR.GlobalVariable.ShowMessageError(message);
                         }
                     }
                     else
@@ -459,7 +465,7 @@ namespace GstNewRegister
                     int days;
                     DateTime periodStart;
                     DateTime periodEnd;
-                    TimeSpan span = endDate - startDate;
+                    TimeSpan span = endDate.Date - startDate.Date;
                     days = span.Days + 1;
                     periodStart = startDate;
                     periodEnd = endDate;
@@ -532,7 +538,7 @@ namespace GstNewRegister
                     int days;
                     DateTime periodStart;
                     DateTime periodEnd;
-                    TimeSpan span = endDate - startDate;
+                    TimeSpan span = endDate.Date - startDate.Date;
                     days = span.Days + 1;
                     periodStart = startDate;
                     periodEnd = endDate;
