@@ -146,9 +146,9 @@ namespace GstPlayvideo
                 // showing any message.
                 if (comboBoxItem != null)
                 {
-                    // The entry's Text, not its Value, is what is handed to the Flash control as
+                    // The entry's Value, not its Text, is what is handed to the Flash control as
                     // the movie.
-                    this.MP_Video.Movie = comboBoxItem.Text;
+                    this.MP_Video.Movie = comboBoxItem.Value;
                     this.WindowState = FormWindowState.Maximized;
                 }
             }
