@@ -37,6 +37,10 @@ namespace LORDADOR
 
         private List<TaxLineItem> Data_GST2 = null;
         /// <summary>
+        /// Addresses of amount cells whose text did not parse on the last read.
+        /// </summary>
+        private List<string> InvalidCells = new List<string>();
+        /// <summary>
         /// Holds the financial year given to SendOption and is sent as ReturnYear.
         /// </summary>
         private Int32 ColumnCount;
@@ -323,9 +327,25 @@ namespace LORDADOR
             // Turns null into empty and trims, so callers can test Length directly.
             return (GetCellDisplay(Column, Row) ?? string.Empty).Trim();
         }
+        private decimal ReadAmount(string Column, int Row, string Text)
+        {
+            // A null or blank text reads as zero. Text that does not parse is recorded so save
+            // can mark its cell.
+            decimal Amount;
+            if (string.IsNullOrWhiteSpace(Text))
+            {
+                return decimal.Zero;
+            }
+            if (!decimal.TryParse(Text, out Amount))
+            {
+                InvalidCells.Add(Column + Row.ToString());
+            }
+            return Amount;
+        }
         private void cmdSave_Click()
         {
             Data_GST2 = new List<TaxLineItem>();
+            InvalidCells.Clear();
             TaxLineItem Item;
             int RowIndex = ConstantLookup2(1031476);
             while (RowIndex < sheet.RowCount)
@@ -363,38 +383,37 @@ namespace LORDADOR
                             Item.RevisedSupplyType = LookupString(204875);
                         }
                         Item.DifferentialRate = GetCellText(LookupString(204855), RowIndex + ConstantLookup2(1031520));
-                        Item.Rate = Convert.ToDecimal(GetCellDisplay(LookupString(293787), RowIndex + ConstantLookup2(1031524)));
+                        Item.Rate = ReadAmount(LookupString(293787), RowIndex + ConstantLookup2(1031524), GetCellDisplay(LookupString(293787), RowIndex + ConstantLookup2(1031524)));
                         if (GetCellText(LookupString(112839), RowIndex + ConstantLookup2(1031528)).Length != 0)
                         {
                             // In the non-empty branch, LookupString(83402) is removed from the
-                            // displayed text before parsing. Convert.ToDecimal parses with the
-                            // current culture. An empty but non-null text throws FormatException,
-                            // and nothing in this method catches it.
-                            Item.TaxableValue = Convert.ToDecimal(GetCellDisplay(LookupString(112839), RowIndex + ConstantLookup2(1031532)).Replace(LookupString(83402), ""));
+                            // displayed text before parsing. ReadAmount parses with the current
+                            // culture. Text that does not parse is recorded as an invalid cell.
+                            Item.TaxableValue = ReadAmount(LookupString(112839), RowIndex + ConstantLookup2(1031532), GetCellDisplay(LookupString(112839), RowIndex + ConstantLookup2(1031532)).Replace(LookupString(83402), ""));
                         }
                         else
                         {
-                            Item.TaxableValue = Convert.ToDecimal(GetCellDisplay(LookupString(112839), RowIndex + ConstantLookup2(1031536)));
+                            Item.TaxableValue = ReadAmount(LookupString(112839), RowIndex + ConstantLookup2(1031536), GetCellDisplay(LookupString(112839), RowIndex + ConstantLookup2(1031536)));
                         }
-                        Item.IgstAmount = Convert.ToDecimal(GetCellDisplay(LookupString(293790), RowIndex + ConstantLookup2(1031540)));
+                        Item.IgstAmount = ReadAmount(LookupString(293790), RowIndex + ConstantLookup2(1031540), GetCellDisplay(LookupString(293790), RowIndex + ConstantLookup2(1031540)));
                         if (GetCellText(LookupString(293793), RowIndex + ConstantLookup2(1031544)).Length != 0)
                         {
-                            Item.CgstAmount = Convert.ToDecimal(GetCellDisplay(LookupString(293793), RowIndex + ConstantLookup2(1031548)).Replace(LookupString(83402), ""));
+                            Item.CgstAmount = ReadAmount(LookupString(293793), RowIndex + ConstantLookup2(1031548), GetCellDisplay(LookupString(293793), RowIndex + ConstantLookup2(1031548)).Replace(LookupString(83402), ""));
                         }
                         else
                         {
-                            Item.CgstAmount = Convert.ToDecimal(GetCellDisplay(LookupString(293793), RowIndex + ConstantLookup2(1031552)));
+                            Item.CgstAmount = ReadAmount(LookupString(293793), RowIndex + ConstantLookup2(1031552), GetCellDisplay(LookupString(293793), RowIndex + ConstantLookup2(1031552)));
                         }
-                        Item.SgstAmount = Convert.ToDecimal(GetCellDisplay(LookupString(72920), RowIndex + ConstantLookup2(1031556)));
+                        Item.SgstAmount = ReadAmount(LookupString(72920), RowIndex + ConstantLookup2(1031556), GetCellDisplay(LookupString(72920), RowIndex + ConstantLookup2(1031556)));
                         if (GetCellText(LookupString(83972), RowIndex + ConstantLookup2(1031560)).Length != 0)
                         {
-                            Item.CessAmount = Convert.ToDecimal(GetCellDisplay(LookupString(83972), RowIndex + ConstantLookup2(1031564)).Replace(LookupString(83402), ""));
+                            Item.CessAmount = ReadAmount(LookupString(83972), RowIndex + ConstantLookup2(1031564), GetCellDisplay(LookupString(83972), RowIndex + ConstantLookup2(1031564)).Replace(LookupString(83402), ""));
                         }
                         else
                         {
-                            Item.CessAmount = Convert.ToDecimal(GetCellDisplay(LookupString(83972), RowIndex + ConstantLookup2(1031568)));
+                            Item.CessAmount = ReadAmount(LookupString(83972), RowIndex + ConstantLookup2(1031568), GetCellDisplay(LookupString(83972), RowIndex + ConstantLookup2(1031568)));
                         }
-                        Item.InvoiceValue = Convert.ToDecimal(GetCellDisplay(LookupString(74216), RowIndex + ConstantLookup2(1031572)));
+                        Item.InvoiceValue = ReadAmount(LookupString(74216), RowIndex + ConstantLookup2(1031572), GetCellDisplay(LookupString(74216), RowIndex + ConstantLookup2(1031572)));
                         Item.ECommerceType = GetCellText(LookupString(112836), RowIndex + ConstantLookup2(1031576));
                         if (Item.ECommerceType.Trim().ToUpper() == LookupString(293796))
                         {
@@ -510,7 +529,7 @@ namespace LORDADOR
             Valid = ConstantLookup2(1031644) != 0;
 
             // An exception in any check below ends up here. The checks after it do not run, and
-            // save returns Valid as it stood at that moment. For example, a non-numeric
+            // save reports the rows as invalid. For example, a non-numeric
             // OriginalMonth makes Convert.ToInt32 in HasPositiveValue throw FormatException.
             try
             {
@@ -518,6 +537,11 @@ namespace LORDADOR
                 // Color.Red. This way marks from an earlier Save attempt do not remain on rows
                 // that are now correct.
                 TextNormalizer.PeriodLoader(ref sheet, LookupString(1046908) + Fix_Colo.ToString(), Color.Empty);
+                foreach (string Address in InvalidCells)
+                {
+                    Valid = ConstantLookup2(1031652) != 0;
+                    TextNormalizer.PeriodLoader(ref sheet, Address, Color.Red);
+                }
                 MarkInvalidRows(Data_GST2.Where(ValidationFilters.MatchesPeriodYear).ToList(), LookupString(166713));
                 try
                 {
@@ -554,6 +578,7 @@ namespace LORDADOR
             }
             catch
             {
+                Valid = ConstantLookup2(1031652) != 0;
             }
             return Valid;
         }
@@ -611,6 +636,7 @@ namespace LORDADOR
         private void ResetSheet()
         {
             sheet.Reset();
+            tag = "";
             Array();
         }
 
