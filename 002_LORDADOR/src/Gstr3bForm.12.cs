@@ -760,8 +760,8 @@ namespace LORDADOR
 					missing3 = Type.Missing;
 					missing2 = Type.Missing;
 					missing = Type.Missing;
-					// If this save throws, the two calls after it are skipped. Word then stays as
-					// it is, and the catch shows a message and logs the error.
+					// If this save throws, the two calls after it are skipped here. The catch
+					// shows a message, logs the error and then makes the same two calls.
 					SingletonHolder3167.gcsg(doc2, ref missing10, ref missing11, ref missing9, ref missing8, ref missing7, ref missing6, ref missing5, ref missing4, ref missing3, ref missing2, ref missing);
 					InstanceHost273.gbhu(wordApp, ConstantLookup.ConstantLookup2(728684) != 0);
 					SharedInstanceHolder041.ifzx(wordApp);
@@ -771,6 +771,8 @@ namespace LORDADOR
 					// The user sees the message before the exception text is logged.
 					DialogResult dialogResult = Sentinel4092.gptd(StringTable.LookupString(805441));
 					TextNormalizer.ayxq(DataRowGetter.gvlw(exception), StringTable.LookupString(54827));
+					InstanceHost273.gbhu(wordApp, ConstantLookup.ConstantLookup2(728684) != 0);
+					SharedInstanceHolder041.ifzx(wordApp);
 				}
 			}
 		}
