@@ -45,6 +45,7 @@ namespace LORDADOR
             frm_GSTR3BCaptcha captcha = new frm_GSTR3BCaptcha();
             InstanceHolder1184.iuei(captcha, StringTable.LookupString(805540));
             DialogResult result = MessageBoxAPI.ShowMessageWindow(captcha);
+            captcha.Dispose();
         }
 
         void ShowCaptchaForFiling(object sender, EventArgs e)
@@ -52,6 +53,7 @@ namespace LORDADOR
             frm_GSTR3BCaptcha captcha = new frm_GSTR3BCaptcha();
             InstanceHolder1184.iuei(captcha, StringTable.LookupString(805559));
             DialogResult result = MessageBoxAPI.ShowMessageWindow(captcha);
+            captcha.Dispose();
         }
 
         void ShowCaptchaThenValidate()
@@ -59,6 +61,7 @@ namespace LORDADOR
             frm_GSTR3BCaptcha captcha = new frm_GSTR3BCaptcha();
             InstanceHolder1184.iuei(captcha, StringTable.LookupString(805559));
             DialogResult result = MessageBoxAPI.ShowMessageWindow(captcha);
+            captcha.Dispose();
             // LoadFilingStatus runs once the captcha window closes, whatever its result.
             bool loaded = LoadFilingStatus();
         }
@@ -376,10 +379,9 @@ namespace LORDADOR
                                             DialogResult successResult = MessageBox.Show(StringTable.LookupString(493874), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                             return;
                                         }
-                                        // Only one processed code is matched here. A response with
-                                        // the other code that SubmitReturn also treats as
-                                        // processed falls through to the last branch instead.
-                                        if (InstanceHolder19710.ghlr(InstanceHolder14811.gjwa(Holder306.ilwz(cur_response))) == InstanceHolder19710.ghls(StringTable.LookupString(109940)))
+                                        // Either of two response codes counts as the processed
+                                        // outcome here, as in SubmitReturn.
+                                        if (InstanceHolder19710.ghlr(InstanceHolder14811.gjwa(Holder306.ilwz(cur_response))) == InstanceHolder19710.ghls(StringTable.LookupString(109940)) || InstanceHolder19710.ghlr(InstanceHolder14811.gjwa(Holder306.ilwz(cur_response))) == InstanceHolder19710.ghls(StringTable.LookupString(73218)))
                                         {
                                             report.czcp(logId, InstanceHolder19710.ghlr(InstanceHolder14811.gjwa(Holder306.ilwz(cur_response))), ConstantLookup.ConstantLookup2(729000));
                                             LoadFilingGrid();
