@@ -287,12 +287,15 @@ namespace LORDADOR
                             if (ST.DSGSTR1.Tables[ConstantLookup.ConstantLookup2(729976)].Rows.Count > ConstantLookup.ConstantLookup2(729980))
                             {
                                 ST.ShowDialog();
+                                ST.Dispose();
                                 return;
                             }
+                            ST.Dispose();
                             SingletonHolder0436.ShowMessage(StringTable.LookupString(451192), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(729984), (MessageBoxIcon)ConstantLookup.ConstantLookup2(729988));
                             return;
                         }
                     }
+                    ST.Dispose();
                     SingletonHolder0436.ShowMessage(StringTable.LookupString(451192), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(729992), (MessageBoxIcon)ConstantLookup.ConstantLookup2(729996));
                     return;
                 }
@@ -370,8 +373,10 @@ namespace LORDADOR
                         Singletons.StatusBar.bbnj();
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    Singletons.StatusBar.bbnj();
+                    SingletonHolder0436.ShowMessage(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
