@@ -89,9 +89,11 @@ namespace LORDADOR
 
         private void ShowCaptcha()
         {
-            frm_GSTR3BCaptcha objGSTR3BCaptcha = InstanceHolder13313.Create();
-            InstanceHolder1184.SetText(objGSTR3BCaptcha, StringTable.LookupString(809780));
-            DialogResult captchaResult = SelfHolder140.ShowDialog(objGSTR3BCaptcha);
+            using (frm_GSTR3BCaptcha objGSTR3BCaptcha = InstanceHolder13313.Create())
+            {
+                InstanceHolder1184.SetText(objGSTR3BCaptcha, StringTable.LookupString(809780));
+                DialogResult captchaResult = SelfHolder140.ShowDialog(objGSTR3BCaptcha);
+            }
         }
 
         /// <summary>
