@@ -337,10 +337,10 @@ namespace LORDADOR
             // parse, it throws FormatException, which this method does not catch.
             fromDay = Convert.ToDateTime(Convert.ToString(FinYear + StringTable.LookupString(118154)));
             toDay = Convert.ToDateTime(Convert.ToString(FinYear + lastDay.ToString().PadLeft(ConstantLookup.ConstantLookup2(730992), (char)ConstantLookup.ConstantLookup2(730996))));
-            // MMM uses the current culture's month abbreviations, so the query text depends on the
-            // machine's culture.
-            FromDate = fromDay.ToString("dd-MMM-yyyy");
-            Todate = toDay.ToString("dd-MMM-yyyy");
+            // MMM uses the invariant culture's month abbreviations, so the query text does not
+            // depend on the machine's culture.
+            FromDate = fromDay.ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            Todate = toDay.ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
             driver = new Generatechalan();
             captch = new frmcaptcha(driver, null);
@@ -363,10 +363,9 @@ namespace LORDADOR
 
                     cashledger jarg = JsonConvert.DeserializeObject<cashledger>(ss);
                     frm_viewcrediledger.creditledger jarg1;
-                    // A null ERRORNUM parses the entries. A non-empty one shows it and returns
-                    // null, so the credit ledger is not fetched. An empty one does neither: no
-                    // cash rows are added, and the credit ledger is still fetched.
-                    if (jarg.ERRORNUM != null)
+                    // A null or empty ERRORNUM parses the entries. A non-empty one shows it and
+                    // returns null, so the credit ledger is not fetched.
+                    if (!string.IsNullOrEmpty(jarg.ERRORNUM))
                     {
                         if (jarg.ERRORNUM != "")
                         {
@@ -399,7 +398,7 @@ namespace LORDADOR
                     // The same ERRORNUM rules apply. A non-empty error here discards the cash rows
                     // already collected, because null is returned.
                     jarg1 = JsonConvert.DeserializeObject<frm_viewcrediledger.creditledger>(ss);
-                    if (jarg1.ERRORNUM != null)
+                    if (!string.IsNullOrEmpty(jarg1.ERRORNUM))
                     {
                         if (jarg1.ERRORNUM != "")
                         {
@@ -410,7 +409,7 @@ namespace LORDADOR
                     else
                     {
                         // The parsed credit ledger is kept in cagt, and it is set only when
-                        // ERRORNUM is null.
+                        // ERRORNUM is null or empty.
                         cagt = jarg1;
                         foreach (var item in jarg1.tr)
                         {
