@@ -165,7 +165,7 @@ namespace LORDADOR
             lbl_FY.Text = ((GlobalVariable.SelectedMonth < 4 ? GlobalVariable.SelectedYear - 1 : GlobalVariable.SelectedYear)) + "-" + (((GlobalVariable.SelectedMonth < 4 ? GlobalVariable.SelectedYear - 1 : GlobalVariable.SelectedYear)) + 1).ToString().Substring(2, 2);
             // The month label comes from the first day of the selected month, printed as the full
             // month name, a comma and the four-digit year.
-            lbl_Month.Text = Convert.ToDateTime(GlobalVariable.SelectedMonth.ToString() + "/01/" + GlobalVariable.SelectedYear.ToString()).ToString("MMMM,yyyy");
+            lbl_Month.Text = new DateTime(GlobalVariable.SelectedYear, GlobalVariable.SelectedMonth, 1).ToString("MMMM,yyyy");
             WebControl.Aesthetics.SetAllControlsFont(this);
             WebControl.Aesthetics.DrawHeader(this);
 
@@ -219,6 +219,8 @@ namespace LORDADOR
                 }
             }
             // The grids and the filing grid are refreshed whichever message the label shows.
+            if (dsTestLogData == null)
+                dsTestLogData = new DataSet();
             this.filldataindatagridview();
             LoadFilingGrid();
         }
