@@ -64,19 +64,19 @@ namespace LORDADOR
                     {
                         double temptbt = 0.0;
                         // A null cell becomes 0.
-                        Double.TryParse(Convert.ToDouble(b2bGrid[1, i].Value).ToString(), out temptbt);
+                        Double.TryParse(Convert.ToString(b2bGrid[1, i].Value), out temptbt);
                         tbt += temptbt;
 
-                        Double.TryParse(Convert.ToDouble(b2bGrid[2, i].Value).ToString(), out temptbt);
+                        Double.TryParse(Convert.ToString(b2bGrid[2, i].Value), out temptbt);
                         icg += temptbt;
 
-                        Double.TryParse(Convert.ToDouble(b2bGrid[3, i].Value).ToString(), out temptbt);
+                        Double.TryParse(Convert.ToString(b2bGrid[3, i].Value), out temptbt);
                         scg += temptbt;
 
-                        Double.TryParse(Convert.ToDouble(b2bGrid[4, i].Value).ToString(), out temptbt);
+                        Double.TryParse(Convert.ToString(b2bGrid[4, i].Value), out temptbt);
                         csg += temptbt;
 
-                        Double.TryParse(Convert.ToDouble(b2bGrid[5, i].Value).ToString(), out temptbt);
+                        Double.TryParse(Convert.ToString(b2bGrid[5, i].Value), out temptbt);
                         cs += temptbt;
                     }
                     // "n2" gives two decimals with group separators, so 1234.5 shows as "1,234.50"
