@@ -79,6 +79,10 @@ namespace LORDADOR
 
 			this.cagw.SelectedIndex = 0;
 			bool flag = Validations.GSTR3BGRIDValidation(this.importGrid);
+			if (result3 == DialogResult.Yes && flag)
+			{
+				this.SubmitReturn(0);
+			}
 		}
 		/// <summary>
 		/// Returns true only when every row passes. Cells 1-4 must not exceed the absolute value of
@@ -147,6 +151,7 @@ namespace LORDADOR
                             gSTR3BCaptcha.FilePath = this.cagr;
                             DialogResult result3 = gSTR3BCaptcha.ShowDialog();
                             referenceId = gSTR3BCaptcha.RefrenceID;
+                            gSTR3BCaptcha.Dispose();
                             // Closing the captcha dialog without a reference ID records no filing.
                             if (Convert.ToString(referenceId) == string.Empty)
                             {
@@ -200,6 +205,7 @@ namespace LORDADOR
                             frm_GSTR3BCaptcha gSTR3BCaptcha = new frm_GSTR3BCaptcha();
                             gSTR3BCaptcha.FilePath = this.cagr;
                             DialogResult result2 = gSTR3BCaptcha.ShowDialog();
+                            gSTR3BCaptcha.Dispose();
                             return;
                         }
                         DialogResult result = MessageBox.Show("Blank data not allow for filing please check value again.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
