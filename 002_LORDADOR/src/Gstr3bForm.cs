@@ -470,9 +470,9 @@ namespace LORDADOR
                             GlobalVariable.ApplicationName,
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
-                        // The same tab is focused for all three supply grids, so the warning does
+                        // The same tab is selected for all three supply grids, so the warning does
                         // not tell the user which grid holds the zero.
-                        tabControl1.TabPages[1].Focus();
+                        tabControl1.SelectedTab = tabControl1.TabPages[1];
                         isValid = false;
                         break;
                     }
@@ -489,7 +489,7 @@ namespace LORDADOR
                             GlobalVariable.ApplicationName,
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
-                        tabControl1.TabPages[1].Focus();
+                        tabControl1.SelectedTab = tabControl1.TabPages[1];
                         isValid = false;
                         break;
                     }
@@ -503,7 +503,7 @@ namespace LORDADOR
                             GlobalVariable.ApplicationName,
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
-                        tabControl1.TabPages[1].Focus();
+                        tabControl1.SelectedTab = tabControl1.TabPages[1];
                         isValid = false;
                         break;
                     }
@@ -625,9 +625,8 @@ namespace LORDADOR
                         // A fresh business-layer instance is created for the reload. The reference
                         // is cleared once _ds3bData has been assigned.
                         gst_3b_BLL = new GST_3b_BLL();
-                        // The reload writes into the field _webtelException, not the local error
-                        // object checked above. An error raised while rebuilding the data set is
-                        // not shown by this method.
+                        // The reload writes into the same local error object, which is checked
+                        // again before the success message is shown.
                         _ds3bData = gst_3b_BLL.BuildDataSet(
                             FormGeneral.ClientID,
                             FormGeneral.ModuleID,
@@ -635,11 +634,18 @@ namespace LORDADOR
                             FormGeneral.ProcessID,
                             FormGeneral.FinancialYearID,
                             FormGeneral.PeriodID,
-                            ref _webtelException);
+                            ref webtelException);
                         gst_3b_BLL = null;
                         // Mode 0 shows the success message. Any other mode saves and reloads
                         // without telling the user on success. Errors are reported in every mode.
-                        if (mode == 0)
+                        if (!string.IsNullOrEmpty(webtelException.ErrorMessage))
+                        {
+                            MessageBox.Show(webtelException.ErrorMessage,
+                                GlobalVariable.ApplicationName,
+                                MessageBoxButtons.OK,
+                                MessageBoxIcon.Error);
+                        }
+                        else if (mode == 0)
                         {
                             DialogResult dialogResult = MessageBox.Show(ConstantMessage._3b_UpdateSuccessful,
                                 GlobalVariable.ApplicationName,
@@ -657,6 +663,20 @@ namespace LORDADOR
                             MessageBoxIcon.Error);
                     }
                 }
+                else if (!string.IsNullOrEmpty(webtelException.ErrorMessage))
+                {
+                    MessageBox.Show(webtelException.ErrorMessage,
+                        GlobalVariable.ApplicationName,
+                        MessageBoxButtons.OK,
+                        MessageBoxIcon.Error);
+                }
+            }
+            else if (!string.IsNullOrEmpty(webtelException.ErrorMessage))
+            {
+                MessageBox.Show(webtelException.ErrorMessage,
+                    GlobalVariable.ApplicationName,
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
             }
         }
 
