@@ -160,12 +160,17 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// A cell with no data converts to 0. Text that is not a number throws FormatException,
-        /// which no caller in ValidateGrid catches.
+        /// A cell with no data converts to 0, and so does text that is not a number.
         /// </summary>
         private decimal CellValue(string column, int row)
         {
-            return Convert.ToDecimal(SheetCell(column, row).Data);
+            object data = SheetCell(column, row).Data;
+            decimal amount;
+            if (data is string && !decimal.TryParse((string)data, out amount))
+            {
+                return decimal.Zero;
+            }
+            return Convert.ToDecimal(data);
         }
 
         private void tvMain_MouseClick(object sender, CellMouseEventArgs e)
@@ -375,7 +380,7 @@ namespace LORDADOR
             m_qryBuilList = new List<PartywiseSaleSummary>();
             int blankRows = ConstantLookup.ConstantLookup2(1427644);
             int rowIndex = ConstantLookup.ConstantLookup2(1427648);
-            while (rowIndex < ReoSheet.MaxContentRow)
+            while (rowIndex <= ReoSheet.MaxContentRow + 1)
             {
                 // A fresh object is needed for each row because m_qryBuilList keeps references.
                 // Reusing one object would make every entry hold the last row read.
@@ -708,7 +713,7 @@ namespace LORDADOR
                     bll._GST_Gstr7.SGST = Convert.ToDecimal((object)row.SGST);
                     bll._GST_Gstr7.ID = Convert.ToInt64((object)row.ID);
                     bll._GST_Gstr7.DocumentNo = Convert.ToString(row.DocumentNo);
-                    bll._GST_Gstr7.DocumentDate = Convert.ToDateTime(row.DocumentDate);
+                    bll._GST_Gstr7.DocumentDate = Convert.ToString(row.DocumentDate).Trim().Length > 0 ? Convert.ToDateTime(row.DocumentDate) : default(DateTime);
                     bll._GST_Gstr7.UnitCode = Convert.ToString(row.UnitCode);
                     bll._GST_Gstr7.Status = ConstantLookup.ConstantLookup2(1428088);
                     bll.AddRecord();
@@ -763,6 +768,10 @@ namespace LORDADOR
             ds = new DataSet();
             ds = bll.GetGstr7Details(asseessid, promiseid, fYear, monthId, ref ws);
             bll = null;
+            if (ds == null)
+            {
+                MessageBox.Show(ws.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void loadgridsummary()
@@ -1094,9 +1103,10 @@ namespace LORDADOR
                 grid.CurrentWorksheet.Name = StringTable.LookupString(118073);
                 SetHeader(StringTable.LookupString(293515), StringTable.LookupString(379540), (ushort)ConstantLookup.ConstantLookup2(1428536), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1428540), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1428544));
                 grid.Save(saveDialog.FileName, (unvell.ReoGrid.IO.FileFormat)ConstantLookup.ConstantLookup2(1428548));
+                Excel.Application xlApp = null;
                 try
                 {
-                    Excel.Application xlApp = new Excel.Application();
+                    xlApp = new Excel.Application();
                     Excel.Workbook xlWorkbook = xlApp.Workbooks.Open(saveDialog.FileName, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing);
                     Excel.Sheets sheets = xlWorkbook.Worksheets;
                     Excel.Worksheet MExceSheet = (Excel.Worksheet)sheets[(object)ConstantLookup.ConstantLookup2(1428556)];
@@ -1114,6 +1124,12 @@ namespace LORDADOR
                 }
                 catch
                 {
+                    if (xlApp != null)
+                    {
+                        xlApp.DisplayAlerts = false;
+                        xlApp.Quit();
+                        releaseObject(xlApp);
+                    }
                 }
             }
             StatusBar.HideWait();
@@ -1358,6 +1374,7 @@ namespace LORDADOR
                             summary.UnitCode = Convert.ToString(dr[ConstantLookup.ConstantLookup2(1755896)]);
                             return summary;
                         }).ToList();
+                        imported.AddRange(rows);
                         foreach (PartywiseSaleSummary summary in rows)
                         {
                             SheetCell(StringTable.LookupString(166713), targetRow).Data = summary.GSTIN;
