@@ -138,9 +138,9 @@ namespace LORDADOR
                     int_SelRow = e.CellPosition.Row;
                     cms_DeleteRow.Show(MousePosition);
                     int intRow = int_SelRow + 1;
-                    // The menu stays visible but disabled on an empty row. Convert.ToDecimal turns
-                    // a null cell into zero, but non-numeric text in an amount cell makes it
-                    // throw.
+                    // The menu stays visible but disabled on an empty row. GetCellAmount turns
+                    // a null cell into zero, and non-numeric text in an amount cell also reads
+                    // as zero.
                     if (GetCellText(CnstColGSTIN, intRow) == ""
                         && GetCellAmount(CnstColUnregReturns, intRow) == decimal.Zero
                         && GetCellText(CnstColNetValue, intRow) == ""
@@ -291,7 +291,13 @@ namespace LORDADOR
 
         private decimal GetCellAmount(string strColumn, int intRow)
         {
-            return Convert.ToDecimal(GetCell(strColumn, intRow).Data);
+            object objData = GetCell(strColumn, intRow).Data;
+            decimal decAmount;
+            if (objData is string && !decimal.TryParse((string)objData, out decAmount))
+            {
+                return decimal.Zero;
+            }
+            return Convert.ToDecimal(objData);
         }
 
         /// <summary>
@@ -338,7 +344,7 @@ namespace LORDADOR
             int intBlankRows = 0;
             // Rows 1 and 2 are headers. This matches lvwError.StartRow, which is 3.
             int intRow = 3;
-            while (intRow < grdWorksheet.RowCount)
+            while (intRow <= grdWorksheet.RowCount)
             {
                 ObjPartywiseSaleSummary = new PartywiseSaleSummary();
                 // A row counts as used if any of these eight cells has text. A row holding only an
@@ -631,6 +637,10 @@ namespace LORDADOR
             clsGst_GSTR8_BLL = new Gst_GSTR8_BLL();
             dstGSTR8 = clsGst_GSTR8_BLL.GetGstr8Data(int_AssessId, int_PremiseId, int_FYear, int_Month, ref clsDordaviaException);
             clsGst_GSTR8_BLL = null;
+            if (dstGSTR8 == null)
+            {
+                MessageBox.Show(InstanceHolder03314.GetUserError(clsDordaviaException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -913,9 +923,10 @@ namespace LORDADOR
                 // on screen until the sheet is next reset.
                 Addheader(StringTable.LookupString(293553), "", (ushort)40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
                 reoGridControl1.Save(dlgSave.FileName, unvell.ReoGrid.IO.FileFormat.Excel2007);
+                Excel.Application objApp = null;
                 try
                 {
-                    Excel.Application objApp = new Excel.Application();
+                    objApp = new Excel.Application();
                     Excel.Workbook objBook = objApp.Workbooks.Open(dlgSave.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                     Excel.Sheets objSheets = objBook.Worksheets;
                     Excel.Worksheet objSheet = (Excel.Worksheet)objSheets[1];
@@ -933,9 +944,22 @@ namespace LORDADOR
                     releaseObject(objBook);
                     objApp.Quit();
                     releaseObject(objApp);
+                    objApp = null;
                 }
                 catch
                 {
+                    if (objApp != null)
+                    {
+                        try
+                        {
+                            objApp.DisplayAlerts = false;
+                            objApp.Quit();
+                        }
+                        catch
+                        {
+                        }
+                        releaseObject(objApp);
+                    }
                 }
             }
             Singletons.StatusBar.HideLoading();
