@@ -42,10 +42,15 @@ public partial class HMergedCell : DataGridViewTextBoxCell
   }
   protected override void Paint(Graphics graphics, System.Drawing.Rectangle clipBounds, System.Drawing.Rectangle cellBounds, int rowIndex, DataGridViewElementStates cellState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
   {
+    Pen pen = null;
+    SolidBrush backBrush = null;
+    StringFormat stringFormat = null;
+    Font boldFont = null;
     try
     {
-      Pen pen = new Pen(Color.DarkGray);
-      graphics.FillRectangle(new SolidBrush(base.DataGridView.DefaultCellStyle.BackColor), cellBounds);
+      pen = new Pen(Color.DarkGray);
+      backBrush = new SolidBrush(base.DataGridView.DefaultCellStyle.BackColor);
+      graphics.FillRectangle(backBrush, cellBounds);
       graphics.DrawLine(pen, cellBounds.Left, cellBounds.Bottom - 1, cellBounds.Right, cellBounds.Bottom - 1);
       // Only the last cell in the span draws a right border, so no lines appear between the merged
       // cells.
@@ -53,7 +58,7 @@ public partial class HMergedCell : DataGridViewTextBoxCell
           graphics.DrawLine(pen, cellBounds.Right - 1, cellBounds.Top, cellBounds.Right - 1, cellBounds.Bottom);
         }
       RectangleF empty = RectangleF.Empty;
-      StringFormat stringFormat = new StringFormat();
+      stringFormat = new StringFormat();
       stringFormat.Alignment = StringAlignment.Center;
       stringFormat.LineAlignment = StringAlignment.Center;
       stringFormat.Trimming = StringTrimming.EllipsisCharacter;
@@ -74,13 +79,21 @@ public partial class HMergedCell : DataGridViewTextBoxCell
       string s = Convert.ToString(base.OwningRow.Cells[this.leftColumn].Value);
       empty = new RectangleF(cellBounds.Left - num6, cellBounds.Top, width, cellBounds.Height);
       Font cellFont = base.DataGridView.DefaultCellStyle.Font;
-      graphics.DrawString(s, new Font(cellFont.FontFamily, cellFont.Size, FontStyle.Bold), Brushes.Black, empty, stringFormat);
+      boldFont = new Font(cellFont.FontFamily, cellFont.Size, FontStyle.Bold);
+      graphics.DrawString(s, boldFont, Brushes.Black, empty, stringFormat);
     }
     catch (Exception ex)
     {
       // Exceptions, such as an index outside the row, are only traced, and the cell may be left
       // partly painted.
       Trace.WriteLine(Convert.ToString(ex));
+    }
+    finally
+    {
+      if (boldFont != null) boldFont.Dispose();
+      if (stringFormat != null) stringFormat.Dispose();
+      if (backBrush != null) backBrush.Dispose();
+      if (pen != null) pen.Dispose();
     }
   }
 }
