@@ -114,7 +114,7 @@ namespace LORDADOR
                     if (DSPckg_Data.Tables[DT_Package.Table_Package].Rows.Count > 0)
                     {
                         txt_ID.Text = Cv.ToInteger(DSPckg_Data.Tables[DT_Package.Table_Package].Rows[0][DT_Package.Col_PackageID]).ToString();
-                        txtpkgname.Text = Cv.ToInteger(DSPckg_Data.Tables[DT_Package.Table_Package].Rows[0][DT_Package.Col_PackageName]).ToString();
+                        txtpkgname.Text = Cv.ToString(DSPckg_Data.Tables[DT_Package.Table_Package].Rows[0][DT_Package.Col_PackageName]);
                         txtversion.Text = Cv.ToInteger(DSPckg_Data.Tables[DT_Package.Table_Package].Rows[0][DT_Package.Col_PackageVersion]).ToString();
                         txtgstnversion.Text = TBUtility.Cv.ToString(DSPckg_Data.Tables[DT_Package.Table_Package].Rows[0][DT_Package.Col_GSTNVersion]);
                         // Only the cell value is upper-cased before the comparison, so the
