@@ -180,10 +180,11 @@ namespace LORDADOR
                                 // Matches on GSTIN, not Message, so one export can list rows that
                                 // raised different messages for the same GSTIN.
                                 var rowCounts = lstErrors.Where(x => x.GSTIN == errorOuter.GSTIN);
+                                ErrorListView.CellList.Clear();
                                 foreach (var item in rowCounts)
                                 {
-                                    // CellList is not cleared between iterations, so each export
-                                    // also carries the rows added for earlier messages.
+                                    // CellList is cleared before each export, so it carries only
+                                    // the rows added for this message.
                                     ErrorListView.CellList.Add(Singletons.InstanceHolder24310.Read(item));
                                 }
                                 Singletons.Tag308.ExportErrorList(ErrorListView, Singletons.SingletonHolder2720.Read(errorOuter), Singletons.SharedInstanceHolder1632.Read(errorOuter), Singletons.ConstantLookup.ConstantLookup2(1444364) != 0, Singletons.ConstantLookup.ConstantLookup2(1444368) != 0);
