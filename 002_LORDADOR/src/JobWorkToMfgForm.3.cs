@@ -28,9 +28,9 @@ namespace LORDADOR
             dataSet = SingletonHolder22417.LoadDataSet(jobWorkMasterBll, this.SelectedFromId, this.SelectedToId, this.FromMonth, this.FromYear, ConstantLookup.ConstantLookup2(1444524), GlobalVariable.ITC04FillingPrd, ref this.LastError);
             jobWorkItems = SingletonHolder01614.CreateList();
 
-            // Despite its name, TotalRows counts only the empty rows met so far. It is never reset
-            // when a filled row follows, so the break at the end of the loop fires on the running
-            // total of empty rows, not on a run of consecutive ones.
+            // Despite its name, TotalRows counts only the consecutive empty rows met so far. It is
+            // reset when a filled row follows, so the break at the end of the loop fires on a run
+            // of consecutive empty rows.
             int TotalRows = ConstantLookup.ConstantLookup2(1444528);
             // All eighteen lists are replaced with new ones on each import, so rows flagged by an
             // earlier import do not carry over into LoadErrorList.
@@ -80,6 +80,7 @@ namespace LORDADOR
                 }
                 else
                 {
+                    TotalRows = ConstantLookup.ConstantLookup2(1444528);
                     cls_JobWork_To_Mfg cls_JobWork_To_Mfg = EntityFactory.Create();
 
                     cellRow = i + ConstantLookup.ConstantLookup2(1444548);
@@ -319,7 +320,7 @@ namespace LORDADOR
                     }
                     if (i_UType == ConstantLookup.ConstantLookup2(1444880))
                     {
-                        if (SharedHolder1042.IsSecondarySource(JobCodeReader.Read(cls_JobWork_To_Mfg), "") || !TextNormalizer.IsValidCode(JobCodeReader.Read(cls_JobWork_To_Mfg)))
+                        if (SharedHolder1042.IsSecondarySource(SingletonHolder3656.Read(cls_JobWork_To_Mfg), "") || !TextNormalizer.IsValidCode(SingletonHolder3656.Read(cls_JobWork_To_Mfg)))
                         {
                             Singleton2324.Add(errorRows7, i + ConstantLookup.ConstantLookup2(1444884));
                         }
@@ -327,7 +328,7 @@ namespace LORDADOR
                         {
                             Singleton2324.Add(errorRows8, i + ConstantLookup.ConstantLookup2(1444888));
                         }
-                        else if (Singleton2146.ToNumber(SingletonHolder3783.Read(cls_JobWork_To_Mfg)) == 0 || Singleton2146.ToNumber(SingletonHolder3783.Read(cls_JobWork_To_Mfg)) > Singleton2146.ToNumber(SingletonHolder3783.Read(cls_JobWork_To_Mfg)))
+                        else if (Singleton2146.ToNumber(SingletonHolder3783.Read(cls_JobWork_To_Mfg)) == 0 || Singleton2146.ToNumber(SingletonHolder3783.Read(cls_JobWork_To_Mfg)) < Singleton2146.ToNumber(JobAccessor.Read(cls_JobWork_To_Mfg)))
                         {
                             Singleton2324.Add(errorRows8, i + ConstantLookup.ConstantLookup2(1444892));
                         }
@@ -380,9 +381,9 @@ namespace LORDADOR
                     {
                         Singleton2324.Add(errorRows17, i + ConstantLookup.ConstantLookup2(1444932));
                     }
-                    // The amount is flagged when it equals one or fails the comparison with the
+                    // The amount is flagged when it equals zero or fails the comparison with the
                     // looked-up limit.
-                    if (InstanceHolder710.AreEqual(Marker367.Read(cls_JobWork_To_Mfg), decimal.One) || InstanceHolder10113.Test(Marker367.Read(cls_JobWork_To_Mfg), new decimal(ConstantLookup.LookupNumber(1444936))))
+                    if (InstanceHolder710.AreEqual(Marker367.Read(cls_JobWork_To_Mfg), decimal.Zero) || InstanceHolder10113.Test(Marker367.Read(cls_JobWork_To_Mfg), new decimal(ConstantLookup.LookupNumber(1444936))))
                     {
                         Singleton2324.Add(errorRows18, i + ConstantLookup.ConstantLookup2(1444944));
                     }
@@ -390,8 +391,8 @@ namespace LORDADOR
                     Marker3742.Add(jobWorkItems, cls_JobWork_To_Mfg);
                 }
 
-                // This check runs after both empty and filled rows, but TotalRows changes only on
-                // empty rows.
+                // This check runs after both empty and filled rows. TotalRows grows on empty rows
+                // and is reset on filled rows.
                 if (TotalRows >= ConstantLookup.ConstantLookup2(1444948))
                 {
                     break;
