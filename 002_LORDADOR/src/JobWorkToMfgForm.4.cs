@@ -338,7 +338,7 @@ namespace LORDADOR
 
             if (keys != null && keys.Count > 0)
             {
-                if (jobWorkMasterBll.Save_Job_Work_To_Mf_Data(SelectedFromId, SelectedToId, FromYear, FromMonth, keys, ref LastError))
+                if (jobWorkMasterBll.Save_Job_Work_To_Mf_Data(SelectedFromId, SelectedToId, FromMonth, FromYear, keys, ref LastError))
                 {
                     ErrorListView.SetTotalRows(worksheet.RowCount);
                     SetBusyState(false);
