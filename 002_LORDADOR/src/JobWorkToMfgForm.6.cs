@@ -45,14 +45,15 @@ namespace LORDADOR
                     xlWorksheet.Cells[1, 15] = "UNIT";
                     xlWorksheet.Cells[1, 16] = "QTY";
 
-                    int j, k;
+                    int j;
+                    string k;
 
                     for (j = 1; j < 17; j++)
                     {
                         xlWorksheet.Cells[1, j].HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
                     }
 
-                    k = 2;
+                    k = "@";
 
                     // The bold red styling covers columns A to Z, wider than the 16 header cells.
                     xlWorksheet.Range["A1", "Z1"].Font.Bold = true;
@@ -124,13 +125,18 @@ namespace LORDADOR
                     StatusBar.CloseWaitForm();
                     DialogResult result = MessageBox.Show("File is not converted.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
+                else
+                {
+                    StatusBar.CloseWaitForm();
+                }
             }
 
-            catch (Exception)
+            catch (Exception ex)
             {
                 // Any failure, including Excel not being available, closes the wait form and shows
-                // no message.
+                // the error message.
                 StatusBar.CloseWaitForm();
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
