@@ -443,6 +443,17 @@ namespace LORDADOR
 								
 								var signatorySaved = Singletons.SelfHolder291.SaveSignatory(signatoryBll, assesseeTin,
 									Singletons.SharedHolder175.AsText(Singletons.Sentinel1792.GetField(row, Singletons.StringTable.LookupString(298401))), recordId, ref errorMessage);
+								if (!declarationSaved || !signatorySaved)
+								{
+									DialogResult saveAnswer = Singletons.SingletonHolder0436.ShowMessage(Singletons.InstanceHolder03314.GetMessage(errorMessage),
+											GlobalVariable.ApplicationName,
+											(MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(183324),
+											(MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(183328)
+									);
+									declarationBll = null;
+									premiseMasterBll = null;
+									return;
+								}
 							}
 
 							// Signatory rows are added only when activeCheckBox is checked, but a
@@ -721,6 +732,10 @@ namespace LORDADOR
 					
 			if ((int)answer == Singletons.ConstantLookup.ConstantLookup2(183408))
 			{
+				if (memberListView.CheckedItems.Count == 0)
+				{
+					return;
+				}
 				var deleted = Singletons.SingletonHolder23512.DeletePartner(Singletons.InstanceHolder33010.CreateKmpBll(), Singletons.SharedInstanceHolder330.ToNumber(Singletons.Singleton1234.GetText(Singletons.Singleton1414.GetItem(Singletons.Sentinel3643.GetSubItems(Singletons.SingletonHolder29811.GetAt(Singletons.SharedInstanceHolder4072.GetCheckedItems(memberListView), Singletons.ConstantLookup.ConstantLookup2(183412))), Singletons.ValueHandler.GetIndex(srNoColumn)))),
 					Singletons.ConstantLookup.ConstantLookup2(183416), ref errorMessage);
 				
