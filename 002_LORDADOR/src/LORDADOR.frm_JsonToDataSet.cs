@@ -949,10 +949,10 @@ namespace LORDADOR
 						// repeated for the newly saved party.
 						jsonReader.OpenConnection();
 						// Sub-item 1 takes the looked-up entity type and sub-item 2 takes the
-						// entity type stored on the returned party object, which mirrors the two
+						// name of the looked-up entity category, which mirrors the two
 						// type columns set when the list was filled.
 						lvwParties.SelectedItems[0].SubItems[1].Text = Convert.ToString(jsonReader.GetEntityType(party.GetGstin()));
-						lvwParties.SelectedItems[0].SubItems[2].Text = Convert.ToString(party.GetEntityType());
+						lvwParties.SelectedItems[0].SubItems[2].Text = FormHelper.GetEntityTypeName(jsonReader.GetEntityCategory(party.GetGstin()));
 						lvwParties.SelectedItems[0].SubItems[4].Text = Convert.ToString(party.GetPartyName());
 						lvwParties.SelectedItems[0].Tag = party;
 						lvwParties.SelectedItems[0].BackColor = Color.White;
@@ -1126,9 +1126,9 @@ namespace LORDADOR
 						listViewItem.SubItems.Add(party.GetPartyName());
 						double taxableValue = 0.0;
 						double taxAmount = 0.0;
-						// The credit note's uid is matched against uid in the DEBIT table, not
-						// upid, so totals come from DEBIT rows with the same id.
-						DataRow[] groupRows = jsonDataSet.Tables["DEBIT"].Select("uid='" + noteId + "'");
+						// The credit note's uid is matched against upid in the CREDIT table,
+						// so totals come from the note's own lines.
+						DataRow[] groupRows = jsonDataSet.Tables["CREDIT"].Select("upid='" + noteId + "'");
 						foreach (DataRow groupRow in groupRows)
 						{
 							taxableValue += Convert.ToDouble(groupRow["txval"]);
@@ -1492,7 +1492,7 @@ namespace LORDADOR
 			colGstin.Width = 197;
 			colGstName.Text = "GST登録名";
 			colGstName.Width = 386;
-			colAmount.Text = "税額";
+			colAmount.Text = "取引金額";
 			colAmount.Width = 211;
 			colTax.Text = "税額";
 			colTax.Width = 235;
