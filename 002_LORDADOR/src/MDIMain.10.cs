@@ -160,11 +160,14 @@ namespace LORDADOR
                 // LiveRemember suppresses the live-update dialog even when a newer patch is found.
                 if (this.IsUpdateAvailable() && !GlobalVariable.LiveRemember)
                 {
-                    frmLiveUpdate updt = frmLiveUpdate.GetInstance();
-                    // ShowDialog with this form as owner keeps the main window blocked until the
-                    // update dialog closes.
-                    updt.ShowDialog(this);
-                    GlobalVariable.DlgMessage.vShow(updt);
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        frmLiveUpdate updt = frmLiveUpdate.GetInstance();
+                        // ShowDialog with this form as owner keeps the main window blocked until the
+                        // update dialog closes.
+                        updt.ShowDialog(this);
+                        GlobalVariable.DlgMessage.vShow(updt);
+                    });
                 }
             }
         }
@@ -247,22 +250,22 @@ namespace LORDADOR
             int staticRelease = Convert.ToInt32(Convert.ToDouble(XMLDom.GetValue(XML.SelectNode(newPatchXML, "//Release"), "0")));
             int staticPatchVersion = Convert.ToInt32(Convert.ToDouble(XMLDom.GetValue(XML.SelectNode(newPatchXML, "//PatchVersion"), "0")));
 
-            // The rule is: false when the PatchUpdate release is higher than the PatchStatic
-            // release, or when the releases are equal and the PatchUpdate patch is lower. Every
-            // other case, including exact equality, returns true. Example with PatchStatic at
-            // release 5, patch 3: PatchUpdate 5/4 gives true, 5/3 gives true, 5/2 gives false, 6/0
-            // gives false, and 4/9 gives true.
+            // The rule is: true when the PatchUpdate release is higher than the PatchStatic
+            // release, or when the releases are equal and the PatchUpdate patch is higher. Every
+            // other case, including exact equality, returns false. Example with PatchStatic at
+            // release 5, patch 3: PatchUpdate 5/4 gives true, 5/3 gives false, 5/2 gives false, 6/0
+            // gives true, and 4/9 gives false.
             if (staticRelease > newRelease)
             {
-                return false;
+                return true;
             }
-            else if (staticRelease == newRelease && staticPatchVersion < newPatchVersion)
+            else if (staticRelease == newRelease && staticPatchVersion > newPatchVersion)
             {
-                return false;
+                return true;
             }
             else
             {
-                return true;
+                return false;
             }
         }
 
@@ -790,6 +793,7 @@ GlobalVariable.ScreenId, GlobalVariable.PartyId, GlobalVariable.CurrentFinancial
         /// </summary>
         private void MDIMain_MdiChildActivate(object sender, EventArgs e)
         {
+            Image previousImage = this.panelDesktop.BackgroundImage;
             GlobalVariable.ScreenPainter.BackGroundBitmapPath = GlobalVariable.ScreenPainter.ExchangeImage(this);
             if (GlobalVariable.ScreenPainter.BackGroundBitmapPath != null)
             {
@@ -800,6 +804,10 @@ GlobalVariable.ScreenId, GlobalVariable.PartyId, GlobalVariable.CurrentFinancial
             {
                 this.panelDesktop.BackgroundImage = Properties.Resources.Blue_beauty;
                 GlobalVariable.ScreenPainter.SetScreenStatus(this);
+            }
+            if (previousImage != null && previousImage != this.panelDesktop.BackgroundImage)
+            {
+                previousImage.Dispose();
             }
         }
 
