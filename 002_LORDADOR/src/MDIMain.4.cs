@@ -130,6 +130,7 @@ namespace LORDADOR
 									StatusBar.HideProgress();
 								}
 							}
+							StatusBar.HideProgress();
 						}
 					}
 					// Reached for both packages even when the period, form-state or date checks
