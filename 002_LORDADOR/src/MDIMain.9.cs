@@ -145,9 +145,10 @@ namespace LORDADOR
                         }
                     }
 
-                    // The panel is hidden only when the fetch returns. An exception jumps to the
-                    // catch and skips the hide call.
+                    // The panel is hidden when the fetch returns or throws.
                     StaticUtil.pb.Windows = new StaticUtil.CProgressBar("Please wait while processing your Report...", "Processing....");
+                    try
+                    {
                     GST_SettingMaster_BLL _BLLGST = new GST_SettingMaster_BLL();
                     _DStoList = new ArrayList();
                     _DStoList.Add(_ReportFormat);
@@ -156,7 +157,11 @@ namespace LORDADOR
                     // sent unchanged.
                     _ReportSetting = _BLLGST.GetSettingMasterTable(_DStoList, ref lastError);
                     _DStoList = null;
-                    StaticUtil.pb.hidePanel();
+                    }
+                    finally
+                    {
+                        StaticUtil.pb.hidePanel();
+                    }
 
                     if (_ReportSetting != null)
                     {
@@ -234,7 +239,7 @@ namespace LORDADOR
                 {
                     if (bdro.Tables["Customer"].Rows.Count > Convert.ToInt32("0"))
                     {
-                        reportType = Convert.ToInt32("3");
+                        reportType = Convert.ToInt32("0");
                         if (bdro.Tables["Customer"].Rows.Count > Convert.ToInt32("1"))
                         {
                             frm_GeneralReportView frm = new frm_GeneralReportView();
