@@ -299,7 +299,6 @@ namespace LORDADOR
             objCellInfo.CellValue = CellValue;
             objCellInfo.FontSize = (short)FontSize;
             objCellInfo.ColumnSPName = colIndex;
-            objCellInfo.FontSize = 10;
             objCellInfo.FontName = Font;
 
             if (HA == MSExcel_HAlignment.Center)
@@ -332,7 +331,6 @@ namespace LORDADOR
             objCellInfo.FontSize = (short)FontSize;
             objCellInfo.FontName = Font;
             objCellInfo.ColumnSPName = colIndex;
-            objCellInfo.FontSize = 10;
 
             if (HA == MSExcel_HAlignment.Center)
             {
@@ -833,10 +831,9 @@ namespace LORDADOR
                                 {
                                     // Only list cells with a non-empty value get the drop-down,
                                     // and listItem must not be null here. A null list throws and
-                                    // ends the fill as a failure. The validation range runs on
-                                    // this row from this column to this column plus
-                                    // listItem.Length.
-                                    NPOI.SS.Util.CellRangeAddressList addressList = new NPOI.SS.Util.CellRangeAddressList(intRowindex, intRowindex, intColumnindex, intColumnindex + objCellInfo.listItem.Length);
+                                    // ends the fill as a failure. The validation range covers
+                                    // only this cell.
+                                    NPOI.SS.Util.CellRangeAddressList addressList = new NPOI.SS.Util.CellRangeAddressList(intRowindex, intRowindex, intColumnindex, intColumnindex);
                                     NPOI.HSSF.UserModel.DVConstraint constraint = NPOI.HSSF.UserModel.DVConstraint.CreateExplicitListConstraint(objCellInfo.listItem);
                                     NPOI.HSSF.UserModel.HSSFDataValidation dataValidation = new NPOI.HSSF.UserModel.HSSFDataValidation(addressList, constraint);
                                     ((NPOI.HSSF.UserModel.HSSFSheet)objISheet).AddValidationData(dataValidation);
@@ -1142,11 +1139,17 @@ namespace LORDADOR
                     // FileMode.Create overwrites an existing file; the dialog's overwrite prompt
                     // has already asked the user to confirm.
                     System.IO.FileStream fs = new System.IO.FileStream(objSaveFileDialog.FileName, System.IO.FileMode.Create);
-                    objHSSFWorkbook.Write(fs);
-                    // The workbook is dropped once written, so each instance saves only once. A
-                    // second ShowExcel still shows the dialog, then fails and returns false.
-                    objHSSFWorkbook = null;
-                    fs.Close();
+                    try
+                    {
+                        objHSSFWorkbook.Write(fs);
+                        // The workbook is dropped once written, so each instance saves only once. A
+                        // second ShowExcel still shows the dialog, then fails and returns false.
+                        objHSSFWorkbook = null;
+                    }
+                    finally
+                    {
+                        fs.Close();
+                    }
                     fs = null;
 
                     System.Diagnostics.Process objProcess = System.Diagnostics.Process.Start(objSaveFileDialog.FileName);
