@@ -131,7 +131,7 @@ namespace LORDADOR
                     Singletons.StatusBar.bbil(InstanceHolder30510.ghus(progress));
 
                     int row = ckyl;
-                    while (row < itemCount)
+                    while (row < ckyl + itemCount)
                     {
                         // The status text and the refresh calls run only when columnOffset is a
                         // multiple of the constant, not on every row.
