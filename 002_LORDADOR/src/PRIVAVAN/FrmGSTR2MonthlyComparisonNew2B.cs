@@ -41,10 +41,10 @@ namespace LORDADOR
                         {
                             // The key texts match when they are equal, or when either one equals
                             // the other with the same suffix appended, in both directions. This
-                            // check reads the row at matchCount, not selectedRowIndex.
-                            if (Convert.ToString(mainGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(1061644)].Value) == Convert.ToString(mainGrid.Rows[matchCount].Cells[StringTable.LookupString(1061644)].Value)
-                                || Convert.ToString(mainGrid.Rows[matchCount].Cells[StringTable.LookupString(1061644)].Value) == Convert.ToString(mainGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(1061644)].Value) + StringTable.LookupString(1074934)
-                                || Convert.ToString(mainGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(1061644)].Value) == Convert.ToString(mainGrid.Rows[matchCount].Cells[StringTable.LookupString(1061644)].Value) + StringTable.LookupString(1074934))
+                            // check reads the row at selectedRowIndex.
+                            if (Convert.ToString(mainGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(1061644)].Value) == Convert.ToString(mainGrid.Rows[selectedRowIndex].Cells[StringTable.LookupString(1061644)].Value)
+                                || Convert.ToString(mainGrid.Rows[selectedRowIndex].Cells[StringTable.LookupString(1061644)].Value) == Convert.ToString(mainGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(1061644)].Value) + StringTable.LookupString(1074934)
+                                || Convert.ToString(mainGrid.Rows[e.RowIndex].Cells[StringTable.LookupString(1061644)].Value) == Convert.ToString(mainGrid.Rows[selectedRowIndex].Cells[StringTable.LookupString(1061644)].Value) + StringTable.LookupString(1074934))
                             {
                                 // Only a detail row whose value here is zero or empty can take
                                 // part, so a row that already holds a value is not paired again.
