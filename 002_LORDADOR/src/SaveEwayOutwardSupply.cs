@@ -66,12 +66,13 @@ namespace LORDADOR
 			int num = 0;
 			int num1 = 0;
 			resMsg = "";
+			GstNewRegister.frmgenerateEwaybill rardia = null;
 			try
 			{
 				GlobalVariable.FormRefresh(true);
 				GlobalVariable.FormName = "Eway Outward Details From Portal";
 				GlobalVariable.HeaderMain = "";
-				GstNewRegister.frmgenerateEwaybill rardia = new GstNewRegister.frmgenerateEwaybill();
+				rardia = new GstNewRegister.frmgenerateEwaybill();
 				// The download mode, its login and its dates (SendOption2 also makes the portal session).
 				rardia.SendOption2(ewayUser, ewayPassword, dtFrom, dtTo);
 				rardia.ShowDialog();
@@ -177,8 +178,8 @@ namespace LORDADOR
 					// treated as existing.
 					this.GetOutwardSupplyDetails();
 					this.eway_OutwardSupply_BLL = new GSTBLL.GST_EwayOutwardSupply_BLL();
-					// Declared outside the loop. A row whose packed column has fewer than two
-					// parts reuses the previous row's values, or "" for the first row.
+					// Declared outside the loop and cleared for each row, so a row whose packed
+					// column has fewer than two parts gets "".
 					string str2 = "";
 					string str3 = "";
 					string str4 = "";
@@ -187,6 +188,10 @@ namespace LORDADOR
 					for (int i = 0; i < dataRowArray1.Length; i++)
 					{
 						DataRow dataRows1 = dataRowArray1[i];
+						str2 = "";
+						str3 = "";
+						str4 = "";
+						str5 = "";
 						string str6 = Utility.ObjectToString(dataRows1["vendorGstin"]).Trim();
 						string[] strArrays2 = new string[] { "," };
 						// Each packed column is split on commas and trimmed, e.g. "X , 7,9" gives
@@ -330,6 +335,7 @@ namespace LORDADOR
 						}
 					}
 				}
+				rardia.Dispose();
 				rardia = null;
 				GlobalVariable.FormRefresh(false);
 			}
@@ -338,6 +344,10 @@ namespace LORDADOR
 				// Batches saved before the exception stay saved. The caller gets only the generic
 				// message and 2.
 				Exception exception1 = exception;
+				if (rardia != null)
+				{
+					rardia.Dispose();
+				}
 				GlobalVariable.FormRefresh(false);
 				resMsg = "Failed to get E-way bill data";
 				num = 2;
