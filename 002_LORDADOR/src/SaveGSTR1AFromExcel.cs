@@ -82,7 +82,17 @@ namespace LORDADOR
                     // Excel is started through COM from a CLSID, so the import needs Excel
                     // installed on the machine.
                     Excel.Application objApp = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
-                    Excel.Workbook book = objApp.Workbooks.Open(filepath + StringTable.LookupString(63789) + sheetName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                    Excel.Workbook book;
+                    try
+                    {
+                        book = objApp.Workbooks.Open(filepath + StringTable.LookupString(63789) + sheetName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                    }
+                    catch
+                    {
+                        objApp.Quit();
+                        Marshal.ReleaseComObject(objApp);
+                        throw;
+                    }
                     Excel._Worksheet sheet = (Excel._Worksheet)book.Worksheets[1];
                     Excel.Range usedRange = sheet.UsedRange;
                     list = new List<PartywiseSaleSummary>();
@@ -176,6 +186,10 @@ namespace LORDADOR
         {
             this.oListPartywiseSaleSummary = this.GetExcelData();
             bool flag = this.ConstructPartyMasterList();
+            if (!flag)
+            {
+                return;
+            }
             this.FillControlData();
             decimal num = 0M;
             // One row per invoice number becomes the header of a saved invoice. Later rows with
