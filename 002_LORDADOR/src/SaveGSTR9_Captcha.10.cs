@@ -38,34 +38,49 @@ namespace LORDADOR
                     // Newtonsoft settings.
                     obj3B.sup_details = new GSTR3B_GET_SupDetails();
 
-                    // Only sup_details itself is null-checked here. Each of its five child blocks
-                    // is read directly.
+                    // sup_details and each of its five child blocks are null-checked here. A
+                    // missing child block is left null.
                     if (listSumm.pdf4_summary.sup_details != null)
                     {
-                        obj3B.sup_details.osup_det = new GSTR3B_GET_OsupDet();
-                        obj3B.sup_details.osup_det.txval = listSumm.pdf4_summary.sup_details.osup_det.txval;
-                        obj3B.sup_details.osup_det.iamt = listSumm.pdf4_summary.sup_details.osup_det.iamt;
-                        obj3B.sup_details.osup_det.camt = listSumm.pdf4_summary.sup_details.osup_det.camt;
-                        obj3B.sup_details.osup_det.samt = listSumm.pdf4_summary.sup_details.osup_det.samt;
-                        obj3B.sup_details.osup_det.csamt = listSumm.pdf4_summary.sup_details.osup_det.csamt;
+                        if (listSumm.pdf4_summary.sup_details.osup_det != null)
+                        {
+                            obj3B.sup_details.osup_det = new GSTR3B_GET_OsupDet();
+                            obj3B.sup_details.osup_det.txval = listSumm.pdf4_summary.sup_details.osup_det.txval;
+                            obj3B.sup_details.osup_det.iamt = listSumm.pdf4_summary.sup_details.osup_det.iamt;
+                            obj3B.sup_details.osup_det.camt = listSumm.pdf4_summary.sup_details.osup_det.camt;
+                            obj3B.sup_details.osup_det.samt = listSumm.pdf4_summary.sup_details.osup_det.samt;
+                            obj3B.sup_details.osup_det.csamt = listSumm.pdf4_summary.sup_details.osup_det.csamt;
+                        }
 
-                        obj3B.sup_details.osup_zero = new GSTR3B_GET_OsupZero();
-                        obj3B.sup_details.osup_zero.txval = listSumm.pdf4_summary.sup_details.osup_zero.txval;
-                        obj3B.sup_details.osup_zero.iamt = listSumm.pdf4_summary.sup_details.osup_zero.iamt;
-                        obj3B.sup_details.osup_zero.csamt = listSumm.pdf4_summary.sup_details.osup_zero.csamt;
+                        if (listSumm.pdf4_summary.sup_details.osup_zero != null)
+                        {
+                            obj3B.sup_details.osup_zero = new GSTR3B_GET_OsupZero();
+                            obj3B.sup_details.osup_zero.txval = listSumm.pdf4_summary.sup_details.osup_zero.txval;
+                            obj3B.sup_details.osup_zero.iamt = listSumm.pdf4_summary.sup_details.osup_zero.iamt;
+                            obj3B.sup_details.osup_zero.csamt = listSumm.pdf4_summary.sup_details.osup_zero.csamt;
+                        }
 
-                        obj3B.sup_details.osup_nil_exmp = new GSTR3B_GET_OsupNilExmp();
-                        obj3B.sup_details.osup_nil_exmp.txval = listSumm.pdf4_summary.sup_details.osup_nil_exmp.txval;
+                        if (listSumm.pdf4_summary.sup_details.osup_nil_exmp != null)
+                        {
+                            obj3B.sup_details.osup_nil_exmp = new GSTR3B_GET_OsupNilExmp();
+                            obj3B.sup_details.osup_nil_exmp.txval = listSumm.pdf4_summary.sup_details.osup_nil_exmp.txval;
+                        }
 
-                        obj3B.sup_details.isup_rev = new GSTR3B_GET_IsupRev();
-                        obj3B.sup_details.isup_rev.txval = listSumm.pdf4_summary.sup_details.isup_rev.txval;
-                        obj3B.sup_details.isup_rev.iamt = listSumm.pdf4_summary.sup_details.isup_rev.iamt;
-                        obj3B.sup_details.isup_rev.camt = listSumm.pdf4_summary.sup_details.isup_rev.camt;
-                        obj3B.sup_details.isup_rev.samt = listSumm.pdf4_summary.sup_details.isup_rev.samt;
-                        obj3B.sup_details.isup_rev.csamt = listSumm.pdf4_summary.sup_details.isup_rev.csamt;
+                        if (listSumm.pdf4_summary.sup_details.isup_rev != null)
+                        {
+                            obj3B.sup_details.isup_rev = new GSTR3B_GET_IsupRev();
+                            obj3B.sup_details.isup_rev.txval = listSumm.pdf4_summary.sup_details.isup_rev.txval;
+                            obj3B.sup_details.isup_rev.iamt = listSumm.pdf4_summary.sup_details.isup_rev.iamt;
+                            obj3B.sup_details.isup_rev.camt = listSumm.pdf4_summary.sup_details.isup_rev.camt;
+                            obj3B.sup_details.isup_rev.samt = listSumm.pdf4_summary.sup_details.isup_rev.samt;
+                            obj3B.sup_details.isup_rev.csamt = listSumm.pdf4_summary.sup_details.isup_rev.csamt;
+                        }
 
-                        obj3B.sup_details.osup_nongst = new GSTR3B_GET_OsupNongst();
-                        obj3B.sup_details.osup_nongst.txval = listSumm.pdf4_summary.sup_details.osup_nongst.txval;
+                        if (listSumm.pdf4_summary.sup_details.osup_nongst != null)
+                        {
+                            obj3B.sup_details.osup_nongst = new GSTR3B_GET_OsupNongst();
+                            obj3B.sup_details.osup_nongst.txval = listSumm.pdf4_summary.sup_details.osup_nongst.txval;
+                        }
                     }
                     // inter_sup is filled from the source's act_itc_avl block. The three lists
                     // keep the source order and length, and an empty source list gives an empty
@@ -375,7 +390,8 @@ namespace LORDADOR
             {
                 if (bdot.Count > 50000)
                 {
-                    // The return value is not checked. The outcome is read only through LastError.
+                    // The return value decides whether the batch is cleared. Error details are read
+                    // through LastError.
                     bool pradd = my_grid_details.CBEE_IN(User.Gstn(), bdot, ref LastError);
                     // A message box is shown for every error code except "WS_ERR". Because it is
                     // modal, the flush blocks until the user closes it.
@@ -383,9 +399,12 @@ namespace LORDADOR
                     {
                         DialogResult drs = MessageBox.Show(LastError.GetErrDesc(), "Web GSTR3B Summary", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
-                    // The batch is discarded after the upload attempt whether or not it succeeded.
-                    // A failed upload loses those records.
-                    bdot = new ArrayList();
+                    // The batch is cleared only after a successful upload. After a failed upload
+                    // the records stay queued for a later call.
+                    if (pradd)
+                    {
+                        bdot = new ArrayList();
+                    }
                 }
             }
         }
