@@ -19,9 +19,9 @@ namespace LORDADOR
     public partial class SaveGSTR9_Captcha
     {
         /// <summary>
-        /// Returns true only when LastError starts with "Failed", a table came back with at least
-        /// one row, the first row has a mer_cnfrm_tc column, and that value is above zero. Any
-        /// other outcome returns false.
+        /// Returns true only when LastError does not start with "Failed", a table came back with
+        /// at least one row, the first row has a mer_cnfrm_tc column, and that value is above zero.
+        /// Any other outcome returns false.
         /// </summary>
         private bool HasSavedRecords(int year)
         {
@@ -37,7 +37,7 @@ namespace LORDADOR
             // LastError is passed by ref and is read right after the call, so its message reflects
             // this call.
             DataSet ds = clsGeneratechalan.Captchadata(GlobalInfo.WebtelUserID, pArrLi, ref LastError);
-            if (Utils.Left(LastError.Message, 6) == "Failed")
+            if (Utils.Left(LastError.Message, 6) != "Failed")
             {
                 if (ds != null)
                 {
@@ -92,13 +92,13 @@ namespace LORDADOR
                 int j = months[i];
                 try
                 {
-                    // Months below 10 get a leading zero and the following year. Months 10 to 12
-                    // use the year as it is. With year 2023, month 3 gives "032024" and month 11
-                    // gives "112023".
+                    // Months below 10 get a leading zero. Months 1 to 3 get the following year;
+                    // months 4 to 12 use the year as it is. With year 2023, month 3 gives "032024"
+                    // and month 11 gives "112023".
                     if (j < 10)
                     {
                         string month = "0" + j.ToString();
-                        int year2 = year + 1;
+                        int year2 = j < 4 ? year + 1 : year;
                         retperiod = month + year2.ToString();
                     }
                     else
@@ -106,15 +106,13 @@ namespace LORDADOR
                         retperiod = j.ToString() + year.ToString();
                     }
                     StatusBar.SetDescription("Return period " + retperiod + " in progress...");
-                    // When there is no logged-in portal object, only EnsureLogin is called. That
-                    // month is not fetched again in this loop.
-                    if (GlobalInfo.WebtelObject != null)
+                    if (GlobalInfo.WebtelObject != null || EnsureLogin())
                     {
                         // The empty section argument fetches all four sections. The last three out
                         // values land in b2to, ntc and opn in that order.
                         objTotalTax = GetGSTR2ADATA(GlobalInfo.WebtelObject, "", retperiod, j, year, out objGSTR2APartylist, out success, out b2to, out ntc, out opn);
 
-                        if (objTotalTax != null)
+                        if (objTotalTax != null && success != 3)
                         {
                             // Every section gets an audit entry, with an empty message when the
                             // portal returned nothing. Each fetched month therefore records B2B,
@@ -167,10 +165,6 @@ namespace LORDADOR
                             FlushAuditLog();
                         }
                     }
-                    else
-                    {
-                        bool flag = EnsureLogin();
-                    }
                 }
                 catch (Exception)
                 {
@@ -197,7 +191,7 @@ namespace LORDADOR
                         string month = "0" + j.ToString();
                         // Same period rule as the first batch, one year later. With end_year_count
                         // 2024, month 3 gives "032025" and month 11 gives "112024".
-                        int year2 = end_year_count + 1;
+                        int year2 = j < 4 ? end_year_count + 1 : end_year_count;
                         retperiod = month + year2.ToString();
                     }
                     else
@@ -205,11 +199,11 @@ namespace LORDADOR
                         retperiod = j.ToString() + end_year_count.ToString();
                     }
                     StatusBar.SetDescription("Return period " + retperiod + " in progress...");
-                    if (GlobalInfo.WebtelObject != null)
+                    if (GlobalInfo.WebtelObject != null || EnsureLogin())
                     {
                         objTotalTax = GetGSTR2ADATA(GlobalInfo.WebtelObject, "", retperiod, j, end_year_count, out objGSTR2APartylist, out success, out b2to, out ntc, out opn);
 
-                        if (objTotalTax != null)
+                        if (objTotalTax != null && success != 3)
                         {
                             if (objTotalTax.B2b != null)
                             {
@@ -254,10 +248,6 @@ namespace LORDADOR
 
                             FlushAuditLog();
                         }
-                    }
-                    else
-                    {
-                        bool flag = EnsureLogin();
                     }
                 }
                 catch (Exception)
@@ -333,7 +323,7 @@ namespace LORDADOR
                     // and the portal's GSTIN.
                     objTotal = new LORDADOR.selvinex.GSTR2ATotal();
                     objTotal.Fp = retperiod;
-                    objTotal.Gstin = assessee.Data.Gstin;
+                    objTotal.Gstin = (assessee != null && assessee.Data != null) ? assessee.Data.Gstin : null;
                     if (objGSTR2APartylist != null)
                     {
                         if (objGSTR2APartylist.Cpty != null)
