@@ -100,7 +100,7 @@ namespace LORDADOR
 
                             if (response == 0)
                             {
-                                GetComputeLiabilities(returnPrd, out errMsg);
+                                return GetComputeLiabilities(returnPrd, out errMsg);
                             }
                         }
                         else
