@@ -54,7 +54,7 @@ namespace LORDADOR
                         {
                             dynamic jsonObject2 = JsonConvert.DeserializeObject(str1);
                             // str1 is the reply to the first request, not the summary.
-                            if (jsonObject2 == null || UtilityFunction.StateCodeToState(jsonObject2[StringTable.LookupString(121228)]) == StringTable.LookupString(65617))
+                            if (jsonObject2 != null && UtilityFunction.StateCodeToState(jsonObject2[StringTable.LookupString(121228)]) == StringTable.LookupString(65617))
                             {
                                 if (UtilityFunction.StateCodeToState(jsonObject2[StringTable.LookupString(121241)][StringTable.LookupString(220074)]) == StringTable.LookupString(83972))
                                     this.AppendAuditLog("", Convert.ToInt32(GSTNNo.Substring(0, 2)), intSummaryforJsonDownload, 0, 0, 0);
