@@ -213,6 +213,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
+                Logs.AddExceptionLogs(ex.Message, ex.StackTrace);
             }
             return url;
         }
