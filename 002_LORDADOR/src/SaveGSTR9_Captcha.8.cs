@@ -104,8 +104,8 @@ namespace LORDADOR
 
         /// <summary>
         /// Builds the large consumer-invoice section, grouped by place of supply rather than by
-        /// counterparty. The rules for null input, empty input and exceptions are the same as for
-        /// the amended business invoices.
+        /// counterparty. The rules for null input and empty input are the same as for the amended
+        /// business invoices; exceptions are passed on to the caller.
         /// </summary>
         public string GSTR1B2CL(GSTR9_GSTR1_B2CL listB2CL, int mid, int ffyear)
         {
@@ -149,7 +149,7 @@ namespace LORDADOR
                                     item.num = itm.Num;
                                     item.itm_det.txval = itm.Itm_Det.Txval;
                                     item.itm_det.iamt = itm.Itm_Det.Iamt;
-                                    item.itm_det.txval = itm.Itm_Det.Camt;
+                                    item.itm_det.camt = itm.Itm_Det.Camt;
                                     item.itm_det.rt = itm.Itm_Det.Rt;
                                     item.itm_det.csamt = itm.Itm_Det.Csamt;
                                     list2.Add(item);
@@ -169,6 +169,7 @@ namespace LORDADOR
             }
             catch (Exception)
             {
+                throw;
             }
             return responseString;
         }
@@ -217,6 +218,7 @@ namespace LORDADOR
             }
             catch (Exception)
             {
+                throw;
             }
             return responseString;
         }
@@ -276,6 +278,7 @@ namespace LORDADOR
             }
             catch (Exception)
             {
+                throw;
             }
             return responseString;
         }
@@ -338,6 +341,7 @@ namespace LORDADOR
             }
             catch (Exception)
             {
+                throw;
             }
             return responseString;
         }
@@ -415,6 +419,7 @@ namespace LORDADOR
             }
             catch (Exception)
             {
+                throw;
             }
             return responseString;
         }
@@ -494,6 +499,7 @@ namespace LORDADOR
             }
             catch (Exception)
             {
+                throw;
             }
             return responseString;
         }
