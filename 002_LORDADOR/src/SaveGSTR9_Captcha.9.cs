@@ -18,14 +18,14 @@ namespace LORDADOR
         public string GSTR1CDNUR(GSTR9_GSTR1_CDNUR listCDNUR, int mid, int ffyear)
         {
             // Stays empty unless serialization is reached. Any exception, including a null data or
-            // itms list, is swallowed, so the caller gets "" and nothing is saved.
+            // itms list, is passed on to the caller.
             string json = "";
             try {
                 if (listCDNUR != null) {
                     var listCDNUR2 = listCDNUR;
                     var list = new List<webtelgstnapi.Gstr1CdnurRecord>();
                     var listItm = new List<webtelgstnapi.Gstr1CdnurItem>();
-                    // Throws if data is null; the catch turns that into an empty result.
+                    // Throws if data is null; the exception reaches the caller.
                     foreach (var fetchitem in listCDNUR2.data.Select(x => x.val).ToList()) {
                         var globalDataR1 = new webtelgstnapi.Gstr1CdnurRecord();
                         globalDataR1.inum = fetchitem.inum;
@@ -61,13 +61,14 @@ namespace LORDADOR
                     // string table. The closing entry 218167 is shared by the cdnur, b2cs, at and
                     // txpd sections.
                     json = Singletons.StringTable.LookupString(224769) + JsonConvert.SerializeObject(list) + Singletons.StringTable.LookupString(218167);
-                    // Saving runs only after json is set. If it throws, the built json is still
-                    // returned.
+                    // Saving runs only after json is set. If it throws, the exception reaches the
+                    // caller.
                     SaveReturnSection(json, mid, ffyear, "cdnur", "NCDN", "cdnur.txt");
                 }
             }
             catch (Exception ex)
             {
+                throw;
             }
             return json;
         }
@@ -117,6 +118,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return json;
@@ -168,6 +170,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return json;
@@ -222,6 +225,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return json;
@@ -269,6 +273,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return json;
@@ -296,7 +301,7 @@ namespace LORDADOR
                         globalItem.sup_details = listSumm2.data.summaryOutward.sup_details;
                         globalItem.doc_issue = listSumm2.data.summaryOutward.doc_issue;
 
-                        // Throws if sec_sum is null. The catch then leaves json empty, so nothing
+                        // Throws if sec_sum is null. The exception reaches the caller, so nothing
                         // is saved.
                         foreach (var fetchItem in listSumm2.data.summaryOutward.sec_sum.ToList())
                         {
@@ -324,6 +329,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return json;
