@@ -293,7 +293,7 @@ namespace LORDADOR
                     // to the totals request and to each log entry for this period.
                     intResponse = IntConverter.ToInt(GraphFilter.Extract(item.ReturnPd, ConstantLookup.ConstantLookup2(109312), ConstantLookup.ConstantLookup2(109316)));
                     StatusBar.SetDescription(StringTable.LookupString(218119) + item.ReturnPd + StringTable.LookupString(83420));
-                    if (SingletonHolder0286.GetSession() != null)
+                    if (SingletonHolder0286.GetSession() != null || CatpchaLogin())
                     {
                         // The totals are requested for the current year (RangeStart). The
                         // next-year loop passes RangeEnd instead.
@@ -377,17 +377,11 @@ namespace LORDADOR
                         // earlier periods are therefore kept if a later period throws.
                         FlushAuditLog();
                     }
-                    else
-                    {
-                        // The period that found no session is not fetched again after this login.
-                        // Only later items in the loop use the new session, and the login result
-                        // is not checked.
-                        bool istrue = CatpchaLogin();
-                    }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     StatusBar.EndProgress();
+                    Logs.AddExceptionLogs(ex.Message, ex.StackTrace);
                 }
             }
             TextNormalizer.Log(StringTable.LookupString(218225), StringTable.LookupString(54827));
@@ -407,7 +401,7 @@ namespace LORDADOR
                 {
                     intResponse = IntConverter.ToInt(GraphFilter.Extract(item.ReturnPd, ConstantLookup.ConstantLookup2(109452), ConstantLookup.ConstantLookup2(109456)));
                     StatusBar.SetDescription(StringTable.LookupString(218119) + item.ReturnPd + StringTable.LookupString(83420));
-                    if (SingletonHolder0286.GetSession() != null)
+                    if (SingletonHolder0286.GetSession() != null || CatpchaLogin())
                     {
                         // This is the same request as the current-year loop, but for RangeEnd.
                         // Results go to ht_GSTR2A_next.
@@ -483,14 +477,11 @@ namespace LORDADOR
                         }
                         FlushAuditLog();
                     }
-                    else
-                    {
-                        bool istrue = CatpchaLogin();
-                    }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     StatusBar.EndProgress();
+                    Logs.AddExceptionLogs(ex.Message, ex.StackTrace);
                 }
             }
             #endregion
