@@ -213,6 +213,7 @@ namespace LORDADOR
 					num = Singletons.ConstantLookup.ConstantLookup2(114684);
 					msg = text;
 				}
+				frmcaptcha.Dispose();
 				frmcaptcha = null;
 			}
 			else
