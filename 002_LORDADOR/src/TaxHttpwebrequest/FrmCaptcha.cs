@@ -124,7 +124,7 @@ namespace TaxHttpwebrequest
             textBox1.RoundOff = 50;
             textBox1.SelectOnFocus = false;
             textBox1.ShowError = false;
-            textBox1.Size = new Size(0, 49);
+            textBox1.Size = new Size(160, 49);
             textBox1.TabIndex = 1;
             textBox2.AutoFormat = WebTextBox.AUTOFORMAT_SETTINGS.None;
             textBox2.BackColor = SystemColors.Window;
@@ -158,7 +158,7 @@ namespace TaxHttpwebrequest
             textBox2.RoundOff = 50;
             textBox2.SelectOnFocus = false;
             textBox2.ShowError = false;
-            textBox2.Size = new Size(0, 49);
+            textBox2.Size = new Size(160, 49);
             textBox2.TabIndex = 2;
             label1.AutoSize = false;
             label1.Location = new Point(38, 218);
