@@ -135,7 +135,7 @@ namespace LORDADOR
                     {
                         if (this.DocType == Resources.Dialog_CAF12 || this.DocType == Resources.Dialog_CAF11)
                         {
-                            if (filesize < this.FileSize)
+                            if (filesize <= this.FileSize)
                             {
                                 DateTime date = DateTime.Now;
                                 long ticks = date.Ticks;
@@ -318,7 +318,10 @@ namespace LORDADOR
                     Close();
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         protected override void Dispose(bool disposing)
