@@ -220,9 +220,9 @@ namespace LORDADOR
 							// values; any other FileType gets the rejection message.
 							if (string.Equals(this.FileType, StringTable.LookupString(294908)) || string.Equals(this.FileType, StringTable.LookupString(295065)))
 							{
-								// The comparison is strict, so a file exactly at the limit is
-								// refused here, while CopyOrCompressImage accepts it with <=.
-								if (num < (long)this.FileSize)
+								// A file exactly at the limit is accepted here, as
+								// CopyOrCompressImage accepts it with <=.
+								if (num <= (long)this.FileSize)
 								{
 									Logger.DoLog(string.Concat(new object[]
 									{
