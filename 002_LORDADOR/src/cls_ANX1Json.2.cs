@@ -463,8 +463,9 @@ namespace LORDADOR
                             {
                                 if (objf != null)
                                 {
-                                    // ErrorSource and TaxPeriod are not assigned for a non-null
-                                    // imp item.
+                                    // ErrorSource and TaxPeriod are blank for a non-null imp item.
+                                    objGstrErrors.DataEntGST_GST_GSTRFilingErrorList.ErrorSource = "";
+                                    objGstrErrors.DataEntGST_GST_GSTRFilingErrorList.TaxPeriod = "";
                                     objGstrErrors.DataEntGST_GST_GSTRFilingErrorList.ErrorCode = Convert.ToString(objf.error.error_msg);
                                     objGstrErrors.DataEntGST_GST_GSTRFilingErrorList.ErrorDesc = "";
                                     objGstrErrors.DataEntGST_GST_GSTRFilingErrorList.ErrorField = Convert.ToString(objf.error.error_cd);
@@ -480,6 +481,7 @@ namespace LORDADOR
                                     objGstrErrors.DataEntGST_GST_GSTRFilingErrorList.ErrorSource = "";
                                     objGstrErrors.DataEntGST_GST_GSTRFilingErrorList.ErrorCode = Convert.ToString(error_Msg);
                                     objGstrErrors.DataEntGST_GST_GSTRFilingErrorList.ErrorDesc = "";
+                                    objGstrErrors.DataEntGST_GST_GSTRFilingErrorList.TaxPeriod = "";
                                     objGstrErrors.DataEntGST_GST_GSTRFilingErrorList.ErrorField = Convert.ToString(error_Code);
                                     objGstrErrors.DataEntGST_GST_GSTRFilingErrorList.Status = "IM-G";
                                     objGstrErrors.DataEntGST_GST_GSTRFilingErrorList.FinancialYear = financialYear;
@@ -501,8 +503,8 @@ namespace LORDADOR
                         {
                             foreach (var obj in objStatusInfoGSTR1.error_report.section.impg)
                             {
-                                // obj.doc is iterated without a null check here, unlike the B2B,
-                                // DE, SEZ and REV sections. An impg entry with no doc list throws.
+                                // An impg entry with no doc list is skipped.
+                                if (obj.doc != null)
                                 foreach (var objf in obj.doc)
                                 {
                                     if (objf != null)
@@ -549,8 +551,9 @@ namespace LORDADOR
                         {
                             foreach (var obj in objStatusInfoGSTR1.error_report.section.impgsez)
                             {
-                                // As in impg, obj.doc is not null-checked. Each doc item becomes a
-                                // row tagged with the entry's chksum.
+                                // As in impg, an entry with no doc list is skipped. Each doc item
+                                // becomes a row tagged with the entry's chksum.
+                                if (obj.doc != null)
                                 foreach (var objf in obj.doc)
                                 {
                                     if (objf != null)
@@ -614,6 +617,7 @@ namespace LORDADOR
                 objGstrErrors.Update_GST_GSTRFilingErrorSummary(objGstrErrors);
                 // Commit runs only when no step above threw. A failure earlier skips it.
                 bool isSaved = objGstrErrors.Commit(ref lastException);
+                if (!isSaved) throw new Exception("Filing error rows were not committed.");
             }
             catch (Exception ex)
             {
