@@ -13,8 +13,8 @@ namespace LORDADOR
         /// <summary>
         /// Fills the report for every section flagged in _objsection, writes it as JSON to
         /// FileName, zips it and then either shows a message (Calltype 0) or copies the zips into
-        /// the upload folder (any other Calltype). The value returned is HasValue, which nothing in
-        /// this method sets to true.
+        /// the upload folder (any other Calltype). The value returned is HasValue, which is set to
+        /// true once the JSON file has been written and zipped.
         /// </summary>
         public bool GenerateANX1(long _AssesseeId, long _PremiseId, int _Fyear, int _MonthId, string GSTIN, ANX1Sec _objsection, string FileName, int Calltype, ref  List<string> _FileList)
         {
@@ -109,6 +109,10 @@ namespace LORDADOR
                     WriteSezDocuments();
                 }
             }
+            else
+            {
+                return HasValue;
+            }
 
             // With NullValueHandling.Ignore, any section list or field left null is left out of
             // the JSON rather than written as null.
@@ -125,6 +129,7 @@ namespace LORDADOR
             {
                 new FileUtility().ZipFile(extraCode, fileList);
                 _FileList = fileList;
+                HasValue = true;
                 // Calltype 0 only informs the user. Any other value copies the zips silently.
                 if (Calltype == 0)
                 {
@@ -207,8 +212,8 @@ namespace LORDADOR
                 IGST_Amount = _TAX_Amount.Field<string>("TAX_TYPE") == "IGST" ? Convert.ToDecimal(_TAX_Amount["TAX_AMOUNT"]) : 0,
                 CGST_Amount = _TAX_Amount.Field<string>("TAX_TYPE") == "CGST" ? Convert.ToDecimal(_TAX_Amount["TAX_AMOUNT"]) : 0,
                 SGST_Amount = _TAX_Amount.Field<string>("TAX_TYPE") == "SGST" ? Convert.ToDecimal(_TAX_Amount["TAX_AMOUNT"]) : 0,
-                cess_Rt = Convert.ToDecimal(_TAX_Amount.Field<dynamic>("TAX_RATE")),
-                cess_amt = Convert.ToInt32(_TAX_Amount.Field<dynamic>("TAX_AMOUNT"))
+                cess_Rt = _TAX_Amount.Field<string>("TAX_TYPE") != "IGST" && _TAX_Amount.Field<string>("TAX_TYPE") != "CGST" && _TAX_Amount.Field<string>("TAX_TYPE") != "SGST" ? Convert.ToDecimal(_TAX_Amount.Field<dynamic>("TAX_RATE")) : 0,
+                cess_amt = _TAX_Amount.Field<string>("TAX_TYPE") != "IGST" && _TAX_Amount.Field<string>("TAX_TYPE") != "CGST" && _TAX_Amount.Field<string>("TAX_TYPE") != "SGST" ? Convert.ToInt32(_TAX_Amount.Field<dynamic>("TAX_AMOUNT")) : 0
             }).ToList<PartywiseSaleSummary>();
 
             //                                                  //
@@ -237,7 +242,7 @@ namespace LORDADOR
                                           IGST_Amount = _TAX_Amount.Field<string>("TAX_TYPE") == "IGST" ? Convert.ToDecimal(_TAX_Amount["TAX_AMOUNT"]) : 0,
                                           CGST_Amount = _TAX_Amount.Field<string>("TAX_TYPE") == "CGST" ? Convert.ToDecimal(_TAX_Amount["TAX_AMOUNT"]) : 0,
                                           SGST_Amount = _TAX_Amount.Field<string>("TAX_TYPE") == "SGST" ? Convert.ToDecimal(_TAX_Amount["TAX_AMOUNT"]) : 0,
-                                          cess_amt = Convert.ToInt32(_TAX_Amount.Field<dynamic>("TAX_AMOUNT")),
+                                          cess_amt = _TAX_Amount.Field<string>("TAX_TYPE") != "IGST" && _TAX_Amount.Field<string>("TAX_TYPE") != "CGST" && _TAX_Amount.Field<string>("TAX_TYPE") != "SGST" ? Convert.ToInt32(_TAX_Amount.Field<dynamic>("TAX_AMOUNT")) : 0,
                                           Nil_Amount = Convert.ToDouble(_Gstan1.Field<dynamic>("TAXABLE_AMOUNT"))
                                       }).ToList<PartywiseSaleSummary>();
 
@@ -307,7 +312,7 @@ namespace LORDADOR
                             {
                                 _doc.diffprcnt = Convert.ToDouble(group_b2b.Diff_Percent) / 100;
                             }
-                            _doc.idt = "10-10-2019";
+                            _doc.idt = group_b2b.Invoice_Date.Substring(0, 10);
                             _doc.val = group_b2b.Invoice_Amount;
                             _doc.pos = "27";
                             // Only an empty contingency type becomes "N". A null value passes this
