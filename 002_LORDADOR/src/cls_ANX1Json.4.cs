@@ -186,7 +186,7 @@ namespace LORDADOR
                             foreach (PartywiseSaleSummary item in billItems)
                             {
                                 sezItem = new ANX1_Sezwp_Item();
-                                if (item.HSNCode != "")
+                                if (!string.IsNullOrEmpty(item.HSNCode))
                                 {
                                     sezItem.HsnCode = Convert.ToString(item.HSNCode).Trim();
                                 }
@@ -239,7 +239,7 @@ namespace LORDADOR
                             foreach (PartywiseSaleSummary item in expenseItems)
                             {
                                 sezItem = new ANX1_Sezwp_Item();
-                                if (item.HSNCode != "")
+                                if (!string.IsNullOrEmpty(item.HSNCode))
                                 {
                                     sezItem.HsnCode = Convert.ToString(item.HSNCode).Trim();
                                 }
