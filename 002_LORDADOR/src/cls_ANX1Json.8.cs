@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Data.OleDb;
+using System.Globalization;
 using Singletons;
 
 namespace LORDADOR
@@ -70,10 +71,9 @@ namespace LORDADOR
                                         impg_doc.doctyp = StringTable.LookupString(166716);
                                         impg_doc.boe = new ANX1_Impg_Boe();
                                         impg_doc.boe.num = invrow.InvoiceNo;
-                                        // Convert.ToString on a DateTime formats it with the
-                                        // current culture, so the text depends on the machine's
-                                        // regional settings.
-                                        impg_doc.boe.dt = Convert.ToString(invrow.TransactionDate);
+                                        // The date is written as fixed day-month-year text,
+                                        // independent of the machine's regional settings.
+                                        impg_doc.boe.dt = invrow.TransactionDate.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
                                         impg_doc.boe.pcode = invrow.PortCode;
                                         // Converting decimal to double can lose precision on
                                         // values with many digits.
@@ -185,7 +185,7 @@ namespace LORDADOR
                                         ANX1_Impgsez_Doc impgsez_doc = new ANX1_Impgsez_Doc();
                                         impgsez_doc.boe = new Annex1ImportSezBillOfEntry();
                                         impgsez_doc.boe.num = invrow.InvoiceNo;
-                                        impgsez_doc.boe.dt = Convert.ToString(invrow.TransactionDate);
+                                        impgsez_doc.boe.dt = invrow.TransactionDate.ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
                                         // Every SEZ document gets the same fixed port code from
                                         // the lookup, not a value from the row.
                                         impgsez_doc.boe.pcode = StringTable.LookupString(1255473);
