@@ -43,6 +43,10 @@ namespace LORDADOR
 			{
 				string url = "wss://127.0.0.1:5061";
 
+				if (m_socket != null)
+				{
+					m_socket.Close();
+				}
 				m_socket = Singletons.QuartzBeaconHolder.hfer(url, new string[Singletons.ConstantLookup.ConstantLookup2(56424)]);
 				Singletons.Singleton4105.hdub(m_socket, new EventHandler(OnOpen));
 				Singletons.SingletonHolder36211.hcjp(m_socket, new EventHandler<WebSocketSharp.ErrorEventArgs>(OnError));
@@ -153,10 +157,10 @@ namespace LORDADOR
 		private void SendAndWait()
 		{
 
-			Singletons.InstanceHolder3219.gafe(m_socket, m_data_to_be_sign);
-
 			// OnMessage signals this event once the signature has been parsed.
 			m_wait = Singletons.SingletonHolder15122.goei(Singletons.ConstantLookup.ConstantLookup2(56504) != 0);
+
+			Singletons.InstanceHolder3219.gafe(m_socket, m_data_to_be_sign);
 			Boolean _argh1 = Singletons.SingletonHolder2729.gmts(m_wait);
 		}
 
