@@ -143,23 +143,23 @@ namespace LORDADOR
 		public bool Login(string UserName, string Pwd, string Captcha, out string res)
 		{
 			bool flag = false;
-			// Values are joined without URL-encoding. A '&' or '=' inside a value would split it
-			// into extra form fields.
+			// Values are URL-encoded before joining, so a '&', '+' or '=' inside a value stays
+			// part of that value.
 			string text = string.Concat(new string[]
 			{
 				"username=",
-				UserName,
+				Uri.EscapeDataString(UserName),
 				"&user_password=",
-				Pwd,
+				Uri.EscapeDataString(Pwd),
 				"&captcha=",
-				Captcha,
+				Uri.EscapeDataString(Captcha),
 				"&state=normal"
 			});
 			res = this.GetResponse("https://return.gst.gov.in/returns/auth/api/authenticate", "POST", false, "https://return.gst.gov.in/returns/auth/signin", this.cookies, "application/json, text/plain, */*", "Mozilla/5.0 (Windows NT 10.0; WOW64; rv:45.0) Gecko/20100101 Firefox/45.0", "application/x-www-form-urlencoded", text, new string[0]);
-			// A reply containing a status or warnings object counts as signed in. The known errors
+			// A reply containing a non-zero status or warnings object counts as signed in. The known errors
 			// below become short messages; any other reply leaves the raw portal text in res and
 			// returns false.
-			if (res.ToLower().Contains("{\"status\"") || res.ToLower().Contains("{\"warnings\":[") )
+			if ((res.ToLower().Contains("{\"status\"") && !res.ToLower().Contains("{\"status\":0")) || res.ToLower().Contains("{\"warnings\":[") )
 			{
 				flag = true;
 			}
@@ -235,9 +235,9 @@ namespace LORDADOR
         public bool LoadMonthlyReturn(string month, string year,string lSon)
         {
             string result = this.GetResponse("https://return.gst.gov.in/returns/auth/dashboard/months", "GET", false, "https://return.gst.gov.in/returns/auth/dashboard", this.cookies, "application/json, text/plain, */*", "Mozilla/5.0 (Windows NT 10.0; WOW64; rv:45.0) Gecko/20100101 Firefox/45.0", "application/x-www-form-urlencoded", "", new string[0]);
-            // When the months list is present, no further calls are made and the method returns
+            // When the months list is missing, no further calls are made and the method returns
             // false.
-            if (!result.ToLower().Contains("{\"months\":[\"jan\",\"feb"))
+            if (result.ToLower().Contains("{\"months\":[\"jan\",\"feb"))
             {
                 result = this.GetResponse("https://return.gst.gov.in/returns/auth/dashboard/monthsummary/"+month+year, "GET", false, "https://return.gst.gov.in/returns/auth/dashboard", this.cookies, "application/json, text/plain, */*", "Mozilla/5.0 (Windows NT 10.0; WOW64; rv:45.0) Gecko/20100101 Firefox/59.0", "application/x-www-form-urlencoded", "", new string[0]);
                 // A failed bank info call is ignored so the offline download post still runs.
@@ -366,6 +366,8 @@ namespace LORDADOR
 			this.request.Timeout = 60000;
 			this.request.Accept = "application/json, text/plain, */*";
 			Stream requestStream = this.request.GetRequestStream();
+			try
+			{
             string format = "Content-Disposition: form-data; name=\"{0}\"\r\n\r\n{1}";
 			foreach (string text in nvc)
 			{
@@ -388,17 +390,27 @@ namespace LORDADOR
 			byte[] bytes3 = Encoding.UTF8.GetBytes(s2);
 			requestStream.Write(bytes3, 0, bytes3.Length);
 			FileStream fileStream = File.OpenRead(file);
-			byte[] array = new byte[4096];
-			int count;
-			while ((count = fileStream.Read(array, 0, array.Length)) != 0)
+			try
 			{
-				requestStream.Write(array, 0, count);
+				byte[] array = new byte[4096];
+				int count;
+				while ((count = fileStream.Read(array, 0, array.Length)) != 0)
+				{
+					requestStream.Write(array, 0, count);
+				}
 			}
-			fileStream.Close();
+			finally
+			{
+				fileStream.Close();
+			}
 			// The closing boundary has the trailing "--" that ends the multipart body.
 			byte[] bytes4 = Encoding.ASCII.GetBytes("\r\n--" + b + "--\r\n");
 			requestStream.Write(bytes4, 0, bytes4.Length);
-			requestStream.Close();
+			}
+			finally
+			{
+				requestStream.Close();
+			}
 			try
 			{
                 // The request is only started here; the reply is handled later on a callback
