@@ -332,6 +332,7 @@ namespace LORDADOR
                 else
                 {
                     // Returns without posting anything.
+                    StatusBar.Close();
                     return;
                 }
 
@@ -354,6 +355,7 @@ namespace LORDADOR
                         }
                     }
                 }
+                StatusBar.Close();
             }
             else
             {
@@ -503,7 +505,18 @@ namespace LORDADOR
                 StringContent content = new StringContent(streadgst3b, Encoding.UTF8, APIConstants.CONTENTTYPEJSON);
                 // "taxliability" is resolved against BaseAddress by URI rules, so a base address
                 // without a trailing slash loses its last path segment.
-                HttpResponseMessage httpres = httpClient.PostAsync("taxliability", content).Result;
+                HttpResponseMessage httpres;
+                try
+                {
+                    httpres = httpClient.PostAsync("taxliability", content).Result;
+                }
+                catch (AggregateException ex)
+                {
+                    TextNormalizer.WriteLog("Failed  storetaxliability  " + ex.Message, ComArgument.GetLogFileName);
+                    content.Dispose();
+                    httpClient.Dispose();
+                    return toReturn;
+                }
                 datetime = Common.FetchDate();
                 TextNormalizer.WriteLog(datetime.ToString(), ComArgument.GetLogFileName);
                 string strhttp = "Response  storetaxliability  ";
@@ -527,11 +540,14 @@ namespace LORDADOR
                     datetime = Common.FetchDate();
                     TextNormalizer.WriteLog(strfailed + datetime.ToString(), ComArgument.GetLogFileName);
                 }
+                httpres.Dispose();
+                content.Dispose();
             }
             else
             {
                 Common.ShowMessage(Common.GetMessageText(6544), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            httpClient.Dispose();
             return toReturn;
         }
 
