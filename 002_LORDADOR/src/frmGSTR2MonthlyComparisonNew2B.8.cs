@@ -26,8 +26,8 @@ namespace LORDADOR
             {
                 // If the round-off setting carries a fraction, the cast to int truncates it toward
                 // zero before it widens back to decimal, so 1.75 compares as 1. A setting below 1
-                // becomes 0, and then IsWithinRoundoff rejects every source row, so every invoice
-                // ends up unmatched.
+                // becomes 0, and then IsWithinRoundoff accepts only amounts that are exactly
+                // equal.
                 decimal decimalPayableValue = (int)GlobalVariable.Glb_Roundoff;
                 // rowKey with a suffix appended. It is stored in pairedKeyTable only when a tier
                 // accepts a source row.
@@ -585,13 +585,13 @@ namespace LORDADOR
         /// <summary>
         /// Both bounds are strict, so a difference exactly equal to the tolerance fails. With
         /// tolerance 1, 100.40 against 99.60 (difference 0.80) passes, but 101.00 against 100.00
-        /// (difference 1.00) does not. A tolerance of zero accepts nothing, not even equal amounts.
+        /// (difference 1.00) does not. Equal amounts always pass, even with a tolerance of zero.
         /// A DBNull in either column makes Convert.ToDecimal throw InvalidCastException.
         /// </summary>
         private static bool IsWithinRoundoff(DataRow row, DataRow source, string column, decimal tolerance)
         {
             decimal difference = Convert.ToDecimal(row[column]) - Convert.ToDecimal(source[column]);
-            return difference > -tolerance && difference < tolerance;
+            return difference == 0 || (difference > -tolerance && difference < tolerance);
         }
     }
 }
