@@ -176,9 +176,9 @@ namespace LORDADOR
           if (this.rdbRegister.Checked)
           {
             if (a.Length > ConstantLookup.ConstantLookup2(143096))
-              dataRowArray = this.objdst.Tables[ConstantLookup.ConstantLookup2(143100)].Select(string.Concat(StringTable.LookupString(288086), a, StringTable.LookupString(291546)));
+              dataRowArray = this.objdst.Tables[ConstantLookup.ConstantLookup2(143100)].Select(string.Concat(StringTable.LookupString(288086), TextNormalizer.EscapeFilterValue(a), StringTable.LookupString(291546)));
             else if (this.searchTextBox.Text.Trim().Length > ConstantLookup.ConstantLookup2(143104))
-              dataRowArray = this.objdst.Tables[ConstantLookup.ConstantLookup2(143108)].Select(string.Concat(StringTable.LookupString(288086), this.searchTextBox.Text.Trim(), StringTable.LookupString(83399)));
+              dataRowArray = this.objdst.Tables[ConstantLookup.ConstantLookup2(143108)].Select(string.Concat(StringTable.LookupString(288086), TextNormalizer.EscapeFilterValue(this.searchTextBox.Text.Trim()), StringTable.LookupString(83399)));
           }
           else if (this.radioButton1.Checked)
           {
@@ -358,6 +358,7 @@ namespace LORDADOR
             SingletonHolder0436.ShowMessage(StringTable.LookupString(292316), GlobalVariable.ApplicationName, (MessageBoxButtons) ConstantLookup.ConstantLookup2(143352), (MessageBoxIcon) ConstantLookup.ConstantLookup2(143356));
             return;
           }
+          StatusBar.HideProcessingCursor();
           SingletonHolder0436.ShowMessage(StringTable.LookupString(292373), GlobalVariable.ApplicationName, (MessageBoxButtons) ConstantLookup.ConstantLookup2(143360), (MessageBoxIcon) ConstantLookup.ConstantLookup2(143364));
         }
       }
@@ -412,7 +413,7 @@ namespace LORDADOR
 
     private void lstasslist_KeyUp(object sender, KeyEventArgs e)
     {
-      if ((int) e.KeyCode == ConstantLookup.ConstantLookup2(143440))
+      if ((int) e.KeyCode == ConstantLookup.ConstantLookup2(143440) && this.lstasslist.SelectedItems.Count > 0)
         this.bttnclick(this.lstasslist.SelectedItems[ConstantLookup.ConstantLookup2(143444)]);
     }
 
@@ -464,7 +465,7 @@ namespace LORDADOR
     {
       foreach (ListViewItem listViewItem in this.partyList.Items)
         listViewItem.SubItems[ConstantLookup.ConstantLookup2(143480)].Text = "";
-      if (this.partyList.Items.Count > ConstantLookup.ConstantLookup2(143484))
+      if (this.partyList.SelectedItems.Count > ConstantLookup.ConstantLookup2(143484))
       {
         InstanceHolder2749.AutoSizeColumns(this.partyList);
         this.partyList.SelectedItems[ConstantLookup.ConstantLookup2(143488)].SubItems[ConstantLookup.ConstantLookup2(143492)].Text = StringTable.LookupString(65617);
