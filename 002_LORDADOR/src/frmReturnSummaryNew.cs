@@ -522,7 +522,7 @@ namespace LORDADOR
                 {
                     DataRow summaryRow = Token2254.GetRowAt(summaryRows, ConstantLookup.ConstantLookup2(267288));
                     ComboLoader.SetText(lblSummaryFour, Sentinel2932.ToDisplayText(IntConverter.ToInt(Sentinel1792.GetValue(summaryRow, StringTable.LookupString(443496)))));
-                    ComboLoader.SetText(lblSummaryTwo, InstanceHolder1607.ToText(Sentinel1792.GetValue(summaryRow, StringTable.LookupString(443517))));
+                    ComboLoader.SetText(lblSummaryOne, InstanceHolder1607.ToText(Sentinel1792.GetValue(summaryRow, StringTable.LookupString(443517))));
                     ComboLoader.SetText(lblSummaryThree, InstanceHolder1607.ToText(Sentinel1792.GetValue(summaryRow, StringTable.LookupString(443517))));
                     ComboLoader.SetText(lblSummaryTwo, InstanceHolder1607.ToText(Sentinel1792.GetValue(summaryRow, StringTable.LookupString(164751))));
                     return;
