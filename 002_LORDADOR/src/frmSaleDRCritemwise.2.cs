@@ -250,7 +250,12 @@ namespace LORDADOR
             Singletons.StatusBar.SetDescription(Str(454906));
             _SaleDataSet = new DataSet();
             SrB = Singletons.InstanceHolder02911.Create();
+            _DordaviaException = null;
             _SaleDataSet = Singletons.Sentinel21.Invoke(SrB, _Assesseeid, _PremiseId, _Fyear, _MonthId, Str(427371), Num(273716), ref _DordaviaException);
+            if (Singletons.Singleton2866.Get(_DordaviaException) != Str(83806))
+            {
+                Singletons.SingletonHolder0436.ShowMessage(Singletons.InstanceHolder03314.Get(_DordaviaException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             // Cleared between the two calls, so any error left here afterwards comes from the
             // summary load.
             _DordaviaException = null;
@@ -932,6 +937,7 @@ namespace LORDADOR
             {
                 LoadData();
             }
+            nilForm.Dispose();
         }
 
         private void RunListCommand()
@@ -1058,6 +1064,7 @@ namespace LORDADOR
                                 {
                                     LoadData();
                                 }
+                                saleForm.Dispose();
                                 saleForm = null;
                             }
                             else if (SelectedText(274004, colHeader33.Index) == Str(427511) || SelectedText(274008, colHeader33.Index) == Str(427522))
@@ -1079,11 +1086,16 @@ namespace LORDADOR
                                 {
                                     LoadData();
                                 }
+                                noteForm.Dispose();
                                 noteForm = null;
                             }
                             else if (IsNilEntry(274036))
                             {
                                 OpenNilData(274132, 274136, 274140);
+                            }
+                            else
+                            {
+                                Singletons.StatusBar.End();
                             }
                         }
                         else if (IsNilEntry(274144))
@@ -1096,7 +1108,13 @@ namespace LORDADOR
                             Singletons.StatusBar.SetCaptionAndDescription(Str(455240), Str(53014));
                             B2csReportForm b2csForm = Singletons.Singleton0164.Create();
                             Singletons.Singleton3963.Apply(b2csForm, Singletons.SharedInstanceHolder294.Get(), Singletons.SharedInstanceHolder276.Get(), Singletons.SharedInstanceHolder258.Get(), Singletons.Marker3943.Get(), Num(274260), Num(274264) != 0, "", "");
+                            Singletons.StatusBar.End();
                             b2csForm.ShowDialog();
+                            b2csForm.Dispose();
+                        }
+                        else
+                        {
+                            Singletons.StatusBar.End();
                         }
                     }
                 }
