@@ -146,6 +146,9 @@ namespace LORDADOR
             objgsttdsdetailbll = new GSTBLL.GST_TdsDetails_BLL();
             dsNartionId = SingletonSlot204.issm(objgsttdsdetailbll, iFromDate, iToDate, iCmpnyId, iMenuId, ref objerr);
             objgsttdsdetailbll = null;
+            lvTdsCompany.Items.Clear();
+            lvNarration.Items.Clear();
+            lvTdsPartyNew.Items.Clear();
             if (dsTDSChallenList != null)
             {
                 if (dsTDSChallenList.Tables[StringTable.LookupString(307998)].Rows.Count > ConstantLookup.ConstantLookup2(1644728))
@@ -911,7 +914,7 @@ namespace LORDADOR
             tpNarrDetail.Text = StringTable.LookupString(1337419);
             tpNarrDetail.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(1645104) != 0;
             lvTdsPartyNew.Anchor = (System.Windows.Forms.AnchorStyles)ConstantLookup.ConstantLookup2(1645108);
-            lvTdsPartyNew.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { chPartyDepositNo, chPartyChallanNo, chPartyChallanDate, chPartyChallanAmt, chPartyOrderNo, chPartyOrderDate, chPartyOrderAmt, chPartyPanNo, chPartyName, chPartyRefDate, chPartyTdsAmt, chPartyTaxAmt, chPartyCessAmt, chPartySurcharge, chPartyDepositDate });
+            lvTdsPartyNew.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { chPartyDepositNo, chPartyChallanNo, chPartyChallanDate, chPartyChallanAmt, chPartyOrderNo, chPartyOrderDate, chPartyOrderAmt, chPartyPanNo, chPartyName, chPartyRefDate, chPartyTdsAmt, chPartyTaxAmt, chPartySurcharge, chPartyCessAmt, chPartyDepositDate });
             SingletonHolder13713.hkqf(lvTdsPartyNew, ConstantLookup.ConstantLookup2(1645176) != 0);
             lvTdsPartyNew.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(1645180), ConstantLookup.ConstantLookup2(1645184));
             lvTdsPartyNew.Name = StringTable.LookupString(1337536);
