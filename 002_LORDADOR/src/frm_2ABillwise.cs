@@ -258,16 +258,31 @@ namespace LORDADOR
                     }
 
                     // Excel opens the HTML table as a workbook and saves it to the chosen path in
-                    // the format given by xlExcel12.
+                    // the format given by xlExcel8.
                     Excel.Application ObjExcelSRN = new Excel.Application();
-                    Excel.Workbook workbook = ObjExcelSRN.Workbooks.Open(strRawFile, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                    workbook.SaveAs(sf.FileName, Excel.XlFileFormat.xlExcel12, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                    workbook.Close(Type.Missing, Type.Missing, Type.Missing);
-                    ObjExcelSRN.Quit();
+                    Excel.Workbook workbook = null;
+                    try
+                    {
+                        workbook = ObjExcelSRN.Workbooks.Open(strRawFile, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                        workbook.SaveAs(sf.FileName, Excel.XlFileFormat.xlExcel8, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                    }
+                    finally
+                    {
+                        try
+                        {
+                            if (workbook != null)
+                                workbook.Close(false, Type.Missing, Type.Missing);
+                        }
+                        finally
+                        {
+                            ObjExcelSRN.Quit();
 
-                    // The COM references are released after Quit so the Excel process can end.
-                    Marshal.ReleaseComObject(workbook);
-                    Marshal.ReleaseComObject(ObjExcelSRN);
+                            // The COM references are released after Quit so the Excel process can end.
+                            if (workbook != null)
+                                Marshal.ReleaseComObject(workbook);
+                            Marshal.ReleaseComObject(ObjExcelSRN);
+                        }
+                    }
 
                     System.Diagnostics.Process.Start(sf.FileName);
                 }
