@@ -300,12 +300,15 @@ namespace LORDADOR
                         // The net row copies itc_net as received and is not worked out from the
                         // (A) and (B) rows shown above it. Its second column stays empty because
                         // it has no type.
+                        if (objGSTNResultOfGSTR3B_GETTOTAL.gstnresult.itc_elg.itc_net != null)
+                        {
                         dgvResult.Rows.Add("Net ITC Available (A)-(B)", "",
                                    Convert.ToString(objGSTNResultOfGSTR3B_GETTOTAL.gstnresult.itc_elg.itc_net.iamt),
                                    Convert.ToString(objGSTNResultOfGSTR3B_GETTOTAL.gstnresult.itc_elg.itc_net.camt),
                                    Convert.ToString(objGSTNResultOfGSTR3B_GETTOTAL.gstnresult.itc_elg.itc_net.samt),
                                    Convert.ToString(objGSTNResultOfGSTR3B_GETTOTAL.gstnresult.itc_elg.itc_net.csamt));
                         this.dgvResult.Rows[this.dgvResult.Rows.Count - 1].DefaultCellStyle = new DataGridViewCellStyle() { Font = new Font("arial", 9.6F, FontStyle.Bold) };
+                        }
                         // Reset so the first ineligible-credit row carries the (C) label.
                         i = 1;
                         if (objGSTNResultOfGSTR3B_GETTOTAL.gstnresult.itc_elg.itc_inelg != null)
@@ -348,8 +351,8 @@ namespace LORDADOR
                             dgvResult.Rows.Add("Interest Available", 
                                 Convert.ToString(objGSTNResultOfGSTR3B_GETTOTAL.gstnresult.values.intrs.iamt), 
                                 Convert.ToString(objGSTNResultOfGSTR3B_GETTOTAL.gstnresult.values.intrs.camt), 
-                                Convert.ToString(objGSTNResultOfGSTR3B_GETTOTAL.gstnresult.values.intrs.csamt), 
-                                Convert.ToString(objGSTNResultOfGSTR3B_GETTOTAL.gstnresult.values.intrs.samt));
+                                Convert.ToString(objGSTNResultOfGSTR3B_GETTOTAL.gstnresult.values.intrs.samt), 
+                                Convert.ToString(objGSTNResultOfGSTR3B_GETTOTAL.gstnresult.values.intrs.csamt));
                         }
                     }
                     this.dgvResult.Rows[this.dgvResult.Rows.Count - 1].DefaultCellStyle = new DataGridViewCellStyle() { Font = new Font("arial", 9.6F, FontStyle.Bold) };
