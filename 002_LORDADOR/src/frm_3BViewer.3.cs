@@ -640,9 +640,10 @@ namespace LORDADOR
                         Singletons.StatusBar.bbnj();
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     Singletons.StatusBar.bbnj();
+                    Sentinel4092.gptd(ex.Message);
                 }
             }
         }
@@ -696,7 +697,6 @@ namespace LORDADOR
                         string errorMessage = GraphCursor.guvi(InstanceHolder11414.gxto(statusInfo)) != null ? SingletonHolder35110.gtkm(GraphCursor.guvi(InstanceHolder11414.gxto(statusInfo))) : "";
                         SingletonHolder0436.ShowMessage(Singleton2515.gduk(StringTable.LookupString(829763), errorCode, StringTable.LookupString(504715), errorMessage), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(780032), (MessageBoxIcon)ConstantLookup.ConstantLookup2(780036));
                     }
-                    SingletonHolder0436.ShowMessage(StringTable.LookupString(829611), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(780040), (MessageBoxIcon)ConstantLookup.ConstantLookup2(780044));
                 }
                 Singletons.StatusBar.bbnj();
             }
