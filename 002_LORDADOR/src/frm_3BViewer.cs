@@ -132,9 +132,8 @@ namespace LORDADOR
 
                 if (Sentinel373.izah(jsontax, StringTable.LookupString(827421)))
                 {
-                    // Any failure while parsing or cutting the return is swallowed here, so the
-                    // outer message box only reports failures from the header labels and from the
-                    // plain-text branch below.
+                    // Any failure while parsing or cutting the return clears the cut values and
+                    // is passed on to the outer message box.
                     try
                     {
                         object jsonObject = SingletonHolder1988.gisi(jsontax);
@@ -216,7 +215,12 @@ namespace LORDADOR
 
                         }
                     }
-                    catch { }
+                    catch
+                    {
+                        strROrder = "";
+                        strSummaryRefNo = "";
+                        throw;
+                    }
                 }
                 else if (Sentinel373.izah(jsontax, StringTable.LookupString(827444)))
                 {
