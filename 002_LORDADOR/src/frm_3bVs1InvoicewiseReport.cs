@@ -132,8 +132,7 @@ namespace LORDADOR
                 return;
             }
 
-            // Any exception from the list export is swallowed here, so a failed export produces no
-            // message from this method.
+            // Any exception from the list export is reported here, and the busy status is ended.
             try
             {
                 if (!Sentinel355.iyxf(SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(460120))))
@@ -148,8 +147,10 @@ namespace LORDADOR
                     new SharedHelpers().bazg(lvListSummary, ConstantLookup.ConstantLookup2(280568) != 0, ConstantLookup.ConstantLookup2(280572) != 0);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Singletons.StatusBar.bbnj();
+                Sentinel4092.gptd(DataRowGetter.gvlw(ex));
             }
         }
 
@@ -179,8 +180,8 @@ namespace LORDADOR
                 int columnCount = ConstantLookup.ConstantLookup2(280576);
                 StringBuilder html;
                 string cellText;
-                Excel.Application excelApp;
-                Excel.Workbook workbook;
+                Excel.Application excelApp = null;
+                Excel.Workbook workbook = null;
 
                 for (int col = ConstantLookup.ConstantLookup2(280580); col <= QuartzValleyHolder.hghj(Sentinel0272.hhsn(listView)) - ConstantLookup.ConstantLookup2(280592); col += ConstantLookup.ConstantLookup2(280588))
                 {
@@ -300,24 +301,42 @@ namespace LORDADOR
                 InstanceHolder01413.grpt(Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52856)), DataRowGetter.gvlw(html));
 
                 // The object created from this Guid is cast to Excel.Application. If creation or
-                // the cast fails, the exception reaches btnPrint_Click and is swallowed there.
-                excelApp = (Excel.Application)InstanceHolder270.idod(InstanceHolder288.idpn(new Guid(StringTable.LookupString(148191))));
-                workbook = SingletonHolder14511.hefv(InstanceHolder252.idmt(excelApp),
-                                                     Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52856)),
-                                                     Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
-                                                     Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                // The converted copy goes to a second path that differs from the opened file only
-                // in its last piece.
-                Singleton0956.hcvj(workbook, Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52827)),
-                                   (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(280744), Type.Missing, Type.Missing, Type.Missing, Type.Missing,
-                                   (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(280748), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                // The order is: close the workbook, quit the application, then release the
-                // workbook before the application object.
-                SingletonHolder0479.hbkr(workbook, Type.Missing, Type.Missing, Type.Missing);
-                SingletonHolder1103.jccx(excelApp);
+                // the cast fails, the exception reaches btnPrint_Click and is reported there.
+                try
+                {
+                    excelApp = (Excel.Application)InstanceHolder270.idod(InstanceHolder288.idpn(new Guid(StringTable.LookupString(148191))));
+                    workbook = SingletonHolder14511.hefv(InstanceHolder252.idmt(excelApp),
+                                                         Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52856)),
+                                                         Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
+                                                         Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                    // The converted copy goes to a second path that differs from the opened file only
+                    // in its last piece.
+                    Singleton0956.hcvj(workbook, Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52827)),
+                                       (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(280744), Type.Missing, Type.Missing, Type.Missing, Type.Missing,
+                                       (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(280748), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                }
+                finally
+                {
+                    // The order is: close the workbook, quit the application, then release the
+                    // workbook before the application object.
+                    if (workbook != null)
+                    {
+                        SingletonHolder0479.hbkr(workbook, Type.Missing, Type.Missing, Type.Missing);
+                    }
+                    if (excelApp != null)
+                    {
+                        SingletonHolder1103.jccx(excelApp);
+                    }
 
-                ReleaseObject(workbook);
-                ReleaseObject(excelApp);
+                    if (workbook != null)
+                    {
+                        ReleaseObject(workbook);
+                    }
+                    if (excelApp != null)
+                    {
+                        ReleaseObject(excelApp);
+                    }
+                }
 
                 // This hands the converted file to the name chosen in the dialog. Afterwards both
                 // intermediate files are deleted, so nothing is left beside them.
@@ -679,18 +698,15 @@ namespace LORDADOR
 
             double sum;
 
-            // The fourth and fifth partial sums pass through icup with decimalFormat before imsk,
-            // unlike the first three totals. Any rounding that format applies therefore happens
-            // once per list rather than once on the grand total. With a two-place format, partial
-            // sums of 1.004 and 2.004 give 3.00 here, while rounding the combined 3.008 would give
-            // 3.01.
+            // All five partial sums are kept unrounded, so any rounding that decimalFormat applies
+            // happens once on the grand total when it is shown.
             firstTotal = SharedHolder175.imsk(primaryRows.Sum(invoice => InstanceHolder3176.jawp(invoice)));
             secondTotal = SharedHolder175.imsk(primaryRows.Sum(invoice => InstanceHolder0594.itzu(invoice)));
             thirdTotal = SharedHolder175.imsk(primaryRows.Sum(invoice => SharedHolder200.imuk(invoice)));
             sum = primaryRows.Sum(invoice => Marker0273.gkti(invoice));
-            fourthTotal = SharedHolder175.imsk(InstanceHolder019.icup(ref sum, decimalFormat));
+            fourthTotal = sum;
             sum = primaryRows.Sum(invoice => SingletonHolder4027.gjiu(invoice));
-            fifthTotal = SharedHolder175.imsk(InstanceHolder019.icup(ref sum, decimalFormat));
+            fifthTotal = sum;
 
             // The secondary list's sums are added to the primary ones. An empty secondary list
             // adds zero.
@@ -698,9 +714,9 @@ namespace LORDADOR
             secondTotal += SharedHolder175.imsk(secondaryRows.Sum(invoice => InstanceHolder0594.itzu(invoice)));
             thirdTotal += SharedHolder175.imsk(secondaryRows.Sum(invoice => SharedHolder200.imuk(invoice)));
             sum = secondaryRows.Sum(invoice => Marker0273.gkti(invoice));
-            fourthTotal += SharedHolder175.imsk(InstanceHolder019.icup(ref sum, decimalFormat));
+            fourthTotal += sum;
             sum = secondaryRows.Sum(invoice => SingletonHolder4027.gjiu(invoice));
-            fifthTotal += SharedHolder175.imsk(InstanceHolder019.icup(ref sum, decimalFormat));
+            fifthTotal += sum;
 
             // The total boxes show five amounts. The list rows carry six, because hdcr is not
             // totalled here.
@@ -963,8 +979,8 @@ namespace LORDADOR
             try
             {
                 // Rebuilds the tree with one parent per period label and one child per section
-                // row, with amounts taken from the invoice lists. Exceptions are passed to gvlw
-                // and dropped, so a failure partway leaves the nodes built so far. One NodeCounter
+                // row, with amounts taken from the invoice lists. Exceptions are reported through
+                // gptd, and a failure partway leaves the nodes built so far. One NodeCounter
                 // is shared by every NodeState in this call, and each month overwrites nodeDepth.
                 // This works only because every Sum below runs its filter at once, within the same
                 // month's pass.
@@ -1215,7 +1231,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
-                DataRowGetter.gvlw(ex);
+                Sentinel4092.gptd(DataRowGetter.gvlw(ex));
             }
         }
 
