@@ -107,9 +107,9 @@ namespace LORDADOR
                                                             // against 900 stores 100, and a negative value means
                                                             // the detail total is larger.
                                                             currentReport.TAXABLE11 = Convert.ToDouble(gstr3Tb2cs_txval - b2cs_txval);
-                                                            currentReport.SGST11 = Convert.ToDouble(gstr3Tb2cs_iamt - b2cs_iamt);
+                                                            currentReport.SGST11 = Convert.ToDouble(gstr3Tb2cs_samt - b2cs_samt);
                                                             currentReport.CGST11 = Convert.ToDouble(gstr3Tb2cs_camt - b2cs_camt);
-                                                            currentReport.IGST11 = Convert.ToDouble(gstr3Tb2cs_samt - b2cs_samt);
+                                                            currentReport.IGST11 = Convert.ToDouble(gstr3Tb2cs_iamt - b2cs_iamt);
                                                             currentReport.CESS11 = Convert.ToDouble(gstr3Tb2cs_csamt - b2cs_csamt);
                                                             reports.Add(currentReport);
 
@@ -130,9 +130,9 @@ namespace LORDADOR
                                                             blwy.CGSTIN = Convert.ToString(b2csitem.sply_ty);
 
                                                             blwy.TAXABLE11 = Convert.ToDouble(gstr3Tb2cs_txval - b2cs_txval);
-                                                            blwy.SGST11 = Convert.ToDouble(gstr3Tb2cs_iamt - b2cs_iamt);
+                                                            blwy.SGST11 = Convert.ToDouble(gstr3Tb2cs_samt - b2cs_samt);
                                                             blwy.CGST11 = Convert.ToDouble(gstr3Tb2cs_camt - b2cs_camt);
-                                                            blwy.IGST11 = Convert.ToDouble(gstr3Tb2cs_samt - b2cs_samt);
+                                                            blwy.IGST11 = Convert.ToDouble(gstr3Tb2cs_iamt - b2cs_iamt);
                                                             blwy.CESS11 = Convert.ToDouble(gstr3Tb2cs_csamt - b2cs_csamt);
 
                                                             invoices2.Add(blwy);
