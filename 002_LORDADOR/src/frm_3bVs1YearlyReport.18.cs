@@ -234,9 +234,20 @@ namespace LORDADOR {
                         {
                             StatusBar.Close();
                             TextNormalizer.WriteLog(ex.ToString(), StringTable.LookupString(54827));
+                            MessageBox.Show(ex.Message, GlobalVariable.ApplicationName,
+                                MessageBoxButtons.OK,
+                                MessageBoxIcon.Error);
                         }
                     }
                 }
+                else
+                {
+                    StatusBar.Close();
+                }
+            }
+            else
+            {
+                StatusBar.Close();
             }
         }
     }
