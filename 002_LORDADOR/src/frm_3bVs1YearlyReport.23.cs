@@ -218,9 +218,9 @@ namespace LORDADOR
                                         else if (gstnResult != null && SharedHolder1042.IsSecondarySource(Sentinel87.ixdd(gstnResult), StringTable.LookupString(72111)))
                                         {
                                             boolErr = ConstantLookup.ConstantLookup2(295492) != 0;
-                                            if (delaytimehour < IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(TotalItemGetter.gnyg(matches, ConstantLookup.ConstantLookup2(295496))))))
+                                            if (delaytimehour < IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(gstnResult))))
                                             {
-                                                delaytimehour = IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(TotalItemGetter.gnyg(matches, ConstantLookup.ConstantLookup2(295500)))));
+                                                delaytimehour = IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(gstnResult)));
                                             }
                                             SaveLogEntry(Singleton3884.itru(gstnResult), IntConverter.ggbc(ArrayAccessor.gngk(mMonthArrList, Mcounter)), UsingFromMonthCode, ConstantLookup.ConstantLookup2(295504), ConstantLookup.ConstantLookup2(295508), ConstantLookup.ConstantLookup2(295512));
                                             TextNormalizer.PeriodLoader(FilingYear, blwi, UsingFromMonthCode, IntConverter.ggbc(ArrayAccessor.gngk(mMonthArrList, Mcounter)), (ReturnType)ConstantLookup.ConstantLookup2(295516), (ReturnModule)ConstantLookup.ConstantLookup2(295520), InstanceHolder1607.jilx(InstanceHolder3648.jkyx(Sentinel69.ixab(gstnResult))), IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(gstnResult))), ConstantLookup.ConstantLookup2(295524) != 0);
@@ -236,9 +236,9 @@ namespace LORDADOR
                                 else if (gstnResult != null && SharedHolder1042.IsSecondarySource(Sentinel87.ixdd(gstnResult), StringTable.LookupString(72111)))
                                 {
                                     boolErr = ConstantLookup.ConstantLookup2(295532) != 0;
-                                    if (delaytimehour < IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(TotalItemGetter.gnyg(matches, ConstantLookup.ConstantLookup2(295536))))))
+                                    if (delaytimehour < IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(gstnResult))))
                                     {
-                                        delaytimehour = IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(TotalItemGetter.gnyg(matches, ConstantLookup.ConstantLookup2(295540)))));
+                                        delaytimehour = IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(gstnResult)));
                                     }
                                     SaveLogEntry(Singleton3884.itru(gstnResult), IntConverter.ggbc(ArrayAccessor.gngk(mMonthArrList, Mcounter)), UsingFromMonthCode, ConstantLookup.ConstantLookup2(295544), ConstantLookup.ConstantLookup2(295548), ConstantLookup.ConstantLookup2(295552));
                                     TextNormalizer.PeriodLoader(FilingYear, blwi, UsingFromMonthCode, IntConverter.ggbc(ArrayAccessor.gngk(mMonthArrList, Mcounter)), (ReturnType)ConstantLookup.ConstantLookup2(295556), (ReturnModule)ConstantLookup.ConstantLookup2(295560), InstanceHolder1607.jilx(InstanceHolder3648.jkyx(Sentinel69.ixab(gstnResult))), IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(gstnResult))), ConstantLookup.ConstantLookup2(295564) != 0);
