@@ -104,9 +104,11 @@ namespace LORDADOR
 			Singletons.StatusBar.bbil(StringTable.LookupString(114449));
 			SaveFileDialog dialog = InstanceHolder21611.gkbg();
 			InstanceHolder3379.gagk(dialog, StringTable.LookupString(358537));
+			bool exported = false;
 			// A cancelled dialog skips the export and goes straight to closing the status bar.
 			if ((int)InstanceHost373.gbpm(dialog) == ConstantLookup.ConstantLookup2(285124))
 			{
+				exported = true;
 				ReoGridControl grid = blyg;
 				InstanceHolder482.gjoi(InstanceHolder14416.haxt(grid), StringTable.LookupString(463036));
 				SingletonHolder0107.gidw(grid, InstanceHolder3199.gafa(dialog), (FileFormat)ConstantLookup.ConstantLookup2(285128));
@@ -130,7 +132,10 @@ namespace LORDADOR
 				PathHandler.gube();
 			}
 			Singletons.StatusBar.bbnj();
-			SingletonHolder0436.ShowMessage(StringTable.LookupString(384206), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(285132), (MessageBoxIcon)ConstantLookup.ConstantLookup2(285136));
+			if (exported)
+			{
+				SingletonHolder0436.ShowMessage(StringTable.LookupString(384206), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(285132), (MessageBoxIcon)ConstantLookup.ConstantLookup2(285136));
+			}
 		}
 
 		private void CloseForm(object sender, EventArgs e)
