@@ -65,6 +65,23 @@ namespace LORDADOR.Tests
             }
             finally { AppDomain.Unload(program); }
         }
+
+        // A download of more than 31 days is read in windows of 31 days: here July, with no bill (the report
+        // gives only its header row), then August, whose bill is stored as above.
+        [Fact]
+        public void ABillOfTheSecondWindowOfALongerDownloadIsStored()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            AppDomain program = AppDomain.CreateDomain("program", null, new AppDomainSetup { ApplicationBase = dir, ConfigurationFile = Path.Combine(dir, "LORDADOR.exe.config") });
+            try
+            {
+                DownloadJob job = (DownloadJob)program.CreateInstanceAndUnwrap(typeof(DownloadJob).Assembly.FullName, typeof(DownloadJob).FullName);
+                int n = new Random().Next(1000, 9999);
+                string[] seen = job.Run("07EWBJL" + n + "A1Z5", 160000 + n, 7);
+                Assert.Equal(new[] { "1", "1", "1 D/15 29BBBBB1111B1Z1 180" }, seen);
+            }
+            finally { AppDomain.Unload(program); }
+        }
     }
 
     // APIUtility.24's e-way bill calls: each opens the user's session of the e-way bill service first
@@ -95,7 +112,7 @@ namespace LORDADOR.Tests
 
     public class DownloadJob : MarshalByRefObject
     {
-        public string[] Run(string gstin, long assessee)
+        public string[] Run(string gstin, long assessee, int fromMonth = 8)
         {
             WindowsFormsSynchronizationContext.AutoInstall = false;
             GlobalVariable.EWayServiceType = "HTTP";
@@ -121,7 +138,8 @@ namespace LORDADOR.Tests
                     var dialog = open as GstNewRegister.frmgenerateEwaybill;
                     if (dialog == null) { open.Close(); continue; }
                     if (dialog.objebill == null) { dialog.Close(); continue; }
-                    if (typed || dialog.objebill.key == "") continue;
+                    if (typed) { dialog.Close(); continue; }
+                    if (dialog.objebill.key == "") continue;
                     typed = true;
                     string answer = new WebClient().DownloadString(portal + "stub/captcha?key=" + dialog.objebill.key);
                     Control code = (Control)typeof(GstNewRegister.frmgenerateEwaybill).GetField("txtid", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
@@ -132,7 +150,7 @@ namespace LORDADOR.Tests
             timer.Start();
             int saved;
             string message;
-            try { saved = new SaveEwayOutwardSupply().SaveEwaybillOutwardSupply(assessee, 1, 2025, 5, user, Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("secret")), new DateTime(2025, 8, 1), new DateTime(2025, 8, 31), out message); }
+            try { saved = new SaveEwayOutwardSupply().SaveEwaybillOutwardSupply(assessee, 1, 2025, 5, user, Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("secret")), new DateTime(2025, fromMonth, 1), new DateTime(2025, 8, 31), out message); }
             finally { timer.Stop(); }
 
             DataTable rows = GSTDALC.DALC.Fill("SELECT invno, cgstin, igstvalue FROM gst_ewayoutwardsupply WHERE assessee_id = @p0", "t", GSTDALC.DALC.Params(assessee)).Tables[0];
