@@ -101,7 +101,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Signs in with the user's name, password and the captcha typed for this session's captcha.
-        /// A reply that carries a status or warnings object counts as signed in; otherwise res keeps
+        /// A reply that carries a non-zero status or warnings object counts as signed in; otherwise res keeps
         /// the portal's reply.
         /// </summary>
         public bool Login(string UserName, string Pwd, string Captcha, out string res)
@@ -110,7 +110,7 @@ namespace LORDADOR
                 + "&captcha=" + Uri.EscapeDataString(Captcha ?? "") + "&state=normal";
             res = GetResponse("returns/auth/api/authenticate", "POST", false, "", cookies, "application/json, text/plain, */*", "", "application/x-www-form-urlencoded", form);
             string reply = res.ToLower();
-            return reply.Contains("{\"status\"") || reply.Contains("{\"warnings\":[");
+            return (reply.Contains("{\"status\"") && !reply.Contains("{\"status\":0")) || reply.Contains("{\"warnings\":[");
         }
 
         /// <summary>
