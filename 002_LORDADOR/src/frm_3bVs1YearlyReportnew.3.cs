@@ -51,7 +51,9 @@ namespace LORDADOR
 
 			SaveFileDialog saveFileDialog = InstanceHolder21611.CreateSaveFileDialog();
 			InstanceHolder3379.SetFilter(saveFileDialog, StringTable.LookupString(358537));
+			bool exported = false;
 			if ((int)InstanceHost373.ShowDialog(saveFileDialog) == ConstantLookup.ConstantLookup2(301552)) {
+				exported = true;
 				unvell.ReoGrid.ReoGridControl grid = gridControl;
 				// The sheet is renamed before saving so that the saved workbook carries this name
 				// for the tab.
@@ -68,7 +70,9 @@ namespace LORDADOR
 				}
 			}
 			StatusBar.Stop();
-			SingletonHolder0436.ShowMessage(StringTable.LookupString(384206), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(301560), (MessageBoxIcon)ConstantLookup.ConstantLookup2(301564));
+			if (exported) {
+				SingletonHolder0436.ShowMessage(StringTable.LookupString(384206), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(301560), (MessageBoxIcon)ConstantLookup.ConstantLookup2(301564));
+			}
 		}
 
 		/// <summary>
