@@ -360,6 +360,29 @@ namespace LORDADOR.Tests
             Assert.Equal("08", invoices[1].Month);
         }
 
+        // The same B2CSA step keeps each tax head in its own column: the integrated tax change goes to IGST11 and the
+        // state tax change to SGST11, in the report row and in the invoice row.
+        [Fact]
+        public void AnAmendedSmallSaleKeepsIntegratedAndStateTaxApart()
+        {
+            frm_3bVs1YearlyReport form = (frm_3bVs1YearlyReport)FormatterServices.GetUninitializedObject(typeof(frm_3bVs1YearlyReport));
+            GC.SuppressFinalize(form);
+            List<gst_Yearly3bReport> reports = new List<gst_Yearly3bReport>();
+            List<gst_Yearly3bReportInvoice> invoices = new List<gst_Yearly3bReportInvoice>();
+            form.GetType().GetField("reports", Members).SetValue(form, reports);
+            form.GetType().GetField("invoices2", Members).SetValue(form, invoices);
+            GSTNResultOfGSTR1Total stored = new GSTNResultOfGSTR1Total { GSTIN = "OE", ReturnPeriod = "052023", Data = new GSTR1Total() };
+            stored.Data.b2cs = new[] { new GSTR1B2CSInvoiceData { pos = "29", txval = 900, iamt = 162, samt = 0 } };
+            form.GetType().GetField("B2csResults", Members).SetValue(form, new List<GSTNResultOfGSTR1Total> { stored });
+            GSTNResultOfGSTR1Total amending = new GSTNResultOfGSTR1Total { ReturnPeriod = "082023", Data = new GSTR1Total() };
+            amending.Data.b2csa = new[] { new B2csSummary { sply_ty = "OE", pos = "29", Itms = new[] { new B2csItem { txval = 1000, iamt = 180, samt = 5 } } } };
+
+            form.GetType().GetMethod("BuildYearlyRows", Members).Invoke(form, new object[] { new List<GSTNResultOfGSTR1Total> { amending } });
+
+            Assert.Equal(new[] { 18.0, 5.0 }, new[] { Assert.Single(reports).IGST11, reports[0].SGST11 });
+            Assert.Equal(new[] { 18.0, 5.0 }, new[] { Assert.Single(invoices).IGST11, invoices[0].SGST11 });
+        }
+
         static readonly Lazy<AppDomain> Program = new Lazy<AppDomain>(() =>
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
