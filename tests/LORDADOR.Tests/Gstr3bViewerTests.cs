@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Newtonsoft.Json;
@@ -38,6 +39,26 @@ namespace LORDADOR.Tests
                 Assert.Equal("500", interState.Rows[2].Cells[2].Value);
                 Assert.Equal("600", Field<TextBox>(viewer, "txtoval").Text);
                 Assert.Equal("108", Field<TextBox>(viewer, "txtctoval").Text);
+            }
+        }
+
+        [Fact]
+        public void AReturnWithoutNetCreditStillShowsItsInterestByTaxHead()
+        {
+            // the eligible-credit section has only its ineligible part; interest is paid under each head
+            string json = "{\"gstin\":\"07AAACB1234C1Z5\",\"ret_period\":\"042019\","
+                + "\"itc_elg\":{\"itc_inelg\":[{\"ty\":\"OTH\",\"iamt\":7,\"camt\":0,\"samt\":0,\"csamt\":0}]}}";
+            selvinex.GSTNResultOfGSTR3B_GETTOTAL result = new selvinex.GSTNResultOfGSTR3B_GETTOTAL();
+            result.gstnresult = JsonConvert.DeserializeObject<selvinex.GSTR3B_GETTOTAL>(json);
+            result.gstnresult.intr_ltfee = new selvinex.GSTR3B_GET_IntrLtfee { intr_details = new selvinex.GSTR3B_GET_IntrDetails {
+                IntegratedTaxAmount = 11, CentralTaxAmount = 12, StateTaxAmount = 13, CessAmount = 14 } };
+            using (frm_3BViewer viewer = new frm_3BViewer())
+            {
+                viewer.fill3bpro(result);
+                DataGridViewRow interest = Field<DataGridView>(viewer, "dgvResult").Rows.Cast<DataGridViewRow>()
+                    .Single(row => (string)row.Cells[0].Value == "Interest Available");
+                Assert.Equal(new object[] { "11", "12", "13", "14" },
+                    new[] { interest.Cells[1].Value, interest.Cells[2].Value, interest.Cells[3].Value, interest.Cells[4].Value });
             }
         }
     }
