@@ -63,15 +63,15 @@ namespace LORDADOR
                     && SharedHolder1042.IsSecondarySource(GetCellText(StringTable.LookupString(122602), row + ConstantLookup.ConstantLookup2(1449116)), "")
                     && SharedHolder1042.IsSecondarySource(GetCellText(StringTable.LookupString(96867), row + ConstantLookup.ConstantLookup2(1449120)), ""))
                 {
-                    // The limit is checked before counting, and blankRowCount is never reset by a
-                    // data row. Blank rows anywhere in the sheet add up toward the stop, not just
-                    // a run of consecutive ones.
+                    // The limit is checked before counting, and blankRowCount is reset by every
+                    // data row. Only a run of consecutive blank rows adds up toward the stop.
                     if (blankRowCount >= ConstantLookup.ConstantLookup2(1449124))
                         break;
                     blankRowCount += ConstantLookup.ConstantLookup2(1449128);
                     continue;
                 }
 
+                blankRowCount = ConstantLookup.ConstantLookup2(1449104);
                 cls_JobWork_To_Mfg jobWork = EntityFactory.hrfq();
                 ClassMapper.hqpp(jobWork, GetCellText(StringTable.LookupString(166713), row + ConstantLookup.ConstantLookup2(1449132)));
                 // The job code is only checked when it is longer than the threshold. It is flagged
