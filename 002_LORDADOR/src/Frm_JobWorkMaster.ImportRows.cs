@@ -62,12 +62,13 @@ namespace LORDADOR
                 // cell filled is treated as data and fully validated.
                 if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(worksheet), SingletonHolder36011.hcjl(StringTable.LookupString(166716), SingletonHolder0998.gsqh(ref firstCellRow))))), "") && SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(Singleton2864.itjt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(worksheet), SingletonHolder36011.hcjl(StringTable.LookupString(166719), SingletonHolder0998.gsqh(ref secondCellRow))))), ""))
                 {
-                    // The counter is never reset by a non-blank row, so the limit applies to the
-                    // total number of blank rows, not to consecutive ones.
+                    // The counter is reset by every non-blank row, so the limit applies to a run
+                    // of consecutive blank rows, not to their total.
                     blankRows += ConstantLookup.ConstantLookup2(1439664);
                 }
                 else
                 {
+                    blankRows = ConstantLookup.ConstantLookup2(1439648);
                     int cellRow;
                     cls_JobWork_ITC_04 item = SingletonHolder1607.gcgc();
                     // cellRow goes to the cell reader by ref, so it is set again before every read
