@@ -111,6 +111,23 @@ namespace LORDADOR.Tests
             finally { form.Dispose(); }
         }
 
+        // The screen's export button (HandleExportClick -> ExportToExcel) on a sheet with no rows below its first:
+        // nothing is exported, and the wait screen that the export showed is closed again.
+        [Fact]
+        public void ExportingASheetWithoutDataRowsClosesTheWaitScreen()
+        {
+            JobWorkToMfgForm form = new JobWorkToMfgForm();
+            try
+            {
+                Record.Exception(() => form.SendOption(1, 2, 2024, 5));
+                form.Show();
+                Field<Button>(form, "clearButton").PerformClick();
+                Form wait = (Form)typeof(JobWorkToMfgForm).Assembly.GetType("Singletons.StatusBar").GetField("WaitForm").GetValue(null);
+                Assert.False(wait.Visible);
+            }
+            finally { form.Dispose(); }
+        }
+
         // The sheet's "check all taxpayers" menu item (VerifyAllTaxpayers, hooked by the layout): with the
         // portal reachable, each GSTIN in column A is searched on the portal and one that the portal does
         // not know as active is marked red; a blank cell keeps its colour. (The GSTIN form check before the
