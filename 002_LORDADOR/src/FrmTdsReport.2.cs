@@ -98,6 +98,9 @@ namespace LORDADOR
             DsTdsDetails = GST_TdsDetails_BLL_Obj.GetTdsDetails(DblDefaultCompId, DblDefaultFinYear, IntBranch,
             IntMid, ref WebtelException_Obj);
             GST_TdsDetails_BLL_Obj = null;
+            HDRListView.Items.Clear();
+            ChallanListView.Items.Clear();
+            TdsDetailsListView.Items.Clear();
 
             if (DsTDSDeposit != null)
             {
