@@ -42,9 +42,8 @@ namespace LORDADOR
                 return;
 
             // The cast to int makes the tolerance a whole number. A difference passes only if it
-            // lies strictly inside (-roundOff, roundOff). For example, with roundOff 1 a
-            // difference of 0.99 passes and 1.00 fails. With roundOff 0 or below, no portal row
-            // can pass, and every book row ends up in the unmatched block.
+            // lies strictly inside (-roundOff, roundOff) or is zero. For example, with roundOff 1 a
+            // difference of 0.99 passes and 1.00 fails. With roundOff 0, only equal amounts pass.
             decimal roundOff = Convert.ToDecimal((int)GlobalVariable.Glb_Roundoff);
 
             // Portal rows are tried in array order and the loop stops at the first pairing. So
@@ -57,32 +56,32 @@ namespace LORDADOR
                 // single difference outside the tolerance moves on to the next portal row.
                 decimal taxableDiff = Convert.ToDecimal(dr_Tax[StringTable.LookupString(208035)]) -
                                       Convert.ToDecimal(gstr2bRow[StringTable.LookupString(208035)]);
-                if (taxableDiff <= -roundOff || taxableDiff >= roundOff)
+                if (taxableDiff != 0 && (taxableDiff <= -roundOff || taxableDiff >= roundOff))
                     continue;
 
                 decimal igstDiff = Convert.ToDecimal(dr_Tax[StringTable.LookupString(213592)]) -
                                    Convert.ToDecimal(gstr2bRow[StringTable.LookupString(213592)]);
-                if (igstDiff <= -roundOff || igstDiff >= roundOff)
+                if (igstDiff != 0 && (igstDiff <= -roundOff || igstDiff >= roundOff))
                     continue;
 
                 decimal cgstDiff = Convert.ToDecimal(dr_Tax[StringTable.LookupString(213332)]) -
                                    Convert.ToDecimal(gstr2bRow[StringTable.LookupString(213332)]);
-                if (cgstDiff <= -roundOff || cgstDiff >= roundOff)
+                if (cgstDiff != 0 && (cgstDiff <= -roundOff || cgstDiff >= roundOff))
                     continue;
 
                 decimal sgstDiff = Convert.ToDecimal(dr_Tax[StringTable.LookupString(213351)]) -
                                    Convert.ToDecimal(gstr2bRow[StringTable.LookupString(213351)]);
-                if (sgstDiff <= -roundOff || sgstDiff >= roundOff)
+                if (sgstDiff != 0 && (sgstDiff <= -roundOff || sgstDiff >= roundOff))
                     continue;
 
                 decimal cessDiff = Convert.ToDecimal(dr_Tax[StringTable.LookupString(213611)]) -
                                    Convert.ToDecimal(gstr2bRow[StringTable.LookupString(213611)]);
-                if (cessDiff <= -roundOff || cessDiff >= roundOff)
+                if (cessDiff != 0 && (cessDiff <= -roundOff || cessDiff >= roundOff))
                     continue;
 
                 decimal invoiceDiff = Convert.ToDecimal(dr_Tax[StringTable.LookupString(573434)]) -
                                       Convert.ToDecimal(gstr2bRow[StringTable.LookupString(573434)]);
-                if (invoiceDiff <= -roundOff || invoiceDiff >= roundOff)
+                if (invoiceDiff != 0 && (invoiceDiff <= -roundOff || invoiceDiff >= roundOff))
                     continue;
 
                 // The portal key reads its first part from a different column and as Int32, and
