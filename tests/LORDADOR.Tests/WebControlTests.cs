@@ -33,6 +33,22 @@ namespace LORDADOR.Tests
         }
 
         [Fact]
+        public void OtpDialogsSecondOkButtonAlsoHandsOnTheTypedCode()
+        {
+            Frmotp form = new Frmotp("9876543210");
+            form.Show();
+            Application.DoEvents();
+
+            Control group = form.Controls["grp_operation"];
+            group.Controls["txt_str"].Text = " 482913 ";
+            ((Button)group.Controls["btnOK"]).PerformClick();
+            Application.DoEvents();
+
+            Assert.Equal("482913", form.Mobileotp);
+            form.Dispose();
+        }
+
+        [Fact]
         public void AmountBoxDropsAMinusAndGroupsTheAmountTheIndianWayOnLeave()
         {
             // set up as the amount boxes of Frm_AdjustmentOfITC's Designer; its handlers read the
