@@ -241,6 +241,40 @@ namespace LORDADOR.Tests
             }
         }
 
+        // With the round-off setting Exact, a tolerance of 0, a portal record whose number and amounts equal the book
+        // invoice's is paired with it and taken.
+        [Fact]
+        public void WithExactRoundOffAPortalRecordOfEqualAmountsIsPaired()
+        {
+            RoundOff roundOff = GlobalVariable.Glb_Roundoff;
+            bool auto = GlobalVariable.AutoIntelligence1;
+            FrmGSTR2MonthlyComparisonNew form = new FrmGSTR2MonthlyComparisonNew();
+            try
+            {
+                GlobalVariable.Glb_Roundoff = RoundOff.Exact;
+                GlobalVariable.AutoIntelligence1 = false;
+                Set(form, "drS2B", new[] { Row(PortalColumns, 400481, "42-A", 400500, 7, 123064, 2, 208035, 1000m, 213592, 180m, 573434, 1180m,
+                    207367, "042024") });
+                Hashtable taken = new Hashtable();
+                Set(form, "itemKeyTable", new Hashtable());
+                Set(form, "invoiceKeyTable", taken);
+                Set(form, "bankKeyTable", new Hashtable());
+                Set(form, "gstr2bDataSet", new DataSet());
+                Set(form, "partySummaryList", new List<PartywisePurchageSummary>());
+
+                form.CompareAutoIntelligenceB2B(Row(BookColumns, 400481, "42-A", 400500, 8, 213449, 11, 208035, 1000m, 213592, 180m,
+                    573434, 1180m));
+
+                Assert.Single(taken.Keys);
+            }
+            finally
+            {
+                GlobalVariable.Glb_Roundoff = roundOff;
+                GlobalVariable.AutoIntelligence1 = auto;
+                form.Dispose();
+            }
+        }
+
         // FrmGSTR2MonthlyComparisonNew's status counts (RefreshCounts, .8.Counts), which its load steps run after a
         // comparison: each party is counted once under the first status that its status code meets, under the
         // GSTR-2B match when its 2B status is the matched one (else under the 2B status count when its code is

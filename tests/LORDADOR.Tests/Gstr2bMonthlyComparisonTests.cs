@@ -170,6 +170,53 @@ namespace LORDADOR.Tests
             Assert.Equal("P-9", registers2b[0].BillNo);
             Assert.Equal(42m, registers2b[0].TaxableAmt);
         }
+
+        // The GSTR-2B monthly comparison's B2B auto-match (CompareAutoIntelligenceB2B, .8) with the round-off setting
+        // Exact, a tolerance of 0: a portal record whose number and amounts equal the book invoice's is paired with it.
+        [Fact]
+        public void WithExactRoundOffAPortalRecordOfEqualAmountsIsPaired()
+        {
+            Type type = typeof(FrmGSTR2MonthlyComparisonNew2B);
+            var form = (FrmGSTR2MonthlyComparisonNew2B)FormatterServices.GetUninitializedObject(type);
+            Func<int[], DataRow> row = ids =>
+            {
+                DataTable table = new DataTable();
+                foreach (int id in ids)
+                    table.Columns.Add(StringTable.LookupString(id), typeof(object));
+                DataRow r = table.NewRow();
+                foreach (int id in ids)
+                    r[StringTable.LookupString(id)] = 0;
+                r[StringTable.LookupString(400481)] = "42-A";
+                r[StringTable.LookupString(208035)] = 1000m;
+                r[StringTable.LookupString(573434)] = 1180m;
+                table.Rows.Add(r);
+                return r;
+            };
+            RoundOff roundOff = GlobalVariable.Glb_Roundoff;
+            try
+            {
+                GlobalVariable.Glb_Roundoff = RoundOff.Exact;
+                DataRow portal = row(new[] { 52876, 123064, 164585, 177083, 207234, 207256, 207284, 207295, 207304, 207330, 207337, 207367,
+                    207508, 207531, 207554, 207737, 208035, 212988, 213042, 213332, 213351, 213449, 213540, 213592, 213611, 400481, 400500,
+                    573434, 603762, 1080057 });
+                var paired = new Hashtable();
+                type.GetField("sourceRows", Flags).SetValue(form, new[] { portal });
+                type.GetField("summaryKeyTable", Flags).SetValue(form, new Hashtable());
+                type.GetField("itemKeyTable", Flags).SetValue(form, new Hashtable());
+                type.GetField("pairedKeyTable", Flags).SetValue(form, paired);
+                type.GetField("masterData", Flags).SetValue(form, new DataSet());
+                type.GetField("partyPurchaseSummaries", Flags).SetValue(form, new List<PartywisePurchageSummary>());
+
+                form.CompareAutoIntelligenceB2B(row(new[] { 52876, 164585, 177083, 207575, 207737, 208035, 212988, 213332, 213351, 213449,
+                    213540, 213592, 213611, 400481, 400500, 427778, 427797, 431483, 438616, 573434, 603762 }));
+
+                Assert.NotEmpty(paired.Keys);
+            }
+            finally
+            {
+                GlobalVariable.Glb_Roundoff = roundOff;
+            }
+        }
     }
 
     public class PartyLookUpJob : MarshalByRefObject
