@@ -74,6 +74,37 @@ namespace LORDADOR.Tests
             Assert.Contains("\"impg\":[{", json);
         }
 
+        // The SEZ imports section (cls_ANX1Json.8, WriteSezDocuments, GenerateANX1's step for the IMPGSEZ flag):
+        // each bill of entry's date reaches the return as day-month-year text with no time part.
+        [Fact]
+        public void TheSezImportSectionWritesEachBillOfEntryDateAsDayMonthYear()
+        {
+            var table = new DataTable("S208128");
+            table.Columns.Add("S1255016", typeof(bool));
+            table.Columns.Add("customergstno", typeof(string));
+            table.Columns.Add("invoiceid", typeof(long));
+            table.Columns.Add("invoiceno", typeof(string));
+            table.Columns.Add("taxdate", typeof(DateTime));
+            table.Columns.Add("totalinvoicevalue", typeof(decimal));
+            table.Columns.Add("posstate", typeof(string));
+            table.Columns.Add("hsncode", typeof(string));
+            table.Columns.Add("taxablevalue", typeof(decimal));
+            table.Columns.Add("igstamount", typeof(decimal));
+            table.Columns.Add("cessamount", typeof(decimal));
+            table.Columns.Add("IGST_Rate", typeof(decimal));
+            table.Rows.Add(true, "27AAACS1234S1Z5", 1L, "BE1", new DateTime(2020, 4, 10), 1180m, "27", "8471", 1000m, 180m, 0m, 18m);
+            var data = new DataSet();
+            data.Tables.Add(table);
+
+            var builder = new cls_ANX1Json(1, 1, "27AAACA1234A1Z5", "04", "1");
+            typeof(cls_ANX1Json).GetField("dataSet", Own).SetValue(builder, data);
+            var report = new ANX1_Total();
+            typeof(cls_ANX1Json).GetField("report", Own).SetValue(builder, report);
+            typeof(cls_ANX1Json).GetMethod("WriteSezDocuments", Own).Invoke(builder, null);
+
+            Assert.Equal("10-04-2020", Assert.Single(Assert.Single(report.ImportGoodsSez).docs).boe.dt);
+        }
+
         static readonly Lazy<AppDomain> Program = new Lazy<AppDomain>(() =>
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
@@ -186,6 +217,7 @@ namespace LORDADOR.Tests
             string json = JsonConvert.SerializeObject(report);
             Assert.Contains("\"sezwp\":[{\"ctin\":\"27AAACA1111A1Z1\"", json);
         }
+
     }
 
     // APIUtility.35's ANX-1 B2B read in the user's open GSTN session (the section saved through the
