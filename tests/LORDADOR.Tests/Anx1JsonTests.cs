@@ -218,6 +218,36 @@ namespace LORDADOR.Tests
             Assert.Contains("\"sezwp\":[{\"ctin\":\"27AAACA1111A1Z1\"", json);
         }
 
+        // The SEZ-with-payment section takes bill item and expense rows that have no HSN code in the data:
+        // their items go out without one.
+        [Fact]
+        public void TheSezSectionTakesItemAndExpenseRowsWithoutAnHsnCode()
+        {
+            var bill = Bills("Bill", "S1255016", false);
+            bill.Rows.Add(true, 1L, "Alpha Sez", "27AAACA1111A1Z1", "S-1", "2020-04-10", 1180m, "27");
+            bill.Rows.Add(true, 2L, "Beta Sez", "29AAACB2222B1Z2", "S-2", "2020-04-15", 236m, "29");
+            bill.Rows.Add(true, 3L, "Gamma Sez", "33AAACC3333C1Z3", "S-3", "2020-04-20", 118m, "33");
+            var items = Items("ManualSez", "S1254885", "DiffPercent");
+            items.Rows.Add(true, 1L, 1000m, 0m, "Y", null, 18m, 180m, 0m);
+            items.Rows.Add(true, 2L, 200m, 0m, "N", "8471", 18m, 36m, 0m);
+            items.Rows.Add(true, 3L, 100m, 0m, "N", "8471", 18m, 18m, 0m);
+            var expenseBills = Bills("S124597", "S1254999", true);
+            expenseBills.Rows.Add(true, 10L, "Alpha Sez", "27AAACA1111A1Z1", "E-1", "2020-04-25", 59m, "27", "XXSEYY");
+            var expenses = Items("ManualBillExpense", "S1255043", "DiffPercentage");
+            expenses.Rows.Add(true, 10L, 50m, 0m, "N", null, 18m, 9m, 0m);
+            var data = new DataSet();
+            data.Tables.AddRange(new[] { bill, items, expenseBills, expenses });
+
+            var builder = new cls_ANX1Json(1, 1, "27AAACZ9999Z1Z9", "04", "1");
+            typeof(cls_ANX1Json).GetField("dataSet", Own).SetValue(builder, data);
+            var report = new ANX1_Total();
+            typeof(cls_ANX1Json).GetField("report", Own).SetValue(builder, report);
+            typeof(cls_ANX1Json).GetMethod("ExportPartywiseInvoices", Own).Invoke(builder, null);
+
+            var alpha = report.SezWithPayment[0];
+            Assert.Equal(new[] { "S-1", "E-1" }, alpha.Documents.Select(d => d.Document.DocumentNumber).ToArray());
+            Assert.Equal(new string[] { null, null }, alpha.Documents.Select(d => Assert.Single(d.items).HsnCode).ToArray());
+        }
     }
 
     // APIUtility.35's ANX-1 B2B read in the user's open GSTN session (the section saved through the
