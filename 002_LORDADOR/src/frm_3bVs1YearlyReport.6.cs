@@ -37,7 +37,7 @@ namespace LORDADOR
                     {
                         if (Convert.ToInt32(arTemp[i]) < 10)
                         {
-                            return_period = "0" + arTemp[i].ToString() + (year + 1).ToString();
+                            return_period = "0" + arTemp[i].ToString() + (Convert.ToInt32(arTemp[i]) >= 4 ? year : year + 1).ToString();
                         }
                         else
                         {
@@ -93,7 +93,7 @@ namespace LORDADOR
                                     if (Convert.ToInt32(dr[0]["GstnStatusCode"]) == 0)
                                     {
 
-                                        if (((Obj.Comb_Total.IamIn_Error_Total != 0) && (Obj.Comb_Total.IamIn_Error_Total != 0)))
+                                        if (((Obj.Comb_Total.IamIn_Error_Total != 0) || (Obj.Comb_Total.err_in_Total != 0)))
                                         {
                                             // The month is queued for download under the AT
                                             // module, and continue moves to the next month without
@@ -156,7 +156,7 @@ namespace LORDADOR
                     {
                         if (Convert.ToInt32(arTemp[i]) < 10)
                         {
-                            return_period = "0" + arTemp[i].ToString() + (year + 1).ToString();
+                            return_period = "0" + arTemp[i].ToString() + (Convert.ToInt32(arTemp[i]) >= 4 ? year : year + 1).ToString();
                         }
                         else
                         {
@@ -196,7 +196,7 @@ namespace LORDADOR
                                         if (Convert.ToInt32(dr[0]["GstnStatusCode"]) == 0)
                                         {
 
-                                            if (((Obj.Comb_Total.IamIn_Error_Total != 0) && (Obj.Comb_Total.IamIn_Error_Total != 0)))
+                                            if (((Obj.Comb_Total.IamIn_Error_Total != 0) || (Obj.Comb_Total.err_in_Total != 0)))
                                             {
                                                 // The month is queued under the TXPD module and
                                                 // skipped from Gstr1TaxPaidTotals.
@@ -324,7 +324,7 @@ namespace LORDADOR
                     {
                         if (Convert.ToInt32(arTemp[i]) < 10)
                         {
-                            return_period = "0" + arTemp[i].ToString() + (year + 1).ToString();
+                            return_period = "0" + arTemp[i].ToString() + (Convert.ToInt32(arTemp[i]) >= 4 ? year : year + 1).ToString();
                         }
                         else
                         {
@@ -364,7 +364,7 @@ namespace LORDADOR
 
                                     if (Convert.ToInt32(dr[0]["GstnStatusCode"]) == 0)
                                     {
-                                        if (((Obj.IamIn_Error_Summary != "Error.") && (Obj.IamIn_Error_Summary != "errors.")))
+                                        if (((Obj.IamIn_Error_Summary == "Error.") || (Obj.IamIn_Error_Summary == "errors.")))
                                         {
                                             // The month is queued under the Summary module and
                                             // continue skips adding it to LstGSTR1Summary.
