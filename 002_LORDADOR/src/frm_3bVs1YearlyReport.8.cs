@@ -81,9 +81,9 @@ namespace LORDADOR
                                     if (gstn3BResult.data.itcelg.rd != null)
                                     {
                                         // This is the four oi heads plus the four inwardsup.isup
-                                        // heads. Both oi and inwardsup.isup are read here, so they
-                                        // must be non-null whenever rd is.
-                                        currentReport.ePaypayble = Convert.ToDecimal((gstn3BResult.data.itcelg.oi.igst + gstn3BResult.data.itcelg.oi.cgst + gstn3BResult.data.itcelg.oi.sgst + gstn3BResult.data.itcelg.oi.cess)) + Convert.ToDecimal((gstn3BResult.data.inwardsup.isup.igst + gstn3BResult.data.inwardsup.isup.cgst + gstn3BResult.data.inwardsup.isup.sgst + gstn3BResult.data.inwardsup.isup.cess));
+                                        // heads, which count as 0 when inwardsup is null. oi must
+                                        // be non-null whenever rd is.
+                                        currentReport.ePaypayble = Convert.ToDecimal((gstn3BResult.data.itcelg.oi.igst + gstn3BResult.data.itcelg.oi.cgst + gstn3BResult.data.itcelg.oi.sgst + gstn3BResult.data.itcelg.oi.cess)) + (gstn3BResult.data.inwardsup != null ? Convert.ToDecimal((gstn3BResult.data.inwardsup.isup.igst + gstn3BResult.data.inwardsup.isup.cgst + gstn3BResult.data.inwardsup.isup.sgst + gstn3BResult.data.inwardsup.isup.cess)) : 0);
                                         currentReport.Lateinterest = Convert.ToDecimal(gstn3BResult.data.itcelg.rd.cess);
                                     }
                                     // The row is added for every result with a non-null itcelg,
