@@ -126,10 +126,10 @@ namespace LORDADOR
                                                             if (GetStateCode > 0)
                                                             {
                                                                 // The code and id are the first two digits of the
-                                                                // parsed number, so a pos of "27" gives code "27"
-                                                                // and id 27.
-                                                                gst_Yearly3bReportObj.gst_sales_state_code = GetStateCode.ToString().Substring(0, 2);
-                                                                gst_Yearly3bReportObj.gst_sales_state_id = Convert.ToInt32(GetStateCode.ToString().Substring(0, 2));
+                                                                // parsed number padded to two digits, so a pos of
+                                                                // "27" gives code "27" and id 27.
+                                                                gst_Yearly3bReportObj.gst_sales_state_code = GetStateCode.ToString("00").Substring(0, 2);
+                                                                gst_Yearly3bReportObj.gst_sales_state_id = Convert.ToInt32(GetStateCode.ToString("00").Substring(0, 2));
                                                             }
                                                             else
                                                             {
@@ -188,8 +188,8 @@ namespace LORDADOR
                                                             GetStateCode = Convert.ToInt32(_gstr1b2binv.pos);
                                                             if (GetStateCode > 0)
                                                             {
-                                                                gst_Yearly3bReportInvoiceObj.state_code = GetStateCode.ToString().Substring(0, 2);
-                                                                gst_Yearly3bReportInvoiceObj.state_id = Convert.ToInt32(GetStateCode.ToString().Substring(0, 2));
+                                                                gst_Yearly3bReportInvoiceObj.state_code = GetStateCode.ToString("00").Substring(0, 2);
+                                                                gst_Yearly3bReportInvoiceObj.state_id = Convert.ToInt32(GetStateCode.ToString("00").Substring(0, 2));
                                                             }
                                                             else
                                                             {
