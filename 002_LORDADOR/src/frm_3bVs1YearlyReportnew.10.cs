@@ -36,9 +36,8 @@ namespace LORDADOR
                 {
                     foreach (var item in ldata)
                     {
-                        // This flag is reset per ldata item, not per b2cs entry. Once one entry of
-                        // an item adds a row from B2csResults, later entries of that item skip the
-                        // PrevB2csResults fallback.
+                        // This flag is declared per ldata item and reset for each b2cs entry, so
+                        // each entry gets its own PrevB2csResults fallback.
                         bool iscdwngstinpm = false;
                         if (item != null)
                         {
@@ -48,6 +47,7 @@ namespace LORDADOR
                                 {
                                     foreach (var item1 in item.data1.summ.b2cs)
                                     {
+                                        iscdwngstinpm = false;
                                         // Summary results are paired with the entry by comparing
                                         // their Month to the entry's month_count.
                                         var ldataprev = B2csResults.Where(t => t.Month == item1.month_count);
@@ -95,10 +95,10 @@ namespace LORDADOR
                                                             if (inv > 0)
                                                             {
                                                                 InvGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.val));
-                                                                taxGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.iamt));
-                                                                igstGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.camt));
-                                                                cgstGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.samt));
-                                                                sgstGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.csamt));
+                                                                taxGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.txval));
+                                                                igstGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.iamt));
+                                                                cgstGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.camt));
+                                                                sgstGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.samt));
 
                                                                 bmap = new gst_Yearly3bReport();
                                                                 bmap.Particulars = "B2CS";
@@ -135,7 +135,7 @@ namespace LORDADOR
                                         }
 
                                         // The previous-year results are consulted only when the
-                                        // current pass added no row for this item.
+                                        // current pass added no row for this entry.
                                         if (iscdwngstinpm == false)
                                         {
                                             using (var enu = PrevB2csResults.Where(t => t.Month == item1.month_count).GetEnumerator())
@@ -177,10 +177,10 @@ namespace LORDADOR
                                                                 if (inv > 0)
                                                                 {
                                                                     InvGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.val));
-                                                                    taxGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.iamt));
-                                                                    igstGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.camt));
-                                                                    cgstGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.samt));
-                                                                    sgstGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.csamt));
+                                                                    taxGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.txval));
+                                                                    igstGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.iamt));
+                                                                    cgstGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.camt));
+                                                                    sgstGSTR1 = Convert.ToDouble(Enumerable.Sum(item1.itms, l => l.samt));
 
                                                                     bmap = new gst_Yearly3bReport();
                                                                     bmap.Particulars = "B2CS";
@@ -243,9 +243,9 @@ namespace LORDADOR
                     // loaded, counted or queued.
                     if (IsLaterThanPeriod(i, arrtmp[j]) == false)
                     {
-                        // Periods below 10 are placed in year i + 1. selmnth puts the month first,
+                        // Periods below 4 are placed in year i + 1. selmnth puts the month first,
                         // so with i = 5, month 3 gives "036" and month 11 gives "115".
-                        if (arrtmp[j].ToInt() < 10)
+                        if (arrtmp[j].ToInt() < 4)
                         {
                             selmnth = string.Format("{0:00}", arrtmp[j].ToInt()) + (i + 1).ToString();
                         }
@@ -256,7 +256,7 @@ namespace LORDADOR
                         // This key puts the year first so it orders by time. With i = 5, month 11
                         // gives 511 and month 2 gives 602. Periods whose key exceeds bmaz are
                         // skipped without being counted or queued.
-                        if (((arrtmp[j].ToInt() < 10 ? (i + 1).ToString() : i.ToString()) + string.Format("{0:00}", arrtmp[j].ToInt())).ToInt() <= bmaz.ToInt())
+                        if (((arrtmp[j].ToInt() < 4 ? (i + 1).ToString() : i.ToString()) + string.Format("{0:00}", arrtmp[j].ToInt())).ToInt() <= bmaz.ToInt())
                         {
 
                             // The master lookup filters on i and the raw period value, not on the
@@ -270,7 +270,7 @@ namespace LORDADOR
                                 // return without another request.
                                 if (dr[0]["status_cd"].ToString() == GSTUtility.RespStatus.SUCCESS.ToString() || dr[0]["status_cd"].ToString() == GSTUtility.RespStatus.PROCESSED.ToString())
                                 {
-                                    if (arrtmp[j].ToInt() < 10)
+                                    if (arrtmp[j].ToInt() < 4)
                                     {
                                         selmnth = string.Format("{0:00}", arrtmp[j].ToInt()) + (i + 1).ToString();
                                     }
@@ -340,7 +340,7 @@ namespace LORDADOR
                                 GSTR1CDNRAPICount = GSTR1CDNRAPICount + 1;
 
                                 // The pending entry carries the selmnth built above, with the same
-                                // year shift for months below 10.
+                                // year shift for months below 4.
                                 AddPendingReturn(i, arrtmp[j].ToInt(), selmnth, GSTUtility.ReturnType.GSTR1, GSTUtility.ReturnModule.RET);
                             }
                         }
@@ -383,7 +383,7 @@ namespace LORDADOR
                 {
                     if (IsLaterThanPeriod(i, arrtmp[j]) == false)
                     {
-                        if (arrtmp[j].ToInt() < 10)
+                        if (arrtmp[j].ToInt() < 4)
                         {
                             selmnth = string.Format("{0:00}", arrtmp[j].ToInt()) + (i + 1).ToString();
                         }
@@ -393,7 +393,7 @@ namespace LORDADOR
                         }
                         // Periods past bmaz are skipped without being counted, with the same
                         // year-first key as the current-year method.
-                        if (((arrtmp[j].ToInt() < 10 ? (i + 1).ToString() : i.ToString()) + string.Format("{0:00}", arrtmp[j].ToInt())).ToInt() <= bmaz.ToInt())
+                        if (((arrtmp[j].ToInt() < 4 ? (i + 1).ToString() : i.ToString()) + string.Format("{0:00}", arrtmp[j].ToInt())).ToInt() <= bmaz.ToInt())
                         {
 
                             DataRow[] dr = globalfuction.TableSelect(dataSet.Tables["tbl_master"],
@@ -403,7 +403,7 @@ namespace LORDADOR
                                 webtelgstnapi.GSTNResultOfGSTR1Total objresult;
                                 if (dr[0]["status_cd"].ToString() == GSTUtility.RespStatus.SUCCESS.ToString() || dr[0]["status_cd"].ToString() == GSTUtility.RespStatus.PROCESSED.ToString())
                                 {
-                                    if (arrtmp[j].ToInt() < 10)
+                                    if (arrtmp[j].ToInt() < 4)
                                     {
                                         selmnth = string.Format("{0:00}", arrtmp[j].ToInt()) + (i + 1).ToString();
                                     }
