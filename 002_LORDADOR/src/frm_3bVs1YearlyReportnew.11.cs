@@ -137,9 +137,9 @@ namespace LORDADOR
                             DataRow[] rwsGSTR1 = dataSet.Tables["GSTR1_Data"].Select("ReturnType = " + (int)GSTUtility.ReturnType.GSTR1 + " AND ReturnMod = " + (int)GSTUtility.ReturnModule.CDNUR + " AND CreatedYear = " + Year + " AND CreatedMonth = " + MonthList[i]);
                             if (rwsGSTR1.Length > 0)
                             {
-                                // Only rows whose ErrorCode is "3" or "1" are loaded. A stored row
+                                // Only rows whose ErrorCode is "0", "3" or "1" are loaded. A stored row
                                 // with any other code is neither loaded nor queued again.
-                                if (rwsGSTR1[0]["ErrorCode"].ToString() == "3" || rwsGSTR1[0]["ErrorCode"].ToString() == "1")
+                                if (rwsGSTR1[0]["ErrorCode"].ToString() == "0" || rwsGSTR1[0]["ErrorCode"].ToString() == "3" || rwsGSTR1[0]["ErrorCode"].ToString() == "1")
                                 {
                                     GSTNResultOfGSTR1Total saveResult = new GSTNResultOfGSTR1Total();
                                     GSTR1Total objGSTR1TotalSummary = JsonConvert.DeserializeObject<GSTR1Total>(rwsGSTR1[0]["JsonData"].ToString());
