@@ -19,6 +19,11 @@ namespace LORDADOR
         {
             StatusBar.OpenProgress();
             StatusBar.ShowProgress("Loading Data...");
+            if (_3BVs1YearlyList == null || _3BVs1YearlyList.Count() == 0)
+            {
+                StatusBar.CloseProgress();
+                return;
+            }
             if (_3BVs1YearlyList != null)
             {
                 if (_3BVs1YearlyList.Count() > 0)
