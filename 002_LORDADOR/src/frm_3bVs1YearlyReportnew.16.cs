@@ -82,7 +82,7 @@ namespace LORDADOR
                                 // two-character number.
                                 WriteAuditEntry(savedReturns[0].gstnResult.resultItem, Convert.ToInt32(savedReturns[0].ret_period.Substring(0, 2)), bmak, ConstantLookup.ConstantLookup2(308944), ConstantLookup.ConstantLookup2(308948), ConstantLookup.ConstantLookup2(308952));
                             }
-                            else if (savedReturns[0].error != null && retainedErrorCodes.Contains(savedReturns[0].error.error_cd.Trim()))
+                            else if (savedReturns[0].error != null && savedReturns[0].error.error_cd != null && retainedErrorCodes.Contains(savedReturns[0].error.error_cd.Trim()))
                             {
                                 WriteAuditEntry(savedReturns[0].gstnResult.resultItem, Convert.ToInt32(savedReturns[0].ret_period.Substring(0, 2)), bmak, ConstantLookup.ConstantLookup2(309004), ConstantLookup.ConstantLookup2(309008), ConstantLookup.ConstantLookup2(309012));
                             }
@@ -115,7 +115,7 @@ namespace LORDADOR
                             }
                             if (objget3bretsummry != null && objget3bretsummry.status.Equals("0"))
                             {
-                                if (objget3bretsummry.error != null && retainedErrorCodes.Contains(objget3bretsummry.error.error_cd.Trim()))
+                                if (objget3bretsummry.error != null && objget3bretsummry.error.error_cd != null && retainedErrorCodes.Contains(objget3bretsummry.error.error_cd.Trim()))
                                 {
                                     WriteAuditEntry(objget3bretsummry.gstnResult.resultItem, Convert.ToInt32(objget3bretsummry.ret_period.Substring(0, 2)), bmak, ConstantLookup.ConstantLookup2(309064), ConstantLookup.ConstantLookup2(309068), ConstantLookup.ConstantLookup2(309072));
                                     objlist3BRet.Add(objget3bretsummry);
@@ -214,7 +214,7 @@ namespace LORDADOR
                                 }
                                 else if (savedReturns[0].status.Equals("0"))
                                 {
-                                    if (savedReturns[0].error != null && retainedErrorCodes.Contains(savedReturns[0].error.error_cd.Trim()))
+                                    if (savedReturns[0].error != null && savedReturns[0].error.error_cd != null && retainedErrorCodes.Contains(savedReturns[0].error.error_cd.Trim()))
                                     {
                                         WriteAuditEntry(savedReturns[0].gstnResult.resultItem, Convert.ToInt32(savedReturns[0].ret_period.Substring(0, 2)), yr, ConstantLookup.ConstantLookup2(309228), ConstantLookup.ConstantLookup2(309232), ConstantLookup.ConstantLookup2(309236));
                                     }
@@ -259,7 +259,7 @@ namespace LORDADOR
                                 }
                                 if (retSummary != null && retSummary.status.Equals("0"))
                                 {
-                                    if (retSummary.error != null && retainedErrorCodes.Contains(retSummary.error.error_cd.Trim()))
+                                    if (retSummary.error != null && retSummary.error.error_cd != null && retainedErrorCodes.Contains(retSummary.error.error_cd.Trim()))
                                     {
                                         WriteAuditEntry(retSummary.gstnResult.resultItem, Convert.ToInt32(retSummary.ret_period.Substring(0, 2)), yr, ConstantLookup.ConstantLookup2(309344), ConstantLookup.ConstantLookup2(309348), ConstantLookup.ConstantLookup2(309352));
                                         objlistAnuaSummaryRet.Add(retSummary);
@@ -364,7 +364,7 @@ namespace LORDADOR
                                 {
                                     WriteAuditEntry(savedReturns[0].gstnResult.resultItem, Convert.ToInt32(savedReturns[0].ret_period.Substring(0, 2)), yr, ConstantLookup.ConstantLookup2(309532), ConstantLookup.ConstantLookup2(309536), ConstantLookup.ConstantLookup2(309540));
                                 }
-                                else if (savedReturns[0].error != null && retainedErrorCodes.Contains(savedReturns[0].error.error_cd.Trim()))
+                                else if (savedReturns[0].error != null && savedReturns[0].error.error_cd != null && retainedErrorCodes.Contains(savedReturns[0].error.error_cd.Trim()))
                                 {
                                     WriteAuditEntry(savedReturns[0].gstnResult.resultItem, Convert.ToInt32(savedReturns[0].ret_period.Substring(0, 2)), yr, ConstantLookup.ConstantLookup2(309592), ConstantLookup.ConstantLookup2(309596), ConstantLookup.ConstantLookup2(309600));
                                 }
@@ -393,7 +393,7 @@ namespace LORDADOR
                                 }
                                 // Status is not checked here. Any result carrying a retained error
                                 // code is kept, whatever its status.
-                                if (retSummary != null && retSummary.error != null && retainedErrorCodes.Contains(retSummary.error.error_cd.Trim()))
+                                if (retSummary != null && retSummary.error != null && retSummary.error.error_cd != null && retainedErrorCodes.Contains(retSummary.error.error_cd.Trim()))
                                 {
                                     WriteAuditEntry(retSummary.gstnResult.resultItem, Convert.ToInt32(retSummary.ret_period.Substring(0, 2)), yr, ConstantLookup.ConstantLookup2(309652), ConstantLookup.ConstantLookup2(309656), ConstantLookup.ConstantLookup2(309660));
                                     objlistSummaryRet.Add(retSummary);
