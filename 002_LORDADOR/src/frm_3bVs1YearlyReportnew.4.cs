@@ -35,24 +35,24 @@ namespace LORDADOR
                     for (var itrMonth = bmau; itrMonth <= bmav; itrMonth = itrMonth + 3)
                     {
                         // The list comes from primaryRows only when itrMonth is 4; every other
-                        // step uses secondaryRows. The checks below still index secondaryRows by
-                        // the same position.
+                        // step uses secondaryRows. The checks below index the chosen list by the
+                        // same position.
                         lstCdnrFromGstr1 = itrMonth == 4 ? primaryRows : secondaryRows;
 
                         for (var itr = 0; itr < lstCdnrFromGstr1.Count; itr++)
                         {
                             // Entries later than the period being walked are skipped before any
                             // lookup or pending entry is made.
-                            if (IsLaterThanPeriod(itrMonth, secondaryRows[itr]))
+                            if (IsLaterThanPeriod(itrMonth, lstCdnrFromGstr1[itr]))
                             {
                                 continue;
                             }
 
                             // Builds the period key as a two-digit entry followed by a year part:
-                            // entries 10 and above keep itrMonth, lower ones use itrMonth + 1.
+                            // entries 4 and above keep itrMonth, lower ones use itrMonth + 1.
                             // With itrMonth 2023, entry 11 gives "112023" and entry 3 gives
                             // "032024".
-                            if (Convert.ToInt32(lstCdnrFromGstr1[itr]) >= 10)
+                            if (Convert.ToInt32(lstCdnrFromGstr1[itr]) >= 4)
                             {
                                 slf = Convert.ToInt32(lstCdnrFromGstr1[itr]).ToString("00") + itrMonth;
                             }
@@ -61,15 +61,14 @@ namespace LORDADOR
                                 slf = Convert.ToInt32(lstCdnrFromGstr1[itr]).ToString("00") + (itrMonth + 1);
                             }
 
-                            // Same year rule as the period key, but based on secondaryRows rather
-                            // than the list chosen above.
-                            var retYear = Convert.ToInt32(secondaryRows[itr]) >= 10
+                            // Same year rule as the period key, based on the list chosen above.
+                            var retYear = Convert.ToInt32(lstCdnrFromGstr1[itr]) >= 4
                                               ? itrMonth.ToString()
                                               : (itrMonth + 1).ToString();
 
                             // The year and the two-digit entry join into one number, so "2024" and
                             // 3 give 202403. Anything above bmaz is skipped without being queued.
-                            if (MyMethod.StrToInt32(retYear + Convert.ToInt32(secondaryRows[itr]).ToString("00")) >
+                            if (MyMethod.StrToInt32(retYear + Convert.ToInt32(lstCdnrFromGstr1[itr]).ToString("00")) >
                                 MyMethod.StrToInt32(bmaz))
                             {
                                 continue;
@@ -129,7 +128,7 @@ namespace LORDADOR
                                     var drNotApp = dataSet.Tables["inwardssupplier"].Select("ret_prd="
                                                                                               +
                                                                                               MyMethod.StrToInt32(
-                                                                                                  secondaryRows[
+                                                                                                  lstCdnrFromGstr1[
                                                                                                       itr])
                                                                                               + " AND mnt="
                                                                                               + itrMonth);
@@ -140,7 +139,7 @@ namespace LORDADOR
                                         continue;
                                     }
 
-                                    if (SubmitYearlyReturn(itrMonth, MyMethod.StrToInt32(secondaryRows[itr]),
+                                    if (SubmitYearlyReturn(itrMonth, MyMethod.StrToInt32(lstCdnrFromGstr1[itr]),
                                                   MyMethod.StrToStr(drNotApp[0]["suppfp"]),
                                                   Convert.ToInt64(drNotApp[0]["period"]),
                                                   GSTUtility.ReturnModule.GSTR1, ref gstr1Total))
@@ -165,7 +164,7 @@ namespace LORDADOR
 
                             // Reached only when no stored row exists for this month and period, so
                             // it is queued as an original return.
-                            AddPendingReturn(itrMonth, MyMethod.StrToInt32(secondaryRows[itr]), slf,
+                            AddPendingReturn(itrMonth, MyMethod.StrToInt32(lstCdnrFromGstr1[itr]), slf,
                                       GSTUtility.ReturnType.Original, GSTUtility.ReturnModule.GSTR1);
                         }
                     }
