@@ -42,11 +42,13 @@ namespace LORDADOR
                                 {
                                     foreach (var expaInv in expaVal.inv)
                                     {
-                                        // Set only by a match in the current list. It decides
-                                        // whether the previous-period list is searched at all.
+                                        // Set by the first match, which ends the search. A match
+                                        // in the current list keeps the previous-period list from
+                                        // being searched at all.
                                         Boolean foundExp = false;
                                         foreach (var details in LstGSTR1EXP)
                                         {
+                                            if (foundExp) break;
                                             if (details != null)
                                             {
                                                 if (details.data != null)
@@ -56,9 +58,9 @@ namespace LORDADOR
                                                         foreach (var exp in details.data.exp)
                                                         {
                                                             // Takes the first invoice of this export entry whose
-                                                            // flag is "R" and whose number is not empty. The
-                                                            // amendment invoice is not used in this filter.
-                                                            var expInvVal = (from x in exp.inv where (x.flag == "R" && !string.IsNullOrEmpty(x.inum)) select x).ToList();
+                                                            // flag is "R", whose number is not empty and matches
+                                                            // the original number of the amendment invoice.
+                                                            var expInvVal = (from x in exp.inv where (x.flag == "R" && !string.IsNullOrEmpty(x.inum) && x.inum == expaInv.oinum) select x).ToList();
                                                             if (expInvVal != null)
                                                             {
                                                                 if (expInvVal.Count > 0)
@@ -94,10 +96,10 @@ namespace LORDADOR
                                                                     reportRows.Add(bmap);
 
                                                                     foundExp = true;
-                                                                    // This break leaves only the loop over this return's
+                                                                    // This break leaves the loop over this return's
                                                                     // export entries. The loop over further returns in
-                                                                    // LstGSTR1EXP continues and can add more rows for
-                                                                    // the same amendment invoice.
+                                                                    // LstGSTR1EXP then stops on foundExp, so no more rows
+                                                                    // are added for the same amendment invoice.
                                                                     break;
                                                                 }
                                                             }
@@ -114,6 +116,7 @@ namespace LORDADOR
                                         {
                                             foreach (var prevDetails in LstGSTR1EXPPrev)
                                             {
+                                                if (foundExp) break;
                                                 if (prevDetails != null)
                                                 {
                                                     if (prevDetails.data != null)
@@ -122,7 +125,7 @@ namespace LORDADOR
                                                         {
                                                             foreach (var exp in prevDetails.data.exp)
                                                             {
-                                                                var expInvVal = (from x in exp.inv where (x.flag == "R" && !string.IsNullOrEmpty(x.inum)) select x).ToList();
+                                                                var expInvVal = (from x in exp.inv where (x.flag == "R" && !string.IsNullOrEmpty(x.inum) && x.inum == expaInv.oinum) select x).ToList();
                                                                 if (expInvVal != null)
                                                                 {
                                                                     if (expInvVal.Count > 0)
@@ -148,6 +151,7 @@ namespace LORDADOR
 
                                                                         reportRows.Add(bmap);
 
+                                                                        foundExp = true;
                                                                         break;
                                                                     }
                                                                 }
