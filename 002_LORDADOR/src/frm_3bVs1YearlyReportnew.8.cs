@@ -110,9 +110,9 @@ namespace LORDADOR
                     if (!IsLaterThanPeriod(YearS, GstinList[cnt]))
                     {
                         int testMonth;
-                        // For months under 13 the period year is YearS + 1. With YearS 2018 and
+                        // For months under 4 the period year is YearS + 1. With YearS 2018 and
                         // month 3, and a two-digit month format, strPeriod is "032019".
-                        if (Convert.ToInt32(GstinList[cnt]) < 13)
+                        if (Convert.ToInt32(GstinList[cnt]) < 4)
                         {
                             testMonth = Convert.ToInt32(GstinList[cnt]);
                             strPeriod = testMonth.ToString(StringTable.LookupString(73135)) + (YearS + 1).ToString();
@@ -124,10 +124,10 @@ namespace LORDADOR
                         }
 
                         string strYear;
-                        // The cut-off key is year then month. Months 10 and above use YearS, lower
+                        // The cut-off key is year then month. Months 4 and above use YearS, lower
                         // months use YearS + 1, so month 3 of 2018 gives 201903. mCutOffDate must
                         // parse as an integer in the same form.
-                        if (Convert.ToInt32(GstinList[cnt]) >= 10)
+                        if (Convert.ToInt32(GstinList[cnt]) >= 4)
                         {
                             strYear = YearS.ToString();
                         }
@@ -204,7 +204,7 @@ namespace LORDADOR
                     if (!IsLaterThanPeriod(YearS, GstinList[cnt]))
                     {
                         int testMonth;
-                        if (Convert.ToInt32(GstinList[cnt]) < 13)
+                        if (Convert.ToInt32(GstinList[cnt]) < 4)
                         {
                             testMonth = Convert.ToInt32(GstinList[cnt]);
                             strPeriod = testMonth.ToString(StringTable.LookupString(73135)) + (YearS + 1).ToString();
@@ -216,7 +216,7 @@ namespace LORDADOR
                         }
 
                         string strYear;
-                        if (Convert.ToInt32(GstinList[cnt]) >= 10)
+                        if (Convert.ToInt32(GstinList[cnt]) >= 4)
                         {
                             strYear = YearS.ToString();
                         }
@@ -329,7 +329,7 @@ namespace LORDADOR
                     if (!IsLaterThanPeriod(YearS, GstinList[cnt]))
                     {
                         int testMonth;
-                        if (Convert.ToInt32(GstinList[cnt]) < 13)
+                        if (Convert.ToInt32(GstinList[cnt]) < 4)
                         {
                             testMonth = Convert.ToInt32(GstinList[cnt]);
                             strPeriod = testMonth.ToString(StringTable.LookupString(73135)) + (YearS + 1).ToString();
@@ -341,7 +341,7 @@ namespace LORDADOR
                         }
 
                         string strYear;
-                        if (Convert.ToInt32(GstinList[cnt]) >= 10)
+                        if (Convert.ToInt32(GstinList[cnt]) >= 4)
                         {
                             strYear = YearS.ToString();
                         }
