@@ -213,10 +213,11 @@ namespace LORDADOR
                         : Color.FromArgb(ConstantLookup.ConstantLookup2(317124), ConstantLookup.ConstantLookup2(317128), ConstantLookup.ConstantLookup2(317132));
 
                     totaliamount = totaliamount + Convert.ToDecimal(item.IGSTValue);
-                    totalcgamount = totalcgamount + Convert.ToDecimal(item.IGSTValue);
-                    totalSgamount = totalSgamount + Convert.ToDecimal(item.IGSTValue);
-                    totalcessamount = totalcessamount + Convert.ToDecimal(item.IGSTValue);
-                    totaltaxamount = totaltaxamount + Convert.ToDecimal(item.InvoiceValue);
+                    totalcgamount = totalcgamount + Convert.ToDecimal(item.CGSTValue);
+                    totalSgamount = totalSgamount + Convert.ToDecimal(item.SGSTValue);
+                    totalcessamount = totalcessamount + Convert.ToDecimal(item.CessValue);
+                    if (storeid != item.InvoiceNo)
+                        totaltaxamount = totaltaxamount + Convert.ToDecimal(item.InvoiceValue);
                     totalStamount = totalStamount + Convert.ToDecimal(item.ItemTaxableAmount);
 
                     // Remembers this invoice number so the next row can tell whether it starts a
@@ -320,8 +321,10 @@ namespace LORDADOR
                 SingletonHolder11321.Run();
                 StatusBar.Hide();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                StatusBar.Hide();
+                TextNormalizer.ShowErrorMessage(GSTErrrorDesc.UserDefinedMessage(ex), StringTable.LookupString(54827));
             }
         }
 
