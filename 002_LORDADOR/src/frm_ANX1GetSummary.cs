@@ -628,10 +628,10 @@ namespace LORDADOR
             // amounts.
             GetSectionTotals(StringTable.LookupString(501710), l);
 
-            // The loop reads gfiq without a null check, while GetSectionTotals and the
-            // two-argument overload check for null first.
+            // The loop checks gfiq for null, as GetSectionTotals and the two-argument overload
+            // do.
             webtelgstnapi.GSTR1SecSum[] GSTR1SecSum = SharedInstanceHolder3412.gfiq(objJson_Gstr1Summary);
-            for (int k = ConstantLookup.ConstantLookup2(631384); k < GSTR1SecSum.Length; k += ConstantLookup.ConstantLookup2(631400))
+            for (int k = ConstantLookup.ConstantLookup2(631384); GSTR1SecSum != null && k < GSTR1SecSum.Length; k += ConstantLookup.ConstantLookup2(631400))
             {
                 webtelgstnapi.GSTR1SecSum section = GSTR1SecSum[k];
                 string sectionName = SingletonHolder1967.gciy(section);
@@ -1235,6 +1235,10 @@ namespace LORDADOR
                         Singletons.StatusBar.bbik(StringTable.LookupString(504156));
                         Singletons.StatusBar.bbil(StringTable.LookupString(52926));
                         RefreshSummary();
+                        Singletons.StatusBar.bbnj();
+                    }
+                    else
+                    {
                         Singletons.StatusBar.bbnj();
                     }
                 }
