@@ -177,6 +177,7 @@ namespace LORDADOR
 						}
 					}
 				}
+				uploadDocument.Dispose();
 				return;
 			}
 			System.Windows.Forms.MessageBox.Show("Please select the document type.", GlobalVariable.ApplicationName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
@@ -195,9 +196,11 @@ namespace LORDADOR
 				if (this._masterId > 0L && !string.IsNullOrEmpty(uploadDocument.DestFile) && uploadDocument.DestFile != null && this.SaveDocument(this._masterId, "Reply", "ReplyAttachment", uploadDocument.DestFile, this.combo_ReplyDocType))
 				{
 					this.label_ReplyFile.Text = uploadDocument.DestFile;
+					uploadDocument.Dispose();
 					this.Close();
 					return;
 				}
+				uploadDocument.Dispose();
 			}
 			else
 			{
@@ -228,6 +231,7 @@ namespace LORDADOR
 						}
 					}
 				}
+				uploadDocument.Dispose();
 				return;
 			}
 			System.Windows.Forms.MessageBox.Show("Please select the document type.", GlobalVariable.ApplicationName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
@@ -256,6 +260,7 @@ namespace LORDADOR
 						}
 					}
 				}
+				uploadDocument.Dispose();
 				return;
 			}
 			System.Windows.Forms.MessageBox.Show("Please select the document type.", GlobalVariable.ApplicationName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
