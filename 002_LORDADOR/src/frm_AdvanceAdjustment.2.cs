@@ -93,7 +93,7 @@ namespace LORDADOR
         }
         private void OnSelectAllChanged(object sender, EventArgs e)
         {
-            IsCancelled = true;
+            IsCancelled = false;
             if (selectAllCheckBox.Checked)
             {
                 selectAllCheckBox.Text = "Select All ";
