@@ -328,7 +328,7 @@ namespace LORDADOR
                                 ItemsGrid.EndEdit();
                                 ItemsGrid.CurrentCell = ItemsGrid[ConstantLookup.ConstantLookup2(1553088), e.RowIndex];
                                 MessageBox.Show(StringTable.LookupString(1293225), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                ItemsGrid[ConstantLookup.ConstantLookup2(1553100), e.RowIndex].Value = Convert.ToDouble(SecondPendingLabel.Text) - otherTotal;
+                                ItemsGrid[ConstantLookup.ConstantLookup2(1553100), e.RowIndex].Value = Convert.ToDouble(GridPendingLabel.Text) - otherTotal;
                                 ItemsGrid.CurrentCell = ItemsGrid[ConstantLookup.ConstantLookup2(1553104), e.RowIndex];
                             }
                         }
@@ -372,7 +372,7 @@ namespace LORDADOR
                                 }
                             }
 
-                            if (Convert.ToDouble(ItemsGrid[ConstantLookup.ConstantLookup2(1553192), e.RowIndex].Value) > Convert.ToDouble(PendingAmountLabel.Text) - otherTotal)
+                            if (Convert.ToDouble(ItemsGrid[ConstantLookup.ConstantLookup2(1553192), e.RowIndex].Value) > Convert.ToDouble(SecondPendingLabel.Text) - otherTotal)
                             {
                                 ItemsGrid.EndEdit();
                                 ItemsGrid.CurrentCell = ItemsGrid[ConstantLookup.ConstantLookup2(1553196), e.RowIndex];
