@@ -79,15 +79,15 @@ namespace LORDADOR
                     // Select(...)[0] throws if no advance row carries the zkd id, so zkd must be
                     // set before this runs, as LoadDataFromComputation does.
                     DataRow dataRow = this.zju.Tables["GST_AdvanceTaxMain"].Select("AdvanceTaxMainID=" + this.zkd)[0];
-                    double amount = Conversions.ToDouble(this.zmk.Text) + Conversions.ToDouble(dataRow["IGSTAmountForAdjustment"]) - igstAdjusted;
+                    double amount = Conversions.ToDouble(dataRow["IGSTAmountForAdjustment"]) - igstAdjusted;
                     this.zmk.Text = amount.ToString(this.zjx);
-                    amount = Conversions.ToDouble(this.zmj.Text) + Conversions.ToDouble(dataRow["CGSTAmountForAdjustment"]) - cgstAdjusted;
+                    amount = Conversions.ToDouble(dataRow["CGSTAmountForAdjustment"]) - cgstAdjusted;
                     this.zmj.Text = amount.ToString(this.zjx);
-                    amount = Conversions.ToDouble(this.zmi.Text) + Conversions.ToDouble(dataRow["SGSTAmountForAdjustment"]) - sgstAdjusted;
+                    amount = Conversions.ToDouble(dataRow["SGSTAmountForAdjustment"]) - sgstAdjusted;
                     this.zmi.Text = amount.ToString(this.zjx);
-                    amount = Conversions.ToDouble(this.znh.Text) + Conversions.ToDouble(dataRow["TotalAmount"]) - totalAdjusted;
+                    amount = Conversions.ToDouble(dataRow["TotalAmount"]) - totalAdjusted;
                     this.znh.Text = amount.ToString(this.zjx);
-                    decimal gross = Conversions.ToDecimal(this.znu.Text) + Conversions.ToDecimal(dataRow["GrossAmountForAdjustment"]) - grossAdjusted;
+                    decimal gross = Conversions.ToDecimal(dataRow["GrossAmountForAdjustment"]) - grossAdjusted;
                     this.znu.Text = gross.ToString(this.zjx);
                 }
             }
@@ -199,7 +199,7 @@ namespace LORDADOR
                     // zkn records whether the right-click hit a data row; the mouse-up handler
                     // opens the context menu only when it is true, so header clicks never show it.
                     this.zkn = true;
-                    this.zlh.CurrentCell = this.zlh.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                    this.zlh.CurrentCell = this.zlh.Rows[e.RowIndex].Cells[(e.ColumnIndex >= 0) ? e.ColumnIndex : 0];
                     this.zlh.Rows[e.RowIndex].Selected = true;
                     this.zlh.Refresh();
                     return;
