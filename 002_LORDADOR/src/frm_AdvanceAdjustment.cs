@@ -84,9 +84,9 @@ namespace LORDADOR
                 partywiseSaleSummary.Statename = Token3333.jhsd(r).Field<string>("AC_Add_State");
                 partywiseSaleSummary.PartyGSTNo = Token3333.jhsd(r).Field<string>("AC_GST_No");
                 partywiseSaleSummary.PartyAddress = Token3323.jhsb(r).Field<string>("AddressLine1");
-                // This reads the mobile number as an int. A DBNull or non-int column throws, and
-                // the number is stored as its decimal text, so a leading zero is lost.
-                partywiseSaleSummary.PartyMobileNo = Token3323.jhsb(r).Field<int>("AC_Mob_No").ToString();
+                // This reads the mobile number whatever the column type. A DBNull gives an empty
+                // string, and a numeric column is stored as its decimal text.
+                partywiseSaleSummary.PartyMobileNo = Convert.ToString(Token3323.jhsb(r).Field<object>("AC_Mob_No"));
                 // Every decimal read below throws on DBNull, so the invoice row must carry all of
                 // these columns with values.
                 partywiseSaleSummary.SalesAmt = AccountGroup.Field<decimal>("INVIQTY");
