@@ -202,9 +202,9 @@ namespace LORDADOR
         }
         void AllUpdateErrorDetails()
         {
-            // The filter selects rows whose Status is an empty string. Those rows are listed under
+            // The filter selects rows whose Status is "duplicate", case-insensitively. Those rows are listed under
             // "Duplicate Entries" and marked in column B.
-            List<cls_AdvanceTaxRegister> oAdvanceTaxRegisterGridNODuplicate = oAdvanceTaxRegisterGrid.Where(w => w.Status == "").ToList();
+            List<cls_AdvanceTaxRegister> oAdvanceTaxRegisterGridNODuplicate = oAdvanceTaxRegisterGrid.Where(w => w.Status.ToLower() == "duplicate").ToList();
             if (oAdvanceTaxRegisterGridNODuplicate != null)
             {
                 if (oAdvanceTaxRegisterGridNODuplicate.Count() > 0)
@@ -220,15 +220,15 @@ namespace LORDADOR
         }
         void ValidateRate()
         {
-            // Every non-duplicate row with a gross advance above 0 is flagged here, with the rate
-            // column not checked. The mark goes on column R.
-            var IGreatThan0Status = oAdvanceTaxRegisterGrid.Where(w => Convert.ToDecimal(w.GrossAdvanceRecived) > 0 && w.Status.ToLower() != "duplicate").ToList();
+            // Every non-duplicate row with a gross advance above 0 and a rate other than 18 is
+            // flagged here. The mark goes on column O.
+            var IGreatThan0Status = oAdvanceTaxRegisterGrid.Where(w => Convert.ToDecimal(w.GrossAdvanceRecived) > 0 && w.Rate != 18 && w.Status.ToLower() != "duplicate").ToList();
             if (IGreatThan0Status != null && IGreatThan0Status.Count() > 0)
             {
                 CheckflagError = true;
                 foreach (var cobj in IGreatThan0Status)
                 {
-                    objError.CellList.Add("R" + (cobj.RowNumberWithheadder + 1));
+                    objError.CellList.Add("O" + (cobj.RowNumberWithheadder + 1));
                 }
                 objError.ShowError("Other than 18% are not allowed", "Grid.ReadCSV", true, false);
             }
@@ -254,8 +254,8 @@ namespace LORDADOR
         void ValidatePlaceOfSupply()
         {
             // Only 15-character GSTINs are checked: the first two characters must equal the
-            // PlaceOfSupply string exactly. Rows marked duplicate are skipped, case-insensitively.
-            var iNotEqualTo4 = oAdvanceTaxRegisterGrid.Where(w => (w.GSTINofRecipient.Length == 15 && w.GSTINofRecipient.Substring(0, 2) != w.PlaceOfSupply) && w.Status.ToLower() != "duplicate").ToList();
+            // state code of PlaceOfSupply. Rows marked duplicate are skipped, case-insensitively.
+            var iNotEqualTo4 = oAdvanceTaxRegisterGrid.Where(w => (w.GSTINofRecipient.Length == 15 && w.GSTINofRecipient.Substring(0, 2) != Common.GetStateCode(w.PlaceOfSupply)) && w.Status.ToLower() != "duplicate").ToList();
             if (iNotEqualTo4 != null && iNotEqualTo4.Count() > 0)
             {
                 CheckflagError = true;
