@@ -228,7 +228,7 @@ namespace LORDADOR
                             }
                         }
 
-                        if (!blnIsUploadLog)
+                        if (blnIsUploadLog)
                         {
                             GridLogManager.WriteLogAlert(_objErrorList, Constant.ERROR_HEADING_ADVANCE_TAX_VALIDATION_03,
                                 Constant.ERROR_WRITE_LOG_ADVANCE_TAX_03_CATEGORY, Constant.TRUE, Constant.TRUE);
