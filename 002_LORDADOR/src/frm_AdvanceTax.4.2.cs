@@ -168,16 +168,16 @@ namespace LORDADOR
 
             List<cls_AdvanceTaxRegister> data;
             // Only rows labelled exactly "Total" are grouped, with no Trim. Each distinct party
-            // and invoice pair gives one row carrying just the key fields.
-            data = tuj.Where(asd => asd.invoiceDueOn == "Total").GroupBy(a => new { a.partyID, a.partyName, a.invoiceNo, a.invoiceDate }).Select(a => new cls_AdvanceTaxRegister { partyID = a.Key.partyID, partyName = a.Key.partyName, invoiceNo = a.Key.invoiceNo, invoiceDate = a.Key.invoiceDate }).ToList();
+            // and invoice pair gives one row carrying the key fields and the first row's other values.
+            data = tuj.Where(asd => asd.invoiceDueOn == "Total").GroupBy(a => new { a.partyID, a.partyName, a.invoiceNo, a.invoiceDate }).Select(a => new cls_AdvanceTaxRegister { partyID = a.Key.partyID, partyName = a.Key.partyName, invoiceNo = a.Key.invoiceNo, invoiceDate = a.Key.invoiceDate, partyGSTIN = a.First().partyGSTIN, partyState = a.First().partyState, invoiceDueOn = a.First().invoiceDueOn, principleAmt = a.First().principleAmt }).ToList();
 
             // The save runs only when there are more than 10050 groups.
             if (data != null && data.Count() > 10050)
             {
                 tuf = new PartyMaster_BLL();
 
-                // Every pass writes the same DataGST_PartyMaster object, so after the loop it
-                // holds the last group's values.
+                // Every pass writes the same DataGST_PartyMaster object and saves it before the
+                // next group overwrites it.
                 foreach (cls_AdvanceTaxRegister grpdRow in data)
                 {
 
@@ -186,18 +186,22 @@ namespace LORDADOR
 
                     tuf.DataGST_PartyMaster.partyCode = Convert.ToInt64(grpdRow.partyID);
                     tuf.DataGST_PartyMaster.partyName = grpdRow.partyName;
-                    // The grouped rows set only key fields, so GSTIN, state, due label and amount
-                    // come from default values here.
+                    // GSTIN, state, due label and amount come from the grouped row's values.
                     tuf.DataGST_PartyMaster.GSTIN = string.IsNullOrEmpty(grpdRow.partyGSTIN) ? "" : UTL.RetStrOrEmpty(grpdRow.partyGSTIN);
                     tuf.DataGST_PartyMaster.state = UTL.RetInt64OrZero(grpdRow.partyState);
                     tuf.DataGST_PartyMaster.invoiceNo = grpdRow.invoiceNo;
                     tuf.DataGST_PartyMaster.invoiceDate = grpdRow.invoiceDate;
                     tuf.DataGST_PartyMaster.invoiceDuration = grpdRow.invoiceDueOn;
                     tuf.DataGST_PartyMaster.principleAmt = string.IsNullOrEmpty(grpdRow.principleAmt) ? 0 : UTL.RetInt64OrZero(grpdRow.principleAmt);
+                    if (!tuf.Save_AdvanceTax(ref tug))
+                    {
+                        ret = false;
+                        break;
+                    }
                 }
-                // Save_AdvanceTax is called once, after the loop, and fills tug with the error on
+                // Save_AdvanceTax is called for each group and fills tug with the error on
                 // failure.
-                if (tuf.Save_AdvanceTax(ref tug))
+                if (ret)
                 {
                     txv();
                 }
