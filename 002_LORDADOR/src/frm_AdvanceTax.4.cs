@@ -74,7 +74,7 @@ namespace LORDADOR
         {
             try
             {
-                var posRecords = registers.Where(x => x.CessRate == 0 ).ToList();
+                var posRecords = registers.Where(x => x.CessRate == 0 && x.CessAmount > 0).ToList();
                 if (posRecords != null && posRecords.Count > ConstantLookup.ConstantLookup2(1022044))
                 {
                     HasErrors = ConstantLookup.ConstantLookup2(1022048) != 0;
@@ -206,7 +206,7 @@ namespace LORDADOR
                             }
                         }
 
-                        if (!valerror)
+                        if (valerror)
                         {
                             Common.setCellValidationErrorNew(errorList, StringTable.LookupString(1043131), StringTable.LookupString(1043202), ConstantLookup.ConstantLookup2(1022132) != 0, ConstantLookup.ConstantLookup2(1022136) != 0);
                         }
