@@ -15,9 +15,9 @@ public partial class frm_AdvanceTax : System.Windows.Forms.Form
         // One representative row per taxpayer GSTIN; the master fields below are taken from this
         // first row, so any differing master values on later rows of the same GSTIN are ignored.
         List<cls_AdvanceTaxRegister> gstinRows = tuj.GroupBy(st => st.TxprGSTIN).Select(g => g.First()).ToList();
-        // The whole import runs only when there are more than 50 distinct GSTINs; with 50 or fewer
+        // The whole import runs only when there is at least one distinct GSTIN; otherwise
         // nothing is saved, no message is shown, and the method returns false.
-        if (gstinRows != null && gstinRows.Count > 50) {
+        if (gstinRows != null && gstinRows.Count > 0) {
             foreach (var i in gstinRows) {
                 tuk.Data_AdvanceTaxMaster.OrganizationCode = i.AdvtaxUniqueNumber;
                 tuk.Data_AdvanceTaxMaster.OrganizationId = tuo;
@@ -61,6 +61,7 @@ public partial class frm_AdvanceTax : System.Windows.Forms.Form
                 // The detail rows come from every row in the list with this GSTIN, including the
                 // one used for the master, so each input row becomes one child record.
                 List<cls_AdvanceTaxRegister> gstinDetails = tuj.Where(st => st.TxprGSTIN == i.TxprGSTIN).ToList();
+                tuk.Data_AdvanceTaxMaster.CreditBalance = 0;
                 decimal SummaryClosingBalance = 0;
                 foreach (var z in gstinDetails) {
                     tuk.Data_AdvanceTaxDetails.DetailId = z.DetailId;
@@ -90,8 +91,8 @@ public partial class frm_AdvanceTax : System.Windows.Forms.Form
                     // 10 and penalty 5 with tax 100 give a closing balance of 15.
                     SummaryClosingBalance = SummaryClosingBalance + (z.Interest + z.Penalty + z.Others + z.Fines + z.OtherCharges);
                     // Once any detail row of this GSTIN has EntryType 1, CreditBalance is set to
-                    // 1; nothing here sets it back, so the value can carry into the next GSTIN's
-                    // master on the same object.
+                    // 1; it is reset before each GSTIN's detail rows, so it does not carry into
+                    // the next GSTIN's master on the same object.
                     if (z.EntryType == 1) {
                         tuk.Data_AdvanceTaxMaster.CreditBalance = 1;
                     }
@@ -170,9 +171,8 @@ public partial class frm_AdvanceTax : System.Windows.Forms.Form
 
     private void tyj()
     {
-        // Starts at row 1 and stops before the last grid row, so row 0 and the final row keep
-        // their tags.
-        for (int i = 1; i < tuu.RowCount - 1; i++) {
+        // Starts at row 1 and runs through the last grid row, so every row's tag is cleared.
+        for (int i = 1; i <= tuu.RowCount; i++) {
             tuu.Cells["A" + i].Tag = null;
         }
     }
@@ -300,6 +300,7 @@ public partial class frm_AdvanceTax : System.Windows.Forms.Form
                 // A unique number is queued once even if several grid rows carry it, but the
                 // detail query is by GSTIN, so its child rows are queued per distinct number.
                 if (!(processedNumbers.Contains(a.AdvtaxUniqueNumber))) {
+                    processedNumbers.Add(a.AdvtaxUniqueNumber);
                     deleteBll.Data_AdvanceTaxMaster.OrganizationCode = a.AdvtaxUniqueNumber;
                     deleteBll.Data_AdvanceTaxMaster.DeleteRow = 1;
                     deleteBll.AddMaster();
