@@ -225,10 +225,11 @@ namespace LORDADOR
             int row = ConstantLookup.ConstantLookup2(1022688);
             if (registers.Count > chuj.RowCount - ConstantLookup.ConstantLookup2(1022692))
             {
-                chuj.AppendRows(registers.Count() - chuj.RowCount - ConstantLookup.ConstantLookup2(1022696) + ConstantLookup.ConstantLookup2(1022700));
+                int rowCount = chuj.RowCount;
+                chuj.AppendRows(registers.Count() - rowCount - ConstantLookup.ConstantLookup2(1022696) + ConstantLookup.ConstantLookup2(1022700));
                 // Newly appended rows get formulas, because AppendRows only adds empty rows.
-                SetRowFormulas(chuj.RowCount + ConstantLookup.ConstantLookup2(1022704)
-                    , registers.Count() - chuj.RowCount - ConstantLookup.ConstantLookup2(1022708) + ConstantLookup.ConstantLookup2(1022712));
+                SetRowFormulas(rowCount + ConstantLookup.ConstantLookup2(1022704)
+                    , registers.Count() - rowCount - ConstantLookup.ConstantLookup2(1022708) + ConstantLookup.ConstantLookup2(1022712));
             }
 
             foreach (cls_AdvanceTaxRegister register in registers)
