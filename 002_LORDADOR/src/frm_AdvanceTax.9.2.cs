@@ -116,7 +116,7 @@ namespace LORDADOR
             int nms = 0;
             if (Convert.ToString(gstin) != "")
             {
-                for (int i = 0; i <= tuu.RowCount; i++)
+                for (int i = 0; i <= tuu.RowCount - 1; i++)
                 {
                     if (Convert.ToString(tuu.Cells[Convert.ToString("A" + (i + 1))].Data) == "")
                     {
