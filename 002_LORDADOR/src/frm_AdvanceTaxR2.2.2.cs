@@ -268,7 +268,7 @@ namespace LORDADOR
                     uyp = true;
                     foreach (var item in advancetaxData)
                     {
-                        vab.CellList.Add("S" + (item.rowNumber + 1));
+                        vab.CellList.Add("F" + (item.rowNumber + 1));
                     }
                     vab.LaodSpErrCall("Advance tax type is blank.", "Adv. Tax/ Adjusted/N.A", true, false);
                 }
@@ -287,7 +287,7 @@ namespace LORDADOR
                     uyp = true;
                     foreach (var item in advanceTypeData)
                     {
-                        vab.CellList.Add("S" + (item.rowNumber + 1));
+                        vab.CellList.Add("F" + (item.rowNumber + 1));
                     }
                     vab.LaodSpErrCall("Invalid advance tax type.", "Advance Tax Type", true, false);
                 }
