@@ -128,9 +128,9 @@ namespace LORDADOR
                                 }
                             }
                         }
-                        // The log is written only when no match was found. Matches are added to
-                        // ListError without a log call here.
-                        if (!bln_ComponentError)
+                        // The log is written only when a match was found. Matches are added to
+                        // ListError and logged once after the loop.
+                        if (bln_ComponentError)
                         {
                             util.WriteToErrorLog(ListError, Captions.Error_Report, Captions.INVALID_MONTH_IN_RECORD, true, false);
                         }
