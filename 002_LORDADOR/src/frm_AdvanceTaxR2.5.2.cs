@@ -84,9 +84,9 @@ namespace LORDADOR
                             uyo.Data_AdvanceTaxMaster.Populate((int)DATA_LENGTHS.AUTHORISED_SIZE, StringOperations.ConvertToInt64(Convert.ToString(register.AuthorisedPerson)));
 
                         decimal totalAmount = PRODUCT_QUANTITIES.DECIMAL_ZERO;
-                        // Details are matched by party name, not by the grouping key, so two
-                        // groups that share a name each collect the entries of both.
-                        foreach (var detail in uyn.Where(k => k.PartyName.Equals(register.PartyName)).ToList())
+                        // Details are matched by the grouping key, so each group collects only
+                        // its own entries.
+                        foreach (var detail in uyn.Where(k => Equals(k.GSTIN, register.GSTIN) && Equals(k.Pan, register.Pan) && Equals(k.Category, register.Category) && Equals(k.StateCode, register.StateCode)).ToList())
                         {
                             uyo.Data_AdvanceTaxDetails.Populate((int)DATA_LENGTHS.COMPANY_SIZE, FileOperations.GetAdvanceTaxCompanyCompany(detail));
                             uyo.Data_AdvanceTaxDetails.Populate((int)DATA_LENGTHS.FIRM_SIZE, FileOperations.GetAdvanceTaxEmployerInfoFirmType(detail));
