@@ -235,10 +235,12 @@ namespace LORDADOR
             // rows, 3 rows are appended, giving 11, which is the entry count plus one.
             if (uyn.Count > uyy.Rows - 1)
             {
-                uyy.AppendRows(uyn.Count() - uyy.Rows + 1);
-                // Called after AppendRows, so uyy.Rows already includes the new rows when this
-                // start index is computed.
-                RefreshRange(uyy.Rows + 1, uyn.Count() - uyy.Rows + 1);
+                int oldRows = uyy.Rows;
+                int addedRows = uyn.Count() - oldRows + 1;
+                uyy.AppendRows(addedRows);
+                // The start index and count use the row count taken before AppendRows, so the
+                // refresh covers the newly appended rows.
+                RefreshRange(oldRows + 1, addedRows);
 
             }
             #endregion Check Count
