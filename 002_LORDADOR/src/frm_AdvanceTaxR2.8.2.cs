@@ -49,11 +49,11 @@ namespace LORDADOR
                             // skipped.
                             if (!list2.Contains(csl.GSTNRecType + csl.PartyName))
                             {
-                                // The group is taken from all of lstPayment, not only entries with
-                                // this CPSGSTIN, so it can also include same-name entries under
-                                // another number.
+                                // The group is taken from entries in lstPayment with this CPSGSTIN,
+                                // so same-name entries under another number are not included.
                                 List<cls_AdvanceTaxRegister> source1 =
                                     lstPayment.Where(ls =>
+                                            ls.CPSGSTIN == csl.CPSGSTIN &&
                                             ls.PartyName == csl.PartyName &&
                                             ls.GSTNRecType == csl.GSTNRecType)
                                         .ToList();
