@@ -171,11 +171,12 @@ namespace LORDADOR
         {
             try
             {
+                uyn = null;
                 using (OleDbConnection connection = new OleDbConnection())
                 {
                     OleDbDataAdapter adapter = new OleDbDataAdapter();
                     DataTable dt = new DataTable();
-                    string Extension = Path.GetExtension(filePath);
+                    string Extension = Path.GetExtension(filePath).ToLowerInvariant();
                     string sheetName = "CardAdvTaxRegister";
                     if (Extension == ".xls")
                     {
@@ -198,7 +199,7 @@ namespace LORDADOR
                         Equipment.ShowWaitCursor();
                         Equipment.ShowWaitCursor("Generating...");
                         Equipment.SetWaitCursorText("Please wait...");
-                        OleDbCommand selectCommand = new OleDbCommand("SELECT * FROM [" + sheetName + "]", connection);
+                        OleDbCommand selectCommand = new OleDbCommand("SELECT * FROM [" + sheetName + "$]", connection);
                         adapter.SelectCommand = selectCommand;
                         adapter.Fill(dt);
                         if (dt.Rows.Count > 0)
@@ -255,10 +256,11 @@ namespace LORDADOR
                     GetData();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            // This runs after any exception as well, because the catch swallows it, so the wait
+            // This runs after any exception as well, because the catch handles it, so the wait
             // cursor is always removed.
             Equipment.KillWaitCursor();
         }
