@@ -48,9 +48,9 @@ namespace LORDADOR
                         {
                             if (System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + "\\Sales Register\\All Transactions") == true)
                             {
-                                // With overwrite set to false, File.Copy throws if the chosen file
-                                // already exists. The catch below rethrows it to the caller.
-                                System.IO.File.Copy(System.Windows.Forms.Application.StartupPath + "\\Sales Register\\All Transactions", objSaveFileDialog.FileName, false);
+                                // With overwrite set to true, File.Copy replaces a chosen file that
+                                // already exists. The catch below rethrows other failures to the caller.
+                                System.IO.File.Copy(System.Windows.Forms.Application.StartupPath + "\\Sales Register\\All Transactions", objSaveFileDialog.FileName, true);
                                 DialogResult result = MessageBox.Show("Export successfull.");
                             }
                             else
@@ -62,7 +62,7 @@ namespace LORDADOR
                         {
                             if (System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + "\\Advance Tax Registers") == true)
                             {
-                                System.IO.File.Copy(System.Windows.Forms.Application.StartupPath + "\\Advance Tax Registers", objSaveFileDialog.FileName, false);
+                                System.IO.File.Copy(System.Windows.Forms.Application.StartupPath + "\\Advance Tax Registers", objSaveFileDialog.FileName, true);
                                 DialogResult result = MessageBox.Show("Export successfull.");
                             }
                             else
