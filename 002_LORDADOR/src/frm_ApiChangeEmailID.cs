@@ -108,7 +108,12 @@ namespace LORDADOR
                     }
                     obj_BLL = null;
                 }
-                // Also runs when the status is not "1", a path that shows no message.
+                else
+                {
+                    Cursor.Current = Cursors.Default;
+                    GlobalVariable.ShowMessageBox("EmailID Could Not Be Updated. Please Try Again.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+                // Also runs when the status is not "1".
                 Cursor.Current = Cursors.Default;
             }
         }
@@ -131,7 +136,7 @@ namespace LORDADOR
             {
 
                 DialogResult dNew = GlobalVariable.ShowMessageBox("EmailID Is Required.Please Enter EmailID.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                txtAPILogin.Focus();
+                txtNewEmailID.Focus();
                 return false;
             }
             else
