@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using GSTBLL;
 using WebtelException;
@@ -84,10 +85,11 @@ namespace LORDADOR
 			if (this.ValidateMobileNumber())
 			{
 				defaggregator.ProgressFormDefAggregator.ShowWaitWindow();
+				try
+				{
 				defaggregator.ProgressFormDefAggregator.SetProgressText("Parsing your data...");
 				defaggregator.ProgressFormDefAggregator.SetProgressCaption("Please wait...");
-				// Reached only after the trimmed text is exactly 10 characters long. Only the
-				// length is checked here, so any character passes.
+				// Reached only after the trimmed text is exactly 10 characters long, all digits.
 				LORDADOR.selvinex.StrResult strResult = ApiMethodUtility.ApiMethodUtility.APIChangePhoneNo(GlobalVariable.GSTServiceType.ToString(), GlobalVariable.APIUserData, this.verifyTextBox.Text);
 				if (strResult.status == 1)
 				{
@@ -111,9 +113,18 @@ namespace LORDADOR
 					// succeeded or not.
 					this.loginMasterBll = null;
 				}
+				else
+				{
+					defaggregator.ProgressFormDefAggregator.HideWaitWindow();
+					MsgbBoxFrmaggregator.MsgBoxfrm.Show(strResult, "change Mobile Number Failed");
+				}
+				}
+				finally
+				{
 				// Runs on every path once the wait window is shown, including a status other than
 				// 1.
 				defaggregator.ProgressFormDefAggregator.HideWaitWindow();
+				}
 			}
 		}
 
@@ -132,13 +143,13 @@ namespace LORDADOR
 			if (this.verifyTextBox.Text.Trim().Length == 0)
 			{
 				MessageBox.Show("Please Enter Old Mobile Number.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				this.apiUsernameTextBox.Focus();
+				this.FocusMobileTextBox();
 				return false;
 			}
-			if (this.verifyTextBox.Text.Trim().Length != 10)
+			if (this.verifyTextBox.Text.Trim().Length != 10 || !this.verifyTextBox.Text.Trim().All(char.IsDigit))
 			{
 				MessageBox.Show("Please Enter Old 10 Digit Mobile Number.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				this.apiUsernameTextBox.Focus();
+				this.FocusMobileTextBox();
 				return false;
 			}
 			return true;
@@ -238,6 +249,7 @@ namespace LORDADOR
 			this.erpPasswordTextBox.Enabled = false;
 			this.erpPasswordTextBox.Location = new System.Drawing.Point(179, 63);
 			this.erpPasswordTextBox.Name = "Tb_ERPAPIpassword";
+			this.erpPasswordTextBox.PasswordChar = '*';
 			this.erpPasswordTextBox.Size = new System.Drawing.Size(178, 26);
 			this.erpPasswordTextBox.TabIndex = 214;
 			this.erpPasswordLabel.AutoSize = true;
