@@ -43,6 +43,10 @@ namespace LORDADOR
 
 
             M_CompTable = objBLLParty.CompanyDetails(uobjUsrmst, out uobjError);
+            if (M_CompTable == null && uobjError != null)
+            {
+                MessageBox.Show(objgener.LineFeed(uobjError), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         public void FillAssesseeData()
@@ -195,8 +199,13 @@ namespace LORDADOR
             GSTBLL.GST_CompanyList_BLL ObjBLL = objEntry.CompanyEnt();
 
             string msg = "";
+            if (ListView1.SelectedItems.Count == 0)
+            {
+                MessageBox.Show("Please open some data.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             // A row must be selected here; the taxpayer id is read from the second column and
-            // parsed as an integer, so an empty selection or non-numeric text throws.
+            // parsed as an integer, so non-numeric text throws.
             if (!objBLLParty.DeleteTempAssassee(ObjBLL, int.Parse(ListView1.SelectedItems[0].SubItems[Update_Delete.Index].Text), out M_Error, out msg))
             {
                 msg = "";
@@ -210,6 +219,7 @@ namespace LORDADOR
                 // changes unless the user answers Yes.
                 if (objBLLComp.UpdateDeleted(ObjBLL, int.Parse(ListView1.SelectedItems[0].SubItems[Update_Delete.Index].Text), 1, out M_Error)) 
                 {
+                    FillAssesseeData();
                     RefreshForm();
 
                     // If this form was shown modally, setting DialogResult also closes it.
