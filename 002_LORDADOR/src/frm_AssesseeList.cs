@@ -443,6 +443,10 @@ namespace LORDADOR
             GST_CompanyList_BLL objBLL = new GST_CompanyList_BLL();
             WebtelException.WebtelException objException = null;
             dtAssesseeList = clsGSTR2A_AssesseeManagement.DownloadClient(objBLL, GlobalVariable.Global_UserId, (int)GlobalVariable.Global_UserType, ref objException);
+            if (dtAssesseeList == null && objException != null)
+            {
+                MessageBox.Show(objException.MessageString, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         //-------------------------------------------------------------------[Gather List]
@@ -626,6 +630,11 @@ namespace LORDADOR
             // sees it but lands on the permission message below.
             if ((int)GlobalVariable.Global_UserType == 1)
             {
+                if (lv_AssesseeList.SelectedItems.Count == 0)
+                {
+                    MessageBox.Show("Please select a client from the list.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
                 GST_CompanyList_BLL objBLL = new GST_CompanyList_BLL();
                 string strAssesseeName = "";
                 // The name is used only in the confirmation text. If the lookup fails, the prompt
@@ -641,6 +650,7 @@ namespace LORDADOR
                         // The log entry is written only after DeleteAssesseeDetails reports
                         // success, and before the list is refiltered and re-sorted.
                         Profile_Deletion();
+                        FillAssesseeData();
                         AssesseeList_LoadData();
                         DialogResult = DialogResult.OK;
                         MessageBox.Show("Client has been successfully deleted.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
