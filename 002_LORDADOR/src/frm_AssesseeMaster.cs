@@ -392,8 +392,8 @@ namespace LORDADOR
 				panTextBox.Focus();
 				return ConstantLookup.ConstantLookup2(150940) != 0;
 			}
-			// Index 0 is refused as a category.
-			if (categoryCombo.SelectedIndex == 0)
+			// Index 0, or no selection at all, is refused as a category.
+			if (categoryCombo.SelectedIndex <= 0)
 			{
 				MessageBox.Show(StringTable.LookupString(301461), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(150944), (MessageBoxIcon)ConstantLookup.ConstantLookup2(150948));
 				categoryCombo.Focus();
@@ -732,6 +732,7 @@ namespace LORDADOR
 				// afterwards.
 				captchaForm.ShowDialog();
 				string CaptchaValue = captchaForm.CaptchaText;
+				captchaForm.Dispose();
 				string PostDataString = string.Concat(new string[]
 				{
 					StringTable.LookupString(119743),
