@@ -72,7 +72,16 @@ namespace LORDADOR
                 ReoGridControl reoGridControl = this.cfor;
                 // The exported workbook takes this sheet name.
                 reoGridControl.CurrentWorksheet.Name = StringTable.LookupString(223009);
-                reoGridControl.Save(saveFileDialog.FileName, FileFormat.Excel2007);
+                try
+                {
+                    reoGridControl.Save(saveFileDialog.FileName, FileFormat.Excel2007);
+                }
+                catch (Exception ex)
+                {
+                    StatusBar.HideProgress();
+                    MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
                 // Excel opens the file ReoGrid wrote and saves it again, so the file ends up as
                 // Excel writes it. Any failure here is ignored, including Excel being absent, and
                 // the ReoGrid file is kept.
