@@ -162,12 +162,10 @@ namespace LORDADOR
                 // This pass covers only rows whose place of supply equals the selected state's
                 // EditValue. The pass below covers every row, so a row in that state with another
                 // rate is listed twice. TaxRate is rounded first, so under banker's rounding
-                // 18.005 becomes 18.00 and matches a tax type of 18. Convert.ToDecimal throws
-                // FormatException on an empty or non-numeric string, and the blank checks above do
-                // not remove rows, so such a TaxRate ends the method here with an exception and no
-                // log entry.
+                // 18.005 becomes 18.00 and matches a tax type of 18. An empty or non-numeric
+                // TaxRate reads as 0, so its row is listed here.
                 var objdataInvoiceNumberLessorEqual = originalRegisterRows.Where(x =>
-                   Convert.ToString(x.PlaceOfSupplyStateName) == Convert.ToString(cbostatename.EditValue) && Math.Round(Convert.ToDecimal(x.TaxRate), 2) != cbotaxtype).ToList();
+                   Convert.ToString(x.PlaceOfSupplyStateName) == Convert.ToString(cbostatename.EditValue) && Math.Round(ToDecimalOrZero(x.TaxRate), 2) != cbotaxtype).ToList();
                 if (objdataInvoiceNumberLessorEqual != null)
                 {
                     if (objdataInvoiceNumberLessorEqual.Count > 0)
@@ -185,12 +183,12 @@ namespace LORDADOR
                 if (formMode == 0)
                 {
                     objdataInvoiceNumberLessorEqual = originalRegisterRows.Where(x =>
-                       Math.Round(Convert.ToDecimal(x.TaxRate), 2) != cbotaxtype).ToList();
+                       Math.Round(ToDecimalOrZero(x.TaxRate), 2) != cbotaxtype).ToList();
                 }
                 else
                 {
                     objdataInvoiceNumberLessorEqual = originalRegisterRows.Where(x =>
-                       Math.Round(Convert.ToDecimal(x.TaxRate), 2) != cbotaxtype).ToList();
+                       Math.Round(ToDecimalOrZero(x.TaxRate), 2) != cbotaxtype).ToList();
                 }
 
                 if (objdataInvoiceNumberLessorEqual != null)
@@ -209,7 +207,7 @@ namespace LORDADOR
             }
 
             ///invoice date less then
-            var objdataInvoiceDate = originalRegisterRows.Where(x => Convert.ToDateTime(x.InvoiceDate) < FirstDate).ToList();
+            var objdataInvoiceDate = originalRegisterRows.Where(x => (ToDateOrNull(x.InvoiceDate) ?? DateTime.MinValue) < FirstDate).ToList();
             if (objdataInvoiceDate != null)
             {
                 if (objdataInvoiceDate.Count > 0)
@@ -226,7 +224,7 @@ namespace LORDADOR
 
 
             // ToDate is an exclusive upper bound, and a date equal to it passes.
-            var objdataInvoiceDateGreater = originalRegisterRows.Where(x => Convert.ToDateTime(x.InvoiceDate) > ToDate).ToList();
+            var objdataInvoiceDateGreater = originalRegisterRows.Where(x => ToDateOrNull(x.InvoiceDate) > ToDate).ToList();
             if (objdataInvoiceDateGreater != null)
             {
                 if (objdataInvoiceDateGreater.Count > 0)
@@ -241,11 +239,11 @@ namespace LORDADOR
                 }
             }
 
-            // With IGST unchecked, rows whose place of supply equals the selected state are
-            // rejected. With it checked, rows in any other state are rejected. A sheet therefore
+            // With IGST checked, rows whose place of supply equals the selected state are
+            // rejected. With it unchecked, rows in any other state are rejected. A sheet therefore
             // passes only when all its rows are of one kind, matched by the exact text of the
             // state combo.
-            if (chkIGST.Checked == false)
+            if (chkIGST.Checked == true)
             {
                 var objIGSTData = originalRegisterRows.Where(x => x.PlaceOfSupplyStateName == Convert.ToString(cbostatename.Text)).ToList();
                 if (objIGSTData != null)
@@ -325,7 +323,7 @@ namespace LORDADOR
                 // trailing zeros, so "5.120" matches and "5.124" does not.
                 var chkflage = originalRegisterRows.Where(x =>
 
-                     Convert.ToDecimal(x.IGST) != Math.Round(Convert.ToDecimal((Math.Round(Convert.ToDecimal(x.Taxable_Value), 2) * (Math.Round(Convert.ToDecimal(x.TaxRate), 2) / 100))), 2)).ToList();
+                     ToDecimalOrZero(x.IGST) != Math.Round(Convert.ToDecimal((Math.Round(ToDecimalOrZero(x.Taxable_Value), 2) * (Math.Round(ToDecimalOrZero(x.TaxRate), 2) / 100))), 2)).ToList();
                 if (chkflage != null)
                 {
                     if (chkflage.Count > 0)
@@ -364,8 +362,8 @@ namespace LORDADOR
                 // each half: taxable 205.00 at 5 gives 5.125, which rounds to 5.12, so 5.13 in
                 // either column fails. Both cells are rounded to two places before the comparison.
                 var chkflage = originalRegisterRows.Where(x =>
-                   Math.Round(Convert.ToDecimal(x.CGST), 2) != Math.Round(Convert.ToDecimal((Math.Round(Convert.ToDecimal(x.Taxable_Value), 2) * (Math.Round(Convert.ToDecimal(x.TaxRate), 2) / 200))), 2)
-                   || Math.Round(Convert.ToDecimal(x.SGST), 2) != Math.Round(Convert.ToDecimal((Math.Round(Convert.ToDecimal(x.Taxable_Value), 2) * (Math.Round(Convert.ToDecimal(x.TaxRate), 2) / 200))), 2)).ToList();
+                   Math.Round(ToDecimalOrZero(x.CGST), 2) != Math.Round(Convert.ToDecimal((Math.Round(ToDecimalOrZero(x.Taxable_Value), 2) * (Math.Round(ToDecimalOrZero(x.TaxRate), 2) / 200))), 2)
+                   || Math.Round(ToDecimalOrZero(x.SGST), 2) != Math.Round(Convert.ToDecimal((Math.Round(ToDecimalOrZero(x.Taxable_Value), 2) * (Math.Round(ToDecimalOrZero(x.TaxRate), 2) / 200))), 2)).ToList();
                 if (chkflage != null)
                 {
                     if (chkflage.Count > 0)
@@ -397,8 +395,8 @@ namespace LORDADOR
                     }
                 }
 
-                var chkflage = originalRegisterRows.Where(x => Math.Round(Convert.ToDecimal(x.CGST), 2) != Math.Round(Convert.ToDecimal((Math.Round(Convert.ToDecimal(x.Taxable_Value), 2) * (Math.Round(Convert.ToDecimal(x.TaxRate), 2) / 200))), 2)
-                   || Math.Round(Convert.ToDecimal(x.SGST), 2) != Math.Round(Convert.ToDecimal((Math.Round(Convert.ToDecimal(x.Taxable_Value), 2) * (Math.Round(Convert.ToDecimal(x.TaxRate), 2) / 200))), 2)).ToList();
+                var chkflage = originalRegisterRows.Where(x => Math.Round(ToDecimalOrZero(x.CGST), 2) != Math.Round(Convert.ToDecimal((Math.Round(ToDecimalOrZero(x.Taxable_Value), 2) * (Math.Round(ToDecimalOrZero(x.TaxRate), 2) / 200))), 2)
+                   || Math.Round(ToDecimalOrZero(x.SGST), 2) != Math.Round(Convert.ToDecimal((Math.Round(ToDecimalOrZero(x.Taxable_Value), 2) * (Math.Round(ToDecimalOrZero(x.TaxRate), 2) / 200))), 2)).ToList();
                 if (chkflage != null)
                 {
                     if (chkflage.Count > 0)
@@ -470,7 +468,7 @@ namespace LORDADOR
                     // every row whose IGST rounds to something other than gstr1exportigstrate is
                     // reported, whatever its other values.
                     var objTblNoWrong2 = originalRegisterRows.Where(x => x.Taxable_Value == "1975.90" && x.IGST == "355.66"
-                            && Math.Round(Convert.ToDecimal(x.Taxable_Value), 2) != gstr1exporttaxablevalue || Math.Round(Convert.ToDecimal(x.IGST), 2) != gstr1exportigstrate).ToList();
+                            && Math.Round(ToDecimalOrZero(x.Taxable_Value), 2) != gstr1exporttaxablevalue || Math.Round(ToDecimalOrZero(x.IGST), 2) != gstr1exportigstrate).ToList();
                     if (objTblNoWrong2 != null)
                     {
                         if (objTblNoWrong2.Count > 0)
@@ -491,7 +489,7 @@ namespace LORDADOR
                     // The fixed-text test is joined by ||, so every row whose rounded taxable
                     // value differs from gstr1exportcgsttaxablevalue is reported, whatever its
                     // HSN.
-                    var objTblNoWrong3 = originalRegisterRows.Where(x => x.Taxable_Value == "987.95" || Math.Round(Convert.ToDecimal(x.Taxable_Value), 2) != gstr1exportcgsttaxablevalue).ToList();
+                    var objTblNoWrong3 = originalRegisterRows.Where(x => x.Taxable_Value == "987.95" || Math.Round(ToDecimalOrZero(x.Taxable_Value), 2) != gstr1exportcgsttaxablevalue).ToList();
                     if (objTblNoWrong3 != null)
                     {
                         if (objTblNoWrong3.Count > 0)
@@ -509,7 +507,7 @@ namespace LORDADOR
 
                 if (formMode == 3)
                 {
-                    var objTblNoWrong4 = originalRegisterRows.Where(x => x.Taxable_Value == "987.95" || Math.Round(Convert.ToDecimal(x.Taxable_Value), 2) != gstr1importtaxablevalue).ToList();
+                    var objTblNoWrong4 = originalRegisterRows.Where(x => x.Taxable_Value == "987.95" || Math.Round(ToDecimalOrZero(x.Taxable_Value), 2) != gstr1importtaxablevalue).ToList();
                     if (objTblNoWrong4 != null)
                     {
                         if (objTblNoWrong4.Count > 0)
@@ -542,8 +540,8 @@ namespace LORDADOR
                         // differs from either IGST setting. It passes only when each pair of
                         // settings holds the same value.
                         var objSaleExport = originalRegisterRows.Where(x => x.HSN != "376" || ((x.HSN == "376" &&
-                            Math.Round(Convert.ToDecimal(x.Taxable_Value), 2) != nsoexportedq1taxablevalue) || ((x.HSN == "376" && Math.Round(Convert.ToDecimal(x.IGST), 2) != nsoexportedq1igstrate)) || ((x.HSN == "376" &&
-                            Math.Round(Convert.ToDecimal(x.Taxable_Value), 2) != nsoexportedItaxablevalue) || (x.HSN == "376" && Math.Round(Convert.ToDecimal(x.IGST), 2) != nsoexportedIigstrate)))).ToList();
+                            Math.Round(ToDecimalOrZero(x.Taxable_Value), 2) != nsoexportedq1taxablevalue) || ((x.HSN == "376" && Math.Round(ToDecimalOrZero(x.IGST), 2) != nsoexportedq1igstrate)) || ((x.HSN == "376" &&
+                            Math.Round(ToDecimalOrZero(x.Taxable_Value), 2) != nsoexportedItaxablevalue) || (x.HSN == "376" && Math.Round(ToDecimalOrZero(x.IGST), 2) != nsoexportedIigstrate)))).ToList();
                         if (objSaleExport != null)
                         {
                             if (objSaleExport.Count > 0)
@@ -563,8 +561,8 @@ namespace LORDADOR
                     {
                         // The two value comparisons at the end sit outside the HSN guards, so they
                         // apply to every row.
-                        var objTblNoWrong5 = originalRegisterRows.Where(x => (x.HSN != "376" && x.Taxable_Value == "1975.90" || (x.HSN != "376" && x.IGST == "355.66")) || Math.Round(Convert.ToDecimal(x.Taxable_Value), 2) != nsoexportedIIItaxablevalue1
-                            || Math.Round(Convert.ToDecimal(x.IGST), 2) != nsoexportedIIIigstrate).ToList();
+                        var objTblNoWrong5 = originalRegisterRows.Where(x => (x.HSN != "376" && x.Taxable_Value == "1975.90" || (x.HSN != "376" && x.IGST == "355.66")) || Math.Round(ToDecimalOrZero(x.Taxable_Value), 2) != nsoexportedIIItaxablevalue1
+                            || Math.Round(ToDecimalOrZero(x.IGST), 2) != nsoexportedIIIigstrate).ToList();
                         if (objTblNoWrong5 != null)
                         {
                             if (objTblNoWrong5.Count > 0)
@@ -585,7 +583,7 @@ namespace LORDADOR
                         // The trailing comparison is joined by ||, so any row whose rounded
                         // taxable value differs from nsoexportedIVQ1taxablevalue is reported,
                         // whatever its HSN.
-                        var objTblNoWrong6 = originalRegisterRows.Where(x => (x.HSN != "376" && x.Taxable_Value == "987.95") || Math.Round(Convert.ToDecimal(x.Taxable_Value), 2) != nsoexportedIVQ1taxablevalue).ToList();
+                        var objTblNoWrong6 = originalRegisterRows.Where(x => (x.HSN != "376" && x.Taxable_Value == "987.95") || Math.Round(ToDecimalOrZero(x.Taxable_Value), 2) != nsoexportedIVQ1taxablevalue).ToList();
                         if (objTblNoWrong6 != null)
                         {
                             if (objTblNoWrong6.Count > 0)
@@ -603,7 +601,7 @@ namespace LORDADOR
 
                     if (formMode == 3)
                     {
-                        var objTblNoWrong7 = originalRegisterRows.Where(x => (x.HSN != "376" && x.Taxable_Value == "987.95") || Math.Round(Convert.ToDecimal(x.Taxable_Value), 2) != nsoexportedIVQ3taxablevalue).ToList();
+                        var objTblNoWrong7 = originalRegisterRows.Where(x => (x.HSN != "376" && x.Taxable_Value == "987.95") || Math.Round(ToDecimalOrZero(x.Taxable_Value), 2) != nsoexportedIVQ3taxablevalue).ToList();
                         if (objTblNoWrong7 != null)
                         {
                             if (objTblNoWrong7.Count > 0)
@@ -622,6 +620,18 @@ namespace LORDADOR
             }
             #endregion
             return result;
+        }
+
+        private static decimal ToDecimalOrZero(object value)
+        {
+            decimal parsed;
+            return decimal.TryParse(Convert.ToString(value), out parsed) ? parsed : 0m;
+        }
+
+        private static DateTime? ToDateOrNull(object value)
+        {
+            DateTime parsed;
+            return DateTime.TryParse(Convert.ToString(value), out parsed) ? parsed : (DateTime?)null;
         }
     }
 }
