@@ -176,6 +176,7 @@ namespace LORDADOR
             // Only the first failing field is reported and focused, in the order of the checks
             // below. The method returns false as soon as any check fails.
             bool _proceed = true;
+            DateTime _openingDate;
             if (txtBankName.Text.Length == 0)
             {
                 _proceed = false;
@@ -188,10 +189,10 @@ namespace LORDADOR
                 System.Windows.Forms.DialogResult _res = MessageBox.Show("Please Enter Account Holder's Name", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 bool _retVal = txtAccountHoldersName.Focus();
             }
-            else if (txtOpeningDate.Text.Trim().Length != 10)
+            else if (txtOpeningDate.Text.Trim().Length != 10 || !DateTime.TryParse(txtOpeningDate.Text.Trim(), out _openingDate))
             {
-                // Only the length is checked here. "dd/MM/yyyy" is 2+1+2+1+4 = 10 characters. The
-                // actual parse happens in SaveData_Details through Convert.ToDateTime.
+                // The length and a current-culture parse are checked here. "dd/MM/yyyy" is
+                // 2+1+2+1+4 = 10 characters. The stored value is parsed in SaveData_Details through Convert.ToDateTime.
                 _proceed = false;
                 System.Windows.Forms.DialogResult _res1 = MessageBox.Show("Please Enter valid Opening Date (dd/MM/yyyy)", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 txtOpeningDate.Focus();
@@ -273,7 +274,10 @@ namespace LORDADOR
                 ClearData();
                 LoadData_ListView();
                 LoadViewFormat();
-                GlobalMethods.RefreshBankList(GlobalVariable.LoggedInCredentialMaster.ran);
+                if (GlobalVariable.LoggedInCredentialMaster != null)
+                {
+                    GlobalMethods.RefreshBankList(GlobalVariable.LoggedInCredentialMaster.ran);
+                }
             }
             else
             {
@@ -304,11 +308,11 @@ namespace LORDADOR
                     _vlist = new List<long>();
                     foreach (System.Windows.Forms.ListViewItem _item in lstSearches.SelectedItems)
                     {
-                        // After this loop, _GST_BankMasterID holds the ID of the last selected
-                        // item, and that value remains until ClearData or a double-click changes
-                        // it.
-                        _GST_BankMasterID = Convert.ToInt64(_item.Text);
-                        _vlist.Add(_GST_BankMasterID);
+                        // The selected IDs are collected without keeping them in
+                        // _GST_BankMasterID; a loaded row that is being deleted is released.
+                        long _selectedID = Convert.ToInt64(_item.Text);
+                        if (_selectedID == _GST_BankMasterID) _GST_BankMasterID = 0;
+                        _vlist.Add(_selectedID);
                     }
                     DeleteSelectedList();
                 }
