@@ -176,7 +176,7 @@ namespace LORDADOR
             SetColumnHeader(StringTable.LookupString(293599), StringTable.LookupString(396154), (ushort)ConstantLookup.ConstantLookup2(694032), ConstantLookup.ConstantLookup2(694036),
                 (ReoGridHorAlign)ConstantLookup.ConstantLookup2(694040), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(694044));
 
-            _FocusRow += ConstantLookup.ConstantLookup2(694048);
+            _FocusRow = ConstantLookup.ConstantLookup2(694048);
             _WSBillMainItem.Ranges[string.Concat(StringTable.LookupString(166713), _FocusRow)].Select();
 
             SetNumberFormat(string.Concat(StringTable.LookupString(769765), _MaxRows));
@@ -438,13 +438,13 @@ namespace LORDADOR
                 if (Convert.ToString(_WSBillMainItem.Cells[StringTable.LookupString(166713) + (row + ConstantLookup.ConstantLookup2(694216))].Data).Trim() == ""
                     && Convert.ToString(_WSBillMainItem.Cells[StringTable.LookupString(166716) + (row + ConstantLookup.ConstantLookup2(694220))].Data).Trim() == "")
                 {
-                    // This counter is never reset by a filled row. The scan therefore stops after
-                    // a total number of blank rows, not after a run of consecutive ones, and
-                    // filled rows that come after that many blanks are never read.
+                    // A filled row resets this counter, so the scan stops after a run of
+                    // consecutive blank rows.
                     emptyRowCount += ConstantLookup.ConstantLookup2(694224);
                 }
                 else
                 {
+                    emptyRowCount = ConstantLookup.ConstantLookup2(694208);
                     transporter = new GST_TransporterMaster();
 
                     transporter.TransporterName = Convert.ToString(_WSBillMainItem.Cells[StringTable.LookupString(166713) + (row + ConstantLookup.ConstantLookup2(694228))].Data).Trim();
@@ -500,12 +500,17 @@ namespace LORDADOR
                     transporter.City = Convert.ToString(_WSBillMainItem.Cells[StringTable.LookupString(204855) + (row + ConstantLookup.ConstantLookup2(694280))].Data).Trim();
                     transporter.ContactPerson = Convert.ToString(_WSBillMainItem.Cells[StringTable.LookupString(293787) + (row + ConstantLookup.ConstantLookup2(694284))].Data).Trim();
 
-                    // Convert.ToInt32 turns an empty cell into 0 and throws FormatException for
-                    // text that is not a number. That exception leaves this method before
-                    // CheckIsValidbefore_Insert runs. A pincode of 0 skips validation, and
+                    // An empty cell reads as 0, and text that is not a number is flagged as an
+                    // invalid pincode. A pincode of 0 skips validation, and
                     // DisplayGrid writes a stored 0 back as a blank cell, so reading and display
                     // agree.
-                    transporter.Pincode = Convert.ToInt32(_WSBillMainItem.Cells[StringTable.LookupString(112839) + (row + ConstantLookup.ConstantLookup2(694288))].Data);
+                    string pincodeText = Convert.ToString(_WSBillMainItem.Cells[StringTable.LookupString(112839) + (row + ConstantLookup.ConstantLookup2(694288))].Data).Trim();
+                    int pincode = 0;
+                    if (pincodeText != "" && !int.TryParse(pincodeText, out pincode))
+                    {
+                        _intPincodeInvalidPopup.Add(row + ConstantLookup.ConstantLookup2(694296));
+                    }
+                    transporter.Pincode = pincode;
                     if (transporter.Pincode != 0)
                     {
                         if (transporter.Pincode.ToString().Trim().Length > ConstantLookup.ConstantLookup2(694292))
@@ -750,7 +755,7 @@ namespace LORDADOR
                 string transporterGstin = Convert.ToString(_WSBillMainItem.Cells[StringTable.LookupString(166716) + (_DeleteRowIndex + ConstantLookup.ConstantLookup2(694496))].Data).ToUpper();
 
                 int row = ConstantLookup.ConstantLookup2(694500);
-                while (row <= _WSBillMainItem.MaxContentRow)
+                while (row - ConstantLookup.ConstantLookup2(694504) <= _WSBillMainItem.MaxContentRow)
                 {
                     if (Convert.ToString(_WSBillMainItem.Cells[StringTable.LookupString(166713) + row].Data).ToUpper() == transporterName)
                     {
@@ -796,7 +801,7 @@ namespace LORDADOR
             long transporterId;
 
             int row = ConstantLookup.ConstantLookup2(694596);
-            while (row <= _WSBillMainItem.MaxContentRow)
+            while (row - ConstantLookup.ConstantLookup2(694504) <= _WSBillMainItem.MaxContentRow)
             {
                 transporterIdText = Convert.ToString(_WSBillMainItem.Cells[StringTable.LookupString(293793) + row].DisplayText);
                 long.TryParse(transporterIdText, out transporterId);
@@ -830,12 +835,12 @@ namespace LORDADOR
                         errorListTransporter.MaxRow = _WSBillMainItem.MaxContentRow;
                         btnUpdate_Toggle(ConstantLookup.ConstantLookup2(694616) != 0);
                         errorListTransporter.ClearErrors();
-                        // The range is cleared from its first cell down to the current
-                        // MaxContentRow, and then its background and border are reset.
-                        _WSBillMainItem.Ranges[StringTable.LookupString(621387) + _WSBillMainItem.MaxContentRow].IsReadonly = ConstantLookup.ConstantLookup2(694620) != 0;
-                        _WSBillMainItem.DeleteRangeData(StringTable.LookupString(621387) + _WSBillMainItem.MaxContentRow);
-                        _WSBillMainItem.Ranges[StringTable.LookupString(621387) + _WSBillMainItem.MaxContentRow].Style.BackColor = Color.White;
-                        _WSBillMainItem.Ranges[StringTable.LookupString(621387) + _WSBillMainItem.MaxContentRow].Border.All = RangeBorderStyle.SilverSolid;
+                        // The range is cleared from its first cell down to the current last
+                        // content row, and then its background and border are reset.
+                        _WSBillMainItem.Ranges[StringTable.LookupString(621387) + (_WSBillMainItem.MaxContentRow + ConstantLookup.ConstantLookup2(694504))].IsReadonly = ConstantLookup.ConstantLookup2(694620) != 0;
+                        _WSBillMainItem.DeleteRangeData(StringTable.LookupString(621387) + (_WSBillMainItem.MaxContentRow + ConstantLookup.ConstantLookup2(694504)));
+                        _WSBillMainItem.Ranges[StringTable.LookupString(621387) + (_WSBillMainItem.MaxContentRow + ConstantLookup.ConstantLookup2(694504))].Style.BackColor = Color.White;
+                        _WSBillMainItem.Ranges[StringTable.LookupString(621387) + (_WSBillMainItem.MaxContentRow + ConstantLookup.ConstantLookup2(694504))].Border.All = RangeBorderStyle.SilverSolid;
                         MessageBox.Show(StringTable.LookupString(770596), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     else
@@ -958,8 +963,9 @@ namespace LORDADOR
                 dataSet = null;
                 GC.Collect();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
