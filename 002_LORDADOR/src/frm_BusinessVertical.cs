@@ -639,7 +639,7 @@ namespace LORDADOR
                 }
             }
 
-            if (cmbDealerType.SelectedIndex < 1)
+            if (cmbDealerType.SelectedIndex < 0)
             {
                 MessageBox.Show(Constants.MESSAGE_BV_SELECT_TYPE, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 cmbDealerType.Focus();
@@ -647,8 +647,8 @@ namespace LORDADOR
             }
 
             // The nature combo is a DropDown, so a typed value with no list selection is accepted.
-            // The value is refused only when there is no selection and the text is blank.
-            if (cmbNatureOfBusiness.SelectedIndex < 0 && Convert.ToString(cmbNatureOfBusiness.Text).Trim() == "")
+            // The value is refused when the text is blank and no item past the first is selected.
+            if (cmbNatureOfBusiness.SelectedIndex < 1 && Convert.ToString(cmbNatureOfBusiness.Text).Trim() == "")
             {
                 MessageBox.Show(Constants.MESSAGE_BV_ENTER_NATURE_OF_BUSINESS, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 cmbNatureOfBusiness.Focus();
@@ -729,7 +729,9 @@ namespace LORDADOR
                             {
                                 Frm_TempRegister tempRegister = new Frm_TempRegister(AssesseeId, BusinessVerticalID);
                                 tempRegister.ShowDialog();
-                                if (tempRegister.TranNo != "")
+                                bool registered = tempRegister.TranNo != "";
+                                tempRegister.Dispose();
+                                if (registered)
                                 {
                                     SelectBusinessVertical();
                                     Load_PremiseMaster();
@@ -804,14 +806,14 @@ namespace LORDADOR
                     premiseBLL_New.DataEnt_PremiseMaster.Col_CENTRE_JURISDICTION = "";
                 }
 
-                // Index 0 is the blank item added in InitializeComponent, so ">= 0" can store that
-                // item's id. Text typed with no selection is not written here.
+                // Index 0, the blank item, is refused by ValidateForm. Text typed with no selection
+                // is not written here.
                 if (cmbNatureOfBusiness.SelectedIndex >= 0)
                 {
                     premiseBLL_New.DataEnt_PremiseMaster.Col_Section_Nature_Of_Business = Convert.ToString(cmbNatureOfBusiness.ItemData[cmbNatureOfBusiness.SelectedIndex]);
                 }
 
-                if (cmbDealerType.SelectedIndex >= 1)
+                if (cmbDealerType.SelectedIndex >= 0)
                 {
                     premiseBLL_New.DataEnt_PremiseMaster.Col_BUSINESS_VERTICAL_TYPE = Convert.ToInt32(cmbDealerType.ItemData[cmbDealerType.SelectedIndex]);
                 }
@@ -1922,8 +1924,6 @@ namespace LORDADOR
             this.txtRegistrationNo.Name = "txtRegistrationNo";
             this.txtRegistrationNo.Size = new Size(145, 20);
             this.txtRegistrationNo.TabIndex = 9;
-            this.txtRegistrationNo.KeyUp += new KeyEventHandler(this.txtGSTIN_KeyUp);
-            this.txtRegistrationNo.Leave += new EventHandler(this.txtGSTIN_Leave);
             //
             // txtGSTIN
             //
