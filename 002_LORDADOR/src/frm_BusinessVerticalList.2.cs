@@ -96,6 +96,10 @@ namespace LORDADOR
             {
                 dsBusinessVertical = GSTBLL.GST_PremiseMaster_BLL.GetBusinessVerticalList(objPremiseMaster_BLL, ref objException);
             }
+            if (dsBusinessVertical == null && objException != null)
+            {
+                MessageBox.Show(objException.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
