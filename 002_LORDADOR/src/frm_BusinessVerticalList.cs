@@ -90,8 +90,7 @@ namespace LORDADOR
         }
         /// <summary>
         /// One user type loads only the premises of the current user id; every other type loads the
-        /// full set. The error out-value is not read here, so a failed load can only show up
-        /// through premiseData.
+        /// full set. When the load returns an error, its message is shown to the user.
         /// </summary>
         private void LoadPremiseData()
         {
@@ -100,9 +99,15 @@ namespace LORDADOR
             if ((int)GlobalVariable.Global_UserType == ConstantLookup.ConstantLookup2(175916))
             {
                 premiseData = Holder057.ijpd(premiseBll, GlobalVariable.Global_UserId, ref error);
-                return;
             }
-            premiseData = SelfHolder147.ifbv(premiseBll, ref error);
+            else
+            {
+                premiseData = SelfHolder147.ifbv(premiseBll, ref error);
+            }
+            if (error != null && error.HasError)
+            {
+                SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(error), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         /// <summary>
         /// This reloads premiseData and rebuilds the list. Rows are added only when the data set
@@ -475,8 +480,8 @@ namespace LORDADOR
         }
         /// <summary>
         /// CheckedChanged is also raised when a wired option is cleared. That is how choosing the
-        /// category or extra option reaches ApplySearchColumn, since those two buttons are not
-        /// wired to this handler.
+        /// category option reaches ApplySearchColumn, since that button is not wired to this
+        /// handler; the extra option has its own handler.
         /// </summary>
         private void searchOption_CheckedChanged(object sender, EventArgs e)
         {
@@ -591,8 +596,8 @@ namespace LORDADOR
         }
         /// <summary>
         /// One request is built from the entry and premise ids plus the current user, time and
-        /// partyGstin, and then posted. Any exception is swallowed, so a failure surfaces only when
-        /// the send returns false. Callers carry on in either case.
+        /// partyGstin, and then posted. A failed send or an exception is shown to the user as a
+        /// message. Callers carry on in either case.
         /// </summary>
         private void SendPremiseToMaster(long entryId, long premiseId)
         {
@@ -629,8 +634,9 @@ namespace LORDADOR
                     SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(lastError), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(176340), (MessageBoxIcon)ConstantLookup.ConstantLookup2(176344));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                SingletonHolder0436.ShowMessage(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void listOutputButton_Click(object sender, EventArgs e)
@@ -760,7 +766,7 @@ namespace LORDADOR
         }
         private void extraRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-
+            ApplySearchColumn();
         }
         #region Dispose
         /// <summary>
