@@ -188,12 +188,14 @@ namespace LORDADOR
                     {
                         clsPleaseWait.Stop();
                         System.Windows.Forms.DialogResult dr = webshowCustomMsgbox.ShowMsgType1("Challan details saved successfully.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        // Reloading shows the saved rows. The batch is still held afterwards, so
-                        // Save stays enabled.
+                        // Reloading shows the saved rows. The batch is released first, so
+                        // Save is disabled.
+                        l_ChallanTaxPaid = null;
                         loadallbox();
                     }
                     else
                     {
+                        clsPleaseWait.Stop();
                         System.Windows.Forms.DialogResult result = webshowCustomMsgbox.ShowMsgType1(clsPredefindMessage.MessagePredefindText(msgboxid), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     MyDBChallanTaxPaid = null;
@@ -223,7 +225,7 @@ namespace LORDADOR
         /// </summary>
         private void tlstrpDelete_Click(object sender, EventArgs e)
         {
-            if (LVChallanTaxDetails.SelectedItems != null)
+            if (LVChallanTaxDetails.SelectedItems.Count > 0)
             {
                 MyDBChallanTaxPaid = clsObjectDynamic.ObjectBLLChallanTaxPaid();
                 // msgboxid is passed by reference so the failure branch can turn it into a
@@ -496,9 +498,9 @@ namespace LORDADOR
             this.chPaymentDate,
             this.chIGSTAmount,
             this.chCGSTAmount,
-            this.chOtherInterest,
             this.chSGSTAmount,
             this.chOtherAmount,
+            this.chOtherInterest,
             this.chInvalidRecordType,
             this.chInvalidRecordNumber});
             this.LVChallanTaxDetails.Dock = System.Windows.Forms.DockStyle.Fill;
