@@ -192,7 +192,7 @@ namespace LORDADOR
             else
             {
                 objGst_Challan_BLL.DataGST_Challan.PaymentDate = 0;
-                objGst_Challan_BLL.DataGST_Challan.Remarks = "Payment Updated";
+                objGst_Challan_BLL.DataGST_Challan.Remarks = "Status Updated";
             }
             objGst_Challan_BLL.AddRecord();
             objGst_Challan_BLL.SetData();
@@ -397,7 +397,7 @@ namespace LORDADOR
                         WebListViewChallan.Items.Clear();
                         Methods.WriteLog("Challan status response: " + ChkStat, "ChallanTaxPaid");
                         // A response that is not a JSON array throws here and ends in the catch
-                        // below, which only logs it. The list stays empty and the Save button
+                        // below, which logs it and tells the user. The list stays empty and the Save button
                         // keeps its previous visibility.
                         ChallanIds = JsonConvert.DeserializeObject<RootObject[]>(ChkStat);
                         WebListViewChallan.Items.Clear();
@@ -500,6 +500,7 @@ namespace LORDADOR
             catch (Exception ex)
             {
                 Methods.WriteLog("Error while fetching challan status: " + Methods.Trim(ex.Message), "ChallanTaxPaid");
+                MessageBox.Show("Error while fetching challan status: " + Methods.Trim(ex.Message), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
