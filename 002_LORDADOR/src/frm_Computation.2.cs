@@ -58,10 +58,11 @@ namespace LORDADOR
                 data = null;
                 return SecurityBal.GetRoleInTable(12);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any exception turns into this code and is discarded, so the remaining periods
-                // still run.
+                // Any exception is shown to the user and turns into this code, so the remaining
+                // periods still run.
+                System.Windows.Forms.MessageBox.Show("Computation for period " + year + " failed: " + ex.Message, "Computation", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return SecurityBal.GetRoleInTable(13);
             }
         }
