@@ -31,7 +31,7 @@ namespace LORDADOR
             // MapID fails == "" and passes != "". Such a row is counted in the party-IGST total,
             // not the plain one.
             _GST_AdjustmentOfITC.Intra_Yes = Convert.ToDecimal(zxc.Where(x => x.IsCrDb == false && x.TradeRelation == TradeType.State && x.MapID == "").Sum(x => (x.PaidAmt)));
-            _GST_AdjustmentOfITC.Inter_Yes_PartyIGST = Convert.ToDecimal(zxc.Where(x => x.IsCrDb == false && x.TransactionType == TransactionType.Sales && x.TradeRelation == TradeType.State && x.MapID != "").Sum(x => (x.PaidAmt)));
+            _GST_AdjustmentOfITC.Inter_Yes_PartyIGST = Convert.ToDecimal(zxc.Where(x => x.IsCrDb == false && x.TradeRelation == TradeType.State && x.MapID != "").Sum(x => (x.PaidAmt)));
 
             // Export and SEZ totals add TaxableValue. The domestic, credit/debit and
             // reverse-charge totals add PaidAmt. Mixing the two fields would change what the
@@ -49,7 +49,7 @@ namespace LORDADOR
             _GST_AdjustmentOfITC.Export_N_Payment_No_ExportwithoutLUT_IGST = Convert.ToDecimal(zxc.Where(x => x.ExptImpCat == ExportImportCategory.ExportwithoutLUT && x.IsLUT == LUTYesNo.No && x.MapID != "").Sum(x => x.TaxableValue));
 
             _GST_AdjustmentOfITC.Inter_No = Convert.ToDecimal(zxc.Where(x => x.IsCrDb == false && x.TradeRelation == TradeType.Central && x.MapID == "").Sum(x => x.PaidAmt));
-            _GST_AdjustmentOfITC.Inter_No_PartyIGST = Convert.ToDecimal(zxc.Where(x => x.TradeRelation == TradeType.Central && x.MapID != "").Sum(x => x.PaidAmt));
+            _GST_AdjustmentOfITC.Inter_No_PartyIGST = Convert.ToDecimal(zxc.Where(x => x.IsCrDb == false && x.TradeRelation == TradeType.Central && x.MapID != "").Sum(x => x.PaidAmt));
 
             // The IsCrDb == true rows here are the same rows that the IsCrDb == false filters
             // above leave out. This keeps notes separate from ordinary sales in the intra and
@@ -83,6 +83,7 @@ namespace LORDADOR
             obj._GST_AdjustmentOfITC = _GST_AdjustmentOfITC;
             // ShowDialog is modal, so this form waits until the adjustment dialog is closed.
             obj.ShowDialog();
+            obj.Dispose();
         }
         /// <summary>
         /// Handles a double-click on the summary list. The selected row's FormType and DocumentID
@@ -294,6 +295,7 @@ namespace LORDADOR
                                             }
                                             zzh.Visible = true;
                                             zzi.Visible = true;
+                                            zzi.Items.Clear();
                                             zzi.Items.Add("");
                                             zzi.Items.Add("");
                                             zzi.Items.Add("");
