@@ -152,7 +152,7 @@ namespace LORDADOR
                     {
                         #region for Validation error
 
-                        DataTable loc_ValidationTable = _dsBusinessGSTData.Tables[StringTable.LookupString(1305218)];
+                        DataTable loc_ValidationTable = _dsBusinessGSTData != null ? _dsBusinessGSTData.Tables[StringTable.LookupString(1305218)] : null;
                         if (loc_ValidationTable != null)
                         {
                             if (loc_ValidationTable.Rows.Count > ConstantLookup.ConstantLookup2(1576528))
@@ -408,6 +408,7 @@ namespace LORDADOR
         /// </summary>
         public void LoadComputationData(int type = 0, int RefreshModuleType = 0, bool _RefreshPartyType = true)
         {
+            bool loc_Reloaded = false;
             if ((int)dalq == ConstantLookup.ConstantLookup2(1576780) || (int)dalq == ConstantLookup.ConstantLookup2(1576784))
             {
                 if (type == 0)
@@ -418,6 +419,7 @@ namespace LORDADOR
                     if (GlobalVariable.LoginedUserRoleCode == ConstantLookup.ConstantLookup2(1576788))
                     {
                         _DSComputation = Computation_DALO.dacq(dalj, dall, dalm, dalo, dalp, ref dali);
+                        loc_Reloaded = true;
                     }
                     else
                     {
@@ -496,6 +498,7 @@ namespace LORDADOR
                                 // dalx holds at this point.
                                 _DSComputation = Computation_DALO.dads(dalj, dall, dalm, dalo, dalp
                                     , GlobalVariable.SGSTCGSTDetailsRefreshingWise(), ConstantLookup.ConstantLookup2(1576808), GlobalVariable.Carry2AData, GlobalVariable.GSTR2A_CarryForwardDate, dalx, ref dali, ConstantLookup.ConstantLookup2(1576812) != 0);
+                                loc_Reloaded = true;
                             }
                             General.clsWinformControl.dabv("11h28p2QNUwaeTaZ06D08wb1O340OG31jj9ylDRKb29n0B7x1MhDyd683n4sA28B3yClose", "11h28p2QNUwaeTaZ06D08wb1O340OG31jj9ylDRKb29n0B7x1MhDyd683n4sA28B3w");
                         }
@@ -545,13 +548,14 @@ namespace LORDADOR
                             loc_TranTable = "Cr\'";
                         }
                     }
-                    // With an empty suffix _DSComputation keeps its previous contents, and the
-                    // merge block and ApplyAdvanceRules below work on those.
+                    // With an empty suffix _DSComputation keeps its previous contents, the merge
+                    // block below is skipped, and ApplyAdvanceRules works on those.
                     if (loc_TranTable != "")
                     {
                         dalj = new Computation_BLL();
                         _DSComputation = Computation_DALO.dace(dalj, dall, loc_TranTable, dalo, dalp
                             , GlobalVariable.SGSTCGSTDetailsRefreshingWise(), ref dali);
+                        loc_Reloaded = true;
 
 
                         dalj = null;
@@ -562,7 +566,7 @@ namespace LORDADOR
                 // (RefreshModuleType 0) with Carry2AData 0. Each target table must exist whenever
                 // its source does. Merge appends rows unless the target has a matching primary
                 // key, so running this twice on the same data set adds them twice.
-                if (GlobalVariable.SGSTCGSTDetailsRefreshingWise() == ConstantLookup.ConstantLookup2(1576904) && GlobalVariable.Carry2AData == 0 && RefreshModuleType == 0)
+                if (loc_Reloaded && GlobalVariable.SGSTCGSTDetailsRefreshingWise() == ConstantLookup.ConstantLookup2(1576904) && GlobalVariable.Carry2AData == 0 && RefreshModuleType == 0)
                 {
                     if (_DSComputation.Tables[StringTable.LookupString(399931)] != null)
                     {
