@@ -129,6 +129,7 @@ namespace LORDADOR
             adjustmentForm.AdjustmentOfITC = _GST_AdjustmentOfITC;
             // ShowDialog blocks until the adjustment form is closed.
             DialogResult result = adjustmentForm.ShowDialog();
+            adjustmentForm.Dispose();
         }
 
     }
