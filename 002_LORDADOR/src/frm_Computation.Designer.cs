@@ -419,6 +419,7 @@ namespace LORDADOR
                         }
                         SingletonHolder3259.gmxx(dano, ConstantLookup.ConstantLookup2(1578972) != 0);
                         SingletonHolder3259.gmxx(danp, ConstantLookup.ConstantLookup2(1578976) != 0);
+                        SingletonHolder22912.hemt(SharedHolder102.immf(danp));
                         Singleton3874.itrs(SharedHolder102.immf(danp), StringTable.LookupString(99557));
                         Singleton3874.itrs(SharedHolder102.immf(danp), StringTable.LookupString(449420));
                         Singleton3874.itrs(SharedHolder102.immf(danp), StringTable.LookupString(1305992));
@@ -560,6 +561,7 @@ namespace LORDADOR
                 StatusBar.bbil(StringTable.LookupString(52926));
                 Frm_AdjustmentOfOffsetLiability offsetForm = Singletons.xji.hqzb();
                 SingletonHolder36515.hqjb(offsetForm, (long)dalo, (long)dalp, dalm, dall);
+                StatusBar.bbnj();
                 SelfHolder140.ifbh(offsetForm);
                 return;
             }
