@@ -495,8 +495,10 @@ namespace LORDADOR
                 SingletonHolder11321.Apply();
                 StatusBar.Hide();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                StatusBar.Hide();
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -581,7 +583,9 @@ namespace LORDADOR
                             frm = new frm_SingleDebitCreditNoteRegister();
                             frm.SendOption(IGlobal.obj2long(lstvRecord.SelectedItems[ConstantLookup.ConstantLookup2(340804)].SubItems[ConstantLookup.ConstantLookup2(340808)].Text), (short)_MonthId, ConstantLookup.ConstantLookup2(340812), ConstantLookup.ConstantLookup2(340816) != 0);
                             StatusBar.Hide();
-                            if (frm.ShowDialog() == DialogResult.OK)
+                            DialogResult result = frm.ShowDialog();
+                            frm.Dispose();
+                            if (result == DialogResult.OK)
                             {
                                 Display();
                                 return;
@@ -611,7 +615,9 @@ namespace LORDADOR
                         // set in AddItemInListview.
                         objfrm.SendOption(_AssesseeId, _PremiseId, _Fyear, _MonthId, IGlobal.obj2long(lstvRecord.SelectedItems[ConstantLookup.ConstantLookup2(340852)].SubItems[ConstantLookup.ConstantLookup2(340856)].Text), IGlobal.obj2long(lstvRecord.SelectedItems[ConstantLookup.ConstantLookup2(340860)].SubItems[ConstantLookup.ConstantLookup2(340864)].Text));
                         StatusBar.Hide();
-                        if (objfrm.ShowDialog() == DialogResult.OK)
+                        DialogResult result = objfrm.ShowDialog();
+                        objfrm.Dispose();
+                        if (result == DialogResult.OK)
                         {
                             Display();
                         }
