@@ -118,6 +118,10 @@ namespace LORDADOR
 			objPartyMaster_BLL = new PartyMaster_BLL();
 			dsPrimary = SingletonHolder2020.Invoke(objPartyMaster_BLL, sintStateUTCode, sintLocationCode, ref wex);
 			objPartyMaster_BLL = null;
+			if (dsPrimary == null)
+			{
+				SingletonHolder0436.ShowMessage(InstanceHolder03314.Apply(wex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 
 		private void LoadDataGrid()
