@@ -41,11 +41,11 @@ namespace LORDADOR
 					zpg.DataGST_DebitCreditNoteRegisterMaster_dup.UPartyName = cls_CreditDebitNoteRegister2.UPartyName;
 					zpg.DataGST_DebitCreditNoteRegisterMaster_dup.UPartySiteState = cls_CreditDebitNoteRegister2.UPartySiteState;
 					zpg.DataGST_DebitCreditNoteRegisterMaster_dup.UstateCode = GlobalFunction.ConvertToString(cls_CreditDebitNoteRegister2.UstateCode);
-					// When the first line has no original document number, the master keeps
-					// whatever value it carried from the previous note in this loop.
+					// When the first line has no original document number, the master's original
+					// document number is left blank.
 					if (Convert.ToString(cls_CreditDebitNoteRegister2.UoriginalDocNumber) == "")
 					{
-						zpg.DataGST_DebitCreditNoteRegisterMaster_dup.UoriginalDocNumber = zpg.DataGST_DebitCreditNoteRegisterMaster_dup.UoriginalDocNumber;
+						zpg.DataGST_DebitCreditNoteRegisterMaster_dup.UoriginalDocNumber = "";
 					}
 					else
 					{
@@ -98,6 +98,7 @@ namespace LORDADOR
 						zpg.DataGST_DebitCreditNoteRegisterMaster_dup.UPartyType = 35;
 					}
 					zpg.DataGST_DebitCreditNoteRegisterMaster_dup.UPartyID = zpu;
+					zpg.DataGST_DebitCreditNoteRegisterMaster_dup.UIsItcEligible = 0;
 					// Selects every line, including the first, that shares this note number; the
 					// comparison is exact and case sensitive.
 					foreach (cls_CreditDebitNoteRegister current in zpl.Where(c => c.UDebitCreditNoteNo == cls_CreditDebitNoteRegister2.UDebitCreditNoteNo).ToList())
@@ -146,7 +147,7 @@ namespace LORDADOR
 							zpg.DataGST_DebitCreditNoteRegisterDetails_dup.UtransactionType = "B2BUR";
 						}
 						// A single ITC-eligible line marks the whole master eligible; the flag is
-						// never reset to 0 here.
+						// reset to 0 before each note's lines are read.
 						if (current.UIsItcEligible == 1)
 						{
 							zpg.DataGST_DebitCreditNoteRegisterMaster_dup.UIsItcEligible = 1;
@@ -204,10 +205,10 @@ namespace LORDADOR
 
 		private void frm_DebitCreditNoteRegister_GST_DebitCreditNoteRegister_Update(object sender, EventArgs e)
 		{
-			zph = new PartyMaster_BLL();
+			zpg = new GST_DebitCreditNoteRegister_BLL();
 			if (MessageBox.Show("Are you sure you want to save Debit/Credit Note Register?", GlobalVariable.ApplicationName, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
 			{
-				if (zph.PartyMaster_Update(zps, zpt, out zpi))
+				if (zpg.GST_DebitCreditRegister_Update(out zpi))
 				{
 					MessageBox.Show("Data Saved Successfully.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 					return;
@@ -308,7 +309,7 @@ namespace LORDADOR
 				MessageBox.Show(WebtelException.WebtelException.GetMessageString(zpi), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
 			}
-			// Unsaved notes are matched on note number in column B and type in column C.
+			// Unsaved notes are matched on note number in column B and type in column D.
 			string noteNo = Convert.ToString(zqh.Cells["B" + (zqa + 1)].Data);
 			string noteType = Convert.ToString(zqh.Cells["D" + (zqa + 1)].Data);
 			int index = 5;
@@ -316,7 +317,7 @@ namespace LORDADOR
 			{
 				if (Convert.ToString(zqh.Cells["B" + index].Data) == noteNo)
 				{
-					if (Convert.ToString(zqh.Cells["C" + index].Data) == noteType)
+					if (Convert.ToString(zqh.Cells["D" + index].Data) == noteType)
 					{
 						zqh.DeleteRows(index - 1, 1);
 						// Deleting shifts later rows up, so the scan restarts at row 5 until no
