@@ -20,10 +20,11 @@ namespace LORDADOR
             // Reads the cells of sheet row variable + 6. With variable at 0 that is row 6. E holds
             // the GSTIN, B the start date and C the end date.
             string p_gstin = Convert.ToString(GetvalueSpread(ss.Cells[("E" + (variable + 6).ToString())]));
-            // Convert.ToDateTime throws a FormatException when the cell text is not a date, so a
-            // bad cell stops the whole load.
-            DateTime p_dtfrom = Convert.ToDateTime(Convert.ToString(GetvalueSpread(ss.Cells[("B" + (variable + 6).ToString())])));
-            DateTime p_dtto = Convert.ToDateTime(Convert.ToString(GetvalueSpread(ss.Cells[("C" + (variable + 6).ToString())])));
+            // A cell whose text is not a date leaves that date at its default value.
+            DateTime p_dtfrom;
+            DateTime.TryParse(Convert.ToString(GetvalueSpread(ss.Cells[("B" + (variable + 6).ToString())])), out p_dtfrom);
+            DateTime p_dtto;
+            DateTime.TryParse(Convert.ToString(GetvalueSpread(ss.Cells[("C" + (variable + 6).ToString())])), out p_dtto);
 
             List<cls_CreditDebitNoteRegister> credits = new List<cls_CreditDebitNoteRegister>();
             ArrayList gstins = new ArrayList();
@@ -84,9 +85,9 @@ namespace LORDADOR
                             if (gstins.Contains(element.Distributed_GSTIN + element.ISD_Location) == false)
                             {
                                 gstins.Add(element.Distributed_GSTIN + element.ISD_Location);
-                                // The filter here matches on GSTIN alone. Every location of one
-                                // GSTIN therefore feeds each summary row built for that GSTIN.
-                                List<cls_CreditDebitNoteRegister> elements_filtered = lslvar.Where(x => x.Distributed_GSTIN == element.Distributed_GSTIN).ToList();
+                                // The filter matches on GSTIN and location, so each summary row
+                                // holds only its own location's records.
+                                List<cls_CreditDebitNoteRegister> elements_filtered = lslvar.Where(x => x.Distributed_GSTIN == element.Distributed_GSTIN && x.ISD_Location == element.ISD_Location).ToList();
                                 if (elements_filtered != null)
                                 {
                                     if (elements_filtered.Count > 0)
@@ -115,8 +116,11 @@ namespace LORDADOR
 
             }
 
-            // When no group was built, the list, text boxes and labels keep whatever the previous
-            // search put there.
+            // The list, text boxes and labels are cleared first, so a search with no group shows
+            // nothing from the previous search.
+            lvDebitCreditRegister.Items.Clear();
+            txtFrom.Text = txtTo.Text = txtGstin.Text = txtTradename.Text = "";
+            lblTotalcount.Text = lblTaxableSum.Text = lblCGSTSum.Text = lblSGSTSum.Text = lblIGSTSum.Text = lblCessSum.Text = "";
             if (credits != null)
             {
                 if (credits.Count > 0)
@@ -141,10 +145,10 @@ namespace LORDADOR
                         row.SubItems.Add(credit.ISD_Location);
                     }
                     //methods textboxes
-                    txtFrom.Text = credits.First().Document_No;
-                    txtTo.Text = credits.First().Place_Of_Supply;
+                    txtFrom.Text = p_dtfrom.ToShortDateString();
+                    txtTo.Text = p_dtto.ToShortDateString();
                     txtGstin.Text = p_gstin;
-                    txtTradename.Text = p_gstin;
+                    txtTradename.Text = credits.First().To_Trade_Name;
                     // Counts distinct document numbers, not summary rows. Two groups that share
                     // one Document_No count once.
                     lblTotalcount.Text = credits.GroupBy(grp => grp.Document_No).Select(grp => grp.First()).Count().ToString("0");
