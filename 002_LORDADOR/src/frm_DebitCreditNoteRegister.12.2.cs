@@ -41,7 +41,7 @@ namespace LORDADOR
 
                         // Grid cell addresses are 1-based, so loop index 0 addresses row 1, as in
                         // "B1".
-                        for (int iCounter = 0; iCounter <= worksheet.RowCount; iCounter++)
+                        for (int iCounter = 0; iCounter < worksheet.RowCount; iCounter++)
                         {
                             // Both the long and short labels are folded to "Dr Note" or "Cr Note".
                             // This lets the sheet's label match the list's note type in either
@@ -366,8 +366,9 @@ namespace LORDADOR
                     UseLBLPartyListData();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             // This runs after both normal completion and a caught exception, so the wait form
