@@ -96,11 +96,11 @@ namespace LORDADOR {
                 {
                     if (objsave.FileName != "")
                     {
-                        // The template path depends on the current working directory, not the
-                        // executable folder. An existing file at the chosen path is overwritten.
-                        if (System.IO.File.Exists(System.IO.Directory.GetCurrentDirectory() + "\\New_Format\\NRTF_Credit_Debit_Note.xml"))
+                        // The template path depends on the executable folder, not the current
+                        // working directory. An existing file at the chosen path is overwritten.
+                        if (System.IO.File.Exists(Application.StartupPath + "\\New_Format\\NRTF_Credit_Debit_Note.xml"))
                         {
-                            System.IO.File.Copy((System.IO.Directory.GetCurrentDirectory() + "\\New_Format\\NRTF_Credit_Debit_Note.xml"), objsave.FileName, true);
+                            System.IO.File.Copy((Application.StartupPath + "\\New_Format\\NRTF_Credit_Debit_Note.xml"), objsave.FileName, true);
                             MessageBox.Show("Stucture Exported Sucessfully");
                         }
                         else
