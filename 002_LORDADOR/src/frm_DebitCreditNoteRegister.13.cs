@@ -40,9 +40,9 @@ namespace LORDADOR
                         if (!ColFill.Contains(singledata.DEBIT_NOTE_NO + singledata.DEBIT_NOTE_DATE))
                         {
                             ColFill.Add(singledata.DEBIT_NOTE_NO + singledata.DEBIT_NOTE_DATE);
-                            // Lines are matched on note number only, so every "N" line with this
-                            // number is summed into the row whatever its date.
-                            var invData = debitRegister.Where(q => q.DEBIT_NOTE_NO == singledata.DEBIT_NOTE_NO && q.RECORD_TYPE == "N").ToList();
+                            // Lines are matched on note number and date, so only the "N" lines of
+                            // this pair are summed into the row.
+                            var invData = debitRegister.Where(q => q.DEBIT_NOTE_NO == singledata.DEBIT_NOTE_NO && q.DEBIT_NOTE_DATE == singledata.DEBIT_NOTE_DATE && q.RECORD_TYPE == "N").ToList();
                             if (invData != null && invData.Count > 0)
                             {
                                 var singleData = new cls_CreditDebitNoteRegister();
@@ -53,6 +53,7 @@ namespace LORDADOR
                                 // Total is taxable plus IGST, CGST, SGST and cess over all matched
                                 // lines; lines of 100 and 50 taxable with 18 and 9 IGST give 177.
                                 singleData.TOTAL_AMOUNT = invData.AsEnumerable().Sum(p => p.TAXABLE_AMOUNT) + invData.AsEnumerable().Sum(p => p.IGST_AMT) + invData.AsEnumerable().Sum(p => p.CGST_AMT) + invData.AsEnumerable().Sum(p => p.SGST_AMT) + invData.AsEnumerable().Sum(p => p.CESS_AMT);
+                                singleData.CESS_AMT = invData.AsEnumerable().Sum(p => p.CESS_AMT);
                                 singleData.TAXABLE_AMOUNT = invData.AsEnumerable().Sum(p => p.TAXABLE_AMOUNT);
                                 singleData.IGST_AMT = invData.AsEnumerable().Sum(p => p.IGST_AMT);
                                 singleData.CGST_AMT = invData.AsEnumerable().Sum(p => p.CGST_AMT);
@@ -75,13 +76,14 @@ namespace LORDADOR
                         if (!ColFill.Contains(singledata.DEBIT_NOTE_NO + singledata.DEBIT_NOTE_DATE))
                         {
                             ColFill.Add(singledata.DEBIT_NOTE_NO + singledata.DEBIT_NOTE_DATE);
-                            var invData = debitRegister.Where(q => q.DEBIT_NOTE_NO == singledata.DEBIT_NOTE_NO && q.RECORD_TYPE == "N").ToList();
+                            var invData = debitRegister.Where(q => q.DEBIT_NOTE_NO == singledata.DEBIT_NOTE_NO && q.DEBIT_NOTE_DATE == singledata.DEBIT_NOTE_DATE && q.RECORD_TYPE == "N").ToList();
                             if (invData != null && invData.Count > 0)
                             {
                                 var singleData = new cls_CreditDebitNoteRegister();
                                 singleData.DEBIT_NOTE_DATE = invData.First().DEBIT_NOTE_DATE;
                                 singleData.DEBIT_NOTE_NO = invData.First().DEBIT_NOTE_NO;
                                 singleData.TOTAL_AMOUNT = invData.AsEnumerable().Sum(p => p.TAXABLE_AMOUNT) + invData.AsEnumerable().Sum(p => p.IGST_AMT) + invData.AsEnumerable().Sum(p => p.CGST_AMT) + invData.AsEnumerable().Sum(p => p.SGST_AMT) + invData.AsEnumerable().Sum(p => p.CESS_AMT);
+                                singleData.CESS_AMT = invData.AsEnumerable().Sum(p => p.CESS_AMT);
                                 singleData.TAXABLE_AMOUNT = invData.AsEnumerable().Sum(p => p.TAXABLE_AMOUNT);
                                 singleData.IGST_AMT = invData.AsEnumerable().Sum(p => p.IGST_AMT);
                                 singleData.CGST_AMT = invData.AsEnumerable().Sum(p => p.CGST_AMT);
@@ -96,7 +98,7 @@ namespace LORDADOR
                     }
                 }
             }
-            // When no note qualifies, the list and footer keep what the previous load showed.
+            // When no note qualifies, the list and footer are cleared.
             if (lst_report != null && lst_report.Count > 0)
             {
                 ColumnList.Items.Clear();
@@ -137,6 +139,18 @@ namespace LORDADOR
                 // so that setting it here on the next load is a real change.
                 SelectAllCheck.Checked = true;
                 OptionsGroup.Visible = true;
+            }
+            else
+            {
+                ColumnList.Items.Clear();
+                TaxableLabel.Text = "";
+                RowCountLabel.Text = "";
+                daff.Text = "";
+                dafe.Text = "";
+                dafd.Text = "";
+                DiscountLabel.Text = "";
+                GrossLabel.Text = "";
+                dafa.Text = "";
             }
         }
 
