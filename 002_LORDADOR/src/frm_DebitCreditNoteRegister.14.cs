@@ -35,7 +35,7 @@ namespace LORDADOR
                         noteCount = noteCount + 1;
                         // Row scanning stops at the first non-matching row after a match, so only
                         // a run of adjacent matching rows is updated for each checked note.
-                        for (int intCol = 0; intCol <= reportHeader.RowCount; intCol++)
+                        for (int intCol = 0; intCol < reportHeader.RowCount; intCol++)
                         {
                             // Full type names and single letters are both accepted and reduced to
                             // "C" or "D"; any other text is compared unchanged.
@@ -121,7 +121,7 @@ namespace LORDADOR
             if (strInvoiceNo.Trim() != "")
             {
                 // Scanning starts at sheet row 4, so the first three rows are never changed.
-                for (int intCol = 3; intCol <= reportHeader.RowCount; intCol++)
+                for (int intCol = 3; intCol < reportHeader.RowCount; intCol++)
                 {
                     if (Convert.ToString(reportHeader.Cells["B" + (intCol + 1)].Data) == "")
                     {
@@ -192,7 +192,7 @@ namespace LORDADOR
             args2 = new object[] { false };
             for (intCol2 = 0; intCol2 < reportHeader.RowCount; intCol2++)
             {
-                reportHeader.Cells["A" + (intCol2 + 1)].Data = args2;
+                reportHeader.SetCellData("A" + (intCol2 + 1), args2);
             }
         }
     }
