@@ -45,6 +45,7 @@ namespace LORDADOR
                             // Opening happens inside the try, so a failure here, such as the
                             // provider rejecting the connection string, reaches the retry logic
                             // rather than the outer handler.
+                            dataSet.Tables.Clear();
                             Holder021.ijid(connection);
                             DataTable schemaTable = Holder003.ijer(connection, OleDbSchemaGuid.Tables, null);
                             SharedInstanceHolder404.ijbf(connection);
@@ -55,8 +56,8 @@ namespace LORDADOR
                             try
                             {
                                 // A sheet that cannot be read throws out of this loop. The whole
-                                // read then retries, so tables already filled in the DataSet from
-                                // an earlier attempt stay there.
+                                // read then retries, and each attempt starts from an empty
+                                // DataSet.
                                 while (SingletonHolder20513.hjol(ref sheetEnumerator))
                                 {
                                     string sheetName = SelfHolder125.ifab(ref sheetEnumerator);
@@ -122,9 +123,8 @@ namespace LORDADOR
                             int startRow = SingletonHolder3205.jglj(Sentinel3273.hiqn(table), StringTable.LookupString(289187)) || (SingletonHolder3205.jglj(Sentinel3273.hiqn(table), StringTable.LookupString(99431)) || SingletonHolder3205.jglj(Sentinel3273.hiqn(table), StringTable.LookupString(199228)))
                                 ? ConstantLookup.ConstantLookup2(1564268)
                                 : ConstantLookup.ConstantLookup2(1564272);
-                            // This counter is not reset when a non-blank row follows, so the limit
-                            // applies to all blank rows seen in this table, not just to a run of
-                            // them.
+                            // This counter is reset when a non-blank row follows, so the limit
+                            // applies to a run of consecutive blank rows.
                             int emptyRows = ConstantLookup.ConstantLookup2(1564276);
                             for (int rowIndex = startRow; rowIndex < InstanceHolder2738.jkrt(RowAccessor.gvxo(table)); rowIndex += ConstantLookup.ConstantLookup2(1564888))
                             {
@@ -140,6 +140,7 @@ namespace LORDADOR
                                     }
                                     break;
                                 }
+                                emptyRows = ConstantLookup.ConstantLookup2(1564276);
                                 DateTime parsedDate;
                                 // The table name equals the first sheet name added above. Tables
                                 // whose names match neither sheet are read but ignored.
