@@ -124,8 +124,9 @@ namespace LORDADOR
             {
                 int docYear = reg.DocDate.Year;
                 // The right side joins daca with dacb padded to two digits. For example, daca 2017
-                // and dacb 4 give 201704. The year is compared against that number.
-                return Convert.ToInt32(docYear.ToString().Substring(0, 4)) > Convert.ToInt32(daca.ToString() + dacb.ToString().PadLeft(2, '0'));
+                // and dacb 4 give 201704. The document year and month, joined the same way, are
+                // compared against that number.
+                return Convert.ToInt32(docYear.ToString().Substring(0, 4) + reg.DocDate.Month.ToString().PadLeft(2, '0')) > Convert.ToInt32(daca.ToString() + dacb.ToString().PadLeft(2, '0'));
             }
             else
             {
