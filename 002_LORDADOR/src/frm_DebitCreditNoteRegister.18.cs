@@ -136,11 +136,12 @@ namespace LORDADOR
 
         /// <summary>
         /// Only the date part of the cell is compared, and a date equal to GSTApplicatbleFrom
-        /// counts as applicable. Text that Convert.ToDateTime cannot parse throws a
-        /// FormatException.
+        /// counts as applicable. Text that cannot be parsed as a date counts as not applicable.
         /// </summary>
         private bool IsGSTApplicableDate(string CellValue) {
-            if (Convert.ToDateTime(CellValue).Date >= GlobalVariable.GSTApplicatbleFrom) return true;
+            DateTime parsed;
+            if (!DateTime.TryParse(CellValue, out parsed)) return false;
+            if (parsed.Date >= GlobalVariable.GSTApplicatbleFrom) return true;
             return false;
         }
 
@@ -152,8 +153,8 @@ namespace LORDADOR
                     MySheet.Cells[e.Cell.Row, 5].Style.BackColor = Color.Empty;
                     MySheet.Cells[e.Cell.Row, 6].Style.BackColor = Color.Empty;
                     // Column 4 is tested for empty before it is parsed, so an empty date never
-                    // reaches Convert.ToDateTime. Non-empty text that is not a date would throw
-                    // from IsGSTApplicableDate.
+                    // reaches the date check. Non-empty text that is not a date is treated as
+                    // not applicable by IsGSTApplicableDate.
                     if (StringUtil.compair(CastValue.ToString(MySheet.Cells[e.Cell.Row, 3].Data), "") ||
                         StringUtil.compair(CastValue.ToString(MySheet.Cells[e.Cell.Row, 4].Data), "") ||
                         !IsGSTApplicableDate(Convert.ToString(MySheet.Cells[e.Cell.Row, 4].Data))) {
@@ -183,9 +184,10 @@ namespace LORDADOR
             // free. With 50 rows and 60 notes, 45 rows are free, so 60 - 50 + 5 = 15 rows are
             // appended, giving 65 rows with notes in rows 5 to 64.
             if (_List_DebitCreditNoteRegister.Count > MySheet.RowCount - 5) {
-                MySheet.AppendRows(_List_DebitCreditNoteRegister.Count() - MySheet.RowCount + 5);
-                CreateHeader(MySheet.RowCount + 5,
-                    _List_DebitCreditNoteRegister.Count() - MySheet.RowCount + 5);
+                var previousRowCount = MySheet.RowCount;
+                MySheet.AppendRows(_List_DebitCreditNoteRegister.Count() - previousRowCount + 5);
+                CreateHeader(previousRowCount + 5,
+                    _List_DebitCreditNoteRegister.Count() - previousRowCount + 5);
             }
             foreach (var ls in _List_DebitCreditNoteRegister) {
                 // The serial number follows the sheet row, so row 5 gets SNo 1.
