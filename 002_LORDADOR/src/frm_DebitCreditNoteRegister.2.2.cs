@@ -53,6 +53,7 @@ namespace LORDADOR
                     // ExcelRowCollection do not change the data already handed to this object.
                     b2bDebitSGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_B2B_DN_SGST);
                     GSTUtility.Utility.CallDownloadExcel(b2bDebitSGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_B2B_SINGLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -74,6 +75,7 @@ namespace LORDADOR
                     }
                     b2bDebitCGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_B2B_DN_CGST);
                     GSTUtility.Utility.CallDownloadExcel(b2bDebitCGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_B2B_MULTIPLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -95,6 +97,7 @@ namespace LORDADOR
                     }
                     b2clDebitObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_B2CL_DN);
                     GSTUtility.Utility.CallDownloadExcel(b2clDebitObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_B2CL_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -115,6 +118,7 @@ namespace LORDADOR
                     }
                     b2clCreditObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_B2CL_CN);
                     GSTUtility.Utility.CallDownloadExcel(b2clCreditObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_B2CL_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -136,6 +140,7 @@ namespace LORDADOR
                     }
                     exportWithOutPaymentDebitSGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_EXPORT_DN_WOUT_PAYMENT_SGST);
                     GSTUtility.Utility.CallDownloadExcel(exportWithOutPaymentDebitSGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_EXPORT_WITHOUT_PAYMENT_SINGLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -156,6 +161,7 @@ namespace LORDADOR
                     }
                     exportWithOutPaymentDebitCGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_EXPORT_DN_WOUT_PAYMENT_CGST);
                     GSTUtility.Utility.CallDownloadExcel(exportWithOutPaymentDebitCGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_EXPORT_WITHOUT_PAYMENT_MULTIPLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
             #endregion
@@ -175,6 +181,7 @@ namespace LORDADOR
                     }
                     exportWithPaymentDebitSGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_DEBIT_EXPORT_WITH_PAYMENT_SGST);
                     GSTUtility.Utility.CallDownloadExcel(exportWithPaymentDebitSGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_EXPORT_WITH_PAYMENT_SINGLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -195,6 +202,7 @@ namespace LORDADOR
                     }
                     exportWithPaymentDebitCGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_DEBIT_EXPORT_WITH_PAYMENT_CGST);
                     GSTUtility.Utility.CallDownloadExcel(exportWithPaymentDebitCGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_EXPORT_WITH_PAYMENT_MULTIPLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
             #endregion
@@ -213,8 +221,9 @@ namespace LORDADOR
                     {
                         ExcelRowCollection.Add(x.GetHashCode() + GSTCONSTS.G_ONE);
                     }
-                    exportWithOutPaymentCreditSGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_EXPORT_CN_WPAY_SGST);
+                    exportWithOutPaymentCreditSGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_EXPORT_CN_WOUT_PAYMENT_SGST);
                     GSTUtility.Utility.CallDownloadExcel(exportWithOutPaymentCreditSGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_EXPORT_WITHOUT_PAYMENT_SINGLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -232,8 +241,9 @@ namespace LORDADOR
                     {
                         ExcelRowCollection.Add(x.GetHashCode() + GSTCONSTS.G_ONE);
                     }
-                    exportWithOutPayementCreditCGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_EXPORT_CN_WPAY_CGST);
+                    exportWithOutPayementCreditCGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_EXPORT_CN_WOUT_PAYMENT_CGST);
                     GSTUtility.Utility.CallDownloadExcel(exportWithOutPayementCreditCGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_EXPORT_WITHOUT_PAYMENT_MULTIPLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
             #endregion
@@ -250,8 +260,9 @@ namespace LORDADOR
                     {
                         ExcelRowCollection.Add(x.GetHashCode() + GSTCONSTS.G_ONE);
                     }
-                    exportWithPaymentCreditSGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_EXPORT_CN_WOUT_PAYMENT_SGST);
+                    exportWithPaymentCreditSGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_EXPORT_CN_WPAY_SGST);
                     GSTUtility.Utility.CallDownloadExcel(exportWithPaymentCreditSGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_EXPORT_WITH_PAYMENT_SINGLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -269,8 +280,9 @@ namespace LORDADOR
                     {
                         ExcelRowCollection.Add(x.GetHashCode() + GSTCONSTS.G_ONE);
                     }
-                    exportWithOutPaymentCreditCGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_EXPORT_CN_WOUT_PAYMENT_CGST);
+                    exportWithOutPaymentCreditCGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_EXPORT_CN_WPAY_CGST);
                     GSTUtility.Utility.CallDownloadExcel(exportWithOutPaymentCreditCGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_EXPORT_WITH_PAYMENT_MULTIPLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
             #endregion
@@ -290,6 +302,7 @@ namespace LORDADOR
                     }
                     deemedExportDebitIGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_DEEMED_EXPORT_DN);
                     GSTUtility.Utility.CallDownloadExcel(deemedExportDebitIGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_DEEMED_EXPORT_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -311,6 +324,7 @@ namespace LORDADOR
                     }
                     deemedExportCreditIGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_DEEMED_EXPORT_CN);
                     GSTUtility.Utility.CallDownloadExcel(deemedExportCreditIGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_DEEMED_EXPORT_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -331,6 +345,7 @@ namespace LORDADOR
                     }
                     sezWithIgstDebitSEZWIPObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SEZ_WITH_PAYMENT_IGST_DN);
                     GSTUtility.Utility.CallDownloadExcel(sezWithIgstDebitSEZWIPObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_SEZ_WITH_PAYMENT_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -350,6 +365,7 @@ namespace LORDADOR
                     }
                     sezWithIgstCreditSEZWIPObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SEZ_WITH_PAYMENT_IGST_CN);
                     GSTUtility.Utility.CallDownloadExcel(sezWithIgstCreditSEZWIPObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_SEZ_WITH_PAYMENT_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -369,6 +385,7 @@ namespace LORDADOR
                     }
                     sezWithoutIgstDebitSezwopObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SEZ_WITHOUT_PAYMENT_IGST_DN);
                     GSTUtility.Utility.CallDownloadExcel(sezWithoutIgstDebitSezwopObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_SEZ_WITHOUT_PAYMENT_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
             #endregion
@@ -387,6 +404,7 @@ namespace LORDADOR
                     }
                     sezWithoutIgstCreditSezwopObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SEZ_WITHOUT_PAYMENT_IGST_CN);
                     GSTUtility.Utility.CallDownloadExcel(sezWithoutIgstCreditSezwopObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_SEZ_WITHOUT_PAYMENT_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -409,6 +427,7 @@ namespace LORDADOR
                     }
                     sezWithoutIgstDebitSEZWIPObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SEZ_WITH_PAYMENT_WITHOUT_IGST_DN);
                     GSTUtility.Utility.CallDownloadExcel(sezWithoutIgstDebitSEZWIPObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_SEZ_WITH_PAYMENT_WITHOUT_IGST_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -429,6 +448,7 @@ namespace LORDADOR
                     }
                     sezWithoutIgstDebitSEZWIPObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SEZ_WITHOUT_PAYMENT_WITHOUT_IGST_DN);
                     GSTUtility.Utility.CallDownloadExcel(sezWithoutIgstDebitSEZWIPObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_SEZ_WITHOUT_PAYMENT_WITHOUT_IGST_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -449,6 +469,7 @@ namespace LORDADOR
                     }
                     sezWithoutIgstCreditSezwopObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SEZ_WITHOUT_PAYMENT_WITHOUT_IGST_CN);
                     GSTUtility.Utility.CallDownloadExcel(sezWithoutIgstCreditSezwopObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_SEZ_WITHOUT_PAYMENT_WITHOUT_IGST_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -468,6 +489,7 @@ namespace LORDADOR
                     }
                     sezWithoutIgstCreditSEZWIPObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SEZ_WITH_PAYMENT_WITHOUT_IGST_CN);
                     GSTUtility.Utility.CallDownloadExcel(sezWithoutIgstCreditSEZWIPObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_SEZ_WITH_PAYMENT_WITHOUT_IGST_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -489,6 +511,7 @@ namespace LORDADOR
                     }
                     advanceCreditOtherThanIntraStateSGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_ADVANCE_CREDIT_OTHER_THAN_INTRA_SGST);
                     GSTUtility.Utility.CallDownloadExcel(advanceCreditOtherThanIntraStateSGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_ADVANCE_CREDIT_OTHER_THAN_INTRA_STATE_SINGLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
             #endregion
@@ -507,6 +530,7 @@ namespace LORDADOR
                     }
                     advanceCreditOtherThanIntraStateCGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_ADVANCE_CREDIT_OTHER_THAN_INTRA_CGST);
                     GSTUtility.Utility.CallDownloadExcel(advanceCreditOtherThanIntraStateCGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_ADVANCE_CREDIT_OTHER_THAN_INTRA_STATE_MULTIPLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -527,6 +551,7 @@ namespace LORDADOR
                     }
                     advanceRefundSGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_OF_REFUND_OF_ADVANCE_SGST);
                     GSTUtility.Utility.CallDownloadExcel(advanceRefundSGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_REFUND_ADVANCE_SINGLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -546,6 +571,7 @@ namespace LORDADOR
                     }
                     advanceRefundCGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_OF_REFUND_OF_ADVANCE_CGST);
                     GSTUtility.Utility.CallDownloadExcel(advanceRefundCGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_REFUND_ADVANCE_MULTIPLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
             #endregion
@@ -565,6 +591,7 @@ namespace LORDADOR
                     }
                     supplyToSezWithoutIGSTDebitSGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SUPPLY_TO_SEZ_WITHOUT_IGST_SGST_DN);
                     GSTUtility.Utility.CallDownloadExcel(supplyToSezWithoutIGSTDebitSGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_SEZ_WITHOUT_IGST_SINGLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -584,6 +611,7 @@ namespace LORDADOR
                     }
                     supplyToSezWithoutIGSTDebitCGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SUPPLY_TO_SEZ_WITHOUT_IGST_CGST_DN);
                     GSTUtility.Utility.CallDownloadExcel(supplyToSezWithoutIGSTDebitCGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_SEZ_WITHOUT_IGST_MULTIPLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -604,6 +632,7 @@ namespace LORDADOR
                     }
                     supplyToSezWithoutIGSTCreditSGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SUPPLY_TO_SEZ_WITHOUT_IGST_SGST_CN);
                     GSTUtility.Utility.CallDownloadExcel(supplyToSezWithoutIGSTCreditSGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_SEZ_WITHOUT_IGST_SINGLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -623,6 +652,7 @@ namespace LORDADOR
                     }
                     supplyToSezWithoutIGSTCreditCGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SUPPLY_TO_SEZ_WITHOUT_IGST_CGST_CN);
                     GSTUtility.Utility.CallDownloadExcel(supplyToSezWithoutIGSTCreditCGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_SEZ_WITHOUT_IGST_MULTIPLE_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -642,7 +672,8 @@ namespace LORDADOR
                         ExcelRowCollection.Add(x.GetHashCode() + GSTCONSTS.G_ONE);
                     }
                     suppliesToUnregisteredCommitteeDebitSGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SUPPLIES_TO_UNREGISTERED_B2C_SGST_DN);
-                    GSTUtility.Utility.CallDownloadExcel(suppliesToUnregisteredCommitteeDebitSGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_SUPPLIES_TO_UNREGISTERED_B2C_SGST_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    GSTUtility.Utility.CallDownloadExcel(suppliesToUnregisteredCommitteeDebitSGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_SUPPLIES_TO_UNREGISTERED_B2C_SGST_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -661,7 +692,8 @@ namespace LORDADOR
                         ExcelRowCollection.Add(x.GetHashCode() + GSTCONSTS.G_ONE);
                     }
                     suppliesToUnregisteredCommitteeDebitCGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SUPPLIES_TO_UNREGISTERED_B2C_CGST_DN);
-                    GSTUtility.Utility.CallDownloadExcel(suppliesToUnregisteredCommitteeDebitCGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_SUPPLIES_TO_UNREGISTERED_B2C_CGST_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    GSTUtility.Utility.CallDownloadExcel(suppliesToUnregisteredCommitteeDebitCGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_SUPPLIES_TO_UNREGISTERED_B2C_CGST_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
             #endregion
@@ -680,7 +712,8 @@ namespace LORDADOR
                         ExcelRowCollection.Add(x.GetHashCode() + GSTCONSTS.G_ONE);
                     }
                     suppliesToUnregisteredCommitteeCreditSGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SUPPLIES_TO_UNREGISTERED_B2C_SGST_CN);
-                    GSTUtility.Utility.CallDownloadExcel(suppliesToUnregisteredCommitteeCreditSGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_SUPPLIES_TO_UNREGISTERED_B2C_SGST_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    GSTUtility.Utility.CallDownloadExcel(suppliesToUnregisteredCommitteeCreditSGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_SUPPLIES_TO_UNREGISTERED_B2C_SGST_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -699,7 +732,8 @@ namespace LORDADOR
                         ExcelRowCollection.Add(x.GetHashCode() + GSTCONSTS.G_ONE);
                     }
                     suppliesToUnregisteredCommitteeCreditCGSTObj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SUPPLIES_TO_UNREGISTERED_B2C_CGST_CN);
-                    GSTUtility.Utility.CallDownloadExcel(suppliesToUnregisteredCommitteeCreditCGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_DEBIT_SUPPLIES_TO_UNREGISTERED_B2C_CGST_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    GSTUtility.Utility.CallDownloadExcel(suppliesToUnregisteredCommitteeCreditCGSTObj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_CREDIT_SUPPLIES_TO_UNREGISTERED_B2C_CGST_EXCEL_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -721,6 +755,7 @@ namespace LORDADOR
                     }
                     compositiveCreditTCSobj.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_COMPOSITIVE_UIN_ROW_TCS);
                     GSTUtility.Utility.CallDownloadExcel(compositiveCreditTCSobj, GSTCONSTS.EXCEL_FILE_PATH, GSTCONSTS.DOWNLOAD_EXCEL_COMPOSITIVE_UIN_ROW_TCS_SINGLE_NAME, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -783,6 +818,7 @@ namespace LORDADOR
                     downloadMuloptleCreditNoteURPObj.SetData(ExcelRowCollection.ToList(), ExcelHeader);
 
                     GSTUtility.Utility.CallDownloadExcel(downloadMuloptleCreditNoteURPObj, GSTCONSTS.EXCEL_FILE_PATH, CreditName, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
 
                 }
             }
@@ -834,6 +870,7 @@ namespace LORDADOR
                     creditName.Add(CreditName);
                     downloadExpertWithoutIGSTPaymentCreditNoteObj.SetData(ExcelRowCollection.ToList(), ExcelHeader);
                     GSTUtility.Utility.CallDownloadExcel(downloadExpertWithoutIGSTPaymentCreditNoteObj, GSTCONSTS.EXCEL_FILE_PATH, CreditName, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
 
                 }
             }
@@ -884,6 +921,7 @@ namespace LORDADOR
                     creditName.Add(CreditName);
                     downloadEWP_CreditNoteObj.SetData(ExcelRowCollection.ToList(), ExcelHeader);
                     GSTUtility.Utility.CallDownloadExcel(downloadEWP_CreditNoteObj, GSTCONSTS.EXCEL_FILE_PATH, CreditName, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
                 }
             }
 
@@ -936,6 +974,7 @@ namespace LORDADOR
                     downloadDCSEZWP_CreditObj.SetData(ExcelRowCollection.ToList(), ExcelHeader);
 
                     GSTUtility.Utility.CallDownloadExcel(downloadDCSEZWP_CreditObj, GSTCONSTS.EXCEL_FILE_PATH, CreditName, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
 
                 }
             }
@@ -987,6 +1026,7 @@ namespace LORDADOR
                     creditName.Add(CreditName);
                     downloadDCSEZWOP_CreditObj.SetData(ExcelRowCollection.ToList(), ExcelHeader);
                     GSTUtility.Utility.CallDownloadExcel(downloadDCSEZWOP_CreditObj, GSTCONSTS.EXCEL_FILE_PATH, CreditName, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
 
                 }
             }
@@ -1039,6 +1079,7 @@ namespace LORDADOR
                     downloadDCSEZWP_WITHOUTObj.SetData(ExcelRowCollection.ToList(), ExcelHeader);
 
                     GSTUtility.Utility.CallDownloadExcel(downloadDCSEZWP_WITHOUTObj, GSTCONSTS.EXCEL_FILE_PATH, CreditName, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
 
                 }
             }
@@ -1091,6 +1132,7 @@ namespace LORDADOR
                     creditName.Add(CreditName);
                     downloadDCSEZWOP_WITHOUTObj.SetData(ExcelRowCollection.ToList(), ExcelHeader);
                     GSTUtility.Utility.CallDownloadExcel(downloadDCSEZWOP_WITHOUTObj, GSTCONSTS.EXCEL_FILE_PATH, CreditName, isTaxable: true, isFooter: true);
+                    ExcelRowCollection.Clear();
 
                 }
             }
@@ -1113,7 +1155,7 @@ namespace LORDADOR
                         ExcelRowCollection.Add(x.GetHashCode() + GSTCONSTS.G_ONE);
                     }
 
-                    debitName = GSTCONSTS.EMPTY + GSTCONSTS.DEBIT_SUPPLIES_TO_SEZ_WITH_PAYMENT + GSTCONSTS.UNDERSCORE + GSTCONSTS.DOWN_EXCEL_REGISTER_SHEET_DR_NOTE_NAME;
+                    debitName = GSTCONSTS.EMPTY + GSTCONSTS.DEBIT_SUPPLIES_TO_SEZ_WITH_PAYMENT + GSTCONSTS.UNDERSCORE + GSTCONSTS.DOWN_EXCEL_REGISTER_SHEET_SGST_DR_NOTE_NAME;
 
                     downloadWithPaymentSGSTDRNote.SetData(ExcelRowCollection.ToList(), ExcelHeader);
                     GSTUtility.Utility.CallDownloadExcel(downloadWithPaymentSGSTDRNote, GSTCONSTS.EXCEL_FILE_PATH, debitName, isTaxable: true, isFooter: true);
@@ -1139,7 +1181,7 @@ namespace LORDADOR
                         ExcelRowCollection.Add(x.GetHashCode() + GSTCONSTS.G_ONE);
                     }
 
-                    debitName = GSTCONSTS.EMPTY + GSTCONSTS.DEBIT_SUPPLIES_TO_SEZ_WITH_PAYMENT + GSTCONSTS.UNDERSCORE + GSTCONSTS.DOWN_EXCEL_REGISTER_SHEET_DR_NOTE_NAME;
+                    debitName = GSTCONSTS.EMPTY + GSTCONSTS.DEBIT_SUPPLIES_TO_SEZ_WITH_PAYMENT + GSTCONSTS.UNDERSCORE + GSTCONSTS.DOWN_EXCEL_CGST_DR_NOTE_NAME;
 
                     downloadWithPaymentCGSTDRNote.SetData(ExcelRowCollection.ToList(), ExcelHeader);
                     GSTUtility.Utility.CallDownloadExcel(downloadWithPaymentCGSTDRNote, GSTCONSTS.EXCEL_FILE_PATH, debitName, isTaxable: true, isFooter: true);
@@ -1168,7 +1210,7 @@ namespace LORDADOR
                     // The name is written to CreditName but never added to creditName. Because
                     // isCredit is not set here either, this group has no effect on the credit
                     // notice.
-                    CreditName = GSTCONSTS.EMPTY + GSTCONSTS.CREDIT_SUPPLIES_TO_SEZ_WITH_PAYMENT + GSTCONSTS.UNDERSCORE + GSTCONSTS.DOWN_EXCEL_REGISTER_SHEET_DR_NOTE_NAME;
+                    CreditName = GSTCONSTS.EMPTY + GSTCONSTS.CREDIT_SUPPLIES_TO_SEZ_WITH_PAYMENT + GSTCONSTS.UNDERSCORE + GSTCONSTS.DOWN_EXCEL_REGISTER_SHEET_SGST_CR_NOTE_NAME;
 
                     downloadWithPaymentSGSTCRNote.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SUPPLIES_TO_SEZ_WITH_PAYMENT);
                     GSTUtility.Utility.CallDownloadExcel(downloadWithPaymentSGSTCRNote, GSTCONSTS.EXCEL_FILE_PATH, CreditName, isTaxable: true, isFooter: true);
@@ -1194,7 +1236,7 @@ namespace LORDADOR
                         ExcelRowCollection.Add(x.GetHashCode() + GSTCONSTS.G_ONE);
                     }
 
-                    CreditName = GSTCONSTS.EMPTY + GSTCONSTS.CREDIT_SUPPLIES_TO_SEZ_WITH_PAYMENT + GSTCONSTS.UNDERSCORE + GSTCONSTS.DOWN_EXCEL_REGISTER_SHEET_DR_NOTE_NAME;
+                    CreditName = GSTCONSTS.EMPTY + GSTCONSTS.CREDIT_SUPPLIES_TO_SEZ_WITH_PAYMENT + GSTCONSTS.UNDERSCORE + GSTCONSTS.DOWN_EXCEL_CGST_CR_NOTE_NAME;
 
                     downloadWithPaymentCGSTCRNote.SetData(ExcelRowCollection.ToList(), GSTCONSTS.EXCEL_SUPPLIES_TO_SEZ_WITH_PAYMENT);
                     GSTUtility.Utility.CallDownloadExcel(downloadWithPaymentCGSTCRNote, GSTCONSTS.EXCEL_FILE_PATH, CreditName, isTaxable: true, isFooter: true);
