@@ -120,7 +120,7 @@ namespace LORDADOR
                                                 workSheet.Cells[a, 16] = item.refirn;
                                                 workSheet.Cells[a, 17] = item.particulars;
                                                 workSheet.Cells[a, 18] = item.ddocno;
-                                                workSheet.Cells[a, 19] = item.customergstin;
+                                                workSheet.Cells[a, 19] = item.hsncode;
                                                 workSheet.Cells[a, 20] = item.reversalcharges == string.Empty ? "Inward" : "";
 
                                                 workSheet.Cells[a, 21] = item.taxablevalue;
@@ -162,11 +162,13 @@ namespace LORDADOR
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 this.Cursor = Cursors.Default;
 
                 lbl_message.Text = "";
+
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
