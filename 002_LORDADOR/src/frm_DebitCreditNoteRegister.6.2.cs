@@ -299,7 +299,7 @@ namespace LORDADOR
                         // matched a saved row.
                         if (!isValid)
                         {
-                            zrj.SetErrorMsg(Constant_Text_GST.msgValidationConstZero1SuccessfullySQL, Constant_Text_GST.msgValidationConstZero1SuccessfullySQL, true, false);
+                            zrj.SetErrorMsg("Duplicate entry: this GSTIN and Number already exist in the register.", "Duplicate entry: this GSTIN and Number already exist in the register.", true, false);
                         }
                     }
                 }
