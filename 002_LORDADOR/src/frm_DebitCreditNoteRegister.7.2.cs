@@ -26,9 +26,9 @@ namespace LORDADOR
                 // include the reference row itself, which then matches itself on every equality
                 // check.
                 List<cls_CreditDebitNoteRegister> refDocList = zpl.Where(r => r.rtin == n.gstin).ToList();
-                // Comparisons run only when more than two rows match, so a group of one or two
-                // rows is never checked.
-                if (refDocList != null && refDocList.Count > 2)
+                // Comparisons run only when more than one row matches, so a group of one row is
+                // never checked.
+                if (refDocList != null && refDocList.Count > 1)
                 {
                     foreach (var r in refDocList)
                     {
@@ -146,9 +146,9 @@ namespace LORDADOR
                                 foundAnyError = true;
                                 // The N8 key joins two cell keys with a comma, so one error covers
                                 // both the intax cell and the ctax cell.
-                                errList.Add(USR.err("N8", r.intax + "" + (r.sno + 2) + "," + r.ctax + "" + (r.sno + 2)));
-                                if (errList.Where(e => e.Error_id == "N8" && e.col == r.intax + "" + (r.sno + 2) + "," + r.ctax + "" + (r.sno + 2)).ToList().Count() == 0)
-                                    errList.Add(USR.err("N8", r.intax + "" + (r.sno + 2) + "," + r.ctax + "" + (r.sno + 2)));
+                                errList.Add(USR.err("N8", r.intax + "" + (r.sno + 2) + "," + n.ctax + "" + (n.sno + 2)));
+                                if (errList.Where(e => e.Error_id == "N8" && e.col == n.ctax + "" + (n.sno + 2)).ToList().Count() == 0)
+                                    errList.Add(USR.err("N8", n.ctax + "" + (n.sno + 2)));
                             }
                         }
                     }
