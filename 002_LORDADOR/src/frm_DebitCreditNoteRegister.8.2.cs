@@ -103,9 +103,9 @@ namespace LORDADOR
                                                                   Doc_Type_Description = x.Key.Doc_Type_Description,
                                                                   Shift_No = x.Key.Shift_No,
                                                               }).ToList();
-            // The save path runs only above 35 distinct documents; with 35 or fewer nothing is
-            // saved and false is returned.
-            if (brand_wise_data != null && brand_wise_data.Count() > 35)
+            // The save path runs only when there is at least one distinct document; with none
+            // nothing is saved and false is returned.
+            if (brand_wise_data != null && brand_wise_data.Count() > 0)
             {
                 // One BLL instance is reused for every document; each loop pass overwrites the
                 // same DataGST_PartyMaster fields before Bind_Grid and Bind_Grid_View, and the
