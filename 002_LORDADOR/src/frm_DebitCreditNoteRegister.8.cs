@@ -75,13 +75,13 @@ namespace LORDADOR
                         if (cashSupplierCountPanCheck.Count > 0)
                         {
                             // Every row of each flagged party is pulled back from the full
-                            // register. The rows are sorted by bill number and then ItemCount, so
-                            // within a note the row with the lowest ItemCount comes first and
-                            // becomes the reference. OrderBy is stable, so ties keep register
-                            // order.
+                            // register. The rows are sorted by bill number, financial year, party
+                            // and then ItemCount, so within a note the row with the lowest
+                            // ItemCount comes first and becomes the reference. OrderBy is stable,
+                            // so ties keep register order.
                             var cashSupplierPanOnly = (from com1 in noteRegisterList
                                                        join com2 in cashSupplierCountPanCheck on com1.PartyName equals com2
-                                                       select com1).OrderBy(q => q.RegBillNo).ThenBy(q => q.ItemCount);
+                                                       select com1).OrderBy(q => q.RegBillNo).ThenBy(q => GetNoteFinancialYear(q.RegBillDate)).ThenBy(q => q.PartyName).ThenBy(q => q.ItemCount);
                             creditSupplierMinCount = cashSupplierPanOnly.ToList();
                             if (creditSupplierMinCount != null)
                             {
@@ -102,6 +102,7 @@ namespace LORDADOR
                                     bool blnload13 = false;
                                     bool blnload14 = false;
                                     bool blnload15 = false;
+                                    bool blnload16 = false;
                                     bool blnloadEWBVOID1 = false;
                                     bool blnloadEWBVOID2 = false;
                                     bool blnloadEWBVOID3 = false;
@@ -156,17 +157,18 @@ namespace LORDADOR
                                                 eWIdN = fromPHelp.Year;
                                             }
                                         }
-                                        // Identity of a note is bill number followed by
-                                        // financial-year start. For example, bill "DN12" dated 15
-                                        // Feb 2024 gives "DN122023". Rows with the same bill
-                                        // number in different financial years are therefore
-                                        // treated as separate notes.
+                                        // Identity of a note is its party together with bill
+                                        // number followed by financial-year start. For example,
+                                        // bill "DN12" dated 15 Feb 2024 gives "DN122023". Rows
+                                        // with the same bill number in different financial years
+                                        // are therefore treated as separate notes.
                                         string pREPBId = Convert.ToString(item.RegBillNo) + pBIdN.ToString();
                                         // A changed key starts a new note. This row becomes the
                                         // reference for it, and every flag is cleared so the new
                                         // reference row can be reported once again. The continue
                                         // skips comparing the reference row with itself.
-                                        if (pREPBId != Convert.ToString(entClashSupCount.RegBillNo) + eWIdN.ToString())
+                                        if (pREPBId != Convert.ToString(entClashSupCount.RegBillNo) + eWIdN.ToString() ||
+                                            Convert.ToString(item.PartyName) != Convert.ToString(entClashSupCount.PartyName))
                                         {
                                             // All later rows of this note are compared with this
                                             // row, not with the row just before them.
@@ -186,6 +188,7 @@ namespace LORDADOR
                                             blnload13 = false;
                                             blnload14 = false;
                                             blnload15 = false;
+                                            blnload16 = false;
                                             blnloadEWBVOID1 = false;
                                             blnloadEWBVOID2 = false;
                                             blnloadEWBVOID3 = false;
@@ -224,12 +227,12 @@ namespace LORDADOR
                                         if (item.RegBillDate != entClashSupCount.RegBillDate)
                                         {
                                             result = true;
-                                            if (!blnload1)
+                                            if (!blnload16)
                                             {
                                                 cls_ErrorList.Add(cls_ErrorSet.AddError(
                                                     StringTable.LookupString(293787) + (entClashSupCount.RowIndex + 1),
                                                     StringTable.LookupString(520632), StringTable.LookupString(520669)));
-                                                blnload1 = true;
+                                                blnload16 = true;
                                             }
 
                                             cls_ErrorList.Add(cls_ErrorSet.AddError(
@@ -615,6 +618,18 @@ namespace LORDADOR
             }
 
             return result;
+        }
+
+        private static int GetNoteFinancialYear(string billDate)
+        {
+            int year = 0;
+            if (Convert.ToString(billDate).Trim().Length > 0)
+            {
+                DateTime fromPHelp;
+                DateTime.TryParse(billDate, out fromPHelp);
+                year = fromPHelp.Month < 4 ? fromPHelp.Year - 1 : fromPHelp.Year;
+            }
+            return year;
         }
     }
 }
