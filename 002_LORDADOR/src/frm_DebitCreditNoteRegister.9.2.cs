@@ -117,11 +117,11 @@ namespace LORDADOR
                         }
                         // Urp and UC map to UC, and Rg and UR map to UR. Any other value leaves
                         // the registration type unset on this header.
-                        if (item.Regcustype.ToUpper() == GlobalEnumVariable.Urp.ToString() || item.Regcustype.ToUpper() == GlobalEnumVariable.UC.ToString())
+                        if (item.Regcustype.ToUpper() == GlobalEnumVariable.Urp.ToString().ToUpper() || item.Regcustype.ToUpper() == GlobalEnumVariable.UC.ToString())
                         {
                             zpg.DataGST_DebitCreditNoteRegisterMaster.AddDebitCreditNote_RegType(GlobalEnumVariable.UC.ToString());
                         }
-                        else if (item.Regcustype.ToUpper() == GlobalEnumVariable.Rg.ToString() || item.Regcustype.ToUpper() == GlobalEnumVariable.UR.ToString())
+                        else if (item.Regcustype.ToUpper() == GlobalEnumVariable.Rg.ToString().ToUpper() || item.Regcustype.ToUpper() == GlobalEnumVariable.UR.ToString())
                         {
                             zpg.DataGST_DebitCreditNoteRegisterMaster.AddDebitCreditNote_RegType(GlobalEnumVariable.UR.ToString());
                         }
@@ -137,10 +137,9 @@ namespace LORDADOR
                             zpg.DataGST_DebitCreditNoteRegisterMaster.AddDebitCreditNoteCusType_Master((short)0);
                         }
                         zpg.DataGST_DebitCreditNoteRegisterMaster.AddDebitCreditNoteUserId_Master(zpu);
-                        // Detail lines are picked by SheetNo and note type only, not by
-                        // FiscalYear, so every matching row in zpl becomes a line under this
-                        // header.
-                        List<cls_CreditDebitNoteRegister> objLocalScheme = zpl.Where(x => ((x.SheetNo == item.SheetNo) && (x.CreditDebitNoteType == "DN" || x.CreditDebitNoteType == "CN" || x.CreditDebitNoteType == "CN_RET" || x.CreditDebitNoteType == "CN_SEZ"))).ToList();
+                        // Detail lines are picked by SheetNo, FiscalYear and note type, so every
+                        // matching row in zpl becomes a line under this header.
+                        List<cls_CreditDebitNoteRegister> objLocalScheme = zpl.Where(x => ((x.SheetNo == item.SheetNo) && (x.FiscalYear == item.FiscalYear) && (x.CreditDebitNoteType == "DN" || x.CreditDebitNoteType == "CN" || x.CreditDebitNoteType == "CN_RET" || x.CreditDebitNoteType == "CN_SEZ"))).ToList();
                         foreach (var insertsheetwise in objLocalScheme)
                         {
                             // The detail sheet number is derived from the whole line, while 125
@@ -170,11 +169,11 @@ namespace LORDADOR
                             // 18 with SGST 0 and CGST 0 gives 18, and IGST 0 with SGST 9 and CGST
                             // 9 also gives 18.
                             zpg.DataGST_DebitCreditNoteRegisterDetails.AdddebitCreditNoteGstAmount_details(insertsheetwise.iamt + insertsheetwise.samt + insertsheetwise.camt);
-                            if (insertsheetwise.Regcustype.ToUpper() == GlobalEnumVariable.Urp.ToString() || item.Regcustype.ToUpper() == GlobalEnumVariable.UC.ToString())
+                            if (insertsheetwise.Regcustype.ToUpper() == GlobalEnumVariable.Urp.ToString().ToUpper() || insertsheetwise.Regcustype.ToUpper() == GlobalEnumVariable.UC.ToString())
                             {
                                 zpg.DataGST_DebitCreditNoteRegisterDetails.AddDebitCreditNote_RegType_details(GlobalEnumVariable.UC.ToString());
                             }
-                            else if (insertsheetwise.Regcustype.ToUpper() == GlobalEnumVariable.Rg.ToString() || item.Regcustype.ToUpper() == GlobalEnumVariable.UR.ToString())
+                            else if (insertsheetwise.Regcustype.ToUpper() == GlobalEnumVariable.Rg.ToString().ToUpper() || insertsheetwise.Regcustype.ToUpper() == GlobalEnumVariable.UR.ToString())
                             {
                                 zpg.DataGST_DebitCreditNoteRegisterDetails.AddDebitCreditNote_RegType_details(GlobalEnumVariable.UR.ToString());
                             }
