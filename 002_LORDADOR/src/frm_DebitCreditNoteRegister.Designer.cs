@@ -419,7 +419,7 @@ namespace LORDADOR
                     DataTable registerTable = existingData.Tables[StringTable.LookupString(124546)];
                     if (registerTable != null && registerTable.Rows.Count > ConstantLookup.ConstantLookup2(1562052))
                     {
-                        DataRow[] matches = registerTable.Select(StringTable.LookupString(518067) + InstanceHolder19710.ghlr(Sentinel0063.ienr(CurrentNote)) + StringTable.LookupString(83399));
+                        DataRow[] matches = registerTable.Select(StringTable.LookupString(518067) + InstanceHolder19710.ghlr(Sentinel0063.ienr(CurrentNote)).Replace("'", "''") + StringTable.LookupString(83399));
                         if (matches != null && matches.Length != 0)
                         {
                             if (Token0272.gpwa(Tag329.gzri(CurrentNote)) != ConstantLookup.ConstantLookup2(1562056))
