@@ -271,7 +271,7 @@ namespace LORDADOR
             this.ShowError = ShowError;
             // No file name or data set is passed on, so only FormType 4 loads anything here. Types
             // 1 to 3 need a file name or data set and load nothing on this path.
-            SendOption(FinancialYear, AsseesseID, PremiseID, monthid, FormType);
+            SendOption(FinancialYear, AsseesseID, PremiseID, monthid, FormType, "", UnitCode);
             SaveButton.Text = StringTable.LookupString(713719);
             if (list != null)
             {
@@ -302,7 +302,7 @@ namespace LORDADOR
             var datacdnr = default(List<GSTR1_Cdnr>);
             var datacdnur = default(List<Gstr1CdnurRecord>);
 
-            SendOption(FinancialYear, AsseesseID, PremiseID, monthid, FormType);
+            SendOption(FinancialYear, AsseesseID, PremiseID, monthid, FormType, "", UnitCode);
             SaveButton.Text = StringTable.LookupString(713719);
 
             // A missing cdnr or cdnur list stays null and is passed to FillNoteRows as null, not
@@ -400,8 +400,9 @@ namespace LORDADOR
             // The summary rows are written for the rows just added.
             if (Notes.Count > this.workSheet.RowCount - ConstantLookup.ConstantLookup2(1558340))
             {
-                this.workSheet.AppendRows(Notes.Count() - this.workSheet.RowCount - ConstantLookup.ConstantLookup2(1558344) + ConstantLookup.ConstantLookup2(1558348));
-                WriteSummaryRows(this.workSheet.RowCount + ConstantLookup.ConstantLookup2(1558352), Notes.Count() - this.workSheet.RowCount - ConstantLookup.ConstantLookup2(1558356) + ConstantLookup.ConstantLookup2(1558360));
+                int oldRowCount = this.workSheet.RowCount;
+                this.workSheet.AppendRows(Notes.Count() - oldRowCount - ConstantLookup.ConstantLookup2(1558344) + ConstantLookup.ConstantLookup2(1558348));
+                WriteSummaryRows(oldRowCount + ConstantLookup.ConstantLookup2(1558352), Notes.Count() - oldRowCount - ConstantLookup.ConstantLookup2(1558356) + ConstantLookup.ConstantLookup2(1558360));
             }
 
             foreach (cls_CreditDebitNoteRegister note in Notes)
