@@ -414,7 +414,11 @@ namespace LORDADOR
                 }
                 Singletons.StatusBar.End();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Singletons.StatusBar.End();
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void btn_Exit_Click(object sender, EventArgs e)
@@ -489,7 +493,9 @@ namespace LORDADOR
                         SharedInstanceHolder366.Open(_noteForm, SharedInstanceHolder330.ToLong(_selected.SubItems[ConstantLookup.ConstantLookup2(343360)].Text), (short)_MonthId, ConstantLookup.ConstantLookup2(343364), ConstantLookup.ConstantLookup2(343368) != 0);
                         Singletons.StatusBar.End();
                         _noteForm.ShowDialog();
-                        if (_noteForm.ISsuceess)
+                        bool _noteSaved = _noteForm.ISsuceess;
+                        _noteForm.Dispose();
+                        if (_noteSaved)
                         {
                             SubmitterForm();
                         }
