@@ -187,9 +187,8 @@ namespace LORDADOR
             else
             {
                 GSTBLL.GST_SettingMaster_BLL objBLL = Management.GetInstanceOfmonth();
-                // Reads the pickers' Text, not Value, so the date is re-parsed from the custom
-                // display format using the current culture.
-                _dsGSTReturnFile = objBLL.Search_GSTR_Return_Files(Convert.ToDateTime(dtp_FromDate.Text), Convert.ToDateTime(dtp_ToDate.Text), _FYear, _Month, _AssesseeId, _PremiseId, out _WebtelException);
+                // Reads the pickers' Value date part, so no display text is re-parsed.
+                _dsGSTReturnFile = objBLL.Search_GSTR_Return_Files(dtp_FromDate.Value.Date, dtp_ToDate.Value.Date, _FYear, _Month, _AssesseeId, _PremiseId, out _WebtelException);
                 objBLL = null;
             }
             // Cleared after the query and before the table check, so an empty or failed result
