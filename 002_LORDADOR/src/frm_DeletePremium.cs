@@ -114,9 +114,8 @@ namespace LORDADOR
                     for (int ncnt = 0; ncnt < lds.Tables[0].Rows.Count; ncnt++)
                     {
                         ListViewItem itm = new ListViewItem();
-                        // A row starts ticked only when its PremiseCode equals
-                        // Sentinel4173.CurrentSessionKey().
-                        itm.Checked = lds.Tables[0].Rows[ncnt]["PremiseCode"].ToString() == Sentinel4173.CurrentSessionKey();
+                        // A row starts unticked until the user chooses it.
+                        itm.Checked = false;
                         itm.SubItems.Add(lds.Tables[0].Rows[ncnt]["PremiseCode"].ToString());
                         itm.SubItems.Add("");
                         itm.SubItems.Add("");
