@@ -74,10 +74,10 @@ namespace LORDADOR
                                     bool boolCustStatus = false;
                                     bool boolTaxType = false;
                                     bool boolExclusions = false;
-                                    // boolRCF is shared by the cess check and the ledger check.
-                                    // The reference row is recorded under whichever of the two
-                                    // fires first for that customer, and never under the other.
+                                    // boolRCF guards the cess check and boolLedger guards the
+                                    // ledger check, so each records the reference row once.
                                     bool boolRCF = false;
+                                    bool boolLedger = false;
 
                                     PartywisePurchageSummary PPSBefore = new PartywisePurchageSummary();
 
@@ -110,16 +110,14 @@ namespace LORDADOR
                                             boolTaxType = false;
                                             boolExclusions = false;
                                             boolRCF = false;
+                                            boolLedger = false;
                                             continue;
                                         }
 
                                         if (PPS.CESS_AMT != PPSBefore.CESS_AMT)
                                         {
-                                            // ret is cleared even when IsGstr2Locked and an
-                                            // unregistered reference GSTIN suppress the error
-                                            // entry. So the method can return false with nothing
-                                            // listed for the row.
-                                            ret = false;
+                                            // ret is cleared only when an error entry is listed
+                                            // for the row.
                                             if (!boolRCF)
                                             {
                                                 // When IsGstr2Locked is set, cess and name
@@ -159,6 +157,7 @@ namespace LORDADOR
                                             {
                                                 if ((((PPSBefore.CUST_GSTIN + "").Trim().ToUpper()) != "URP") && (((PPSBefore.CUST_GSTIN + "").Trim().ToUpper()) != "UNREGISTERED"))
                                                 {
+                                                    ret = false;
                                                     lstError.Add(new cls_Error("Entity Summary at Sl No " + (PPS.SEGMENT_NO + 1), "RCF compensation Cess", Constantsgst.sErrorMissing));
                                                     Exporter = new ExportToExcel();
                                                     Exporter.RowIndex = PPS.SEGMENT_NO + 1;
@@ -168,6 +167,7 @@ namespace LORDADOR
                                             }
                                             else
                                             {
+                                                ret = false;
                                                 lstError.Add(new cls_Error("Entity Summary at Sl No " + (PPS.SEGMENT_NO + 1), "RCF compensation Cess", Constantsgst.sErrorMissing));
                                                 Exporter = new ExportToExcel();
                                                 Exporter.RowIndex = PPS.SEGMENT_NO + 1;
@@ -176,20 +176,18 @@ namespace LORDADOR
                                             }
                                         }
                                         // Ledger names are compared after trimming only. The
-                                        // reference row's "Ledger" entry is guarded by boolRCF, so
-                                        // it is skipped if the cess check already used that flag
-                                        // for this customer.
+                                        // reference row's "Ledger" entry is guarded by boolLedger.
                                         if ((PPS.LEDGER_NAME + "").Trim() != (PPSBefore.LEDGER_NAME + "").Trim())
                                         {
                                             ret = false;
-                                            if (!boolRCF)
+                                            if (!boolLedger)
                                             {
                                                 lstError.Add(new cls_Error("Entity Summary at Sl No " + (PPSBefore.SEGMENT_NO + 1), "Ledger", Constantsgst.sErrorMissing));
                                                 Exporter = new ExportToExcel();
                                                 Exporter.RowIndex = PPSBefore.SEGMENT_NO + 1;
                                                 Exporter.ColumnName = "Ledger";
                                                 ExportRows.Add(Exporter);
-                                                boolRCF = true;
+                                                boolLedger = true;
                                             }
                                             lstError.Add(new cls_Error("Entity Summary at Sl No " + (PPS.SEGMENT_NO + 1), "Ledger", Constantsgst.sErrorMissing));
                                             Exporter = new ExportToExcel();
@@ -217,7 +215,6 @@ namespace LORDADOR
                                         // only by spaces or case count as a mismatch here.
                                         if (PPS.CUST_NAME != PPSBefore.CUST_NAME)
                                         {
-                                            ret = false;
                                             if (!boolCustName)
                                             {
                                                 if (IsGstr2Locked)
@@ -246,6 +243,7 @@ namespace LORDADOR
                                             {
                                                 if ((((PPSBefore.CUST_GSTIN + "").Trim().ToUpper()) != "URP") && (((PPSBefore.CUST_GSTIN + "").Trim().ToUpper()) != "UNREGISTERED"))
                                                 {
+                                                    ret = false;
                                                     lstError.Add(new cls_Error("Entity Summary at Sl No " + (PPS.SEGMENT_NO + 1), "Registered Name", Constantsgst.sErrorMissing));
                                                     Exporter = new ExportToExcel();
                                                     Exporter.RowIndex = PPS.SEGMENT_NO + 1;
@@ -255,6 +253,7 @@ namespace LORDADOR
                                             }
                                             else
                                             {
+                                                ret = false;
                                                 lstError.Add(new cls_Error("Entity Summary at Sl No " + (PPS.SEGMENT_NO + 1), "Registered Name", Constantsgst.sErrorMissing));
                                                 Exporter = new ExportToExcel();
                                                 Exporter.RowIndex = PPS.SEGMENT_NO + 1;
@@ -381,19 +380,17 @@ namespace LORDADOR
                                                 ret = false;
                                                 if (!boolTaxType)
                                                 {
-                                                    // This SLNO text repeats the Sl No, so it differs
-                                                    // from the "Entity Summary at Sl No N" text used by
-                                                    // the other checks. In the grouping at the end,
-                                                    // these errors form their own row group and get
-                                                    // their own row error.
-                                                    lstError.Add(new cls_Error("Entity Summary at Sl No " + (PPSBefore.SEGMENT_NO + 1) + ", Sl No " + (PPSBefore.SEGMENT_NO + 1), "CGST Amt", Constantsgst.sErrorMissing));
+                                                    // This SLNO text matches the "Entity Summary at
+                                                    // Sl No N" text used by the other checks, so these
+                                                    // errors share the row's group at the end.
+                                                    lstError.Add(new cls_Error("Entity Summary at Sl No " + (PPSBefore.SEGMENT_NO + 1), "CGST Amt", Constantsgst.sErrorMissing));
                                                     Exporter = new ExportToExcel();
                                                     Exporter.RowIndex = PPSBefore.SEGMENT_NO + 1;
                                                     Exporter.ColumnName = "CGST Amt";
                                                     ExportRows.Add(Exporter);
                                                     boolTaxType = true;
                                                 }
-                                                lstError.Add(new cls_Error("Entity Summary at Sl No " + (PPS.SEGMENT_NO + 1) + ", Sl No " + (PPS.SEGMENT_NO + 1), "CGST Amt", Constantsgst.sErrorMissing));
+                                                lstError.Add(new cls_Error("Entity Summary at Sl No " + (PPS.SEGMENT_NO + 1), "CGST Amt", Constantsgst.sErrorMissing));
                                                 Exporter = new ExportToExcel();
                                                 Exporter.RowIndex = PPS.SEGMENT_NO + 1;
                                                 Exporter.ColumnName = "CGST Amt";
