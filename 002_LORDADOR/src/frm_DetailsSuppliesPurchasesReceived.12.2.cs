@@ -63,15 +63,15 @@ namespace LORDADOR
                 }  
             }
 
-            // This category writes the same prefix and offset as the previous block, so rows with
-            // equal RowIndex in both categories add the same cell name twice to CellList.
+            // This category uses the same offset as the previous block under its own prefix, so
+            // rows with equal RowIndex in both categories fill separate cells.
             partywisePurchageSummaryList = PartywisePurchageSummaryList.Where(p => p.SupplyTypeEnum == SupplySummaryForGSTBXYYEnum.WYFSKZDYTSFWZSK).ToList();
             if (partywisePurchageSummaryList != null && partywisePurchageSummaryList.Count > 0)
             {
                 nHasData = true;
                 foreach (PartywisePurchageSummary partywisePurchageSummaryQJC in partywisePurchageSummaryList)
                 {
-                    myGridForm2.CellList.Add("YZDYTSFJFWZSB_БТHC" + (partywisePurchageSummaryQJC.RowIndex + 23));
+                    myGridForm2.CellList.Add("YZDYTSFJFWZSK_БТHC" + (partywisePurchageSummaryQJC.RowIndex + 23));
                 }
             }
 
