@@ -165,7 +165,7 @@ namespace LORDADOR
 				zdq.Text = x.First().cs_Rcpnt_GSTIN;
 				zdr.Text = x.First().cs_cmbSupplierState;
 				zds.Text = strSupplierGSTN;
-				zdt.Text = strSupplierGSTN;
+				zdt.Text = strTradeName;
 				// This counts the distinct combinations of supplier GSTIN, trade name, 3B table
 				// and recipient GSTIN. Summaries that share all four count as one record.
 				int recordCount = x.GroupBy((PartywisePurchageSummary s) => new
