@@ -280,7 +280,7 @@ namespace LORDADOR
                 StringTable.LookupString(1025887), StringTable.LookupString(1025887), StringTable.LookupString(1025887),
                 ConstantLookup.ConstantLookup2(1543112) != 0, ConstantLookup.ConstantLookup2(1543116) != 0);
 
-            // Any exception from this filter or from AddSection is swallowed, and the remaining
+            // Any exception from this filter or from AddSection is shown, and the remaining
             // checks still run. Rows already added to ExportRows and errorList.CellList before the
             // throw stay there, and the header for this section is not bound.
             try
@@ -292,7 +292,7 @@ namespace LORDADOR
                     StringTable.LookupString(518803), StringTable.LookupString(518803), StringTable.LookupString(287800),
                     ConstantLookup.ConstantLookup2(1543136) != 0, ConstantLookup.ConstantLookup2(1543140) != 0);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
 
             try
             {
@@ -302,7 +302,7 @@ namespace LORDADOR
                     StringTable.LookupString(518803), StringTable.LookupString(518803), StringTable.LookupString(287800),
                     ConstantLookup.ConstantLookup2(1543160) != 0, ConstantLookup.ConstantLookup2(1543164) != 0);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
 
             summaryRecords = PartyPurchaseSummaries.Where(ReportDelegateCache.Instance.HasAllAmountsNonZero).Select(ReportDelegateCache.Instance.Identity25).ToList();
             AddSection(summaryRecords, ConstantLookup.ConstantLookup2(1543168), false, ConstantLookup.ConstantLookup2(1543172) != 0,
