@@ -81,7 +81,7 @@ namespace LORDADOR
                         }
                         // Only the party in the current row is saved to the party master. The
                         // other parties are changed in the sheet alone.
-                        var obj = (PartywisePurchageSummary)reportSheet.Cells["D" + (currentRow + 1)].Data;
+                        var obj = reportSheet.Cells["D" + (currentRow + 1)].Data as PartywisePurchageSummary;
 
                         // Without a party object or a positive PARTYID, no save runs, but the
                         // success message below is still shown.
