@@ -89,7 +89,7 @@ namespace LORDADOR
                                         // Fill opens the closed connection itself and closes it
                                         // again afterwards. The table is added under tableName so
                                         // the lookups below can find it. Tables filled before a
-                                        // failure stay in dataSet when the loop retries.
+                                        // failure are removed from dataSet before the loop retries.
                                         da.Fill(dataSet, tableName);
                                     }
                                 }
@@ -108,6 +108,8 @@ namespace LORDADOR
                             // loop stops with whatever dataSet already holds.
                             if (!(Sentinel409.PrepareValue(SharedInstanceHolder350.ReadValue(con)) == Sentinel409.PrepareExpected(StringTable.LookupString(122310))))
                             {
+                                con.Close();
+                                dataSet.Tables.Clear();
                                 con.ConnectionString = StringTable.LookupString(122375) + filePath + StringTable.LookupString(122466);
                                 // continue goes back to the top of the while loop. That means the
                                 // schema check and all the fills are repeated under the new
@@ -277,15 +279,15 @@ namespace LORDADOR
                                         }
                                         reportSheet.Cells[StringTable.LookupString(293790) + sheetRow].Data = Convert.ToString(row[ConstantLookup.ConstantLookup2(1544628)]);
                                         // Convert.ToDecimal on an empty string throws
-                                        // FormatException. A blank amount cell here therefore
-                                        // aborts the import, not just this row.
-                                        if (Convert.ToDecimal(Convert.ToString(row[ConstantLookup.ConstantLookup2(1544632)])) != decimal.Zero)
+                                        // FormatException, so a blank amount cell here is
+                                        // treated as zero.
+                                        if (!string.IsNullOrEmpty(Convert.ToString(row[ConstantLookup.ConstantLookup2(1544632)])) && Convert.ToDecimal(Convert.ToString(row[ConstantLookup.ConstantLookup2(1544632)])) != decimal.Zero)
                                         {
                                             // When the first amount is non-zero, it is copied as
                                             // text and the two split cells below are not written.
                                             reportSheet.Cells[StringTable.LookupString(83972) + sheetRow].Data = Convert.ToString(row[ConstantLookup.ConstantLookup2(1544636)]);
                                         }
-                                        else if (Convert.ToDecimal(Convert.ToString(row[ConstantLookup.ConstantLookup2(1544640)])) != decimal.Zero)
+                                        else if (!string.IsNullOrEmpty(Convert.ToString(row[ConstantLookup.ConstantLookup2(1544640)])) && Convert.ToDecimal(Convert.ToString(row[ConstantLookup.ConstantLookup2(1544640)])) != decimal.Zero)
                                         {
                                             // Both cells take a row value divided by a configured
                                             // divisor, and they are stored as decimals, not text.
@@ -377,14 +379,13 @@ namespace LORDADOR
                                             reportSheet.Cells[StringTable.LookupString(163497) + sheetRow].Data = TextNormalizer.Normalize(Convert.ToString(row[ConstantLookup.ConstantLookup2(1544796)]).Substring(ConstantLookup.ConstantLookup2(1544800), ConstantLookup.ConstantLookup2(1544804)));
                                         }
                                         reportSheet.Cells[StringTable.LookupString(293790) + sheetRow].Data = Convert.ToString(row[ConstantLookup.ConstantLookup2(1544808)]);
-                                        // A blank amount throws here in the same way as in the
-                                        // first section, and that stops the remaining sections
-                                        // from being written.
-                                        if (Convert.ToDecimal(Convert.ToString(row[ConstantLookup.ConstantLookup2(1544812)])) != decimal.Zero)
+                                        // A blank amount cell is treated as zero, as in the
+                                        // first section.
+                                        if (!string.IsNullOrEmpty(Convert.ToString(row[ConstantLookup.ConstantLookup2(1544812)])) && Convert.ToDecimal(Convert.ToString(row[ConstantLookup.ConstantLookup2(1544812)])) != decimal.Zero)
                                         {
                                             reportSheet.Cells[StringTable.LookupString(83972) + sheetRow].Data = Convert.ToString(row[ConstantLookup.ConstantLookup2(1544816)]);
                                         }
-                                        else if (Convert.ToDecimal(Convert.ToString(row[ConstantLookup.ConstantLookup2(1544820)])) != decimal.Zero)
+                                        else if (!string.IsNullOrEmpty(Convert.ToString(row[ConstantLookup.ConstantLookup2(1544820)])) && Convert.ToDecimal(Convert.ToString(row[ConstantLookup.ConstantLookup2(1544820)])) != decimal.Zero)
                                         {
                                             reportSheet.Cells[StringTable.LookupString(112836) + sheetRow].Data = Convert.ToDecimal(row[ConstantLookup.ConstantLookup2(1544824)]) / new decimal(ConstantLookup.ConstantLookup2(1544828));
                                             reportSheet.Cells[StringTable.LookupString(482736) + sheetRow].Data = Convert.ToDecimal(row[ConstantLookup.ConstantLookup2(1544832)]) / new decimal(ConstantLookup.ConstantLookup2(1544836));
@@ -594,9 +595,9 @@ namespace LORDADOR
                                         }
                                         // Rows with a zero amount are skipped without using a
                                         // sheet row, so there are no gaps between written rows.
-                                        // Convert.ToDecimal on a DBNull cell throws and ends the
-                                        // import.
-                                        if (Convert.ToDecimal(row[ConstantLookup.ConstantLookup2(1545136)]) != decimal.Zero)
+                                        // A DBNull cell is treated as zero, because
+                                        // Convert.ToDecimal would throw on it.
+                                        if (!Convert.IsDBNull(row[ConstantLookup.ConstantLookup2(1545136)]) && Convert.ToDecimal(row[ConstantLookup.ConstantLookup2(1545136)]) != decimal.Zero)
                                         {
                                             reportSheet.Cells[StringTable.LookupString(166716) + sheetRow].Data = LookupItemName("");
                                             reportSheet.Cells[StringTable.LookupString(96867) + sheetRow].Data = TextNormalizer.Normalize(Convert.ToString(Sentinel4173.CurrentSessionKey()).Substring(ConstantLookup.ConstantLookup2(1545140), ConstantLookup.ConstantLookup2(1545144)));
@@ -664,7 +665,7 @@ namespace LORDADOR
                                         {
                                             break;
                                         }
-                                        if (Convert.ToDecimal(row[ConstantLookup.ConstantLookup2(1545232)]) != decimal.Zero)
+                                        if (!Convert.IsDBNull(row[ConstantLookup.ConstantLookup2(1545232)]) && Convert.ToDecimal(row[ConstantLookup.ConstantLookup2(1545232)]) != decimal.Zero)
                                         {
                                             reportSheet.Cells[StringTable.LookupString(166716) + sheetRow].Data = LookupItemName("");
                                             reportSheet.Cells[StringTable.LookupString(96867) + sheetRow].Data = TextNormalizer.Normalize(Convert.ToString(Sentinel4173.CurrentSessionKey()).Substring(ConstantLookup.ConstantLookup2(1545236), ConstantLookup.ConstantLookup2(1545240)));
@@ -712,7 +713,7 @@ namespace LORDADOR
                                         {
                                             break;
                                         }
-                                        if (Convert.ToDecimal(row[ConstantLookup.ConstantLookup2(1545328)]) != decimal.Zero)
+                                        if (!Convert.IsDBNull(row[ConstantLookup.ConstantLookup2(1545328)]) && Convert.ToDecimal(row[ConstantLookup.ConstantLookup2(1545328)]) != decimal.Zero)
                                         {
                                             reportSheet.Cells[StringTable.LookupString(166716) + sheetRow].Data = LookupItemName("");
                                             reportSheet.Cells[StringTable.LookupString(96867) + sheetRow].Data = TextNormalizer.Normalize(Convert.ToString(Sentinel4173.CurrentSessionKey()).Substring(ConstantLookup.ConstantLookup2(1545332), ConstantLookup.ConstantLookup2(1545336)));
@@ -757,7 +758,7 @@ namespace LORDADOR
                                         {
                                             break;
                                         }
-                                        if (Convert.ToDecimal(row[ConstantLookup.ConstantLookup2(1545424)]) != decimal.Zero)
+                                        if (!Convert.IsDBNull(row[ConstantLookup.ConstantLookup2(1545424)]) && Convert.ToDecimal(row[ConstantLookup.ConstantLookup2(1545424)]) != decimal.Zero)
                                         {
                                             reportSheet.Cells[StringTable.LookupString(166716) + sheetRow].Data = LookupItemName("");
                                             reportSheet.Cells[StringTable.LookupString(96867) + sheetRow].Data = TextNormalizer.Normalize(Convert.ToString(Sentinel4173.CurrentSessionKey()).Substring(ConstantLookup.ConstantLookup2(1545428), ConstantLookup.ConstantLookup2(1545432)));
