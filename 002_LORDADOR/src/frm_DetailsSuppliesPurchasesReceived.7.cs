@@ -533,6 +533,10 @@ namespace LORDADOR
                     Singletons.StatusBar.Hide();
                     Singletons.SingletonHolder0436.ShowMessage(Singletons.InstanceHolder03314.GetMessage(lastException), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(1540432), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(1540436));
                 }
+                else
+                {
+                    Singletons.StatusBar.Hide();
+                }
             }
         }
     }
