@@ -57,7 +57,7 @@ namespace LORDADOR
                             objErrorList.CellList.Add(grouplist.InvoiceNo + ":" + (grouplist.RowIndex + 4));
                         }
                     }
-                    if (!blnExistingErrors)
+                    if (blnExistingErrors)
                         CommonMethod.AddMessageTopErrorList(objErrorList, Validationlbl._ReverseChargeRegNoMismatch, Validationlbl._alert, false, false);
 
                 }
