@@ -23,9 +23,9 @@ namespace LORDADOR
             var validationList = new List<cls_Error>();
             foreach (var item in filterPartywiseSummary)
             {
-                // Lines are collected by Itemcode only, so the reference row is also compared with
-                // itself.
-                var sameBillDocLines = partywisesorsummary.Where(c => c.Itemcode == item.Itemcode).ToList();
+                // Lines are collected by Itemcode, DocumentType and PartyGSTNo, so the reference row
+                // is also compared with itself.
+                var sameBillDocLines = partywisesorsummary.Where(c => c.Itemcode == item.Itemcode && c.DocumentType == item.DocumentType && c.PartyGSTNo == item.PartyGSTNo).ToList();
 
                 // Only documents with more lines than this threshold are checked. Shorter
                 // documents add no errors.
@@ -46,7 +46,7 @@ namespace LORDADOR
             var filterPartywiseSummary2 = partywisesorsummary.Where(c => c.DocumentType == "DEBITNOTEREGISTERED" || c.DocumentType == "CREDITNOTEREGISTERED").GroupBy(c => new { Itemcode = c.Itemcode, DocumentType = c.DocumentType, PartyGSTNo = c.PartyGSTNo }).Select(g => g.FirstOrDefault()).ToList();
             foreach (var item in filterPartywiseSummary2)
             {
-                var sameBillDocLines = partywisesorsummary.Where(c => c.Itemcode == item.Itemcode).ToList();
+                var sameBillDocLines = partywisesorsummary.Where(c => c.Itemcode == item.Itemcode && c.DocumentType == item.DocumentType && c.PartyGSTNo == item.PartyGSTNo).ToList();
 
                 if (sameBillDocLines != null)
                 {
@@ -145,11 +145,11 @@ namespace LORDADOR
                 AddDocumentError(validationList, LineReference(itemLine.Rowindex), LineReference(item.Rowindex), "Has Accounting Entry", "Accounting Ledger differs between lines of the same document. It cannot be sent to GST Portal.");
             }
 
-            // The line's IGST is compared with the reference line's CGST and SGST, and both error
+            // The line's IGST is compared with the line's own CGST and SGST, and both error
             // references point at the line itself.
             if (itemLine.Igstamount != 0)
             {
-                if (item.Csgstamount != 0 || item.Sgstamount != 0)
+                if (itemLine.Csgstamount != 0 || itemLine.Sgstamount != 0)
                 {
                     isValid = false;
                     AddDocumentError(validationList, LineReference(itemLine.Rowindex), LineReference(itemLine.Rowindex), "You have Entered Both IGST and CGST / SGST Amount", "Either IGST amount or CGST / SGST amount can be entered but not in both. Document cannot be sent.");
