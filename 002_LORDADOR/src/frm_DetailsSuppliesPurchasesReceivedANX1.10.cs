@@ -60,6 +60,10 @@ namespace LORDADOR
 			{
 				throw;
 			}
+			finally
+			{
+				saveFileDialog.Dispose();
+			}
 		}
 
 		private void OnPostClicked(object a, EventArgs b)
