@@ -156,7 +156,11 @@ namespace LORDADOR
                             if (!Sentinel373.AreEqual(Sentinel409.Prepare(SharedInstanceHolder350.GetConnectionString(connection)), (Sentinel409.PrepareLiteral(StringTable.LookupString(122310)))))
                             {
                                 // This is the second connection string form, built around the same
-                                // filePath.
+                                // filePath. The connection is closed and the sheets already filled
+                                // are dropped first, so the retry neither throws on an open
+                                // connection nor fills those sheets twice.
+                                SharedInstanceHolder404.Close(connection);
+                                dataSet.Tables.Clear();
                                 SharedInstanceHolder332.SetConnectionString(connection, SingletonHolder1359.Concat((StringTable.LookupString(122375)), filePath, (StringTable.LookupString(122466))));
                                 continue;
                             }
@@ -331,11 +335,11 @@ namespace LORDADOR
                                         // the second amount is non-zero is the second amount
                                         // divided by fixed divisors into two other columns. When
                                         // both are zero, none of the three columns is written.
-                                        if (InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(DataRowGetter.ToText(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(163099)))), n), ConstantLookup.ConstantLookup2(1179316)))), decimal.Zero))
+                                        if (!SingletonHolder2148.IsEmpty(DataRowGetter.ToText(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(163099)))), n), ConstantLookup.ConstantLookup2(1179316)))) && InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(DataRowGetter.ToText(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(163099)))), n), ConstantLookup.ConstantLookup2(1179316)))), decimal.Zero))
                                         {
                                             Singleton1256.SetData(PebbleKettleHolder.GetCell(SharedHolder2672.GetCells(sheet), (Holder323.Concat((StringTable.LookupString(74216)), y))), DataRowGetter.ToText(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(163099)))), n), ConstantLookup.ConstantLookup2(1179320))));
                                         }
-                                        else if (InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(DataRowGetter.ToText(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(163099)))), n), ConstantLookup.ConstantLookup2(1179324)))), decimal.Zero))
+                                        else if (!SingletonHolder2148.IsEmpty(DataRowGetter.ToText(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(163099)))), n), ConstantLookup.ConstantLookup2(1179324)))) && InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(DataRowGetter.ToText(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(163099)))), n), ConstantLookup.ConstantLookup2(1179324)))), decimal.Zero))
                                         {
                                             // These two cells receive decimal values, not text
                                             // like most other cells. The division reads the raw
@@ -437,11 +441,11 @@ namespace LORDADOR
                                         // First amount non-zero means a text copy. Otherwise a
                                         // non-zero second amount means two divided decimals. Both
                                         // zero means neither branch writes.
-                                        if (InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(DataRowGetter.ToText(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101562)))), n), ConstantLookup.ConstantLookup2(1179492)))), decimal.Zero))
+                                        if (!SingletonHolder2148.IsEmpty(DataRowGetter.ToText(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101562)))), n), ConstantLookup.ConstantLookup2(1179492)))) && InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(DataRowGetter.ToText(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101562)))), n), ConstantLookup.ConstantLookup2(1179492)))), decimal.Zero))
                                         {
                                             Singleton1256.SetData(PebbleKettleHolder.GetCell(SharedHolder2672.GetCells(sheet), (Holder323.Concat((StringTable.LookupString(74216)), y))), DataRowGetter.ToText(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101562)))), n), ConstantLookup.ConstantLookup2(1179496))));
                                         }
-                                        else if (InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(DataRowGetter.ToText(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101562)))), n), ConstantLookup.ConstantLookup2(1179500)))), decimal.Zero))
+                                        else if (!SingletonHolder2148.IsEmpty(DataRowGetter.ToText(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101562)))), n), ConstantLookup.ConstantLookup2(1179500)))) && InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(DataRowGetter.ToText(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101562)))), n), ConstantLookup.ConstantLookup2(1179500)))), decimal.Zero))
                                         {
                                             Singleton1256.SetData(PebbleKettleHolder.GetCell(SharedHolder2672.GetCells(sheet), (Holder323.Concat((StringTable.LookupString(73142)), y))), DecimalDivider.Divide(Singleton3425.ToDecimal(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101562)))), n), ConstantLookup.ConstantLookup2(1179504))), new decimal(ConstantLookup.ConstantLookup2(1179508))));
                                             Singleton1256.SetData(PebbleKettleHolder.GetCell(SharedHolder2672.GetCells(sheet), (Holder323.Concat((StringTable.LookupString(287570)), y))), DecimalDivider.Divide(Singleton3425.ToDecimal(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101562)))), n), ConstantLookup.ConstantLookup2(1179512))), new decimal(ConstantLookup.ConstantLookup2(1179516))));
@@ -633,7 +637,7 @@ namespace LORDADOR
                                         // A zero amount writes nothing and leaves y where it is,
                                         // so no empty rows appear between summary rows. The amount
                                         // is converted from the raw item, not from its text form.
-                                        if (InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101591)))), n), ConstantLookup.ConstantLookup2(1179788))), decimal.Zero))
+                                        if (!Convert.IsDBNull(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101591)))), n), ConstantLookup.ConstantLookup2(1179788))) && InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101591)))), n), ConstantLookup.ConstantLookup2(1179788))), decimal.Zero))
                                         {
                                             // There is no supplier on a summary row. The party
                                             // name is the result of GetPartyName for an empty
@@ -706,7 +710,7 @@ namespace LORDADOR
                                                     }
 
                                         // Zero amounts in this pass's column produce no row.
-                                        if (InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101591)))), n), ConstantLookup.ConstantLookup2(1179880))), decimal.Zero))
+                                        if (!Convert.IsDBNull(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101591)))), n), ConstantLookup.ConstantLookup2(1179880))) && InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101591)))), n), ConstantLookup.ConstantLookup2(1179880))), decimal.Zero))
                                         {
                                             Singleton1256.SetData(PebbleKettleHolder.GetCell(SharedHolder2672.GetCells(sheet), (Holder323.Concat((StringTable.LookupString(96867)), y))), GetPartyName(""));
                                             Singleton1256.SetData(PebbleKettleHolder.GetCell(SharedHolder2672.GetCells(sheet), (Holder323.Concat((StringTable.LookupString(163497)), y))), TextNormalizer.Normalize(GraphFilter.Substring(DataRowGetter.ToText(Sentinel4173.CurrentSessionKey()), ConstantLookup.ConstantLookup2(1179884), ConstantLookup.ConstantLookup2(1179888))));
@@ -754,7 +758,7 @@ namespace LORDADOR
 
                                         // Only non-zero amounts in this pass's column produce
                                         // rows.
-                                        if (InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101591)))), n), ConstantLookup.ConstantLookup2(1179972))), decimal.Zero))
+                                        if (!Convert.IsDBNull(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101591)))), n), ConstantLookup.ConstantLookup2(1179972))) && InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101591)))), n), ConstantLookup.ConstantLookup2(1179972))), decimal.Zero))
                                         {
                                             Singleton1256.SetData(PebbleKettleHolder.GetCell(SharedHolder2672.GetCells(sheet), (Holder323.Concat((StringTable.LookupString(96867)), y))), GetPartyName(""));
                                             Singleton1256.SetData(PebbleKettleHolder.GetCell(SharedHolder2672.GetCells(sheet), (Holder323.Concat((StringTable.LookupString(163497)), y))), TextNormalizer.Normalize(GraphFilter.Substring(DataRowGetter.ToText(Sentinel4173.CurrentSessionKey()), ConstantLookup.ConstantLookup2(1179976), ConstantLookup.ConstantLookup2(1179980))));
@@ -803,7 +807,7 @@ namespace LORDADOR
 
                                         // Only non-zero amounts produce rows. A sheet whose
                                         // amounts are all zero adds nothing to the grid.
-                                        if (InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101591)))), n), ConstantLookup.ConstantLookup2(1180064))), decimal.Zero))
+                                        if (!Convert.IsDBNull(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101591)))), n), ConstantLookup.ConstantLookup2(1180064))) && InstanceHolder10113.AreNotEqual(Singleton3425.ToDecimal(InstanceHolder38412.GetItem(Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(dataSet), (StringTable.LookupString(1101591)))), n), ConstantLookup.ConstantLookup2(1180064))), decimal.Zero))
                                         {
                                             Singleton1256.SetData(PebbleKettleHolder.GetCell(SharedHolder2672.GetCells(sheet), (Holder323.Concat((StringTable.LookupString(96867)), y))), GetPartyName(""));
                                             Singleton1256.SetData(PebbleKettleHolder.GetCell(SharedHolder2672.GetCells(sheet), (Holder323.Concat((StringTable.LookupString(163497)), y))), TextNormalizer.Normalize(GraphFilter.Substring(DataRowGetter.ToText(Sentinel4173.CurrentSessionKey()), ConstantLookup.ConstantLookup2(1180068), ConstantLookup.ConstantLookup2(1180072))));
@@ -844,6 +848,7 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
+                SingletonHolder23811.ShowMessage(InstanceHolder04010.GetMessage(ex));
             }
         }
         #endregion
