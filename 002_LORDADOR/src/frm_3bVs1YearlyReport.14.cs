@@ -95,13 +95,10 @@ namespace LORDADOR
                             iCalculateGstin = Convert.ToInt32(FilingResult.pos);
                             if (iCalculateGstin > 0)
                             {
-                                // The substring is taken from the integer's text, so leading zeros
-                                // are gone. A pos of "07" becomes "7", and the positions count
-                                // from that shorter text. Substring throws
-                                // ArgumentOutOfRangeException if the text is shorter than the
-                                // range requested.
-                                currentInvoice.Fp = iCalculateGstin.ToString().Substring(ConstantLookup.ConstantLookup2(289804), ConstantLookup.ConstantLookup2(289808));
-                                currentInvoice.Gstpcs = Convert.ToInt32(iCalculateGstin.ToString().Substring(ConstantLookup.ConstantLookup2(289812), ConstantLookup.ConstantLookup2(289816)));
+                                // The substring is taken from the integer's text padded to two
+                                // digits, so a pos of "07" keeps its leading zero.
+                                currentInvoice.Fp = iCalculateGstin.ToString("00").Substring(ConstantLookup.ConstantLookup2(289804), ConstantLookup.ConstantLookup2(289808));
+                                currentInvoice.Gstpcs = Convert.ToInt32(iCalculateGstin.ToString("00").Substring(ConstantLookup.ConstantLookup2(289812), ConstantLookup.ConstantLookup2(289816)));
                             }
                             else
                             {
@@ -180,8 +177,8 @@ namespace LORDADOR
                             iCalculateGstin = Convert.ToInt32(FilingResult.pos);
                             if (iCalculateGstin > 0)
                             {
-                                currentInvoice.Fp = iCalculateGstin.ToString().Substring(ConstantLookup.ConstantLookup2(289872), ConstantLookup.ConstantLookup2(289876));
-                                currentInvoice.Gstpcs = Convert.ToInt32(iCalculateGstin.ToString().Substring(ConstantLookup.ConstantLookup2(289880), ConstantLookup.ConstantLookup2(289884)));
+                                currentInvoice.Fp = iCalculateGstin.ToString("00").Substring(ConstantLookup.ConstantLookup2(289872), ConstantLookup.ConstantLookup2(289876));
+                                currentInvoice.Gstpcs = Convert.ToInt32(iCalculateGstin.ToString("00").Substring(ConstantLookup.ConstantLookup2(289880), ConstantLookup.ConstantLookup2(289884)));
                             }
                             else
                             {
@@ -255,8 +252,8 @@ namespace LORDADOR
                             iCalculateGstin = Convert.ToInt32(FilingResult.pos);
                             if (iCalculateGstin > 0)
                             {
-                                secondaryInvoice.Fp = iCalculateGstin.ToString().Substring(ConstantLookup.ConstantLookup2(289940), ConstantLookup.ConstantLookup2(289944));
-                                secondaryInvoice.Gstpcs = Convert.ToInt32(iCalculateGstin.ToString().Substring(ConstantLookup.ConstantLookup2(289948), ConstantLookup.ConstantLookup2(289952)));
+                                secondaryInvoice.Fp = iCalculateGstin.ToString("00").Substring(ConstantLookup.ConstantLookup2(289940), ConstantLookup.ConstantLookup2(289944));
+                                secondaryInvoice.Gstpcs = Convert.ToInt32(iCalculateGstin.ToString("00").Substring(ConstantLookup.ConstantLookup2(289948), ConstantLookup.ConstantLookup2(289952)));
                             }
                             else
                             {
@@ -325,8 +322,8 @@ namespace LORDADOR
                             iCalculateGstin = Convert.ToInt32(FilingResult.pos);
                             if (iCalculateGstin > 0)
                             {
-                                secondaryInvoice.Fp = iCalculateGstin.ToString().Substring(ConstantLookup.ConstantLookup2(290008), ConstantLookup.ConstantLookup2(290012));
-                                secondaryInvoice.Gstpcs = Convert.ToInt32(iCalculateGstin.ToString().Substring(ConstantLookup.ConstantLookup2(290016), ConstantLookup.ConstantLookup2(290020)));
+                                secondaryInvoice.Fp = iCalculateGstin.ToString("00").Substring(ConstantLookup.ConstantLookup2(290008), ConstantLookup.ConstantLookup2(290012));
+                                secondaryInvoice.Gstpcs = Convert.ToInt32(iCalculateGstin.ToString("00").Substring(ConstantLookup.ConstantLookup2(290016), ConstantLookup.ConstantLookup2(290020)));
                             }
                             else
                             {
