@@ -53,11 +53,12 @@ namespace LORDADOR
                     if (matches != null && matches.Count > 0)
                     {
                         GSTNResultOfGSTR1Total first = matches[0];
-                        // && binds tighter than ||, so the error codes are read only when error is
-                        // not null. A period whose status is not status code B, or whose error
-                        // carries one of the seven listed codes, is skipped and not queued at all.
+                        // && binds tighter than ||, so the error codes are read only when error and
+                        // its code are not null. A period whose status is not status code B, or
+                        // whose error carries one of the seven listed codes, is skipped and not
+                        // queued at all.
                         if (first.status_cd == "<status code A>" || first.status_cd != "<status code B>"
-                            || first.error != null && (first.error.error_cd.Trim() == "<error code 1>"
+                            || first.error != null && first.error.error_cd != null && (first.error.error_cd.Trim() == "<error code 1>"
                                 || first.error.error_cd.Trim() == "<error code 2>"
                                 || first.error.error_cd.Trim() == "<error code 3>"
                                 || first.error.error_cd.Trim() == "<error code 4>"
@@ -113,7 +114,7 @@ namespace LORDADOR
                     {
                         GSTNResultOfGSTR1Total first = matches[0];
                         if (first.status_cd == "<status code A>" || first.status_cd != "<status code B>"
-                            || first.error != null && (first.error.error_cd.Trim() == "<error code 1>"
+                            || first.error != null && first.error.error_cd != null && (first.error.error_cd.Trim() == "<error code 1>"
                                 || first.error.error_cd.Trim() == "<error code 2>"
                                 || first.error.error_cd.Trim() == "<error code 3>"
                                 || first.error.error_cd.Trim() == "<error code 4>"
@@ -164,7 +165,7 @@ namespace LORDADOR
                     {
                         GSTNResultOfGSTR1Total first = matches[0];
                         if (first.status_cd == "<status code A>" || first.status_cd != "<status code B>"
-                            || first.error != null && (first.error.error_cd.Trim() == "<error code 1>"
+                            || first.error != null && first.error.error_cd != null && (first.error.error_cd.Trim() == "<error code 1>"
                                 || first.error.error_cd.Trim() == "<error code 2>"
                                 || first.error.error_cd.Trim() == "<error code 3>"
                                 || first.error.error_cd.Trim() == "<error code 4>"
@@ -215,7 +216,7 @@ namespace LORDADOR
                     {
                         GSTNResultOfGSTR1Total first = matches[0];
                         if (first.status_cd == "<status code A>" || first.status_cd != "<status code B>"
-                            || first.error != null && (first.error.error_cd.Trim() == "<error code 1>"
+                            || first.error != null && first.error.error_cd != null && (first.error.error_cd.Trim() == "<error code 1>"
                                 || first.error.error_cd.Trim() == "<error code 2>"
                                 || first.error.error_cd.Trim() == "<error code 3>"
                                 || first.error.error_cd.Trim() == "<error code 4>"
