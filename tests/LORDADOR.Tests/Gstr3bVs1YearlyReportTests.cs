@@ -383,6 +383,30 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { 18.0, 5.0 }, new[] { Assert.Single(invoices).IGST11, invoices[0].SGST11 });
         }
 
+        // The B2BA step of frm_3bVs1YearlyReport reads an original's place of supply below 10 as its two-digit state code.
+        [Fact]
+        public void AnAmendedInvoiceKeepsTheLeadingZeroOfItsPlaceOfSupply()
+        {
+            frm_3bVs1YearlyReport form = (frm_3bVs1YearlyReport)FormatterServices.GetUninitializedObject(typeof(frm_3bVs1YearlyReport));
+            GC.SuppressFinalize(form);
+            List<gst_Yearly3bReport> reports = new List<gst_Yearly3bReport>();
+            List<gst_Yearly3bReportInvoice> invoices = new List<gst_Yearly3bReportInvoice>();
+            Set(form, "reports", reports);
+            Set(form, "invoices2", invoices);
+            GSTNResultOfGSTR1Total original = new GSTNResultOfGSTR1Total { gstin = "27AAAAA0000A1Z5", itemdata = new GSTR1Total() };
+            original.itemdata.B2Binvoice = new[] { new GSTR1B2BInvoiceData { ctin = "07BBBBB1111B1Z3", inv = new[] {
+                new B2BInvoice { inum = "INV-7", val = 1180, rchrg = "N", pos = "07", itms = new[] { Item(1000, 180) } } } } };
+            Set(form, "B2BResults", new List<GSTNResultOfGSTR1Total> { original });
+            GSTNResultOfGSTR1Total amended = new GSTNResultOfGSTR1Total { gstin = "27AAAAA0000A1Z5", itemdata = new GSTR1Total() };
+            amended.itemdata.B2BAinvoice = new[] { new GSTR1B2BAInvoiceData { ctin = "07BBBBB1111B1Z3", inv = new[] {
+                new GSTR1B2BAInv { inum = "INV-7", val = 1416, rchrg = "N", pos = "07", itms = new[] { AmendedItem(1200, 216) } } } } };
+
+            form.GetType().GetMethod("BuildYearlyReport", Members).Invoke(form, new object[] { new List<GSTNResultOfGSTR1Total> { amended } });
+
+            Assert.Equal("07", Read(Assert.Single(reports), "gst_sales_state_code"));
+            Assert.Equal("07", Read(Assert.Single(invoices), "state_code"));
+        }
+
         static readonly Lazy<AppDomain> Program = new Lazy<AppDomain>(() =>
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
