@@ -407,6 +407,36 @@ namespace LORDADOR.Tests
             Assert.Equal("07", Read(Assert.Single(invoices), "state_code"));
         }
 
+        // frm_3bVs1YearlyReportnew's stored CDNUR load (.11, ImportStoredTotals) keeps a month whose stored row has
+        // error code 0, under its period (MMYYYY), and queues a month with no stored row.
+        [Fact]
+        public void StoredUnregisteredNotesWithErrorCodeZeroAreKept()
+        {
+            frm_3bVs1YearlyReportnew form = Form();
+            DataTable stored = new DataTable("GSTR1_Data");
+            foreach (string column in new[] { "ReturnType", "ReturnMod", "CreatedYear", "CreatedMonth" })
+                stored.Columns.Add(column, typeof(int));
+            stored.Columns.Add("ErrorCode", typeof(string));
+            stored.Columns.Add("JsonData", typeof(string));
+            stored.Rows.Add((int)GSTUtility.ReturnType.GSTR1, (int)GSTUtility.ReturnModule.CDNUR, 2023, 4, "0", "{}");
+            DataSet data = new DataSet();
+            data.Tables.Add(stored);
+            List<PendingJsons> pending = new List<PendingJsons>();
+            form.LstGSTR1CDNUR = new List<GSTNResultOfGSTR1Total>();
+            Set(form, "dataSet", data);
+            Set(form, "bmba", pending);
+            Set(form, "headerRows", 2023);
+            Set(form, "layoutOffset", 2023);
+            Set(form, "secondaryRows", new ArrayList { 4, 5 });
+            Set(form, "fromDate", "20249999");
+            Set(form, "toDate", "202305");
+
+            form.GetType().GetMethod("ImportStoredTotals", Members).Invoke(form, null);
+
+            Assert.Equal("042023", Assert.Single(form.LstGSTR1CDNUR).Returnperiod);
+            Assert.Equal("052023", Assert.Single(pending).ReturnPd);
+        }
+
         static readonly Lazy<AppDomain> Program = new Lazy<AppDomain>(() =>
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
