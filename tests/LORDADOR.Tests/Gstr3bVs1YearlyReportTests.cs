@@ -437,6 +437,33 @@ namespace LORDADOR.Tests
             Assert.Equal("052023", Assert.Single(pending).ReturnPd);
         }
 
+        private static GSTNResultOfGSTR1Total Exports(string period, params string[] inums)
+        {
+            GSTNResultOfGSTR1Total result = new GSTNResultOfGSTR1Total { returnPeriod = period, data = new GSTR1Total() };
+            result.data.exp = new[] { new GSTR1ExportData { inv = inums.Select((inum, i) => new GSTR1ExpInv { flag = "R", inum = inum,
+                itms = new List<GSTR1items> { new GSTR1items { iamt = 100 * (i + 1) } } }).ToList() } };
+            return result;
+        }
+
+        // frm_3bVs1YearlyReportnew's export amendment step (.6, BuildExportSummaries) sets each amended invoice against
+        // the original of its number (oinum), and adds one row for it however many returns hold that original.
+        [Fact]
+        public void AnAmendedExportIsSetOnceAgainstTheOriginalOfItsNumber()
+        {
+            frm_3bVs1YearlyReportnew form = Form();
+            List<gst_Yearly3bReport> rows = new List<gst_Yearly3bReport>();
+            Set(form, "reportRows", rows);
+            form.LstGSTR1EXP = new List<GSTNResultOfGSTR1Total> { Exports("052023", "E-1", "E-2"), Exports("062023", "E-3", "E-2") };
+            form.LstGSTR1EXPPrev = new List<GSTNResultOfGSTR1Total>();
+            GSTNResultOfGSTR1Total amending = new GSTNResultOfGSTR1Total { returnPeriod = "082023", data = new GSTR1Total() };
+            amending.data.expa = new[] { new GSTR1_Expa { inv = new[] { new GSTR1_EXPAInv { inum = "E-2A", oinum = "E-2",
+                itms = new[] { new ExportAmendmentItem { iamt = 250 } } } } } };
+
+            form.GetType().GetMethod("BuildExportSummaries", Members).Invoke(form, new object[] { new List<GSTNResultOfGSTR1Total> { amending } });
+
+            Assert.Equal(50.0, Assert.Single(rows).Yearly3bReport_Tax);
+        }
+
         static readonly Lazy<AppDomain> Program = new Lazy<AppDomain>(() =>
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
