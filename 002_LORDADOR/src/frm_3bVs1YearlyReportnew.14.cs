@@ -48,9 +48,9 @@ namespace LORDADOR
 					// In the last year, months past bmay are dropped before any key is built.
 					if (!this.IsLaterThanPeriod(year, ArrayAccessor.gngk(arrayList, num)))
 					{
-						// Months below 10 take year plus one in the lookup key, while months 10 to
+						// Months below 4 take year plus one in the lookup key, while months 4 to
 						// 12 take year itself. This is the same split that IsLaterThanPeriod uses.
-						if (IntConverter.ggbc(ArrayAccessor.gngk(arrayList, num)) < 10)
+						if (IntConverter.ggbc(ArrayAccessor.gngk(arrayList, num)) < 4)
 						{
 							int num2 = IntConverter.ggbc(ArrayAccessor.gngk(arrayList, num));
 							string text = InstanceHolder1688.jkjp(ref num2, "0");
@@ -139,7 +139,7 @@ namespace LORDADOR
 				{
 					if (!this.IsLaterThanPeriod(year, ArrayAccessor.gngk(arrayList, num)))
 					{
-						if (IntConverter.ggbc(ArrayAccessor.gngk(arrayList, num)) < 10)
+						if (IntConverter.ggbc(ArrayAccessor.gngk(arrayList, num)) < 4)
 						{
 							int num2 = IntConverter.ggbc(ArrayAccessor.gngk(arrayList, num));
 							string text = InstanceHolder1688.jkjp(ref num2, "0");
@@ -223,7 +223,7 @@ namespace LORDADOR
 				{
 					if (!this.IsLaterThanPeriod(year, ArrayAccessor.gngk(arrayList, num)))
 					{
-						if (IntConverter.ggbc(ArrayAccessor.gngk(arrayList, num)) < 10)
+						if (IntConverter.ggbc(ArrayAccessor.gngk(arrayList, num)) < 4)
 						{
 							int num2 = IntConverter.ggbc(ArrayAccessor.gngk(arrayList, num));
 							string text = InstanceHolder1688.jkjp(ref num2, "0");
@@ -285,9 +285,9 @@ namespace LORDADOR
 			string m = SingletonHolder00719.gvkq(InstanceHolder1607.jilx(IntConverter.ggbc(month)), 4, '0');
 			long num = SharedInstanceHolder330.iini(Holder323.ilyh(this.bmav, m));
 			long num2 = SharedInstanceHolder330.iini(this.bmay);
-			if (IntConverter.ggbc(month) < 10)
+			if (IntConverter.ggbc(month) < 4)
 			{
-				// Months below 10 are measured under bmav + 1. With bmav 2019, month 3 is compared
+				// Months below 4 are measured under bmav + 1. With bmav 2019, month 3 is compared
 				// as part of 2020, while month 11 stays under 2019.
 				num = SharedInstanceHolder330.iini(Holder323.ilyh(this.bmav + 1, m));
 			}
@@ -322,7 +322,7 @@ namespace LORDADOR
 				{
 					if (!this.IsLaterThanPeriod(year, ArrayAccessor.gngk(arrayList, num)))
 					{
-						if (IntConverter.ggbc(ArrayAccessor.gngk(arrayList, num)) < 10)
+						if (IntConverter.ggbc(ArrayAccessor.gngk(arrayList, num)) < 4)
 						{
 							int num2 = IntConverter.ggbc(ArrayAccessor.gngk(arrayList, num));
 							string text = InstanceHolder1688.jkjp(ref num2, "0");
