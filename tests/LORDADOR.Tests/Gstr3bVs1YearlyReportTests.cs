@@ -133,8 +133,8 @@ namespace LORDADOR.Tests
             Set(form, "secondaryRows", new ArrayList { 4, 5, 11 });
             Set(form, "fromDate", "20249999");
             Set(form, "toDate", "202310");
-            // The walk keys April of the year starting 2023 as "42024" (the month in format "0", then the year).
-            GSTNResultOfGSTR1Total april = new GSTNResultOfGSTR1Total { taxp = "42024", Status = "A" };
+            // The walk keys April of the year starting 2023 as "42023" (the month in format "0", then the year).
+            GSTNResultOfGSTR1Total april = new GSTNResultOfGSTR1Total { taxp = "42023", Status = "A" };
 
             object anyMissing = form.GetType().GetMethod("BuildTotalsRows", Members).Invoke(form, new object[] { new List<GSTNResultOfGSTR1Total> { april } });
 
