@@ -46,9 +46,9 @@ namespace LORDADOR
                     {
                         if (CommnFunctions.AsInt32(mlist[j]) < 10)
                         {
-                            // Months 1–9 are filed under year m+1 and months 10–12 under m. With
-                            // m=2017, month 4 gives "042018" and month 11 gives "112017".
-                            period = "0" + mlist[j] + (m + 1).ToString();
+                            // Months 1–3 are filed under year m+1 and months 4–12 under m. With
+                            // m=2017, month 2 gives "022018" and month 4 gives "042017".
+                            period = "0" + mlist[j] + (CommnFunctions.AsInt32(mlist[j]) >= 4 ? m : m + 1).ToString();
                         }
                         else
                         {
@@ -56,10 +56,10 @@ namespace LORDADOR
                         }
 
                         // dmonthf and monthf make a yyyyMM number. With m=2017, month 4 gives
-                        // 201804. A period whose number is above bmaz is neither loaded nor
+                        // 201704. A period whose number is above bmaz is neither loaded nor
                         // queued.
                         string dmonthf = (CommnFunctions.AsInt32(mlist[j]) < 10 ? "0" : "") + CommnFunctions.AsInt32(mlist[j]);
-                        string monthf = (CommnFunctions.AsInt32(mlist[j]) >= 10) ? m.ToString() : (m + 1).ToString();
+                        string monthf = (CommnFunctions.AsInt32(mlist[j]) >= 4) ? m.ToString() : (m + 1).ToString();
 
                         if (CommnFunctions.AsInt32(monthf + dmonthf) <= CommnFunctions.AsInt32(bmaz))
                         {
@@ -138,7 +138,7 @@ namespace LORDADOR
                     {
                         if (CommnFunctions.AsInt32(mlist[j]) < 10)
                         {
-                            period = "0" + mlist[j] + (m + 1).ToString();
+                            period = "0" + mlist[j] + (CommnFunctions.AsInt32(mlist[j]) >= 4 ? m : m + 1).ToString();
                         }
                         else
                         {
@@ -146,7 +146,7 @@ namespace LORDADOR
                         }
 
                         string dmonthf = (CommnFunctions.AsInt32(mlist[j]) < 10 ? "0" : "") + CommnFunctions.AsInt32(mlist[j]);
-                        string monthf = (CommnFunctions.AsInt32(mlist[j]) >= 10) ? m.ToString() : (m + 1).ToString();
+                        string monthf = (CommnFunctions.AsInt32(mlist[j]) >= 4) ? m.ToString() : (m + 1).ToString();
 
                         if (CommnFunctions.AsInt32(monthf + dmonthf) <= CommnFunctions.AsInt32(bmaz))
                         {
@@ -214,7 +214,7 @@ namespace LORDADOR
                     {
                         if (CommnFunctions.AsInt32(mlist[j]) < 10)
                         {
-                            period = "0" + mlist[j] + (m + 1).ToString();
+                            period = "0" + mlist[j] + (CommnFunctions.AsInt32(mlist[j]) >= 4 ? m : m + 1).ToString();
                         }
                         else
                         {
@@ -222,7 +222,7 @@ namespace LORDADOR
                         }
 
                         string dmonthf = (CommnFunctions.AsInt32(mlist[j]) < 10 ? "0" : "") + CommnFunctions.AsInt32(mlist[j]);
-                        string monthf = (CommnFunctions.AsInt32(mlist[j]) >= 10) ? m.ToString() : (m + 1).ToString();
+                        string monthf = (CommnFunctions.AsInt32(mlist[j]) >= 4) ? m.ToString() : (m + 1).ToString();
 
                         if (CommnFunctions.AsInt32(monthf + dmonthf) <= CommnFunctions.AsInt32(bmaz))
                         {
@@ -291,7 +291,7 @@ namespace LORDADOR
                     {
                         if (CommnFunctions.AsInt32(mlist[j]) < 10)
                         {
-                            period = "0" + mlist[j] + (m + 1).ToString();
+                            period = "0" + mlist[j] + (CommnFunctions.AsInt32(mlist[j]) >= 4 ? m : m + 1).ToString();
                         }
                         else
                         {
@@ -299,7 +299,7 @@ namespace LORDADOR
                         }
 
                         string dmonthf = (CommnFunctions.AsInt32(mlist[j]) < 10 ? "0" : "") + CommnFunctions.AsInt32(mlist[j]);
-                        string monthf = (CommnFunctions.AsInt32(mlist[j]) >= 10) ? m.ToString() : (m + 1).ToString();
+                        string monthf = (CommnFunctions.AsInt32(mlist[j]) >= 4) ? m.ToString() : (m + 1).ToString();
 
                         if (CommnFunctions.AsInt32(monthf + dmonthf) <= CommnFunctions.AsInt32(bmaz))
                         {
