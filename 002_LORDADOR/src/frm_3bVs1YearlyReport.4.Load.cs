@@ -180,10 +180,10 @@ namespace LORDADOR
                             {
                                 int arg0211;
                                 int arg0210;
-                                // Months below 10 build the period string with the year of yr + 1,
-                                // and months 10 to 12 use yr. For yr 2018, month 3 gives "03" +
+                                // Months below 4 build the period string with the year of yr + 1,
+                                // and months 4 to 12 use yr. For yr 2018, month 3 gives "03" +
                                 // Getyear(2019) and month 11 gives "11" + Getyear(2018).
-                                if (Convert.ToInt32(ScaleModule.GetItemsFromArray(lst, ln)) < 10)
+                                if (Convert.ToInt32(ScaleModule.GetItemsFromArray(lst, ln)) < 4)
                                 {
                                     arg0211 = Convert.ToInt32(ScaleModule.GetItemsFromArray(lst, ln));
                                     arg0210 = yr + 1;
