@@ -195,8 +195,8 @@ namespace LORDADOR
 						(trans, db) => new { trans, db }
 						).Join
 						(dsAdvance.Tables["EntityDetails"].AsEnumerable(),
-						transdb => transdb.db.Field<long>("id"),
-						trans => trans.Field<long>("premiseid"),
+						transdb => transdb.db.Field<long>("premiseid"),
+						trans => trans.Field<long>("id"),
 						(transb, entity) => new cls_AdvanceTaxRegister
 						{
 							FileName = transb.db.Field<string>("filename"),
@@ -218,7 +218,7 @@ namespace LORDADOR
 					if(_lstAdvanceTaxsRegister.xCount() > 0)
 					{
 						reoGridControl1_BeforeClearCol();
-						ws.Ranges["A1:N" + ws.MaxContentRow].Border.All = RangeBorderStyle.SilverSolid;
+						ws.Ranges["A1:N" + (ws.MaxContentRow + 1)].Border.All = RangeBorderStyle.SilverSolid;
 						return;
 					}
 				}
