@@ -33,7 +33,7 @@ namespace LORDADOR
                             intResult += 1;
                             // Cell addresses are 1-based, so grid index i is addressed as row i +
                             // 1.
-                            for (int i = 0; i <= this.worksheet.RowCount; i += 1)
+                            for (int i = 0; i <= this.worksheet.RowCount - 1; i += 1)
                             {
                                 if (Convert.ToString(this.worksheet.Cells[GlobalVariable.ColumnCode.NILLRatedSupplies_Value + (i + 1)].Data).ToUpper() != "")
                                 {
