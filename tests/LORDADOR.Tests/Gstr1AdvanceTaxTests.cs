@@ -88,6 +88,23 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The GSTR-1 advance tax form's cess check (frm_AdvanceTax.4, AppendRegisterRowsSafely) passes rows that carry
+        // neither a cess rate nor a cess amount. (Under the number stand-in the check marks only more than two rows.)
+        [Fact]
+        public void RowsWithoutCessPassTheCessCheck()
+        {
+            using (var form = new frm_AdvanceTax())
+            {
+                var registers = Enumerable.Range(1, 3).Select(serial => new cls_AdvanceTaxRegister { SerialNo = serial }).ToList();
+                typeof(frm_AdvanceTax).GetField("registers", Inst).SetValue(form, registers);
+                typeof(frm_AdvanceTax).GetField("HasErrors", Inst).SetValue(form, false);
+
+                typeof(frm_AdvanceTax).GetMethod("AppendRegisterRowsSafely", Inst).Invoke(form, null);
+
+                Assert.False((bool)typeof(frm_AdvanceTax).GetField("HasErrors", Inst).GetValue(form));
+            }
+        }
+
         private static readonly Type RulesType = typeof(frm_AdvanceTax).GetNestedType("AdvanceTaxAmountResolver", BindingFlags.NonPublic);
 
         private static readonly object Rules = RulesType.GetField("FilterRules", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
