@@ -51,9 +51,10 @@ namespace LORDADOR
             // looked-up margin. The sheet is never shrunk here.
             if (InstanceHolder251.GetCount(registers) > Singleton2945.GetRowCount(worksheet) - ConstantLookup.ConstantLookup2(1168180))
             {
-                SelfHolder381.AppendRows(worksheet, registers.Count() - Singleton2945.GetRowCount(worksheet) - ConstantLookup.ConstantLookup2(1168184) + ConstantLookup.ConstantLookup2(1168188));
-                // This reads the row count after AppendRows, so it uses the enlarged sheet.
-                SetFormulaCell(Singleton2945.GetRowCount(worksheet) + ConstantLookup.ConstantLookup2(1168192), registers.Count() - Singleton2945.GetRowCount(worksheet) - ConstantLookup.ConstantLookup2(1168196) + ConstantLookup.ConstantLookup2(1168200));
+                int rowCount = Singleton2945.GetRowCount(worksheet);
+                SelfHolder381.AppendRows(worksheet, registers.Count() - rowCount - ConstantLookup.ConstantLookup2(1168184) + ConstantLookup.ConstantLookup2(1168188));
+                // The row count is taken before AppendRows, so the range covers the rows just added.
+                SetFormulaCell(rowCount + ConstantLookup.ConstantLookup2(1168192), registers.Count() - rowCount - ConstantLookup.ConstantLookup2(1168196) + ConstantLookup.ConstantLookup2(1168200));
             }
             List<cls_AdvanceTaxRegister>.Enumerator enumerator = InstanceHolder233.GetEnumerator(registers);
             try
