@@ -249,7 +249,7 @@ namespace LORDADOR
 					ComboLoader.SetText(this.formTitleLabel, a = StringTable.LookupString(739749));
 					ComboLoader.SetText(this, a);
 					this.sheetName = StringTable.LookupString(1090190);
-					this.RefreshGstr2Status();
+					this.RefreshGstr4Status();
 				}
 			}
 			InstanceHolder17512.SetIndex(this.errorList, this.PeriodIndex);
