@@ -69,6 +69,42 @@ namespace LORDADOR.Tests
             finally { form.Dispose(); }
         }
 
+        // The register's export (.9 ExportRegister, the export button's handler) copies the prepared register
+        // file to the file chosen in the save dialog; a chosen file that already exists, which the user agreed
+        // to replace, is replaced by it.
+        [Fact]
+        public void TheExportReplacesAChosenFileThatAlreadyExists()
+        {
+            string source = Application.StartupPath + "\\Advance Tax Registers";
+            string target = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Advance_Tax_Register_Export.xlsx");
+            System.IO.File.WriteAllText(source, "REGISTER");
+            System.IO.File.WriteAllText(target, "OLD");
+            frm_AdvanceTaxR2 form = new frm_AdvanceTaxR2();
+            try
+            {
+                // The save dialog is given the file and its question whether to replace it is answered OK.
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        Func<Control, IEnumerable<Control>> all = null;
+                        all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                        ComboBox name = all(open).OfType<ComboBox>().FirstOrDefault(x => x.DropDownStyle == ComboBoxStyle.DropDown);
+                        Button button = all(open).OfType<Button>().FirstOrDefault(x => new[] { "OK", "Save" }.Contains(x.Text.Replace("&", "")));
+                        if (name != null) name.Text = target;
+                        // Clicked after the tick, so that the question it opens is answered by the next tick.
+                        if (button != null) open.BeginInvoke((Action)button.PerformClick);
+                    }
+                };
+                timer.Start();
+                try { typeof(frm_AdvanceTaxR2).GetMethod("ExportRegister", Own).Invoke(form, new object[] { null, EventArgs.Empty }); }
+                finally { timer.Stop(); }
+                Assert.Equal("REGISTER", System.IO.File.ReadAllText(target));
+            }
+            finally { form.Dispose(); System.IO.File.Delete(source); System.IO.File.Delete(target); }
+        }
+
         private static object Field(frm_AdvanceTaxR2 form, string name)
         {
             return typeof(frm_AdvanceTaxR2).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
