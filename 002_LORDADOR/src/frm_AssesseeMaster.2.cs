@@ -315,8 +315,9 @@ namespace LORDADOR
                 txtPAN.Focus();
                 return false;
             }
-            // Index 0 is treated as the unselected placeholder that MyInitialize selects.
-            if (cmbAssesseeTypeID.SelectedIndex == 0)
+            // Index 0 is treated as the unselected placeholder that MyInitialize selects; no
+            // selection at all is refused too.
+            if (cmbAssesseeTypeID.SelectedIndex <= 0)
             {
                 MessageBox.Show(GblMessage.SelectAssesseeType, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 cmbAssesseeTypeID.Focus();
