@@ -98,7 +98,16 @@ namespace LORDADOR
                 ugdExcel.CurrentWorksheet.Name = "B2CS(Others)";
                 Excel.Workbook oWB = null;
                 // The file is written in Excel 2007 format whatever extension the user typed.
-                ugdExcel.Save(sfd_Excel.FileName, unvell.ReoGrid.IO.FileFormat.Excel2007);
+                try
+                {
+                    ugdExcel.Save(sfd_Excel.FileName, unvell.ReoGrid.IO.FileFormat.Excel2007);
+                }
+                catch (Exception ex)
+                {
+                    MouseOps.RestoreCursor();
+                    MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
                 try
                 {
                     // Opens the file with its associated program. Any failure to start it is
