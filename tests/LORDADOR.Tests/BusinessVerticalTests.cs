@@ -161,5 +161,50 @@ namespace LORDADOR.Tests
             Assert.Equal("27AAACB1234Q1Z5", stored.Rows[0]["col_gstin"]);
             Assert.Equal("2701", stored.Rows[0]["col_state_jurisdiction"]);
         }
+
+        // The business vertical page as NewVerticalSubmittedIsStoredForTheAssessee opens it: the first type of its
+        // list (index 0) is accepted on Submit and stored as type 1.
+        [Fact]
+        public void FirstVerticalTypeIsStored()
+        {
+            long assessee = 500000 + new Random().Next(99999);
+            string legalName = "bt-" + Guid.NewGuid().ToString("N");
+            System.Data.DataTable jurisdictions = new System.Data.DataTable();
+            jurisdictions.Columns.Add("Id");
+            jurisdictions.Columns.Add(Constants.StateJurisdiction_Col_Name);
+            jurisdictions.Columns.Add("StateCode");
+            jurisdictions.Rows.Add("2701", "Mumbai Ward 1", "27");
+            System.Data.DataTable before = GlobalVariable._dtStateJurisdiction;
+            GlobalVariable._dtStateJurisdiction = jurisdictions;
+            Type statusBar = typeof(frm_ViewAssesseeDetails).Assembly.GetType("Singletons.StatusBar");
+            statusBar.GetMethod("bbij", new[] { typeof(int), typeof(long), typeof(long), typeof(long) }).Invoke(null, new object[] { 0, assessee, 0L, 0L });
+            frm_ViewAssesseeDetails details = (frm_ViewAssesseeDetails)statusBar.GetField("ViewAssesseeDetailsForm").GetValue(null);
+            Func<object, string, object> field = (form, name) => form.GetType().GetField(name, Private | BindingFlags.Public).GetValue(form);
+            try
+            {
+                typeof(frm_ViewAssesseeDetails).GetMethod("vHandlerOfButtonClick", Private, null, new[] { typeof(object), typeof(EventArgs) }, null)
+                    .Invoke(details, new object[] { field(details, "btn_BusinessVertical"), EventArgs.Empty });
+                frm_BusinessVertical page = (frm_BusinessVertical)field(details, "pobj_frm_BusinessVertical");
+                ((Control)field(page, "txtGSTIN")).Text = "27AAACB1234Q1Z5";
+                typeof(frm_BusinessVertical).GetMethod("txtGSTIN_Leave", Private).Invoke(page, new object[] { null, EventArgs.Empty });
+                ((Control)field(page, "txtLegalName")).Text = legalName;
+                ((ComboBox)field(page, "cmbStateJurisdiction")).SelectedIndex = 1;
+                ((ComboBox)field(page, "cmbDealerType")).SelectedIndex = 0;
+                ((ComboBox)field(page, "cmbNatureOfBusiness")).Text = "Retail";
+                try
+                {
+                    AnsweringYes(f => f is frm_ViewAssesseeDetails || f is frm_BusinessVertical || f is MDIMain, () =>
+                        typeof(frm_BusinessVertical).GetMethod("btnSubmit_Click", Private).Invoke(page, new object[] { null, EventArgs.Empty }));
+                }
+                catch (TargetInvocationException e) when (e.InnerException.StackTrace.Contains("frm_PricipalPlaceofBussiness.BindInformation")) { }
+            }
+            finally
+            {
+                details.Close();
+                GlobalVariable._dtStateJurisdiction = before;
+            }
+            Assert.Equal(1, DALC.Scalar("SELECT col_business_vertical_type FROM gst_premisemaster WHERE col_ref_assessee_master_col_rec_id = @p0 AND col_legal_name = @p1",
+                DALC.Params(assessee, legalName)));
+        }
     }
 }
