@@ -174,5 +174,54 @@ namespace LORDADOR.Tests
             try { page.GetType().GetMethod("CmdSave_Click", Private).Invoke(page, new object[] { page, EventArgs.Empty }); }
             finally { answer.Stop(); }
         }
+
+        private static void Enter(frm_BankMaster page, string bank, string openingDate)
+        {
+            Field<TextBox>(page, "txtBankName").Text = bank;
+            Field<TextBox>(page, "txtAccountHoldersName").Text = "Ravi Traders";
+            Field<TextBox>(page, "txtOpeningDate").Text = openingDate;
+            Field<ComboBox>(page, "cboGSTIN").SelectedIndex = 0;
+            Field<TextBox>(page, "txtAccountNumberWithBank").Text = "001234567890";
+            Field<ComboBox>(page, "cboAccountType").SelectedIndex = 2;
+            Field<TextBox>(page, "txtIFSCCode").Text = "SBIN0001234";
+        }
+
+        // The bank page (frm_BankMaster): an opening date of the right length that is no date is refused
+        // with a message on Save, and nothing is stored.
+        [Fact]
+        public void OpeningDateThatIsNoDateIsRefused()
+        {
+            OnDetailsPage<frm_BankMaster>("btn_BankDetails", "pobj_frm_BankMaster", (page, assesseeId) =>
+            {
+                Enter(page, "State Bank", "31/02/2019");
+                Save(page);
+                Assert.Equal(0L, DALC.Scalar("SELECT count(*) FROM gst_bankmaster WHERE assesseedetailsmasterid = @p0", DALC.Params(assesseeId)));
+            });
+        }
+
+        // The bank page (frm_BankMaster): an account opened from the list (double-click) and saved after
+        // another listed account was deleted is changed in place.
+        [Fact]
+        public void AccountSavedAfterAnotherIsDeletedIsChangedInPlace()
+        {
+            OnDetailsPage<frm_BankMaster>("btn_BankDetails", "pobj_frm_BankMaster", (page, assesseeId) =>
+            {
+                ListView list = Field<ListView>(page, "lstSearches");
+                Func<string, ListViewItem> row = bank => list.Items.Cast<ListViewItem>().Single(item => item.SubItems[1].Text == bank);
+                foreach (string bank in new[] { "State Bank", "Canara Bank" })
+                {
+                    Enter(page, bank, "05/05/2019");
+                    Save(page);
+                }
+                row("State Bank").Selected = true;
+                Invoke(page, "lstSearches_DoubleClick", EventArgs.Empty);
+                row("State Bank").Selected = false;
+                row("Canara Bank").Selected = true;
+                WithMessagesAnswered(() => Click(page, "cmdDelete_Click"), DialogResult.Yes);
+                Field<TextBox>(page, "txtBankName").Text = "Indian Bank";
+                Save(page);
+                Assert.Equal("Indian Bank", DALC.Scalar("SELECT string_agg(bank_name, ',') FROM gst_bankmaster WHERE assesseedetailsmasterid = @p0", DALC.Params(assesseeId)));
+            });
+        }
     }
 }
