@@ -495,5 +495,39 @@ namespace LORDADOR.Tests
             Assert.Equal(headings.Length, row.Length);
             Assert.Equal(name, row[2]);
         }
+
+        // The list of assessees that the main window opens (MDIMain.ShowDataStatusClick): its row menu's delete
+        // (tsmiDeleteOnClick, by an administrator) with no row selected asks for a client and leaves the list as it is.
+        [Fact]
+        public void DeleteWithNoRowSelectedAsksForAClient()
+        {
+            Type statusBar = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar");
+            PropertyInfo mainWindow = statusBar.GetProperty("objMDIMain");
+            object before = mainWindow.GetValue(null);
+            UserType userType = GlobalVariable.Global_UserType;
+            try
+            {
+                GlobalVariable.Global_UserType = UserType.Administrator;
+                using (MDIMain main = new MDIMain())
+                {
+                    mainWindow.SetValue(null, main);
+                    statusBar.GetField("AssesseeListForm").SetValue(null, null);
+                    main.Show();
+                    Click(main, "ShowDataStatusClick");
+                    frm_AssesseeList list = main.MdiChildren.OfType<frm_AssesseeList>().Single();
+                    ListView rows = Field<ListView>(list, "lv_AssesseeList");
+                    rows.SelectedItems.Cast<ListViewItem>().ToList().ForEach(item => item.Selected = false);
+                    string[] listed = rows.Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text).ToArray();
+                    WithMessagesAnswered(() => Click(list, "tsmiDeleteOnClick"), DialogResult.Yes);
+                    Assert.Equal(listed, rows.Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text).ToArray());
+                    list.Close();
+                }
+            }
+            finally
+            {
+                mainWindow.SetValue(null, before);
+                GlobalVariable.Global_UserType = userType;
+            }
+        }
     }
 }
