@@ -17,7 +17,7 @@ namespace LORDADOR
         public decimal SummaryValueThirtieth(SummaryDetail x) { return x.PaidAmt; }
 
         // Inter_Yes_PartyIGST
-        public bool IsSummaryKindThirtyFirst(SummaryDetail x) { return x.IsCrDb == false && x.TransactionType == SalePurchaseType.Sale && x.TradeRelation == TradeType.State && x.MapID != ""; }
+        public bool IsSummaryKindThirtyFirst(SummaryDetail x) { return x.IsCrDb == false && x.TradeRelation == TradeType.State && x.MapID != ""; }
         public decimal SummaryValueThirtyFirst(SummaryDetail x) { return x.PaidAmt; }
 
         // Export_Y_LUTo_Yes
@@ -57,7 +57,7 @@ namespace LORDADOR
         public decimal SummaryValueFortieth(SummaryDetail x) { return x.PaidAmt; }
 
         // Inter_No_PartyIGST
-        public bool IsSummaryKindFortyFirst(SummaryDetail x) { return x.TradeRelation == TradeType.Central && x.MapID != ""; }
+        public bool IsSummaryKindFortyFirst(SummaryDetail x) { return x.IsCrDb == false && x.TradeRelation == TradeType.Central && x.MapID != ""; }
         public decimal SummaryValueFortyFirst(SummaryDetail x) { return x.PaidAmt; }
 
         // CrDb_Intra_Yes
