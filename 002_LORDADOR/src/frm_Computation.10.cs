@@ -69,6 +69,7 @@ namespace LORDADOR
             Frm_AdjustmentOfITC frmAdjustment = SingletonHolder31417.hvhc();
             SingletonHolder10618.hurc(frmAdjustment, objAdjustment);
             SelfHolder140.ifbh(frmAdjustment);
+            frmAdjustment.Dispose();
         }
     }
 }
