@@ -78,6 +78,10 @@ namespace LORDADOR
 			BLLPartyMaster = new GSTBLL.PartyMaster_BLL();
 			dsExcel = BLLPartyMaster.GetLastEditedPartyPurchaseExpense(UserID, BranchID, ref WebtelError);
 			BLLPartyMaster=null;
+			if (dsExcel == null)
+			{
+				MessageBox.Show(WebtelError.WebtelErrorMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 
 		/// <summary>
