@@ -201,5 +201,23 @@ namespace LORDADOR.Tests
             DataSet may = new GSTBLL.GST_OpeningBal_BLL().GetOpeningBal(assessee, premise, 2024, 5, ref error);
             Assert.Equal(new[] { -150m }, may.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["gst_igst"])).ToArray());
         }
+
+        // The adjustment of input tax credit (ComputeAdjustment) splits each total into the rows without and with a
+        // MapID: a mapped intra-state row counts in the party-IGST total whatever its transaction type, as in the
+        // plain total, and a mapped inter-state note counts in the note total only.
+        [Fact]
+        public void AdjustmentCountsEachMappedRowInOnePartyIgstTotal()
+        {
+            SummaryPredicates p = SummaryPredicates.Instance;
+            List<SummaryDetail> rows = new List<SummaryDetail>
+            {
+                new SummaryDetail { TradeRelation = TradeType.State, TransactionType = SalePurchaseType.Purchase, MapID = "M1", PaidAmt = 40m },
+                new SummaryDetail { TradeRelation = TradeType.Central, MapID = "M2", PaidAmt = 100m },
+                new SummaryDetail { TradeRelation = TradeType.Central, IsCrDb = true, MapID = "M3", PaidAmt = 30m },
+            };
+            Assert.Equal(40m, rows.Where(p.IsSummaryKindThirtyFirst).Sum(p.SummaryValueThirtyFirst));
+            Assert.Equal(100m, rows.Where(p.IsSummaryKindFortyFirst).Sum(p.SummaryValueFortyFirst));
+            Assert.Equal(30m, rows.Where(p.IsSummaryKindFortyFifth).Sum(p.SummaryValueFortyFifth));
+        }
     }
 }
