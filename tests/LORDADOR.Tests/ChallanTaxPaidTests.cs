@@ -102,5 +102,17 @@ namespace LORDADOR.Tests
             DataTable heads = GSTDALC.DALC.Fill("SELECT taxhead, taxamount FROM gst_challandetails WHERE challanid = @p0 ORDER BY id", "t", GSTDALC.DALC.Params(challans.Rows[0]["challanid"])).Tables[0];
             Assert.Equal(new[] { "IGST 1000", "CGST 250", "SGST 250", "UTGST 0", "CESS 0" }, heads.Rows.Cast<DataRow>().Select(r => r["taxhead"] + " " + Convert.ToDecimal(r["taxamount"] is DBNull ? 0m : r["taxamount"]).ToString("0")).ToArray());
         }
+
+        // A stored challan whose status changes without a payment date (UpdateChallan, as Save calls it for a CPIN
+        // already stored) is marked "Status Updated", not "Payment Updated".
+        [Fact]
+        public void StatusChangeWithoutPaymentDateIsMarkedStatusUpdated()
+        {
+            long assessee = new Random().Next(100000000, 999999999);
+            long id = Convert.ToInt64(GSTDALC.DALC.Scalar("INSERT INTO gst_challan (registrationid, cpin, status, year) VALUES (@p0, @p1, 'Challan', 2024) RETURNING challanid", GSTDALC.DALC.Params(assessee, "CPIN" + assessee)));
+            using (frm_ChallanTaxPaid form = new frm_ChallanTaxPaid())
+                Assert.Equal(1, form.UpdateChallan(id, "Internet Banking", ""));
+            Assert.Equal("Status Updated", Convert.ToString(GSTDALC.DALC.Scalar("SELECT remarks FROM gst_challan WHERE challanid = @p0", GSTDALC.DALC.Params(id))));
+        }
     }
 }
