@@ -43,10 +43,10 @@ namespace LORDADOR
                     SingletonSlot334.Set(dabp.DataGST_DebitCreditNoteRegisterMaster_dup, TextNormalizer.Normalize(SingletonHolder40610.Get(note)));
 
                     // Depending on the comparison with the empty string, the value is either
-                    // resolved from the master row itself or taken normalized from the note.
+                    // left blank or taken normalized from the note.
                     if (SharedHolder1042.IsSecondarySource(InstanceHolder1607.ToText(InstanceHolder28213.Get(note)), ""))
                     {
-                        InstanceHolder2582.Set(dabp.DataGST_DebitCreditNoteRegisterMaster_dup, SingletonHolder09914.Resolve(dabp.DataGST_DebitCreditNoteRegisterMaster_dup));
+                        InstanceHolder2582.Set(dabp.DataGST_DebitCreditNoteRegisterMaster_dup, "");
                     }
                     else
                     {
@@ -97,6 +97,7 @@ namespace LORDADOR
                         Marker2572.Set(dabp.DataGST_DebitCreditNoteRegisterMaster_dup, (short)ConstantLookup.ConstantLookup2(1563472));
                     }
                     Marker0492.Set(dabp.DataGST_DebitCreditNoteRegisterMaster_dup, dace);
+                    Holder1612.Set(dabp.DataGST_DebitCreditNoteRegisterMaster_dup, 0);
                     // Details are taken from the full list, not from the de-duplicated one. So
                     // every grid row belonging to this note becomes a detail row, while the master
                     // is written once.
