@@ -342,11 +342,11 @@ namespace LORDADOR
                         e.IsCancelled = GSTGlobalMemberVariables.VBGetBoolean("6168");
                         return;
                     }
-                    // The newline is swapped for a marker containing "GSTIN" so the GSTIN
+                    // The newline is swapped for a marker without "GSTIN" so the GSTIN
                     // replacement leaves it untouched, then restored on the next line; dropping
                     // either step loses or corrupts row breaks.
-                    strPaste = strPaste.Replace(Environment.NewLine, "GSTINX").Replace("GSTIN", Convert.ToString(GSTGlobalMemberVariables.VBGetLong("6170")));
-                    strPaste = strPaste.Replace("GSTINX", Environment.NewLine);
+                    strPaste = strPaste.Replace(Environment.NewLine, "\u0001").Replace("GSTIN", Convert.ToString(GSTGlobalMemberVariables.VBGetLong("6170")));
+                    strPaste = strPaste.Replace("\u0001", Environment.NewLine);
                     string strTM = strPaste;
                     char[] delimiterTabMark = new char[GSTGlobalMemberVariables.VBGetLong("6171")];
                     delimiterTabMark[GSTGlobalMemberVariables.VBGetLong("6172")] = (char)GSTGlobalMemberVariables.VBGetLong("6173");
