@@ -85,10 +85,11 @@ namespace LORDADOR
                     table = null;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            // This runs after both success and swallowed failures, so the status bar is always
+            // This runs after both success and failures, so the status bar is always
             // restored.
             Singletons.StatusBar.bbnj();
         }
