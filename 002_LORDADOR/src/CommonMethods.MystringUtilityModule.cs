@@ -5,10 +5,12 @@ namespace LORDADOR
     /// <summary>The date check of the sale-side note register (frm_DebitCreditNoteRegister.GstApplicable) as CommonMethods.</summary>
     public static partial class CommonMethods
     {
-        /// <summary>The date that a cell's text holds (its twin on the purchase side, IsApplicableDate, converts the same way).</summary>
+        /// <summary>The date that a cell's text holds; text that is not a date gives DateTime.MinValue.</summary>
         public static DateTime ReturnDate(string text)
         {
-            return Convert.ToDateTime(text);
+            DateTime date;
+            DateTime.TryParse(text, out date);
+            return date;
         }
     }
 
