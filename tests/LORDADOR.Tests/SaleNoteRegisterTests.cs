@@ -144,6 +144,27 @@ namespace LORDADOR.Tests
             }
         }
 
+        // A ticked row whose registration date cell holds text that is not a date is flagged like a row dated before GST
+        // applies (the cell coloured, a message shown, the tick taken back), rather than stopping the check with an error.
+        [Fact]
+        public void ATickedRowWhoseDateIsNotADateIsFlagged()
+        {
+            using (var form = new frm_DebitCreditNoteRegister())
+            {
+                Set(form, "ConfirmCheck", new CheckBox());
+                Worksheet sheet = ((ReoGridControl)typeof(frm_DebitCreditNoteRegister).GetField("reoGridControl1", Own).GetValue(form)).CurrentWorksheet;
+                Set(form, "workSheet", sheet);
+                sheet.CellDataChanged += (EventHandler<unvell.ReoGrid.Events.CellEventArgs>)Delegate.CreateDelegate(
+                    typeof(EventHandler<unvell.ReoGrid.Events.CellEventArgs>), form, typeof(frm_DebitCreditNoteRegister).GetMethod("ValidateCell", Own));
+
+                sheet[2, 2] = "pending";
+                WithMessagesClosed(form, () => sheet[2, 0] = "S101794");
+
+                Assert.Equal(Singletons.SingletonHolder05217.GetErrorColor().ToArgb(), ((Color)sheet.Cells[2, 2].Style.BackColor).ToArgb());
+                Assert.Equal(true, sheet[2, 0]);
+            }
+        }
+
         // Escape on the register asks whether to close it: the form stays open when the question is cancelled and
         // closes when it is confirmed (the key handler that the layout hooks).
         [Fact]
