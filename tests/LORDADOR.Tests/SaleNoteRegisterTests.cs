@@ -375,6 +375,32 @@ namespace LORDADOR.Tests
             }
         }
 
+        // A ticked note that has no row in the sheet is looked for down to the sheet's last row and nothing is written;
+        // the update still reports its count.
+        [Fact]
+        public void ATickedNoteWithoutSheetRowsIsLookedForToTheLastRow()
+        {
+            using (var form = new frm_DebitCreditNoteRegister())
+            {
+                Worksheet sheet = Sheet(form);
+                Set(form, "txtTo", new WebControl.WebTextBox { Text = "07AAACA1111A1Z1" });
+                Set(form, "txtFrom", new WebControl.WebTextBox { Text = "07AAACB2222B1Z2" });
+                Set(form, "OptionsGroup", new GroupBox { Visible = true });
+                Set(form, "SelectAllCheck", new CheckBox());
+                var list = new ListView { CheckBoxes = true };
+                var note = list.Items.Add("N9");
+                note.SubItems.Add("N9");
+                note.SubItems.Add("C");
+                note.Checked = true;
+                Set(form, "ColumnList", list);
+                sheet.Cells["B1"].Data = "N1";
+                sheet.Cells["D1"].Data = "C";
+
+                Assert.Equal(1, CountingMessages(form, () => Run(form, "OnRefreshClicked")));
+                Assert.Null(sheet.Cells["E1"].Data);
+            }
+        }
+
         // Registering the selected row's party (RegisterCurrentRow): every row from the fourth on with the same GSTIN
         // (column C) and invoice number (column F) and no entry in columns E and G gets the invoice number with the
         // GSTIN-not-available mark in column E; a row with column G filled is left, and the selection is cleared.
