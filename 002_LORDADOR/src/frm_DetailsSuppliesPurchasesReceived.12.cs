@@ -75,6 +75,10 @@ namespace LORDADOR
             {
                 throw;
             }
+            finally
+            {
+                saveFileDialog1.Dispose();
+            }
         }
 
         #endregion " Form Events "
