@@ -406,6 +406,10 @@ namespace LORDADOR
                     StatusBar.HideProgress();
                     SingletonHolder0436.ShowMessage(InstanceHolder03314.GetMessage(lastError), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1176232), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1176236));
                 }
+                else
+                {
+                    StatusBar.HideProgress();
+                }
             }
         }
         #endregion Save
