@@ -435,8 +435,8 @@ namespace LORDADOR {
                 }
             }
 
-            // This section and the next run inside try blocks, so a failure in them does not stop
-            // the sections that follow or the final update of the controls.
+            // This section and the next run inside try blocks, so a failure in them is shown and
+            // does not stop the sections that follow or the final update of the controls.
             try
             {
                 // Filters with IsInPeriod, a predicate on this form, rather than with one from
@@ -461,8 +461,9 @@ namespace LORDADOR {
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                SingletonHolder23811.ShowMessage(InstanceHolder04010.GetMessage(ex));
             }
 
             try
@@ -489,8 +490,9 @@ namespace LORDADOR {
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                SingletonHolder23811.ShowMessage(InstanceHolder04010.GetMessage(ex));
             }
 
             objSummary = lstAmounttoBeDisplayed.Where(DelegateCache.Instance.SectionFilter22).Select(x => x).ToList<PartywisePurchageSummary>();
