@@ -236,6 +236,37 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The same change with the picked row among the rewritten ones: its column D then holds the new number as
+        // text, which carries no party, so only the sheet changes and the step ends as it does without a party.
+        [Fact]
+        public void TheRefreshOnAPickedRowThatItRewritesChangesTheSheetAlone()
+        {
+            const string oldGstin = "27AAAPA1234A1Z5", newGstin = "27AAAPA1234A2Z4";
+            frm_DetailsSuppliesPurchasesReceived form = new frm_DetailsSuppliesPurchasesReceived();
+            try
+            {
+                Worksheet sheet = ((ReoGridControl)Get(form, "gridControl")).CurrentWorksheet;
+                if (sheet.RowCount < 12) sheet.AppendRows(12 - sheet.RowCount);
+                sheet.ColumnCount = Math.Max(sheet.ColumnCount, 8);
+                sheet.Cells["F2"].Data = "Alpha Stores";
+                sheet.Cells["D2"].Data = oldGstin;
+                Set(form, "reportSheet", sheet);
+                Set(form, "currentRow", 1);
+                ((Control)Get(form, "SearchBox")).Text = oldGstin;
+                ((Control)Get(form, "NoteBox")).Text = newGstin;
+                ((ListView)Get(form, "DetailsList")).Items.Add("Alpha Stores");
+
+                WithMessagesClosed(() => FormType.GetMethod("OnRefreshClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty }));
+
+                Assert.Equal(newGstin, Convert.ToString(sheet.Cells["D2"].Data));
+                Assert.Equal(0, (int)Get(form, "currentRow"));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
         static void Run(object form, string step)
         {
             FormType.GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
