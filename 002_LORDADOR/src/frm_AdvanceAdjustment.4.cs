@@ -292,8 +292,15 @@ namespace LORDADOR
                 else
                 {
                     DialogResult NextVoucher = MessageBox.Show("Advance Adjustment Save Operation. Do you want to enter one more Voucher?", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                    this.Cancel();
-                    LoadStaticDefaults();
+                    if (NextVoucher == DialogResult.Yes)
+                    {
+                        this.Cancel();
+                        LoadStaticDefaults();
+                    }
+                    else
+                    {
+                        this.Close();
+                    }
                 }
             }
             else
