@@ -21,7 +21,8 @@ namespace LORDADOR.Tests
         // headers (LoadAdjustment's fGetAdvanceAdjustment_Master) finds it for that period, and not for another month.
         // The form can't be built under the ConstantLookup stand-in (its grid's column widths fall below the
         // minimum), so the test gives the save the controls it reads on an unbuilt form; the grid has no ticked row
-        // (under the stand-in every grid column is the same one, the tick box included).
+        // (under the stand-in every grid column is the same one, the tick box included). The question of another voucher
+        // is answered Yes, so the form stays open.
         [Fact]
         public void TheSaveButtonStoresTheAdjustmentForItsPeriod()
         {
@@ -50,7 +51,7 @@ namespace LORDADOR.Tests
                 foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
                     asked = true;
-                    open.Close();
+                    open.DialogResult = DialogResult.Yes;
                 }
             };
             timer.Start();
