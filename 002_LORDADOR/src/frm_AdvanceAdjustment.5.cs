@@ -100,7 +100,7 @@ namespace LORDADOR
                     contextMenuEnabled = true;
                     // The clicked cell becomes current so that the menu and EditCurrentRow act on
                     // the row under the cursor.
-                    ItemsGrid.CurrentCell = ItemsGrid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                    ItemsGrid.CurrentCell = ItemsGrid.Rows[e.RowIndex].Cells[(e.ColumnIndex >= 0) ? e.ColumnIndex : 0];
                     ItemsGrid.Rows[e.RowIndex].Selected = true;
                     ItemsGrid.Focus();
                 }
