@@ -76,6 +76,21 @@ namespace LORDADOR.Tests
             Assert.Empty(new GST_AdvanceAdjustment_BLL().fGetAdvanceAdjustment_Master("5", 2018, "7", "11", 99L, null, ref error).Tables[0].Rows);
         }
 
+        // A right-click on a row's header (column -1) of the adjustment grid makes that row's first cell current, so the
+        // row's menu acts on it.
+        [Fact]
+        public void ARightClickOnARowHeaderMakesThatRowCurrent()
+        {
+            frm_AdvanceAdjustment form = (frm_AdvanceAdjustment)FormatterServices.GetUninitializedObject(typeof(frm_AdvanceAdjustment));
+            GC.SuppressFinalize(form);
+            WebtelDataGrid.WebtelDataGridView grid = new WebtelDataGrid.WebtelDataGridView { AllowUserToAddRows = false };
+            grid.Columns.Add("Select", "Select");
+            grid.Rows.Add(2);
+            Set(form, "ItemsGrid", grid);
+            typeof(frm_AdvanceAdjustment).GetMethod("GridCellMouseDown", Private).Invoke(form, new object[] { grid, new DataGridViewCellMouseEventArgs(-1, 1, 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)) });
+            Assert.Equal(1, grid.CurrentCell.RowIndex);
+        }
+
         private static void Set(object target, string name, object value)
         {
             target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
