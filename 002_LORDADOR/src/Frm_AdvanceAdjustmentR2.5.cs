@@ -278,7 +278,7 @@ namespace LORDADOR
                     // Only a right-click on a data row arms the menu. It makes that cell current
                     // and the row selected first, so the menu acts on the row under the pointer.
                     contextMenuArmed = true;
-                    detailGrid.CurrentCell = detailGrid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                    detailGrid.CurrentCell = detailGrid.Rows[e.RowIndex].Cells[(e.ColumnIndex >= 0) ? e.ColumnIndex : 0];
                     detailGrid.Rows[e.RowIndex].Selected = true;
                     detailGrid.Focus();
                 }
