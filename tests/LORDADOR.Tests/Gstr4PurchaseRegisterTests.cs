@@ -8,7 +8,8 @@ using Xunit;
 
 namespace LORDADOR.Tests
 {
-    // The GSTR-4 purchase register (frm_GSTR_4PurchaseRegister). Runs against the database that test.sh sets up.
+    // The GSTR-4 purchase register (frm_GSTR_4PurchaseRegister) and its item-wise report (frm_4purchaseReport_ItemWise).
+    // Runs against the database that test.sh sets up.
     public class Gstr4PurchaseRegisterTests
     {
         private static void Set(object target, string name, object value)
@@ -148,6 +149,34 @@ namespace LORDADOR.Tests
                 "p", GSTDALC.DALC.Params(assessee)).Tables[0];
             Assert.Equal(new[] { "P-1 1730.00 2", "P-2 212.00 1", "P-3 100.00 1" }, rows.Rows.Cast<DataRow>().Select(r => string.Format(System.Globalization.CultureInfo.InvariantCulture,
                 "{0} {1:0.00} {2}", r["documentnumber"], r["totalinvoicevalue"], r["lines"])).ToArray());
+        }
+
+        // The item-wise purchase report (frm_4purchaseReport_ItemWise) totals each tax column from its own amounts, and
+        // the invoice values once per invoice: invoice A of two items (1180) and invoice B of one (590).
+        [Fact]
+        public void TheItemWisePurchaseReportTotalsEachTaxAndEachInvoiceOnce()
+        {
+            Type rowType = typeof(frm_4purchaseReport_ItemWise).GetNestedType("PurchaseItemRow", BindingFlags.NonPublic);
+            System.Collections.IList rows = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(rowType));
+            foreach (object[] line in new[] { new object[] { "A", 1180m, 10m, 20m, 30m, 1m }, new object[] { "A", 1180m, 10m, 20m, 30m, 1m }, new object[] { "B", 590m, 5m, 7m, 9m, 2m } })
+            {
+                object row = Activator.CreateInstance(rowType);
+                string[] names = { "InvoiceNo", "InvoiceValue", "IGSTValue", "CGSTValue", "SGSTValue", "CessValue" };
+                for (int i = 0; i < names.Length; i++) rowType.GetProperty(names[i]).SetValue(row, line[i]);
+                rowType.GetProperty("Delername").SetValue(row, "Supplier");
+                rowType.GetProperty("InvioceDate").SetValue(row, 43296);
+                rowType.GetProperty("Monthid").SetValue(row, (short)4);
+                rows.Add(row);
+            }
+            frm_4purchaseReport_ItemWise form = (frm_4purchaseReport_ItemWise)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(frm_4purchaseReport_ItemWise));
+            GC.SuppressFinalize(form);
+            Set(form, "itemRows", rows);
+            Set(form, "lstView_Data", new ListView());
+            Set(form, "rbDateWise", new RadioButton());
+            string[] boxes = { "txt_totiamt", "txt_totcamt", "txt_totsamt", "txt_totcessamt", "txt_totTaxamt", "txt_tottotalamt" };
+            foreach (string box in boxes) Set(form, box, new TextBox());
+            typeof(frm_4purchaseReport_ItemWise).GetMethod("fetchdata", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+            Assert.Equal(new[] { "25", "47", "69", "4", "1770" }, boxes.Take(5).Select(box => ((TextBox)typeof(frm_4purchaseReport_ItemWise).GetField(box, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text).ToArray());
         }
     }
 }
