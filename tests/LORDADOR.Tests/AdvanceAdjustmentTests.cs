@@ -91,6 +91,21 @@ namespace LORDADOR.Tests
             Assert.Equal(1, grid.CurrentCell.RowIndex);
         }
 
+        // Ticking the select-all box of the adjustment grid ticks every row.
+        [Fact]
+        public void SelectAllTicksEveryRow()
+        {
+            frm_AdvanceAdjustment form = (frm_AdvanceAdjustment)FormatterServices.GetUninitializedObject(typeof(frm_AdvanceAdjustment));
+            GC.SuppressFinalize(form);
+            WebtelDataGrid.WebtelDataGridView grid = new WebtelDataGrid.WebtelDataGridView { AllowUserToAddRows = false };
+            grid.Columns.Add("Select", "Select");
+            grid.Rows.Add(3);
+            Set(form, "ItemsGrid", grid);
+            Set(form, "selectAllCheckBox", new WebControl.WebCheckBox { Checked = true });
+            typeof(frm_AdvanceAdjustment).GetMethod("OnSelectAllChanged", Private).Invoke(form, new object[] { null, EventArgs.Empty });
+            Assert.All(grid.Rows.Cast<DataGridViewRow>(), row => Assert.Equal(1, row.Cells["Select"].Value));
+        }
+
         private static void Set(object target, string name, object value)
         {
             target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
