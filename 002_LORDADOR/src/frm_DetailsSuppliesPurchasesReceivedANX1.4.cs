@@ -637,7 +637,7 @@ namespace LORDADOR
                         if (summary.Gstin.Trim() != "")
                         {
                             matchedRows = filedData.Tables[StringTable.LookupString(116284)].Select(StringTable.LookupString(1092368) + TextNormalizer.ShowFormDefaults(summary.DocumentNo.ToUpper())
-                                + StringTable.LookupString(1092434) + summary.PartyAutoCode + StringTable.LookupString(1092477) + summary.Gstin + StringTable.LookupString(115065));
+                                + StringTable.LookupString(1092434) + summary.PartyAutoCode + StringTable.LookupString(1092477) + summary.Gstin.Replace("'", "''") + StringTable.LookupString(115065));
                         }
                         if (matchedRows.Length != 0)
                         {
@@ -760,7 +760,7 @@ namespace LORDADOR
                     // Inter-state rows may not carry CGST or SGST rate or amount.
                     if (summary.ErrorCode == 0 && summary.PlaceOfSupply != "" && summary.PlaceOfSupply.ToUpper() != summary.SupplierState.ToUpper())
                     {
-                        if (summary.CgstRate > decimal.Zero || summary.CgstAmount != decimal.Zero || summary.SgstRate != decimal.Zero || summary.SgstAmount > decimal.Zero)
+                        if (summary.CgstRate > decimal.Zero || summary.CgstAmount != decimal.Zero || summary.SgstRate != decimal.Zero || summary.SgstAmount != decimal.Zero)
                         {
                             summary.ErrorCode = ConstantLookup.ConstantLookup2(1175116);
                         }
@@ -843,7 +843,7 @@ namespace LORDADOR
                         }
                         // Convert.ToDateTime throws on an empty date here. The empty catch
                         // swallows that and leaves ErrorCode unchanged.
-                        if (!isFutureDate)
+                        if (!isFutureDate && summary.ErrorCode == 0)
                         {
                             parsedDate = Convert.ToDateTime(summary.DocumentDate);
                             isFutureDate = parsedDate.Year > selectedYear;
@@ -1027,9 +1027,9 @@ namespace LORDADOR
                             }
                         }
 
-                        // The plain CGST check is not limited to non-differential rows. A
-                        // differential row must pass it before the scaled check below is reached.
-                        if (summary.ErrorCode == 0 && summary.CgstRate > decimal.Zero)
+                        // The plain CGST check skips differential rows. Those are checked only by
+                        // the scaled check below.
+                        if (summary.ErrorCode == 0 && summary.CgstRate > decimal.Zero && summary.DifferentialPercentFlag != ConstantLookup.ConstantLookup2(1175348))
                         {
                             if (summary.TaxableValue * summary.CgstRate / ConstantLookup.ConstantLookup2(1175332) - summary.CgstAmount > GlobalVariable.MatchRounding
                                 || summary.TaxableValue * summary.CgstRate / ConstantLookup.ConstantLookup2(1175336) - summary.CgstAmount < -GlobalVariable.MatchRounding && summary.SkipRateCheck != ConstantLookup.ConstantLookup2(1175340))
@@ -1046,7 +1046,7 @@ namespace LORDADOR
                             }
                         }
 
-                        if (summary.ErrorCode == 0 && summary.SgstRate > decimal.Zero)
+                        if (summary.ErrorCode == 0 && summary.SgstRate > decimal.Zero && summary.DifferentialPercentFlag != ConstantLookup.ConstantLookup2(1175392))
                         {
                             if (summary.TaxableValue * summary.SgstRate / ConstantLookup.ConstantLookup2(1175376) - summary.SgstAmount > GlobalVariable.MatchRounding
                                 || summary.TaxableValue * summary.SgstRate / ConstantLookup.ConstantLookup2(1175380) - summary.SgstAmount < -GlobalVariable.MatchRounding && summary.SkipRateCheck != ConstantLookup.ConstantLookup2(1175384))
@@ -1063,7 +1063,7 @@ namespace LORDADOR
                             }
                         }
 
-                        if (summary.ErrorCode == 0 && summary.CessRate > decimal.Zero)
+                        if (summary.ErrorCode == 0 && summary.CessRate > decimal.Zero && summary.DifferentialPercentFlag != ConstantLookup.ConstantLookup2(1175436))
                         {
                             if (summary.TaxableValue * summary.CessRate / ConstantLookup.ConstantLookup2(1175420) - summary.CessAmount > GlobalVariable.MatchRounding
                                 || summary.TaxableValue * summary.CessRate / ConstantLookup.ConstantLookup2(1175424) - summary.CessAmount < -GlobalVariable.MatchRounding && summary.SkipRateCheck != ConstantLookup.ConstantLookup2(1175428))
