@@ -41,7 +41,7 @@ namespace LORDADOR
 					string[] parts = new string[5];
 					parts[0] = "TIN='";
 					parts[1] = (PartyTIN ?? string.Empty).Replace("'", "''");
-					parts[2] = "' AND CAST((Name+'@'+GcmbState) AS NVARCHAR(15))='";
+					parts[2] = "' AND (Name+'@'+GcmbState)='";
 					// A '<' in the name is looked up as "&lt;", so stored names match only in that
 					// form.
 					parts[3] = PartyName.Replace("'", "''").Replace("<", "&lt;");
@@ -121,6 +121,7 @@ namespace LORDADOR
 					{
 						// Reloading lets later lookups find the ids of the new parties.
 						this.LoadPartyData();
+						result = true;
 					}
 					else
 					{
@@ -153,7 +154,7 @@ namespace LORDADOR
 					}
 					else
 					{
-						DataRow[] array = this.LoadedData.Tables["PartyMaster"].Select("CAST((TIN) AS NVARCHAR(15)) = '" + gstin.Trim().Replace("'", "''") + "'");
+						DataRow[] array = this.LoadedData.Tables["PartyMaster"].Select("TIN='" + gstin.Trim().Replace("'", "''") + "'");
 						if (array.Length > 0)
 						{
 							result = Convert.ToInt64(array[0]["_id"]);
