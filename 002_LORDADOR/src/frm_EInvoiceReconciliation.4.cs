@@ -20,9 +20,11 @@ namespace LORDADOR
     {
         public void FillDataToList(string section)
         {
-            // The status bar is started and labelled before any work. End is reached only if the
-            // whole fill and ReconcileInvoices finish without an exception.
+            // The status bar is started and labelled before any work. End is reached whether the
+            // fill and ReconcileInvoices finish normally or throw.
             StatusBar.Begin();
+            try
+            {
             StatusBar.SetModule("EinvReco");
             StatusBar.SetMethod("FillDataToList");
             EInvoiceReconcile tempMst = new EInvoiceReconcile();
@@ -480,7 +482,11 @@ namespace LORDADOR
             // names, or when a payload key is empty. In those cases it gets a list with rows from
             // one side only, or no rows at all.
             ReconcileInvoices(ConstantLookup.ConstantLookup2(347712));
+            }
+            finally
+            {
             StatusBar.End();
+            }
         }
     }
 }
