@@ -155,7 +155,7 @@ namespace LORDADOR
             {
                 MessageBox.Show(error.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            StatusBar.ShowWait();
+            StatusBar.CloseWait();
         }
 
         private void OnFilterOneChanged(object sender, EventArgs e)
