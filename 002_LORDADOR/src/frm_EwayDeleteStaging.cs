@@ -122,9 +122,9 @@ namespace LORDADOR
                         }
                         else
                         {
-                            // The selected unit text is joined straight into the DataTable filter
-                            // expression.
-                            rows = dsunit.Tables[Unit].Select(StringTable.LookupString(1197733) + wWGUnit.SelectedText + StringTable.LookupString(83399), StringTable.LookupString(71571));
+                            // The selected unit text, its quotes doubled, is joined into the
+                            // DataTable filter expression.
+                            rows = dsunit.Tables[Unit].Select(StringTable.LookupString(1197733) + Convert.ToString(wWGUnit.SelectedText).Replace("'", "''") + StringTable.LookupString(83399), StringTable.LookupString(71571));
                         }
 
                         if (rows != null && rows.Length > 0)
@@ -148,7 +148,7 @@ namespace LORDADOR
                         {
                             lblGSTINno.Text = StringTable.LookupString(1197752);
                             // Hiding the GSTIN combo also makes WGOk_Click skip its GSTIN check
-                            // and pass whatever text it still shows.
+                            // and pass an empty GSTIN.
                             lblGSTINno.Visible = wWGGSTNNo.Visible = false;
                         }
                     }
@@ -199,7 +199,7 @@ namespace LORDADOR
                 return;
             }
 
-            if (Utility.GetComboItemsCount(wWGFinyearFrom) <= 0)
+            if (Utility.GetComboItemsCount(wWGFinyearFrom) <= 0 || wWGFinyearFrom.SelectedIndex <= 0)
             {
                 DialogResult result = MessageBox.Show("Please Select Fin Year", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -222,7 +222,7 @@ namespace LORDADOR
                 }
             }
 
-            if (Utility.GetComboItemsCount(wWGStatus) <= 0)
+            if (Utility.GetComboItemsCount(wWGStatus) <= 0 || wWGStatus.SelectedIndex <= 0)
             {
                 DialogResult result = MessageBox.Show(StringTable.LookupString(1197818), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -263,7 +263,7 @@ namespace LORDADOR
             StatusBar.UpdateStatus(StringTable.LookupString(880655));
             // The year and month handlers set intDocType and intSalesType, and the status branches
             // above set the two index fields. Whatever they last held is sent here.
-            if (GSTBLL.GST_EwayStagingErrorList_BLL.UpdateDeleteEwaybill(entSIB, wWGUnit.SelectedText, wWGGSTNNo.SelectedText, intDocType, intSalesType, intDocTypeIndex, intSalesTypeIndex, ref dordaviaErr))
+            if (GSTBLL.GST_EwayStagingErrorList_BLL.UpdateDeleteEwaybill(entSIB, wWGUnit.SelectedText, wWGGSTNNo.Visible ? wWGGSTNNo.SelectedText : string.Empty, intDocType, intSalesType, intDocTypeIndex, intSalesTypeIndex, ref dordaviaErr))
             {
                 StatusBar.CloseMessageBox();
                 DialogResult result = MessageBox.Show("Data has been Delete Successfully.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
