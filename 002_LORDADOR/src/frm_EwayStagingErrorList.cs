@@ -128,6 +128,7 @@ namespace LORDADOR
             // Shown again on every state change because an earlier state may have hidden it.
             cmb_Unit.Visible = true;
             lbl_Unit.Visible = true;
+            lbl_Unit.Text = "Unit";
 
             GSTBLL.GST_AssignEwaybillUnit_BLL objUnit = new GSTBLL.GST_AssignEwaybillUnit_BLL();
             DataSet dsUnit = objUnit.GetEwaybillUnitList(0, ref wex);
