@@ -176,7 +176,7 @@ namespace LORDADOR
                         msg = 0;
                         lstSummaryDetail = new List<SummaryDetail>();
 
-                        int intFormID = Convert.ToInt32(li.SubItems[3].Text);
+                        int intFormID = Convert.ToInt32(li.SubItems[1].Text);
                         string stime = "";
                         SummaryReportModel summaryModel = new SummaryReportModel();
                         if (SessionInfo.RoleTypeID == 0 || SessionInfo.RoleTypeID == 1)
