@@ -171,6 +171,8 @@ namespace LORDADOR
             // The waiting dialog covers both the service call and the list fill, and is closed
             // after both.
             Waiting.ShowWaiting();
+            try
+            {
             Waiting.UpdateWaitingStatus(GlobalVariable.AppTitle, Constants.WGFFilingStatus);
 
             // The query runs only when SendOption has already loaded dsInfo with at least one
@@ -185,8 +187,11 @@ namespace LORDADOR
             }
             // This runs even when no query was made, so it redraws whatever dsStatus last held.
             FillData(this.dsStatus);
-
+            }
+            finally
+            {
             Waiting.CloseWaiting();
+            }
         }
         #endregion
 
@@ -197,8 +202,10 @@ namespace LORDADOR
         /// </summary>
         private void FillData(DataSet ds)
         {
-            // Null input, no tables, no "concnFiling" table or an empty one all return without
-            // touching either list.
+            // Null input, no tables, no "concnFiling" table or an empty one all return with
+            // both lists left empty.
+            ReportListView.Items.Clear();
+            PendingListView.Items.Clear();
             DataTable CloneSaluationData = null;
             DataTable CloneSaluationDatEInV1 = null;
 
@@ -210,13 +217,13 @@ namespace LORDADOR
                     {
                         if (ds.Tables["concnFiling"].Rows.Count > 0)
                         {
-                            // Any exception here, such as a missing column, is swallowed. The
+                            // Any exception here, such as a missing column, is shown to the user. The
                             // report list may be left partly filled, and the pending list is still
                             // attempted.
                             try
                             {
                                 // CopyToDataTable throws on an empty sequence, which the catch
-                                // below swallows. Sorting by rid puts repeated rids together, so
+                                // below reports. Sorting by rid puts repeated rids together, so
                                 // each blank rid cell sits right under the row that shows it. For
                                 // example, rids 7, 3, 7 are shown as "3", "7", "".
                                 CloneSaluationData = System.Data.DataTableExtensions.CopyToDataTable<DataRow>(GlobalFunctions.SortDataTable(ds.Tables["concnFiling"], "rid", "ASC"));
@@ -224,9 +231,9 @@ namespace LORDADOR
                                 {
                                     if (CloneSaluationData.Rows.Count > 0)
                                     {
-                                        // The list is cleared only once rows are known to exist. A
-                                        // null, empty or missing result leaves the previous rows
-                                        // on screen.
+                                        // The list was already cleared at the start of this
+                                        // method, so a null, empty or missing result leaves it
+                                        // empty.
                                         ReportListView.Items.Clear();
                                         ArrayList chalanlist = new ArrayList();
                                         foreach (DataRow dr in CloneSaluationData.Rows)
@@ -254,7 +261,7 @@ namespace LORDADOR
 
                                                 ListViewItem.ListViewSubItem bal = Items.SubItems.Add(Convert.ToString(dr["return_type"]));
                                                 ListViewItem.ListViewSubItem cfp = Items.SubItems.Add(Convert.ToString(dr["period"]));
-                                                ListViewItem.ListViewSubItem crt = Items.SubItems.Add(LORDADORFullLib.FormatNumeric(LORDADORFullLib.StrExp2Decimal(dr["ARNNumber"].ToString())));
+                                                ListViewItem.ListViewSubItem crt = Items.SubItems.Add(Convert.ToString(dr["ARNNumber"]));
                                                 // Only an exact "Y" gives "Yes". Lower case, any
                                                 // other value and DBNull, which Convert.ToString
                                                 // turns into "", all give "No".
@@ -276,8 +283,9 @@ namespace LORDADOR
                                     clsListView.AutoSizeColumns(ReportListView);
                                 }
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                MessageBox.Show(ex.Message, GlobalVariable.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
 
                             try
@@ -309,7 +317,7 @@ namespace LORDADOR
 
                                                 ListViewItem.ListViewSubItem bal = Items.SubItems.Add(Convert.ToString(dr["return_type"]));
                                                 ListViewItem.ListViewSubItem cfp = Items.SubItems.Add(Convert.ToString(dr["period"]));
-                                                ListViewItem.ListViewSubItem crt = Items.SubItems.Add(LORDADORFullLib.FormatNumeric(LORDADORFullLib.StrExp2Decimal(dr["ARNNumber"].ToString())));
+                                                ListViewItem.ListViewSubItem crt = Items.SubItems.Add(Convert.ToString(dr["ARNNumber"]));
                                                 ListViewItem.ListViewSubItem dof = Items.SubItems.Add(Convert.ToString(dr["isDigiSigned"]) == "Y" ? "Yes" : "No");
                                                 ListViewItem.ListViewSubItem fee = Items.SubItems.Add(Convert.ToString(dr["arn_dt"]));
                                                 ListViewItem.ListViewSubItem idt = Items.SubItems.Add(Convert.ToString(dr["refnum"]));
@@ -325,9 +333,9 @@ namespace LORDADOR
                                     clsListView.AutoSizeColumns(PendingListView);
                                 }
                             }
-                            catch
+                            catch (Exception ex)
                             {
-
+                                MessageBox.Show(ex.Message, GlobalVariable.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                         }
                     }
@@ -345,7 +353,7 @@ namespace LORDADOR
         /// </summary>
         private void EFilingNClose(object sender, EventArgs e)
         {
-            // This is the handler for CloseButton's Click.
+            // This is the handler for CloseButton's and HelpButton's Click.
             this.Close();
         }
         #endregion
@@ -466,6 +474,7 @@ namespace LORDADOR
             this.HelpButton.TabIndex = 13;
             this.HelpButton.Text = "Close";
             this.HelpButton.UseVisualStyleBackColor = true;
+            this.HelpButton.Click += new EventHandler(this.EFilingNClose);
           
             this.PendingTab.Controls.Add(this.PendingListView);
             this.PendingTab.Location = new System.Drawing.Point(4, 22);
