@@ -38,7 +38,7 @@ namespace LORDADOR
         int intRowCount;
         int intColumnCount;
         /// <summary>
-        /// Starts at zero, and InitializeSpreadsheet adds 3 to it. After one setup it is 3, which
+        /// Starts at zero, and InitializeSpreadsheet sets it to 3, which
         /// is the first data row in A1 notation.
         /// </summary>
         int intFirstDataRow;
@@ -47,6 +47,7 @@ namespace LORDADOR
         /// only at the start of CheckReadyToSave.
         /// </summary>
         bool blnReadyToSave;
+        bool blnSavedDataLoaded;
         int intYearId;
         short shtMonthQrtId;
         long lngCompanyId;
@@ -207,9 +208,8 @@ namespace LORDADOR
             CustomColumnSettings("L2", "Rate", (ushort)15, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
             CustomColumnSettings("M2", "Amount", (ushort)15, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
             CustomColumnSettings("N1:N2", "Invoice Type", (ushort)12, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            // Adds to the existing value instead of assigning it, so every rebuild raises
-            // intFirstDataRow by 3 (3, 6, 9, ...). Only the initial selection reads it.
-            intFirstDataRow += 3;
+            // Every rebuild sets intFirstDataRow to 3. Only the initial selection reads it.
+            intFirstDataRow = 3;
             Spreadsheet_temp.Ranges["A" + intFirstDataRow].Select();
             // Amount and rate columns get two decimals and a plain minus sign for negatives,
             // starting at row 3 so the header text is left alone.
@@ -877,7 +877,7 @@ namespace LORDADOR
         /// Returns true when the invoice date, read as a yyyyMMdd integer, lies outside
         /// MonthStartDate..MonthEndDate or is zero. For example, 20170715 with bounds
         /// 20170701..20170731 gives false. A date that cannot be parsed as an integer throws, and
-        /// CheckReadyToSave swallows that exception.
+        /// CheckReadyToSave then returns false.
         /// </summary>
         private bool IsOutsideMonth(PartywiseSaleSummary b)
         {
@@ -925,8 +925,22 @@ namespace LORDADOR
             // Highlights from earlier attempts are cleared so that only this attempt's errors are
             // shown.
             errorReport.Clear();
-            LoadPartwiseSaleSummary();
+            try
+            {
+                LoadPartwiseSaleSummary();
+            }
+            catch (FormatException)
+            {
+                DialogResult formatResult = MessageBox.Show("Please enter numeric values in the amount and rate columns.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
             LoadSavedData();
+            if (!blnSavedDataLoaded)
+            {
+                return;
+            }
+
             if (CheckReadyToUpload())
             {
                 if (CheckReadyToSave())
@@ -965,8 +979,8 @@ namespace LORDADOR
                     P.InvoiceNo = Convert.ToString(sheet.Cells["B" + strRow].Data);
                     P.InvoiceDate = Convert.ToString(sheet.Cells["C" + strRow].Data);
                     // Convert.ToDecimal returns 0 for a null cell, so an empty amount is read as
-                    // zero. Text that is not numeric throws here, and btnSave_Click does not catch
-                    // it.
+                    // zero. Text that is not numeric throws here, and btnSave_Click stops the save
+                    // with a message.
                     P.TaxableValue = Convert.ToDecimal(sheet.Cells["D" + strRow].Data);
                     P.InvoiceValue = Convert.ToDecimal(sheet.Cells["E" + strRow].Data);
                     P.ECommerceGSTIN = Convert.ToString(sheet.Cells["F" + strRow].Data);
@@ -1006,9 +1020,11 @@ namespace LORDADOR
                 // Replaces DS on each save attempt. If the call throws, DS keeps whatever the
                 // previous attempt loaded.
                 DS = DataBaseHelper.GetData(StatewiseSaleSummary_BLL, ref objException);
+                blnSavedDataLoaded = true;
             }
             catch (Exception)
             {
+                blnSavedDataLoaded = false;
                 DialogResult result = MessageBox.Show(CustomErrorMessage.GetMessage(objException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
             finally
@@ -1077,9 +1093,9 @@ namespace LORDADOR
                         ErrorLst.GetMessages().Add("Invalid place of supply");
                         foreach (PartywiseSaleSummary State in PartyWiseSaleDetail)
                         {
-                            // The typed place of supply goes through SettingsHelper.GetStateCode
-                            // before it is compared with StateName in the state list.
-                            if (ApplicationSetting.GetStateList().Select(string.Concat("StateName = '", SettingsHelper.GetStateCode(State.PlaceOfSupply.Trim()), "'")).Length == 0)
+                            // The typed place of supply is compared with StateName in the
+                            // state list.
+                            if (ApplicationSetting.GetStateList().Select(string.Concat("StateName = '", State.PlaceOfSupply.Trim(), "'")).Length == 0)
                             {
                                 blnReadyToSave = false;
                                 errorReport.CellList.Add("A" + (State.RowIndex + 1).ToString());
@@ -1094,7 +1110,7 @@ namespace LORDADOR
                 }
 
                 // A blank invoice number is allowed only on SUMMARY rows.
-                filteredlist = PartyWiseSaleDetail.Where(c => c.InvoiceNo.Trim().Length == 0 && c.InvoiceType.Trim() != "SUMMARY").ToList();
+                filteredlist = PartyWiseSaleDetail.Where(c => c.InvoiceNo.Trim().Length == 0 && c.InvoiceType.Trim().ToUpper() != "SUMMARY").ToList();
                 MarkErrorCells(filteredlist, "B");
 
                 // The period bounds must be loaded before IsOutsideMonth runs.
@@ -1127,6 +1143,7 @@ namespace LORDADOR
             }
             catch
             {
+                blnReadyToSave = false;
             }
 
             return blnReadyToSave;
@@ -1151,15 +1168,15 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Groups rows by invoice number. Each invoice gets one master record, taking header fields
+        /// Groups rows by invoice number, and blank-numbered rows also by date and place. Each invoice gets one master record, taking header fields
         /// from its first row, plus one item record per row. Everything goes to the database in a
         /// single ExecuteNonQuery call.
         /// </summary>
         private void SaveRecord()
         {
-            // Distinct keeps the first row for each invoice number, so place, date and type come
-            // from that row only.
-            List<PartywiseSaleSummary> InvoiceList = PartyWiseSaleDetail.Distinct(new PropertyComparer<PartywiseSaleSummary>(c => c.InvoiceNo)).ToList();
+            // Distinct keeps the first row for each invoice number, or for each date and place
+            // when the number is blank, so place, date and type come from that row only.
+            List<PartywiseSaleSummary> InvoiceList = PartyWiseSaleDetail.Distinct(new PropertyComparer<PartywiseSaleSummary>(c => c.InvoiceNo.Trim().Length == 0 ? string.Concat(c.InvoiceNo, "|", c.InvoiceDate, "|", c.PlaceOfSupply) : c.InvoiceNo)).ToList();
             if (InvoiceList != null)
             {
                 if (InvoiceList.Count > 0)
@@ -1186,7 +1203,7 @@ namespace LORDADOR
                         // Row matching compares invoice numbers exactly, with no trimming. Master
                         // totals are the sums of the item rows: for example, taxable values of 100
                         // and 50 give a TotalOutwardSupplyValue of 150.
-                        foreach (PartywiseSaleSummary y in PartyWiseSaleDetail.Where(c => c.InvoiceNo == a.InvoiceNo).ToList())
+                        foreach (PartywiseSaleSummary y in PartyWiseSaleDetail.Where(c => c.InvoiceNo == a.InvoiceNo && (c.InvoiceNo.Trim().Length != 0 || (c.InvoiceDate == a.InvoiceDate && c.PlaceOfSupply == a.PlaceOfSupply))).ToList())
                         {
                             // Supply type is taken from the first row of the invoice, a, not from
                             // each item row y, so every item of an invoice gets the same value.
