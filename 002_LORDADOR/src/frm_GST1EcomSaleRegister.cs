@@ -205,9 +205,9 @@ namespace LORDADOR
             fud_RegisterTemplateSetting(StringTable.LookupString(1004153), StringTable.LookupString(525136), (ushort)ConstantLookup.ConstantLookup2(1592364), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1592368), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1592372));
             fud_RegisterTemplateSetting(StringTable.LookupString(1004158), StringTable.LookupString(525150), (ushort)ConstantLookup.ConstantLookup2(1592376), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1592380), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1592384));
             fud_RegisterTemplateSetting(StringTable.LookupString(293651), StringTable.LookupString(525290), (ushort)ConstantLookup.ConstantLookup2(1592388), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1592392), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1592396));
-            // focusRow is a field that is added to, not assigned, so each later call moves it by
-            // this step again.
-            focusRow += ConstantLookup.ConstantLookup2(1592400);
+            // focusRow is a field that is assigned, not added to, so each later call selects the
+            // same row again.
+            focusRow = ConstantLookup.ConstantLookup2(1592400);
             sheet.Ranges[string.Format(StringTable.LookupString(166713), (object)focusRow)].Select();
             // Each amount range runs down to rowCount, so the format covers every row the user can
             // fill.
@@ -461,7 +461,15 @@ namespace LORDADOR
             ErrorList1.ClearErrors();
             // saleSummaries must be rebuilt before the checks, since every check and the save read
             // it.
-            PernyWiseTotalSale_Details();
+            try
+            {
+                PernyWiseTotalSale_Details();
+            }
+            catch (FormatException ex)
+            {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             SelectSaleRegisterData();
             // A false result from the duplicate check stops here with a message, and the field
             // checks never run.
@@ -570,8 +578,8 @@ namespace LORDADOR
         #region ValidSaveOrFile
         /// <summary>
         /// Duplicate check. Each entry is matched against saved rows on invoice number plus the
-        /// integer form of its date. INVDT must parse as Int32; a parse failure lands in the empty
-        /// catch and returns val as set so far. When reportData is null the check is skipped and
+        /// integer form of its date. INVDT must parse as Int32; a parse failure lands in the catch
+        /// and the check is reported as failed. When reportData is null the check is skipped and
         /// the starting value is returned.
         /// </summary>
         private bool isException()
@@ -612,12 +620,13 @@ namespace LORDADOR
             }
             catch
             {
+                val = ConstantLookup.ConstantLookup2(1592716) != 0;
             }
             return val;
         }
         /// <summary>
         /// Field checks. Each failing group adds its cell addresses to ErrorList1 and may clear
-        /// isValid. The outer catch returns isValid as it stood when the failure happened.
+        /// isValid. The outer catch clears isValid, so rows not fully checked are not saved.
         /// </summary>
         private bool isErrList()
         {
@@ -679,6 +688,7 @@ namespace LORDADOR
             }
             catch
             {
+                isValid = ConstantLookup.ConstantLookup2(1592748) != 0;
             }
             return isValid;
         }
@@ -765,15 +775,15 @@ namespace LORDADOR
                         saleRegisterBll.DataGST_EcomSaleRegisterMaster.GST_EcomSale_FILING_FLAG = (short)ConstantLookup.ConstantLookup2(1592960);
                         foreach (PartywiseSaleSummary item in saleSummaries.Where(new Func<PartywiseSaleSummary, bool>(context.IsSameInvoice)).ToList())
                         {
-                            // The category comes from the invoice's first row, not from the item,
-                            // so every item of an invoice gets that category code. ToUpper() is
+                            // The category comes from the item's own row, so each item of an
+                            // invoice gets its own category code. ToUpper() is
                             // compared with the list strings, so a list value that holds
                             // lower-case letters would never match.
-                            if (Convert.ToString(context.Summary.CATEGORY).Trim().ToUpper() == StringTable.LookupString(204844))
+                            if (Convert.ToString(item.CATEGORY).Trim().ToUpper() == StringTable.LookupString(204844))
                             {
                                 saleRegisterBll.DataGST_EcomItemwiseSaleRegister.GST_EcomItemwiseSaleRegisterCategoryCode = StringTable.LookupString(204855);
                             }
-                            else if (Convert.ToString(context.Summary.CATEGORY).Trim().ToUpper() == StringTable.LookupString(204858))
+                            else if (Convert.ToString(item.CATEGORY).Trim().ToUpper() == StringTable.LookupString(204858))
                             {
                                 saleRegisterBll.DataGST_EcomItemwiseSaleRegister.GST_EcomItemwiseSaleRegisterCategoryCode = StringTable.LookupString(204875);
                             }
