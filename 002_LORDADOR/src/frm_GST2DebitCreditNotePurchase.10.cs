@@ -27,7 +27,7 @@ namespace LORDADOR
 
             if (lstRegister != null)
             {
-                if (lstRegister.Count > (int)Coun.one_Zero_Two_Zero)
+                if (lstRegister.Count > (int)Coun.Zero)
                 {
                     partyMasterBll = new PartyMaster_BLL();
                     foreach (var item in lstRegister)
@@ -128,8 +128,10 @@ namespace LORDADOR
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                flg = true;
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
             return flg;
