@@ -34,6 +34,10 @@ namespace LORDADOR
 				StatusBar.ShowProgress();
 				StatusBar.SetCaption(StringTable.LookupString(384157));
 				StatusBar.SetMessage("Exporting to Excel, please wait...");
+				if (this.excelExporters == null || this.excelExporters.Count == 0 || this.filteredRows == null || this.filteredRows.Count == 0)
+				{
+					StatusBar.CloseProgress();
+				}
 				if (this.excelExporters != null)
 				{
 					// Nothing is written and no message appears unless there is at least one
@@ -196,6 +200,7 @@ namespace LORDADOR
 								}
 							}
 						}
+						application.Visible = true;
 						// The progress window is closed before the modal message so it is not left
 						// behind the dialog while the user responds.
 						StatusBar.CloseProgress();
@@ -205,11 +210,12 @@ namespace LORDADOR
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
 				// Any failure, including a COM error from Excel, ends the export after closing the
-				// progress window. No message is shown and nothing is rethrown.
+				// progress window. The error is shown to the user and nothing is rethrown.
 				StatusBar.CloseProgress();
+				SingletonHolder0436.ShowMessage(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 	}
