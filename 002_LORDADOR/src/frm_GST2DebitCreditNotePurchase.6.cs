@@ -52,12 +52,12 @@ namespace LORDADOR
                                         if (vData.ToList().Count > 0)
                                         {
                                             bErrorCheck = true;
-                                            errorList.CellList.Add("Duplicate entry Entry is not allowed for Credit Note ( " + (item.CDNR_DOC_NO + 1));
+                                            errorList.CellList.Add("Duplicate entry Entry is not allowed for Credit Note ( " + item.CDNR_DOC_NO + " )");
 
                                         }
                                     }
                                 }
-                                if (!bErrorCheck)
+                                if (bErrorCheck)
                                 {
                                     Mechanize.ucHelper.fnCreateExcelFileByErrorList(errorList, "uploading_sheet_dublicate_sheet.xlsx", "Dublicate Sheet", false, true);
                                 }
