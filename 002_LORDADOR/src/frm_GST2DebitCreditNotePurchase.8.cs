@@ -38,8 +38,8 @@ namespace LORDADOR
             // reference per row to errorList.CellList and one exporter entry per row to
             // excelExporters. It then marks the column once through Tag308.MarkColumn. blreturn
             // starts from this looked-up value, and every check that matches rows assigns it
-            // again. The value returned therefore comes from the last check that matched, or from
-            // this line if none matched.
+            // again. The value returned therefore comes from the last check that matched or threw,
+            // or from this line if none did.
             bool blreturn = ConstantLookup.ConstantLookup2(1187844) != 0;
             // This instance is replaced inside every loop, so after the method ends excelExporter
             // holds the last row's entry or this fresh one.
@@ -227,6 +227,7 @@ namespace LORDADOR
                 }
                 catch
                 {
+                    blreturn = ConstantLookup.ConstantLookup2(1188000) != 0;
                 }
 
                 try
@@ -251,6 +252,7 @@ namespace LORDADOR
                 }
                 catch
                 {
+                    blreturn = ConstantLookup.ConstantLookup2(1188024) != 0;
                 }
 
                 var PurchaseRegisterRS9 = registerRows.Where(DelegateCache.FilterPurchase70).ToList();
@@ -471,9 +473,10 @@ namespace LORDADOR
             }
             catch
             {
+                blreturn = ConstantLookup.ConstantLookup2(1187856) != 0;
             }
-            // If an exception reached the outer catch, this returns whatever blreturn held when
-            // the exception was thrown. Cells and exporter entries added before that point stay in
+            // If an exception reached the outer catch, this returns the same value a matching
+            // check assigns. Cells and exporter entries added before that point stay in
             // place.
             return blreturn;
         }
