@@ -20,10 +20,10 @@ namespace LORDADOR
             // Same list object as registerRows, not a copy.
             List<cls_CrDbPurchaseRegister> lstErrorRowCrDb = registerRows;
             // One reference row per note. Rows whose CRDBTYPE is not "-" are grouped by DOCNO,
-            // DOCDATE, DOCTYPE and DOCSUBTYPE, and the first row in list order stands for its
-            // group. Rows with CRDBTYPE "-" are handled by the second pass below.
+            // CRDBTYPE, DOCDATE, DOCTYPE and DOCSUBTYPE, and the first row in list order stands for
+            // its group. Rows with CRDBTYPE "-" are handled by the second pass below.
             var _results = lstErrorRowCrDb.Where(x => x.CRDBTYPE != "-")
-.GroupBy(x => new { x.DOCNO, x.DOCDATE, x.DOCTYPE, x.DOCSUBTYPE })
+.GroupBy(x => new { x.DOCNO, x.CRDBTYPE, x.DOCDATE, x.DOCTYPE, x.DOCSUBTYPE })
 .Select(group => group.First())
 .ToList();
             // Holds every entry, including several per row. Entries are merged per row at the end.
@@ -37,10 +37,10 @@ namespace LORDADOR
             }
             foreach (var item in _results)
             {
-                // Lines are gathered by DOCNO alone, so every row with this number is compared,
-                // whatever its CRDBTYPE, DOCDATE, DOCTYPE or DOCSUBTYPE. The first line is in the
+                // Lines are gathered by DOCNO, CRDBTYPE, DOCTYPE and DOCSUBTYPE, so every row of
+                // this note is compared, whatever its DOCDATE. The first line is in the
                 // list itself and never differs from itself on the equality checks.
-                var result = registerRows.Where(p => p.DOCNO == item.DOCNO).ToList();
+                var result = registerRows.Where(p => p.DOCNO == item.DOCNO && p.CRDBTYPE == item.CRDBTYPE && p.DOCTYPE == item.DOCTYPE && p.DOCSUBTYPE == item.DOCSUBTYPE).ToList();
                 if (result != null)
                 {
                     if (result.Count() > 0)
@@ -232,10 +232,9 @@ namespace LORDADOR
                                 {
                                     flag = false;
                                     // The check text names this line's row twice, e.g. "Row :4 and
-                                    // Row :4". The lookup below searches for this line's plain
-                                    // "Row :4", not for the first line's text.
-                                    error.Add(new cls_Error("Row :" + (NewItem.SNo + 1) + " and Row :" + (NewItem.SNo + 1), "STATE CODE", "STATE CODE is applicable for IGST"));
-                                    if (error.Where(p => System.String.Compare(p.check, "Row :" + (NewItem.SNo + 1), System.StringComparison.OrdinalIgnoreCase) == 0).ToList().Count() == 0)
+                                    // Row :4". The lookup below searches for that same text, so
+                                    // each line is recorded and exported once.
+                                    if (error.Where(p => System.String.Compare(p.check, "Row :" + (NewItem.SNo + 1) + " and Row :" + (NewItem.SNo + 1), System.StringComparison.OrdinalIgnoreCase) == 0).ToList().Count() == 0)
                                     {
                                         error.Add(new cls_Error("Row :" + (NewItem.SNo + 1) + " and Row :" + (NewItem.SNo + 1), "STATE CODE", "STATE CODE is applicable for IGST"));
                                         excelExporter = new cls_ExcelExporter();
@@ -247,7 +246,7 @@ namespace LORDADOR
                             }
                             // Dates are compared by their string form, with both sides going
                             // through the same conversion. Grouping includes DOCDATE but gathering
-                            // is by DOCNO. So a note split across two dates yields two first
+                            // leaves it out. So a note split across two dates yields two first
                             // lines, and each one flags the other date's rows.
                             if (Convert.ToString(NewItem.DOCDATE) != Convert.ToString(item.DOCDATE))
                             {
@@ -276,7 +275,7 @@ namespace LORDADOR
 
             foreach (var i in list)
             {
-                List<cls_CrDbPurchaseRegister> _DocNo = registerRows.Where(p => p.DOCNO == i.DOCNO).ToList();
+                List<cls_CrDbPurchaseRegister> _DocNo = registerRows.Where(p => p.DOCNO == i.DOCNO && p.CRDBTYPE == i.CRDBTYPE && p.DOCTYPE == i.DOCTYPE && p.DOCSUBTYPE == i.DOCSUBTYPE).ToList();
                 if (_DocNo != null)
                 {
                     if (_DocNo.Count() > 0)
@@ -411,8 +410,7 @@ namespace LORDADOR
                                 if (i.LATCRATE != decimal.Zero || i.LATSRATE != decimal.Zero)
                                 {
                                     flag = false;
-                                    error.Add(new cls_Error("Row :" + (item.SNo + 1) + " and Row :" + (item.SNo + 1), "STATE CODE", "STATE CODE is applicable for IGST"));
-                                    if (error.Where(p => System.String.Compare(p.check, "Row :" + (item.SNo + 1), System.StringComparison.OrdinalIgnoreCase) == 0).ToList().Count() == 0)
+                                    if (error.Where(p => System.String.Compare(p.check, "Row :" + (item.SNo + 1) + " and Row :" + (item.SNo + 1), System.StringComparison.OrdinalIgnoreCase) == 0).ToList().Count() == 0)
                                     {
                                         error.Add(new cls_Error("Row :" + (item.SNo + 1) + " and Row :" + (item.SNo + 1), "STATE CODE", "STATE CODE is applicable for IGST"));
                                         excelExporter = new cls_ExcelExporter();
