@@ -263,6 +263,7 @@ namespace LORDADOR
             rgDetails.ControlStyle = GlobalVariable.ReoGridControlStyle;
             rgDetails.Font = GlobalVariable.ReoGridFont;
             worksheet = rgDetails.CurrentWorksheet;
+            worksheet.RowCount = intRowCount;
             // Columns A to D are stored as text, so GSTINs and invoice numbers are not parsed as
             // numbers.
             worksheet.SetRangeDataFormat("A3:D" + intRowCount, CellDataFormatFlag.Text, null);
@@ -309,8 +310,8 @@ namespace LORDADOR
             funSetHeader("M2", "Rate", 100, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
             funSetHeader("N2", "Amount", 100, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
 
-            // intSelectRow starts at 0, so the first load selects A3, the first data cell.
-            intSelectRow += 3;
+            // Every load selects A3, the first data cell.
+            intSelectRow = 3;
             worksheet.Ranges["A" + intSelectRow].Select();
 
             // The value, rate and amount columns are shown with 2 decimals. Column G (year) is
@@ -358,7 +359,7 @@ namespace LORDADOR
         /// <summary>
         /// All checks run every time. Each funMarkInvalid call comes before "&amp;&amp;
         /// blnValidate", so short-circuiting never skips the marking of a later column. Any
-        /// exception leaves the result as it stood when it was thrown.
+        /// exception makes the result false.
         /// </summary>
         public bool CheckValidation()
         {
@@ -374,10 +375,10 @@ namespace LORDADOR
                 GSTCommon.SetRangeBackColor(ref sheet, "A3:N" + intRowCount, Color.Empty);
 
                 //Blank deductor name
-                blnValidate = funMarkInvalid(ref sheet, lstDetails.Where(b => b.DeductorName.Length == 0).ToList(), "A") && blnValidate;
+                blnValidate = funMarkInvalid(ref sheet, lstDetails.Where(b => b.DeductorName.Length == 0).ToList(), "B") && blnValidate;
 
                 //Deductor GSTIN too long
-                blnValidate = funMarkInvalid(ref sheet, lstDetails.Where(b => b.DeductorGSTIN.Trim().Length > 15).ToList(), "B") && blnValidate;
+                blnValidate = funMarkInvalid(ref sheet, lstDetails.Where(b => b.DeductorGSTIN.Trim().Length > 15).ToList(), "A") && blnValidate;
 
                 //Blank state
                 blnValidate = funMarkInvalid(ref sheet, lstDetails.Where(b => b.StateCode.Trim().Length == 0).ToList(), "C") && blnValidate;
@@ -408,6 +409,7 @@ namespace LORDADOR
             }
             catch
             {
+                blnValidate = false;
             }
 
             return blnValidate;
@@ -461,7 +463,7 @@ namespace LORDADOR
                         objPartyMasterBLL.DataGST_PartyMaster.GSTNo = items.DeductorGSTIN;
                         objPartyMasterBLL.DataGST_PartyMaster.PartyCode = items.DeductorGSTIN;
                         objPartyMasterBLL.DataGST_PartyMaster.PartyName = items.DeductorName;
-                        objPartyMasterBLL.DataGST_PartyMaster.StateCode = GSTCommon.GetStateCode(items.StateCode);
+                        objPartyMasterBLL.DataGST_PartyMaster.StateCode = items.StateCode;
                         objPartyMasterBLL.AddToCollection();
                         objPartyMasterBLL.NewEntity();
                     }
@@ -566,7 +568,7 @@ namespace LORDADOR
                         objTDSCreditBLL.DataEntgstr2_tdscredit.YearId = intYearId;
                         objTDSCreditBLL.DataEntgstr2_tdscredit.MonthQrtId = shMonthQrtId;
                         objTDSCreditBLL.DataEntgstr2_tdscredit.DeductorName = items.DeductorName;
-                        objTDSCreditBLL.DataEntgstr2_tdscredit.PartyId = GSTCommon.GetPartyId(items.DeductorGSTIN, items.DeductorName, GSTCommon.GetStateCode(items.StateCode), objDataSet);
+                        objTDSCreditBLL.DataEntgstr2_tdscredit.PartyId = GSTCommon.GetPartyId(items.DeductorGSTIN, items.DeductorName, items.StateCode, objDataSet);
                         objTDSCreditBLL.DataEntgstr2_tdscredit.StateCode = items.StateCode;
                         objTDSCreditBLL.DataEntgstr2_tdscredit.InvoiceNo = items.InvoiceNo;
                         objTDSCreditBLL.DataEntgstr2_tdscredit.PaymentMonth = items.PaymentMonth;
@@ -640,7 +642,15 @@ namespace LORDADOR
             // resolves PartyId from objDataSet. Validation comes before any party or detail is
             // saved.
             funLoadPartyDetails();
-            funReadGridData();
+            try
+            {
+                funReadGridData();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Please enter only numbers in the month, year, value, rate and amount columns.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             if (CheckValidation())
             {
                 if (funSaveNewParties())
