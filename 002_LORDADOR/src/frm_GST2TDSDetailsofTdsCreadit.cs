@@ -401,7 +401,7 @@ namespace LORDADOR
             setHeadingColumn(LookupString(1004158), LookupString(525136), (ushort)ConstantLookup2(1195672), (ReoGridHorAlign)ConstantLookup2(1195676), (ReoGridVerAlign)ConstantLookup2(1195680));
             setHeadingColumn(LookupString(414534), LookupString(525150), (ushort)ConstantLookup2(1195684), (ReoGridHorAlign)ConstantLookup2(1195688), (ReoGridVerAlign)ConstantLookup2(1195692));
 
-            firstDataRow += ConstantLookup2(1195696);
+            firstDataRow = ConstantLookup2(1195696);
 
             // Puts the cursor in the first data row instead of the headings.
             currentWorkSheetGSTR2.Ranges[LookupString(166713) + firstDataRow].Select();
@@ -748,7 +748,7 @@ namespace LORDADOR
                         // The party code is looked up again here rather than taken from
                         // item.PartyCode. Parties added by SavePartyMaster exist only in the
                         // reloaded dsprdresult.
-                        Tdstcsbllobj.DataEntgstr2_tdscredit.PartyMasterCode = TextNormalizer.PeriodLoader(item.PartyName, item.GSTIN, TextNormalizer.FormatStateCode(item.StateCode), dsprdresult);
+                        Tdstcsbllobj.DataEntgstr2_tdscredit.PartyMasterCode = TextNormalizer.PeriodLoader(item.GSTIN, item.PartyName, TextNormalizer.FormatStateCode(item.StateCode), dsprdresult);
                         Tdstcsbllobj.DataEntgstr2_tdscredit.StateCode = item.StateCode;
                         Tdstcsbllobj.DataEntgstr2_tdscredit.TDSNumber = item.CertificateNo;
                         Tdstcsbllobj.DataEntgstr2_tdscredit.Month = item.Month;
@@ -834,7 +834,15 @@ namespace LORDADOR
         private void btnSubmit_Click(object sender, EventArgs e)
         {
             LoadPartyData();
-            BindFirstFileEntity();
+            try
+            {
+                BindFirstFileEntity();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show(LookupString(1111890), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup2(1196036), (MessageBoxIcon)ConstantLookup2(1196040));
+                return;
+            }
             if (CheckValidation())
             {
                 if (SavePartyMaster())
