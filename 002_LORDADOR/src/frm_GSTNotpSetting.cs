@@ -47,7 +47,7 @@ namespace LORDADOR
         Regex rgEx = new Regex("^([a-zA-Z0-9_\\.\\-]+)@([a-zA-Z0-9\\-]+)\\.([a-zA-Z]{2,5})$");
         /// <summary>
         /// </summary>
-        Regex rgEx1 = new Regex("^([0-9a-zA-Z]([-\\.\\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][[-\\w]*[0-9a-zA-Z]\\.)+[a-zA-Z]{2,9})$");
+        Regex rgEx1 = new Regex("^([0-9a-zA-Z]([-\\.\\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\\w]*[0-9a-zA-Z]\\.)+[a-zA-Z]{2,9})$");
 
         public frm_GSTNotpSetting()
         {
@@ -124,7 +124,7 @@ namespace LORDADOR
                         // This takes the group box height (340) back off the form when it was
                         // enlarged. The form height is kept at 378 or more. For example, 720
                         // becomes 380 and stays. 690 would become 350, so it is raised to 378.
-                        if (this.Height >= 334)
+                        if (this.Height > 378)
                         {
                             this.Height = this.Height - GB_MBSGSP.Height;
                             btn_Submit.Top = btn_Submit.Top - GB_MBSGSP.Height;
@@ -138,7 +138,11 @@ namespace LORDADOR
                         // A stored AutoOTPType of "1" is the default service and "2" is the
                         // provider. Any other value, or no row, leaves both buttons unchecked and
                         // hides Reset.
-                        if (Convert.ToString(dsGST.Tables["OTPType"].Rows[0]["AutoOTPType"]) == "1")
+                        if (dsGST.Tables["OTPType"].Rows.Count == 0)
+                        {
+                            btn_Reset.Visible = false;
+                        }
+                        else if (Convert.ToString(dsGST.Tables["OTPType"].Rows[0]["AutoOTPType"]) == "1")
                         {
                             RB_GSPOn.Checked = true;
                         }
@@ -315,7 +319,7 @@ namespace LORDADOR
 
                             GlobalVariable.Global_MBSwayamSecretKey = chk_SwayamRights.Checked;
 
-                            GlobalVariable.Global_MBClientSecretKey = Convert.ToInt64(txt_SwayamNo.Text);
+                            GlobalVariable.Global_MBClientSecretKey = Convert.ToInt64(Convert.ToString(txt_SwayamNo.Text) == "" ? "0" : Convert.ToString(txt_SwayamNo.Text));
 
                         }
                         DialogResult result = MessageBox.Show("OTP setting saved successfully.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -325,6 +329,11 @@ namespace LORDADOR
                     {
                         DialogResult result = MessageBox.Show("OTP setting could not be saved.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
+                }
+                else
+                {
+                    StatusBar.StopProgress();
+                    DialogResult result = MessageBox.Show("OTP setting could not be saved.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 // The form is reloaded from the database, so fields and buttons show what is
                 // stored rather than what was typed.
