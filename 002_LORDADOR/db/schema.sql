@@ -9403,6 +9403,7 @@ CREATE TABLE IF NOT EXISTS error_list_all (
     gstrfilingstatusid bigint,
     file_name text,
     error_id text,
+    description text,
     table_name text,
     table_name_b2bua text
 );

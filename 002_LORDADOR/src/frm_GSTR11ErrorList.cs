@@ -390,7 +390,7 @@ namespace LORDADOR
                     {
                         ListViewItem Li = this.lstv_error_list.Items.Add(Object_Manager.ConvertObjectToString(Dr["file_name"]));
                         ListViewItem.ListViewSubItem subItemid = Li.SubItems.Add(Object_Manager.ConvertObjectToString(Dr["error_id"]));
-                        ListViewItem.ListViewSubItem subItemdesc = Li.SubItems.Add(Object_Manager.ConvertObjectToString(Dr["table_name"]));
+                        ListViewItem.ListViewSubItem subItemdesc = Li.SubItems.Add(Object_Manager.ConvertObjectToString(Dr["description"]));
                         ListViewItem.ListViewSubItem subItemerr_table = Li.SubItems.Add(Object_Manager.ConvertObjectToString(Dr["table_name"]));
                         // Only the two 6A file names fill the fifth column from table_name_b2bua.
                         // Every other row gets an empty cell, so each row always has five cells
