@@ -526,9 +526,10 @@ namespace LORDADOR
             catch (Exception ex)
             {
                 SingletonHolder23811.hbzx(InstanceHolder04010.gred(ex));
+                lstSaleModel = null;
             }
-            // This check uses whatever lstSaleModel holds at this point, because the assignment
-            // above may not have completed.
+            // If the assignment above did not complete, lstSaleModel is null here and this rule
+            // records nothing.
             if (lstSaleModel != null)
             {
                 if (lstSaleModel.Count > ConstantLookup.ConstantLookup2(1001100))
