@@ -25,7 +25,7 @@ namespace LORDADOR
             {
                 if (clsUtility.ValidateGSTIN(clsUtility.ToString(chco.Text), ""))
                 {
-                    if (chce.Items.Count > 0)
+                    if (chce.CheckedItems.Count > 0)
                     {
                         #region upload and Excel sheet Match
                         bool flguplded = false;
@@ -33,7 +33,7 @@ namespace LORDADOR
                         PartywiseSaleSummary objSaleSummary;
                         // inc counts the list items processed, not the sheet rows written, so
                         // three selected items report 3 whatever number of rows matched.
-                        foreach (ListViewItem item in chce.Items)
+                        foreach (ListViewItem item in chce.CheckedItems)
                         {
                             flguplded = false;
                             inc += 1;
@@ -195,7 +195,7 @@ namespace LORDADOR
                     {
                         partyMasterBll = new PartyMaster_BLL();
                         objUtility.SetDataRow(partyMasterBll.DataGST_PartyMaster, objUtility.ToLong(objSaleSummary));
-                        objUtility.SetDataRow(partyMasterBll.DataGST_PartyMaster, clsUtility.ValidateGSTNumbner(b) + GlobalVariable.GSTINNOTAVLBL);
+                        objUtility.SetDataRow(partyMasterBll.DataGST_PartyMaster, clsUtility.ValidateGSTNumbner(b) + GlobalVariable.GSTINNOTAVLBL, Col.GSTNO.ToString());
                         objUtility.SetDataRow(partyMasterBll.DataGST_PartyMaster, GlobalVariable.LblUpdatedby, Col.LBLUPDATEDBY.ToString());
                         partyMasterBll.saveDataGST_PartyMaster();
                         partyMasterBll.updatePartymaster();
