@@ -71,6 +71,7 @@ namespace LORDADOR
                     {
                         try
                         {
+                            ds.Tables.Clear();
                             connBook.Open();
                             // Opening the connection and reading the schema lets a file the
                             // provider cannot open fail here, before any sheet is queried.
