@@ -53,10 +53,10 @@ namespace LORDADOR
             }
             // Example: 10 rows on a 6-column sheet appends 10 - 6 = 4 columns before any row is
             // written.
-            if (DocData.Count > chaq.ColumnCount - 1)
+            if (DocData.Count + j - 1 > chaq.ColumnCount - 1)
             {
-                chaq.AppendColumns(DocData.Count() - chaq.ColumnCount - 1 + 1);
-                AppendCellPair(chaq.ColumnCount + 1, DocData.Count() - chaq.ColumnCount - 1 + 1);
+                chaq.AppendColumns(DocData.Count() + j - 1 - chaq.ColumnCount - 1 + 1);
+                AppendCellPair(chaq.ColumnCount + 1, DocData.Count() + j - 1 - chaq.ColumnCount - 1 + 1);
             }
             // GSTR1Group must be non-null here because Trim is called on it; rows sharing a group
             // are ordered by CustomerNo.
@@ -91,7 +91,8 @@ namespace LORDADOR
 
             SaveFileDialog rtfDesign = new SaveFileDialog();
             rtfDesign.FileName = "Bulk Sales GSTR 1 Amendment Template";
-            if (rtfDesign.ShowDialog() == DialogResult.OK)
+            bool saved = rtfDesign.ShowDialog() == DialogResult.OK;
+            if (saved)
             {
                 ReoGridControl gridControl = this.gridControl;
                 // Renamed before saving so the exported workbook carries this sheet name.
@@ -108,7 +109,10 @@ namespace LORDADOR
                 catch { }
             }
             StatusBar.Stop();
-            DialogResult result = MessageBox.Show(StringList.XLExportDone, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (saved)
+            {
+                DialogResult result = MessageBox.Show(StringList.XLExportDone, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         partial void SaveButtonClick(object sender, EventArgs e)
