@@ -14,6 +14,7 @@ using OpenQA.Selenium.IE;
 using WebControl;
 using GSTAPIUtility;
 using System.Net.Http;
+using System.Runtime.InteropServices;
 using RegistrationCommn;
 using Excel = Microsoft.Office.Interop.Excel;
 using LORDADOR.LORDADOREntity.GSTR;
@@ -31,6 +32,7 @@ namespace LORDADOR
         {
             // Any exception ends the export quietly after closing the progress display, and no
             // message is shown.
+            Excel.Application exportApp = null;
             try
             {
                 GlobalUtility.ShowProcessingShape();
@@ -57,6 +59,7 @@ namespace LORDADOR
                         Excel.Application xlApp;
                         Excel.Workbook xlWorkBook;
                         xlApp = new Excel.Application();
+                        exportApp = xlApp;
                         QuarterOSGST.CommonCodes.UserMessages(xlApp, false);
                         xlWorkBook = xlApp.Workbooks.Add(System.Type.Missing);
                         Excel.Worksheet xlWorkSheet = (Excel.Worksheet)xlWorkBook.ActiveSheet;
@@ -147,10 +150,32 @@ namespace LORDADOR
                         // showing while the user answers.
                         GlobalUtility.ClosedProcessingShape();
                         DialogResult d = GlobalUtility.DisplayMessageBox("Do you want to Open Excel file", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                        if (d == DialogResult.Yes)
+                        {
+                            xlApp.Visible = true;
+                        }
+                        else
+                        {
+                            xlWorkBook.Close(false);
+                            xlApp.Quit();
+                            Marshal.ReleaseComObject(xlApp);
+                        }
+                        exportApp = null;
                     }
+                    else { GlobalUtility.ClosedProcessingShape(); }
+                }
+                else { GlobalUtility.ClosedProcessingShape(); }
+            }
+            catch
+            {
+                GlobalUtility.ClosedProcessingShape();
+                if (exportApp != null)
+                {
+                    exportApp.DisplayAlerts = false;
+                    exportApp.Quit();
+                    Marshal.ReleaseComObject(exportApp);
                 }
             }
-            catch { GlobalUtility.ClosedProcessingShape(); }
         }
 
     }
