@@ -760,7 +760,7 @@ namespace LORDADOR
                                 afterPeriod = SelfInstanceHolder146.jlox(ref checkDate) > periodTo;
                             }
                         }
-                        if (!afterPeriod)
+                        if (!afterPeriod && InstanceHolder1607.jilx(InstanceHolder13312.gwoc(sale)).Length > ConstantLookup.ConstantLookup2(997876))
                         {
                             checkDate = Singleton2156.hdex(InstanceHolder13312.gwoc(sale));
                             afterPeriod = SingletonHolder0033.jbel(ref checkDate) > cutoffMonth;
