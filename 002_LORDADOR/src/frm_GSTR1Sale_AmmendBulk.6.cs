@@ -53,19 +53,19 @@ namespace LORDADOR
             partySales.Where(DelegateCache.Instance.HasInvalidZeroCodeFlag).Select(DelegateCache.Instance.ForRuleZeroCodeCheck).ToList().ForEach(DelegateCache.Instance.MarkZeroCodeError);
             partySales.Where(DelegateCache.Instance.HasInvalidPlaceOfSupply).Select(DelegateCache.Instance.ForRulePlaceOfSupplyCheck).ToList().ForEach(DelegateCache.Instance.MarkPlaceOfSupplyError);
 
-            // Any exception in this rule is discarded and the later rules still run. If the
+            // Any exception in this rule is shown to the user and the later rules still run. If the
             // exception comes from the filter, no row gets this mark. If it comes while marking,
             // rows already marked keep their marks.
             try {
                 partySales.Where(IsAfterCutoffDate).Select(DelegateCache.Instance.ForRuleRateCheck).ToList().ForEach(DelegateCache.Instance.MarkRateError);
-            } catch { }
+            } catch (System.Exception ex) { XtraMessageBox.Show(ex.Message); }
             partySales.Where(DelegateCache.Instance.HasPositiveAmount).Select(DelegateCache.Instance.ForRuleAmountCheck).ToList().ForEach(DelegateCache.Instance.MarkAmountError);
             partySales.Where(DelegateCache.Instance.HasInvalidDateFormat).Select(DelegateCache.Instance.ForRuleDateCheck).ToList().ForEach(DelegateCache.Instance.MarkDateError);
-            // Any exception here is discarded in the same way, so a failure in the order check
+            // Any exception here is shown in the same way, so a failure in the order check
             // never stops the rules that follow.
             try {
                 partySales.Where(DelegateCache.Instance.HasOutOfOrderRate).Select(DelegateCache.Instance.ForRuleOrderCheck).ToList().ForEach(DelegateCache.Instance.MarkOrderError);
-            } catch { }
+            } catch (System.Exception ex) { XtraMessageBox.Show(ex.Message); }
             partySales.Where(DelegateCache.Instance.ValidateStateTaxType).Select(DelegateCache.Instance.SelectRowA).ToList().ForEach(DelegateCache.Instance.FlagRowA);
             partySales.Where(DelegateCache.Instance.ValidateTaxAmountsZero).Select(DelegateCache.Instance.SelectRowB).ToList().ForEach(DelegateCache.Instance.FlagRowB);
             partySales.Where(DelegateCache.Instance.ValidateCgstSgstAmounts).Select(DelegateCache.Instance.SelectRowC).ToList().ForEach(DelegateCache.Instance.FlagRowC);
