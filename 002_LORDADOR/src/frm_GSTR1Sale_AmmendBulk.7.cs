@@ -22,10 +22,9 @@ namespace LORDADOR
             if (partyWiseMonth != null)
                 if (partyWiseMonth.Count > 0)
                 {
-                    // A row is added once per row sharing its year and month, so a month with 3
-                    // rows yields 9 entries.
+                    // Each row is added once, taking every month of the year once.
                     foreach (var m in partyWiseMonth)
-                        foreach (var r in partywiseSummaries.Where(x => x.financialYear == m.financialYear))
+                        foreach (var r in partywiseSummaries.Where(x => x.financialYear == m.financialYear).GroupBy(x => x.mon).Select(g => g.First()))
                             foreach (var d in partywiseSummaries.Where(x => x.financialYear == r.financialYear && x.mon == r.mon))
                                 lstMonthMaxInvoice.Add(d.INumber + 1);
                     if (lstMonthMaxInvoice != null)
@@ -57,6 +56,7 @@ namespace LORDADOR
                 if (lstBeforeCreditNote != null)
                     if (lstBeforeCreditNote.Count > 0)
                     {
+                        errorList.CellList.Clear();
                         foreach (var f in lstBeforeCreditNote)
                         {
                             chau = new ExportToExcel();
@@ -65,7 +65,7 @@ namespace LORDADOR
                             chau.ErrorNumber = f;
                             chav.Add(chau);
                         }
-                        // errorList still holds the series cells, so they are saved again here.
+                        // errorList holds only the filed-invoice cells here.
                         GSTAPIUtility.Helper.SaveErrors(errorList, "Invoice before this number is already filed. Please start with this number.", "", true, true);
                         chat = true;
                     }
