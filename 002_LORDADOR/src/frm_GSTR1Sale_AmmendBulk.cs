@@ -25,9 +25,9 @@ namespace LORDADOR
 
             _lstgroup = partywiseSummaries.GroupBy(p => p.GSTR1_Originalcust_gstin).Select(g => g.First()).ToList();
             // Only the fields in this key decide which GSTINs reach the checks. A GSTIN whose rows
-            // differ only in a field outside the key, such as the corrected invoice value, is not
+            // differ only in a field outside the key is not
             // selected.
-            var _lstposwhmismatch = (from s in partywiseSummaries group s by new { s.GSTR1_Originalcust_gstin, s.GSTR1_Date_invoice, s.GSTR1_opgstr1invtype, s.GSTR1_opcustname, s.GSTR1_opcustgstin, s.GSTR1_reverseCharge, s.GSTR1_invoicetype, s.GSTR1_Corrected_posofInv, s.GSTR1_Corrected_ReverseCharge, s.GSTR1_Corrected_preceding_invnumber, s.GSTR1_Corrected_OrginaInvPreceding_invoicedate, s.GSTR1_Corrected_ecomgstin, s.GSTR1_Corrected_Igsttax }).Select(g => g.Key).ToList();
+            var _lstposwhmismatch = (from s in partywiseSummaries group s by new { s.GSTR1_Originalcust_gstin, s.GSTR1_Date_invoice, s.GSTR1_opgstr1invtype, s.GSTR1_opcustname, s.GSTR1_opcustgstin, s.GSTR1_reverseCharge, s.GSTR1_invoicetype, s.GSTR1_Corrected_posofInv, s.GSTR1_Corrected_ReverseCharge, s.GSTR1_Corrected_preceding_invnumber, s.GSTR1_Corrected_OrginaInvPreceding_invoicedate, s.GSTR1_Corrected_invoicevalue, s.GSTR1_Corrected_ecomgstin, s.GSTR1_Corrected_Igsttax }).Select(g => g.Key).ToList();
 
             if (_lstposwhmismatch != null)
             {
@@ -503,6 +503,7 @@ namespace LORDADOR
                 // Nothing is sent to errorList unless at least one mismatch was recorded above.
                 if (lstXlsPartyTransaction.Count > CommonVariable.j36)
                 {
+                    IsSucessfull = false;
                     // Entries are grouped by message text. Every message ends with a row number,
                     // so a group normally holds one row. A row reported twice with the same text,
                     // as the e-commerce checks can do, goes out as one message with several cell
