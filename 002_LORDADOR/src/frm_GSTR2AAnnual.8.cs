@@ -407,16 +407,18 @@ namespace LORDADOR
                 decimal mismatchCount = SingletonHolder33411.EnumerateCells(SingletonHolder16221.GetRange(InstanceHolder37810.GetSheet(reoSheet), Holder323.Combine(StringTable.LookupString(536479), rowCount)))
                     .Where(cell => cache.CellMatchesFourthPattern(cell)).Count();
 
-                // The four shares use the same denominator, so before scaling they add up to 1.
+                // The four shares use the same denominator, so before scaling they add up to 1
+                // when any cell matches, and are all 0 when none does.
                 // For example, with 6 accepted, 2 mismatch, 1 note and 1 unmatched, the
                 // denominator is 10 and the accepted share is 0.6 times the multiplier.
-                decimal percentage = (acceptedCount / (acceptedCount + noteCount + mismatchCount + unmatchedCount)) * new decimal(ConstantLookup.ConstantLookup2(401764));
+                decimal statusTotal = Math.Max(acceptedCount + noteCount + mismatchCount + unmatchedCount, decimal.One);
+                decimal percentage = (acceptedCount / statusTotal) * new decimal(ConstantLookup.ConstantLookup2(401764));
                 ComboLoader.SetText(acceptedLabel, StringTable.LookupString(536488) + percentage.ToString(gstin) + StringTable.LookupString(310888));
-                percentage = (mismatchCount / (acceptedCount + noteCount + mismatchCount + unmatchedCount)) * new decimal(ConstantLookup.ConstantLookup2(401768));
+                percentage = (mismatchCount / statusTotal) * new decimal(ConstantLookup.ConstantLookup2(401768));
                 ComboLoader.SetText(mismatchLabel, StringTable.LookupString(536517) + percentage.ToString(gstin) + StringTable.LookupString(310888));
-                percentage = (noteCount / (acceptedCount + noteCount + mismatchCount + unmatchedCount)) * new decimal(ConstantLookup.ConstantLookup2(401772));
+                percentage = (noteCount / statusTotal) * new decimal(ConstantLookup.ConstantLookup2(401772));
                 ComboLoader.SetText(noteLabel, StringTable.LookupString(536632) + percentage.ToString(gstin) + StringTable.LookupString(310888));
-                percentage = (unmatchedCount / (acceptedCount + noteCount + mismatchCount + unmatchedCount)) * new decimal(ConstantLookup.ConstantLookup2(401776));
+                percentage = (unmatchedCount / statusTotal) * new decimal(ConstantLookup.ConstantLookup2(401776));
                 ComboLoader.SetText(unmatchedLabel, StringTable.LookupString(536741) + percentage.ToString(gstin) + StringTable.LookupString(310888));
 
                 if (IsAckmtIncluded)
