@@ -30,6 +30,7 @@ namespace LORDADOR
             StringBuilder @string = InstanceHolder2411.NewBuilder();
             byte[] zip = null;
             string data = "";
+            StringBuilder flushedText = new StringBuilder();
             int k = ConstantLookup.ConstantLookup2(427160);
             string gstr3b = "";
             // str is the format applied to every parsed amount in both grids.
@@ -612,12 +613,13 @@ namespace LORDADOR
                         StringBuilder line77 = SingletonHolder0146.Append(@string, StringTable.LookupString(127768));
                     }
                     // When k passes the threshold, everything built so far is written to disk, the
-                    // builder is replaced with a new one, and k starts over. The final write below
-                    // uses the builder as it stands after the last reset, so only text appended
-                    // since that reset reaches the file that is read back and encoded.
+                    // builder is replaced with a new one, and k starts over. Before each reset the
+                    // built text is kept in flushedText, and the final write below puts it ahead of
+                    // the current builder, so all text reaches the file that is read back and encoded.
                     if (k > ConstantLookup.ConstantLookup2(427988))
                     {
                         InstanceHolder41.WriteAllText(SingletonHolder1359.Concat(SingletonHolder05919.StartupPath(), StringTable.LookupString(63789), fileName), SingletonHolder36011.Concat(DataRowGetter.ToText(@string), SingletonHolder22011.NewLine()));
+                        flushedText.Append(DataRowGetter.ToText(@string));
                         k = ConstantLookup.ConstantLookup2(427992);
                         @string = InstanceHolder2411.NewBuilder();
                     }
@@ -635,7 +637,7 @@ namespace LORDADOR
                 }
                 // The file is written, read back as bytes, then deleted, so it exists on disk only
                 // for the length of this call. The returned string is the lasting output.
-                InstanceHolder41.WriteAllText(SingletonHolder1359.Concat(SingletonHolder05919.StartupPath(), StringTable.LookupString(578179), fileName), SingletonHolder36011.Concat(DataRowGetter.ToText(@string), SingletonHolder22011.NewLine()));
+                InstanceHolder41.WriteAllText(SingletonHolder1359.Concat(SingletonHolder05919.StartupPath(), StringTable.LookupString(578179), fileName), SingletonHolder36011.Concat(flushedText.ToString() + DataRowGetter.ToText(@string), SingletonHolder22011.NewLine()));
                 zip = Singleton3255.ReadAllBytes(SingletonHolder1359.Concat(SingletonHolder05919.StartupPath(), StringTable.LookupString(578179), fileName));
                 // data stays an empty string when no bytes come back, which gives the caller the
                 // same result as an exception.
