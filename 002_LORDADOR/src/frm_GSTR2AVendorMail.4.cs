@@ -62,7 +62,7 @@ namespace LORDADOR
                         && InstanceHolder27612.IsPrimarySource(Convert.ToString(detailGrid.Rows[rowIndex].Cells[columnIndex].Value),
                             Convert.ToString(vendorGrid.Rows[rowIndex].Cells[ConstantLookup.ConstantLookup2(428036)].Value)))
                         mark = StringTable.LookupString(578214);
-                    else if (status == ConstantLookup.ConstantLookup2(428040) && secondFlag)
+                    else if (status == ConstantLookup.ConstantLookup2(428040) && thirdFlag)
                         mark = StringTable.LookupString(578245);
                     else
                         mark = "";
