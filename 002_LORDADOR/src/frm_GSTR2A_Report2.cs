@@ -410,6 +410,7 @@ namespace LORDADOR
             // the join run on tables this load did not fill.
             blncmpGST = false;
             blnViewR2_2BMis = false;
+            dtR2_2BMatch = null;
 
             // DataTableCollection returns null for a table name that is not in the set. A table
             // counts as present only when it has rows.
