@@ -20,7 +20,7 @@ namespace LORDADOR
 	public class frm_GSTR2ITCRAmmendment : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Grows by a fixed step on each InitializeGrid call and picks the row range that
+		/// Set to a fixed value on each InitializeGrid call and picks the row range that
 		/// InitializeGrid acts on after the headers.
 		/// </summary>
 		private int headerRowIndex;
@@ -269,7 +269,7 @@ namespace LORDADOR
 			SetHeader(StringTable.LookupString(463005), StringTable.LookupString(1021304), (ushort)ConstantLookup.ConstantLookup2(1236392), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1236396), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1236400));
 			SetHeader(StringTable.LookupString(463010), StringTable.LookupString(143116), (ushort)ConstantLookup.ConstantLookup2(1236404), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1236408), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1236412));
 			// Moves past the header rows before the range below is built from headerRowIndex.
-			headerRowIndex += ConstantLookup.ConstantLookup2(1236416);
+			headerRowIndex = ConstantLookup.ConstantLookup2(1236416);
 			SingletonHolder28912.herj(SingletonHolder16221.ggpw(InstanceHolder37810.giaq(worksheet), Holder323.ilyh(StringTable.LookupString(166713), headerRowIndex)));
 			// Applies numeric formatting to each amount column, from the column string down to
 			// rowCount.
