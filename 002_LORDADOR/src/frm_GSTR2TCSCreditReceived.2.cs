@@ -116,9 +116,9 @@ namespace LORDADOR
             ApplyHeaderCellStyle("H1:I1", "State/UT Tax", 150, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
             ApplyHeaderCellStyle("H2", "Rate", 60, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
             ApplyHeaderCellStyle("I2", "Amount", 90, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            // The field starts at zero, so the first call gives 3 and selection lands on B3, the
-            // first data cell.
-            ExcelRowStart += 3;
+            // The first data row is 3, so selection lands on B3, the first data cell, on every
+            // call.
+            ExcelRowStart = 3;
             ws.Ranges["B" + ExcelRowStart].Select();
             //Number format of the amount columns
             ApplyCellStyle("B3:B" + MaxRows);
@@ -293,10 +293,10 @@ namespace LORDADOR
                         oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.GSTAssesseeID = this.iAsseesseID;
                         oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.TypeID = this.MonthQrtId;
                         oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.FinancialYear = this._FinancialYear;
-                        // Every row is saved with IsMonth 0 and IsQuetar 1, whatever month was
-                        // chosen.
-                        oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.IsMonth = ((short)0);
-                        oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.IsQuetar = ((short)1);
+                        // Every row is saved with IsMonth 1 and IsQuetar 0, as this form records
+                        // a month.
+                        oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.IsMonth = ((short)1);
+                        oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.IsQuetar = ((short)0);
                         oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.IsActive = ((short)1);
                         oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.IsDeleted = ((short)0);
                         // AddDataToList and NewData are called for each item, in that order,
@@ -337,13 +337,13 @@ namespace LORDADOR
                 // gross and 500.00 returned marks column C.
                 List<GSTR2TCSCreditReceived> dsValidation = this.lstDataGSTR2TCSCreditReceived.Where(r => r.ValueOfSuppliesReturned == r.ValueOfSuppliesMade).ToList<GSTR2TCSCreditReceived>();
                 highlightReoGridCells(dsValidation, "C");
-                // Each tax rate must be above zero; a blank or zero rate marks its Rate column
-                // red.
-                List<GSTR2TCSCreditReceived> dsValidation1 = this.lstDataGSTR2TCSCreditReceived.Where(r => (r.IGSTRate <= 0)).ToList<GSTR2TCSCreditReceived>();
+                // A row needs an integrated tax rate, or central and state rates, above zero; a
+                // missing rate marks its Rate column red.
+                List<GSTR2TCSCreditReceived> dsValidation1 = this.lstDataGSTR2TCSCreditReceived.Where(r => (r.IGSTRate <= 0 && r.CGSTRate <= 0 && r.SGSTRate <= 0)).ToList<GSTR2TCSCreditReceived>();
                 highlightReoGridCells(dsValidation1, "D");
-                List<GSTR2TCSCreditReceived> dsValidation2 = this.lstDataGSTR2TCSCreditReceived.Where(r => (r.CGSTRate <= 0)).ToList<GSTR2TCSCreditReceived>();
+                List<GSTR2TCSCreditReceived> dsValidation2 = this.lstDataGSTR2TCSCreditReceived.Where(r => (r.CGSTRate <= 0 && r.IGSTRate <= 0)).ToList<GSTR2TCSCreditReceived>();
                 highlightReoGridCells(dsValidation2, "F");
-                List<GSTR2TCSCreditReceived> dsValidation3 = this.lstDataGSTR2TCSCreditReceived.Where(r => (r.SGSTRate <= 0)).ToList<GSTR2TCSCreditReceived>();
+                List<GSTR2TCSCreditReceived> dsValidation3 = this.lstDataGSTR2TCSCreditReceived.Where(r => (r.SGSTRate <= 0 && r.IGSTRate <= 0)).ToList<GSTR2TCSCreditReceived>();
                 highlightReoGridCells(dsValidation3, "H");
             }
             catch
@@ -423,7 +423,7 @@ namespace LORDADOR
                 bool focused = this.txtYear.Focus();
                 return;
             }
-            if (Conversion.Val(this.txtYear.Text.Trim()) < 2020)
+            if (Conversion.Val(this.txtYear.Text.Trim()) < Conversion.Val(clsCommonFunction.MinTransactionyear()))
             {
                 MessageBox.Show("Year must be greater than or equal to " + clsCommonFunction.MinTransactionyear() + ".", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.txtYear.Focus();
