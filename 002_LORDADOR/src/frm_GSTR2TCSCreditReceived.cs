@@ -178,7 +178,7 @@ namespace LORDADOR
             worksheetTemplate(StringTable.LookupString(462989), StringTable.LookupString(525136), 120, HorizAlign: ReoGridHorAlign.Center, VertAlign: ReoGridVerAlign.Middle);
             worksheetTemplate(StringTable.LookupString(463005), StringTable.LookupString(525150), 120, HorizAlign: ReoGridHorAlign.Center, VertAlign: ReoGridVerAlign.Middle);
 
-            FirstColumn += 3;
+            FirstColumn = 3;
             workbook1.Ranges[StringTable.LookupString(166713) + FirstColumn].Select();
 
             SetNumberFormat(StringTable.LookupString(1126029) + iRowPos);
@@ -363,7 +363,15 @@ namespace LORDADOR
                 return;
             }
             // Validation reads the list built here, so this must run first.
-            FillGrid();
+            try
+            {
+                FillGrid();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Please Enter Valid Numeric Amounts In The Grid.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             if (Check_TCSCreditReceivedValidate())
             {
                 Save();
