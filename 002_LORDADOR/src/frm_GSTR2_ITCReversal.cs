@@ -154,7 +154,7 @@ namespace LORDADOR
             SetHeader(StringTable.LookupString(462968), StringTable.LookupString(1021304), 9, ReoGridHorAlign.Center, ReoGridVerAlign.Top);
             SetHeader(StringTable.LookupString(534785), StringTable.LookupString(141025), 10, ReoGridHorAlign.Center, ReoGridVerAlign.Top);
             SetHeader(StringTable.LookupString(462973), StringTable.LookupString(1021304), 11, ReoGridHorAlign.Center, ReoGridVerAlign.Top);
-            _year += ConstantLookup.ConstantLookup2(1282936);
+            _year = ConstantLookup.ConstantLookup2(1282936);
             _gstWorkSheet.Ranges[StringTable.LookupString(166713) + _year].Select();
             SetNumberFormat(StringTable.LookupString(1126056) + headerStaringColumnNumber);
             SetNumberFormat(StringTable.LookupString(1124984) + headerStaringColumnNumber);
@@ -236,6 +236,7 @@ namespace LORDADOR
             // Reset drops content, merges and formats, so loadGrid has to rebuild headers and
             // number formats afterwards.
             _gstWorkSheet.Reset();
+            showhelp = String.Empty;
             loadGrid();
 
         }
@@ -293,7 +294,7 @@ namespace LORDADOR
         private void submitButton_Click(object sender, EventArgs e)
         {
             ValidationRowCheck();
-            if (CheckValidation())
+            if (!CheckValidation())
             {
                 if (_GSTList.Count > 0)
                 {
