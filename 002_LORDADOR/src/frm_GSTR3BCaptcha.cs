@@ -234,7 +234,7 @@ namespace LORDADOR
                                 }
                                 else
                                 {
-                                    // Any parse or display failure is swallowed here.
+                                    // A parse or display failure shows a general error message.
                                     try
                                     {
                                         GSTNResultOfGSTR3B jsonGST = JsonConvert.DeserializeObject<GSTNResultOfGSTR3B>(objForm3BUpload.res);
@@ -245,7 +245,7 @@ namespace LORDADOR
                                     }
                                     catch
                                     {
-
+                                        DialogResult dg = WebMessageBox.Show("Something Went Wrong", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     }
                                 }
                             }
@@ -393,7 +393,7 @@ namespace LORDADOR
                 string ml = "";
                 double dblVal = Convert.ToDouble(rtArray[i]);
                 // Every month here is paired with the GSTYear field, unlike Report_gstr3b_yearly,
-                // which moves months 04 to 06 to the next year.
+                // which moves months 01 to 03 to the next year.
                 ml = dblVal.ToString("00") + GSTYear.ToString();
                 if (WebTelGSTBAL.DownloadForm3B(objForm3BUpload, ml, GSTIN, false))
                 {
@@ -465,10 +465,10 @@ namespace LORDADOR
             {
                 rtArray = "";
                 monthreturn = 0;
-                // Months 04, 05 and 06 are paired with the year after GlobalVariable.GSTYear;
+                // Months 01, 02 and 03 are paired with the year after GlobalVariable.GSTYear;
                 // every other month keeps that year. The year comes from the global value, while
                 // the month list comes from the GSTYear field.
-                if (Convert.ToString(returnarray[i]) == "04" || Convert.ToString(returnarray[i]) == "05" || Convert.ToString(returnarray[i]) == "06")
+                if (Convert.ToString(returnarray[i]) == "01" || Convert.ToString(returnarray[i]) == "02" || Convert.ToString(returnarray[i]) == "03")
                 {
                     monthreturn = GlobalVariable.GSTYear + 1;
                 }
