@@ -309,7 +309,7 @@ namespace LORDADOR
             {
                 result = MessageBox.Show(StringTable.LookupString(1010354), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1412956), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1412960));
                 formOk = ConstantLookup.ConstantLookup2(1412964) != 0;
-                cuvs.Focus();
+                cuus.Focus();
             }
             else if ((GblMethods.Val(GlobalVariable.StringNet(cuvi)) != 0 && GblMethods.Val(GlobalVariable.StringNet(CgstAmount)) == 0) || (GblMethods.Val(GlobalVariable.StringNet(cuvi)) == 0 && GblMethods.Val(GlobalVariable.StringNet(CgstAmount)) != 0))
             {
