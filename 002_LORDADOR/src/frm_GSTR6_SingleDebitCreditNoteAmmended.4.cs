@@ -24,8 +24,8 @@ namespace LORDADOR
 					decimal num2 = obj_GST2_DbCrPurchaseDetails.ExemptedValue + obj_GST2_DbCrPurchaseDetails.NilRatedValue + obj_GST2_DbCrPurchaseDetails.NonGSTValue;
 					decimal num3 = obj_GST2_DbCrPurchaseDetails.CGSTAdvAmount + obj_GST2_DbCrPurchaseDetails.SGSTAdvAmount + obj_GST2_DbCrPurchaseDetails.IGSTAdvAmount;
 					decimal num4 = obj_GST2_DbCrPurchaseDetails.Cessamount + obj_GST2_DbCrPurchaseDetails.StateCessamount + obj_GST2_DbCrPurchaseDetails.Cessamountadvalorem;
-					// A cuse of 0 means append a new row. Any other value is the index of the row
-					// to overwrite, so only rows from index 1 on are replaced in place.
+					// A cuse of 0 means append a new row. Any other value is one more than the
+					// index of the row to overwrite.
 					if (cuse == 0)
 					{
 						// The column order added here must match the fixed indexes used by the
@@ -79,7 +79,7 @@ namespace LORDADOR
 					}
 					else
 					{
-						ListViewItem listViewItem2 = ItemsListView.Items[cuse];
+						ListViewItem listViewItem2 = ItemsListView.Items[cuse - 1];
 						listViewItem2.Tag = obj_GST2_DbCrPurchaseDetails;
 						listViewItem2.SubItems[1].Text = Conversions.ToString(obj_GST2_DbCrPurchaseDetails.DebitCreditNoteNo);
 						if (ReturnTypeCombo.Text.Trim() == cutu.Text.Trim())
@@ -176,14 +176,14 @@ namespace LORDADOR
 		{
 			try
 			{
-				cuse = 1;
+				cuse = 0;
 				ItemsListView.Refresh();
 				GSTEntity.GST2_DbCrPurchaseDetails gST2_DbCrPurchaseDetails = (GSTEntity.GST2_DbCrPurchaseDetails)ItemsListView.SelectedItems[0].Tag;
 				setvalueoflistview_GST_DebitCreditNoteDetails(gST2_DbCrPurchaseDetails);
-				// Storing the row index makes the next AddInListview overwrite this row instead of
+				// Storing the row index plus one makes the next AddInListview overwrite this row instead of
 				// appending. If nothing is selected, SelectedItems[0] throws and the exception is
 				// swallowed.
-				cuse = ItemsListView.SelectedItems[0].Index;
+				cuse = ItemsListView.SelectedItems[0].Index + 1;
 				ItemsListView.SelectedItems[0].BackColor = Color.LightBlue;
 			}
 			catch (Exception)
@@ -234,10 +234,10 @@ namespace LORDADOR
 						{
 							RemoveNote((GSTEntity.GST2_DbCrPurchaseDetails)ItemsListView.SelectedItems[0].Tag);
 							cuse = 0;
-							RefreshTotals();
 							curv = true;
 							cutr.Focus();
 							ItemsListView.SelectedItems[0].Remove();
+							RefreshTotals();
 						}
 						else
 						{
