@@ -124,8 +124,11 @@ namespace LORDADOR
                                 && _dsGstSetting.Tables[UtilityFunction.ConnResult.doesTheParameterExist.ToInt()].Rows.Count > UtilityFunction.ConnResult.success.ToInt())
                             {
                                 DataRow[] _drRate = _dsGstSetting.Tables[UtilityFunction.ConnResult.doesTheParameterExist.ToInt()].Select(StringTable.LookupString(1174999) + Convert.ToString(_drRow[UtilityFunction.ConnResult.success.ToInt()]["Invoice_Date"]) + StringTable.LookupString(63417));
-                                string[] _strMsg = { AppMsg.AppMsg006, ClsCommon.FillSpaces_DelSpaces(remarkBox.Text), StringTable.LookupString(1142773), Convert.ToInt32(_drRate[UtilityFunction.ConnResult.success.ToInt()]["TaxRate"]).ToString(), AppMsg.AppMsg007, Convert.ToString(_drRate[UtilityFunction.ConnResult.success.ToInt()]["TaxType"]) };
-                                DialogResult res = MessageBox.Show(string.Concat(_strMsg), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                if (_drRate.Length > UtilityFunction.ConnResult.success.ToInt())
+                                {
+                                    string[] _strMsg = { AppMsg.AppMsg006, ClsCommon.FillSpaces_DelSpaces(remarkBox.Text), StringTable.LookupString(1142773), Convert.ToInt32(_drRate[UtilityFunction.ConnResult.success.ToInt()]["TaxRate"]).ToString(), AppMsg.AppMsg007, Convert.ToString(_drRate[UtilityFunction.ConnResult.success.ToInt()]["TaxType"]) };
+                                    DialogResult res = MessageBox.Show(string.Concat(_strMsg), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                }
                             }
                             ClsCommon.FunBoolLockControl(cutr, false);
                             cuud.Text = "";
@@ -330,6 +333,7 @@ namespace LORDADOR
             }
             else
             {
+                cuxx.Items.Clear();
                 cuxx.Items.Add(StringTable.LookupString(100551));
             }
             cuxx.SelectedIndex = 0;
