@@ -429,6 +429,7 @@ namespace LORDADOR
                         // LoadSelectedItem. Adding, removing or reordering columns means changing
                         // those indexes too.
                         ListViewItem item = supplierListView.Items.Add(Convert.ToString(row[StringTable.LookupString(52876)]));
+                        item.Tag = row[StringTable.LookupString(69729)];
                         item.SubItems.Add(Convert.ToString(row[StringTable.LookupString(101712)]));
                         item.SubItems.Add(Convert.ToString(row[StringTable.LookupString(288043)]));
                         item.SubItems.Add(TextNormalizer.FormatText(Convert.ToString(row[StringTable.LookupString(100338)])));
@@ -516,6 +517,7 @@ namespace LORDADOR
             frm_PartyMaster formopen = new frm_PartyMaster();
             formopen.Owner = null;
             formopen.ShowDialog();
+            formopen.Dispose();
             //Call Binding Method
             LoadNoteData();
         }
