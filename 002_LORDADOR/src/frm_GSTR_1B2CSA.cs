@@ -39,6 +39,7 @@ namespace LORDADOR
         private DateTime dt_FS_to;
         private DateTimePicker _dateTime_Picker;
         private string CellPosition_of;
+        private List<string> _Invalid_Number_Cells = new List<string>();
         /// <summary>
         /// Zero-based row index of the row picked for the "Blank" menu. Zero means no row is
         /// pending, which is safe because row 0 is a header and can never be picked.
@@ -171,6 +172,7 @@ namespace LORDADOR
             grid_B2CSA.Cursor = Cursors.Default;
             // Columns A to G are stored as text, so GSTINs and months keep leading zeros and
             // dashes exactly as typed. Auto-format is also turned off below for the same reason.
+            _Sheet_Of_B2CSA.RowCount = _int_Row_Count;
             _Sheet_Of_B2CSA.SetRangeDataFormat("A3:G" + _int_Row_Count.ToString(), CellDataFormatFlag.Text, null);
             Worksheet _Sheet = _Sheet_Of_B2CSA;
             RangePosition _rRange = RangePosition.EntireRange;
@@ -218,9 +220,8 @@ namespace LORDADOR
             Set_Header_Cell("M2", "Rate (%)", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
             Set_Header_Cell("N2", "Amount", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
             Set_Header_Cell("O1:O2", "Applicable", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            // The field starts at 0, so the first call selects A3, the first data row. The value
-            // is cumulative and is never reset.
-            _int_Header_Row += 3;
+            // The field is set to 3, so every call selects A3, the first data row.
+            _int_Header_Row = 3;
             _Sheet_Of_B2CSA.Ranges[string.Format("A{0}", _int_Header_Row)].Select();
             // Amount and rate columns H to N show two decimals. For example, 1234.5 is shown as
             // 1234.50.
@@ -288,6 +289,7 @@ namespace LORDADOR
         private void Fill_Form_Data()
         {
             _frm_Data_Of_B2CSA = new List<GST_1B2CSA_Entity>();
+            _Invalid_Number_Cells.Clear();
             GST_1B2CSA_Entity ent_B2CSA;
             int _RowIndex = 2;
             while (_RowIndex < _Sheet_Of_B2CSA.RowCount)
@@ -323,36 +325,36 @@ namespace LORDADOR
                             ent_B2CSA.ItemType = "S";
                         }
                         ent_B2CSA.ECommerceGstin = Convert.ToString(_Sheet_Of_B2CSA.Cells["G" + _Row.ToString()].Data);
-                        ent_B2CSA.TaxableValue = Convert.ToDecimal(_Sheet_Of_B2CSA.Cells["H" + _Row.ToString()].Data);
+                        ent_B2CSA.TaxableValue = To_Decimal(_Sheet_Of_B2CSA.Cells["H" + _Row.ToString()].Data, "H" + _Row.ToString());
                         // Rates may arrive as text with a percent sign. For example, "18%" becomes
                         // 18.
                         if (Convert.ToString(_Sheet_Of_B2CSA.Cells["I" + _Row.ToString()].Data).Length != 0)
                         {
-                            ent_B2CSA.IntegratedTaxRate = Convert.ToDecimal(Convert.ToString(_Sheet_Of_B2CSA.Cells["I" + _Row.ToString()].Data).Replace("%", ""));
+                            ent_B2CSA.IntegratedTaxRate = To_Decimal(Convert.ToString(_Sheet_Of_B2CSA.Cells["I" + _Row.ToString()].Data).Replace("%", ""), "I" + _Row.ToString());
                         }
                         else
                         {
-                            ent_B2CSA.IntegratedTaxRate = Convert.ToDecimal(_Sheet_Of_B2CSA.Cells["I" + _Row.ToString()].Data);
+                            ent_B2CSA.IntegratedTaxRate = To_Decimal(_Sheet_Of_B2CSA.Cells["I" + _Row.ToString()].Data, "I" + _Row.ToString());
                         }
-                        ent_B2CSA.IntegratedTaxAmount = Convert.ToDecimal(_Sheet_Of_B2CSA.Cells["J" + _Row.ToString()].Data);
+                        ent_B2CSA.IntegratedTaxAmount = To_Decimal(_Sheet_Of_B2CSA.Cells["J" + _Row.ToString()].Data, "J" + _Row.ToString());
                         if (Convert.ToString(_Sheet_Of_B2CSA.Cells["K" + _Row.ToString()].Data).Length != 0)
                         {
-                            ent_B2CSA.CentralTaxRate = Convert.ToDecimal(Convert.ToString(_Sheet_Of_B2CSA.Cells["K" + _Row.ToString()].Data).Replace("%", ""));
+                            ent_B2CSA.CentralTaxRate = To_Decimal(Convert.ToString(_Sheet_Of_B2CSA.Cells["K" + _Row.ToString()].Data).Replace("%", ""), "K" + _Row.ToString());
                         }
                         else
                         {
-                            ent_B2CSA.CentralTaxRate = Convert.ToDecimal(_Sheet_Of_B2CSA.Cells["K" + _Row.ToString()].Data);
+                            ent_B2CSA.CentralTaxRate = To_Decimal(_Sheet_Of_B2CSA.Cells["K" + _Row.ToString()].Data, "K" + _Row.ToString());
                         }
-                        ent_B2CSA.CentralTaxAmount = Convert.ToDecimal(_Sheet_Of_B2CSA.Cells["L" + _Row.ToString()].Data);
+                        ent_B2CSA.CentralTaxAmount = To_Decimal(_Sheet_Of_B2CSA.Cells["L" + _Row.ToString()].Data, "L" + _Row.ToString());
                         if (Convert.ToString(_Sheet_Of_B2CSA.Cells["M" + _Row.ToString()].Data).Length != 0)
                         {
-                            ent_B2CSA.StateTaxRate = Convert.ToDecimal(Convert.ToString(_Sheet_Of_B2CSA.Cells["M" + _Row.ToString()].Data).Replace("%", ""));
+                            ent_B2CSA.StateTaxRate = To_Decimal(Convert.ToString(_Sheet_Of_B2CSA.Cells["M" + _Row.ToString()].Data).Replace("%", ""), "M" + _Row.ToString());
                         }
                         else
                         {
-                            ent_B2CSA.StateTaxRate = Convert.ToDecimal(_Sheet_Of_B2CSA.Cells["M" + _Row.ToString()].Data);
+                            ent_B2CSA.StateTaxRate = To_Decimal(_Sheet_Of_B2CSA.Cells["M" + _Row.ToString()].Data, "M" + _Row.ToString());
                         }
-                        ent_B2CSA.StateTaxAmount = Convert.ToDecimal(_Sheet_Of_B2CSA.Cells["N" + _Row.ToString()].Data);
+                        ent_B2CSA.StateTaxAmount = To_Decimal(_Sheet_Of_B2CSA.Cells["N" + _Row.ToString()].Data, "N" + _Row.ToString());
                         ent_B2CSA.ApplicableType = Convert.ToString(_Sheet_Of_B2CSA.Cells["O" + _Row.ToString()].Data);
                         // "Yes" and "No" are stored as "Y" and "N". Any other text passes through
                         // unchanged.
@@ -369,6 +371,18 @@ namespace LORDADOR
                     }
                 }
                 _RowIndex += 1;
+            }
+        }
+        private decimal To_Decimal(object value, string address)
+        {
+            try
+            {
+                return Convert.ToDecimal(value);
+            }
+            catch (FormatException)
+            {
+                _Invalid_Number_Cells.Add(address);
+                return decimal.Zero;
             }
         }
         #endregion
@@ -478,6 +492,11 @@ namespace LORDADOR
             try
             {
                 General.SetRangeBackColor(ref _Sheet_Of_B2CSA, "A3:O" + _int_Row_Count.ToString(), Color.Empty);
+                foreach (string _address in _Invalid_Number_Cells)
+                {
+                    bln_validate = false;
+                    General.SetRangeBackColor(ref _Sheet_Of_B2CSA, _address, Color.Red);
+                }
                 List<GST_1B2CSA_Entity> _fil_GstIn = _frm_Data_Of_B2CSA.Where(o => o.Gstin.Trim().Length == 0).ToList();
                 Highlight_Invalid_Cells(_fil_GstIn, "A");
                 try
