@@ -67,7 +67,7 @@ namespace LORDADOR
                 {
                     MessageBox.Show("Please input a valid Cess amount", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     b = false;
-                    vqr.Focus();
+                    vpq.Focus();
                 }
                 else if (Convert.ToDecimal(vqh.Text) != decimal.Zero && Convert.ToDecimal(vqj.Text) == decimal.Zero || Convert.ToDecimal(vqh.Text) == decimal.Zero && Convert.ToDecimal(vqj.Text) != decimal.Zero)
                 {
@@ -198,7 +198,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Saves only if ValidateText passes. The form values become one entry in the list, and the
-        /// fields are then emptied for the next note.
+        /// fields are then reset to 0 for the next note.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -233,27 +233,27 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Empties every entry field and sets vnm to 0, so the next save is treated as a new note.
+        /// Resets every entry field to 0 and sets vnm to 0, so the next save is treated as a new note.
         /// </summary>
         private void idelete()
         {
-            vqf.Text = "";
-            vqj.Text = "";
-            vqh.Text = "";
-            vqn.Text = "";
-            vql.Text = "";
-            vqr.Text = "";
-            vqp.Text = "";
-            vpq.Text = "";
-            vpn.Text = "";
-            vpy.Text = "";
-            vpv.Text = "";
-            vpu.Text = "";
-            vpm.Text = "";
-            vpt.Text = "";
-            vps.Text = "";
-            vpr.Text = "";
-            vpk.Text = "";
+            vqf.Text = "0";
+            vqj.Text = "0";
+            vqh.Text = "0";
+            vqn.Text = "0";
+            vql.Text = "0";
+            vqr.Text = "0";
+            vqp.Text = "0";
+            vpq.Text = "0";
+            vpn.Text = "0";
+            vpy.Text = "0";
+            vpv.Text = "0";
+            vpu.Text = "0";
+            vpm.Text = "0";
+            vpt.Text = "0";
+            vps.Text = "0";
+            vpr.Text = "0";
+            vpk.Text = "0";
             vnm = 0;
         }
         /// <summary>
