@@ -70,7 +70,7 @@ if(A.dwk.batg(A.ee.bqkn(A.dyn.baxs(vpg)),"Unregistered")){A.gxg.bgwy(vpg,Singlet
 void vsp(object b,EventArgs c){
 // The party list is reloaded after the party master dialog closes, so parties added there show up
 // here.
-frm_PartyMaster objParty=A.icb.bjhe();A.gui.bgqu(objParty,null);DialogResult res=A.ehj.bbps(objParty);vsp();}private 
+using(frm_PartyMaster objParty=A.icb.bjhe()){A.gui.bgqu(objParty,null);DialogResult res=A.ehj.bbps(objParty);}vsp();}private 
 void vsp(long b){
 vmz=A.fyi.beys();
  // The register service is released right after the fetch. A null result skips all loading.
