@@ -285,25 +285,25 @@ namespace LORDADOR
                 SingletonHolder0436.ShowMessage(StringTable.LookupString(1113990), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1198208), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1198212));
                 this.categoryCombo.Focus();
             }
-            else if (cgstRate == decimal.Zero)
+            else if (cgstRate < decimal.Zero)
             {
                 SingletonHolder0436.ShowMessage(StringTable.LookupString(1009985), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1198216), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1198220));
                 flag = ConstantLookup.ConstantLookup2(1198224) != 0;
                 this.cgstAmountBox.Focus();
             }
-            else if (reference == decimal.Zero)
+            else if (reference < decimal.Zero)
             {
                 SingletonHolder0436.ShowMessage(StringTable.LookupString(1010015), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1198228), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1198232));
                 flag = ConstantLookup.ConstantLookup2(1198236) != 0;
                 this.itemNameBox.Focus();
             }
-            else if (igstRate == decimal.Zero)
+            else if (igstRate < decimal.Zero)
             {
                 SingletonHolder0436.ShowMessage(StringTable.LookupString(1010045), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1198240), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1198244));
                 flag = ConstantLookup.ConstantLookup2(1198248) != 0;
                 this.igstAmountBox.Focus();
             }
-            else if (cessRate == decimal.Zero)
+            else if (cessRate < decimal.Zero)
             {
                 SingletonHolder0436.ShowMessage(StringTable.LookupString(1010354), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1198252), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1198256));
                 flag = ConstantLookup.ConstantLookup2(1198260) != 0;
