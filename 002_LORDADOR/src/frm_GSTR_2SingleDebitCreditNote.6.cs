@@ -43,7 +43,7 @@ namespace LORDADOR
                 // characters after trimming and pass the shared format check.
                 if (vpi.Text.Trim().Length > 0)
                 {
-                    if (vpi.Text.Trim().Length < 15)
+                    if (vpi.Text.Trim().Length != 15)
                     {
                         cancel = true;
                         MessageBox.Show("Please Enter GST REGISTRATION NUMBER..!", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -104,10 +104,10 @@ namespace LORDADOR
                         {
                             if (vov.Text == "")
                             {
-                                // The prompt fires only when the eligibility box shows something
-                                // other than "Select" while the remarks are empty; this path
+                                // The prompt fires only when the eligibility box still shows
+                                // "Select" while the remarks are empty; this path
                                 // returns at once, so later checks are skipped.
-                                if (CommonMethods.ToTitleCase(vos.Text) != "Select")
+                                if (CommonMethods.ToTitleCase(vos.Text) == "Select")
                                 {
                                     cancel = true;
                                     MessageBox.Show("Did you forgot to Select ITC Eligibility ?", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Question);
@@ -166,7 +166,7 @@ namespace LORDADOR
                                 // Invoices dated after 30 June 2017 must use the "Normal" entry
                                 // type; this branch returns at once, so the next check only sees
                                 // earlier dates.
-                                if (vnz.Value > new DateTime(2017, 06, 30))
+                                if (vnz.Value.Date > new DateTime(2017, 06, 30))
                                 {
                                     if (vsd.Text != "Normal")
                                     {
@@ -352,9 +352,12 @@ namespace LORDADOR
                     this.Close();
                     return;
                 }
-                // The Yes/No answer is not read, so the form is cleared whichever button is
-                // pressed.
-                MessageBox.Show("Selected Debit/Credit Note Information Saved Successfully." + Environment.NewLine + Environment.NewLine + "Save Another ?", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+                // Answering No closes the form; otherwise it is cleared for another entry.
+                if (MessageBox.Show("Selected Debit/Credit Note Information Saved Successfully." + Environment.NewLine + Environment.NewLine + "Save Another ?", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.No)
+                {
+                    this.Close();
+                    return;
+                }
                 this.Refresh();
                 fnClear();
             }
