@@ -482,8 +482,8 @@ namespace LORDADOR
 		/// Fills the note fields from one row of itemList. The sub-item indexes read here must
 		/// match the column order FillItemList adds them in, or fields get the wrong columns. Every
 		/// field is cleared first. If a conversion below throws (Convert.ToInt64 fails on empty or
-		/// non-numeric text), the empty catch keeps the fields set so far and leaves the rest blank
-		/// or reset.
+		/// non-numeric text), the catch shows the error; the fields set so far stay and the rest
+		/// are left blank or reset.
 		/// </summary>
 		private void FillFromSelectedItem(ListViewItem selectedItem)
 		{
@@ -523,8 +523,9 @@ namespace LORDADOR
 					reasonCombo.Enabled = ConstantLookup.ConstantLookup2(1196956) != 0;
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		/// <summary>
@@ -576,9 +577,11 @@ namespace LORDADOR
 		/// </summary>
 		private void OpenPartyMasterClick(object sender, EventArgs e)
 		{
-			frm_PartyMaster partyMasterForm = new frm_PartyMaster();
-			SingletonHolder10412.SetParent(partyMasterForm, null);
-			partyMasterForm.ShowDialog();
+			using (frm_PartyMaster partyMasterForm = new frm_PartyMaster())
+			{
+				SingletonHolder10412.SetParent(partyMasterForm, null);
+				partyMasterForm.ShowDialog();
+			}
 			LoadPartyMaster();
 		}
 		#endregion "GST Module"
