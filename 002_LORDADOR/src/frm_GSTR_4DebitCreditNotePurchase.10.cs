@@ -50,7 +50,7 @@ namespace LORDADOR
                             DialogResult dres = MessageBox.Show
                                 (ConstData.RecordAlreadyExistCaption,
                                  GlobalVariable.ApplicationName,
-                                 (MessageBoxButtons)ConstData.OKMessageBox,
+                                 MessageBoxButtons.OKCancel,
                                  (MessageBoxIcon)ConstData.Error);
 
                             if ((int)dres == ConstData.Cancel)
