@@ -23,11 +23,13 @@ namespace LORDADOR
                 {
                     string str = Path.GetExtension(FileName);
                     string sheetName = "Sheet1";
-                    // Only a .txt file gets a connection string here. Any other extension starts
-                    // with an empty one, so the first Open throws and the catch below switches to
+                    // A .txt file gets the text provider and any other extension gets the Excel
+                    // provider. If the first Open fails, the catch below switches to
                     // the text provider.
                     if (str.EqualsWith(".txt"))
                         connection.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + FileName + ";Extended Properties=Text;";
+                    else
+                        connection.ConnectionString = @"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + FileName + @";Extended Properties=""Excel 12.0 Xml;HDR=YES"";";
                     while (true)
                     {
                         try
@@ -36,8 +38,8 @@ namespace LORDADOR
                             DataTable dt = connection.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
                             connection.Close();
                             // Column 2 of the OLE DB tables schema is TABLE_NAME. Rows are read
-                            // only when a table named exactly "Sheet1" is listed.
-                            if (dt.AsEnumerable().ToList().Exists(x => x[2].GetValueValidate<string>().Trim() == "Sheet1"))
+                            // only when a table named "Sheet1" (listed by Excel as "Sheet1$") is listed.
+                            if (dt.AsEnumerable().ToList().Exists(x => x[2].GetValueValidate<string>().Trim().TrimEnd('$') == "Sheet1"))
                             {
                                 using (OleDbCommand oleDbCommand = new OleDbCommand())
                                 {
@@ -63,7 +65,7 @@ namespace LORDADOR
                         catch (Exception ex)
                         {
                             DebugUtility.WriteLog("Sheet Not Found " + ex.Message);
-                            if (!connection.ConnectionString.ToLower().Contains("which Sheet Do you want Import".ToLower()))
+                            if (!connection.ConnectionString.ToLower().Contains("Extended Properties=Text".ToLower()))
                             {
                                 // On a failed open or read, the connection is pointed at the text
                                 // provider and the whole open/schema/read sequence runs again.
@@ -80,7 +82,7 @@ namespace LORDADOR
                 {
                     csoa = new List<cls_CrDbPurchaseRegister>();
                     // Every column named below must exist in the file. A missing one throws, the
-                    // outer catch only logs it, and the grid is not filled.
+                    // outer catch logs and reports it, and the grid is not filled.
                     foreach (DataRow row in dataTable.Rows)
                     {
                         cls_CrDbPurchaseRegister b = new cls_CrDbPurchaseRegister();
@@ -119,8 +121,9 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
-                // Read failures are only logged; the user gets no message.
+                // Read failures are logged and shown to the user.
                 DebugUtility.WriteLog("Excel Failded Read " + ex.Message);
+                DialogResult dialogResult = MessBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
@@ -132,20 +135,20 @@ namespace LORDADOR
             // only the warning at the end is shown.
             if (csqu.Text == detailNoBox.Text)
             {
-                // With no list items, the method shows the "select one invoice" message instead.
-                if (itemsListView.Items.Count > 0)
+                // With no checked items, the method shows the "select one invoice" message instead.
+                if (itemsListView.CheckedItems.Count > 0)
                 {
                     bool isMatched = false;
                     int cnt = 0;
-                    foreach (ListViewItem item in itemsListView.Items)
+                    foreach (ListViewItem item in itemsListView.CheckedItems)
                     {
                         isMatched = false;
-                        // cnt counts every list item, checked or not, and is shown as "Row
+                        // cnt counts every checked item and is shown as "Row
                         // Effect".
                         ++cnt;
                         // The index is used as a 1-based sheet row: index 0 reads cells F1, BG1
                         // and BJ1.
-                        for (int cellColumnIndex = 0; cellColumnIndex <= sheet.ColumnCount; cellColumnIndex++)
+                        for (int cellColumnIndex = 0; cellColumnIndex < sheet.RowCount; cellColumnIndex++)
                         {
                             string TaxRate = sheet.Cells["BG" + (cellColumnIndex + 1)].Data.GetValueValidate<string>().Trim();
                             // Both spellings of a rate become the list's form, so "0.05" and
