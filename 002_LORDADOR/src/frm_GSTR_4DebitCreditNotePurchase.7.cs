@@ -38,8 +38,8 @@ namespace LORDADOR
                 cls_ClsFunctions.GetPeriodDates(ReturnMonth, RegisterNumber, ref csoc, ref csod);
                 var currentMonth = ac_date_conv_DataAccess.Current_Month(csoc.ToShortDateString());
                 var currentTaxYear = ac_date_conv_DataAccess.Current_CalenderYear(csod.ToShortDateString());
-                // Convert.ToInt32 throws on a non-numeric year. The outer catch swallows that, so
-                // no check runs and false is returned. EndDateKey is set here, before
+                // Convert.ToInt32 throws on a non-numeric year. The outer catch reports that, so
+                // no check runs and true is returned. EndDateKey is set here, before
                 // periodFilter's predicates are used in the first two checks.
                 periodFilter.EndDateKey = Convert.ToInt32(currentTaxYear);
 
@@ -51,8 +51,8 @@ namespace LORDADOR
                     companyObjectnobs.addWarningMessage(worksheet, "No data available in Credit/Debit note Invoice register for Year -  " + currentTaxYear, Color.Empty);
                 else
                     companyObjectnobs.addWarningMessage(worksheet, "Credit/Debit note Registered Invoice Data " + csoa.Count() + " found for Month - " + currentMonth, Color.Empty);
-                // An exception in this block skips every later check. _metus keeps whatever the
-                // earlier checks already set, and the outer code still returns it.
+                // An exception in this block skips every later check. The catch below sets _metus,
+                // so the records are not reported as valid.
                 try
                 {
                     var selectors = CrDbNoteSelectors.NoteSelectorsInstance;
@@ -440,15 +440,18 @@ namespace LORDADOR
                 }
                 catch
                 {
+                    _metus = true;
+                    cls_ClsFunctions.AddErrorMessage(errorList, "Validation could not be completed", "", true, false);
                 }
             }
             catch
             {
+                _metus = true;
+                cls_ClsFunctions.AddErrorMessage(errorList, "Validation could not be completed", "", true, false);
             }
 
-            // This returns true if any check flagged a row. If an exception is caught before the
-            // first check flags anything, false is returned even though the records were not fully
-            // checked.
+            // This returns true if any check flagged a row, or if an exception stopped the checks
+            // before the records were fully checked.
             return _metus;
         }
     }
