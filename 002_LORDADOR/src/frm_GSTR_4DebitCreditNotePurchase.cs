@@ -8,6 +8,7 @@ using GSTUtility;
 using System.Linq;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using Newtonsoft.Json;
@@ -299,8 +300,9 @@ namespace LORDADOR
             int rowIndex = ConstantLookup.ConstantLookup2(1356764);
             if (csvdatatable.Count > sheet.RowCount - ConstantLookup.ConstantLookup2(1356768))
             {
-                sheet.AppendRows(csvdatatable.Count() - sheet.RowCount - ConstantLookup.ConstantLookup2(1356772) + ConstantLookup.ConstantLookup2(1356776));
-                WriteAdjustmentRows(sheet.RowCount + ConstantLookup.ConstantLookup2(1356780), csvdatatable.Count() - sheet.RowCount - ConstantLookup.ConstantLookup2(1356784) + ConstantLookup.ConstantLookup2(1356788));
+                int oldRowCount = sheet.RowCount;
+                sheet.AppendRows(csvdatatable.Count() - oldRowCount - ConstantLookup.ConstantLookup2(1356772) + ConstantLookup.ConstantLookup2(1356776));
+                WriteAdjustmentRows(oldRowCount + ConstantLookup.ConstantLookup2(1356780), csvdatatable.Count() - oldRowCount - ConstantLookup.ConstantLookup2(1356784) + ConstantLookup.ConstantLookup2(1356788));
             }
             foreach (cls_CrDbPurchaseRegister item in csvdatatable)
             {
@@ -368,9 +370,12 @@ namespace LORDADOR
         private bool IsApplicableDate(string value)
         {
             // The comparison is inclusive, so a date on the applicable-from day itself passes.
-            // DateTime.Parse uses the current culture and throws FormatException on text it cannot
-            // read.
-            if (DateTime.Parse(Utils.ConvertToDateDDMMYYYY(GlobalVariable.GSTApplicatbleFrom)) <= DateTime.Parse(Utils.ConvertToDateDDMMYYYY(value)))
+            // Both dates are read day-first; text that cannot be read counts as not applicable.
+            DateTime applicableFrom, entered;
+            CultureInfo dayFirst = new CultureInfo("en-GB");
+            if (DateTime.TryParse(Utils.ConvertToDateDDMMYYYY(GlobalVariable.GSTApplicatbleFrom), dayFirst, DateTimeStyles.None, out applicableFrom) &&
+                DateTime.TryParse(Utils.ConvertToDateDDMMYYYY(value), dayFirst, DateTimeStyles.None, out entered) &&
+                applicableFrom <= entered)
             {
                 return true;
             }
