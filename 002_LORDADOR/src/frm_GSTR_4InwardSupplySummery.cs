@@ -429,6 +429,7 @@ namespace LORDADOR
 			}
 			catch (Exception ex)
 			{
+				Singletons.StatusBar.bbnj();
 				Singletons.TextNormalizer.ayxq(Singletons.SingletonHolder36011.hcjl(Singletons.StringTable.LookupString(428371), Singletons.DataRowGetter.gvlw(Singletons.InstanceHolder04010.gred(ex))), Singletons.StringTable.LookupString(54827));
 			}
 		}
@@ -490,7 +491,7 @@ namespace LORDADOR
 		/// </summary>
 		private void summaryGrid_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
-			if ((int)Singletons.SharedHolder1402.hgtp(e) == Singletons.ConstantLookup.ConstantLookup2(1363592))
+			if ((int)Singletons.SharedHolder1402.hgtp(e) == Singletons.ConstantLookup.ConstantLookup2(1363592) && Singletons.InstanceHolder19213.gxzo(e) >= 0)
 			{
 				selectedRowIndex = Singletons.InstanceHolder19213.gxzo(e);
 				Singletons.SingletonHolder03019.gvmk(gridContextMenu, Singletons.InstanceHolder24712.gwwy());
