@@ -418,10 +418,11 @@ namespace LORDADOR
                 // RCM rows start directly below the purchase rows. UpdatedRow stores each item's
                 // grid position so later edits can be mapped back to it.
                 int i = lastSummaries.Count() + ConstantLookup.ConstantLookup2(1365504);
-                if (rcmSummaries.Count() > reportSheet.RowCount - ConstantLookup.ConstantLookup2(1365508))
+                int totalRows = lastSummaries.Count() + rcmSummaries.Count();
+                if (totalRows > reportSheet.RowCount - ConstantLookup.ConstantLookup2(1365508))
                 {
-                    reportSheet.AppendRows(rcmSummaries.Count() - reportSheet.RowCount - ConstantLookup.ConstantLookup2(1365512) + ConstantLookup.ConstantLookup2(1365516));
-                    WriteColumnHeaders(reportSheet.RowCount + ConstantLookup.ConstantLookup2(1365520), rcmSummaries.Count() - reportSheet.RowCount - ConstantLookup.ConstantLookup2(1365524) + ConstantLookup.ConstantLookup2(1365528));
+                    reportSheet.AppendRows(totalRows - reportSheet.RowCount - ConstantLookup.ConstantLookup2(1365512) + ConstantLookup.ConstantLookup2(1365516));
+                    WriteColumnHeaders(reportSheet.RowCount + ConstantLookup.ConstantLookup2(1365520), totalRows - reportSheet.RowCount - ConstantLookup.ConstantLookup2(1365524) + ConstantLookup.ConstantLookup2(1365528));
                 }
                 foreach (var item in rcmSummaries.OrderBy(m => m.GSTIN).ThenBy(m => m.InvoiceNumber))
                 {
