@@ -39,11 +39,10 @@ namespace LORDADOR
 						while (enumerator.MoveNext())
 						{
 							GSTR4PartywisePurchaseSummary current = enumerator.Current;
-							// The row number is the match's position in the filtered list plus a
-							// looked-up offset, not its position in partySummaries. IndexOf
-							// returns the first occurrence, so a summary that appears twice gets
-							// the same number both times.
-							this.errorList.CellList.Add(StringTable.LookupString(122602) + (list.IndexOf(current) + ConstantLookup.ConstantLookup2(1366764)).ToString());
+							// The row number is the summary's position in partySummaries plus a
+							// looked-up offset. IndexOf returns the first occurrence, so a summary
+							// that appears twice gets the same number both times.
+							this.errorList.CellList.Add(StringTable.LookupString(122602) + (this.partySummaries.IndexOf(current) + ConstantLookup.ConstantLookup2(1366764)).ToString());
 						}
 					}
 					// CellList is only ever appended to in these checks. Cells from checks run
@@ -74,7 +73,7 @@ namespace LORDADOR
 							while (enumerator.MoveNext())
 							{
 								GSTR4PartywisePurchaseSummary current = enumerator.Current;
-								this.errorList.CellList.Add(StringTable.LookupString(204855) + (list.IndexOf(current) + ConstantLookup.ConstantLookup2(1366784)).ToString());
+								this.errorList.CellList.Add(StringTable.LookupString(204855) + (this.partySummaries.IndexOf(current) + ConstantLookup.ConstantLookup2(1366784)).ToString());
 							}
 						}
 						Tag308.gzps(this.errorList, StringTable.LookupString(1156661), StringTable.LookupString(287800), ConstantLookup.ConstantLookup2(1366788) != 0, ConstantLookup.ConstantLookup2(1366792) != 0);
@@ -99,7 +98,7 @@ namespace LORDADOR
 							while (enumerator2.MoveNext())
 							{
 								GSTR4PartywisePurchaseSummary current2 = enumerator2.Current;
-								this.errorList.CellList.Add(StringTable.LookupString(204855) + (list2.IndexOf(current2) + ConstantLookup.ConstantLookup2(1366804)).ToString());
+								this.errorList.CellList.Add(StringTable.LookupString(204855) + (this.partySummaries.IndexOf(current2) + ConstantLookup.ConstantLookup2(1366804)).ToString());
 							}
 						}
 						Tag308.gzps(this.errorList, StringTable.LookupString(518803), StringTable.LookupString(287800), ConstantLookup.ConstantLookup2(1366808) != 0, ConstantLookup.ConstantLookup2(1366812) != 0);
@@ -125,7 +124,7 @@ namespace LORDADOR
 							while (enumerator3.MoveNext())
 							{
 								GSTR4PartywisePurchaseSummary current3 = enumerator3.Current;
-								this.errorList.CellList.Add(StringTable.LookupString(204855) + (list3.IndexOf(current3) + ConstantLookup.ConstantLookup2(1366828)).ToString());
+								this.errorList.CellList.Add(StringTable.LookupString(204855) + (this.partySummaries.IndexOf(current3) + ConstantLookup.ConstantLookup2(1366828)).ToString());
 							}
 						}
 						Tag308.gzps(this.errorList, StringTable.LookupString(518803), StringTable.LookupString(287800), ConstantLookup.ConstantLookup2(1366832) != 0, ConstantLookup.ConstantLookup2(1366836) != 0);
@@ -150,7 +149,7 @@ namespace LORDADOR
 						while (enumerator.MoveNext())
 						{
 							GSTR4PartywisePurchaseSummary current = enumerator.Current;
-							this.errorList.CellList.Add(StringTable.LookupString(163497) + (list.IndexOf(current) + ConstantLookup.ConstantLookup2(1366848)).ToString());
+							this.errorList.CellList.Add(StringTable.LookupString(163497) + (this.partySummaries.IndexOf(current) + ConstantLookup.ConstantLookup2(1366848)).ToString());
 						}
 					}
 					Tag308.gzps(this.errorList, StringTable.LookupString(1156716), StringTable.LookupString(95152), ConstantLookup.ConstantLookup2(1366852) != 0, ConstantLookup.ConstantLookup2(1366856) != 0);
@@ -178,7 +177,7 @@ namespace LORDADOR
 							// Each match adds one string with two row numbers. Both come from the
 							// same index with different offsets and are joined by a looked-up
 							// separator.
-							this.errorList.CellList.Add(StringTable.LookupString(293793) + (list.IndexOf(current) + ConstantLookup.ConstantLookup2(1366880)).ToString() + StringTable.LookupString(747049) + (list.IndexOf(current) + ConstantLookup.ConstantLookup2(1366892)).ToString());
+							this.errorList.CellList.Add(StringTable.LookupString(293793) + (this.partySummaries.IndexOf(current) + ConstantLookup.ConstantLookup2(1366880)).ToString() + StringTable.LookupString(747049) + (this.partySummaries.IndexOf(current) + ConstantLookup.ConstantLookup2(1366892)).ToString());
 						}
 					}
 					Tag308.gzps(this.errorList, StringTable.LookupString(1156791), StringTable.LookupString(1156866), ConstantLookup.ConstantLookup2(1366896) != 0, ConstantLookup.ConstantLookup2(1366900) != 0);
@@ -203,7 +202,7 @@ namespace LORDADOR
 						while (enumerator.MoveNext())
 						{
 							GSTR4PartywisePurchaseSummary current = enumerator.Current;
-							this.errorList.CellList.Add(StringTable.LookupString(112839) + (list.IndexOf(current) + ConstantLookup.ConstantLookup2(1366924)).ToString() + StringTable.LookupString(747049) + (list.IndexOf(current) + ConstantLookup.ConstantLookup2(1366936)).ToString());
+							this.errorList.CellList.Add(StringTable.LookupString(112839) + (this.partySummaries.IndexOf(current) + ConstantLookup.ConstantLookup2(1366924)).ToString() + StringTable.LookupString(747049) + (this.partySummaries.IndexOf(current) + ConstantLookup.ConstantLookup2(1366936)).ToString());
 						}
 					}
 					Tag308.gzps(this.errorList, StringTable.LookupString(1156897), StringTable.LookupString(429110), ConstantLookup.ConstantLookup2(1366940) != 0, ConstantLookup.ConstantLookup2(1366944) != 0);
@@ -228,7 +227,7 @@ namespace LORDADOR
 						while (enumerator.MoveNext())
 						{
 							GSTR4PartywisePurchaseSummary current = enumerator.Current;
-							this.errorList.CellList.Add(StringTable.LookupString(293793) + (list.IndexOf(current) + ConstantLookup.ConstantLookup2(1366968)).ToString() + StringTable.LookupString(747049) + (list.IndexOf(current) + ConstantLookup.ConstantLookup2(1366980)).ToString());
+							this.errorList.CellList.Add(StringTable.LookupString(293793) + (this.partySummaries.IndexOf(current) + ConstantLookup.ConstantLookup2(1366968)).ToString() + StringTable.LookupString(747049) + (this.partySummaries.IndexOf(current) + ConstantLookup.ConstantLookup2(1366980)).ToString());
 						}
 					}
 					Tag308.gzps(this.errorList, StringTable.LookupString(1157075), StringTable.LookupString(1157164), ConstantLookup.ConstantLookup2(1366984) != 0, ConstantLookup.ConstantLookup2(1366988) != 0);
@@ -252,7 +251,7 @@ namespace LORDADOR
 						while (enumerator.MoveNext())
 						{
 							GSTR4PartywisePurchaseSummary current = enumerator.Current;
-							this.errorList.CellList.Add(StringTable.LookupString(166719) + (list.IndexOf(current) + ConstantLookup.ConstantLookup2(1367000)).ToString());
+							this.errorList.CellList.Add(StringTable.LookupString(166719) + (this.partySummaries.IndexOf(current) + ConstantLookup.ConstantLookup2(1367000)).ToString());
 						}
 					}
 					Tag308.gzps(this.errorList, StringTable.LookupString(1153365), StringTable.LookupString(177083), ConstantLookup.ConstantLookup2(1367004) != 0, ConstantLookup.ConstantLookup2(1367008) != 0);
@@ -277,7 +276,7 @@ namespace LORDADOR
 						while (enumerator.MoveNext())
 						{
 							GSTR4PartywisePurchaseSummary current = enumerator.Current;
-							this.errorList.CellList.Add(StringTable.LookupString(293793) + (list.IndexOf(current) + ConstantLookup.ConstantLookup2(1367032)).ToString() + StringTable.LookupString(747049) + (list.IndexOf(current) + ConstantLookup.ConstantLookup2(1367044)).ToString());
+							this.errorList.CellList.Add(StringTable.LookupString(293793) + (this.partySummaries.IndexOf(current) + ConstantLookup.ConstantLookup2(1367032)).ToString() + StringTable.LookupString(747049) + (this.partySummaries.IndexOf(current) + ConstantLookup.ConstantLookup2(1367044)).ToString());
 						}
 					}
 					Tag308.gzps(this.errorList, StringTable.LookupString(1157195), StringTable.LookupString(1007593), ConstantLookup.ConstantLookup2(1367048) != 0, ConstantLookup.ConstantLookup2(1367052) != 0);
