@@ -151,7 +151,7 @@ namespace LORDADOR
             }
 
             // Any exception raised while filtering, projecting or reporting this rule is
-            // discarded, so the remaining rules still run. Rows added to errorList before the
+            // shown to the user and then passed over, so the remaining rules still run. Rows added to errorList before the
             // failure stay in it.
             try {
                 // This rule filters with cszc instead of a DelegateCache predicate. It still
@@ -166,7 +166,8 @@ namespace LORDADOR
                         Tag308.gzps(errorList, StringTable.LookupString(518803), StringTable.LookupString(287800), ConstantLookup.ConstantLookup2(1367632) != 0, ConstantLookup.ConstantLookup2(1367636) != 0);
                     }
                 }
-            } catch {
+            } catch (System.Exception ex) {
+                MessageBox.Show(ex.Message);
             }
             // Same containment as the previous rule: a failure here leaves the rules below
             // unaffected.
@@ -183,7 +184,8 @@ namespace LORDADOR
                         Tag308.gzps(errorList, StringTable.LookupString(518803), StringTable.LookupString(287800), ConstantLookup.ConstantLookup2(1367652) != 0, ConstantLookup.ConstantLookup2(1367656) != 0);
                     }
                 }
-            } catch {
+            } catch (System.Exception ex) {
+                MessageBox.Show(ex.Message);
             }
 
             dm = lastSummaries.Where(DelegateCache.Instance.IsNameHomeStateWithAmounts).Select(DelegateCache.Instance.SelectForNameHomeState).ToList();
