@@ -435,6 +435,14 @@ namespace LORDADOR
             }
             catch
             {
+                partyId = ConstantLookup.ConstantLookup2(1374380);
+                othercredit = ConstantLookup.ConstantLookup2(1374384);
+                otherdebit = ConstantLookup.ConstantLookup2(1374388);
+                ComboLoader.SetText(PartyNameTextBox, "");
+                ComboLoader.SetText(ItemNameTextBox, "");
+                ComboLoader.SetText(GstinTextBox, "");
+                ComboLoader.SetText(ContactTextBox, "");
+                SingletonHolder3048.SelectIndex(ItemTypeCombo, ConstantLookup.ConstantLookup2(1374392));
             }
         }
 
@@ -447,6 +455,7 @@ namespace LORDADOR
             frm_PartyMaster partyForm = SingletonHolder15910.CreatePartyMaster();
             SingletonHolder10412.Configure(partyForm, null);
             SelfHolder140.ShowDialog(partyForm);
+            partyForm.Dispose();
             LoadRegister();
         }
 
