@@ -362,8 +362,9 @@ namespace LORDADOR
                 pnlRadioTwo.Visible = ConstantLookup.ConstantLookup2(1382652) != 0;
                 breakupPanel.Visible = ConstantLookup.ConstantLookup2(1382656) != 0;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
