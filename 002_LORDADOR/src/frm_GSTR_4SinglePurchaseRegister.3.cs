@@ -60,7 +60,7 @@ namespace LORDADOR
 
                         creditRadio.Checked = (Convert.ToString(billRow[StringTable.LookupString(299092)]).Trim() == StringTable.LookupString(204875) ? true : false);
 
-                        string s = Convert.ToString(Convert.ToInt64(billRow[StringTable.LookupString(441300)]));
+                        string s = Convert.ToString(billRow[StringTable.LookupString(441300)]);
                         if (s != "")
                         {
                             this.boeNoBox.Text = Convert.ToString(billRow[StringTable.LookupString(441271)]);
@@ -76,7 +76,7 @@ namespace LORDADOR
                         }
 
                         s = "";
-                        s = Convert.ToString(Convert.ToInt64(billRow[StringTable.LookupString(400500)]));
+                        s = Convert.ToString(billRow[StringTable.LookupString(400500)]);
                         if (s != "")
                         {
                             // If the stored value does not convert, the picker keeps its previous
