@@ -60,6 +60,7 @@ namespace LORDADOR
                 {
                     if (e.ColumnIndex >= 0)
                     {
+                        cevc.CurrentCell = cevc.Rows[e.RowIndex].Cells[e.ColumnIndex];
                         cexv.Show(cevc, cevc.PointToClient(Cursor.Position));
                     }
                 }
