@@ -374,9 +374,9 @@ namespace LORDADOR
                     {
                         for (int index = 0; index < dtResult.Rows.Count; index++)
                         {
-                            // Each row's text is normalized only when the result carries this
-                            // column.
-                            if (dtResult.Columns.Contains(StringTable.LookupString(163164)))
+                            // Each row's text is normalized only when the result carries both
+                            // columns.
+                            if (dtResult.Columns.Contains(StringTable.LookupString(163164)) && dtResult.Columns.Contains(StringTable.LookupString(177083)))
                             {
                                 dtResult.Rows[index][StringTable.LookupString(177083)] = Utilities.NormalizeText(Convert.ToString(dtResult.Rows[index][StringTable.LookupString(177083)]));
                             }
@@ -418,6 +418,7 @@ namespace LORDADOR
                 // The grid opens modally, so this line returns only after the grid window is
                 // closed.
                 reportGrid.ShowDialog();
+                reportGrid.Dispose();
                 reportGrid = null;
             }
             catch (Exception Ex)
