@@ -74,7 +74,7 @@ namespace LORDADOR
             // 59(2) setting, it is replaced by "00".
             FilingPeriod = (MonthID - 30).ToString(StringTable.LookupString(73135)) + this.Fyear.ToString(StringTable.LookupString(83281));
             if (GlobalVariable.ITC04FillingPrd == GlobalVariable.ITC04Prdunderrule59_4)
-                if (MonthID >= 10)
+                if (MonthID - 30 >= 10)
                     FilingPeriod = "03" + this.Fyear.ToString(StringTable.LookupString(83281));
                 else
                     FilingPeriod = "01" + this.Fyear.ToString(StringTable.LookupString(83281));
@@ -267,7 +267,7 @@ namespace LORDADOR
                             // alone. Party rows land under their header only because
                             // load_ITC04_Summary calls this right after adding that header.
                             li = lsvMain.Items.Add(Convert.ToString(total.GSTin));
-                            List<cls_JobWork_ITC_04> rows = jrlList2.Where(x => x.GSTin == total.GSTin).ToList();
+                            List<cls_JobWork_ITC_04> rows = jrlList2.Where(x => x.GSTin == total.GSTin && x.Table == ConstantLookup.ConstantLookup2(1735336)).ToList();
                             ListViewItem.ListViewSubItem op = DisplayControl.addItemWithSetting(li.SubItems, Convert.ToString(rows.Count));
                             ListViewItem.ListViewSubItem ql = DisplayControl.addItemWithSetting(li.SubItems, Convert.ToString(total.Amount));
                             ListViewItem.ListViewSubItem qt = DisplayControl.addItemWithSetting(li.SubItems, Convert.ToString(total.Tax));
@@ -311,7 +311,7 @@ namespace LORDADOR
                         foreach (var total in totals)
                         {
                             li = lsvMain.Items.Add(Convert.ToString(total.GSTin));
-                            List<cls_JobWork_ITC_04> rows = jrlList2.Where(x => x.GSTin == total.GSTin).ToList();
+                            List<cls_JobWork_ITC_04> rows = jrlList2.Where(x => x.GSTin == total.GSTin && x.Table == ConstantLookup.ConstantLookup2(1735340)).ToList();
                             ListViewItem.ListViewSubItem op = DisplayControl.addItemWithSetting(li.SubItems, Convert.ToString(rows.Count));
                             ListViewItem.ListViewSubItem ql = DisplayControl.addItemWithSetting(li.SubItems, Convert.ToString(total.Amount));
                             ListViewItem.ListViewSubItem qt = DisplayControl.addItemWithSetting(li.SubItems, StringTable.LookupString(65568));
@@ -351,7 +351,7 @@ namespace LORDADOR
                         foreach (var total in totals)
                         {
                             li = lsvMain.Items.Add(Convert.ToString(total.GSTin));
-                            List<cls_JobWork_ITC_04> rows = jrlList2.Where(x => x.GSTin == total.GSTin).ToList();
+                            List<cls_JobWork_ITC_04> rows = jrlList2.Where(x => x.GSTin == total.GSTin && x.Table == ConstantLookup.ConstantLookup2(1735344)).ToList();
                             ListViewItem.ListViewSubItem op = DisplayControl.addItemWithSetting(li.SubItems, Convert.ToString(rows.Count));
                             ListViewItem.ListViewSubItem ql = DisplayControl.addItemWithSetting(li.SubItems, Convert.ToString(total.Amount));
                             ListViewItem.ListViewSubItem qt = DisplayControl.addItemWithSetting(li.SubItems, StringTable.LookupString(65568));
@@ -391,7 +391,7 @@ namespace LORDADOR
                         foreach (var total in totals)
                         {
                             li = lsvMain.Items.Add(Convert.ToString(total.GSTin));
-                            List<cls_JobWork_ITC_04> rows = jrlList2.Where(x => x.GSTin == total.GSTin).ToList();
+                            List<cls_JobWork_ITC_04> rows = jrlList2.Where(x => x.GSTin == total.GSTin && x.Table == ConstantLookup.ConstantLookup2(1735348)).ToList();
                             ListViewItem.ListViewSubItem op = DisplayControl.addItemWithSetting(li.SubItems, Convert.ToString(rows.Count));
                             ListViewItem.ListViewSubItem ql = DisplayControl.addItemWithSetting(li.SubItems, Convert.ToString(total.Amount));
                             ListViewItem.ListViewSubItem qt = DisplayControl.addItemWithSetting(li.SubItems, StringTable.LookupString(65568));
@@ -449,7 +449,7 @@ namespace LORDADOR
             // The first else belongs to the inner if and the second to the outer if. When the
             // filing setting matches neither rule value, the month-based fp stays.
             if (GlobalVariable.ITC04FillingPrd == GlobalVariable.ITC04Prdunderrule59_4)
-                if (MonthID >= 10)
+                if (monthIndex >= 10)
                     fp = "03" + Fyear.ToString(StringTable.LookupString(83281));
                 else
                     fp = "01" + Fyear.ToString(StringTable.LookupString(83281));
@@ -840,6 +840,7 @@ namespace LORDADOR
                     // FilingPeriod, then the third and fourth lists. The window opens modally.
                     os.Sendoption(selectedSection1, selectedSection2, jrlList2, response, FilingPeriod, selectedSection3, selectedSection4);
                     DialogResult bjr = os.ShowDialog();
+                    os.Dispose();
                 }
             }
             else
