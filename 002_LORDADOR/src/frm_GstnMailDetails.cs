@@ -240,7 +240,7 @@ namespace LORDADOR
 
                     StringBuilder strParameters = new StringBuilder();
                     Microsoft.Office.Interop.Excel.Application excelApplication = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
-                    Microsoft.Office.Interop.Excel.Workbook excelWorkbook;
+                    Microsoft.Office.Interop.Excel.Workbook excelWorkbook = null;
                     bool IsReleaseObject = true;
 
                     try
@@ -306,6 +306,8 @@ namespace LORDADOR
                         excelApplication.Quit();
                         release_objects(excelWorkbook);
                         release_objects(excelApplication);
+                        excelWorkbook = null;
+                        excelApplication = null;
                         File.Delete(SingletonHolder05919.GetFolder() + StringTable.LookupString(360487));
                     }
                     catch (Exception ex)
@@ -313,6 +315,20 @@ namespace LORDADOR
                         // A failure suppresses the success message and the opening of the file
                         // below.
                         IsReleaseObject = false;
+                        if (excelWorkbook != null)
+                        {
+                            excelWorkbook.Close(false, Type.Missing, Type.Missing);
+                            release_objects(excelWorkbook);
+                        }
+                        if (excelApplication != null)
+                        {
+                            excelApplication.Quit();
+                            release_objects(excelApplication);
+                        }
+                        if (File.Exists(SingletonHolder05919.GetFolder() + StringTable.LookupString(360487)))
+                        {
+                            File.Delete(SingletonHolder05919.GetFolder() + StringTable.LookupString(360487));
+                        }
                         Singletons.StatusBar.Close();
                         MessageBox.Show(ex.Message);
                     }
@@ -461,12 +477,16 @@ namespace LORDADOR
                                 if (!emailRegex.IsMatch(SingletonHolder2224.PrepareEmail(email)))
                                 {
                                     MessageBox.Show(this, StringTable.LookupString(361137) + gstin, GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(178476), (MessageBoxIcon)ConstantLookup.ConstantLookup2(178480));
+                                    isValid = false;
+                                    break;
                                 }
                             }
                             else
                             {
                                 MessageBox.Show(this, StringTable.LookupString(361200) + gstin, StringTable.LookupString(71485), (MessageBoxButtons)ConstantLookup.ConstantLookup2(178484), (MessageBoxIcon)ConstantLookup.ConstantLookup2(178488));
                                 row.Cells[colEmail.Index].Selected = ConstantLookup.ConstantLookup2(178492) != 0;
+                                isValid = false;
+                                break;
                             }
                         }
                     }
@@ -529,11 +549,25 @@ namespace LORDADOR
                     string tableName_ = StringTable.LookupString(361271);
                     OleDbConnection cnn = new OleDbConnection(string.Concat(StringTable.LookupString(121934), OpenExcel.FileName, StringTable.LookupString(361302)));
                     OleDbCommand cmd = new OleDbCommand(string.Concat(StringTable.LookupString(361401), tableName_, StringTable.LookupString(361432)), cnn);
-                    cnn.Open();
-                    // Fill adds the sheet as a table in the same data set that holds the loaded
-                    // accounts.
-                    int result_count_ = new OleDbDataAdapter(cmd).Fill(_DataSet, StringTable.LookupString(361271));
-                    cnn.Close();
+                    if (_DataSet == null)
+                    {
+                        _DataSet = new DataSet();
+                    }
+                    else if (_DataSet.Tables[StringTable.LookupString(361271)] != null)
+                    {
+                        _DataSet.Tables[StringTable.LookupString(361271)].Clear();
+                    }
+                    try
+                    {
+                        cnn.Open();
+                        // Fill adds the sheet as a table in the same data set that holds the loaded
+                        // accounts.
+                        int result_count_ = new OleDbDataAdapter(cmd).Fill(_DataSet, StringTable.LookupString(361271));
+                    }
+                    finally
+                    {
+                        cnn.Close();
+                    }
 
                     if (_DataSet != null)
                     {
@@ -596,6 +630,7 @@ namespace LORDADOR
                 Graphics graphics = e.Graphics;
                 int offset = ConstantLookup.ConstantLookup2(178588);
                 graphics.DrawRectangle(pen, new Rectangle(txtRemarks.Location.X - offset, txtRemarks.Location.Y - offset, txtRemarks.Width + offset, txtRemarks.Height + offset));
+                pen.Dispose();
                 return;
             }
             txtRemarks.BorderStyle = (BorderStyle)ConstantLookup.ConstantLookup2(178592);
@@ -656,6 +691,7 @@ namespace LORDADOR
                     {
                         row.Cells[colUserName.Index].Value = "";
                         row.Cells[colPassword.Index].Value = "";
+                        row.Cells[colPassword.Index].Tag = "";
                         row.Cells[colEmail.Index].Value = "";
                         row.Cells[colIsActive.Index].Value = StringTable.LookupString(284700);
                         row.Cells[colDetails.Index].Value = "";
