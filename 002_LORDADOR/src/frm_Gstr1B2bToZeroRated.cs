@@ -205,6 +205,7 @@ namespace LORDADOR
                         get_data();
                         get_Oid();
                     }
+                    frm.Dispose();
                 }
             }
         }
@@ -220,8 +221,10 @@ namespace LORDADOR
                 SingletonHolder11321.ggma();
                 StatusBar.bbnj();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                StatusBar.bbnj();
+                SingletonHolder0436.ShowMessage(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
