@@ -377,7 +377,7 @@ namespace LORDADOR
                                 Total.SubItems.Add(Singleton3425.ToDecimal(OutWard[0][StringTable.LookupString(1185423)]).ToString());
                             }
                         }
-                        else
+                        else if (InWard != null && InWard.Length != 0)
                         {
                             Total = new ListViewItem(StringTable.LookupString(482506));
                             Total.Font = new System.Drawing.Font(StringTable.LookupString(166097), ConstantLookup.SingleConstant(1433516), (FontStyle)ConstantLookup.ConstantLookup2(1433520));
@@ -392,7 +392,7 @@ namespace LORDADOR
 
                         // This fixed order puts each section heading above its own row, with Total
                         // last.
-                        listView1.Items.AddRange(new ListViewItem[] { OutWardSection, OutWardItem, InWardSection, InWardItem, Total });
+                        listView1.Items.AddRange(new ListViewItem[] { OutWardSection, OutWardItem, InWardSection, InWardItem, Total }.Where(item => item != null).ToArray());
                         InstanceHolder2749.Refresh(listView1);
                     }
                 }
