@@ -199,7 +199,7 @@ namespace LORDADOR {
 			myPartywise5 = new List<PartywisePurchageSummary>();
 			myPartywise12 = new List<PartywisePurchageSummary>();
 			myPartywise18 = new List<PartywisePurchageSummary>();
-			// On a failed load nothing is filled, no message is shown here and IsLoadOk stays
+			// On a failed load nothing is filled, the error message is shown and IsLoadOk stays
 			// false.
 			if (expMessage.ErrorCode == "0") {
 				if (ds != null && ds.Tables.Count > ConstantLookup.ConstantLookup2(517652)) {
@@ -303,6 +303,8 @@ namespace LORDADOR {
 					ShowData();
 					IsLoadOk = ConstantLookup.ConstantLookup2(517700) != 0;
 				}
+			} else {
+				MessageBox.Show(expMessage.ErrorMsg, GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(517968), (MessageBoxIcon)ConstantLookup.ConstantLookup2(517972));
 			}
 		}
 
@@ -355,6 +357,7 @@ namespace LORDADOR {
 		private void FillList(int sortMode, List<PartywisePurchageSummary> summaryList) {
 			int serialNo = ConstantLookup.ConstantLookup2(517704);
 			myCount = ConstantLookup.ConstantLookup2(517708);
+			_oldGSTIN = string.Empty;
 			lvwHSN.Items.Clear();
 			TotTonableVal = 0;
 			TotIgst = 0;
