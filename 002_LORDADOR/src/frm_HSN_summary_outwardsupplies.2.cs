@@ -39,6 +39,11 @@ namespace LORDADOR
 
                 int cmbindex = cisi.Items.IndexOf(Convert.ToString(dr[HSNUQCMap.FldNm_Related]) + CommDBOperParam.Sprtr + Convert.ToString(dr[HSNUQCMap.FldNm_UIDData1]));
                 int reltdindex = cisi.ItemData1.IndexOf(Convert.ToString(dr[HSNUQCMap.FldNm_Related]));
+                if (cmbindex < 0 && reltdindex < 0)
+                {
+                    cisi.Items.Add(Convert.ToString(dr[HSNUQCMap.FldNm_Related]) + CommDBOperParam.Sprtr + Convert.ToString(dr[HSNUQCMap.FldNm_UIDData1]));
+                    cisi.ItemData1.Add(Convert.ToString(dr[HSNUQCMap.FldNm_Related]));
+                }
             }
             // Sorting runs once, after the whole loop, not per row.
             WebeGSTCommFunctions.SortCmbAJAX(cisi, CommDBOperParam.DRFstInd);
