@@ -77,7 +77,7 @@ namespace LORDADOR
             {
                 try
                 {
-                    if (supplyData != null && supplyData.Tables[StringTable.LookupString(180786)] != null || supplyData != null || supplyData.Tables[StringTable.LookupString(1051309)] != null || supplyData.Tables[StringTable.LookupString(442060)] != null)
+                    if (supplyData != null && (supplyData.Tables[StringTable.LookupString(180786)] != null || supplyData != null || supplyData.Tables[StringTable.LookupString(1051309)] != null || supplyData.Tables[StringTable.LookupString(442060)] != null))
                     {
                         List<PartywiseSaleSummary> primaryRows = new List<PartywiseSaleSummary>();
                         List<PartywiseSaleSummary> adjustmentRows = new List<PartywiseSaleSummary>();
