@@ -188,11 +188,11 @@ namespace LORDADOR
             SetRowHeads("H1", "Integrated Tax Amt", 8, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
             SetRowHeads("I1", "Central" + Environment.NewLine + "Tax Amt", 9, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
             SetRowHeads("J1", "State/UT" + Environment.NewLine + "Tax Amt", 10, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            SetRowHeads("K1", "SGST/UT" + Environment.NewLine + "Tax Amt", 11, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            SetRowHeads("L1", "Cess Amt", 12, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            SetRowHeads("K1", "Cess Amt", 11, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            SetRowHeads("L1", "ID", 12, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
             SetRowHeads("M1", "ID", 13, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            // StartRow starts at 0, so the first build selects A2, the first data row.
-            StartRow += 2;
+            // Every build selects A2, the first data row.
+            StartRow = 2;
             reogridHSNSummaryOutwardSupplies.Ranges["A" + StartRow].Select();
             NumberDataFormatter.NumberFormatArgs QuantityFormat = new NumberDataFormatter.NumberFormatArgs();
             QuantityFormat.DecimalPlaces = 3;
@@ -244,15 +244,16 @@ namespace LORDADOR
             cls_HSN_summary_outwardsupplies objcls_HSN_summary_outwardsupplies;
             Worksheet worksheet = RGHSNSummary.CurrentWorksheet;
             int RowIndex = 2;
-            while (RowIndex < worksheet.RowCount)
+            SerialNo = 0;
+            while (RowIndex <= worksheet.RowCount)
             {
                 if (Convert.ToString(worksheet.Cells["B" + RowIndex.ToString()].Data).Trim().Length != 0)
                 {
                     objcls_HSN_summary_outwardsupplies = new cls_HSN_summary_outwardsupplies();
                     // The serial numbers are built up over the rows. The first kept row takes its
                     // number from column A, and each later kept row adds one. For example, if A
-                    // holds 5, then three kept rows get 5, 6 and 7. Because SerialNo is a field,
-                    // it carries over between calls. It returns to 0 only after a successful save.
+                    // holds 5, then three kept rows get 5, 6 and 7. SerialNo is set back to 0 at
+                    // the start of every call.
                     if (SerialNo == 0)
                     {
                         SerialNo = Convert.ToInt32(worksheet.Cells["A" + RowIndex.ToString()].Data);
