@@ -961,6 +961,7 @@ namespace LORDADOR
             {
                 DialogResult result = MessageBox.Show("Record saved successfully.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 comboItemsEnter();
+                GetDataIntoDataGrid();
                 AppControl.setEnabled(dtp_DocumentIdate, true);
                 return;
             }
@@ -1045,11 +1046,12 @@ namespace LORDADOR
             {
                 if (DataChecks.parseDouble(DataChecks.trimString(txt_TotalIgst.Text)) + DataChecks.parseDouble(DataChecks.trimString(txt_TotalCgst.Text)) + DataChecks.parseDouble(DataChecks.trimString(txt_TotalSgst.Text)) > 0)
                 {
-                    if (lst_ISDDetail.SelectedItems.Count > 0)
+                    foreach (ListViewItem editedItem in lst_ISDDetail.Items)
                     {
-                        if (lst_ISDDetail.SelectedItems[0].BackColor == Color.Yellow)
+                        if (editedItem.BackColor == Color.Yellow)
                         {
-                            lst_ISDDetail.SelectedItems[0].Remove();
+                            editedItem.Remove();
+                            break;
                         }
                     }
                     ListViewItem item = lst_ISDDetail.Items.Add(Convert.ToString(lst_ISDDetail.Items.Count + 1));
@@ -1168,6 +1170,7 @@ namespace LORDADOR
                 txt_TotalSgstItc.Text = DataChecks.objToString(lst_ISDDetail.SelectedItems[0].SubItems[11].Text);
                 txt_TotalCessItc.Text = DataChecks.objToString(lst_ISDDetail.SelectedItems[0].SubItems[12].Text);
                 dcId = DataChecks.objToLong(lst_ISDDetail.SelectedItems[0].SubItems[14].Text);
+                foreach (ListViewItem row in lst_ISDDetail.Items) row.BackColor = lst_ISDDetail.BackColor;
                 lst_ISDDetail.SelectedItems[0].BackColor = Color.Yellow;
             }
         }
