@@ -218,7 +218,15 @@ namespace LORDADOR
             clsBLLITCReversalReclaimR2 = new GST_ITCReversalReclaimR2_BLL();
             // The id map is rebuilt on every load, so ids from an earlier load never survive.
             hshTableRowIndex = new Hashtable();
+            WtlErr = null;
             dsDataSave = clsBLLITCReversalReclaimR2.GetITCReversalDetailsBLL(AssesseeId, PremiseId, MonthId, Fyear, ref WtlErr);
+            if (WtlErr != null && WtlErr.HasError)
+            {
+                MessageBox.Show(WebtelException.ExceptionHandlingService.ShowMessage(WtlErr), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                // Without the stored row ids a save would add new rows, so saving is not offered.
+                btnSave.Visible = false;
+                return;
+            }
             if (dsDataSave != null)
             {
                 if (dsDataSave.Tables.Count > 0)
