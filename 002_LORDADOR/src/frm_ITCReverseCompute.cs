@@ -210,6 +210,10 @@ namespace LORDADOR
                                     }
                                 }
                             }
+                            else
+                            {
+                                SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(mException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            }
                         }
                     }
                 }
@@ -350,10 +354,11 @@ namespace LORDADOR
                 }
                 else
                 {
-                    // After a first save mDataSet is still set, so LoadData refills the boxes from
-                    // that old set and then fetches again. This picks up the stored
+                    // The set is cleared so that LoadData fetches again and refills the boxes from
+                    // the stored record. This picks up the stored
                     // ITCReverseComputeId, so IsValid stops treating the record as new and later
                     // saves carry that id.
+                    mDataSet = null;
                     LoadData();
                 }
             }
