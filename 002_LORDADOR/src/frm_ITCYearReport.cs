@@ -423,6 +423,7 @@ namespace LORDADOR
                 // ShowDialog blocks until the captcha form closes. Nothing is fetched here, so the
                 // report below is built from what is already stored.
                 captchaForm.ShowDialog();
+                captchaForm.Dispose();
             }
             else
             {
@@ -659,9 +660,9 @@ namespace LORDADOR
                                         if (item.ty == StringTable.LookupString(502121))
                                         {
                                             report.Avl2Igst = Convert.ToDouble(item.iamt);
-                                            report.Avl1Cgst = Convert.ToDouble(item.camt);
+                                            report.Avl2Cgst = Convert.ToDouble(item.camt);
                                             report.Avl2Sgst = Convert.ToDouble(item.samt);
-                                            report.Avl1Cess = Convert.ToDouble(item.csamt);
+                                            report.Avl2Cess = Convert.ToDouble(item.csamt);
                                         }
                                         if (item.ty == StringTable.LookupString(793020))
                                         {
@@ -784,9 +785,9 @@ namespace LORDADOR
                                     if (item.ty == StringTable.LookupString(502121))
                                     {
                                         report.Avl2Igst = Convert.ToDouble(item.iamt);
-                                        report.Avl1Cgst = Convert.ToDouble(item.camt);
+                                        report.Avl2Cgst = Convert.ToDouble(item.camt);
                                         report.Avl2Sgst = Convert.ToDouble(item.samt);
-                                        report.Avl1Cess = Convert.ToDouble(item.csamt);
+                                        report.Avl2Cess = Convert.ToDouble(item.csamt);
                                     }
                                     if (item.ty == StringTable.LookupString(793020))
                                     {
