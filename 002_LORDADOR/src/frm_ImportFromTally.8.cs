@@ -312,6 +312,7 @@ namespace LORDADOR
                     // ShowDialog blocks until the review form closes, so SaveSettings runs only
                     // after the user is done with it.
                     reverseForm.ShowDialog();
+                    reverseForm.Dispose();
                 }
                 // Settings are saved after all fetches, even when the override was declined. Early
                 // returns from validation never reach this line.
