@@ -288,6 +288,10 @@ namespace LORDADOR
                     Close();
                 }
             }
+            else
+            {
+                DialogResult dialog1 = GlobalVariable.MessageBox_(WebtelException.WebtelException.GetExceptionDescription(objWebtelException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
             objparty_BLL = null;
             lvmismatchgstin.Enabled = true;
         }
@@ -377,6 +381,10 @@ namespace LORDADOR
                             {
                                 Close();
                             }
+                        }
+                        else
+                        {
+                            DialogResult dialog1 = GlobalVariable.MessageBox_(WebtelException.WebtelException.GetExceptionDescription(objWebtelException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         objparty_BLL = null;
                         lvmismatchgstin.Enabled = true;
@@ -588,6 +596,7 @@ namespace LORDADOR
             this.btnexit.TabIndex = 2;
             this.btnexit.Text = "Close";
             this.btnexit.UseVisualStyleBackColor = true;
+            this.btnexit.Click += new System.EventHandler(this.btnclose_Click);
             // 
             // grpTop
             // 
