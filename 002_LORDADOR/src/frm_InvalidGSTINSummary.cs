@@ -457,6 +457,7 @@ namespace LORDADOR
                 if (Singleton2866.GetErrorCode(clsException) == StringTable.LookupString(72797))
                 {
                     MessageBox.Show(InstanceHolder03314.GetErrorMessage(clsException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
                 else if (!blnExists)
                 {
@@ -561,10 +562,10 @@ namespace LORDADOR
                 btnExport.Enabled = false;
                 btnValidate.Enabled = false;
 
-                this.SuspendLayout();
-
                 if (lvDetailSuunary.Items.Count > 0)
                 {
+                    this.SuspendLayout();
+
                     // This counts every row, while the loop below only visits checked ones, so the
                     // total can exceed the sum of the outcome counters.
                     int intTotalCount = lvDetailSuunary.Items.Count;
@@ -729,8 +730,6 @@ namespace LORDADOR
                                             }
 
                                             InstanceHolder18.MoveToTop(lvDetailSuunary, item);
-                                            intInactiveCount += 1;
-                                            successCountLabel.Text = intInactiveCount.ToString();
                                         }
                                     }
                                     else if (SharedInstanceHolder185.GetStatusCode(objResult) == StringTable.LookupString(65617))
@@ -860,6 +859,10 @@ namespace LORDADOR
                                 }
                                 catch
                                 {
+                                    item.SubItems[5].Text = StringTable.LookupString(632539);
+                                    InstanceHolder18.MoveToTop(lvDetailSuunary, item);
+                                    intErrorCount += 1;
+                                    errorCountLabel.Text = intErrorCount.ToString();
                                 }
                             }
                         }
