@@ -209,15 +209,18 @@ namespace LORDADOR
 							// by up to one entry and its trailer.
 							if (this.ParseAmount(this.logBuilder.ToString()) > this.maxChunkSize)
 							{
+								int chunkLength = this.logBuilder.Length;
 								this.logBuilder.Append(StringTable.LookupString(598281));
 								this.AppendSeparator();
 								bool flag = TextNormalizer.PeriodLoader(this.logBuilder, string.Concat(Application.StartupPath, StringTable.LookupString(88620)));
 								// When PeriodLoader returns false, nothing is written and the
-								// builder is not reset. Later entries are appended to the same
-								// content, and the check runs again on the next entry.
+								// builder returns to its content before the closing text. Later
+								// entries are appended to the same content, and the check runs
+								// again on the next entry.
 								if (!flag)
 								{
 									this.HasExtraInvoices = true;
+									this.logBuilder.Length = chunkLength;
 								}
 								if (flag)
 								{
@@ -257,8 +260,7 @@ namespace LORDADOR
 							}
 						}
 						// This final flush writes whatever is left after the loop. If the last
-						// entry had just triggered a flush, this file holds only the header and
-						// trailer, and its paired number is an empty string.
+						// entry had just triggered a flush, no further file is written.
 						if (this.logBuilder != null)
 						{
 							this.logBuilder.Append(StringTable.LookupString(598281));
@@ -282,9 +284,12 @@ namespace LORDADOR
 								{
 									File.Delete(strFileName);
 								}
-								this.generatedFiles.Add(strFileName);
-								this.invoiceNumbers.Add(Ret_StrInvNo);
-								File.WriteAllText(strFileName, this.logBuilder.ToString());
+								if (Ret_StrInvNo != "")
+								{
+									this.generatedFiles.Add(strFileName);
+									this.invoiceNumbers.Add(Ret_StrInvNo);
+									File.WriteAllText(strFileName, this.logBuilder.ToString());
+								}
 								if (this.generatedFiles != null && this.invoiceNumbers != null)
 								{
 									if (Enumerable.Count<string>(this.generatedFiles) > 0)
