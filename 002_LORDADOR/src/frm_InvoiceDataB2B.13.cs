@@ -59,8 +59,8 @@ namespace LORDADOR
         }
         private bool MatchesSelectedInvoice(PartywiseSaleSummary sale)
         {
-            // Compares document types only, so any sale of the same type matches.
-            return sale.Doc_Type == CurrentSummary.Doc_Type;
+            // Compares invoice numbers and document types.
+            return sale.Invoice_No == CurrentSummary.Invoice_No && sale.Doc_Type == CurrentSummary.Doc_Type;
         }
     }
 }
