@@ -326,7 +326,7 @@ namespace LORDADOR
                                                 continue;
                                             }
                                         }
-                                        if (TableLookup.grxb(Singleton2974.itkp(btus), StringTable.LookupString(635723)) != null)
+                                        if (btus != null && TableLookup.grxb(Singleton2974.itkp(btus), StringTable.LookupString(635723)) != null)
                                         {
                                             if (InstanceHolder2738.jkrt(RowAccessor.gvxo(TableLookup.grxb(Singleton2974.itkp(btus), StringTable.LookupString(635723)))) > ConstantLookup.ConstantLookup2(534264))
                                             {
