@@ -325,6 +325,7 @@ namespace LORDADOR
                             DialogResult respnd7 = MessageBox.Show(responseString, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
+                    oFrmcaptcha.Dispose();
                 }
             }
 
