@@ -75,6 +75,10 @@ namespace LORDADOR
 									return;
 								}
 							}
+							else
+							{
+								return;
+							}
 						}
 						WaitProgressbar.Show_ProgressBar();
 						Stream stream3 = barcodescanner.DownloadFromGSTR(objgen, ClientConfig.Url_GSTR1_DownloadFile + retperiod + ClientConfig.Url_GSTR1_DownloadFileSuffix, MiscClasses.const_RequestType_Get, GSTDownLoadSettings.Default.GSK_GSTNIGNOREREDIRECTION, ClientConfig.Url_GSTR1_Referer, objgen.cookies, "Content-Type", "application/json", MiscClasses.const_Empty, "", new string[0]);
@@ -92,7 +96,15 @@ namespace LORDADOR
 							DirectoryInfo directoryInfo_2 = Directory.CreateDirectory(path5);
 						}
 						FileStream outStream = File.Create(Path.Combine(path5, tempFileName));
-						webclient_.DownloadandwriteinFile(objgen, stream3, outStream);
+						try
+						{
+							webclient_.DownloadandwriteinFile(objgen, stream3, outStream);
+						}
+						finally
+						{
+							outStream.Close();
+							stream3.Close();
+						}
 						// The file must be closed before ZipFile.Read opens it, or the archive may
 						// be incomplete or locked.
 						outStream.Close();
