@@ -28,20 +28,15 @@ namespace LORDADOR
 					{
 						if (!string.IsNullOrWhiteSpace(sfd.FileName))
 						{
+							Excel.Application excel=null;
+							Excel.Workbook workbook=null;
 							try
 							{
-								if(File.Exists(sfd.FileName))
-								{
-									// File.Copy further down is called without overwrite and
-									// throws if the target exists, so any existing file is removed
-									// first.
-									File.Delete(sfd.FileName);
-								}
 								frmProgress.PBShow();
 								frmProgress.Text="Export to Excel";
 								frmProgress.HeaderTitle="Export ....";
 								var strBuilder = new StringBuilder();
-								Excel.Application excel=new Excel.Application();
+								excel=new Excel.Application();
 								// Excel reads this namespace and the x:ExcelWorkbook block when it
 								// opens the .htm, so the table becomes a sheet with this name.
 								strBuilder.Append("<html xmlns:x=\"urn:schemas-microsoft-com:office:excel\">");
@@ -140,7 +135,7 @@ namespace LORDADOR
 								// The working .htm and .xls sit in the startup folder under fixed
 								// names, so that folder must be writable for the export to work.
 								File.WriteAllText(Application.StartupPath + "\\GSTR1-B2CL.htm", strBuilder.ToString() + Environment.NewLine);
-								Excel.Workbook workbook = excel.Workbooks.Open(Application.StartupPath + "\\GSTR1-B2CL.htm"
+								workbook = excel.Workbooks.Open(Application.StartupPath + "\\GSTR1-B2CL.htm"
 										, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 								// SaveAs with xlExcel8 writes a real binary workbook, so the .xls
 								// handed to the user is not HTML with a renamed extension.
@@ -153,15 +148,38 @@ namespace LORDADOR
 								excel.Quit();
 								ReleaseComObject(workbook);
 								ReleaseComObject(excel);
+								workbook=null;
+								excel=null;
 								// The .htm is deleted only after Excel has quit and released it.
 								File.Delete(Application.StartupPath + "\\GSTR1-B2CL.htm");
+								if(File.Exists(sfd.FileName))
+								{
+									// File.Copy below is called without overwrite and throws if
+									// the target exists, so any existing file is removed just
+									// before it.
+									File.Delete(sfd.FileName);
+								}
 								File.Copy(Application.StartupPath + "\\GSTR1-B2CL.xls", sfd.FileName);
 								File.Delete(Application.StartupPath + "\\GSTR1-B2CL.xls");
 								frmProgress.PBClose();
 								DialogResult result = MessageBox.Show("Export Successfully Open Exported File?", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+								if (result == DialogResult.Yes)
+								{
+									System.Diagnostics.Process.Start(sfd.FileName);
+								}
 							}
 							catch (Exception ex)
 							{
+								if (workbook != null)
+								{
+									try { workbook.Close(false, Type.Missing, Type.Missing); } catch { }
+									ReleaseComObject(workbook);
+								}
+								if (excel != null)
+								{
+									try { excel.Quit(); } catch { }
+									ReleaseComObject(excel);
+								}
 								// The progress form is closed before the error is shown, so it
 								// does not stay open over the message box.
 								frmProgress.PBClose();
@@ -189,19 +207,17 @@ namespace LORDADOR
 					{
 						if (!string.IsNullOrWhiteSpace(sfd.FileName))
 						{
+							Excel.Application excel=null;
+							Excel.Workbook workbook=null;
 							try
 							{
-								if(File.Exists(sfd.FileName))
-								{
-									File.Delete(sfd.FileName);
-								}
 								frmProgress.PBShow();
 								frmProgress.Text="Export to Excel";
 								frmProgress.HeaderTitle="Export ....";
 								var strBuilder = new StringBuilder();
-								Excel.Application excel=new Excel.Application();
+								excel=new Excel.Application();
 								strBuilder.Append("<html xmlns:x=\"urn:schemas-microsoft-com:office:excel\">");
-								strBuilder.Append("<head> <xml> <x:ExcelWorkbook> <x:ExcelWorksheets> <x:ExcelWorksheet> <x:Name>GSTR1-B2CL</x:Name>");
+								strBuilder.Append("<head> <xml> <x:ExcelWorkbook> <x:ExcelWorksheets> <x:ExcelWorksheet> <x:Name>GSTR1-B2CS</x:Name>");
 								strBuilder.Append(" <x:WorksheetOptions> <x:Selected/> </x:WorksheetOptions> </x:ExcelWorksheet> </x:ExcelWorksheets> </x:ExcelWorkbook> </xml></head>" + "<body><table border=\"1\">");
 								strBuilder.Append("<tr>");
 								strBuilder.Append("<td colspan=\"9\">" + this.StatusLabel.Text + "</td>");
@@ -274,7 +290,7 @@ namespace LORDADOR
 									creat.Close();
 								}
 								File.WriteAllText(Application.StartupPath + "\\GSTR1-B2CL.htm", strBuilder.ToString() + Environment.NewLine);
-								Excel.Workbook workbook = excel.Workbooks.Open(Application.StartupPath + "\\GSTR1-B2CL.htm"
+								workbook = excel.Workbooks.Open(Application.StartupPath + "\\GSTR1-B2CL.htm"
 										, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 								workbook.SaveAs(Application.StartupPath + "\\GSTR1-B2CL.xls"
 										, Excel.XlFileFormat.xlExcel8, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlExclusive, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
@@ -282,14 +298,34 @@ namespace LORDADOR
 								excel.Quit();
 								ReleaseComObject(workbook);
 								ReleaseComObject(excel);
+								workbook=null;
+								excel=null;
 								File.Delete(Application.StartupPath + "\\GSTR1-B2CL.htm");
+								if(File.Exists(sfd.FileName))
+								{
+									File.Delete(sfd.FileName);
+								}
 								File.Copy(Application.StartupPath + "\\GSTR1-B2CL.xls", sfd.FileName);
 								File.Delete(Application.StartupPath + "\\GSTR1-B2CL.xls");
 								frmProgress.PBClose();
 								DialogResult result = MessageBox.Show("Export Successfully Open Exported File?", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+								if (result == DialogResult.Yes)
+								{
+									System.Diagnostics.Process.Start(sfd.FileName);
+								}
 							}
 							catch (Exception ex)
 							{
+								if (workbook != null)
+								{
+									try { workbook.Close(false, Type.Missing, Type.Missing); } catch { }
+									ReleaseComObject(workbook);
+								}
+								if (excel != null)
+								{
+									try { excel.Quit(); } catch { }
+									ReleaseComObject(excel);
+								}
 								frmProgress.PBClose();
 								MessageBox.Show("Error Occurred While Exporting Data" + "\n" + ex.Message, "Error");
 							}
