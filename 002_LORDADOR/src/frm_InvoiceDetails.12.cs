@@ -30,15 +30,10 @@ namespace LORDADOR
                     {
                         if (!string.IsNullOrEmpty(objSaveJason.FileName))
                         {
+                            Excel.Application objXLApp = null;
+                            Excel.Workbook objWBook = null;
                             try
                             {
-                                // The chosen file is removed up front because the File.Copy at the
-                                // end does not overwrite, and it would throw if the destination
-                                // already existed.
-                                if (File.Exists(objSaveJason.FileName))
-                                {
-                                    File.Delete(objSaveJason.FileName);
-                                }
                                 // The StatusBar.bbnj call is made on both the success and failure
                                 // paths, so this status state does not stay on screen after an
                                 // error.
@@ -50,7 +45,7 @@ namespace LORDADOR
                                 // Excel is started before the table is built, so a failure to
                                 // create it lands in the catch block before any temp file is
                                 // written.
-                                var objXLApp = (Excel.Application) Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
+                                objXLApp = (Excel.Application) Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
 
                                 objSb.Append(StringTable.LookupString(358633));
                                 objSb.Append(StringTable.LookupString(358646));
@@ -190,7 +185,7 @@ namespace LORDADOR
                                 // convert it.
                                 File.WriteAllText(string.Concat(SingletonHolder05919.gvoq(), StringTable.LookupString(646106)), string.Concat(objSb.ToString(), Environment.NewLine));
 
-                                Excel.Workbook objWBook = objXLApp.Workbooks.Open(string.Concat(SingletonHolder05919.gvoq(), StringTable.LookupString(646106)), Type.Missing, Type.Missing,
+                                objWBook = objXLApp.Workbooks.Open(string.Concat(SingletonHolder05919.gvoq(), StringTable.LookupString(646106)), Type.Missing, Type.Missing,
                                                                         Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
                                                                         Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing
                                                                        );
@@ -206,9 +201,18 @@ namespace LORDADOR
 
                                 ReleaseComObject(objWBook);
                                 ReleaseComObject(objXLApp);
+                                objWBook = null;
+                                objXLApp = null;
                                 // Both temp files are removed once the CSV has been copied to the
                                 // chosen path.
                                 File.Delete(string.Concat(SingletonHolder05919.gvoq(), StringTable.LookupString(646106)));
+                                // The chosen file is removed just before the copy because File.Copy
+                                // does not overwrite, and it would throw if the destination
+                                // already existed.
+                                if (File.Exists(objSaveJason.FileName))
+                                {
+                                    File.Delete(objSaveJason.FileName);
+                                }
                                 File.Copy(string.Concat(SingletonHolder05919.gvoq(), StringTable.LookupString(646127)), objSaveJason.FileName);
                                 File.Delete(string.Concat(SingletonHolder05919.gvoq(), StringTable.LookupString(646127)));
                                 StatusBar.bbnj();
@@ -219,6 +223,16 @@ namespace LORDADOR
                                 // The status bar is closed here too, so a failed export does not
                                 // leave it showing.
                                 StatusBar.bbnj();
+                                if (objWBook != null)
+                                {
+                                    try { objWBook.Close(false, Type.Missing, Type.Missing); } catch { }
+                                    ReleaseComObject(objWBook);
+                                }
+                                if (objXLApp != null)
+                                {
+                                    try { objXLApp.Quit(); } catch { }
+                                    ReleaseComObject(objXLApp);
+                                }
                                 TextNormalizer.ayxq(string.Concat(StringTable.LookupString(646148), ex.Message), StringTable.LookupString(54827));
                             }
                         }
