@@ -159,7 +159,7 @@ namespace LORDADOR
                                     }
                                 }
                             }
-                            else if (Operators.CompareString(FormType, StringTable.LookupString(159418), TextCompare: false) == 0)
+                            if (Operators.CompareString(FormType, StringTable.LookupString(159418), TextCompare: false) == 0)
                             {
                                 int rowIndex = 0;
                                 // This is the same restart-after-removal scan, but it matches a
