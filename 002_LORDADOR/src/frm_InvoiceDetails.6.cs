@@ -35,7 +35,7 @@ namespace LORDADOR
                         if (invoiceGrid.SelectedRows.Count == 1)
                         {
                             // Despite its name, this cell value is the key compared with inum for
-                            // invoices and with ntty or nt_num for notes below.
+                            // invoices and with nt_num for notes below.
                             var GSTINno = Convert.ToString(invoiceGrid.SelectedRows[0].Cells[buah.Name].Value);
                             string InvoiceDate = "";
                             // Parsed only when the cell has text. Text that is not a date makes
@@ -192,9 +192,9 @@ namespace LORDADOR
                                                     {
                                                         var SellerGSTIN = item.ctin;
                                                         var RetPerios = item.gstin;
-                                                        // Notes are matched on ntty, and the group's gstin
+                                                        // Notes are matched on nt_num, and the group's gstin
                                                         // is passed as the third argument to BuildCdnrJson.
-                                                        var UnfillInvoice = item.nt.Where(x => x.ntty == GSTINno).ToList();
+                                                        var UnfillInvoice = item.nt.Where(x => x.nt_num == GSTINno).ToList();
                                                         foreach (var Unfilinvoce in UnfillInvoice.ToList())
                                                         {
                                                             if (Unfilinvoce != null)
