@@ -1278,9 +1278,11 @@ namespace LORDADOR
             catch (Exception ex)
             {
                 // The status bar is closed first so a failure part-way through doesn't leave it
-                // open. The exception details are then logged and the method returns normally.
+                // open. The exception details are then logged, the user is shown its message, and
+                // the method returns normally.
                 StatusBar.Close();
                 TextNormalizer.Process(string.Concat(StringTable.LookupString(601052), InstanceHolder04010.GetDetails(ex).ToString()), StringTable.LookupString(54827));
+                SingletonHolder0436.ShowMessage(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }
