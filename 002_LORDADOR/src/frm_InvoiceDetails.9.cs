@@ -24,21 +24,15 @@ namespace LORDADOR
                     {
                         if (!string.IsNullOrEmpty(sfd.FileName))
                         {
+                            Microsoft.Office.Interop.Excel.Application xla = null;
+                            Microsoft.Office.Interop.Excel.Workbook _b2b = null;
                             try
                             {
-                                if (File.Exists(sfd.FileName))
-                                {
-                                    // The chosen file is removed up front because the finished
-                                    // workbook is copied there with File.Copy, which throws if the
-                                    // target already exists.
-                                    File.Delete(sfd.FileName);
-                                }
                                 Singletons.StatusBar.bbnh();
                                 Singletons.StatusBar.bbik(Singletons.StringTable.LookupString(360444));
                                 Singletons.StatusBar.bbil(Singletons.StringTable.LookupString(53112));
                                 StringBuilder sb = new StringBuilder();
 
-                                Microsoft.Office.Interop.Excel.Application xla = null;
                                 xla = new Microsoft.Office.Interop.Excel.Application();
 
                                 // Append returns the same builder, so every StringBuilder local
@@ -158,21 +152,28 @@ namespace LORDADOR
                                 }
                                 File.WriteAllText(Singletons.SingletonHolder05919.gvoq() + @"\html.html", sb.ToString() + Singletons.SingletonHolder22011.hbyn());
 
-                                Microsoft.Office.Interop.Excel.Workbook _b2b;
                                 // Excel opens the HTML file and turns the table into a worksheet,
                                 // which is then saved beside it under a fixed workbook name.
                                 _b2b = xla.Workbooks.Open(Singletons.SingletonHolder05919.gvoq() + @"\html.html");
-                                _b2b.SaveAs(Singletons.SingletonHolder05919.gvoq() + @"\GSTR1(B2b).xlsx", Microsoft.Office.Interop.Excel.XlFileFormat.xlXMLSpreadsheet, AccessMode: Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange);
+                                _b2b.SaveAs(Singletons.SingletonHolder05919.gvoq() + @"\GSTR1(B2b).xlsx", Microsoft.Office.Interop.Excel.XlFileFormat.xlOpenXMLWorkbook, AccessMode: Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange);
                                 // The workbook is closed and Excel quit before the COM objects are
                                 // released. This also lets the HTML file be deleted, since Excel
                                 // holds it open until Close.
                                 _b2b.Close();
                                 xla.Quit();
                                 ReleaseComObject(_b2b);
+                                _b2b = null;
                                 ReleaseComObject(xla);
+                                xla = null;
                                 File.Delete(Singletons.SingletonHolder05919.gvoq() + @"\html.html");
                                 // The workbook is copied to the chosen path and the temporary copy
-                                // deleted, so the fixed name is free for the next export.
+                                // deleted, so the fixed name is free for the next export. The
+                                // chosen file is removed just before the copy because File.Copy
+                                // throws if the target already exists.
+                                if (File.Exists(sfd.FileName))
+                                {
+                                    File.Delete(sfd.FileName);
+                                }
                                 File.Copy(Singletons.SingletonHolder05919.gvoq() + @"\GSTR1(B2b).xlsx", sfd.FileName);
                                 File.Delete(Singletons.SingletonHolder05919.gvoq() + @"\GSTR1(B2b).xlsx");
                                 Singletons.StatusBar.bbnj();
@@ -180,6 +181,16 @@ namespace LORDADOR
                             }
                             catch (Exception ex)
                             {
+                                if (_b2b != null)
+                                {
+                                    try { _b2b.Close(false); } catch { }
+                                    ReleaseComObject(_b2b);
+                                }
+                                if (xla != null)
+                                {
+                                    try { xla.Quit(); } catch { }
+                                    ReleaseComObject(xla);
+                                }
                                 Singletons.StatusBar.bbnj();
                                 MessageBox.Show(Singletons.StringTable.LookupString(646148) + Singletons.InstanceHolder04010.gred(ex), Singletons.StringTable.LookupString(54827));
                             }
