@@ -226,7 +226,7 @@ namespace LORDADOR
                                 newRowIndex = itemGrid.Rows.Add();
                                 newRow = itemGrid.Rows[itemGrid.Rows.Count - 1];
                             }
-                            found = true;
+                            found = false;
 
                             System.Windows.Forms.DataGridViewCell colRts = (newRow.Cells[FifthDataColumn.Name]);
                             int ItemRts = InstanceHolder23412.gwvw(item);
@@ -301,7 +301,7 @@ namespace LORDADOR
                                 newRowIndex = itemGrid.Rows.Add();
                                 newRow = itemGrid.Rows[itemGrid.Rows.Count - 1];
                             }
-                            found = true;
+                            found = false;
 
                             System.Windows.Forms.DataGridViewCell colRts = (newRow.Cells[FifthDataColumn.Name]);
                             int ItemRts = SingletonHolder40810.hcnd(_itemtype);
