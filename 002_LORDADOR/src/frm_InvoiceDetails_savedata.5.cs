@@ -15,6 +15,17 @@ namespace LORDADOR
     /// </summary>
     public partial class frm_InvoiceDetails_savedata : Form
     {
+        private string[] cdnuraSavedHeaders;
+        private bool cdnuraSavedBuemVisible;
+
+        private void RestoreCdnuraColumns()
+        {
+            if (this.cdnuraSavedHeaders == null) return;
+            var columns = new DataGridViewColumn[] { this.buei, this.colInvoiceDate, this.buek, this.buel, this.buen };
+            for (var i = 0; i < columns.Length; i++) columns[i].HeaderText = this.cdnuraSavedHeaders[i];
+            this.buem.Visible = this.cdnuraSavedBuemVisible;
+        }
+
         /// <summary>
         ///     Binds the b2 ba invoices.
         /// </summary>
@@ -22,6 +33,7 @@ namespace LORDADOR
         public void BindB2BAInvoices(List<GSTR1B2BAInv> _B2BAINVlist)
         {
             // Cleared outside the try, so the previous contents are gone even when binding fails.
+            this.RestoreCdnuraColumns();
             this.budn.Rows.Clear();
             try
             {
@@ -96,6 +108,7 @@ namespace LORDADOR
             // Stored before the grid is cleared, so cdnrInvoiceList holds the new list whatever
             // happens during binding.
             this.cdnrInvoiceList = _CDNRINVlist;
+            this.RestoreCdnuraColumns();
             this.budn.Rows.Clear();
             try
             {
@@ -194,6 +207,7 @@ namespace LORDADOR
         public void BindCDNRAInvoices(List<GSTR1_CDNRANt> _CDNRAINVlist)
         {
             // No list field is assigned here, unlike the CDNR and CDNUR binds.
+            this.RestoreCdnuraColumns();
             this.budn.Rows.Clear();
             try
             {
@@ -239,6 +253,7 @@ namespace LORDADOR
         {
             // Stored before the grid is cleared, the same as cdnrInvoiceList.
             this.cdnurInvoiceList = _CDNURINVlist;
+            this.RestoreCdnuraColumns();
             this.budn.Rows.Clear();
             try
             {
@@ -331,6 +346,11 @@ namespace LORDADOR
         public void BindCDNURAInvoices(List<GSTR1_Cdnura> _CDNURAINVlist)
         {
             // Each amended unregistered note fills exactly one row.
+            if (this.cdnuraSavedHeaders == null)
+            {
+                this.cdnuraSavedHeaders = new[] { this.buei.HeaderText, this.colInvoiceDate.HeaderText, this.buek.HeaderText, this.buel.HeaderText, this.buen.HeaderText };
+                this.cdnuraSavedBuemVisible = this.buem.Visible;
+            }
             this.budn.Rows.Clear();
             try
             {
@@ -355,8 +375,8 @@ namespace LORDADOR
                     this.budn.Rows[this.budn.Rows.Count - 1].Cells[this.buel.Index].Value =
                         Convert.ToString(currentInvoice.ntty).Trim();
                     // Hiding buem and the header changes made in this method stay on the grid
-                    // after it returns. The other Bind methods reset only the buei header, so a
-                    // later bind still shows these labels and a hidden buem.
+                    // after it returns. The other Bind methods restore the saved headers and the
+                    // saved buem visibility before binding.
                     this.budn.Columns[this.buem.Index].Visible = false;
                     this.budn.Rows[this.budn.Rows.Count - 1].Cells[this.buem.Index].Value = "";
                     this.budn.Columns[this.buen.Index].HeaderText = StringTable.LookupString(204802);
