@@ -142,10 +142,10 @@ namespace LORDADOR
             Common.ListView_LastRow(invoiceListView);
 
             // Grand totals cover six consecutive columns starting at this index: columns 6 to 11
-            // by default, or 10 to 15 for the GSTR1 family.
+            // by default, or 5 to 10 for the GSTR1 family.
             int intStartIndex = 6;
             if (returnModule == ReturnModule.GSTR1 || returnModule == ReturnModule.GSTR1A || returnModule == ReturnModule.GSTR1M || returnModule == ReturnModule.QRMP)
-                intStartIndex = 10;
+                intStartIndex = 5;
 
             List<ListViewSummary> objSum = new List<ListViewSummary>();
             objSum.Add(Common.ListView_Summary_Column(intStartIndex, bufx));
