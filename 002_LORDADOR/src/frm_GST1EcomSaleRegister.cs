@@ -470,7 +470,10 @@ namespace LORDADOR
                 MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            SelectSaleRegisterData();
+            if (!SelectSaleRegisterData())
+            {
+                return;
+            }
             // A false result from the duplicate check stops here with a message, and the field
             // checks never run.
             if (isException())
@@ -492,21 +495,26 @@ namespace LORDADOR
         }
         /// <summary>
         /// Loads the saved register into reportData. The business layer reports failures through
-        /// webtelException by ref, and that is what the catch shows. On failure reportData keeps
-        /// its earlier value.
+        /// webtelException by ref and returns no data, and that is what the message shows. Returns
+        /// false when the data could not be loaded, so that the save stops.
         /// </summary>
-        private void SelectSaleRegisterData()
+        private bool SelectSaleRegisterData()
         {
             saleRegisterBll = new GST_EcomSaleRegisterMaster_BLL();
             try
             {
                 reportData = saleRegisterBll.SelectGST_EcomSaleRegisterMaster(ref webtelException);
-                return;
+                if (reportData != null)
+                {
+                    return true;
+                }
+                DialogResult result = MessageBox.Show(webtelException.Message, GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1592676), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1592680));
+                return false;
             }
             catch (Exception)
             {
                 DialogResult result = MessageBox.Show(webtelException.Message, GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1592676), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1592680));
-                return;
+                return false;
             }
             finally
             {
@@ -745,8 +753,8 @@ namespace LORDADOR
                 selector = SaleRegisterFilters.Instance.SelectRow;
                 SaleRegisterFilters.RowSelector = selector;
             }
-            // RowSelector returns INVNO, so the distinct list is keyed on the invoice number
-            // alone.
+            // RowSelector returns INVNO, so the distinct list is keyed on the invoice number, and
+            // on the date and GST_no as well when the number is blank.
             List<PartywiseSaleSummary> invoices = source.Distinct(new ProjectionComparer(selector)).ToList();
             if (invoices != null)
             {
@@ -1367,7 +1375,7 @@ namespace LORDADOR
             {
                 if (entity.INVNO.Trim().Length == 0)
                 {
-                    return entity.POS.Trim() != StringTable.LookupString(100579);
+                    return entity.POS.Trim().ToUpper() != StringTable.LookupString(100579);
                 }
                 return ConstantLookup.ConstantLookup2(1760232) != 0;
             }
@@ -1421,7 +1429,7 @@ namespace LORDADOR
             /// </summary>
             internal object SelectRow(PartywiseSaleSummary entity)
             {
-                return entity.INVNO;
+                return entity.INVNO.Trim().Length == 0 ? string.Concat(entity.INVNO, "|", entity.INVDT, "|", entity.GST_no) : entity.INVNO;
             }
         }
 
