@@ -155,6 +155,16 @@ namespace LORDADOR.Tests
         {
             Assert.Equal(new[] { "062019", "092019", "122019", "032020" }, Job<QuarterlyFilingStatusJob>().Run());
         }
+
+        // The filing status screen shows a return's acknowledgement number (ARN) as the portal
+        // gives it, letters and all, in its ARN column.
+        [Fact]
+        public void FilingStatusShowsTheAcknowledgementNumberAsThePortalGivesIt()
+        {
+            string[] found = Job<SearchedTwiceFilingStatusJob>().Run();
+            Assert.NotEqual("", found[1]);
+            Assert.Equal(found[1], found[0]);
+        }
     }
 
     public class FilingStatusJob : MarshalByRefObject
@@ -258,6 +268,55 @@ namespace LORDADOR.Tests
                 return Field<ListView>(form, "ReportListView").Items.Cast<ListViewItem>()
                     .Select(r => r.SubItems[2].Text + " " + r.SubItems[3].Text + (r.SubItems[6].Text == DateTime.Today.ToString("dd-MM-yyyy") ? " filed today" : " filed " + r.SubItems[6].Text)).ToArray();
             }
+        }
+
+        static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+    }
+
+    // Files a GSTR-1 of May 2019 today, then searches the same screen for today and for a week
+    // ahead; gives the first row's ARN column and reference number (the portal's ARN) and the
+    // number of rows listed by each search.
+    public class SearchedTwiceFilingStatusJob : PortalJob
+    {
+        public string[] Run()
+        {
+            GSTReturnFileSoapClient client = Login();
+            string period = "052019";
+            client.GSTR1_Save(User, 5, 2019, "S43-1", "{\"b2b\":[{\"ctin\":\"29BUYER1111B1Z1\",\"inv\":[{\"inum\":\"S/1\",\"val\":118}]}]}", period);
+            client.GSTR1_Submit(User, 5, 2019, "S43-2", period);
+            client.GSTR1_File(User, 5, 2019, "S43-3", "", "", JSNSignType.DSC, Gstin.Substring(2, 10), period);
+            GlobalVariable.APIUserData = User;
+            GlobalVariable.Global_GSTN = Gstin;
+            DataSet user = new DataSet();
+            DataTable table = user.Tables.Add("userdata");
+            table.Columns.Add("fname");
+            table.Columns.Add("mobile");
+            table.Rows.Add("Twice", "9000000043");
+            GlobalVariable.TBUserData = user;
+
+            using (frm_FilingStatus form = new frm_FilingStatus())
+            {
+                form.SendOption(0, 0, 2019);
+                form.Show();
+                ListView list = Field<ListView>(form, "ReportListView");
+                Search(form, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
+                ListViewItem row = list.Items[0];
+                string[] found = { row.SubItems[4].Text, row.SubItems[7].Text, list.Items.Count.ToString(), null };
+                Search(form, DateTime.Today.AddDays(2), DateTime.Today.AddDays(9));
+                found[3] = list.Items.Count.ToString();
+                return found;
+            }
+        }
+
+        static void Search(frm_FilingStatus form, DateTime from, DateTime to)
+        {
+            Field<DateTimePicker>(form, "FromDatePicker").Value = from;
+            Field<DateTimePicker>(form, "ToDatePicker").Value = to;
+            form.GetType().GetMethod("FillData", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(EventArgs) }, null)
+                .Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
         static T Field<T>(Form form, string name)
