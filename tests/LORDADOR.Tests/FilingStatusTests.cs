@@ -165,6 +165,16 @@ namespace LORDADOR.Tests
             Assert.NotEqual("", found[1]);
             Assert.Equal(found[1], found[0]);
         }
+
+        // A second search on the same screen, for days in which nothing was filed, leaves the list
+        // empty rather than showing the first search's returns.
+        [Fact]
+        public void FilingStatusListsNothingWhenALaterSearchFindsNoFiling()
+        {
+            string[] found = Job<SearchedTwiceFilingStatusJob>().Run();
+            Assert.Equal("1", found[2]);
+            Assert.Equal("0", found[3]);
+        }
     }
 
     public class FilingStatusJob : MarshalByRefObject
