@@ -335,11 +335,12 @@ namespace LORDADOR
                 decimal cs = SharedInstanceHolder3702.ToDecimal(SingletonHolder33411.GetCells(SingletonHolder16221.GetRange(InstanceHolder37810.GetCurrentSheet(sheetControl), Holder323.Concat(StringTable.LookupString(536479), partyCount))).Where(IsCellMatchFour).Count());
 
                 decimal ds = default(decimal);
+                decimal statusTotal = Math.Max(SingletonHolder1199.Add(SingletonHolder1199.Add(SingletonHolder1199.Add(df, cm), cs), ct), decimal.One);
 
-                // Each share is the count for one status divided by the sum of all four counts,
-                // then scaled. For example, df 3, cm 1, cs 4 and ct 2 gives 3/10 = 0.3 before
-                // scaling.
-                ds = InstanceHolder1634.Multiply(DecimalDivider.Divide(df, SingletonHolder1199.Add(SingletonHolder1199.Add(SingletonHolder1199.Add(df, cm), cs), ct)), new decimal(ConstantLookup.ConstantLookup2(468180)));
+                // Each share is the count for one status divided by the sum of all four counts
+                // (1 when no cell matches, so every share is 0), then scaled. For example, df 3,
+                // cm 1, cs 4 and ct 2 gives 3/10 = 0.3 before scaling.
+                ds = InstanceHolder1634.Multiply(DecimalDivider.Divide(df, statusTotal), new decimal(ConstantLookup.ConstantLookup2(468180)));
 
                 // Labels and counts pair as differenceLabel with df, matchLabel with cs,
                 // reasonLabel with cm and versionLabel with ct. This differs from the order the
@@ -347,17 +348,17 @@ namespace LORDADOR
                 ComboLoader.SetText(differenceLabel, SingletonHolder1359.Concat(StringTable.LookupString(536488), AmountFormatter.Format(ref ds, supplierName), StringTable.LookupString(310888)));
 
 
-                ds = InstanceHolder1634.Multiply(DecimalDivider.Divide(cs, SingletonHolder1199.Add(SingletonHolder1199.Add(SingletonHolder1199.Add(df, cm), cs), ct)), new decimal(ConstantLookup.ConstantLookup2(468184)));
+                ds = InstanceHolder1634.Multiply(DecimalDivider.Divide(cs, statusTotal), new decimal(ConstantLookup.ConstantLookup2(468184)));
 
                 ComboLoader.SetText(matchLabel, SingletonHolder1359.Concat(StringTable.LookupString(536517), AmountFormatter.Format(ref ds, supplierName), StringTable.LookupString(310888)));
 
 
-                ds = InstanceHolder1634.Multiply(DecimalDivider.Divide(cm, SingletonHolder1199.Add(SingletonHolder1199.Add(SingletonHolder1199.Add(df, cm), cs), ct)), new decimal(ConstantLookup.ConstantLookup2(468188)));
+                ds = InstanceHolder1634.Multiply(DecimalDivider.Divide(cm, statusTotal), new decimal(ConstantLookup.ConstantLookup2(468188)));
 
                 ComboLoader.SetText(reasonLabel, SingletonHolder1359.Concat(StringTable.LookupString(536632), AmountFormatter.Format(ref ds, supplierName), StringTable.LookupString(310888)));
 
 
-                ds = InstanceHolder1634.Multiply(DecimalDivider.Divide(ct, SingletonHolder1199.Add(SingletonHolder1199.Add(SingletonHolder1199.Add(df, cm), cs), ct)), new decimal(ConstantLookup.ConstantLookup2(468192)));
+                ds = InstanceHolder1634.Multiply(DecimalDivider.Divide(ct, statusTotal), new decimal(ConstantLookup.ConstantLookup2(468192)));
 
                 ComboLoader.SetText(versionLabel, SingletonHolder1359.Concat(StringTable.LookupString(536741), AmountFormatter.Format(ref ds, supplierName), StringTable.LookupString(310888)));
 
