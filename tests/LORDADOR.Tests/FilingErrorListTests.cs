@@ -99,6 +99,27 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The error list of a filing (frm_GSTR11ErrorList) shows each error row's description in the column after
+        // the error id, and its table name in the column after that.
+        [Fact]
+        public void FilingErrorListShowsTheErrorDescription()
+        {
+            long filing = 690000 + new Random().Next(9999);
+            DALC.Execute("INSERT INTO error_list_all (gstrfilingstatusid, file_name, error_id, description, table_name) VALUES (@p0, @p1, @p2, @p3, @p4)",
+                DALC.Params(filing, "GSTR1_B2B", "RET191106", "Invoice number already exists", "b2b"));
+            frm_GSTR11ErrorList form = new frm_GSTR11ErrorList();
+            try
+            {
+                form.SendOption(4, 9, 2024, 5, filing);
+                ListViewItem item = Field<ListView>(form, "lstv_error_list").Items[0];
+                Assert.Equal(new[] { "Invoice number already exists", "b2b" }, new[] { item.SubItems[2].Text, item.SubItems[3].Text });
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
         // A filing's error report is stored as the ITC-04 and GSTR-6 summaries store it (InsertGSTRFilingErrors,
         // SaveErrorList; both forms stop earlier on hidden values): the master, one row a reported error with the
         // same row object refilled, then the master edited - every error keeps its own row.
