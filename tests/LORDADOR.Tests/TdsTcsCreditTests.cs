@@ -130,6 +130,29 @@ namespace LORDADOR.Tests
             Assert.Equal("300", stored());
         }
 
+        // The TCS credit sheet (frm_GSTR2TCSCreditReceived) checks its rows before saving (fncSavevalidationinGrid):
+        // a row with only integrated tax and a row with only central and state tax are both valid.
+        [Fact]
+        public void TcsCreditSheetAcceptsRowsOfIntegratedOrCentralAndStateTax()
+        {
+            long assessee = 810000000 + new Random().Next(9999999);
+            frm_GSTR2TCSCreditReceived form = new frm_GSTR2TCSCreditReceived();
+            try
+            {
+                form.SendOption(5, 2026, assessee, assessee + 1);
+                unvell.ReoGrid.Worksheet sheet = Field<unvell.ReoGrid.Worksheet>(form, "ws");
+                sheet["B3"] = "1000"; sheet["D3"] = "18"; sheet["E3"] = "180";
+                sheet["B4"] = "2000"; sheet["F4"] = "9"; sheet["G4"] = "180"; sheet["H4"] = "9"; sheet["I4"] = "180";
+                form.GetType().GetMethod("buildCustomObjct", Private).Invoke(form, null);
+                Assert.Equal(2, Field<System.Collections.IList>(form, "lstDataGSTR2TCSCreditReceived").Count);
+                Assert.True((bool)form.GetType().GetMethod("fncSavevalidationinGrid", Private).Invoke(form, null));
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
         static readonly Lazy<AppDomain> Program = new Lazy<AppDomain>(() =>
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
