@@ -83,5 +83,28 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { 1000m }, DALC.Fill("SELECT taxablevalue FROM gst_1b2csa WHERE assesseeid = @p0 AND premiseid = @p1 AND financialyear = 2024 AND month = 5 AND gstin = @p2",
                 "r", DALC.Params(assessee, assessee + 1, gstin)).Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDecimal(r[0])).ToArray());
         }
+
+        // Save on the B2CS amendment sheet (btnCalculate_Click) with a taxable value that is no number: the
+        // sheet marks that cell red, stores nothing and stays open for the correction.
+        [Fact]
+        public void B2csaSheetSaveMarksATaxableValueThatIsNoNumber()
+        {
+            long assessee = new Random().Next(100000000, 999999999);
+            string gstin = "27AAAAA" + assessee.ToString().Substring(0, 4) + "A1Z5";
+            DALC.Execute("INSERT INTO gst_partymaster (gstin) VALUES (@p0)", DALC.Params(gstin));
+            using (frm_GSTR_1B2CSA form = new frm_GSTR_1B2CSA())
+            {
+                form.SendOption(5, 2024, assessee, assessee + 1);
+                Worksheet sheet = (Worksheet)typeof(frm_GSTR_1B2CSA).GetField("_Sheet_Of_B2CSA", Private).GetValue(form);
+                object[] row = { gstin, "04-2024", "27-Maharashtra", "Goods", "Invoice", "Goods", gstin, "1,000 rupees", 18m, 180m, 0m, 0m, 0m, 0m, "Yes" };
+                for (int c = 0; c < row.Length; c++) sheet.Cells[(char)('A' + c) + "3"].Data = row[c];
+                ClosingMessages(f => f is frm_GSTR_1B2CSA, () =>
+                    typeof(frm_GSTR_1B2CSA).GetMethod("btnCalculate_Click", Private).Invoke(form, new object[] { form, EventArgs.Empty }));
+                Assert.Equal(Color.Red.ToArgb(), ((Color)sheet.Cells["H3"].Style.BackColor).ToArgb());
+                Assert.Equal("1,000 rupees", sheet.Cells["H3"].Data);
+            }
+            Assert.Empty(DALC.Fill("SELECT taxablevalue FROM gst_1b2csa WHERE assesseeid = @p0 AND premiseid = @p1",
+                "r", DALC.Params(assessee, assessee + 1)).Tables[0].Rows);
+        }
     }
 }
