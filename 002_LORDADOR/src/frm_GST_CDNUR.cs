@@ -377,11 +377,11 @@ namespace LORDADOR
                     string[] keyParts = new string[ConstantLookup2(1038636)];
                     keyParts[ConstantLookup2(1038640)] = urType;
                     keyParts[ConstantLookup2(1038644)] = LookupString(83423);
-                    keyParts[ConstantLookup2(1038648)] = Convert.ToString(Convert.ToDecimal(d.IgstRate));
+                    keyParts[ConstantLookup2(1038648)] = Convert.ToString(Convert.ToDecimal(d.IgstRate).ToString(LookupString(680503)));
                     keyParts[ConstantLookup2(1038652)] = LookupString(83423);
-                    keyParts[ConstantLookup2(1038656)] = Convert.ToString(Convert.ToDecimal(d.CgstRate));
+                    keyParts[ConstantLookup2(1038656)] = Convert.ToString(Convert.ToDecimal(d.CgstRate).ToString(LookupString(680503)));
                     keyParts[ConstantLookup2(1038660)] = LookupString(83423);
-                    keyParts[ConstantLookup2(1038664)] = Convert.ToString(Convert.ToDecimal(d.SgstRate));
+                    keyParts[ConstantLookup2(1038664)] = Convert.ToString(Convert.ToDecimal(d.SgstRate).ToString(LookupString(680503)));
                     string key = string.Concat(keyParts);
 
                     // Only the first row of a combination is recorded. Later duplicates keep the
@@ -764,7 +764,7 @@ namespace LORDADOR
             Worksheet a = grdGSTR1.CurrentWorksheet;
             int i = ConstantLookup2(1039324);
 
-            while (i < a.MaxContentRow)
+            while (i <= a.MaxContentRow + 1)
             {
                 if (Convert.ToString(a.Cells[LookupString(166713) + i.ToString()].Data).Trim().Length != 0)
                 {
@@ -773,7 +773,7 @@ namespace LORDADOR
                         d = new PartywiseSaleSummary();
                         d.UrType = TextNormalizer.FormatText(Convert.ToString(a.Cells[LookupString(166713) + i.ToString()].Data));
                         // Convert.ToDecimal turns a null cell into zero but throws FormatException
-                        // for text that does not parse as a number, and nothing here catches it.
+                        // for text that does not parse as a number; validateForm reports it.
                         d.NoteValue = Convert.ToDecimal(a.Cells[LookupString(166716) + i.ToString()].Data);
                         d.TaxableValue = Convert.ToDecimal(a.Cells[LookupString(96867) + i.ToString()].Data);
                         d.IgstRate = Convert.ToDecimal(a.Cells[LookupString(163497) + i.ToString()].Data);
@@ -849,7 +849,18 @@ namespace LORDADOR
 
             SetErrorPanel(ConstantLookup2(1039360) != 0);
             err.ClearErrors();
-            ListFunctionAdd();
+
+            try
+            {
+                ListFunctionAdd();
+            }
+            catch (FormatException ex)
+            {
+                StatusBar.WaitEnd();
+                btnGSTR.Enabled = ConstantLookup2(1039376) != 0;
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             if (ValidateRows())
             {
@@ -1108,8 +1119,8 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Reads the import sheet through OleDb and draws it into the grid. Errors are written to
-        /// the log only.
+        /// Reads the import sheet through OleDb and draws it into the grid. Connection errors are
+        /// written to the log only; any other error is logged and also shown.
         /// </summary>
         private void ImportExcel(string fileName)
         {
@@ -1202,6 +1213,7 @@ namespace LORDADOR
             catch (Exception ex)
             {
                 SingletonHolder23811.WriteLog(LookupString(1050271) + ex.Message);
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             TextNormalizer.FormatText(string.Format(LookupString(475477), importedRows.Count), LookupString(54827));
@@ -1650,11 +1662,13 @@ namespace LORDADOR
                 {
                     StatusBar.WaitEnd();
                 }
+
+                StatusBar.WaitEnd();
+                MessageBox.Show(LookupString(384206), GlobalVariable.ApplicationName,
+                    (MessageBoxButtons)ConstantLookup2(1040136), (MessageBoxIcon)ConstantLookup2(1040140));
             }
 
             StatusBar.WaitEnd();
-            MessageBox.Show(LookupString(384206), GlobalVariable.ApplicationName,
-                (MessageBoxButtons)ConstantLookup2(1040136), (MessageBoxIcon)ConstantLookup2(1040140));
         }
 
         /// <summary>
