@@ -103,5 +103,36 @@ namespace LORDADOR.Tests
             Assert.Equal(1, left.Rows.Count);
             Assert.Equal("07AAACG7002A1Z2", Convert.ToString(left.Rows[0]["gstin"]));
         }
+
+        // The section-wise summary of a GSTR-7 return (frm_Gstr7_SecwiseSummary.Fill_FirstSection): when the
+        // return holds outward figures but no inward row, the list shows both headings, the outward row and a
+        // total equal to the outward figures. The form runs without its layout; the list and the data set are
+        // given as the form makes them (columns and tables under their looked-up names).
+        [Fact]
+        public void SectionSummaryTotalsTheOutwardRowWhenNoInwardRowExists()
+        {
+            Func<int, string> name = Singletons.StringTable.LookupString;
+            DataSet data = new DataSet();
+            foreach (int table in new[] { 1185207, 1185230 })
+            {
+                DataTable rows = data.Tables.Add(name(table));
+                rows.Columns.Add("section_name", typeof(string));
+                rows.Columns.Add(name(1185296), typeof(int));
+                rows.Columns.Add(name(1185313), typeof(int));
+                foreach (int amount in new[] { 1185344, 1185367, 1185392, 1185423 }) rows.Columns.Add(name(amount), typeof(decimal));
+            }
+            data.Tables[0].Rows.Add("OUTWARD", 1, 3, 1000m, 180m, 0m, 0m);
+            data.Tables[1].Rows.Add("TDS", 2, 1, 500m, 90m, 0m, 0m);
+
+            frm_Gstr7_SecwiseSummary form = (frm_Gstr7_SecwiseSummary)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(frm_Gstr7_SecwiseSummary));
+            ListView list = new ListView();
+            for (int i = 0; i < 6; i++) list.Columns.Add("");
+            typeof(frm_Gstr7_SecwiseSummary).GetField("listView1", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, list);
+            typeof(frm_Gstr7_SecwiseSummary).GetField("SumitData", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, data);
+            typeof(frm_Gstr7_SecwiseSummary).GetMethod("Fill_FirstSection", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+
+            Assert.Equal(4, list.Items.Count);
+            Assert.Equal(new[] { "", "1000", "180", "0", "0" }, list.Items[3].SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Select(s => s.Text));
+        }
     }
 }
