@@ -216,6 +216,33 @@ namespace LORDADOR.Tests
             finally { form.Dispose(); }
         }
 
+        // The ITC-04 report (frm_GetReportITC04): a job worker's row under a section heading counts the lines of
+        // that section only, so a job worker with lines in two sections shows in each the count of its own lines,
+        // next to their summed amount. The form runs without its layout; the list and the lines are given as
+        // load_ITC04_TOTAL leaves them, the section's table number and heading number as the form looks them up.
+        [Fact]
+        public void ItcReportCountsOnlyTheLinesOfTheSectionShown()
+        {
+            int section = Singletons.ConstantLookup.ConstantLookup2(1735336), other = section + 1;
+            frm_GetReportITC04 form = (frm_GetReportITC04)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(frm_GetReportITC04));
+            WebControl.WebListView list = new WebControl.WebListView();
+            typeof(frm_GetReportITC04).GetField("lsvMain", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, list);
+            typeof(frm_GetReportITC04).GetField("jrlList2", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new List<cls_JobWork_ITC_04>
+            {
+                new cls_JobWork_ITC_04 { GSTin = "27AAACJ1111A1Z1", Table = section, Amount = 1000m },
+                new cls_JobWork_ITC_04 { GSTin = "27AAACJ1111A1Z1", Table = section, Amount = 500m },
+                new cls_JobWork_ITC_04 { GSTin = "27AAACJ1111A1Z1", Table = other, Amount = 250m },
+            });
+            ListViewItem heading = list.Items.Add("heading");
+            typeof(frm_GetReportITC04).GetMethod("display_Input_Supply_Method_Count_Amount", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { heading, Singletons.ConstantLookup.ConstantLookup2(358292) });
+
+            Assert.Equal(2, list.Items.Count);
+            Assert.Equal("27AAACJ1111A1Z1", list.Items[1].Text);
+            Assert.Equal("2", list.Items[1].SubItems[1].Text);
+            Assert.Equal("1500", list.Items[1].SubItems[2].Text);
+        }
+
         // The job work to manufacturer screen (JobWorkToMfgForm, MDIMain.OnToMfFormClick): a right-click on
         // a row of the sheet keeps that row for the menu (OnGridCellMouseDown), and the menu's "check this
         // taxpayer" item (VerifyTaxpayerRow, the layout's cutMenuItem) searches the GSTIN of that row's
