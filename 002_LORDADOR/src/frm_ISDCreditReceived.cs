@@ -282,9 +282,10 @@ namespace LORDADOR
             if (this.iBll.Save_Update(ref this.iWebtelException))
             {
                 MessageBox.Show(StringTable.LookupString(163522), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1284276), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1284280));
-                // On success the list is cleared, so saved rows reappear only when the form is
-                // opened again.
+                // On success the list is cleared and filled again from the stored records, so
+                // saved rows come back with their ids.
                 CancelAll();
+                DataSendToGrid();
                 dtpInvoiceDate.Checked = ConstantLookup.ConstantLookup2(1284284) != 0;
                 return;
             }
