@@ -148,5 +148,26 @@ namespace LORDADOR.Tests
                 form.Dispose();
             }
         }
+
+        // The HSN summary of outward supplies: a line typed into the last row of the sheet (row 200) is stored by
+        // the Save button like any other line.
+        [Fact]
+        public void HsnLineTypedIntoTheLastSheetRowIsStoredOnSave()
+        {
+            long assessee = new Random().Next(100000000, 999999999);
+            frm_HSN_summary_outwardsupplies form = new frm_HSN_summary_outwardsupplies();
+            try
+            {
+                form.SendOption(2017, assessee, assessee + 1, 1, 5);
+                unvell.ReoGrid.Worksheet sheet = Field<unvell.ReoGrid.ReoGridControl>(form, "RGHSNSummary").CurrentWorksheet;
+                object[] line = { "1", "998316", "Repair services", "NOS", 1m, 118m, 100m, 18m, 0m, 0m, 0m };
+                for (int c = 0; c < line.Length; c++)
+                    sheet.Cells[(char)('A' + c) + "200"].Data = line[c];
+                MethodInfo save = form.GetType().GetMethod("UpdateData", Private, null, new[] { typeof(object), typeof(EventArgs) }, null);
+                WithMessagesClosed(() => save.Invoke(form, new object[] { form, EventArgs.Empty }));
+                Assert.Equal("998316", DALC.Scalar("SELECT string_agg(hsncode, ',') FROM gst_1rhsnsummary_outsup WHERE uidassessee = @p0", DALC.Params(assessee)));
+            }
+            finally { form.Dispose(); }
+        }
     }
 }
