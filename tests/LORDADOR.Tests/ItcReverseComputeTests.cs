@@ -79,5 +79,25 @@ namespace LORDADOR.Tests
             System.Data.DataRow stored = Assert.Single(DALC.Fill("SELECT totalinput, stockbeforeshift FROM gst_itcreversecompute WHERE assesseeid = @p0", "c", DALC.Params(assessee)).Tables[0].Rows.Cast<System.Data.DataRow>());
             Assert.Equal(new object[] { 500m, 0m }, stored.ItemArray.Select(Convert.ToDecimal).Cast<object>().ToArray());
         }
+
+        // The ITC reverse computation: a new record computed on the screen and computed again from the same screen
+        // after a figure is changed is stored once, with the changed figure.
+        [Fact]
+        public void ItcReverseComputeComputedTwiceOnOneScreenStoresOneRecord()
+        {
+            long assessee = 700000000 + new Random().Next(1000000);
+            using (frm_ITCReverseCompute form = new frm_ITCReverseCompute())
+            {
+                form.SendOption(assessee, assessee + 1, 2024, 7, 0);
+                foreach (string box in new[] { "totalInputTextBox", "totalInputServiceTextBox", "totalCapitalGoodsTextBox", "igstPayableRcmTextBox", "stockBeforeShiftTextBox", "stockAfterShiftTextBox",
+                    "capitalGoodsBeforeShiftTextBox", "capitalGoodsAfterShiftTextBox", "inputChangeTextBox", "inputServicesChangeTextBox", "capitalGoodsChangeTextBox", "excessItcReversalTextBox" })
+                    Field<TextBox>(form, box).Text = "300";
+                Click(form, "computeButton_Click");
+                Field<TextBox>(form, "excessItcReversalTextBox").Text = "40";
+                Click(form, "computeButton_Click");
+            }
+            Assert.Equal(1, StoredRows(assessee));
+            Assert.Equal(40m, Convert.ToDecimal(DALC.Scalar("SELECT excessitcreversalnoticercm FROM gst_itcreversecompute WHERE assesseeid = @p0", DALC.Params(assessee))));
+        }
     }
 }
