@@ -19,15 +19,10 @@ namespace LORDADOR
                 // Nothing is exported when the dialog is cancelled or the chosen name is blank.
                 if (saveFileDialog.ShowDialog() == DialogResult.OK && !string.IsNullOrWhiteSpace(saveFileDialog.FileName))
                 {
+                    Microsoft.Office.Interop.Excel.Application application = null;
+                    Microsoft.Office.Interop.Excel.Workbook workbook = null;
                     try
                     {
-                        // The target is removed first because File.Move at the end throws if the
-                        // destination already exists. A failed delete ends in the catch block
-                        // before any work starts.
-                        if (File.Exists(saveFileDialog.FileName))
-                        {
-                            File.Delete(saveFileDialog.FileName);
-                        }
                         Singletons.StatusBar.MakeWait();
                         Singletons.StatusBar.SetMessage("Please wait...");
                         Singletons.StatusBar.SetSubMessage("Exporting GSTR-1 Data to Excel...");
@@ -35,7 +30,7 @@ namespace LORDADOR
                         // Excel is started through COM from a class id kept in the string table.
                         // If that class is not registered, CreateInstance throws and the catch
                         // block reports it.
-                        Microsoft.Office.Interop.Excel.Application application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
+                        application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
                         exportExcelData.AppendLine(StringTable.LookupString(358633));
                         exportExcelData.AppendLine(StringTable.LookupString(358646));
                         exportExcelData.AppendLine(StringTable.LookupString(358659));
@@ -70,7 +65,6 @@ namespace LORDADOR
                         exportExcelData.AppendLine(StringTable.LookupString(645459));
                         exportExcelData.AppendLine(StringTable.LookupString(645629));
                         exportExcelData.AppendLine(StringTable.LookupString(127768));
-                        Microsoft.Office.Interop.Excel.Workbook workbook;
                         // num starts at 1 and is never reset per customer, so serial numbers run
                         // on across all customers. The same counter drives the alternating row
                         // style.
@@ -164,8 +158,16 @@ namespace LORDADOR
                         // end. The workbook is released before the application that owns it.
                         this.ReleaseComObject(workbook);
                         this.ReleaseComObject(application);
+                        workbook = null;
+                        application = null;
                         // The text copy is no longer needed once the converted file exists.
                         File.Delete(Application.StartupPath + StringTable.LookupString(646106));
+                        // The target is removed just before the move because File.Move throws if
+                        // the destination already exists.
+                        if (File.Exists(saveFileDialog.FileName))
+                        {
+                            File.Delete(saveFileDialog.FileName);
+                        }
                         File.Move(Application.StartupPath + StringTable.LookupString(646127), saveFileDialog.FileName);
                         // After a successful Move the source no longer exists, and File.Delete
                         // does not throw for a missing file.
@@ -180,6 +182,16 @@ namespace LORDADOR
                         // The wait state is cleared here too, because an exception can leave it
                         // set from the try block.
                         Singletons.StatusBar.RemoveWait();
+                        if (workbook != null)
+                        {
+                            try { workbook.Close(false, Type.Missing, Type.Missing); } catch { }
+                            this.ReleaseComObject(workbook);
+                        }
+                        if (application != null)
+                        {
+                            try { application.Quit(); } catch { }
+                            this.ReleaseComObject(application);
+                        }
                         TextNormalizer.ShowValidationMessage(StringTable.LookupString(646148) + ex.Message, StringTable.LookupString(54827));
                     }
                 }
