@@ -22,15 +22,10 @@ namespace LORDADOR
                     {
                         if (!string.IsNullOrEmpty(saveFileDialog1.FileName))
                         {
+                            Excel.Application excelApp = null;
+                            Excel.Workbook workbook = null;
                             try
                             {
-                                // File.Copy below is called without overwrite and throws if the
-                                // target exists, so the user's chosen file is removed first; if
-                                // the export then fails, that file is already gone.
-                                if (System.IO.File.Exists(saveFileDialog1.FileName))
-                                {
-                                    System.IO.File.Delete(saveFileDialog1.FileName);
-                                }
                                 Singletons.StatusBar.Show();
                                 Singletons.StatusBar.SetHeader(StringTable.LookupString(360444));
                                 Singletons.StatusBar.SetMessage(StringTable.LookupString(53112));
@@ -38,7 +33,7 @@ namespace LORDADOR
                                 // Excel is started by COM activation from a class id. If no
                                 // matching server is registered, this throws and the error goes to
                                 // the catch below.
-                                Excel.Application excelApp = (Excel.Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(new System.Guid(StringTable.LookupString(148191))));
+                                excelApp = (Excel.Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(new System.Guid(StringTable.LookupString(148191))));
 
                                 stringBuilder.Append(StringTable.LookupString(358633));
                                 stringBuilder.Append(StringTable.LookupString(358646));
@@ -66,7 +61,6 @@ namespace LORDADOR
                                 stringBuilder.Append(StringTable.LookupString(645629));
                                 stringBuilder.Append(StringTable.LookupString(127768));
 
-                                Excel.Workbook workbook;
                                 // rowNumber is both the serial number printed in the first cell
                                 // and the parity that picks the row class.
                                 int rowNumber = 1;
@@ -175,10 +169,18 @@ namespace LORDADOR
                                 excelApp.Quit();
                                 this.ReleaseComObject(workbook);
                                 this.ReleaseComObject(excelApp);
+                                workbook = null;
+                                excelApp = null;
                                 System.IO.File.Delete(SingletonHolder05919.GetTempFolder() + StringTable.LookupString(646106));
 
                                 // The user's file is written only after Excel has been released
                                 // and the first temp file removed.
+                                // File.Copy is called without overwrite and throws if the target
+                                // exists, so the user's chosen file is removed just before it.
+                                if (System.IO.File.Exists(saveFileDialog1.FileName))
+                                {
+                                    System.IO.File.Delete(saveFileDialog1.FileName);
+                                }
                                 System.IO.File.Copy(SingletonHolder05919.GetTempFolder() + StringTable.LookupString(646127), saveFileDialog1.FileName);
                                 System.IO.File.Delete(SingletonHolder05919.GetTempFolder() + StringTable.LookupString(646127));
                                 // The status bar is closed on both the success and failure paths
@@ -189,6 +191,16 @@ namespace LORDADOR
                             catch (System.Exception exception)
                             {
                                 Singletons.StatusBar.Close();
+                                if (workbook != null)
+                                {
+                                    try { workbook.Close(false, Type.Missing, Type.Missing); } catch { }
+                                    this.ReleaseComObject(workbook);
+                                }
+                                if (excelApp != null)
+                                {
+                                    try { excelApp.Quit(); } catch { }
+                                    this.ReleaseComObject(excelApp);
+                                }
                                 TextNormalizer.ShowError(StringTable.LookupString(646148) + exception.Message, StringTable.LookupString(54827));
                             }
                         }
