@@ -513,5 +513,40 @@ namespace LORDADOR.Tests
                 File.Delete(file);
             }
         }
+
+        // The save-data window lists the B2CL invoices it is handed: the invoice's row carries its first item, and each
+        // further item gets a row of its own with its rate and amounts. The window is made without its constructor, as
+        // in KeyInSaveDataSearchBoxSelectsTheFirstMatchingParty, and the designer's item grid is laid on it.
+        [Fact]
+        public void B2clInvoiceIsListedWithEachOfItsItems()
+        {
+            var form = (frm_InvoiceDetails_savedata)FormatterServices.GetUninitializedObject(typeof(frm_InvoiceDetails_savedata));
+            var grid = new DataGridView { AllowUserToAddRows = false };
+            string[] names = { "FirstDataColumn", "SecondDataColumn", "colInvoiceDate", "FourthDataColumn", "FifthDataColumn", "SixthDataColumn", "SeventhDataColumn", "EighthDataColumn", "NinthDataColumn", "TenthDataColumn", "EleventhDataColumn", "TwelfthDataColumn", "ThirteenthDataColumn" };
+            foreach (string name in names)
+            {
+                DataGridViewColumn column = name == "FirstDataColumn" ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                column.Name = name;
+                grid.Columns.Add(column);
+                typeof(frm_InvoiceDetails_savedata).GetField(name, Members).SetValue(form, column);
+            }
+            typeof(frm_InvoiceDetails_savedata).GetField("itemGrid", Members).SetValue(form, grid);
+            var items = new[]
+            {
+                new GSTR1B2CLitem { num = 1, itm_det = new B2clItemDetail { rt = 18, txval = 1000, iamt = 180 } },
+                new GSTR1B2CLitem { num = 2, itm_det = new B2clItemDetail { rt = 12, txval = 500, iamt = 60 } },
+            };
+            var invoice = new GSTR1B2CLInv { inum = "L1", idt = "05-04-2018", val = 1740, itms = items };
+
+            form.BindB2clInvoices(new List<GSTR1B2CLInvoicedata> { new GSTR1B2CLInvoicedata { pos = "29", inv = new[] { invoice } } });
+
+            Assert.Equal(2, grid.Rows.Count);
+            Assert.Equal("L1", grid.Rows[0].Cells["SecondDataColumn"].Value);
+            Assert.Equal("1000", grid.Rows[0].Cells["SeventhDataColumn"].Value);
+            Assert.Equal("180", grid.Rows[0].Cells["EighthDataColumn"].Value);
+            Assert.Equal("12", grid.Rows[1].Cells["SixthDataColumn"].Value);
+            Assert.Equal("500", grid.Rows[1].Cells["SeventhDataColumn"].Value);
+            Assert.Equal("60", grid.Rows[1].Cells["EighthDataColumn"].Value);
+        }
     }
 }
