@@ -129,7 +129,7 @@ namespace LORDADOR
                 // them, and then they are restored.
                 dat = dat.Replace(Environment.NewLine, StringTable.LookupString(382817)).Replace("GSTIN", StringTable.LookupString(63417));
                 dat = dat.Replace(StringTable.LookupString(382817), Environment.NewLine);
-                dat = dat.TrimEnd(new char[] { '\n' });
+                dat = dat.TrimEnd(new char[] { '\r', '\n' });
 
                 // A single remaining line is repeated once for each selected row, so one copied
                 // row fills the whole selection.
