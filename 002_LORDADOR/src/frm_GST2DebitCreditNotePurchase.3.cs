@@ -24,7 +24,7 @@ namespace LORDADOR
 
         private void OnCollapseLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ApplySplitLayout();
+            ApplySplitLayout(false);
         }
 
         /// <summary>
