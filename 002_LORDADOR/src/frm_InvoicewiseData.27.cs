@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.IO;
+using System.Net;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
@@ -120,11 +121,11 @@ namespace LORDADOR
                                 if (iColumnIndex > ConstantLookup.ConstantLookup2(568668) && col == iColumnIndex
                                     && SingletonHolder2224.jdci(dr2.SubItems[col].Text).Contains(StringTable.LookupString(65568)))
                                 {
-                                    colum_datavalue = string.Concat(StringTable.LookupString(66862), dr2.SubItems[col].Text);
+                                    colum_datavalue = string.Concat(StringTable.LookupString(66862), WebUtility.HtmlEncode(dr2.SubItems[col].Text));
                                 }
                                 else
                                 {
-                                    colum_datavalue = dr2.SubItems[col].Text;
+                                    colum_datavalue = WebUtility.HtmlEncode(dr2.SubItems[col].Text);
                                 }
 
                                 if (ishaveData)
@@ -176,23 +177,40 @@ namespace LORDADOR
                 {
                     File.Delete(strFilePath);
                 }
+                if (File.Exists(strExcelPath))
+                {
+                    File.Delete(strExcelPath);
+                }
                 File.WriteAllText(strFilePath, html.ToString());
 
                 // Excel is driven through COM. The workbook is closed before Quit, and the
                 // workbook is released before the application, so no runtime callable wrapper
                 // keeps the Excel process alive.
                 Excel.Application objAppexcel = new Excel.Application();
-                Excel.Workbook objBookexcel = objAppexcel.Workbooks.Open(strFilePath, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
+                Excel.Workbook objBookexcel = null;
+                try
+                {
+                    objBookexcel = objAppexcel.Workbooks.Open(strFilePath, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
                                                                          Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
                                                                          Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                objBookexcel.SaveAs(strExcelPath, (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(568728), Type.Missing,
-                                    Type.Missing, Type.Missing, Type.Missing,
-                                    (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(568732), Type.Missing, Type.Missing,
-                                    Type.Missing, Type.Missing, Type.Missing);
-                objBookexcel.Close(Type.Missing, Type.Missing, Type.Missing);
-                objAppexcel.Quit();
-                ReleaseComObject(objBookexcel);
-                ReleaseComObject(objAppexcel);
+                    objBookexcel.SaveAs(strExcelPath, (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(568728), Type.Missing,
+                                        Type.Missing, Type.Missing, Type.Missing,
+                                        (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(568732), Type.Missing, Type.Missing,
+                                        Type.Missing, Type.Missing, Type.Missing);
+                }
+                finally
+                {
+                    if (objBookexcel != null)
+                    {
+                        objBookexcel.Close(Type.Missing, Type.Missing, Type.Missing);
+                    }
+                    objAppexcel.Quit();
+                    if (objBookexcel != null)
+                    {
+                        ReleaseComObject(objBookexcel);
+                    }
+                    ReleaseComObject(objAppexcel);
+                }
                 File.Copy(strExcelPath, saved.FileName, ConstantLookup.ConstantLookup2(568736) != 0);
                 File.Delete(strFilePath);
                 File.Delete(strExcelPath);
