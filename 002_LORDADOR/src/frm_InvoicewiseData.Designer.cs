@@ -189,6 +189,8 @@ namespace LORDADOR
                 filter[ConstantLookup.ConstantLookup2(556600)] = partyGstin;
                 filter[ConstantLookup.ConstantLookup2(556604)] = StringTable.LookupString(654527);
                 total = SharedHolder0012.ToDecimal(total, Singleton3425.ToDecimal(InstanceHolder091.Compute(salesTable, expression, InstanceHolder30510.ConcatAll(filter))));
+                filter[ConstantLookup.ConstantLookup2(556604)] = StringTable.LookupString(654564);
+                total = SingletonHolder1199.Add(total, Singleton3425.ToDecimal(InstanceHolder091.Compute(salesTable, expression, InstanceHolder30510.ConcatAll(filter))));
                 filter = new object[ConstantLookup.ConstantLookup2(556608)];
                 filter[ConstantLookup.ConstantLookup2(556612)] = StringTable.LookupString(430740);
                 filter[ConstantLookup.ConstantLookup2(556616)] = ConstantLookup.ConstantLookup2(556620);
