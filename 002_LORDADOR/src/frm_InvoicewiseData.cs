@@ -17,7 +17,7 @@ namespace LORDADOR
 {
     public partial class frm_InvoicewiseData : Form
     {
-        private const string PartyIdFormat = "PARTY_ID_FORMAT";
+        private const string PartyIdFormat = "D";
 
         #region Private Members
         private long _partyId;
@@ -190,9 +190,8 @@ namespace LORDADOR
                             }
                             var itemsList1 = listView1.Items.Add("" + sno);
                             // The party column shows partyid formatted through PartyIdFormat and
-                            // then joined to posvat. The format string is used as a custom numeric
-                            // format, so its letters pass through as literals according to .NET
-                            // custom format rules.
+                            // then joined to posvat. The format string is the standard decimal
+                            // format, so the id shows as plain digits.
                             itemsList1.SubItems.Add(Convert.ToInt32(G.partyid).ToString(PartyIdFormat) + G.posvat);
                             itemsList1.SubItems.Add("" + G.gstin);
                             itemsList1.SubItems.Add("" + G.invoicenumber);
