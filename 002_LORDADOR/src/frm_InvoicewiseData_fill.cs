@@ -550,8 +550,9 @@ namespace LORDADOR
                 SharedHolder3212.hhip(Sentinel3643.hitp(rowItem), InstanceHolder1607.jilx(Sentinel1792.gpbj(row, StringTable.LookupString(617988))));
                 SharedHolder3212.hhip(Sentinel3643.hitp(rowItem), Sentinel2932.gpkf(IntConverter.ggbc(Sentinel1792.gpbj(row, StringTable.LookupString(653998)))));
 				            
-				// The fifth cell comes from the supply-type column. It gets one of two labels,
-				// decided by the same IsSecondarySource comparison section 2 uses on note types.
+				// The fifth cell comes from the supply-type column. It is empty when that column is
+				// empty, else one of two labels decided by the same IsSecondarySource comparison
+				// section 2 uses on note types.
 				if (InstanceHolder27612.IsPrimarySource(InstanceHolder1607.jilx(Sentinel1792.gpbj(row, StringTable.LookupString(163488))), ""))
 				{
 					// This reads the same column as the test above, so the label always matches
@@ -565,6 +566,10 @@ namespace LORDADOR
 					{
                         SharedHolder3212.hhip(Sentinel3643.hitp(rowItem), StringTable.LookupString(654141));
                     }
+				}
+				else
+				{
+                    SharedHolder3212.hhip(Sentinel3643.hitp(rowItem), "");
 				}
 
 				amount = Singleton3425.gebo(Sentinel1792.gpbj(row, StringTable.LookupString(654005)));
@@ -637,6 +642,10 @@ namespace LORDADOR
 					{
                         SharedHolder3212.hhip(Sentinel3643.hitp(rowItem), StringTable.LookupString(654141));
                     }
+				}
+				else
+				{
+                    SharedHolder3212.hhip(Sentinel3643.hitp(rowItem), "");
 				}
 
 				amount = Singleton3425.gebo(Sentinel1792.gpbj(row, StringTable.LookupString(654005)));
