@@ -549,9 +549,9 @@ namespace LORDADOR
             AddSheet(StringTable.LookupString(293493), StringTable.LookupString(1055444), (ushort)ConstantLookup.ConstantLookup2(1048640), (unvell.ReoGrid.ReoGridHorAlign)ConstantLookup.ConstantLookup2(1048644), (unvell.ReoGrid.ReoGridVerAlign)ConstantLookup.ConstantLookup2(1048648));
             AddSheet(StringTable.LookupString(293515), StringTable.LookupString(52876), (ushort)ConstantLookup.ConstantLookup2(1048652), (unvell.ReoGrid.ReoGridHorAlign)ConstantLookup.ConstantLookup2(1048656), (unvell.ReoGrid.ReoGridVerAlign)ConstantLookup.ConstantLookup2(1048660));
 
-            // _headerRow is added to, not assigned, so its value depends on how many times the
-            // sheet has been built.
-            _headerRow += ConstantLookup.ConstantLookup2(1048664);
+            // _headerRow is assigned, not added to, so its value is the same however many times
+            // the sheet has been built.
+            _headerRow = ConstantLookup.ConstantLookup2(1048664);
             worksheet.Ranges[string.Concat(StringTable.LookupString(166713), _headerRow)].Select();
             // These formats and the read-only flag run down to _rowCount. Rows added beyond that
             // count do not get them.
@@ -588,7 +588,7 @@ namespace LORDADOR
             int firstInvalidRow = ConstantLookup.ConstantLookup2(1048728);
             // Only rows with a nature are checked. Numbers typed on a row with no nature are
             // neither validated nor saved.
-            for (int row = ConstantLookup.ConstantLookup2(1048732); row <= worksheet.MaxContentRow; row += ConstantLookup.ConstantLookup2(1048760))
+            for (int row = ConstantLookup.ConstantLookup2(1048732); row <= worksheet.MaxContentRow + ConstantLookup.ConstantLookup2(1048872); row += ConstantLookup.ConstantLookup2(1048760))
             {
                 unvell.ReoGrid.Cell natureCell = worksheet.Cells[StringTable.LookupString(166716) + row.ToString()];
                 if (Convert.ToString(natureCell.Data) != "")
@@ -739,6 +739,10 @@ namespace LORDADOR
                         return;
                     }
                     GetValues(MonthId);
+                }
+                else
+                {
+                    MessageBox.Show(WebtelException.CheckExceptionMessage.Return_exceptionncld(objExecution), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else
@@ -966,14 +970,15 @@ namespace LORDADOR
         {
             int rowNo = ConstantLookup.ConstantLookup2(1049160);
             int serialNo = ConstantLookup.ConstantLookup2(1049164);
+            _loadedRowCount = 0;
             // Table index 0 must exist. In GetValues a failure here is caught and shown. On the
             // GetPreviousData path it is not caught.
             foreach (DataRow dr in ds.Tables[ConstantLookup.ConstantLookup2(1049168)].Rows)
             {
                 Add_Rows(dr, rowNo, serialNo);
                 serialNo += ConstantLookup.ConstantLookup2(1049172);
-                // This only grows. It is reset only after a successful clear, so each load adds to
-                // it, and the clear-row actions use it as the number of rows to remove.
+                // It is reset at the start of each load and after a successful clear, and the
+                // clear-row actions use it as the number of rows to remove.
                 _loadedRowCount += ConstantLookup.ConstantLookup2(1049176);
                 rowNo += ConstantLookup.ConstantLookup2(1049180);
             }
@@ -1062,6 +1067,10 @@ namespace LORDADOR
                     row = _selectedRow + ConstantLookup.ConstantLookup2(1049252);
                     if (Convert.ToInt64(worksheet.Cells[StringTable.LookupString(293787) + row.ToString()].Data) > ConstantLookup.ConstantLookup2(1049256))
                     {
+                        for (int n = ConstantLookup.ConstantLookup2(1049320); n < _loadedRowCount + ConstantLookup.ConstantLookup2(1049328); n += ConstantLookup.ConstantLookup2(1049324))
+                        {
+                            invoiceIds.Add(Convert.ToString(worksheet.Cells[StringTable.LookupString(293787) + n.ToString()].Data));
+                        }
                         for (int i = ConstantLookup.ConstantLookup2(1049260); i < _loadedRowCount + ConstantLookup.ConstantLookup2(1049304); i += ConstantLookup.ConstantLookup2(1049300))
                         {
                             objInvoiceIssuedDetails = new GST_InvoicesIssued_BLL();
