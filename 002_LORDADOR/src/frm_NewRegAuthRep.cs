@@ -236,7 +236,10 @@ namespace LORDADOR
 					// rather than a new entry.
 					this.ResetForm();
 					this.LoadAuthRepresentative();
-					A.frv.belo(A.ey.nxg.rah);
+					if (A.ey.nxg != null)
+					{
+						A.frv.belo(A.ey.nxg.rah);
+					}
 				}
 				else
 				{
