@@ -309,7 +309,7 @@ namespace LORDADOR
             {
                 // This is called only after GenerateChalan succeeded. Any exception, including a
                 // missing session, is turned into the failure code, and in that case lstNotice1
-                // keeps its previous contents.
+                // is cleared, so a list from an earlier load is not downloaded or saved again.
                 Generatechalan objGenerate = SingletonHolder0286.gbvg();
                 InstanceHolder23611.gkcv(objGenerate, StringTable.LookupString(423770), StringTable.LookupString(63997), ConstantLookup.ConstantLookup2(238408) != 0,
                     StringTable.LookupString(423902), objGenerate.cookies, StringTable.LookupString(156299), StringTable.LookupString(226015),
@@ -334,6 +334,7 @@ namespace LORDADOR
             catch (Exception ex)
             {
                 iResult = ConstantLookup.ConstantLookup2(238436);
+                lstNotice1 = null;
                 string strError = DataRowGetter.gvlw(ex);
             }
             return iResult;
@@ -377,12 +378,22 @@ namespace LORDADOR
                             new string[ConstantLookup.ConstantLookup2(238464)]);
                         // strFilePath is relative to the gvoq base folder. DownloadNotice and
                         // ViewAssessment_Files join the same base, so keep this path relative.
-                        FileStream fileStream = SingletonHolder2825.jgih(string.Concat(SingletonHolder05919.gvoq(), strFilePath));
-                        HarborGlacierHolder.hflr(objGenerate, responseStream, fileStream);
-                        InstanceHolder2916.jaun(responseStream);
-                        SingletonHolder20213.hjof(responseStream);
-                        InstanceHolder2916.jaun(fileStream);
-                        SingletonHolder20213.hjof(fileStream);
+                        FileStream fileStream = null;
+                        try
+                        {
+                            fileStream = SingletonHolder2825.jgih(string.Concat(SingletonHolder05919.gvoq(), strFilePath));
+                            HarborGlacierHolder.hflr(objGenerate, responseStream, fileStream);
+                        }
+                        finally
+                        {
+                            InstanceHolder2916.jaun(responseStream);
+                            SingletonHolder20213.hjof(responseStream);
+                            if (fileStream != null)
+                            {
+                                InstanceHolder2916.jaun(fileStream);
+                                SingletonHolder20213.hjof(fileStream);
+                            }
+                        }
                         iResult = ConstantLookup.ConstantLookup2(238468);
                         // With a non-zero iSkipRegister the file is written but never entered in
                         // _hashTable. btnView_Click and SaveNotices then find no path for that
@@ -424,7 +435,7 @@ namespace LORDADOR
         {
             DataGridView objGridView = (DataGridView)sender;
             string Msg = "";
-            if (e.ColumnIndex == dgcfile.Index)
+            if (e.ColumnIndex == dgcfile.Index && e.RowIndex >= 0)
             {
                 if (objGridView[e.ColumnIndex, e.RowIndex] is DataGridViewButtonCell)
                 {
