@@ -40,6 +40,7 @@ namespace LORDADOR
         bool IsRegister = false;
         List<PartywiseSaleSummary> ListPartywiseSaleSummaryE;
         List<PartywiseSaleSummary> ListPartywiseSaleSummaryEGrouped;
+        System.Drawing.Font HeaderFont = new System.Drawing.Font("Arial", 8, FontStyle.Bold);
         public frm_POSSaleSummary()
         {
             InitializeComponent();
@@ -126,6 +127,7 @@ namespace LORDADOR
             // one. Both must end up true before the join runs.
             IsPremise = false;
             IsRegister = false;
+            dtSaleRegister = null;
             // This relies on MasterCall having run first. ds_game is read here without a null
             // check.
             if (ds_game.Tables[Singletons.StringTable.LookupString(40223)] != null)
@@ -140,8 +142,8 @@ namespace LORDADOR
                 }
             }
 
-            // A non-empty first register table does not set a flag. Only the party table and the
-            // second register table decide whether the join runs.
+            // A non-empty first register table does not set a flag. The join instead checks that
+            // its field was set here.
             if (ds_gamw.Tables[Singletons.StringTable.LookupString(45443)] != null)
             {
                 if (ds_gamw.Tables[Singletons.StringTable.LookupString(45443)].Rows.Count > 0)
@@ -160,15 +162,15 @@ namespace LORDADOR
                     IsRegister = true;
                 }
             }
-            // If either the party table or the second register table is absent or empty, the list
+            // If the party table or either register table is absent or empty, the list
             // is left as it was. A null list makes DataBinding1 add nothing.
-            if (IsPremise == true && IsRegister == true)
+            if (IsPremise == true && IsRegister == true && dtSaleRegister != null)
             {
                 // Inner joins: a sale-register row is kept only when its party id matches a party
                 // row and that party id also matches at least one row of the second register
-                // table. Unmatched rows on any side are dropped. A party with 3 rows in the second
-                // table yields 3 entries per matching register row.
-                ListPartywiseSaleSummaryE = ((from SRRow in dtSaleRegister.AsEnumerable()
+                // table. Unmatched rows on any side are dropped. Only the first sale-register row
+                // per party id is used, so a party with 3 rows in the second table yields 3 entries.
+                ListPartywiseSaleSummaryE = ((from SRRow in dtSaleRegister.AsEnumerable().GroupBy(r => r.Field<long>(Singletons.StringTable.LookupString(323033))).Select(g => g.First())
                                               join PRow in dtPremise.AsEnumerable()
                                                     on SRRow.Field<long>(Singletons.StringTable.LookupString(323033)) equals PRow.Field<long>(Singletons.StringTable.LookupString(39952))
                                               join SRRRow in dtSaleRegisterR.AsEnumerable()
@@ -231,8 +233,7 @@ namespace LORDADOR
                         // The header row uses a deeper yellow than the following rows so each
                         // party block stands out.
                         _item.BackColor = Color.FromArgb(255, 255, 128);
-                        _item.Font = new
-                         System.Drawing.Font("Arial", 8, FontStyle.Bold);
+                        _item.Font = HeaderFont;
 
                         // Totals are taken over every joined entry whose PartyName matches, not by
                         // PartyId. For example, entries with taxable values 100.00 and 250.00 give
@@ -310,6 +311,10 @@ namespace LORDADOR
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing)
+            {
+                HeaderFont.Dispose();
+            }
         }
 
         private void InitializeComponent()
