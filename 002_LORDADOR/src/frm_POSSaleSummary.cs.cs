@@ -79,6 +79,8 @@ namespace LORDADOR
 		/// </summary>
 		string My_Currency=LookupString(140918);
 		
+		Font boldRowFont=new Font("Courier New",10,FontStyle.Bold);
+		
 		/// <summary>
 		/// Fills the form for one financial year, assessee, premise and month. The order matters:
 		/// GetSaleRegisterInDataSet calls GetFullDataTable, which reads dsMonth, so
@@ -120,6 +122,10 @@ namespace LORDADOR
 			obj= new GSTBLL.PartyMaster_BLL();
 			dsMonth= obj.Get_AssesseeParties(this._AssesseeId,this._PremiseId,out objerr);
 			obj=null;
+			if(objerr!=null && objerr.HasError)
+			{
+				MessageBox.Show(objerr.Message);
+			}
 		}
 		
 		/// <summary>
@@ -136,6 +142,10 @@ namespace LORDADOR
 			objmaster= new GSTBLL.GST_SaleRegisterMaster_BLL();
 			DsAssesse= objmaster.Get_PosSaleSummaryDataset(this._AssesseeId,this._PremiseId,this._Fyear,this._MonthId,out objerr);
 			objmaster=null;
+			if(objerr!=null && objerr.HasError)
+			{
+				MessageBox.Show(objerr.Message);
+			}
 			if(DsAssesse!=null)
 			{
 				if(DsAssesse.Tables.Count > 0)
@@ -261,7 +271,7 @@ namespace LORDADOR
 						ListViewItem lst=listManagerSaleSummary.Items.Add(PartywiseTable.VendorName);
 						
 						lst.BackColor=Color.FromArgb(ConstantLookup2(576624),ConstantLookup2(576628),ConstantLookup2(576632));
-						lst.Font=new Font("Courier New",10,FontStyle.Bold);
+						lst.Font=boldRowFont;
 						// Each entry is one HSN line, so the sums add up all lines of the party.
 						// For example, taxable values 100.00 and 250.00 show as 350.00. The filter
 						// is never empty, because the party itself came from LstPartywise.
@@ -269,7 +279,7 @@ namespace LORDADOR
 						// SubItems must be added in column order (taxable, CGST, SGST, IGST, cess)
 						// to line up with colTaxable through colCess. The item text fills
 						// colParty.
-						lst.SubItems.Add(I.Enumerable.Sum(list1,r=> r.TotalGstinOfSaleReg).ToString(My_Currency));
+						lst.SubItems.Add(I.Enumerable.Sum(list1,r=> r.TaxableValue).ToString(My_Currency));
 						lst.SubItems.Add(I.Enumerable.Sum(list1,r=> r.TotalCgstDutyTaxOfSaleReg).ToString(My_Currency));
 						lst.SubItems.Add(I.Enumerable.Sum(list1,r=> r.TotalSgstDutyTaxOfSaleReg).ToString(My_Currency));
 						lst.SubItems.Add(I.Enumerable.Sum(list1,r=> r.TotalIgstDutyTaxOfSaleReg).ToString(My_Currency));
@@ -280,7 +290,7 @@ namespace LORDADOR
 						IList<PartywiseSaleSummary> list2= I.Enumerable.ToList(I.Enumerable.Where(LstPartywise,p=> p.VendorId == PartywiseTable.VendorId));
 						ListViewItem Doc= listManagerSaleSummary.Items.Add("Doc");
 						Doc.BackColor=Color.FromArgb(ConstantLookup2(576644),ConstantLookup2(576648),ConstantLookup2(576652));
-						Doc.SubItems.Add(I.Enumerable.Sum(list2,r=> r.TotalGstinOfSaleReg).ToString(My_Currency));
+						Doc.SubItems.Add(I.Enumerable.Sum(list2,r=> r.TaxableValue).ToString(My_Currency));
 						Doc.SubItems.Add(I.Enumerable.Sum(list2,r=> r.TotalCgstDutyTaxOfSaleReg).ToString(My_Currency));
 						Doc.SubItems.Add(I.Enumerable.Sum(list2,r=> r.TotalSgstDutyTaxOfSaleReg).ToString(My_Currency));
 						Doc.SubItems.Add(I.Enumerable.Sum(list2,r=> r.TotalIgstDutyTaxOfSaleReg).ToString(My_Currency));
@@ -331,6 +341,10 @@ namespace LORDADOR
 				if(components!=null)
 				{
 					components.Dispose();
+				}
+				if(boldRowFont!=null)
+				{
+					boldRowFont.Dispose();
 				}
 			}
 			base.Dispose(disposing);
