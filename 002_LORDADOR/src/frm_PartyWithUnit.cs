@@ -369,9 +369,10 @@ namespace LORDADOR
 			{
 				return;
 			}
-			// saved is overwritten by every Global_Save_One_Entry call below, so the final check
-			// sees only the result of the most recent insert.
+			// saved is overwritten by every Global_Save_One_Entry call below; allSaved keeps
+			// whether every insert succeeded, and the final check reads it.
 			bool saved = (byte)ConstantLookup.ConstantLookup2(199232) != 0;
+			bool allSaved = true;
 			long vendorId = ConstantLookup.ConstantLookup2(199236);
 			long gstinId = ConstantLookup.ConstantLookup2(199240);
 			// This save starts with a new error object. After each insert, ReturnValue is read as
@@ -425,6 +426,7 @@ namespace LORDADOR
 							this.objGenericAccessDB.InsertDataGST_VendorGSTINMaster();
 							this.objGenericAccessDB.PrepareCommand();
 							saved = this.objGenericAccessDB.Global_Save_One_Entry(ref this.objWebtelError);
+							allSaved &= saved;
 							if (saved)
 							{
 								// The registration's new id links each unit saved below to that
@@ -460,6 +462,7 @@ namespace LORDADOR
 									this.objGenericAccessDB.InsertDataGST_VendorUNITMaster();
 									this.objGenericAccessDB.PrepareCommand();
 									saved = this.objGenericAccessDB.Global_Save_One_Entry(ref this.objWebtelError);
+									allSaved &= saved;
 								}
 								else
 								{
@@ -484,6 +487,7 @@ namespace LORDADOR
 										this.objGenericAccessDB.InsertDataGST_VendorUNITMaster();
 										this.objGenericAccessDB.PrepareCommand();
 										saved = this.objGenericAccessDB.Global_Save_One_Entry(ref this.objWebtelError);
+										allSaved &= saved;
 									}
 								}
 							}
@@ -496,7 +500,7 @@ namespace LORDADOR
 					}
 					rowNo += ConstantLookup.ConstantLookup2(199260);
 				}
-				if (saved)
+				if (allSaved)
 				{
 					int serialNo = ConstantLookup.ConstantLookup2(199264);
 					// The summary lists each deleted id found in the loaded detail table. It names
@@ -1463,7 +1467,7 @@ namespace LORDADOR
 			this.saveButton.TabIndex = ConstantLookup.ConstantLookup2(200652);
 			this.saveButton.Text = StringTable.LookupString(287069);
 			this.saveButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(200656) != 0;
-			this.saveButton.Click += new EventHandler(this.btnCancel_Click);
+			this.saveButton.Click += new EventHandler(this.btnSave_Click);
 			this.cancelButton.BackColor = Color.Transparent;
 			this.cancelButton.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(200660), (FontStyle)ConstantLookup.ConstantLookup2(200664), (GraphicsUnit)ConstantLookup.ConstantLookup2(200668), (byte)ConstantLookup.ConstantLookup2(200672));
 			this.cancelButton.Image = global::LORDADOR.Properties.Resources.Cancel;
@@ -1474,7 +1478,7 @@ namespace LORDADOR
 			this.cancelButton.TabIndex = ConstantLookup.ConstantLookup2(200696);
 			this.cancelButton.Text = StringTable.LookupString(286463);
 			this.cancelButton.UseVisualStyleBackColor = ConstantLookup.ConstantLookup2(200700) != 0;
-			this.cancelButton.Click += new EventHandler(this.btnSave_Click);
+			this.cancelButton.Click += new EventHandler(this.btnCancel_Click);
 			this.unitLabel.AutoSize = ConstantLookup.ConstantLookup2(200704) != 0;
 			this.unitLabel.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(200708), (FontStyle)ConstantLookup.ConstantLookup2(200712), (GraphicsUnit)ConstantLookup.ConstantLookup2(200716), (byte)ConstantLookup.ConstantLookup2(200720));
 			this.unitLabel.Location = new Point(ConstantLookup.ConstantLookup2(200724), ConstantLookup.ConstantLookup2(200728));
