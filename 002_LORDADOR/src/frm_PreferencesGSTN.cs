@@ -208,6 +208,8 @@ namespace LORDADOR
                             turnover = Convert.ToString(TurnoverHolder.GetTurnover(InstanceHolder40315.GetData(preferenceDetails)));
                             turnoverLimit = Convert.ToString(SingletonHolder22716.GetTurnoverLimit(InstanceHolder40315.GetData(preferenceDetails)));
                             stateCode = GraphFilter.Slice(Convert.ToString(SingletonHolder3586.GetGstin(InstanceHolder40315.GetData(preferenceDetails))), ConstantLookup.ConstantLookup2(1505936), ConstantLookup.ConstantLookup2(1505940));
+                            if (resultobj != null)
+                            {
                             if (Convert.ToString(Token1532.GetReturnPeriod(resultobj)) == StringTable.LookupString(1009527))
                             {
                                 quarterName = TextNormalizer.GetCaption(ConstantLookup.ConstantLookup2(1505944));
@@ -237,16 +239,20 @@ namespace LORDADOR
                             amount4 = Convert.ToString(SingletonHolder12214.Get(resultobj));
                             amount5 = Convert.ToString(QuarterAmountHolder5.Get(resultobj));
                             amount6 = Convert.ToString(QuarterAmountHolder6.Get(resultobj));
+                            }
                             DateTime now = DateTime.Now;
                             currentDate = now.ToString(StringTable.LookupString(115048));
                             now = DateTime.Now;
                             currentTime = now.ToString(StringTable.LookupString(109992));
+                            if (resultobj != null)
+                            {
                             amount1 = amount1 != StringTable.LookupString(291541) ? Singleton2146.ToInt(amount1).ToString() : "";
                             amount2 = amount2 != StringTable.LookupString(291541) ? Singleton2146.ToInt(amount2).ToString() : "";
                             amount3 = amount3 != StringTable.LookupString(291541) ? Singleton2146.ToInt(amount3).ToString() : "";
                             amount4 = amount4 != StringTable.LookupString(291541) ? Singleton2146.ToInt(amount4).ToString() : "";
                             amount5 = amount5 != StringTable.LookupString(291541) ? Singleton2146.ToInt(amount5).ToString() : "";
                             amount6 = amount6 != StringTable.LookupString(291541) ? Singleton2146.ToInt(amount6).ToString() : "";
+                            }
                             if (mode == ConstantLookup.ConstantLookup2(1505968))
                             {
                                 rateType = preferenceType;
