@@ -224,6 +224,7 @@ namespace LORDADOR
             // A BusinessPlaceId of 0 makes the next save in CompareData an insert rather than an
             // update.
             BusinessPlaceId = 0;
+            LstUnitMap = new System.Collections.Generic.List<GSTEntity.GST_UnitAdditionalMap>();
             General.ClearText(this);
             UncheckBusinessNature();
             if(cobAddress.Items.Count > 0)
@@ -850,8 +851,9 @@ namespace LORDADOR
                 }
                
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
