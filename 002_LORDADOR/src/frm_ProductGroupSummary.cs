@@ -479,7 +479,7 @@ namespace LORDADOR
             if ((int)e.KeyCode == ConstantLookup.ConstantLookup2(211528))
             {
                 dgHsn.Focus();
-                if (dgHsn.Nodes.Count == 0)
+                if (dgHsn.Nodes.Count > 0)
                 {
                     if (dgHsn.Nodes[ConstantLookup.ConstantLookup2(211532)].IsExpanded)
                     {
