@@ -90,8 +90,8 @@ namespace LORDADOR
         {
             if (e.Buttons == System.Windows.Forms.MouseButtons.Right)
             {//Right buttonClick
-                // Right clicks on row index 0 do not open the row menu.
-                if (e.CellPosition.Row > 0)
+                // Right clicks on the header rows (indices 0 and 1) do not open the row menu.
+                if (e.CellPosition.Row > 1)
                 {
                     // Remembered for mnuClearExcelCell_Click, which deletes this row.
                     MenuRowIndex = e.CellPosition.Row;
@@ -314,7 +314,15 @@ namespace LORDADOR
             // Order matters. Party data must be loaded before ReadGridData resolves party ids, and
             // new parties must exist before SaveData looks up their ids.
             LoadPartyData();
-            ReadGridData();
+            try
+            {
+                ReadGridData();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Please enter numbers in the amount, quantity and rate columns.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             if (ValidateData())
             {
                 // Bills are saved only if creating new parties succeeded, so no bill is stored
@@ -559,8 +567,8 @@ namespace LORDADOR
             MarkInvalidRows(ref Sheet, UplodedData.Where(m => m.GSTNo.Trim().Length != 15 && m.GSTNo.Trim().Length > 0).ToList(), "B");
             //Tax type without state
             MarkInvalidRows(ref Sheet, UplodedData.Where(m => GlobalTask.GetStateCode(m.StateName).Trim().Length == 0 && m.TaxType.ToUpper() != "EXEMPT").ToList(), "D");
-            // A failure while reading the state master is swallowed, and this state check is then
-            // skipped without marking anything.
+            // A failure while reading the state master skips this state check without marking
+            // anything, and the data counts as invalid.
             try
             {
                 DataTable StateMaster = GlobalTask.GetStateMaster();
@@ -580,9 +588,10 @@ namespace LORDADOR
             }
             catch
             {
+                IsValidData = false;
             }
-            // The month bounds come from GlobalVariable.SelectedMonthId.
-            GlobalTask.GetMonthFromToDate(GlobalVariable.SelectedMonthId, GlobalVariable.SelectedYearId, ref MonthFrDate, ref MonthToDate);
+            // The month bounds come from the month chosen in the combo, which the bills are saved under.
+            GlobalTask.GetMonthFromToDate(FormMonthId, GlobalVariable.SelectedYearId, ref MonthFrDate, ref MonthToDate);
             //Bill date outside the month
             MarkInvalidRows(ref Sheet, UplodedData.Where(m =>
             {
@@ -602,6 +611,7 @@ namespace LORDADOR
                 m.TaxType.Trim().ToUpper() != "IGST" &&
                 m.TaxType.Trim().ToUpper() != "EXEMPT" &&
                 m.TaxType.Trim().ToUpper() != "NON GST" &&
+                m.TaxType.Trim().ToUpper() != "NIL" &&
                 m.TaxType.Trim() != "").ToList(), "Q");
             //HSN code
             MarkInvalidRows(ref Sheet, UplodedData.Where(m => m.HSNCode.Trim() == "").ToList(), "H");
