@@ -316,7 +316,15 @@ namespace LORDADOR
             // Reload the party master before reading the grid, because ReadGridData resolves every
             // row against PartiesMaster, and a stale table would give wrong party matches.
             LoadPartyMaster();
-            ReadGridData();
+            try
+            {
+                ReadGridData();
+            }
+            catch (FormatException ex)
+            {
+                SingletonHolder0436.ShowMessage(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // Validation runs on every row before anything is written, so one bad row blocks the
             // whole save, not just that supplier.
             if (frm_dspr_ValidateData())
@@ -607,8 +615,8 @@ namespace LORDADOR
                 this.flag = ConstantLookup.ConstantLookup2(1591256) != 0;
                 MarkRows(ref worksheet, list, StringTable.LookupString(96867), ConstantLookup.ConstantLookup2(1591260));
             }
-            // If this lookup throws, the remaining state checks are skipped. Marks already made
-            // stay in place, and the later checks still run.
+            // If this lookup throws, the remaining state checks are skipped and the data counts as
+            // invalid. Marks already made stay in place, and the later checks still run.
             try
             {
                 if (ValueResolver.guoi().Rows.Count > ConstantLookup.ConstantLookup2(1591264))
@@ -618,7 +626,7 @@ namespace LORDADOR
                         // The state typed in the row must match a row of the same table that fills
                         // the state dropdown in frm_dspr_MouseDown. Rows with no match are marked
                         // in the state column.
-                        if (ValueResolver.guoi().Select(string.Concat(StringTable.LookupString(99276), TextNormalizer.ayxq(InstanceHolder0809.ghcq(item).Trim()), StringTable.LookupString(83399))).Length == 0)
+                        if (ValueResolver.guoi().Select(string.Concat(StringTable.LookupString(99276), TextNormalizer.ayxq(InstanceHolder0809.ghcq(item).Trim()).Replace("'", "''"), StringTable.LookupString(83399))).Length == 0)
                         {
                             this.flag = ConstantLookup.ConstantLookup2(1591268) != 0;
                             int row = SingletonHolder00119.gvke(item) + ConstantLookup.ConstantLookup2(1591272);
@@ -629,10 +637,12 @@ namespace LORDADOR
             }
             catch
             {
+                this.flag = false;
             }
-            // The period bounds are filled by reference from the current branch, and only then
-            // used by flcj. So this call must come before the date filter.
-            SharedHolder0332.hgld(Marker3943.glvw(), SharedInstanceHolder294.iigm(), ref period.FromDate, ref period.ToDate);
+            // The period bounds of the month picked in the list, under which the rows are saved,
+            // are filled by reference, and only then used by flcj. So this call must come before
+            // the date filter.
+            SharedHolder0332.hgld(UserId, SharedInstanceHolder294.iigm(), ref period.FromDate, ref period.ToDate);
             list = GetSalesData.Where(new Func<PartywisePurchageSummary, bool>(period.flcj)).ToList();
             if (list != null && list.Count > ConstantLookup.ConstantLookup2(1591276))
             {
