@@ -119,13 +119,13 @@ public partial class frm_PurchaseDashBoardReport : Form
                             // RCMGSTTOTAL above zero.
                             DataTable totals = dsdata.Tables[0];
                             newlsvItem.SubItems.Add("TOTAL");
-                            newlsvItem.SubItems.Add(Conversions.ToDecimal(totals.Compute("SUM(ACTTotalDiffInvValue)", "")).ToString());
-                            newlsvItem.SubItems.Add(Conversions.ToDecimal(totals.Compute("SUM(ACTTotalTobeProIMPGAmt)", "")).ToString());
-                            newlsvItem.SubItems.Add(Conversions.ToDecimal(totals.Compute("SUM(ACTTotalTobeProIMPSAmt)", "")).ToString());
-                            newlsvItem.SubItems.Add(Conversions.ToDecimal(totals.Compute("SUM(ACTTotalTobeProCGSTAmt)", "")).ToString());
-                            newlsvItem.SubItems.Add(Conversions.ToDecimal(totals.Compute("SUM(ACTTotalTobeProSGSTAmt)", "")).ToString());
-                            newlsvItem.SubItems.Add(Conversions.ToDecimal(totals.Compute("SUM(ACTTotalTobeProCESSAmt)", "")).ToString());
-                            newlsvItem.SubItems.Add(Conversions.ToDecimal(totals.Compute("SUM(ACTRCMGSTTOTAL)", "RCMGSTTOTAL > 0")).ToString());
+                            newlsvItem.SubItems.Add(SumOrZero(totals, "SUM(ACTTotalDiffInvValue)", "").ToString());
+                            newlsvItem.SubItems.Add(SumOrZero(totals, "SUM(ACTTotalTobeProIMPGAmt)", "").ToString());
+                            newlsvItem.SubItems.Add(SumOrZero(totals, "SUM(ACTTotalTobeProIMPSAmt)", "").ToString());
+                            newlsvItem.SubItems.Add(SumOrZero(totals, "SUM(ACTTotalTobeProCGSTAmt)", "").ToString());
+                            newlsvItem.SubItems.Add(SumOrZero(totals, "SUM(ACTTotalTobeProSGSTAmt)", "").ToString());
+                            newlsvItem.SubItems.Add(SumOrZero(totals, "SUM(ACTRCMGSTTOTAL)", "RCMGSTTOTAL > 0").ToString());
+                            newlsvItem.SubItems.Add(SumOrZero(totals, "SUM(ACTTotalTobeProCESSAmt)", "").ToString());
                             SNo += 1;
                             ListViewItem rowItem = LVDetail.Items.Add(SNo.ToString());
                             AddRowAmounts(rowItem, item);
@@ -179,6 +179,12 @@ public partial class frm_PurchaseDashBoardReport : Form
                 }
             }
         }
+    }
+
+    private static decimal SumOrZero(DataTable table, string expression, string filter)
+    {
+        object sum = table.Compute(expression, filter);
+        return sum is DBNull ? 0m : Conversions.ToDecimal(sum);
     }
 
     private static void AddRowAmounts(ListViewItem target, DataRow item)
