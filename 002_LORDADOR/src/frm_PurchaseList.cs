@@ -256,7 +256,7 @@ namespace LORDADOR
             txtTransactionValue.Text = Convert.ToString(Conversion.Val(txtInvoiceValue.Text) * Conversion.Val(txtTransactionCount.Text) / 100);
             if (G_Tax_Calculation.IsSameFormStateCode(PremiseStateCode, PartyStateCode))
             {
-                txtTransactionValue.Text = Convert.ToString(Conversion.Val(txtTransactionValue.Text) * 1.025);  
+                txtTransactionValue.Text = Convert.ToString(Conversion.Val(txtInvoiceValue.Text) * Conversion.Val(txtTransactionCount.Text) / 200 * 2);
             }
         }
         #endregion
