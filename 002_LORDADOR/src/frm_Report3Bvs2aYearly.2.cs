@@ -93,6 +93,8 @@ namespace LORDADOR
 		public void Sendoption(long AsseesseID, long PremiseID, int Fyear, int GlobalYearFyear, string[] bb, string month1)
 		{
 			SplashScreenManager.ShowSplashScreen();
+			try
+			{
 			SplashScreenManager.SetWaitFormDescription("Please wait...");
 			sgstLabel.Text = GlobalVariable.Global_GSTN;
 			cgstLabel.Text = Singleton2336.GetAssesseeName();
@@ -116,15 +118,18 @@ namespace LORDADOR
 			LoadReports();
 			FillReportCells();
 			ValidateEntries();
-			SplashScreenManager.CloseForm();
+			}
+			finally
+			{
+				SplashScreenManager.CloseForm();
+			}
 		}
 
 		private void ValidateEntries()
 		{
-			if (pendingItems != null && pendingItems.Count > 1)
+			if (pendingItems != null && pendingItems.Count > 0)
 			{
-				// Nothing is posted while the list holds one entry or none; those entries stay in
-				// the list.
+				// Nothing is posted while the list is empty.
 				if (!Singleton2516.SaveLogs(InstanceHolder02911.GetLogFileName(), pendingItems, ref apiErrorInfo))
 				{
 					SingletonHolder0436.ShowMessage(InstanceHolder03314.GetErrorMessage(apiErrorInfo), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
