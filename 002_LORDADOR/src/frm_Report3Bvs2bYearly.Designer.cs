@@ -385,30 +385,20 @@ namespace LORDADOR
                     row += ConstantLookup.ConstantLookup2(584660);
                     cellAt(labelColumn).Data = StringTable.LookupString(666814);
                     setThreeBAmount(threeBColumn1, context.einr, ItcFilterSet.eidg.YearlyAmount29);
-                    netThreeB1 = netThreeB1 - amountAt(threeBColumn1);
                     setThreeBAmount(threeBColumn2, context.eins, ItcFilterSet.eidg.YearlyAmount30);
-                    netThreeB2 = netThreeB2 - amountAt(threeBColumn2);
                     setThreeBAmount(threeBColumn3, context.eint, ItcFilterSet.eidg.YearlyAmount31);
-                    netThreeB3 = netThreeB3 - amountAt(threeBColumn3);
                     setThreeBAmount(threeBColumn4, context.einu, ItcFilterSet.eidg.YearlyAmount32);
-                    netThreeB4 = netThreeB4 - amountAt(threeBColumn4);
                     setThreeBTotal();
-                    netThreeBTotal = netThreeBTotal - amountAt(threeBTotalColumn);
                     setTwoBEmpty();
 
                     // Ineligible credit, second category
                     row += ConstantLookup.ConstantLookup2(584664);
                     cellAt(labelColumn).Data = StringTable.LookupString(112953);
                     setThreeBAmount(threeBColumn1, context.einv, ItcFilterSet.eidg.YearlyAmount33);
-                    netThreeB1 = netThreeB1 - amountAt(threeBColumn1);
                     setThreeBAmount(threeBColumn2, context.einw, ItcFilterSet.eidg.YearlyAmount34);
-                    netThreeB2 = netThreeB2 - amountAt(threeBColumn2);
                     setThreeBAmount(threeBColumn3, context.einx, ItcFilterSet.eidg.YearlyAmount35);
-                    netThreeB3 = netThreeB3 - amountAt(threeBColumn3);
                     setThreeBAmount(threeBColumn4, context.einy, ItcFilterSet.eidg.YearlyAmount36);
-                    netThreeB4 = netThreeB4 - amountAt(threeBColumn4);
                     setThreeBTotal();
-                    netThreeBTotal = netThreeBTotal - amountAt(threeBTotalColumn);
                     if (context.ItemIndex < Gstr2bDetails.Count && unavailable() != null)
                     {
                         cellAt(twoBColumn1).Data = amountOrZero(InstanceHolder13116.hawr(unavailable()), () => Holder350.imaj(InstanceHolder13116.hawr(unavailable()))).ToString(amountFormat);
