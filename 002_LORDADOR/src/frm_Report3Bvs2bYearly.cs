@@ -171,7 +171,7 @@ namespace LORDADOR
 						}
 						// Only a few error codes produce a status message, and any other error
 						// leaves the month silently empty.
-						if (Singletons.SharedHolder1042.AreEqual(Singletons.SingletonHolder16811.GetMessage(gstnResult), Singletons.StringTable.Get(65568)))
+						if (gstnResult != null && Singletons.SharedHolder1042.AreEqual(Singletons.SingletonHolder16811.GetMessage(gstnResult), Singletons.StringTable.Get(65568)))
 						{
 							try
 							{
