@@ -189,13 +189,13 @@ namespace LORDADOR
         private void dgvExcel_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             string DestinationPath = "";
-            if (e.ColumnIndex == dgcView.Index)
+            if (e.ColumnIndex == dgcView.Index && e.RowIndex >= 0)
             {
                 if (System.IO.Directory.Exists(SingletonHolder05919.gvoq() + StringTable.LookupString(1101962)))
                 {
                     if (System.IO.Directory.Exists(SingletonHolder05919.gvoq() + StringTable.LookupString(1101983) + Sentinel4173.CurrentSessionKey()))
                     {
-                        string PremiseName = Convert.ToString(dgvExcel.Rows[dgvExcel.CurrentRow.Index].Cells[StringTable.LookupString(74352)].Value);
+                        string PremiseName = Convert.ToString(dgvExcel.Rows[e.RowIndex].Cells[StringTable.LookupString(74352)].Value);
 
                         string[] iPath = { SingletonHolder05919.gvoq(), StringTable.LookupString(1101983), Sentinel4173.CurrentSessionKey(), StringTable.LookupString(63789), PremiseName };
                         if (System.IO.Directory.Exists(string.Concat(iPath)))
@@ -203,11 +203,11 @@ namespace LORDADOR
                             // This turns the displayed month name back into a number for the
                             // folder name, so it has to round-trip with the MonthName call used
                             // when filling the grid.
-                            int iMonth = TextNormalizer.jnnx(InstanceHolder1607.jilx(Convert.ToString(dgvExcel.Rows[dgvExcel.CurrentRow.Index].Cells[StringTable.LookupString(438601)].Value)));
+                            int iMonth = TextNormalizer.jnnx(InstanceHolder1607.jilx(Convert.ToString(dgvExcel.Rows[e.RowIndex].Cells[StringTable.LookupString(438601)].Value)));
                             string[] iMonthPath = { SingletonHolder05919.gvoq(), StringTable.LookupString(1101983), Sentinel4173.CurrentSessionKey(), StringTable.LookupString(63789), PremiseName, StringTable.LookupString(63789), iMonth.ToString() };
                             if (System.IO.Directory.Exists(string.Concat(iMonthPath)))
                             {
-                                string sFileName = Convert.ToString(dgvExcel.Rows[dgvExcel.CurrentRow.Index].Cells[StringTable.LookupString(402662)].Value) + StringTable.LookupString(1102020);
+                                string sFileName = Convert.ToString(dgvExcel.Rows[e.RowIndex].Cells[StringTable.LookupString(402662)].Value) + StringTable.LookupString(1102020);
                                 // This is an object array because iMonth is an int. string.Concat
                                 // calls ToString on each element.
                                 object[] iFilePath = { SingletonHolder05919.gvoq(), StringTable.LookupString(1101983), Sentinel4173.CurrentSessionKey(), StringTable.LookupString(63789), PremiseName, StringTable.LookupString(63789), iMonth, StringTable.LookupString(63789), sFileName };
@@ -219,6 +219,7 @@ namespace LORDADOR
                                     // Opened modally, so this handler waits until the viewer
                                     // closes.
                                     frmShowExcel.ShowDialog();
+                                    frmShowExcel.Dispose();
                                     return;
                                 }
                             }
