@@ -360,19 +360,22 @@ namespace LORDADOR
 			if (objfrm.ErrorCode == StringTable.LookupString(83806))
 			{
 				validateBalpattern();
+				objPartyData = new List<PartywiseSaleSummary>();
 				if (m_GstTable != null && m_GstTable.Tables[StringTable.LookupString(115975)] != null && m_GstTable.Tables[StringTable.LookupString(115975)].Rows.Count > ConstantLookup.ConstantLookup2(597648))
 				{
 					try
 					{
-						// If any row fails to map, the whole list stays unassigned for this load.
+						// If any row fails to map, the list is left empty for this load.
 						objPartyData = m_GstTable.Tables[StringTable.LookupString(115975)].AsEnumerable().Select(MapFullSaleRow).ToList();
 					}
-					catch (Exception)
+					catch (Exception ex)
 					{
+						objPartyData = new List<PartywiseSaleSummary>();
+						MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
 				}
 				LoadCreditNoteData();
-				if (objPartyData != null && objPartyData.Count > ConstantLookup.ConstantLookup2(597652))
+				if ((objPartyData != null && objPartyData.Count > ConstantLookup.ConstantLookup2(597652)) || (objPartyDataCN != null && objPartyDataCN.Count > ConstantLookup.ConstantLookup2(597652)))
 				{
 					BindData();
 				}
@@ -380,18 +383,27 @@ namespace LORDADOR
 				StatusBar.Stop();
 				PathHandler.Release();
 			}
+			else
+			{
+				StatusBar.Stop();
+				PathHandler.Release();
+				MessageBox.Show(objfrm.ErrorMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 
 		private void LoadCreditNoteData()
 		{
+			objPartyDataCN = null;
 			if (m_GstTable != null && m_GstTable.Tables[StringTable.LookupString(442060)] != null && m_GstTable.Tables[StringTable.LookupString(442060)].Rows.Count > ConstantLookup.ConstantLookup2(597660))
 			{
 				try
 				{
 					objPartyDataCN = m_GstTable.Tables[StringTable.LookupString(442060)].AsEnumerable().Select(MapBriefSaleRow).ToList();
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
+					objPartyDataCN = null;
+					MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
 		}
@@ -486,6 +498,8 @@ namespace LORDADOR
 			// after that reset.
 			_totalDue = default(decimal);
 			lvexcel.Items.Clear();
+			lvexcel.Groups.Clear();
+			uncheckInvoiceNo = string.Empty;
 			lvexcel.Groups.Add(new ListViewGroup(StringTable.LookupString(63417), (HorizontalAlignment)ConstantLookup.ConstantLookup2(597668)));
 			if (cmbInvType.SelectedIndex == ConstantLookup.ConstantLookup2(597672))
 			{
@@ -641,8 +655,9 @@ namespace LORDADOR
 			ListViewItem item;
 			// Only the first row of an invoice gets a serial number, a remark and the party
 			// columns; later rows of the same invoice leave six columns blank. uncheckInvoiceNo is
-			// never cleared between loads. isViewchange forces every row to be written in full.
-			if (uncheckInvoiceNo != objdata.InvoiceNo || isViewchange)
+			// cleared at the start of each bind, and a row without an invoice number always starts
+			// a new entry. isViewchange forces every row to be written in full.
+			if (uncheckInvoiceNo != objdata.InvoiceNo || objdata.InvoiceNo == null || isViewchange)
 			{
 				chklstInvoice += ConstantLookup.ConstantLookup2(597780);
 				uncheckInvoiceNo = objdata.InvoiceNo;
@@ -859,6 +874,7 @@ namespace LORDADOR
 				{
 					MonthChange();
 				}
+				frmNil.Dispose();
 			}
 			else
 			{
@@ -882,6 +898,7 @@ namespace LORDADOR
 				{
 					MonthChange();
 				}
+				frmRegister.Dispose();
 			}
 		}
 
