@@ -361,8 +361,9 @@ namespace LORDADOR
                     Update3BForm(lstPartywiseSaleSummary);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             // This runs on every path that reaches it, including when the wait form was never
             // shown.
@@ -397,15 +398,16 @@ namespace LORDADOR
                 }
                 blankRow = blankRow + 1;
             }
-            // The grid gets more rows when the list is longer than RowCount - 8. The amount is
-            // count - RowCount - 8 + 16, i.e. count - RowCount + 8. For example, 120 summaries on
-            // a 100-row grid append 28 rows.
-            if ((lstPartywiseSaleSummary.Count > (Worksheet.RowCount - 8)))
+            // The grid gets more rows when the list does not fit from the first free row down. The
+            // amount is count - RowCount + Row - 1. For example, 120 summaries on an empty 100-row
+            // grid append 28 rows.
+            int intAppendRows = lstPartywiseSaleSummary.Count() - Worksheet.RowCount + Row - 1;
+            if (intAppendRows > 0)
             {
-                Worksheet.AppendRows(lstPartywiseSaleSummary.Count() - Worksheet.RowCount - 8 + 16);
-                // AppendRows has already run at this point, so Worksheet.RowCount here is the
-                // enlarged count in both arguments.
-                this.RowCountRange((Worksheet.RowCount + 1), lstPartywiseSaleSummary.Count() - Worksheet.RowCount - 8 + 16);
+                int intPreviousRowCount = Worksheet.RowCount;
+                Worksheet.AppendRows(intAppendRows);
+                // The appended rows start right after the count taken before AppendRows.
+                this.RowCountRange((intPreviousRowCount + 1), intAppendRows);
             }
             // Rows are written in string order of ReportNo, then IDT, not in the order they appear
             // in the workbook.
