@@ -51,6 +51,9 @@ namespace LORDADOR
                             oleDBConnection.Open();
                             oleDBConnection.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
                             oleDBConnection.Close();
+                            // Tables of an earlier attempt are dropped only once this provider
+                            // opens the workbook, so a retry fills each sheet once.
+                            refDts.Tables.Clear();
                             // The status bar is shown only after the probe succeeds, so a file
                             // that cannot be opened never shows progress.
                             Singletons.StatusBar.Show();
