@@ -130,13 +130,15 @@ namespace LORDADOR
 
                         dayr.Cells[StringTable.LookupString(483085) + rowNo].Data = dr[StringTable.LookupString(518571)].ToString();
 
-                        // Both columns must be present. The second cell is written only when its
-                        // value exceeds the length limit, otherwise it is left untouched.
+                        // Both columns must be present. The second cell is cut only when its
+                        // value exceeds the length limit, otherwise it is stored whole.
                         if (Dt.Columns.Contains(StringTable.LookupString(1022373)) && Dt.Columns.Contains(StringTable.LookupString(619828)))
                         {
                             dayr.Cells[StringTable.LookupString(483090) + rowNo].Data = dr[StringTable.LookupString(1022373)].ToString();
                             if (dr[StringTable.LookupString(619828)].ToString().Length > ConstantLookup.ConstantLookup2(1604448))
                                 dayr.Cells[StringTable.LookupString(483095) + rowNo].Data = dr[StringTable.LookupString(619828)].ToString().Substring(ConstantLookup.ConstantLookup2(1604452), ConstantLookup.ConstantLookup2(1604456));
+                            else
+                                dayr.Cells[StringTable.LookupString(483095) + rowNo].Data = dr[StringTable.LookupString(619828)].ToString();
                         }
                         // Each optional column fills its cell only when the table carries it.
                         // Otherwise the cell keeps its earlier content.
@@ -147,6 +149,8 @@ namespace LORDADOR
                             dayr.Cells[StringTable.LookupString(483128) + rowNo].Data = dr[StringTable.LookupString(495151)].ToString();
                             if (dr[StringTable.LookupString(1296142)].ToString().Length > ConstantLookup.ConstantLookup2(1604460))
                                 dayr.Cells[StringTable.LookupString(483133) + rowNo].Data = dr[StringTable.LookupString(1296142)].ToString().Substring(ConstantLookup.ConstantLookup2(1604464), ConstantLookup.ConstantLookup2(1604468));
+                            else
+                                dayr.Cells[StringTable.LookupString(483133) + rowNo].Data = dr[StringTable.LookupString(1296142)].ToString();
                         }
                         if (Dt.Columns.Contains(StringTable.LookupString(1004163)))
                             dayr.Cells[StringTable.LookupString(483100) + rowNo].Data = InstanceHolder19710.ghlr(dr[StringTable.LookupString(1004163)].ToString());
