@@ -248,6 +248,11 @@ namespace LORDADOR
         /// </summary>
         private void GetDataformDB()
         {
+            if (WTException.ErrorCode != "0")
+            {
+                MessageBox.Show(WTException.ErrorMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             SalMaster_BLL = new GSTBLL.GST_SaleRegisterMaster_BLL();
             DSetforSaleMaster = SalMaster_BLL.SELECT_SaleRegisterMaster(AssesseID, PremiseID, FinYear_ID, QrtID, ref WTException);
             // The business object is only needed for this one query.
@@ -258,11 +263,11 @@ namespace LORDADOR
             // nothing is loaded.
             if (WTException.ErrorCode == "0")
             {
-                // These are inner joins. A party appears only if it has rows in both SaleRegister
-                // and SaleSummary. A party with 2 sale rows and 1 summary row yields 2 list items.
+                // A party appears only if it has rows in both SaleRegister and SaleSummary. Each
+                // such party yields exactly one list item.
                 LstPSSummApi = (from InvDt in DSetforParty.Tables["PartyMaster"].AsEnumerable()
-                                join SaleDt in DSetforSaleMaster.Tables["SaleRegister"].AsEnumerable() on InvDt.Field<long>(EnumPartyMaster.PartyID.ToString()) equals SaleDt.Field<long>("PartyID")
-                                join SummDt in DSetforSaleMaster.Tables["SaleSummary"].AsEnumerable() on SaleDt.Field<long>("PartyID") equals SummDt.Field<long>("PartyID")
+                                where DSetforSaleMaster.Tables["SaleRegister"].AsEnumerable().Any(SaleDt => SaleDt.Field<long>("PartyID") == InvDt.Field<long>(EnumPartyMaster.PartyID.ToString()))
+                                   && DSetforSaleMaster.Tables["SaleSummary"].AsEnumerable().Any(SummDt => SummDt.Field<long>("PartyID") == InvDt.Field<long>(EnumPartyMaster.PartyID.ToString()))
                                 select new PartywiseSaleSummary
                                 {
                                     VendorName                      =     InvDt.Field<string>(EnumPartyMaster.Name.ToString()),
@@ -436,7 +441,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Fills DSetforParty for the current assessee and premises. Any error goes into
-        /// WTException, which GetDataformDB later checks only after its own query.
+        /// WTException, which GetDataformDB checks before its own query.
         /// </summary>
         private void GetPartyList()
         {
