@@ -58,13 +58,10 @@ namespace LORDADOR
                                         // the others. For example, a value of 10 gives 14 here and
                                         // 16 in the ReturnSaleType check below.
                                         _errors.Add(new cls_Error("Value ('" + (_row.SetConfirmedPlantSaleQty + 4), "Wanning", "Warning"));
-                                        // This looks for an error whose message equals the gstin,
-                                        // but every message built in this method starts with a
-                                        // fixed prefix plus a number. The reference row's entry is
-                                        // therefore added on each mismatch, not just once. The
-                                        // duplicates are collapsed later by the grouping before
-                                        // highlighting.
-                                        if (_errors.Where(p => p.Err_Message == _first.gstin).ToList().Count == 0)
+                                        // The reference row's entry is added only when the same
+                                        // message has not already been recorded, so it appears
+                                        // once however many rows mismatch.
+                                        if (_errors.Where(p => p.Err_Message == "Value ('" + (_first.SetConfirmedPlantSaleQty + 4)).ToList().Count == 0)
                                         {
                                             _errors.Add(new cls_Error("Value ('" + (_first.SetConfirmedPlantSaleQty + 4), "Wanning", "Warning"));
                                         }
@@ -75,7 +72,7 @@ namespace LORDADOR
                                     {
                                         return_flag = true;
                                         _errors.Add(new cls_Error("H" + (_row.SetConfirmedPlantSaleQty + 6), "Wanning", "Warning"));
-                                        if (_errors.Where(p => p.Err_Message == _first.gstin).ToList().Count == 0)
+                                        if (_errors.Where(p => p.Err_Message == "H" + (_first.SetConfirmedPlantSaleQty + 6)).ToList().Count == 0)
                                         {
                                             _errors.Add(new cls_Error("H" + (_first.SetConfirmedPlantSaleQty + 6), "Wanning", "Warning"));
                                         }
@@ -84,7 +81,7 @@ namespace LORDADOR
                                     {
                                         return_flag = true;
                                         _errors.Add(new cls_Error("Value ('" + (_row.SetConfirmedPlantSaleQty + 7), "Wanning", "Warning"));
-                                        if (_errors.Where(p => p.Err_Message == _first.gstin).ToList().Count == 0)
+                                        if (_errors.Where(p => p.Err_Message == "Value ('" + (_first.SetConfirmedPlantSaleQty + 7)).ToList().Count == 0)
                                         {
                                             _errors.Add(new cls_Error("Value ('" + (_first.SetConfirmedPlantSaleQty + 7), "Wanning", "Warning"));
                                         }
@@ -93,7 +90,7 @@ namespace LORDADOR
                                     {
                                         return_flag = true;
                                         _errors.Add(new cls_Error("Value ('" + (_row.SetConfirmedPlantSaleQty + 8), "Wanning", "Warning"));
-                                        if (_errors.Where(p => p.Err_Message == _first.gstin).ToList().Count == 0)
+                                        if (_errors.Where(p => p.Err_Message == "Value ('" + (_first.SetConfirmedPlantSaleQty + 8)).ToList().Count == 0)
                                         {
                                             _errors.Add(new cls_Error("Value ('" + (_first.SetConfirmedPlantSaleQty + 8), "Wanning", "Warning"));
                                         }
@@ -102,7 +99,7 @@ namespace LORDADOR
                                     {
                                         return_flag = true;
                                         _errors.Add(new cls_Error("Value ('" + (_row.SetConfirmedPlantSaleQty + 9), "Wanning", "Warning"));
-                                        if (_errors.Where(p => p.Err_Message == _first.gstin).ToList().Count == 0)
+                                        if (_errors.Where(p => p.Err_Message == "Value ('" + (_first.SetConfirmedPlantSaleQty + 9)).ToList().Count == 0)
                                         {
                                             _errors.Add(new cls_Error("Value ('" + (_first.SetConfirmedPlantSaleQty + 9), "Wanning", "Warning"));
                                         }
@@ -115,7 +112,7 @@ namespace LORDADOR
                                     {
                                         return_flag = true;
                                         _errors.Add(new cls_Error("Value ('" + (_row.SetConfirmedPlantSaleQty + 19), "Wanning", "Warning"));
-                                        if (_errors.Where(p => p.Err_Message == _first.gstin).ToList().Count == 0)
+                                        if (_errors.Where(p => p.Err_Message == "Value ('" + (_first.SetConfirmedPlantSaleQty + 19)).ToList().Count == 0)
                                         {
                                             _errors.Add(new cls_Error("Value ('" + (_first.SetConfirmedPlantSaleQty + 19), "Wanning", "Warning"));
                                         }
@@ -124,7 +121,7 @@ namespace LORDADOR
                                     {
                                         return_flag = true;
                                         _errors.Add(new cls_Error("Value ('" + (_row.SetConfirmedPlantSaleQty + 21), "Wanning", "Warning"));
-                                        if (_errors.Where(p => p.Err_Message == _first.gstin).ToList().Count == 0)
+                                        if (_errors.Where(p => p.Err_Message == "Value ('" + (_first.SetConfirmedPlantSaleQty + 21)).ToList().Count == 0)
                                         {
                                             _errors.Add(new cls_Error("Value ('" + (_first.SetConfirmedPlantSaleQty + 21), "Wanning", "Warning"));
                                         }
@@ -133,7 +130,7 @@ namespace LORDADOR
                                     {
                                         return_flag = true;
                                         _errors.Add(new cls_Error("29" + (_row.SetConfirmedPlantSaleQty + 22), "Wanning", "Warning"));
-                                        if (_errors.Where(p => p.Err_Message == _first.gstin).ToList().Count == 0)
+                                        if (_errors.Where(p => p.Err_Message == "29" + (_first.SetConfirmedPlantSaleQty + 22)).ToList().Count == 0)
                                         {
                                             _errors.Add(new cls_Error("29" + (_first.SetConfirmedPlantSaleQty + 22), "Wanning", "Warning"));
                                         }
@@ -144,7 +141,7 @@ namespace LORDADOR
                                     {
                                         return_flag = true;
                                         _errors.Add(new cls_Error("Value ('" + (_row.SetConfirmedPlantSaleQty + 23), "Wanning", "Warning"));
-                                        if (_errors.Where(p => p.Err_Message == _first.gstin).ToList().Count == 0)
+                                        if (_errors.Where(p => p.Err_Message == "Value ('" + (_first.SetConfirmedPlantSaleQty + 23)).ToList().Count == 0)
                                         {
                                             _errors.Add(new cls_Error("Value ('" + (_first.SetConfirmedPlantSaleQty + 23), "Wanning", "Warning"));
                                         }
@@ -153,7 +150,7 @@ namespace LORDADOR
                                     {
                                         return_flag = true;
                                         _errors.Add(new cls_Error("Value ('" + (_row.SetConfirmedPlantSaleQty + 24), "Wanning", "Warning"));
-                                        if (_errors.Where(p => p.Err_Message == _first.gstin).ToList().Count == 0)
+                                        if (_errors.Where(p => p.Err_Message == "Value ('" + (_first.SetConfirmedPlantSaleQty + 24)).ToList().Count == 0)
                                         {
                                             _errors.Add(new cls_Error("Value ('" + (_first.SetConfirmedPlantSaleQty + 24), "Wanning", "Warning"));
                                         }
@@ -162,7 +159,7 @@ namespace LORDADOR
                                     {
                                         return_flag = true;
                                         _errors.Add(new cls_Error("Value ('" + (_row.SetConfirmedPlantSaleQty + 30), "Wanning", "Warning"));
-                                        if (_errors.Where(p => p.Err_Message == _first.gstin).ToList().Count == 0)
+                                        if (_errors.Where(p => p.Err_Message == "Value ('" + (_first.SetConfirmedPlantSaleQty + 30)).ToList().Count == 0)
                                         {
                                             _errors.Add(new cls_Error("Value ('" + (_first.SetConfirmedPlantSaleQty + 30), "Wanning", "Warning"));
                                         }
@@ -177,7 +174,7 @@ namespace LORDADOR
                                         {
                                             return_flag = true;
                                             _errors.Add(new cls_Error("30" + (_row.SetConfirmedPlantSaleQty + 26) + "') for 'Actual Sale Value' need to same for same GSTIN ('" + (_row.SetConfirmedPlantSaleQty + 26), "Wanning", "Warning"));
-                                            if (_errors.Where(p => p.Err_Message == _first.gstin).ToList().Count == 0)
+                                            if (_errors.Where(p => p.Err_Message == "30" + (_first.SetConfirmedPlantSaleQty + 26) + "') for 'Actual Sale Value' need to same for same GSTIN ('" + (_first.SetConfirmedPlantSaleQty + 26)).ToList().Count == 0)
                                             {
                                                 _errors.Add(new cls_Error("30" + (_first.SetConfirmedPlantSaleQty + 26) + "') for 'Actual Sale Value' need to same for same GSTIN ('" + (_first.SetConfirmedPlantSaleQty + 26), "Wanning", "Warning"));
                                             }
@@ -193,7 +190,7 @@ namespace LORDADOR
                                             {
                                                 return_flag = true;
                                                 _errors.Add(new cls_Error("Value ('" + (_row.SetConfirmedPlantSaleQty + 28), "Wanning", "Warning"));
-                                                if (_errors.Where(p => p.Err_Message == _first.gstin).ToList().Count == 0)
+                                                if (_errors.Where(p => p.Err_Message == "Value ('" + (_first.SetConfirmedPlantSaleQty + 28)).ToList().Count == 0)
                                                 {
                                                     _errors.Add(new cls_Error("Value ('" + (_first.SetConfirmedPlantSaleQty + 28), "Wanning", "Warning"));
                                                 }
@@ -210,7 +207,7 @@ namespace LORDADOR
                                         {
                                             return_flag = true;
                                             _errors.Add(new cls_Error("Value ('" + (_row.SetConfirmedPlantSaleQty + 28), "Wanning", "Warning"));
-                                            if (_errors.Where(p => p.Err_Message == _first.gstin).ToList().Count == 0)
+                                            if (_errors.Where(p => p.Err_Message == "Value ('" + (_first.SetConfirmedPlantSaleQty + 28)).ToList().Count == 0)
                                             {
                                                 _errors.Add(new cls_Error("Value ('" + (_first.SetConfirmedPlantSaleQty + 28), "Wanning", "Warning"));
                                             }
@@ -226,7 +223,7 @@ namespace LORDADOR
                                             {
                                                 return_flag = true;
                                                 _errors.Add(new cls_Error("Value ('" + (_row.SetConfirmedPlantSaleQty + 28), "Wanning", "Warning"));
-                                                if (_errors.Where(p => p.Err_Message == _first.gstin).ToList().Count == 0)
+                                                if (_errors.Where(p => p.Err_Message == "Value ('" + (_first.SetConfirmedPlantSaleQty + 28)).ToList().Count == 0)
                                                 {
                                                     _errors.Add(new cls_Error("Value ('" + (_first.SetConfirmedPlantSaleQty + 28), "Wanning", "Warning"));
                                                 }
