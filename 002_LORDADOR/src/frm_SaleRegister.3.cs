@@ -225,6 +225,8 @@ namespace LORDADOR
                         // Registration kind takes one value when an id is present. Otherwise it is
                         // decided by the registration column, whose upper-cased text is compared
                         // with LookupString(293796). The taxable-text rule below reads this value.
+                        cellRow = rowIndex + ConstantLookup.ConstantLookup2(1597160);
+                        Singleton0726.SetAlternateId(summary, InstanceHolder1607.TrimText(Singleton2864.GetCellText(PebbleKettleHolder.GetCell(SharedHolder2672.GetCells(sheet), SingletonHolder36011.Join(StringTable.LookupString(166716), SingletonHolder0998.ToText(ref cellRow))))));
                         if (InstanceHolder27612.IsPrimarySource(SingletonHolder33618.GetGstin(summary), "") || InstanceHolder27612.IsPrimarySource(SingletonHolder14920.GetAlternateId(summary), ""))
                         {
                             SingletonHolder0249.SetRegistrationKind(summary, ConstantLookup.ConstantLookup2(1596956));
