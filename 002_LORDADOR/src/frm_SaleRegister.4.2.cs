@@ -358,8 +358,8 @@ namespace LORDADOR
         }
         void aakm()
         {
-            // A null or empty DocType flags the row. The cell text uses the B2CS sheet name, while
-            // the error is labelled CDNUR.
+            // A null or empty DocType flags the row. The cell is recorded against the CDNUR
+            // sheet.
             var cdnur_DocType_res = aafz.Where(k => string.IsNullOrEmpty(k.DocType)).ToList();
             if (cdnur_DocType_res != null)
             {
@@ -368,7 +368,7 @@ namespace LORDADOR
                     aagf = true;
                     foreach (var k in cdnur_DocType_res)
                     {
-                        aahy.CellList.Add(Constants.Sheet_B2CS_Name + Constants.ROW_ERROR_TEXT + (Data_Convert.To_Int32(k.Index) + 1));
+                        aahy.CellList.Add(Constants.Sheet_CDNUR_Name + Constants.ROW_ERROR_TEXT + (Data_Convert.To_Int32(k.Index) + 1));
                     }
                     Excel_Error_Management.Add_Error_To_List(aahy, "Sheet : CDNUR..", "כתובת", false, false);
                 }
