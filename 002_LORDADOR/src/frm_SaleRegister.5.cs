@@ -108,6 +108,7 @@ namespace LORDADOR
                             errorList.CellList.Add(StringTable.LookupString(482736) + rowNo.ToString() + StringTable.LookupString(1029032) + rowNo.ToString());
                             InstanceHolder0559.AssignSheet(objExportToExcel, StringTable.LookupString(1013925));
                             Singleton3925.AssignRow(objExportToExcel, rowNo);
+                            exportRows.Add(objExportToExcel);
                         }
                         Tag308.ShowErrorList(errorList, StringTable.LookupString(1013925), StringTable.LookupString(1029037), ConstantLookup.ConstantLookup2(1598652) != 0, ConstantLookup.ConstantLookup2(1598656) != 0);
                         IsExcelConverted = ConstantLookup.ConstantLookup2(1598660) != 0;
@@ -305,6 +306,7 @@ namespace LORDADOR
                         errorList.CellList.Add(StringTable.LookupString(482920) + rowNo.ToString());
                         InstanceHolder0559.AssignSheet(objExportToExcel, StringTable.LookupString(1323069));
                         Singleton3925.AssignRow(objExportToExcel, rowNo);
+                        exportRows.Add(objExportToExcel);
                     }
                     // The list is shown after this block's messages are added. When several of the
                     // three lists have rows, it is shown once per list, each time with the
@@ -324,6 +326,7 @@ namespace LORDADOR
                         errorList.CellList.Add(StringTable.LookupString(482920) + rowNo.ToString());
                         InstanceHolder0559.AssignSheet(objExportToExcel, StringTable.LookupString(1323069));
                         Singleton3925.AssignRow(objExportToExcel, rowNo);
+                        exportRows.Add(objExportToExcel);
                     }
                     Tag308.ShowErrorList(errorList, StringTable.LookupString(1323069), StringTable.LookupString(431355), ConstantLookup.ConstantLookup2(1598744) != 0, ConstantLookup.ConstantLookup2(1598748) != 0);
                     IsExcelConverted = ConstantLookup.ConstantLookup2(1598752) != 0;
@@ -340,6 +343,7 @@ namespace LORDADOR
                         errorList.CellList.Add(StringTable.LookupString(482920) + rowNo.ToString());
                         InstanceHolder0559.AssignSheet(objExportToExcel, StringTable.LookupString(1323069));
                         Singleton3925.AssignRow(objExportToExcel, rowNo);
+                        exportRows.Add(objExportToExcel);
                     }
                     Tag308.ShowErrorList(errorList, StringTable.LookupString(1323069), StringTable.LookupString(431355), ConstantLookup.ConstantLookup2(1598760) != 0, ConstantLookup.ConstantLookup2(1598764) != 0);
                     IsExcelConverted = ConstantLookup.ConstantLookup2(1598768) != 0;
