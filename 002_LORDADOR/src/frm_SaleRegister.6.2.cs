@@ -329,10 +329,10 @@ namespace LORDADOR
                                 _InvoiceType.Data_GST_ItemwiseSaleRegister_Rep.Table_TaxStatus = "Taxable";
                             }
                         }
-                        // Unlike the main save, the net amount here is built from ItmAmount rather
-                        // than the taxable value. For example, amount 1180 plus IGST 180 gives
-                        // 1360.
-                        VALUE = VALUE + (outputvm.ItmAmount + outputvm.ItmIGSTAmt + outputvm.ItmSGSTAmt + outputvm.ItmCGSTAmt + outputvm.ItmCessAmt);
+                        // As in the main save, the net amount here is built from the taxable
+                        // value. For example, taxable 1000 plus IGST 180 gives
+                        // 1180.
+                        VALUE = VALUE + (outputvm.ItmTaxableValue + outputvm.ItmIGSTAmt + outputvm.ItmSGSTAmt + outputvm.ItmCGSTAmt + outputvm.ItmCessAmt);
                         if (outputvm.PartyIsComputation == 1)
                         {
                             _InvoiceType.Data_GST_SaleRegisterMaster_Rep.Table_IsComputation = 1;
