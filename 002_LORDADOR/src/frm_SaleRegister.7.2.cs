@@ -70,10 +70,10 @@ namespace LORDADOR
                         List<PartywiseSaleSummary> lstPartyWiseSaleItems = aafz.Where(a => a.InvoiceNumber == objInvoice.InvoiceNumber).ToList();
                         foreach (PartywiseSaleSummary objPartywiseSaleSummary in lstPartyWiseSaleItems)
                         {
-                            // The item key and SaleRegisterKey come from the invoice row
-                            // (objInvoice), not the current line, so every line of one invoice
-                            // carries the same keys.
-                            aafu.DataGST_ItemwiseSaleRegister.ItemwiseSaleRegisterKey = objInvoice.ItemwiseSaleRegisterKey;
+                            // The SaleRegisterKey comes from the invoice row (objInvoice) and the
+                            // item key from the current line, so every line of one invoice carries
+                            // the same SaleRegisterKey.
+                            aafu.DataGST_ItemwiseSaleRegister.ItemwiseSaleRegisterKey = objPartywiseSaleSummary.ItemwiseSaleRegisterKey;
                             aafu.DataGST_ItemwiseSaleRegister.SaleRegisterKey = objInvoice.SaleRegisterKey;
                             aafu.DataGST_ItemwiseSaleRegister.HSN = objPartywiseSaleSummary.HSN;
                             aafu.DataGST_ItemwiseSaleRegister.ItemCode = objPartywiseSaleSummary.ItemCode;
@@ -232,7 +232,10 @@ namespace LORDADOR
                 // The item record behind the grid row is flagged and saved before the row is
                 // removed, because the row's cell Tag holds the record to delete.
                 PopulateRecordsOnRightClick();
-                aagm.DeleteRows(aagl, CommonHelper.GetReplaceInteger_Key(300696, aafx));
+                if (aagl != CommonHelper.GetReplaceInteger_Key(300692, aafx))
+                {
+                    aagm.DeleteRows(aagl, CommonHelper.GetReplaceInteger_Key(300696, aafx));
+                }
             }
             aagl = CommonHelper.GetReplaceInteger_Key(300700, aafx);
         }
@@ -251,9 +254,14 @@ namespace LORDADOR
                 objGST_SaleRegisterMaster_BLL.DataGST_ItemwiseSaleRegister.DeleteRow = CommonHelper.GetReplaceInteger_Key(300708, aafx);
                 objGST_SaleRegisterMaster_BLL.PostItemwiseSaleRegister();
                 objGST_SaleRegisterMaster_BLL.SaveChanges();
-                // The result of the database update is not checked here, so the row is removed
-                // from the grid even if the save failed.
+                // If the database update fails, the error is shown and the right-clicked row
+                // index is cleared, so the row stays in the grid.
                 bool isRecordUpdated = objGST_SaleRegisterMaster_BLL.DataBaseUpdate(ref aafw);
+                if (!isRecordUpdated)
+                {
+                    System.Windows.Forms.DialogResult blnResult = CommonHelper.AlertMessage(aafw.ErrorMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    aagl = CommonHelper.GetReplaceInteger_Key(300692, aafx);
+                }
             }
         }
 
@@ -275,28 +283,36 @@ namespace LORDADOR
                     List<PartywiseSaleSummary> lstResultPartyWiseSaleSummaryDeletedRows = aagg.Where(a => a.SaleRegisterKey == objPartywiseSaleSummary.SaleRegisterKey).ToList();
                     if (lstResultPartyWiseSaleSummaryDeletedRows != null && lstResultPartyWiseSaleSummaryDeletedRows.Count > CommonHelper.GetReplaceInteger_Key(300724, aafx))
                     {
-                        // Lines are handled in grid order, and each matching grid row is removed
-                        // as soon as it is found, so later searches scan the shortened sheet.
                         foreach (PartywiseSaleSummary objPartySale in lstResultPartyWiseSaleSummaryDeletedRows.OrderBy(a => a.Rownumber).ToList())
                         {
                             objGST_SaleRegisterMaster_BLL.DataGST_ItemwiseSaleRegister.ItemwiseSaleRegisterKey = objPartySale.ItemwiseSaleRegisterKey;
                             objGST_SaleRegisterMaster_BLL.DataGST_ItemwiseSaleRegister.DeleteRow = CommonHelper.GetReplaceInteger_Key(300728, aafx);
                             objGST_SaleRegisterMaster_BLL.PostItemwiseSaleRegister();
-                            for (int rowCounter = CommonHelper.GetReplaceInteger_Key(300732, aafx); rowCounter <= aagr.RowCount; rowCounter += CommonHelper.GetReplaceInteger_Key(300744, aafx))
-                            {
-                                if (GeneralFunctions.TrimString(aagr.Cells[CommonHelper.GetReplaceString_Key(73800, aafx) + rowCounter].Data) == objPartySale.InvoiceNumber)
-                                {
-                                    // The cell address is one-based while DeleteRows takes a
-                                    // zero-based index, so the offset turns one into the other.
-                                    aagr.DeleteRows(rowCounter - CommonHelper.GetReplaceInteger_Key(300736, aafx), CommonHelper.GetReplaceInteger_Key(300740, aafx));
-                                    break;
-                                }
-                            }
                         }
                         objGST_SaleRegisterMaster_BLL.SaveChanges();
                         if (objGST_SaleRegisterMaster_BLL.DataBaseUpdate(ref aafw))
                         {
+                            // Grid rows are removed only once the database update succeeded. Lines
+                            // are handled in grid order, and each matching grid row is removed as
+                            // soon as it is found, so later searches scan the shortened sheet.
+                            foreach (PartywiseSaleSummary objPartySale in lstResultPartyWiseSaleSummaryDeletedRows.OrderBy(a => a.Rownumber).ToList())
+                            {
+                                for (int rowCounter = CommonHelper.GetReplaceInteger_Key(300732, aafx); rowCounter <= aagr.RowCount; rowCounter += CommonHelper.GetReplaceInteger_Key(300744, aafx))
+                                {
+                                    if (GeneralFunctions.TrimString(aagr.Cells[CommonHelper.GetReplaceString_Key(73800, aafx) + rowCounter].Data) == objPartySale.InvoiceNumber)
+                                    {
+                                        // The cell address is one-based while DeleteRows takes a
+                                        // zero-based index, so the offset turns one into the other.
+                                        aagr.DeleteRows(rowCounter - CommonHelper.GetReplaceInteger_Key(300736, aafx), CommonHelper.GetReplaceInteger_Key(300740, aafx));
+                                        break;
+                                    }
+                                }
+                            }
                             System.Windows.Forms.DialogResult blnResult = CommonHelper.AlertMessage(CommonHelper.GetReplaceString_Key(278080, aafx), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        }
+                        else
+                        {
+                            System.Windows.Forms.DialogResult blnResult = CommonHelper.AlertMessage(aafw.ErrorMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
                     // Database-backed invoices return here, so the grid-only removal below never
@@ -389,8 +405,9 @@ namespace LORDADOR
             // rows, and the new rows are prepared by AddErrorRows.
             if (aagg.Count > aagr.RowCount - CommonHelper.GetReplaceInteger_Key(300848, aafx))
             {
+                int intPreviousRowCount = aagr.RowCount;
                 aagr.AppendRows(aagg.Count() - aagr.RowCount - CommonHelper.GetReplaceInteger_Key(300852, aafx) + CommonHelper.GetReplaceInteger_Key(300856, aafx));
-                AddErrorRows(aagr.RowCount + CommonHelper.GetReplaceInteger_Key(300860, aafx), aagg.Count() - aagr.RowCount - CommonHelper.GetReplaceInteger_Key(300864, aafx) + CommonHelper.GetReplaceInteger_Key(300868, aafx));
+                AddErrorRows(intPreviousRowCount + CommonHelper.GetReplaceInteger_Key(300860, aafx), aagg.Count() - intPreviousRowCount - CommonHelper.GetReplaceInteger_Key(300864, aafx) + CommonHelper.GetReplaceInteger_Key(300868, aafx));
             }
             // Rows are laid out in their previous order, with ties broken by invoice number, so
             // reloading keeps them stable.
