@@ -624,8 +624,12 @@ namespace LORDADOR
                     hasErrors = ConstantLookup.ConstantLookup2(1601704) != 0;
                     foreach (xls_PartywiseSaleSummary row in rows)
                     {
+                        errorRow = SingletonHolder1087.NewErrorRow();
                         errorList.CellList.Add(StringTable.LookupString(73142) + (OpalPebble.GetRowId(row) + ConstantLookup.ConstantLookup2(1601708)).ToString()
                             + StringTable.LookupString(1027866) + (OpalPebble.GetRowId(row) + ConstantLookup.ConstantLookup2(1601712)).ToString());
+                        InstanceHolder0559.SetMessage(errorRow, StringTable.LookupString(1005378));
+                        Singleton3925.SetRowNumber(errorRow, OpalPebble.GetRowId(row) + ConstantLookup.ConstantLookup2(1601712));
+                        SingletonHolder3467.AddRow(exportRows, errorRow);
                     }
                     Tag308.AddError(errorList, StringTable.LookupString(1005378), StringTable.LookupString(147730), ConstantLookup.ConstantLookup2(1601716) != 0, ConstantLookup.ConstantLookup2(1601720) != 0);
                 }
