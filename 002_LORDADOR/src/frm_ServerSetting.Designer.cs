@@ -48,6 +48,7 @@ namespace LORDADOR
 			}
 			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
