@@ -365,6 +365,9 @@ namespace LORDADOR
             Singletons.StatusBar.SetMessage("Please wait...");
             Singletons.StatusBar.SetTitle("Saving");
             System.Threading.Thread.Sleep(100);
+            boolBLLOperation = false;
+            boolHelperOperation = false;
+            bool boolSaveReady = false;
             try
             {
                 // The combo text picks the branch. NetTier does not require an instance name, but
@@ -397,6 +400,7 @@ namespace LORDADOR
                         // sides must use the same GeneralHelper pair.
                         objXmlDoc.SelectSingleNode("Service_Backup_Log/NetTier/Sql_Password").InnerText = GeneralHelper.Encrypt(txt_Pass.Text);
                         objXmlDoc.SelectSingleNode("Service_Backup_Log/NetTier/Sql_Instance").InnerText = txt_Instance.Text.Trim();
+                        boolSaveReady = true;
                     }
                     else
                     {
@@ -425,6 +429,7 @@ namespace LORDADOR
                         objXmlDoc.SelectSingleNode("Service_Backup_Log/Account/Sql_Username").InnerText = txt_User.Text.Trim();
                         objXmlDoc.SelectSingleNode("Service_Backup_Log/Account/Sql_Password").InnerText = GeneralHelper.Encrypt(txt_Pass.Text);
                         objXmlDoc.SelectSingleNode("Service_Backup_Log/Account/Sql_Instance").InnerText = txt_Instance.Text.Trim();
+                        boolSaveReady = true;
                     }
                     else
                     {
@@ -453,6 +458,7 @@ namespace LORDADOR
                         objXmlDoc.SelectSingleNode("Service_Backup_Log/Ecs/Sql_Username").InnerText = txt_User.Text.Trim();
                         objXmlDoc.SelectSingleNode("Service_Backup_Log/Ecs/Sql_Password").InnerText = GeneralHelper.Encrypt(txt_Pass.Text);
                         objXmlDoc.SelectSingleNode("Service_Backup_Log/Ecs/Sql_Instance").InnerText = txt_Instance.Text.Trim();
+                        boolSaveReady = true;
                     }
                     else
                     {
@@ -464,6 +470,11 @@ namespace LORDADOR
                     DialogResult dr = MessageBox.Show("MS Access can't be saved for Service Back Up.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
+                if (!boolSaveReady)
+                {
+                    Singletons.StatusBar.Stop();
+                    return;
+                }
                 // The edited document goes to the service helper first, and then the log record is
                 // filled and saved through oStagingBLL.
                 boolHelperOperation = CServiceHelper.SaveServiceXml(oStagingBLL, objXmlDoc.InnerXml);
