@@ -191,7 +191,7 @@ namespace LORDADOR
         }
         /// <summary>
         /// RuleCheckSubPara1A carries the round-off index and RuleCheckSubPara1Ai the validation
-        /// index. With no saved setting, validation falls back to 0, which leaves every validation
+        /// index. With no saved setting, validation falls back to -1, which leaves every validation
         /// option unchecked.
         /// </summary>
         private void funLoadValue()
@@ -210,16 +210,17 @@ namespace LORDADOR
             }
             else
             {
-                fun_DefaultValidatedAssesmentWith(0);
+                fun_DefaultValidatedAssesmentWith(-1);
             }
         }
         /// <summary>
-        /// Takes a validation index. 1 checks rbassessment1Avi and 2 checks rbassessment1AviORC.
-        /// Zero or a negative value unchecks all three, and values above 2 change nothing.
+        /// Takes a validation index. 0 checks rbassessment1AviAND1, 1 checks rbassessment1Avi and
+        /// 2 checks rbassessment1AviORC. A negative value unchecks all three, and values above 2
+        /// change nothing.
         /// </summary>
         private void fun_DefaultValidatedAssesmentWith(int pmb_pint)
         {
-            if (pmb_pint > 0)
+            if (pmb_pint >= 0)
             {
                 if (pmb_pint == 0)
                 {
@@ -243,12 +244,12 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Takes a round-off index. 1 to 4 check the second to fifth buttons. Zero or a negative
+        /// Takes a round-off index. 0 to 4 check the first to fifth buttons. A negative
         /// value unchecks all five, and values above 4 change nothing.
         /// </summary>
         private void fun_DefaultRoundOff(int pmb_pint)
         {
-            if (pmb_pint > 0)
+            if (pmb_pint >= 0)
             {
                 if (pmb_pint == 0)
                 {
@@ -400,8 +401,9 @@ namespace LORDADOR
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                General.ShowMessageBox(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
