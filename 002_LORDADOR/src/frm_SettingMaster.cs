@@ -256,10 +256,10 @@ namespace LORDADOR
                         SingletonHolder18418.huxc(itemlist, SingletonHolder39217.hvnc(item));
                         InstanceHolder20414.htrc(itemlist, InstanceHolder41212.huhc(item));
                         SingletonHolder21717.hslc(itemlist, SingletonHolder4256.htbc(item));
-                        // Assigning both fields in one step makes them equal right after loading,
-                        // so saveData prompts only when the user picks a different period. With
-                        // several rows, both end with the last row's value.
-                        xmi.hrfc(itemlist, returnPeriod = savedReturnPeriod = SingletonHolder00914.hrvc(item));
+                        // Both period fields are assigned in one step from the current setting
+                        // below, which makes them equal right after loading, so saveData prompts
+                        // only when the user picks a different period.
+                        xmi.hrfc(itemlist, SingletonHolder00914.hrvc(item));
                         SingletonHolder23516.hpzb(itemlist, xei.hqpb(item));
                         Token1612.jgxv(itemlist, SingletonHolder3666.jmcx(item));
                         settingList.Add(itemlist);
@@ -271,6 +271,7 @@ namespace LORDADOR
                 {
                     currentSetting = new GST_SettingMaster();
                     currentSetting = settingList.FirstOrDefault();
+                    returnPeriod = savedReturnPeriod = SingletonHolder00914.hrvc(currentSetting);
                 }
             }
         }
@@ -706,8 +707,8 @@ namespace LORDADOR
         }
         /// <summary>
         /// Copies the controls into currentSetting, stores it with the log and the general setting,
-        /// then clears state. Any exception ends the method through the catch, with nothing further
-        /// shown.
+        /// then clears state. Any exception ends the method through the catch, which shows its
+        /// message.
         /// </summary>
         void saveData()
         {
@@ -747,11 +748,11 @@ namespace LORDADOR
                 HolderFifteen.iuwg(currentSetting, rad_Summary_Yes.Checked ? ConstantLookup2(1511624) : ConstantLookup2(1511620));
                 SingletonHolder03513.hpjr(currentSetting, Convert.ToDecimal(rad_vid_no.Checked ? ConstantLookup2(1511632) : ConstantLookup2(1511628)));
                 SingletonHolder05512.hodr(currentSetting, InstanceHolder1607.jilx(txt_TDSPercentage.Text));
-                // Convert.ToInt32 throws FormatException for empty or non-numeric text, which ends
-                // the save through the catch before anything is stored. Surrounding spaces and
-                // leading zeros are dropped by the round trip: " 012 " is stored as "12".
-                int tdsValue = Convert.ToInt32(txt_TDSValue.Text);
-                CacheBuilder2.hmxr(currentSetting, tdsValue.ToString());
+                // An empty box is stored as empty text. Otherwise Convert.ToInt32 throws
+                // FormatException for non-numeric text, which ends the save through the catch
+                // before anything is stored. Surrounding spaces and leading zeros are dropped by
+                // the round trip: " 012 " is stored as "12".
+                CacheBuilder2.hmxr(currentSetting, string.IsNullOrWhiteSpace(txt_TDSValue.Text) ? "" : Convert.ToInt32(txt_TDSValue.Text).ToString());
                 Holder0792.hlrr(currentSetting, Convert.ToDecimal(rad_pd_yes.Checked ? ConstantLookup2(1511640) : ConstantLookup2(1511636)));
                 afcg.igml(currentSetting, Convert.ToDecimal(rad_AllowBackDateBillNo_Yes.Checked ? ConstantLookup2(1511648) : ConstantLookup2(1511644)));
                 InstanceHolder4195.hzvg(currentSetting, Convert.ToDecimal(rad_issue_yes.Checked ? ConstantLookup2(1511656) : ConstantLookup2(1511652)));
@@ -836,8 +837,9 @@ namespace LORDADOR
                     this.DialogResult = (DialogResult)ConstantLookup2(1511788);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
