@@ -108,7 +108,7 @@ namespace LORDADOR
                 else if (EnumHelp.PrepareDocumentTypeDisplayText(aaxl.Text) != GlobalVariable.DocumentType_Invoice)
                 {
 
-                    if (Utility.StringToDecimal(aayu.Text) > 0)
+                    if (Utility.StringToDecimal(aayp.Text) > 0)
                     {
                         if (MessageBox.Show("IGSTRate[%] is not consider in tax calculation.Do you want to Proceed?", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                         {
