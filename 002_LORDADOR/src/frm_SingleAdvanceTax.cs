@@ -332,8 +332,8 @@ namespace LORDADOR {
 		}
 		
 		/// <summary>
-		/// Puts the form back to a new-entry state. Any exception is swallowed, so a failure on one
-		/// step leaves every later step undone.
+		/// Puts the form back to a new-entry state. Any exception is shown to the user, and a
+		/// failure on one step leaves every later step undone.
 		/// </summary>
 		private void ResetForm() {
 			try {
@@ -361,7 +361,8 @@ namespace LORDADOR {
 					SingletonHolder3048.SetSelectedIndex(this.UnitCombo, ConstantLookup.ConstantLookup2(1619288));
 				}
 				bool focused = SharedHolder1222.FocusControl(this.ReferenceBox);
-			} catch {
+			} catch (Exception ex) {
+				MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		
@@ -461,11 +462,12 @@ namespace LORDADOR {
 		/// recalculates totals.
 		/// </summary>
 		public void AddInListview(GSTEntity.GST_AdvanceTaxImpDetails _obj_GST_AdvanceTaxImpDetails) {
+			ListViewItem newItem = null;
 			try {
 				if ((_obj_GST_AdvanceTaxImpDetails != null)) {
 					// The item count is read before the new item is added, so the row number is
 					// the count of existing rows plus the offset constant.
-					ListViewItem newItem = SingletonHolder40112.AddItem(SelfHolder321.GetItems(this.DetailsListView), Tag321.FormatText(InstanceHolder13711.GetItemCount(SelfHolder321.GetItems(this.DetailsListView)) + ConstantLookup.ConstantLookup2(1619336)));
+					newItem = SingletonHolder40112.AddItem(SelfHolder321.GetItems(this.DetailsListView), Tag321.FormatText(InstanceHolder13711.GetItemCount(SelfHolder321.GetItems(this.DetailsListView)) + ConstantLookup.ConstantLookup2(1619336)));
 					// The entity is kept in the Tag so the row can be mapped back to its detail.
 					InstanceHolder184.SetTag(newItem, _obj_GST_AdvanceTaxImpDetails);
 					// Subitem order decides the column index of each amount. RecalculateTotals
@@ -485,7 +487,11 @@ namespace LORDADOR {
 					ListViewItem.ListViewSubItem subItem12 = SharedHolder3212.AddSubItem(Sentinel3643.GetSubItems(newItem), InstanceHolder1607.ToText(SingletonHolder2086.ReadValue(_obj_GST_AdvanceTaxImpDetails)));
 					ListViewItem.ListViewSubItem subItem13 = SharedHolder3212.AddSubItem(Sentinel3643.GetSubItems(newItem), InstanceHolder1607.ToText(SingletonHolder04915.ReadValue(_obj_GST_AdvanceTaxImpDetails)));
 				}
-			} catch {
+			} catch (Exception ex) {
+				if (newItem != null) {
+					newItem.Remove();
+				}
+				MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			this.editRowIndex = ConstantLookup.ConstantLookup2(1619340);
 			this.RecalculateTotals();
@@ -572,6 +578,9 @@ namespace LORDADOR {
 		private void LoadInvoice(long myInvoice_Id) {
 			this.advanceTaxBll = InstanceHolder15310.CreateAdvanceTaxBll();
 			this.invoiceDataSet = Singleton182.GetInvoice(this.advanceTaxBll, myInvoice_Id, ref this.objwebex);
+			if (this.invoiceDataSet == null) {
+				MessageBox.Show(InstanceHolder03314.GetExceptionMessage(this.objwebex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 			this.advanceTaxBll = null;
 			if ((this.invoiceDataSet != null)) {
 				var headerRows = RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(this.invoiceDataSet), StringTable.LookupString(99994)));
