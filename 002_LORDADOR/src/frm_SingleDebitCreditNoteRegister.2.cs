@@ -117,8 +117,8 @@ namespace LORDADOR
                     // the next report through Sentinel4092.gptd rather than a message box.
                     if (InstanceHolder10113.gwlq(Singleton3425.gebo(SharedInstanceHolder1352.gerw(dbud)), decimal.Zero) ||
                         InstanceHolder10113.gwlq(Singleton3425.gebo(SharedInstanceHolder1352.gerw(cgstAmountBox)), decimal.Zero) ||
-                        InstanceHolder10113.gwlq(Singleton3425.gebo(cgstBox), decimal.Zero) ||
-                        InstanceHolder10113.gwlq(Singleton3425.gebo(cessAmountBox), decimal.Zero))
+                        InstanceHolder10113.gwlq(Singleton3425.gebo(SharedInstanceHolder1352.gerw(cgstBox)), decimal.Zero) ||
+                        InstanceHolder10113.gwlq(Singleton3425.gebo(SharedInstanceHolder1352.gerw(cessAmountBox)), decimal.Zero))
                     {
                         result = ConstantLookup.ConstantLookup2(1626300) != 0;
                         Sentinel4092.gptd(StringTable.LookupString(1334186));
@@ -133,9 +133,9 @@ namespace LORDADOR
                     {
                         if (Marker1823.glfk(Singleton3425.gebo(SharedInstanceHolder1352.gerw(cgstAmountBox)), decimal.Zero))
                         {
-                            if (Marker1823.glfk(Singleton3425.gebo(cgstBox), decimal.Zero))
+                            if (Marker1823.glfk(Singleton3425.gebo(SharedInstanceHolder1352.gerw(cgstBox)), decimal.Zero))
                             {
-                                if (Marker1823.glfk(Singleton3425.gebo(cessAmountBox), decimal.Zero))
+                                if (Marker1823.glfk(Singleton3425.gebo(SharedInstanceHolder1352.gerw(cessAmountBox)), decimal.Zero))
                                 {
                                     // Rejection here needs all four values to meet glfk and the
                                     // value derived from partyAutoBox to match all three table
