@@ -46,10 +46,10 @@ namespace LORDADOR
             BLL.DataGST_DebitCreditNoteRegisterMaster.OcmPlaceOfSupply = CBO_PlaceOfSupply.Text.ToUpper();
             BLL.DataGST_DebitCreditNoteRegisterMaster.OcmHSNSACCode = DataCommon.CstStr(TBX_SACCode.Text);
             BLL.DataGST_DebitCreditNoteRegisterMaster.OcmOurReferenceNo = DataCommon.CstStr(TBX_RefNo.Text);
-            BLL.DataGST_DebitCreditNoteRegisterMaster.OcmOurReferenceDate = Convert.ToInt64(DataCommon.CstStr(TBX_RefDate.Value.ToString("dd/MM/yyyy")));
+            BLL.DataGST_DebitCreditNoteRegisterMaster.OcmOurReferenceDate = Convert.ToInt64(DataCommon.CstStr(TBX_RefDate.Value.ToString("yyyyMMdd")));
             BLL.DataGST_DebitCreditNoteRegisterMaster.OcmPartyReferenceNo = DataCommon.CstStr(TBX_PartyRefNo.Text);
 
-            BLL.DataGST_DebitCreditNoteRegisterMaster.OcmPartyReferenceDate = Convert.ToInt64(DataCommon.CstStr(TBX_PartyRefDate.Value.ToString("dd/MM/yyyy")));
+            BLL.DataGST_DebitCreditNoteRegisterMaster.OcmPartyReferenceDate = Convert.ToInt64(DataCommon.CstStr(TBX_PartyRefDate.Value.ToString("yyyyMMdd")));
 
             if (CBO_GSTType.SelectedIndex > 2)
             {
@@ -110,7 +110,7 @@ namespace LORDADOR
                 BLL.DataGST_DebitCreditNoteRegisterDetails.OCDTotalAmount = (long)TBL_GST_TaxAmount;
 
                 BLL.DataGST_DebitCreditNoteRegisterDetails.OCDReferenceNo = DataCommon.CstStr(TBX_RefNo.Text.Trim());
-                BLL.DataGST_DebitCreditNoteRegisterDetails.OCDReferenceDate = Convert.ToInt32(DataCommon.CstStr(TBX_RefDate.Value.ToString("dd/MM/yyyy")));
+                BLL.DataGST_DebitCreditNoteRegisterDetails.OCDReferenceDate = Convert.ToInt32(DataCommon.CstStr(TBX_RefDate.Value.ToString("yyyyMMdd")));
                 BLL.DataGST_DebitCreditNoteRegisterDetails.OCDHSNSACCode = DataCommon.CstStr(TBX_SACCode.Text.Trim());
 
                 if (RBtn_LowerTax.Checked == true)
@@ -123,7 +123,7 @@ namespace LORDADOR
                 }
 
                 BLL.DataGST_DebitCreditNoteRegisterDetails.OCDPartyReferenceNo = DataCommon.CstStr(TBX_PartyRefNo.Text.Trim());
-                BLL.DataGST_DebitCreditNoteRegisterDetails.OCDPartyReferenceDate = Convert.ToInt32(DataCommon.CstStr(TBX_PartyRefDate.Value.ToString("dd/MM/yyyy")));
+                BLL.DataGST_DebitCreditNoteRegisterDetails.OCDPartyReferenceDate = Convert.ToInt32(DataCommon.CstStr(TBX_PartyRefDate.Value.ToString("yyyyMMdd")));
 
                 BLL.DataGST_DebitCreditNoteRegisterDetails.OCDTaxonAmt = Convert.ToDecimal(mdt.OCDTaxonAmt);
                 BLL.DataGST_DebitCreditNoteRegisterDetails.OCDSGSTPercentage = Convert.ToDecimal(mdt.OCDSGSTPercentage);
