@@ -49,7 +49,7 @@ namespace LORDADOR {
                 }
             }
 
-            if (Convert.ToInt32(noteDatePicker.Text) < ConstantLookup.ConstantLookup2(1626576))
+            if (Convert.ToInt32(noteDatePicker.Value.ToString(StringTable.LookupString(69130))) < ConstantLookup.ConstantLookup2(1626576))
             {
                 blnReturn = true;
                 MessageBox.Show(StringTable.LookupString(1112301)
@@ -309,7 +309,8 @@ namespace LORDADOR {
                         // Both Substring calls need text at least as long as start plus length, or
                         // they throw ArgumentOutOfRangeException. When the two slices match, the
                         // row is judged here and continue skips the check that follows.
-                        if (string.Equals(Sentinel4173.CurrentSessionKey().Substring(ConstantLookup.ConstantLookup2(1626932), ConstantLookup.ConstantLookup2(1626936)),
+                        if (partyCombo.Text.Length >= ConstantLookup.ConstantLookup2(1626940) + ConstantLookup.ConstantLookup2(1626944)
+                            && string.Equals(Sentinel4173.CurrentSessionKey().Substring(ConstantLookup.ConstantLookup2(1626932), ConstantLookup.ConstantLookup2(1626936)),
                             partyCombo.Text.Substring(ConstantLookup.ConstantLookup2(1626940), ConstantLookup.ConstantLookup2(1626944))))
                         {
                             if (Convert.ToDecimal(lst_var.SubItems[ConstantLookup.ConstantLookup2(1626948)].Text) != 0
