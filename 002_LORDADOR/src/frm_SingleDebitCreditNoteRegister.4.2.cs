@@ -32,7 +32,7 @@ namespace LORDADOR
                 this.abam = 1;
                 ButExt.ListView_Clear(abdi);
                 // SelectedItems[0] is read after ListView_Clear has run. If nothing is selected,
-                // the exception is swallowed below and the form is left with abam set to 1.
+                // the error is reported below and abam is reset to 0.
                 GST_DebitCreditNoteDetails gstDebitCreditNoteDetails = (GST_DebitCreditNoteDetails)abdi.SelectedItems[0].Tag;
                 this.setvalueoflistview_GST_DebitCreditNoteDetails(gstDebitCreditNoteDetails);
                 // abam ends up as the row index of the item being edited. Adding from the context
@@ -42,6 +42,8 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
+                this.abam = 0;
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -59,10 +61,16 @@ namespace LORDADOR
 
         private void txtInvoiceValue_TextChanged(object sender, EventArgs e)
         {
-            this.abbq.Text = Conversions.ToString(Convert.ToDouble(this.abbf.Text) * Convert.ToDouble(this.abbr.Text.Trim()) / (double)100);
-            this.abbm.Text = Conversions.ToString(Convert.ToDouble(this.abbf.Text) * Convert.ToDouble(this.abbn.Text.Trim()) / (double)100);
-            this.abbi.Text = Conversions.ToString(Convert.ToDouble(this.abbf.Text) * Convert.ToDouble(this.abbj.Text.Trim()) / (double)100);
-            this.abcv.Text = Conversions.ToString(Convert.ToDouble(this.abbf.Text) * Convert.ToDouble(this.abcw.Text.Trim()) / (double)100);
+            try
+            {
+                this.abbq.Text = Conversions.ToString(Convert.ToDouble(this.abbf.Text) * Convert.ToDouble(this.abbr.Text.Trim()) / (double)100);
+                this.abbm.Text = Conversions.ToString(Convert.ToDouble(this.abbf.Text) * Convert.ToDouble(this.abbn.Text.Trim()) / (double)100);
+                this.abbi.Text = Conversions.ToString(Convert.ToDouble(this.abbf.Text) * Convert.ToDouble(this.abbj.Text.Trim()) / (double)100);
+                this.abcv.Text = Conversions.ToString(Convert.ToDouble(this.abbf.Text) * Convert.ToDouble(this.abcw.Text.Trim()) / (double)100);
+            }
+            catch (FormatException)
+            {
+            }
         }
 
         private void dtpInvoiceVoucherDate_ValueChanged(object sender, EventArgs e)
