@@ -181,6 +181,10 @@ namespace LORDADOR
                     }
                 }
             }
+            else
+            {
+                SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(lastException), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1627516), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1627520));
+            }
             // The dataset is dropped and totals are recalculated even when the fetch returned
             // null.
             invoiceDataSet = null;
@@ -368,7 +372,7 @@ namespace LORDADOR
 
                     target = registerBll.DataGST_DebitCreditNoteRegisterDetails;
                     pickedDate = InstanceHost096.gaty(dueDatePicker);
-                    Sentinel056.gore(target, (int)Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref pickedDate, StringTable.LookupString(69130)))));
+                    Sentinel056.gore(target, dueDate);
                     Holder2673.gngs(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo((object)Marker106.hxem(detail)));
                     Marker3963.glwc(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo((object)InstanceHolder14214.htmi(detail)));
                     InstanceHolder3668.jkzd(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo((object)Token316.hwok(detail)));
