@@ -540,8 +540,9 @@ namespace LORDADOR
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             // The index is reset even if filling the row threw, so the next call always appends
             // unless an index is set again. Totals are then recomputed either way.
