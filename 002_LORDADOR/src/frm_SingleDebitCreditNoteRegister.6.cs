@@ -68,7 +68,7 @@ namespace LORDADOR
 
         private void OnSearchClick2(object sender, EventArgs e)
         {
-            if (noteNumberBox.Text.Trim() == string.Empty)
+            if (noteNumberBox.Text.Trim() != string.Empty)
             {
                 LoadRegisterList();
                 return;
@@ -189,11 +189,17 @@ namespace LORDADOR
         {
             // Every tax amount is the base times its rate over 100, for example 1000 at 18 gives
             // 180. All four are recomputed whichever group is enabled. Empty or non-numeric text
-            // makes Convert.ToDecimal throw, since nothing here catches it.
-            dbud.Text = (Convert.ToDecimal(baseAmountBox.Text) * Convert.ToDecimal(dbue.Text.Trim()) / 100m).ToString();
-            cgstAmountBox.Text = (Convert.ToDecimal(baseAmountBox.Text) * Convert.ToDecimal(dbua.Text.Trim()) / 100m).ToString();
-            cgstBox.Text = (Convert.ToDecimal(baseAmountBox.Text) * Convert.ToDecimal(baseAmountB.Text.Trim()) / 100m).ToString();
-            cessAmountBox.Text = (Convert.ToDecimal(baseAmountBox.Text) * Convert.ToDecimal(adjustmentAmount.Text.Trim()) / 100m).ToString();
+            // counts as 0.
+            dbud.Text = (ToDecimalOrZero(baseAmountBox.Text) * ToDecimalOrZero(dbue.Text.Trim()) / 100m).ToString();
+            cgstAmountBox.Text = (ToDecimalOrZero(baseAmountBox.Text) * ToDecimalOrZero(dbua.Text.Trim()) / 100m).ToString();
+            cgstBox.Text = (ToDecimalOrZero(baseAmountBox.Text) * ToDecimalOrZero(baseAmountB.Text.Trim()) / 100m).ToString();
+            cessAmountBox.Text = (ToDecimalOrZero(baseAmountBox.Text) * ToDecimalOrZero(adjustmentAmount.Text.Trim()) / 100m).ToString();
+        }
+
+        private static decimal ToDecimalOrZero(string text)
+        {
+            decimal value;
+            return decimal.TryParse(text, out value) ? value : 0m;
         }
 
         private void OnToDateChanged(object sender, EventArgs e)
