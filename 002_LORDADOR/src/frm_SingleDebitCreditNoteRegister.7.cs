@@ -371,7 +371,7 @@ namespace LORDADOR
             {
                 MessageBox.Show("Please enter valid Cess.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 bReturn = false;
-                txtSGSTAmount.Focus();
+                txtCessAmount.Focus();
             }
             else if ((igstRate != decimal.Zero && igstAmount == decimal.Zero) || (igstRate == decimal.Zero && igstAmount != decimal.Zero))
             {
@@ -383,13 +383,13 @@ namespace LORDADOR
             {
                 MessageBox.Show("Please enter valid CGST.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 bReturn = false;
-                txtIGSTAmount.Focus();
+                txtCGSTAmount.Focus();
             }
             else if ((sgstRate != decimal.Zero && sgstAmount == decimal.Zero) || (sgstRate == decimal.Zero && sgstAmount != decimal.Zero))
             {
                 MessageBox.Show("Please enter valid SGST.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 bReturn = false;
-                txtIGSTAmount.Focus();
+                txtSGSTAmount.Focus();
             }
             else if (igstRate > decimal.Zero && igstAmount > decimal.Zero
                 && (cgstRate > decimal.Zero || cgstAmount > decimal.Zero || sgstRate > decimal.Zero || sgstAmount > decimal.Zero))
