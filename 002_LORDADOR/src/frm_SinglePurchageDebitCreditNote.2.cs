@@ -78,7 +78,7 @@ namespace LORDADOR {
             FinYear = statics.FinancialYear;
             CompanyCode = statics.CompanyCode;
             CounterUserId = statics.CounterUserId;
-            lblCounterUser.Text = combo.getUserName(FinYear);
+            lblCounterUser.Text = combo.getUserName(CounterUserId);
         }
         /// <summary>
         /// On failure the user sees the error text, and the form continues with whatever _dsData
@@ -188,10 +188,10 @@ namespace LORDADOR {
                 Va = false;
                 DialogResult di = MessageBox.Show("Please Select Ledeber", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 bool index = txtLedgerCode.Focus();
-            } else if (Conversion.Val(txtInvoiceNo.Text.Trim()) == 0) {
+            } else if (Conversion.Val(txtBillableAmt.Text.Trim()) == 0) {
                 Va = false;
                 DialogResult di = MessageBox.Show("Please Insert Transaction Amount", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                txtInvoiceNo.Focus();
+                txtBillableAmt.Focus();
             } else if (!dtpInvoiceDate.Checked) {
                 Va = false;
                 DialogResult di = MessageBox.Show("Please Select Invoice Date", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -282,10 +282,10 @@ namespace LORDADOR {
                     // Assigning the rates fires their TextChanged handlers, which recompute the
                     // amounts. The stored amounts written next overwrite those computed values.
                     txtIGST.Text = Convert.ToString(localReportSet.Tables["Details"].Rows[0]["IGSTPer"]);
-                    txtIGSTAmt.Text = Convert.ToString(localReportSet.Tables["Details"].Rows[0]["IGSTAmt"]);
                     txtCGST.Text = Convert.ToString(localReportSet.Tables["Details"].Rows[0]["CGSTPer"]);
-                    txtCGSTAmt.Text = Convert.ToString(localReportSet.Tables["Details"].Rows[0]["CGSTAmt"]);
                     txtSGST.Text = Convert.ToString(localReportSet.Tables["Details"].Rows[0]["SGSTPer"]);
+                    txtIGSTAmt.Text = Convert.ToString(localReportSet.Tables["Details"].Rows[0]["IGSTAmt"]);
+                    txtCGSTAmt.Text = Convert.ToString(localReportSet.Tables["Details"].Rows[0]["CGSTAmt"]);
                     txtSGSTAmt.Text = Convert.ToString(localReportSet.Tables["Details"].Rows[0]["SGSTAmt"]);
                     txtRemark.Text = Convert.ToString(localReportSet.Tables["Details"].Rows[0]["Remarks"]);
                     // In edit mode the dates are locked, so the month-range checks in Validation
