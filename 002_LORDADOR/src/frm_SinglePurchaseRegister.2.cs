@@ -607,7 +607,7 @@ namespace LORDADOR
             }
             obj_Master.IsReverseCharge = str_ReverseCharge;
             obj_MusterMaster_Bll.DataGST_PurchageRegisterMaster.IsImportOfGoods = chk_ImportOfGoods.Checked ? "Yes" : "No";
-            if (!txt_ReferenceNo.Visible)
+            if (txt_ReferenceNo.Visible)
             {
                 obj_MusterMaster_Bll.DataGST_PurchageRegisterMaster.ReferenceNo = txt_ReferenceNo.Text.Trim();
                 string str_ReferenceDate;
@@ -666,6 +666,8 @@ namespace LORDADOR
                     // On success the form is cleared for the next invoice. On failure the entered
                     // data stays so the user can retry.
                     pro_FillFormDetails();
+                    int_GSTR4B_PurchageInvoice_Single_Pk = 0;
+                    lst_ItemDetailsRemove.Clear();
                     MessageBox.Show("Record saved successfully.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
@@ -704,11 +706,12 @@ namespace LORDADOR
             }
         }
         /// <summary>
-        /// Only updates the month number; the date picker range is not rebuilt here.
+        /// Updates the month number and rebuilds the date picker range for it.
         /// </summary>
         private void cbo_Month_SelectedIndexChanged(object sender, EventArgs e)
         {
             int_Month = Convert.ToInt32(cbo_Month.SelectedValue);
+            pro_SetDateRange();
         }
         private void btn_Close_Click(object sender, EventArgs e)
         {
