@@ -123,8 +123,8 @@ namespace LORDADOR {
                         li.SubItems[3].Text = obj_GST_2itemwisepurchaseregister.taxablevalue == decimal.Zero ? "" : obj_GST_2itemwisepurchaseregister.taxablevalue.ToString(amountFormat);
                         li.SubItems[4].Text = obj_GST_2itemwisepurchaseregister.rate == decimal.Zero ? "" : obj_GST_2itemwisepurchaseregister.rate.ToString(amountFormat);
                         if (stateCombo.SelectedItem.ToString() == cqur.SelectedItem.ToString()) {
-                            li.SubItems[5].Text = "";
-                            li.SubItems[6].Text = "";
+                            li.SubItems[5].Text = "-";
+                            li.SubItems[6].Text = "-";
                             li.SubItems[7].Text = (dbtxp / 2).ToString(amountFormat);
                             li.SubItems[8].Text = (dbsgst / 2).ToString(amountFormat);
                             li.SubItems[9].Text = (dbtxp / 2).ToString(amountFormat);
@@ -171,9 +171,11 @@ namespace LORDADOR {
                         currentAction = ConstantLookup.ConstantLookup2(1302040);
                     }
                 }
-            } catch { }
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             // This runs after the try, so the mode is reset and the totals are refreshed even when
-            // the branch above did not complete.
+            // the branch above did not complete and its error was shown.
             currentAction = ConstantLookup.ConstantLookup2(1302044);
             RefreshTotals();
             itemListView.Refresh();
@@ -198,12 +200,12 @@ namespace LORDADOR {
                     ListViewItem li = (ListViewItem)iterator.Current;
                     // Column positions come from lookups, so they must point at the same positions
                     // the add branch fills.
-                    dbTxV = dbTxV + Convert.ToDecimal(li.SubItems[ConstantLookup.ConstantLookup2(1302052)].Text);
-                    dbIGST = dbIGST + Convert.ToDecimal(li.SubItems[ConstantLookup.ConstantLookup2(1302056)].Text);
-                    dbCGST = dbCGST + Convert.ToDecimal(li.SubItems[ConstantLookup.ConstantLookup2(1302060)].Text);
-                    dbSGST = dbSGST + Convert.ToDecimal(li.SubItems[ConstantLookup.ConstantLookup2(1302064)].Text);
-                    dbTCS = dbTCS + Convert.ToDecimal(li.SubItems[ConstantLookup.ConstantLookup2(1302068)].Text);
-                    dbAdvAdj = dbAdvAdj + Convert.ToDecimal(li.SubItems[ConstantLookup.ConstantLookup2(1302072)].Text);
+                    dbTxV = dbTxV + CellAmount(li.SubItems[ConstantLookup.ConstantLookup2(1302052)].Text);
+                    dbIGST = dbIGST + CellAmount(li.SubItems[ConstantLookup.ConstantLookup2(1302056)].Text);
+                    dbCGST = dbCGST + CellAmount(li.SubItems[ConstantLookup.ConstantLookup2(1302060)].Text);
+                    dbSGST = dbSGST + CellAmount(li.SubItems[ConstantLookup.ConstantLookup2(1302064)].Text);
+                    dbTCS = dbTCS + CellAmount(li.SubItems[ConstantLookup.ConstantLookup2(1302068)].Text);
+                    dbAdvAdj = dbAdvAdj + CellAmount(li.SubItems[ConstantLookup.ConstantLookup2(1302072)].Text);
                     // Every row is set back to white on each refresh, so no earlier highlight
                     // survives.
                     li.BackColor = Color.White;
@@ -246,6 +248,11 @@ namespace LORDADOR {
                 messageLabel.Text = "";
                 noteLabel.Text = "";
             }
+        }
+
+        private static decimal CellAmount(string text) {
+            decimal value;
+            return decimal.TryParse(text, out value) ? value : decimal.Zero;
         }
     }
 }
