@@ -194,6 +194,7 @@ namespace LORDADOR
             SingletonHolder10412.hjgr(partyMaster, null);
             Singletons.StatusBar.bbnj();
             SelfHolder140.ifbh(partyMaster);
+            partyMaster.Dispose();
             LoadPartyData();
         }
 
@@ -644,8 +645,8 @@ namespace LORDADOR
                         {
                             if (InstanceHolder10613.gwma(lastError) > ConstantLookup.jnmq(1303140))
                             {
-                                // Any exception while sending the ITC record is discarded. The
-                                // register entry already saved is not undone.
+                                // Any exception while sending the ITC record is shown to the
+                                // user. The register entry already saved is not undone.
                                 try
                                 {
                                     if (InstanceHolder10113.gwlq(SingletonHolder1199.gsrv(SingletonHolder1199.gsrv(SingletonHolder0603.jbzb(intermediateItcBll.DataGST_2Intermediate4ITCReceived), SingletonHolder0593.jbyz(intermediateItcBll.DataGST_2Intermediate4ITCReceived)), SingletonHolder0583.jbyx(intermediateItcBll.DataGST_2Intermediate4ITCReceived)), decimal.Zero))
@@ -656,8 +657,9 @@ namespace LORDADOR
                                         InstanceHolder2384.ivdt(intermediateItcBll, ref lastError);
                                     }
                                 }
-                                catch
+                                catch (Exception ex)
                                 {
+                                    SingletonHolder0436.ShowMessage(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
                             }
                         }
