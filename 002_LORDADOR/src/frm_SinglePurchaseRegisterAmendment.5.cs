@@ -186,6 +186,7 @@ namespace LORDADOR
 
                 }
                  
+                this.StateCodeCombo.Items.Add(code);
                 int codeIndex = (this.StateCodeCombo.Items.IndexOf(code));
 
             }
@@ -513,9 +514,10 @@ namespace LORDADOR
 
         private void OnTaxableValueChanged(object _sender, System.EventArgs e)
         {
-            // crao must parse as a decimal here. Empty or non-numeric text throws from this
-            // handler. A zero value is replaced with crap's text.
-            if (Convert.ToDecimal(this.crao.Text) == (Decimal)0)
+            // Empty or non-numeric text in crao is left as typed. A zero value is replaced with
+            // crap's text.
+            Decimal taxableValue;
+            if (Decimal.TryParse(this.crao.Text, out taxableValue) && taxableValue == (Decimal)0)
             {
                 this.crao.Text = this.crap.Text;
             }
@@ -616,7 +618,7 @@ namespace LORDADOR
             {
                 
                 DialogResult key_ErrorInfo = ErrorFrm.Show(UtilityFunction.GetInvalidRateMessage(GSTRateType.CGST));
-                this.crac.Text = "";
+                this.cgstAmountFieldTwo.Text = "";
                 
             }
             CalculateSgst();
@@ -650,7 +652,7 @@ namespace LORDADOR
             {
                 
                 DialogResult key_ErrorInfo = ErrorFrm.Show(UtilityFunction.GetInvalidRateMessage(GSTRateType.SGST));
-                this.crac.Text = "";
+                this.igstRateBox.Text = "";
                 
             }
             CalculateIgst();
