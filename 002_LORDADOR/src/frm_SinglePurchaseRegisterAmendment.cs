@@ -414,6 +414,8 @@ namespace LORDADOR
                                 SingletonHolder1359.gstb(StringTable.LookupString(1142705),
                                     InstanceHolder1607.jilx(Sentinel1792.gpbj(branchRows[ConstantLookup.ConstantLookup2(1301432)], StringTable.LookupString(52876))),
                                     StringTable.LookupString(63417)));
+                            if (invoiceRows.Length > 0)
+                            {
                             string[] message = new string[ConstantLookup.ConstantLookup2(1301436)];
                             message[ConstantLookup.ConstantLookup2(1301440)] = StringTable.LookupString(1142740);
                             message[ConstantLookup.ConstantLookup2(1301444)] = SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(gstinTextBox2));
@@ -423,6 +425,7 @@ namespace LORDADOR
                             message[ConstantLookup.ConstantLookup2(1301464)] = InstanceHolder1607.jilx(Sentinel1792.gpbj(invoiceRows[ConstantLookup.ConstantLookup2(1301468)], StringTable.LookupString(427968)));
                             SingletonHolder0436.ShowMessage(SelfHolder284.ifmz(message) ?? "", GlobalVariable.ApplicationName,
                                 (MessageBoxButtons)ConstantLookup.ConstantLookup2(1301472), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1301476));
+                            }
                         }
                         Sentinel2572.gphl(saveButton, ConstantLookup.ConstantLookup2(1301480) != 0);
                     }
@@ -492,7 +495,7 @@ namespace LORDADOR
                         Sentinel2572.gphl(stateTaxAmountBox, enabled);
                         Sentinel2572.gphl(stateTaxRateBox, enabled);
                         Sentinel2572.gphl(cgstAmountBox, enabled);
-                        ComboLoader.gvhq(stateTaxAmountBox, "");
+                        ComboLoader.gvhq(igstBaseBox, "");
                         ComboLoader.gvhq(igstRateBox, "");
                         ComboLoader.gvhq(igstAmountBox, "");
 
