@@ -181,9 +181,12 @@ namespace LORDADOR
                     }
                 }
             }
-            catch { }
-            // This runs after both paths, and also after an exception swallowed by the empty
-            // catch. It leaves xfd at -1 until the caller sets it again.
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            // This runs after both paths, and also after an exception reported by the catch. It
+            // leaves xfd at -1 until the caller sets it again.
             this.xfd = -1;
             // Totals are rebuilt from the whole list after every add or update, not adjusted by
             // the changed row. Adding again cannot count a row twice.
@@ -214,12 +217,12 @@ namespace LORDADOR
             // must parse back as a number in that culture.
             foreach (ListViewItem item in this.xgt.Items)
             {
-                netValue = netValue + Convert.ToDecimal(item.SubItems[10].Text);
-                cgstTotal = cgstTotal + Convert.ToDecimal(item.SubItems[12].Text);
-                sgstTotal = sgstTotal + Convert.ToDecimal(item.SubItems[13].Text);
-                igstTotal = igstTotal + Convert.ToDecimal(item.SubItems[14].Text);
-                cessTotal = cessTotal + Convert.ToDecimal(item.SubItems[15].Text);
-                totalCess = totalCess + Convert.ToDecimal(item.SubItems[16].Text);
+                netValue = netValue + ToDecimalOrZero(item.SubItems[10].Text);
+                cgstTotal = cgstTotal + ToDecimalOrZero(item.SubItems[6].Text);
+                sgstTotal = sgstTotal + ToDecimalOrZero(item.SubItems[7].Text);
+                igstTotal = igstTotal + ToDecimalOrZero(item.SubItems[5].Text);
+                cessTotal = cessTotal + ToDecimalOrZero(item.SubItems[8].Text);
+                totalCess = totalCess + ToDecimalOrZero(item.SubItems[16].Text);
 
                 // Every row is reset to a white background on each pass, so any earlier
                 // highlighting does not last past a recount.
@@ -227,7 +230,7 @@ namespace LORDADOR
 
                 // Only the exact text "Duplicate" in column 26 sets the flag. The match is
                 // case-sensitive.
-                if (Convert.ToString(item.SubItems[26].Text) == "Duplicate")
+                if (item.SubItems.Count > 26 && Convert.ToString(item.SubItems[26].Text) == "Duplicate")
                 {
                     // Once set, the flag stays true. The loop keeps going so the totals still
                     // include every row.
@@ -269,6 +272,11 @@ namespace LORDADOR
                 this.xif.Text = "";
                 this.xig.Text = "";
             }
+        }
+
+        private static decimal ToDecimalOrZero(string text)
+        {
+            return string.IsNullOrEmpty(text) ? 0 : Convert.ToDecimal(text);
         }
 
         #endregion FUNCTION : SetGrandTotal
