@@ -109,11 +109,12 @@ namespace LORDADOR
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            // This runs after the try block even when the argument is null or an exception was
-            // caught. Totals and the row count are therefore always refreshed.
+            // This runs after the try block even when the argument is null or the error was
+            // shown. Totals and the row count are therefore always refreshed.
             crei = ConstantLookup.ConstantLookup2(1313036);
             RecalculateTotals();
             MyCommon.Update_Count(crge);
