@@ -204,9 +204,8 @@ namespace LORDADOR
                         // row, and that ErrorNo becomes its PurchageRegisterID.
                         if (xeh.SeverityID == "Error" && xeh.ErrorNo > 0)
                         {
-                            // Any exception from posting the ITC row is swallowed. The register
-                            // has already been saved and the form carries on as if the save
-                            // succeeded.
+                            // Any failure in posting the ITC row is reported to the user. The
+                            // register has already been saved.
                             try
                             {
                                 // The ITC row is saved only when IGST + CGST + Cess is non-zero.
@@ -217,11 +216,15 @@ namespace LORDADOR
                                     xey.DataGST_2Intermediate4ITCReceived.PurchageRegisterID = (long)xeh.ErrorNo;
                                     xey.Add_GST_2Intermediate4ITCReceived();
                                     xey.Update_GST_2Intermediate4ITCReceived();
-                                    _ = xey.Save_GST_2Intermediate4ITCReceived(ref xeh);
+                                    if (!xey.Save_GST_2Intermediate4ITCReceived(ref xeh))
+                                    {
+                                        _ = MessageBox.Show(xeh.ExceptionMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    }
                                 }
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                _ = MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
 
                         }
@@ -371,6 +374,7 @@ namespace LORDADOR
             frm_PartyMaster partyMaster = new frm_PartyMaster();
             partyMaster.MdiParent = null;
             System.Windows.Forms.DialogResult obk = partyMaster.ShowDialog();
+            partyMaster.Dispose();
             // xju runs after the party master dialog closes, whatever result it returned.
             xju();
         }
@@ -550,10 +554,10 @@ namespace LORDADOR
             }
             if (rdbImport.Checked == true)
             {
-                // Import is kept only when the country code equals CountryID.India.ToString().
+                // Import is kept only when the country code differs from CountryID.India.ToString().
                 // Otherwise the choice falls back to Regular, which fires
                 // rdbRegular_CheckedChanged and sets the form up again.
-                if (GlobalVariable.Substring(xgm.Text) == CountryID.India.ToString())
+                if (GlobalVariable.Substring(xgm.Text) != CountryID.India.ToString())
                 {
                     Check_ProformaType(true);
                     xew.Set_ProformaType(true, CInt.ToInt(ProFormaID.Import));
