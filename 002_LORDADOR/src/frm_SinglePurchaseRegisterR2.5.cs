@@ -283,15 +283,15 @@ namespace LORDADOR
                         {
                             if (saveStatus.RecordId > 0)
                             {
-                                // Any exception from the shortfall save is swallowed. The register
-                                // save that already succeeded stands, and the flow continues to
-                                // the messages below.
+                                // Any exception from the shortfall save is shown to the user. The
+                                // register save that already succeeded stands, and the flow
+                                // continues to the messages below.
                                 try
                                 {
                                     GST_2Intermediate4ITCReceived itc = itcReceivedBll.DataGST_2Intermediate4ITCReceived;
-                                    // The test uses the sum of the three differences. IGST +10
-                                    // with CGST -10 sums to zero and writes nothing.
-                                    if ((itc.IGSTDifference + itc.CGSTDifference + itc.SGSTDifference) != decimal.Zero)
+                                    // The test checks each difference on its own. IGST +10
+                                    // with CGST -10 still writes the record.
+                                    if (itc.IGSTDifference != decimal.Zero || itc.CGSTDifference != decimal.Zero || itc.SGSTDifference != decimal.Zero)
                                     {
                                         itc.PurchaseRegisterId = (long)saveStatus.RecordId;
                                         itcReceivedBll.AddMasterRow();
@@ -299,8 +299,9 @@ namespace LORDADOR
                                         itcReceivedBll.Save(ref saveStatus);
                                     }
                                 }
-                                catch
+                                catch (Exception ex)
                                 {
+                                    MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 }
                             }
                         }
@@ -549,6 +550,7 @@ namespace LORDADOR
             partyForm.MdiParent = null;
             StatusBar.End();
             partyForm.ShowDialog();
+            partyForm.Dispose();
             // Purchase data is reloaded after the dialog closes, so a party added there can be
             // picked.
             LoadPurchaseData();
