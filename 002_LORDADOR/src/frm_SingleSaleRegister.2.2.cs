@@ -251,7 +251,7 @@ namespace LORDADOR
                     {
                         foreach (ListViewItem lstvwItems in abie.Items)
                         {
-                            if (Convert.ToString(lstvwItems.SubItems[3].Text).Length > 0)
+                            if (Convert.ToString(lstvwItems.SubItems[3].Text).Length < 6)
                             {
                                 Result = false;
                                 MessageBox.Show("If reverse charge is true, HSN/SAC no. should have minimum 6 digit.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
