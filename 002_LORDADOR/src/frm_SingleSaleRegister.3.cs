@@ -201,9 +201,8 @@ namespace LORDADOR
                 else
                 {
                     selectedDate = dtpPODate.Value;
-                    // ToShortDateString follows the current culture's short pattern rather than
-                    // the dd/MM/yyyy used for the other dates.
-                    poDate = Convert.ToString(selectedDate.ToShortDateString());
+                    // Formatted as dd/MM/yyyy, like the other dates.
+                    poDate = Convert.ToString(selectedDate.ToString("dd/MM/yyyy"));
                 }
                 dsexcel.DataGST_SaleRegisterMaster.PODate = tbUtility.GetFormattedDate(poDate);
                 dsexcel.DataGST_SaleRegisterMaster.PONo = Convert.ToString(txtPONo.Text);
@@ -241,17 +240,16 @@ namespace LORDADOR
             if (ApplyANX1Validation)
             {
 
-                // Substring(0, 2) needs at least two characters in txtContryCode; shorter text
-                // throws ArgumentOutOfRangeException. It is reached only when export is checked
-                // and SEZ is not.
-                if (!rdbSEZ.Checked && rdbExport.Checked && txtContryCode.Text.Substring(0, 2) == "IN")
+                // The country code test reads the first two characters of txtContryCode; shorter
+                // text does not match. It is reached only when export is checked and SEZ is not.
+                if (!rdbSEZ.Checked && rdbExport.Checked && txtContryCode.Text.StartsWith("IN", StringComparison.Ordinal))
                     dsexcel.DataGST_SaleRegisterMaster.IwGdTm = chksection7.Checked ? "Y" : "N";
                 else
                     dsexcel.DataGST_SaleRegisterMaster.IwGdTm = "";
 
                 // When SEZ is checked the country code is not read. Otherwise, for export, the
-                // same two-character requirement applies.
-                if (rdbSEZ.Checked || (rdbExport.Checked && txtContryCode.Text.Substring(0, 2) == "IN"))
+                // same country code test applies.
+                if (rdbSEZ.Checked || (rdbExport.Checked && txtContryCode.Text.StartsWith("IN", StringComparison.Ordinal)))
                     dsexcel.DataGST_SaleRegisterMaster.WitUdtxp = chkrefund.Checked ? "Y" : "N";
                 else
                     dsexcel.DataGST_SaleRegisterMaster.WitUdtxp = "";
@@ -682,13 +680,15 @@ namespace LORDADOR
             txtFilterName.Enabled = enableForeignFields;
             txtSearchText.Enabled = enableForeignFields;
             lblRegimeTitle.Visible = enableForeignFields;
-            // Clearing depends on the foreign flag alone, so SetExportFieldsEnabled(false, true)
-            // empties the shipping bill number and date even though those fields stay enabled.
+            // The shipping bill fields are cleared only when they are disabled too.
             if (!enableForeignFields)
             {
                 txtFilterName.Text = "";
-                txtShippingBillNo.Text = "";
-                dtpFromDate.Checked = false;
+                if (!enableShippingFields)
+                {
+                    txtShippingBillNo.Text = "";
+                    dtpFromDate.Checked = false;
+                }
             }
         }
 
@@ -791,8 +791,8 @@ namespace LORDADOR
         {
             if (e.KeyCode == Keys.Enter)
             {
-                // SelectedItems[0] throws when lvAdjustments has no selection.
-                if (lvAdjustments.SelectedItems[0].Index > -1)
+                // Acts only when lvAdjustments has a selection.
+                if (lvAdjustments.SelectedItems.Count > 0)
                 {
                     PopulateShippingFields(lvAdjustments.SelectedItems[0]);
                 }
@@ -802,7 +802,7 @@ namespace LORDADOR
         private void OnRateChanged(object sender, EventArgs e)
         {
             // This needs a selected item in lvAdjustments, as in OnRateKeyDown.
-            if (lvAdjustments.SelectedItems[0].Index > -1)
+            if (lvAdjustments.SelectedItems.Count > 0)
             {
                 PopulateShippingFields(lvAdjustments.SelectedItems[0]);
             }
