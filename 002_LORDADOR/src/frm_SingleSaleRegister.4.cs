@@ -395,10 +395,10 @@ namespace LORDADOR
         /// <returns></returns>
         private Boolean ValidateBondedItems()
         {
-            // Returns true when at least one row has a zero master or repository id; those rows
-            // are coloured red. When the bonded box is unchecked, it returns false with no
+            // Returns false when at least one row has a zero master or repository id; those rows
+            // are coloured red. When the bonded box is unchecked, it returns true with no
             // message.
-            Boolean statusReceived = false;
+            Boolean statusReceived = true;
             if (this.chk_BondedWareHouse.Checked)
             {
                 foreach (ListViewItem listViewItem in lv_HSN_SAC_List.Items)
@@ -406,10 +406,10 @@ namespace LORDADOR
                     if (Convert.ToDecimal(listViewItem.SubItems[GlobalConstants.CatalogMasterIdIndex].Text) == decimal.Zero || Convert.ToDecimal(listViewItem.SubItems[GlobalConstants.CatalogBasedRepositoryIdIndex].Text) == decimal.Zero)
                     {
                         Utility.changeBackColourToRed(listViewItem, Utility.getColour());
-                        statusReceived = true;
+                        statusReceived = false;
                     }
                 }
-                // The message appears only when the bonded box is checked and no row was flagged.
+                // The message appears only when the bonded box is checked and a row was flagged.
                 if (!statusReceived)
                 {
                     DialogResult messageBoxResult = MessageBox.Show(GlobalMessageConstants.mesg_BondedDEEMGst + GlobalConstants.DoubleStart + GlobalConstants.MesgReportStatusMismatch + GlobalConstants.DoubleStar, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
