@@ -56,6 +56,7 @@ namespace LORDADOR
         private string remarksText;
         private int supplyCategory;
         private bool isAmended;
+        private ToolTip partyHintTip;
 
         private System.ComponentModel.IContainer components;
         internal System.Windows.Forms.Label lblInvoiceDate;
@@ -331,8 +332,13 @@ namespace LORDADOR
                 lblPartyHint.Text = TextNormalizer.PeriodLoader(action, out tipText);
                 if ((int)action == ConstantLookup.ConstantLookup2(1635500) || (int)action == ConstantLookup.ConstantLookup2(1635504))
                 {
-                    // A new ToolTip is made on each call that reaches this branch.
-                    ToolTip tip = new ToolTip();
+                    // One ToolTip is made on the first call that reaches this branch and reused after.
+                    if (partyHintTip == null)
+                    {
+                        if (components == null) components = new Container();
+                        partyHintTip = new ToolTip(components);
+                    }
+                    ToolTip tip = partyHintTip;
                     InstanceHolder05714.ApplyBalloon(tip, ConstantLookup.ConstantLookup2(1635508) != 0);
                     Tag185.ApplyDelay(tip, ConstantLookup.ConstantLookup2(1635512));
                     tip.ToolTipIcon = (ToolTipIcon)ConstantLookup.ConstantLookup2(1635516);
@@ -558,6 +564,10 @@ namespace LORDADOR
                 {
                     grpHsnSac.Controls.RemoveAt(ConstantLookup.ConstantLookup2(1635760));
                 }
+                if (ad == null)
+                {
+                    ad = new Frm_Add_HSN_SAC();
+                }
                 ad.SetOptions(ServiceType, SingletonHolder18511.StateCode(), this);
                 // The item panel is switched only for a bonded-warehouse sale whose customer text
                 // is longer than the looked-up length.
@@ -567,10 +577,6 @@ namespace LORDADOR
                     {
                         ad.EnableDisable(ConstantLookup.ConstantLookup2(1635768) != 0);
                     }
-                }
-                if (ad == null)
-                {
-                    ad = new Frm_Add_HSN_SAC();
                 }
                 grpHsnSac.Controls.Add(ad.panelMain);
                 Sentinel0312.ApplyOffset(grpHsnSac, ConstantLookup.ConstantLookup2(1635772));
