@@ -26,7 +26,7 @@ namespace LORDADOR
                 if (_obj_GST_ItemwiseSaleRegister != null)
                 {
                     // A zero lvselectedindex appends a new row. Any other value overwrites the row
-                    // at that index with this object.
+                    // at that value minus one with this object.
                     if (lvselectedindex == 0)
                     {
                         // Row numbers start at 1 and follow the current row count.
@@ -51,7 +51,7 @@ namespace LORDADOR
                     }
                     else
                     {
-                        ListViewItem lst1 = lv_HSN_SAC_List.Items[lvselectedindex];
+                        ListViewItem lst1 = lv_HSN_SAC_List.Items[lvselectedindex - 1];
                         lst1.Tag = _obj_GST_ItemwiseSaleRegister;
                         lst1.SubItems[1].Text = _obj_GST_ItemwiseSaleRegister.Item_Name;
                         lst1.SubItems[2].Text = _obj_GST_ItemwiseSaleRegister.HSN_SAC_Code;
@@ -66,19 +66,19 @@ namespace LORDADOR
                         lst1.SubItems[11].Text = "";
                         lst1.SubItems[12].Text = Convert.ToString(_obj_GST_ItemwiseSaleRegister.Qty);
                         lst1.SubItems[13].Text = Convert.ToString(_obj_GST_ItemwiseSaleRegister.Unit);
-                        // Actions 1 and 64 show as Add in this column, and every other action
-                        // shows as Cancel.
+                        // Actions 1 and 64 mark the action column as Add, and every other action
+                        // as Cancel, before the action text below replaces it.
                         if (Convert.ToString(_obj_GST_ItemwiseSaleRegister.Action) == "1" || Convert.ToString(_obj_GST_ItemwiseSaleRegister.Action) == "64")
                         {
-                            lst1.SubItems[14].Text = "Add";
+                            lst1.SubItems[16].Text = "Add";
                         }
                         else
                         {
-                            lst1.SubItems[14].Text = "Cancel";
+                            lst1.SubItems[16].Text = "Cancel";
                         }
-                        lst1.SubItems[15].Text = Convert.ToString(_obj_GST_ItemwiseSaleRegister.GSTRate);
-                        lst1.SubItems[16].Text = Convert.ToString(_obj_GST_ItemwiseSaleRegister.OrgInvNo);
-                        lst1.SubItems[17].Text = Convert.ToString(FormControlUtil.ActionToString(_obj_GST_ItemwiseSaleRegister.Action));
+                        lst1.SubItems[14].Text = Convert.ToString(_obj_GST_ItemwiseSaleRegister.GSTRate);
+                        lst1.SubItems[15].Text = Convert.ToString(_obj_GST_ItemwiseSaleRegister.OrgInvNo);
+                        lst1.SubItems[16].Text = Convert.ToString(FormControlUtil.ActionToString(_obj_GST_ItemwiseSaleRegister.Action));
                         lvselectedindex = 0;
                     }
                 }
@@ -226,9 +226,8 @@ namespace LORDADOR
                             dtpInvoiceEnd.Checked = true;
                         }
                     }
-                    // This reads account row 0 even when the account table was empty above, so a
-                    // header row needs an account row.
-                    if (Convert.ToString(_InvoiceTerms.Tables["tableAccount"].Rows[0]["invSupplied_Stname"]) == "Other Country")
+                    // Account row 0 is read only when the account table has a row.
+                    if (_InvoiceTerms.Tables["tableAccount"].Rows.Count > 0 && Convert.ToString(_InvoiceTerms.Tables["tableAccount"].Rows[0]["invSupplied_Stname"]) == "Other Country")
                     {
                         grpExportDetails.Enabled = true;
                     }
@@ -401,9 +400,9 @@ namespace LORDADOR
                 {
                     _itemEntry.ShowItem(selectedItem);
                 }
-                // Storing the row index makes the next AddInListview call overwrite this row
+                // Storing the row index plus one makes the next AddInListview call overwrite this row
                 // instead of appending.
-                lvselectedindex = lv_HSN_SAC_List.SelectedItems[0].Index;
+                lvselectedindex = lv_HSN_SAC_List.SelectedItems[0].Index + 1;
                 lv_HSN_SAC_List.SelectedItems[0].Checked = GlobalVariable.IsEditChecked;
             }
             catch
