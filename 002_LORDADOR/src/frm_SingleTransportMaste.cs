@@ -256,6 +256,7 @@ namespace LORDADOR
                                         Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(listViewItem2), ConstantLookup.ConstantLookup2(712048)), SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(vehicleNumberBox)));
                                         ComboLoader.gvhq(vehicleNumberBox, "");
                                         _VehicleID = ConstantLookup.ConstantLookup2(712052);
+                                        break;
                                     }
                                 }
                             }
@@ -433,6 +434,10 @@ namespace LORDADOR
                         // The form is cleared only on success, so a failed save leaves the input
                         // in place for another try.
                         ClearForm();
+                        if (vehicalprefix != null)
+                        {
+                            vehicalprefix.Clear();
+                        }
                     }
                     else
                     {
@@ -440,8 +445,9 @@ namespace LORDADOR
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                var err = SingletonHolder0436.ShowMessage(ex.Message, GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(712136), (MessageBoxIcon)ConstantLookup.ConstantLookup2(712140));
             }
         }
 
@@ -571,8 +577,9 @@ namespace LORDADOR
                 bllGstUser = SingletonHolder14120.jfdr();
                 dsInventory = SingletonHolder3434.jdlv(bllGstUser, _CompanyID, _PremiseID, ref webtelException);
             }
-            catch
+            catch (Exception ex)
             {
+                var err = SingletonHolder0436.ShowMessage(ex.Message, GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(712136), (MessageBoxIcon)ConstantLookup.ConstantLookup2(712140));
             }
         }
 
@@ -630,8 +637,9 @@ namespace LORDADOR
         /// </summary>
         private void ShowSelectedTransporter()
         {
-            if (InstanceHolder13711.gjve(SelfHolder321.ifpz(transporterListView)) > ConstantLookup.ConstantLookup2(712300))
+            if (SingletonHolder3547.gcve(SharedInstanceHolder4072.gfnu(transporterListView)) > ConstantLookup.ConstantLookup2(712300))
             {
+                _VehicleID = ConstantLookup.ConstantLookup2(712152);
                 _TransportID = SharedInstanceHolder330.iini(Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(transporterListView), ConstantLookup.ConstantLookup2(712304))), ConstantLookup.ConstantLookup2(712308))));
                 if (RowAccessor.gvxo(TableLookup.grxb(Singleton2974.itkp(dsInventory), StringTable.LookupString(788613))) != null)
                 {
@@ -752,6 +760,10 @@ namespace LORDADOR
                                 LoadTransporterData();
                                 FillTransporterList();
                                 ClearForm();
+                            }
+                            else
+                            {
+                                var rf = SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(webtelException), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(712136), (MessageBoxIcon)ConstantLookup.ConstantLookup2(712140));
                             }
                         }
                     }
