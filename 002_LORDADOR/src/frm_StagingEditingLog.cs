@@ -105,6 +105,13 @@ namespace LORDADOR
             // stale rows from an earlier search.
             dgv_data.Rows.Clear();
 
+            if (exception != null && exception.HasError)
+            {
+                MessageBox.Show(exception.ToString(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                obj_GST_StagingErrorList_BLL = null;
+                return;
+            }
+
             if (this.ds != null)
             {
                 
