@@ -69,13 +69,12 @@ namespace LORDADOR
                 string strFilePath = saveFileDialog1.FileName;
 
                 Excel.Application myObjExcelApp = new Excel.Application();
+                try
+                {
                 // Missing.Value stands in for the optional template argument, so Add creates a
                 // default workbook.
                 object Opt = Missing.Value;
                 Excel.Workbook myObjWorkBook = myObjExcelApp.Workbooks.Add(Opt);
-                
-                //default index is 1 if we add new worksheets
-                int shetCounter = 1;
 
                 // want to know when excel processing is done
                 txt_ProgressBar.Text = "Exporting to Excel...";
@@ -118,7 +117,7 @@ namespace LORDADOR
                     }
 
                     // create one sheet for each data table
-                    Excel.Worksheet obj_Sheet = (Excel.Worksheet)myObjWorkBook.Worksheets.Add(myObjWorkBook.Worksheets[++shetCounter], System.Type.Missing,
+                    Excel.Worksheet obj_Sheet = (Excel.Worksheet)myObjWorkBook.Worksheets.Add(System.Type.Missing, myObjWorkBook.Worksheets[myObjWorkBook.Worksheets.Count],
                         1, Excel.XlSheetType.xlWorksheet);
 
                     // sheet name is the data table name
@@ -128,9 +127,9 @@ namespace LORDADOR
                     string columnName = String.Empty;
                     string alpha = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
                     int len = alpha.Length;
-                    if (this.errorTable.Columns.Count > len) 
+                    if (dt.Columns.Count > len) 
                     {
-                        columnName = alpha.Substring((this.errorTable.Columns.Count - 1) / len - 1, 1);
+                        columnName = alpha.Substring((dt.Columns.Count - 1) / len - 1, 1);
                     }
                     // The last letter comes from the column count, so 3 columns give index 2,
                     // which is "C".
@@ -169,10 +168,21 @@ namespace LORDADOR
                 // set cursor to be default                
                 this.Cursor = Cursors.Default;
                 this.UseWaitCursor = false;                
+                }
+                finally
+                {
+                    if (myObjExcelApp != null)
+                    {
+                        myObjExcelApp.DisplayAlerts = false;
+                        myObjExcelApp.Quit();
+                    }
+                    this.Cursor = Cursors.Default;
+                    this.UseWaitCursor = false;
+                }
+                // MessageBox
+                DialogResult dsRst = MessageBox.Show("Export process is Completed!", GlobalVariable.ApplicationName,
+                                MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            // MessageBox
-            DialogResult dsRst = MessageBox.Show("Export process is Completed!", GlobalVariable.ApplicationName,
-                            MessageBoxButtons.OK, MessageBoxIcon.Information);
             // set default application title
             this.Text = GlobalVariable.ApplicationName.Trim();
         }
