@@ -19,10 +19,9 @@ namespace LORDADOR
         /// </summary>
         private void ValidateKeyPress(object sender, KeyPressEventArgs e)
         {
-            // Shared scratch variables. Every branch reloads them from the sender before using
-            // them, so no value carries over from one branch to another.
-            string txtUnicodeValue, txtReadValue;
-            int i;
+            // Shared scratch variable. Every branch reloads it from the sender before using it,
+            // so no value carries over from one branch to another.
+            string txtReadValue;
             // Report names are compared after Trim using ==, which is ordinal and case-sensitive.
             // A name that differs only in letter case matches no branch, and its keys pass
             // unchecked. The report branches are tested from top to bottom, and only the first
@@ -48,16 +47,18 @@ namespace LORDADOR
                             if (e.KeyChar != ConstantLookup.ConstantLookup2(1464480))
                             {
                                 // No return follows, so this value is only provisional. The
-                                // if/else just below assigns e.Handled on every path, and that
-                                // assignment is the one the TextBox sees.
+                                // if/else just below assigns e.Handled on every path where the
+                                // candidate parses, and that assignment is the one the TextBox
+                                // sees.
                                 e.Handled = ConstantLookup.ConstantLookup2(1464484) != 0;
                             }
                         }
                     }
                     // This test does not depend on the character filter above. A key equal to the
                     // looked-up character gets its own flag and skips the value check. Every other
-                    // key is checked against the limit, including a key the filter has just
-                    // flagged.
+                    // key whose candidate parses is checked against the limit, including a key the
+                    // filter has just flagged. A candidate that does not parse keeps the filter's
+                    // result.
                     if (e.KeyChar == ConstantLookup.ConstantLookup2(1464488))
                     {
                         e.Handled = ConstantLookup.ConstantLookup2(1464492) != 0;
@@ -67,29 +68,14 @@ namespace LORDADOR
                         // Hard cast. sender must be a TextBox or a type derived from it, otherwise
                         // InvalidCastException is thrown before any value test runs.
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        // SelectedText is the span the key will overwrite. It is empty when
-                        // nothing is selected, and then the loop below does nothing and the full
-                        // text is used.
-                        txtUnicodeValue = txt.SelectedText;
-                        // For each position the loop visits in the selection, that character is
-                        // replaced everywhere in the text, not only inside the selected span. With
-                        // text "1200" and "20" selected, every '2' and every '0' is replaced,
-                        // including the last '0', which lies outside the selection. A character
-                        // that occurs twice in the selection is fully replaced on its first visit,
-                        // so the second Replace has nothing left to change. The start index and
-                        // the step are looked up, and the loop ends once the index reaches the
-                        // selection length.
-                        for (i = ConstantLookup.ConstantLookup2(1464496); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1464504))
+                        // The key replaces the selected span at its own position.
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            // Replace(char, char) keeps the string length, so only Trim can
-                            // shorten the string, and Trim removes white-space at the two ends
-                            // only. Trim runs after every replacement, so a replaced character
-                            // that is white-space is dropped only if it ends up at an end.
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1464500)).Trim();
+                            return;
                         }
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1464508))
+                        if (candidateValue > ConstantLookup.LargeConstant(1464508))
                         {
                             // Each outcome reads its own flag from the lookup, so the table alone
                             // decides which side of the limit rejects the key.
@@ -128,16 +114,15 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1464548); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1464556))
-                        {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1464552)).Trim();
-                        }
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
                         // Same strict limit test as above, with this report's own limit. A value
                         // equal to the limit goes to the else branch.
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1464560))
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
+                        {
+                            return;
+                        }
+                        if (candidateValue > ConstantLookup.LargeConstant(1464560))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1464568) != 0;
                         }
@@ -169,14 +154,13 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1464596); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1464604))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1464600)).Trim();
+                            return;
                         }
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1464608))
+                        if (candidateValue > ConstantLookup.LargeConstant(1464608))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1464616) != 0;
                         }
@@ -207,27 +191,24 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1464644); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1464652))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        // Built the same way as the numeric-limit candidate: the text with the key
+                        // in place of the selection.
+                        string enteredValue = txtReadValue;
+                        decimal enteredYear;
+                        if (!decimal.TryParse(enteredValue, out enteredYear))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1464648)).Trim();
+                            return;
                         }
-                        // Built the same way as the numeric-limit candidate: the edited text plus
-                        // the typed key at the end.
-                        string enteredValue = txtReadValue + Convert.ToString(e.KeyChar);
-                        decimal enteredYear = Convert.ToDecimal(enteredValue);
                         DateTime today = DateTime.Now;
-                        // Year rule. The candidate takes the first branch when it is below the
-                        // current year or when its character count is above the looked-up length.
-                        // DateTime.Now is local time, so the year boundary moves at local midnight
-                        // on 1 January. The test runs on the partial value after every key, so a
-                        // first digit such as '2' gives 2, which is below any current year and
-                        // takes the first branch. A candidate one character longer than the limit
-                        // takes the first branch too, even when its value is above the current
-                        // year.
-                        if (enteredYear < today.Year || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1464656)))
+                        // Year rule. The candidate takes the first branch when it has the
+                        // looked-up length and is below the current year, or when its character
+                        // count is above that length. DateTime.Now is local time, so the year
+                        // boundary moves at local midnight on 1 January. A shorter candidate is a
+                        // year still being typed and is not compared. A candidate one character
+                        // longer than the limit takes the first branch even when its value is
+                        // above the current year.
+                        if ((enteredYear < today.Year && Convert.ToDecimal(enteredValue.Length) >= new decimal(ConstantLookup.ConstantLookup2(1464656))) || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1464656)))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1464660) != 0;
                         }
@@ -304,16 +285,15 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1464752); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1464760))
-                        {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1464756)).Trim();
-                        }
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
                         // Strict comparison against this report's limit, made on the candidate
-                        // with the typed key appended at the end.
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1464764))
+                        // with the key in place of the selection.
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
+                        {
+                            return;
+                        }
+                        if (candidateValue > ConstantLookup.LargeConstant(1464764))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1464772) != 0;
                         }
@@ -342,19 +322,17 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1464800); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1464808))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        string enteredValue = txtReadValue;
+                        decimal enteredYear;
+                        if (!decimal.TryParse(enteredValue, out enteredYear))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1464804)).Trim();
+                            return;
                         }
-                        string enteredValue = txtReadValue + Convert.ToString(e.KeyChar);
-                        decimal enteredYear = Convert.ToDecimal(enteredValue);
                         DateTime today = DateTime.Now;
                         // Same year and length rule as the other reports. The length counts every
                         // character of the candidate, separators included.
-                        if (enteredYear < today.Year || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1464812)))
+                        if ((enteredYear < today.Year && Convert.ToDecimal(enteredValue.Length) >= new decimal(ConstantLookup.ConstantLookup2(1464812))) || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1464812)))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1464816) != 0;
                         }
@@ -383,14 +361,13 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1464844); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1464852))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1464848)).Trim();
+                            return;
                         }
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1464856))
+                        if (candidateValue > ConstantLookup.LargeConstant(1464856))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1464864) != 0;
                         }
@@ -468,16 +445,15 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1464972); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1464980))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        // Strict limit test. It is reached for every key except the looked-up one
+                        // whose candidate parses; a key that fails parsing keeps the filter's result.
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1464976)).Trim();
+                            return;
                         }
-                        // Strict limit test. It is reached for every key except the looked-up one,
-                        // so a key that fails parsing also ends up here.
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1464984))
+                        if (candidateValue > ConstantLookup.LargeConstant(1464984))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1464992) != 0;
                         }
@@ -506,19 +482,17 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1465020); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1465028))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        string enteredValue = txtReadValue;
+                        decimal enteredYear;
+                        if (!decimal.TryParse(enteredValue, out enteredYear))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1465024)).Trim();
+                            return;
                         }
-                        string enteredValue = txtReadValue + Convert.ToString(e.KeyChar);
-                        decimal enteredYear = Convert.ToDecimal(enteredValue);
                         DateTime today = DateTime.Now;
-                        // Year rule once more. It compares the partial value typed so far, not a
-                        // finished four-character entry.
-                        if (enteredYear < today.Year || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1465032)))
+                        // Year rule once more. The year is compared once the candidate reaches the
+                        // length bound.
+                        if ((enteredYear < today.Year && Convert.ToDecimal(enteredValue.Length) >= new decimal(ConstantLookup.ConstantLookup2(1465032))) || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1465032)))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1465036) != 0;
                         }
@@ -547,14 +521,13 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1465064); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1465072))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1465068)).Trim();
+                            return;
                         }
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1465076))
+                        if (candidateValue > ConstantLookup.LargeConstant(1465076))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1465084) != 0;
                         }
@@ -618,15 +591,14 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1465172); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1465180))
-                        {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1465176)).Trim();
-                        }
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
                         // This report's own limit. Equality passes to the else branch.
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1465184))
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
+                        {
+                            return;
+                        }
+                        if (candidateValue > ConstantLookup.LargeConstant(1465184))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1465192) != 0;
                         }
@@ -655,19 +627,17 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1465220); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1465228))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        string enteredValue = txtReadValue;
+                        decimal enteredYear;
+                        if (!decimal.TryParse(enteredValue, out enteredYear))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1465224)).Trim();
+                            return;
                         }
-                        string enteredValue = txtReadValue + Convert.ToString(e.KeyChar);
-                        decimal enteredYear = Convert.ToDecimal(enteredValue);
                         DateTime today = DateTime.Now;
                         // Year rule with this report's length bound. A value below the current
-                        // year and an over-long value take the same branch.
-                        if (enteredYear < today.Year || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1465232)))
+                        // year at that length and an over-long value take the same branch.
+                        if ((enteredYear < today.Year && Convert.ToDecimal(enteredValue.Length) >= new decimal(ConstantLookup.ConstantLookup2(1465232))) || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1465232)))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1465236) != 0;
                         }
@@ -696,14 +666,13 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1465264); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1465272))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1465268)).Trim();
+                            return;
                         }
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1465276))
+                        if (candidateValue > ConstantLookup.LargeConstant(1465276))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1465284) != 0;
                         }
@@ -771,15 +740,14 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1465388); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1465396))
-                        {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1465392)).Trim();
-                        }
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
                         // Strict limit test, as in the other numeric columns.
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1465400))
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
+                        {
+                            return;
+                        }
+                        if (candidateValue > ConstantLookup.LargeConstant(1465400))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1465408) != 0;
                         }
@@ -808,19 +776,17 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1465436); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1465444))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        string enteredValue = txtReadValue;
+                        decimal enteredYear;
+                        if (!decimal.TryParse(enteredValue, out enteredYear))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1465440)).Trim();
+                            return;
                         }
-                        string enteredValue = txtReadValue + Convert.ToString(e.KeyChar);
-                        decimal enteredYear = Convert.ToDecimal(enteredValue);
                         DateTime today = DateTime.Now;
                         // Year rule. DateTime.Now is read on every keystroke, so a cell edited
                         // across midnight on 1 January sees the new year.
-                        if (enteredYear < today.Year || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1465448)))
+                        if ((enteredYear < today.Year && Convert.ToDecimal(enteredValue.Length) >= new decimal(ConstantLookup.ConstantLookup2(1465448))) || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1465448)))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1465452) != 0;
                         }
@@ -851,22 +817,24 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1465480); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1465488))
-                        {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1465484)).Trim();
-                        }
-                        // Candidate built as elsewhere: the edited text with the key appended at
-                        // the end.
-                        string enteredValue = txtReadValue + Convert.ToString(e.KeyChar);
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        // Candidate built as elsewhere: the text with the key in place of the
+                        // selection.
+                        string enteredValue = txtReadValue;
                         // Exact-match rule. The parsed candidate is compared with == against two
-                        // looked-up values, and only an exact match takes the first branch. The
-                        // partial value is tested after every key, so while a multi-digit value is
-                        // being typed its shorter prefixes go to the else branch. Leading zeros
-                        // make no difference to the parse: "07" and "7" give the same double.
-                        if (Convert.ToDouble(enteredValue) == ConstantLookup.LargeConstant(1465492) || Convert.ToDouble(enteredValue) == ConstantLookup.LargeConstant(1465500))
+                        // looked-up values, and an exact match or a leading part of either value
+                        // takes the first branch. The partial value is tested after every key, so
+                        // while a multi-digit value is being typed its shorter prefixes take the
+                        // first branch too. Leading zeros make no difference to the parse: "07"
+                        // and "7" give the same double.
+                        double candidateValue;
+                        if (!double.TryParse(enteredValue, out candidateValue))
+                        {
+                            return;
+                        }
+                        if (candidateValue == ConstantLookup.LargeConstant(1465492) || candidateValue == ConstantLookup.LargeConstant(1465500)
+                            || ConstantLookup.LargeConstant(1465492).ToString().StartsWith(enteredValue, StringComparison.Ordinal)
+                            || ConstantLookup.LargeConstant(1465500).ToString().StartsWith(enteredValue, StringComparison.Ordinal))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1465508) != 0;
                         }
@@ -933,15 +901,14 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1465604); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1465612))
-                        {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1465608)).Trim();
-                        }
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
                         // Strict limit test against this report's limit.
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1465616))
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
+                        {
+                            return;
+                        }
+                        if (candidateValue > ConstantLookup.LargeConstant(1465616))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1465624) != 0;
                         }
@@ -970,19 +937,17 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1465652); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1465660))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        string enteredValue = txtReadValue;
+                        decimal enteredYear;
+                        if (!decimal.TryParse(enteredValue, out enteredYear))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1465656)).Trim();
+                            return;
                         }
-                        string enteredValue = txtReadValue + Convert.ToString(e.KeyChar);
-                        decimal enteredYear = Convert.ToDecimal(enteredValue);
                         DateTime today = DateTime.Now;
                         // Year and length rule. The length is converted to decimal only so that it
                         // compares with the decimal bound.
-                        if (enteredYear < today.Year || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1465664)))
+                        if ((enteredYear < today.Year && Convert.ToDecimal(enteredValue.Length) >= new decimal(ConstantLookup.ConstantLookup2(1465664))) || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1465664)))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1465668) != 0;
                         }
@@ -1011,17 +976,19 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1465696); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1465704))
-                        {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1465700)).Trim();
-                        }
-                        string enteredValue = txtReadValue + Convert.ToString(e.KeyChar);
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        string enteredValue = txtReadValue;
                         // Exact-match rule. Double equality holds only for candidates that parse
-                        // to exactly one of the two looked-up values.
-                        if (Convert.ToDouble(enteredValue) == ConstantLookup.LargeConstant(1465708) || Convert.ToDouble(enteredValue) == ConstantLookup.LargeConstant(1465716))
+                        // to exactly one of the two looked-up values. A leading part of either
+                        // value also takes the first branch while the value is being typed.
+                        double candidateValue;
+                        if (!double.TryParse(enteredValue, out candidateValue))
+                        {
+                            return;
+                        }
+                        if (candidateValue == ConstantLookup.LargeConstant(1465708) || candidateValue == ConstantLookup.LargeConstant(1465716)
+                            || ConstantLookup.LargeConstant(1465708).ToString().StartsWith(enteredValue, StringComparison.Ordinal)
+                            || ConstantLookup.LargeConstant(1465716).ToString().StartsWith(enteredValue, StringComparison.Ordinal))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1465724) != 0;
                         }
@@ -1087,15 +1054,14 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1465820); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1465828))
-                        {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1465824)).Trim();
-                        }
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
                         // Strict limit test for this report.
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1465832))
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
+                        {
+                            return;
+                        }
+                        if (candidateValue > ConstantLookup.LargeConstant(1465832))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1465840) != 0;
                         }
@@ -1124,19 +1090,17 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1465868); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1465876))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        string enteredValue = txtReadValue;
+                        decimal enteredYear;
+                        if (!decimal.TryParse(enteredValue, out enteredYear))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1465872)).Trim();
+                            return;
                         }
-                        string enteredValue = txtReadValue + Convert.ToString(e.KeyChar);
-                        decimal enteredYear = Convert.ToDecimal(enteredValue);
                         DateTime today = DateTime.Now;
-                        // Year and length rule, evaluated on the partial candidate after every
-                        // key.
-                        if (enteredYear < today.Year || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1465880)))
+                        // Year and length rule; the year is compared once the candidate reaches
+                        // the length bound.
+                        if ((enteredYear < today.Year && Convert.ToDecimal(enteredValue.Length) >= new decimal(ConstantLookup.ConstantLookup2(1465880))) || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1465880)))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1465884) != 0;
                         }
@@ -1195,15 +1159,14 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1465956); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1465964))
-                        {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1465960)).Trim();
-                        }
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
                         // Strict limit test for this report.
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1465968))
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
+                        {
+                            return;
+                        }
+                        if (candidateValue > ConstantLookup.LargeConstant(1465968))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1465976) != 0;
                         }
@@ -1232,18 +1195,16 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1466004); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1466012))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        string enteredValue = txtReadValue;
+                        decimal enteredYear;
+                        if (!decimal.TryParse(enteredValue, out enteredYear))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1466008)).Trim();
+                            return;
                         }
-                        string enteredValue = txtReadValue + Convert.ToString(e.KeyChar);
-                        decimal enteredYear = Convert.ToDecimal(enteredValue);
                         DateTime today = DateTime.Now;
                         // Year and length rule for this report.
-                        if (enteredYear < today.Year || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1466016)))
+                        if ((enteredYear < today.Year && Convert.ToDecimal(enteredValue.Length) >= new decimal(ConstantLookup.ConstantLookup2(1466016))) || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1466016)))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1466020) != 0;
                         }
@@ -1302,15 +1263,14 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1466092); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1466100))
-                        {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1466096)).Trim();
-                        }
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
                         // Strict limit test for this report.
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1466104))
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
+                        {
+                            return;
+                        }
+                        if (candidateValue > ConstantLookup.LargeConstant(1466104))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1466112) != 0;
                         }
@@ -1339,18 +1299,16 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1466140); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1466148))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        string enteredValue = txtReadValue;
+                        decimal enteredYear;
+                        if (!decimal.TryParse(enteredValue, out enteredYear))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1466144)).Trim();
+                            return;
                         }
-                        string enteredValue = txtReadValue + Convert.ToString(e.KeyChar);
-                        decimal enteredYear = Convert.ToDecimal(enteredValue);
                         DateTime today = DateTime.Now;
                         // Year and length rule for this report.
-                        if (enteredYear < today.Year || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1466152)))
+                        if ((enteredYear < today.Year && Convert.ToDecimal(enteredValue.Length) >= new decimal(ConstantLookup.ConstantLookup2(1466152))) || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1466152)))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1466156) != 0;
                         }
@@ -1411,15 +1369,14 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1466236); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1466244))
-                        {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1466240)).Trim();
-                        }
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
                         // Strict limit test for this report.
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1466248))
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
+                        {
+                            return;
+                        }
+                        if (candidateValue > ConstantLookup.LargeConstant(1466248))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1466256) != 0;
                         }
@@ -1448,18 +1405,16 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1466284); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1466292))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        string enteredValue = txtReadValue;
+                        decimal enteredYear;
+                        if (!decimal.TryParse(enteredValue, out enteredYear))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1466288)).Trim();
+                            return;
                         }
-                        string enteredValue = txtReadValue + Convert.ToString(e.KeyChar);
-                        decimal enteredYear = Convert.ToDecimal(enteredValue);
                         DateTime today = DateTime.Now;
                         // Year and length rule for this report.
-                        if (enteredYear < today.Year || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1466296)))
+                        if ((enteredYear < today.Year && Convert.ToDecimal(enteredValue.Length) >= new decimal(ConstantLookup.ConstantLookup2(1466296))) || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1466296)))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1466300) != 0;
                         }
@@ -1521,15 +1476,14 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1466384); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1466392))
-                        {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1466388)).Trim();
-                        }
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
                         // Strict limit test shared by both numeric columns of this report.
-                        if (Convert.ToDouble(txtReadValue + Convert.ToString(e.KeyChar)) > ConstantLookup.LargeConstant(1466396))
+                        double candidateValue;
+                        if (!double.TryParse(txtReadValue, out candidateValue))
+                        {
+                            return;
+                        }
+                        if (candidateValue > ConstantLookup.LargeConstant(1466396))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1466404) != 0;
                         }
@@ -1558,18 +1512,17 @@ namespace LORDADOR
                     else
                     {
                         TextBox txt = (TextBox)sender;
-                        txtReadValue = txt.Text;
-                        txtUnicodeValue = txt.SelectedText;
-                        for (i = ConstantLookup.ConstantLookup2(1466432); i < txtUnicodeValue.Length; i += ConstantLookup.ConstantLookup2(1466440))
+                        txtReadValue = txt.Text.Remove(txt.SelectionStart, txt.SelectionLength).Insert(txt.SelectionStart, Convert.ToString(e.KeyChar));
+                        string enteredValue = txtReadValue;
+                        decimal enteredYear;
+                        if (!decimal.TryParse(enteredValue, out enteredYear))
                         {
-                            char selectedChar = txtUnicodeValue[i];
-                            txtReadValue = txtReadValue.Replace(selectedChar, (char)ConstantLookup.ConstantLookup2(1466436)).Trim();
+                            return;
                         }
-                        string enteredValue = txtReadValue + Convert.ToString(e.KeyChar);
-                        decimal enteredYear = Convert.ToDecimal(enteredValue);
                         DateTime today = DateTime.Now;
-                        // Year and length rule for this report.
-                        if (enteredYear < today.Year || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1466444)))
+                        // Year and length rule for this report. The year is compared once the
+                        // candidate reaches the length bound.
+                        if ((enteredYear < today.Year && Convert.ToDecimal(enteredValue.Length) >= new decimal(ConstantLookup.ConstantLookup2(1466444))) || Convert.ToDecimal(enteredValue.Length) > new decimal(ConstantLookup.ConstantLookup2(1466444)))
                         {
                             e.Handled = ConstantLookup.ConstantLookup2(1466448) != 0;
                         }
