@@ -169,6 +169,7 @@ namespace LORDADOR
                     // Grid edits on a filtered view therefore do not reach that table, and
                     // UpdateFormValue writes bulk edits back by Sr_No instead.
                     dt = foundRows.CopyToDataTable();
+                    dt.TableName = string.Empty;
                     // Each successful filter adds one more table to resultData.
                     // tblMasterGSTINError itself stays unfiltered, and it is the table later
                     // filters search.
@@ -176,7 +177,7 @@ namespace LORDADOR
                 }
                 // dt is never null here. When nothing matched it is still the empty table created
                 // above, so the message shows and the grid keeps its current source. rowCountLimit
-                // follows the filtered count, which bounds the rows UpdateFormValue scans.
+                // follows the filtered count.
                 if (dt.Rows.Count > 0 && dt != null)
                 {
                     rowCountLimit = dt.Rows.Count;
@@ -242,7 +243,7 @@ namespace LORDADOR
                         System.Windows.Forms.DialogResult dialogResult = bulkUpdateForm.ShowDialog();
                         // This runs after the dialog closes, whatever its result, using the
                         // dialog's new value.
-                        UpdateFormValue(bulkUpdateForm._newvar, rowCountLimit);
+                        UpdateFormValue(bulkUpdateForm._newvar, this.stagingGrid.Rows.Count - (this.stagingGrid.NewRowIndex >= 0 ? 1 : 0));
                         bulkUpdateForm = null;
                         return;
                     }
@@ -251,6 +252,14 @@ namespace LORDADOR
 
                     System.Windows.Forms.DialogResult result = CustomMessageBox.Show(StringTable.LookupString(1198961), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
+                else
+                {
+                    StatusBar.CloseWait();
+                }
+            }
+            else
+            {
+                StatusBar.CloseWait();
             }
         }
 
@@ -358,8 +367,8 @@ namespace LORDADOR
 
         /// <summary>
         /// Scans the first count1 grid rows and replaces every cell in column warningCount whose
-        /// text equals the old value. Callers pass rowCountLimit, the row count of the last filter
-        /// result. A count of zero or less changes nothing.
+        /// text equals the old value. The caller passes the number of data rows the grid currently
+        /// shows. A count of zero or less changes nothing.
         /// </summary>
         public void UpdateFormValue(string value, int count1)
         {
@@ -374,22 +383,22 @@ namespace LORDADOR
                         if (!pendingIds.Contains(SrId))
                         {
                             pendingIds.Add(SrId);
-                            // The grid column index warningCount is used here as the DataRow
-                            // column ordinal. The grid's columns must therefore stay in the same
-                            // order as the columns of tblMasterGSTINError.
-                            foreach (DataRow rw in resultData.Tables["tblMasterGSTINError"].Rows)
-                            {
-                                if (SafeValue.SafeLong(rw["Sr_No"]) == SrId)
-                                {
-                                    rw[warningCount] = value;
-                                }
-
-                            }
-                            // AcceptChanges marks the edited rows Unchanged, so their RowState no
-                            // longer shows the edit. Only pendingIds records which ids were
-                            // touched.
-                            resultData.Tables["tblMasterGSTINError"].AcceptChanges();
                         }
+                        // The grid column index warningCount is used here as the DataRow
+                        // column ordinal. The grid's columns must therefore stay in the same
+                        // order as the columns of tblMasterGSTINError.
+                        foreach (DataRow rw in resultData.Tables["tblMasterGSTINError"].Rows)
+                        {
+                            if (SafeValue.SafeLong(rw["Sr_No"]) == SrId)
+                            {
+                                rw[warningCount] = value;
+                            }
+
+                        }
+                        // AcceptChanges marks the edited rows Unchanged, so their RowState no
+                        // longer shows the edit. Only pendingIds records which ids were
+                        // touched.
+                        resultData.Tables["tblMasterGSTINError"].AcceptChanges();
 
                     }
                 }
@@ -490,6 +499,7 @@ namespace LORDADOR
                 if (foundRows != null && foundRows.Length != 0)
                 {
                     dt = foundRows.CopyToDataTable();
+                    dt.TableName = string.Empty;
                     resultData.Tables.Add(dt);
                 }
 
@@ -532,6 +542,7 @@ namespace LORDADOR
                     if (foundRows.Length != 0)
                     {
                         reportCombo.Enabled = true;
+                        reportCombo.Items.Clear();
                         reportCombo.Items.Add(StringTable.LookupString(1204903));
                         for (int i = 0; i < foundRows.Length; i += 1)
                         {
