@@ -393,7 +393,7 @@ namespace LORDADOR
           // matches, pageCount keeps whatever value it held before this call.
           DataRow[] DataRows = DataTable_1.Select
             (
-              string.Concat(StringTable.LookupString(720367), amountBox.Text, StringTable.LookupString(83399))
+              string.Concat(StringTable.LookupString(720367), amountBox.Text.Replace("'", "''"), StringTable.LookupString(83399))
             );
 
           if (DataRows.Length != 0)
@@ -428,7 +428,7 @@ namespace LORDADOR
 
           DataRow[] DataRows_1 = DataTable_2.Select
             (
-              string.Concat(StringTable.LookupString(720367), amountBox.Text, StringTable.LookupString(83399))
+              string.Concat(StringTable.LookupString(720367), amountBox.Text.Replace("'", "''"), StringTable.LookupString(83399))
             );
 
           if (DataRows_1.Length != 0)
@@ -492,7 +492,7 @@ namespace LORDADOR
 
           DataRow[] DataRows_2 = DataTable_3.Select
             (
-              string.Concat(StringTable.LookupString(720367), amountBox.Text, StringTable.LookupString(83399))
+              string.Concat(StringTable.LookupString(720367), amountBox.Text.Replace("'", "''"), StringTable.LookupString(83399))
             );
 
           if (DataRows_2.Length != 0)
