@@ -224,9 +224,8 @@ namespace LORDADOR
         {
             try
             {
-                // A click on the header row gives RowIndex -1. Rows[-1] then throws, and the catch
-                // below reports it.
-                if (e.ColumnIndex == actionButtonColumn.Index)
+                // A click on the header row gives RowIndex -1, so it is ignored here.
+                if (e.ColumnIndex == actionButtonColumn.Index && e.RowIndex >= 0)
                 {
                     string format = Convert.ToString(challanGrid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
                     if (SharedHolder1042.IsSecondarySource(format, StringTable.LookupString(720480)))
@@ -295,7 +294,7 @@ namespace LORDADOR
                 }
                 // This is a separate if, not an else-if, so the edit column is tested even after
                 // the action column was handled.
-                if (e.ColumnIndex == editButtonColumn.Index)
+                if (e.ColumnIndex == editButtonColumn.Index && e.RowIndex >= 0)
                 {
                     string action = "";
                     action = Convert.ToString(challanGrid.Rows[e.RowIndex].Cells[actionColumn.Index].Value);
