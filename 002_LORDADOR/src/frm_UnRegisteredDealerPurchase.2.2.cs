@@ -69,7 +69,7 @@ namespace LORDADOR
             GridHelper.SetWordWarp(wk.Columns[58], true);
             GridHelper.SetWordWarp(wk.Columns[60], true);
             GridHelper.SetWordWarp(wk.Columns[62], true);
-            GridHelper.SetWordWarp(wk.Columns[44], true);
+            GridHelper.SetWordWarp(wk.Columns[64], true);
             GridHelper.SetWordWarp(wk.Columns[76], true);
             GridHelper.SetWordWarp(wk.Columns[78], true);
             GridHelper.SetWordWarp(wk.Columns[80], true);
@@ -191,6 +191,7 @@ namespace LORDADOR
             var ifCell = wk.Ranges[text];
 
             GridHelper.ColumnInit(ifCell);
+            wk.SetColumnsWidth(ifCell.Col, ifCell.Cols, cellWidth);
             GridHelper.SetMerge(ifCell, instructionForField);
             GridHelper.SetCellAlign(ifCell.Style, h, v);
             GridHelper.SetTextWrapMode(ifCell.Style, TextWrapMode.WordBreak);
