@@ -34,7 +34,7 @@ namespace LORDADOR
             // added to.
             PartySummaries = new List<PartywisePurchageSummary>();
 
-            for (int i = 1; i < gridControl.CurrentWorksheet.RowCount; i++)
+            for (int i = 1; i <= gridControl.CurrentWorksheet.RowCount; i++)
             {
 
                 // A row is skipped only when both A and B are blank after trimming.
