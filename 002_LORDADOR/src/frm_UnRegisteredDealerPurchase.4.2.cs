@@ -294,6 +294,7 @@ namespace LORDADOR
             }
             catch
             {
+                isValid = false;
             }
             return isValid;
         }
