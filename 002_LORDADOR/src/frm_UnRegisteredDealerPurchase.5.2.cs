@@ -49,6 +49,7 @@ namespace LORDADOR
                             // Reached only when both the document-level and the item-line
                             // validation pass.
                             DoSave();
+                            DoSaveRCM();
 
 
                         }
