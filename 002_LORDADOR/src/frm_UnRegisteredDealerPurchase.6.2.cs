@@ -213,7 +213,8 @@ namespace LORDADOR
             // back from the sheet.
             xla.Cells["CD_PAN" + i].Tag = purchageSummary;
 
-            // b is true only when the invoice number or date is empty. The format call receives
+            // b is true when the invoice number or date is empty, or when the invoice date is
+            // before the GST applicable date. The format call receives
             // !b, so it gets false for those rows and true otherwise.
             bool b = false;
             if (purchageSummary.PRS_INVOICE_NO == "" || purchageSummary.PRS_INVOICE_DATE == "")
@@ -222,7 +223,7 @@ namespace LORDADOR
             }
             else if (!ChangeRateInGST(purchageSummary.PRS_INVOICE_DATE))
             {
-                b = false;
+                b = true;
             }
             MakeReportDataFormatSVC(xla, "TAX_TYPE" + i.ToString(), !b);
 
@@ -331,9 +332,9 @@ namespace LORDADOR
                 registerSummary = new RegisterSummary();
 
                 // Subheads "02A" and "002" make up the debit note line and "02B" and "003" the
-                // credit note line. Both lines sum ADJ_CNOTE_NET_AMOUNT.
+                // credit note line. They sum ADJ_DNOTE_NET_AMOUNT and ADJ_CNOTE_NET_AMOUNT.
                 registerSummary.AddRegisterSummary(xlf.Where(x => (x.Subhead == "02A" || x.Subhead == "002"))
-                    .Sum(x => x.ADJ_CNOTE_NET_AMOUNT));
+                    .Sum(x => x.ADJ_DNOTE_NET_AMOUNT));
                 if (registerSummary.Amount != 0)
                 {
                     registerSummary.AddSubHead("At Debit Note");
