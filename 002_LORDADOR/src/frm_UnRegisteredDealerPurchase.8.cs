@@ -94,7 +94,7 @@ namespace LORDADOR
                 PartySummaries.Where(x => x.P_TranType == "AP" && x.P_gstNo != "URP" && x.P_DocumentType != "CRN" && x.P_StateCode != monthQuarterId).Select(p => { p.P_TranType = "AC"; return p; }).ToList();
                 PartySummaries.Where(x => x.P_TranType == "AP" && x.P_gstNo == "URP" && x.P_DocumentType != "CRN" && x.P_StateCode != monthQuarterId).Select(p => { p.P_TranType = "AU"; return p; }).ToList();
                 PartySummaries.Where(x => x.P_TranType == "AP" && x.P_gstNo != "URP" && x.P_DocumentType != "CRN" && x.P_StateCode == monthQuarterId).Select(p => { p.P_TranType = "IS"; return p; }).ToList();
-                PartySummaries.Where(x => x.P_TranType == "CN" && x.P_gstNo != "URP" && x.P_DocumentType == "CRN").Select(p => { p.P_TranType = "PN"; return p; }).ToList();
+                PartySummaries.Where(x => x.P_TranType == "CN" && x.P_gstNo != "URP" && x.P_DocumentType == "PC").Select(p => { p.P_TranType = "PN"; return p; }).ToList();
                 PartySummaries.Where(x => x.P_TranType == "DN" && x.P_gstNo != "URP" && x.P_DocumentType == "DBN").Select(p => { p.P_TranType = "ID"; return p; }).ToList();
               
                 // The revert to RG must come first, because the next line keys on RG for this
