@@ -78,9 +78,9 @@ namespace LORDADOR
         private bool MyFilterExpire(PartywisePurchageSummary s)
         {
             DateTime dt1 = AppSystemDateTime.GetSqlDate((s.ExpireDate));
-            // Day is the day of the month (1 to 31), not a span of days. An expiry on the 15th
-            // passes only when drlimit is 14 or less.
-            int totaldays = dt1.Day;
+            // totaldays is the number of days from today until expiry; the row passes
+            // only when that count exceeds drlimit.
+            int totaldays = (dt1.Date - DateTime.Today).Days;
             if (totaldays > drlimit)
             {
                 return true;
@@ -95,8 +95,8 @@ namespace LORDADOR
         private bool MynewFilterExpire(PartywisePurchageSummary s)
         {
             DateTime dt1 = AppSystemDateTime.GetSqlDate(s.ExpireDate);
-            // Same day-of-month rule as MyFilterExpire.
-            int totaldays = dt1.Day;
+            // Same days-until-expiry rule as MyFilterExpire.
+            int totaldays = (dt1.Date - DateTime.Today).Days;
             if (totaldays > drlimit)
             {
                 return true;
