@@ -45,7 +45,8 @@ namespace LORDADOR
             btnUpdate.Enabled = true;
             // Runs after the rows are added so that every row starts checked through
             // CheckBox_CheckedChanged.
-            CheckBox.Checked = true;
+            CheckBox.CheckState = CheckState.Checked;
+            CheckBox_CheckedChanged(CheckBox, EventArgs.Empty);
         }
         private void frm_UpdateReoColumn_Load(object sender, EventArgs e)
         {
