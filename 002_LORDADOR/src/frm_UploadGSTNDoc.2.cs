@@ -208,6 +208,7 @@ namespace LORDADOR
                             if (this.Save(this.dAdvDocId, this.dBvID, "BV", "FRM UPLOADER", adn_doc.FileName, this.gv_ADT))
                             {
                                 this.gv_ATT.Text = adn_doc.FileName;
+                                this.LoadADList();
                             }
                         }
                     }
@@ -705,14 +706,24 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Updates the authorisation (ASG) document of the selected person. Unlike the grid button,
-        /// this path does not check IsAuthorised or the lock flag.
+        /// Updates the authorisation (ASG) document of the selected person. Like the grid button,
+        /// this path requires an authorised signatory and a company that is not locked.
         /// </summary>
         private void gv_bnkRightclick_Update_Click(object sender, EventArgs e)
         {
             if (this.mtv_dlrgrid1.SelectedRows.Count > 0)
             {
                 DataGridViewRow selRow = this.mtv_dlrgrid1.SelectedRows[0];
+                if (Conversions.ToLong(selRow.Cells[this.VF_njorder_supRemarks.Index].Value) <= 0L)
+                {
+                    MessageBox.Show("Document can be attached only for an authorised signatory", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+                if (Operators.CompareString(this.dCode, "Y", false) == 0)
+                {
+                    MessageBox.Show("Documents cannot be updated for this company", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
                 long masterId = Conversions.ToLong(selRow.Cells[this.VF_njorder_dealname.Index].Value);
                 string docType = Conversions.ToString(selRow.Cells[this.VF_njorder_numdelaval.Index].Value);
                 string fileName = Conversions.ToString(selRow.Cells[this.VF_njorder_Supdea.Index].Value);
