@@ -377,7 +377,10 @@ namespace LORDADOR
             else
             {
                 MessageBox.Show(StringTable.LookupString(402507), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(223360), (MessageBoxIcon)ConstantLookup.ConstantLookup2(223364));
-                Singleton2114.Focus(Singletons.StatusBar.ViewAssesseeDetailsForm.AssesseeControl);
+                if (Singletons.StatusBar.ViewAssesseeDetailsForm != null)
+                {
+                    Singleton2114.Focus(Singletons.StatusBar.ViewAssesseeDetailsForm.AssesseeControl);
+                }
             }
         }
 
@@ -1339,8 +1342,8 @@ namespace LORDADOR
 
         /// <summary>
         /// Rebuilds the partner and signatory links from the KMP set. All existing links for the
-        /// assessee and business vertical are deleted first, then re-created. The deletions stay in
-        /// place if the KMP set is null, lacks the table, or the inserts fail.
+        /// assessee and business vertical are deleted first, then re-created. Nothing is deleted
+        /// if the KMP set is null or lacks the table; the deletions stay in place if the inserts fail.
         /// </summary>
         private void btn_Sync_Click(object sender, EventArgs e)
         {
@@ -1349,16 +1352,16 @@ namespace LORDADOR
             Get_KMP();
             GST_AuthorisedSignatory_BLL objSignatoryBLL = new GST_AuthorisedSignatory_BLL();
             GST_Partner_BLL objPartnerBLL = new GST_Partner_BLL();
-            TextNormalizer.WriteLog(string.Concat(StringTable.LookupString(407369), lngAssessee, StringTable.LookupString(405578), lngBusiness), StringTable.LookupString(54827));
-            objSignatoryBLL.DeleteAllAuthorisedSignatories(lngAssessee, lngBusiness, ref exWeb);
-            objPartnerBLL.DeleteAllPartners(lngAssessee, lngBusiness, ref exWeb);
-            TextNormalizer.WriteLog(string.Concat(StringTable.LookupString(407565), lngAssessee, StringTable.LookupString(405578), lngBusiness), StringTable.LookupString(54827));
             if (dsGST_KMP != null)
             {
                 if (dsGST_KMP.Tables.Count > ConstantLookup.ConstantLookup2(224364))
                 {
                     if (dsGST_KMP.Tables[StringTable.LookupString(366473)] != null)
                     {
+                        TextNormalizer.WriteLog(string.Concat(StringTable.LookupString(407369), lngAssessee, StringTable.LookupString(405578), lngBusiness), StringTable.LookupString(54827));
+                        objSignatoryBLL.DeleteAllAuthorisedSignatories(lngAssessee, lngBusiness, ref exWeb);
+                        objPartnerBLL.DeleteAllPartners(lngAssessee, lngBusiness, ref exWeb);
+                        TextNormalizer.WriteLog(string.Concat(StringTable.LookupString(407565), lngAssessee, StringTable.LookupString(405578), lngBusiness), StringTable.LookupString(54827));
                         // Signatories are only the KMP rows that pass this filter; partners below
                         // take every KMP row.
                         DataRow[] drSignatories = dsGST_KMP.Tables[StringTable.LookupString(366473)].Select(StringTable.LookupString(366488));
