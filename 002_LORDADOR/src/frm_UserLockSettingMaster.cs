@@ -31,6 +31,7 @@ namespace LORDADOR
         int _lngUserLockMaster_FinancialYear;
         int _lngUserLockMaster_Month;
         long _lngUserLockMaster_UserID;
+        bool _blnUserLockMaster_SaveFailed;
 
         GST_UserLockMaster_BLL objut_GST_UserLockMaster_BLL;
         DataSet objds_GST_UserLockMaster_DataSet;
@@ -259,7 +260,7 @@ namespace LORDADOR
             {
                 UserLockMasterClearSaveData();
                 // The month is read again here rather than taken from _lngUserLockMaster_Month.
-                if (TextNormalizer.ayxm(Marker3943.glvw()))
+                if (!_blnUserLockMaster_SaveFailed && TextNormalizer.ayxm(Marker3943.glvw()))
                 {
                     if (GlobalVariable.UserSaleLock == ConstantLookup.ConstantLookup2(1515664))
                     {
@@ -282,6 +283,7 @@ namespace LORDADOR
         /// </summary>
         void UserLockMasterClearSaveData()
         {
+            _blnUserLockMaster_SaveFailed = false;
             try
             {
                 #region MODIFIY GST_UserLockMaster
@@ -332,7 +334,11 @@ namespace LORDADOR
                     this.DialogResult = (DialogResult)ConstantLookup.ConstantLookup2(1515736);
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                _blnUserLockMaster_SaveFailed = true;
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
 
