@@ -47,8 +47,14 @@ namespace LORDADOR
             // integer order matches calendar order.
             int fromDate = Convert.ToInt32(this.dtpFrom.Value.ToString("yyyyMMdd"));
             int toDate = Convert.ToInt32(this.dtpTo.Value.ToString("yyyyMMdd"));
+            this.exception = null;
             this.logData = this.userMasterBll.Get_UserMaster_log(fromDate, toDate, ref this.exception);
             this.userMasterBll = null;
+            if (this.exception != null && this.exception.HasError)
+            {
+                MessageBox.Show(this.exception.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             if (this.logData != null)
             {
                 // A non-null result is expected to hold at least one table.
