@@ -64,6 +64,7 @@ namespace LORDADOR
                 )
             {
                 // Set Assessee Panel
+                this.vHandlerOfButtonClick(this.btn_Applicant);
                 this.pobj_frm_AssesseeMaster.vFormPresentationDefaultStatus();
             }
             else
@@ -76,6 +77,7 @@ namespace LORDADOR
                     (this.openType == AppConstant.OpenTForUpdateRegistration)
                     )
                 {
+                    this.vHandlerOfButtonClick(this.btn_Applicant);
                     this.pobj_frm_AssesseeMaster.vShowPanelFormRegisered(AppConstant.StripBtnIndForAssesseePan);
                 }
             }
