@@ -76,6 +76,10 @@ namespace LORDADOR
 
             objGst = new GST_SaleRegisterMaster_BLL();
             DS = objGst.Get_AnnuallyPartyWise_SaleRegistRequest(_AssesseeId, _PremiseId, _Fyear, Common_BLL.Return_FinacialYearStartDt(), _MonthId, out _webException);
+            if (_webException != null && _webException.HasError)
+            {
+                MessageBox.Show(Convert.ToString(_webException));
+            }
 
             objGst = null;
         }
@@ -284,8 +288,10 @@ namespace LORDADOR
                 StatusBar.End();
             }
 
-            catch (Exception)
+            catch (Exception ex)
             {
+                StatusBar.End();
+                MessageBox.Show(ex.Message);
             }
         }
 
