@@ -18,6 +18,7 @@ namespace LORDADOR
         /// </summary>
         private void OnBackupClick(object sender, EventArgs e)
         {
+            bool statusBarOpen = false;
             try
             {
                 // Reset on every click, so a local backup never reuses a preset chosen during an
@@ -54,6 +55,7 @@ namespace LORDADOR
                     if (m_databasename.Trim().Length > 1)
                     {
                         StatusBar.Open();
+                        statusBarOpen = true;
                         StatusBar.SetCaption(StringTable.LookupString(308460));
                         TextNormalizer.LogMessage(StringTable.LookupString(308541), StringTable.LookupString(54827));
 
@@ -374,6 +376,7 @@ namespace LORDADOR
                         // values shape the statement for each table.
                         foreach (System.Windows.Forms.ListViewItem lstitem in backupListView.SelectedItems)
                         {
+                            currProgressValue = 0;
                             if (restoreDataSet != null)
                             {
                                 if (restoreDataSet.Tables[0].Rows.Count > 0)
@@ -446,6 +449,12 @@ namespace LORDADOR
             catch (Exception Ex)
             {
                 TextNormalizer.LogMessage(StringTable.LookupString(311104) + Convert.ToString(Ex), StringTable.LookupString(54827));
+                if (statusBarOpen)
+                {
+                    bgme.Visible = ConstantLookup.ConstantLookup2(157276) != 0;
+                    pathLabel.Visible = ConstantLookup.ConstantLookup2(157280) != 0;
+                    StatusBar.Close();
+                }
                 var dialogResult1 = GSTUtility.GST_ErrorMgtBLL.ErBox(Convert.ToString(Ex));
             }
         }
