@@ -123,8 +123,8 @@ namespace LORDADOR
                     {
                         backupRestoreLogic = new GST_BackupRestoreBLL();
                         // Which rows are fetched depends on the global party settings. For
-                        // state-wise at state level, the filter does not use the entry, so every
-                        // distinct entry fetches the same rows. For state-wise at firm level, it
+                        // state-wise at state level, the filter does not use the entry, so the rows
+                        // are fetched for the first entry only. For state-wise at firm level, it
                         // filters on column 7 only. For any other state-wise level, it filters on
                         // columns 7 and 8. When the setting is not state-wise, the result is null
                         // and nothing is written for the entry.
@@ -155,6 +155,9 @@ namespace LORDADOR
                             }
                         }
                         hsb_AppReg.Add(lsbrow.SubItems[7].Text, lsbrow.SubItems[8].Text);
+                        if (GSTDALC.ApplicationRegistration_DALC.GlobalPartyMasterType == PartyMasterType.StateWise &&
+                            GSTDALC.ApplicationRegistration_DALC.GlobalPartyLevel == GSTUtility.UsrGrpLvl.StateLevel)
+                            break;
 
                     }
                 }
