@@ -261,8 +261,7 @@ namespace LORDADOR
         private string WriteExportRows(string MasterName, string strSno, DataTable dt)
         {
             StringBuilder SBMasterInnerQuery = new StringBuilder();
-            // Any exception stops the export without reporting an error. The caller gets only what
-            // was buffered since the last flush.
+            // Any exception stops the export and is passed on to the caller.
             try
             {
                 foreach (ListViewItem item in backupListView.Items)
@@ -349,11 +348,12 @@ namespace LORDADOR
                             SBMasterInnerQuery.Append(StringTable.LookupString(311384) + strSno + StringTable.LookupString(83414));
                         }
                     }
+                    break;
                 }
             }
             catch (Exception)
             {
-
+                throw;
             }
             return SBMasterInnerQuery.ToString();
         }
@@ -438,6 +438,8 @@ namespace LORDADOR
 
         private void ListItemChecked(object sender, ItemCheckedEventArgs e)
         {
+            if (!e.Item.Checked)
+                return;
             // Traversing ListView Rows.
             foreach (ListViewItem itemRow in backupListView.Items)
             {
