@@ -88,33 +88,35 @@ namespace LORDADOR
         /// </summary>
         private void BrowseBackupFile(object sender, EventArgs e)
         {
-            OpenFileDialog ofDlg = new OpenFileDialog();
-            // The filter comes from the string table. It must keep the description|pattern pairs
-            // OpenFileDialog expects, or setting Filter throws ArgumentException.
-            ofDlg.Filter = StringTable.LookupString(349050);
-
-            // Cancelling the dialog leaves the form and the status bar untouched.
-            if (ofDlg.ShowDialog() == DialogResult.OK)
+            using (OpenFileDialog ofDlg = new OpenFileDialog())
             {
-                Singletons.StatusBar.bbnh();
-                Singletons.StatusBar.bbik(StringTable.LookupString(349087));
-                string backupDATE;
-                DateTime DT = System.DateTime.Now;
-                // The first stamp is read before the extraction starts.
-                backupDATE = string.Concat(SharedHolder3942.hhoh(ref DT), SingletonHolder22011.hbyn());
-                // The path is passed as the dialog returned it. OpenFileDialog checks by default
-                // that the file exists before returning OK.
-                NodeFilter.guda(this, ofDlg.FileName);
-                // DT is read again here so the second stamp reflects the time after guda returns;
-                // reusing the earlier value would show the start time twice.
-                DT = System.DateTime.Now;
-                // backupDATE ends as the start stamp followed by the end stamp, each one followed
-                // by the hbyn text.
-                backupDATE = string.Concat(backupDATE, SharedHolder3942.hhoh(ref DT), SingletonHolder22011.hbyn());
-                TextNormalizer.ayxq(StringTable.LookupString(349160) + backupDATE, StringTable.LookupString(54827));
-                // There is no try/finally, so if the extraction throws, neither the completion
-                // message nor this closing status bar call runs.
-                Singletons.StatusBar.bbnj();
+                // The filter comes from the string table. It must keep the description|pattern pairs
+                // OpenFileDialog expects, or setting Filter throws ArgumentException.
+                ofDlg.Filter = StringTable.LookupString(349050);
+
+                // Cancelling the dialog leaves the form and the status bar untouched.
+                if (ofDlg.ShowDialog() == DialogResult.OK)
+                {
+                    Singletons.StatusBar.bbnh();
+                    Singletons.StatusBar.bbik(StringTable.LookupString(349087));
+                    string backupDATE;
+                    DateTime DT = System.DateTime.Now;
+                    // The first stamp is read before the extraction starts.
+                    backupDATE = string.Concat(SharedHolder3942.hhoh(ref DT), SingletonHolder22011.hbyn());
+                    // The path is passed as the dialog returned it. OpenFileDialog checks by default
+                    // that the file exists before returning OK.
+                    NodeFilter.guda(this, ofDlg.FileName);
+                    // DT is read again here so the second stamp reflects the time after guda returns;
+                    // reusing the earlier value would show the start time twice.
+                    DT = System.DateTime.Now;
+                    // backupDATE ends as the start stamp followed by the end stamp, each one followed
+                    // by the hbyn text.
+                    backupDATE = string.Concat(backupDATE, SharedHolder3942.hhoh(ref DT), SingletonHolder22011.hbyn());
+                    TextNormalizer.ayxq(StringTable.LookupString(349160) + backupDATE, StringTable.LookupString(54827));
+                    // There is no try/finally, so if the extraction throws, neither the completion
+                    // message nor this closing status bar call runs.
+                    Singletons.StatusBar.bbnj();
+                }
             }
         }
 
