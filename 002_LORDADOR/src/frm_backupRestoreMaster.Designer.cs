@@ -240,7 +240,7 @@ namespace LORDADOR
                                             oldIds.Add(index, oldId);
                                             index += K(163028);
                                         }
-                                        catch (Exception) { }
+                                        catch (Exception) { break; }
                                     }
 
                                     index = K(163032);
