@@ -46,5 +46,23 @@ namespace LORDADOR.Tests
                 Assert.Equal("N6", ((clsNoticesOrders)grid.Rows[2].Cells[StringTable.LookupString(423710)].Tag).noticeOrderId);
             }
         }
+
+        // A click on the header of the file column (row index -1) opens nothing and does not throw.
+        [Fact]
+        public void ClickOnFileColumnHeaderDoesNothing()
+        {
+            frm_NoticeOrder form = (frm_NoticeOrder)FormatterServices.GetUninitializedObject(typeof(frm_NoticeOrder));
+            using (DataGridView grid = new DataGridView())
+            {
+                DataGridViewButtonColumn fileColumn = new DataGridViewButtonColumn();
+                grid.Columns.Add(new DataGridViewTextBoxColumn());
+                grid.Columns.Add(fileColumn);
+                grid.Rows.Add();
+                typeof(frm_NoticeOrder).GetField("dgcfile", Private).SetValue(form, fileColumn);
+                MethodInfo click = typeof(frm_NoticeOrder).GetMethod("ViewAssessment_Files", Private);
+                Exception thrown = Record.Exception(() => click.Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(fileColumn.Index, -1) }));
+                Assert.Null(thrown);
+            }
+        }
     }
 }
