@@ -548,5 +548,35 @@ namespace LORDADOR.Tests
             Assert.Equal("500", grid.Rows[1].Cells["SeventhDataColumn"].Value);
             Assert.Equal("60", grid.Rows[1].Cells["EighthDataColumn"].Value);
         }
+
+        // The invoice-wise data window's list (frm_InvoicewiseData.DataGridBind, GSTR-1 B2B): an invoice row's party
+        // column shows the party's id followed by its place of supply.
+        [Fact]
+        public void InvoicewiseRowShowsThePartyId()
+        {
+            const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+            var form = (frm_InvoicewiseData)FormatterServices.GetUninitializedObject(typeof(frm_InvoicewiseData));
+            Type recordType = typeof(frm_InvoicewiseData).Assembly.GetType("Singletons.ExportRecord");
+            object record = Activator.CreateInstance(recordType, true);
+            recordType.GetProperty("partyid").SetValue(record, 42L);
+            recordType.GetProperty("posvat").SetValue(record, "-07");
+            recordType.GetProperty("invoicenumber").SetValue(record, "INV-1");
+            recordType.GetProperty("invoicedate").SetValue(record, "01/04/2024");
+            var records = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(recordType));
+            records.Add(record);
+            FieldInfo returnType = typeof(frm_InvoicewiseData).GetField("_returnType", Private);
+            FieldInfo returnModule = typeof(frm_InvoicewiseData).GetField("_returnModule", Private);
+            returnType.SetValue(form, Enum.Parse(returnType.FieldType, "GSTR1"));
+            returnModule.SetValue(form, Enum.Parse(returnModule.FieldType, "B2B"));
+            typeof(frm_InvoicewiseData).GetField("b2bList", Private).SetValue(form, records);
+            using (var list = new ListView())
+            {
+                typeof(frm_InvoicewiseData).GetField("listView1", Private).SetValue(form, list);
+
+                typeof(frm_InvoicewiseData).GetMethod("DataGridBind", Private).Invoke(form, null);
+
+                Assert.Equal("42-07", list.Items[0].SubItems[1].Text);
+            }
+        }
     }
 }
