@@ -307,6 +307,42 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The authorised representative page opened on its own, with no assessee details form open: a save of a
+        // registered representative (registration id and a short PAN) goes through and the page stays usable.
+        [Fact]
+        public void AuthorisedRepresentativeSavesWithoutAnOpenDetailsForm()
+        {
+            string name = "ar-" + Guid.NewGuid().ToString("N");
+            long id = Convert.ToInt64(DALC.Scalar("INSERT INTO companymaster (legal_name, deleterow) VALUES (@p0, 0) RETURNING id", DALC.Params(name)));
+            FieldInfo detailsSlot = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetField("ViewAssesseeDetailsForm");
+            object before = detailsSlot.GetValue(null);
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) open.Close(); };
+            try
+            {
+                detailsSlot.SetValue(null, null);
+                using (frm_NewRegAuthRep page = new frm_NewRegAuthRep())
+                {
+                    page.Show();
+                    page.SendOption(id, 1);
+                    ((RadioButton)typeof(frm_NewRegAuthRep).GetField("rbRegistered", Private).GetValue(page)).Checked = true;
+                    ((Control)typeof(frm_NewRegAuthRep).GetField("txtRegId", Private).GetValue(page)).Text = "R1";
+                    ((Control)typeof(frm_NewRegAuthRep).GetField("txtPan", Private).GetValue(page)).Text = "AB";
+                    timer.Start();
+
+                    Exception thrown = Record.Exception(() => typeof(frm_NewRegAuthRep).GetMethod("btnSave_Click", Private).Invoke(page, new object[] { null, EventArgs.Empty }));
+
+                    Assert.Null(thrown);
+                    Assert.NotEqual(0L, Convert.ToInt64(typeof(frm_NewRegAuthRep).GetField("authRepId", Private).GetValue(page)));
+                }
+            }
+            finally
+            {
+                timer.Stop();
+                detailsSlot.SetValue(null, before);
+            }
+        }
+
         // Runs `work` while the message boxes that it shows are answered Yes as they open.
         private static void AnsweringYes(Func<Form, bool> keep, Action work)
         {
