@@ -224,6 +224,7 @@ namespace LORDADOR
             jpo.bmic(this.btnSave, Singletons.StringTable.LookupString(102120));
             fiv.bdti(this.btnNew, Singletons.ConstantLookup.Get(75296) != 0);
             this.businessPlaceId = Singletons.ConstantLookup.Get(75300);
+            this.unitAdditionalMaps = dsy.bame();
             lje.bpvz(this);
             UncheckBusinessNatures();
             // Preselection is attempted only when the combo has items; an empty combo has nothing
@@ -948,8 +949,9 @@ namespace LORDADOR
                     gms.bgbo(this, (DialogResult)Singletons.ConstantLookup.Get(75792));
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                dwy.bauk(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
