@@ -54,6 +54,8 @@ namespace LORDADOR
             // The wait form stays up until every load step below has returned, so the grid is
             // never shown half-filled.
             Singletons.StatusBar.WaitFormStart();
+            try
+            {
             Singletons.StatusBar.WaitFormCaption(Singletons.StringTable.LookupString(52926));
             Singletons.ComboLoader.SetText(StatusLabel, Singletons.Singleton2336.GetAssesseeName());
             Singletons.ComboLoader.SetText(lblPrmise, Singletons.Sentinel4173.CurrentSessionKey());
@@ -91,7 +93,11 @@ namespace LORDADOR
             // errorshow runs after every load step, so one save covers every entry logged during
             // this call.
             errorshow();
-            Singletons.StatusBar.WaitFormEnd();
+            }
+            finally
+            {
+                Singletons.StatusBar.WaitFormEnd();
+            }
         }
 
         /// <summary>
