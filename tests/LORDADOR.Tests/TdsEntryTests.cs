@@ -79,6 +79,41 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The TDS entry's "add invoices" list (Frm_PurchaseList) for a party of the premise's own state shows as the
+        // deduction the ticked taxable total at the rate typed, the central plus the state share that its TDS lines
+        // carry: 7000 at 2 shows 140.
+        [Fact]
+        public void PurchaseListShowsTheSameStateDeductionAtTheTypedRate()
+        {
+            long assessee = 800000 + new Random().Next(99999);
+            Purchase(assessee, 3, 41, 5, "PD-1", 5900m, 5000m);
+            Purchase(assessee, 3, 41, 5, "PD-2", 2360m, 2000m);
+            long oldAssessee = GlobalVariable.Global_AsseesseID, oldPremise = GlobalVariable.Global_PremiseID, oldYear = GlobalVariable.FinancialYearId;
+            GlobalVariable.Global_AsseesseID = assessee;
+            GlobalVariable.Global_PremiseID = 3;
+            GlobalVariable.FinancialYearId = 2024;
+            Frm_TdsDetailsSingleEntry entry = new Frm_TdsDetailsSingleEntry();
+            Frm_PurchaseList list = new Frm_PurchaseList();
+            try
+            {
+                entry.obj_TDS_List = new List<GST_TdsDetails>();
+                list.SendOption(5, 41, "07", "07", "", entry);
+                list.Show();
+                Field<TextBox>(list, "txtTransactionCount").Text = "2";
+                Field<CheckBox>(list, "chkSelectAll").Checked = true;
+                Assert.Equal(7000m, decimal.Parse(Field<TextBox>(list, "txtInvoiceValue").Text));
+                Assert.Equal(140m, decimal.Parse(Field<TextBox>(list, "txtTransactionValue").Text));
+            }
+            finally
+            {
+                list.Close();
+                entry.Dispose();
+                GlobalVariable.Global_AsseesseID = oldAssessee;
+                GlobalVariable.Global_PremiseID = oldPremise;
+                GlobalVariable.FinancialYearId = oldYear;
+            }
+        }
+
         // The TDS single entry saves a certificate's lines as Frm_TdsDetailsSingleEntry.Save_Data does (each line
         // filled and added, then one Save): each line is stored once; fetching the certificate again (its
         // Fetch button) gives the party's lines of the month without the invoices the entry already lists.
