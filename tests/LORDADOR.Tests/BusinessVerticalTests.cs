@@ -206,5 +206,20 @@ namespace LORDADOR.Tests
             Assert.Equal(1, DALC.Scalar("SELECT col_business_vertical_type FROM gst_premisemaster WHERE col_ref_assessee_master_col_rec_id = @p0 AND col_legal_name = @p1",
                 DALC.Params(assessee, legalName)));
         }
+
+        // The place of business form (frm_PricipalPlaceofBussiness): after an additional place was edited, New
+        // starts a new place without the unit maps read for the edited place (with that place's id), so saving
+        // the new place sends none of them and cannot overwrite them.
+        [Fact]
+        public void NewPlaceStartsWithoutTheEditedPlacesUnitMaps()
+        {
+            using (frm_PricipalPlaceofBussiness form = new frm_PricipalPlaceofBussiness())
+            {
+                FieldInfo maps = typeof(frm_PricipalPlaceofBussiness).GetField("LstUnitMap", Private);
+                maps.SetValue(form, new System.Collections.Generic.List<GSTEntity.GST_UnitAdditionalMap> { new GSTEntity.GST_UnitAdditionalMap { BusinessId = 17, UnitAddress = "Plot 4, MIDC" } });
+                typeof(frm_PricipalPlaceofBussiness).GetMethod("btnNew_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.Empty((System.Collections.Generic.List<GSTEntity.GST_UnitAdditionalMap>)maps.GetValue(form));
+            }
+        }
     }
 }
