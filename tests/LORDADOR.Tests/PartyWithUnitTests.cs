@@ -76,6 +76,30 @@ namespace LORDADOR.Tests
 
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
+        // The party master with units (frm_PartyWithUnit): its Save button runs the save (btnSave_Click) and its
+        // Cancel button closes the form (btnCancel_Click). Save was wired to close the form, so the party entered
+        // was lost. (Its layout stops under the constant stand-in at a grid column width, after both buttons are
+        // made and wired, so the form's layout is run here up to that point.)
+        [Fact]
+        public void PartySaveButtonSavesAndCancelButtonCloses()
+        {
+            frm_PartyWithUnit form = (frm_PartyWithUnit)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(frm_PartyWithUnit));
+            typeof(Form).GetConstructor(Type.EmptyTypes).Invoke(form, null);
+            try { typeof(frm_PartyWithUnit).GetMethod("InitializeComponent", Private).Invoke(form, null); }
+            catch (TargetInvocationException) { }
+            object clickKey = (typeof(Control).GetField("ClickEvent", BindingFlags.Static | BindingFlags.NonPublic)
+                ?? typeof(Control).GetField("EventClick", BindingFlags.Static | BindingFlags.NonPublic)).GetValue(null);
+            Func<string, string> clickRuns = name =>
+            {
+                Button button = (Button)typeof(frm_PartyWithUnit).GetField(name, Private).GetValue(form);
+                System.ComponentModel.EventHandlerList events = (System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component)
+                    .GetProperty("Events", Private).GetValue(button, null);
+                return string.Join(",", events[clickKey].GetInvocationList().Select(d => d.Method.Name));
+            };
+            Assert.Equal("btnSave_Click", clickRuns("saveButton"));
+            Assert.Equal("btnCancel_Click", clickRuns("cancelButton"));
+        }
+
         // The party master with units (frm_PartyWithUnit, the main window's party master for that party master type;
         // its layout stops under the constant stand-in at a column width, so the controls that its search reads are
         // made here): a party name typed in its search box that begins with a word of SQL ("With Care Pharma") is
