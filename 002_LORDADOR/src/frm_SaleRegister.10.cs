@@ -91,7 +91,8 @@ namespace LORDADOR
             }
             catch (Exception ex)
             {
-                
+                Global.WriteError(ex);
+                Global.ShowMessageWindow(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             dayy = false;
             // The range operation is never cancelled on either path.
