@@ -75,5 +75,27 @@ namespace LORDADOR.Tests
             finally { closer.Stop(); }
             Assert.Equal("1:", Convert.ToString(DALC.Scalar("SELECT count(*) || ':' || coalesce(string_agg(tdspercentage, ','), '') FROM gst_settingmaster WHERE assesseeid = @p0 AND premiseid = @p1", DALC.Params(assessee, premise))));
         }
+
+        // The settings form (opened as SettingMasterApplyStoresOneSettingRowForThePremise opens it): Apply with the TDS
+        // value box empty (as unticking the TDS option leaves it) stores the setting, with the value empty.
+        [Fact]
+        public void SettingAppliedWithItsTdsValueEmptyIsStored()
+        {
+            long assessee = new Random().Next(100000000, 999999999), premise = assessee + 53;
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().ToList()) if (!(open is frm_SettingMaster)) open.DialogResult = DialogResult.Yes; };
+            closer.Start();
+            try
+            {
+                using (frm_SettingMaster form = new frm_SettingMaster())
+                {
+                    form.SendOption(assessee, premise);
+                    Field<TextBox>(form, "txt_TDSValue").Text = "";
+                    form.GetType().GetMethod("btn_apply_Click", Private).Invoke(form, new object[] { form, EventArgs.Empty });
+                }
+            }
+            finally { closer.Stop(); }
+            Assert.Equal("1:", Convert.ToString(DALC.Scalar("SELECT count(*) || ':' || coalesce(string_agg(tdsvalue, ','), '') FROM gst_settingmaster WHERE assesseeid = @p0 AND premiseid = @p1", DALC.Params(assessee, premise))));
+        }
     }
 }
