@@ -184,13 +184,16 @@ namespace LORDADOR
                                 {
                                     dayr.Cells[StringTable.LookupString(483085) + iRow.ToString()].Data =
                                         saleRegister.Rows[i][StringTable.LookupString(1022373)].ToString();
-                                    // Unlike the similar branches above, a value no longer than
-                                    // the limit writes nothing to this cell.
                                     if (Strings.Len(saleRegister.Rows[i][StringTable.LookupString(619828)].ToString()) > ConstantLookup.ConstantLookup2(1604608))
                                     {
                                         dayr.Cells[StringTable.LookupString(483090) + iRow.ToString()].Data =
                                             Strings.Mid(saleRegister.Rows[i][StringTable.LookupString(619828)].ToString(),
                                                 ConstantLookup.ConstantLookup2(1604612), ConstantLookup.ConstantLookup2(1604616));
+                                    }
+                                    else
+                                    {
+                                        dayr.Cells[StringTable.LookupString(483090) + iRow.ToString()].Data =
+                                            saleRegister.Rows[i][StringTable.LookupString(619828)].ToString();
                                     }
                                 }
                             }
