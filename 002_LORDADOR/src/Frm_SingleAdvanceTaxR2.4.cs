@@ -279,8 +279,9 @@ namespace LORDADOR
                 // InitializeControl that text is empty.
                 m_StateCode_Id = GSTUtility.Tools.Get_State_Code_From_Combo_Text(cmbPlaceOfSupply.Text);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -319,13 +320,14 @@ namespace LORDADOR
 
         public void AddInListview(GST_AdvanceTaxDetailsR2 _obj_GST_AdvanceTaxImpDetails)
         {
+            ListViewItem lstItem = null;
             try
             {
                 if (_obj_GST_AdvanceTaxImpDetails != null)
                 {
                     // Column 0 is a running serial number, count + 1. For example, a third row
                     // added gets "3". Removing a row does not renumber the others.
-                    ListViewItem lstItem = lvAdvanceDetails.Items.Add(Convert.ToString(lvAdvanceDetails.Items.Count + 1));
+                    lstItem = lvAdvanceDetails.Items.Add(Convert.ToString(lvAdvanceDetails.Items.Count + 1));
                     // The detail object travels with the row in Tag, and the same values are shown
                     // as text.
                     lstItem.Tag = _obj_GST_AdvanceTaxImpDetails;
@@ -347,8 +349,13 @@ namespace LORDADOR
                     lstItem.SubItems.Add(Convert.ToString(_obj_GST_AdvanceTaxImpDetails.ADVANCE_ID_DETAILS));
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (lstItem != null)
+                {
+                    lstItem.Remove();
+                }
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             // Adding a row always ends edit mode and recomputes the totals, even when the object
@@ -368,9 +375,9 @@ namespace LORDADOR
             double _dbl_CGST_Amount = 0;
             double _dbl_SGST_Amount = 0;
             double _dbl_Gross_value = 0;
-            // If a cell fails to convert, the loop stops there and the sums gathered so far are
-            // still written out. For example, if rows 1 and 2 have taxable values 100 and 50 and
-            // row 3 is not numeric, the taxable total shows 150.
+            // If a cell fails to convert, the error is shown, the loop stops there and the sums
+            // gathered so far are still written out. For example, if rows 1 and 2 have taxable
+            // values 100 and 50 and row 3 is not numeric, the taxable total shows 150.
             try
             {
                 foreach (ListViewItem lstItem in lvAdvanceDetails.Items)
@@ -382,8 +389,9 @@ namespace LORDADOR
                     _dbl_SGST_Amount += Convert.ToDouble(lstItem.SubItems[9].Text);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             txtTotalGross.Text = Convert.ToString(_dbl_Gross_value);
             txtTotalTaxable.Text = Convert.ToString(_dbl_Taxable_Value);
@@ -421,6 +429,10 @@ namespace LORDADOR
             objAdvance = new GST_AdvanceTaxR2_BLL();
             ds = objAdvance.GetAdvanceTaxDetailsByID(ID, ref myEx);
             objAdvance = null;
+            if (ds == null)
+            {
+                MessageBox.Show(myEx.getException(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             if (ds != null)
             {
                 // Each table is checked for rows separately, so a record with no party row still
