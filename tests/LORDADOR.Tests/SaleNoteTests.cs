@@ -218,5 +218,44 @@ namespace LORDADOR.Tests
             }
             finally { GlobalVariable.Global_GSTN = gstin; }
         }
+
+        // A sale note line without tax (every rate and amount nil) whose partyAutoBox entry is longer than the
+        // limit that Validate reads (a hidden number; 2 under the stand-in) reaches the rule that reads the
+        // CGST and cess amount boxes: it converted the boxes themselves instead of their text, so Add threw
+        // an InvalidCastException instead of listing the line.
+        [Fact]
+        public void SaleNoteLineWithoutTaxIsListedByAdd()
+        {
+            string gstin = GlobalVariable.Global_GSTN;
+            GlobalVariable.Global_GSTN = "27AAACT1234A1Z5";
+            try
+            {
+                using (frm_SingleDebitCreditNoteRegister form = new frm_SingleDebitCreditNoteRegister())
+                {
+                    WebControl.WebCombo places = Field<WebControl.WebCombo>(form, "partyCombo");
+                    typeof(GlobalVariable).Assembly.GetType("Singletons.TextNormalizer").GetMethod("PeriodLoader", new[] { typeof(ComboBox) }).Invoke(null, new object[] { places });
+                    WebControl.WebCombo supplyType = Field<WebControl.WebCombo>(form, "dbve");
+                    supplyType.Items.Add("supply");
+                    MessageBoxes.WithMessagesAnswered(() =>
+                    {
+                        places.SelectedIndex = places.Items.Cast<object>().ToList().FindIndex(i => i.ToString().Contains("Karnataka"));
+                        supplyType.SelectedIndex = 0;
+                    }, DialogResult.OK);
+
+                    foreach (string rate in new[] { "dbue", "dbua", "baseAmountB", "adjustmentAmount" })
+                        Field<Control>(form, rate).Text = "0";
+                    typeof(frm_SingleDebitCreditNoteRegister).GetField("listRowIndex", Private).SetValue(form, 0);
+                    Field<WebControl.WebTextBox>(form, "baseAmountBox").WebText = "1000";
+                    foreach (string box in new[] { "cgstTotalBox", "adjustmentAmountInput", "partyAutoBox" })
+                        Field<Control>(form, box).Text = box == "partyAutoBox" ? "100" : "0";
+                    MessageBoxes.WithMessagesAnswered(() => typeof(frm_SingleDebitCreditNoteRegister).GetMethod("OnAddClick", Private).Invoke(form, new object[] { null, System.EventArgs.Empty }), DialogResult.OK);
+
+                    ListView list = Field<ListView>(form, "detailsListView");
+                    GST_DebitCreditNoteDetails line = (GST_DebitCreditNoteDetails)Assert.Single(list.Items.Cast<ListViewItem>()).Tag;
+                    Assert.Equal(new[] { 1000m, 0m, 0m, 0m }, new[] { line.TaxableValue, line.Igst, line.Cgst, line.Sgst });
+                }
+            }
+            finally { GlobalVariable.Global_GSTN = gstin; }
+        }
     }
 }
