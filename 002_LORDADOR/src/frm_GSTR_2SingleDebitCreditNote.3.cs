@@ -291,8 +291,8 @@ namespace LORDADOR
             registerBll.DataGST2_DbCrPurchaseMaster.PartySaleType = txtSaleType.Text.Trim();
             registerBll.DataGST2_DbCrPurchaseMaster.SchemeType = Operation.GetCode(reasonCombo.Text.Trim());
 
-            // The master record gets PartyInvoDate only when the picker is checked. The detail
-            // rows below always take the picker's Value.
+            // The master record and the detail rows below get PartyInvoDate only when the picker
+            // is checked.
             if (billDatePicker.Checked)
             {
                 registerBll.DataGST2_DbCrPurchaseMaster.PartyInvoDate = Convert.ToInt32(billDatePicker.Value.ToString(StringTable.LookupString(69130)).Trim());
@@ -365,7 +365,10 @@ namespace LORDADOR
 
                 registerBll.DataGST2_DbCrPurchaseDetails.GSTRate = branchCombo.Text.Trim();
                 registerBll.DataGST2_DbCrPurchaseDetails.PartySaleType = txtSaleType.Text.Trim();
-                registerBll.DataGST2_DbCrPurchaseDetails.PartyInvoDate = Convert.ToInt32(billDatePicker.Value.ToString(StringTable.LookupString(69130)).Trim());
+                if (billDatePicker.Checked)
+                {
+                    registerBll.DataGST2_DbCrPurchaseDetails.PartyInvoDate = Convert.ToInt32(billDatePicker.Value.ToString(StringTable.LookupString(69130)).Trim());
+                }
 
                 registerBll.DataGST2_DbCrPurchaseDetails.CGSTRate = Utility.ConvertToDecimal(detail.CGSTRate);
                 registerBll.DataGST2_DbCrPurchaseDetails.CGSTAmt = Utility.ConvertToDecimal(detail.CGSTAmt);
