@@ -168,7 +168,7 @@ namespace LORDADOR
         /// <summary>
         /// Resets the form to a blank entry: party link, document fields, detail rows and totals
         /// are cleared, place of supply is locked again and exclusive mode is restored. Any failure
-        /// is swallowed so the reset never interrupts the user.
+        /// is shown to the user, and the steps after it are left undone.
         /// </summary>
         private void ClearTexts()
         {
@@ -192,7 +192,10 @@ namespace LORDADOR
                 valuemigrationsetup = false;
                 bool b = tmplPartyName.Focus();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageDisplay.ShowDisplayBox(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         private void DisplayDate()
         {
@@ -315,6 +318,10 @@ namespace LORDADOR
             obj_GST_AdvanceTaxImp_BLL = new GST_AdvanceTaxImp_BLL();
             obj_GST_TaxPayer = obj_GST_AdvanceTaxImp_BLL.GetOrderInvoiceImportAdvanceTaxPayerDetailsByReferenceID(invoiceid, out objWebtelException);
             obj_GST_AdvanceTaxImp_BLL = null;
+            if (obj_GST_TaxPayer == null)
+            {
+                MessageDisplay.ShowDisplayBox(objWebtelException.getException(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             if (obj_GST_TaxPayer != null)
             {
                 if (obj_GST_TaxPayer.Tables[GSTConstants.PARTYTABLE].Rows.Count > 0)
