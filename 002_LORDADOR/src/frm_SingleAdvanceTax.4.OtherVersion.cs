@@ -9,6 +9,7 @@ namespace LORDADOR
     {
         public void AddInListview(GST_AdvanceTaxImpDetails _obj_GST_AdvanceTaxImpDetails)
         {
+            ListViewItem _objItem = null;
             try
             {
                 if (_obj_GST_AdvanceTaxImpDetails != null)
@@ -16,7 +17,7 @@ namespace LORDADOR
                     // The first column is a running serial number taken from the current row
                     // count, so the first item shows 1; the detail object itself is kept in Tag
                     // for later retrieval.
-                    ListViewItem _objItem = LstCNDNNoteDetails.Items.Add(Convert.ToString(LstCNDNNoteDetails.Items.Count + 1));
+                    _objItem = LstCNDNNoteDetails.Items.Add(Convert.ToString(LstCNDNNoteDetails.Items.Count + 1));
                     _objItem.Tag = _obj_GST_AdvanceTaxImpDetails;
                     _objItem.SubItems.Add(_obj_GST_AdvanceTaxImpDetails.HsnSac);
                     _objItem.SubItems.Add(_obj_GST_AdvanceTaxImpDetails.ItemDescription);
@@ -35,7 +36,14 @@ namespace LORDADOR
                     _objItem.SubItems.Add(GenericFunction.GetStringFromObject(_obj_GST_AdvanceTaxImpDetails.AdvanceTaxDetailId));
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                if (_objItem != null)
+                {
+                    _objItem.Remove();
+                }
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             // Adding a row ends any row edit in progress, so the edit position goes back to zero
             // and the totals are recomputed from every listed row.
             rowssequence = 0;
