@@ -387,9 +387,10 @@ namespace LORDADOR
                         oItem.Address1 = CellText(sheet, StringTable.LookupString(122602), i);
                         oItem.Address2 = CellText(sheet, StringTable.LookupString(204855), i);
                         oItem.City = CellText(sheet, StringTable.LookupString(293787), i);
-                        // Convert.ToInt32 yields 0 for a null cell, but throws FormatException for
-                        // text that is not a whole number, and that includes an empty string.
-                        oItem.PinCode = Convert.ToInt32(sheet.Cells[StringTable.LookupString(112839) + i.ToString()].Data);
+                        // A null cell, blank text or text that is not a whole number is read as 0.
+                        int pinCode;
+                        int.TryParse(CellText(sheet, StringTable.LookupString(112839), i).Trim(), out pinCode);
+                        oItem.PinCode = pinCode;
                         oItem.StateCode = TextNormalizer.CleanText(CellText(sheet, StringTable.LookupString(293790), i).ToUpper());
                         // RowNo is stored relative to the grid row. Every error address built from
                         // it adds an offset back to reach a sheet row number.
@@ -956,6 +957,7 @@ namespace LORDADOR
             catch (Exception ex)
             {
                 Console.WriteLine(StringTable.LookupString(397619) + ex.Message);
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             Singletons.StatusBar.HideProgress();
         }
