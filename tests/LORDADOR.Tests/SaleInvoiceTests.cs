@@ -389,5 +389,40 @@ namespace LORDADOR.Tests
             Assert.NotEqual(shipped, Field<DateTimePicker>(again, "dtpInvoiceEnd").Value.Date);
             Assert.NotEqual(carried, Field<DateTimePicker>(again, "dtpReportDate").Value.Date);
         }
+
+        // The sale invoice entry's check of a bonded-warehouse invoice's lines before the save button saves
+        // (ValidateBondedItems, which OnSaveRequested asks before SaveSaleRegister): a line without its catalog ids
+        // stops the save with the mismatch message, and an invoice whose lines all have them goes on to the save.
+        // The check answered the other way round: it let the invoice with the bad line through without a word and
+        // stopped the good one with the mismatch message.
+        [Fact]
+        public void BondedWarehouseInvoiceWithALineLackingItsCatalogIdsIsStoppedWithTheMismatchMessage()
+        {
+            frm_SingleSaleRegister form = SaleEntry(4450000, "BND-4450000", 0);
+            form.chk_BondedWareHouse.Checked = true;
+            ListViewItem line = form.lv_HSN_SAC_List.Items.Add("1");
+            for (int i = 1; i <= GlobalConstants.CatalogMasterIdIndex || i <= GlobalConstants.CatalogBasedRepositoryIdIndex; i++)
+                line.SubItems.Add("0");
+            int shown = 0;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { shown++; open.DialogResult = DialogResult.OK; } };
+            MethodInfo check = typeof(frm_SingleSaleRegister).GetMethod("ValidateBondedItems", Private);
+            timer.Start();
+            bool withBadLine, withGoodLines;
+            int shownForBadLine;
+            try
+            {
+                withBadLine = (bool)check.Invoke(form, null);
+                shownForBadLine = shown;
+                line.SubItems[GlobalConstants.CatalogMasterIdIndex].Text = "7";
+                line.SubItems[GlobalConstants.CatalogBasedRepositoryIdIndex].Text = "9";
+                withGoodLines = (bool)check.Invoke(form, null);
+            }
+            finally { timer.Stop(); }
+            Assert.False(withBadLine);
+            Assert.Equal(1, shownForBadLine);
+            Assert.True(withGoodLines);
+            Assert.Equal(1, shown);
+        }
     }
 }
