@@ -424,5 +424,33 @@ namespace LORDADOR.Tests
             Assert.True(withGoodLines);
             Assert.Equal(1, shown);
         }
+
+        // The sale invoice entry's first line opened for editing (a click on it, RemoveSelectedItem, which shows it in
+        // the item panel) and added back changed (AddInListview): the changed line takes the first line's place and
+        // keeps the list at two lines. The entry kept the opened line's index as the one to overwrite, and an index of
+        // 0 is also its mark for a new line, so the changed first line was added as a third line.
+        [Fact]
+        public void EditedFirstLineOfASaleInvoiceReplacesThatLine()
+        {
+            frm_SingleSaleRegister form = SaleEntry(4460000, "EDT-4460000", 0);
+            Type panelType = typeof(Frm_Add_HSN_SAC);
+            var panel = (Frm_Add_HSN_SAC)FormatterServices.GetUninitializedObject(panelType);
+            foreach (FieldInfo field in panelType.GetFields(Private | BindingFlags.Public))
+                if (typeof(Control).IsAssignableFrom(field.FieldType) && !typeof(Form).IsAssignableFrom(field.FieldType) && !field.FieldType.IsAbstract)
+                    try { field.SetValue(panel, Activator.CreateInstance(field.FieldType)); } catch (MissingMethodException) { }
+            typeof(frm_SingleSaleRegister).GetField("ad", Private | BindingFlags.Public).SetValue(form, panel);
+            AddLine(form, "8471", 1, 1000m);
+            AddLine(form, "8473", 2, 400m);
+            Assert.Equal(2, form.lv_HSN_SAC_List.Items.Count);
+
+            form.lv_HSN_SAC_List.Items[0].Selected = true;
+            Run(form, "RemoveSelectedItem", null, EventArgs.Empty);
+            var changed = new GST_ItemwiseSaleRegister { HSN_SAC = "8471", HSN_SAC_Code = "8471", Qty = 3, UQC = "NOS", SalesRate = 1000m, Gross_Amount = 3000m, IGST = 540m };
+            form.AddInListview(changed);
+
+            Assert.Equal(2, form.lv_HSN_SAC_List.Items.Count);
+            Assert.Same(changed, form.lv_HSN_SAC_List.Items[0].Tag);
+            Assert.Equal("3", form.lv_HSN_SAC_List.Items[0].SubItems[12].Text);
+        }
     }
 }
