@@ -125,5 +125,40 @@ namespace LORDADOR.Tests
                 Assert.False(Field<GroupBox>(form, "radioGroupBox").Visible);
             }
         }
+
+        // The staging editing log (frm_StagingEditingLog) asked for a report (show_data, behind its show button): a
+        // fetch that goes through shows no message, and a fetch that the data layer fails shows that failure, where
+        // it showed nothing and left an empty grid as if the log had no rows.
+        [Fact]
+        public void TheEditingLogShowsAFailedFetchOnly()
+        {
+            using (frm_StagingEditingLog form = new frm_StagingEditingLog())
+            {
+                form.Show();
+                form.SendOption(4, 4, 2019, 5);
+                ((ComboBox)typeof(frm_StagingEditingLog).GetField("cmb_EditType", Private).GetValue(form)).SelectedIndex = 1;
+                MethodInfo show = typeof(frm_StagingEditingLog).GetMethod("show_data", Private);
+                int shown = 0;
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { shown++; open.DialogResult = DialogResult.OK; } };
+                timer.Start();
+                int shownForGoodFetch;
+                string saved = GSTDALC.DALC.ConnectionString;
+                try
+                {
+                    show.Invoke(form, null);
+                    shownForGoodFetch = shown;
+                    GSTDALC.DALC.ConnectionString = saved.Replace("Password=lordador", "Password=wrong");
+                    show.Invoke(form, null);
+                }
+                finally
+                {
+                    GSTDALC.DALC.ConnectionString = saved;
+                    timer.Stop();
+                }
+                Assert.Equal(0, shownForGoodFetch);
+                Assert.Equal(1, shown);
+            }
+        }
     }
 }
