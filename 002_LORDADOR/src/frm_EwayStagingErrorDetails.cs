@@ -569,6 +569,7 @@ namespace LORDADOR
                 return;
             }
             // Clearing the search text rebinds the full "Error" table.
+            Datasetcount = source.Tables["Error"].Rows.Count;
             dgvStagingErrordata.DataSource = source.Tables["Error"];
         }
 
@@ -756,20 +757,20 @@ namespace LORDADOR
                         if (!total_no_lst.Contains(total_val))
                         {
                             total_no_lst.Add(total_val);
-                            foreach (DataRow dr in source.Tables["Error"].Rows)
-                            {
-                                // Source rows are matched on column 0, which holds the transaction
-                                // key. selectedColumnIndex is then used as a DataRow index, so
-                                // grid columns have to keep the same order as the table columns.
-                                if (Convert.ToInt64(dr[0]) == total_val)
-                                {
-                                    dr[selectedColumnIndex] = value;
-                                }
-                            }
-                            // AcceptChanges marks the edited source rows as unchanged in the
-                            // DataTable. The edit is tracked through total_no_lst instead.
-                            source.Tables["Error"].AcceptChanges();
                         }
+                        foreach (DataRow dr in source.Tables["Error"].Rows)
+                        {
+                            // Source rows are matched on column 0, which holds the transaction
+                            // key. selectedColumnIndex is then used as a DataRow index, so
+                            // grid columns have to keep the same order as the table columns.
+                            if (Convert.ToInt64(dr[0]) == total_val)
+                            {
+                                dr[selectedColumnIndex] = value;
+                            }
+                        }
+                        // AcceptChanges marks the edited source rows as unchanged in the
+                        // DataTable. The edit is tracked through total_no_lst instead.
+                        source.Tables["Error"].AcceptChanges();
                     }
                 }
             }
