@@ -160,5 +160,30 @@ namespace LORDADOR.Tests
                 Assert.Equal(1, shown);
             }
         }
+
+        // A key that makes no number in a numeric column of the grid (Backspace, a letter) is left to
+        // the character filter; the grid's key check (ValidateKeyPress) throws nothing.
+        [Fact]
+        public void ABackspaceOrLetterInANumericColumnThrowsNothing()
+        {
+            using (frm_StagingErrorDetails form = new frm_StagingErrorDetails())
+            {
+                form.Show();
+                typeof(frm_StagingErrorDetails).GetField("reportName", Private).SetValue(form, StringTable.LookupString(1196990));
+                DataGridView grid = Field<DataGridView>(form, "stagingGrid");
+                DataTable table = new DataTable();
+                for (int c = 0; c < 4; c++) table.Columns.Add("C" + c);
+                table.Rows.Add("1", "2", "1200", "4");
+                grid.DataSource = table;
+                Application.DoEvents();
+                grid.CurrentCell = grid.Rows[0].Cells[ConstantLookup.ConstantLookup2(1464468)];
+                MethodInfo check = typeof(frm_StagingErrorDetails).GetMethod("ValidateKeyPress", Private);
+                foreach (char key in new[] { '\b', 'a' })
+                {
+                    TextBox cell = new TextBox { Text = "1200" };
+                    check.Invoke(form, new object[] { cell, new KeyPressEventArgs(key) });
+                }
+            }
+        }
     }
 }
