@@ -185,5 +185,30 @@ namespace LORDADOR.Tests
                 }
             }
         }
+
+        // Cancelling the save dialog of the grid's Excel export (ExportToExcel) exports nothing, and no
+        // message says that the export is completed.
+        [Fact]
+        public void CancellingTheExportSaveDialogShowsNoCompletionMessage()
+        {
+            using (frm_StagingErrorDetails form = new frm_StagingErrorDetails())
+            {
+                form.Show();
+                System.Collections.Generic.List<string> shown = new System.Collections.Generic.List<string>();
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (open.GetType().Name.Contains("MessageBox")) shown.Add(open.Text);
+                        open.Close();
+                    }
+                };
+                timer.Start();
+                try { typeof(frm_StagingErrorDetails).GetMethod("ExportToExcel", Private).Invoke(form, new object[] { null, EventArgs.Empty }); }
+                finally { timer.Stop(); }
+                Assert.Empty(shown);
+            }
+        }
     }
 }
