@@ -92,5 +92,31 @@ namespace LORDADOR.Tests
             Assert.Equal((assessee + 1).ToString(), stored.Rows[0]["party_userid"]);
             Assert.Equal(24, Convert.ToInt32(stored.Rows[0]["party_state"]));
         }
+
+        // The sheet read of the refresh (BuildSummaries): every row whose column D holds "S" becomes one
+        // summary record, the last row of the sheet included (its cells are addressed A1 style, rows 1 to
+        // RowCount).
+        [Fact]
+        public void SummaryRowOnTheLastRowOfTheSheetIsRead()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(frm_UnRegisteredDealerPurchase));
+            unvell.ReoGrid.ReoGridControl grid = new unvell.ReoGrid.ReoGridControl();
+            unvell.ReoGrid.Worksheet sheet = grid.CurrentWorksheet;
+            sheet.RowCount = 3;
+            sheet.ColumnCount = 200;
+            sheet.Cells["A2"].Data = "INV-1";
+            sheet.Cells["B2"].Data = "1180";
+            sheet.Cells["D2"].Data = "S";
+            sheet.Cells["A3"].Data = "INV-2";
+            sheet.Cells["B3"].Data = "2360";
+            sheet.Cells["D3"].Data = "S";
+            typeof(frm_UnRegisteredDealerPurchase).GetField("gridControl", Members).SetValue(form, grid);
+
+            typeof(frm_UnRegisteredDealerPurchase).GetMethod("BuildSummaries", Members).Invoke(form, null);
+
+            List<PartywisePurchageSummary> read = (List<PartywisePurchageSummary>)typeof(frm_UnRegisteredDealerPurchase).GetField("PartySummaries", Members).GetValue(form);
+            Assert.Equal(new[] { "INV-1", "INV-2" }, read.Select(r => r.DocNum));
+            Assert.Equal(new[] { 2, 3 }, read.Select(r => r.RowIndex));
+        }
     }
 }
