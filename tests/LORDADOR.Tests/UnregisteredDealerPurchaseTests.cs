@@ -118,5 +118,27 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { "INV-1", "INV-2" }, read.Select(r => r.DocNum));
             Assert.Equal(new[] { 2, 3 }, read.Select(r => r.RowIndex));
         }
+
+        // The classification step of the save (ApplyPurchaseClassifications): a registered party's credit
+        // note (document type CRN, transaction type CN) gets the document type PC and the transaction
+        // type PN.
+        [Fact]
+        public void RegisteredCreditNoteIsClassifiedAsPurchaseNote()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(frm_UnRegisteredDealerPurchase));
+            typeof(frm_UnRegisteredDealerPurchase).GetField("monthQuarterId", Members).SetValue(form, 5);
+            PartywisePurchageSummary note = new PartywisePurchageSummary
+            {
+                P_CustVendorCode = 11, P_PartyCode = 12, P_InvoiceNo = "CN-1", P_InvoiceDate = "2024-05-10",
+                P_DocumentType = "CRN", P_TranType = "CN", P_gstNo = "27AAAAA0000A1Z5", P_StateCode = 27,
+                ReverseChargeApplicable = "N", P_hsnCode = "1001", CGSTAmount = 9, SGSTUTGSTAmount = 9
+            };
+            typeof(frm_UnRegisteredDealerPurchase).GetField("PartySummaries", Members).SetValue(form, new List<PartywisePurchageSummary> { note });
+
+            typeof(frm_UnRegisteredDealerPurchase).GetMethod("ApplyPurchaseClassifications", Members).Invoke(form, null);
+
+            Assert.Equal("PC", note.P_DocumentType);
+            Assert.Equal("PN", note.P_TranType);
+        }
     }
 }
