@@ -143,5 +143,38 @@ namespace LORDADOR.Tests
                 detailsSlot.SetValue(null, null);
             }
         }
+
+        // The assessee page's Edit button (StatusBar.OpenAssesseeEditor) with no details form open yet: the
+        // details form opens for the stored assessee to update its registration, on its applicant page.
+        [Fact]
+        public void EditOpensTheDetailsFormOnTheApplicantPage()
+        {
+            int n = new Random().Next(10000);
+            GST_CompanyList_BLL bll = new GST_CompanyList_BLL();
+            bll.DataEnt_CompanyMaster.GstinNo = Gstin(27, n);
+            bll.DataEnt_CompanyMaster.EmailId = "books@example.com";
+            bll.DataEnt_CompanyMaster.PanNo = "AAACB" + n.ToString("0000") + "Q";
+            bll.PrepareSave();
+            WebtelException.WebtelException error = null;
+            Assert.True(bll.SaveAssessee(ref error));
+            Type statusBar = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar");
+            FieldInfo detailsSlot = statusBar.GetField("ViewAssesseeDetailsForm");
+            long assesseeBefore = GlobalVariable.Global_AsseesseID;
+            detailsSlot.SetValue(null, null);
+            GlobalVariable.Global_AsseesseID = error.ReturnId;
+            try
+            {
+                statusBar.GetMethod("OpenAssesseeEditor").Invoke(null, null);
+                frm_ViewAssesseeDetails details = (frm_ViewAssesseeDetails)detailsSlot.GetValue(null);
+                Assert.Equal(error.ReturnId, details.obj_cls_Assessee.AsseesseID);
+                Assert.NotNull(typeof(frm_ViewAssesseeDetails).GetField("pobj_frm_AssesseeMaster", Private).GetValue(details));
+                details.Close();
+            }
+            finally
+            {
+                detailsSlot.SetValue(null, null);
+                GlobalVariable.Global_AsseesseID = assesseeBefore;
+            }
+        }
     }
 }
