@@ -49,6 +49,30 @@ namespace LORDADOR.Tests
             return (T)form.GetType().GetField(name, Private).GetValue(form);
         }
 
+        // Editing a line of the purchase entry's list that is not there (AddInListview with an index past the rows)
+        // shows the error to the user. The error was dropped, so the line was not written and nobody was told.
+        [Fact]
+        public void AFailedLineEditIsShownToTheUser()
+        {
+            frm_SinglePurchaseRegisterR2 form = PurchaseEntry(4000000 + new Random().Next(99999));
+            Set(form, "crei", 0);
+            form.AddInListview(Line("7208", 1000m));
+            Set(form, "crei", 5);
+            int shown = 0;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    shown++;
+                    open.DialogResult = DialogResult.OK;
+                }
+            };
+            timer.Start();
+            try { form.AddInListview(Line("7210", 500m)); } finally { timer.Stop(); }
+            Assert.True(shown > 0);
+        }
+
         // The purchase entry (frm_SinglePurchaseRegisterR2) of one period, on the form's object with plain controls in its
         // control fields: its constructor can't run under the ConstantLookup stand-in (its layout).
         private static frm_SinglePurchaseRegisterR2 PurchaseEntry(long assesseeId)
