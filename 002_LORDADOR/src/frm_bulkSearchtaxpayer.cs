@@ -147,7 +147,8 @@ namespace LORDADOR
             StatusBar.updatestatus(StringTable.LookupString(114449));
             System.Windows.Forms.SaveFileDialog saveFileDialog = new System.Windows.Forms.SaveFileDialog();
             saveFileDialog.Filter = StringTable.LookupString(358537);
-            if (saveFileDialog.ShowDialog() == DialogResult.OK)
+            DialogResult saveResult = saveFileDialog.ShowDialog();
+            if (saveResult == DialogResult.OK)
             {
                 // export to xlsx
                 grd_searchpayer.CurrentWorksheet.Name = StringTable.LookupString(480660);
@@ -167,7 +168,10 @@ namespace LORDADOR
             }
 
             StatusBar.CloseMe();
-            DialogResult dr = SingletonHolder0436.ShowMessage(StringTable.LookupString(384206), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (saveResult == DialogResult.OK)
+            {
+                DialogResult dr = SingletonHolder0436.ShowMessage(StringTable.LookupString(384206), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         //----- Maximize on show
@@ -184,6 +188,7 @@ namespace LORDADOR
             // Counts only rows that were stored. The final update at the end runs only when at
             // least one row succeeded.
             int Filllcount = 0;
+            getInformation();
             StatusBar.startProgress();
             StatusBar.setTitle(StringTable.LookupString(71368));
             _event = new System.Collections.ArrayList();
@@ -248,7 +253,7 @@ namespace LORDADOR
                                             //End  Color
                                             worksheet.Cells[StringTable.LookupString(112839) + rowIndex].Data = Convert.ToString(result.data.rgdt);
                                             worksheet.Cells[StringTable.LookupString(293790) + rowIndex].Data = Convert.ToString(result.data.ctjb);
-                                            worksheet.Cells[StringTable.LookupString(293793) + rowIndex].Data = Convert.ToString(result.data.pradr.ntr);
+                                            worksheet.Cells[StringTable.LookupString(293793) + rowIndex].Data = result.data.pradr != null ? Convert.ToString(result.data.pradr.ntr) : "";
 
                                             // The address is built from the non-empty parts in a
                                             // fixed order: bnm, st, city, dst, flno, bno, loc,
@@ -358,7 +363,7 @@ namespace LORDADOR
                                             GST_GSTINStatus_BLL2.DataGST_GST_GSTINStatus.dty = Convert.ToString(result.data.dty);
                                             GST_GSTINStatus_BLL2.DataGST_GST_GSTINStatus.sts = Convert.ToString(result.data.sts);
                                             GST_GSTINStatus_BLL2.DataGST_GST_GSTINStatus.ctb = Convert.ToString(result.data.ctb);
-                                            GST_GSTINStatus_BLL2.DataGST_GST_GSTINStatus.nba = Convert.ToString(result.data.pradr.ntr);
+                                            GST_GSTINStatus_BLL2.DataGST_GST_GSTINStatus.nba = result.data.pradr != null ? Convert.ToString(result.data.pradr.ntr) : "";
                                             GST_GSTINStatus_BLL2.DataGST_GST_GSTINStatus.pradr = Convert.ToString(panstring);
 
                                             // The new row is saved and pushed to the status store
@@ -404,6 +409,10 @@ namespace LORDADOR
                 {
                     // This runs once after the loop, and only when at least one row was stored.
                     bool updated = SharedInstanceHolder3222.updateToGSTNGSTINDetails(GST_GSTINStatus_BLL2, ref IGSTException);
+                    if (!updated)
+                    {
+                        SingletonHolder0436.ShowMessage(PredefinedMessages.Message(IGSTException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
             else
@@ -444,7 +453,14 @@ namespace LORDADOR
             GST_GSTINStatus_BLL2 = null;
             getInformation();
             StatusBar.CloseMe();
-            DialogResult dr = SingletonHolder0436.ShowMessage(StringTable.LookupString(436824), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (saved)
+            {
+                DialogResult dr = SingletonHolder0436.ShowMessage(StringTable.LookupString(436824), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else
+            {
+                SingletonHolder0436.ShowMessage(PredefinedMessages.Message(IGSTException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         //----- Key press
