@@ -165,7 +165,7 @@ namespace LORDADOR
             {
                 MessageBox.Show(InstanceHolder04010.gred(ex));
             }
-            listView_businessdetails.Visible = ConstantLookup.ConstantLookup2(167152) != 0;
+            listView3.Visible = ConstantLookup.ConstantLookup2(167152) != 0;
         }
         /// <summary>
         /// The BLL instance is created per call and dropped afterwards. Errors arrive through the
@@ -331,7 +331,7 @@ namespace LORDADOR
                     }
                     else
                     {
-                        ListViewItem Item = listView1_internal.Items[editButton];
+                        ListViewItem Item = listView2.Items[edit_button];
                         Item.Tag = slb;
                         Item.SubItems[ConstantLookup.ConstantLookup2(167336)].Text = Convert.ToString(slb.str_businessdetail);
                         Item.SubItems[ConstantLookup.ConstantLookup2(167340)].Text = Convert.ToString(slb.str_titledetail);
@@ -339,8 +339,9 @@ namespace LORDADOR
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(InstanceHolder04010.gred(ex));
             }
             // The flag is reset after the try, so it is restored even when the row update throws.
             edit_button = ConstantLookup.ConstantLookup2(167348);
@@ -380,9 +381,9 @@ namespace LORDADOR
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(InstanceHolder04010.gred(ex));
             }
             // The flag is reset after the try, so the next pick uses the default path even if this
             // one threw.
