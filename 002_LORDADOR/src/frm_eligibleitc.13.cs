@@ -122,12 +122,11 @@ namespace LORDADOR
             eligibleTable.Rows.Add(dr);
             dr = eligibleTable.NewRow();
             dr[StringTable.LookupString(495368)] = StringTable.LookupString(803014);
-            // This sum adds the two text boxes only. The sixth argument set added in the row above
-            // is not included.
-            dr[StringTable.LookupString(800456)] = Convert.ToDecimal(netSgstTextBox.Text.Trim()) + Convert.ToDecimal(netCgstTextBox.Text.Trim());
-            dr[StringTable.LookupString(800502)] = Convert.ToDecimal(reversalCgstTextBox.Text.Trim()) + Convert.ToDecimal(cbco.Text.Trim());
-            dr[StringTable.LookupString(800525)] = Convert.ToDecimal(ineligibleIgstTextBox.Text.Trim()) + Convert.ToDecimal(eligibleCessTextBox.Text.Trim());
-            dr[StringTable.LookupString(141034)] = Convert.ToDecimal(cessTotalTextBox.Text.Trim()) + Convert.ToDecimal(cbce.Text.Trim());
+            // This sum adds the two text boxes and the sixth argument set added in the row above.
+            dr[StringTable.LookupString(800456)] = Convert.ToDecimal(netSgstTextBox.Text.Trim()) + Convert.ToDecimal(netCgstTextBox.Text.Trim()) + igst6;
+            dr[StringTable.LookupString(800502)] = Convert.ToDecimal(reversalCgstTextBox.Text.Trim()) + Convert.ToDecimal(cbco.Text.Trim()) + cgst6;
+            dr[StringTable.LookupString(800525)] = Convert.ToDecimal(ineligibleIgstTextBox.Text.Trim()) + Convert.ToDecimal(eligibleCessTextBox.Text.Trim()) + sgst6;
+            dr[StringTable.LookupString(141034)] = Convert.ToDecimal(cessTotalTextBox.Text.Trim()) + Convert.ToDecimal(cbce.Text.Trim()) + cess6;
             dr[StringTable.LookupString(593532)] = ConstantLookup.ConstantLookup2(785384);
             eligibleTable.Rows.Add(dr);
             dr = eligibleTable.NewRow();
