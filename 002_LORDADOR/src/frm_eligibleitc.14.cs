@@ -315,7 +315,10 @@ namespace LORDADOR
                                     row[creditColumn] = StringTable.LookupString(72934) + amount.ToString(amountFormat);
                                     row[statusColumn] = activeStatus;
                                 }
-                                itcTable.Rows.Add(row);
+                                if (!row.IsNull(statusColumn))
+                                {
+                                    itcTable.Rows.Add(row);
+                                }
                             }
                         }
                     }
