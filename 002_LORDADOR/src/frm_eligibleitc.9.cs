@@ -19,14 +19,19 @@ namespace LORDADOR
 		/// </summary>
 		private void RecalculateTotals()
 		{
-			// Only these five totals start from zero here. Every later block adds to the current
+			// All ten totals start from zero here. Every later block adds to the current
 			// value of its target.
 			this.ineligibleIgst = 0m;
 			this.ineligibleCgst = 0m;
 			this.ineligibleSgst = 0m;
 			this.ineligibleCess = 0m;
 			this.reversalIgst = 0m;
-			// With no itcData, or one whose count fails the next check, these five totals stay
+			this.reversalCgst = 0m;
+			this.cbbo = 0m;
+			this.reversalCess = 0m;
+			this.netIgst = 0m;
+			this.netCgst = 0m;
+			// With no itcData, or one whose count fails the next check, these ten totals stay
 			// zero and the DSComputation rows are never added, since that block sits inside this
 			// branch.
 			if (this.itcData != null)
@@ -152,7 +157,7 @@ namespace LORDADOR
 											matched5 = Singleton3425.gebo(Sentinel1792.gpbj(array[ConstantLookup.ConstantLookup2(784808)], StringTable.LookupString(427627)));
 											// The same five columns feed a different set of totals
 											// here: the first goes to reversalCgst, then cbbo,
-											// reversalCess, netIgst and netCgst. None of these is
+											// reversalCess, netIgst and netCgst. These are also
 											// zeroed at the top of this method.
 											this.reversalCgst = SingletonHolder1199.gsrv(this.reversalCgst, SharedHolder0012.ToDecimal(value1, matched1));
 											this.cbbo = SingletonHolder1199.gsrv(this.cbbo, SharedHolder0012.ToDecimal(value2, matched2));
