@@ -22,6 +22,7 @@ namespace LORDADOR
         int iMonthId;
         
         WebtelException.WebtelException ErrMsg;
+        private Font boldFont = null;
 
         private IContainer components = null;
         private GroupBox grpHeader;
@@ -136,7 +137,7 @@ namespace LORDADOR
                 int iSrlNumber = IntConverter.ParseInt32(dr1["SLNO"]);
                 ListViewItem lvi = lvList1.Items.Add(iSrlNumber.ToString());
 
-                lvi.Font = new Font(lvList1.Font, FontStyle.Bold);
+                lvi.Font = boldFont ?? (boldFont = new Font(lvList1.Font, FontStyle.Bold));
                 ListViewItem.ListViewSubItem lvis = lvi.SubItems.Add((dr1[StringTable.LookupString(492827)] == null ? "" : dr1[StringTable.LookupString(492827)].ToString()));
                 ListViewItem.ListViewSubItem lvis2 = lvi.SubItems.Add((dr1[StringTable.LookupString(492856)] == null ? "" : dr1[StringTable.LookupString(492856)].ToString()));
                 ListViewItem.ListViewSubItem lvis3 = lvi.SubItems.Add((dr1[StringTable.LookupString(492889)] == null ? "" : dr1[StringTable.LookupString(492889)].ToString()));
@@ -196,8 +197,10 @@ namespace LORDADOR
                 SingletonHolder11321.OpenExportmenu();
                 StatusBar.HideProgress();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                StatusBar.HideProgress();
+                SingletonHolder0436.ShowMessage(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -259,6 +262,11 @@ namespace LORDADOR
                 if (components != null)
                 {
                     components.Dispose();
+                }
+                if (boldFont != null)
+                {
+                    boldFont.Dispose();
+                    boldFont = null;
                 }
             }
             base.Dispose(disposing);
