@@ -2279,6 +2279,7 @@ namespace LORDADOR
             this.Controls.Add(this.RowLabel21);
             this.Controls.Add(this.RowLabel20);
             this.Controls.Add(this.RowLabel19);
+            this.Controls.Add(this.RowLabel18);
             this.Controls.Add(this.RowLabel17);
             this.Controls.Add(this.RowLabel15);
             this.Controls.Add(this.RowLabel16);
