@@ -209,6 +209,12 @@ namespace LORDADOR
                 comparisonData = InstanceHolder14411.gjvs(saleRegisterBll, assesseeId, premiseId, financialYear, monthId, ref errorInfo);
             }
 
+            if (errorInfo.HasError)
+            {
+                MessageBox.Show(this, errorInfo.ToString());
+                return;
+            }
+
             // When no record data comes back, the own-record boxes keep their previous contents
             // and RefreshComparison is not called.
             if (comparisonData != null)
