@@ -113,6 +113,7 @@ namespace LORDADOR
             InstanceHolder3379.gagk(openFileDialog, StringTable.LookupString(1182019));
             if (openFileDialog.ShowDialog() == (DialogResult)ConstantLookup.ConstantLookup2(1426308))
             {
+                ToPathName = "";
                 if (SingletonHolder2224.jdci(openFileDialog.FileName) != "")
                 {
                     ToPathName = SingletonHolder2224.jdci(openFileDialog.FileName);
@@ -243,19 +244,22 @@ namespace LORDADOR
                             if (frm.DSGSTR1.Tables[ConstantLookup.ConstantLookup2(1426400)].Rows.Count > ConstantLookup.ConstantLookup2(1426404))
                             {
                                 frm.ShowDialog();
+                                frm.Dispose();
                                 return;
                             }
                             SingletonHolder0436.ShowMessage(StringTable.LookupString(451192), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1426408), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1426412));
+                            frm.Dispose();
                             return;
                         }
                     }
                     SingletonHolder0436.ShowMessage(StringTable.LookupString(451192), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1426416), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1426420));
+                    frm.Dispose();
                     return;
                 }
             }
             else if (e.ColumnIndex == colCheckStatus.Index)
             {
-                // Any exception here is swallowed after the status bar is reset, so a failed
+                // Any exception here is reported after the status bar is reset, so a failed
                 // request leaves no busy state behind.
                 try
                 {
@@ -277,9 +281,10 @@ namespace LORDADOR
                         Singletons.StatusBar.bbnj();
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     Singletons.StatusBar.bbnj();
+                    SingletonHolder0436.ShowMessage(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
