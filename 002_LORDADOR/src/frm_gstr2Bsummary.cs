@@ -197,6 +197,7 @@ namespace LORDADOR
             StatusBar.ShowWaitScreen();
             StatusBar.SetCaptionInfo("Loading GSTR-2B Summary...");
             StatusBar.SetDescriptionInfo("Please wait...");
+            lvw_GSTR2Bsummary.Items.Clear();
             if (FillData(b2b_inv))
             {
                 if (DataS != null)
@@ -395,7 +396,6 @@ namespace LORDADOR
                 if (fDiaLog.ShowDialog() == DialogResult.OK)
                 {
                     GstExcel(fDiaLog.FileName);
-                    MessageBox.Show("Do You Want To View This File", GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 }
                 StatusBar.CloseWaitScreen();
                 return;
@@ -419,14 +419,22 @@ namespace LORDADOR
             {
                 if (File.Exists(ExcelPath))
                 {
-                    File.Delete(ExcelPath);
+                    try
+                    {
+                        File.Delete(ExcelPath);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                        return;
+                    }
                 }
                 StatusBar.ShowWaitScreen();
                 StatusBar.SetCaptionInfo("Generating Excel...");
                 StatusBar.SetDescriptionInfo("Please wait...");
                 StringBuilder str_xml = new StringBuilder();
                 Excel.Application excelApp = new Excel.Application();
-                Excel.Workbook workBook;
+                Excel.Workbook workBook = null;
                 bool exported = true;
                 try
                 {
@@ -489,20 +497,32 @@ namespace LORDADOR
                     StatusBar.CloseWaitScreen();
                     StatusBar.SetCaptionInfo("Saving Excel...");
                     workBook = excelApp.Workbooks.Open(Path.GetTempPath() + "GSTR2BSummary.xml", Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                    // The workbook is saved with the Excel.XlFileFormat.xlWorkbookNormal format
-                    // whichever filter was chosen in the dialog.
-                    workBook.SaveAs(ExcelPath, Excel.XlFileFormat.xlWorkbookNormal, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlExclusive, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                    // The workbook is saved in the Open XML format for an .xlsx path and with the
+                    // Excel.XlFileFormat.xlWorkbookNormal format otherwise.
+                    workBook.SaveAs(ExcelPath, string.Equals(Path.GetExtension(ExcelPath), ".xlsx", StringComparison.OrdinalIgnoreCase) ? Excel.XlFileFormat.xlOpenXMLWorkbook : Excel.XlFileFormat.xlWorkbookNormal, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlExclusive, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                     // The workbook is closed and Excel quit before their COM references are
                     // released. The temp XML is deleted only after that.
                     workBook.Close(Type.Missing, Type.Missing, Type.Missing);
                     excelApp.Quit();
                     ConvertListViewToExcel(workBook);
+                    workBook = null;
                     ConvertListViewToExcel(excelApp);
+                    excelApp = null;
                     File.Delete(Path.GetTempPath() + "GSTR2BSummary.xml");
                 }
                 catch (Exception ex)
                 {
                     exported = false;
+                    if (workBook != null)
+                    {
+                        try { workBook.Close(false, Type.Missing, Type.Missing); } catch (Exception) { }
+                        ConvertListViewToExcel(workBook);
+                    }
+                    if (excelApp != null)
+                    {
+                        try { excelApp.Quit(); } catch (Exception) { }
+                        ConvertListViewToExcel(excelApp);
+                    }
                     StatusBar.CloseWaitScreen();
                     MessageBox.Show(ex.Message);
                 }
@@ -577,7 +597,8 @@ namespace LORDADOR
                 // zero. Spacer rows carry section 0 and never open.
                 if (Convert.ToInt32(selected.SubItems[9].Text) == 1)
                 {
-                    if (Convert.ToInt32(selected.SubItems[3].Text) > 0)
+                    int invoiceCount;
+                    if (int.TryParse(selected.SubItems[3].Text, out invoiceCount) && invoiceCount > 0)
                     {
                         // The section text becomes a DataTable.Select filter, so it must stay a
                         // plain number.
