@@ -175,6 +175,7 @@ namespace LORDADOR
                     // Men's becomes 'Men''s'. Without the doubling the filter expression would not
                     // parse.
                     DataRow[] detailRows = DsBill.Tables[WGSTConstant.DtctDCPurM].Select(
+                        dr["WSDC_Descrp"] == DBNull.Value ? "WSDC_Descrp IS NULL" :
                         "WSDC_Descrp = '" + Convert.ToString(dr["WSDC_Descrp"]).Replace("'", "''") + "'");
                     foreach (DataRow dr1 in detailRows)
                     {
@@ -253,6 +254,7 @@ namespace LORDADOR
                 ComboBox comboBox = e.Control as ComboBox;
                 if (comboBox != null)
                 {
+                    comboBox.SelectedIndexChanged -= cmb_DropDownList_SelectedIndexChanged;
                     comboBox.SelectedIndexChanged += cmb_DropDownList_SelectedIndexChanged;
                 }
             }
@@ -260,20 +262,20 @@ namespace LORDADOR
 
         private void PreventColumn(object sender, KeyPressEventArgs e)
         {
-            // A key is kept only if globalCls reports it as numeric or alphabetic, or if it is
+            // A key is kept only if globalCls reports it as numeric, or if it is a period or
             // Backspace. Every other key is swallowed by setting Handled.
             if (!globalCls.isNumeric(e.KeyChar))
             {
-                if (!globalCls.isAplhabet(e.KeyChar))
+                if (e.KeyChar != '.')
                 {
                     if (e.KeyChar != (int)Keys.Back)
                         e.Handled = true;
                 }
             }
 
-            if (e.KeyChar == (int)Keys.Decimal)
+            if (e.KeyChar == '.')
             {
-                if (StringClass.charStringCount((sender as TextBox).Text, (char)Keys.Decimal) > 0)
+                if (StringClass.charStringCount((sender as TextBox).Text, '.') > 0)
                     e.Handled = true;
             }
 
@@ -1005,6 +1007,7 @@ namespace LORDADOR
             // col_Eligibility
             // 
             this.col_Eligibility.HeaderText = "Eligibility";
+            this.col_Eligibility.Items.AddRange(new object[] { "Select", "Inputs", "Capital Goods", "Input Services", "Ineligible" });
             this.col_Eligibility.Name = "WDCPD_ELC_Type";
             this.col_Eligibility.Resizable = DataGridViewTriState.True;
             this.col_Eligibility.SortMode = DataGridViewColumnSortMode.Automatic;
