@@ -362,7 +362,7 @@ namespace LORDADOR
 					{
 						this.recordCount = Convert.ToInt32(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[0]).camt);
 						this.batchCount = Convert.ToInt32(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[0]).ty);
-						if (this.batchCount == 0)
+						if (this.batchCount == 0 && new List<GSTR3B_GET_TxPy>(gSTR3B_GET_SUM_RESPO.txpy).Count > 1)
 						{
 							this.InterestIntegratedTax.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[1]).samt);
 							this.InterestStateTax.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[1]).csamt);
@@ -490,9 +490,9 @@ namespace LORDADOR
 							this.cashCgst = Convert.ToDouble(gSTNResultOfCashLedger.ledgers.cashbal.cgst);
 							this.cashSgst = Convert.ToDouble(gSTNResultOfCashLedger.ledgers.cashbal.sgst);
 							this.cashCess = Convert.ToDouble(gSTNResultOfCashLedger.ledgers.cashbal.cess);
-							this.balanceCgst = this.cashIgst;
-							this.balanceSgst = this.cashCgst;
-							this.balanceIgst = this.cashSgst;
+							this.balanceIgst = this.cashIgst;
+							this.balanceCgst = this.cashCgst;
+							this.balanceSgst = this.cashSgst;
 							this.balanceCess = this.cashCess;
 						}
 					}
