@@ -286,7 +286,7 @@ namespace LORDADOR
 						}
 					}
 				}
-				else
+				else if (totalSgst > sgstCredit)
 				{
 					OffsetBoxA3.Text = Convert.ToString(excess > totalSgst - sgstCredit ? totalSgst - sgstCredit : excess);
 				}
@@ -354,26 +354,26 @@ namespace LORDADOR
 			// head that does not balance shows a message, takes focus and returns at once.
 			bool isValid = ConstantLookup.ConstantLookup2(809776) != 0;
 			// Conversion.Val reads only the leading number of each box, and the sums are compared
-			// as doubles with exact equality.
-			if (Conversion.Val(OutwardTaxableValue.Text) != Conversion.Val(CentralTaxOnInput.Text) + Conversion.Val(IntegratedTaxOnInput.Text) + Conversion.Val(CessOnInputCredit.Text) + Conversion.Val(IntegratedTaxLiability.Text))
+			// as decimals with exact equality.
+			if (Convert.ToDecimal(Conversion.Val(OutwardTaxableValue.Text)) != Convert.ToDecimal(Conversion.Val(CentralTaxOnInput.Text)) + Convert.ToDecimal(Conversion.Val(IntegratedTaxOnInput.Text)) + Convert.ToDecimal(Conversion.Val(CessOnInputCredit.Text)) + Convert.ToDecimal(Conversion.Val(IntegratedTaxLiability.Text)))
 			{
 				SingletonHolder0436.ShowMessage(StringTable.LookupString(870167), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(809780), (MessageBoxIcon)ConstantLookup.ConstantLookup2(809784));
 				CentralTaxOnInput.Focus();
 				return ConstantLookup.ConstantLookup2(809788) != 0;
 			}
-			if (Conversion.Val(TaxableSupplyValue.Text) != Conversion.Val(IntegratedTaxInputCredit.Text) + Conversion.Val(CentralTaxInputCredit.Text) + Conversion.Val(CentralTaxDue.Text))
+			if (Convert.ToDecimal(Conversion.Val(TaxableSupplyValue.Text)) != Convert.ToDecimal(Conversion.Val(IntegratedTaxInputCredit.Text)) + Convert.ToDecimal(Conversion.Val(CentralTaxInputCredit.Text)) + Convert.ToDecimal(Conversion.Val(CentralTaxDue.Text)))
 			{
 				SingletonHolder0436.ShowMessage(StringTable.LookupString(870167), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(809792), (MessageBoxIcon)ConstantLookup.ConstantLookup2(809796));
 				CentralTaxInputCredit.Focus();
 				return ConstantLookup.ConstantLookup2(809800) != 0;
 			}
-			if (Conversion.Val(ReverseChargeValue.Text) != Conversion.Val(OffsetBoxA3.Text) + Conversion.Val(CessInputCredit.Text) + Conversion.Val(IntegratedTaxDue.Text))
+			if (Convert.ToDecimal(Conversion.Val(ReverseChargeValue.Text)) != Convert.ToDecimal(Conversion.Val(OffsetBoxA3.Text)) + Convert.ToDecimal(Conversion.Val(CessInputCredit.Text)) + Convert.ToDecimal(Conversion.Val(IntegratedTaxDue.Text)))
 			{
 				SingletonHolder0436.ShowMessage(StringTable.LookupString(870167), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(809804), (MessageBoxIcon)ConstantLookup.ConstantLookup2(809808));
 				CessInputCredit.Focus();
 				return ConstantLookup.ConstantLookup2(809812) != 0;
 			}
-			if (Conversion.Val(ExemptSupplyValue.Text) != Conversion.Val(OffsetBoxD.Text) + Conversion.Val(OutwardCess.Text))
+			if (Convert.ToDecimal(Conversion.Val(ExemptSupplyValue.Text)) != Convert.ToDecimal(Conversion.Val(OffsetBoxD.Text)) + Convert.ToDecimal(Conversion.Val(OutwardCess.Text)))
 			{
 				SingletonHolder0436.ShowMessage(StringTable.LookupString(870167), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(809816), (MessageBoxIcon)ConstantLookup.ConstantLookup2(809820));
 				OffsetBoxD.Focus();
