@@ -425,7 +425,12 @@ namespace LORDADOR
             BL_ratewise = new GST_ratewisedata_BLL();
             BL_ApplicationMenuLink_DataSet = new DataSet();
             BL_ApplicationMenuLink_DataSet = BL_ratewise.Get_Ratewise_Data(BL_AssessID, BL_PremiseID, BL_ReturnYear, ref webException);
-            if (BL_ApplicationMenuLink_DataSet != null)
+            if (webException.HasError)
+            {
+                MessageBox.Show(PredefinedMessages.Message(webException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                SaveButton.Enabled = false;
+            }
+            else if (BL_ApplicationMenuLink_DataSet != null)
             {
                 // The sheet is filled only when the first table has more rows than the lookup
                 // threshold. Otherwise it keeps its headings and blank cells.
@@ -523,16 +528,15 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Existing figures for this client, premises and year are deleted before any row is added,
-        /// so the rows written below replace the stored set instead of sitting alongside it.
-        /// DeleteRatewiseData assigns its own new GST_ratewisedata_BLL to BL_ratewise, so the
-        /// instance created on this line is discarded, and any state set on it before that call
-        /// would be lost.
+        /// Existing figures for this client, premises and year are deleted after every row has been
+        /// read from the sheet and added, just before the commit, so the rows written below replace
+        /// the stored set instead of sitting alongside it. DeleteRatewiseData assigns its own new
+        /// GST_ratewisedata_BLL to BL_ratewise, so the instance holding the added rows is kept
+        /// aside and restored after that call.
         /// </summary>
         private void SaveButton_Click(object sender, EventArgs e)
         {
             BL_ratewise = new GST_ratewisedata_BLL();
-            DeleteRatewiseData();
             for (int row = ConstantLookup.ConstantLookup2(948376); row < ConstantLookup.ConstantLookup2(948644); row += ConstantLookup.ConstantLookup2(948640))
             {
                 // The key fields are set again on every pass, so each added row carries the same
@@ -571,13 +575,18 @@ namespace LORDADOR
                     SetRatewiseRow(row, decimal.Zero, StringTable.LookupString(74216), ConstantLookup.ConstantLookup2(948620), ConstantLookup.ConstantLookup2(948624));
                 else if (row == ConstantLookup.ConstantLookup2(948628))
                     SetRatewiseRow(row, decimal.Zero, StringTable.LookupString(74216), ConstantLookup.ConstantLookup2(948632), ConstantLookup.ConstantLookup2(948636));
+                else
+                    continue;
 
-                // Set and Add run on every pass of the loop, including passes whose row matched
-                // none of the branches above. Nothing reaches the database until
-                // Save_Ratewise_Data below.
+                // Set and Add run only on passes whose row matched one of the branches above.
+                // Nothing reaches the database until Save_Ratewise_Data below.
                 BL_ratewise.Set_Ratewise_Data();
                 BL_ratewise.Add_Ratewise_Data();
             }
+
+            GST_ratewisedata_BLL pendingRows = BL_ratewise;
+            DeleteRatewiseData();
+            BL_ratewise = pendingRows;
 
             // Stored figures stay as deleted and re-added only if this commit succeeds. On success
             // issaved is updated from the lookup flag.
@@ -643,7 +652,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Clears the sheet-level comment before deleting it, then resets the button caption to the
+        /// Deletes the sheet-level comment and, once that succeeds, resets the button caption to the
         /// add text.
         /// </summary>
         void DeleteCommentButton_Click(object sender, EventArgs e)
@@ -651,8 +660,9 @@ namespace LORDADOR
             CellTag a = (CellTag)EditCommentButton.Tag;
             if (Convert.ToString(a.Comment) != "")
             {
-                a.Comment = "";
                 Create_delt_Ratewise(a);
+                if (Convert.ToString(a.Comment) != "")
+                    return;
                 txt_Comment.Text = "";
                 pnlComment.Visible = ConstantLookup.ConstantLookup2(948676) != 0;
                 EditCommentButton.Text = StringTable.LookupString(476660);
@@ -682,6 +692,7 @@ namespace LORDADOR
             {
                 DeleteCommentButton.Visible = ConstantLookup.ConstantLookup2(948692) != 0;
             }
+            pnlComment.Visible = true;
             pnlComment.BringToFront();
         }
 
@@ -815,17 +826,17 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Clears the comment on the right-clicked cell, deletes it from the database, and restores
-        /// the cell's look by copying the style of a reference cell.
+        /// Deletes the comment on the right-clicked cell from the database and, once that succeeds,
+        /// the cell's comment is cleared and its look restored by copying the style of a reference cell.
         /// </summary>
         private void toolMenuDelete_Click(object sender, EventArgs e)
         {
             CellTag a = (CellTag)worksheet.Cells[strcell].Tag;
             if (Convert.ToString(a.Comment) != "")
             {
-                a.Comment = "";
                 Create_delt_Ratewise(a);
-                ApplicationSettings.SetCellStyle(worksheet.Cells[strcell], worksheet.Cells[StringTable.LookupString(382869)].Style);
+                if (Convert.ToString(a.Comment) == "")
+                    ApplicationSettings.SetCellStyle(worksheet.Cells[strcell], worksheet.Cells[StringTable.LookupString(382869)].Style);
             }
         }
 
