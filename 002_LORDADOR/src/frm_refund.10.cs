@@ -94,7 +94,7 @@ namespace LORDADOR
 
                     // Same bounds rule for the line table: dc07 stays null when ic runs past its
                     // rows.
-                    if (ic < InstanceHolder2738.GetCount(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(ccfe), StringTable.LookupString(115975)))))
+                    if (TableLookup.GetTable(Singleton2974.GetTables(ccfe), StringTable.LookupString(115975)) != null && ic < InstanceHolder2738.GetCount(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(ccfe), StringTable.LookupString(115975)))))
                     {
                         dc07 = Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(ccfe), StringTable.LookupString(115975))), ic);
                     }
@@ -342,13 +342,13 @@ namespace LORDADOR
 
                 // Both tables here are fetched by name, and each bound check recounts the live
                 // table.
-                if (ic < InstanceHolder2738.GetCount(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(ccfe), StringTable.LookupString(125210)))))
+                if (TableLookup.GetTable(Singleton2974.GetTables(ccfe), StringTable.LookupString(125210)) != null && ic < InstanceHolder2738.GetCount(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(ccfe), StringTable.LookupString(125210)))))
                 {
                     dr0 = Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(ccfe), StringTable.LookupString(125210))), ic);
                 }
                 DataRow dc10 = null;
 
-                if (ic < InstanceHolder2738.GetCount(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(ccfe), StringTable.LookupString(883875)))))
+                if (TableLookup.GetTable(Singleton2974.GetTables(ccfe), StringTable.LookupString(883875)) != null && ic < InstanceHolder2738.GetCount(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(ccfe), StringTable.LookupString(883875)))))
                 {
                     dc10 = Token2254.GetRow(RowAccessor.GetRows(TableLookup.GetTable(Singleton2974.GetTables(ccfe), StringTable.LookupString(883875))), ic);
                 }
