@@ -72,8 +72,9 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// This sends the queued log rows in arrRes and starts a new list. When arrRes is null or
-        /// at or below the size threshold, it does nothing and the rows stay queued.
+        /// This sends the queued log rows in arrRes and, once they are stored, starts a new list.
+        /// When arrRes is null or at or below the size threshold, it does nothing and the rows stay
+        /// queued.
         /// </summary>
         private void ConfirmAndResetPending()
         {
@@ -90,10 +91,12 @@ namespace LORDADOR
                         dr = SingletonHolder0436.ShowMessage(InstanceHolder03314.haoy(lastError), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(830136), (MessageBoxIcon)ConstantLookup.ConstantLookup2(830140));
                     }
 
-                    // arrRes is replaced after every send attempt, whatever gbhq returned or
-                    // whatever error was shown. Rows queued before this point are never sent a
-                    // second time.
-                    arrRes = SingletonHolder22510.gtam();
+                    // arrRes is replaced only when gbhq reports success. After a failed send the
+                    // rows stay queued and go out with the next send.
+                    if (Flag)
+                    {
+                        arrRes = SingletonHolder22510.gtam();
+                    }
                 }
             }
         }
