@@ -43,9 +43,11 @@ namespace LORDADOR
                     // The filter does not use the current row, so list[0] is the first entry of
                     // Lst that passes at that moment. Because the filter runs again for each row,
                     // any change made to Lst during the loop shows up for later rows. Every entry
-                    // needs a non-null R1Summary with at least one error, since error[0] is read.
+                    // with a null R1Summary or no errors is left out.
                     List<webtelgstnapi.GSTNResultOfGSTR1Total> list = Enumerable.Where<webtelgstnapi.GSTNResultOfGSTR1Total>((IEnumerable<webtelgstnapi.GSTNResultOfGSTR1Total>)Lst, (Func<webtelgstnapi.GSTNResultOfGSTR1Total, bool>)(p =>
                     {
+                        if (p.R1Summary == null || p.R1Summary.error == null || !p.R1Summary.error.Any())
+                            return false;
                         if (!p.R1Summary.error[0].error_cd.Equals("RET11307"))
                             return p.R1Summary != null;
                         return false;
@@ -92,6 +94,8 @@ namespace LORDADOR
                 {
                     List<webtelgstnapi.GSTNResultOfGSTR1Total> list = Enumerable.Where<webtelgstnapi.GSTNResultOfGSTR1Total>((IEnumerable<webtelgstnapi.GSTNResultOfGSTR1Total>)Lst, (Func<webtelgstnapi.GSTNResultOfGSTR1Total, bool>)(p =>
                     {
+                        if (p.R1Summary == null || p.R1Summary.error == null || !p.R1Summary.error.Any())
+                            return false;
                         if (!p.R1Summary.error[0].error_cd.Equals("RET11307"))
                             return p.R1Summary != null;
                         return false;
@@ -223,6 +227,8 @@ namespace LORDADOR
                 {
                     List<webtelgstnapi.GSTNResultOfGSTR1Total> list = Enumerable.Where<webtelgstnapi.GSTNResultOfGSTR1Total>((IEnumerable<webtelgstnapi.GSTNResultOfGSTR1Total>)Lst, (Func<webtelgstnapi.GSTNResultOfGSTR1Total, bool>)(p =>
                     {
+                        if (p.R1Summary == null || p.R1Summary.error == null || !p.R1Summary.error.Any())
+                            return false;
                         if (!p.R1Summary.error[0].error_cd.Equals("RET11307"))
                             return p.R1Summary != null;
                         return false;
