@@ -192,9 +192,9 @@ namespace LORDADOR
 								else if (response != null && SharedHolder1042.IsSecondarySource(Sentinel87.Status(response), StringTable.LookupString(72111)))
 								{
 									flagged = ConstantLookup.ConstantLookup2(833468) != 0;
-									if (highest < IntConverter.ToInt(InstanceHolder2206.Value(Sentinel69.Result(TotalItemGetter.ItemAt(matches, ConstantLookup.ConstantLookup2(833472))))))
+									if (highest < IntConverter.ToInt(InstanceHolder2206.Value(Sentinel69.Result(response))))
 									{
-										highest = IntConverter.ToInt(InstanceHolder2206.Value(Sentinel69.Result(TotalItemGetter.ItemAt(matches, ConstantLookup.ConstantLookup2(833476)))));
+										highest = IntConverter.ToInt(InstanceHolder2206.Value(Sentinel69.Result(response)));
 									}
 									LogPendingEntry(Singleton3884.Key(response), IntConverter.ToInt(ArrayAccessor.ItemAt(periods, index)), returnTypeIndex, ConstantLookup.ConstantLookup2(833480), ConstantLookup.ConstantLookup2(833484), ConstantLookup.ConstantLookup2(833488));
 									TextNormalizer.PeriodLoader(TaxpayerId, ReturnPeriodId, returnTypeIndex, IntConverter.ToInt(ArrayAccessor.ItemAt(periods, index)), (ReturnType)ConstantLookup.ConstantLookup2(833492), (ReturnModule)ConstantLookup.ConstantLookup2(833496), InstanceHolder1607.Text(InstanceHolder3648.Describe(Sentinel69.Result(response))), IntConverter.ToInt(InstanceHolder2206.Value(Sentinel69.Result(response))), ConstantLookup.ConstantLookup2(833500) != 0);
@@ -211,9 +211,9 @@ namespace LORDADOR
 						else if (response != null && SharedHolder1042.IsSecondarySource(Sentinel87.Status(response), StringTable.LookupString(72111)))
 						{
 							flagged = ConstantLookup.ConstantLookup2(833508) != 0;
-							if (highest < IntConverter.ToInt(InstanceHolder2206.Value(Sentinel69.Result(TotalItemGetter.ItemAt(matches, ConstantLookup.ConstantLookup2(833512))))))
+							if (highest < IntConverter.ToInt(InstanceHolder2206.Value(Sentinel69.Result(response))))
 							{
-								highest = IntConverter.ToInt(InstanceHolder2206.Value(Sentinel69.Result(TotalItemGetter.ItemAt(matches, ConstantLookup.ConstantLookup2(833516)))));
+								highest = IntConverter.ToInt(InstanceHolder2206.Value(Sentinel69.Result(response)));
 							}
 							LogPendingEntry(Singleton3884.Key(response), IntConverter.ToInt(ArrayAccessor.ItemAt(periods, index)), returnTypeIndex, ConstantLookup.ConstantLookup2(833520), ConstantLookup.ConstantLookup2(833524), ConstantLookup.ConstantLookup2(833528));
 							TextNormalizer.PeriodLoader(TaxpayerId, ReturnPeriodId, returnTypeIndex, IntConverter.ToInt(ArrayAccessor.ItemAt(periods, index)), (ReturnType)ConstantLookup.ConstantLookup2(833532), (ReturnModule)ConstantLookup.ConstantLookup2(833536), InstanceHolder1607.Text(InstanceHolder3648.Describe(Sentinel69.Result(response))), IntConverter.ToInt(InstanceHolder2206.Value(Sentinel69.Result(response))), ConstantLookup.ConstantLookup2(833540) != 0);
