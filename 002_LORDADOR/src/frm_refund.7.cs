@@ -419,9 +419,9 @@ namespace LORDADOR
 								else if (response != null && SharedHolder1042.IsSecondarySource(Sentinel87.ixdd(response), StringTable.LookupString(72111)))
 								{
 									hasPending = (ConstantLookup.ConstantLookup2(834728) != 0);
-									if (maxValue < IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(TotalItemGetter.gnyg(matches, ConstantLookup.ConstantLookup2(834732))))))
+									if (maxValue < IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(response))))
 									{
-										maxValue = IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(TotalItemGetter.gnyg(matches, ConstantLookup.ConstantLookup2(834736)))));
+										maxValue = IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(response)));
 									}
 									this.LogPendingEntry(Singleton3884.itru(response), IntConverter.ggbc(ArrayAccessor.gngk(periods, i)), this.returnTypeIndex, ConstantLookup.ConstantLookup2(834740), ConstantLookup.ConstantLookup2(834744), ConstantLookup.ConstantLookup2(834748));
 									bool reloaded = TextNormalizer.PeriodLoader(this.TaxpayerId, this.ReturnPeriodId, this.returnTypeIndex, IntConverter.ggbc(ArrayAccessor.gngk(periods, i)), (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(834752), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(834756), InstanceHolder1607.jilx(InstanceHolder3648.jkyx(Sentinel69.ixab(response))), IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(response))), ConstantLookup.ConstantLookup2(834760) != 0);
@@ -435,9 +435,9 @@ namespace LORDADOR
 						else if (response != null && SharedHolder1042.IsSecondarySource(Sentinel87.ixdd(response), StringTable.LookupString(72111)))
 						{
 							hasPending = (ConstantLookup.ConstantLookup2(834768) != 0);
-							if (maxValue < IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(TotalItemGetter.gnyg(matches, ConstantLookup.ConstantLookup2(834772))))))
+							if (maxValue < IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(response))))
 							{
-								maxValue = IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(TotalItemGetter.gnyg(matches, ConstantLookup.ConstantLookup2(834776)))));
+								maxValue = IntConverter.ggbc(InstanceHolder2206.jaor(Sentinel69.ixab(response)));
 							}
 							this.LogPendingEntry(Singleton3884.itru(response), IntConverter.ggbc(ArrayAccessor.gngk(periods, i)), this.returnTypeIndex, ConstantLookup.ConstantLookup2(834780), ConstantLookup.ConstantLookup2(834784), ConstantLookup.ConstantLookup2(834788));
 							// The reload here takes its values from the fresh response, not from a
