@@ -76,7 +76,7 @@ namespace LORDADOR
                         }
                         else if (lst[0].Status == StatusError)
                         {
-                            if (lst[0].ERRORREPORT != null && IsKnownErrorCode(lst[0].ERRORREPORT.error_cd.Trim()))
+                            if (lst[0].ERRORREPORT != null && lst[0].ERRORREPORT.error_cd != null && IsKnownErrorCode(lst[0].ERRORREPORT.error_cd.Trim()))
                             {
                                 LogPendingEntry(new UtilityFunctions().ConvertToJSON(lst[0]), Convert.ToInt32(lst[0].FP.Substring(0, 2)), returnTypeIndex, 1002, 8, 0);
                             }
@@ -106,7 +106,7 @@ namespace LORDADOR
                             ress.Add(objGSTR1ResTotal);
                             continue;
                         }
-                        if (objGSTR1ResTotal != null && objGSTR1ResTotal.ERRORREPORT != null && IsKnownErrorCode(objGSTR1ResTotal.ERRORREPORT.error_cd.Trim()))
+                        if (objGSTR1ResTotal != null && objGSTR1ResTotal.ERRORREPORT != null && objGSTR1ResTotal.ERRORREPORT.error_cd != null && IsKnownErrorCode(objGSTR1ResTotal.ERRORREPORT.error_cd.Trim()))
                         {
                             LogPendingEntry(new UtilityFunctions().ConvertToJSON(objGSTR1ResTotal), Convert.ToInt32(objGSTR1ResTotal.FP.Substring(0, 2)), returnTypeIndex, 1002, 8, 0);
                             ress.Add(objGSTR1ResTotal);
