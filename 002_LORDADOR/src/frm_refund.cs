@@ -315,6 +315,7 @@ namespace LORDADOR
                     {
                         var result = Singletons.Sentinel4092.gptd(Singletons.StringTable.LookupString(883643));
 
+                        Singletons.StatusBar.bbnj();
                         return;
                     }
 
@@ -370,6 +371,10 @@ namespace LORDADOR
                     Singletons.StatusBar.bbnj();
                     var result = Singletons.Sentinel4092.gptd(Singletons.DataRowGetter.gvlw(ex));
                 }
+            }
+            else
+            {
+                Singletons.StatusBar.bbnj();
             }
         }
 
