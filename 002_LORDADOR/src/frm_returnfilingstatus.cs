@@ -44,7 +44,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Entry point for the window: stores the number and year, then fills the list. If
-        /// LoadStatus throws, HideBusy is never reached and the status bar stays busy.
+        /// LoadStatus throws, HideBusy still runs and the status bar leaves the busy state.
         /// </summary>
         public void Sendoption(string gstin, int Fyear, string Partyname)
         {
@@ -52,8 +52,14 @@ namespace LORDADOR
             StatusBar.SetMessage(StringTable.LookupString(52926));
             rfgstin = gstin;
             rfyear = Fyear;
-            LoadStatus(rfgstin, rfyear, Partyname);
-            StatusBar.HideBusy();
+            try
+            {
+                LoadStatus(rfgstin, rfyear, Partyname);
+            }
+            finally
+            {
+                StatusBar.HideBusy();
+            }
         }
 
         private void LoadStatus(string gstin, int year, string partyName)
@@ -98,6 +104,7 @@ namespace LORDADOR
                         if (entry.ReturnType == StringTable.LookupString(117222) || entry.ReturnType == StringTable.LookupString(117235) || entry.ReturnType == StringTable.LookupString(117246) || entry.ReturnType == StringTable.LookupString(72923) || entry.ReturnType == StringTable.LookupString(117257) || entry.ReturnType == StringTable.LookupString(117268))
                         {
                             ListViewItem item = lv.Items.Add("");
+                            item.UseItemStyleForSubItems = false;
                             item.SubItems.Add(Convert.ToString(entry.ReturnType));
                             item.SubItems.Add(Convert.ToString(entry.Arn));
                             item.SubItems.Add(Convert.ToString(entry.ReturnPeriod));
