@@ -63,8 +63,8 @@ namespace LORDADOR
 							for (int i = 0;i<aDataRow.Length; i++)
 							{
 								DataRow dr = aDataRow[i];
-								ListViewItem lv = returnSummaryListView.Items.Add("");
-								ListViewItem.ListViewSubItem sub1 = lv.SubItems.Add(Convert.ToString(dr["taxyear"]));
+								ListViewItem lv = returnSummaryListView.Items.Add(Convert.ToString(dr["taxyear"]));
+								ListViewItem.ListViewSubItem sub1 = lv.SubItems[0];
 								ListViewItem.ListViewSubItem sub2 = lv.SubItems.Add(Convert.ToString(dr["month1"]));
 								ListViewItem.ListViewSubItem sub3 = lv.SubItems.Add(Convert.ToDateTime(dr["caldate"]).ToString("dd/MM/yyyy"));
 								ListViewItem.ListViewSubItem sub4 = lv.SubItems.Add(Convert.ToString(dr["arn"]));
