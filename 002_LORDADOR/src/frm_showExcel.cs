@@ -53,6 +53,8 @@ namespace LORDADOR
         public void Sendoption(string Path, int Fyear, int MonthId)
         {
             Singletons.StatusBar.ShowWaitForm();
+            try
+            {
             Singletons.StatusBar.SetCaption(StringTable.LookupString(1140708));
             Singletons.StatusBar.SetDescription(GlobalVariable.Msg_LoadingPath);
             ApplicationFunction.SetWindowsFormSizeWithPermanentFile(this);
@@ -69,7 +71,11 @@ namespace LORDADOR
             {
                 SharedHolder377.LoadFromExcelFile(ws, Path);
             }
+            }
+            finally
+            {
             Singletons.StatusBar.CloseWaitForm();
+            }
         }
         #endregion
         #region Controll All Forms Events
@@ -102,6 +108,8 @@ namespace LORDADOR
             SaveFileDialog savefiledial = new SaveFileDialog();
             CommanMethod.SetSaveFileDialogValue(savefiledial,FixedConstants.New_File_Name);
             bool saved = false;
+            try
+            {
             if (savefiledial.ShowDialog() == DialogResult.OK)
             {
                 ReoGridControl root;
@@ -114,9 +122,9 @@ namespace LORDADOR
                 // still shows when opening the workbook in Excel throws.
                 saved = true;
 
+                Excel.Application app = null;
                 try
                 {
-                    Excel.Application app;
                     app = new Excel.Application();
 
                     // Type.Missing fills each optional parameter of Workbooks.Open, so Excel
@@ -124,11 +132,21 @@ namespace LORDADOR
                     Excel.Workbook workbook = app.Workbooks.Open(savefiledial.FileName, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing);
                     SingletonHolder20421.ActivateWorkbook(workbook);
                 }
-                catch { }
+                catch
+                {
+                    if (app != null)
+                    {
+                        try { app.Quit(); System.Runtime.InteropServices.Marshal.ReleaseComObject(app); } catch { }
+                    }
+                }
             }
+            }
+            finally
+            {
             // Reached whether the dialog was confirmed or cancelled, so the wait form shown above
             // is closed on both paths before any message box appears.
             Singletons.StatusBar.CloseWaitForm();
+            }
             if (saved)
             {
                 DialogResult dr = SingletonHolder0436.ShowMessage(FixedConstants.Msg.Save_File_Success_Msg, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
