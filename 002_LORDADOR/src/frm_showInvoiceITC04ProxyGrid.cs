@@ -200,6 +200,11 @@ namespace LORDADOR
                         // first row from its continuation rows. Only a first row holds the record
                         // in its Tag, so a ticked continuation row adds nothing. A record is sent
                         // only when its first row is ticked.
+                        // A record with no items has a row of only four cells and no markers.
+                        if (LI.SubItems.Count < 14)
+                        {
+                            continue;
+                        }
                         string tableMark = Convert.ToString(LI.SubItems[12].Text);
                         string firstRowMark = Convert.ToString(LI.SubItems[13].Text);
 
@@ -237,12 +242,12 @@ namespace LORDADOR
                             itemCount += t5CItem.Item4.Length;
                         }
 
-                        // A batch is written only when the running item total lands exactly on
+                        // A batch is written once the running item total reaches or passes
                         // batchLimit, and the check runs after every ticked row, including rows
                         // that added nothing. For example, with a limit of 10, records of 4 and 6
                         // items trigger a write after the second record, and the count then
                         // restarts at 0.
-                        if (itemCount == batchLimit)
+                        if (itemCount >= batchLimit)
                         {
                             try
                             {
@@ -282,9 +287,8 @@ namespace LORDADOR
                     }
 
                     // Whatever is left after the last ticked row becomes the final file. If the
-                    // last record filled a batch exactly, this file holds only empty arrays,
-                    // because NullValueHandling.Ignore drops null members but still writes empty
-                    // arrays.
+                    // last record filled a batch exactly, nothing is left, no final file is
+                    // written, and the files already written are handed on as they are.
                     PrevInvoice.ITC04_TOTAL.m2jA = listM2j.ToArray();
                     PrevInvoice.ITC04_TOTAL.t5A = list5A.ToArray();
                     PrevInvoice.ITC04_TOTAL.t5B = list5B.ToArray();
@@ -293,7 +297,7 @@ namespace LORDADOR
                     {
                         // The form closes after this block whether or not the final write
                         // succeeded or any upload took place.
-                        if (GenrateJasonJorder(PrevInvoice))
+                        if (listM2j.Count + list5A.Count + list5B.Count + list5C.Count == 0 || GenrateJasonJorder(PrevInvoice))
                         {
                             // When this setting equals the constant, the written files are handed
                             // to frm_GSTR3BCaptcha together with the period instead of being
@@ -307,10 +311,10 @@ namespace LORDADOR
                             else
                             {
                                 int sessionStatus = Marker1983.CheckSession(ConstantLookup.ConstantLookup2(602592));
-                                // One transaction ID is made per save and shared by every file
-                                // uploaded in the loop below, so the status rows and UpdateIsFiled
-                                // calls for all those files carry the same txnID. It is made
-                                // before the session check and is kept even when the check fails.
+                                // A transaction ID is made here, before the session check, and is
+                                // kept even when the check fails. Each file uploaded in the loop
+                                // below gets a new one, so the status rows and UpdateIsFiled calls
+                                // of one file carry a txnID of its own.
                                 txnID = InstanceHolder24.CreateTransactionId(Sentinel4173.CurrentSessionKey());
                                 // With no live session nothing is uploaded; the written files stay
                                 // on disk and the form still closes.
@@ -324,6 +328,7 @@ namespace LORDADOR
                                             // without a message.
                                             if (File.Exists(file))
                                             {
+                                                txnID = InstanceHolder24.CreateTransactionId(Sentinel4173.CurrentSessionKey());
                                                 UploadJsonFile(file, ret_period);
                                             }
                                         }
@@ -538,6 +543,10 @@ namespace LORDADOR
                         // rows.
                         foreach (JobWorkReturn d in objStatusInfoITC04.error_report.details.m2jw)
                         {
+                            if (d == null)
+                            {
+                                continue;
+                            }
                             if (d != null)
                             {
                                 foreach (GstItem item in d.GoodsItems)
@@ -700,6 +709,8 @@ namespace LORDADOR
             catch (Exception ex)
             {
                 string Error = ex.Message;
+                StatusBar.Close();
+                MessageBox.Show(Error, GlobalVariable.ApplicationName);
             }
         }
 
@@ -738,14 +749,14 @@ namespace LORDADOR
                                     if (GetInvoice.ITC04_TOTAL != null)
                                     {
                                         int rowIndex = Y;
-                                        foreach (Itc04MainToJobWork itm in GetInvoice.ITC04_TOTAL.m2jA.Where(a => IsM2jRowMatch(a, rowIndex)))
+                                        foreach (Itc04MainToJobWork itm in GetInvoice.ITC04_TOTAL.m2jA.Where(a => IsM2jRowMatch(a, rowIndex) && !(a.inv_num == "" || a.inv_num == null)))
                                         {
                                             AddM2jRows(itm);
                                         }
-                                        // Records whose inv_num is empty or null are listed here
-                                        // as well as those accepted by IsM2jRowMatch for this
-                                        // index.
-                                        foreach (Itc04MainToJobWork itm in GetInvoice.ITC04_TOTAL.m2jA.Where(a => a.inv_num == "" || a.inv_num == null))
+                                        // Records whose inv_num is empty or null are listed on
+                                        // the first pass only, the others when IsM2jRowMatch
+                                        // accepts them for this index.
+                                        foreach (Itc04MainToJobWork itm in GetInvoice.ITC04_TOTAL.m2jA.Where(a => rowIndex == 0 && (a.inv_num == "" || a.inv_num == null)))
                                         {
                                             AddM2jRows(itm);
                                         }
@@ -774,11 +785,11 @@ namespace LORDADOR
                                     if (GetInvoice.ITC04_TOTAL != null)
                                     {
                                         int rowIndex = Y;
-                                        foreach (ITC04_Table5A itm in GetInvoice.ITC04_TOTAL.t5A.Where(a => IsTable5ARowMatch(a, rowIndex)))
+                                        foreach (ITC04_Table5A itm in GetInvoice.ITC04_TOTAL.t5A.Where(a => IsTable5ARowMatch(a, rowIndex) && !(a.docNum == "" || a.docNum == null)))
                                         {
                                             AddTable5ARows(itm);
                                         }
-                                        foreach (ITC04_Table5A itm in GetInvoice.ITC04_TOTAL.t5A.Where(a => a.docNum == "" || a.docNum == null))
+                                        foreach (ITC04_Table5A itm in GetInvoice.ITC04_TOTAL.t5A.Where(a => rowIndex == 0 && (a.docNum == "" || a.docNum == null)))
                                         {
                                             AddTable5ARows(itm);
                                         }
@@ -807,11 +818,11 @@ namespace LORDADOR
                                     if (GetInvoice.ITC04_TOTAL != null)
                                     {
                                         int rowIndex = Y;
-                                        foreach (ITC04_Table5B itm in GetInvoice.ITC04_TOTAL.t5B.Where(a => IsTable5BRowMatch(a, rowIndex)))
+                                        foreach (ITC04_Table5B itm in GetInvoice.ITC04_TOTAL.t5B.Where(a => IsTable5BRowMatch(a, rowIndex) && !(a.docNum == "" || a.docNum == null)))
                                         {
                                             AddTable5BRows(itm);
                                         }
-                                        foreach (ITC04_Table5B itm in GetInvoice.ITC04_TOTAL.t5B.Where(a => a.docNum == "" || a.docNum == null))
+                                        foreach (ITC04_Table5B itm in GetInvoice.ITC04_TOTAL.t5B.Where(a => rowIndex == 0 && (a.docNum == "" || a.docNum == null)))
                                         {
                                             AddTable5BRows(itm);
                                         }
@@ -840,11 +851,11 @@ namespace LORDADOR
                                     if (GetInvoice.ITC04_TOTAL != null)
                                     {
                                         int rowIndex = Y;
-                                        foreach (ITC04_Table5C itm in GetInvoice.ITC04_TOTAL.t5C.Where(a => IsTable5CRowMatch(a, rowIndex)))
+                                        foreach (ITC04_Table5C itm in GetInvoice.ITC04_TOTAL.t5C.Where(a => IsTable5CRowMatch(a, rowIndex) && !(a.docNum == "" || a.docNum == null)))
                                         {
                                             AddTable5CRows(itm);
                                         }
-                                        foreach (ITC04_Table5C itm in GetInvoice.ITC04_TOTAL.t5C.Where(a => a.docNum == "" || a.docNum == null))
+                                        foreach (ITC04_Table5C itm in GetInvoice.ITC04_TOTAL.t5C.Where(a => rowIndex == 0 && (a.docNum == "" || a.docNum == null)))
                                         {
                                             AddTable5CRows(itm);
                                         }
