@@ -24,6 +24,14 @@ namespace LORDADOR
             {
                 components.Dispose();
             }
+            if (disposing && (boldRowFont != null))
+            {
+                boldRowFont.Dispose();
+            }
+            if (disposing && (italicRowFont != null))
+            {
+                italicRowFont.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -336,6 +344,8 @@ namespace LORDADOR
         internal DateTimePicker fromDatePicker;
         internal DateTimePicker toDatePicker;
         Button searchButton;
+        Font boldRowFont;
+        Font italicRowFont;
 
         #region "Format date"
         void frm_viewcrediledger_Load(object a, EventArgs b)
@@ -398,9 +408,9 @@ namespace LORDADOR
 
                     response = session.Processrequest("processor|GSTR2A_VIEW_CREDIT_LEDGER|" + fromDate + "|" + toDate, "uidchecker.cnt", true, "authtoken", session.cookies, "", "", "", "");
                     creditledger ledgerResponse = JsonConvert.DeserializeObject<creditledger>(response);
-                    if (ledgerResponse.status != null)
+                    if (!string.IsNullOrEmpty(ledgerResponse.status))
                     {
-                        if (ledgerResponse.status == "")
+                        if (ledgerResponse.status != "")
                         {
                             DialogResult statusResult = MessageBox.Show(ledgerResponse.status);
                             return;
@@ -440,6 +450,8 @@ namespace LORDADOR
                 {
                     if (a.Transactions.Count > 0)
                     {
+                        if (boldRowFont == null) { boldRowFont = new Font(ledgerListView.Font, FontStyle.Bold); }
+                        if (italicRowFont == null) { italicRowFont = new Font(ledgerListView.Font, FontStyle.Italic); }
                         int rowCount = 0;
                         foreach (TransactionRecord record in a.Transactions)
                         {
@@ -449,8 +461,8 @@ namespace LORDADOR
 
                             if (record.Date.Trim().Length > 12)
                             {
-                                DateTime monthDate = new DateTime(2000, Convert.ToInt32(record.Date.Substring(3, 2)), 1);
-                                page_no = monthDate.ToString("dd-MMM-yyyy HH:mm:ss.fff", new System.Globalization.CultureInfo("en-US"));
+                                DateTime monthDate = new DateTime(Convert.ToInt32(record.Date.Substring(6, 4)), Convert.ToInt32(record.Date.Substring(3, 2)), Convert.ToInt32(record.Date.Substring(0, 2)));
+                                page_no = monthDate.ToString("dd-MMM-", new System.Globalization.CultureInfo("en-US"));
                                 page_no = page_no + record.Date.Substring(6, 4);
                             }
                             else
@@ -459,14 +471,13 @@ namespace LORDADOR
                             }
                             ListViewItem lvi = new ListViewItem(record.ref_no);
 
-                            lvi.Font = new Font(ledgerListView.Font, FontStyle.Bold);
-                            if (a.Transactions.Count == rowCount) { lvi.Font = new Font(ledgerListView.Font, FontStyle.Italic); }
+                            lvi.Font = boldRowFont;
+                            if (a.Transactions.Count == rowCount) { lvi.Font = italicRowFont; }
 
                             ListViewItem.ListViewSubItem subitem1 = lvi.SubItems.Add(record.Description);
-                            ListViewItem.ListViewSubItem subitem2 = lvi.SubItems.Add(page_no);
-
                             ListViewItem.ListViewSubItem subitem3 = lvi.SubItems.Add(record.TransactionType);
-                            ListViewItem.ListViewSubItem subitem14 = lvi.SubItems.Add(record.ret_period);
+
+                            ListViewItem.ListViewSubItem subitem2 = lvi.SubItems.Add(page_no);
                             ListViewItem.ListViewSubItem subitem4 = lvi.SubItems.Add(record.TotalTransactionAmount.ToString("0.00"));
                             ListViewItem.ListViewSubItem subitem5 = lvi.SubItems.Add(record.igstTaxAmt.ToString("0.00"));
                             ListViewItem.ListViewSubItem subitem6 = lvi.SubItems.Add(record.CgstTaxAmount.ToString("0.00"));
@@ -477,6 +488,7 @@ namespace LORDADOR
                             ListViewItem.ListViewSubItem subitem11 = lvi.SubItems.Add(record.CgstTaxBalance.ToString("0.00"));
                             ListViewItem.ListViewSubItem subitem12 = lvi.SubItems.Add(record.SgstTaxBalance.ToString("0.00"));
                             ListViewItem.ListViewSubItem subitem13 = lvi.SubItems.Add(record.cessTaxBal.ToString("0.00"));
+                            ListViewItem.ListViewSubItem subitem14 = lvi.SubItems.Add(record.ret_period);
 
                             ListViewItem it = ledgerListView.Items.Add(lvi);
                         }

@@ -17,7 +17,7 @@ namespace LORDADOR
         #region "Property"
         /// <summary>
         /// Holds the last ledger put in the list; the search handler assigns it only when the
-        /// response status is null.
+        /// response status is null or empty.
         /// </summary>
         creditledger ledger;
 
@@ -162,7 +162,7 @@ namespace LORDADOR
             }
         }
         /// <summary>
-        /// Root of the ledger response. The search handler lists rows only when status is null.
+        /// Root of the ledger response. The search handler lists rows only when status is null or empty.
         /// </summary>
         public partial class creditledger
         {
