@@ -39,6 +39,7 @@ namespace LORDADOR
         /// fallback in btnSearch_Click no longer runs.
         /// </summary>
         private string from_date = "";
+        private Font boldRowFont;
 
         private System.Windows.Forms.Button btnSearch;
         private System.Windows.Forms.Label label1;
@@ -98,17 +99,17 @@ namespace LORDADOR
 
             TextNormalizer.LoadYears(cmboYear);
             TextNormalizer.LoadYears(cmboSelectToYear);
-            // The year text has the form "YYYY-YYYY" and starts at the current calendar year.
-            // Other code reads characters 0 to 3 and 5 to 8 of it.
-            cmboYear.Text = string.Concat(DateTime.Now.Year, "-", DateTime.Now.Year + 1);
+            // The year text has the form "YYYY-YYYY" and starts at the year in which the current
+            // April-to-March year began. Other code reads characters 0 to 3 and 5 to 8 of it.
+            cmboYear.Text = string.Concat(DateTime.Now.AddMonths(-3).Year, "-", DateTime.Now.AddMonths(-3).Year + 1);
             // The year is set before the month because the year handler reloads the month list. If
             // that handler runs on the year change, a month set earlier would be lost.
             cmboSelectFromMonth.Set_Value = DateTime.Now.Month;
-            cmboSelectToYear.Text = string.Concat(DateTime.Now.Year, "-", DateTime.Now.Year + 1);
+            cmboSelectToYear.Text = string.Concat(DateTime.Now.AddMonths(-3).Year, "-", DateTime.Now.AddMonths(-3).Year + 1);
             cmboSelectToMonth.Set_Value = DateTime.Now.Month;
 
             // Columns[index].ListView is the list view itself, so each pass resets the whole
-            // control's font to regular. Rows set their own fonts later.
+            // control's font to regular. Rows take it, and the last row sets its own font later.
             for (int index = 3; index < lvwDetails.Columns.Count; ++index)
             {
                 lvwDetails.Columns[index].ListView.Font = new Font(lvwDetails.Columns[index].ListView.Font, FontStyle.Regular);
@@ -142,19 +143,19 @@ namespace LORDADOR
             {
                 // A year text that is shorter than four characters or not numeric throws here, and
                 // the exception reaches the catch in btnSearch_Click.
-                DateTime fromdate = new DateTime(Convert.ToInt32(cmboYear.Text.Substring(0, 4)), Convert.ToInt32(cmboSelectFromMonth.SelectedValue), 1);
-                DateTime todate = new DateTime(Convert.ToInt32(cmboSelectToYear.Text.Substring(0, 4)), Convert.ToInt32(cmboSelectToMonth.SelectedValue), 1);
+                DateTime fromdate = new DateTime(Convert.ToInt32(cmboYear.Text.Substring(Convert.ToInt32(cmboSelectFromMonth.SelectedValue) <= 3 ? 5 : 0, 4)), Convert.ToInt32(cmboSelectFromMonth.SelectedValue), 1);
+                DateTime todate = new DateTime(Convert.ToInt32(cmboSelectToYear.Text.Substring(Convert.ToInt32(cmboSelectToMonth.SelectedValue) <= 3 ? 5 : 0, 4)), Convert.ToInt32(cmboSelectToMonth.SelectedValue), 1);
 
                 // Periods become yyyyMM integers so they order numerically. The padding matters:
                 // March 2025 unpadded would be 20253, which sorts below 202412.
                 int toPeriod = Convert.ToInt32(todate.Year.ToString() + todate.Month.ToString().PadLeft(2, '0'));
+                int fromPeriod = Convert.ToInt32(fromdate.Year.ToString() + fromdate.Month.ToString().PadLeft(2, '0'));
                 DateTime limitdate = fromdate.AddMonths(12);
                 int limitPeriod = Convert.ToInt32(limitdate.Year.ToString() + limitdate.Month.ToString().PadLeft(2, '0'));
                 // The To period must fall before From plus 12 months. From April 2024 gives a
                 // limit of 202504, so March 2025 (202503) passes and April 2025 is refused. Both
-                // years here come from the first four characters of the year text, whatever the
-                // month.
-                if (toPeriod >= limitPeriod)
+                // years here come from the year text by the same month rule as the request.
+                if (toPeriod >= limitPeriod || toPeriod < fromPeriod)
                 {
                     DialogResult selectRowBox = MessageBox.Show("From Date is Grater than To Date ");
                     return false;
@@ -184,10 +185,10 @@ namespace LORDADOR
                             k = k + 1;
 
                             ListViewItem it = new ListViewItem(item.Date);
-                            it.Font = new Font(lvwDetails.Font, FontStyle.Bold);
                             if (tr.Transactions.Count == k)
                             {
-                                it.Font = new Font(lvwDetails.Font, FontStyle.Bold);
+                                if (boldRowFont == null) { boldRowFont = new Font(lvwDetails.Font, FontStyle.Bold); }
+                                it.Font = boldRowFont;
                             }
 
                             // Each row carries fourteen values in the order the list view declares
@@ -252,6 +253,8 @@ namespace LORDADOR
                     Generatechalan pay = new Generatechalan();
                     frmcaptcha captcha = new frmcaptcha(pay, null);
                     DialogResult captchaResult = captcha.ShowDialog();
+                    var captchaText = captcha.strcaptcha;
+                    captcha.Dispose();
 
                     // Every return below ends the status bar before leaving, and the catch ends it
                     // too. Any new exit path needs the same call.
@@ -259,10 +262,10 @@ namespace LORDADOR
                     StatusBar.SetText("Please Wait....");
                     // Login goes ahead only for a captcha of exactly six characters. Strings.Len
                     // counts null as 0, so an empty captcha lands in the else branch.
-                    if (Strings.Len(captcha.strcaptcha) == 6)
+                    if (Strings.Len(captchaText) == 6)
                     {
                         string responseFromServer = "";
-                        if (pay.Login(General.getUserName(), General.getPassword(), captcha.strcaptcha, out responseFromServer))
+                        if (pay.Login(General.getUserName(), General.getPassword(), captchaText, out responseFromServer))
                         {
                             // The dashboard response is discarded. This request comes before the
                             // ledger call, which sends the dashboard address as its referer and
@@ -291,11 +294,10 @@ namespace LORDADOR
                                 return;
                             }
 
-                            // A non-empty status shows that text and stops, and a null status
-                            // fills the grid. An empty status does neither, and the grid keeps its
-                            // previous rows.
+                            // A non-empty status shows that text and stops, and a null or empty
+                            // status fills the grid.
                             var objar = JsonConvert.DeserializeObject<liabilityledger>(responseFromServer);
-                            if (objar.status != null)
+                            if (!string.IsNullOrEmpty(objar.status))
                             {
                                 if (objar.status != "")
                                 {
@@ -326,6 +328,7 @@ namespace LORDADOR
                 // Ends the status bar so a failure at any step does not leave it running.
                 StatusBar.End();
                 string _err = GSTUtility.GSTUtilityj.getErrorMsg(_ex);
+                MessageBox.Show(_err);
             }
         }
 
@@ -512,7 +515,7 @@ namespace LORDADOR
             public string Description { get; set; }
         }
         /// <summary>
-        /// This is the root of the ledger response. "tr" holds the entries, and a non-null status
+        /// This is the root of the ledger response. "tr" holds the entries, and a non-empty status
         /// turns the result into a message instead of a grid.
         /// </summary>
         public class liabilityledger
@@ -632,6 +635,10 @@ namespace LORDADOR
                 if (!(components == null))
                 {
                     components.Dispose();
+                }
+                if (!(boldRowFont == null))
+                {
+                    boldRowFont.Dispose();
                 }
             }
             base.Dispose(disposing);
@@ -896,7 +903,7 @@ namespace LORDADOR
             // 
             // lvwDetails
             // 
-            lvwDetails.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { columnHeader1, columnHeader2, columnHeader3, columnHeader6, columnHeader7, columnHeader8, columnHeader9, columnHeader10, columnHeader4, columnHeader11, columnHeader12, columnHeader13, columnHeader14, columnHeader15 });
+            lvwDetails.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { columnHeader1, columnHeader2, columnHeader3, columnHeader4, columnHeader6, columnHeader7, columnHeader8, columnHeader9, columnHeader10, columnHeader11, columnHeader12, columnHeader13, columnHeader14, columnHeader15 });
             lvwDetails.Dock = System.Windows.Forms.DockStyle.Fill;
             lvwDetails.Location = new System.Drawing.Point(0, 88);
             lvwDetails.Name = "lvwDetails";
