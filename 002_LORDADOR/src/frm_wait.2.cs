@@ -47,7 +47,16 @@ namespace LORDADOR
             // later, the region does not follow.
             Button_Round_Borders.Round_Button(gp, 15, 15, this.Width, this.Height);
 
+            Region oldRegion = this.Region;
+
             this.Region = new Region(gp);
+
+            gp.Dispose();
+
+            if (oldRegion != null)
+            {
+                oldRegion.Dispose();
+            }
 
             this.Refresh();
 
