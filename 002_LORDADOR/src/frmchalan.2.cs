@@ -133,6 +133,10 @@ namespace LORDADOR
                     if ((object)challanBll != null)
                     {
                         bool saved = A.ile.bjzi(challanBll, ref dordaviaException);
+                        if (!saved)
+                        {
+                            MessageBox.Show(PredefinedMessages.Message(dordaviaException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
                         return;
                     }
                 }
