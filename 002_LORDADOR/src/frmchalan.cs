@@ -147,6 +147,10 @@ namespace LORDADOR
                         if (gstchalan_bll != null)
                         {
                             bool retval = AuthenticationID_BLL.Save(gstchalan_bll, out webExceptionObj);
+                            if (!retval)
+                            {
+                                DialogResult saveResult = MessageBoxEx.Show(PredefinedMessages.Message(webExceptionObj), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            }
                         }
                     }
                     else
