@@ -38,7 +38,7 @@ namespace LORDADOR
                   num5 = num5 + Convert.ToDecimal(listViewItem.SubItems[7].Text);
                   num6 = num6 + Convert.ToDecimal(listViewItem.SubItems[8].Text);
                   num7 = num7 + Convert.ToDecimal(listViewItem.SubItems[9].Text);
-                  num8 = num8 + Convert.ToDecimal(ReasonText.Text);
+                  decimal.TryParse(ReasonText.Text, out num8);
                   // Sets every counted row back to white, which clears the Highlight colour set on
                   // load.
                   listViewItem.BackColor = Color.White;
