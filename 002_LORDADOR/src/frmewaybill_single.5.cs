@@ -226,8 +226,8 @@ namespace LORDADOR
 
         /// <summary>
         /// Adds or updates one item line from the entry boxes when ValidateForm passes, and
-        /// otherwise shows the status label. Any exception is swallowed, leaving the entry boxes as
-        /// they were.
+        /// otherwise shows the status label. Any exception is shown to the user, leaving the entry
+        /// boxes as they were.
         /// </summary>
         private void OnAddItemClick(object sender, EventArgs e)
         {
@@ -264,8 +264,9 @@ namespace LORDADOR
                     bysy.Visible = true;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
