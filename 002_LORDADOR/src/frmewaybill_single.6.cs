@@ -123,6 +123,10 @@ namespace LORDADOR
                                 {
                                     DataRow drow_itemOrder = rows_etailer_info[i];
                                     int cexist = Autosrc.IndexOf(CommonFunctions.funGetTrim(drow_itemOrder["add1"]));
+                                    if (cexist < 0)
+                                    {
+                                        Autosrc.Add(CommonFunctions.funGetTrim(drow_itemOrder["add1"]));
+                                    }
                                 }
                             }
                         }
