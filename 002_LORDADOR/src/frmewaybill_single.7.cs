@@ -313,6 +313,7 @@ namespace LORDADOR
 			frm_PartyMaster partyMaster = new frm_PartyMaster();
 			SingletonHolder10412.hjgr(partyMaster, null);
 			partyMaster.ShowDialog();
+			partyMaster.Dispose();
 			LoadPartyDetails();
 		}
 		/// <summary>
@@ -599,13 +600,13 @@ namespace LORDADOR
 		}
 		/// <summary>
 		/// The table named by the looked-up string must exist in byol. DataSet.Tables returns null
-		/// for an unknown name, and Select would then throw. The code is joined into the filter
-		/// text as it is.
+		/// for an unknown name, and Select would then throw. Single quotes in the code are doubled
+		/// before it is joined into the filter text.
 		/// </summary>
 		private bool LookupCodeExists(string code)
 		{
 			bool exists = ConstantLookup.ConstantLookup2(684408) != 0;
-			if (byol.Tables[StringTable.LookupString(410856)].Select(StringTable.LookupString(740826) + code + StringTable.LookupString(83399)).Length != 0) {
+			if (byol.Tables[StringTable.LookupString(410856)].Select(StringTable.LookupString(740826) + code.Replace("'", "''") + StringTable.LookupString(83399)).Length != 0) {
 				exists = ConstantLookup.ConstantLookup2(684412) != 0;
 			}
 			return exists;
