@@ -224,7 +224,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.inumField = value;
-                this.RaisePropertyChanged("inum");
+                this.RaisePropertyChanged("InvoiceNumber");
             }
         }
         
@@ -235,7 +235,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.idtField = value;
-                this.RaisePropertyChanged("idt");
+                this.RaisePropertyChanged("InvoiceDate");
             }
         }
         
@@ -257,7 +257,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.nt_dtField = value;
-                this.RaisePropertyChanged("nt_dt");
+                this.RaisePropertyChanged("NoteDate");
             }
         }
         
@@ -268,7 +268,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.nttyField = value;
-                this.RaisePropertyChanged("ntty");
+                this.RaisePropertyChanged("NoteType");
             }
         }
         
@@ -279,7 +279,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.midField = value;
-                this.RaisePropertyChanged("mid");
+                this.RaisePropertyChanged("ReferenceId");
             }
         }
         
@@ -290,7 +290,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.valField = value;
-                this.RaisePropertyChanged("val");
+                this.RaisePropertyChanged("Value");
             }
         }
         
@@ -301,7 +301,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.irtField = value;
-                this.RaisePropertyChanged("irt");
+                this.RaisePropertyChanged("IgstRate");
             }
         }
         
@@ -312,7 +312,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.iamtField = value;
-                this.RaisePropertyChanged("iamt");
+                this.RaisePropertyChanged("IgstAmount");
             }
         }
         
@@ -323,7 +323,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.crtField = value;
-                this.RaisePropertyChanged("crt");
+                this.RaisePropertyChanged("CgstRate");
             }
         }
         
@@ -334,7 +334,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.camtField = value;
-                this.RaisePropertyChanged("camt");
+                this.RaisePropertyChanged("CgstAmount");
             }
         }
         
@@ -345,7 +345,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.srtField = value;
-                this.RaisePropertyChanged("srt");
+                this.RaisePropertyChanged("SgstRate");
             }
         }
         
@@ -356,7 +356,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.samtField = value;
-                this.RaisePropertyChanged("samt");
+                this.RaisePropertyChanged("SgstAmount");
             }
         }
         
@@ -367,7 +367,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.csrtField = value;
-                this.RaisePropertyChanged("csrt");
+                this.RaisePropertyChanged("CessRate");
             }
         }
         
@@ -378,7 +378,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.csamtField = value;
-                this.RaisePropertyChanged("csamt");
+                this.RaisePropertyChanged("CessAmount");
             }
         }
         
