@@ -36,7 +36,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.intrField = value;
-                this.RaisePropertyChanged("intr");
+                this.RaisePropertyChanged("Interest");
             }
         }
 
@@ -50,7 +50,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.othField = value;
-                this.RaisePropertyChanged("oth");
+                this.RaisePropertyChanged("OtherCharges");
             }
         }
 
@@ -64,7 +64,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.txField = value;
-                this.RaisePropertyChanged("tx");
+                this.RaisePropertyChanged("Tax");
             }
         }
 
@@ -78,7 +78,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.feeField = value;
-                this.RaisePropertyChanged("fee");
+                this.RaisePropertyChanged("Fee");
             }
         }
 
@@ -92,7 +92,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.penField = value;
-                this.RaisePropertyChanged("pen");
+                this.RaisePropertyChanged("Penalty");
             }
         }
 
@@ -106,7 +106,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.totField = value;
-                this.RaisePropertyChanged("tot");
+                this.RaisePropertyChanged("Total");
             }
         }
 
@@ -152,7 +152,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.intrField = value;
-                this.RaisePropertyChanged("intr");
+                this.RaisePropertyChanged("Interest");
             }
         }
 
@@ -166,7 +166,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.othField = value;
-                this.RaisePropertyChanged("oth");
+                this.RaisePropertyChanged("OtherCharges");
             }
         }
 
@@ -180,7 +180,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.txField = value;
-                this.RaisePropertyChanged("tx");
+                this.RaisePropertyChanged("Tax");
             }
         }
 
@@ -194,7 +194,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.feeField = value;
-                this.RaisePropertyChanged("fee");
+                this.RaisePropertyChanged("Fee");
             }
         }
 
@@ -208,7 +208,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.penField = value;
-                this.RaisePropertyChanged("pen");
+                this.RaisePropertyChanged("Penalty");
             }
         }
 
@@ -222,7 +222,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.totField = value;
-                this.RaisePropertyChanged("tot");
+                this.RaisePropertyChanged("Total");
             }
         }
 
@@ -268,7 +268,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.intrField = value;
-                this.RaisePropertyChanged("intr");
+                this.RaisePropertyChanged("Interest");
             }
         }
 
@@ -282,7 +282,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.othField = value;
-                this.RaisePropertyChanged("oth");
+                this.RaisePropertyChanged("OtherCharges");
             }
         }
 
@@ -296,7 +296,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.txField = value;
-                this.RaisePropertyChanged("tx");
+                this.RaisePropertyChanged("Tax");
             }
         }
 
@@ -310,7 +310,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.feeField = value;
-                this.RaisePropertyChanged("fee");
+                this.RaisePropertyChanged("Fee");
             }
         }
 
@@ -324,7 +324,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.penField = value;
-                this.RaisePropertyChanged("pen");
+                this.RaisePropertyChanged("Penalty");
             }
         }
 
@@ -338,7 +338,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.totField = value;
-                this.RaisePropertyChanged("tot");
+                this.RaisePropertyChanged("Total");
             }
         }
 
@@ -384,7 +384,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.intrField = value;
-                this.RaisePropertyChanged("intr");
+                this.RaisePropertyChanged("Interest");
             }
         }
 
@@ -398,7 +398,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.othField = value;
-                this.RaisePropertyChanged("oth");
+                this.RaisePropertyChanged("OtherCharges");
             }
         }
 
@@ -412,7 +412,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.txField = value;
-                this.RaisePropertyChanged("tx");
+                this.RaisePropertyChanged("Tax");
             }
         }
 
@@ -426,7 +426,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.feeField = value;
-                this.RaisePropertyChanged("fee");
+                this.RaisePropertyChanged("Fee");
             }
         }
 
@@ -440,7 +440,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.penField = value;
-                this.RaisePropertyChanged("pen");
+                this.RaisePropertyChanged("Penalty");
             }
         }
 
@@ -454,7 +454,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.totField = value;
-                this.RaisePropertyChanged("tot");
+                this.RaisePropertyChanged("Total");
             }
         }
 
@@ -550,7 +550,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.dtField = value;
-                this.RaisePropertyChanged("dt");
+                this.RaisePropertyChanged("Date");
             }
         }
 
@@ -578,7 +578,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.tot_rng_balField = value;
-                this.RaisePropertyChanged("tot_rng_bal");
+                this.RaisePropertyChanged("TotalRangeBalance");
             }
         }
 
@@ -592,7 +592,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.tot_tr_amtField = value;
-                this.RaisePropertyChanged("tot_tr_amt");
+                this.RaisePropertyChanged("TotalTransactionAmount");
             }
         }
 
@@ -606,7 +606,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.tr_typField = value;
-                this.RaisePropertyChanged("tr_typ");
+                this.RaisePropertyChanged("TransactionType");
             }
         }
 
@@ -620,7 +620,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.descField = value;
-                this.RaisePropertyChanged("desc");
+                this.RaisePropertyChanged("Description");
             }
         }
 
@@ -634,7 +634,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.dschrg_typField = value;
-                this.RaisePropertyChanged("dschrg_typ");
+                this.RaisePropertyChanged("DischargeType");
             }
         }
 
@@ -648,7 +648,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.igstField = value;
-                this.RaisePropertyChanged("igst");
+                this.RaisePropertyChanged("Igst");
             }
         }
 
@@ -662,7 +662,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.sgstField = value;
-                this.RaisePropertyChanged("sgst");
+                this.RaisePropertyChanged("Sgst");
             }
         }
 
@@ -676,7 +676,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.cgstField = value;
-                this.RaisePropertyChanged("cgst");
+                this.RaisePropertyChanged("Cgst");
             }
         }
 
@@ -690,7 +690,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.cessField = value;
-                this.RaisePropertyChanged("cess");
+                this.RaisePropertyChanged("Cess");
             }
         }
 
@@ -816,7 +816,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.trField = value;
-                this.RaisePropertyChanged("tr");
+                this.RaisePropertyChanged("Transactions");
             }
         }
 
@@ -830,7 +830,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.cl_balField = value;
-                this.RaisePropertyChanged("cl_bal");
+                this.RaisePropertyChanged("ClosingBalance");
             }
         }
 
