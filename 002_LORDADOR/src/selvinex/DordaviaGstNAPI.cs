@@ -50,7 +50,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.odocnumField = value;
-                this.RaisePropertyChanged("odocnum");
+                this.RaisePropertyChanged("OriginalDocNumber");
             }
         }
         
@@ -61,7 +61,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.odocdtField = value;
-                this.RaisePropertyChanged("odocdt");
+                this.RaisePropertyChanged("OriginalDocDate");
             }
         }
         
@@ -83,7 +83,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.docnumField = value;
-                this.RaisePropertyChanged("docnum");
+                this.RaisePropertyChanged("DocNumber");
             }
         }
         
@@ -94,7 +94,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.docdtField = value;
-                this.RaisePropertyChanged("docdt");
+                this.RaisePropertyChanged("DocDate");
             }
         }
         
@@ -105,7 +105,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.oinvnumField = value;
-                this.RaisePropertyChanged("oinvnum");
+                this.RaisePropertyChanged("OriginalInvoiceNumber");
             }
         }
         
@@ -116,7 +116,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.oinvdtField = value;
-                this.RaisePropertyChanged("oinvdt");
+                this.RaisePropertyChanged("OriginalInvoiceDate");
             }
         }
         
@@ -127,7 +127,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cgstField = value;
-                this.RaisePropertyChanged("cgst");
+                this.RaisePropertyChanged("Cgst");
             }
         }
         
@@ -138,7 +138,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cessField = value;
-                this.RaisePropertyChanged("cess");
+                this.RaisePropertyChanged("Cess");
             }
         }
         
@@ -149,7 +149,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.igstField = value;
-                this.RaisePropertyChanged("igst");
+                this.RaisePropertyChanged("Igst");
             }
         }
         
@@ -160,7 +160,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.sgstField = value;
-                this.RaisePropertyChanged("sgst");
+                this.RaisePropertyChanged("Sgst");
             }
         }
         
@@ -220,7 +220,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.trdnmField = value;
-                this.RaisePropertyChanged("trdnm");
+                this.RaisePropertyChanged("TradeName");
             }
         }
         
@@ -253,7 +253,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ctinField = value;
-                this.RaisePropertyChanged("ctin");
+                this.RaisePropertyChanged("SupplierGstin");
             }
         }
         
@@ -312,7 +312,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.docnumField = value;
-                this.RaisePropertyChanged("docnum");
+                this.RaisePropertyChanged("DocNumber");
             }
         }
         
@@ -323,7 +323,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.docdtField = value;
-                this.RaisePropertyChanged("docdt");
+                this.RaisePropertyChanged("DocDate");
             }
         }
         
@@ -334,7 +334,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.oinvnumField = value;
-                this.RaisePropertyChanged("oinvnum");
+                this.RaisePropertyChanged("OriginalInvoiceNumber");
             }
         }
         
@@ -345,7 +345,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.oinvdtField = value;
-                this.RaisePropertyChanged("oinvdt");
+                this.RaisePropertyChanged("OriginalInvoiceDate");
             }
         }
         
@@ -356,7 +356,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cgstField = value;
-                this.RaisePropertyChanged("cgst");
+                this.RaisePropertyChanged("Cgst");
             }
         }
         
@@ -367,7 +367,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cessField = value;
-                this.RaisePropertyChanged("cess");
+                this.RaisePropertyChanged("Cess");
             }
         }
         
@@ -378,7 +378,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.igstField = value;
-                this.RaisePropertyChanged("igst");
+                this.RaisePropertyChanged("Igst");
             }
         }
         
@@ -389,7 +389,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.sgstField = value;
-                this.RaisePropertyChanged("sgst");
+                this.RaisePropertyChanged("Sgst");
             }
         }
         
@@ -449,7 +449,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.trdnmField = value;
-                this.RaisePropertyChanged("trdnm");
+                this.RaisePropertyChanged("TradeName");
             }
         }
         
@@ -482,7 +482,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ctinField = value;
-                this.RaisePropertyChanged("ctin");
+                this.RaisePropertyChanged("SupplierGstin");
             }
         }
         
@@ -524,7 +524,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.rtField = value;
-                this.RaisePropertyChanged("rt");
+                this.RaisePropertyChanged("TaxRate");
             }
         }
         
@@ -535,7 +535,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.numField = value;
-                this.RaisePropertyChanged("num");
+                this.RaisePropertyChanged("ItemNumber");
             }
         }
         
@@ -557,7 +557,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.igstField = value;
-                this.RaisePropertyChanged("igst");
+                this.RaisePropertyChanged("Igst");
             }
         }
         
@@ -568,7 +568,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.sgstField = value;
-                this.RaisePropertyChanged("sgst");
+                this.RaisePropertyChanged("Sgst");
             }
         }
         
@@ -579,7 +579,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cgstField = value;
-                this.RaisePropertyChanged("cgst");
+                this.RaisePropertyChanged("Cgst");
             }
         }
         
@@ -590,7 +590,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cessField = value;
-                this.RaisePropertyChanged("cess");
+                this.RaisePropertyChanged("Cess");
             }
         }
         
@@ -679,7 +679,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ntnumField = value;
-                this.RaisePropertyChanged("ntnum");
+                this.RaisePropertyChanged("NoteNumber");
             }
         }
         
@@ -690,7 +690,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.typField = value;
-                this.RaisePropertyChanged("typ");
+                this.RaisePropertyChanged("NoteType");
             }
         }
         
@@ -712,7 +712,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.dtField = value;
-                this.RaisePropertyChanged("dt");
+                this.RaisePropertyChanged("NoteDate");
             }
         }
         
@@ -723,7 +723,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.valField = value;
-                this.RaisePropertyChanged("val");
+                this.RaisePropertyChanged("NoteValue");
             }
         }
         
@@ -734,7 +734,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.posField = value;
-                this.RaisePropertyChanged("pos");
+                this.RaisePropertyChanged("PlaceOfSupply");
             }
         }
         
@@ -745,7 +745,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.revField = value;
-                this.RaisePropertyChanged("rev");
+                this.RaisePropertyChanged("ReverseCharge");
             }
         }
         
@@ -767,7 +767,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.diffprcntField = value;
-                this.RaisePropertyChanged("diffprcnt");
+                this.RaisePropertyChanged("DifferentialPercent");
             }
         }
         
@@ -778,7 +778,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.rsnField = value;
-                this.RaisePropertyChanged("rsn");
+                this.RaisePropertyChanged("Reason");
             }
         }
         
@@ -827,7 +827,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.trdnmField = value;
-                this.RaisePropertyChanged("trdnm");
+                this.RaisePropertyChanged("TradeName");
             }
         }
         
@@ -860,7 +860,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ntField = value;
-                this.RaisePropertyChanged("nt");
+                this.RaisePropertyChanged("Notes");
             }
         }
         
@@ -871,7 +871,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ctinField = value;
-                this.RaisePropertyChanged("ctin");
+                this.RaisePropertyChanged("SupplierGstin");
             }
         }
         
