@@ -81,7 +81,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cal_odr_noField = value;
-                this.RaisePropertyChanged("cal_odr_no");
+                this.RaisePropertyChanged("OrderNumber");
             }
         }
         
@@ -92,7 +92,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cal_odr_dtField = value;
-                this.RaisePropertyChanged("cal_odr_dt");
+                this.RaisePropertyChanged("OrderDate");
             }
         }
         
@@ -103,7 +103,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cal_dtField = value;
-                this.RaisePropertyChanged("cal_dt");
+                this.RaisePropertyChanged("CalendarDate");
             }
         }
         
@@ -114,7 +114,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.addrField = value;
-                this.RaisePropertyChanged("addr");
+                this.RaisePropertyChanged("Address");
             }
         }
         
