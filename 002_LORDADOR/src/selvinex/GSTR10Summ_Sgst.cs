@@ -30,7 +30,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.txField = value;
-                this.RaisePropertyChanged("tx");
+                this.RaisePropertyChanged("Tax");
             }
         }
         
@@ -41,7 +41,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.intrField = value;
-                this.RaisePropertyChanged("intr");
+                this.RaisePropertyChanged("Interest");
             }
         }
         
@@ -52,7 +52,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.penField = value;
-                this.RaisePropertyChanged("pen");
+                this.RaisePropertyChanged("Penalty");
             }
         }
         
@@ -63,7 +63,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.feeField = value;
-                this.RaisePropertyChanged("fee");
+                this.RaisePropertyChanged("Fee");
             }
         }
         
@@ -74,7 +74,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.othField = value;
-                this.RaisePropertyChanged("oth");
+                this.RaisePropertyChanged("Other");
             }
         }
         
@@ -85,7 +85,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.totField = value;
-                this.RaisePropertyChanged("tot");
+                this.RaisePropertyChanged("Total");
             }
         }
 
