@@ -32,7 +32,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.igstField = value;
-                this.RaisePropertyChanged("igst");
+                this.RaisePropertyChanged("IntegratedTax");
             }
         }
         
@@ -43,7 +43,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cgstField = value;
-                this.RaisePropertyChanged("cgst");
+                this.RaisePropertyChanged("CentralTax");
             }
         }
         
@@ -54,7 +54,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.sgstField = value;
-                this.RaisePropertyChanged("sgst");
+                this.RaisePropertyChanged("StateTax");
             }
         }
         
@@ -65,7 +65,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cessField = value;
-                this.RaisePropertyChanged("cess");
+                this.RaisePropertyChanged("Cess");
             }
         }
         
