@@ -26,7 +26,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ctinField = value;
-                this.RaisePropertyChanged("ctin");
+                this.RaisePropertyChanged("SupplierGstin");
             }
         }
         
@@ -37,7 +37,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cfsField = value;
-                this.RaisePropertyChanged("cfs");
+                this.RaisePropertyChanged("CheckFlagStatus");
             }
         }
         
@@ -48,7 +48,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.invField = value;
-                this.RaisePropertyChanged("inv");
+                this.RaisePropertyChanged("Invoices");
             }
         }
         
