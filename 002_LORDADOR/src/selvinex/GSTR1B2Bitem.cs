@@ -20,7 +20,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.numField = value;
-                this.RaisePropertyChanged("num");
+                this.RaisePropertyChanged("InvoiceNumber");
             }
         }
         
@@ -31,7 +31,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.itm_detField = value;
-                this.RaisePropertyChanged("itm_det");
+                this.RaisePropertyChanged("ItemDetail");
             }
         }
         
