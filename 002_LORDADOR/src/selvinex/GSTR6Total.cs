@@ -56,7 +56,7 @@ namespace LORDADOR.selvinex
             }
             set {
                 this.fpField = value;
-                this.RaisePropertyChanged("fp");
+                this.RaisePropertyChanged("FilingPeriod");
             }
         }
         
@@ -67,7 +67,7 @@ namespace LORDADOR.selvinex
             }
             set {
                 this.b2bField = value;
-                this.RaisePropertyChanged("b2b");
+                this.RaisePropertyChanged("B2bBatches");
             }
         }
         
@@ -78,7 +78,7 @@ namespace LORDADOR.selvinex
             }
             set {
                 this.b2baField = value;
-                this.RaisePropertyChanged("b2ba");
+                this.RaisePropertyChanged("B2bAmendments");
             }
         }
         
@@ -89,7 +89,7 @@ namespace LORDADOR.selvinex
             }
             set {
                 this.cdnField = value;
-                this.RaisePropertyChanged("cdn");
+                this.RaisePropertyChanged("CreditDebitNotes");
             }
         }
 
@@ -100,7 +100,7 @@ namespace LORDADOR.selvinex
             }
             set {
                 this.cdnaField = value;
-                this.RaisePropertyChanged("cdna");
+                this.RaisePropertyChanged("CreditDebitNoteAmendments");
             }
         }
 
@@ -112,7 +112,7 @@ namespace LORDADOR.selvinex
             }
             set {
                 this.isdField = value;
-                this.RaisePropertyChanged("isd");
+                this.RaisePropertyChanged("InputServiceDistributor");
             }
         }
 
