@@ -35,7 +35,7 @@ namespace LORDADOR.selvinex
             }
             set {
                 this.flagField = value;
-                this.RaisePropertyChanged("flag");
+                this.RaisePropertyChanged("Flag");
             }
         }
         
@@ -57,7 +57,7 @@ namespace LORDADOR.selvinex
             }
             set {
                 this.inumField = value;
-                this.RaisePropertyChanged("inum");
+                this.RaisePropertyChanged("InvoiceNumber");
             }
         }
         
@@ -68,7 +68,7 @@ namespace LORDADOR.selvinex
             }
             set {
                 this.idtField = value;
-                this.RaisePropertyChanged("idt");
+                this.RaisePropertyChanged("InvoiceDate");
             }
         }
         
@@ -79,7 +79,7 @@ namespace LORDADOR.selvinex
             }
             set {
                 this.valField = value;
-                this.RaisePropertyChanged("val");
+                this.RaisePropertyChanged("Value");
             }
         }
 
@@ -90,7 +90,7 @@ namespace LORDADOR.selvinex
             }
             set {
                 this.updbyField = value;
-                this.RaisePropertyChanged("updby");
+                this.RaisePropertyChanged("UpdatedBy");
             }
         }
 
@@ -101,7 +101,7 @@ namespace LORDADOR.selvinex
             }
             set {
                 this.itmsField = value;
-                this.RaisePropertyChanged("itms");
+                this.RaisePropertyChanged("Items");
             }
         }
         
