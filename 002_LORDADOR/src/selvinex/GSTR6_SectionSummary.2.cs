@@ -18,15 +18,15 @@ namespace LORDADOR.selvinex
 
         private double valField;
 
-        private int ttl_valField;
+        private double ttl_valField;
 
         private double ttl_igstField;
 
         private double ttl_sgstField;
 
-        private int ttl_cgstField;
+        private double ttl_cgstField;
 
-        private int ttl_cessField;
+        private double ttl_cessField;
 
         private GSTR6_CptySum[] cpty_sumField;
 
@@ -107,7 +107,7 @@ namespace LORDADOR.selvinex
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
-        public int ttl_val
+        public double ttl_val
         {
             get
             {
@@ -149,7 +149,7 @@ namespace LORDADOR.selvinex
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 7)]
-        public int ttl_cgst
+        public double ttl_cgst
         {
             get
             {
@@ -163,7 +163,7 @@ namespace LORDADOR.selvinex
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
-        public int ttl_cess
+        public double ttl_cess
         {
             get
             {
