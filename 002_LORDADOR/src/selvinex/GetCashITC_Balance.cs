@@ -61,10 +61,10 @@ namespace LORDADOR.selvinex {
                 return this.cgst_balField;
             }
             set {
-                // Handlers receive the element name "cgst_bal" here, not "CgstBalance". A listener
-                // that filters on the property name will not match this notification.
+                // Handlers receive the property name "CgstBalance" here. A listener
+                // that filters on the property name will match this notification.
                 this.cgst_balField = value;
-                this.RaisePropertyChanged("cgst_bal");
+                this.RaisePropertyChanged("CgstBalance");
             }
         }
         
@@ -75,9 +75,9 @@ namespace LORDADOR.selvinex {
                 return this.sgst_balField;
             }
             set {
-                // Handlers receive "sgst_bal" rather than the property name "SgstBalance".
+                // Handlers receive the property name "SgstBalance".
                 this.sgst_balField = value;
-                this.RaisePropertyChanged("sgst_bal");
+                this.RaisePropertyChanged("SgstBalance");
             }
         }
         
@@ -159,9 +159,9 @@ namespace LORDADOR.selvinex {
                 // freely, but ElementName must stay as it is, or the value will not be read from
                 // the XML.
                 this.txField = value;
-                // Handlers receive "tx" here, not "TaxableValue". The same applies to "intr",
-                // "pen", "fee" and "oth" below.
-                this.RaisePropertyChanged("tx");
+                // Handlers receive the property name "TaxableValue" here. The same applies to
+                // "Interest", "Penalty", "Fee" and "OtherCharges" below.
+                this.RaisePropertyChanged("TaxableValue");
             }
         }
         
@@ -173,7 +173,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.intrField = value;
-                this.RaisePropertyChanged("intr");
+                this.RaisePropertyChanged("Interest");
             }
         }
         
@@ -185,7 +185,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.penField = value;
-                this.RaisePropertyChanged("pen");
+                this.RaisePropertyChanged("Penalty");
             }
         }
         
@@ -197,7 +197,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.feeField = value;
-                this.RaisePropertyChanged("fee");
+                this.RaisePropertyChanged("Fee");
             }
         }
         
@@ -209,7 +209,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.othField = value;
-                this.RaisePropertyChanged("oth");
+                this.RaisePropertyChanged("OtherCharges");
             }
         }
         
@@ -253,7 +253,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.txField = value;
-                this.RaisePropertyChanged("tx");
+                this.RaisePropertyChanged("TaxableValue");
             }
         }
         
@@ -265,7 +265,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.intrField = value;
-                this.RaisePropertyChanged("intr");
+                this.RaisePropertyChanged("Interest");
             }
         }
         
@@ -277,7 +277,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.penField = value;
-                this.RaisePropertyChanged("pen");
+                this.RaisePropertyChanged("Penalty");
             }
         }
         
@@ -289,7 +289,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.feeField = value;
-                this.RaisePropertyChanged("fee");
+                this.RaisePropertyChanged("Fee");
             }
         }
         
@@ -301,7 +301,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.othField = value;
-                this.RaisePropertyChanged("oth");
+                this.RaisePropertyChanged("OtherCharges");
             }
         }
         
@@ -345,7 +345,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.txField = value;
-                this.RaisePropertyChanged("tx");
+                this.RaisePropertyChanged("TaxableValue");
             }
         }
         
@@ -357,7 +357,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.intrField = value;
-                this.RaisePropertyChanged("intr");
+                this.RaisePropertyChanged("Interest");
             }
         }
         
@@ -369,7 +369,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.penField = value;
-                this.RaisePropertyChanged("pen");
+                this.RaisePropertyChanged("Penalty");
             }
         }
         
@@ -381,7 +381,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.feeField = value;
-                this.RaisePropertyChanged("fee");
+                this.RaisePropertyChanged("Fee");
             }
         }
         
@@ -393,7 +393,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.othField = value;
-                this.RaisePropertyChanged("oth");
+                this.RaisePropertyChanged("OtherCharges");
             }
         }
         
@@ -437,7 +437,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.txField = value;
-                this.RaisePropertyChanged("tx");
+                this.RaisePropertyChanged("TaxableValue");
             }
         }
         
@@ -449,7 +449,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.intrField = value;
-                this.RaisePropertyChanged("intr");
+                this.RaisePropertyChanged("Interest");
             }
         }
         
@@ -461,7 +461,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.penField = value;
-                this.RaisePropertyChanged("pen");
+                this.RaisePropertyChanged("Penalty");
             }
         }
         
@@ -473,7 +473,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.feeField = value;
-                this.RaisePropertyChanged("fee");
+                this.RaisePropertyChanged("Fee");
             }
         }
         
@@ -485,7 +485,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.othField = value;
-                this.RaisePropertyChanged("oth");
+                this.RaisePropertyChanged("OtherCharges");
             }
         }
         
@@ -581,11 +581,11 @@ namespace LORDADOR.selvinex {
                 return this.igstField;
             }
             set {
-                // Replacing the breakdown object raises "igst" on this object. Setting a value
+                // Replacing the breakdown object raises "IgstDetail" on this object. Setting a value
                 // inside it, such as IgstDetail.Interest, raises only on the breakdown's own
                 // event. A listener that needs both must subscribe to each object.
                 this.igstField = value;
-                this.RaisePropertyChanged("igst");
+                this.RaisePropertyChanged("IgstDetail");
             }
         }
         
@@ -596,10 +596,10 @@ namespace LORDADOR.selvinex {
                 return this.cgst_tot_balField;
             }
             set {
-                // Handlers receive "cgst_tot_bal", not "CgstTotalBalance". The same holds for
-                // "sgst_tot_bal" below.
+                // Handlers receive the property name "CgstTotalBalance". The same holds for
+                // "SgstTotalBalance" below.
                 this.cgst_tot_balField = value;
-                this.RaisePropertyChanged("cgst_tot_bal");
+                this.RaisePropertyChanged("CgstTotalBalance");
             }
         }
         
@@ -610,10 +610,10 @@ namespace LORDADOR.selvinex {
                 return this.cgstField;
             }
             set {
-                // Handlers receive the element names "cgst", "sgst" and "cess" for the detail
-                // properties, not the property names.
+                // Handlers receive the property names "CgstDetail", "SgstDetail" and "CessDetail"
+                // for the detail properties.
                 this.cgstField = value;
-                this.RaisePropertyChanged("cgst");
+                this.RaisePropertyChanged("CgstDetail");
             }
         }
         
@@ -625,7 +625,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.sgst_tot_balField = value;
-                this.RaisePropertyChanged("sgst_tot_bal");
+                this.RaisePropertyChanged("SgstTotalBalance");
             }
         }
         
@@ -637,7 +637,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.sgstField = value;
-                this.RaisePropertyChanged("sgst");
+                this.RaisePropertyChanged("SgstDetail");
             }
         }
         
@@ -661,7 +661,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.cessField = value;
-                this.RaisePropertyChanged("cess");
+                this.RaisePropertyChanged("CessDetail");
             }
         }
         
@@ -728,9 +728,9 @@ namespace LORDADOR.selvinex {
                 return this.itc_balField;
             }
             set {
-                // Handlers receive "itc_bal", not "ItcBalance".
+                // Handlers receive the property name "ItcBalance".
                 this.itc_balField = value;
-                this.RaisePropertyChanged("itc_bal");
+                this.RaisePropertyChanged("ItcBalance");
             }
         }
         
