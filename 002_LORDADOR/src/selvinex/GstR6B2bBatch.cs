@@ -53,7 +53,7 @@ namespace LORDADOR.selvinex
             }
             set {
                 this.ctinField = value;
-                this.RaisePropertyChanged("ctin");
+                this.RaisePropertyChanged("SupplierGstin");
             }
         }
         
@@ -64,7 +64,7 @@ namespace LORDADOR.selvinex
             }
             set {
                 this.cfsField = value;
-                this.RaisePropertyChanged("cfs");
+                this.RaisePropertyChanged("CustomFileStatus");
             }
         }
         
@@ -75,7 +75,7 @@ namespace LORDADOR.selvinex
             }
             set {
                 this.invField = value;
-                this.RaisePropertyChanged("inv");
+                this.RaisePropertyChanged("Invoices");
             }
         }
         
