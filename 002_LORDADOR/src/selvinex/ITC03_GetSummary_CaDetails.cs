@@ -73,7 +73,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.cadtField = value;
-                this.RaisePropertyChanged("cadt");
+                this.RaisePropertyChanged("CaDate");
             }
         }
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
