@@ -53,7 +53,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.flagField = value;
-                this.RaisePropertyChanged("flag");
+                this.RaisePropertyChanged("Flag");
             }
         }
         
