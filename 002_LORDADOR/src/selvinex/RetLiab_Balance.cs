@@ -788,7 +788,7 @@ namespace LORDADOR.selvinex {
             } 
             set {
                 this.intrField = value;
-                this.RaisePropertyChanged("intr");
+                this.RaisePropertyChanged("Interest2");
             }
         }
 
@@ -799,7 +799,7 @@ namespace LORDADOR.selvinex {
             } 
             set {
                 this.othField = value;
-                this.RaisePropertyChanged("oth");
+                this.RaisePropertyChanged("Other3");
             }
         }
 
@@ -810,7 +810,7 @@ namespace LORDADOR.selvinex {
             } 
             set {
                 this.txField = value;
-                this.RaisePropertyChanged("tx");
+                this.RaisePropertyChanged("Tax2");
             }
         }
 
@@ -821,7 +821,7 @@ namespace LORDADOR.selvinex {
             } 
             set {
                 this.feeField = value;
-                this.RaisePropertyChanged("fee");
+                this.RaisePropertyChanged("Fee");
             }
         }
 
@@ -832,7 +832,7 @@ namespace LORDADOR.selvinex {
             } 
             set {
                 this.penField = value;
-                this.RaisePropertyChanged("pen");
+                this.RaisePropertyChanged("Penalty");
             }
         }
 
@@ -843,7 +843,7 @@ namespace LORDADOR.selvinex {
             } 
             set {
                 this.totField = value;
-                this.RaisePropertyChanged("tot");
+                this.RaisePropertyChanged("Total");
             }
         }
         
