@@ -35,7 +35,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.intrField = value;
-                this.RaisePropertyChanged("intr");
+                this.RaisePropertyChanged("Interest");
             }
         }
 
@@ -49,7 +49,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.othField = value;
-                this.RaisePropertyChanged("oth");
+                this.RaisePropertyChanged("Other");
             }
         }
 
@@ -63,7 +63,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.txField = value;
-                this.RaisePropertyChanged("tx");
+                this.RaisePropertyChanged("Tax");
             }
         }
 
@@ -91,7 +91,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.totField = value;
-                this.RaisePropertyChanged("tot");
+                this.RaisePropertyChanged("Total");
             }
         }
 
@@ -105,7 +105,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.penField = value;
-                this.RaisePropertyChanged("pen");
+                this.RaisePropertyChanged("Penalty");
             }
         }
 
@@ -150,7 +150,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.intrField = value;
-                this.RaisePropertyChanged("intr");
+                this.RaisePropertyChanged("Interest");
             }
         }
 
@@ -164,7 +164,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.othField = value;
-                this.RaisePropertyChanged("oth");
+                this.RaisePropertyChanged("Other");
             }
         }
 
@@ -178,7 +178,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.txField = value;
-                this.RaisePropertyChanged("tx");
+                this.RaisePropertyChanged("Tax");
             }
         }
 
@@ -206,7 +206,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.totField = value;
-                this.RaisePropertyChanged("tot");
+                this.RaisePropertyChanged("Total");
             }
         }
 
@@ -220,7 +220,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.penField = value;
-                this.RaisePropertyChanged("pen");
+                this.RaisePropertyChanged("Penalty");
             }
         }
 
@@ -265,7 +265,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.intrField = value;
-                this.RaisePropertyChanged("intr");
+                this.RaisePropertyChanged("Interest");
             }
         }
 
@@ -279,7 +279,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.othField = value;
-                this.RaisePropertyChanged("oth");
+                this.RaisePropertyChanged("Other");
             }
         }
 
@@ -293,7 +293,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.txField = value;
-                this.RaisePropertyChanged("tx");
+                this.RaisePropertyChanged("Tax");
             }
         }
 
@@ -321,7 +321,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.totField = value;
-                this.RaisePropertyChanged("tot");
+                this.RaisePropertyChanged("Total");
             }
         }
 
@@ -335,7 +335,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.penField = value;
-                this.RaisePropertyChanged("pen");
+                this.RaisePropertyChanged("Penalty");
             }
         }
 
@@ -380,7 +380,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.intrField = value;
-                this.RaisePropertyChanged("intr");
+                this.RaisePropertyChanged("Interest");
             }
         }
 
@@ -394,7 +394,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.othField = value;
-                this.RaisePropertyChanged("oth");
+                this.RaisePropertyChanged("Other");
             }
         }
 
@@ -408,7 +408,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.txField = value;
-                this.RaisePropertyChanged("tx");
+                this.RaisePropertyChanged("Tax");
             }
         }
 
@@ -436,7 +436,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.totField = value;
-                this.RaisePropertyChanged("tot");
+                this.RaisePropertyChanged("Total");
             }
         }
 
@@ -450,7 +450,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.penField = value;
-                this.RaisePropertyChanged("pen");
+                this.RaisePropertyChanged("Penalty");
             }
         }
 
@@ -594,7 +594,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.intrField = value;
-                this.RaisePropertyChanged("intr");
+                this.RaisePropertyChanged("Interest");
             }
         }
 
@@ -608,7 +608,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.othField = value;
-                this.RaisePropertyChanged("oth");
+                this.RaisePropertyChanged("Other");
             }
         }
 
@@ -622,7 +622,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.txField = value;
-                this.RaisePropertyChanged("tx");
+                this.RaisePropertyChanged("Tax");
             }
         }
 
@@ -650,7 +650,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.totField = value;
-                this.RaisePropertyChanged("tot");
+                this.RaisePropertyChanged("Total");
             }
         }
 
@@ -664,7 +664,7 @@ namespace LORDADOR.selvinex
             set
             {
                 this.penField = value;
-                this.RaisePropertyChanged("pen");
+                this.RaisePropertyChanged("Penalty");
             }
         }
 
