@@ -28,7 +28,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.rtField = value;
-                this.RaisePropertyChanged("rt");
+                this.RaisePropertyChanged("Rate");
             }
         }
         
@@ -50,7 +50,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.iamtField = value;
-                this.RaisePropertyChanged("iamt");
+                this.RaisePropertyChanged("IntegratedTaxAmount");
             }
         }
         
@@ -61,7 +61,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.camtField = value;
-                this.RaisePropertyChanged("camt");
+                this.RaisePropertyChanged("CentralTaxAmount");
             }
         }
         
@@ -72,7 +72,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.samtField = value;
-                this.RaisePropertyChanged("samt");
+                this.RaisePropertyChanged("StateTaxAmount");
             }
         }
         
@@ -83,7 +83,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.csamtField = value;
-                this.RaisePropertyChanged("csamt");
+                this.RaisePropertyChanged("CessAmount");
             }
         }
         
@@ -131,7 +131,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.flagField = value;
-                this.RaisePropertyChanged("flag");
+                this.RaisePropertyChanged("ReturnFlag");
             }
         }
         
@@ -153,7 +153,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.omonField = value;
-                this.RaisePropertyChanged("omon");
+                this.RaisePropertyChanged("ReturnMonth");
             }
         }
         
@@ -164,7 +164,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.oposField = value;
-                this.RaisePropertyChanged("opos");
+                this.RaisePropertyChanged("OriginalPlaceOfSupply");
             }
         }
         
@@ -186,7 +186,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.typField = value;
-                this.RaisePropertyChanged("typ");
+                this.RaisePropertyChanged("InvoiceType");
             }
         }
         
@@ -197,7 +197,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.etinField = value;
-                this.RaisePropertyChanged("etin");
+                this.RaisePropertyChanged("RecipientGstin");
             }
         }
         
@@ -208,7 +208,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.posField = value;
-                this.RaisePropertyChanged("pos");
+                this.RaisePropertyChanged("PlaceOfSupply");
             }
         }
         
@@ -230,7 +230,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.itmsField = value;
-                this.RaisePropertyChanged("itms");
+                this.RaisePropertyChanged("Items");
             }
         }
         
@@ -288,7 +288,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.flagField = value;
-                this.RaisePropertyChanged("flag");
+                this.RaisePropertyChanged("ReturnFlag");
             }
         }
         
@@ -321,7 +321,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.typField = value;
-                this.RaisePropertyChanged("typ");
+                this.RaisePropertyChanged("InvoiceType");
             }
         }
         
@@ -332,7 +332,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.etinField = value;
-                this.RaisePropertyChanged("etin");
+                this.RaisePropertyChanged("RecipientGstin");
             }
         }
         
@@ -343,7 +343,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.posField = value;
-                this.RaisePropertyChanged("pos");
+                this.RaisePropertyChanged("PlaceOfSupply");
             }
         }
         
@@ -354,7 +354,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.rtField = value;
-                this.RaisePropertyChanged("rt");
+                this.RaisePropertyChanged("Rate");
             }
         }
         
@@ -365,7 +365,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.iamtField = value;
-                this.RaisePropertyChanged("iamt");
+                this.RaisePropertyChanged("IntegratedTaxAmount");
             }
         }
         
@@ -376,7 +376,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.camtField = value;
-                this.RaisePropertyChanged("camt");
+                this.RaisePropertyChanged("CentralTaxAmount");
             }
         }
         
@@ -387,7 +387,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.samtField = value;
-                this.RaisePropertyChanged("samt");
+                this.RaisePropertyChanged("StateTaxAmount");
             }
         }
         
@@ -398,7 +398,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.csamtField = value;
-                this.RaisePropertyChanged("csamt");
+                this.RaisePropertyChanged("CessAmount");
             }
         }
         
@@ -491,7 +491,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.irtField = value;
-                this.RaisePropertyChanged("irt");
+                this.RaisePropertyChanged("IntegratedRate");
             }
         }
         
@@ -502,7 +502,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.iamtField = value;
-                this.RaisePropertyChanged("iamt");
+                this.RaisePropertyChanged("IntegratedTaxAmount");
             }
         }
         
@@ -513,7 +513,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.tyField = value;
-                this.RaisePropertyChanged("ty");
+                this.RaisePropertyChanged("ItemType");
             }
         }
         
@@ -524,7 +524,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.hsn_scField = value;
-                this.RaisePropertyChanged("hsn_sc");
+                this.RaisePropertyChanged("HsnSacCode");
             }
         }
         
@@ -556,7 +556,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.numField = value;
-                this.RaisePropertyChanged("num");
+                this.RaisePropertyChanged("ItemNumber");
             }
         }
         
@@ -567,7 +567,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.itm_detField = value;
-                this.RaisePropertyChanged("itm_det");
+                this.RaisePropertyChanged("ItemDetails");
             }
         }
         
@@ -640,7 +640,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.onumField = value;
-                this.RaisePropertyChanged("onum");
+                this.RaisePropertyChanged("NoteNumber");
             }
         }
         
@@ -651,7 +651,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.odtField = value;
-                this.RaisePropertyChanged("odt");
+                this.RaisePropertyChanged("NoteDate");
             }
         }
         
@@ -673,7 +673,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.inumField = value;
-                this.RaisePropertyChanged("inum");
+                this.RaisePropertyChanged("InvoiceNumber");
             }
         }
         
@@ -684,7 +684,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.idtField = value;
-                this.RaisePropertyChanged("idt");
+                this.RaisePropertyChanged("InvoiceDate");
             }
         }
         
@@ -695,7 +695,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.valField = value;
-                this.RaisePropertyChanged("val");
+                this.RaisePropertyChanged("InvoiceValue");
             }
         }
         
@@ -706,7 +706,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.posField = value;
-                this.RaisePropertyChanged("pos");
+                this.RaisePropertyChanged("PlaceOfSupply");
             }
         }
         
@@ -717,7 +717,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.prsField = value;
-                this.RaisePropertyChanged("prs");
+                this.RaisePropertyChanged("ReverseCharge");
             }
         }
         
@@ -739,7 +739,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.od_dtField = value;
-                this.RaisePropertyChanged("od_dt");
+                this.RaisePropertyChanged("OriginalDocumentDate");
             }
         }
         
@@ -750,7 +750,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.etinField = value;
-                this.RaisePropertyChanged("etin");
+                this.RaisePropertyChanged("RecipientGstin");
             }
         }
         
@@ -761,7 +761,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.itmsField = value;
-                this.RaisePropertyChanged("itms");
+                this.RaisePropertyChanged("Items");
             }
         }
         
@@ -805,7 +805,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.oidtField = value;
-                this.RaisePropertyChanged("oidt");
+                this.RaisePropertyChanged("OriginalInvoiceDate");
             }
         }
         
@@ -852,7 +852,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.invField = value;
-                this.RaisePropertyChanged("inv");
+                this.RaisePropertyChanged("Invoices");
             }
         }
         
