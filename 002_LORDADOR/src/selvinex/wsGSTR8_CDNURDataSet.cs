@@ -55,7 +55,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ctinField = value;
-                this.RaisePropertyChanged("ctin");
+                this.RaisePropertyChanged("SupplierGstin");
             }
         }
         
@@ -67,7 +67,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ntField = value;
-                this.RaisePropertyChanged("nt");
+                this.RaisePropertyChanged("Notes");
             }
         }
         
@@ -317,7 +317,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.txprdField = value;
-                this.RaisePropertyChanged("txprd");
+                this.RaisePropertyChanged("TaxPeriod");
             }
         }
         
@@ -329,7 +329,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.nt_monField = value;
-                this.RaisePropertyChanged("nt_mon");
+                this.RaisePropertyChanged("NoteMonth");
             }
         }
         
@@ -341,7 +341,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.imonField = value;
-                this.RaisePropertyChanged("imon");
+                this.RaisePropertyChanged("OriginalMonth");
             }
         }
         
@@ -353,7 +353,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.posField = value;
-                this.RaisePropertyChanged("pos");
+                this.RaisePropertyChanged("PlaceOfSupply");
             }
         }
         
@@ -365,7 +365,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.midField = value;
-                this.RaisePropertyChanged("mid");
+                this.RaisePropertyChanged("ItemId");
             }
         }
         
@@ -377,7 +377,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.nttyField = value;
-                this.RaisePropertyChanged("ntty");
+                this.RaisePropertyChanged("NoteType");
             }
         }
         
@@ -389,7 +389,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.valField = value;
-                this.RaisePropertyChanged("val");
+                this.RaisePropertyChanged("NoteValue");
             }
         }
         
@@ -401,7 +401,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.irtField = value;
-                this.RaisePropertyChanged("irt");
+                this.RaisePropertyChanged("IntegratedTaxRate");
             }
         }
         
@@ -413,7 +413,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.iamtField = value;
-                this.RaisePropertyChanged("iamt");
+                this.RaisePropertyChanged("IntegratedTaxAmount");
             }
         }
         
@@ -425,7 +425,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.crtField = value;
-                this.RaisePropertyChanged("crt");
+                this.RaisePropertyChanged("CentralTaxRate");
             }
         }
         
@@ -437,7 +437,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.camtField = value;
-                this.RaisePropertyChanged("camt");
+                this.RaisePropertyChanged("CentralTaxAmount");
             }
         }
         
@@ -449,7 +449,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.srtField = value;
-                this.RaisePropertyChanged("srt");
+                this.RaisePropertyChanged("StateTaxRate");
             }
         }
         
@@ -461,7 +461,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.samtField = value;
-                this.RaisePropertyChanged("samt");
+                this.RaisePropertyChanged("StateTaxAmount");
             }
         }
         
@@ -473,7 +473,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.csrtField = value;
-                this.RaisePropertyChanged("csrt");
+                this.RaisePropertyChanged("CessRate");
             }
         }
         
@@ -485,7 +485,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.csamtField = value;
-                this.RaisePropertyChanged("csamt");
+                this.RaisePropertyChanged("CessAmount");
             }
         }
         
@@ -549,7 +549,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ctinField = value;
-                this.RaisePropertyChanged("ctin");
+                this.RaisePropertyChanged("SupplierGstin");
             }
         }
         
@@ -561,7 +561,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ntField = value;
-                this.RaisePropertyChanged("nt");
+                this.RaisePropertyChanged("Notes");
             }
         }
         
@@ -841,7 +841,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.ont_dtField = value;
-                this.RaisePropertyChanged("ont_dt");
+                this.RaisePropertyChanged("OriginalNoteDate");
             }
         }
         
@@ -865,7 +865,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.nt_dtField = value;
-                this.RaisePropertyChanged("nt_dt");
+                this.RaisePropertyChanged("NoteDate");
             }
         }
         
@@ -877,7 +877,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.inumField = value;
-                this.RaisePropertyChanged("inum");
+                this.RaisePropertyChanged("InvoiceNumber");
             }
         }
         
@@ -889,7 +889,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.idtField = value;
-                this.RaisePropertyChanged("idt");
+                this.RaisePropertyChanged("InvoiceDate");
             }
         }
         
@@ -901,7 +901,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.nttyField = value;
-                this.RaisePropertyChanged("ntty");
+                this.RaisePropertyChanged("NoteType");
             }
         }
         
@@ -913,7 +913,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.midField = value;
-                this.RaisePropertyChanged("mid");
+                this.RaisePropertyChanged("ItemId");
             }
         }
         
@@ -925,7 +925,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.valField = value;
-                this.RaisePropertyChanged("val");
+                this.RaisePropertyChanged("NoteValue");
             }
         }
         
@@ -937,7 +937,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.irtField = value;
-                this.RaisePropertyChanged("irt");
+                this.RaisePropertyChanged("IntegratedTaxRate");
             }
         }
         
@@ -949,7 +949,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.iamtField = value;
-                this.RaisePropertyChanged("iamt");
+                this.RaisePropertyChanged("IntegratedTaxAmount");
             }
         }
         
@@ -961,7 +961,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.crtField = value;
-                this.RaisePropertyChanged("crt");
+                this.RaisePropertyChanged("CentralTaxRate");
             }
         }
         
@@ -973,7 +973,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.camtField = value;
-                this.RaisePropertyChanged("camt");
+                this.RaisePropertyChanged("CentralTaxAmount");
             }
         }
         
@@ -985,7 +985,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.srtField = value;
-                this.RaisePropertyChanged("srt");
+                this.RaisePropertyChanged("StateTaxRate");
             }
         }
         
@@ -997,7 +997,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.samtField = value;
-                this.RaisePropertyChanged("samt");
+                this.RaisePropertyChanged("StateTaxAmount");
             }
         }
         
@@ -1009,7 +1009,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.csrtField = value;
-                this.RaisePropertyChanged("csrt");
+                this.RaisePropertyChanged("CessRate");
             }
         }
         
@@ -1021,7 +1021,7 @@ namespace LORDADOR.selvinex {
             }
             set {
                 this.csamtField = value;
-                this.RaisePropertyChanged("csamt");
+                this.RaisePropertyChanged("CessAmount");
             }
         }
         
