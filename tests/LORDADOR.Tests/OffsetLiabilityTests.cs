@@ -215,5 +215,22 @@ namespace LORDADOR.Tests
                 Assert.Contains("1234.5", upload);
             }
         }
+
+        // An IGST liability of 250.60 met by 150.40 of IGST credit and 100.20 of CGST credit balances: the
+        // page's check before Save shows no message. Summed as doubles, the two sides differ.
+        [Fact]
+        public void ALiabilityMetInPaiseBalances()
+        {
+            using (frm_offsetliablity3b form = new frm_offsetliablity3b { IsFromComputation = true })
+            {
+                Box(form, "OutwardTaxableValue").Text = "250.60";
+                Box(form, "CentralTaxOnInput").Text = "150.40";
+                Box(form, "IntegratedTaxOnInput").Text = "100.20";
+                int messages = 0;
+                ClosingMessages(f => { if (f is frm_offsetliablity3b) return true; messages++; return false; }, () =>
+                    typeof(frm_offsetliablity3b).GetMethod("ValidateInputs", Own).Invoke(form, null));
+                Assert.Equal(0, messages);
+            }
+        }
     }
 }
