@@ -75,6 +75,15 @@ namespace LORDADOR.Tests
 
             Assert.Equal(6, (int)typeof(frm_refund).GetField("ccfo", Private).GetValue(form));
         }
+
+        // Refund form (frm_refund): the CDNRA pass (ProcessCdnraRecords) drops a cached error result whose code it
+        // doesn't know and asks the portal again; an error report without a code threw NullReferenceException
+        // and ended the pass.
+        [Fact]
+        public void CachedErrorWithoutACodeIsAskedForAgain()
+        {
+            Assert.Equal(0, Job<RefundCdnraJob>().Run());
+        }
     }
 
     // frm_refund's upload of its pending batches (UploadPendingBatches, as CheckPendingData reaches it)
@@ -102,6 +111,27 @@ namespace LORDADOR.Tests
             var queued = (JArray)JObject.Parse(new WebClient().DownloadString(url))["data"];
             return queued.Select(r => r["inv_type"] + " section " + r["section"] + ": "
                 + string.Join(", ", r["ret_periods"].Select(p => (string)p))).ToArray();
+        }
+    }
+
+    // frm_refund's CDNRA pass over the cached portal results (ProcessCdnraRecords); the count of cached results
+    // left for the period
+    public class RefundCdnraJob : MarshalByRefObject
+    {
+        public int Run()
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            string gstin = "27REFND" + new Random().Next(1000, 9999) + "A1Z5";
+            GlobalVariable.Global_GSTN = gstin;
+            GlobalVariable.APIUserData = new Users { GSTIN = gstin, UserName = "refund-user" };
+            var form = (frm_refund)FormatterServices.GetUninitializedObject(typeof(frm_refund));
+            const BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+            typeof(frm_refund).GetField("returnTypeIndex", own).SetValue(form, 2017);
+            typeof(frm_refund).GetField("PrimaryRows", own).SetValue(form, new System.Collections.ArrayList { 5 });
+            typeof(frm_refund).GetField("cutoffPeriod", own).SetValue(form, "201712");
+            var cached = new List<GSTNResultOfGSTR1Total> { new GSTNResultOfGSTR1Total { FP = "052017", ERRORREPORT = new ErrorInfo() } };
+            typeof(frm_refund).GetMethod("ProcessCdnraRecords", own).Invoke(form, new object[] { cached });
+            return cached.Count(r => r.FP == "052017");
         }
     }
 }
