@@ -216,6 +216,32 @@ namespace LORDADOR.Tests
             finally { form.Dispose(); }
         }
 
+        // With several job workers ticked, a challan without a number is listed once, whether its job
+        // worker was ticked or not, and not once more for each ticked job worker.
+        [Fact]
+        public void AChallanWithoutANumberIsListedOnceWhenSeveralJobWorkersAreTicked()
+        {
+            var portal = new GSTNResultOfITC04_TOTAL
+            {
+                ITC04_TOTAL = new ITC04_TOTAL
+                {
+                    m2 = new[] { Challan("27AAACJ1111A1Z1", "CH-1", 1000), Challan("27AAACK2222B1Z2", "", 500), Challan("27AAACJ1111A1Z1", null, 250) },
+                    table5A = new ITC04_Table5A[0],
+                    table5B = new ITC04_Table5B[0],
+                    table5C = new ITC04_Table5C[0],
+                },
+            };
+            var form = new frm_showInvoiceITC04();
+            try
+            {
+                form.Sendoption(new ArrayList { "27AAACJ1111A1Z1", "27AAACK2222B1Z2" }, new ArrayList(), new List<cls_JobWork_ITC_04> { new cls_JobWork_ITC_04() }, portal, "062025", new ArrayList(), new ArrayList());
+
+                ListView list = (ListView)typeof(frm_showInvoiceITC04).GetField("lwInvoiceDetails", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+                Assert.Equal(new[] { "1000", "500", "250" }, list.Items.Cast<ListViewItem>().Skip(1).Select(i => i.SubItems[7].Text).ToList());
+            }
+            finally { form.Dispose(); }
+        }
+
         // The ITC-04 report (frm_GetReportITC04): a job worker's row under a section heading counts the lines of
         // that section only, so a job worker with lines in two sections shows in each the count of its own lines,
         // next to their summed amount. The form runs without its layout; the list and the lines are given as
