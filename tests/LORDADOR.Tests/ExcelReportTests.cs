@@ -47,5 +47,27 @@ namespace LORDADOR.Tests
                 File.Delete(path);
             }
         }
+
+        // A saved file that is not a workbook stops the viewer's load, and the wait screen it opened
+        // is closed again rather than left over the program.
+        [Fact]
+        public void ExcelViewerClosesTheWaitScreenWhenTheSavedFileIsNotAWorkbook()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "t5" + Guid.NewGuid().ToString("N") + ".xlsx");
+            File.WriteAllText(path, "GSTIN,Taxable");
+            try
+            {
+                using (frm_showExcel viewer = new frm_showExcel())
+                {
+                    Assert.ThrowsAny<Exception>(() => Singletons.SharedHolder375.inyi(viewer, path, 2026, 1));
+                    Form wait = (Form)typeof(frm_showExcel).Assembly.GetType("Singletons.StatusBar").GetField("WaitForm").GetValue(null);
+                    Assert.False(wait.Visible);
+                }
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }
