@@ -254,6 +254,7 @@ namespace LORDADOR
       SingletonHolder10412.Prepare(partyMaster, null);
       StatusBar.Apply();
       partyMaster.ShowDialog();
+      partyMaster.Dispose();
       // Reloading after the modal dialog returns lets parties added there appear in the search
       // list.
       LoadPartyData();
