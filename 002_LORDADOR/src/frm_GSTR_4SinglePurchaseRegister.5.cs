@@ -950,6 +950,7 @@ namespace LORDADOR
             frm_PartyMaster frmPartyMaster = new frm_PartyMaster();
             frmPartyMaster.MdiParent = null;
             frmPartyMaster.ShowDialog();
+            frmPartyMaster.Dispose();
 
             // Reloads the party list after the party master closes, so a newly added party can be
             // picked at once.
