@@ -958,6 +958,7 @@ namespace LORDADOR
 						lvwParties.SelectedItems[0].BackColor = Color.White;
 					}
 					party = null;
+					partyForm.Dispose();
 					partyForm = null;
 				}
 			}
