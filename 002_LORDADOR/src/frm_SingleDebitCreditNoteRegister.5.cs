@@ -345,6 +345,7 @@ namespace LORDADOR
             frm_PartyMaster objPartyMaster = new frm_PartyMaster();
             objPartyMaster.MdiParent = null;
             objPartyMaster.ShowDialog();
+            objPartyMaster.Dispose();
             LoadNoteList();
         }
 
