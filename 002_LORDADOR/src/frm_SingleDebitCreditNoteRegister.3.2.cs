@@ -525,6 +525,7 @@ namespace LORDADOR
             frm_PartyMaster PartyMaster = new frm_PartyMaster();
             PartyMaster.MdiParent = null;
             System.Windows.Forms.DialogResult DRslt = PartyMaster.ShowDialog();
+            PartyMaster.Dispose();
             FillPartyName();
         }
 
