@@ -613,6 +613,7 @@ namespace LORDADOR
             frm_PartyMaster objPartyMaster = new frm_PartyMaster();
             objPartyMaster.getformvalues_openedfromform(null);
             DialogResult dres = objPartyMaster.ShowDialog();
+            objPartyMaster.Dispose();
             // Party data is reloaded whatever the dialog returned.
             LoadPartyData();
         }
