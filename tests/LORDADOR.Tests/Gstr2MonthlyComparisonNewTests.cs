@@ -313,5 +313,30 @@ namespace LORDADOR.Tests
                 form.Dispose();
             }
         }
+
+        // The GSTR-2B summary that the comparison's OpenBSummary opens (frm_gstr2Bsummary): a section row whose count
+        // is zero shows a blank count cell, and a double-click on it stays on the summary instead of failing.
+        [Fact]
+        public void DoubleClickOnASectionRowWithABlankCountOpensNoDetail()
+        {
+            frm_gstr2Bsummary summary = new frm_gstr2Bsummary();
+            try
+            {
+                ListView list = (ListView)typeof(frm_gstr2Bsummary).GetField("lvw_GSTR2Bsummary", Flags).GetValue(summary);
+                IntPtr created = list.Handle;
+                ListViewItem item = list.Items.Add("");
+                foreach (string cell in new[] { "1", "B2B", "", "", "", "", "", "", "1" })
+                    item.SubItems.Add(cell);
+                item.Selected = true;
+
+                typeof(frm_gstr2Bsummary).GetMethod("lvw_GSTR2Bsummary_DoubleClick", Flags).Invoke(summary, new object[] { list, EventArgs.Empty });
+
+                Assert.Empty(((ListView)typeof(frm_gstr2Bsummary).GetField("lvw_GstrDetail", Flags).GetValue(summary)).Items);
+            }
+            finally
+            {
+                summary.Dispose();
+            }
+        }
     }
 }
