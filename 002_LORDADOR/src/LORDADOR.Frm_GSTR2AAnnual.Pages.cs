@@ -1,7 +1,7 @@
-// Moved unchanged from LORDADOR.Frm_GSTR2AAnnual.cs: the page load and the captcha submission of the
-// selected records (LoadFilteredPage, ProcessCaptchaAndSubmit, SubmitSelectedRecords), so that the late-fee warning
-// of that part builds. They wait for PageCriteria, GenerateChallanAsync, RunAsyncLoad, InstanceHolder1154 and the
-// members SaveSection, ToSectionId, ResetStatus, ResetSection, IsSessionValid and FormatKey that no file declares.
+// The page load and the captcha submission of the selected records of LORDADOR.Frm_GSTR2AAnnual.cs
+// (LoadFilteredPage, ProcessCaptchaAndSubmit, SubmitSelectedRecords). They wait for PageCriteria,
+// GenerateChallanAsync, RunAsyncLoad, InstanceHolder1154 and the members SaveSection, ToSectionId, ResetStatus,
+// ResetSection, IsSessionValid and FormatKey that no file declares.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -6,8 +6,8 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's two handlers that open the API user creation (frm_APICreateUser) for the
-    /// open assessee and premise, moved here unchanged from MDIMain.5.cs and MDIMain.6.cs (whose
-    /// other handlers wait for many other forms).
+    /// open assessee and premise. The other handlers of MDIMain.5.cs and MDIMain.6.cs wait for many
+    /// other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -6,8 +6,8 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the e-way bill API login of the open assessee and
-    /// premise (Frm_ApiLoginDetail), moved here from MDIMain.6.cs (whose other handlers wait for
-    /// many other forms). No part names its menu item.
+    /// premise (Frm_ApiLoginDetail). The other handlers of MDIMain.6.cs wait for many other forms.
+    /// No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

@@ -16,7 +16,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    /// <summary>Options, help, licence, exit and blank menu handlers of the main window, moved unchanged from MDIMain.5.</summary>
+    /// <summary>Options, help, licence, exit and blank menu handlers of the main window.</summary>
     public partial class MDIMain
     {
         private void OnBlankItemOneClick(object sender, EventArgs e)

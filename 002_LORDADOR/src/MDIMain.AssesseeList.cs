@@ -7,10 +7,10 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the list of assessees to choose from (StatusBar.OpenModule)
-    /// unless the computation or GSTR-3B form of the open assessee is open, moved here unchanged from
-    /// MDIMain.4.cs, and OnStatusMenuClick and OnExitClick (StatusBar.Terminate ends the program; the
-    /// exit handler closes the main window's windows instead when an assessee and premise are open),
-    /// moved here unchanged from MDIMain.3.cs; the other handlers of both parts wait for other forms.
+    /// unless the computation or GSTR-3B form of the open assessee is open, and OnStatusMenuClick and
+    /// OnExitClick (StatusBar.Terminate ends the program; the exit handler closes the main window's
+    /// windows instead when an assessee and premise are open). The other handlers of MDIMain.4.cs and
+    /// MDIMain.3.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

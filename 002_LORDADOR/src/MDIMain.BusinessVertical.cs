@@ -7,8 +7,8 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that asks the business vertical details of the open premise
-    /// (Frm_BusinessVerticalDetails, through StatusBar.OpenPartyList), moved here unchanged from
-    /// MDIMain.4.cs, whose other handlers wait for other forms; it keeps that file's tab indentation.
+    /// (Frm_BusinessVerticalDetails, through StatusBar.OpenPartyList). The other handlers of
+    /// MDIMain.4.cs wait for other forms; this part keeps that file's tab indentation.
     /// </summary>
     public partial class MDIMain
     {

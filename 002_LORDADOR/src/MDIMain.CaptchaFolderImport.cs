@@ -5,8 +5,8 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's two captcha folder import handlers, which open the portal captcha dialog
-    /// (frmcaptcha1) for a chosen folder and a return type, moved here unchanged from MDIMain.8.cs,
-    /// whose other handlers wait for other members.
+    /// (frmcaptcha1) for a chosen folder and a return type. The other handlers of MDIMain.8.cs wait
+    /// for other members.
     /// </summary>
     public partial class MDIMain
     {

@@ -5,10 +5,10 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
 	/// <summary>
-	/// The main window's two user handlers, moved here unchanged from MDIMain.4.cs, whose other handlers
-	/// wait for other forms: the user of a type (StatusBar.OpenUserSwitch: Frm_CreateUser for a user type
-	/// and user id) and, for one user type, the user management (StatusBar.OpenUserManagement). The part
-	/// waits for Frm_CreateUser.
+	/// The main window's two user handlers (the other handlers of MDIMain.4.cs wait for other forms):
+	/// the user of a type (StatusBar.OpenUserSwitch: Frm_CreateUser for a user type and user id) and,
+	/// for one user type, the user management (StatusBar.OpenUserManagement). The part waits for
+	/// Frm_CreateUser.
 	/// </summary>
 	public partial class MDIMain
 	{

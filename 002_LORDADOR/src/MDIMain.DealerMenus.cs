@@ -14,7 +14,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    /// <summary>The menus that the main window shows for each kind of dealer, moved unchanged from MDIMain.3.</summary>
+    /// <summary>The menus that the main window shows for each kind of dealer.</summary>
     public partial class MDIMain
     {
         private void OnPlaceholderClick(object a, EventArgs eventArgs)

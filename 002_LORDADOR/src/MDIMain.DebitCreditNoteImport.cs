@@ -6,8 +6,8 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's two debit/credit note file imports, which hand the chosen file to the
-    /// purchase note form (frm_GST2DebitCreditNotePurchase), moved here unchanged from MDIMain.7.cs,
-    /// whose other handlers wait for other members.
+    /// purchase note form (frm_GST2DebitCreditNotePurchase). The other handlers of MDIMain.7.cs wait
+    /// for other members.
     /// </summary>
     public partial class MDIMain
     {

@@ -5,8 +5,7 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the deletion of staged data (frm_DeleteStaging), moved here
-    /// unchanged from MDIMain.6.cs.
+    /// The main window's handler that opens the deletion of staged data (frm_DeleteStaging).
     /// </summary>
     public partial class MDIMain
     {

@@ -7,8 +7,7 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that starts the diagnostics program, moved here unchanged from
-    /// MDIMain.4.cs.
+    /// The main window's handler that starts the diagnostics program.
     /// </summary>
     public partial class MDIMain
     {

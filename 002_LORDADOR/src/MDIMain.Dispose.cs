@@ -8,7 +8,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    /// <summary>The main window's Dispose, moved unchanged from MDIMain.9.</summary>
+    /// <summary>The main window's Dispose.</summary>
     public partial class MDIMain
     {
         protected override void Dispose(bool disposing)

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the e-mail designer (Frm_EmailDesigner), moved here
-    /// unchanged from MDIMain.8.cs, whose other handlers wait for other forms.
+    /// The main window's handler that opens the e-mail designer (Frm_EmailDesigner). The other
+    /// handlers of MDIMain.8.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -7,7 +7,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the e-way bill generation (Frm_GenerateEwayBill) of the open
-    /// period, moved here unchanged from MDIMain.6.cs, whose other handlers wait for other forms.
+    /// period. The other handlers of MDIMain.6.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -8,8 +8,8 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the single e-way bill entry (frmewaybill_single, through
-    /// StatusBar.GenerateEwayResponse) of the open period, moved here unchanged from MDIMain.6.cs, whose
-    /// other handlers wait for other forms.
+    /// StatusBar.GenerateEwayResponse) of the open period. The other handlers of MDIMain.6.cs wait for
+    /// other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -6,8 +6,8 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the e-way bill report (frm_ewayreport) of the open period,
-    /// moved here unchanged from MDIMain.6.cs, whose other handlers wait for other forms.
+    /// The main window's handler that opens the e-way bill report (frm_ewayreport) of the open period.
+    /// The other handlers of MDIMain.6.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -5,8 +5,8 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that saves the export file where the user chooses, moved here
-    /// unchanged from MDIMain.5.cs (whose other handlers wait for many other forms).
+    /// The main window's handler that saves the export file where the user chooses. The other handlers
+    /// of MDIMain.5.cs wait for many other forms.
     /// </summary>
     public partial class MDIMain
     {

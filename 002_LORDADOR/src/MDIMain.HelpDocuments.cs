@@ -10,7 +10,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    /// <summary>The bundled help documents, the default dialog and the reserved menu handlers of the main window, moved unchanged from MDIMain.7.</summary>
+    /// <summary>The bundled help documents, the default dialog and the reserved menu handlers of the main window.</summary>
     public partial class MDIMain
     {
         void ReservedAction1(object a, EventArgs b) {

@@ -6,7 +6,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    /// <summary>About, licence, help, API contact and view refresh handlers of the main window, moved unchanged from MDIMain.6.</summary>
+    /// <summary>About, licence, help, API contact and view refresh handlers of the main window.</summary>
     public partial class MDIMain
     {
         private void HandleBlankAction1(object a, EventArgs b)

@@ -7,8 +7,8 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's summary handler, which opens the summary of the open period's invalid data
-    /// (Frm_InvalidDataSummary, through StatusBar.OpenSummary), moved here unchanged from
-    /// MDIMain.4.cs, whose other handlers wait for other forms.
+    /// (Frm_InvalidDataSummary, through StatusBar.OpenSummary). The other handlers of MDIMain.4.cs
+    /// wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -5,8 +5,8 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's six ISD handlers, moved here unchanged from MDIMain.7.cs, whose other handlers
-    /// wait for other forms: with a premise and assessee open, each opens the manual ISD distribution
+    /// The main window's six ISD handlers (the other handlers of MDIMain.7.cs wait for other forms):
+    /// with a premise and assessee open, each opens the manual ISD distribution
     /// (Frm_ISDDistributionManual, through StatusBar.ShowIsdDocuments) of the open period for its
     /// eligibility value and document type; otherwise the shared fallback runs. The part waits for
     /// Frm_ISDDistributionManual.

@@ -6,8 +6,8 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the ITC report of the open period (frm_ITC_Report),
-    /// moved here from MDIMain.6.cs (whose other handlers wait for other forms). No part names its menu item.
+    /// The main window's handler that opens the ITC report of the open period (frm_ITC_Report).
+    /// The other handlers of MDIMain.6.cs wait for other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

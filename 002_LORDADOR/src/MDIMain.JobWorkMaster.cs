@@ -4,8 +4,8 @@ namespace LORDADOR
 {
   /// <summary>
   /// The main window's handler that brings up the ITC-04 job work master (Frm_JobWorkMaster, through
-  /// StatusBar.bbkh) of the open premise for a chosen month, moved here unchanged from MDIMain.8.cs,
-  /// whose other handlers wait for other members.
+  /// StatusBar.bbkh) of the open premise for a chosen month. The other handlers of MDIMain.8.cs wait
+  /// for other members.
   /// </summary>
   public partial class MDIMain
   {

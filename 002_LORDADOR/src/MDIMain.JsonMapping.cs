@@ -4,9 +4,8 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the JSON mapping (Frm_JsonMapping) in the main window,
-    /// moved here from MDIMain.7.cs (whose other handlers wait for many other forms). No part names
-    /// its menu item.
+    /// The main window's handler that opens the JSON mapping (Frm_JsonMapping) in the main window.
+    /// The other handlers of MDIMain.7.cs wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

@@ -5,8 +5,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the mail accounts of the premises' GSTINs
-    /// (frm_GstnMailDetails), moved here unchanged from MDIMain.8.cs, whose other handlers wait for
-    /// other forms.
+    /// (frm_GstnMailDetails). The other handlers of MDIMain.8.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

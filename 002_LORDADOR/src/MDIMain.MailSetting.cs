@@ -5,8 +5,8 @@ using LORDADOR.Forms.Utility_Form;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the mail settings of the open premise, moved here from
-    /// MDIMain.8.cs (whose other handlers wait for many other forms). No part names its menu item.
+    /// The main window's handler that opens the mail settings of the open premise. The other handlers
+    /// of MDIMain.8.cs wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

@@ -5,8 +5,8 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the bulk update of the party master
-    /// (Frm_PartyMasterBulkUpdate) for the open assessee and premise, moved here unchanged from
-    /// MDIMain.8.cs, whose other handlers wait for other forms.
+    /// (Frm_PartyMasterBulkUpdate) for the open assessee and premise. The other handlers of
+    /// MDIMain.8.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

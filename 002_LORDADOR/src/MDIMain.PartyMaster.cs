@@ -8,8 +8,8 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the party master of the configured party master type
-    /// (frm_PartyMaster or frm_PartyWithUnit) for the open assessee and premise, moved here unchanged
-    /// from MDIMain.7.cs, whose other handlers wait for other forms.
+    /// (frm_PartyMaster or frm_PartyWithUnit) for the open assessee and premise. The other handlers
+    /// of MDIMain.7.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -8,7 +8,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's two handlers that start the program beside it in the application folder (or
-    /// say that it is missing), moved here unchanged from MDIMain.4.cs.
+    /// say that it is missing).
     /// </summary>
     public partial class MDIMain
     {

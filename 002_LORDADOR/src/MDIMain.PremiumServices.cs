@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the premium user services, moved here from MDIMain.8.cs
-    /// (whose other handlers wait for many other forms). No part names its menu item.
+    /// The main window's handler that opens the premium user services. The other handlers of
+    /// MDIMain.8.cs wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {
