@@ -6,8 +6,8 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that brings up the rate-wise report (frm_ratewiseReport) of the open
-    /// assessee and premise, moved here unchanged from MDIMain.7.cs, whose other handlers wait for other
-    /// members. It waits for that form.
+    /// assessee and premise. The other handlers of MDIMain.7.cs wait for other members. It waits for
+    /// that form.
     /// </summary>
     public partial class MDIMain
     {

@@ -4,8 +4,8 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the report of the open period exported to Excel (frm_ReportExcel),
-    /// moved here from MDIMain.7.cs (whose other handlers wait for many other forms). No part names its menu item.
+    /// The main window's handler that opens the report of the open period exported to Excel (frm_ReportExcel).
+    /// The other handlers of MDIMain.7.cs wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

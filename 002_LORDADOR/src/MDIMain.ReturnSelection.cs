@@ -7,8 +7,8 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the return selection, moved here from MDIMain.6.cs
-    /// (whose other handlers wait for many other forms). No part names its menu item.
+    /// The main window's handler that opens the return selection. The other handlers of MDIMain.6.cs
+    /// wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

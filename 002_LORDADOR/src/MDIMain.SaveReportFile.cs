@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handlers that save a report's template file under its name (SaveReportFile),
-    /// moved here unchanged from MDIMain.8.cs (whose other handlers wait for many other forms).
+    /// The main window's handlers that save a report's template file under its name (SaveReportFile).
+    /// The other handlers of MDIMain.8.cs wait for many other forms.
     /// </summary>
     public partial class MDIMain
     {

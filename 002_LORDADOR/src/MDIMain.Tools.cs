@@ -11,7 +11,7 @@ using Singletons;
 using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
-    /// <summary>Support, repair, maintenance, update and sync handlers of the main window and its reserved menu items, moved unchanged from MDIMain.4.</summary>
+    /// <summary>Support, repair, maintenance, update and sync handlers of the main window and its reserved menu items.</summary>
     public partial class MDIMain
     {
 		/// <summary>

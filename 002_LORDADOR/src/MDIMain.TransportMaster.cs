@@ -6,8 +6,8 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the transporter master (frm_TransportMastMulti),
-    /// moved here from MDIMain.7.cs (whose other handlers wait for many other forms). No part names its menu item.
+    /// The main window's handler that opens the transporter master (frm_TransportMastMulti).
+    /// The other handlers of MDIMain.7.cs wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

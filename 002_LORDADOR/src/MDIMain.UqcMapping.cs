@@ -5,8 +5,8 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the unit (UQC) mapping master, moved here from MDIMain.5.cs
-    /// (whose other handlers wait for many other forms). No part names its menu item.
+    /// The main window's handler that opens the unit (UQC) mapping master. The other handlers of
+    /// MDIMain.5.cs wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

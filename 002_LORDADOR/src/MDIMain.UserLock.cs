@@ -3,10 +3,9 @@ using System;
 namespace LORDADOR
 {
   /// <summary>
-  /// The main window's two lock handlers, moved here unchanged from MDIMain.8.cs, whose other handlers
-  /// wait for other members: the lock settings of the open month (frm_UserUnLockSettingMaster, through
-  /// StatusBar.bbnn) and the logged-in user's locks of the open premise (frm_UserLockSettingMaster,
-  /// through StatusBar.bbnm).
+  /// The main window's two lock handlers (the other handlers of MDIMain.8.cs wait for other members):
+  /// the lock settings of the open month (frm_UserUnLockSettingMaster, through StatusBar.bbnn) and the
+  /// logged-in user's locks of the open premise (frm_UserLockSettingMaster, through StatusBar.bbnm).
   /// </summary>
   public partial class MDIMain
   {

@@ -5,9 +5,8 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The user management handler of the main menu (moved here from MDIMain.6.cs, whose other
-    /// handlers wait for many other forms): its item under the user management menu opens
-    /// Frm_UserManagement.
+    /// The user management handler of the main menu (the other handlers of MDIMain.6.cs wait for many
+    /// other forms): its item under the user management menu opens Frm_UserManagement.
     /// </summary>
     public partial class MDIMain
     {

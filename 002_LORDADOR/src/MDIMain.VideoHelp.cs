@@ -5,8 +5,8 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the video help list, moved here from MDIMain.5.cs
-    /// (whose other handlers wait for many other forms). No part names its menu item.
+    /// The main window's handler that opens the video help list. The other handlers of MDIMain.5.cs
+    /// wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

@@ -25,7 +25,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    /// <summary>Window position and GSTR-2 menu handlers of the main window, moved unchanged from MDIMain.8.</summary>
+    /// <summary>Window position and GSTR-2 menu handlers of the main window.</summary>
     public partial class MDIMain
     {
     private void OnEmptyHandlerA (object a, EventArgs e)

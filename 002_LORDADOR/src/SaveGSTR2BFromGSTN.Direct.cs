@@ -1,4 +1,4 @@
-// Split off from SaveGSTR2BFromGSTN.cs as they stand: the steps that wait. The direct portal login
+// The steps of SaveGSTR2BFromGSTN that wait. The direct portal login
 // (ImportDirectGSTR2B_DATA, GetGSTR2BDATA with the portal session) reads web pages whose addresses are hidden strings
 // through GstnSaveFunction.GetAPIGSTR2BData/OTPRequestFunction, GlobalVariable.OpenObjGenSession/InsertApiErrorLog and
 // ArthaCommanMethod.GetAppPassword, which no file holds; the details save (DetailsSaver.SaveGSTR2BDetails), the key

@@ -1,6 +1,6 @@
 // The pieces SaveGSTR2BFromGSTN calls that no file holds, each written from its calls and from the
 // twin steps of Frm_Gstr2BReportShow.RunSelectedPeriods (create the option form, set ShowGroup, SendOption,
-// ShowDialog). The steps that read through what no file holds are split off to SaveGSTR2BFromGSTN.Direct.cs,
+// ShowDialog). The steps that read through what no file holds are in SaveGSTR2BFromGSTN.Direct.cs,
 // which waits; while it waits, a call to such a step does nothing.
 using System.Collections;
 using System.Data;

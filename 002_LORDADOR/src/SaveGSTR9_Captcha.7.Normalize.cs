@@ -4,8 +4,8 @@ namespace LORDADOR
 {
     public partial class SaveGSTR9_Captcha
     {
-        // Moved unchanged out of SaveGSTR9_Captcha.7 (whose portal calls still wait): the reply-text
-        // normaliser that .4's section saves call.
+        // The reply-text normaliser that .4's section saves call (the portal calls of SaveGSTR9_Captcha.7
+        // wait).
         /// <summary>
         /// A null or empty input is returned unchanged. Otherwise every "RET11105" becomes
         /// "RET00101", and a duplicate-submission message is reported as "Save Successfully".

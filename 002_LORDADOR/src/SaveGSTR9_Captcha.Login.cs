@@ -5,8 +5,8 @@ namespace LORDADOR
 {
     public partial class SaveGSTR9_Captcha
     {
-        // Moved unchanged out of SaveGSTR9_Captcha.cs (whose download steps still wait): the class's
-        // fields, its constructor and the portal login CatpchaLogin, which build as they stand.
+        // The class's fields, its constructor and the portal login CatpchaLogin (the download steps of
+        // SaveGSTR9_Captcha.cs wait).
         GSTR1Download gstrDownload;
         ArrayList paraList;
         long RequestTicks, ResponseTicks;

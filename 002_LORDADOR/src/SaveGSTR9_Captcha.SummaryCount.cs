@@ -4,8 +4,8 @@ namespace LORDADOR
 {
     public partial class SaveGSTR9_Captcha
     {
-        // Moved unchanged out of SaveGSTR9_Captcha.12 (whose portal calls still wait): the
-        // summary-count classes that .13, .17 and Data_SummaryCount.Fields.More read.
+        // The summary-count classes that .13, .17 and Data_SummaryCount.Fields.More read (the portal calls
+        // of SaveGSTR9_Captcha.12 wait).
         /// <summary>
         /// Property names follow the portal's JSON keys, so renaming one breaks the mapping.
         /// </summary>
@@ -32,7 +32,7 @@ namespace LORDADOR
             public string gstin { get; set; }
             public string ret_period { get; set; }
         }
-        // Moved unchanged out of PRIVAVAN/SaveGSTR9_Captcha.2 (which still waits): .17 reads it.
+        // .17 reads it.
         /// <summary>
         /// Counts for one section of the item-code summary. No relation between the three counts is
         /// enforced here.
@@ -103,7 +103,7 @@ namespace LORDADOR
             }
         }
 
-        // Moved unchanged out of PRIVAVAN/SaveGSTR9_Captcha.2: the fields that .14 wraps.
+        // The fields that .14 wraps.
         public partial class ProcessedInvoice_HSN
         {
             /// <summary>

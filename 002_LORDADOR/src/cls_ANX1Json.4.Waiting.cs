@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 
-// The ClassCommon.AutoTaxAnalysis call of cls_ANX1Json.4.cs (ExportPartywiseInvoices), moved here unchanged so
-// that the rest of that part builds. No file holds ClassCommon or AutoTaxAnalysis under any name; its result is
-// not used and no readable caller shows what it does with the two lists, so it is not written and this part waits.
+// The ClassCommon.AutoTaxAnalysis call of cls_ANX1Json.4.cs (ExportPartywiseInvoices). No file holds
+// ClassCommon or AutoTaxAnalysis under any name; its result is not used and no readable caller shows what it
+// does with the two lists, so it is not written and this part waits.
 namespace LORDADOR
 {
     public partial class cls_ANX1Json

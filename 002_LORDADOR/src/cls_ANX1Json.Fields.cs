@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 namespace LORDADOR
 {
-    // The builder's fields, constructors and properties, moved unchanged from cls_ANX1Json.cs so that the
-    // section parts that use them build while the main part waits.
+    // The builder's fields, constructors and properties, which the section parts use; the main part,
+    // cls_ANX1Json.cs, waits.
     public partial class cls_ANX1Json
     {
         private string premiseGstin;

@@ -1,8 +1,8 @@
-// Split off from frmReturnSummaryNew.7.cs to wait (moved unchanged): the GSTR-9 table 6O summary, the joined
+// The parts of frmReturnSummaryNew.7.cs that wait: the GSTR-9 table 6O summary, the joined
 // and categorised purchase summaries, the e-invoice dialog, the Proceed and View Summary handlers' bodies and the return
 // submission. They wait for ClassEInvoiceApplicable, frm_Gstr1GetSummary, GetInstance, EInvoiceApplicable, MessageString,
 // MasterHelps and ToStringIfNullOrEmpty (no file holds them), and for TaxRate, which PartywisePurchageSummary holds as
-// text where the rows give a decimal. The HSN summary's selected-rows total stays in frmReturnSummaryNew.7.cs.
+// text where the rows give a decimal. The HSN summary's selected-rows total is in frmReturnSummaryNew.7.cs.
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;

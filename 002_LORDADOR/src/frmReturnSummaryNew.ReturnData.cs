@@ -7,10 +7,10 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // Split off from frmReturnSummaryNew.cs to wait (moved unchanged): the reads that call what no file holds
+    // The reads of frmReturnSummaryNew that wait, as they call what no file holds
     // (Token1433, SingletonHolder23310, InstanceHolder02113, SlotPolicy, BuildReturnSummary). FetchPartyData in
-    // frmReturnSummaryNew.cs gets its result through FetchPartyDataWaiting; LoadReturnData is a partial void until
-    // this part builds.
+    // frmReturnSummaryNew.cs gets its result through FetchPartyDataWaiting; LoadReturnData is a partial void while
+    // this part is not built.
     public partial class FrmReturnSummaryNew : System.Windows.Forms.Form
     {
         /// <summary>

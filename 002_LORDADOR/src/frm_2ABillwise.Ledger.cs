@@ -3,8 +3,8 @@ using Microsoft.VisualBasic;
 
 namespace LORDADOR
 {
-    // Split off unchanged from frm_2ABillwise.cs and .Designer.cs: the "Selected Only" menu opens the
-    // party ledger through StatusBar.ShowPartyLedger, which no file holds. Waits for it.
+    // The "Selected Only" menu of frm_2ABillwise opens the party ledger through StatusBar.ShowPartyLedger,
+    // which no file holds. Waits for it.
     public partial class frm_2ABillwise
     {
         partial void JoinLedgerHandlers()

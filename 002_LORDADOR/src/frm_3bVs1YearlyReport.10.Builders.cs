@@ -14,7 +14,7 @@ using Newtonsoft.Json;
 using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
-    // BuildB2bReports and BuildB2clReports, moved unchanged from .10 with .10's usings: they wait
+    // BuildB2bReports and BuildB2clReports of .10, with .10's usings: they wait
     // for the B2B and B2CL invoice names that no file holds (IsValidToUse, getValidcheck, the invoice rows'
     // PrimaryTaxableValue / PrimaryIgst / PrimaryCess, Type_of_Invoice, invtype, the amounts' opd and the
     // items' Cess and taxval). Nothing calls either of them.

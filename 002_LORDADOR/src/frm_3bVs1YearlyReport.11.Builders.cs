@@ -14,7 +14,7 @@ using LORDADOR.selvinex;
 using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
-    // BuildB2clSummaries and BuildB2csSummaries, moved unchanged from .11 with .11's usings: they
+    // BuildB2clSummaries and BuildB2csSummaries of .11, with .11's usings: they
     // wait for the B2CL and B2CS names that no file holds (inv_num, inv_dt, srctin, the items' txval and iamt,
     // Utils.GetCorrectDate, the invoice row's PlaceOfSupply, InvoiceNumber, InvCGST, InvSGST, InvCess and the
     // report row's Cess) and for rGSTR1Total.data (the loaders keep the stored GSTR-1 data itself in

@@ -10,7 +10,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // ProcessPeriods, moved unchanged from .12 with .12's usings: it fetches a failed month through
+    // ProcessPeriods of .12, with .12's usings: it fetches a failed month through
     // FetchReturnStatus (.24.Portal, waiting for the portal reads that no file holds), which returns bool. Its
     // only caller, ProcessPendingReturns (.15.Wait), waits too.
     public partial class frm_3bVs1YearlyReport : Form

@@ -11,7 +11,7 @@ using Singletons;
 using LORDADOR.selvinex;
 
 namespace LORDADOR
-    // BuildCdnrReports, moved unchanged from .13 with .13's usings: its note rules DateValidateCDNR and
+    // BuildCdnrReports of .13, with .13's usings: its note rules DateValidateCDNR and
     // DateValidateCDNRDebit stand in no file, and the invoice row's note names (Narration, SupplierGSTIN, NoteType,
     // PlaceOfSupply, ReverseCharge, BillNo, DocDate) are not pinned to its fields. No file calls it.
 {

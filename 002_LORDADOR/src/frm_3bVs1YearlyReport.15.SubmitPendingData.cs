@@ -14,10 +14,10 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // ProcessPendingReturns, CheckPendingData and SubmitPendingData, moved unchanged from .15 with its
+    // ProcessPendingReturns, CheckPendingData and SubmitPendingData of .15, with its
     // usings: ProcessPendingReturns waits for objApp (the splash screen) and LoadReportData3, CheckPendingData for the
     // old version's section checks (ProcessB2bInvoices ... in .16, which waits), SubmitPendingData for fifteen
-    // Singletons holders that nothing pins. QueueGstr3bItems stays in .15 and builds.
+    // Singletons holders that nothing pins. QueueGstr3bItems is in .15 and builds.
     public partial class frm_3bVs1YearlyReport : Form
     {
         #region autodownload

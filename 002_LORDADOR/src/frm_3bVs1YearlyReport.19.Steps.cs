@@ -14,7 +14,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    // The login, upload, report-view and option steps and ProcessAPIData, moved unchanged from .19
+    // The login, upload, report-view and option steps and ProcessAPIData of .19,
     // with .19's usings: they wait for frmGstnLogin, the report views and the step list's loaders that no part
     // holds (ProcessGstr1Rows, LoadB2clTotals, LoadReportData3 ...). Three lines point at the names
     // that the form holds: the invoice-wise report's opener is its SendOption (assessee, premise, year, month, the two

@@ -5,7 +5,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // SaveLogEntry and AppendLogEntry, moved unchanged from .24 (whose portal steps wait): the period walks
+    // SaveLogEntry and AppendLogEntry (the portal steps of .24 wait): the period walks
     // of .20-.24 log through them.
     public partial class frm_3bVs1YearlyReport : Form
     {

@@ -15,8 +15,8 @@ using LORDADOR.selvinex;
 using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
-    // ImportRecords, FetchReturnStatus, FetchCdnReturn, CheckFilingEligibility and LogYearlyRecords, moved unchanged
-    // from .24 with .24's usings: they wait for the portal reads that no file holds
+    // ImportRecords, FetchReturnStatus, FetchCdnReturn, CheckFilingEligibility and LogYearlyRecords of .24,
+    // with .24's usings: they wait for the portal reads that no file holds
     // (WGSTR1Api.CommnWebtelAPI, ClsAPIHelper.GetReturnStatus / GetGSTR1Summary / GetGSTR2ACdn) and for result
     // and report names that no class has (sta, sek, ITC_elg, error_report; the log row's Status, EntryDate ...).
     public partial class frm_3bVs1YearlyReport : Form

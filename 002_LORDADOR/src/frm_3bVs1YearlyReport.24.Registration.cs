@@ -7,7 +7,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // LoadRegistrationDate, moved unchanged from .24 (its other steps wait for the portal status
+    // LoadRegistrationDate (the other steps of .24 wait for the portal status
     // reads): the form's Shown handler (.3.Shown) asks it for the registration date before it processes anything.
     public partial class frm_3bVs1YearlyReport : Form
     {

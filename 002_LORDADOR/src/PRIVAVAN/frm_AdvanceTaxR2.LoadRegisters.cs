@@ -8,11 +8,10 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// frm_AdvanceTaxR2.LoadRegisters, moved here unchanged from PRIVAVAN/frm_AdvanceTaxR2.cs: it reads
-    /// the stored procedure's table tblDataTextFormat (State_Name, GSTIN and the three tax rates)
-    /// through GSTDAL.GST_AdvanceTaxR2_DAL.StoreProc_Advance_Tax_GetEntity, and the registers'
-    /// StateNumber and GrossAdvanceReceived; no file holds that procedure, its data or those members.
-    /// Only the waiting register save (.8.Save) calls it.
+    /// frm_AdvanceTaxR2.LoadRegisters reads the stored procedure's table tblDataTextFormat (State_Name,
+    /// GSTIN and the three tax rates) through GSTDAL.GST_AdvanceTaxR2_DAL.StoreProc_Advance_Tax_GetEntity,
+    /// and the registers' StateNumber and GrossAdvanceReceived; no file holds that procedure, its data or
+    /// those members. Only the waiting register save (.8.Save) calls it.
     /// </summary>
     public partial class frm_AdvanceTaxR2
     {

@@ -1,5 +1,4 @@
-// Members of frm_UnRegisteredDealerPurchase.PurchaseSummaryProjections moved here unchanged from
-// PRIVAVAN/frm_UnRegisteredDealerPurchase.cs, so that the rest of that class builds. They wait for
+// Members of frm_UnRegisteredDealerPurchase.PurchaseSummaryProjections that wait. They wait for
 // helpers that no file holds (SummaryRateReader, SingletonHolder38312, SummaryFieldReader1-5,
 // SummaryFieldWriter1-6, SummaryRateWriter, MapPolicy, InstanceHost035 ...) and for members that
 // existing helpers lack (InstanceHolder710.Exceeds, SelfHolder067.Get ...).

@@ -1,5 +1,5 @@
-// Steps of SaleSummaryBuilder moved here unchanged from their parts, so that the rest of each part
-// builds; each waits here for a reader that no file holds (see the README). This file stays Waiting.
+// Steps of SaleSummaryBuilder that wait, each for a reader that no file holds (see the README). This file
+// stays Waiting.
 using LORDADOR;
 
 namespace Singletons

@@ -1,5 +1,5 @@
-// The bodies of StatusBar.OpenAdvanceReceipt, moved unchanged out of StatusBar.PartywiseDetail.OpenSaleInvoice.cs: each opens Frm_SingleAdvanceTaxR2, which still waits.
-// The public opener stays in StatusBar.PartywiseDetail.OpenSaleInvoice.cs and runs its body once this part builds; until then it does nothing.
+// The bodies of StatusBar.OpenAdvanceReceipt: each opens Frm_SingleAdvanceTaxR2, which waits.
+// The public opener in StatusBar.PartywiseDetail.OpenSaleInvoice.cs runs its body only when this part is built; otherwise it does nothing.
 using LORDADOR;
 
 namespace Singletons

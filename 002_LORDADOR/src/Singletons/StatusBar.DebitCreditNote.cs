@@ -1,5 +1,5 @@
-// The bodies of StatusBar.OpenNote(month, open type, note, editable), moved unchanged out of StatusBar.Members.OpenSaleAmendment.cs: each opens frm_SingleDebitCreditNoteRegister, which still waits.
-// The public opener stays in StatusBar.Members.OpenSaleAmendment.cs and runs its body once this part builds; until then it does nothing.
+// The bodies of StatusBar.OpenNote(month, open type, note, editable): each opens frm_SingleDebitCreditNoteRegister, which waits.
+// The public opener in StatusBar.Members.OpenSaleAmendment.cs runs its body only when this part is built; otherwise it does nothing.
 namespace Singletons
 {
     internal sealed partial class StatusBar

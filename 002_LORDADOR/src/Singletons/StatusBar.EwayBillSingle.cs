@@ -1,5 +1,5 @@
-// The bodies of StatusBar.OpenSaleEntry, moved unchanged out of StatusBar.PartywiseDetail.OpenSaleInvoice.cs: each opens frmewaybill_single.
-// The public opener stays in StatusBar.PartywiseDetail.OpenSaleInvoice.cs and runs this body.
+// The bodies of StatusBar.OpenSaleEntry: each opens frmewaybill_single.
+// The public opener in StatusBar.PartywiseDetail.OpenSaleInvoice.cs runs this body.
 using LORDADOR;
 
 namespace Singletons

@@ -1,5 +1,5 @@
-// The bodies of StatusBar.OpenAdvance (seven values), moved unchanged out of StatusBar.Members.OpenAdvance.cs: each opens frm_SingleAdvanceTax, which still waits.
-// The public opener stays in StatusBar.Members.OpenAdvance.cs and runs its body once this part builds; until then it does nothing.
+// The bodies of StatusBar.OpenAdvance (seven values): each opens frm_SingleAdvanceTax, which waits.
+// The public opener in StatusBar.Members.OpenAdvance.cs runs its body only when this part is built; otherwise it does nothing.
 namespace Singletons
 {
     internal sealed partial class StatusBar
