@@ -1,6 +1,6 @@
-// Moved unchanged from frm_3bVs1YearlyReport.4.cs: the report's second open (SendOptionNew) and the
-// loads it runs (LoadReportData2, LoadKeyLists, ProcessRecords), so that the data set read of that part builds.
-// They wait for ScaleModule, GlobalClpdb, GSTR1ResultAPI, Data_Set, submit_auth and the form fields blyh, blyi, blyv.
+// The report's second open (SendOptionNew) of frm_3bVs1YearlyReport.4.cs and the loads it runs
+// (LoadReportData2, LoadKeyLists, ProcessRecords). They wait for ScaleModule, GlobalClpdb, GSTR1ResultAPI,
+// Data_Set, submit_auth and the form fields blyh, blyi, blyv.
 #pragma warning disable 0618, 0612
 using GSTBLL;
 using GSTEntity;

@@ -13,7 +13,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // BuildCdnrRows, moved unchanged from .5 with .5's usings: it waits for IsAmendmentNoteIncluded
+    // BuildCdnrRows of .5, with .5's usings: it waits for IsAmendmentNoteIncluded
     // and CdnrAmendmentFilter (the rule that picks the amended notes, which no file states) and for the invoice
     // row's document names.
     public partial class frm_3bVs1YearlyReport : Form

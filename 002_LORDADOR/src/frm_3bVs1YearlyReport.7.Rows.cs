@@ -12,7 +12,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // BuildAmendedRows and BuildExportRows, moved unchanged from .7 with .7's usings: they wait for
+    // BuildAmendedRows and BuildExportRows of .7, with .7's usings: they wait for
     // the item selectors of DelegateCache (the waiting .26 holds them under other names), the amended export's
     // filter and names, and IsExportInvoiceIncluded, the rule that no file states.
     public partial class frm_3bVs1YearlyReport : Form

@@ -3,8 +3,8 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // AddPendingJson (moved unchanged from .15) and ShouldProcessPeriod (moved unchanged from .8), which
-    // wait: the period walks of .12 and .17 queue and bound their months through them.
+    // AddPendingJson (of .15) and ShouldProcessPeriod (of .8), which wait: the period walks of .12 and .17
+    // queue and bound their months through them.
     public partial class frm_3bVs1YearlyReport : Form
     {
         /// <summary>

@@ -8,7 +8,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // SubmitPendingReturns, CheckPendingData and ReconcileGstr3b, moved unchanged from .12 (which waits):
+    // SubmitPendingReturns, CheckPendingData and ReconcileGstr3b of .12 (which waits):
     // APIUtility's yearly download (.36.Gstr3bYearly, .37, .38, .39.Yearly) ends in CheckPendingData.
     public partial class frm_3bVs1YearlyReportnew : Form
     {

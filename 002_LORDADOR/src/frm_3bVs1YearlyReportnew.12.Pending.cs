@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // AddPendingReturn, moved unchanged from .12 (which waits): .11, .13 and .14 queue their periods through it.
+    // AddPendingReturn of .12 (which waits): .11, .13 and .14 queue their periods through it.
     public partial class frm_3bVs1YearlyReportnew : Form
     {
         /// <summary>

@@ -1,6 +1,5 @@
-// Moved unchanged from frm_3bVs1YearlyReportnew.2.cs: the yearly sheet fill FillYearlyReport, so that
-// the row sum step of that part builds. It waits for ReportContext, RowCursor, AmountSelectors and the form
-// fields bmax and bmbe.
+// The yearly sheet fill FillYearlyReport of frm_3bVs1YearlyReportnew.2.cs. It waits for ReportContext,
+// RowCursor, AmountSelectors and the form fields bmax and bmbe.
 namespace LORDADOR
 {
     using Singletons;

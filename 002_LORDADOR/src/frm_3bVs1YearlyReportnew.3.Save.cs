@@ -7,7 +7,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-	// OnMinimizeClick and OnSaveClick, moved unchanged from .3.Steps with its usings: both go on to
+	// OnMinimizeClick and OnSaveClick of .3.Steps, with its usings: both go on to
 	// StartDataSync (.12, which waits), and OnMinimizeClick to LoadRegistrationDate (3b_vs_1_YearlyReport_new.Designer_copy.Portal,
 	// which waits for the Dordavia classes). While this part waits, the two buttons do nothing.
 	public partial class frm_3bVs1YearlyReportnew : System.Windows.Forms.Form

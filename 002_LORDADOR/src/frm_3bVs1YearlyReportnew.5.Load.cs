@@ -12,7 +12,7 @@ using Newtonsoft.Json;
 
 namespace LORDADOR
 {
-    // LoadAdvanceRecords, LoadTaxPaidRecords, LoadExportRecords and LoadSummaryOutwardRecords, moved unchanged from .5
+    // LoadAdvanceRecords, LoadTaxPaidRecords, LoadExportRecords and LoadSummaryOutwardRecords of .5,
     // with .5's usings: they read the stored returns through CommnFunctions, Common.ToDataTable /
     // CheckStr and GStDALC.ErrorInSaveDocDetails, which no file holds. Their only caller, StartDataSync (.12), waits too.
     public partial class frm_3bVs1YearlyReportnew : Form

@@ -13,7 +13,7 @@ using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // LoadGstr1Returns, LoadGstr1PreviousReturns and LoadGstr3bReturns, moved unchanged from .6 with .6's
+    // LoadGstr1Returns, LoadGstr1PreviousReturns and LoadGstr3bReturns of .6, with .6's
     // usings: they read the stored returns through gGen, objGen, mgL1, origId and hashKey, which no file holds. Their
     // only caller, StartDataSync (.12), waits too.
     public partial class frm_3bVs1YearlyReportnew : Form

@@ -12,7 +12,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // LoadB2csCurrent, LoadB2csPrevious, LoadB2csAmended and AddB2csRows, moved unchanged from .9 with .9's
+    // LoadB2csCurrent, LoadB2csPrevious, LoadB2csAmended and AddB2csRows of .9, with .9's
     // usings: the loaders read the stored credentials through SQLDBUtil and TokenLogic, and AddB2csRows rounds its
     // totals through Compute; no file holds any of them. The loaders' only caller, StartDataSync (.12), waits too.
     public partial class frm_3bVs1YearlyReportnew : Form

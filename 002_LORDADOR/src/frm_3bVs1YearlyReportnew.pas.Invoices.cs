@@ -11,7 +11,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-  // ProcessInvoices, moved unchanged from .pas with .pas's usings: it waits for SubmitYearlyReturn
+  // ProcessInvoices of .pas, with .pas's usings: it waits for SubmitYearlyReturn
   // (3b_vs_1_YearlyReport_new.Designer_copy.Portal, which waits for the Dordavia classes), LogService and the result's
   // RetFilingDate, which no file holds. Its only caller, StartDataSync (.12), waits too.
   public partial class frm_3bVs1YearlyReportnew : Form

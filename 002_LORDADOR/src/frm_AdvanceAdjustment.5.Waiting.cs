@@ -1,10 +1,10 @@
-// Split off unchanged from frm_AdvanceAdjustment.5.cs so that the rest of that part can build:
+// The steps of frm_AdvanceAdjustment.5.cs that wait:
 // FillAdjustmentRow and FillGridRows (the grid's column enum eAdvanceAdjustment and AWGSTCom.MainModule.CheckDT),
 // ReleaseSharedObjects (MainModule and eFrmGroup), LoadDataFromComputation and ShowPartySummary
 // (GST_AdvanceTaxImp_BLL.getPartywiseSaleSummary, the PartywiseSaleSummary row constructors, LoadTaxImports).
 // The first three are partial methods declared in .5, and LoadDataFromComputation (public, so it can't be
-// a partial method without a body) stays in .5 and hands on to LoadDataFromComputationBody here: until this
-// part builds, their calls do nothing.
+// a partial method without a body) is in .5 and hands on to LoadDataFromComputationBody here: while this
+// part is not built, their calls do nothing.
 using System;
 using System.Data;
 using System.Linq;

@@ -1,7 +1,7 @@
-// Split off unchanged from frm_AdvanceAdjustment.6.cs so that the rest of that part (Dispose) can build:
+// The step of frm_AdvanceAdjustment.6.cs that waits:
 // LoadAdjustments2, the search of saved adjustments by posting date (SearchButtonClick), reads the maker's
 // ConvertDataType, NumericalLabels, Caption, GenericMethod and StringManipulation, which no file holds.
-// It is a partial method declared in .6: until this part builds, the search does nothing.
+// It is a partial method declared in .6: while this part is not built, the search does nothing.
 using GSTBLL;
 using GSTUtility;
 using RegistrationCommn;

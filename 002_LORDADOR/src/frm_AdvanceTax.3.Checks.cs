@@ -5,7 +5,7 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// frm_AdvanceTax's checks moved here unchanged from frm_AdvanceTax.3.cs: ValidateRegisters waits for
+    /// frm_AdvanceTax's checks of frm_AdvanceTax.3.cs: ValidateRegisters waits for
     /// InstanceHolder37813.gyoe (the party check against the advance adjustments), groups two to five for
     /// the rules IsSecondary, IsAfterPeriod, MatchesCode and HasMatchingName; no file holds or explains them.
     /// </summary>

@@ -21,9 +21,9 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
 	/// <summary>
-	/// frm_AdvanceTax's header and line save, moved here unchanged from frm_AdvanceTax.6.cs (only its name took
-	/// "Body"): it waits for the setters of the advance header (SharedInstanceHolder0732, CedarDeltaHolder,
-	/// Tag311, ...) that no file holds. The vendor save builds in frm_AdvanceTax.6.SaveVendor.cs.
+	/// frm_AdvanceTax's header and line save of frm_AdvanceTax.6.cs: it waits for the setters of the
+	/// advance header (SharedInstanceHolder0732, CedarDeltaHolder, Tag311, ...) that no file holds. The
+	/// vendor save builds in frm_AdvanceTax.6.SaveVendor.cs.
 	/// </summary>
 	public partial class frm_AdvanceTax : Form
 	{

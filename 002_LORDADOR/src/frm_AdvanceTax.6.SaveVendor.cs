@@ -8,8 +8,8 @@ using Singletons;
 namespace LORDADOR
 {
 	/// <summary>
-	/// frm_AdvanceTax's vendor save (SaveVendorRecordsBody), moved here unchanged from frm_AdvanceTax.6.Save.cs, where
-	/// the header and line save still waits: every setter it calls is held, so the submit step's save of the
+	/// frm_AdvanceTax's vendor save (SaveVendorRecordsBody); the header and line save in
+	/// frm_AdvanceTax.6.Save.cs waits. Every setter it calls is held, so the submit step's save of the
 	/// parties (SaveVendorRecords, frm_AdvanceTax.6.cs) runs.
 	/// </summary>
 	public partial class frm_AdvanceTax : Form

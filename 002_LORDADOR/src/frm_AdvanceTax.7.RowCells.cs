@@ -15,9 +15,9 @@ using unvell.ReoGrid.Events;
 namespace LORDADOR
 {
     /// <summary>
-    /// frm_AdvanceTax.FillRowCells, moved here from frm_AdvanceTax.7.cs. It writes back the
-    /// columns that the sheet import (.3) reads: the goods/services column into GoodServiceType and the
-    /// tax-type column into Supply_Type, so those two stand here where the part read EntryType and Flag.
+    /// frm_AdvanceTax.FillRowCells of frm_AdvanceTax.7.cs. It writes back the columns that the sheet
+    /// import (.3) reads: the goods/services column into GoodServiceType and the tax-type column into
+    /// Supply_Type.
     /// </summary>
     public partial class frm_AdvanceTax : Form
     {

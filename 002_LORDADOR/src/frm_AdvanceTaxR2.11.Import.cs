@@ -10,10 +10,9 @@ using DevExpress.XtraSplashScreen;
 namespace LORDADOR
 {
     /// <summary>
-    /// frm_AdvanceTaxR2.ImportFromExcel (SendOption and the browse step call it), moved here unchanged
-    /// from frm_AdvanceTaxR2.11.cs: it reads the workbook through ten GlobalVariable.CommonConstant
-    /// connection strings, queries and messages, which no file holds, and gives the register's
-    /// Supply_Type (a number) the cell's text.
+    /// frm_AdvanceTaxR2.ImportFromExcel (SendOption and the browse step call it) of frm_AdvanceTaxR2.11.cs:
+    /// it reads the workbook through ten GlobalVariable.CommonConstant connection strings, queries and
+    /// messages, which no file holds, and gives the register's Supply_Type (a number) the cell's text.
     /// </summary>
     public partial class frm_AdvanceTaxR2
     {

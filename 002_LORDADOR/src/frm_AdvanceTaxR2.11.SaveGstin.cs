@@ -5,8 +5,8 @@ using GSTBLL;
 namespace LORDADOR
 {
     /// <summary>
-    /// frm_AdvanceTaxR2.SaveRegister2 (the details panel's GSTIN save, which .10's OnSheetRefresh calls),
-    /// moved here unchanged from frm_AdvanceTaxR2.11.cs: it addresses the sheet by
+    /// frm_AdvanceTaxR2.SaveRegister2 (the details panel's GSTIN save, which .10's OnSheetRefresh calls)
+    /// of frm_AdvanceTaxR2.11.cs: it addresses the sheet by
     /// GlobalVariable.ColumnCode.NILLRatedSupplies_Value/_GSTIN (column codes of another screen) and
     /// sets GlobalVariable.RegistrationType.Regular, which no file holds, and compares the register's
     /// Party_Code (text) with 0.

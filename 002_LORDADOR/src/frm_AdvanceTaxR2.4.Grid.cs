@@ -20,10 +20,10 @@ using WebGSTUtil;
 namespace LORDADOR
 {
     /// <summary>
-    /// frm_AdvanceTaxR2.LoadRegistersFromGrid, moved here unchanged from frm_AdvanceTaxR2.4.cs: it
+    /// frm_AdvanceTaxR2.LoadRegistersFromGrid of frm_AdvanceTaxR2.4.cs: it
     /// reads the sheet through BKGridHelper and BLL, which no file holds, into register fields
     /// (Integrated_Tax_Amount, Receipt_Payment_No, ...) that cls_AdvanceTaxRegister does not have.
-    /// Until it builds, the call does nothing and the register list stays as it was.
+    /// While it is not built, the call does nothing and the register list stays as it was.
     /// </summary>
     public partial class frm_AdvanceTaxR2
     {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// frm_AdvanceTaxR2.SubmitRegisters, moved here unchanged from frm_AdvanceTaxR2.5.cs: it saves the
+    /// frm_AdvanceTaxR2.SubmitRegisters of frm_AdvanceTaxR2.5.cs: it saves the
     /// entries' parties through MasterTables.PartyMaster.GetBLLObject, paramglobal.Get_SerialGSTN and
     /// Get_SerialState, funGlobal.CleanString and party fields (FinYearTo, SerialGSTN, SerialState,
     /// GSTIN_Num, ImportAccount ...), which no file holds. Only the waiting register save (.8.Save) calls it.

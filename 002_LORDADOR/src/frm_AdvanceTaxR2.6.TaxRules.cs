@@ -3,10 +3,10 @@ using System.Linq;
 namespace LORDADOR
 {
     /// <summary>
-    /// frm_AdvanceTaxR2.ApplyTaxRules, moved here unchanged from frm_AdvanceTaxR2.6.cs (only
-    /// `private void` became `partial void`): its state pass filters through IsStateMismatch, a rule
-    /// that no file holds (the GSTR-1 twin frm_AdvanceTax runs a date cutoff in the same place, so
-    /// the name does not tell which value it tests). Until it builds, the call does nothing.
+    /// frm_AdvanceTaxR2.ApplyTaxRules of frm_AdvanceTaxR2.6.cs, a partial method: its state pass filters
+    /// through IsStateMismatch, a rule that no file holds (the GSTR-1 twin frm_AdvanceTax runs a date
+    /// cutoff in the same place, so the name does not tell which value it tests). While it is not built,
+    /// the call does nothing.
     /// </summary>
     public partial class frm_AdvanceTaxR2
     {

@@ -5,9 +5,9 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// frm_AdvanceTaxR2.ValidateRegisters, moved here unchanged from frm_AdvanceTaxR2.7.cs: its
+    /// frm_AdvanceTaxR2.ValidateRegisters of frm_AdvanceTaxR2.7.cs: its
     /// place-of-supply check calls FailsFinalCheck, a rule that no file holds (two unused rules of
-    /// RegisterQueryCache read the same value, so none is picked). Until it builds, the call does
+    /// RegisterQueryCache read the same value, so none is picked). While it is not built, the call does
     /// nothing and no sheet check is reported.
     /// </summary>
     public partial class frm_AdvanceTaxR2

@@ -12,7 +12,7 @@ namespace LORDADOR
     using unvell.ReoGrid;
 
     /// <summary>
-    /// frm_AdvanceTaxR2.FillRow, and the IsSecondarySource it calls, moved here unchanged from frm_AdvanceTaxR2.8.cs, whose other steps
+    /// frm_AdvanceTaxR2.FillRow, and the IsSecondarySource it calls, of frm_AdvanceTaxR2.8.cs, whose other steps
     /// (the register save and delete) wait: RefreshSheetRows (.7) writes each register's row with it.
     /// </summary>
     public partial class frm_AdvanceTaxR2 : Form

@@ -5,8 +5,8 @@ namespace LORDADOR
     using System;
 
     /// <summary>
-    /// frm_AdvanceTaxR2.OnFormLoad2 (the register save: refresh, validate, load, then submit and save), moved here
-    /// unchanged from frm_AdvanceTaxR2.8.cs: it waits for RefreshReport and LoadRegisters (other version) and for the
+    /// frm_AdvanceTaxR2.OnFormLoad2 (the register save: refresh, validate, load, then submit and save) of
+    /// frm_AdvanceTaxR2.8.cs: it waits for RefreshReport and LoadRegisters (other version) and for the
     /// steps of the waiting .5 and .6 (ValidateRegisters2, ApplyTaxRules, SubmitRegisters, SaveRegisters).
     /// </summary>
     public partial class frm_AdvanceTaxR2

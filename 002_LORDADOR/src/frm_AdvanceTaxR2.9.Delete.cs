@@ -8,7 +8,7 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// frm_AdvanceTaxR2.DeleteMatchedRecords, moved here unchanged from frm_AdvanceTaxR2.9.cs: it waits for AddRow on
+    /// frm_AdvanceTaxR2.DeleteMatchedRecords of frm_AdvanceTaxR2.9.cs: it waits for AddRow on
     /// GST_AdvanceTaxMasterR2 and AdvanceTaxDetails, which no file holds. Nothing calls it.
     /// </summary>
     public partial class frm_AdvanceTaxR2

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// frm_AdvanceTaxR2's two F6 handlers, moved here unchanged from frm_AdvanceTaxR2.9.cs: they wait for
+    /// frm_AdvanceTaxR2's two F6 handlers of frm_AdvanceTaxR2.9.cs: they wait for
     /// WebsiteHelp, which no file holds.
     /// </summary>
     public partial class frm_AdvanceTaxR2

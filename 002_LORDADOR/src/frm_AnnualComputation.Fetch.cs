@@ -1,7 +1,7 @@
-// The three fetches of frm_AnnualComputation, moved unchanged out of frm_AnnualComputation.cs so that the rest of
-// the form builds: GetCurrentAnnualComputation, GetCompleteAnnualSummary and GetPremisesDetail read the period and
+// The three fetches of frm_AnnualComputation, which wait:
+// GetCurrentAnnualComputation, GetCompleteAnnualSummary and GetPremisesDetail read the period and
 // year summaries through SummaryReportModel's fetches bavz, bawa, bawb, bawc, bawd and bawe, which no file holds
-// (the first commit's SummaryReportModel keeps only its fields and rule closures). They are partial methods,
+// (SummaryReportModel keeps only its fields and rule closures). They are partial methods,
 // declared in frm_AnnualComputation.Declarations.GetCurrentAnnualComputation.cs; while this part waits, a call does nothing.
 using GSTBLL;
 using GSTEntity;

@@ -1,4 +1,4 @@
-// Split off from frm_B2CS_Ammended.3.cs unchanged: the load and save of the amendment rows (OnFormLoad,
+// The parts of frm_B2CS_Ammended.3.cs that wait: the load and save of the amendment rows (OnFormLoad,
 // LoadRecords, SaveRecords), the close handler and the caption handler. They wait for ProcessSaleRegisters
 // (frm_B2CS_Ammended.5), the Original*/Revised* members of B2csaSaleRegisterList, IsDuplicateRegister,
 // TextNormalizer.NormalizeCode, Miscellaneous.ExitCurrentFrmWithClose and cfog, which no file holds. The three

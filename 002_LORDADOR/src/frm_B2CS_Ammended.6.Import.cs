@@ -1,4 +1,4 @@
-// Split off from frm_B2CS_Ammended.6.cs unchanged: the workbook import (ImportFileClick, ImportFile,
+// The parts of frm_B2CS_Ammended.6.cs that wait: the workbook import (ImportFileClick, ImportFile,
 // FillSheetRows), the Excel export, the save of the edited rows (DeleteRowsAndSave), the template-data load and the
 // cell-edit handler. They call MouseOps, UtilityCSGST, MessageControl, CommonMessages, CommonCSGST, TemplateUtilityCSGST,
 // AddDataToTable and FormOpenMode/GST_B2CSAmmdended_BLL.NewMode, which no file holds. Their four handlers are declared

@@ -1,6 +1,5 @@
-// AddDetailRow of frm_Computation, moved unchanged out of frm_Computation.11.cs: one row of the detail list for a
-// party detail. (OpenTransactionForm stands in
-// frm_Computation.11.TransactionForm.cs, which waits for InstanceHolder3977.)
+// AddDetailRow of frm_Computation: one row of the detail list for a party detail. (OpenTransactionForm
+// stands in frm_Computation.11.TransactionForm.cs, which waits for InstanceHolder3977.)
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;

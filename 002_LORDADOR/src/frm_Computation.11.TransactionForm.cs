@@ -1,8 +1,7 @@
-// OpenTransactionForm of frm_Computation, moved unchanged out of frm_Computation.11.Openers.cs so that
-// AddDetailRow there builds. It opens frm_B2CS_Ammended through InstanceHolder3977.jjem (year, assessee, premise,
-// month, open type, flag and two texts), and no part of frm_B2CS_Ammended holds a method that takes these values.
-// This part stays Waiting; until it builds, the party list's key and mouse handlers (frm_Computation.11.cs) reach
-// nothing here (partial, declared in frm_Computation.Declarations.OpenTransactionForm.cs).
+// OpenTransactionForm of frm_Computation. It opens frm_B2CS_Ammended through InstanceHolder3977.jjem (year,
+// assessee, premise, month, open type, flag and two texts), and no part of frm_B2CS_Ammended holds a method that
+// takes these values. This part stays Waiting; while it is not built, the party list's key and mouse handlers
+// (frm_Computation.11.cs) reach nothing here (partial, declared in frm_Computation.Declarations.OpenTransactionForm.cs).
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;

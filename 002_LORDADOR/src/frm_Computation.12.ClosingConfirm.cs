@@ -1,7 +1,6 @@
-// The body of OnFormClosingConfirm (the dant click) of frm_Computation, moved unchanged out of frm_Computation.12.cs
-// as OnFormClosingConfirmBody. With invalid data in the period it closes the form and opens the period's invalid
-// data summary through StatusBar.bbkz (StatusBar.Bbkz.cs). The handler that part 16 wires stays in
-// frm_Computation.12.cs and runs this body.
+// OnFormClosingConfirmBody, the body of OnFormClosingConfirm (the dant click) of frm_Computation. With invalid
+// data in the period it closes the form and opens the period's invalid data summary through StatusBar.bbkz
+// (StatusBar.Bbkz.cs). The handler that part 16 wires is in frm_Computation.12.cs and runs this body.
 using System;
 using System.Collections;
 using System.Data;

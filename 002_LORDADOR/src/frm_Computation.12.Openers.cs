@@ -1,4 +1,4 @@
-// Steps of frm_Computation moved unchanged out of frm_Computation.12.cs: SubmitOrPrompt, FileReturnWithConfirmation,
+// Steps of frm_Computation.12.cs that wait: SubmitOrPrompt, FileReturnWithConfirmation,
 // ProcessSubmitAction, FileRevisedReturn and ProcessRevisedAction. After a save each opens a screen through
 // StatusBar.bbke, bboj, bbkg or bbjr, which no file holds and no file names the form of. The part builds when they
 // are written. Nothing in the form calls these steps.

@@ -1,7 +1,7 @@
-// CheckSettingsAndSave of frm_Computation, moved unchanged out of frm_Computation.12.cs (here the implementation of the
-// partial method declared in frm_Computation.12.cs). It opens a screen through StatusBar.bbpv, which no file
-// holds yet (RunComputation's case 7 calls it too, in frm_Computation.Designer.OpenInterestComputation.cs); the part builds
-// when bbpv is written. Until then the call from OnSelect2AOptionClick does nothing.
+// CheckSettingsAndSave of frm_Computation, the implementation of the partial method declared in
+// frm_Computation.12.cs. It opens a screen through StatusBar.bbpv, which no file holds (RunComputation's case 7
+// calls it too, in frm_Computation.Designer.OpenInterestComputation.cs); the part builds when bbpv is written.
+// While it is not built, the call from OnSelect2AOptionClick does nothing.
 using System;
 using System.Collections;
 using System.Data;

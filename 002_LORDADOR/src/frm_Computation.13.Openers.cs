@@ -1,6 +1,6 @@
-// Methods of frm_Computation moved unchanged out of frm_Computation.13.cs, because each calls what no file holds:
+// Methods of frm_Computation.13.cs that wait, because each calls what no file holds:
 // ShowPaymentDetails and DispatchAction (StatusBar.GenerateFile, ProcessFile), HasPendingRecords (InstanceHolder0742), IsAlreadyFiled (InstanceHolder1302, InstanceHolder1222), ProcessSubmission (SaleRegisterContext.Initialize, RequiresComparison, StatusBar.ShowReturnFilling; it alone calls HasPendingRecords and IsAlreadyFiled) and SaveDraft (SummaryDetailFilter.Save).
-// This part stays Waiting and builds when those do. Until then the void ones are the partial methods
+// This part stays Waiting and builds when those do. While it is not built, the void ones are the partial methods
 // declared in frm_Computation.Declarations.OpenTransactionForm.cs, and a call to one of them does nothing.
 using System;
 using System.Collections.Generic;

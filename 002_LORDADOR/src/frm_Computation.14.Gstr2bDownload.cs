@@ -1,6 +1,6 @@
-// The body of CheckDownloadDate of frm_Computation, moved unchanged out of frm_Computation.14.cs as CheckDownloadDateBody:
-// it runs SaveGSTR2BFromGSTN (Holder113, Marker2423), which still waits. The handler that part 16 wires stays in part 14
-// and runs this body once the part builds; until then the click does nothing.
+// CheckDownloadDateBody, the body of CheckDownloadDate of frm_Computation: it runs SaveGSTR2BFromGSTN
+// (Holder113, Marker2423), which waits. The handler that part 16 wires is in part 14 and runs this body
+// when the part is built; otherwise the click does nothing.
 using System;
 using System.Windows.Forms;
 using Singletons;

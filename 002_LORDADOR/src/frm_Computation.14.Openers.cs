@@ -1,6 +1,6 @@
-// Methods of frm_Computation moved unchanged out of frm_Computation.14.cs, because each calls what no file holds:
+// Methods of frm_Computation.14.cs that wait, because each calls what no file holds:
 // ApplyPrimaryAction (StatusBar.bblr, bblx), OnViewDetailClick (bblz, bblt), OnReportClick (bbll, bblv), OnArchiveClick (bbno), OnNewReturnClick (AdvanceTaxReport.ayzk, AdvanceTaxReport2), OnSubmitClick and OnConfirmClick (bbij, bbnp in shapes no StatusBar member has), CheckPendingData and OnSelectMonthClick (bbik with 4 values, bbij(assessee, premise, year, month)) and OnReturnFilingAckClick (Frm_returnfilingack, InstanceHolder1702, InstanceHolder1622).
-// This part stays Waiting and builds when those do. Until then the void ones are the partial methods
+// This part stays Waiting and builds when those do. While it is not built, the void ones are the partial methods
 // declared in frm_Computation.Declarations.OpenTransactionForm.cs, and a call to one of them does nothing.
 using System;
 using Ionic.Zip;

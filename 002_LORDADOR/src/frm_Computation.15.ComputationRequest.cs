@@ -1,8 +1,8 @@
-// The body of OnSaveClick (btnGenerate) of frm_Computation, moved unchanged out of frm_Computation.15.cs as
-// OnSaveClickBody. It submits the computation request through SummaryReportModel.GetStateMonthList,
-// GetStateMonthListForComposition, GetStateMonthListForGovernmentPSU and Marker.SubmitRequests (the maker's document
-// store), which no file holds. The handler that part 16 wires stays in frm_Computation.15.cs and runs this
-// body once the part builds; until then the click does nothing.
+// OnSaveClickBody, the body of OnSaveClick (btnGenerate) of frm_Computation. It submits the computation
+// request through SummaryReportModel.GetStateMonthList, GetStateMonthListForComposition,
+// GetStateMonthListForGovernmentPSU and Marker.SubmitRequests (the maker's document store), which no file holds.
+// The handler that part 16 wires is in frm_Computation.15.cs and runs this body when the part is built;
+// otherwise the click does nothing.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
-// The body of OnHelpClick of frm_Computation, moved unchanged out of frm_Computation.15.cs as OnHelpClickBody. It calls
-// StatusBar.ShowHelp(), the program's user manual. The handler that part 16 wires stays in frm_Computation.15.cs
-// and runs this body.
+// OnHelpClickBody, the body of OnHelpClick of frm_Computation. It calls StatusBar.ShowHelp(), the program's
+// user manual. The handler that part 16 wires is in frm_Computation.15.cs and runs this body.
 using System;
 using System.Collections;
 using System.Collections.Generic;

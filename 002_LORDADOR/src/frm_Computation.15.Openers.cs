@@ -1,4 +1,4 @@
-// Steps of frm_Computation moved unchanged out of frm_Computation.15.cs: ApplyReturnRules and SaveReturnForPeriod.
+// Steps of frm_Computation.15.cs that wait: ApplyReturnRules and SaveReturnForPeriod.
 // After a save they open a screen through StatusBar.ShowReturnDetails or ShowRevisedReturnDetails, which no file holds
 // and no file names the form of. The part builds when they are written. Nothing in the form calls these steps.
 using System;

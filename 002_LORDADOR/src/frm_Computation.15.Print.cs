@@ -1,6 +1,6 @@
-// The body of OnPrintClick (btnValidate) of frm_Computation, moved unchanged out of frm_Computation.15.cs as
-// OnPrintClickBody. It prints through PartywiseSaleReport.ShowReport (the report renderer's stand-in,
-// Singletons/PartywiseSaleReport.ShowReport.cs). The handler that part 16 wires stays in frm_Computation.15.cs.
+// OnPrintClickBody, the body of OnPrintClick (btnValidate) of frm_Computation. It prints through
+// PartywiseSaleReport.ShowReport (the report renderer's stand-in, Singletons/PartywiseSaleReport.ShowReport.cs).
+// The handler that part 16 wires is in frm_Computation.15.cs.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,8 +1,7 @@
-// The body of OnSelectFinancialYear of frm_Computation, moved unchanged out of frm_Computation.15.cs as
-// OnSelectFinancialYearBody. It asks StatusBar.bbij(assessee, premise, year, month) for a bool (the check that
-// picks the dant caption and daly; the first commit named it IsDataProcessAllowed here), which no file holds.
-// The handler that part 16 wires stays in frm_Computation.15.cs and runs this body once the part builds;
-// until then the year dialog does nothing.
+// OnSelectFinancialYearBody, the body of OnSelectFinancialYear of frm_Computation. It asks
+// StatusBar.bbij(assessee, premise, year, month) for a bool (the check that picks the dant caption and daly),
+// which no file holds. The handler that part 16 wires is in frm_Computation.15.cs and runs this body when the
+// part is built; otherwise the year dialog does nothing.
 using System;
 using System.Collections;
 using System.Collections.Generic;

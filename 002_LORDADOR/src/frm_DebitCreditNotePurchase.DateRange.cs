@@ -1,5 +1,5 @@
-// Parts of frm_DebitCreditNotePurchase that no file of the first commit holds:
-// - the declarations of the two steps split off to wait (frm_DebitCreditNotePurchase.Prepare_cls_CrDbPurchaseRegister.cs);
+// Parts of frm_DebitCreditNotePurchase:
+// - the declarations of the two steps that wait (frm_DebitCreditNotePurchase.Prepare_cls_CrDbPurchaseRegister.cs);
 // - DateRange.IsInPeriod, the date check of CheckValidation.
 using System;
 using Singletons;

@@ -1,9 +1,8 @@
-// Prepare_cls_CrDbPurchaseRegister and SaveDataAsPerMatrixSheet of frm_DebitCreditNotePurchase, moved unchanged
-// out of frm_DebitCreditNotePurchase.cs (only `private void` became `partial void`, declared in
-// frm_DebitCreditNotePurchase.DateRange.cs): the sheet import sets the record through Marker2313 (the
+// Prepare_cls_CrDbPurchaseRegister and SaveDataAsPerMatrixSheet of frm_DebitCreditNotePurchase, partial methods
+// declared in frm_DebitCreditNotePurchase.DateRange.cs: the sheet import sets the record through Marker2313 (the
 // serial-number column, which no file holds) and Singleton3765 with text where its one member takes the
-// item id (a number); the save hands two item ids (numbers) to setters of text fields. Until this part
-// builds, the Start button parses and saves nothing.
+// item id (a number); the save hands two item ids (numbers) to setters of text fields. While this part
+// is not built, the Start button parses and saves nothing.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
 	/// <summary>
-	/// Split off from frm_DebitCreditNoteRegister.10.2.cs unchanged: the form's key handler, which the layout (.13.2)
+	/// The form's key handler of frm_DebitCreditNoteRegister.10.2.cs, which the layout (.13.2)
 	/// hooks. It builds while the rest of .10.2 waits.
 	/// </summary>
 	public partial class frm_DebitCreditNoteRegister : Form

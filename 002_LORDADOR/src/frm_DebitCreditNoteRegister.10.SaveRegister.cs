@@ -15,9 +15,9 @@ using unvell.ReoGrid.Events;
 using unvell.ReoGrid.DataFormat;
 using Singletons;
 
-// The register save of frm_DebitCreditNoteRegister.10 that still waits (moved here unchanged):
+// The register save of frm_DebitCreditNoteRegister.10 that waits:
 // ValidateAndSavePartyMasters and SaveRegister (lstCDNoteRegister and other names no file holds).
-// ClearSheetCells and ResetWorksheet stay in .10.
+// ClearSheetCells and ResetWorksheet are in .10.
 namespace LORDADOR
 {
     public partial class frm_DebitCreditNoteRegister : Form

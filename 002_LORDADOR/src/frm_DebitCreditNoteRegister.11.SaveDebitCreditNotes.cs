@@ -9,10 +9,10 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using StatusBar = Singletons.StatusBar;
-// The note save, vendor save and note-detail load of frm_DebitCreditNoteRegister.11 that still wait (moved here
-// unchanged): SaveDebitCreditNotes and SaveVendorMasters (DelegateCache members, MasterRowContext,
+// The note save, vendor save and note-detail load of frm_DebitCreditNoteRegister.11 that wait:
+// SaveDebitCreditNotes and SaveVendorMasters (DelegateCache members, MasterRowContext,
 // NoteMasterSetter ...), LoadNoteDetails (NoteEditContext), OnSaveDraftClicked (SingletonHolder07415), and the two
-// handlers that call them, OnSaveClicked and ValidateDocumentNumber. The cancel, export, delete and exit handlers stay in .11.
+// handlers that call them, OnSaveClicked and ValidateDocumentNumber. The cancel, export, delete and exit handlers are in .11.
 namespace LORDADOR
 {
     public partial class frm_DebitCreditNoteRegister : Form
