@@ -13,7 +13,7 @@ using unvell.ReoGrid.Events;
 namespace LORDADOR
 {
     /// <summary>
-    /// Split off unchanged from frm_DebitCreditNoteRegister.12.cs: the delete of the loaded register (SaveRegisterHandler
+    /// The delete of the loaded register of frm_DebitCreditNoteRegister.12.cs (SaveRegisterHandler
     /// and SaveRegisterEntries). No built line calls them.
     /// </summary>
     public partial class frm_DebitCreditNoteRegister : Form

@@ -5,10 +5,10 @@ using GSTBLL;
 namespace LORDADOR
 {
     /// <summary>
-    /// Split off from frm_DebitCreditNoteRegister.14.cs, unchanged but for the two headers and the done flags: the
-    /// portal step of the note update (SaveSelectedNotes) and of the party registration (RegisterPartyIfMissing). It
-    /// waits for Count() on the single note that the F cell's Tag holds and for PartyMaster_BLL.Get_Data_From_gst_portal.
-    /// Until it builds, both steps go on as when the Tag holds no note.
+    /// The portal step of the note update (SaveSelectedNotes) and of the party registration (RegisterPartyIfMissing)
+    /// of frm_DebitCreditNoteRegister.14.cs. It waits for Count() on the single note that the F cell's Tag holds and
+    /// for PartyMaster_BLL.Get_Data_From_gst_portal. While it is not built, both steps go on as when the Tag holds
+    /// no note.
     /// </summary>
     public partial class frm_DebitCreditNoteRegister : Form
     {

@@ -9,8 +9,8 @@ using unvell.ReoGrid;
 namespace LORDADOR
 {
     /// <summary>
-    /// Split off from frm_DebitCreditNoteRegister.16.cs, its header made partial: the import of a note sheet file
-    /// (SendOption's FormType 1). Its sheet-name test, DelegateCache.IsMatchingRow, is in frm_DebitCreditNoteRegister.DelegateCache.cs.
+    /// The import of a note sheet file (SendOption's FormType 1), part of frm_DebitCreditNoteRegister.16.cs. Its
+    /// sheet-name test, DelegateCache.IsMatchingRow, is in frm_DebitCreditNoteRegister.DelegateCache.cs.
     /// </summary>
     public partial class frm_DebitCreditNoteRegister : Form
     {

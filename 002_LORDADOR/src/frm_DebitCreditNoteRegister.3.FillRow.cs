@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using unvell.ReoGrid;
 using unvell.ReoGrid.Formula;
 
-// The row fill of frm_DebitCreditNoteRegister.3 that still waits (moved here unchanged):
+// The row fill of frm_DebitCreditNoteRegister.3 that waits:
 // FillRow (NoteScope, cls_CreditDebitNoteRegister members, TextNormalizer lookups, hshInvoice, strColorHSN).
 namespace LORDADOR
 {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// Split off from frm_DebitCreditNoteRegister.4.2.cs unchanged: the form's load handler, which the layout (.13.2)
+    /// The form's load handler of frm_DebitCreditNoteRegister.4.2.cs, which the layout (.13.2)
     /// hooks. It builds while the rest of .4.2 waits.
     /// </summary>
     public partial class frm_DebitCreditNoteRegister : Form

@@ -13,8 +13,8 @@ using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     /// <summary>
-    /// Split off from frm_DebitCreditNoteRegister.4.cs, its header made partial: the bulk fill of the portal's note lists
-    /// (SendOptionBulk). It waits for TBWGST. Until it builds, the bulk lists leave the sheet empty.
+    /// The bulk fill of the portal's note lists (SendOptionBulk), part of frm_DebitCreditNoteRegister.4.cs. It waits
+    /// for TBWGST. While it is not built, the bulk lists leave the sheet empty.
     /// </summary>
     public partial class frm_DebitCreditNoteRegister : Form
     {

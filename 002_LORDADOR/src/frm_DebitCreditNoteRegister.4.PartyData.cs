@@ -13,8 +13,8 @@ using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     /// <summary>
-    /// Split off from frm_DebitCreditNoteRegister.4.cs, its header made partial: the party load of SendOption. It waits
-    /// for SharedInstanceHolder141. Until it builds, no party table is loaded (dabs stays empty).
+    /// The party load of SendOption, part of frm_DebitCreditNoteRegister.4.cs. It waits for SharedInstanceHolder141.
+    /// While it is not built, no party table is loaded (dabs stays empty).
     /// </summary>
     public partial class frm_DebitCreditNoteRegister : Form
     {

@@ -13,9 +13,9 @@ using ColumnHeader = unvell.ReoGrid.ColumnHeader;
 namespace LORDADOR
 {
     /// <summary>
-    /// Split off from frm_DebitCreditNoteRegister.6.cs, its header made partial: the database load of SendOption's FormType 4.
+    /// The database load of SendOption's FormType 4, part of frm_DebitCreditNoteRegister.6.cs.
     /// It waits for R, Webtel_WS and note members that cls_CreditDebitNoteRegister does not hold (Debit_Credit_Note_Date,
-    /// HSN_SACCode_ITEM, Total_Tax). Until it builds, FormType 4 loads nothing.
+    /// HSN_SACCode_ITEM, Total_Tax). While it is not built, FormType 4 loads nothing.
     /// </summary>
     public partial class frm_DebitCreditNoteRegister : Form
     {

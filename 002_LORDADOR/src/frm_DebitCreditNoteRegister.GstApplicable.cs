@@ -19,8 +19,8 @@ using ColumnHeader = System.Windows.Forms.ColumnHeader;
 namespace LORDADOR
 {
     /// <summary>
-    /// Split off from frm_DebitCreditNoteRegister.cs, renamed IsGstApplicableBody: the date check of a ticked row. The built
-    /// IsGstApplicable calls it through IsGstApplicableWaiting.
+    /// IsGstApplicableBody, the date check of a ticked row. The built IsGstApplicable of
+    /// frm_DebitCreditNoteRegister.cs calls it through IsGstApplicableWaiting.
     /// </summary>
     public partial class frm_DebitCreditNoteRegister : Form
     {

@@ -13,7 +13,7 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 
 
-// The row tests of frm_DetailsSuppliesPurchasesReceived.20 that still wait (moved here unchanged):
+// The row tests of frm_DetailsSuppliesPurchasesReceived.20 that wait:
 // IsSupplierMatch and HasValidQuantity (Holder1442, Holder3522), IsZeroAmount (HandlerPolicy), BuildPartyMaster
 // (BLLGSTDT, EnumStateFlag) and ApplyRangeToGrid (SharedHolder389). It waits in NotBuilt.props.
 namespace LORDADOR

@@ -1,7 +1,7 @@
-// Split off from frm_DetailsSuppliesPurchasesReceived.2.cs unchanged: the sheet's click step
+// The sheet's click step of frm_DetailsSuppliesPurchasesReceived.2.cs
 // (OnGridCellMouseDownBody). Its left-click branch puts an editor on the clicked cell through ClsCommon, which
 // the ANX-1 twin's left click calls at the same places. Its
-// right-click branch, the register load and InitializeFilters moved on to .RightClickAndLoad, which still waits.
+// right-click branch, the register load and InitializeFilters are in .RightClickAndLoad, which waits.
 using System;
 using System.Collections;
 using System.Data;

@@ -1,6 +1,6 @@
-// Split off from frm_DetailsSuppliesPurchasesReceived.19.cs unchanged (ExportSummaryToExcel private ->
-// partial; OnExportClick calls it; LookupItemName became the step FindItemName, which the built
-// LookupItemName of frm_DetailsSuppliesPurchasesReceived.LookupItemName.cs calls, its returns setting name): the item and amount lookups, the grid save and the Excel export; they
+// The item and amount lookups, the grid save and the Excel export of frm_DetailsSuppliesPurchasesReceived.19.cs
+// (ExportSummaryToExcel is partial and OnExportClick calls it; the step FindItemName is called by the built
+// LookupItemName of frm_DetailsSuppliesPurchasesReceived.LookupItemName.cs, its returns setting name); they
 // wait for DataConstant, strFunctions, CommanFuns and cGSTFileName, another program's helpers that no
 // file holds, and summary members known only by these reads (see the README).
 using System;

@@ -1,4 +1,4 @@
-// Split off from frm_DetailsSuppliesPurchasesReceived.3.cs unchanged: SendOption's party load; it waits
+// SendOption's party load of frm_DetailsSuppliesPurchasesReceived.3.cs; it waits
 // for SharedInstanceHolder141.igxs, the party master read that no file settles (see the README).
 using System.Windows.Forms;
 using Singletons;

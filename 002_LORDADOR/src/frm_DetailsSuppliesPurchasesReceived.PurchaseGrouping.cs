@@ -1,5 +1,5 @@
-// Split off from frm_DetailsSuppliesPurchasesReceived.cs unchanged (private -> partial): the grouping
-// step of BindPurchaseRows; it waits for InstanceHolder31112 and its ReportDelegateCache selectors.
+// The grouping step of BindPurchaseRows (a partial method of frm_DetailsSuppliesPurchasesReceived.cs);
+// it waits for InstanceHolder31112 and its ReportDelegateCache selectors.
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;

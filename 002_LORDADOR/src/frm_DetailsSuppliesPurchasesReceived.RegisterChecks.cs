@@ -1,5 +1,5 @@
-// Split off from frm_DetailsSuppliesPurchasesReceived.10.cs unchanged: BuildRegisterSummaries, the sheet
-// handlers OnSheetLoaded / OnSheetRefresh, ApplyTotalsRow with its row checks and LoadPartyData2; they
+// BuildRegisterSummaries, the sheet handlers OnSheetLoaded / OnSheetRefresh, ApplyTotalsRow with its row checks
+// and LoadPartyData2 of frm_DetailsSuppliesPurchasesReceived.10.cs; they
 // wait for reoGridFormate, reoGridExtensions, SheetRefreshState, PartyGroupState, PartyNameState and
 // ReportDelegateCache filters that no file holds (see the README).
 using GSTUtility;

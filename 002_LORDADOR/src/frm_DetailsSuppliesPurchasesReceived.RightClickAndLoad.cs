@@ -1,5 +1,5 @@
-// Moved here unchanged from frm_DetailsSuppliesPurchasesReceived.GridMenuAndLoad.cs: the sheet's
-// right-click branch (the step OnGridRightClick here, which the click step calls), the register load
+// The sheet's right-click branch (the step OnGridRightClick here, which the click step of
+// frm_DetailsSuppliesPurchasesReceived.GridMenuAndLoad.cs calls), the register load
 // (LoadPurchaseData) and InitializeFilters (called by nothing). They wait for the controls czol/czor that no
 // part declares (czol is EditMenuItem or ValidateMenuItem; no line shows which), AppHelpers' period getters,
 // TextNormalizer.GetQuarterLable and ReportDelegateCache's join keys (see the README).

@@ -1,6 +1,5 @@
-// Split off from frm_DetailsSuppliesPurchasesReceived.SelectionChecks.cs (first from .12.cs) unchanged: the
-// selection step ProcessSelection, wired to no control. It waits for MessageBoxResult.ProVersionInfoMsg, the
-// paid-version prompt, which no file holds (see the README).
+// The selection step ProcessSelection of frm_DetailsSuppliesPurchasesReceived, wired to no control. It waits
+// for MessageBoxResult.ProVersionInfoMsg, the paid-version prompt, which no file holds (see the README).
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,7 +1,7 @@
-// Split off from frm_DetailsSuppliesPurchasesReceived.12.cs unchanged (ReportFilteredRows and ReportRows
-// private -> partial): two row checks of .10's validation (.RegisterChecks). Their predicates
+// Two row checks of .10's validation (.RegisterChecks), ReportFilteredRows and ReportRows, partial methods of
+// frm_DetailsSuppliesPurchasesReceived. Their predicates
 // HasBlankItemAndStock and HasEmptyCodeCheck are in frm_DetailsSuppliesPurchasesReceived.Methods.HasBlankItemAndStock.cs; the
-// selection step ProcessSelection moved on to .SelectionChecks.Wait.cs, which waits (see the README).
+// selection step ProcessSelection is in .SelectionChecks.Wait.cs, which waits (see the README).
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,4 @@
-// Split off from frm_DetailsSuppliesPurchasesReceived.cs unchanged: three public state lookups that no
+// Three public state lookups of frm_DetailsSuppliesPurchasesReceived that no
 // file calls; their EncryptDecrypt is the twin frm_UnRegisteredDealerPurchase's call at the same place.
 using System;
 using System.Collections.Generic;

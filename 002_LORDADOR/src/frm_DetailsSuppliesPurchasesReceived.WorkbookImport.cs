@@ -1,7 +1,6 @@
-// Split off from frm_DetailsSuppliesPurchasesReceived.14.cs: the browse step of the workbook import.
-// The first commit calls ImportWorkbook, which no file holds; the form's workbook import is LoadPurchaseDetails (.18:
-// it reads the return's sheets from the workbook at the path onto the sheet), so the call here names it.
-// No control is wired to it.
+// The browse step of the workbook import of frm_DetailsSuppliesPurchasesReceived.14.cs. The form's workbook
+// import is LoadPurchaseDetails (.18: it reads the return's sheets from the workbook at the path onto the sheet),
+// which the call here names. No control is wired to it.
 using System;
 using System.Windows.Forms;
 using Singletons;

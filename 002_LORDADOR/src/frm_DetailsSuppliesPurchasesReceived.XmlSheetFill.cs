@@ -1,5 +1,5 @@
-// Split off from frm_DetailsSuppliesPurchasesReceived.15.cs unchanged: the fill of the sheet from the
-// XML data set (string.IsEqual is in StringExtension.cs). No control is wired to it.
+// The fill of the sheet from the XML data set, part of frm_DetailsSuppliesPurchasesReceived.15.cs
+// (string.IsEqual is in StringExtension.cs). No control is wired to it.
 using System;
 using System.Collections;
 using System.Data;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// IsInPeriod, moved here unchanged from frm_DetailsSuppliesPurchasesReceivedANX1.19.cs: it reads the summary's
+    /// IsInPeriod of frm_DetailsSuppliesPurchasesReceivedANX1.19.cs: it reads the summary's
     /// Month as a date (HasValue, Value.Year), while PartywisePurchageSummary.Month is text in every built file. Its
     /// one caller, the period section of .11, waits too.
     /// </summary>

@@ -10,9 +10,9 @@ using System.Windows.Forms;
 using unvell.ReoGrid;
 using StatusBar = Singletons.StatusBar;
 
-// The register save of frm_DetailsSuppliesPurchasesReceivedANX1.6 that still waits (moved here unchanged):
+// The register save of frm_DetailsSuppliesPurchasesReceivedANX1.6 that waits:
 // ProcessPurchaseRegister and the save button's OnSaveClick (InstanceHolder32912, SelfHolder211, GetNextDocumentNumber,
-// Singleton1984 and other names no file holds). FormatColumns stays in .6.
+// Singleton1984 and other names no file holds). FormatColumns is in .6.
 namespace LORDADOR
 {
     public partial class frm_DetailsSuppliesPurchasesReceivedANX1 : Form

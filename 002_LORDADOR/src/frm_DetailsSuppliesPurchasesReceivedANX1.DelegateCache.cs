@@ -7,7 +7,7 @@ namespace LORDADOR
     public partial class frm_DetailsSuppliesPurchasesReceivedANX1
     {
         // The steps that SendOption, its overload and FillGrid call, whose parts wait (as
-        // the twin frm_DetailsSuppliesPurchasesReceived does): until a part builds, its call does nothing.
+        // the twin frm_DetailsSuppliesPurchasesReceived does): while a part is not built, its call does nothing.
         partial void InitializeGrid();
         partial void SetRowWrapMode();
         partial void WriteSummaryFormulas(int startRow, int endRow);
@@ -24,9 +24,9 @@ namespace LORDADOR
         // The process (.10) and clear (.12) steps whose parts wait.
         partial void LoadAndValidateRows();
         partial void FormatColumns();
-        // The confirm step's save (.OkSave, split off from .7), which waits.
+        // The confirm step's save (.OkSave), which waits.
         partial void btnOkClickIMPS();
-        // The summary's Excel report (.ExcelReport, split off from .16), which waits.
+        // The summary's Excel report (.ExcelReport), which waits.
         partial void BuildExcelReport();
 
         /// <summary>The sheet's CellMouseDown handler that SendOption attaches; its body (.CellHighlight) waits.</summary>

@@ -1,4 +1,4 @@
-// Split off from frm_DetailsSuppliesPurchasesReceivedANX1.OkSave.cs (first from .7) unchanged: UpdateAllRecords,
+// UpdateAllRecords of frm_DetailsSuppliesPurchasesReceivedANX1 (the confirm step's save, .OkSave),
 // which no line calls; it waits for the DelegateCache selectors jwhp, jwfy and ezun, Token0912 and
 // InstanceHolder25715, known only by name.
 using GlobalVariable = LORDADOR.GlobalVariable;

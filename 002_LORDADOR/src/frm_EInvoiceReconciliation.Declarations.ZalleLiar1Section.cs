@@ -2,7 +2,7 @@ using System;
 
 namespace LORDADOR
 {
-    // The steps split off to wait in frm_EInvoiceReconciliation.ImportGSTR1FromAPI2.cs that built code calls or wires.
+    // The steps in frm_EInvoiceReconciliation.ImportGSTR1FromAPI2.cs, which waits, that built code calls or wires.
     // While that part waits, each call does nothing.
     public partial class frm_EInvoiceReconciliation
     {

@@ -1,5 +1,5 @@
-// Steps of frm_EInvoiceReconciliation split off to wait (moved unchanged from .2, .5 and .7; the void steps that
-// built code calls or wires are partial void, declared in frm_EInvoiceReconciliation.Declarations.ZalleLiar1Section.cs).
+// Steps of frm_EInvoiceReconciliation (of .2, .5 and .7) that wait; the void steps that
+// built code calls or wires are partial void, declared in frm_EInvoiceReconciliation.Declarations.ZalleLiar1Section.cs.
 using DevExpress.Data;
 using DevExpress.Export.Xl;
 using DevExpress.Export;

@@ -5,9 +5,9 @@ using Excel = Microsoft.Office.Interop.Excel;
 namespace LORDADOR
 {
     /// <summary>
-    /// Two cells of each exported note row (ExportCreditDebitNotes, .18), moved here unchanged: they wait for
+    /// Two cells of each exported note row (ExportCreditDebitNotes, .18): they wait for
     /// Sentinel088 and SingletonHolder4, two text marks of the note that the save maps to a yes/no pair and GSTR-4's
-    /// check compares, but that no file names as a field. Until this part builds, those two columns stay empty.
+    /// check compares, but that no file names as a field. While this part is not built, those two columns stay empty.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase
     {

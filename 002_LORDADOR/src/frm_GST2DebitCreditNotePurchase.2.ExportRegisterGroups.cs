@@ -7,8 +7,8 @@ using GSTBLL;
 using GSTUtility;
 using Singletons;
 
-// The register-group export of frm_GST2DebitCreditNotePurchase.2 that still waits (moved here unchanged):
-// ExportRegisterGroups (DelegateCache, which this form does not hold). The error-group and cell-address steps it uses stay in .2.
+// The register-group export of frm_GST2DebitCreditNotePurchase.2 that waits:
+// ExportRegisterGroups (DelegateCache, which this form does not hold). The error-group and cell-address steps it uses are in .2.
 namespace LORDADOR
 {
     public partial class frm_GST2DebitCreditNotePurchase : Form

@@ -12,9 +12,9 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 using LORDADOR;
 
-// The grid-to-register load of frm_GST2DebitCreditNotePurchase.5 that still waits (moved here unchanged):
+// The grid-to-register load of frm_GST2DebitCreditNotePurchase.5 that waits:
 // LoadRegistersFromGrid (InstanceHolder2546, SharedInstanceHolder0102, Sentinel0942, Singleton4222, DataProvider and
-// more helpers). The cell readers it uses stay in .5.
+// more helpers). The cell readers it uses are in .5.
 namespace LORDADOR
 {
     public partial class frm_GST2DebitCreditNotePurchase : Form

@@ -16,7 +16,7 @@ using RegistrationCommn;
 namespace LORDADOR
 {
     /// <summary>
-    /// OnAddRow (addRowButton), moved here unchanged from .13. btnSave is addRowButton; the sheet read,
+    /// OnAddRow (addRowButton) of .13. btnSave is addRowButton; the sheet read,
     /// LoadRegistersFromGrid, waits in .5.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form

@@ -17,7 +17,7 @@ using ColumnHeader = System.Windows.Forms.ColumnHeader;
 namespace LORDADOR
 {
     /// <summary>
-    /// SendOption's first step, moved here unchanged from the form's first part:
+    /// SendOption's first step:
     /// Webclasslibrary.cls_Controlbility.SetEditAbility_panel, the twin's Utils.SetFormColor (lib/Webclasslibrary).
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form

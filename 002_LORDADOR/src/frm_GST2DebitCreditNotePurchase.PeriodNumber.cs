@@ -17,7 +17,7 @@ using ColumnHeader = System.Windows.Forms.ColumnHeader;
 namespace LORDADOR
 {
     /// <summary>
-    /// SendOption's period label, moved here unchanged from the form's first part: UtilityMember.NumberSet is the
+    /// SendOption's period label: UtilityMember.NumberSet is the
     /// assessee's name that the twin shows at the same step (GST2DebitCreditNotePurchase.UtilityMember).
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form

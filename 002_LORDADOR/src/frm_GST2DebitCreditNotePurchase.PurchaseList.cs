@@ -13,7 +13,7 @@ using unvell.ReoGrid;
 namespace LORDADOR
 {
     /// <summary>
-    /// RefreshPurchaseList and ResetFilter (BrowseButton), moved here unchanged from .15. partyCountLabel,
+    /// RefreshPurchaseList and ResetFilter (BrowseButton) of .15. partyCountLabel,
     /// taxableValueLabel, cgstLabel, sgstLabel, noteValueLabel and gstinCheckBox are the summary panel's controls named
     /// in frm_GST2DebitCreditNotePurchase.Members.LoadRegistersFromGrid; the sheet read, LoadRegistersFromGrid, waits in .5.
     /// </summary>

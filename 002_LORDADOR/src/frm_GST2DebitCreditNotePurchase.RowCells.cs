@@ -12,8 +12,8 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// FillRowCells, moved here unchanged from .14. It waits for TextNormalizer.NormalizeInvoiceNo, FormatRegisterNo,
-    /// FormatReference and FormatCellText, which no file shows. Until it builds, the sheet's rows stay blank.
+    /// FillRowCells of .14. It waits for TextNormalizer.NormalizeInvoiceNo, FormatRegisterNo,
+    /// FormatReference and FormatCellText, which no file shows. While it is not built, the sheet's rows stay blank.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form
     {

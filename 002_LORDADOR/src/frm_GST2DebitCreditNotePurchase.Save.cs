@@ -21,7 +21,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The save (ExportButton, OnSaveClicked) with the steps that only it calls: PostRegisters and CreateVendorMasters
-    /// (from .12) and SaveRegisters (from .11), moved here unchanged. It waits for joos, the vendor masters' setters and
+    /// (of .12) and SaveRegisters (of .11). It waits for joos, the vendor masters' setters and
     /// Token0912 (CreateVendorMasters), the note entities' setters of PostRegisters, TextNormalizer.ParseDate and the
     /// ledger code types of SaveRegisters, and for .5 (LoadRegistersFromGrid), .7 (LoadRegisterRows) and .8
     /// (CheckValidation, through Singleton1596).

@@ -12,7 +12,7 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// SubmitRegister, moved here unchanged from .14 (only its name took "Body").
+    /// SubmitRegister of .14.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form
     {

@@ -1,4 +1,4 @@
-// Split off from frm_GSTR1Sale_AmmendBulk.12.cs unchanged: LoadSalesSummary and AddInvoiceSummaries,
+// LoadSalesSummary and AddInvoiceSummaries of frm_GSTR1Sale_AmmendBulk.12.cs,
 // the party list fill of the plain-text version: they compare PartywiseSaleSummary members with the types of
 // another version of the record (chco and chda are the layout's buyerGstinBox and gstinValueLabel, see
 // frm_GSTR1Sale_AmmendBulk.AmendSession.cs). Nothing that builds calls them.

@@ -1,4 +1,4 @@
-// Split off from frm_GSTR1Sale_AmmendBulk.15.cs unchanged: AmendBulkSales, the Excel import.
+// AmendBulkSales, the Excel import of frm_GSTR1Sale_AmmendBulk.15.cs.
 // It picks the sheet through AmendSession.MatchesTableName, a closure whose lambda body no file holds.
 // Its callers (BrowseFileClick in .18, OnBrowseFileClick in .13) wait too.
 using System;

@@ -1,4 +1,4 @@
-// Split off from frm_GSTR1Sale_AmmendBulk.18.cs unchanged: the plain-text steps of the file.
+// The plain-text steps of frm_GSTR1Sale_AmmendBulk.18.cs.
 // BrowseFileClick runs the import AmendBulkSales, which waits; SaveGroupedParties reads
 // xls_PartywiseSaleSummary.export and calls LoadPartyData, and LoadSaleData2 calls Common, which no file holds.
 using System;

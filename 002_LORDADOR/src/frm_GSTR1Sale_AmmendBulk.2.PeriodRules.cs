@@ -18,7 +18,7 @@ namespace LORDADOR
 {
     public partial class frm_GSTR1Sale_AmmendBulk : Form
     {
-        // Split off from .2 unchanged (headers partial void here, declared in frm_GSTR1Sale_AmmendBulk.Members.PartywiseSummaries.cs):
+        // Steps of .2 (partial void here, declared in frm_GSTR1Sale_AmmendBulk.Members.PartywiseSummaries.cs):
         // each filters partySales through the Matches member of a closure class (PeriodCapture,
         // SaleDateFilterState, RangeCapture) whose lambda body no file holds.
         /// <summary>

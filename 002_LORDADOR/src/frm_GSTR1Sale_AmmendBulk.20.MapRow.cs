@@ -11,7 +11,7 @@ namespace LORDADOR
 {
     public partial class frm_GSTR1Sale_AmmendBulk : Form
     {
-        // MapRowToSale, split off from .20 unchanged: its setters SelfHolder078, InstanceHolder2533,
+        // MapRowToSale of .20: its setters SelfHolder078, InstanceHolder2533,
         // SummaryTextSetterF, Token3213, Holder292, Singleton289, Singleton263, SingletonHolder0208,
         // InstanceHolder13411 and Holder298 write PartywiseSaleSummary members that no file shows.
         internal sealed partial class DelegateCache

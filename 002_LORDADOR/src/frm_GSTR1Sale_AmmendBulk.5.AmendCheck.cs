@@ -1,7 +1,6 @@
-// ProcessAmendBulk, moved unchanged from frm_GSTR1Sale_AmmendBulk.5, so that the two party look-ups of
-// that part build. Nothing calls it. It waits for _ObjGSTBll, DateManagement, Dialog, dialog, CommonException and
-// PartywiseSaleSummary.SaleBilldate, and for two type clashes (SaleBillNo against a long column, YearCode against an
-// int).
+// ProcessAmendBulk of frm_GSTR1Sale_AmmendBulk.5. Nothing calls it. It waits for _ObjGSTBll, DateManagement,
+// Dialog, dialog, CommonException and PartywiseSaleSummary.SaleBilldate, and for two type clashes (SaleBillNo
+// against a long column, YearCode against an int).
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;
