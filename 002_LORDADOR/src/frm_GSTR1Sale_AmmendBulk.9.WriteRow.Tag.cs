@@ -1,4 +1,4 @@
-// Split off from frm_GSTR1Sale_AmmendBulk.9.WriteRow unchanged: the Tag that WriteSaleRow gives
+// The Tag that WriteSaleRow (frm_GSTR1Sale_AmmendBulk.9.WriteRow) gives
 // column 483100. It waits for SharedInstanceHolder1972.gexa: the invoice list frm_InvoiceDataB2B.2.List shows that
 // value as a text column beside the shipping bill number, while the sheet read (.4) reads this Tag back as the row
 // of the linked record, so no one field fits both.

@@ -1,6 +1,6 @@
-// Split off from frm_GSTR1Sale_AmmendBulk.9.cs unchanged: WriteSaleRow writes the sheet row of one
+// WriteSaleRow of frm_GSTR1Sale_AmmendBulk.9.cs writes the sheet row of one
 // sale line. Only the waiting .16 calls it. The Tag of its column 483100 (SharedInstanceHolder1972, whose field
-// no file settles) moved to .9.WriteRow.Tag, which waits; the rest builds.
+// no file settles) is in .9.WriteRow.Tag, which waits; the rest builds.
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using System.Text.RegularExpressions;

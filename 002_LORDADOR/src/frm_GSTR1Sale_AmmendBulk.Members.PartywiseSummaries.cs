@@ -29,16 +29,16 @@ namespace LORDADOR
         /// checks.</summary>
         private System.Data.DataSet SourceData;
 
-        // The three rule checks of .2 that filter by a period closure; split off to wait
-        // (frm_GSTR1Sale_AmmendBulk.2.PeriodRules.cs). Until that part builds, the calls do nothing.
+        // The three rule checks of .2 that filter by a period closure; they wait
+        // (frm_GSTR1Sale_AmmendBulk.2.PeriodRules.cs). While that part is not built, the calls do nothing.
         partial void ClearAmendmentFlags();
         partial void ReportEighthRuleErrors();
         partial void ReportNinthRuleErrors();
 
-        // .2's closing step, in .3, which waits for DataGridManage; until .3 builds, the call does nothing.
+        // .2's closing step, in .3, which waits for DataGridManage; while .3 is not built, the call does nothing.
         partial void FillErrorList();
 
-        // The refresh button's step (.12's OnRefreshClicked), in .13, which waits; until .13 builds, the click does
+        // The refresh button's step (.12's OnRefreshClicked), in .13, which waits; while .13 is not built, the click does
         // nothing.
         partial void ProcessAmendments();
 

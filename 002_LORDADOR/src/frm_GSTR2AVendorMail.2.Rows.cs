@@ -1,4 +1,4 @@
-// Moved here unchanged from frm_GSTR2AVendorMail.2.cs: the row writer PopulateRow, called only by the waiting RebindGrid and ApplyFilter. It waits for the eight GSTR2AReconcile readers InstanceHolder04113, Token1633, Sentinel1892, Token2354, SharedInstanceHolder3072,
+// The row writer PopulateRow of frm_GSTR2AVendorMail.2.cs, called only by the waiting RebindGrid and ApplyFilter. It waits for the eight GSTR2AReconcile readers InstanceHolder04113, Token1633, Sentinel1892, Token2354, SharedInstanceHolder3072,
 // SingletonHolder17121, InstanceHolder3411 and OrderMonitor, whose members no caller shows, and GetVendorName.
 // The built parts call it through a partial declaration in frm_GSTR2AVendorMail.Declarations.RebindGrid.cs where needed.
 using GSTEntity;

@@ -1,4 +1,4 @@
-// Moved here unchanged from frm_GSTR2AVendorMail.4.cs: the mail queue step QueueSend, called only by the waiting OnSendMailClick. It waits for fourteen helpers of the mail message entity (SingletonHolder3275, SingletonHolder0303, InstanceHolder1874, SharedHolder328,
+// The mail queue step QueueSend of frm_GSTR2AVendorMail.4.cs, called only by the waiting OnSendMailClick. It waits for fourteen helpers of the mail message entity (SingletonHolder3275, SingletonHolder0303, InstanceHolder1874, SharedHolder328,
 // Marker1553, InstanceHolder10511, InstanceHolder0149, SharedInstanceHolder3972, Singleton3515, SingletonHolder3057,
 // InstanceHost262, SharedInstanceHolder030, SingletonHolder10513, Sentinel0172) that no file holds.
 // The built parts call it through a partial declaration in frm_GSTR2AVendorMail.Declarations.RebindGrid.cs where needed.

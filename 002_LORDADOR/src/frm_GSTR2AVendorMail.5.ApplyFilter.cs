@@ -1,4 +1,4 @@
-// Moved here unchanged from frm_GSTR2AVendorMail.5.cs: the filter ApplyFilter, the send button OnSendMailClick, GetVendorName and LoadVendorNames. It waits for FilterCriteria, RowCursor and ReconcileSelectors (the filter's closures), GSTR2AReconcile.TO and .ST, EmailMaster,
+// The filter ApplyFilter, the send button OnSendMailClick, GetVendorName and LoadVendorNames of frm_GSTR2AVendorMail.5.cs. It waits for FilterCriteria, RowCursor and ReconcileSelectors (the filter's closures), GSTR2AReconcile.TO and .ST, EmailMaster,
 // WebTelLanguages/Tanslate and Global.WebLoginResponse (the state table the vendor names are read from), which no file holds.
 // The built parts call it through a partial declaration in frm_GSTR2AVendorMail.Declarations.RebindGrid.cs where needed.
 using GSTAPIUtility;

@@ -1,4 +1,4 @@
-// Moved here unchanged from frm_GSTR2AVendorMail.cs: the grid rebind RebindGrid (the vendor header rows and the rows of each vendor). It waits for GSTR2AReconcile.invsummary and ENType (its second and third sort keys, which no file declares) and PopulateRow.
+// The grid rebind RebindGrid of frm_GSTR2AVendorMail (the vendor header rows and the rows of each vendor). It waits for GSTR2AReconcile.invsummary and ENType (its second and third sort keys, which no file declares) and PopulateRow.
 // The built parts call it through a partial declaration in frm_GSTR2AVendorMail.Declarations.RebindGrid.cs where needed.
 using System;
 using System.Collections;

@@ -1,5 +1,5 @@
-// HandleSaveClick and SaveDebitCreditNote, the GSTR-6 amended note's save, moved unchanged from
-// frm_GSTR6_SingleDebitCreditNoteAmmended.2, so that the key and tax handlers of that part build. Nothing
+// HandleSaveClick and SaveDebitCreditNote, the GSTR-6 amended note's save, of
+// frm_GSTR6_SingleDebitCreditNoteAmmended.2. Nothing
 // calls either step (the layout joins no handler). They wait for ValidateEntry, which no file holds, and for the
 // note master's setters and line readers that it calls.
 namespace LORDADOR

@@ -14,9 +14,9 @@ using GSTUtility;
 using Singletons;
 
 // The party save, tax lookup, cell checks, register save and row headers of frm_GSTR_4DebitCreditNotePurchase.9 that
-// still wait (moved here unchanged): SavePartyMasters, FindTaxAmount, ValidateCellsAgainstRegister,
+// wait: SavePartyMasters, FindTaxAmount, ValidateCellsAgainstRegister,
 // SaveRegister and FillRowHeaders (Variable, ErrorListService, Config members, string members, cls_CrDbPurchaseRegister).
-// LoadRegister and ClearSheet stay in .9.
+// LoadRegister and ClearSheet are in .9.
 namespace LORDADOR
 {
     public partial class frm_GSTR_4DebitCreditNotePurchase : System.Windows.Forms.Form

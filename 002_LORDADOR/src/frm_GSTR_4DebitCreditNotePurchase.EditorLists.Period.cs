@@ -4,9 +4,9 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// BuildDataTables' second document type choice, moved here unchanged from .EditorLists: it waits for
-    /// GetDataForGridCommonFn.IsNewReturnPeriod, whose period rule no file shows. Until this part builds, the document
-    /// type list keeps only its first choice.
+    /// BuildDataTables' second document type choice (part of .EditorLists): it waits for
+    /// GetDataForGridCommonFn.IsNewReturnPeriod, whose period rule no file shows. While this part is not built, the
+    /// document type list keeps only its first choice.
     /// </summary>
     public partial class frm_GSTR_4DebitCreditNotePurchase
     {

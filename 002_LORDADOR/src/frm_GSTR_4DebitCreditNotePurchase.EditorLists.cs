@@ -5,7 +5,7 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// Lines of the sheet's editors (.Editors), moved here unchanged: the state list of columns 7, 9 and 10 and the
+    /// Lines of the sheet's editors (.Editors): the state list of columns 7, 9 and 10 and the
     /// reason list of column 12 (GetDataForGridCommonFn.GstTaxpayerType and GetBalance). The document type list's
     /// second choice waits in .EditorLists.Period.
     /// </summary>

@@ -8,7 +8,7 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The sheet's cell editors (OnCellMouseDown) and their lists (BuildDataTables), moved here from .3. The editors of
+    /// The sheet's cell editors (OnCellMouseDown) and their lists (BuildDataTables). The editors of
     /// columns 7, 9, 10 and 12 and the new-return period check wait in .EditorLists.
     /// </summary>
     public partial class frm_GSTR_4DebitCreditNotePurchase

@@ -5,9 +5,9 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The form's own event handlers that build: the close, key and activate handlers moved unchanged from .9 and the
-    /// select-all and save handlers moved unchanged from .12, and the reset and mark-all handlers moved unchanged from
-    /// .11 (the rest of these parts waits).
+    /// The form's own event handlers that build: the close, key and activate handlers of .9, the
+    /// select-all and save handlers of .12, and the reset and mark-all handlers of .11 (the rest of these
+    /// parts waits).
     /// </summary>
     public partial class frm_GSTR_4DebitCreditNotePurchase
     {

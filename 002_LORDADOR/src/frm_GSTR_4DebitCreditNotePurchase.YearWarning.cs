@@ -4,8 +4,8 @@ using GSTUtility;
 namespace LORDADOR
 {
     /// <summary>
-    /// ShowYearWarning, moved here unchanged from frm_GSTR_4DebitCreditNotePurchase.cs: it waits for Utils.statusGSTR,
-    /// which no file shows. Until it builds, SendOption's call shows no warning.
+    /// ShowYearWarning of frm_GSTR_4DebitCreditNotePurchase: it waits for Utils.statusGSTR,
+    /// which no file shows. While it is not built, SendOption's call shows no warning.
     /// </summary>
     public partial class frm_GSTR_4DebitCreditNotePurchase
     {

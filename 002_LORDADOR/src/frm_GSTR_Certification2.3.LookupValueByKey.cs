@@ -1,4 +1,4 @@
-// LookupValueByKey of Frm_GSTR_Certification2, moved unchanged out of frm_GSTR_Certification2.3.cs: the
+// LookupValueByKey of Frm_GSTR_Certification2 (part of frm_GSTR_Certification2.3.cs): the
 // main part's LoadCertificateData reads the sixth master value through it, and the rest of .3 waits for the fields and
 // helpers of the other parts (cesu, cexx, GSTCertfBLL_F, MessageControl ...).
 using System;

@@ -1,5 +1,5 @@
-// Steps of frm_HSN_summary_outwardsupplies moved here unchanged from their parts, so that the rest of each part
-// builds; each waits here for what no file holds yet (see the README). This file stays Waiting.
+// Steps of frm_HSN_summary_outwardsupplies that wait, each for what no file holds (see the README). This file
+// stays Waiting.
 // The eight handlers that the .Designer part hooks are partial methods here (OnApplyClickBody ... HandleFormClosingBody),
 // called by their handlers in frm_HSN_summary_outwardsupplies.Handlers.cs.
 using System;

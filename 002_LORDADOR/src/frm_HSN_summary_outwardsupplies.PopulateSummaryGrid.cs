@@ -1,5 +1,4 @@
-// PopulateSummaryGrid of frm_HSN_summary_outwardsupplies moved here unchanged from frm_HSN_summary_outwardsupplies.cs,
-// so that the rest of that part builds; it waits for SaleSummaryMappers (the grouping keys and group
+// PopulateSummaryGrid of frm_HSN_summary_outwardsupplies; it waits for SaleSummaryMappers (the grouping keys and group
 // summary), SingletonHolder25910, SingletonHolder37219 and InstanceHolder04713 (see the README). Nothing calls it.
 // This file stays Waiting.
 using System;

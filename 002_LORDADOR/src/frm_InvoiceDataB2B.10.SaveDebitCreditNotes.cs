@@ -7,8 +7,8 @@ namespace LORDADOR
     using System.IO;
     using System.Linq;
 
-    // Split from frm_InvoiceDataB2B.10.cs: the register and note saves of the sheet import and the
-    // period update of the imported invoices, moved unchanged. They wait for AppGlobal, AppForms,
+    // The register and note saves of the sheet import and the period update of the imported invoices, part of
+    // frm_InvoiceDataB2B.10.cs. They wait for AppGlobal, AppForms,
     // clsSubCommon and GlobalUtility.fhjn's text result; nothing built calls them.
     public partial class frm_InvoiceDataB2B : System.Windows.Forms.Form
     {

@@ -2,8 +2,8 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // Moved unchanged from frm_InvoiceDataB2B.11.cs (which waits for the delete-request records DelInvoiceList and
-    // DelInvoiceListItems): the form's Dispose, which disposes the designer's components (the context menu and its items).
+    // The form's Dispose, which disposes the designer's components (the context menu and its items). The rest of
+    // frm_InvoiceDataB2B.11.cs waits for the delete-request records DelInvoiceList and DelInvoiceListItems.
     public partial class frm_InvoiceDataB2B : Form
 	{
 		/// <summary>

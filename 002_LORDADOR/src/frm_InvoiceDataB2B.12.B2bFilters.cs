@@ -5,7 +5,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // Moved unchanged from frm_InvoiceDataB2B.12.cs: the two B2B invoice filters, which read invoice type values and a field that no file holds.
+    // The two B2B invoice filters of frm_InvoiceDataB2B.12.cs, which read invoice type values and a field that no file holds.
     public partial class frm_InvoiceDataB2B : Form
     {
         private bool ShouldIncludeB2BInvoice(global::LORDADOR.selvinex.B2BInvoice x)

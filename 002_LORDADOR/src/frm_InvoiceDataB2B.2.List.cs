@@ -9,7 +9,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // Moved unchanged from frm_InvoiceDataB2B.2.cs: the list fill and the save of the checked rows, which read summary members and call saves that still wait.
+    // The list fill and the save of the checked rows of frm_InvoiceDataB2B.2.cs, which read summary members and call saves that wait.
     public partial class frm_InvoiceDataB2B : Form
     {
         /// <summary>

@@ -9,7 +9,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // Moved unchanged from frm_InvoiceDataB2B.3.cs: the financial year of a date, which the built filters call.
+    // The financial year of a date (part of frm_InvoiceDataB2B.3.cs), which the built filters call.
     public partial class frm_InvoiceDataB2B : Form
     {
         /// <summary>

@@ -16,8 +16,8 @@ using Singletons;
 using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
-    // Split from frm_InvoiceDataB2B.6.cs: the form's WebApi instance, the section download, the
-    // GSTR-1 import chain and the B2B register save, moved unchanged. They wait for WebApi, CommonFuction,
+    // The form's WebApi instance, the section download, the GSTR-1 import chain and the B2B register save,
+    // part of frm_InvoiceDataB2B.6.cs. They wait for WebApi, CommonFuction,
     // AnimationHide/AnimationShow and the portal invoice members (GSTR1Total, inv, itemDetails ...) that no file holds.
     public partial class frm_InvoiceDataB2B : Form
     {

@@ -5,23 +5,20 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // The handlers of the form's layout (frm_InvoiceDataB2B.12) that call nothing outside the built parts, moved
-    // unchanged from the parts that still wait.
+    // The handlers of the form's layout (frm_InvoiceDataB2B.12) that call nothing outside the built parts; the
+    // other parts wait.
     public partial class frm_InvoiceDataB2B : Form
     {
-        // moved unchanged from frm_InvoiceDataB2B.9.cs
 		private void OnInvoiceDataLoad(object Sender, System.EventArgs e)
 		{
 			this.WindowState = FormWindowState.Maximized;
 		}
 
-        // moved unchanged from frm_InvoiceDataB2B.5.cs
         private void HandleRefreshClick(object sender, System.EventArgs e)
         {
             this.ComputeRefreshStatus();
         }
 
-        // moved unchanged from frm_InvoiceDataB2B.5.cs
         private void HandleListViewMouseUp(object sender, MouseEventArgs e)
         {
             Rectangle rectangle;
@@ -52,7 +49,6 @@ namespace LORDADOR
             }
         }
 
-        // moved unchanged from frm_InvoiceDataB2B.5.cs
         private void HighlightMismatchedItems(object sender, EventArgs e)
         {
             string invoiceType = "";
@@ -76,7 +72,6 @@ namespace LORDADOR
             IsUpdatingView = false;
         }
 
-        // moved unchanged from frm_InvoiceDataB2B.10.cs
         private void HandleFormEvent(object a, System.EventArgs b)
         {
         }

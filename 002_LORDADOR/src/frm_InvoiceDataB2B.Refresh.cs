@@ -19,8 +19,8 @@ using System.Runtime.CompilerServices;
 
 namespace LORDADOR
 {
-    // Moved unchanged from frm_InvoiceDataB2B.cs: the register refresh and the portal import start, which call the
-    // main window's GSP key checks and parts of this class that still wait.
+    // The register refresh and the portal import start of frm_InvoiceDataB2B, which call the
+    // main window's GSP key checks and parts of this class that wait.
     public partial class frm_InvoiceDataB2B : Form
     {
         private bool ConfirmDataRefresh()

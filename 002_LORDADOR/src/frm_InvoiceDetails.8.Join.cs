@@ -2,8 +2,8 @@ using System;
 
 namespace LORDADOR
 {
-    // The designer's wiring of the Previous button, moved here from frm_InvoiceDetails.UpdateJoin.cs (JoinUpdateHandlers
-    // calls JoinUpdateStateHandler where the line stood). Its handler, ApplyUpdateState, is in
+    // The designer's wiring of the Previous button (JoinUpdateHandlers in frm_InvoiceDetails.UpdateJoin.cs
+    // calls JoinUpdateStateHandler). Its handler, ApplyUpdateState, is in
     // frm_InvoiceDetails.8.Waiting.cs; while that part waits, this part waits with it and the button has no handler.
     public partial class frm_InvoiceDetails
     {

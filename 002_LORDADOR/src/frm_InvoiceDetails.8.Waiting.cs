@@ -11,7 +11,7 @@ using LORDADOR.selvinex;
 using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
-    // Split off from frm_InvoiceDetails.8.cs unchanged: the Previous button's update run (ApplyUpdateState, which hands
+    // The parts of frm_InvoiceDetails.8.cs that wait: the Previous button's update run (ApplyUpdateState, which hands
     // the form to DeleteOrUpdateStatusInvoices in .7), the pending-status delete (GetPendingStatusAndDelete, which hands
     // each row to GetStatusAndDeleteFromDatabase in .4) and the three filing-text builders (they call the report header
     // steps of .ReportHeader and FileWithoutCaptcha of .Filing, and the note filter RowFilter that no file holds).

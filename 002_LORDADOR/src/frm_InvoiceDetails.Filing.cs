@@ -12,7 +12,7 @@ using Singletons;
 using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
-    // Split off from frm_InvoiceDetails.3.cs: the filing steps (FileWithoutCaptcha, FileWithCaptcha and
+    // The filing steps of frm_InvoiceDetails.3.cs (FileWithoutCaptcha, FileWithCaptcha and
     // UpdateIsFiled). They wait for GstnApiBLL.UpdateAndInsertInvoicesData (the filing-status record, which .6 writes as
     // InsertGSTRFillingStatus with another error type) and GstnApiBLL.UpdateReturnStatus.
     public partial class frm_InvoiceDetails : Form

@@ -3,8 +3,8 @@ using System;
 
 namespace LORDADOR
 {
-    // The designer's wiring of the grid's double click, the Next button and the context menu's Delete item (filing and deleting invoices on the portal), moved here from
-    // frm_InvoiceDetails.14.cs (InitializeComponent calls JoinFilingHandlers where the lines stood). The handlers
+    // The designer's wiring of the grid's double click, the Next button and the context menu's Delete item (filing and deleting invoices on the portal);
+    // InitializeComponent (frm_InvoiceDetails.14.cs) calls JoinFilingHandlers. The handlers
     // are in frm_InvoiceDetails.6.cs; while that part waits, this part waits with it and the controls have no handler.
     public partial class frm_InvoiceDetails
     {

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
-    // The designer's wiring of the form's Activated, moved here from frm_InvoiceDetails_savedata.3.Designer.cs (InitializeComponent
-    // calls JoinHeaderHandlers where the line stood). The handler is in frm_InvoiceDetails_savedata.2.Designer.Waiting.cs; while that part
+    // The designer's wiring of the form's Activated; InitializeComponent (frm_InvoiceDetails_savedata.3.Designer.cs)
+    // calls JoinHeaderHandlers. The handler is in frm_InvoiceDetails_savedata.2.Designer.Waiting.cs; while that part
     // waits, this part waits with it.
     public partial class frm_InvoiceDetails_savedata
     {

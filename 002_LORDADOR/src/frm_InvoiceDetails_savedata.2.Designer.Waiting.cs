@@ -7,7 +7,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    // Split off from frm_InvoiceDetails_savedata.2.Designer.cs unchanged: the header labels that the form's Activated event
+    // The header labels of frm_InvoiceDetails_savedata.2.Designer.cs that the form's Activated event
     // refreshes (UpdateHeaderLabels, wired in .2.Designer.Join.cs). It waits for AssignColNames, which no file holds.
     public partial class frm_InvoiceDetails_savedata : Form
     {

@@ -8,7 +8,7 @@ using System.Drawing.Printing;
 using LORDADOR.selvinex;
 namespace LORDADOR
 {
-    // Split from frm_InvoiceDetails_savedata.2.cs: the save of the ticked review rows, moved unchanged. It
+    // The save of the ticked review rows, part of frm_InvoiceDetails_savedata.2.cs. It
     // waits for the helpers and members that the all-files gap list names for it; nothing built calls it.
     public partial class frm_InvoiceDetails_savedata : Form
     {

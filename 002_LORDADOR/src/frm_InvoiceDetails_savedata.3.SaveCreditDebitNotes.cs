@@ -17,8 +17,8 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // Split from frm_InvoiceDetails_savedata.3.cs: the party load and the HSN, CDNUR, advance adjustment
-    // and B2B note saves of the review window, moved unchanged. They wait for the BLL members and entity fields that
+    // The party load and the HSN, CDNUR, advance adjustment and B2B note saves of the review window, part of
+    // frm_InvoiceDetails_savedata.3.cs. They wait for the BLL members and entity fields that
     // the all-files gap list names for them; their only callers are in the waiting parts .2 and .4.Waiting.
     public partial class frm_InvoiceDetails_savedata : Form
     {

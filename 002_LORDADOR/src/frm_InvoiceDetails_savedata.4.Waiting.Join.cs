@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
-    // The designer's wiring of the check box's CheckedChanged, moved here from frm_InvoiceDetails_savedata.4.Join.cs
-    // (JoinSearchHandlers calls JoinReloadHandler where the line stood). Its handler, OnFormLoad, is in
+    // The designer's wiring of the check box's CheckedChanged (JoinSearchHandlers in
+    // frm_InvoiceDetails_savedata.4.Join.cs calls JoinReloadHandler). Its handler, OnFormLoad, is in
     // frm_InvoiceDetails_savedata.4.Waiting.cs; while that part waits, this part waits with it and the box has no handler.
     public partial class frm_InvoiceDetails_savedata
     {

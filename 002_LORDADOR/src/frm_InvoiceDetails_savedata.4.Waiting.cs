@@ -13,7 +13,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // Split off from frm_InvoiceDetails_savedata.4.cs unchanged: the party import from the credit notes (SelectPartiesToImport:
+    // The parts of frm_InvoiceDetails_savedata.4.cs that wait: the party import from the credit notes (SelectPartiesToImport:
     // GstAPIClient, RegType, cls_CreditDebitNoteRegister.RegistrationType, FrmTallyParty.BindGrid), the check box's reload
     // (OnFormLoad: LoadData) and the B2B and export bind steps (HelperForLog, and contract members under names that no file
     // holds: B2BInvoice.ParticularInvoiceNumber, GSTR1ExpInv.ExportType/InvoiceNumber/InvoiceDate/items, GSTR1_EXPAInv.exp_type ...).

@@ -29,7 +29,7 @@ using System.Web;
 
 namespace LORDADOR
 {
-    // Moved unchanged from frm_InvoiceDetails_savedata.6.cs: the TXPD and ATA bind steps. They wait for CommFunc, the lower-case
+    // The TXPD and ATA bind steps of frm_InvoiceDetails_savedata.6.cs. They wait for CommFunc, the lower-case
     // system.GetGSTDateFormat and members of the advance contracts (State_Cd, AdAmt, Txval) that no file holds.
     public partial class frm_InvoiceDetails_savedata
     {

@@ -1,10 +1,10 @@
 namespace LORDADOR
 {
-    // The designer's wiring of the grid's CellClick, quantityBox/saveButton Click and the form's KeyDown, moved here from
-    // frm_InvoiceDetails_savedata.3.Designer.cs (InitializeComponent calls JoinDesignerHandlers where the first line stood). The
-    // handlers are in frm_InvoiceDetails_savedata.Designer.cs; quantityBox's handler (OnSaveClick) was split off to wait
+    // The designer's wiring of the grid's CellClick, quantityBox/saveButton Click and the form's KeyDown; InitializeComponent
+    // (frm_InvoiceDetails_savedata.3.Designer.cs) calls JoinDesignerHandlers. The
+    // handlers are in frm_InvoiceDetails_savedata.Designer.cs; quantityBox's handler (OnSaveClick) waits
     // (.Designer.Waiting.cs), so its line is in frm_InvoiceDetails_savedata.Designer.Waiting.Join.cs, which JoinDesignerHandlers
-    // calls where the line stood, and waits with it.
+    // calls, and waits with it.
     public partial class frm_InvoiceDetails_savedata
     {
         partial void JoinDesignerHandlers()

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
-    // The designer's wiring of quantityBox's Click, moved here from frm_InvoiceDetails_savedata.Designer.Join.cs
-    // (JoinDesignerHandlers calls JoinSaveHandler where the line stood). Its handler, OnSaveClick, is in
+    // The designer's wiring of quantityBox's Click (JoinDesignerHandlers in frm_InvoiceDetails_savedata.Designer.Join.cs
+    // calls JoinSaveHandler). Its handler, OnSaveClick, is in
     // frm_InvoiceDetails_savedata.Designer.Waiting.cs; while that part waits, this part waits with it and the button has no handler.
     public partial class frm_InvoiceDetails_savedata
     {

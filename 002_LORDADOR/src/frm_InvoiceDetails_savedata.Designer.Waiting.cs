@@ -18,7 +18,7 @@ using System.Security.Cryptography;
 
 namespace LORDADOR
 {
-    // Split off from frm_InvoiceDetails_savedata.Designer.cs unchanged: the HSN, B2CL and export summary steps (MapHsnSummary,
+    // The parts of frm_InvoiceDetails_savedata.Designer.cs that wait: the HSN, B2CL and export summary steps (MapHsnSummary,
     // ProcessB2clInvoice, ProcessExportInvoice), the button that saves (OnSaveClick: SaveInvoiceDetails) and the party steps
     // (TryFindTaxpayer, SaveParties, RefreshPartyData). They wait for what no file holds: the HSN contract's flag/irt/crt/srt/csrt,
     // bucc, AddB2clSummaries, AddExportSummaries, SaveInvoiceDetails, and this version's Common, PartyMaster_BLL and FrmTallyParty members.

@@ -10,7 +10,7 @@ using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // Moved unchanged from frm_InvoiceDetails_savedata.cs: SendOption, which compares the section with the Messages section
+    // SendOption of frm_InvoiceDetails_savedata, which compares the section with the Messages section
     // labels (LABEL_ADVANCERECEIVED, LABEL_B2BREGISTER ...), which no file holds. Nothing calls it; it waits for them.
     public partial class frm_InvoiceDetails_savedata
     {
