@@ -1,9 +1,9 @@
 namespace LORDADOR
 {
-    // The designer's wiring of the add-details, search and confirm buttons and of the six return-type and period radio buttons, moved here
-    // from frm_InvoicewiseData.2.Designer.cs (InitializeComponent calls JoinDetailsHandlers where the first line stood). The handlers
-    // are in frm_InvoicewiseData.20.cs; the five whose handlers were split off to wait (frm_InvoicewiseData.20.Waiting.cs) are wired in
-    // frm_InvoicewiseData.20.Waiting.Join.cs, which JoinDetailsHandlers calls where their lines stood, and wait with them.
+    // The designer's wiring of the add-details, search and confirm buttons and of the six return-type and period radio buttons;
+    // InitializeComponent (frm_InvoicewiseData.2.Designer.cs) calls JoinDetailsHandlers. The handlers
+    // are in frm_InvoicewiseData.20.cs; the five whose handlers wait (frm_InvoicewiseData.20.Waiting.cs) are wired in
+    // frm_InvoicewiseData.20.Waiting.Join.cs, which JoinDetailsHandlers calls, and wait with them.
     public partial class frm_InvoicewiseData
     {
         partial void JoinDetailsHandlers()

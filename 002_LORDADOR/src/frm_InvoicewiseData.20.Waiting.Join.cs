@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
-    // The designer's wiring of the add-details, search and confirm buttons and of the all and GSTR-1 radios, moved here from
-    // frm_InvoicewiseData.20.Join.cs (JoinDetailsHandlers calls JoinWaitingDetailsHandlers where the lines stood). The handlers are in
+    // The designer's wiring of the add-details, search and confirm buttons and of the all and GSTR-1 radios
+    // (JoinDetailsHandlers in frm_InvoicewiseData.20.Join.cs calls JoinWaitingDetailsHandlers). The handlers are in
     // frm_InvoicewiseData.20.Waiting.cs; while that part waits, this part waits with it and these controls have no handler.
     public partial class frm_InvoicewiseData
     {

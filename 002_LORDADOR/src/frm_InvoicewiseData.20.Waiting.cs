@@ -6,7 +6,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    // Split off from frm_InvoicewiseData.20.cs unchanged: the search button's load (HandleLoad), the all and GSTR-1 radios'
+    // The parts of frm_InvoicewiseData.20.cs that wait: the search button's load (HandleLoad), the all and GSTR-1 radios'
     // reloads (HandleTotalChanged, HandleDetailedChecked), the add-details button (OpenAddDetails) and the confirm button
     // (HandleConfirmClick). They wait for what no file holds: LoadPartyData, LoadGstNineDetails, PopulateInvoiceDetails,
     // Singleton2253.ipxr, and the form step that Singleton1713.ipnl(this, ..., ReturnType, ReturnModule) hands the form to.

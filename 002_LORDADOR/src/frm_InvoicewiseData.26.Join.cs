@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
-    // The designer's wiring of actionButton's Click, moved here from frm_InvoicewiseData.2.Designer.cs (InitializeComponent calls
-    // JoinPortalHandlers where the line stood). The handler, OnActionButtonClick, is in frm_InvoicewiseData.26.Portal.cs;
+    // The designer's wiring of actionButton's Click; InitializeComponent (frm_InvoicewiseData.2.Designer.cs) calls
+    // JoinPortalHandlers. The handler, OnActionButtonClick, is in frm_InvoicewiseData.26.Portal.cs;
     // while that part waits, this part waits with it and the button has no handler.
     public partial class frm_InvoicewiseData
     {

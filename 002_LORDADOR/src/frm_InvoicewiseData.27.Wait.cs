@@ -6,7 +6,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // Split off from frm_InvoicewiseData.27.cs unchanged: the GSTIN batch upload (LoadInvoiceBatches). It waits for
+    // The GSTIN batch upload of frm_InvoicewiseData.27.cs (LoadInvoiceBatches). It waits for
     // GSTNProcess.FillMainTaxpayerAPIDetails2 and InvoiceUploadJson.UploadInv2, the maker's return-tracking service, which no
     // file holds. Only the waiting .26.Portal calls it.
     public partial class frm_InvoicewiseData

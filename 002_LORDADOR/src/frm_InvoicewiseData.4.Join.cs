@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
-    // The designer's wiring of exportButton's Click, moved here from frm_InvoicewiseData.2.Designer.cs (InitializeComponent calls
-    // JoinListHandlers where the line stood). The handler, OnFormLoad, is in frm_InvoicewiseData.4.cs; while that part waits, this
+    // The designer's wiring of exportButton's Click; InitializeComponent (frm_InvoicewiseData.2.Designer.cs) calls
+    // JoinListHandlers. The handler, OnFormLoad, is in frm_InvoicewiseData.4.cs; while that part waits, this
     // part waits with it and the button has no handler.
     public partial class frm_InvoicewiseData
     {

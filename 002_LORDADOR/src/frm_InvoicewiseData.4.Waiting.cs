@@ -9,7 +9,7 @@ namespace LORDADOR
     using System.Drawing;
     using System.Windows.Forms;
 
-    // Split off from frm_InvoicewiseData.4.cs unchanged: the state-wise list (PopulateInvoiceList3). It waits for
+    // The state-wise list of frm_InvoicewiseData.4.cs (PopulateInvoiceList3). It waits for
     // GSTLogicLC.getDataRows, StateCode.StateData, Helper.CallCommonListViewTotalsNew and ListViewExtend.AddFooterTotals, which
     // no file holds (see the README); nothing calls it.
     public partial class frm_InvoicewiseData : Form

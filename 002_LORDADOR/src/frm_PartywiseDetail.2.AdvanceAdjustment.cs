@@ -1,6 +1,6 @@
-// ShowAdvanceAdjustment of frm_PartywiseDetail, moved unchanged out of frm_PartywiseDetail.2.cs (a partial method here):
-// it opens Frm_AdvanceAdjustmentR2 (SingletonHolder38111, InstanceHolder17616, InstanceHolder31715), which still waits.
-// Until this part builds, the call does nothing.
+// ShowAdvanceAdjustment of frm_PartywiseDetail (a partial method here, called in frm_PartywiseDetail.2.cs):
+// it opens Frm_AdvanceAdjustmentR2 (SingletonHolder38111, InstanceHolder17616, InstanceHolder31715), which waits.
+// While this part is not built, the call does nothing.
 using System.Windows.Forms;
 using Singletons;
 using StatusBar = Singletons.StatusBar;

@@ -1,5 +1,5 @@
-// ShowAdvanceReceipt of frm_PartywiseDetail, moved unchanged out of frm_PartywiseDetail.2.cs (a partial method here):
-// it opens frm_AdvanceAdjustment (Sentinel3762, Marker2732), which still waits. Until this part builds, the call does nothing.
+// ShowAdvanceReceipt of frm_PartywiseDetail (a partial method here, called in frm_PartywiseDetail.2.cs):
+// it opens frm_AdvanceAdjustment (Sentinel3762, Marker2732), which waits. While this part is not built, the call does nothing.
 using System.Windows.Forms;
 using Singletons;
 using StatusBar = Singletons.StatusBar;

@@ -1,6 +1,5 @@
-// Split off from frm_Report3Bvs2aYearly.2.cs: the sheet's menu set-up and selection font of
-// ApplySheetStyles, moved here unchanged; .2 calls them at the same place through the partial methods
-// InitializeSheetMenus and ApplySelectionFont (declared in frm_Report3Bvs2aYearly.Layout.cs).
+// The sheet's menu set-up and selection font of ApplySheetStyles (frm_Report3Bvs2aYearly.2.cs); .2 calls them
+// through the partial methods InitializeSheetMenus and ApplySelectionFont (declared in frm_Report3Bvs2aYearly.Layout.cs).
 // It waits for OnlineGSTR1UIHandler and ReoGridControlExtensions, which no file holds.
 using System;
 using System.Collections;

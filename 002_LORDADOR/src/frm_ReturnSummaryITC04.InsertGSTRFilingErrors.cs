@@ -1,4 +1,4 @@
-// Moved unchanged out of frm_ReturnSummaryITC04.cs so that the rest of the form builds: the field objReportSaver, the
+// The parts of frm_ReturnSummaryITC04 that wait: the field objReportSaver, the
 // bodies of Sendoption and of the download, go and status-grid handlers, the portal status check IntDownloadStatus with
 // InsertGSTRFilingErrors, and the status grid fill fill_GSTR3BSummary. They read another program's session and
 // utility classes that no file holds (clsSessionVariable, clsSessionConstants, Utilities, FormUtilities, eForm,

@@ -20,7 +20,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    // Split from frm_SaleRegister.6.cs: the sale register save of the sheet import, moved unchanged. It
+    // The sale register save of the sheet import, part of frm_SaleRegister.6.cs. It
     // waits for the helpers and entity members that the all-files gap list names for it; its only caller is the
     // waiting part frm_SaleRegister.SheetCheckAndSave.
     public partial class frm_SaleRegister : Form

@@ -1,4 +1,4 @@
-// Split-off part of frm_SaleRegister, moved unchanged from its numbered parts. The export of the register
+// Part of frm_SaleRegister: the export of the register
 // with its errors to Excel (btnShowErrors). It waits (NotBuilt.props) for the gaps of these methods. The
 // designer (frm_SaleRegister.19.cs) wires the handlers through JoinErrorExport, so the rest of the form
 // builds without them.

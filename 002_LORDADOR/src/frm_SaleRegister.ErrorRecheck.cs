@@ -1,4 +1,4 @@
-// Split-off part of frm_SaleRegister, moved unchanged from its numbered parts. The error recheck of the
+// Part of frm_SaleRegister: the error recheck of the
 // sheet (SaveButton): rebuilds the sheet and the error report once. It waits (NotBuilt.props) for the gaps
 // of these methods. The designer (frm_SaleRegister.19.cs) wires the handlers through JoinErrorRecheck, so
 // the rest of the form builds without them.

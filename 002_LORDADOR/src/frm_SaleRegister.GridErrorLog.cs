@@ -1,4 +1,4 @@
-// Split-off part of frm_SaleRegister, moved unchanged from frm_SaleRegister.10.cs. The grid's exception
+// Part of frm_SaleRegister: the grid's exception
 // handler (registerGrid.ExceptionHappened): logs the grid's exceptions. The designer (frm_SaleRegister.19.cs)
 // wires it through JoinGridErrorLog; it builds with Global.WriteError.
 using System.Collections.Generic;

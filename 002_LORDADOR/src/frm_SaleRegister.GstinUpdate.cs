@@ -1,4 +1,4 @@
-// Split-off part of frm_SaleRegister, moved unchanged from its numbered parts. The party GSTIN update
+// Part of frm_SaleRegister: the party GSTIN update
 // (btnReload, menuItemGstinRow): ValidateAndSaveSales and MarkGstinInRows. It waits (NotBuilt.props) for
 // the gaps of these methods. The designer (frm_SaleRegister.19.cs) wires the handlers through
 // JoinGstinUpdate, so the rest of the form builds without them.

@@ -1,4 +1,4 @@
-// Split-off part of frm_SaleRegister, moved unchanged from its numbered parts. The recalculation of the
+// Part of frm_SaleRegister: the recalculation of the
 // sale aggregate (btnLoadRegister) and the reload of the party list (btnReloadParty). It waits
 // (NotBuilt.props) for the gaps of these methods. The designer (frm_SaleRegister.19.cs) wires the handlers
 // through JoinRefresh, so the rest of the form builds without them.

@@ -1,4 +1,4 @@
-// Split-off part of frm_SaleRegister, moved unchanged from its numbered parts. The save and the row delete
+// Part of frm_SaleRegister: the save and the row delete
 // of the register (menuItemSave, menuItemDelete). It waits (NotBuilt.props) for the gaps of these methods.
 // The designer (frm_SaleRegister.19.cs) wires the handlers through JoinRegisterSaveAndDelete, so the rest
 // of the form builds without them.

@@ -1,4 +1,4 @@
-// Split-off part of frm_SaleRegister, moved unchanged from its numbered parts. The sale row writer
+// Part of frm_SaleRegister: the sale row writer
 // WriteSaleRow and its callers PopulateSummaryGrid (called by the import, frm_SaleRegister.13.cs) and
 // RenderSalesRows (called by nothing). It waits (NotBuilt.props) for the gaps of these methods. No built
 // part calls them, so the rest of the form builds without them.

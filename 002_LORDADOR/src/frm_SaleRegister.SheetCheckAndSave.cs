@@ -1,4 +1,4 @@
-// Split-off part of frm_SaleRegister, moved unchanged from its numbered parts. The check and save of the
+// Part of frm_SaleRegister: the check and save of the
 // register sheet (the Submit button, btnSubmit): OnGenerateClicked rebuilds the sheet, checks it and saves
 // the party masters and the register, or shows the errors. It waits (NotBuilt.props) for the gaps of these
 // methods. The designer (frm_SaleRegister.19.cs) wires the handlers through JoinSheetCheckAndSave, so the

@@ -1,4 +1,4 @@
-// Split-off part of frm_SaleRegister, moved unchanged from its numbered parts. The party summaries of the
+// Part of frm_SaleRegister: the party summaries of the
 // selected rows (menuItemPaste): LoadSaleSummaries. It waits (NotBuilt.props) for the gaps of these
 // methods. The designer (frm_SaleRegister.19.cs) wires the handlers through JoinSummaryPaste, so the rest
 // of the form builds without them.

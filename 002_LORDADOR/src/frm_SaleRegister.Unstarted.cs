@@ -1,4 +1,4 @@
-// Split-off part of frm_SaleRegister, moved unchanged from its numbered parts. Methods that no part calls
+// Part of frm_SaleRegister: methods that no part calls
 // and no control is wired to, each with a gap of its own: the sheet layout InitializeGridLayout,
 // LoadSaleData, StyleColumnHeader, LoadSaleRegister2, SaveRegister, DeleteSelectedRows, HandleRowChanged
 // with UpdateActiveRowItems, LoadSaleRegister and TraverseDataSet (which calls FillRegister of the waiting

@@ -1,4 +1,4 @@
-// Split-off part of frm_SaleRegister, moved unchanged from its numbered parts. The import of a sale
+// Part of frm_SaleRegister: the import of a sale
 // register workbook (BrowseAndImport, which no control is wired to): LoadRegisterFromWorkbook,
 // FillSummaryGrid, BuildPartyMaster. It waits (NotBuilt.props) for the gaps of these methods. No built
 // part calls them, so the rest of the form builds without them.

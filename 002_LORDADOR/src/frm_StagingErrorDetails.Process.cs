@@ -1,6 +1,6 @@
-// The process step of the staging error grid, split off from frm_StagingErrorDetails.cs (GetCellValue,
-// IsCheckedRow and the process handler frmPartyMasterPopup_Load) and frm_StagingErrorDetails.6.cs
-// (SelectAllRows, which runs the process after ticking every row); it waits for the Singletons setters
+// The process step of the staging error grid: GetCellValue, IsCheckedRow and the process handler
+// frmPartyMasterPopup_Load (of frm_StagingErrorDetails.cs) and SelectAllRows (of frm_StagingErrorDetails.6.cs,
+// which runs the process after ticking every row); it waits for the Singletons setters
 // that the process handler calls and no file holds.
 using System;
 using System.Data;

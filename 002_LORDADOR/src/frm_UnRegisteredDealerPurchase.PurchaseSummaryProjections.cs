@@ -1,5 +1,5 @@
-// The steps of this form that are split off to wait (each split-off file says for what), declared
-// here as partial methods so that their callers build; until a step's file builds, its call does
+// The steps of this form that wait (each such file says for what), declared
+// here as partial methods so that their callers build; while a step's file is not built, its call does
 // nothing. Also the members that the built parts use and that no built part declares.
 using System;
 
@@ -19,7 +19,7 @@ namespace LORDADOR
         // frm_UnRegisteredDealerPurchase.9.cs
         partial void ExportPurchaseSummaries();
 
-        // Declared in .11.cs, the other version of the main part (left out); SendOption sets it.
+        // Declared in .11.cs, the other version of the main part (not built); SendOption sets it.
         private long premiseId;
 
         internal sealed partial class PurchaseSummaryProjections

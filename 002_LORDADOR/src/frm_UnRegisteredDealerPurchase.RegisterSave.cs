@@ -1,9 +1,9 @@
-// Steps of frm_UnRegisteredDealerPurchase moved here unchanged from .5.cs (SaveRegisterRecords,
-// SaveReplicaRecords), so that the rest of the form builds. They wait for the filters
+// Steps of frm_UnRegisteredDealerPurchase of .5.cs (SaveRegisterRecords,
+// SaveReplicaRecords). They wait for the filters
 // PurchaseSummaryProjections.Instance.jwxm/jwzz/jxac (no member of that class has these
 // names), PurchaseRowContext, ReplicaRowContext and about forty Singletons
 // helpers that no file holds. SaveRegisterRecords is a partial method (declared in
-// .PurchaseSummaryProjections.cs): until this part builds, the save click stores the parties only.
+// .PurchaseSummaryProjections.cs): while this part is not built, the save click stores the parties only.
 using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;

@@ -1,6 +1,5 @@
-// Steps of frm_UnRegisteredDealerPurchase moved here unchanged from .4.cs, so that the rest of the
-// form builds: ValidateAndReport and CheckInvoiceNatureDebitCredit (nothing calls either), and
-// LookupAmount, which only the split-off save steps (.RegisterSave.cs) call. The first two wait
+// Steps of frm_UnRegisteredDealerPurchase of .4.cs: ValidateAndReport and CheckInvoiceNatureDebitCredit
+// (nothing calls either), and LookupAmount, which only the save steps (.RegisterSave.cs) call. The first two wait
 // for Common_Function.Bind_SpreeadSheet, ResourceData, InvoiceStatus, GeneralFunction.GetDateRange
 // and the summary members GSTR1StatusShow, GSTR1DocumentType and StateOfShipToParty, which no file holds.
 using GSTAPIUtility;

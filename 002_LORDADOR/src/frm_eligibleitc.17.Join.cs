@@ -2,9 +2,9 @@ using System;
 
 namespace LORDADOR
 {
-    // The designer's wiring of the clear and other-save buttons and the other-tax and integrated-tax check boxes,
-    // moved here from frm_eligibleitc.Designer.cs (InitializeComponent calls Join17Handlers where the last of the
-    // lines stood). The handlers are in frm_eligibleitc.17.cs; while that part waits, this part waits with it and the controls have no handler.
+    // The designer's wiring of the clear and other-save buttons and the other-tax and integrated-tax check boxes;
+    // InitializeComponent (frm_eligibleitc.Designer.cs) calls Join17Handlers.
+    // The handlers are in frm_eligibleitc.17.cs; while that part waits, this part waits with it and the controls have no handler.
     public partial class frm_eligibleitc
     {
         partial void Join17Handlers()

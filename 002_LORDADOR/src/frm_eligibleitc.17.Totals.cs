@@ -1,4 +1,4 @@
-// ComputeEligibleItcTotals, moved unchanged from frm_eligibleitc.17.cs: its joins read through the DelegateCache
+// ComputeEligibleItcTotals of frm_eligibleitc.17.cs: its joins read through the DelegateCache
 // selectors (ReadPrimaryPair06, MatchesKindA06, BuildAmountSet11 ...) over hidden columns that no file holds.
 // This part waits for them; its only caller is ComputeItc (frm_eligibleitc.10.cs), which waits too.
 using System;

@@ -9,9 +9,9 @@ using PairKey = Singletons.LongKeyPair<long, long>;
 using PartyRecord = Singletons.KeyedRecord<long, string, string>;
 using TaxAmounts = Singletons.AmountSet<decimal, decimal, decimal, decimal, decimal>;
 
-// The ITC summary refresh of frm_eligibleitc.2 that still waits (moved here unchanged):
+// The ITC summary refresh of frm_eligibleitc.2 that waits:
 // RefreshItcSummary (IsBranchWise, selectedBranch, DelegateCache.Summ..., text compared with numbers).
-// The computation-table readers it uses stay in .2.
+// The computation-table readers it uses are in .2.
 namespace LORDADOR
 {
     public partial class frm_eligibleitc : Form

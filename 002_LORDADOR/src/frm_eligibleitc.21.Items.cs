@@ -1,4 +1,4 @@
-// Six selectors of frm_eligibleitc.DelegateCache, moved unchanged from frm_eligibleitc.21.cs: they read the party
+// Six selectors of frm_eligibleitc.DelegateCache (part of frm_eligibleitc.21.cs): they read the party
 // key's text and two of the tax amounts through HolderTwoHundredEight.ivsd, Token150.jcpb and Token3623.jhuj, whose
 // tuple items no caller shows. They serve only frm_eligibleitc.14.cs, which waits too. This part waits for them.
 using DevExpress.XtraGrid.Columns;

@@ -3,9 +3,9 @@ using System;
 namespace LORDADOR
 {
     // The designer's wiring of nine handlers that no file holds under any name (the adjustment and field check
-    // boxes, the reset, apply, add, secondary, save-action and export buttons, the grid's cell click), moved here
-    // from frm_eligibleitc.Designer.cs (InitializeComponent calls JoinDesignerHandlers where the last of the lines
-    // stood). This part waits for them; until then those controls have no handler.
+    // boxes, the reset, apply, add, secondary, save-action and export buttons, the grid's cell click);
+    // InitializeComponent (frm_eligibleitc.Designer.cs) calls JoinDesignerHandlers. This part waits for them;
+    // meanwhile those controls have no handler.
     public partial class frm_eligibleitc
     {
         partial void JoinDesignerHandlers()

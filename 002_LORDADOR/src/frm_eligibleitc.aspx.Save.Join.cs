@@ -2,8 +2,8 @@ using System;
 
 namespace LORDADOR
 {
-    // The designer's wiring of the compute button, moved here from frm_eligibleitc.Designer.cs
-    // (InitializeComponent calls JoinSaveHandlers where the last of the lines stood). The handlers are in
+    // The designer's wiring of the compute button; InitializeComponent (frm_eligibleitc.Designer.cs)
+    // calls JoinSaveHandlers. The handlers are in
     // frm_eligibleitc.aspx.Save.cs; while that part waits, this part waits with it and the controls have no handler.
     public partial class frm_eligibleitc
     {

@@ -1,5 +1,5 @@
-// Split off to wait: the steps of frm_importfromtally.12.cs below, moved unchanged, call what no file holds yet;
-// this part stays Waiting until they compile.
+// The steps of frm_importfromtally.12.cs below call what no file holds; this part stays Waiting until they
+// compile.
 using System;
 using System.IO;
 using System.Xml;

@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 
 namespace LORDADOR
 {
-    // The bodies of SearchButton_Click and buttoncss, moved unchanged from frm_viewcashedger.cs with the
+    // The bodies of SearchButton_Click and buttoncss of frm_viewcashedger.cs, with the
     // usings they need: the search signs in to the portal's web pages and reads the cash ledger page through
     // Generatechalan.callhttppost_maincaptcha_check and calienter_call (two forms, with a list of field names and the
     // previous reply) and Validate.GetContext, which no file holds; the New button calls form1._.createButtonCSS /

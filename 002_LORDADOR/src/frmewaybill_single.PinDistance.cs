@@ -1,8 +1,8 @@
-// ValidateEntry and RecalculateTotals of frmewaybill_single, moved unchanged out of
-// frmewaybill_single.7.cs. They wait for TextNormalizer.PeriodLoader(pin, pin), the distance between two
+// ValidateEntry and RecalculateTotals of frmewaybill_single (part of
+// frmewaybill_single.7.cs). They wait for TextNormalizer.PeriodLoader(pin, pin), the distance between two
 // PIN codes, and TextNormalizer.PeriodLoader(assessee, premise, number, text): no file, table or served
 // package holds either. ValidateEntry's definition is `partial void`, so that OnSaveClick (.7) builds;
-// until this part builds, the call does nothing. Nothing calls or joins RecalculateTotals.
+// while this part is not built, the call does nothing. Nothing calls or joins RecalculateTotals.
 using System;
 using System.Windows.Forms;
 using Singletons;
