@@ -787,7 +787,7 @@ namespace LORDADOR
             res = GlobalVariable.StatusCancel;
 
             // Unlike the other methods, the result starts as an empty list rather than null,
-            // because ZalleLiar2ab2bInvoices fills it by ref.
+            // because GetGstr2ab2bInvoices fills it by ref.
             GstnResultGstr2aB2bList result = new GstnResultGstr2aB2bList();
             GSTReturnFileSoapClient api = GSTRService.GSTRService1(GlobalVariable.GSTServiceType);
             // The timeout is set before the session call, so it also covers the session check and
@@ -802,10 +802,10 @@ namespace LORDADOR
                     if (checkSessionData(auth))
                     {
                         // Any Token other than the empty string, including null, takes the token
-                        // path. There ZalleLiar2ab2bInvoices sets res itself through ref.
+                        // path. There GetGstr2ab2bInvoices sets res itself through ref.
                         if (Token != "")
                         {
-                            ZalleLiar2ab2bInvoices(api, ref result, userData, GSTIN, month, Fyear, PARTY_TIN, ret_period, TxnID, Token, TokenId, ref res);
+                            GetGstr2ab2bInvoices(api, ref result, userData, GSTIN, month, Fyear, PARTY_TIN, ret_period, TxnID, Token, TokenId, ref res);
                         }
                         else
                         {
@@ -843,7 +843,7 @@ namespace LORDADOR
                                 // StatusImport after OTP.
                                 if (Token != "")
                                 {
-                                    ZalleLiar2ab2bInvoices(api, ref result, userData, GSTIN, month, Fyear, PARTY_TIN, ret_period, TxnID, Token, TokenId, ref res);
+                                    GetGstr2ab2bInvoices(api, ref result, userData, GSTIN, month, Fyear, PARTY_TIN, ret_period, TxnID, Token, TokenId, ref res);
                                 }
                                 else
                                 {

@@ -13,7 +13,7 @@ namespace LORDADOR
     {
         /// <summary>
         /// Worker-thread entry point. It expects a List&lt;object&gt; of exactly five items in the
-        /// order ZalleLiar2ab2bInvoices adds them. With any other shape it sets CompletionEvent and
+        /// order GetGstr2ab2bInvoices adds them. With any other shape it sets CompletionEvent and
         /// exits, so the waiting caller is released instead of blocking forever.
         /// </summary>
         private static void DownloadFilesInBatches(object o)
@@ -85,7 +85,7 @@ namespace LORDADOR
         /// according to the outcome. Errors come back through ERP, IsError and message boxes;
         /// nothing is thrown from here.
         /// </summary>
-        private static void ZalleLiar2ab2bInvoices(GSTReturnFileSoapClient ww, ref GstnResultGstr2aB2bList ERP, Users userData, String GSTIN, int month, int Fyear, string PARTY_TIN, string ret_period, string TxnID, string Token, long tokenID, ref int IsError)
+        private static void GetGstr2ab2bInvoices(GSTReturnFileSoapClient ww, ref GstnResultGstr2aB2bList ERP, Users userData, String GSTIN, int month, int Fyear, string PARTY_TIN, string ret_period, string TxnID, string Token, long tokenID, ref int IsError)
         {
             // aywy is a static field that collects suppliers across the async callbacks and is
             // read back once the wait ends. Clearing it here keeps the previous run's suppliers
@@ -254,7 +254,7 @@ namespace LORDADOR
         /// and the b2b suppliers of each file are appended in order. It does not use aywy or the
         /// worker thread.
         /// </summary>
-        private static void ZalleLiar2ab2bInvoicesPaged(GSTReturnFileSoapClient ww, ref GstnResultGstr2aB2bList ERP, Users userData, String GSTIN, int month, int Fyear, string PARTY_TIN, string ret_period, string TxnID, string Token, long tokenID, ref int IsError)
+        private static void GetGstr2ab2bInvoicesPaged(GSTReturnFileSoapClient ww, ref GstnResultGstr2aB2bList ERP, Users userData, String GSTIN, int month, int Fyear, string PARTY_TIN, string ret_period, string TxnID, string Token, long tokenID, ref int IsError)
         {
             my.my_show(StringTable.LookupString(73857), StringTable.LookupString(54827));
             // TimeSpan(int, int, int) takes hours, minutes and seconds, so the three lookups give
@@ -381,7 +381,7 @@ namespace LORDADOR
         /// sets no timeout of its own, so the 5-minute timeout set by GSTR2A_GetCDNInvoices
         /// applies.
         /// </summary>
-        private static void ZalleLiar2aCdnNotes(GSTReturnFileSoapClient ww, ref GSTNResultOfListOfGSTR2ACdn ERP, Users userData, String GSTIN, int month, int Fyear, string PARTY_TIN, string ret_period, string TxnID, string Token, long tokenID, ref int IsError)
+        private static void GetGstr2aCdnNotes(GSTReturnFileSoapClient ww, ref GSTNResultOfListOfGSTR2ACdn ERP, Users userData, String GSTIN, int month, int Fyear, string PARTY_TIN, string ret_period, string TxnID, string Token, long tokenID, ref int IsError)
         {
             GSTNResultOfStatusInfo eee = ww.GSTR2A_GetFilelist(userData, month, Fyear, TxnID, ret_period, Token);
             List<Gstr2aCdnRecord> ldd = new List<Gstr2aCdnRecord>();
@@ -485,7 +485,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// A non-empty Token selects the file-based download through ZalleLiar2aCdnNotes, and an
+        /// A non-empty Token selects the file-based download through GetGstr2aCdnNotes, and an
         /// empty one selects the direct service call. If authentication fails and CheckExpiryNotice
         /// returns false, null is returned with res left at 0.
         /// </summary>
@@ -510,13 +510,13 @@ namespace LORDADOR
                         if (Token != String.Empty)
                         {
                             ERP = new GSTNResultOfListOfGSTR2ACdn();
-                            ZalleLiar2aCdnNotes(ww, ref ERP, userData, GSTIN, month, Fyear, PARTY_TIN, ret_period, TxnID, Token, TokenId, ref res);
+                            GetGstr2aCdnNotes(ww, ref ERP, userData, GSTIN, month, Fyear, PARTY_TIN, ret_period, TxnID, Token, TokenId, ref res);
                         }
                         else
                         {
                             ERP = ww.GSTR2A_GetCDNInvoices(userData, month, Fyear, TxnID, PARTY_TIN, ret_period, "");
                         }
-                        // On the token path, res keeps the value set by ZalleLiar2aCdnNotes.
+                        // On the token path, res keeps the value set by GetGstr2aCdnNotes.
                         if (ERP != null)
                         {
                             if (Token == "")
@@ -534,7 +534,7 @@ namespace LORDADOR
                             if (Token != String.Empty)
                             {
                                 ERP = new GSTNResultOfListOfGSTR2ACdn();
-                                ZalleLiar2aCdnNotes(ww, ref ERP, userData, GSTIN, month, Fyear, PARTY_TIN, ret_period, TxnID, Token, TokenId, ref res);
+                                GetGstr2aCdnNotes(ww, ref ERP, userData, GSTIN, month, Fyear, PARTY_TIN, ret_period, TxnID, Token, TokenId, ref res);
                             }
                             else
                             {

@@ -52,7 +52,7 @@ namespace LORDADOR
             return result;
         }
 
-        private bool ZalleLiar1Summary()
+        private bool GetGstr1Summary()
         {
             bool result = false;
             int statusCode = 0;

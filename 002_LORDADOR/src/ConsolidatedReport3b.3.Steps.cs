@@ -89,14 +89,14 @@ namespace LORDADOR
 			caby = GlobalDB.GstDetails();
 			cabz = GSTBLLComman.UseGSTMaster();
 			// The GstDetails result is replaced by the portal result; cabz is released afterwards
-			// and ZalleLiar3bTotals obtains its own.
+			// and GetGstr3bTotals obtains its own.
 			caby = cabz.GetTaxpayerFromWeb(GlobalVariable.CompanyId, GlobalVariable.UserCode, GlobalVariable.Gstfor, 0, "", "", ref caca);
 			cabz = null;
 		}
 
 		/// <summary>
 		/// Nine periods make a complete 2017 year and twelve any later year, matching the month
-		/// lists in ZalleLiar3bTotals.
+		/// lists in GetGstr3bTotals.
 		/// </summary>
 		partial void ResolveDataState()
 		{
@@ -122,14 +122,14 @@ namespace LORDADOR
 					}
 					// LoadTaxData runs after the fetch so caby includes the periods just recorded
 					// before the report is built.
-					ZalleLiar3bTotals();
+					GetGstr3bTotals();
 					LoadTaxData();
 					LoadReportData();
 					UpdateSubmitButtonState();
 					return;
 				}
 			}
-			ZalleLiar3bTotals();
+			GetGstr3bTotals();
 			LoadTaxData();
 			LoadReportData();
 			UpdateSubmitButtonState();
@@ -234,7 +234,7 @@ namespace LORDADOR
 		/// by that year; month "01" with Gstfor 2018 gives "012019". The 2017 list starts at 07,
 		/// giving nine periods.
 		/// </summary>
-		private void ZalleLiar3bTotals()
+		private void GetGstr3bTotals()
 		{
 			string[] array = new string[2];
 			string text4 = "";

@@ -97,7 +97,7 @@ namespace LORDADOR
             {
                 webtelgstnapi.GSTNResultOfStatusInfo objGSTNResultOfStatusInfo = new webtelgstnapi.GSTNResultOfStatusInfo();
                 // This quarter test also appears in LoadFilingSteps, OnViewClick and
-                // ZalleLiar3bTotals; keep all four in step. When it holds, the status is requested
+                // GetGstr3bTotals; keep all four in step. When it holds, the status is requested
                 // for GetQuarterMonth(FromYear) instead of FromYear.
                 if (CheckSubmitAllowed() || (ApplicationFunction.GetQuarterMonth(GlobalVariable.GlobalCurrentReturnPeriod) == GlobalVariable.GlobalCurrentReturnPeriod && GlobalVariable.FilingFrequency == 1))
                 {
@@ -249,7 +249,7 @@ namespace LORDADOR
                 int apiCall = Convert.ToInt32(GlobalVariable.GetSetting("apiCallByClient"));
                 if (apiCall == (int)DbAPICallParameter.API)
                 {
-                    ZalleLiar3bTotals(GlobalVariable.Global_GSTN, GlobalVariable.GlobalCurrentReturnPeriod, GlobalVariable.DbYear, GlobalVariable.ReturnYear, GlobalVariable.CompanyID, GlobalVariable.FinYearID);
+                    GetGstr3bTotals(GlobalVariable.Global_GSTN, GlobalVariable.GlobalCurrentReturnPeriod, GlobalVariable.DbYear, GlobalVariable.ReturnYear, GlobalVariable.CompanyID, GlobalVariable.FinYearID);
                 }
                 else if (apiCall == (int)DbAPICallParameter.Captcha)
                 {
@@ -316,7 +316,7 @@ namespace LORDADOR
         /// Gets GSTR-3B totals from the portal, summed over the quarter when the quarter test
         /// holds, and opens the comparison with computed data.
         /// </summary>
-        private void ZalleLiar3bTotals(string sGSTIN, int nMonth, int nDbYear, int nYear, long nCompanyID, long nFinYearID)
+        private void GetGstr3bTotals(string sGSTIN, int nMonth, int nDbYear, int nYear, long nCompanyID, long nFinYearID)
         {
             int errorCode = (int)ErrorCodes.Success;
             int nConnection = GSTWebAppFunc.CheckInternetConnection((int)ErrorCodes.Success);
@@ -328,8 +328,8 @@ namespace LORDADOR
                 string pRetPeriod = nMonth.ToString(ApplicationDateFormat.Month) + nYear.ToString();
                 if (CheckSubmitAllowed() || (ApplicationFunction.GetQuarterMonth(GlobalVariable.GlobalCurrentReturnPeriod) == GlobalVariable.GlobalCurrentReturnPeriod && GlobalVariable.FilingFrequency == 1))
                 {
-                    ZalleLiar3bTotalsBatch(sGSTIN, nMonth, nDbYear, nYear, nCompanyID, nFinYearID);
-                    // ZalleLiar3bTotalsBatch returns no error code, so this fixed value is what
+                    GetGstr3bTotalsBatch(sGSTIN, nMonth, nDbYear, nYear, nCompanyID, nFinYearID);
+                    // GetGstr3bTotalsBatch returns no error code, so this fixed value is what
                     // the errorCode check below sees on the batch path.
                     errorCode = 1;
                 }
@@ -382,7 +382,7 @@ namespace LORDADOR
         /// Requests each month of the financial period and sums the debit, credit and excess cess
         /// totals.
         /// </summary>
-        private void ZalleLiar3bTotalsBatch(string sGSTIN, int nMonth, int nDbYear, int nYear, long nCompanyID, long nFinYearID)
+        private void GetGstr3bTotalsBatch(string sGSTIN, int nMonth, int nDbYear, int nYear, long nCompanyID, long nFinYearID)
         {
             int errorCode = (int)ErrorCodes.Success;
             string sGSTINKey = StringFuncs.Trim(sGSTIN);

@@ -1,6 +1,6 @@
-// Split off from Frm_AnnualReturn.11.cs, moved unchanged: ZalleLiar1Amendments and ZalleLiar1Details2
+// Split off from Frm_AnnualReturn.11.cs, moved unchanged: GetGstr1Amendments and GetGstr1Details2
 // fetch the GSTR-1 year and its periods: the HSN summary through Singleton2633 / SelfInstanceHolder303 and the CDNRA
-// notes through Singleton0623. ZalleLiar1Summaries, whose fetches are still not shown, waits in
+// notes through Singleton0623. GetGstr1Summaries, whose fetches are still not shown, waits in
 // Frm_AnnualReturn.11.ZalleLiar1Summaries.cs. Only .8 (waiting) calls them.
 using System;
 using System.Collections.Generic;
@@ -21,7 +21,7 @@ namespace LORDADOR
 		/// Same keep-and-retry shape as the totals fetch, but the request names a single fixed
 		/// period lookup. Both retries repeat the same call, with different section constants.
 		/// </summary>
-		private List<GSTNResult<GSTR1Total>> ZalleLiar1Amendments(ref bool failed)
+		private List<GSTNResult<GSTR1Total>> GetGstr1Amendments(ref bool failed)
 		{
 			int errorCode = ConstantLookup.ConstantLookup2(847740);
 			string gstin = InstanceHolder24.izzf(SharedInstanceHolder1352.gerw(gstinLabel));
@@ -107,7 +107,7 @@ namespace LORDADOR
 		/// marks the fetch failed. It passes sessionText where the other fetches pass the GSTIN. It
 		/// builds the range end with jkjp rather than by slicing the next year's text.
 		/// </summary>
-		private List<GSTNResult<GSTR1Total>> ZalleLiar1Details2(ref bool pending, ref bool failed)
+		private List<GSTNResult<GSTR1Total>> GetGstr1Details2(ref bool pending, ref bool failed)
 		{
 			string sessionText = InstanceHolder24.izzf(Sentinel4173.CurrentSessionKey());
 			int errorCode = ConstantLookup.ConstantLookup2(848336);

@@ -1,4 +1,4 @@
-// Split off from Frm_AnnualReturn.11.ZalleLiar1Details2.cs to wait, moved unchanged: ZalleLiar1Summaries
+// Split off from Frm_AnnualReturn.11.ZalleLiar1Details2.cs to wait, moved unchanged: GetGstr1Summaries
 // fetches the GSTR-1 year through Holder069, then asks a period again through Holder051 and Holder015, which no file
 // holds: each has the shape of several of APIUtility's GSTR-1 yearly or per-period reads (B2B, B2BA, EXP, CDNR,
 // CDNUR), and which section each fetches is not shown. Only .8 (waiting) calls it.
@@ -21,7 +21,7 @@ namespace LORDADOR
 		/// first status are kept, and results with the retry status get up to two more requests.
 		/// The returned list is never null; it stays empty when the network call returns null.
 		/// </summary>
-		private List<GSTNResult<GSTR1Total>> ZalleLiar1Summaries(ref bool failed)
+		private List<GSTNResult<GSTR1Total>> GetGstr1Summaries(ref bool failed)
 		{
 			int errorCode = ConstantLookup.ConstantLookup2(847596);
 			string gstin = InstanceHolder24.izzf(SharedInstanceHolder1352.gerw(gstinLabel));

@@ -17,7 +17,7 @@ namespace LORDADOR
 		/// fetch. Results with the queue status are logged, handed to PeriodLoader and set pending.
 		/// They are never added to results.
 		/// </summary>
-		private List<GSTNResult<List<GSTR2AB2b>>> ZalleLiar2aB2bInvoices(ref bool pending, ref bool failed)
+		private List<GSTNResult<List<GSTR2AB2b>>> GetGstr2aB2bInvoices(ref bool pending, ref bool failed)
 		{
 			int errorCode = ConstantLookup.ConstantLookup2(847872);
 			string gstin = InstanceHolder24.izzf(SharedInstanceHolder1352.gerw(gstinLabel));
@@ -131,7 +131,7 @@ namespace LORDADOR
 		/// Fetches credit and debit notes with the same branching as the invoice fetch: keep, retry
 		/// twice, excuse, queue or fail. The queue test also runs on the final retry object.
 		/// </summary>
-		private List<GSTNResult<List<GSTR2ACdn>>> ZalleLiar2aCdnNotes(ref bool pending, ref bool failed)
+		private List<GSTNResult<List<GSTR2ACdn>>> GetGstr2aCdnNotes(ref bool pending, ref bool failed)
 		{
 			int errorCode = ConstantLookup.ConstantLookup2(848104);
 			string gstin = InstanceHolder24.izzf(SharedInstanceHolder1352.gerw(gstinLabel));

@@ -71,7 +71,7 @@ namespace LORDADOR
         /// This fetches one month's GSTR1 total from the portal and records it for saving. It
         /// returns true only when the status is "success".
         /// </summary>
-        private bool ZalleLiar1Total(int year, int month, string requestToken, long requestId, GSTUtility.ReturnModule module, ref LORDADOR.selvinex.GSTNResultOfGSTR1Total result)
+        private bool GetGstr1Total(int year, int month, string requestToken, long requestId, GSTUtility.ReturnModule module, ref LORDADOR.selvinex.GSTNResultOfGSTR1Total result)
         {
             bool isSuccess = false;
             int errorCode = 0;
@@ -128,7 +128,7 @@ namespace LORDADOR
         /// This fetches one month's GSTR2A B2B supplier list and records it for saving. It returns
         /// true only on success.
         /// </summary>
-        private bool ZalleLiar2abList(int year, int month, string requestToken, long requestId, ref LORDADOR.selvinex.GstnResultGstr2aB2bList result)
+        private bool GetGstr2abList(int year, int month, string requestToken, long requestId, ref LORDADOR.selvinex.GstnResultGstr2aB2bList result)
         {
             bool isSuccess = false;
             int errorCode = 0;
@@ -177,7 +177,7 @@ namespace LORDADOR
         /// This fetches one month's GSTR2A credit and debit note list and records it for saving. It
         /// returns true only on success.
         /// </summary>
-        private bool ZalleLiar2acList(int year, int month, string requestToken, long requestId, ref LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn result)
+        private bool GetGstr2acList(int year, int month, string requestToken, long requestId, ref LORDADOR.selvinex.GSTNResultOfListOfGSTR2ACdn result)
         {
             bool isSuccess = false;
             int errorCode = 0;
@@ -499,7 +499,7 @@ namespace LORDADOR
         /// This returns the saved summary totals for each listed month. The gstid argument is reset
         /// and then collects the months that have no saved row.
         /// </summary>
-        private System.Collections.Generic.List<GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>> ZalleLiar3bTotals(ref string gstid)
+        private System.Collections.Generic.List<GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>> GetGstr3bTotals(ref string gstid)
 
         {
             // Clearing first means gstid lists only the months missing from this call.

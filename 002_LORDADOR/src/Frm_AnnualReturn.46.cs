@@ -103,12 +103,12 @@ namespace LORDADOR
             frmProgress.obj.SetProgress1(0, "Data Sync & Validations", "Getting public summary.");
             #region GSTR3B
             string GSTR3B_data = "";
-            List<GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>> GSTR3BDATALOCAL = ZalleLiar3bTotals(ref GSTR3B_data);
+            List<GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>> GSTR3BDATALOCAL = GetGstr3bTotals(ref GSTR3B_data);
             // The second fetch runs only when the first one filled GSTR3B_data. Its results are
             // merged only if validation passed.
             if (GSTR3B_data != "")
             {
-                List<GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>> GSTR3BDATA = ZalleLiar3bTotals(GSTR3B_data, ref flgValid);
+                List<GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>> GSTR3BDATA = GetGstr3bTotals(GSTR3B_data, ref flgValid);
                 // Export rows are submitted before the flgValid check, so they go out even when
                 // this step fails.
                 SubmitExportRows();

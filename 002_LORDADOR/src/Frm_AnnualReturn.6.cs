@@ -388,7 +388,7 @@ namespace LORDADOR
                             SubmitExportRows();
                         }
                     }
-                    bool isFetched = ZalleLiar8aDetails();
+                    bool isFetched = GetGstr8aDetails();
                     Singletons.StatusBar.CloseWaitWindow();
                     flag = true;
                     return flag;

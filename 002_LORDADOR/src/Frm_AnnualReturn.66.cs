@@ -206,7 +206,7 @@ namespace LORDADOR
                             // A failed fetch stops the loop, so later months are neither read nor
                             // queued, and the method returns true. Entries already added for
                             // earlier months stay in the list.
-                            if (!ZalleLiar2abList(retryCount, Convert.ToInt32(malGSTINNo[i]), drTransStatus1[0]["ATTR_NAME"].ToString(), Convert.ToInt64(drTransStatus1[0]["RETURN_TYPE"]), ref Data))
+                            if (!GetGstr2abList(retryCount, Convert.ToInt32(malGSTINNo[i]), drTransStatus1[0]["ATTR_NAME"].ToString(), Convert.ToInt64(drTransStatus1[0]["RETURN_TYPE"]), ref Data))
                             {
                                 blnGSTRB2BSave = true;
                                 break;
@@ -318,7 +318,7 @@ namespace LORDADOR
 
                         if (drTransStatus1.Length > 0)
                         {
-                            if (!ZalleLiar2acList(retryCount, Convert.ToInt32(malGSTINNo[i]), drTransStatus1[0]["ATTR_NAME"].ToString(), Convert.ToInt64(drTransStatus1[0]["RETURN_TYPE"]), ref Data))
+                            if (!GetGstr2acList(retryCount, Convert.ToInt32(malGSTINNo[i]), drTransStatus1[0]["ATTR_NAME"].ToString(), Convert.ToInt64(drTransStatus1[0]["RETURN_TYPE"]), ref Data))
                             {
                                 blnGSTRB2BSave = true;
                                 break;
@@ -448,7 +448,7 @@ namespace LORDADOR
                         {
                             // The fetch uses the shifted year. On failure the loop stops, the
                             // remaining months are left untouched, and the method returns true.
-                            if (!ZalleLiar1Total(retryCount + 1, Convert.ToInt32(malAPIGSTINNo[i]), drTransStatus1[0]["ATTR_NAME"].ToString(), Convert.ToInt64(drTransStatus1[0]["RETURN_TYPE"]), ReturnModule.GSTR_1_B2B_SEP, ref Data))
+                            if (!GetGstr1Total(retryCount + 1, Convert.ToInt32(malAPIGSTINNo[i]), drTransStatus1[0]["ATTR_NAME"].ToString(), Convert.ToInt64(drTransStatus1[0]["RETURN_TYPE"]), ReturnModule.GSTR_1_B2B_SEP, ref Data))
                             {
                                 blnGSTR1B2BSave = true;
                                 break;

@@ -96,7 +96,7 @@ namespace LORDADOR
                         rowArray = table2.Select("ReturnSection = 'B2B' AND ReturnMonthIndex = " + retryCount + " AND ReturnType = 'Amended' AND AccountID = " + Conversions.ToInteger(ccoe[i]) + " AND SourceMonthIndex = " + (retryCount + 1));
                         // A missing amended row is not a failure: the account is skipped and flag
                         // is unchanged. total2 is filled only through the ref argument.
-                        if ((rowArray.Length > 0) && !this.ZalleLiar1Total(retryCount + 1, Conversions.ToInteger(ccoe[i]), clsCommonFunction.ccjm(rowArray[0]["ReturnPeriod"]), clsCommonFunction.ccjl(rowArray[0]["SourceMonthIndex"]), GSTUtility.ReturnModule.AnnualReturn, ref total2))
+                        if ((rowArray.Length > 0) && !this.GetGstr1Total(retryCount + 1, Conversions.ToInteger(ccoe[i]), clsCommonFunction.ccjm(rowArray[0]["ReturnPeriod"]), clsCommonFunction.ccjl(rowArray[0]["SourceMonthIndex"]), GSTUtility.ReturnModule.AnnualReturn, ref total2))
                         {
                             flag = true;
                         }
@@ -183,7 +183,7 @@ namespace LORDADOR
                 webtelgstnapi.GSTNResultOfGSTR1Total total2 = new webtelgstnapi.GSTNResultOfGSTR1Total();
                 DataTable table2 = clsFormValidation.ccwc(b2bAmendDataSet, "tblGSTR1DtSummary");
                 DataRow[] rowArray2 = table2.Select("ReturnSection = 'B2B' AND ReturnMonthIndex = " + retryCount + " AND ReturnType = 'Amended' AND AccountID = " + Conversions.ToInteger(ccoe[i]) + " AND SourceMonthIndex = " + (retryCount + 1));
-                if ((rowArray2.Length > 0) && !this.ZalleLiar1Total(retryCount + 1, Conversions.ToInteger(ccoe[i]), clsCommonFunction.ccjm(rowArray2[0]["ReturnPeriod"]), clsCommonFunction.ccjl(rowArray2[0]["SourceMonthIndex"]), GSTUtility.ReturnModule.AnnualReturn, ref total2))
+                if ((rowArray2.Length > 0) && !this.GetGstr1Total(retryCount + 1, Conversions.ToInteger(ccoe[i]), clsCommonFunction.ccjm(rowArray2[0]["ReturnPeriod"]), clsCommonFunction.ccjl(rowArray2[0]["SourceMonthIndex"]), GSTUtility.ReturnModule.AnnualReturn, ref total2))
                 {
                     flag = true;
                     // break rather than continue: once a fetch fails, no further account in ccoe
@@ -259,7 +259,7 @@ namespace LORDADOR
                 // SourceMonthIndex is always one more than ReturnMonthIndex; with retryCount 0 the
                 // filter wants 0 and 1.
                 DataRow[] rowArray2 = table2.Select("ReturnSection = 'B2B' AND ReturnMonthIndex = " + retryCount + " AND ReturnType = 'Amended' AND AccountID = " + Conversions.ToInteger(ccoe[i]) + " AND SourceMonthIndex = " + (retryCount + 1));
-                if ((rowArray2.Length > 0) && !this.ZalleLiar1Total(retryCount + 1, Conversions.ToInteger(ccoe[i]), clsCommonFunction.ccjm(rowArray2[0]["ReturnPeriod"]), clsCommonFunction.ccjl(rowArray2[0]["SourceMonthIndex"]), GSTUtility.ReturnModule.AnnualReturn, ref total2))
+                if ((rowArray2.Length > 0) && !this.GetGstr1Total(retryCount + 1, Conversions.ToInteger(ccoe[i]), clsCommonFunction.ccjm(rowArray2[0]["ReturnPeriod"]), clsCommonFunction.ccjl(rowArray2[0]["SourceMonthIndex"]), GSTUtility.ReturnModule.AnnualReturn, ref total2))
                 {
                     flag = true;
                     // Remaining accounts are left unprocessed once a fetch fails.
@@ -333,7 +333,7 @@ namespace LORDADOR
                 DataRow[] rowArray2 = table2.Select("ReturnSection = 'B2B' AND ReturnMonthIndex = " + retryCount + " AND ReturnType = 'Amended' AND AccountID = " + Conversions.ToInteger(ccoe[i]) + " AND SourceMonthIndex = " + (retryCount + 1));
                 // The fetch is attempted only when an amended row exists for this account and the
                 // following month index.
-                if ((rowArray2.Length > 0) && !this.ZalleLiar1Total(retryCount + 1, Conversions.ToInteger(ccoe[i]), clsCommonFunction.ccjm(rowArray2[0]["ReturnPeriod"]), clsCommonFunction.ccjl(rowArray2[0]["SourceMonthIndex"]), GSTUtility.ReturnModule.AnnualReturn, ref total2))
+                if ((rowArray2.Length > 0) && !this.GetGstr1Total(retryCount + 1, Conversions.ToInteger(ccoe[i]), clsCommonFunction.ccjm(rowArray2[0]["ReturnPeriod"]), clsCommonFunction.ccjl(rowArray2[0]["SourceMonthIndex"]), GSTUtility.ReturnModule.AnnualReturn, ref total2))
                 {
                     flag = true;
                     break;

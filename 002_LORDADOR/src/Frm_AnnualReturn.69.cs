@@ -278,7 +278,7 @@ namespace LORDADOR
                         // Both values for the fetch come from the first matched pending row. When
                         // no pending row matches, the month is skipped without a fetch and without
                         // queuing.
-                        if (drowPending.Length != 0 && !ZalleLiar2abList(retryCount + ConstantLookup.ConstantLookup2(891660), iMonth, InstanceHolder1607.ToText(Sentinel1792.GetValue(drowPending[ConstantLookup.ConstantLookup2(891664)], StringTable.LookupString(110277))), SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(drowPending[ConstantLookup.ConstantLookup2(891668)], StringTable.LookupString(52876))), ref objPending))
+                        if (drowPending.Length != 0 && !GetGstr2abList(retryCount + ConstantLookup.ConstantLookup2(891660), iMonth, InstanceHolder1607.ToText(Sentinel1792.GetValue(drowPending[ConstantLookup.ConstantLookup2(891664)], StringTable.LookupString(110277))), SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(drowPending[ConstantLookup.ConstantLookup2(891668)], StringTable.LookupString(52876))), ref objPending))
                         {
                             // The break leaves the loop before the step below, so later periods
                             // are neither loaded nor queued after a failed fetch.
@@ -306,7 +306,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Same flow as the B2B method, for credit and debit notes. Results go to
-        /// Gstr2aCdnSeparateList, pending months are fetched through ZalleLiar2acList, and the
+        /// Gstr2aCdnSeparateList, pending months are fetched through GetGstr2acList, and the
         /// first failed fetch stops the loop.
         /// </summary>
         private bool ProcessGstr2aCdnNotes()
@@ -382,7 +382,7 @@ namespace LORDADOR
                         DataRow[] drowPending = SharedHolder2852.Select(dtblPending, InstanceHolder30510.Concat(pendingFilter));
 
                         // A failed fetch ends the whole loop, not just this month.
-                        if (drowPending.Length != 0 && !ZalleLiar2acList(retryCount + ConstantLookup.ConstantLookup2(891836), iMonth, InstanceHolder1607.ToText(Sentinel1792.GetValue(drowPending[ConstantLookup.ConstantLookup2(891840)], StringTable.LookupString(110277))), SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(drowPending[ConstantLookup.ConstantLookup2(891844)], StringTable.LookupString(52876))), ref objPending))
+                        if (drowPending.Length != 0 && !GetGstr2acList(retryCount + ConstantLookup.ConstantLookup2(891836), iMonth, InstanceHolder1607.ToText(Sentinel1792.GetValue(drowPending[ConstantLookup.ConstantLookup2(891840)], StringTable.LookupString(110277))), SharedInstanceHolder330.ToLong(Sentinel1792.GetValue(drowPending[ConstantLookup.ConstantLookup2(891844)], StringTable.LookupString(52876))), ref objPending))
                         {
                             bProcessCdn = ConstantLookup.ConstantLookup2(891848) != 0;
                             break;

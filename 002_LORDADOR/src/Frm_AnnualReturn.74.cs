@@ -22,7 +22,7 @@ namespace LORDADOR
 		/// returned true, and the first false skips all later loads and the build block. The result
 		/// is the last flag.
 		/// </summary>
-		private bool ZalleLiar1Totals()
+		private bool GetGstr1Totals()
 		{
 			bool flag = true;
 			annexureBll = new GST_Annexure_BLL().hfsi();
@@ -153,7 +153,7 @@ namespace LORDADOR
 		/// Loads the supplier-side lists with the same chain rule: the first false stops the
 		/// remaining loads and the reconcile block.
 		/// </summary>
-		private bool ZalleLiar2aTotals()
+		private bool GetGstr2aTotals()
 		{
 			bool flag = true;
 			annexureBll = new GST_Annexure_BLL().hfsi();
@@ -240,10 +240,10 @@ namespace LORDADOR
 
 		/// <summary>
 		/// Loads the deemed-supply rows. The same TDS-set merge, the same single lastException
-		/// check and the same resets as ZalleLiar2aTotals apply. LstGSTR8A survives until
+		/// check and the same resets as GetGstr2aTotals apply. LstGSTR8A survives until
 		/// RunAnnualLoad clears it after saving.
 		/// </summary>
-		private bool ZalleLiar8aDetails()
+		private bool GetGstr8aDetails()
 		{
 			bool flag = true;
 			annexureBll = new GST_Annexure_BLL().hfsi();
@@ -329,9 +329,9 @@ namespace LORDADOR
 			mdlVariableAndProperty.Status = "Getting Your Data ...";
 			bool flag1 = LoadGstr1Cdnr();
 			mdlVariableAndProperty.Status = "Getting Your Purchase ...";
-			bool flag2 = ZalleLiar1Totals();
+			bool flag2 = GetGstr1Totals();
 			mdlVariableAndProperty.Status = "Getting Your CDN ...";
-			bool flag3 = ZalleLiar2aTotals();
+			bool flag3 = GetGstr2aTotals();
 			mdlVariableAndProperty.Status = "Getting Your Summary ...";
 			PopulateReportFields();
 			mdlVariableAndProperty.Status = "Getting Your GSTR 2A and 2B ...";
@@ -339,9 +339,9 @@ namespace LORDADOR
 			mdlVariableAndProperty.Status = "Checking Mismatching...";
 			ApplyElementVisibility();
 			mdlVariableAndProperty.Status = "Getting Your Deemed...";
-			bool flag4 = ZalleLiar8aDetails();
+			bool flag4 = GetGstr8aDetails();
 			mdlVariableAndProperty.Status = "Calculating Your Input Tax Liability...";
-			// The amended supplier lists are passed as null. ZalleLiar2aTotals has already reset
+			// The amended supplier lists are passed as null. GetGstr2aTotals has already reset
 			// them to empty by this point.
 			bool flag5 = SaveAnnexure(LstGSTR3B, LstGSTR1Summary, LstGSTR1EXP, LstGSTR1CDNR, LstGSTR1CDNUR, LstGSTR1B2B, LstGSTR2AB2B, LstGSTR2ACDN, null, null);
 			mdlVariableAndProperty.Status = "Setting Up Windows ...";

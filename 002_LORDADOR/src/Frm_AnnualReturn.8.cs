@@ -45,7 +45,7 @@ namespace LORDADOR
             Singletons.StatusBar.SetTitle(StringTable.LookupString(897512));
             Singletons.StatusBar.SetText(StringTable.LookupString(53112));
             // An empty string is passed as the first argument, so no single item is targeted.
-            ZalleLiar3bTotals("", ref canContinue);
+            GetGstr3bTotals("", ref canContinue);
             if (!canContinue) return;
             SubmitExportRows();
 
@@ -80,16 +80,16 @@ namespace LORDADOR
             FetchTotalsWithAmendments(ref hasPendingReturn, ref canContinue);
             if (!canContinue) return;
             SubmitExportRows();
-            ZalleLiar1Totals(ref hasPendingReturn, ref canContinue);
+            GetGstr1Totals(ref hasPendingReturn, ref canContinue);
             if (!canContinue) return;
             SubmitExportRows();
 
             Singletons.StatusBar.SetTitle(StringTable.LookupString(897657));
             Singletons.StatusBar.SetText(StringTable.LookupString(53112));
-            ZalleLiar1Summary(ref hasPendingReturn, ref canContinue);
+            GetGstr1Summary(ref hasPendingReturn, ref canContinue);
             if (!canContinue) return;
             SubmitExportRows();
-            ZalleLiar1Details(ref hasPendingReturn, ref canContinue);
+            GetGstr1Details(ref hasPendingReturn, ref canContinue);
             if (!canContinue) return;
             SubmitExportRows();
             SubmitExportRows();
@@ -99,7 +99,7 @@ namespace LORDADOR
             FetchTotalsSimple(ref canContinue);
             if (!canContinue) return;
             SubmitExportRows();
-            ZalleLiar1TotalsForRetry(ref canContinue);
+            GetGstr1TotalsForRetry(ref canContinue);
             if (!canContinue) return;
             SubmitExportRows();
 
@@ -108,13 +108,13 @@ namespace LORDADOR
             FetchTotalsAmended(ref hasPendingReturn, ref canContinue);
             if (!canContinue) return;
             SubmitExportRows();
-            ZalleLiar1Totals2(ref canContinue, ref hasPendingReturn);
+            GetGstr1Totals2(ref canContinue, ref hasPendingReturn);
             if (!canContinue) return;
             SubmitExportRows();
 
             Singletons.StatusBar.SetTitle(StringTable.LookupString(897802));
             Singletons.StatusBar.SetText(StringTable.LookupString(53112));
-            ZalleLiar1Details2(ref hasPendingReturn, ref canContinue);
+            GetGstr1Details2(ref hasPendingReturn, ref canContinue);
             if (!canContinue) return;
             SubmitExportRows();
             SubmitExportRows();
@@ -125,10 +125,10 @@ namespace LORDADOR
 
             Singletons.StatusBar.SetTitle(StringTable.LookupString(897853));
             Singletons.StatusBar.SetText(StringTable.LookupString(53112));
-            ZalleLiar1Summaries(ref canContinue);
+            GetGstr1Summaries(ref canContinue);
             if (!canContinue) return;
             SubmitExportRows();
-            ZalleLiar1TotalsForPeriod(ref canContinue);
+            GetGstr1TotalsForPeriod(ref canContinue);
             if (!canContinue) return;
             SubmitExportRows();
             // The summary grid is filled only after all of the GSTR1 stages have succeeded. An
@@ -140,13 +140,13 @@ namespace LORDADOR
 
             Singletons.StatusBar.SetTitle(StringTable.LookupString(897904));
             Singletons.StatusBar.SetText(StringTable.LookupString(53112));
-            ZalleLiar2aB2bInvoices(ref hasPendingReturn, ref canContinue);
+            GetGstr2aB2bInvoices(ref hasPendingReturn, ref canContinue);
             if (!canContinue) return;
             SubmitExportRows();
 
             Singletons.StatusBar.SetTitle(StringTable.LookupString(897971));
             Singletons.StatusBar.SetText(StringTable.LookupString(53112));
-            ZalleLiar2aCdnNotes(ref hasPendingReturn, ref canContinue);
+            GetGstr2aCdnNotes(ref hasPendingReturn, ref canContinue);
             if (!canContinue) return;
             SubmitExportRows();
             // The remark grid is filled from the GSTR2A stages, so it comes after both the B2B and
@@ -156,7 +156,7 @@ namespace LORDADOR
 
             Singletons.StatusBar.SetTitle(StringTable.LookupString(898038));
             Singletons.StatusBar.SetText(StringTable.LookupString(53112));
-            ZalleLiar1Amendments(ref canContinue);
+            GetGstr1Amendments(ref canContinue);
             if (!canContinue) return;
             SubmitExportRows();
 
@@ -194,7 +194,7 @@ namespace LORDADOR
         /// Results in the status that counts as pending raise hasPendingReturn and also write a
         /// timestamped entry. Only the kept results are returned.
         /// </summary>
-        private List<GSTNResult<GSTR1Total>> ZalleLiar1Totals(ref bool hasPendingReturn, ref bool canContinue)
+        private List<GSTNResult<GSTR1Total>> GetGstr1Totals(ref bool hasPendingReturn, ref bool canContinue)
         {
             string sessionText = InstanceHolder24.ToText(Sentinel4173.CurrentSessionKey());
             int errorCode;
@@ -322,17 +322,17 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Same batch fetch, status handling and two-step retry as ZalleLiar1Totals, but through
+        /// Same batch fetch, status handling and two-step retry as GetGstr1Totals, but through
         /// different fetchers. It has no hasPendingReturn parameter. Results in any status other
         /// than the two checked here are skipped without a row or an entry.
         /// </summary>
-        private List<GSTNResult<GSTR1Total>> ZalleLiar1TotalsForRetry(ref bool canContinue)
+        private List<GSTNResult<GSTR1Total>> GetGstr1TotalsForRetry(ref bool canContinue)
         {
             List<GSTNResult<GSTR1Total>> totals = SelfInstanceHolder284.Create();
             string periods = "";
             int errorCode;
             string sessionText = InstanceHolder24.ToText(Sentinel4173.CurrentSessionKey());
-            // Builds the same month-by-month period list as ZalleLiar1Totals, with its own start,
+            // Builds the same month-by-month period list as GetGstr1Totals, with its own start,
             // end, step and year-offset lookups.
             for (int month = ConstantLookup.ConstantLookup2(845496); month < ConstantLookup.ConstantLookup2(845508); month += ConstantLookup.ConstantLookup2(845504))
             {

@@ -1,5 +1,5 @@
-// Split off from Frm_AnnualReturn.9.cs to wait, moved unchanged: ZalleLiar1Totals2,
-// ZalleLiar1TotalsForPeriod, ZalleLiar1Summary and ZalleLiar1Details fetch the GSTR-1 year and its periods through
+// Split off from Frm_AnnualReturn.9.cs to wait, moved unchanged: GetGstr1Totals2,
+// GetGstr1TotalsForPeriod, GetGstr1Summary and GetGstr1Details fetch the GSTR-1 year and its periods through
 // Holder033, Holder015, Holder069, Holder051 and Holder087, which no file holds: each has the shape of several of
 // APIUtility's GSTR-1 yearly or per-period reads (B2B, B2BA, EXP, CDNR, CDNRA, CDNUR take the same arguments and
 // give the same result), and which section each fetches is not shown. Only .8 (waiting) calls them.
@@ -36,7 +36,7 @@ namespace LORDADOR
         /// caller's values stand when no branch writes them. When several entries write the same
         /// flag, the last write wins.
         /// </summary>
-        private List<GSTNResult<GSTR1Total>> ZalleLiar1Totals2(ref bool hbo_Error, ref bool hbo_valError)
+        private List<GSTNResult<GSTR1Total>> GetGstr1Totals2(ref bool hbo_Error, ref bool hbo_valError)
         {
             string hs_dt = "";
             int li_status = ConstantLookup.ConstantLookup2(845680);
@@ -231,17 +231,17 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Same flow as ZalleLiar1Totals2, with Holder069.ijqd for the list and Holder051.ijmp for
+        /// Same flow as GetGstr1Totals2, with Holder069.ijqd for the list and Holder051.ijmp for
         /// the first follow-up; the second follow-up uses Holder015.ijfp. There is no 72111 branch
         /// and no hbo_valError. An entry whose status is neither 65617 nor 65568, or whose
         /// follow-up ends in another status, adds nothing and writes no flag.
         /// </summary>
-        private List<GSTNResult<GSTR1Total>> ZalleLiar1TotalsForPeriod(ref bool hbo_Error)
+        private List<GSTNResult<GSTR1Total>> GetGstr1TotalsForPeriod(ref bool hbo_Error)
         {
             string hs_dt = "";
             int li_status = ConstantLookup.ConstantLookup2(846052);
             string hs_Invoice = InstanceHolder24.izzf(Sentinel4173.CurrentSessionKey());
-            // Same period-building loop as in ZalleLiar1Totals2, with its own constants.
+            // Same period-building loop as in GetGstr1Totals2, with its own constants.
             // li_t_Invoice is again passed by ref to jkjp.
             for (int li_t_Invoice = ConstantLookup.ConstantLookup2(846056); li_t_Invoice < ConstantLookup.ConstantLookup2(846068); li_t_Invoice += ConstantLookup.ConstantLookup2(846064))
             {
@@ -253,7 +253,7 @@ namespace LORDADOR
 
             List<GSTNResult<GSTR1Total>> lo_List = SelfInstanceHolder284.jmuh();
             // hs_dt goes in the last slot and the slot before hs_Invoice is empty, as in
-            // ZalleLiar1Totals2.
+            // GetGstr1Totals2.
             List<GSTNResult<GSTR1Total>> lo_Result = Holder069.ijqd(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), ConstantLookup.ConstantLookup2(846072), this.retryCount, "", hs_Invoice, hs_dt, out li_status);
             if (lo_Result != null)
             {
@@ -346,7 +346,7 @@ namespace LORDADOR
         /// and 72111 is judged only by the iiol test. The third AppendExportRow argument is
         /// retryCount itself.
         /// </summary>
-        private List<GSTNResult<GSTR1Total>> ZalleLiar1Summary(ref bool hbo_valError, ref bool hbo_Error)
+        private List<GSTNResult<GSTR1Total>> GetGstr1Summary(ref bool hbo_valError, ref bool hbo_Error)
         {
             string hs_Invoice = InstanceHolder24.izzf(Sentinel4173.CurrentSessionKey());
             int li_status = ConstantLookup.ConstantLookup2(846240);
@@ -354,7 +354,7 @@ namespace LORDADOR
             // Computed from retryCount before the call below hands this.retryCount to gsqh by ref.
             int li_nextMonth = this.retryCount + ConstantLookup.ConstantLookup2(846248);
             // The period goes in the fifth slot and the slot after hs_Invoice is empty.
-            // ZalleLiar1Details calls the same ijtn with the slots the other way round.
+            // GetGstr1Details calls the same ijtn with the slots the other way round.
             // this.retryCount is passed by ref to gsqh here, so gsqh can change the field. The
             // fourth argument is read before that, left to right, while every later read of
             // retryCount in this method sees the field after gsqh.
@@ -425,13 +425,13 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Builds the same multi-period hs_dt as ZalleLiar1Totals2 and calls Holder087.ijtn with it
+        /// Builds the same multi-period hs_dt as GetGstr1Totals2 and calls Holder087.ijtn with it
         /// in the last slot and an empty period slot. It uses the same single-pass branch chain as
-        /// ZalleLiar1Summary, with no follow-ups. In the 65617 and 72111 branches both integer
+        /// GetGstr1Summary, with no follow-ups. In the 65617 and 72111 branches both integer
         /// columns come from hjqv. In the iiol branch the third argument is retryCount plus a
         /// constant.
         /// </summary>
-        private List<GSTNResult<GSTR1Total>> ZalleLiar1Details(ref bool hbo_valError, ref bool hbo_Error)
+        private List<GSTNResult<GSTR1Total>> GetGstr1Details(ref bool hbo_valError, ref bool hbo_Error)
         {
             string hs_Invoice = InstanceHolder24.izzf(Sentinel4173.CurrentSessionKey());
             int li_status = ConstantLookup.ConstantLookup2(846384);
@@ -446,7 +446,7 @@ namespace LORDADOR
                 hs_dt = Singleton2515.gduk(hs_dt, hs_Part, SingletonHolder0998.gsqh(ref li_month), StringTable.LookupString(150508));
             }
             List<GSTNResult<GSTR1Total>> lo_List = SelfInstanceHolder284.jmuh();
-            // Same ijtn call as in ZalleLiar1Summary, but the period slot is empty and hs_dt fills
+            // Same ijtn call as in GetGstr1Summary, but the period slot is empty and hs_dt fills
             // the last slot.
             List<GSTNResult<GSTR1Total>> lo_Result = Holder087.ijtn(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), ConstantLookup.ConstantLookup2(846404), this.retryCount, "", hs_Invoice, hs_dt, out li_status);
             if (lo_Result != null)

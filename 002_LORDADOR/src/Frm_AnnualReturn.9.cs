@@ -30,11 +30,11 @@ namespace LORDADOR
     {
         /// <summary>
         /// Fetches GSTR3B totals through Holder285.ilfj. It follows the 65617/65568 pattern of
-        /// ZalleLiar1Totals2 with the Holder1xx accessors, and allows up to two follow-ups through
+        /// GetGstr1Totals2 with the Holder1xx accessors, and allows up to two follow-ups through
         /// Holder231.ikvb per entry. There is no 72111 branch and no valid-error flag. hs_Invoice
         /// comes from gstinLabel through gerw, not from the session key.
         /// </summary>
-        private List<GSTNResult<GSTR3B_GETTOTAL>> ZalleLiar3bTotals(string ad_ARN, ref bool hbo_Error)
+        private List<GSTNResult<GSTR3B_GETTOTAL>> GetGstr3bTotals(string ad_ARN, ref bool hbo_Error)
         {
             int li_status = ConstantLookup.ConstantLookup2(846568);
             string hs_Invoice = InstanceHolder24.izzf(SharedInstanceHolder1352.gerw(this.gstinLabel));

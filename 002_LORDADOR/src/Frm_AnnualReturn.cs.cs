@@ -108,7 +108,7 @@ namespace LORDADOR
                     else if (IntConverter.ggbc(Sentinel1792.gpbj(statusRows[ConstantLookup.ConstantLookup2(887188)], StringTable.LookupString(71584))) == ConstantLookup.ConstantLookup2(887192))
                     {
                         // A new amendedTotal is created for every period and handed to
-                        // ZalleLiar1Total by ref.
+                        // GetGstr1Total by ref.
                         GSTNResultOfGSTR1Total amendedTotal = SingletonHolder4059.gtos();
                         // The amendment filter also adds retryCount under a separate name. Rows
                         // must match both the period number and retryCount.
@@ -124,8 +124,8 @@ namespace LORDADOR
                         amendParts[ConstantLookup.ConstantLookup2(887236)] = retryCount;
                         var amendRows = SharedHolder2852.hhfp(amendTable, InstanceHolder30510.ghus(amendParts));
                         // The && stops on an empty result. A period with no amendment row
-                        // therefore never calls ZalleLiar1Total and never changes the flag.
-                        if (amendRows.Length != 0 && !ZalleLiar1Total(retryCount, IntConverter.ggbc(ArrayAccessor.gngk(PeriodList, index)),
+                        // therefore never calls GetGstr1Total and never changes the flag.
+                        if (amendRows.Length != 0 && !GetGstr1Total(retryCount, IntConverter.ggbc(ArrayAccessor.gngk(PeriodList, index)),
                                 InstanceHolder1607.jilx(Sentinel1792.gpbj(amendRows[ConstantLookup.ConstantLookup2(887240)], StringTable.LookupString(110277))), SharedInstanceHolder330.iini(Sentinel1792.gpbj(amendRows[ConstantLookup.ConstantLookup2(887244)], StringTable.LookupString(52876))), (ReturnModule) ConstantLookup.ConstantLookup2(887248),
                                 ref amendedTotal))
                         {
@@ -241,7 +241,7 @@ namespace LORDADOR
                         amendParts[ConstantLookup.ConstantLookup2(887416)] = retryCount;
                         var amendRows = SharedHolder2852.hhfp(amendTable, InstanceHolder30510.ghus(amendParts));
                         // An empty amendment result skips the fetch and leaves flag as it is.
-                        if (amendRows.Length != 0 && !ZalleLiar1Total(retryCount, IntConverter.ggbc(ArrayAccessor.gngk(PeriodList, index)),
+                        if (amendRows.Length != 0 && !GetGstr1Total(retryCount, IntConverter.ggbc(ArrayAccessor.gngk(PeriodList, index)),
                                 InstanceHolder1607.jilx(Sentinel1792.gpbj(amendRows[ConstantLookup.ConstantLookup2(887420)], StringTable.LookupString(110277))), SharedInstanceHolder330.iini(Sentinel1792.gpbj(amendRows[ConstantLookup.ConstantLookup2(887424)], StringTable.LookupString(52876))), (ReturnModule) ConstantLookup.ConstantLookup2(887428),
                                 ref amendedTotal))
                         {
@@ -350,7 +350,7 @@ namespace LORDADOR
                         amendParts[ConstantLookup.ConstantLookup2(887596)] = retryCount;
                         var amendRows = SharedHolder2852.hhfp(amendTable, InstanceHolder30510.ghus(amendParts));
                         // An empty amendment result skips the fetch and leaves flag unchanged.
-                        if (amendRows.Length != 0 && !ZalleLiar1Total(retryCount, IntConverter.ggbc(ArrayAccessor.gngk(PeriodList, index)),
+                        if (amendRows.Length != 0 && !GetGstr1Total(retryCount, IntConverter.ggbc(ArrayAccessor.gngk(PeriodList, index)),
                                 InstanceHolder1607.jilx(Sentinel1792.gpbj(amendRows[ConstantLookup.ConstantLookup2(887600)], StringTable.LookupString(110277))), SharedInstanceHolder330.iini(Sentinel1792.gpbj(amendRows[ConstantLookup.ConstantLookup2(887604)], StringTable.LookupString(52876))), (ReturnModule) ConstantLookup.ConstantLookup2(887608),
                                 ref amendedTotal))
                         {
@@ -459,7 +459,7 @@ namespace LORDADOR
                         amendParts[ConstantLookup.ConstantLookup2(887776)] = retryCount;
                         var amendRows = SharedHolder2852.hhfp(amendTable, InstanceHolder30510.ghus(amendParts));
                         // An empty amendment result skips the fetch and leaves flag unchanged.
-                        if (amendRows.Length != 0 && !ZalleLiar1Total(retryCount, IntConverter.ggbc(ArrayAccessor.gngk(PeriodList, index)),
+                        if (amendRows.Length != 0 && !GetGstr1Total(retryCount, IntConverter.ggbc(ArrayAccessor.gngk(PeriodList, index)),
                                 InstanceHolder1607.jilx(Sentinel1792.gpbj(amendRows[ConstantLookup.ConstantLookup2(887780)], StringTable.LookupString(110277))), SharedInstanceHolder330.iini(Sentinel1792.gpbj(amendRows[ConstantLookup.ConstantLookup2(887784)], StringTable.LookupString(52876))), (ReturnModule) ConstantLookup.ConstantLookup2(887788),
                                 ref amendedTotal))
                         {

@@ -2877,7 +2877,7 @@ namespace LORDADOR
 
         // From .39.cs:
         [StructLayout(LayoutKind.Auto)]
-        private struct ZalleLiar2BStateMachine : IAsyncStateMachine
+        private struct GetGstr2BStateMachine : IAsyncStateMachine
         {
             public int State;
             public AsyncTaskMethodBuilder<int> Builder;
@@ -2951,7 +2951,7 @@ namespace LORDADOR
                                 {
                                     // The session value passed here was read once at the start of
                                     // the method, before any data was loaded.
-                                    webtelgstnapi.GSTNResultOfGSTR2B_GetAllDetails portalResult = SingletonHolder20713.ZalleLiar2BDetails(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), InstanceHolder3253.GetMonthValue(StatusData), InstanceHolder4033.GetPeriodValue(StatusData), "", InstanceHolder3773.GetReferenceValue(StatusData), sessionValue, out responseCode, ConstantLookup.ConstantLookup2(1737268) != 0);
+                                    webtelgstnapi.GSTNResultOfGSTR2B_GetAllDetails portalResult = SingletonHolder20713.GetGstr2BDetails(GlobalVariable.APIUserData, Sentinel4173.CurrentSessionKey(), InstanceHolder3253.GetMonthValue(StatusData), InstanceHolder4033.GetPeriodValue(StatusData), "", InstanceHolder3773.GetReferenceValue(StatusData), sessionValue, out responseCode, ConstantLookup.ConstantLookup2(1737268) != 0);
                                     // Fetched data is saved only when the response code exceeds
                                     // the threshold and the returned status code passes the check.
                                     // If either test fails, json keeps whatever it held before the
@@ -3045,7 +3045,7 @@ namespace LORDADOR
                     bool fetchFromPortal = ConstantLookup.ConstantLookup2(1737312) != 0;
                     int filingStatus = ConstantLookup.ConstantLookup2(1737316);
                     // The month's data is loaded before monthStatusDataSet is read. Unlike
-                    // ZalleLiar2BStateMachine, a failure here faults the task.
+                    // GetGstr2BStateMachine, a failure here faults the task.
                     Owner.LoadTransactions(InstanceHolder3253.GetMonthValue(StatusData));
                     if (Owner.monthStatusDataSet != null)
                     {
@@ -3080,7 +3080,7 @@ namespace LORDADOR
                                 SaveGSTR2BFromGSTN saver = Holder113.CreateGstr2BSaver();
                                 // Here the fetch goes through the challan and the saver. Only the
                                 // response code decides whether to save; no status-code check is
-                                // made as in ZalleLiar2BStateMachine.
+                                // made as in GetGstr2BStateMachine.
                                 GSTR2B_GetAllDetails fetched = Holder095.FetchDetails(saver, Challan, InstanceHolder3773.GetReferenceValue(StatusData), out responseCode, out message);
                                 if (responseCode > ConstantLookup.ConstantLookup2(1737364))
                                 {
@@ -3092,7 +3092,7 @@ namespace LORDADOR
                             }
                         }
                     }
-                    // Same gate as ZalleLiar2BStateMachine: the trimmed text must exceed the
+                    // Same gate as GetGstr2BStateMachine: the trimmed text must exceed the
                     // length threshold and the month must not be filed.
                     if (Token0272.GetLength(SingletonHolder2224.TrimText(json)) > ConstantLookup.ConstantLookup2(1737368) && !isFiled)
                     {

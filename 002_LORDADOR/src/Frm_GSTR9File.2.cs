@@ -102,7 +102,7 @@ namespace LORDADOR
             // call.
             ComboLoader.gvhq(GstinLabel, TextNormalizer.ShowFormDefaults(this.IntValue));
             TextNormalizer.ayxm(this);
-            ZalleLiar9Details();
+            GetGstr9Details();
             LoadFilingRows();
         }
 

@@ -27,7 +27,7 @@ namespace LORDADOR
             }
         }
 
-        partial void ZalleLiar9Details()
+        partial void GetGstr9Details()
         {
 
             frmwait.GetInstance().SetCaption(ENU.GSTR9_WAIT_LBL1);

@@ -10,7 +10,7 @@ namespace LORDADOR
     public partial class Frm_GSTR9File : Form
     {
         /// <summary>The GSTR-9 details fetched from the portal (Frm_GSTR9File.3.cs).</summary>
-        partial void ZalleLiar9Details();
+        partial void GetGstr9Details();
 
         /// <summary>The grid of past GSTR-9 file steps (Frm_GSTR9File.4.cs).</summary>
         partial void LoadFilingRows();

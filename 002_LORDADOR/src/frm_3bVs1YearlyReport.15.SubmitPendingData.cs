@@ -30,7 +30,7 @@ namespace LORDADOR
         {
             objApp.SplashScreenManager.ShowWaitForm();
             bool blcheck = true;
-            ZalleLiar3bTotals();
+            GetGstr3bTotals();
             // ReconcileB2B's result replaces the initial true. The first chain therefore depends
             // on it from here on.
             blcheck = ReconcileB2B();

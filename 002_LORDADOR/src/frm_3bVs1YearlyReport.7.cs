@@ -200,7 +200,7 @@ namespace LORDADOR
         /// years, into Gstr3bResults. Nothing is loaded or listed as pending when sourceData or its
         /// table is missing.
         /// </summary>
-        private void ZalleLiar3bTotals()
+        private void GetGstr3bTotals()
         {
             ArrayList months = new ArrayList();
             if (ReportPeriod == ConstantLookup.ConstantLookup2(287236))

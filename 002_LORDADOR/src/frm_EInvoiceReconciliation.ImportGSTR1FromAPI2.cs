@@ -1,5 +1,5 @@
 // Steps of frm_EInvoiceReconciliation (of .2, .5 and .7) that wait; the void steps that
-// built code calls or wires are partial void, declared in frm_EInvoiceReconciliation.Declarations.ZalleLiar1Section.cs.
+// built code calls or wires are partial void, declared in frm_EInvoiceReconciliation.Declarations.GetGstr1Section.cs.
 using DevExpress.Data;
 using DevExpress.Export.Xl;
 using DevExpress.Export;
@@ -36,7 +36,7 @@ namespace LORDADOR
         /// queued, but FlushPendingEntries still runs. Exceptions go to DataRowGetter.gvlw and are
         /// not rethrown, so the caller gets no signal that the fetch failed.
         /// </summary>
-        partial void ZalleLiar1Section(string section)
+        partial void GetGstr1Section(string section)
         {
             try
             {
@@ -236,7 +236,7 @@ namespace LORDADOR
             TextNormalizer.ayxq(StringTable.LookupString(432197), StringTable.LookupString(54827));
 
             int periodValue;
-            // The same month/year split as ZalleLiar1Section's return year, written the other way
+            // The same month/year split as GetGstr1Section's return year, written the other way
             // round. Below the threshold the offset is added to Year; otherwise Year is used
             // unchanged.
             if (Convert.ToInt32(Month) < ConstantLookup.ConstantLookup2(346860))

@@ -260,7 +260,7 @@ namespace LORDADOR
             {
                 RecordSelection(selection);
                 StatusBar.WriteAction(StringTable.LookupString(490160));
-                ZalleLiar1Section(selection);
+                GetGstr1Section(selection);
                 StatusBar.WriteAction(StringTable.LookupString(217425));
                 InstanceHost009.LoadEInvoiceData(this, selection);
             }
@@ -272,7 +272,7 @@ namespace LORDADOR
                 if (CheckRecordStatus(selection) == 0)
                 {
                     StatusBar.WriteAction(StringTable.LookupString(490160));
-                    ZalleLiar1Section(selection);
+                    GetGstr1Section(selection);
                 }
                 // This is checked on its own, separately from the section check above. The
                 // e-invoice data can therefore be loaded while the section is reused, or the other

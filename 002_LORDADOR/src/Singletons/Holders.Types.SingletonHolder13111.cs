@@ -886,7 +886,7 @@ namespace Singletons
     /// </summary>
     public static partial class SingletonHolder20713
     {
-        public static LORDADOR.selvinex.GSTNResultOfGSTR2B_GetAllDetails ZalleLiar2BDetails(LORDADOR.selvinex.Users userData, string gstin, int month, int financialYear, string partyTin, string returnPeriod, string transactionId, out int res, bool showMessage)
+        public static LORDADOR.selvinex.GSTNResultOfGSTR2B_GetAllDetails GetGstr2BDetails(LORDADOR.selvinex.Users userData, string gstin, int month, int financialYear, string partyTin, string returnPeriod, string transactionId, out int res, bool showMessage)
         {
             return LORDADOR.APIUtility.GSTR2B_GetJSON(userData, gstin, month, financialYear, partyTin, returnPeriod, transactionId, out res, showMessage);
         }

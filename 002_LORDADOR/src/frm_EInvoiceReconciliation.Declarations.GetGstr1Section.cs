@@ -6,7 +6,7 @@ namespace LORDADOR
     // While that part waits, each call does nothing.
     public partial class frm_EInvoiceReconciliation
     {
-        partial void ZalleLiar1Section(string section);
+        partial void GetGstr1Section(string section);
 
         partial void ApplyGridLayout();
 
