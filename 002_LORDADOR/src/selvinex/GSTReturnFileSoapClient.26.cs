@@ -64,8 +64,8 @@ namespace LORDADOR.selvinex {
             if ((this.EndGSTR8_GetCDNURAOperationDelegate == null)) {
                 this.EndGSTR8_GetCDNURAOperationDelegate = new System.ServiceModel.ClientBase<GSTReturnFileSoap>.EndOperationDelegate(this.EndGetCdnura);
             }
-            if ((this.onCompleteGetCDNUREquivocate == null)) {
-                this.onCompleteGetCDNUREquivocate = new System.Threading.SendOrPostCallback(this.OnGetCdnuraCompleted);
+            if ((this.onCompleteGetCDNURADelegate == null)) {
+                this.onCompleteGetCDNURADelegate = new System.Threading.SendOrPostCallback(this.OnGetCdnuraCompleted);
             }
             // The element order here defines the indices BeginGetCdnura reads back. InvokeAsync
             // returns at once, and the result arrives only through GSTR8_GetCDNURACompleted.
@@ -74,7 +74,7 @@ namespace LORDADOR.selvinex {
                         month,
                         Fyear,
                         TransID,
-                        ret_prd}, this.EndGSTR8_GetCDNURAOperationDelegate, this.onCompleteGetCDNUREquivocate, userState);
+                        ret_prd}, this.EndGSTR8_GetCDNURAOperationDelegate, this.onCompleteGetCDNURADelegate, userState);
         }
         /// <summary>
         /// Blocks the calling thread until the service replies or the binding's send timeout
@@ -145,8 +145,8 @@ namespace LORDADOR.selvinex {
             if ((this.EndGSTR8_GetTCSOperationDelegate == null)) {
                 this.EndGSTR8_GetTCSOperationDelegate = new System.ServiceModel.ClientBase<GSTReturnFileSoap>.EndOperationDelegate(this.EndGetTcs);
             }
-            if ((this.onCompleteGetTCSEquivocate == null)) {
-                this.onCompleteGetTCSEquivocate = new System.Threading.SendOrPostCallback(this.OnGetTcsCompleted);
+            if ((this.onCompleteGetTCSDelegate == null)) {
+                this.onCompleteGetTCSDelegate = new System.Threading.SendOrPostCallback(this.OnGetTcsCompleted);
             }
             // The order of this array must stay in step with BeginGetTcs.
             this.InvokeAsync(this.GSTR8_GetTCSOperationDelegate, new object[] {
@@ -154,7 +154,7 @@ namespace LORDADOR.selvinex {
                         month,
                         Fyear,
                         TransID,
-                        ret_prd}, this.EndGSTR8_GetTCSOperationDelegate, this.onCompleteGetTCSEquivocate, userState);
+                        ret_prd}, this.EndGSTR8_GetTCSOperationDelegate, this.onCompleteGetTCSDelegate, userState);
         }
         /// <summary>
         /// Synchronous; blocks until the TCSA reply arrives and throws faults directly.
@@ -215,8 +215,8 @@ namespace LORDADOR.selvinex {
             if ((this.EndGSTR8_GetTCSAOperationDelegate == null)) {
                 this.EndGSTR8_GetTCSAOperationDelegate = new System.ServiceModel.ClientBase<GSTReturnFileSoap>.EndOperationDelegate(this.EndGetTcsa);
             }
-            if ((this.onCompleteGetTCSAEquivocate == null)) {
-                this.onCompleteGetTCSAEquivocate = new System.Threading.SendOrPostCallback(this.OnGetTcsaCompleted);
+            if ((this.onCompleteGetTCSADelegate == null)) {
+                this.onCompleteGetTCSADelegate = new System.Threading.SendOrPostCallback(this.OnGetTcsaCompleted);
             }
             // The order must match BeginGetTcsa.
             this.InvokeAsync(this.GSTR8_GetTCSAOperationDelegate, new object[] {
@@ -224,7 +224,7 @@ namespace LORDADOR.selvinex {
                         month,
                         Fyear,
                         TransID,
-                        ret_prd}, this.EndGSTR8_GetTCSAOperationDelegate, this.onCompleteGetTCSAEquivocate, userState);
+                        ret_prd}, this.EndGSTR8_GetTCSAOperationDelegate, this.onCompleteGetTCSADelegate, userState);
         }
         /// <summary>
         /// fnl is passed through unchanged as the sixth service argument; nothing on this side
@@ -288,8 +288,8 @@ namespace LORDADOR.selvinex {
             if ((this.EndGSTR8_GetSummaryOperationDelegate == null)) {
                 this.EndGSTR8_GetSummaryOperationDelegate = new System.ServiceModel.ClientBase<GSTReturnFileSoap>.EndOperationDelegate(this.EndGetSummary);
             }
-            if ((this.onCompleteGetSummaryEquivocate == null)) {
-                this.onCompleteGetSummaryEquivocate = new System.Threading.SendOrPostCallback(this.OnGetSummaryCompleted);
+            if ((this.onCompleteGetSummaryDelegate == null)) {
+                this.onCompleteGetSummaryDelegate = new System.Threading.SendOrPostCallback(this.OnGetSummaryCompleted);
             }
             // The six elements here must stay in the order BeginGetSummary reads them, with fnl
             // last.
@@ -299,7 +299,7 @@ namespace LORDADOR.selvinex {
                         Fyear,
                         TransID,
                         ret_prd,
-                        fnl}, this.EndGSTR8_GetSummaryOperationDelegate, this.onCompleteGetSummaryEquivocate, userState);
+                        fnl}, this.EndGSTR8_GetSummaryOperationDelegate, this.onCompleteGetSummaryDelegate, userState);
         }
         /// <summary>
         /// Synchronous refund-claim fetch; blocks the caller and throws on fault or timeout.
@@ -358,15 +358,15 @@ namespace LORDADOR.selvinex {
             if ((this.EndGSTR8_GetRefundOperationDelegate == null)) {
                 this.EndGSTR8_GetRefundOperationDelegate = new System.ServiceModel.ClientBase<GSTReturnFileSoap>.EndOperationDelegate(this.EndGetRefund);
             }
-            if ((this.onCompleteGetRefundEquivocate == null)) {
-                this.onCompleteGetRefundEquivocate = new System.Threading.SendOrPostCallback(this.OnGetRefundCompleted);
+            if ((this.onCompleteGetRefundDelegate == null)) {
+                this.onCompleteGetRefundDelegate = new System.Threading.SendOrPostCallback(this.OnGetRefundCompleted);
             }
             this.InvokeAsync(this.GSTR8_GetRefundOperationDelegate, new object[] {
                         user,
                         month,
                         Fyear,
                         TransID,
-                        ret_prd}, this.EndGSTR8_GetRefundOperationDelegate, this.onCompleteGetRefundEquivocate, userState);
+                        ret_prd}, this.EndGSTR8_GetRefundOperationDelegate, this.onCompleteGetRefundDelegate, userState);
         }
         /// <summary>
         /// Synchronous tax-paid fetch; blocks the caller and throws on fault or timeout.
@@ -418,15 +418,15 @@ namespace LORDADOR.selvinex {
             if ((this.EndGSTR8_GetTaxPaidOperationDelegate == null)) {
                 this.EndGSTR8_GetTaxPaidOperationDelegate = new System.ServiceModel.ClientBase<GSTReturnFileSoap>.EndOperationDelegate(this.EndGetTaxPaid);
             }
-            if ((this.onCompleteGetTaxPaidEquivocate == null)) {
-                this.onCompleteGetTaxPaidEquivocate = new System.Threading.SendOrPostCallback(this.OnGetTaxPaidCompleted);
+            if ((this.onCompleteGetTaxPaidDelegate == null)) {
+                this.onCompleteGetTaxPaidDelegate = new System.Threading.SendOrPostCallback(this.OnGetTaxPaidCompleted);
             }
             this.InvokeAsync(this.GSTR8_GetTaxPaidOperationDelegate, new object[] {
                         user,
                         month,
                         Fyear,
                         TransID,
-                        ret_prd}, this.EndGSTR8_GetTaxPaidOperationDelegate, this.onCompleteGetTaxPaidEquivocate, userState);
+                        ret_prd}, this.EndGSTR8_GetTaxPaidOperationDelegate, this.onCompleteGetTaxPaidDelegate, userState);
         }
         /// <summary>
         /// jsndata is sent as the given string; this client does not serialize or validate it, so
@@ -491,8 +491,8 @@ namespace LORDADOR.selvinex {
             if ((this.EndGSTR8_SaveRefundOperationDelegate == null)) {
                 this.EndGSTR8_SaveRefundOperationDelegate = new System.ServiceModel.ClientBase<GSTReturnFileSoap>.EndOperationDelegate(this.EndSaveRefund);
             }
-            if ((this.onCompleteSaveRefundEquivocate == null)) {
-                this.onCompleteSaveRefundEquivocate = new System.Threading.SendOrPostCallback(this.OnSaveRefundCompleted);
+            if ((this.onCompleteSaveRefundDelegate == null)) {
+                this.onCompleteSaveRefundDelegate = new System.Threading.SendOrPostCallback(this.OnSaveRefundCompleted);
             }
             // Six elements, with jsndata before ret_period, matching BeginSaveRefund.
             this.InvokeAsync(this.GSTR8_SaveRefundOperationDelegate, new object[] {
@@ -501,7 +501,7 @@ namespace LORDADOR.selvinex {
                         Fyear,
                         TransID,
                         jsndata,
-                        ret_period}, this.EndGSTR8_SaveRefundOperationDelegate, this.onCompleteSaveRefundEquivocate, userState);
+                        ret_period}, this.EndGSTR8_SaveRefundOperationDelegate, this.onCompleteSaveRefundDelegate, userState);
         }
         /// <summary>
         /// Synchronous submit; returns GSTNResultOfPostInfo, unlike the save, which returns
@@ -558,15 +558,15 @@ namespace LORDADOR.selvinex {
             if ((this.EndGSTR8_SubmitRefundOperationDelegate == null)) {
                 this.EndGSTR8_SubmitRefundOperationDelegate = new System.ServiceModel.ClientBase<GSTReturnFileSoap>.EndOperationDelegate(this.EndSubmitRefund);
             }
-            if ((this.onCompleteSubmitRefundEquivocate == null)) {
-                this.onCompleteSubmitRefundEquivocate = new System.Threading.SendOrPostCallback(this.OnSubmitRefundCompleted);
+            if ((this.onCompleteSubmitRefundDelegate == null)) {
+                this.onCompleteSubmitRefundDelegate = new System.Threading.SendOrPostCallback(this.OnSubmitRefundCompleted);
             }
             this.InvokeAsync(this.GSTR8_SubmitRefundOperationDelegate, new object[] {
                         user,
                         month,
                         Fyear,
                         TransID,
-                        ret_prd}, this.EndGSTR8_SubmitRefundOperationDelegate, this.onCompleteSubmitRefundEquivocate, userState);
+                        ret_prd}, this.EndGSTR8_SubmitRefundOperationDelegate, this.onCompleteSubmitRefundDelegate, userState);
         }
         /// <summary>
         /// Same argument shape and return type as GSTR8_SaveRefund: jsndata is forwarded unchanged,
@@ -625,10 +625,10 @@ namespace LORDADOR.selvinex {
             if ((this.EndGSTR9A_SaveOperationDelegate == null)) {
                 this.EndGSTR9A_SaveOperationDelegate = new System.ServiceModel.ClientBase<GSTReturnFileSoap>.EndOperationDelegate(this.EndSaveGstr9a);
             }
-            // onCompleteSaveEquivocate_1 serves only this operation; pointing it at another
+            // onCompleteSaveDelegate_1 serves only this operation; pointing it at another
             // callback would raise the wrong completed event for GSTR9A saves.
-            if ((this.onCompleteSaveEquivocate_1 == null)) {
-                this.onCompleteSaveEquivocate_1 = new System.Threading.SendOrPostCallback(this.OnSaveGstr9aCompleted);
+            if ((this.onCompleteSaveDelegate_1 == null)) {
+                this.onCompleteSaveDelegate_1 = new System.Threading.SendOrPostCallback(this.OnSaveGstr9aCompleted);
             }
             // Keep this order in step with BeginSaveGstr9a.
             this.InvokeAsync(this.GSTR9A_SaveOperationDelegate, new object[] {
@@ -637,7 +637,7 @@ namespace LORDADOR.selvinex {
                         Fyear,
                         TransID,
                         jsndata,
-                        ret_period}, this.EndGSTR9A_SaveOperationDelegate, this.onCompleteSaveEquivocate_1, userState);
+                        ret_period}, this.EndGSTR9A_SaveOperationDelegate, this.onCompleteSaveDelegate_1, userState);
         }
         /// <summary>
         /// reference_id and partyGSTIN are forwarded unchanged as the sixth and seventh service
