@@ -67,7 +67,7 @@ namespace LORDADOR
             // Errors from this call are gathered in caee, which LogTransaction later shows to the
             // user.
             caec = caed.GetPartBTXLiabilityfromCMGSTandAPI_Report(GlobalVariable.companyId, GlobalVariable.finYearId, GlobalVariable.financialYearstartMonth, ConstantLookup.ConstantLookup2(720756), "", "", ref caee);
-            // ZalleLianDetails creates its own instance, so this one is not kept.
+            // GetGstnDetails creates its own instance, so this one is not kept.
             caed = null;
         }
         // Insert or update the failure reason of a return period

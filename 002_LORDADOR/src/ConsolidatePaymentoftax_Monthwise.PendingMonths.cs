@@ -44,7 +44,7 @@ namespace LORDADOR
                     {
                         // The order is fetch, then reload, then build, so the months just fetched
                         // are in the data the report is built from.
-                        ZalleLianDetails();
+                        GetGstnDetails();
                         ReloadDataSet();
                         BuildMonthlyRecords();
                     }
@@ -57,14 +57,14 @@ namespace LORDADOR
             {
                 if (isPending)
                 {
-                    ZalleLianDetails();
+                    GetGstnDetails();
                     ReloadDataSet();
                     BuildMonthlyRecords();
                 }
             }
         }
         //Fetch the details of the missing return periods from GSTN
-        private void ZalleLianDetails()
+        private void GetGstnDetails()
         {
             string[] returnperiod = new string[ConstantLookup.ConstantLookup2(720788)];
             string monthvalue = "";

@@ -354,7 +354,7 @@ namespace LORDADOR
                     // A new transaction id is generated for every lookup call.
                     string TranID = CommonBlocks.Instance().GeneratePapName(ClientAPIData.GSTIdentifierGSTClientServiceCall);
                     StatusBar.SetMessage(StringTable.LookupString(53112) + Utils.DataTypeConvertor().ToString(detailGrid.Rows[i].Cells["ColGSTIN"].Value));
-                    searchTaxpayerResult = CommonServices.Instance().ZalleLiaClientServiceCall(GlobalVariable.APIUserData, ClientAPIData.GSTIdentifierGSTClientServiceCall, Utils.DataTypeConvertor().ToString(detailGrid.Rows[i].Cells[SearchingData.GSTIN_2].Value), TranID, out ReturnValue);
+                    searchTaxpayerResult = CommonServices.Instance().GetGstClientServiceCall(GlobalVariable.APIUserData, ClientAPIData.GSTIdentifierGSTClientServiceCall, Utils.DataTypeConvertor().ToString(detailGrid.Rows[i].Cells[SearchingData.GSTIN_2].Value), TranID, out ReturnValue);
                     // A null result or a non-success status skips the row silently. That party
                     // keeps its empty name and adds no statement.
                     if (searchTaxpayerResult != null)

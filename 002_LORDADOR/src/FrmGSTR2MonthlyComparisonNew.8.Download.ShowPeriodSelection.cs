@@ -70,7 +70,7 @@ namespace LORDADOR
                             if (IntConverter.ggbc(SingletonHolder36011.hcjl(yearText, SingletonHolder00719.gvkq(SingletonHolder0998.gsqh(ref periodPart), ConstantLookup.ConstantLookup2(1105168), (char)ConstantLookup.ConstantLookup2(1105172)))) >= GlobalVariable.GSTR2B_StartDate)
                             {
                                 inGstr2bPeriod = ConstantLookup.ConstantLookup2(1105176) != 0;
-                                gstnData = ZalleLianData();
+                                gstnData = GetGstnData();
                                 downloadRequired = ShouldDownloadGstn();
                             }
                             if (inGstr2bPeriod)
@@ -224,7 +224,7 @@ namespace LORDADOR
                     if (IntConverter.ggbc(SingletonHolder36011.hcjl(yearText, SingletonHolder00719.gvkq(SingletonHolder0998.gsqh(ref periodPart), ConstantLookup.ConstantLookup2(1105292), (char)ConstantLookup.ConstantLookup2(1105296)))) >= GlobalVariable.GSTR2B_StartDate)
                     {
                         inGstr2bPeriod = ConstantLookup.ConstantLookup2(1105300) != 0;
-                        gstnData = ZalleLianData();
+                        gstnData = GetGstnData();
                         downloadRequired = ShouldDownloadGstn();
                     }
                     if (inGstr2bPeriod)

@@ -116,7 +116,7 @@ namespace LORDADOR
         /// table has more rows than the threshold. In every other case it returns null, which the
         /// callers treat as no GSTN data.
         /// </summary>
-        private DataSet ZalleLianData()
+        private DataSet GetGstnData()
         {
             DataSet gstnData = SingletonHolder11413.hkoh(SharedInstanceHolder039.ifzt(), SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), SharedInstanceHolder294.iigm(), Marker3943.glvw(), (GSTUtility.ReturnType)ConstantLookup.ConstantLookup2(1105364), (GSTUtility.ReturnModule)ConstantLookup.ConstantLookup2(1105368), ref ckli);
             if (SharedHolder1042.IsSecondarySource(Singleton2866.hdkl(ckli), StringTable.LookupString(83806)))
@@ -137,7 +137,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Queries the same data again rather than reusing what ZalleLianData returned. When the
+        /// Queries the same data again rather than reusing what GetGstnData returned. When the
         /// status check fails, the initial value is returned. When the data is missing or empty,
         /// the result is set one way. When data is present the mode decides, and modes outside the
         /// three listed keep the initial value.

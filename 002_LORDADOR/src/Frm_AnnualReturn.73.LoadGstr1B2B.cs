@@ -514,7 +514,7 @@ namespace LORDADOR
          annexureBll = new GSTBLL.GST_Annexure_BLL();
 
          //--Get Data from Database
-         summaryDataSet = annexureBll.Spocc_ZalleLia_Annexure_For_Annual_Return_v1_3(timerStartTicks, timerEndTicks, retryCount, ref lastException);
+         summaryDataSet = annexureBll.Spocc_GetGst_Annexure_For_Annual_Return_v1_3(timerStartTicks, timerEndTicks, retryCount, ref lastException);
 
          annexureBll = null;
 
@@ -541,7 +541,7 @@ namespace LORDADOR
 
             // Fetched again so the separate loaders read a fresh copy of the stored data, not the
             // DataSet used by the first pair of loaders.
-            summaryDataSet = annexureBll.Spocc_ZalleLia_Annexure_For_Annual_Return_v1_3(timerStartTicks, timerEndTicks, retryCount, ref lastException);
+            summaryDataSet = annexureBll.Spocc_GetGst_Annexure_For_Annual_Return_v1_3(timerStartTicks, timerEndTicks, retryCount, ref lastException);
 
             annexureBll = null;
 
@@ -616,7 +616,7 @@ namespace LORDADOR
          //--Get Data from Database
          annexureBll = new GSTBLL.GST_Annexure_BLL();
 
-         summaryDataSet = annexureBll.Spocc_ZalleLia_Annexure_For_Annual_Return_v1_3(timerStartTicks, timerEndTicks, retryCount, ref lastException);
+         summaryDataSet = annexureBll.Spocc_GetGst_Annexure_For_Annual_Return_v1_3(timerStartTicks, timerEndTicks, retryCount, ref lastException);
 
          annexureBll = null;
 

@@ -303,10 +303,10 @@ namespace LORDADOR
 		/// <summary>
 		/// Loads every note for the period, then keeps only the chosen supplier's notes.
 		/// </summary>
-		private void ZalleLiaR2_DebitCreadit()
+		private void GetGstR2_DebitCreadit()
 		{
 			this.AddMaster = new GSTBLL.GSTR2_DebitCreditNoteRegister_BLL();
-			this.ds = this.AddMaster.ZalleLiaR2_DebitCreditNote(this.AddMaster == null ? 0 : this.limassesseeid, this.limpremiseid, this.limfyear, this.limmonthid, ref this.AddWebException);
+			this.ds = this.AddMaster.GetGstR2_DebitCreditNote(this.AddMaster == null ? 0 : this.limassesseeid, this.limpremiseid, this.limfyear, this.limmonthid, ref this.AddWebException);
 			this.AddMaster = null;
 			if (this.ds != null)
 			{
@@ -450,7 +450,7 @@ namespace LORDADOR
 			{
 				if (Convert.ToString(this.txtDBCRNote_NewSearch.Text) != "")
 				{
-					this.ZalleLiaR2_DebitCreadit();
+					this.GetGstR2_DebitCreadit();
 				}
 			}
 		}

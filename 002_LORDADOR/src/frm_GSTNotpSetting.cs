@@ -88,7 +88,7 @@ namespace LORDADOR
         /// <summary>
         /// Fetches the saved OTP setting.
         /// </summary>
-        private void ZalleLiaPremMaster()
+        private void GetGstPremMaster()
         {
             GST_PremiseMaster_BLL objGSTSett = new GST_PremiseMaster_BLL();
             WebtelException.WebtelException objException = null;
@@ -101,7 +101,7 @@ namespace LORDADOR
         /// </summary>
         public void FillBusinessVerticalList()
         {
-            ZalleLiaPremMaster();
+            GetGstPremMaster();
             if (dsGST != null)
             {
                 if (dsGST.Tables.Count > 0)

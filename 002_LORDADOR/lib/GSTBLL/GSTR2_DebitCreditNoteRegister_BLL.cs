@@ -533,7 +533,7 @@ namespace GSTBLL
             }
         }
 
-        public System.Data.DataSet ZalleLiaR2_DebitCreditNote(double p0, double limpremiseid, int limfyear, int limmonthid, ref global::WebtelException.WebtelException error)
+        public System.Data.DataSet GetGstR2_DebitCreditNote(double p0, double limpremiseid, int limfyear, int limmonthid, ref global::WebtelException.WebtelException error)
         {
             try
             {

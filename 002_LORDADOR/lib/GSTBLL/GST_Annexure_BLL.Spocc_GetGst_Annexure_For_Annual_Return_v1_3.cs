@@ -18,7 +18,7 @@ namespace GSTBLL
         }
 
         /// <summary>The stored GSTR-1 annexure rows of a GSTIN, month and year (StrGSTIN, StrMonth, StrFinancialYear).</summary>
-        public DataSet Spocc_ZalleLia_Annexure_For_Annual_Return_v1_3(object gstin, object month, object financialYear, ref global::WebtelException.WebtelException error)
+        public DataSet Spocc_GetGst_Annexure_For_Annual_Return_v1_3(object gstin, object month, object financialYear, ref global::WebtelException.WebtelException error)
         {
             try
             {
