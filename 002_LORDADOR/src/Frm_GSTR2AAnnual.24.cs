@@ -138,9 +138,9 @@ namespace LORDADOR
 
                     // Type.Missing makes Interop use Excel's default for each skipped optional
                     // argument.
-                    object Misva = Type.Missing;
+                    object missing = Type.Missing;
 
-                    wb.SaveAs(saveFileDialog1.FileName, XlFileFormat.xlOpenXMLWorkbook, Misva, Misva, Misva, Misva, XlSaveAsAccessMode.xlNoChange, Misva, Misva, Misva, Misva, Misva);
+                    wb.SaveAs(saveFileDialog1.FileName, XlFileFormat.xlOpenXMLWorkbook, missing, missing, missing, missing, XlSaveAsAccessMode.xlNoChange, missing, missing, missing, missing, missing);
 
                     StatusBar.Hide();
                     // Excel is shown only after the save and is not quit, so the saved workbook stays
