@@ -66,16 +66,16 @@ namespace LORDADOR
 			int num = 0;
 			int num1 = 0;
 			resMsg = "";
-			GstNewRegister.frmgenerateEwaybill rardia = null;
+			GstNewRegister.frmgenerateEwaybill generateEwayBillForm = null;
 			try
 			{
 				GlobalVariable.FormRefresh(true);
 				GlobalVariable.FormName = "Eway Outward Details From Portal";
 				GlobalVariable.HeaderMain = "";
-				rardia = new GstNewRegister.frmgenerateEwaybill();
+				generateEwayBillForm = new GstNewRegister.frmgenerateEwaybill();
 				// The download mode, its login and its dates (SendOption2 also makes the portal session).
-				rardia.SendOption2(ewayUser, ewayPassword, dtFrom, dtTo);
-				rardia.ShowDialog();
+				generateEwayBillForm.SendOption2(ewayUser, ewayPassword, dtFrom, dtTo);
+				generateEwayBillForm.ShowDialog();
 				// Set again after ShowDialog returns, so the save phase shows this form name even
 				// if the dialog changed the shared GlobalVariable values.
 				GlobalVariable.FormRefresh(true);
@@ -83,12 +83,12 @@ namespace LORDADOR
 				GlobalVariable.HeaderMain = "";
 				// A batch is processed only when the dialog flags success and returns at least one
 				// row.
-				if (rardia.IsOutwardSuccess == 1 && rardia.OutwardSupplyTbl != null && rardia.OutwardSupplyTbl.Rows.Count > 0)
+				if (generateEwayBillForm.IsOutwardSuccess == 1 && generateEwayBillForm.OutwardSupplyTbl != null && generateEwayBillForm.OutwardSupplyTbl.Rows.Count > 0)
 				{
 					this.GetOutwardSupplyDetails();
 					this.eway_OutwardSupply_BLL = new GSTBLL.GST_EwayOutwardSupply_BLL();
 					// The filter "true" selects every row, in table order.
-					DataRow[] dataRowArray = rardia.OutwardSupplyTbl.Select("true", "");
+					DataRow[] dataRowArray = generateEwayBillForm.OutwardSupplyTbl.Select("true", "");
 					int num2 = 0;
 					// Both branches advance num2. A branch that skipped the increment would loop
 					// forever on that row.
@@ -170,7 +170,7 @@ namespace LORDADOR
 						}
 					}
 				}
-				if (rardia.IsOutwardSuccessPending == 1 && rardia.OutwardSupplyTblPending != null && rardia.OutwardSupplyTblPending.Rows.Count > 0)
+				if (generateEwayBillForm.IsOutwardSuccessPending == 1 && generateEwayBillForm.OutwardSupplyTblPending != null && generateEwayBillForm.OutwardSupplyTblPending.Rows.Count > 0)
 				{
 					// Reset so the save check counts only this batch's rows.
 					num1 = 0;
@@ -184,7 +184,7 @@ namespace LORDADOR
 					string str3 = "";
 					string str4 = "";
 					string str5 = "";
-					DataRow[] dataRowArray1 = rardia.OutwardSupplyTblPending.Select("true", "");
+					DataRow[] dataRowArray1 = generateEwayBillForm.OutwardSupplyTblPending.Select("true", "");
 					for (int i = 0; i < dataRowArray1.Length; i++)
 					{
 						DataRow dataRows1 = dataRowArray1[i];
@@ -268,12 +268,12 @@ namespace LORDADOR
 					}
 				}
 				// This batch reads the same column layout as the first one.
-				if (rardia.IsOutwardSuccessAssignTrans == 1 && rardia.OutwardSupplyTblAssignTrans != null && rardia.OutwardSupplyTblAssignTrans.Rows.Count > 0)
+				if (generateEwayBillForm.IsOutwardSuccessAssignTrans == 1 && generateEwayBillForm.OutwardSupplyTblAssignTrans != null && generateEwayBillForm.OutwardSupplyTblAssignTrans.Rows.Count > 0)
 				{
 					num1 = 0;
 					this.GetOutwardSupplyDetails();
 					this.eway_OutwardSupply_BLL = new GSTBLL.GST_EwayOutwardSupply_BLL();
-					DataRow[] dataRowArray2 = rardia.OutwardSupplyTblAssignTrans.Select("true", "");
+					DataRow[] dataRowArray2 = generateEwayBillForm.OutwardSupplyTblAssignTrans.Select("true", "");
 					for (int j = 0; j < dataRowArray2.Length; j++)
 					{
 						DataRow dataRows2 = dataRowArray2[j];
@@ -335,8 +335,8 @@ namespace LORDADOR
 						}
 					}
 				}
-				rardia.Dispose();
-				rardia = null;
+				generateEwayBillForm.Dispose();
+				generateEwayBillForm = null;
 				GlobalVariable.FormRefresh(false);
 			}
 			catch (Exception exception)
@@ -344,9 +344,9 @@ namespace LORDADOR
 				// Batches saved before the exception stay saved. The caller gets only the generic
 				// message and 2.
 				Exception exception1 = exception;
-				if (rardia != null)
+				if (generateEwayBillForm != null)
 				{
-					rardia.Dispose();
+					generateEwayBillForm.Dispose();
 				}
 				GlobalVariable.FormRefresh(false);
 				resMsg = "Failed to get E-way bill data";
