@@ -6,7 +6,7 @@ namespace LORDADOR
     public partial class Frm_GSTR9ShortExcessReport
     {
         /// <summary>Format of the figures shown in the report; they are read back as decimals.</summary>
-        private const string EconvertTon = "0.00";
+        private const string AmountFormat = "0.00";
 
         /// <summary>
         /// The stored figure in the given column of the report's first row, rounded to the given

@@ -74,17 +74,17 @@ namespace LORDADOR
             itci = getRoundNumber(StringTable.avly(975609), ConstantLookup.avls(923456));
             itcs = getRoundNumber(StringTable.avly(975620), ConstantLookup.avls(923460));
             itct = getRoundNumber(StringTable.avly(975631), ConstantLookup.avls(923464));
-            // Values are written as text in the EconvertTon format. Later rows parse that text
+            // Values are written as text in the AmountFormat format. Later rows parse that text
             // back with Convert.ToDecimal, so the format must stay parseable under the current
             // culture. A format that adds grouping or symbols Convert.ToDecimal cannot read would
             // throw when a later row is built.
-            var sa_sa4to6_sa1213_taxable = item2.SubItems.Add(itcb.ToString(EconvertTon));
-            var sa_sa4to6_sa1213_igst = item2.SubItems.Add(itci.ToString(EconvertTon));
-            var sa_sa4to6_sa1213_cgst = item2.SubItems.Add(itcs.ToString(EconvertTon));
-            var sa_sa4to6_sa1213_sgst = item2.SubItems.Add(itct.ToString(EconvertTon));
+            var sa_sa4to6_sa1213_taxable = item2.SubItems.Add(itcb.ToString(AmountFormat));
+            var sa_sa4to6_sa1213_igst = item2.SubItems.Add(itci.ToString(AmountFormat));
+            var sa_sa4to6_sa1213_cgst = item2.SubItems.Add(itcs.ToString(AmountFormat));
+            var sa_sa4to6_sa1213_sgst = item2.SubItems.Add(itct.ToString(AmountFormat));
             // Row total is the plain sum of the four values. For example, 100 + 18 + 9 + 9 gives
             // 136.
-            var sa_sa4to6_sa1213_cess = item2.SubItems.Add((itcb + itci + itcs + itct).ToString(EconvertTon));
+            var sa_sa4to6_sa1213_cess = item2.SubItems.Add((itcb + itci + itcs + itct).ToString(AmountFormat));
             item2.ForeColor = Color.FromArgb(ConstantLookup.avls(923468), ConstantLookup.avls(923472), ConstantLookup.avls(923476));
             item2.Font = new Font(StringTable.avly(52406), ConstantLookup.jnmp(923480), (FontStyle)ConstantLookup.avls(923484));
             var item3 = listView1.Items.Add(StringTable.avly(975642));
@@ -93,11 +93,11 @@ namespace LORDADOR
             itci = getRoundNumber(StringTable.avly(975686), ConstantLookup.avls(923492));
             itcs = getRoundNumber(StringTable.avly(975697), ConstantLookup.avls(923496));
             itct = getRoundNumber(StringTable.avly(975708), ConstantLookup.avls(923500));
-            var sa_sa7_sa1213_igst = item3.SubItems.Add(itcb.ToString(EconvertTon));
-            var sa_sa7_sa1213_cgst = item3.SubItems.Add(itci.ToString(EconvertTon));
-            var sa_sa7_sa1213_sgst = item3.SubItems.Add(itcs.ToString(EconvertTon));
-            var sa_sa7_sa1213_cess = item3.SubItems.Add(itct.ToString(EconvertTon));
-            var sa_sa7_sa1213_tax = item3.SubItems.Add((itcb + itci + itcs + itct).ToString(EconvertTon));
+            var sa_sa7_sa1213_igst = item3.SubItems.Add(itcb.ToString(AmountFormat));
+            var sa_sa7_sa1213_cgst = item3.SubItems.Add(itci.ToString(AmountFormat));
+            var sa_sa7_sa1213_sgst = item3.SubItems.Add(itcs.ToString(AmountFormat));
+            var sa_sa7_sa1213_cess = item3.SubItems.Add(itct.ToString(AmountFormat));
+            var sa_sa7_sa1213_tax = item3.SubItems.Add((itcb + itci + itcs + itct).ToString(AmountFormat));
             item3.ForeColor = Color.FromArgb(ConstantLookup.avls(923504), ConstantLookup.avls(923508), ConstantLookup.avls(923512));
             item3.Font = new Font(StringTable.avly(52406), ConstantLookup.jnmp(923516), (FontStyle)ConstantLookup.avls(923520));
             var item4 = listView1.Items.Add(StringTable.avly(975719));
@@ -106,11 +106,11 @@ namespace LORDADOR
             itci = getRoundNumber(StringTable.avly(975751), ConstantLookup.avls(923528));
             itcs = getRoundNumber(StringTable.avly(975762), ConstantLookup.avls(923532));
             itct = getRoundNumber(StringTable.avly(975773), ConstantLookup.avls(923536));
-            var sa_sa9_sa1213_igst = item4.SubItems.Add(itcb.ToString(EconvertTon));
-            var sa_sa9_sa1213_cgst = item4.SubItems.Add(itci.ToString(EconvertTon));
-            var sa_sa9_sa1213_sgst = item4.SubItems.Add(itcs.ToString(EconvertTon));
-            var sa_sa9_sa1213_cess = item4.SubItems.Add(itct.ToString(EconvertTon));
-            var sa_sa9_sa1213_taxable = item4.SubItems.Add((itcb + itci + itcs + itct).ToString(EconvertTon));
+            var sa_sa9_sa1213_igst = item4.SubItems.Add(itcb.ToString(AmountFormat));
+            var sa_sa9_sa1213_cgst = item4.SubItems.Add(itci.ToString(AmountFormat));
+            var sa_sa9_sa1213_sgst = item4.SubItems.Add(itcs.ToString(AmountFormat));
+            var sa_sa9_sa1213_cess = item4.SubItems.Add(itct.ToString(AmountFormat));
+            var sa_sa9_sa1213_taxable = item4.SubItems.Add((itcb + itci + itcs + itct).ToString(AmountFormat));
             item4.ForeColor = Color.FromArgb(ConstantLookup.avls(923540), ConstantLookup.avls(923544), ConstantLookup.avls(923548));
             item4.Font = new Font(StringTable.avly(52406), ConstantLookup.jnmp(923552), (FontStyle)ConstantLookup.avls(923556));
             var item5 = listView1.Items.Add(StringTable.avly(975784));
@@ -130,13 +130,13 @@ namespace LORDADOR
                 Convert.ToDecimal(listView1.Items[ConstantLookup.avls(923600)].SubItems[ConstantLookup.avls(923604)].Text);
 
             // The values shown here are the sums worked out above. Because they are stored as
-            // formatted text, any precision that EconvertTon drops is also lost to every row that
+            // formatted text, any precision that AmountFormat drops is also lost to every row that
             // reads this one later.
-            var sa_sa10_sa1213_igst = item5.SubItems.Add(itcb.ToString(EconvertTon));
-            var sa_sa10_sa1213_cgst = item5.SubItems.Add(itci.ToString(EconvertTon));
-            var sa_sa10_sa1213_sgst = item5.SubItems.Add(itcs.ToString(EconvertTon));
-            var sa_sa10_sa1213_cess = item5.SubItems.Add(itct.ToString(EconvertTon));
-            var sa_sa10_sa1213_taxable = item5.SubItems.Add((itcb + itci + itcs + itct).ToString(EconvertTon));
+            var sa_sa10_sa1213_igst = item5.SubItems.Add(itcb.ToString(AmountFormat));
+            var sa_sa10_sa1213_cgst = item5.SubItems.Add(itci.ToString(AmountFormat));
+            var sa_sa10_sa1213_sgst = item5.SubItems.Add(itcs.ToString(AmountFormat));
+            var sa_sa10_sa1213_cess = item5.SubItems.Add(itct.ToString(AmountFormat));
+            var sa_sa10_sa1213_taxable = item5.SubItems.Add((itcb + itci + itcs + itct).ToString(AmountFormat));
             item5.ForeColor = Color.FromArgb(ConstantLookup.avls(923608), ConstantLookup.avls(923612), ConstantLookup.avls(923616));
             item5.Font = new Font(StringTable.avly(52406), ConstantLookup.jnmp(923620), (FontStyle)ConstantLookup.avls(923624));
             var item6 = listView1.Items.Add(StringTable.avly(975827));
@@ -151,11 +151,11 @@ namespace LORDADOR
                 getRoundNumber(StringTable.avly(975968), ConstantLookup.avls(923660));
             itct = getRoundNumber(StringTable.avly(975983), ConstantLookup.avls(923664)) - getRoundNumber(StringTable.avly(975996), ConstantLookup.avls(923668)) +
                 getRoundNumber(StringTable.avly(976009), ConstantLookup.avls(923672));
-            var sa_sa11a_sa1213_igst = item6.SubItems.Add(itcb.ToString(EconvertTon));
-            var sa_sa11a_sa1213_cgst = item6.SubItems.Add(itci.ToString(EconvertTon));
-            var sa_sa11a_sa1213_sgst = item6.SubItems.Add(itcs.ToString(EconvertTon));
-            var sa_sa11a_sa1213_cess = item6.SubItems.Add(itct.ToString(EconvertTon));
-            var sa_sa11a_sa1213_taxable = item6.SubItems.Add((itcb + itci + itcs + itct).ToString(EconvertTon));
+            var sa_sa11a_sa1213_igst = item6.SubItems.Add(itcb.ToString(AmountFormat));
+            var sa_sa11a_sa1213_cgst = item6.SubItems.Add(itci.ToString(AmountFormat));
+            var sa_sa11a_sa1213_sgst = item6.SubItems.Add(itcs.ToString(AmountFormat));
+            var sa_sa11a_sa1213_cess = item6.SubItems.Add(itct.ToString(AmountFormat));
+            var sa_sa11a_sa1213_taxable = item6.SubItems.Add((itcb + itci + itcs + itct).ToString(AmountFormat));
             item6.ForeColor = Color.FromArgb(ConstantLookup.avls(923676), ConstantLookup.avls(923680), ConstantLookup.avls(923684));
             item6.Font = new Font(StringTable.avly(52406), ConstantLookup.jnmp(923688), (FontStyle)ConstantLookup.avls(923692));
             var item7 = listView1.Items.Add(StringTable.avly(976024));
@@ -170,11 +170,11 @@ namespace LORDADOR
                 Convert.ToDecimal(listView1.Items[ConstantLookup.avls(923736)].SubItems[ConstantLookup.avls(923740)].Text);
             itct = Convert.ToDecimal(listView1.Items[ConstantLookup.avls(923744)].SubItems[ConstantLookup.avls(923748)].Text) -
                 Convert.ToDecimal(listView1.Items[ConstantLookup.avls(923752)].SubItems[ConstantLookup.avls(923756)].Text);
-            var sa_sa11b_sa1213_igst = item7.SubItems.Add(itcb.ToString(EconvertTon));
-            var sa_sa11b_sa1213_cgst = item7.SubItems.Add(itci.ToString(EconvertTon));
-            var sa_sa11b_sa1213_sgst = item7.SubItems.Add(itcs.ToString(EconvertTon));
-            var sa_sa11b_sa1213_cess = item7.SubItems.Add(itct.ToString(EconvertTon));
-            var sa_sa11b_sa1213_taxable = item7.SubItems.Add((itcb + itci + itcs + itct).ToString(EconvertTon));
+            var sa_sa11b_sa1213_igst = item7.SubItems.Add(itcb.ToString(AmountFormat));
+            var sa_sa11b_sa1213_cgst = item7.SubItems.Add(itci.ToString(AmountFormat));
+            var sa_sa11b_sa1213_sgst = item7.SubItems.Add(itcs.ToString(AmountFormat));
+            var sa_sa11b_sa1213_cess = item7.SubItems.Add(itct.ToString(AmountFormat));
+            var sa_sa11b_sa1213_taxable = item7.SubItems.Add((itcb + itci + itcs + itct).ToString(AmountFormat));
             item7.ForeColor = Color.FromArgb(ConstantLookup.avls(923760), ConstantLookup.avls(923764), ConstantLookup.avls(923768));
             item7.Font = new Font(StringTable.avly(52406), ConstantLookup.jnmp(923772), (FontStyle)ConstantLookup.avls(923776));
             // Section heading row whose label comes from ReadMessage. Its six empty sub-items keep
@@ -194,11 +194,11 @@ namespace LORDADOR
             itci = getRoundNumber(StringTable.avly(976119), ConstantLookup.avls(923784));
             itcs = getRoundNumber(StringTable.avly(976134), ConstantLookup.avls(923788));
             itct = getRoundNumber(StringTable.avly(976149), ConstantLookup.avls(923792));
-            var sa_sa14a_sa1213_igst = item9.SubItems.Add(itcb.ToString(EconvertTon));
-            var sa_sa14a_sa1213_cgst = item9.SubItems.Add(itci.ToString(EconvertTon));
-            var sa_sa14a_sa1213_sgst = item9.SubItems.Add(itcs.ToString(EconvertTon));
-            var sa_sa14a_sa1213_cess = item9.SubItems.Add(itct.ToString(EconvertTon));
-            var sa_sa14a_sa1213_taxable = item9.SubItems.Add((itcb + itci + itcs + itct).ToString(EconvertTon));
+            var sa_sa14a_sa1213_igst = item9.SubItems.Add(itcb.ToString(AmountFormat));
+            var sa_sa14a_sa1213_cgst = item9.SubItems.Add(itci.ToString(AmountFormat));
+            var sa_sa14a_sa1213_sgst = item9.SubItems.Add(itcs.ToString(AmountFormat));
+            var sa_sa14a_sa1213_cess = item9.SubItems.Add(itct.ToString(AmountFormat));
+            var sa_sa14a_sa1213_taxable = item9.SubItems.Add((itcb + itci + itcs + itct).ToString(AmountFormat));
             item9.ForeColor = Color.FromArgb(ConstantLookup.avls(923796), ConstantLookup.avls(923800), ConstantLookup.avls(923804));
             item9.Font = new Font(StringTable.avly(52406), ConstantLookup.jnmp(923808), (FontStyle)ConstantLookup.avls(923812));
             var item10 = listView1.Items.Add(StringTable.avly(976164));
@@ -213,11 +213,11 @@ namespace LORDADOR
                 Convert.ToDecimal(listView1.Items[ConstantLookup.avls(923856)].SubItems[ConstantLookup.avls(923860)].Text);
             itct = Convert.ToDecimal(listView1.Items[ConstantLookup.avls(923864)].SubItems[ConstantLookup.avls(923868)].Text) +
                 Convert.ToDecimal(listView1.Items[ConstantLookup.avls(923872)].SubItems[ConstantLookup.avls(923876)].Text);
-            var sa_sa14b_sa1213_igst = item10.SubItems.Add(itcb.ToString(EconvertTon));
-            var sa_sa14b_sa1213_cgst = item10.SubItems.Add(itci.ToString(EconvertTon));
-            var sa_sa14b_sa1213_sgst = item10.SubItems.Add(itcs.ToString(EconvertTon));
-            var sa_sa14b_sa1213_cess = item10.SubItems.Add(itct.ToString(EconvertTon));
-            var sa_sa14b_sa1213_taxable = item10.SubItems.Add((itcb + itci + itcs + itct).ToString(EconvertTon));
+            var sa_sa14b_sa1213_igst = item10.SubItems.Add(itcb.ToString(AmountFormat));
+            var sa_sa14b_sa1213_cgst = item10.SubItems.Add(itci.ToString(AmountFormat));
+            var sa_sa14b_sa1213_sgst = item10.SubItems.Add(itcs.ToString(AmountFormat));
+            var sa_sa14b_sa1213_cess = item10.SubItems.Add(itct.ToString(AmountFormat));
+            var sa_sa14b_sa1213_taxable = item10.SubItems.Add((itcb + itci + itcs + itct).ToString(AmountFormat));
             item10.ForeColor = Color.FromArgb(ConstantLookup.avls(923880), ConstantLookup.avls(923884), ConstantLookup.avls(923888));
             item10.Font = new Font(StringTable.avly(52406), ConstantLookup.jnmp(923892), (FontStyle)ConstantLookup.avls(923896));
             // Second heading row. The same column-count and index rules apply as for the first
@@ -240,12 +240,12 @@ namespace LORDADOR
                 Convert.ToDecimal(listView1.Items[ConstantLookup.avls(923940)].SubItems[ConstantLookup.avls(923944)].Text);
             itct = Convert.ToDecimal(listView1.Items[ConstantLookup.avls(923948)].SubItems[ConstantLookup.avls(923952)].Text) -
                 Convert.ToDecimal(listView1.Items[ConstantLookup.avls(923956)].SubItems[ConstantLookup.avls(923960)].Text);
-            var sa_sa15b_sa1213_igst = item12.SubItems.Add(itcb.ToString(EconvertTon));
-            var sa_sa15b_sa1213_cgst = item12.SubItems.Add(itci.ToString(EconvertTon));
-            var sa_sa15b_sa1213_sgst = item12.SubItems.Add(itcs.ToString(EconvertTon));
-            var sa_sa15b_sa1213_cess = item12.SubItems.Add(itct.ToString(EconvertTon));
+            var sa_sa15b_sa1213_igst = item12.SubItems.Add(itcb.ToString(AmountFormat));
+            var sa_sa15b_sa1213_cgst = item12.SubItems.Add(itci.ToString(AmountFormat));
+            var sa_sa15b_sa1213_sgst = item12.SubItems.Add(itcs.ToString(AmountFormat));
+            var sa_sa15b_sa1213_cess = item12.SubItems.Add(itct.ToString(AmountFormat));
             // As in every value row, the last sub-item holds the total of the four values.
-            var sa_sa15b_sa1213_ximted = item12.SubItems.Add((itcb + itci + itcs + itct).ToString(EconvertTon));
+            var sa_sa15b_sa1213_ximted = item12.SubItems.Add((itcb + itci + itcs + itct).ToString(AmountFormat));
             item12.ForeColor = Color.FromArgb(ConstantLookup.avls(923964), ConstantLookup.avls(923968), ConstantLookup.avls(923972));
             item12.Font = new Font(StringTable.avly(52406), ConstantLookup.jnmp(923976), (FontStyle)ConstantLookup.avls(923980));
             // Two blank spacer rows. They take up row indexes, so removing them would shift every
@@ -286,11 +286,11 @@ namespace LORDADOR
                 getRoundNumber(StringTable.avly(976474), ConstantLookup.avls(924036));
             itct = getRoundNumber(StringTable.avly(976485), ConstantLookup.avls(924040)) + getRoundNumber(StringTable.avly(976496), ConstantLookup.avls(924044)) +
                 getRoundNumber(StringTable.avly(976507), ConstantLookup.avls(924048));
-            var sa_sa_17_sa1213_igst = item16.SubItems.Add(itcb.ToString(EconvertTon));
-            var sa_sa_17_sa1213_cgst = item16.SubItems.Add(itci.ToString(EconvertTon));
-            var sa_sa_17_sa1213_sgst = item16.SubItems.Add(itcs.ToString(EconvertTon));
-            var sa_sa_17_sa1213_cess = item16.SubItems.Add(itct.ToString(EconvertTon));
-            var sa_sa_17_sa1213_dax = item16.SubItems.Add((itcb + itci + itcs + itct).ToString(EconvertTon));
+            var sa_sa_17_sa1213_igst = item16.SubItems.Add(itcb.ToString(AmountFormat));
+            var sa_sa_17_sa1213_cgst = item16.SubItems.Add(itci.ToString(AmountFormat));
+            var sa_sa_17_sa1213_sgst = item16.SubItems.Add(itcs.ToString(AmountFormat));
+            var sa_sa_17_sa1213_cess = item16.SubItems.Add(itct.ToString(AmountFormat));
+            var sa_sa_17_sa1213_dax = item16.SubItems.Add((itcb + itci + itcs + itct).ToString(AmountFormat));
             item16.ForeColor = Color.FromArgb(ConstantLookup.avls(924052), ConstantLookup.avls(924056), ConstantLookup.avls(924060));
             item16.Font = new Font(StringTable.avly(52406), ConstantLookup.jnmp(924064), (FontStyle)ConstantLookup.avls(924068));
             var item17 = listView1.Items.Add(StringTable.avly(976518));
@@ -301,11 +301,11 @@ namespace LORDADOR
             itci = getRoundNumber(StringTable.avly(976597), ConstantLookup.avls(924076));
             itcs = getRoundNumber(StringTable.avly(976612), ConstantLookup.avls(924080));
             itct = getRoundNumber(StringTable.avly(976627), ConstantLookup.avls(924084));
-            var sa_sa18_sa1213_igst = item17.SubItems.Add(itcb.ToString(EconvertTon));
-            var sa_sa18_sa1213_cgst = item17.SubItems.Add(itci.ToString(EconvertTon));
-            var sa_sa18_sa1213_sgst = item17.SubItems.Add(itcs.ToString(EconvertTon));
-            var sa_sa18_sa1213_cess = item17.SubItems.Add(itct.ToString(EconvertTon));
-            var sa_sa18_sa1213_taxable = item17.SubItems.Add((itcb + itci + itcs + itct).ToString(EconvertTon));
+            var sa_sa18_sa1213_igst = item17.SubItems.Add(itcb.ToString(AmountFormat));
+            var sa_sa18_sa1213_cgst = item17.SubItems.Add(itci.ToString(AmountFormat));
+            var sa_sa18_sa1213_sgst = item17.SubItems.Add(itcs.ToString(AmountFormat));
+            var sa_sa18_sa1213_cess = item17.SubItems.Add(itct.ToString(AmountFormat));
+            var sa_sa18_sa1213_taxable = item17.SubItems.Add((itcb + itci + itcs + itct).ToString(AmountFormat));
             item17.ForeColor = Color.FromArgb(ConstantLookup.avls(924088), ConstantLookup.avls(924092), ConstantLookup.avls(924096));
             item17.Font = new Font(StringTable.avly(52406), ConstantLookup.jnmp(924100), (FontStyle)ConstantLookup.avls(924104));
             var item18 = listView1.Items.Add(StringTable.avly(976642));
@@ -320,11 +320,11 @@ namespace LORDADOR
                 Convert.ToDecimal(listView1.Items[ConstantLookup.avls(924148)].SubItems[ConstantLookup.avls(924152)].Text);
             itct = Convert.ToDecimal(listView1.Items[ConstantLookup.avls(924156)].SubItems[ConstantLookup.avls(924160)].Text) -
                 Convert.ToDecimal(listView1.Items[ConstantLookup.avls(924164)].SubItems[ConstantLookup.avls(924168)].Text);
-            var sa_sa19_sa1213_igst = item18.SubItems.Add(itcb.ToString(EconvertTon));
-            var sa_sa19_sa1213_cgst = item18.SubItems.Add(itci.ToString(EconvertTon));
-            var sa_sa19_sa1213_sgst = item18.SubItems.Add(itcs.ToString(EconvertTon));
-            var sa_sa19_sa1213_cess = item18.SubItems.Add(itct.ToString(EconvertTon));
-            var sa_sa19_sa1213_taxable = item18.SubItems.Add((itcb + itci + itcs + itct).ToString(EconvertTon));
+            var sa_sa19_sa1213_igst = item18.SubItems.Add(itcb.ToString(AmountFormat));
+            var sa_sa19_sa1213_cgst = item18.SubItems.Add(itci.ToString(AmountFormat));
+            var sa_sa19_sa1213_sgst = item18.SubItems.Add(itcs.ToString(AmountFormat));
+            var sa_sa19_sa1213_cess = item18.SubItems.Add(itct.ToString(AmountFormat));
+            var sa_sa19_sa1213_taxable = item18.SubItems.Add((itcb + itci + itcs + itct).ToString(AmountFormat));
             item18.ForeColor = Color.FromArgb(ConstantLookup.avls(924172), ConstantLookup.avls(924176), ConstantLookup.avls(924180));
             item18.Font = new Font(StringTable.avly(52406), ConstantLookup.jnmp(924184), (FontStyle)ConstantLookup.avls(924188));
         }
