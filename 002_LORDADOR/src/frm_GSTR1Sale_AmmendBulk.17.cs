@@ -116,10 +116,10 @@ namespace LORDADOR
                         foreach (ExportToExcel item in sumxltype)
                         {
                             // Within a group, invoices keep the order they have in lstInvoices.
-                            List<PartywiseSaleSummary> Ssdfsf = lstInvoices.Where(vv => vv.HSNTYpe == item.HSNTYpe).ToList();
-                            if (Ssdfsf != null && Ssdfsf.Count > 0)
+                            List<PartywiseSaleSummary> groupInvoices = lstInvoices.Where(vv => vv.HSNTYpe == item.HSNTYpe).ToList();
+                            if (groupInvoices != null && groupInvoices.Count > 0)
                             {
-                                foreach (PartywiseSaleSummary item1 in Ssdfsf)
+                                foreach (PartywiseSaleSummary item1 in groupInvoices)
                                 {
                                     // Each invoice fills columns A to R of row i, the same 18
                                     // column letters headed in row 4.
