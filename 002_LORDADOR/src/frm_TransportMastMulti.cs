@@ -17,7 +17,7 @@ using WebtelException;
 using unvell.ReoGrid;
 using unvell.ReoGrid.DataFormat;
 using unvell.ReoGrid.Events;
-using Word = Microsoft.Office.Interop.Excel;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace LORDADOR
 {
@@ -810,8 +810,8 @@ namespace LORDADOR
                     // The file ReoGrid wrote is opened and saved once more through Excel
                     // automation. The empty catch lets the export finish with the ReoGrid file
                     // alone when Excel cannot be started or cannot open it.
-                    Word.Application excelApp = (Word.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
-                    Word.Workbook workbook = excelApp.Workbooks.Open(saveDialog.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                    Excel.Application excelApp = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid(StringTable.LookupString(148191))));
+                    Excel.Workbook workbook = excelApp.Workbooks.Open(saveDialog.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                     workbook.Save();
                     workbook.Close(Type.Missing, Type.Missing, Type.Missing);
                 }
