@@ -240,13 +240,13 @@ namespace LORDADOR
 
                             var lstDoc = Ocdna.doc.Where(IsGstr9Doc7AboveUpper);
 
-                            foreach (var Orneacdna in lstDoc)
+                            foreach (var cdnaDoc in lstDoc)
                             {
-                                double CGSTAMT = Orneacdna.camt;
-                                double SGSTAMT = Orneacdna.samt;
-                                double IGSTAMT = Orneacdna.iamt;
-                                double CESSAMT = Orneacdna.cess;
-                                double STCESSAMT = Orneacdna.stcs_amt;
+                                double CGSTAMT = cdnaDoc.camt;
+                                double SGSTAMT = cdnaDoc.samt;
+                                double IGSTAMT = cdnaDoc.iamt;
+                                double CESSAMT = cdnaDoc.cess;
+                                double STCESSAMT = cdnaDoc.stcs_amt;
                                 CGST = 0; SGST = 0; IGST = 0;
                                 TYPDOC = string.Empty; DOCKEY = string.Empty;
 
@@ -274,7 +274,7 @@ namespace LORDADOR
                                                 // Only notes of type "C" whose old_ntnum equals the
                                                 // amended note's old_ntnum are matched, and the
                                                 // first one is taken.
-                                                List<GSTR9_8ADETAILS_Document5> lst_Document = OB2b.nt.Where(x => x.ty == "C" && x.old_ntnum == Orneacdna.old_ntnum).ToList();
+                                                List<GSTR9_8ADETAILS_Document5> lst_Document = OB2b.nt.Where(x => x.ty == "C" && x.old_ntnum == cdnaDoc.old_ntnum).ToList();
                                                 if (lst_Document != null)
                                                 {
                                                     if (lst_Document.Count() > 0)
@@ -299,16 +299,16 @@ namespace LORDADOR
                                 // Whatever the note type, the ctin, old note number and type key
                                 // is added only when CGST + SGST + IGST of the matched original is
                                 // above zero.
-                                if (Orneacdna.ty == StringTable.LookupString(96867))
+                                if (cdnaDoc.ty == StringTable.LookupString(96867))
                                 {
                                     if (CGST + SGST + IGST > 0)
                                     {
-                                        int index2 = b2clAmendRows.Add(string.Concat(Ocdna.ctin, StringTable.LookupString(103359), Orneacdna.old_ntnum, StringTable.LookupString(103359), Orneacdna.ty));
+                                        int index2 = b2clAmendRows.Add(string.Concat(Ocdna.ctin, StringTable.LookupString(103359), cdnaDoc.old_ntnum, StringTable.LookupString(103359), cdnaDoc.ty));
                                     }
                                 }
                                 else if (CGST + SGST + IGST > 0)
                                 {
-                                    int index2 = b2clAmendRows.Add(string.Concat(Ocdna.ctin, StringTable.LookupString(103359), Orneacdna.old_ntnum, StringTable.LookupString(103359), Orneacdna.ty));
+                                    int index2 = b2clAmendRows.Add(string.Concat(Ocdna.ctin, StringTable.LookupString(103359), cdnaDoc.old_ntnum, StringTable.LookupString(103359), cdnaDoc.ty));
                                 }
                                 if (ODocument == null)
                                 {
@@ -326,14 +326,14 @@ namespace LORDADOR
                                     StringTable.LookupString(103359), Year,
                                     StringTable.LookupString(115043), Ocdna.ret_period,
                                     StringTable.LookupString(115031), Ocdna.ctin,
-                                    StringTable.LookupString(115031), Orneacdna.ntnum,
-                                    StringTable.LookupString(115038), Convert.ToInt32(Orneacdna.rt),
-                                    StringTable.LookupString(103359), Orneacdna.val,
-                                    StringTable.LookupString(103359), Orneacdna.camt,
-                                    StringTable.LookupString(103359), Orneacdna.samt,
-                                    StringTable.LookupString(103359), Orneacdna.iamt,
-                                    StringTable.LookupString(103359), Orneacdna.cess,
-                                    StringTable.LookupString(103359), Orneacdna.stcs_amt,
+                                    StringTable.LookupString(115031), cdnaDoc.ntnum,
+                                    StringTable.LookupString(115038), Convert.ToInt32(cdnaDoc.rt),
+                                    StringTable.LookupString(103359), cdnaDoc.val,
+                                    StringTable.LookupString(103359), cdnaDoc.camt,
+                                    StringTable.LookupString(103359), cdnaDoc.samt,
+                                    StringTable.LookupString(103359), cdnaDoc.iamt,
+                                    StringTable.LookupString(103359), cdnaDoc.cess,
+                                    StringTable.LookupString(103359), cdnaDoc.stcs_amt,
                                     StringTable.LookupString(115043), DOCKEY,
                                     StringTable.LookupString(115031), TYPDOC,
                                     StringTable.LookupString(115031), ODocument.ntnum,
@@ -346,11 +346,11 @@ namespace LORDADOR
                                     StringTable.LookupString(103359), ODocument.stcs_amt,
                                     StringTable.LookupString(103359), ConstantLookup.ConstantLookup2(856400),
                                     StringTable.LookupString(103359), ConstantLookup.ConstantLookup2(856412),
-                                    StringTable.LookupString(115043), Orneacdna.ty,
-                                    StringTable.LookupString(115031), Orneacdna.nt_key,
+                                    StringTable.LookupString(115043), cdnaDoc.ty,
+                                    StringTable.LookupString(115031), cdnaDoc.nt_key,
                                     StringTable.LookupString(115038), retryCount,
-                                    StringTable.LookupString(115043), Orneacdna.old_ntdt,
-                                    StringTable.LookupString(115031), Orneacdna.ntdt,
+                                    StringTable.LookupString(115043), cdnaDoc.old_ntdt,
+                                    StringTable.LookupString(115031), cdnaDoc.ntdt,
                                     StringTable.LookupString(115065)));
                             }
                         }
