@@ -29,7 +29,7 @@ namespace LORDADOR
 
             // Retry counter, reset to 1 at the start of each section so one slow section does not
             // use up the attempts of the next.
-            short errciutn = 1;
+            short attemptCount = 1;
 
             bool showmsg = false;
             bool egstchk = false;
@@ -188,7 +188,7 @@ namespace LORDADOR
                     {
                         case "at":
                             #region AT
-                            errciutn = 1;
+                            attemptCount = 1;
                             // Retry loop used by every section. While the section is still null in
                             // Totals, the counter goes up and one download request is made; the
                             // section is checked again right away in the same pass. The loop ends
@@ -217,7 +217,7 @@ namespace LORDADOR
                                 // used as is, with no new request.
                                 if (Totals.at == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "at");
                                 }
                                 if (Totals.at != null)
@@ -246,7 +246,7 @@ namespace LORDADOR
                                 }
                                 // Same give-up rule as in every section: stop when IsLoaded is set
                                 // or when the counter passes this section's limit.
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(372600))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(372600))
                                 {
                                     break;
                                 }
@@ -259,7 +259,7 @@ namespace LORDADOR
 
                         case "b2b":
                             #region B2B
-                            errciutn = 1;
+                            attemptCount = 1;
                             while (true)
                             {
                                 if (egstchk)
@@ -272,7 +272,7 @@ namespace LORDADOR
                                 }
                                 if (Totals.b2b == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "b2b");
                                 }
                                 if (Totals.b2b != null)
@@ -309,7 +309,7 @@ namespace LORDADOR
                                     }
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(372748))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(372748))
                                 {
                                     break;
                                 }
@@ -326,14 +326,14 @@ namespace LORDADOR
 
                         case "b2ba":
                             #region B2BA
-                            errciutn = 1;
+                            attemptCount = 1;
                             // Declining the mismatch prompt has no effect on this section; there
                             // is no statement block before the fetch.
                             while (true)
                             {
                                 if (Totals.b2ba == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "b2ba");
                                 }
                                 if (Totals.b2ba != null)
@@ -361,7 +361,7 @@ namespace LORDADOR
                                     }
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(372772))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(372772))
                                 {
                                     break;
                                 }
@@ -378,7 +378,7 @@ namespace LORDADOR
 
                         case "b2cl":
                             #region B2CL
-                            errciutn = 1;
+                            attemptCount = 1;
                             while (true)
                             {
                                 if (egstchk)
@@ -391,7 +391,7 @@ namespace LORDADOR
                                 }
                                 if (Totals.b2cl == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "b2cl");
                                 }
                                 if (Totals.b2cl != null)
@@ -457,7 +457,7 @@ namespace LORDADOR
                                     }
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(372904))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(372904))
                                 {
                                     break;
                                 }
@@ -472,12 +472,12 @@ namespace LORDADOR
 
                         case "b2cla":
                             #region B2CLA
-                            errciutn = 1;
+                            attemptCount = 1;
                             while (true)
                             {
                                 if (Totals.b2cla == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "b2cla");
                                 }
                                 if (Totals.b2cla != null)
@@ -498,7 +498,7 @@ namespace LORDADOR
                                     }
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(372956))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(372956))
                                 {
                                     break;
                                 }
@@ -509,7 +509,7 @@ namespace LORDADOR
 
                         case "b2cs":
                             #region b2cs
-                            errciutn = 1;
+                            attemptCount = 1;
                             while (true)
                             {
                                 if (egstchk)
@@ -521,7 +521,7 @@ namespace LORDADOR
                                 }
                                 if (Totals.b2cs == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "b2cs");
                                 }
                                 if (Totals.b2cs != null)
@@ -546,7 +546,7 @@ namespace LORDADOR
                                     }
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(373016))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(373016))
                                 {
                                     break;
                                 }
@@ -557,12 +557,12 @@ namespace LORDADOR
 
                         case "b2csa":
                             #region b2csa
-                            errciutn = 1;
+                            attemptCount = 1;
                             while (true)
                             {
                                 if (Totals.b2csa == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "b2csa");
                                 }
                                 if (Totals.b2csa != null)
@@ -586,7 +586,7 @@ namespace LORDADOR
                                     }
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(373036))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(373036))
                                 {
                                     break;
                                 }
@@ -597,7 +597,7 @@ namespace LORDADOR
 
                         case "cdnr":
                             #region CDNR
-                            errciutn = 1;
+                            attemptCount = 1;
                             while (true)
                             {
                                 if (egstchk)
@@ -610,7 +610,7 @@ namespace LORDADOR
                                 }
                                 if (Totals.cdnr == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "cdnr");
                                 }
                                 // In any mode other than the one tested here, the loop ends after
@@ -633,7 +633,7 @@ namespace LORDADOR
                                     SavePartyMasters(PartySettingList);
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(373136))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(373136))
                                 {
                                     break;
                                 }
@@ -684,7 +684,7 @@ namespace LORDADOR
 
                         case "cdnra":
                             #region CDNRA
-                            errciutn = 1;
+                            attemptCount = 1;
                             while (true)
                             {
                                 if (egstchk)
@@ -697,7 +697,7 @@ namespace LORDADOR
                                 }
                                 if (Totals.cdnra == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "cdnra");
                                 }
                                 if (Totals.cdnra != null)
@@ -730,7 +730,7 @@ namespace LORDADOR
                                     }
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(373252))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(373252))
                                 {
                                     break;
                                 }
@@ -747,7 +747,7 @@ namespace LORDADOR
 
                         case "cdnur":
                             #region Cdnur
-                            errciutn = 1;
+                            attemptCount = 1;
                             while (true)
                             {
                                 if (egstchk)
@@ -760,7 +760,7 @@ namespace LORDADOR
                                 }
                                 if (Totals.cdnur == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "cdnur");
                                 }
                                 // As with cdnr, any mode other than the one tested here stops the
@@ -783,7 +783,7 @@ namespace LORDADOR
                                     SavePartyMasters(PartySettingList);
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(373360))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(373360))
                                 {
                                     break;
                                 }
@@ -829,12 +829,12 @@ namespace LORDADOR
 
                         case "cdnura":
                             #region Cdnura
-                            errciutn = 1;
+                            attemptCount = 1;
                             while (true)
                             {
                                 if (Totals.cdnura == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "cdnura");
                                 }
                                 if (Totals.cdnura != null)
@@ -853,7 +853,7 @@ namespace LORDADOR
                                     }
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(373428))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(373428))
                                 {
                                     break;
                                 }
@@ -864,7 +864,7 @@ namespace LORDADOR
 
                         case "docs":
                             #region DOC
-                            errciutn = 1;
+                            attemptCount = 1;
                             while (true)
                             {
                                 if (egstchk)
@@ -876,7 +876,7 @@ namespace LORDADOR
                                 }
                                 if (Totals.doc_issue == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "docs");
                                 }
                                 if (Totals.doc_issue != null)
@@ -899,7 +899,7 @@ namespace LORDADOR
                                     }
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(373496))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(373496))
                                 {
                                     break;
                                 }
@@ -910,7 +910,7 @@ namespace LORDADOR
 
                         case "exp":
                             #region EXP
-                            errciutn = 1;
+                            attemptCount = 1;
                             while (true)
                             {
                                 if (egstchk)
@@ -923,7 +923,7 @@ namespace LORDADOR
                                 }
                                 if (Totals.exp == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "exp");
                                 }
                                 if (Totals.exp != null)
@@ -995,7 +995,7 @@ namespace LORDADOR
                                     }
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(373636))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(373636))
                                 {
                                     break;
                                 }
@@ -1011,12 +1011,12 @@ namespace LORDADOR
 
                         case "expa":
                             #region EXPA
-                            errciutn = 1;
+                            attemptCount = 1;
                             while (true)
                             {
                                 if (Totals.expa == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "expa");
                                 }
                                 if (Totals.expa != null)
@@ -1073,7 +1073,7 @@ namespace LORDADOR
                                     }
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(373684))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(373684))
                                 {
                                     break;
                                 }
@@ -1089,7 +1089,7 @@ namespace LORDADOR
 
                         case "hsn":
                             #region HSN
-                            errciutn = 1;
+                            attemptCount = 1;
                             while (true)
                             {
                                 if (egstchk)
@@ -1101,7 +1101,7 @@ namespace LORDADOR
                                 }
                                 if (Totals.hsn == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "hsn");
                                 }
                                 if (Totals.hsn != null)
@@ -1123,7 +1123,7 @@ namespace LORDADOR
                                     }
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(373756))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(373756))
                                 {
                                     break;
                                 }
@@ -1134,7 +1134,7 @@ namespace LORDADOR
 
                         case "nil":
                             #region NIL
-                            errciutn = 1;
+                            attemptCount = 1;
                             while (true)
                             {
                                 if (egstchk)
@@ -1146,7 +1146,7 @@ namespace LORDADOR
                                 }
                                 if (Totals.nil == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "nil");
                                 }
                                 if (Totals.nil != null)
@@ -1169,7 +1169,7 @@ namespace LORDADOR
                                     }
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(373824))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(373824))
                                 {
                                     break;
                                 }
@@ -1180,7 +1180,7 @@ namespace LORDADOR
 
                         case "txpd":
                             #region TXPD
-                            errciutn = 1;
+                            attemptCount = 1;
                             while (true)
                             {
                                 if (egstchk)
@@ -1192,7 +1192,7 @@ namespace LORDADOR
                                 }
                                 if (Totals.txpd == null)
                                 {
-                                    errciutn += 1;
+                                    attemptCount += 1;
                                     InstanceHolder0319.DownloadSection(this, "txpd");
                                 }
                                 if (Totals.txpd != null)
@@ -1212,7 +1212,7 @@ namespace LORDADOR
                                     }
                                     break;
                                 }
-                                if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(373884))
+                                if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(373884))
                                 {
                                     break;
                                 }
@@ -1227,12 +1227,12 @@ namespace LORDADOR
                             if (pttype == StringTable.LookupString(223813))
                             {
                                 #region ATA
-                                errciutn = 1;
+                                attemptCount = 1;
                                 while (true)
                                 {
                                     if (Totals.ata == null)
                                     {
-                                        errciutn += 1;
+                                        attemptCount += 1;
                                         // The section name passed to the download is the same
                                         // string-table value as the key, so the request and the
                                         // matched key always agree.
@@ -1254,7 +1254,7 @@ namespace LORDADOR
                                         }
                                         break;
                                     }
-                                    if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(372648))
+                                    if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(372648))
                                     {
                                         break;
                                     }
@@ -1265,12 +1265,12 @@ namespace LORDADOR
                             else if (pttype == StringTable.LookupString(223820))
                             {
                                 #region TXPDA
-                                errciutn = 1;
+                                attemptCount = 1;
                                 while (true)
                                 {
                                     if (Totals.txpda == null)
                                     {
-                                        errciutn += 1;
+                                        attemptCount += 1;
                                         // Same pattern as the ATA section: the string-table key is
                                         // used both for matching and for the download request.
                                         InstanceHolder0319.DownloadSection(this, StringTable.LookupString(223820));
@@ -1296,7 +1296,7 @@ namespace LORDADOR
                                         }
                                         break;
                                     }
-                                    if (IsLoaded || errciutn > ConstantLookup.ConstantLookup2(373932))
+                                    if (IsLoaded || attemptCount > ConstantLookup.ConstantLookup2(373932))
                                     {
                                         break;
                                     }
