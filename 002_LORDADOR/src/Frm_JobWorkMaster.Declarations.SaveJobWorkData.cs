@@ -1,5 +1,6 @@
 // Frm_JobWorkMaster: the hooks of the methods split off into the parts that wait
-// (Frm_JobWorkMaster.<Job>.s15-jw15.cs); while a part waits, a call to its method does nothing.
+// (Frm_JobWorkMaster.ImportRows.cs, .SaveJobWork.cs, .Summary.cs); while a part waits, a call to its
+// method does nothing.
 namespace LORDADOR
 {
     public partial class Frm_JobWorkMaster
