@@ -9,7 +9,7 @@ namespace LORDADOR
     using Microsoft.VisualBasic.CompilerServices;
     using webtelgstnapi = LORDADOR.selvinex;
 
-    // The portal steps and the row log of 3b_vs_1_YearlyReport_new.Designer_copy, moved unchanged with that
+    // The portal steps and the row log of 3b_vs_1_YearlyReport_new.Designer_copy, with that
     // file's usings: FetchCdnRecords, SubmitYearlyReturn, LoadRegistrationDate and CheckFilingStatus wait for the
     // portal classes DordaviaAPIBLL, DordaviaGSTNAPIBLL, ResultExceptionHandle, GSTNAPIUtilityBLL, GlobalDeclaration
     // and LORDADORMessageInLang, which only these steps name, and for the results' ErrorReport/Error; LogReportRows

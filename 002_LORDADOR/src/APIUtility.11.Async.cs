@@ -1,7 +1,6 @@
 // APIUtility.11's asynchronous GSTR-1 reads (summary, B2B, B2BA, export), answered by the handlers
 // OnGstr1SummaryCompleted / OnGstr1B2bCompleted / OnGstr1B2baCompleted / OnGstr1ExpCompleted of
-// APIUtility.26, which fill the annual return form's state. Moved unchanged out of APIUtility.11.cs so
-// that its other GSTR-1 calls build; it builds once APIUtility.26 does.
+// APIUtility.26, which fill the annual return form's state. They wait for APIUtility.26.
 using System;
 using System.IO;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 // APIUtility.32's asynchronous reads (GSTR-9 8A, GSTR-3B and GSTR-1 sections) whose answers go into the
 // counts and lists of the annual return and yearly 3B against GSTR-1 forms (APIUtility.27/.33/.34's
-// handlers). Moved unchanged out of APIUtility.32.cs so that its GSTR-9C calls build; it builds once
-// those forms and parts do.
+// handlers). They wait for those forms and parts.
 using System;
 using System.Windows.Forms;
 using System.ServiceModel;

@@ -1,6 +1,5 @@
-// APIUtility.34's two encrypted saves (GSTR-2X TDS/TCS credit, ANX-1), moved unchanged out of APIUtility.34.cs
-// so that its GSTR-1 handlers and reads build: they take the session key as AWSEncryption's
-// DecryptDeSek of the sign-in's Secret, which no file holds and the portal stand-in does not send.
+// APIUtility.34's two encrypted saves (GSTR-2X TDS/TCS credit, ANX-1). They take the session key as
+// AWSEncryption's DecryptDeSek of the sign-in's Secret, which no file holds and the portal stand-in does not send.
 using System;
 using System.Windows.Forms;
 using LORDADOR.selvinex;

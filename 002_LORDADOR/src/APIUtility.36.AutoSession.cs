@@ -1,6 +1,5 @@
 // APIUtility.36's automatic session renewal (the code read from mail, SMS or the service), which keeps
-// the sessions in the static lists of Frm_GetAll2ASingleClick and Frm_CashPayable. Moved unchanged out of
-// APIUtility.36.cs so that the rest of that part builds; it builds once those forms do.
+// the sessions in the static lists of Frm_GetAll2ASingleClick and Frm_CashPayable. It waits for those forms.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

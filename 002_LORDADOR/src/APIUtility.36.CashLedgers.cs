@@ -1,8 +1,6 @@
 // APIUtility.36's cash and credit ledger reads for the cash payable screen (Frm_CashPayable), whose answers
-// go into that form's ledger lists and its response box and error grid. Moved unchanged out of
-// APIUtility.36.CashPayable.cs (itself moved out of APIUtility.36.cs) so that the session checks build;
-// it waits for the form's ledger steps and for GetUser, GetUserGSTIN, GetResult, AddProcessError and txtResponse,
-// which no file holds.
+// go into that form's ledger lists and its response box and error grid. They wait for the form's ledger steps
+// and for GetUser, GetUserGSTIN, GetResult, AddProcessError and txtResponse, which no file holds.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,6 +1,6 @@
 // APIUtility.36's calls for the cash payable screen (Frm_CashPayable): the users' session checks, whose
-// answers go into that form's sessions and counts. Moved unchanged out of APIUtility.36.cs; the cash and
-// credit ledger reads (GetLegders) are moved on, unchanged, to APIUtility.36.CashLedgers.cs, which waits.
+// answers go into that form's sessions and counts. The cash and credit ledger reads (GetLegders) are in
+// APIUtility.36.CashLedgers.cs, which waits.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,6 +1,5 @@
 // APIUtility.36's GSTR-3B reads for the yearly 3B against GSTR-1 report (frm_3bVs1YearlyReportnew), answered
-// by APIUtility.38's handler. Moved unchanged out of APIUtility.36.cs so that the rest of that part builds;
-// it builds once that form and APIUtility.38 do.
+// by APIUtility.38's handler. They wait for that form and APIUtility.38.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,6 +1,6 @@
 // APIUtility.36's session checks for the single-click screens (Frm_GetAll2ASingleClick and
-// Frm_GenerateGSTR1JSONSingleClick), whose answers go into those forms' counts and lists. Moved unchanged
-// out of APIUtility.36.cs so that the rest of that part builds; it builds with those forms.
+// Frm_GenerateGSTR1JSONSingleClick), whose answers go into those forms' counts and lists. They build with
+// those forms.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,6 +1,6 @@
 // APIUtility.39's answer handlers for the yearly GSTR-3B against GSTR-1 report (frm_3bVs1YearlyReportnew),
-// which APIUtility.38's CDNRA and B2CSA reads attach. Moved out of APIUtility.39.cs (whose other handlers
-// fill another form's counts and wait) so that .38 can build with them.
+// which APIUtility.38's CDNRA and B2CSA reads attach. APIUtility.39.cs's other handlers fill another form's
+// counts and wait.
 using System;
 using System.Windows.Forms;
 using Singletons;

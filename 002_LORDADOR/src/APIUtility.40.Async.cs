@@ -1,6 +1,6 @@
 // APIUtility.40's asynchronous refund reads (their answers go into the counts of the screens that
 // APIUtility.33/.34/.39's handlers serve) and GSTR1_GET_EinvData2 (PostAuthenticator's token
-// information, Process.callingForm). Moved unchanged out of APIUtility.40.cs so that its other reads build.
+// information, Process.callingForm).
 using System;
 using System.Windows.Forms;
 using System.IO.Compression;

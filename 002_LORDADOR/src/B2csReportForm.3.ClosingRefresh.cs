@@ -5,9 +5,8 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>
-    /// B2csReportForm's close handler body, moved here unchanged from B2csReportForm.3.cs: it refreshes
-    /// the computation form (StatusBar.ComputationForm, frm_Computation), which waits; this part waits
-    /// with it and joins when it builds.
+    /// B2csReportForm's close handler body: it refreshes the computation form (StatusBar.ComputationForm,
+    /// frm_Computation), which waits; this part waits with it.
     /// </summary>
     public partial class B2csReportForm
     {

@@ -4,9 +4,9 @@ using System.Linq;
 namespace LORDADOR
 {
     /// <summary>
-    /// The check of FillPartywiseRows that runs when SessionId is 1, moved here unchanged: it waits for
-    /// ReportFilters.IsEligibleSale, a rule that no file holds or explains (only its message, "Sale row
-    /// not valid for this return"). Until it builds, the call in FillPartywiseRows does nothing.
+    /// The check of FillPartywiseRows that runs when SessionId is 1: it waits for ReportFilters.IsEligibleSale,
+    /// a rule that no file holds or explains (only its message, "Sale row not valid for this return"). While
+    /// it waits, the call in FillPartywiseRows does nothing.
     /// </summary>
     public partial class B2csReportForm
     {

@@ -5,10 +5,9 @@ using System.Linq;
 namespace LORDADOR
 {
     /// <summary>
-    /// The month-wise fill of the report sheet, moved unchanged from ConsolidatePaymentoftax_Monthwise.cs
-    /// (only its header became a partial method's): its month filters (PredicateCache.MatchesCriterion01-25)
-    /// and payment columns (AggregateCache.TaxPaymentAmount1-25, NetYearlyAmount*) are lost, so this part
-    /// waits for them while the rest of the form builds. SendOption calls it through the hook.
+    /// The month-wise fill of the report sheet, a partial method: its month filters
+    /// (PredicateCache.MatchesCriterion01-25) and payment columns (AggregateCache.TaxPaymentAmount1-25,
+    /// NetYearlyAmount*) are lost, so this part waits for them. SendOption calls it through the hook.
     /// </summary>
     public partial class ConsolidatePaymentoftax_Monthwise
     {

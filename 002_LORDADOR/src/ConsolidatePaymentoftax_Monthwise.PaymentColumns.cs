@@ -3,10 +3,9 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The payment columns and netted yearly amounts of the month-wise fill, moved unchanged from
-    /// ConsolidatePaymentoftax_Monthwise.5.cs: the record getters they call (InstanceHolder1503,
-    /// InstanceHolder1763 ...) are not shown by any file, so this part waits with FillReportGrid, their
-    /// only caller, while the rest of the form builds.
+    /// The payment columns and netted yearly amounts of the month-wise fill: the record getters they call
+    /// (InstanceHolder1503, InstanceHolder1763 ...) are not shown by any file, so this part waits with
+    /// FillReportGrid, their only caller.
     /// </summary>
     public partial class ConsolidatePaymentoftax_Monthwise
     {

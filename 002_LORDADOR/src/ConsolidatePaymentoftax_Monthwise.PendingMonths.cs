@@ -5,10 +5,9 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The load of the return periods that are still missing, moved unchanged from
-    /// ConsolidatePaymentoftax_Monthwise.2.cs (only ProcessPendingRecords' header became a partial
-    /// method's): it waits for BuildMonthlyRecords, which no file holds, and for ClsGSTFunctions, while
-    /// the rest of the form builds. SendOption calls it through the hook.
+    /// The load of the return periods that are still missing (ProcessPendingRecords, a partial method): it
+    /// waits for BuildMonthlyRecords, which no file holds, and for ClsGSTFunctions. SendOption calls it
+    /// through the hook.
     /// </summary>
     public partial class ConsolidatePaymentoftax_Monthwise
     {

@@ -7,9 +7,8 @@ using LORDADOR.selvinex;
 namespace LORDADOR
 {
     /// <summary>
-    /// Two steps that nothing calls, moved unchanged from ConsolidatePaymentoftax_Monthwise.3.cs: the
-    /// registration date lookup (waits for cael) and the GSTR-1 summary check (waits for
-    /// GSTNResultOfGSTR1SummaryOutward.ReturnStatus), so that the rest of the form builds.
+    /// Two steps that nothing calls: the registration date lookup (waits for cael) and the GSTR-1 summary
+    /// check (waits for GSTNResultOfGSTR1SummaryOutward.ReturnStatus).
     /// </summary>
     public partial class ConsolidatePaymentoftax_Monthwise
     {

@@ -1,6 +1,6 @@
-// Split off from FrmEWayBillBulk.5.cs (moved unchanged; the three handlers became partial, declared in
-// FrmEWayBillBulk.Members.WriteBulkRows.cs). SaveBulkItems reads members of another version's record (SubSupplyType,
-// BillType, FinYear ...); ShowGenerateEwayBill, ExportToFile and ImportFromFile call pieces that no file holds
+// Three handlers of FrmEWayBillBulk, partial methods declared in FrmEWayBillBulk.Members.WriteBulkRows.cs.
+// SaveBulkItems reads members of another version's record (SubSupplyType, BillType, FinYear ...);
+// ShowGenerateEwayBill, ExportToFile and ImportFromFile call pieces that no file holds
 // (WgstFunction, FormControlUtility, FileUtility, FileNameExtentionUtility, EWaybillJsonWriter, ViewBLLLib,
 // pdf2txt, BillInOutAdvanceWaitForm, SetDialogDefaultValue) and controls no part declares (chk_isTest,
 // cbxTransportFilter, txtAuthenticationToken, txtEWB_GSTIN).

@@ -1,7 +1,7 @@
-// Split off from FrmEWayBillBulk.7.cs (WriteBulkRows, made partial, declared in FrmEWayBillBulk.Members.WriteBulkRows.cs)
-// and FrmEWayBillBulk.10.cs (IsSelectedCode, which only WriteBulkRows uses), moved unchanged. They wait for
-// TextNormalizer.ayye/ayyh/ayyj/jnpn(int) and ayxw(string), the code -> sheet text maps of hidden strings, and
-// SingletonHolder3310, the comparer of the HSN list that no call site shows.
+// WriteBulkRows (a partial method declared in FrmEWayBillBulk.Members.WriteBulkRows.cs) and IsSelectedCode,
+// which only WriteBulkRows uses. They wait for TextNormalizer.ayye/ayyh/ayyj/jnpn(int) and ayxw(string), the
+// code -> sheet text maps of hidden strings, and SingletonHolder3310, the comparer of the HSN list that no call
+// site shows.
 using GSTAPIUtility;
 using GSTBLL;
 using GSTEntity;

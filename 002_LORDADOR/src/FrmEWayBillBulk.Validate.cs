@@ -1,4 +1,4 @@
-// Split off from FrmEWayBillBulk.cs (moved unchanged): validateSupplyDetail, the check of every sheet row.
+// validateSupplyDetail of FrmEWayBillBulk, the check of every sheet row.
 // It waits for the sheet-text readers (TextNormalizer.ToSupplyType, ToSubType, ToTransactionType, ToState,
 // IsValidText: hidden-string maps), the lost group predicates BulkRowContext.IsDuplicate and InGroup01-25,
 // check, DateGap, ValueCheck1/2, FieldGetter08 and the comparer SingletonHolder3310. Nothing calls it.

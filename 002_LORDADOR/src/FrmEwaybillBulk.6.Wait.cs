@@ -1,6 +1,6 @@
-// Split off from FrmEwaybillBulk.6.cs (moved unchanged; both handlers became partial, declared in
-// FrmEWayBillBulk.Members.WriteBulkRows.cs). They wait for SingletonHolder37419.gvgm, the accounting package's data read,
-// and Token4044.graf, the fallback company name; no file holds either.
+// Two handlers of FrmEwaybillBulk, partial methods declared in FrmEWayBillBulk.Members.WriteBulkRows.cs.
+// They wait for SingletonHolder37419.gvgm, the accounting package's data read, and Token4044.graf, the
+// fallback company name; no file holds either.
 using System;
 using System.Collections.Generic;
 using System.Data;

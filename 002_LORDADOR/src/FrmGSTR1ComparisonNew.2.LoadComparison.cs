@@ -1,8 +1,7 @@
-// FrmGSTR1ComparisonNew.2 split: the GSTR-1 comparison's load LoadComparison and its two summary copies
-// (CopyCloudFields, CopyGstnFields), moved here unchanged from FrmGSTR1ComparisonNew.2, wait for PartyContext,
-// CandidateContext, IsMatchingBillNo, SharedHolder158, Sentinel1092.SetStatus, InstanceHolder0174.SetCloudRate,
-// Token1553.SetGstnPartyGstNo and the ConverterCache of Frm_ViewCompletedData_GSTR1A (itself in a waiting part).
-// The tolerance test IsWithinTolerance stays built in .2.
+// The GSTR-1 comparison's load LoadComparison and its two summary copies (CopyCloudFields, CopyGstnFields).
+// They wait for PartyContext, CandidateContext, IsMatchingBillNo, SharedHolder158, Sentinel1092.SetStatus,
+// InstanceHolder0174.SetCloudRate, Token1553.SetGstnPartyGstNo and the ConverterCache of
+// Frm_ViewCompletedData_GSTR1A (itself in a waiting part). The tolerance test IsWithinTolerance is built in .2.
 using System;
 using System.Collections;
 using System.Collections.Generic;

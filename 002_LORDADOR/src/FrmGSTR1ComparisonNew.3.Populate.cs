@@ -1,4 +1,4 @@
-// Split off from FrmGSTR1ComparisonNew.3.cs unchanged: the filling of both grids from the comparison's
+// The filling of both grids of FrmGSTR1ComparisonNew from the comparison's
 // summaries. It reads a second set of amounts (TaxableValue2, InvoiceValue2, IntegratedTaxAmount2 ...) that no
 // PartywisePurchageSummary member holds and no setter of part .2 writes, and compares SupplyType (text) with numbers.
 // Only LoadComparison (.2, waiting) calls it.

@@ -1,5 +1,5 @@
-// Split off from FrmGSTR1ComparisonNew.3.cs unchanged: the toggle button's handler waits with
-// ProcessComparisonRows (part .7). The layout joins it as a partial method, which does nothing while this part waits.
+// The toggle button's handler of FrmGSTR1ComparisonNew; it waits with ProcessComparisonRows (part .7). The
+// layout joins it as a partial method, which does nothing while this part waits.
 using System;
 using System.Windows.Forms;
 

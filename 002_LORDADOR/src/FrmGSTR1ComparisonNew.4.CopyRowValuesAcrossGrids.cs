@@ -1,8 +1,8 @@
-// Moved unchanged out of FrmGSTR1ComparisonNew.4.cs so that the rest of that part builds: the register
-// grid's status drop-down, data error, mouse and copy handlers and the row renumbering, which read another library set
-// that no file holds (WebsiteRegistration's FrmComprisonModel, Convert_To, WebMessageBox, WebGST's resources,
-// WebExceptionHandler). The handlers are partial methods declared in the session-17 file; while this part waits, the
-// layout's joins to them do nothing.
+// The register grid's status drop-down, data error, mouse and copy handlers and the row renumbering of
+// FrmGSTR1ComparisonNew, which read another library set that no file holds (WebsiteRegistration's
+// FrmComprisonModel, Convert_To, WebMessageBox, WebGST's resources, WebExceptionHandler). The handlers are partial
+// methods declared in FrmGSTR1ComparisonNew.Declarations.LoadComparison.cs; while this part waits, the layout's
+// joins to them do nothing.
 using Ionic.Zip;
 using System;
 using System.Drawing;

@@ -1,5 +1,5 @@
-// Split off unchanged from FrmGSTR1ComparisonNew.5.Reload: the action-code filter, which builds with its
-// closures (FrmGSTR1ComparisonNew.Selectors.cs); the reloads beside it still wait.
+// The action-code filter of FrmGSTR1ComparisonNew, which builds with its closures
+// (FrmGSTR1ComparisonNew.Selectors.cs); the reloads in .5.Reload wait.
 using System.Collections;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,6 +1,5 @@
-// Split off from FrmGSTR1ComparisonNew.5.cs unchanged. The reloads wait for Frm_ViewCompletedData_GSTR1A
-// (its designer waits) and for SaleRegisterContext's correction match (azms). The action-code filter that stood here
-// is split off unchanged into .5.ActionFilter.
+// The reloads of FrmGSTR1ComparisonNew. They wait for Frm_ViewCompletedData_GSTR1A (its designer waits) and
+// for SaleRegisterContext's correction match (azms). The action-code filter is in .5.ActionFilter.
 using System;
 using System.Windows.Forms;
 using Singletons;

@@ -1,5 +1,5 @@
-// Split off from FrmGSTR1ComparisonNew.6.cs unchanged: it opens Frm_GSTR1ASaleRegister, which no file
-// holds. The layout joins it (menuItem8) as a partial method, which does nothing while this part waits.
+// The step of FrmGSTR1ComparisonNew that opens Frm_GSTR1ASaleRegister, which no file holds. The layout joins it
+// (menuItem8) as a partial method, which does nothing while this part waits.
 using System;
 using System.Windows.Forms;
 using Singletons;

@@ -1,7 +1,6 @@
-// FrmGSTR1ComparisonNew.7 split: the portal item copy CopyGstnItemToItemwise and the row pass
-// ProcessComparisonRows, moved here unchanged from FrmGSTR1ComparisonNew.7, wait for assesseeName, FilterContext,
-// InstanceHolder2046.Set and over two hundred numbered helpers they call. The grid cell read ReadComparisonCell stays
-// built in .7.
+// The portal item copy CopyGstnItemToItemwise and the row pass ProcessComparisonRows of FrmGSTR1ComparisonNew.
+// They wait for assesseeName, FilterContext, InstanceHolder2046.Set and over two hundred numbered helpers they
+// call. The grid cell read ReadComparisonCell is built in .7.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
-// Split off from FrmGSTR1ComparisonNew.8.cs unchanged: the Excel colour of a status, which the
-// export of part .6 reads, and Dispose. The rest of .8 waits (gridGSTR1Compare and another library set).
+// The Excel colour of a status of FrmGSTR1ComparisonNew, which the export of part .6 reads, and Dispose. The
+// rest of .8 waits (gridGSTR1Compare and another library set).
 using Microsoft.VisualBasic.CompilerServices;
 using NPOI.SS.UserModel;
 using System.Windows.Forms;

@@ -10,10 +10,10 @@ namespace LORDADOR
     {
         // .2: the comparison of the books' rows with the portal's (LoadComparisonData calls it).
         partial void LoadComparison();
-        // .3.Populate (split off): the filling of both grids from the comparison's summaries.
+        // .3.Populate: the filling of both grids from the comparison's summaries.
         partial void PopulateComparison();
 
-        // .4 (HandleGridCommit, HandleEmptyEventArgs, built) and .4.Wait (split off; another library set: Convert_To,
+        // .4 (HandleGridCommit, HandleEmptyEventArgs, built) and .4.Wait (another library set: Convert_To,
         // WgstConstant, WebMessageBox, WebGST resources): the grid handlers that the layout joins.
         partial void HandleCellContentClick(object sender, DataGridViewCellEventArgs e);
         partial void HandleGridCommit(object sender, EventArgs e);
@@ -23,7 +23,7 @@ namespace LORDADOR
         partial void HandleSecondGridCellMouseUp(object sender, DataGridViewCellEventArgs e);
         partial void HandleEmptyEventArgs(object sender, EventArgs e);
 
-        // .3.Toggle, .5.ActionFilter (built) and .6.SaleRegister (split off) and .8 (gridGSTR1Compare).
+        // .3.Toggle, .5.ActionFilter (built), .6.SaleRegister and .8 (gridGSTR1Compare).
         partial void OnToggleChanged(object sender, EventArgs e);
         partial void ApplyActionCodeFilter(ArrayList actionCodes);
         partial void OpenSaleRegister(Object sender, EventArgs e);

@@ -1,6 +1,6 @@
-// FrmGSTR2Comparison.6 split: the GSTR-2 comparison's save pass (CompareGstr2Purchases, CompareRow,
-// CopyMasterFields, CopyItemToRegister), moved here unchanged from FrmGSTR2Comparison.6, waits for ComparisonScope,
-// MasterRecordScope, ItemRecordScope and the numbered helpers it calls. The sheet cell read ReadCell stays built in .6.
+// The GSTR-2 comparison's save pass (CompareGstr2Purchases, CompareRow, CopyMasterFields, CopyItemToRegister).
+// It waits for ComparisonScope, MasterRecordScope, ItemRecordScope and the numbered helpers it calls. The sheet
+// cell read ReadCell is built in .6.
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

@@ -1,9 +1,8 @@
-// FrmGSTR2ComparisonNew.11 split: the party-summary load LoadPurchaseRegister, the register save,
-// the row lookup, the return save, the two import confirmations and the taxpayer fetch, moved here unchanged from
-// FrmGSTR2ComparisonNew.11, wait for GlobalVariable (as the alias wv), Sql, OleDb, PurchageRegister_DAL,
-// GSTR2Summary_DAL, CommonDataLoad, ClientScreenMessage, LoginType, DetailsSaver.SaveComparisonDetails and the
-// client API classes (CommonBlocks, CommonServices, ClientAPIData, SearchingData). The reset of the computation
-// (ResetMainStatus) stays built in .11.
+// The party-summary load LoadPurchaseRegister of FrmGSTR2ComparisonNew, the register save, the row lookup, the
+// return save, the two import confirmations and the taxpayer fetch. They wait for GlobalVariable (as the alias wv),
+// Sql, OleDb, PurchageRegister_DAL, GSTR2Summary_DAL, CommonDataLoad, ClientScreenMessage, LoginType,
+// DetailsSaver.SaveComparisonDetails and the client API classes (CommonBlocks, CommonServices, ClientAPIData,
+// SearchingData). The reset of the computation (ResetMainStatus) is built in .11.
 using System;
 using System.Windows.Forms;
 using System.Data;

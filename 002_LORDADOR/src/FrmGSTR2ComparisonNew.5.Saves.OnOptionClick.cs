@@ -1,5 +1,5 @@
-// The comparison's validate, save-option, save and delete steps of FrmGSTR2ComparisonNew.5.Saves, moved unchanged
-// so that its two invoice menu steps build. They wait for the DetailsSaver saves (SavePurchaseDetails,
+// The comparison's validate, save-option, save and delete steps of FrmGSTR2ComparisonNew. They wait for the
+// DetailsSaver saves (SavePurchaseDetails,
 // SaveSupplierDetails, SaveAmendedDetails, SaveSummaryDetails), StatusBar.SaveReturn and DeleteRecord (five-value
 // openers that no file settles), and, for the validate and option steps, the waiting parts .10, .11 and .12.
 // The handlers are partial methods that the layout (.13) joins; a click does nothing while this part waits.

@@ -1,7 +1,6 @@
-// The invoice menu steps of the GSTR-2 comparison (split off from .5; the other steps wait in
-// .5.Saves.OnOptionClick). They open a new or the chosen purchase invoice through StatusBar.OpenSaleInvoice, the
-// invoice-wise view's opener with the same eight values (UpdateRecords in the first commit), and rebuild the comparison
-// when it was saved.
+// The invoice menu steps of the GSTR-2 comparison (the other steps wait in .5.Saves.OnOptionClick). They open
+// a new or the chosen purchase invoice through StatusBar.OpenSaleInvoice, the invoice-wise view's opener with
+// the same eight values, and rebuild the comparison when it was saved.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

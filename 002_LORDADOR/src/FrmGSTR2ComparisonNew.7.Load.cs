@@ -1,7 +1,7 @@
-// FrmGSTR2ComparisonNew.7 split: the GSTR-2 comparison load LoadComparisonData, the matched-summary copy
-// CreateMatchedSummary and AddMatchedSummary (which calls it), moved here unchanged from FrmGSTR2ComparisonNew.7. They wait
-// for PurchaseMasterHolder, PurchaseRegisterHolder, PartyGroupHolder, PartyItemHolder, PartyContext, InvoiceNumbersMatch and
-// the helpers named in the reason; the matching steps they share (keys, tolerance, status, table value) stay built in .7.
+// The GSTR-2 comparison load LoadComparisonData of FrmGSTR2ComparisonNew, the matched-summary copy
+// CreateMatchedSummary and AddMatchedSummary (which calls it). They wait for PurchaseMasterHolder,
+// PurchaseRegisterHolder, PartyGroupHolder, PartyItemHolder, PartyContext, InvoiceNumbersMatch and the helpers
+// named in the reason; the matching steps they share (keys, tolerance, status, table value) are built in .7.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,6 +1,6 @@
-// FrmGSTR2DrCrComparisonNew.11 split: the note comparison's register pass ReconcileRegisters, moved here
-// unchanged from FrmGSTR2DrCrComparisonNew.11, waits for the numbered helpers it calls (Singleton0935,
-// SingletonHolder34211, SingletonHolder0284, InstanceHolder1466 ...). The grid cell read GetCellValue stays built in .11.
+// The note comparison's register pass ReconcileRegisters of FrmGSTR2DrCrComparisonNew. It waits for the
+// numbered helpers it calls (Singleton0935, SingletonHolder34211, SingletonHolder0284, InstanceHolder1466 ...).
+// The grid cell read GetCellValue is built in .11.
 using Singletons;
 
 namespace LORDADOR {

@@ -1,10 +1,9 @@
-// Moved unchanged out of FrmGSTR2DrCrComparisonNew.4.cs: the two handlers that make the period's
-// register again and reload the grids. OnNewTransactionClick hands the party form GSTUtility.TransactionType's
-// SalesPurchaseRegister, while Frm_UndefinedParty.SendOption takes the program's own TransactionType, which has no
-// such value; OnSelectGroupClick and its two saves wait for DetailsSaver's CreateFromDownload,
-// CreateAdjustmentFromDownload and CreateWithoutDownload (which make the period's note register from the
-// downloaded CDNR table) and GlobalVariable.SetShowUnProcess, which no file holds. Nothing joins either handler,
-// so the part stays out whole.
+// The two handlers of FrmGSTR2DrCrComparisonNew that make the period's register again and reload the grids.
+// OnNewTransactionClick hands the party form GSTUtility.TransactionType's SalesPurchaseRegister, while
+// Frm_UndefinedParty.SendOption takes the program's own TransactionType, which has no such value;
+// OnSelectGroupClick and its two saves wait for DetailsSaver's CreateFromDownload, CreateAdjustmentFromDownload
+// and CreateWithoutDownload (which make the period's note register from the downloaded CDNR table) and
+// GlobalVariable.SetShowUnProcess, which no file holds. Nothing joins either handler, so the whole part waits.
 using System;
 using System.Windows.Forms;
 using Singletons;

@@ -1,6 +1,6 @@
-// Moved unchanged out of FrmGSTR2DrCrComparisonNew.6.cs: the handler that opens the settled-note
-// window (Frm_GSTR2SettledCDN) for the period and reloads the grids after it. That window's SendOption
-// (Frm_GSTR2SettledCDN.cs) still waits, and nothing joins the handler, so the part stays out whole.
+// The handler of FrmGSTR2DrCrComparisonNew that opens the settled-note window (Frm_GSTR2SettledCDN) for the
+// period and reloads the grids after it. That window's SendOption (Frm_GSTR2SettledCDN.cs) waits, and nothing
+// joins the handler, so the whole part waits.
 using System;
 using System.Windows.Forms;
 using Singletons;

@@ -1,6 +1,6 @@
-// Moved unchanged out of FrmGSTR2DrCrComparisonNew.9.cs: the two handlers that open a note of the
-// period through StatusBar.bbim with eight values (frm_GSTR_2SingleDebitCreditNote as a dialog) and
-// reload the grids when it was saved. Nothing joins either handler.
+// The two handlers of FrmGSTR2DrCrComparisonNew that open a note of the period through StatusBar.bbim with
+// eight values (frm_GSTR_2SingleDebitCreditNote as a dialog) and reload the grids when it was saved. Nothing
+// joins either handler.
 using System;
 using System.Windows.Forms;
 using Singletons;

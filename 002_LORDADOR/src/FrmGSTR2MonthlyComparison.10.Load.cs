@@ -1,7 +1,7 @@
-// FrmGSTR2MonthlyComparison.10 split: the load of the GSTR-2B monthly comparison, LoadComparisonData,
-// moved here unchanged from FrmGSTR2MonthlyComparison.10, waits for LORDADOR.GroupGSTLogin, bookItemwiseRegisters, ctr2b,
-// IsBillNumberMatch, ConvertAlphaToNumericDecimal and the object conversions (ToStr, ToInt32, ToDateTime) it calls.
-// Its steps (tolerance, party-bill key, period mismatch, status, copies) stay built in .10.
+// The load of the GSTR-2B monthly comparison, LoadComparisonData. It waits for LORDADOR.GroupGSTLogin,
+// bookItemwiseRegisters, ctr2b, IsBillNumberMatch, ConvertAlphaToNumericDecimal and the object conversions
+// (ToStr, ToInt32, ToDateTime) it calls. Its steps (tolerance, party-bill key, period mismatch, status, copies)
+// are built in .10.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Moved from FrmGSTR2MonthlyComparison.13.cs: the row filter of part .13, a partial method (declared in
+// The row filter of FrmGSTR2MonthlyComparison, a partial method (declared in
 // FrmGSTR2MonthlyComparison.Layout.cs). Its wait screen calls go to StatusBar, the wait screen.
 using System;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Two steps of FrmGSTR2MonthlyComparison.16, moved unchanged so that the rest of .16 builds:
+// Two steps of FrmGSTR2MonthlyComparison:
 // - ExportToExcel (the sheet export; the Loaders part's export button runs it): it ends in ProcessRecordSafely,
 //   which waits in .18.Wait, and calls SingletonHolder17611.hbvd(sheet), a step that no file holds and that
 //   neither twin's export takes.

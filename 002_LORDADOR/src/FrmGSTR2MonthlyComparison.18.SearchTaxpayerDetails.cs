@@ -1,5 +1,5 @@
-// Moved unchanged out of FrmGSTR2MonthlyComparison.18.cs so that the rest of that part builds: the
-// computation window's session step (EnsureSessionOpen: CommanFormulaCS, UserGstScrnAcsMngmnt), the return checks
+// The computation window's session step of FrmGSTR2MonthlyComparison (EnsureSessionOpen: CommanFormulaCS,
+// UserGstScrnAcsMngmnt), the return checks
 // (ValidateAndCompare, ResolveFirstReturn, ResolveSecondReturn: LogInUserGSTR1BLL, DetailsSaver.UpdateIsSaveGstr1BooleanData,
 // Global_WebtelGSTNAPIUtility, StatusBar.FormInitializeWithOwner/FormCloseWithOwner), the taxpayer search
 // (SearchTaxpayerDetails) and ProcessRecordSafely, which read another library set that no file holds.

@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparison.8.cs: the loaders of part .8, which read the comparison
+// The loaders of FrmGSTR2MonthlyComparison, which read the comparison
 // BLL through Singleton0156, Tag354, FernFalconHolder, SingletonHolder06510, SharedHolder1572 and Sentinel2003. The
 // loaders that built code calls are partial methods (declared in FrmGSTR2MonthlyComparison.Layout.cs).
 // OpenSelectedNote and OnRefreshClick2 wait in FrmGSTR2MonthlyComparison.8.Open.cs.

@@ -1,6 +1,5 @@
-// Moved unchanged from FrmGSTR2MonthlyComparison.8.Loaders.cs, which came from part .8:
-// OpenSelectedNote (StatusBar.bbin with five values) and OnRefreshClick2 (ckjx, which no file declares).
-// Nothing wires either handler. This part waits for them.
+// OpenSelectedNote (StatusBar.bbin with five values) and OnRefreshClick2 (ckjx, which no file declares) of
+// FrmGSTR2MonthlyComparison. Nothing wires either handler. This part waits for them.
 using System;
 using System.Windows.Forms;
 using Singletons;

@@ -1,6 +1,6 @@
-// RegisterDetails_PrinciplePlaceofBusiness of GstUtilitysite, moved unchanged out of GstUtilitysite.5.cs so
-// that the file's other sections build. It waits for GSTUtility.Functions.SearchQuery(path, "gstindt", "  gstin ='"),
-// whose result PostRegistration takes as the path of the file it uploads; no file holds it or shows what it gives.
+// RegisterDetails_PrinciplePlaceofBusiness of GstUtilitysite. It waits for
+// GSTUtility.Functions.SearchQuery(path, "gstindt", "  gstin ='"), whose result PostRegistration takes as the
+// path of the file it uploads; no file holds it or shows what it gives.
 using System;
 using System.Data;
 
