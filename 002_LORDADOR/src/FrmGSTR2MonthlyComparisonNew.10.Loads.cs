@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew.10.cs so that the rest of the form builds: the two loads of SendOption. Their portal match id ranges are in .10.Matches, and BuildPrimaryComparisonData is held by no file (declared in FrmGSTR2MonthlyComparisonNew.Declarations.LoadMainTableMatches.cs).
+// The two loads of SendOption. Their portal match id ranges are in .10.Matches, and BuildPrimaryComparisonData is held by no file (declared in FrmGSTR2MonthlyComparisonNew.Declarations.LoadMainTableMatches.cs).
 // A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.Members.PopulateRegisterRecords.cs).
 using System;
 using System.Collections;

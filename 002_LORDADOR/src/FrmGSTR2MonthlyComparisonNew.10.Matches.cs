@@ -1,5 +1,5 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew.10.Loads.cs so that the two loads build: the id ranges of the
-// portal match loads. Their row selectors DelegateCache.Selectors (which rows count and which column gives the period) are
+// The id ranges of the portal match loads, which the two loads of .10.Loads call. Their row selectors
+// DelegateCache.Selectors (which rows count and which column gives the period) are
 // the yearly GSTR-2A view's, joined in FrmGSTR2MonthlyComparisonNew.DelegateCache.cs. Each is a
 // partial method, declared in FrmGSTR2MonthlyComparisonNew.Declarations.LoadMainTableMatches.cs.
 using System.Collections.Generic;

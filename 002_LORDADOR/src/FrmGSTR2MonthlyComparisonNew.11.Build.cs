@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew.11.cs so that the rest of the form builds: the comparison build; it waits for Sentinel102 (CompareAutoIntelligenceB2B in .12).
+// The comparison build; it waits for Sentinel102 (CompareAutoIntelligenceB2B in .12).
 // A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.Members.PopulateRegisterRecords.cs).
 using System.Collections;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Moved from FrmGSTR2MonthlyComparisonNew.15.cs: the row action step that .14 calls. WGSTFront.WGST() and WGSTFront.GetTimeLineYear() (no file holds WGSTFront) are SingletonHolder15712.hegt() and SingletonHolder2459.gmrq(), the calls that the 2B twin's ApplyRowAction (FrmGSTR2MonthlyComparisonNew2B.10) makes in the same branches.
+// The row action step that .14 calls. WGSTFront.WGST() and WGSTFront.GetTimeLineYear() (no file holds WGSTFront) are SingletonHolder15712.hegt() and SingletonHolder2459.gmrq(), the calls that the 2B twin's ApplyRowAction (FrmGSTR2MonthlyComparisonNew2B.10) makes in the same branches.
 // A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.Members.PopulateRegisterRecords.cs).
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew.2.cs so that the rest of the form builds: the refresh of the comparison state, which only the split-off refresh button (.8.Download) calls.
+// The refresh of the comparison state, which only the refresh button (.8.Download) calls.
 // A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.Members.PopulateRegisterRecords.cs).
 using Singletons;
 

@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew.21.cs so that the rest of the form builds: the session and report steps; they wait for the helpers they name.
+// The session and report steps; they wait for the helpers they name.
 // A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.Members.PopulateRegisterRecords.cs).
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;

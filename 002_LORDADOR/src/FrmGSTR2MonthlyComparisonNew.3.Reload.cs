@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew.3.cs so that the rest of the form builds: the reload of the detail data sets and the filtered rebuild of both grids; they wait for the row selectors and closures (DelegateCache, RowVisibilityState, PartyMatchState) and the detail read (CHelper.DLO_GSTR2MonthlyComparison_DetailsNew, YearSufixed, PORDocPref).
+// The reload of the detail data sets and the filtered rebuild of both grids; they wait for the row selectors and closures (DelegateCache, RowVisibilityState, PartyMatchState) and the detail read (CHelper.DLO_GSTR2MonthlyComparison_DetailsNew, YearSufixed, PORDocPref).
 // A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.Members.PopulateRegisterRecords.cs).
 using GSTBLL;
 using GSTDALC;

@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew.6.cs so that the rest of the form builds: the grids' context-menu handlers; SingletonHolder15712.CommonInfo reads the open premise's master row.
+// The grids' context-menu handlers; SingletonHolder15712.CommonInfo reads the open premise's master row.
 // A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.Members.PopulateRegisterRecords.cs).
 using System;
 using System.Windows.Forms;

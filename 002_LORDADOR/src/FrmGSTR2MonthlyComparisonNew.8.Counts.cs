@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew.8.cs so that the rest of the form builds: the status counts; they wait for the summary reader CgstValueReader.
+// The status counts; they wait for the summary reader CgstValueReader.
 // A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.Members.PopulateRegisterRecords.cs).
 using System;
 using System.Collections;

@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew.8.cs: the year's GSTR-2B load GetGSTR2BDataYearly. The refresh, period, return request, party and summary handlers wait in .8.Download.Wait.
+// The year's GSTR-2B load GetGSTR2BDataYearly. The refresh, period, return request, party and summary handlers wait in .8.Download.Wait.
 // A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.Members.PopulateRegisterRecords.cs).
 using System;
 using System.Collections;

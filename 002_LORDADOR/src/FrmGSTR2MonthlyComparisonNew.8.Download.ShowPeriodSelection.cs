@@ -1,5 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew.8.Download.GetGSTR2BDataYearly.cs so that the year's GSTR-2B load builds: the
-// refresh, period, return request, party and summary handlers (none is joined to a control). They wait for
+// The refresh, period, return request, party and summary handlers (none is joined to a control). They wait for
 // SavePurchaseRegisters (held by no file), DetailsSaver.bcxx with six values, StatusBar.jnqc, ValidateMonthlyPeriod (in the
 // waiting .21.Session) and SharedHolder280.inas's TransactionType, which is GSTUtility's here and the program's own in the
 // helper.

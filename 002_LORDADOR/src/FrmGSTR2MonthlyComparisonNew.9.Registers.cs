@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew.9.cs so that the rest of the form builds: the register writers and the portal handlers, which use another library set.
+// The register writers and the portal handlers, which use another library set.
 // A void step that built code calls is a partial method here (declared in FrmGSTR2MonthlyComparisonNew.Members.PopulateRegisterRecords.cs).
 using System;
 using System.Collections;

@@ -18,7 +18,7 @@ namespace LORDADOR
         /// </summary>
         partial void CheckDatabaseConnection();
 
-        // Steps whose code waits in a part of its own (moved unchanged, each a partial method here): they read
+        // Steps whose code waits in a part of its own (each a partial method here): they read
         // rows through selectors, closures or summary readers that no file holds. While their part waits, a
         // call to them does nothing.
 

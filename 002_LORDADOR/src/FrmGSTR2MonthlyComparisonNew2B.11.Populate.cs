@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew2B.11.cs so that the rest of the form builds: the grid fill PopulateGrids; it waits for the row closures RowFilterContext and the row projections ReconciliationMappers, which no file holds.
+// The grid fill PopulateGrids; it waits for the row closures RowFilterContext and the row projections ReconciliationMappers, which no file holds.
 // A void step that built code calls, or a handler that the designer hooks, is a partial method here (declared in FrmGSTR2MonthlyComparisonNew2B.CloseForm.cs).
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;

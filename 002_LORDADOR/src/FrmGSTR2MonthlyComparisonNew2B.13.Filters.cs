@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew2B.13.cs so that the rest of the form builds: the summary rows' refresh and four of the sheet's filter buttons; they wait for ckyy (a sheet row number that nothing declares), the RCM/NRM/Total summary amounts and MatchType.PartiallyMatched/MissingInBooks/MissingInPortal, which no file holds.
+// The summary rows' refresh and four of the sheet's filter buttons; they wait for ckyy (a sheet row number that nothing declares), the RCM/NRM/Total summary amounts and MatchType.PartiallyMatched/MissingInBooks/MissingInPortal, which no file holds.
 // A void step that built code calls, or a handler that the designer hooks, is a partial method here (declared in FrmGSTR2MonthlyComparisonNew2B.CloseForm.cs).
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew2B.14.cs: the filter box's key handler and the page load. The summary report waits in .14.Summary.
+// The filter box's key handler and the page load. The summary report waits in .14.Summary.
 // A void step that built code calls, or a handler that the designer hooks, is a partial method here (declared in FrmGSTR2MonthlyComparisonNew2B.CloseForm.cs).
 using System;
 using System.ComponentModel;

@@ -1,5 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew2B.14.Pages.cs so that the rest of that part builds: the summary
-// report button's handler. It waits for Sentinel174, TabGSTR2BComparisonBLL/TabGSTR2BComparison and frm_gstr2Bsummary.GetValue,
+// The summary report button's handler. It waits for Sentinel174, TabGSTR2BComparisonBLL/TabGSTR2BComparison and frm_gstr2Bsummary.GetValue,
 // which no file holds. It is a partial method (declared in FrmGSTR2MonthlyComparisonNew2B.CloseForm.cs).
 using System;
 using System.Windows.Forms;

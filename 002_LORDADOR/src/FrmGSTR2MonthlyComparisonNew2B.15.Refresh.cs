@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew2B.15.cs so that the rest of the form builds: the undo button's grid rebuild; it waits for PageLoopContext, SingletonHolder2877.aqrq and ReconciliationMappers, which no file holds.
+// The undo button's grid rebuild; it waits for PageLoopContext, SingletonHolder2877.aqrq and ReconciliationMappers, which no file holds.
 // A void step that built code calls, or a handler that the designer hooks, is a partial method here (declared in FrmGSTR2MonthlyComparisonNew2B.CloseForm.cs).
 using GSTDALC;
 using Singletons;

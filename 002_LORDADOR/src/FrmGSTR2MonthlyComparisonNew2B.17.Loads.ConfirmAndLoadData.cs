@@ -1,7 +1,6 @@
-// The comparison report and the two stored-download loads of FrmGSTR2MonthlyComparisonNew2B.17, moved unchanged out
-// of .17.Loads so that the party look-up that stays there builds. They wait for Gstr2BProcessor and
-// PersistGstr2B/PersistGstr2BAlternate, which no file holds, and iYear, which the .Fields part types as a sheet
-// where PeriodLoader takes a number. Nothing outside this part calls them.
+// The comparison report and the two stored-download loads of FrmGSTR2MonthlyComparisonNew2B. They wait for
+// Gstr2BProcessor and PersistGstr2B/PersistGstr2BAlternate, which no file holds, and iYear, which the .Fields part
+// types as a sheet where PeriodLoader takes a number. Nothing outside this part calls them.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,7 +1,6 @@
-// The party look-up of FrmGSTR2MonthlyComparisonNew2B (moved unchanged from .17; .10 runs it as a partial
-// method). Its wait-screen heading and lines (LogHeader, LogLine) are the GSTR-4 comparison's bbik and bbil at the
-// start of its same look-up, with the same strings. The report and the loads that stood here wait in
-// .17.Loads.ConfirmAndLoadData.
+// The party look-up of FrmGSTR2MonthlyComparisonNew2B (.10 runs it as a partial method). Its wait-screen heading
+// and lines (LogHeader, LogLine) are the GSTR-4 comparison's bbik and bbil at the start of its same look-up, with
+// the same strings. The report and the loads wait in .17.Loads.ConfirmAndLoadData.
 using System;
 using System.Collections.Generic;
 using System.Data;

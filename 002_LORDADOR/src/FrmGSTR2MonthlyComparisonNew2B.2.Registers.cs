@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew2B.2.cs so that the rest of the form builds: the item-wise register load; it waits for the row projections ReconciliationMappers, which no file holds.
+// The item-wise register load; it waits for the row projections ReconciliationMappers, which no file holds.
 // A void step that built code calls, or a handler that the designer hooks, is a partial method here (declared in FrmGSTR2MonthlyComparisonNew2B.CloseForm.cs).
 #region Imports
 

@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew2B.3.cs so that the rest of the form builds: the note detail build, the main grid's cell click and the two grid rebuilds; they wait for ckyf/ToDbCrDetails2b, cmbGroup, IsMonthlyActionMatch/IsGstr2BActionMatch and GlobalMethod.EnableColumnsSorting/FormatGridColumns/FillWebDataGridViewColumnList, which no file holds.
+// The note detail build, the main grid's cell click and the two grid rebuilds; they wait for ckyf/ToDbCrDetails2b, cmbGroup, IsMonthlyActionMatch/IsGstr2BActionMatch and GlobalMethod.EnableColumnsSorting/FormatGridColumns/FillWebDataGridViewColumnList, which no file holds.
 // A void step that built code calls, or a handler that the designer hooks, is a partial method here (declared in FrmGSTR2MonthlyComparisonNew2B.CloseForm.cs).
 using System;
 using System.Collections;

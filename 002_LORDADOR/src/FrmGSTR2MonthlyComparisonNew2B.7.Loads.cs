@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew2B.7.cs: the export button and the two loads. ExportSummaryToExcel, BuildReconciliationComparison and BuildMonthlyComparison are held by no file and are declared only (FrmGSTR2MonthlyComparisonNew2B.Declarations.ExportSummaryToExcel.cs), so their calls do nothing.
+// The export button and the two loads. ExportSummaryToExcel, BuildReconciliationComparison and BuildMonthlyComparison are held by no file and are declared only (FrmGSTR2MonthlyComparisonNew2B.Declarations.ExportSummaryToExcel.cs), so their calls do nothing.
 // A void step that built code calls, or a handler that the designer hooks, is a partial method here (declared in FrmGSTR2MonthlyComparisonNew2B.CloseForm.cs).
 using System;
 using System.Collections.Generic;

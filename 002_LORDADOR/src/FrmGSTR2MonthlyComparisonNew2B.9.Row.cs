@@ -1,4 +1,4 @@
-// Moved unchanged from FrmGSTR2MonthlyComparisonNew2B.9.cs so that the rest of the form builds: the sheet row writer PopulateRow; it waits for the summary readers Sentinel120, InstanceHolder39412, SelfInstanceHolder325, InstanceHolder0666, InstanceHolder16113, InstanceHolder11113 and InstanceHolder3718.jkzn (the twin's .14/.22 wait for the same).
+// The sheet row writer PopulateRow; it waits for the summary readers Sentinel120, InstanceHolder39412, SelfInstanceHolder325, InstanceHolder0666, InstanceHolder16113, InstanceHolder11113 and InstanceHolder3718.jkzn (the twin's .14/.22 wait for the same).
 // A void step that built code calls, or a handler that the designer hooks, is a partial method here (declared in FrmGSTR2MonthlyComparisonNew2B.CloseForm.cs).
 #region
 

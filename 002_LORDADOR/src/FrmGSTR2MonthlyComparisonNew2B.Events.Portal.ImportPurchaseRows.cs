@@ -1,6 +1,5 @@
-// The fetch, refresh, upload and save handlers of FrmGSTR2MonthlyComparisonNew2B with their steps, moved unchanged out of
-// .Events.Portal so that the row view that stays there builds. Their text is unchanged but for
-// CommonFundtion.ConvertToInt, which is UtilityFunction.ConvertToInt here as in FormatPeriodRange; they read another
+// The fetch, refresh, upload and save handlers of FrmGSTR2MonthlyComparisonNew2B with their steps. They call
+// UtilityFunction.ConvertToInt, as FormatPeriodRange does; they read another
 // library set: ExceptionMgr, WebDialogBox, GSTNManager, GSTNConfigFile, adal/dalc, clat, StatusBar.MonthTranVal,
 // SavePurchaseMatch and SaveDebitCreditMatch, Frm_UndefinedParty.EditData, TransactionType.All and
 // GSTNResultOfSearchTaxpayer.PrincipalAddress.

@@ -11,7 +11,7 @@ namespace LORDADOR
 {
     public partial class FrmGSTR4ComparisonNew : Form
     {
-        // ApplyRowSelection, split off from .2 to wait (text unchanged); see FrmGSTR4ComparisonNew.ApplyWindowState.cs.
+        // ApplyRowSelection, which waits; see FrmGSTR4ComparisonNew.ApplyWindowState.cs.
         /// <summary>
         /// Applies the type filter to both grids in one pass. It writes a flag to row i of each
         /// grid so that the two grids stay aligned row for row.

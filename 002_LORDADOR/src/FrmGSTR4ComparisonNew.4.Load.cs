@@ -1,8 +1,8 @@
-// The comparison's load (LoadComparison), moved unchanged out of FrmGSTR4ComparisonNew.4.Loads.OnEditClick:
+// The comparison's load (LoadComparison):
 // SendOption runs it when the form opens. It reads the GSTR-4 purchases of the period (SingletonHolder3092.ickd,
 // the GSTR-4 register's period read that frm_GSTR_4InwardSupplySummery makes as SingletonHolder1932.icbf) and the
 // purchase register of the period (SingletonHolder4114.jhin), with the form's DordaviaException. Its last step,
-// LoadComparisonData (.6), still waits, so the load fills the two data sets and stops there.
+// LoadComparisonData (.6), waits, so the load fills the two data sets and stops there.
 using System.Windows.Forms;
 using Singletons;
 

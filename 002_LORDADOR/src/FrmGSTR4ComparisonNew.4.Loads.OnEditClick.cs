@@ -1,6 +1,5 @@
-// The row menu's open, edit and save steps, moved unchanged out of FrmGSTR4ComparisonNew.4.Loads, so
-// that the party lookup that stays there builds: the three menu steps hand the row to StatusBar openers of another
-// shape (bbil with doubles, bbin with five values). The load builds in
+// The row menu's open, edit and save steps of FrmGSTR4ComparisonNew: the three menu steps hand the row to
+// StatusBar openers of another shape (bbil with doubles, bbin with five values). The load builds in
 // FrmGSTR4ComparisonNew.4.Load.cs. All three are partial methods; a click does nothing while this part
 // waits.
 using System;

@@ -22,8 +22,8 @@ namespace LORDADOR
 {
     public partial class FrmGSTR4ComparisonNew : Form
     {
-        // The row menu's party lookup, split off from .4 (text unchanged; see FrmGSTR4ComparisonNew.ApplyWindowState.cs); the menu's
-        // other steps and the load wait in .4.Loads.OnEditClick.
+        // The row menu's party lookup (see FrmGSTR4ComparisonNew.ApplyWindowState.cs); the menu's other steps and
+        // the load wait in .4.Loads.OnEditClick.
         partial void OnUploadClick(object sender, EventArgs e)
         {
             if (mismatchLimit > ConstantLookup.ConstantLookup2(1340936))

@@ -1,9 +1,10 @@
-// Moved unchanged out of FrmGSTR4DrCrComparisonNew.3.cs so that the rest of that part builds: the return
+// The return
 // grid's cell click (HandleCellClick: enmRegister, enmReturnSummary), the undefined-party step (AddPartyAndReload:
 // Frm_UndefinedParty.FillData), the group option and its save (ApplyGroupSelection, ConfirmAndSaveRecord: Utility.ResiteForm,
 // GlobalData, OptionKeyType, YearMasterData, DetailsSaver.SaveOptionDescription), the grid fill (PopulateComparisonGrids)
 // and the refresh (HandleRefreshClick: UpdateRowLocks), which read another library set that no file holds. The handlers
-// are partial methods declared in the session-20 file; while this part waits, a call to them does nothing.
+// are partial methods declared in FrmGSTR4DrCrComparisonNew.Members.FromDateLabel.cs; while this part waits, a call
+// to them does nothing.
 using System;
 using System.Collections;
 using System.Drawing;

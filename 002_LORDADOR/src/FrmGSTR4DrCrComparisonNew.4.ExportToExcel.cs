@@ -1,7 +1,6 @@
-// Moved unchanged out of FrmGSTR4DrCrComparisonNew.4.cs so that the rest of that part builds: the Excel
-// export of both grids (ExportToExcel: csia, DGV_CellBackColor, MSExcel.EndExcel, Utility.SaveWorkSheet), which reads
-// another library set that no file holds. It is a partial method declared in the session-20 file; while this part
-// waits, the layout's join to it does nothing.
+// The Excel export of both grids (ExportToExcel: csia, DGV_CellBackColor, MSExcel.EndExcel,
+// Utility.SaveWorkSheet), which reads another library set that no file holds. It is a partial method declared in
+// FrmGSTR4DrCrComparisonNew.Members.FromDateLabel.cs; while this part waits, the layout's join to it does nothing.
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// Moved unchanged out of FrmGSTR4DrCrComparisonNew.5.cs: the context-menu handler that rebuilds the
+// The context-menu handler of FrmGSTR4DrCrComparisonNew that rebuilds the
 // row captions after the settled-note step. It tests the six-value StatusBar.bbij for a result, which the program
 // writes as a void opener, and hands SetRowButtons (a text) the return number; only the layout (.7, waiting) joins it.
 using System;

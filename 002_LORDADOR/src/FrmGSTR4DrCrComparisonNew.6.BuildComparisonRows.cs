@@ -1,9 +1,9 @@
-// Moved unchanged out of FrmGSTR4DrCrComparisonNew.6.cs so that the rest of that part builds: the form's
+// The form's
 // Load handler (GlobalVariable.gLedgerInvoice), the help and notification step (MainReference, MainReferenceExt,
 // ClsMenuWiseHelpFile, MainReferenceTB) and the row build (BuildComparisonRows: DataRetrieveFunctions, ClsMessage,
 // cls_CrDbPurchaseRegister.GetSaveData, ClsFormMessageShow, ClsGSTMessage), which read another library set that no
-// file holds. They are partial methods declared in the session-17 and session-20 files; while this part waits, a call
-// to them does nothing.
+// file holds. They are partial methods declared in FrmGSTR4DrCrComparisonNew.LoadComparisonData.cs and
+// FrmGSTR4DrCrComparisonNew.Members.FromDateLabel.cs; while this part waits, a call to them does nothing.
 using System;
 using System.Collections;
 using System.Data;

@@ -1,5 +1,4 @@
-// The grid selection filter and the taxpayer search of a row, moved unchanged out of
-// FrmGSTR4DrCrComparisonNew.Event.Search.HandleViewNoteClick, so that the note view that stays there builds. They
+// The grid selection filter and the taxpayer search of a row. They
 // read through what no file holds: newlib.FilterFunc.MixFilter, gstTaxpayer, GSTNExceptionflow and the namespace
 // LORDADOR.webtelgstnapiFile. Both are partial methods that the layout (.7) joins to the context menu; a click does
 // nothing while this part waits.

@@ -1,6 +1,6 @@
-// Moved unchanged out of FrmGSTR4DrCrComparisonNew.Event.cs: the note view of a return-grid row, which the
+// The note view of a return-grid row, which the
 // layout (.7) joins to the context menu. Its form opener, GlobalVariable.Global_CallFormMethodWithParameter, is the
-// note form's SendOption call. The grid selection filter and the taxpayer search that stood here wait in
+// note form's SendOption call. The grid selection filter and the taxpayer search wait in
 // .Event.Search.HandleSearchTaxpayerClick.
 using System;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// Split off from FrmReturnSummary.4.cs to wait (moved unchanged): the list fill of the VAT-era summary,
+// The list fill of the VAT-era summary,
 // which reads lsvReturnSummary, PartywiseSaleSummary.A_PartyTIN_No and DefaultRateWiseSorter,
 // GlobalVariable.ctxAngadiya, Constants.dt_cust_text, ListViewItem.A_vSetFont and ListView.A_g_ChkSize, held by no
 // file. Only the waiting .5 calls PopulateSummaryList.

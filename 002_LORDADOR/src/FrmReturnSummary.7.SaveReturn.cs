@@ -1,6 +1,6 @@
-// Split off from FrmReturnSummary.7.cs to wait (moved unchanged): the print and view handlers' bodies and the
-// return save SaveReturn that they run. They wait for GSTURegistrationDetailsBLL, frm_Gstr1GetSummary, APIAuth and
-// ReturnHelper (no file holds them). The period check and Dispose stay in FrmReturnSummary.7.cs.
+// The print and view handlers' bodies and the return save SaveReturn that they run. They wait for
+// GSTURegistrationDetailsBLL, frm_Gstr1GetSummary, APIAuth and ReturnHelper (no file holds them). The period check
+// and Dispose are in FrmReturnSummary.7.cs.
 using System;
 using System.Data;
 using System.Windows.Forms;

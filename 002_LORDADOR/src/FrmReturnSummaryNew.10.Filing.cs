@@ -7,7 +7,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    // Split off from part .10 to wait (moved unchanged): the continue button's direct filing start (InstanceHost116,
+    // The continue button's direct filing start (InstanceHost116,
     // SharedInstanceHolder2332, SelfHolder292, which no file holds) and the details button's ReturnDetailsView (no
     // file holds it). The handlers in .10 call these bodies.
     public partial class FrmReturnSummaryNew : Form

@@ -1,8 +1,7 @@
-// The twelve row builders of FrmReturnSummaryNew.DelegateCache, moved unchanged out of FrmReturnSummaryNew.13.cs so that
-// the rest of its readers and filters builds. They write formatted text into amounts that the built entities hold as
-// numbers (PartywiseSaleSummary.Igst and TaxableAmount; PartywisePurchageSummary's Igst, Cgst, Sgst, CessAmt and
-// TaxableAmount) and a row's long "COUNT" into the purchase summary's text ID: the open type question of the summary
-// entities, while the filters that stay in .13 read the same members as text. Nothing that
+// The twelve row builders of FrmReturnSummaryNew.DelegateCache. They write formatted text into amounts that the
+// built entities hold as numbers (PartywiseSaleSummary.Igst and TaxableAmount; PartywisePurchageSummary's Igst,
+// Cgst, Sgst, CessAmt and TaxableAmount) and a row's long "COUNT" into the purchase summary's text ID: the open
+// type question of the summary entities, while the filters in .13 read the same members as text. Nothing that
 // builds calls them.
 using System;
 using System.Data;

@@ -1,4 +1,4 @@
-// Split off from part .4 to wait (moved unchanged): the return save (Singleton1326.SaveReturn, held by no file),
+// The waiting steps of part .4: the return save (Singleton1326.SaveReturn, held by no file),
 // the generate button's body (it asks ShowEInvoiceDialog of the waiting frmReturnSummaryNew.7), the manual GSTR-1 upload
 // (GraphProvider.LoadHsnSummary and the StatusBar openers GenerateNilReturn, GenerateSectionFiles, GenerateGstr2Files,
 // GenerateGstr3bFiles), the existing B2B and credit note checks (InstanceHost098, SingletonHolder1416, StatusBar.ShowExistingB2B

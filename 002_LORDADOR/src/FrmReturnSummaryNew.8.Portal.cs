@@ -13,9 +13,9 @@ using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // Split off from part .8 to wait (moved unchanged): the portal status steps, which call a portal library that no
+    // The portal status steps of part .8, which wait: they call a portal library that no
     // file holds (WebApp, GSTNSaveAPI, ApiReturnKeys, GSTWebAppFunc ...). Each handler in .8 calls its ...Body;
-    // LoadReturnSummary is a partial void until this part builds.
+    // LoadReturnSummary is a partial void while this part waits.
     public partial class FrmReturnSummaryNew : Form
     {
         partial void OnSummaryCellClickBody(object sender, DataGridViewCellEventArgs e)

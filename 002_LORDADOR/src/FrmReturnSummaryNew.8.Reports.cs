@@ -13,7 +13,7 @@ using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // Split off from part .8 to wait (moved unchanged): the report button's step, which opens Frm_GSTR1Report and
+    // The report button's step of part .8, which waits: it opens Frm_GSTR1Report and
     // Frm_GSTR2Report (waiting forms) through the portal library; OnGenerateClick2 in .8 calls it.
     public partial class FrmReturnSummaryNew : Form
     {

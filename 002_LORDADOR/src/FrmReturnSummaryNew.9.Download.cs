@@ -10,7 +10,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    // Split off from part .9 to wait (moved unchanged): the fetch of the previous period's return
+    // The waiting steps of part .9: the fetch of the previous period's return
     // (TextNormalizer.PeriodLoader with six values, StatusBar.bbij in a sixth shape) and the GSTR-1 download
     // (Sentinel3353); only the waiting parts .4.Generate and .7 call them.
     public partial class FrmReturnSummaryNew : Form

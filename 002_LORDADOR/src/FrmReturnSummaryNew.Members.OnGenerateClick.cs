@@ -5,9 +5,9 @@ namespace LORDADOR
 {
     /// <summary>
     /// The buttons that InitializeComponent (part .11) hooks to handlers of the waiting parts .4.Generate and .7: each
-    /// handler calls its body, a partial void in that part, so the button does nothing until the part builds.
-    /// OnCloseClick is moved here unchanged from part .4. The loads of parts .2 and .3 that FillSummaryList calls are
-    /// partial voids in the same way.
+    /// handler calls its body, a partial void in that part, so the button does nothing while the part waits.
+    /// OnCloseClick is here too. The loads of parts .2 and .3 that FillSummaryList calls are partial voids in the
+    /// same way.
     /// </summary>
     public partial class FrmReturnSummaryNew
     {

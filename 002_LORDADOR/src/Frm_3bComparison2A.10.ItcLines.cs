@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using Singletons;
 using LORDADOR.selvinex;
 
-// Split off from Frm_3bComparison2A.10.cs unchanged: DelegateCache's selectors and amounts over
+// DelegateCache's selectors and amounts over
 // the GSTR-3B ITC lines (CheckItcAvl/Rev/Inelg, ComputeItc...Amount). They read ctin and base_Igst .. base_Cess,
-// which the ITC line classes do not hold, and no file calls them; the yearly ones stay in .10.
+// which the ITC line classes do not hold, and no file calls them; the yearly ones are in .10.
 
 namespace LORDADOR
 {

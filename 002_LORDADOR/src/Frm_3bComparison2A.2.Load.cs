@@ -6,7 +6,7 @@ using Singletons;
 
 using webtelgstnapi = LORDADOR.selvinex;
 
-// Split off from Frm_3bComparison2A.2.Steps.cs unchanged: sendoptionYearly and
+// sendoptionYearly and
 // LoadMonthlyDifferences. They run ApplyRowStyles, LoadComparisonData2, RefreshIfLoaded and LoadSummary, which no part
 // holds under any name, and read ErrorLog.GetReportAlert_StatusId7 and gst_ITCYearly3bReportService.GetAll, which no
 // file holds either. This part waits for them; the steps they call (ImportGstr2aInvoices, SaveItcRecords,

@@ -22,9 +22,9 @@ using WebtelDataGrid;
 using WebtelException;
 using webtelgstnapi = LORDADOR.selvinex;
 
-// Split off from Frm_3bComparison2A.2.cs unchanged: the steps that only sendoptionYearly and OnFormLoad
-// (.7) run; the constructor and the fields stay in .2. sendoptionYearly and LoadMonthlyDifferences, which call steps
-// that no part holds, moved on to Frm_3bComparison2A.2.Load.cs.
+// The steps that only sendoptionYearly and OnFormLoad (.7) run; the constructor and the fields are in .2.
+// sendoptionYearly and LoadMonthlyDifferences, which call steps that no part holds, are in
+// Frm_3bComparison2A.2.Load.cs.
 
 namespace LORDADOR
 {

@@ -4,7 +4,7 @@ using GSTUtility;
 using Microsoft.VisualBasic.CompilerServices;
 using Singletons;
 
-// Split off from Frm_3bComparison2A.5.cs unchanged: the two period saves before the yearly load. They
+// The two period saves before the yearly load. They
 // call GstUtility.GetReturnPeriodIDAndQuery and DetailsSaver.Eor_InsertUpdateCollect and
 // Eor_InsertUpdateDeActivateEligCollect, which no file holds under any name. This part waits for them; only the
 // waiting load steps (sendoptionYearly, OnFormLoad) run ImportWeeklyReports.

@@ -10,7 +10,7 @@ using GSTUtility;
 using Singletons;
 using StatusBar = Singletons.StatusBar;
 
-// Split off from Frm_3bComparison2A.7.cs unchanged: the report button's handler and the load button's
+// The report button's handler and the load button's
 // handler. GenerateReport hands the year to frm_Report3Bvs2aYearly through GlobalVariable.ReportTable, F_YrID,
 // F_GStin, Gstr3BUserID, DT_TemplatePath and Form_Active, which no file holds (the report's own Sendoption waits
 // too); OnFormLoad runs ApplyRowStyles, LoadComparisonData2 and RefreshIfLoaded, which no part holds under any name.

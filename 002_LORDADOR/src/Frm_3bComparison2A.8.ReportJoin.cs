@@ -3,8 +3,8 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // The designer's wiring of the load, report and save buttons and of the detail grid's scroll, moved here from
-    // Frm_3bComparison2A.8.cs (InitializeComponent calls JoinReportHandlers where the last of the lines stood). The
+    // The designer's wiring of the load, report and save buttons and of the detail grid's scroll
+    // (InitializeComponent calls JoinReportHandlers). The
     // scroll and save handlers are in Frm_3bComparison2A.7.cs; the load and report buttons' lines wait with their
     // handlers (Frm_3bComparison2A.7.Wait) in Frm_3bComparison2A.8.LoadJoin.cs, which JoinLoadHandlers calls.
     public partial class Frm_3bComparison2A

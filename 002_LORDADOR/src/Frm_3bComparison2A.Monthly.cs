@@ -17,9 +17,9 @@ using WebControl;
 using WebtelDataGrid;
 using webtelgstnapi = LORDADOR.selvinex;
 
-// Split off from Frm_3bComparison2A.cs unchanged: PopulateDataForMonthNumber, the monthly
+// PopulateDataForMonthNumber, the monthly
 // rows of the other version of the form; it reads members that no file holds (GeneralModule, GetGSTR3BSumData,
-// APIHelper, ...). The fields stay in Frm_3bComparison2A.cs.
+// APIHelper, ...). The fields are in Frm_3bComparison2A.cs.
 
 
 namespace LORDADOR

@@ -1,7 +1,7 @@
-// Frm_3bComparison2B.6's RTF export of the two grids (ExportTables), moved here unchanged so that
-// the rest of .6 builds: it calls ReportBase.ayee with three values (a table row of the template repeated for
+// Frm_3bComparison2B.6's RTF export of the two grids (ExportTables): it calls ReportBase.ayee with three values
+// (a table row of the template repeated for
 // the grid's rows, and a value written with a third one), which no file holds in that form (the RTF save is
-// InstanceHolder3666.jbal). It waits for them; no control runs it yet (the layout wires no handler).
+// InstanceHolder3666.jbal). It waits for them; no control runs it (the layout wires no handler).
 using System;
 using System.Collections;
 using System.Collections.Generic;

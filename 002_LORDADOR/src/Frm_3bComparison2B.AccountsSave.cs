@@ -1,6 +1,6 @@
 // The step of Frm_3bComparison2B.11's two month downloads that hands the month's GSTR-2B statement, with the
-// registered party list, to DetailsSaver.Main2BSave_MY2b, split off as it stands: no file holds that
-// save. This part waits for it; until then the step does nothing.
+// registered party list, to DetailsSaver.Main2BSave_MY2b: no file holds that
+// save. This part waits for it; while it waits the step does nothing.
 namespace LORDADOR
 {
     public partial class Frm_3bComparison2B

@@ -1,6 +1,6 @@
-// The first line of Frm_3bComparison2B.6's ReloadData, split off as it stands: AllClasses, whose
+// The first line of Frm_3bComparison2B.6's ReloadData: AllClasses, whose
 // GetRetPeriodList no file holds. Its result is replaced by the next line of ReloadData. This part waits for it;
-// until then the step does nothing.
+// while it waits the step does nothing.
 namespace LORDADOR
 {
     public partial class Frm_3bComparison2B

@@ -4,7 +4,7 @@ using GSTUtility;
 using Singletons;
 using StatusBar = Singletons.StatusBar;
 
-// Split off from Frm_3bComparison2BAcctDevEx.3.cs unchanged: the close and export handlers and the
+// The close and export handlers and the
 // option dialog's two submissions. They call GSTBusinessLayer_cs.CS_Utility.GSTRUtility.CloseFormCStype,
 // LoadReportData, DetailsSaver.Save (six values) and DetailsSaver.SaveWithReference, which no file holds under those
 // names. This part waits for them.

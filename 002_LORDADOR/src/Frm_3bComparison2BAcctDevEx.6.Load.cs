@@ -2,10 +2,10 @@ using System;
 using System.Windows.Forms;
 using Singletons;
 
-// Split off from Frm_3bComparison2BAcctDevEx.6.cs unchanged: the form's load, the other version of
+// The form's load, the other version of
 // Frm_3bComparison2B's sendoptionYearly. It runs ImportGstr2aEntries, ReportInvalidRecords and ShowLastReconDate,
 // which no part holds under any name, and DetailsSaver.Save(assessee, premise, year), the year save that the 2B twin
-// splits off too (Frm_3bComparison2B.YearSave). This part waits for them.
+// has in a part of its own too (Frm_3bComparison2B.YearSave). This part waits for them.
 namespace LORDADOR
 {
     public partial class Frm_3bComparison2BAcctDevEx

@@ -3,10 +3,10 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // The layout's wiring of the EXTRACT button and of the row list's key and mouse clicks, moved here unchanged from
-    // Frm_ANX1Report.8.cs (InitializeControls calls JoinRowListHandlers where the last of the lines stood). The
+    // The layout's wiring of the EXTRACT button and of the row list's key and mouse clicks
+    // (InitializeControls calls JoinRowListHandlers). The
     // handlers are in Frm_ANX1Report.SelectedRows.cs and Frm_ANX1Report.5.cs; ProcessSelectedRows and the row click
-    // (OnReportMouseClick, hooked through a lambda) are partial steps of the waiting .5, so until it builds they do nothing.
+    // (OnReportMouseClick, hooked through a lambda) are partial steps of the waiting .5, so while it waits they do nothing.
     public partial class Frm_ANX1Report : Form
     {
         partial void JoinRowListHandlers()

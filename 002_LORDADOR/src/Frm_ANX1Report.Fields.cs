@@ -4,8 +4,7 @@ using LORDADOR.selvinex;
 using newtonsoft = Newtonsoft.Json;
 namespace LORDADOR
 {
-    // The form's fields and controls (moved unchanged from Frm_ANX1Report.cs) and its b2blist class (moved
-    // unchanged from Frm_ANX1Report.8.cs), so that the parts that use them build while those parts wait.
+    // The form's fields and controls and its b2blist class, which the parts that use them build with.
     public partial class Frm_ANX1Report : Form
     {
         #region "Form Varibals"

@@ -1,4 +1,4 @@
-// Split off from Frm_ANX1Report.cs unchanged so that the form, its layout and its buildable steps build: the
+// The
 // period load LoadInvoices, SendOption (the labels and the list that the ANX-1 return summary fills before it
 // shows the form) and the challan and GSTR-2A download steps. They read another program's globals (objgstbal,
 // CGlobal, GSTINType, JobWorkScope, ReturnValue, Generatechalan), which no file holds, so this part waits.

@@ -1,4 +1,4 @@
-// Split off from Frm_AnnualReturn.10.cs to wait, moved unchanged: FetchTotalsWithAmendments,
+// The waiting fetches of Frm_AnnualReturn.10: FetchTotalsWithAmendments,
 // FetchTotalsSimple and FetchTotalsAmended fetch the year and the periods through GSTAPIInterface.GetNilRated,
 // GetAdvAdjustment and GetExmpRated and their ByPeriod forms, which no file holds (APIUtility has no yearly
 // nil-rated, advance-adjustment or exempt read). Only .8 (waiting) calls them.

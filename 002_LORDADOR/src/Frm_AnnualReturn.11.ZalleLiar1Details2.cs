@@ -1,6 +1,6 @@
-// Split off from Frm_AnnualReturn.11.cs, moved unchanged: GetGstr1Amendments and GetGstr1Details2
+// GetGstr1Amendments and GetGstr1Details2 of Frm_AnnualReturn
 // fetch the GSTR-1 year and its periods: the HSN summary through Singleton2633 / SelfInstanceHolder303 and the CDNRA
-// notes through Singleton0623. GetGstr1Summaries, whose fetches are still not shown, waits in
+// notes through Singleton0623. GetGstr1Summaries, whose fetches are not shown, waits in
 // Frm_AnnualReturn.11.ZalleLiar1Summaries.cs. Only .8 (waiting) calls them.
 using System;
 using System.Collections.Generic;

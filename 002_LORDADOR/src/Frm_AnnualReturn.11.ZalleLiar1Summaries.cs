@@ -1,4 +1,4 @@
-// Split off from Frm_AnnualReturn.11.ZalleLiar1Details2.cs to wait, moved unchanged: GetGstr1Summaries
+// The waiting fetch of Frm_AnnualReturn: GetGstr1Summaries
 // fetches the GSTR-1 year through Holder069, then asks a period again through Holder051 and Holder015, which no file
 // holds: each has the shape of several of APIUtility's GSTR-1 yearly or per-period reads (B2B, B2BA, EXP, CDNR,
 // CDNUR), and which section each fetches is not shown. Only .8 (waiting) calls it.

@@ -1,4 +1,4 @@
-// The two steps of Frm_AnnualReturn.16 that cannot compile yet, moved here unchanged: the amended
+// The two steps of Frm_AnnualReturn.16 that cannot compile: the amended
 // consumer-sales comparison (AppendB2csRows) and the advance-tax grouping (BuildAdvanceTaxGroups).
 // They wait for the filter context and writer classes named in NotBuilt.props.
 using System.Linq;

@@ -1,4 +1,4 @@
-// Split off from Frm_AnnualReturn.20.cs to wait, moved unchanged: SubmitReturnRecords reads the uploaded
+// The waiting step of Frm_AnnualReturn.20: SubmitReturnRecords reads the uploaded
 // periods through GlobalVariable.B2BTable and the current period through Domain.GetReturnPeriod, which no file holds.
 // No file calls it.
 using DevExpress.XtraEditors;

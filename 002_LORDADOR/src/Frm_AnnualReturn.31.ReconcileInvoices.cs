@@ -1,5 +1,5 @@
-// The note comparison step of Frm_AnnualReturn.31 (ReconcileInvoices for amended notes), moved here
-// unchanged because it cannot compile yet; it waits for the names given in NotBuilt.props.
+// The note comparison step of Frm_AnnualReturn.31 (ReconcileInvoices for amended notes), which cannot
+// compile; it waits for the names given in NotBuilt.props.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,8 +1,8 @@
-// The two steps of Frm_AnnualReturn.32 that cannot compile yet, moved here unchanged: the report fields read from
+// The two steps of Frm_AnnualReturn.32 that cannot compile: the report fields read from
 // the auto-calculated details (PopulateReportFields: Token0952 ... SharedHolder098 read members of
 // GSTR9_GET_AUTO_CAL_DETAILS, which holds none) and the totals worked out from the stored data when there are none
 // (ComputeAnnualTotals: SharedInstanceHolder414.GetAutoCalculatedData and Holder013.GetService, a fetch of no
-// shape that any BLL read has). AddToField and SumTaxHead, which they call, stay built in Frm_AnnualReturn.32.cs.
+// shape that any BLL read has). AddToField and SumTaxHead, which they call, are built in Frm_AnnualReturn.32.cs.
 using System.Data;
 using System.Windows.Forms;
 using Singletons;

@@ -1,7 +1,7 @@
-// Split off from Frm_AnnualReturn.41.cs to wait, moved unchanged but for the word `partial`:
+// The waiting steps of Frm_AnnualReturn.41:
 // LoadReturnPage calls RefreshReturnGrid, which no file holds, and LoadAnnualSummary of .6 (waiting);
 // ApplyElementVisibility calls FillHtmlFromRecords of .6. Both are declared as partial methods in
-// Frm_AnnualReturn.Members.ReturnMonths.cs, so their callers do nothing at that step until this part builds.
+// Frm_AnnualReturn.Members.ReturnMonths.cs, so their callers do nothing at that step while this part waits.
 using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;

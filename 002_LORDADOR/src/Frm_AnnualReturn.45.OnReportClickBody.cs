@@ -1,5 +1,5 @@
-// Split off from Frm_AnnualReturn.45.cs, moved unchanged: OnReportClickBody opens the report form
-// Frm_Reporting through its SendOption as a dialog. OnSaveClickBody, which still waits, stands in
+// OnReportClickBody of Frm_AnnualReturn opens the report form Frm_Reporting through its SendOption as a dialog.
+// OnSaveClickBody, which waits, stands in
 // Frm_AnnualReturn.45.OnSaveClickBody.cs. OnReportClickBody is a partial method declared in
 // Frm_AnnualReturn.OnHelpClicked.cs.
 #region Using directives

@@ -1,7 +1,7 @@
-// Split off from Frm_AnnualReturn.45.OnReportClickBody.cs to wait, moved unchanged: OnSaveClickBody calls
+// The waiting step of Frm_AnnualReturn's Save button: OnSaveClickBody calls
 // SetEnableDisable and LoadExcel, which no file holds, and hands the short/excess report its details through
 // SingletonHolder10810, held by no file (Frm_GSTR9ShortExcessReport has no SendOption). It is a partial method declared
-// in Frm_AnnualReturn.OnHelpClicked.cs, so the Save button does nothing until this part builds.
+// in Frm_AnnualReturn.OnHelpClicked.cs, so the Save button does nothing while this part waits.
 #region Using directives
 
 using GSTBLL;

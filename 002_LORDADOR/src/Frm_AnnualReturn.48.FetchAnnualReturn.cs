@@ -1,4 +1,4 @@
-// Split off from Frm_AnnualReturn.48.cs to wait, moved unchanged: FetchAnnualReturn sends the year's
+// The waiting step of Frm_AnnualReturn.48: FetchAnnualReturn sends the year's
 // downloads through InstanceHolder3056 and SharedHolder188 (APIUtility's GSTR-9 batch sends, written in
 // AnnualReturnSends.Types.SingletonHolder2017.cs, which waits with APIUtility .25/.26). Only .6 (waiting) calls it.
 using System;

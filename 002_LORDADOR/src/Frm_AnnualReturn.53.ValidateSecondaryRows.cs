@@ -1,5 +1,5 @@
-// Split off unchanged from part .53: the five checks that match the downloads of a
-// month through IndexContextA-F, which carry only the form and a month index; ValidatePrimaryRows stays in .53 and
+// The five checks of Frm_AnnualReturn that match the downloads of a
+// month through IndexContextA-F, which carry only the form and a month index; ValidatePrimaryRows is in .53 and
 // builds. The contexts are declared in Frm_AnnualReturn.53.Contexts.cs.
 namespace LORDADOR
 {

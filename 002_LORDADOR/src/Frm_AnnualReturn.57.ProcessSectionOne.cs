@@ -1,6 +1,6 @@
-// Split off unchanged from part .57, with the part's usings: the four GSTR-1 section steps
+// The four GSTR-1 section steps of Frm_AnnualReturn, with the usings they need:
 // ProcessSectionOne..Four fetch through ksgstapi / sqlkgstapi with GlobalVariable.GSTINUserData and
-// Operators.CoalesceObject, which no file holds. HandleKeyPressBody stays in .57 and builds.
+// Operators.CoalesceObject, which no file holds. HandleKeyPressBody is in .57 and builds.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,4 @@
-// Split off Frm_AnnualReturn.61.cs (moved unchanged) to wait: the excess report and error report openers hand the
+// The waiting steps of Frm_AnnualReturn.61: the excess report and error report openers hand the
 // reports values they have no entry for (Frm_GSTR9ShortExcessReport, Frm_GSTR9ErrReport), and the auto-calculated
 // figures' empty value (AmberQuarryHolder.GetEmpty) is in no file.
 namespace LORDADOR

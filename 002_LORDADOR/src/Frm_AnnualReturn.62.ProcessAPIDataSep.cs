@@ -1,6 +1,6 @@
-// Split off unchanged from part .62: ProcessAPIDataSep runs the annual return's
+// ProcessAPIDataSep of Frm_AnnualReturn runs the annual return's
 // section steps one after the other, and most of them (SyncGstr1Totals, ProcessGstr1Totals, BuildSection8aRows,
-// RunAnnualLoad ...) stand in parts that still wait; the rest of .62 builds.
+// RunAnnualLoad ...) stand in parts that wait; the rest of .62 builds.
 using DevExpress.XtraGrid.Columns;
 
 

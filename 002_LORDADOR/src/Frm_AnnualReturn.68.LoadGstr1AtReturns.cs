@@ -1,7 +1,7 @@
-// Split off unchanged from part .68, with the part's usings: the GSTR-1 section loaders
+// The GSTR-1 section loaders of Frm_AnnualReturn, with the usings they need
 // (AT, ATA, B2CL, B2CS, TXPD, TXPDA, B2CLA) read the stored months through GstBLL.BindApprovedPeriod and
 // GstBLL.JSONErrorReturnType and set mp, ec and Success on the GSTR-1 result, and the form-closed and help handlers call
-// GstBLL.RemovePageFromHistory and ApplicationStartUp; no file holds any of these. ConfirmThenCloseBody stays in .68
+// GstBLL.RemovePageFromHistory and ApplicationStartUp; no file holds any of these. ConfirmThenCloseBody is in .68
 // and builds.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Split off unchanged from part .69: the steps that read what no built file holds.
+// The steps of Frm_AnnualReturn.69 that read what no built file holds.
 // ProcessB2cInvoices asks InstanceHost176.CheckStatus (declared by no file; the main part's .cs.cs waits for the same
 // class), LoadAutoCalDetails2 fills PendingError with the auto-calculated details in a result that
 // AmberQuarryHolder.CreateAutoCalDetails (in no file) creates. PrepareAnnualReturn, the two amended GSTR-2A walks

@@ -1,4 +1,4 @@
-// Split off from Frm_AnnualReturn.7.cs to wait, moved unchanged: GenerateHsnSummaryDocument,
+// The waiting steps of Frm_AnnualReturn.7: GenerateHsnSummaryDocument,
 // LoadReturnEntries, PopulateSummaryGrid and PopulateRemarkGrid read DataRow.GetValue, SystemConvert, CommonDB,
 // Frm_AnnualReturnYear.EnumReturnType and CommonFunctions.GetGstNoForHSN / GetGstNoForZeroHSN / GetData, which no file
 // holds. Only .8 and .74 (both waiting) call them.

@@ -1,8 +1,8 @@
-// The steps of Frm_AnnualReturn.73 that cannot compile yet, moved here unchanged: the stored GSTR-1
+// The steps of Frm_AnnualReturn.73 that cannot compile: the stored GSTR-1
 // section loaders set the month, period and submit flag through tortaranapi.Common (SetReturnMonth, SetRetPeriod,
 // SetSubmitFlag), which no file holds, and show errors through Common.MsgBoxShow; LoadAutoCalDetails copies SupplyGST,
 // which neither GSTR9_GET_AUTO_CAL_DETAILS nor its result holds; the stored GSTR-2A loaders read B2Bresult, CDNresult,
-// B2Baresult and CDNAresult on Gstr2Lists. LoadGstr8A, which needs none of these, stays built in Frm_AnnualReturn.73.cs.
+// B2Baresult and CDNAresult on Gstr2Lists. LoadGstr8A, which needs none of these, is built in Frm_AnnualReturn.73.cs.
 using System;
 using System.Windows.Forms;
 using System.Data;

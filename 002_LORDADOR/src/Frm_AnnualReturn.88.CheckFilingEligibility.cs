@@ -1,4 +1,4 @@
-// Split off Frm_AnnualReturn.88.cs (moved unchanged) to wait: the filing submit reads the portal answer through
+// The waiting steps of Frm_AnnualReturn.88: the filing submit reads the portal answer through
 // GSTNApi.SaveAnnualReturn and JToken members that no file holds, the eligibility checks read a request type on
 // Users and filing statuses on the GSTR-1 summary that the contracts do not hold, and the PDF export needs the
 // Winnovative HTML-to-PDF converter, which no registry serves and no stand-in replaces.

@@ -1,4 +1,4 @@
-// Split off from Frm_AnnualReturn.9.cs to wait, moved unchanged: GetGstr1Totals2,
+// The waiting fetches of Frm_AnnualReturn.9: GetGstr1Totals2,
 // GetGstr1TotalsForPeriod, GetGstr1Summary and GetGstr1Details fetch the GSTR-1 year and its periods through
 // Holder033, Holder015, Holder069, Holder051 and Holder087, which no file holds: each has the shape of several of
 // APIUtility's GSTR-1 yearly or per-period reads (B2B, B2BA, EXP, CDNR, CDNRA, CDNUR take the same arguments and

@@ -1,5 +1,5 @@
-// Split off Frm_AnnualReturn.93.cs (moved unchanged): the three amounts of the GSTR-1 summary's nil-rated section
-// that these selectors sum, read through InstanceHolder3366 (exempted), SingletonHolder2185 (nil-rated) and
+// The selectors of Frm_AnnualReturn.93 that sum the three amounts of the GSTR-1 summary's nil-rated section,
+// read through InstanceHolder3366 (exempted), SingletonHolder2185 (nil-rated) and
 // InstanceHolder0784 (non-GST) on GSTR1SecSum.
 using System.Windows.Forms;
 using LORDADOR.selvinex;
