@@ -1,9 +1,8 @@
-// Part of Frm_AnnualReturn written or moved so that the parts that fill the
-// report table build while part .80 still waits: CreateReportTable and AddReportRow moved unchanged from .80
-// (which reads through clsString, FunMessage, clsWeb and clsLong, held by no file), and the declaration of
-// .78's LogAndReport, whose body waits there (DataHelper, GlobalVariable), so that its callers' calls do
-// nothing until .78 builds. And the period-walk states of .Designer's ProcessGstr1Totals and .53's
-// ValidatePrimaryRows, which they create and no part declares.
+// Part of Frm_AnnualReturn that holds what the parts that fill the report table need while part .80 waits:
+// CreateReportTable and AddReportRow (.80 reads through clsString, FunMessage, clsWeb and clsLong, held by no
+// file), and the declaration of .78's LogAndReport, whose body waits there (DataHelper, GlobalVariable), so that
+// its callers' calls do nothing while .78 waits. And the period-walk states of .Designer's ProcessGstr1Totals and
+// .53's ValidatePrimaryRows, which they create and no part declares.
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -18,7 +17,6 @@ namespace LORDADOR
         // again; the body stands in part .78.
         partial void LogAndReport(int fromSno, int toSno);
 
-        // Moved unchanged from part .80.
         private void CreateReportTable()
         {
             // Creates a new table on every call, discarding earlier rows. Its column names must

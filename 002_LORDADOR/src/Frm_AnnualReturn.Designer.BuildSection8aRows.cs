@@ -1,7 +1,7 @@
-// Split off unchanged from part .Designer: the two GSTR-2A walks BuildSection8aRows
+// The two GSTR-2A walks of Frm_AnnualReturn BuildSection8aRows
 // (B2B and credit/debit notes) match the downloads of a month through Gstr2AbContext / Gstr2AcContext (written in
 // Frm_AnnualReturn.Designer.Contexts.cs) and fetch through MapleEchoHolder / Token0132; the
-// GSTR-1 walk ProcessGstr1Totals stays in .Designer. Both parts build.
+// GSTR-1 walk ProcessGstr1Totals is in .Designer. Both parts build.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,9 +1,9 @@
-// Part of Frm_AnnualReturn written or moved so that the form's layout (part .90) builds while
-// most of its parts still wait: the field block moved unchanged from part .65, the layout fields and month-status
-// fields that no part declares, the constructor that runs InitializeComponent, the handlers that .90 wires, the
-// declarations of .42's export-row steps, and QueuePendingJson moved unchanged from .74. A handler whose body is
-// held by a waiting part hands on to that part's `<Handler>Body` (a partial method, so the call does nothing until
-// the part builds); OnFormLoad and HandleFormEvent are held by no part.
+// Part of Frm_AnnualReturn that holds what the form's layout (part .90) needs while most of its parts wait: a
+// field block, the layout fields and month-status fields that no part declares, the constructor that runs
+// InitializeComponent, the handlers that .90 wires, the declarations of .42's export-row steps, and
+// QueuePendingJson. A handler whose body is held by a waiting part hands on to that part's `<Handler>Body` (a
+// partial method, so the call does nothing while the part waits); OnFormLoad and HandleFormEvent are held by no
+// part.
 using System;
 using System.Collections;
 using System.Diagnostics;
@@ -16,14 +16,13 @@ namespace LORDADOR
 {
     public partial class Frm_AnnualReturn : Form
     {
-        // Moved unchanged from part .65.
         private int retryCount;
         private ArrayList periodMonths;
         internal Label gstinLabel;
 
         private ContextMenuStrip rowContextMenu;
         private Label detailTitleLabel;
-        // The next year's months and the GSTR-3B status table that SetMonthStatusNewDirect (moved from part .49)
+        // The next year's months and the GSTR-3B status table that SetMonthStatusNewDirect (Frm_AnnualReturn.MonthStatus.cs)
         // reads beside PeriodList and ht_GSTR1/ht_GSTR2A; no part declares them.
         private ArrayList AlMonth;
         internal Hashtable ht_GSTR3B;
@@ -35,7 +34,7 @@ namespace LORDADOR
 
         // The export-row queue and its save (part .42), which 56 parts call: they read through AppGeneral, OBJ's
         // interest-log insert and pap, which no file holds, so their definitions in .42 are partial and the calls
-        // do nothing until that part builds.
+        // do nothing while that part waits.
         partial void AppendExportRow(string SectionName, int SectionID, int NoOFTrans, int TotalCount, int TaxDays, int IntDays);
 
         partial void SubmitExportRows();
@@ -159,18 +158,15 @@ namespace LORDADOR
 
         partial void HandleFormEventBody(object sender, EventArgs e);
 
-        // Moved unchanged from part .40.
         private void CloseForm(object sender, EventArgs e)
         {
             this.Close();
         }
 
-        // Moved unchanged from part .41.
 		void OnDocumentCompleted(object objsender, WebBrowserDocumentCompletedEventArgs e)
 		{
 		}
 
-        // Moved unchanged from part .41.
 		void ShowHeadWiseReport(object objsender, System.EventArgs e)
 		{
 			// This works like the monthly report but opens the head-wise form with the same three
@@ -180,7 +176,6 @@ namespace LORDADOR
 			DialogResult showForm = objMonthlySummary.ShowDialog();
 		}
 
-        // Moved unchanged from part .41.
 		void ShowMonthlyReport(object objsender, System.EventArgs e)
 		{
 			// The dialog is modal and gets the same three values this form holds, so the report
@@ -190,19 +185,16 @@ namespace LORDADOR
 			DialogResult showForm = objMonthlySummary.ShowDialog();
 		}
 
-        // Moved unchanged from part .45.
         private void OnPrintBrowserClick(object sender, EventArgs e) {
             // Prints whatever page the web browser control currently shows.
             InstanceHolder32616.PrintBrowser(webBrowser);
         }
 
-        // Moved unchanged from part .45.
 		private void OnShowInfoClick(object sender, EventArgs e)
         {
             SingletonHolder0436.ShowMessage(StringTable.LookupString(921997), GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
         }
 
-        // Moved unchanged from part .54.
         /// <summary>
         /// Changing either option only hides the option group. The choice itself is read when the
         /// demo is opened.
@@ -212,13 +204,11 @@ namespace LORDADOR
             optionsGroup.Visible=false;
         }
 
-        // Moved unchanged from part .54.
         private void OnOptionTwoChanged(object sender, EventArgs e)
         {
             optionsGroup.Visible=false;
         }
 
-        // Moved unchanged from part .59.
 		/// <summary>
 		/// Opens the amendment report with the timer ticks and retryCount this form holds.
 		/// ShowDialog blocks this form until the report is closed.
@@ -232,7 +222,6 @@ namespace LORDADOR
 			SelfHolder140.ShowDialog(frm_AmendmentReport);
 		}
 
-        // Moved unchanged from part .63.
         /// <summary>
         /// Starts the offline report utility from the GstReport folder if it is present; otherwise
         /// it shows an error box.
@@ -262,7 +251,7 @@ namespace LORDADOR
             DialogResult result = MessageBox.Show("File For Offline Utility Not Found, Please restore file to proceed!\n you can download the file from below link \n +https://downloads.example/Download/Download/fileForOfflineUtilityAnnual", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
-        // Moved unchanged from part .74 (15 parts queue through it).
+        // 15 parts queue through it.
 		/// <summary>
 		/// Queues one pending entry: a is the financial year, b the month id, c the return period,
 		/// d the type and e the section. Entries are only appended, never checked for duplicates.

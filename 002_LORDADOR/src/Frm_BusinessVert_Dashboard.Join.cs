@@ -2,10 +2,9 @@ using System;
 
 namespace LORDADOR
 {
-    // The layout's wiring of the token and Ok buttons, moved here unchanged from Frm_BusinessVert_Dashboard.Designer.cs
-    // (InitializeComponent calls JoinTransferHandlers where the last of the lines stood). The handlers are in
-    // Frm_BusinessVert_Dashboard.Transfer.cs, which waits; this part waits with it, and until then the two
-    // buttons have no handler.
+    // The layout's wiring of the token and Ok buttons (InitializeComponent in Frm_BusinessVert_Dashboard.Designer.cs
+    // calls JoinTransferHandlers). The handlers are in Frm_BusinessVert_Dashboard.Transfer.cs, which waits; this
+    // part waits with it, and while it waits the two buttons have no handler.
     public partial class Frm_BusinessVert_Dashboard
     {
         partial void JoinTransferHandlers()

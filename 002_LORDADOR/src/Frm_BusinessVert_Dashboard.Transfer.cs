@@ -1,5 +1,4 @@
-// Split off from Frm_BusinessVert_Dashboard.cs unchanged so that the form, its layout (Frm_BusinessVert_Dashboard.Designer.cs),
-// its select-all box and its close button build: SendOption with the party sale history load and list fill, the
+// SendOption of Frm_BusinessVert_Dashboard with the party sale history load and list fill, the
 // transfer to the portal (ExcecuteTransaction, CheckForValidation, SendToGSTNPortal, ShowErrorMessages, FetchReturnPeriod),
 // the token and Ok buttons and the state and payment-term lookups. They read another program's vocabulary (DbTableName,
 // InvoiceTransNRMTypes, InvpaytermOutputGstTypes, InvoicePrint, StringMethods, CommonGSTMethods, APITransaction,

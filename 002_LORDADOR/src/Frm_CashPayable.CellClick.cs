@@ -1,5 +1,5 @@
-// Frm_CashPayable's action-cell click, split off to wait (moved unchanged from Frm_CashPayable.cs as the body
-// of OnPayableCellClick): its session filters are lambdas known by hidden names only (CellEventContext).
+// Frm_CashPayable's action-cell click (the body of OnPayableCellClick), which waits: its session filters are
+// lambdas known by hidden names only (CellEventContext).
 using Singletons;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
-// Frm_CashPayable's session totals and filing lookups, split off to wait (moved unchanged from
-// Frm_CashPayable.6.cs and .4.cs): lambdas known by hidden names only, and the filing services that no file
-// holds (NICAPI, Prog, GSTNSyncing, Credit_LiveData).
+// Frm_CashPayable's session totals and filing lookups, which wait: lambdas known by hidden names only, and the
+// filing services that no file holds (NICAPI, Prog, GSTNSyncing, Credit_LiveData).
 using System;
 using System.Collections.Generic;
 using System.Data;

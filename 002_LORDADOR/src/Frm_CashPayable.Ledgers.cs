@@ -1,6 +1,6 @@
 // Frm_CashPayable's opening balances from the cash and credit ledgers and the two sheets filled from them,
-// split off to wait (moved unchanged from Frm_CashPayable.5.cs, .8.cs and .9.cs): the ledger names of the
-// portal's reply (op_balance, reg_type, itc_ledger) and the filed amounts that hidden columns select.
+// which wait: the ledger names of the portal's reply (op_balance, reg_type, itc_ledger) and the filed amounts
+// that hidden columns select.
 using System;
 using System.Collections.Generic;
 using System.Data;

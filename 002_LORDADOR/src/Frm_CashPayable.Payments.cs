@@ -1,5 +1,5 @@
-// Frm_CashPayable's payment step, split off to wait (moved unchanged from Frm_CashPayable.6.cs as the body of
-// ProcessPayments): its client and row filters are lambdas that no file holds (ClientEntryContext, RowContext).
+// Frm_CashPayable's payment step (the body of ProcessPayments), which waits: its client and row filters are
+// lambdas that no file holds (ClientEntryContext, RowContext).
 using System;
 using System.Collections.Generic;
 using System.Data;

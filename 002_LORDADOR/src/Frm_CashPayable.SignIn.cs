@@ -1,5 +1,5 @@
-// Frm_CashPayable's hand-over of its users to their sign-in checks, split off to wait (moved unchanged from
-// Frm_CashPayable.cs): the checks (APIUtility.IsLogin) wait in APIUtility.36.CashPayable.cs.
+// Frm_CashPayable's hand-over of its users to their sign-in checks, which waits: the checks (APIUtility.IsLogin)
+// wait in APIUtility.36.CashPayable.cs.
 using Singletons;
 using System.Collections.Generic;
 using LORDADOR.selvinex;

@@ -1,4 +1,4 @@
-// Moved unchanged from Frm_GSTAuditReport.13.cs so that the panel toggle there builds: the certificate text builders
+// The certificate text builders of Frm_GSTAuditReport
 // (BuildReportBody, AppendVerificationSection; about 60 helpers, CertB1Res members, cdag and Qualification, which no
 // file holds) and the results grid click (OnResultCellClick, hooked by the layout .17; partial, declared in
 // Frm_GSTAuditReport.Declarations.OnPageNavigated.cs), which opens Frm_GSTR9ErrReport, a form no file holds.

@@ -1,6 +1,5 @@
 // The results panel toggle (ToggleDetailsPanel, hooked by the layout .17). The certificate text builders and the
-// results grid click, which the first commit holds here too, were moved unchanged into
-// Frm_GSTAuditReport.13.Wait.cs, which waits for what no file holds.
+// results grid click are in Frm_GSTAuditReport.13.Wait.cs, which waits for what no file holds.
 using DevExpress.XtraGrid.Columns;
 using FormContCS;
 using GSTBLL;

@@ -1,4 +1,4 @@
-// Moved unchanged from Frm_GSTAuditReport.14.cs so that the rest of that part builds: the document upload
+// The document upload of Frm_GSTAuditReport
 // (Frm_UploadDocument waits), the auditor choice and certificates (Frm_SelectAuditor.WebAlertMessageBox; nothing
 // calls either), the nil-return handler (the designer .17 hooks it; cddo and LoadCertificates are held by no
 // file) and the results grid load (Global.TestAutoDraftGSTRReport is held by no file; partial, declared in

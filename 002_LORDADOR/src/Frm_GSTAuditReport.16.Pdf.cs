@@ -1,4 +1,4 @@
-// Moved unchanged from Frm_GSTAuditReport.16.cs so that the rest of that part builds: the GSTR-9C status check
+// The GSTR-9C status check of Frm_GSTAuditReport
 // with the portal (LORDADOR.selvinex.WebtelGSTNWSProxyAPI and ghstschk, held by no file) and the PDF export with
 // its certificate pages (Winnovative PdfConverter and iTextSharp, which no registry serves here). ExportHtmlToPdf,
 // which the built .8 calls, is partial (declared in Frm_GSTAuditReport.Declarations.InitializeComponent.cs).

@@ -1,4 +1,4 @@
-// Moved unchanged from Frm_GSTAuditReport.3.cs so that the rest of that part builds: the page rebuild for a
+// The page rebuild of Frm_GSTAuditReport for a
 // clicked button (BuildAuditReport), which only the waiting page click (.DocumentClick) calls. It reads the
 // settings folder through clsbson.gsingsetingpath(), writes through Helper.AppendTextToFile and makes its error
 // text through clsmessage.LineNumber(ex).

@@ -1,4 +1,4 @@
-// Moved unchanged from Frm_GSTAuditReport.5.cs so that the rest of that part (LoadFormTemplate) builds: the page
+// The page
 // cleanup (RenderAuditHtml), the portal fetch (SubmitReturnData) and the totals from the saved response
 // (PrintSummaryAmounts). They read through FileHandling, CommonHelpers, WebEngine, APIStatic and WebApiResult,
 // held by no file, and GSTNResultOfGSTR9C_9To9c1.RESP_DATA, which the result class lacks. Only the waiting

@@ -1,4 +1,4 @@
-// Moved unchanged from Frm_GSTAuditReport.6.cs so that the rest of that part builds: the report page's load
+// The report page's load
 // (OnPageNavigated, which the designer .17 hooks) and the audit step (RunAuditStep). Both read the annexures
 // through LoadAnnexureOne, LoadAnnexureTwo and RefreshPeriodData, which no file holds. RunAuditStep, which the
 // built save handler of .9 calls, is partial (declared in Frm_GSTAuditReport.Declarations.InitializeComponent.cs).

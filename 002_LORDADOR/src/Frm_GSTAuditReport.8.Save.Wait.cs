@@ -1,5 +1,4 @@
-// Moved unchanged from Frm_GSTAuditReport.8.Save.cs (first from Frm_GSTAuditReport.8.cs) so that the header fill and the
-// report publish there build: the annexure row fill that only the waiting page load (.6.Navigate) calls
+// The annexure row fill of Frm_GSTAuditReport that only the waiting page load (.6.Navigate) calls
 // (FillAnnexureRows: cdas, which no file declares or fills), the annexure save (Tag193: which annexure column takes the
 // location code is not shown), the unhooked key handler (RefreshCommentState, held by no file) and the category choice
 // (LoadAnnexureOne, held by no file). SaveAnnexureRows and SelectCategory, which built handlers call, are partial

@@ -1,6 +1,6 @@
-// Moved unchanged from Frm_GSTAuditReport.8.cs so that the rest of that part builds: the page's header fill
-// (FillHeaderFields) and the report publish (PublishReport), which only the waiting page load (.6.Navigate) and
-// category choice (.8.Save.Wait) call. The other steps moved with them first wait in Frm_GSTAuditReport.8.Save.Wait.cs.
+// The page's header fill of Frm_GSTAuditReport (FillHeaderFields) and the report publish (PublishReport), which
+// only the waiting page load (.6.Navigate) and category choice (.8.Save.Wait) call. The other steps of the save
+// wait in Frm_GSTAuditReport.8.Save.Wait.cs.
 using System;
 using System.Collections;
 using System.Collections.Generic;

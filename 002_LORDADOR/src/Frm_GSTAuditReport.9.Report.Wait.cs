@@ -1,5 +1,4 @@
-// Moved from Frm_GSTAuditReport.9.Report.cs (first from Frm_GSTAuditReport.9.cs) so that the element reset and the
-// annexure data load there build: the submit and report steps that only waiting parts call (HandleSubmit: .8.Save.Wait,
+// The submit and report steps of Frm_GSTAuditReport that only waiting parts call (HandleSubmit: .8.Save.Wait,
 // StatusBar.bbln, held by no file; GenerateReport: .5, BuildFieldCodeList and cdac, held by no file), the entry save (the
 // GST_AnnexureAuto setters and OrderContext, held by no file; partial, declared in Frm_GSTAuditReport.Declarations.InitializeComponent.cs,
 // since the built total savers call it), the exempt, nil and cess totals (CalculateTotalOne/Two/Three, held by no file)

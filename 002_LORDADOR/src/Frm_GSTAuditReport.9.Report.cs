@@ -1,6 +1,6 @@
-// Moved from Frm_GSTAuditReport.9.cs so that the rest of that part builds: the element reset (ResetElementValues, which
-// nothing calls) and the annexure data load (LoadAnnexureData, which only the waiting page load .6.Navigate calls). The
-// other steps moved with them first (submit, report, entry save, totals) wait in Frm_GSTAuditReport.9.Report.Wait.cs.
+// The element reset of Frm_GSTAuditReport (ResetElementValues, which nothing calls) and the annexure data load
+// (LoadAnnexureData, which only the waiting page load .6.Navigate calls). The other steps (submit, report, entry
+// save, totals) wait in Frm_GSTAuditReport.9.Report.Wait.cs.
 using System;
 using System.Collections;
 using System.Collections.Generic;

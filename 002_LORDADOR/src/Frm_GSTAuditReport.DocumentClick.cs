@@ -1,4 +1,4 @@
-// Moved unchanged from Frm_GSTAuditReport.cs: the click on the report page (nothing hooks it), which opens
+// The click on the report page of Frm_GSTAuditReport (nothing hooks it), which opens
 // the annexure dialog (OpenAnnexureDialog, in Frm_GSTAuditReport.OpenAnnexureDialog.cs), the rate-wise dialogs and
 // the report steps of the other parts (.2, .3, .6, .8; a step whose part waits does nothing).
 using System;

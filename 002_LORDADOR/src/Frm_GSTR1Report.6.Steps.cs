@@ -16,7 +16,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    // Split off from part .6 to wait (moved unchanged): the bodies of the Generate button's step
+    // The waiting bodies of part .6: the Generate button's step
     // (the B2B invoice details built through the report's business layer) and of the reconcile
     // button's step, which read a business layer and session values no file holds (bll_Mst,
     // objbll_Report, ReportBll, objReport_Bll, ExcelImport_Bll, ReportObj, GSTStatic); the handlers

@@ -5,13 +5,13 @@ namespace LORDADOR
     // The portal steps of Frm_GSTR1Report.cs, which waits for the portal library it reads (see the
     // README): the summary's download (mode 2) and its load from a JSON file (mode 4), which the
     // form's load and its row selection (.4) run. Declared here as partial methods, so the other
-    // parts build while that file waits; until it builds they do nothing.
+    // parts build while that file waits; while it waits they do nothing.
     public partial class Frm_GSTR1Report
     {
         partial void LoadSummary();
         partial void SubmitSummary();
 
-        // The Generate and reconcile buttons' steps, split off from .6 to wait (Frm_GSTR1Report.6.Steps.cs).
+        // The Generate and reconcile buttons' steps, which wait in Frm_GSTR1Report.6.Steps.cs.
         partial void OnGenerateClickBody(object sender, EventArgs e);
         partial void OnReconcileClickBody(object sender, EventArgs e);
     }

@@ -16,7 +16,7 @@ using System.Diagnostics;
 using GSTBLL;
 using GSTEntity;
 
-// Steps of Frm_GSTR1Report_save.12.cs moved here unchanged, so that the rest of that part builds:
+// Steps of Frm_GSTR1Report_save.12.cs that wait:
 // they read what no file holds (GlobalMethod's GSTIN helpers, GSPSummary, GSPGlobalMethod,
 // GSTR1Processing, FrmTallyParty's and frm_InvoiceDetails_savedata's review calls, the sale line's
 // SaleREGID/InvoiceRegType/EcommGSTIN/InterState, CommonMethod's list-layout and shortcut helpers).

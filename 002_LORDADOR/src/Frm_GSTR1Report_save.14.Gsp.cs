@@ -2,10 +2,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Singletons;
 
-// FillDataJsn_GSP of Frm_GSTR1Report_save.14.cs (moved unchanged, by way of .14.Waiting.cs): one row a
-// section of the return's data (Totals), each filled by populateDataGrid_FillItemsIntolist
-// (.SectionRows.cs), which the first commit's line named LoadSectionRow. ValidateAndSaveSummary calls it
-// through SingletonHolder1459.PrepareReport.
+// FillDataJsn_GSP of Frm_GSTR1Report_save.14.cs: one row a section of the return's data (Totals), each filled by
+// populateDataGrid_FillItemsIntolist (.SectionRows.cs). ValidateAndSaveSummary calls it through
+// SingletonHolder1459.PrepareReport.
 namespace LORDADOR
 {
     public partial class Frm_GSTR1Report_save : Form

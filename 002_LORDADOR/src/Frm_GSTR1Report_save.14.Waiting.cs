@@ -4,11 +4,10 @@ using System.Windows.Forms;
 using Singletons;
 using StatusBar = Singletons.StatusBar;
 
-// A step of Frm_GSTR1Report_save.14.cs, moved here unchanged while it waited. ValidateAndSaveSummary
+// A step of Frm_GSTR1Report_save.14.cs, which waits. ValidateAndSaveSummary
 // (SendOption's step for gettype 1 and 2) shows the summary through SingletonHolder1459.PrepareReport,
-// which is FillDataJsn_GSP (.14.Gsp.cs), the fill that stood beside it in .14 and works on the Totals
-// that both branches set just before; .3's FillDataJsn is the other version's fill over a summary
-// shape that no class has.
+// which is FillDataJsn_GSP (.14.Gsp.cs), the fill that works on the Totals that both branches set just
+// before; .3's FillDataJsn is the other version's fill over a summary shape that no class has.
 namespace LORDADOR
 {
     public partial class Frm_GSTR1Report_save : Form

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
 
-// Two steps of Frm_GSTR1Report_save.15.cs, moved here unchanged so that the rest of that part builds:
+// Two steps of Frm_GSTR1Report_save.15.cs that wait:
 // the nil-supply save and the party master save read a nil and party service vocabulary that no file
 // holds (CNilDataService, DataAccessHelper.GetNilSupplierData, GSTR1Nil_Invoices, DelegateCache's
 // nil filters, CEBPartyMasterService, CPartyMasterService, CMiscStateListService, GSTNclass,

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 using Singletons;
 using LORDADOR.selvinex;
 
-// The B2CL branch of OpenForm (Frm_GSTR1Report_save.5.cs), moved unchanged from
-// Frm_GSTR1Report_save.5.Waiting.cs, where the export and HSN branches still wait.
+// The B2CL branch of OpenForm (Frm_GSTR1Report_save.5.cs); the export and HSN branches wait in
+// Frm_GSTR1Report_save.5.Waiting.cs.
 namespace LORDADOR
 {
     public partial class Frm_GSTR1Report_save : Form

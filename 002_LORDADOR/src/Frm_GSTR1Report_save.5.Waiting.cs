@@ -13,9 +13,9 @@ using Singletons;
 using LORDADOR.selvinex;
 using StatusBar = Singletons.StatusBar;
 
-// Two branches of OpenForm (Frm_GSTR1Report_save.5.cs), moved here unchanged as partial methods so
-// that the rest of OpenForm (the sections' review dialogs) builds; each waits for what its comment names.
-// The third, the B2CL review, builds in Frm_GSTR1Report_save.5.B2cl.cs.
+// Two branches of OpenForm (Frm_GSTR1Report_save.5.cs), as partial methods, so that the rest of OpenForm
+// (the sections' review dialogs) builds; each waits for what its comment names. The third, the B2CL
+// review, builds in Frm_GSTR1Report_save.5.B2cl.cs.
 namespace LORDADOR
 {
     public partial class Frm_GSTR1Report_save : Form

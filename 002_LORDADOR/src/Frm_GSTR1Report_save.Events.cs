@@ -4,9 +4,9 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // The handlers that the layout (Frm_GSTR1Report_save.Members.cs) hooks, moved unchanged out of
-    // the parts that still wait (.12, .14, .15), so that the form builds and opens; the steps
-    // they call wait as partial methods (Frm_GSTR1Report_save.Steps.cs).
+    // The handlers that the layout (Frm_GSTR1Report_save.Members.cs) hooks, apart from the parts that
+    // wait (.12, .14, .15), so that the form builds and opens; the steps they call wait as partial
+    // methods (Frm_GSTR1Report_save.Steps.cs).
     public partial class Frm_GSTR1Report_save : Form
     {
         // from .12

@@ -15,16 +15,16 @@ using GSTR1_cdnur = LORDADOR.selvinex.Gstr1CdnurRecord;
 using GSTR1_cdnur_Itm = LORDADOR.selvinex.Gstr1CdnurItem;
 using GSTR1_EXPAItm = LORDADOR.selvinex.ExportAmendmentItem;
 
-// Moved here from PRIVAVAN/Frm_GSTR1Report_save.cs (another version of this form's main part, left
-// out): the section names, three small helpers and populateDataGrid_FillItemsIntolist, which fills
-// one summary row of the return list per section. FillDataJsn_GSP (.14.Waiting) hands it the same
-// fourteen section ids, a row and "" as the third value; it called it LoadSectionRow.
+// The section names, three small helpers and populateDataGrid_FillItemsIntolist of another version of this
+// form's main part (PRIVAVAN/Frm_GSTR1Report_save.cs, not built); the last fills one summary row of the return
+// list per section. FillDataJsn_GSP (.14.Waiting) hands it the same fourteen section ids,
+// a row and "" as the third value.
 namespace LORDADOR
 {
     public partial class Frm_GSTR1Report_save : Form
     {
-        // The other version's names of the main part's return data and report list, which the moved
-        // fill reads (it is declared there in the same place: after the summary, before the error).
+        // The other version's names of the main part's return data and report list, which the fill
+        // reads (it is declared there in the same place: after the summary, before the error).
         private GSTR1Total objGstr1
         {
             get { return Totals; }

@@ -1,6 +1,6 @@
-// Split off from Frm_GSTR1_DrCrBulkAmended.10.cs unchanged: the two party-master builders. They set
-// GST_PartyMaster through InstanceHost398 (State_Code). IsPostingDelayExceeded, which stood here and reads
-// the note through SharedInstanceHolder1452, moved on to Frm_GSTR1_DrCrBulkAmended.7.PostingDelay, its only caller's part.
+// The two party-master builders of Frm_GSTR1_DrCrBulkAmended. They set GST_PartyMaster through InstanceHost398
+// (State_Code). IsPostingDelayExceeded, which reads the note through SharedInstanceHolder1452, is in
+// Frm_GSTR1_DrCrBulkAmended.7.PostingDelay, its only caller's part.
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,7 +1,7 @@
-// Split off from Frm_GSTR1_DrCrBulkAmended.11.Rules.cs unchanged: register rules that only
-// ApplyBulkAmendments (.5) calls. The GSTIN test, TextNormalizer.jnnt in the first commit, is the program's
-// GSTIN check IsValidGSTIN (the transporter import makes the same 1/0 comparison of its result); the rule that reads
-// the note through RecordReader.ielv, whose note member no file shows, stands in .11.Rules.LowValue.
+// Register rules of Frm_GSTR1_DrCrBulkAmended that only ApplyBulkAmendments (.5) calls. The GSTIN test is
+// the program's GSTIN check IsValidGSTIN (the transporter import makes the same 1/0 comparison of its
+// result); the rule that reads the note through RecordReader.ielv, whose note member no file shows, stands
+// in .11.Rules.LowValue.
 using System;
 using System.Data.OleDb;
 using System.Drawing.Printing;

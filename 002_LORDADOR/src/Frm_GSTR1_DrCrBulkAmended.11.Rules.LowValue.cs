@@ -1,5 +1,5 @@
-// Split off from Frm_GSTR1_DrCrBulkAmended.11.Rules.BulkAmendments.cs and .5.cs unchanged: the first register
-// rule of ApplyBulkAmendments (.5) and its pass, which .5 calls where the pass stood. The rule reads the note through
+// The first register rule of ApplyBulkAmendments (.5) of Frm_GSTR1_DrCrBulkAmended and its pass, which .5
+// calls. The rule reads the note through
 // RecordReader.ielv, a text member whose length it tests; no file shows which member, so this part waits for it.
 using System.Linq;
 using System.Windows.Forms;

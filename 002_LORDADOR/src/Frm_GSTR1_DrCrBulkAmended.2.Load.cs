@@ -1,4 +1,4 @@
-// .2's LoadAmendedNotes, moved unchanged: it joins the register's tables through six
+// .2's LoadAmendedNotes: it joins the register's tables through six
 // DelegateCache rules (OuterRowKey, InnerRowKey, PairRows, PairKey, DetailRowKey, BuildRegister) whose
 // bodies no file holds, and fills the rows through .8's FillNoteRow, which waits. Only the waiting
 // save steps call it. The rest of .2 builds.

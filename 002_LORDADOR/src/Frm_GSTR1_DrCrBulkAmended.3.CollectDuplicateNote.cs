@@ -1,4 +1,4 @@
-// Split off from Frm_GSTR1_DrCrBulkAmended.3.cs unchanged: the duplicate-note step of the sheet read
+// The duplicate-note step of the sheet read of Frm_GSTR1_DrCrBulkAmended
 // (BuildBulkAmendedSheet), declared as a partial step in Frm_GSTR1_DrCrBulkAmended.3.Steps.cs. Its filter,
 // NoteFilterClosure.dzzv, is in .12.cs. The copy of the filed note's
 // fourth value builds in Frm_GSTR1_DrCrBulkAmended.3.Copy.cs.

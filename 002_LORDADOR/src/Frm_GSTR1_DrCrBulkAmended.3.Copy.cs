@@ -1,5 +1,5 @@
-// Moved unchanged from Frm_GSTR1_DrCrBulkAmended.3.CollectDuplicateNote.cs, which took it from .3:
-// the sheet read's copy of the filed note's fourth value (a text) onto the note. It builds: ArgOptions reads it.
+// The sheet read's copy of the filed note's fourth value (a text) onto the note, in Frm_GSTR1_DrCrBulkAmended.
+// It builds: ArgOptions reads it.
 using System;
 using Singletons;
 

@@ -1,4 +1,4 @@
-// Split off from Frm_GSTR1_DrCrBulkAmended.6.cs unchanged: SaveParties, which .Save calls for the
+// SaveParties of Frm_GSTR1_DrCrBulkAmended, which .Save calls for the
 // party master type. It groups the notes into GST_PartyMaster records through BuildPartyMasterFromNotes, which is in
 // Frm_GSTR1_DrCrBulkAmended.10.PartyMaster; both build.
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
-// Split off from Frm_GSTR1_DrCrBulkAmended.7.cs unchanged: the posting-delay rule of ExportCreditDebitNotes,
-// which .7 calls where these lines stood. Its filter IsPostingDelayExceeded, moved here unchanged from
-// Frm_GSTR1_DrCrBulkAmended.10.PartyMaster, reads the note's OriginalNoteDate through SharedInstanceHolder1452
-// (the note member that .3 reads back from the sheet cell 483085).
+// The posting-delay rule of ExportCreditDebitNotes (Frm_GSTR1_DrCrBulkAmended), which .7 calls. Its filter
+// IsPostingDelayExceeded reads the note's OriginalNoteDate through SharedInstanceHolder1452 (the note member
+// that .3 reads back from the sheet cell 483085).
 namespace LORDADOR
 {
     using System.Collections.Generic;

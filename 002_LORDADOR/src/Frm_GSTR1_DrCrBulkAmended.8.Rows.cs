@@ -1,4 +1,4 @@
-// .8's sheet-row writer FillNoteRow and its import button step OnImportFileClick, moved unchanged.
+// .8's sheet-row writer FillNoteRow and its import button step OnImportFileClick.
 // They build: the record members that FillNoteRow reads are declared
 // in cls_CreditDebitNoteRegister.Properties.GstinOfRecepient.cs, and .9.Import's LoadSheetRows builds.
 using System;

@@ -1,6 +1,5 @@
-// The seven-value SendOption of the bulk amended note form, moved unchanged from the main part.
-// It builds: the handed-in notes go through .8.Rows' FillNoteRow;
-// FillRegisterSheet is a partial method whose body no part of this class holds yet.
+// The seven-value SendOption of the bulk amended note form. It builds: the handed-in notes go through .8.Rows'
+// FillNoteRow; FillRegisterSheet is a partial method whose body no part of this class holds.
 #region
 
 using FormContCS;

@@ -10,8 +10,8 @@ using LORDADOR.Forms;
 using LORDADOR.selvinex;
 using StatusBar = Singletons.StatusBar;
 
-// ReconcileCdnr2 of Frm_GSTR1_Reconcile.6.cs, moved here so that the rest of that part
-// builds: it reads each unfiled note's party status through GetGstinStatus (.8) and fills
+// ReconcileCdnr2 of Frm_GSTR1_Reconcile.6.cs: it reads each unfiled note's party status through
+// GetGstinStatus (.8) and fills
 // the grids through PopulateReconcileGrids, whose body waits in .8.Waiting (its grid columns, GSTNGridColumn,
 // are held by no file). It builds; nothing that builds calls it.
 namespace LORDADOR

@@ -13,13 +13,13 @@ using GSTUtility;
 using Singletons;
 using StatusBar = Singletons.StatusBar;
 
-// The steps of Frm_GSTR1_Reconcile.8.cs that wait, moved here unchanged so that the rest of that part
-// (GetGstinStatus) builds. SearchTaxpayerStatus is GetGstinStatus's live taxpayer search (the party's status
+// The steps of Frm_GSTR1_Reconcile.8.cs that wait (the rest of that part, GetGstinStatus, builds).
+// SearchTaxpayerStatus is GetGstinStatus's live taxpayer search (the party's status
 // when neither the status table nor the fallback set has the GSTIN): it waits for OperationCounter,
 // GSTFormUtility, GSTFormDBUtility and GstReturnSchema.TaxpayerSearch, held by no file, whose result shape
 // disagrees with the tree's SearchTaxpayer (adadr is an array there). PopulateReconcileGrids fills both grids
 // through 41 columns GSTNGridColumn.GSTRB2B_SidePanel.* and PartywiseSaleSummary members (Doc_ASN_Acpt,
-// Doc_MissingInBooks, PartyLegalName ...) that no file holds under any name. Until they build, both do nothing.
+// Doc_MissingInBooks, PartyLegalName ...) that no file holds under any name. While they wait, both do nothing.
 namespace LORDADOR
 {
     public partial class Frm_GSTR1_Reconcile : Form

@@ -1,6 +1,6 @@
-// Moved unchanged from Frm_GSTR2AAnnual.3.cs: the yearly GSTR-2A view's annual reconcile pass
-// (ReconcileAnnualRecords, ReconcileCandidates, ReconcileTaskCandidates and the purchase steps they call), so that the
-// row steps of that part build. They wait for jnzj, jnzk, jnzl and the form fields bprn, bpri, bpro, bprp, bprs, the
+// The yearly GSTR-2A view's annual reconcile pass (ReconcileAnnualRecords, ReconcileCandidates,
+// ReconcileTaskCandidates and the purchase steps they call). They wait for jnzj, jnzk, jnzl and the form fields
+// bprn, bpri, bpro, bprp, bprs, the
 // lambda contexts' members (eajw, eaki-eakk, ecma-ecmq), ReconcileLinkSetterB, SingletonHolder15, SingletonHolder25310,
 // and the reconcile row's Singletons setters that no caller fixes (SharedHolder148, SingletonHolder1474,
 // InstanceHolder2656, InstanceHolder38811, InstanceHolder0074, Sentinel1172).

@@ -1,5 +1,5 @@
-// Moved unchanged out of Frm_GSTR2AAnnual.RefreshAllData.cs, where nothing held them back: the
-// row menu's export (ExportSelectedRow, wired in the layout) and the party-wise Excel export ExportToExcel (from .27).
+// The row menu's export of Frm_GSTR2AAnnual (ExportSelectedRow, wired in the layout) and the party-wise Excel
+// export ExportToExcel.
 using GSTAPIUtility;
 using GSTDALC;
 using GSTEntity;

@@ -1,4 +1,4 @@
-// Moved unchanged out of Frm_GSTR2AAnnual.RefreshAllData.cs, where nothing held them back: two
+// Two
 // handlers that the layout wires, the copy menu's report step (ApplyAmountChange) and the summary grid's cell edit
 // (OnGridCellValueChanged).
 using GSTAPIUtility;

@@ -1,5 +1,5 @@
-// Steps of Frm_GSTR2AAnnual moved here unchanged from their parts, so that the rest of each part
-// builds; each waits here for what no file holds yet (see the README). This file stays Waiting.
+// Steps of Frm_GSTR2AAnnual from several of its parts; each waits here for what no file holds (see the
+// README). This file waits.
 using GSTAPIUtility;
 using GSTDALC;
 using GSTEntity;
@@ -58,7 +58,6 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR2AAnnual : System.Windows.Forms.Form
     {
-        // From .15.cs:
         partial void OnSaveClick(object sender, EventArgs e)
         {
             if (Singleton1634.isjy(searchPanel) > ConstantLookup.ConstantLookup2(404356))
@@ -370,7 +369,6 @@ namespace LORDADOR
             }
         }
 
-        // From .14.cs:
         /// <summary>
         /// selectedCells is rebuilt on every key press. bply and yesRadio each choose their own row
         /// range, built from rowCount, and their own cell filter.
@@ -405,7 +403,6 @@ namespace LORDADOR
             }
         }
 
-        // From .26.cs:
         partial void OnB2bPrintA(object sender, EventArgs e)
         {
             this.SelectMatchingRows(StringTable.LookupString(108479));
@@ -430,7 +427,6 @@ namespace LORDADOR
             this.SelectMatchingRows(StringTable.LookupString(108518));
         }
 
-        // From .13.cs:
         partial void PopulateGrids(String searchText)
         {
             filterIndex = ConstantLookup.ConstantLookup2(402852);
@@ -529,7 +525,6 @@ namespace LORDADOR
             }
         }
 
-        // From .6.cs:
         /// <summary>
         /// Builds bpio from "Table0", mapping each GSTPT_CSNo to its GST_GSTRegNo. A null data set
         /// leaves bpio empty.
@@ -947,7 +942,6 @@ namespace LORDADOR
             SingletonHolder3347.gctq();
         }
 
-        // From .12.cs:
         /// <summary>
         /// Filters reconcileList by category and search text, then loads one page into invoiceGrid
         /// and summaryGrid, starting at mismatchRowCount. It records the page in rowKeyIndex and
@@ -1306,7 +1300,6 @@ namespace LORDADOR
             }
         }
 
-        // From .28.cs:
         /// <summary>
         /// Applies any pending export updates, releases the loaded records and lookups, clears both
         /// grids and tears down the helper state tied to this form.
@@ -1635,7 +1628,6 @@ namespace LORDADOR
             }
         }
 
-        // From .17.cs:
 		/// <summary>
 		/// The key tests are separate ifs rather than else-if, so every test is checked on each key
 		/// press. The first block does not go through the gzqo and gclu tests the other three use.
@@ -1837,7 +1829,6 @@ namespace LORDADOR
 			transactionsBll = null;
 		}
 
-        // From .27.cs:
         private bool LoadSummary(string key, out int returnType, out string period, out string status, out string remarks)
         {
             bool found = ConstantLookup.ConstantLookup2(418952) != 0;
@@ -1871,7 +1862,6 @@ namespace LORDADOR
             return found;
         }
 
-        // From .22.cs:
         private void DeleteEntry(long actionKey)
         {
             if (endTicks > ConstantLookup.ConstantLookup2(412436))
@@ -2063,7 +2053,6 @@ namespace LORDADOR
             SingletonHolder0436.ShowMessage(StringTable.LookupString(540392), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(412988), (MessageBoxIcon)ConstantLookup.ConstantLookup2(412992));
         }
 
-        // From .29.cs:
         /// <summary>
         /// Maps one row to a PartywisePurchageSummary2A, including one value built from six
         /// formatted amounts. The same DBNull and column-type rule as in the other mappers applies
@@ -2259,7 +2248,6 @@ namespace LORDADOR
             return summary;
         }
 
-        // From .30.cs:
 		/// <summary>
 		/// Copies one summary row into a new PartywisePurchageSummary2A. Every column is looked up
 		/// by name on each read, so a missing column throws ArgumentException. Field&lt;T&gt;
@@ -2576,7 +2564,6 @@ namespace LORDADOR
 			return partywisePurchageSummary2A;
 		}
 
-        // From .23.cs:
         partial void SaveReconciledRows()
         {
             // bbnh here is paired with bbnj on each path through the final checks below, so the
@@ -2875,7 +2862,6 @@ namespace LORDADOR
 			Singletons.StatusBar.bbnj();
 		}
 
-        // From .39.cs:
         [StructLayout(LayoutKind.Auto)]
         private struct GetGstr2BStateMachine : IAsyncStateMachine
         {

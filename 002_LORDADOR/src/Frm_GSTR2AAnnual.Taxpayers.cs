@@ -1,5 +1,4 @@
-// Moved here unchanged from Frm_GSTR2AAnnual.RefreshAllData.cs, where they stood with the
-// steps that wait: the invalid-GSTIN button's handler ShowInvalidGstinSummary (the layout hooks it to
+// The invalid-GSTIN button's handler of Frm_GSTR2AAnnual, ShowInvalidGstinSummary (the layout hooks it to
 // invalidGstinButton) and LoadTaxpayers, which the sheet fill FillGrid (frm_GSTR2AAnnual.8) calls when the
 // acknowledgement option is on. Neither waits for anything.
 using Singletons;

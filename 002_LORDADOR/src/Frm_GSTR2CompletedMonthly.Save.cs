@@ -1,4 +1,4 @@
-// Split off from Frm_GSTR2CompletedMonthly.cs unchanged: SaveCompletedEntries waits for the
+// SaveCompletedEntries of Frm_GSTR2CompletedMonthly waits for the
 // Singletons helpers and the grids (gridCompleted, gridMatched) that no file holds or the layout creates.
 using System;
 using System.Collections;
