@@ -1,4 +1,4 @@
-// LoadFilterItems of Frm_GSTR2CompletedMonthlyNew2B (moved unchanged from its part .7): it
+// LoadFilterItems of Frm_GSTR2CompletedMonthlyNew2B (part .7): it
 // waits for RefreshRows, the grid refill by a list of statuses, which no file holds. Nothing wires it.
 using System;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// ResetSelectedRecords of Frm_GSTR2CompletedMonthlyNew2B (moved unchanged from its main part):
+// ResetSelectedRecords of Frm_GSTR2CompletedMonthlyNew2B:
 // it waits for FillB2BData, FillB2BDetailData, FillToBReCheck and lstPendingRecords, which no file holds.
 // Nothing calls or wires it.
 using System;

@@ -1,5 +1,5 @@
-// Split off, unchanged, from Frm_GSTR2InvoiceDetails.6.cs, .7.cs and .8.cs (the sale register's pattern):
-// the portal delete and filing-status steps of the GSTR-2 invoice detail window. They wait for the
+// The portal delete and filing-status steps of the GSTR-2 invoice detail window (the sale register's pattern).
+// They wait for the
 // portal session helpers (DordaviaAPI, HDA, KeyID, SaveOfflineRequest, SubmitStatusandDelete,
 // GSTApiUtility, DataTableHelper ...), so the window's own parts build without them.
 using System;

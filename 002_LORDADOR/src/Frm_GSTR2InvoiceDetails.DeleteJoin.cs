@@ -1,6 +1,6 @@
-// The designer's wiring of the context menu's delete item (Frm_GSTR2InvoiceDetails.9.cs), moved here
-// because its handler OnSaveButtonClick was split off into Frm_GSTR2InvoiceDetails.Delete.cs; this
-// part waits with it. InitializeComponent calls JoinDeleteHandlers() where the line stood.
+// The designer's wiring of the context menu's delete item (InitializeComponent in Frm_GSTR2InvoiceDetails.9.cs
+// calls JoinDeleteHandlers()). Its handler OnSaveButtonClick is in Frm_GSTR2InvoiceDetails.Delete.cs; this
+// part waits with it.
 namespace LORDADOR
 {
     public partial class Frm_GSTR2InvoiceDetails

@@ -1,6 +1,6 @@
-// Moved unchanged out of Frm_GSTR2SettledCDN.3.cs: the two steps that read coiy, the list of
-// compared notes that no part fills or declares (see NotBuilt.props). RebuildRowStates became a partial method
-// (the only change to its line), declared in Frm_GSTR2SettledCDN.Declarations.BuildSettledRegisters.cs, so the filters of .3 build.
+// The two steps of Frm_GSTR2SettledCDN that read coiy, the list of compared notes that no part fills or declares
+// (see NotBuilt.props). RebuildRowStates is a partial method, declared in
+// Frm_GSTR2SettledCDN.Declarations.BuildSettledRegisters.cs, so the filters of .3 build.
 using System;
 using System.Collections;
 using System.ComponentModel;

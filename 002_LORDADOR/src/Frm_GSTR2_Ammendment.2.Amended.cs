@@ -1,4 +1,4 @@
-// Moved unchanged out of Frm_GSTR2_Ammendment.2.cs: the amended list's row writer, its load and the
+// The amended list's row writer of Frm_GSTR2_Ammendment, its load and the
 // amend button's step. They wait for PurchaseMappers and StatusBar.bble, which no file holds, for summary members
 // that PartywisePurchageSummary has in other types or lacks (BillInvDate, VouNumber, VNumber, OtherChargesAmt,
 // the amounts as text), for currencyformat of the waiting Frm_GSTR2_Ammendment.Load.cs, and for

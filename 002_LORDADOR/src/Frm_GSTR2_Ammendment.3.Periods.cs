@@ -1,4 +1,4 @@
-// Moved unchanged out of Frm_GSTR2_Ammendment.3.cs: the two period combos' reloads, the generate
+// The two period combos' reloads of Frm_GSTR2_Ammendment, the generate
 // step and the party summary fill. They wait for StatusBar.bble, LoadPeriodDetails, PurchaseMappers, PartyRow,
 // SharedHolder158 and SingletonHolder3608, which no file holds, for the summary row writer of the waiting
 // Frm_GSTR2_Ammendment.Load.cs, and for Holder329.ilyt, which takes the ids as long where the form

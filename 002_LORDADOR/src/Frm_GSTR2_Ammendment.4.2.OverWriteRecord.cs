@@ -16,9 +16,9 @@ using WebGSTUtil;
 using System.Net.Http.Headers;
 using GSTAPIUtility;
 
-// The plain steps of Frm_GSTR2_Ammendment.4.2 that still wait (moved here unchanged): the overwrite
+// The plain steps of Frm_GSTR2_Ammendment.4.2 that wait: the overwrite
 // save, the comparison and the list handlers over controls the built form does not declare (List_Original,
-// List_Portal, List_Search, mfLogo ...). Dispose stays in .4.2.
+// List_Portal, List_Search, mfLogo ...). Dispose is in .4.2.
 namespace LORDADOR
 {
     public partial class Frm_GSTR2_Ammendment : Form

@@ -1,4 +1,4 @@
-// Moved unchanged out of Frm_GSTR2_Ammendment.5.cs: the party list's F9 key handler HandleListKeyDown
+// The party list's F9 key handler HandleListKeyDown of Frm_GSTR2_Ammendment
 // and the closing step SaveWindowState (a partial method here, declared in
 // Frm_GSTR2_Ammendment.Layout.cs, so that HandleFormClosing builds and calls it).
 // HandleListKeyDown reads another version's controls and steps (lvwHeader, lvwData, m_iRow, AddSourceRow,

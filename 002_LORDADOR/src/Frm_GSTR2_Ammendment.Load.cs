@@ -1,4 +1,4 @@
-// Moved unchanged out of Frm_GSTR2_Ammendment.cs: SendOption with its loads and list fills, the party
+// SendOption of Frm_GSTR2_Ammendment with its loads and list fills, the party
 // pick and the summary load (ShowItemDetails and LoadSummaryData, partial methods here, declared in
 // Frm_GSTR2_Ammendment.ShowItemDetailsAndLoadSummaryData.cs). They name another version's libraries (AppVar, BL_PartyMaster, Common_LIB_GST,
 // BL_GST_2PurchageRegisterMaster, GlobalVariable.Objcurrency, WebCombo.loadData) and read the summary's dates in other

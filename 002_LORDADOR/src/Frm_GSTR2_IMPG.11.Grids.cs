@@ -1,5 +1,5 @@
-// Split off from Frm_GSTR2_IMPG.11.cs (moved unchanged; its header became partial void, declared in
-// Frm_GSTR2_IMPG.Declarations.ShowOptionsDialog.cs): the grid fill. (cphm is ConfigureRowByType of part .4; the rows' date
+// The grid fill of Frm_GSTR2_IMPG (a partial void, declared in Frm_GSTR2_IMPG.Declarations.ShowOptionsDialog.cs).
+// (cphm is ConfigureRowByType of part .4; the rows' date
 // Postingdate is the summary's ReportDate, the one date that the form's report build sets on every row.)
 using System;
 using System.Collections;

@@ -1,5 +1,5 @@
-// Split off from Frm_GSTR2_IMPG.12.cs (moved unchanged; its header became partial void, declared in
-// Frm_GSTR2_IMPG.Declarations.ShowOptionsDialog.cs): the cell edit handler. GlobalVariable.ComboList fills the action choices.
+// The cell edit handler of Frm_GSTR2_IMPG (a partial void, declared in Frm_GSTR2_IMPG.Declarations.ShowOptionsDialog.cs).
+// GlobalVariable.ComboList fills the action choices.
 using FormContCS;
 using GSTBLL;
 using GSTEntity;

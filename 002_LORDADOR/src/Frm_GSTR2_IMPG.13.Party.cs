@@ -1,6 +1,6 @@
-// Split off from Frm_GSTR2_IMPG.13.cs (moved unchanged; PersistLayout's header became partial void, declared in
-// Frm_GSTR2_IMPG.Declarations.ShowOptionsDialog.cs, so the closing handler does nothing while it waits): the party master steps and
-// the exit log. They wait for ConstantValues, UniversalConst, I32Utility, HelperModule, BaseFactory and the event
+// The party master steps of Frm_GSTR2_IMPG and the exit log (PersistLayout is a partial void, declared in
+// Frm_GSTR2_IMPG.Declarations.ShowOptionsDialog.cs, so the closing handler does nothing while it waits).
+// They wait for ConstantValues, UniversalConst, I32Utility, HelperModule, BaseFactory and the event
 // log (WGSTEventSys, WGSTEventGate, LOG_EVENT, WGSTFORMS_ENUM), which no file holds.
 using System;
 using System.Data;

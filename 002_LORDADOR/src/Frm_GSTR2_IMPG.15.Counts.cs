@@ -1,5 +1,5 @@
-// Split off from Frm_GSTR2_IMPG.15.cs (moved unchanged; headers became partial void, declared in
-// Frm_GSTR2_IMPG.Declarations.ShowOptionsDialog.cs): the row selection by column. It waits for RowContext, DelegateCache and
+// The row selection by column of Frm_GSTR2_IMPG (partial voids, declared in
+// Frm_GSTR2_IMPG.Declarations.ShowOptionsDialog.cs). It waits for RowContext, DelegateCache and
 // Singleton1744.EndGridUpdate/EndFormUpdate, which no file holds.
 using System;
 using System.Collections.Generic;

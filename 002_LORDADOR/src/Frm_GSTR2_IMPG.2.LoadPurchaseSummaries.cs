@@ -15,10 +15,10 @@ using FormContCS;
 using LORDADOR;
 using Singletons;
 #endregion
-// The purchase summary load of Frm_GSTR2_IMPG.2 that still waits (moved here unchanged):
+// The purchase summary load of Frm_GSTR2_IMPG.2 that waits:
 // LoadPurchaseSummaries (Val and other names no file holds) and the row steps that need PartywisePurchageSummary
 // members it lacks (ApplySavedAction: SavedAction; AddMatchedSummary: PortalITCIGST ...; BuildPortalOnlySummary:
-// PortalPeriod). SummaryKey, SavedActionFilter and BuildBookOnlySummary stay in .2.
+// PortalPeriod). SummaryKey, SavedActionFilter and BuildBookOnlySummary are in .2.
 namespace LORDADOR
 {
     public partial class Frm_GSTR2_IMPG : Form

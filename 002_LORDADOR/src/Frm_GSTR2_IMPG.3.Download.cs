@@ -1,4 +1,4 @@
-// Split off from Frm_GSTR2_IMPG.3.cs (moved unchanged): the open step SendOption, the option dialog and the
+// The open step SendOption of Frm_GSTR2_IMPG, the option dialog and the
 // GSTR-2B import of goods download and save. They wait for UIUtitlies, AppTheme, FinancialYear.AFinancialYear,
 // GSTR2BBLL, WebtelDownload.Ext, Pleasewait and the DetailsSaver 2A saves, which no file holds.
 using GSTAPIUtility;

@@ -1,5 +1,5 @@
-// Split off from Frm_GSTR2_IMPG.4.cs (moved unchanged; a void header became partial void, declared in
-// Frm_GSTR2_IMPG.Declarations.ShowOptionsDialog.cs): the two loads and the option handler. They wait for the data reads
+// The two loads of Frm_GSTR2_IMPG and the option handler (partial voids, declared in
+// Frm_GSTR2_IMPG.Declarations.ShowOptionsDialog.cs). They wait for the data reads
 // SingletonHolder2252, 1992, 2772 and 2512 and for ShowPurchaseDetails, LoadPurchaseSummaries (.2), ImportPurchaseRegister
 // and ImportImpgRows, which no built part holds.
 

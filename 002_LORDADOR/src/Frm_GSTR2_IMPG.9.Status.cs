@@ -1,5 +1,5 @@
-// Split off from Frm_GSTR2_IMPG.9.cs (moved unchanged; headers became partial void, declared in
-// Frm_GSTR2_IMPG.Declarations.ShowOptionsDialog.cs): the party marking and the return status load. They wait for
+// The party marking of Frm_GSTR2_IMPG and the return status load (partial voids, declared in
+// Frm_GSTR2_IMPG.Declarations.ShowOptionsDialog.cs). They wait for
 // PartywisePurchageSummary.CustomerId, Impl and HelperForm, which no file holds.
 using System;
 using System.Collections;

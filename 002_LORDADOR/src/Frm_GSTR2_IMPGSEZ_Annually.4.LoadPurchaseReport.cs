@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using GSTEntity;
 using Singletons;
 
-// The yearly IMPG SEZ report load of Frm_GSTR2_IMPGSEZ_Annually.4 that still waits (moved here unchanged):
+// The yearly IMPG SEZ report load of Frm_GSTR2_IMPGSEZ_Annually.4 that waits:
 // LoadPurchaseReport (ItemRowHolder, PartyRowHolder, PartyItemHolder, PartyEntryHolder, IsSimilarDocumentNumber,
 // RemoveSpecialCharacters, GetReturnPeriod, text dates against DateTime members) and the pairing steps that only it calls:
 // CreateMatchedSummary, ApplyMatchResult, ApplyMatchResultWithKey (MatchTypeLocal) and AddPortalOnlySummary.

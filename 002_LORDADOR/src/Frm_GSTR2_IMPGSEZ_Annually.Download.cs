@@ -1,4 +1,4 @@
-// Moved here unchanged from part .2: the portal download of the import rows, which nothing calls yet.
+// The portal download of the import rows of Frm_GSTR2_IMPGSEZ_Annually, which nothing calls.
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

@@ -1,4 +1,4 @@
-// Moved here unchanged from Frm_GSTR2_IMPGSEZ_Annually.Load.cs: the view-completed button's
+// The view-completed button's
 // handler, as in the sibling's waiting ViewCompleted part. It waits for Frm_GSTR2AIMPG_ViewCompleted (no file holds
 // it) and its helpers SharedHolder386 and SingletonHolder337.
 using System;

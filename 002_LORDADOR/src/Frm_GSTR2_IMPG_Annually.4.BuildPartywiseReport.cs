@@ -7,10 +7,10 @@ using System.Windows.Forms;
 using GSTEntity;
 using Singletons;
 
-// The party-wise IMPG report build of Frm_GSTR2_IMPG_Annually.4 that still waits (moved here unchanged):
+// The party-wise IMPG report build of Frm_GSTR2_IMPG_Annually.4 that waits:
 // BuildPartywiseReport (impgRecords and other names no file holds) and the row steps that need what no file holds:
 // CopyImpgFields (IMPG_ITCIGST ...), SetPlaceOfSupply (GetStateName), ApplyVoucherKey (MatchTypeLocal), AddMatchedRow
-// and AddUnmatchedImpgRow (gbf). The key, log, match-type and bill-row steps stay in .4.
+// and AddUnmatchedImpgRow (gbf). The key, log, match-type and bill-row steps are in .4.
 namespace LORDADOR
 {
     public partial class Frm_GSTR2_IMPG_Annually : Form

@@ -1,4 +1,4 @@
-// Moved here unchanged from part .6: the reset button's handler, which calls SubmitSelectedRows (the
+// The reset button's handler of Frm_GSTR2_IMPG_Annually, which calls SubmitSelectedRows (the
 // twin's ProcessGeneration), held by no file. (The menu handler NormalizeSummaryCell stands in .3.)
 using System;
 using System.Collections.Generic;

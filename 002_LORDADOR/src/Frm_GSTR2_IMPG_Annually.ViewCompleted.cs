@@ -1,4 +1,4 @@
-// Moved here unchanged from part .2: the view-completed button handler. It waits for
+// The view-completed button handler of Frm_GSTR2_IMPG_Annually. It waits for
 // Frm_GSTR2AIMPG_ViewCompleted, a form that no file holds.
 using System;
 using System.Data;

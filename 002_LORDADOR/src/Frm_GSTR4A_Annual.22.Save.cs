@@ -1,7 +1,7 @@
-// Moved unchanged from Frm_GSTR4A_Annual.22.cs: the annual entries' saves, the grids' text and match
-// filters and data-error handlers (SaveAnnualEntries, SaveAnnualEntriesAlternate, ApplyColumnTextFilter,
-// ApplyMatchFilter, HandlePrimaryGridDataError, HandleSecondaryGridDataError), so that the cell click of that part
-// builds. They wait for the wait-form calls (ShowWaitDialog, ShowWaitForm, CloseWaitForm, SetWaitFormDescription,
+// The annual entries' saves of Frm_GSTR4A_Annual, the grids' text and match filters and data-error handlers
+// (SaveAnnualEntries, SaveAnnualEntriesAlternate, ApplyColumnTextFilter, ApplyMatchFilter,
+// HandlePrimaryGridDataError, HandleSecondaryGridDataError). They wait for the wait-form calls (ShowWaitDialog,
+// ShowWaitForm, CloseWaitForm, SetWaitFormDescription,
 // msgInitializingForm), FormUtils, the column names csGstNo, csIGST, csPlaceOfSupply, csVchMatchType and the match
 // texts strMatched, strGstMatched, strVchDateMatched, and Converter.ToInt32 / ToDouble and ExactMatching.
 using System;

@@ -1,6 +1,5 @@
-// Moved unchanged from Frm_GSTR4A_Annual.3.cs: the yearly GSTR-4A view's reconcile build (BuildReconcileRow,
-// its two matching passes and the row steps they call), so that the table, filter and marking steps of that part
-// build. They wait for the lambda contexts' members (Match, CurrentSummary, Context and the selector caches),
+// The yearly GSTR-4A view's reconcile build (BuildReconcileRow, its two matching passes and the row steps they
+// call). They wait for the lambda contexts' members (Match, CurrentSummary, Context and the selector caches),
 // ToPurchaseSummary, ToItemPurchaseSummary, ToIntelligentPurchaseSummary, partyTotals, the summary readers
 // and writers that no file holds (SummaryTextReader, ReconcileStatusWriter, AmberOrchardHolder, EventAdapter and others)
 // and the reconcile row's Singletons helpers that no caller fixes (SingletonHolder12210, SingletonHolder1835,

@@ -1,5 +1,5 @@
-// Moved unchanged from Frm_GSTR4A_Annual.4.cs: the GSTR-4A reconcile pass ReconcileGstr4A and its
-// book-side steps SetBookValues and AddMatchedReconcileRow, so that the rest of that part builds. ReconcileGstr4A waits
+// The GSTR-4A reconcile pass ReconcileGstr4A of Frm_GSTR4A_Annual and its book-side steps SetBookValues and
+// AddMatchedReconcileRow. ReconcileGstr4A waits
 // for IsSimilarDocument, PrepareReconcileData, LoadReconcileGrid, ShowReconcileGrid, ShowReconcileResult,
 // StatusBar.SetColor, DelegateCache.ToZeroLevelSummary (and three more), the lambda contexts PurchaseFilterContext and
 // FormRowContext; SetBookValues reads PartywisePurchageSummary.pos, which is private, and AddMatchedReconcileRow

@@ -1,5 +1,5 @@
-// Moved unchanged from Frm_GSTR4A_Annual.5.cs: the reconcile row writer PopulateReconcileRow (its
-// partial declaration is in Frm_GSTR4A_Annual.DelegateCache.cs), so that the amount cell step of that part builds.
+// The reconcile row writer PopulateReconcileRow of Frm_GSTR4A_Annual (its partial declaration is in
+// Frm_GSTR4A_Annual.DelegateCache.cs).
 // It waits for jnzt, the readers ReconcileAccessor01 and 02, and the Singletons readers that
 // no caller fixes (Token0922, SingletonHolder1086, InstanceHolder2666).
 using System.Windows.Forms;

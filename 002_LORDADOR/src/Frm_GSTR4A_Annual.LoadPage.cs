@@ -1,5 +1,5 @@
-// Steps of Frm_GSTR4A_Annual moved here unchanged from their parts, so that the rest of each part
-// builds; each waits here for what no file holds yet (see the README). This file stays Waiting.
+// Steps of Frm_GSTR4A_Annual from several of its parts; each waits here for what no file holds (see the
+// README). This file waits.
 using System;
 using System.Collections.Generic;
 using WebControlCS.WebDataGridView;
@@ -51,7 +51,6 @@ namespace LORDADOR
 {
     public partial class Frm_GSTR4A_Annual
     {
-        // from Frm_GSTR4A_Annual_Rpt.cs
         partial void GenerateReturn(int a)
         {
             // Checks run in a fixed order: return type, then period, then range. Each failure
@@ -103,7 +102,6 @@ namespace LORDADOR
             LoadReconciliationData(a);
                         
         }
-        // from Frm_GSTR4A_Annual.30.cs
         /// <summary>
         /// Builds one summary record from a purchase row. Every non-string column is read with
         /// Field&lt;T&gt; of a value type, so a DBNull in any of them throws InvalidCastException
@@ -527,7 +525,6 @@ namespace LORDADOR
             return summary;
         }
 
-        // from Frm_GSTR4A_Annual.24.cs
 		/// <summary>
 		/// Opens the completed-items view and waits for it to close, because a DialogResult comes
 		/// back. The data is reloaded only if the view asks for it.
@@ -549,7 +546,6 @@ namespace LORDADOR
 				LoadReconciliationData(Singletons.ConstantLookup.ConstantLookup2(481168));
 			}
 		}
-        // from Frm_GSTR4A_Annual.29.cs
         /// <summary>
         /// Lists flagged rows whose key has no party record in the purchase data. brie ends up
         /// mapping each key to the first DataRow that Select returned for it. With a non-zero mode
@@ -668,7 +664,6 @@ namespace LORDADOR
             }
         }
 
-        // from Frm_GSTR4A_Annual.15.cs
         private void OpenDebitCreditNote(object sender, EventArgs e)
         {
             // This branch reads the document number and code from detailGridView, while
@@ -825,7 +820,6 @@ namespace LORDADOR
                 LoadReconciliationData(focusedRow);
             }
         }
-        // from Frm_GSTR4A_Annual.15.cs
         private void ApplyKeyAction(object sender, KeyEventArgs e)
         {
             // This branch tests only the key code, without the two further checks that the later
@@ -913,7 +907,6 @@ namespace LORDADOR
                 }
             }
         }
-        // from Frm_GSTR4A_Annual.21.cs
         /// <summary>
         /// Handles the Click event of the submit control.
         /// </summary>
@@ -1197,7 +1190,6 @@ namespace LORDADOR
             StatusBar.bbnj();////// Hide the Wait Cursor
             SingletonHolder0436.ShowMessage(StringTable.LookupString(540392), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(478180), (MessageBoxIcon)ConstantLookup.ConstantLookup2(478184));
         }
-        // from Frm_GSTR4A_Annual.28.cs
 		/// <summary>
 		/// Saves entries only when errorCount equals its constant and itemCountB is above its
 		/// constant. Lists and grids are released after that.
@@ -1225,7 +1217,6 @@ namespace LORDADOR
 			Singletons.GraniteGlacierHolder.hflp(this);
 		}
 
-        // from Frm_GSTR4A_Annual.28.cs
 		/// <summary>
 		/// Looks up saved details for party a. Returns the result constant and default out values
 		/// when the data set, its 307518 table or the matching rows are empty.
@@ -1261,7 +1252,6 @@ namespace LORDADOR
 			return result;
 		}
 
-        // from Frm_GSTR4A_Annual.28.cs
 		/// <summary>
 		/// Writes the records as text with a header and footer, turns it into a workbook through
 		/// Excel, combines it with a workbook from a fixed path, and saves the results under two
@@ -1366,7 +1356,6 @@ namespace LORDADOR
 			Singletons.TextNormalizer.ayxq(b, Singletons.StringTable.LookupString(54827));
 		}
 
-        // from Frm_GSTR4A_Annual.12.cs
         partial void ApplySearchText(string text)
         {
             // filter carries the search text so its predicate methods can compare against it.
@@ -1492,7 +1481,6 @@ namespace LORDADOR
             }
         }
 
-        // from Frm_GSTR4A_Annual.12.cs
         partial void LoadPage(int iStausNo, string strSelectStatus, int iSelectComboIndex)
         {
             RowSpanHolder rowSpan = new RowSpanHolder();
@@ -1759,7 +1747,6 @@ namespace LORDADOR
                 TextNormalizer.ayxq(StringTable.LookupString(537310), StringTable.LookupString(54827));
             }
         }
-        // from Frm_GSTR4A_Annual.33.cs
         internal sealed partial class DelegateCache
         {
             /// <summary>
@@ -1813,7 +1800,6 @@ namespace LORDADOR
             }
 
         }
-        // from Frm_GSTR4A_Annual.14.cs
 
         private void OnViewModeChanged(object sender, EventArgs e)
         {
@@ -1821,7 +1807,6 @@ namespace LORDADOR
             LoadReconciliationData(focusedRow);
             groupPanel.Visible = ConstantLookup.ConstantLookup2(471480) != 0;
         }
-        // from Frm_GSTR4A_Annual.14.cs
         private void OnOptionsClick(object sender, EventArgs e)
         {
             FrmSelect2AOption Sectionalert = new FrmSelect2AOption();
@@ -1853,7 +1838,6 @@ namespace LORDADOR
             ErrorHelper.GridDisplayError(e, true);
         }
 
-        // from Frm_GSTR4A_Annual.14.cs
         private void OnAutoFilterMatchClick(object sender, EventArgs e)
         {
             string filterColumn = StringTable.LookupString(293787);
@@ -1984,7 +1968,6 @@ namespace LORDADOR
             ComputeTotals(1);
         }
 
-        // from Frm_GSTR4A_Annual.14.cs
         private void OnExportExcelClick(object sender, EventArgs e)
         {
             SaveFileDialog dialog = new SaveFileDialog();
@@ -2023,7 +2006,6 @@ namespace LORDADOR
             }
         }
 
-        // from Frm_GSTR4A_Annual.14.cs
         public IndexedColors GetExcelColorByFilterCode(string code)
         {
             // Codes are compared as the integer text of enum members from three enums, and the
@@ -2286,7 +2268,6 @@ namespace LORDADOR
             }
         }
 
-        // from Frm_GSTR4A_Annual.13.cs
         private void OnMatchTypeChanged(object sender, EventArgs e)
         {
             if (reconcileRows != null)
@@ -2526,7 +2507,6 @@ namespace LORDADOR
                 ExportReport(intNextRow, "", intPart++);
             }
         }
-        // from Frm_GSTR4A_Annual.13.cs
         private void FillReconcileRow(GSTR4AReconcile row, int intRow)
         {
             decimal total;

@@ -1,4 +1,4 @@
-// Split off from Frm_GSTR4ViewSettledInvoices.3.cs unchanged (LoadSettledInvoices(int), the three loads, which
+// LoadSettledInvoices(int) of Frm_GSTR4ViewSettledInvoices, the three loads, which
 // nothing calls): it waits for the three business-layer loads by (assessee, EndKey, branch, company) and for
 // LoadSettledInvoices2 (.4).
 using System;

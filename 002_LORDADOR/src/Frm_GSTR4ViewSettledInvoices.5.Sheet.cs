@@ -1,4 +1,4 @@
-// Split off from Frm_GSTR4ViewSettledInvoices.5.cs unchanged (PopulateSheet and WriteSummaryRow, which .4's
+// PopulateSheet and WriteSummaryRow of Frm_GSTR4ViewSettledInvoices, which .4's
 // LoadSettledInvoices2 calls). The four sort keys (SettledInvoiceDelegates, Frm_GSTR4ViewSettledInvoices.SettledInvoiceDelegates.cs)
 // are the GSTR-2 twin's; Sentinel3983 reads the port code.
 using System;

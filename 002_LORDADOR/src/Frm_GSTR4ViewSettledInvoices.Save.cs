@@ -1,4 +1,4 @@
-// Split off from Frm_GSTR4ViewSettledInvoices.cs unchanged but for "partial" (LoadSettledInvoices, the save that
+// LoadSettledInvoices of Frm_GSTR4ViewSettledInvoices, the save that
 // OnConfirmClicked runs): it waits for the save layer it writes through (TBNetLibrary, accessORsql) and the
 // register members it reads.
 using System;

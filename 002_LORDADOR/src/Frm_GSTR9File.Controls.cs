@@ -1,5 +1,5 @@
-// Moved unchanged from Frm_GSTR9File.cs: the control and state fields of that part, which the
-// layout (Frm_GSTR9File.5.cs) and SendOption (.2) use. The rest of Frm_GSTR9File.cs waits (see NotBuilt.props).
+// The control and state fields of Frm_GSTR9File, which the layout (Frm_GSTR9File.5.cs) and SendOption (.2) use.
+// The rest of Frm_GSTR9File.cs waits (see NotBuilt.props).
 namespace LORDADOR
 {
     using System.ComponentModel;

@@ -1,4 +1,4 @@
-// Moved unchanged from Frm_GSTR9File.4.cs: the window's own handlers and Dispose, which the layout
+// The window's own handlers of Frm_GSTR9File and Dispose, which the layout
 // (Frm_GSTR9File.5.cs) wires; the filing and status steps of .4 wait (see NotBuilt.props).
 using System;
 using System.Windows.Forms;

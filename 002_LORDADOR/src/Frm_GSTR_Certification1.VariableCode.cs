@@ -1,6 +1,5 @@
-// FindNameByCode of Frm_GSTR_Certification1, moved unchanged out of Frm_GSTR_Certification1.3.cs:
-// nothing calls it, and the table of variable codes that it reads (GSTOnline.getVariableCodeValueNew)
-// is held by no file or table, so it waits here on its own.
+// FindNameByCode of Frm_GSTR_Certification1: nothing calls it, and the table of variable codes that it reads
+// (GSTOnline.getVariableCodeValueNew) is held by no file or table, so it waits here on its own.
 using System;
 using System.Data;
 

@@ -1,6 +1,6 @@
-// The certificate load, reset, status, save and Save-button steps of Frm_GSTR_Certification2.2, moved here unchanged
-// so that the key and close handlers of .2 build. They read and write the form's other-version
-// controls and entity (cesu, cevg, cexf, cewc ...) and numbered helpers that no file holds; this part stays Waiting.
+// The certificate load, reset, status, save and Save-button steps of Frm_GSTR_Certification2.2. They read and
+// write the form's other-version controls and entity (cesu, cevg, cexf, cewc ...) and numbered helpers that no
+// file holds; this part waits.
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

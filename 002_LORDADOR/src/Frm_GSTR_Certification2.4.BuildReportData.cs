@@ -1,6 +1,6 @@
-// The report data, submit, print, row detail and Dispose steps of Frm_GSTR_Certification2.4, moved here unchanged
-// so that the close handler of .4 builds. They read the form's other-version controls (cevg, cexf,
-// cexe, cewc ...) and the disposed cetb, which no file declares; this part stays Waiting.
+// The report data, submit, print, row detail and Dispose steps of Frm_GSTR_Certification2.4. They read the
+// form's other-version controls (cevg, cexf, cexe, cewc ...) and the disposed cetb, which no file declares; this
+// part waits.
 using System;
 using System.Data;
 using System.Windows.Forms;

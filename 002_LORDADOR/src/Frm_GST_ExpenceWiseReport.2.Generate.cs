@@ -13,7 +13,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    // Split off unchanged from Frm_GST_ExpenceWiseReport.2.cs and .Designer.cs: the two-period load reads the
+    // The two-period load of Frm_GST_ExpenceWiseReport (parts .2 and .Designer) reads the
     // accounting package's company data through ReportOptions.djwb / djwa and TextNormalizer.jnoh, which no file holds.
     public partial class Frm_GST_ExpenceWiseReport : Form
     {

@@ -14,7 +14,7 @@ using unvell.ReoGrid.Events;
 
 namespace LORDADOR
 {
-    // Split off unchanged from Frm_GST_ExpenceWiseReport.3.cs and .Designer.cs: the save-and-reload step calls the
+    // The save-and-reload step of Frm_GST_ExpenceWiseReport (parts .3 and .Designer) calls the
     // form's bsxw, which no file holds.
     public partial class Frm_GST_ExpenceWiseReport : Form
     {

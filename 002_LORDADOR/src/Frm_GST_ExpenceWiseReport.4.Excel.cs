@@ -16,7 +16,7 @@ using WebtelException;
 
 namespace LORDADOR
 {
-    // Split off unchanged from Frm_GST_ExpenceWiseReport.4.cs and .Designer.cs: the Excel save sets the key of
+    // The Excel save of Frm_GST_ExpenceWiseReport (parts .4 and .Designer) sets the key of
     // OfficeLiscence, which no file holds.
     public partial class Frm_GST_ExpenceWiseReport : Form
     {

@@ -16,7 +16,7 @@ using WebtelException;
 
 namespace LORDADOR
 {
-    // Split off unchanged from Frm_GST_ExpenceWiseReport.4.cs: the two print steps call GlobalVariable.CellsMergeRange /
+    // The two print steps of Frm_GST_ExpenceWiseReport.4 call GlobalVariable.CellsMergeRange /
     // CellsMergeRangeDetail and the company load calls GstXMLAPI, which no file holds. No layout wires them.
     public partial class Frm_GST_ExpenceWiseReport : Form
     {

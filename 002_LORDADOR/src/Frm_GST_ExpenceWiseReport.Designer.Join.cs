@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    // Split off unchanged from Frm_GST_ExpenceWiseReport.Designer.cs: the export and print buttons' handlers
+    // The export and print buttons' wiring of Frm_GST_ExpenceWiseReport.Designer.cs: the handlers
     // OnExportClick and OnPrintButtonClick stand in no file.
     public partial class Frm_GST_ExpenceWiseReport
     {

@@ -17,7 +17,7 @@ using ColumnHeader = System.Windows.Forms.ColumnHeader;
 
 namespace LORDADOR
 {
-    // Split off unchanged from Frm_GST_ExpenceWiseReport.cs and .Designer.cs: the refresh hands an empty result to
+    // The refresh of Frm_GST_ExpenceWiseReport (parts main and .Designer) hands an empty result to
     // OnGenerateClick, which waits in Frm_GST_ExpenceWiseReport.3.Generate.cs.
     public partial class Frm_GST_ExpenceWiseReport : Form
     {

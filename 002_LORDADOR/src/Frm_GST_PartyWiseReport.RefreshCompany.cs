@@ -1,6 +1,6 @@
-// The body of btn_RefreshCompany_Click (refreshCompanyButton) of Frm_GST_PartyWiseReport, moved unchanged out of
-// Frm_GST_PartyWiseReport.cs as btn_RefreshCompany_ClickBody. Its Busy branch reads the company list of a Busy
-// folder through ReportOptions.GetBusyCompanyList, which no file holds. Until this part builds, the click does nothing.
+// btn_RefreshCompany_ClickBody, the body of btn_RefreshCompany_Click (refreshCompanyButton) of
+// Frm_GST_PartyWiseReport. Its Busy branch reads the company list of a Busy folder through
+// ReportOptions.GetBusyCompanyList, which no file holds. While this part waits, the click does nothing.
 using System;
 using System.Collections.Generic;
 using System.Data;

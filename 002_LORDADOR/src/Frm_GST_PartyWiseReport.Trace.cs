@@ -1,6 +1,5 @@
-// The body of btn_Trace_Click (traceButton) of Frm_GST_PartyWiseReport, moved unchanged out of
-// Frm_GST_PartyWiseReport.cs as btn_Trace_ClickBody. It opens the trace through StatusBar.ShowTrace, which no file
-// holds. Until this part builds, the click does nothing.
+// btn_Trace_ClickBody, the body of btn_Trace_Click (traceButton) of Frm_GST_PartyWiseReport. It opens the
+// trace through StatusBar.ShowTrace, which no file holds. While this part waits, the click does nothing.
 using System;
 using StatusBar = Singletons.StatusBar;
 

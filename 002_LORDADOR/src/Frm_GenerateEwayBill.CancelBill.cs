@@ -1,4 +1,4 @@
-// ShowCancelForm of Frm_GenerateEwayBill, moved unchanged out of Frm_GenerateEWayBill.5.cs: it opens Frm_CancelEWayBill
+// ShowCancelForm of Frm_GenerateEwayBill: it opens Frm_CancelEWayBill
 // (the partial method declared in Frm_GenerateEwayBill.RestoreBillItems.cs).
 using System.Collections.Generic;
 using System.Windows.Forms;

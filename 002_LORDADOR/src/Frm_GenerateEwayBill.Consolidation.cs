@@ -1,6 +1,6 @@
-// ShowConsolidationForm of Frm_GenerateEwayBill, moved unchanged out of Frm_GenerateEWayBill.5.cs: it opens Frm_EwayBillCons
-// and builds when that form does; until then ShowConsolidationForm is the partial method declared in
-// Frm_GenerateEwayBill.RestoreBillItems.cs, and a call to it does nothing.
+// ShowConsolidationForm of Frm_GenerateEwayBill: it opens Frm_EwayBillCons and builds when that form does;
+// while it waits ShowConsolidationForm is the partial method declared in Frm_GenerateEwayBill.RestoreBillItems.cs,
+// and a call to it does nothing.
 using System;
 using System.Windows.Forms;
 using Singletons;

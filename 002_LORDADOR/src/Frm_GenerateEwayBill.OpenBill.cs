@@ -1,7 +1,6 @@
-// GenerateEwayBill of Frm_GenerateEwayBill, moved out of Frm_GenerateEwayBill.4.cs: it opens the single
-// e-way bill screen through StatusBar.OpenSaleEntry (it called it OpenBill, same arguments) and builds when
-// that screen (frmewaybill_single) does; until then GenerateEwayBill is the partial method declared in
-// Frm_GenerateEwayBill.RestoreBillItems.cs.
+// GenerateEwayBill of Frm_GenerateEwayBill: it opens the single e-way bill screen through
+// StatusBar.OpenSaleEntry and builds when that screen (frmewaybill_single) does; while it waits
+// GenerateEwayBill is the partial method declared in Frm_GenerateEwayBill.RestoreBillItems.cs.
 using System.Windows.Forms;
 using Singletons;
 

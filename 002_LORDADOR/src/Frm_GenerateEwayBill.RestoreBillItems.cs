@@ -4,12 +4,11 @@ namespace LORDADOR
 {
     public partial class Frm_GenerateEwayBill : Form
     {
-        // Steps that open a form or use a login library which does not build yet. Each stands,
-        // moved unchanged, in its own part, which builds when what it opens does:
-        // GenerateBulkEwaybills (.FileRoute.cs, builds), GenerateEwayBill
+        // Steps that open a form or use a login library which does not build. Each stands in its own part,
+        // which builds when what it opens does: GenerateBulkEwaybills (.FileRoute.cs, builds), GenerateEwayBill
         // (.OpenBill.cs, frmewaybill_single), ShowConsolidationForm (.Consolidation.cs, Frm_EwayBillCons,
-        // which no file holds) and ShowVehicleUpdateForm (.VehicleUpdate.cs, Frm_UpdateVehicleNo). Until then a
-        // call to one of them does nothing. ShowCancelForm (.CancelBill.cs) builds with Frm_CancelEWayBill.
+        // which no file holds) and ShowVehicleUpdateForm (.VehicleUpdate.cs, Frm_UpdateVehicleNo). While a part
+        // waits, a call to its step does nothing. ShowCancelForm (.CancelBill.cs) builds with Frm_CancelEWayBill.
         partial void GenerateBulkEwaybills();
         partial void GenerateEwayBill();
         partial void ShowConsolidationForm();

@@ -1,6 +1,6 @@
-// ShowVehicleUpdateForm of Frm_GenerateEwayBill, moved unchanged out of Frm_GenerateEWayBill.5.cs: it opens Frm_UpdateVehicleNo
-// and builds when that form does; until then ShowVehicleUpdateForm is the partial method declared in
-// Frm_GenerateEwayBill.RestoreBillItems.cs, and a call to it does nothing.
+// ShowVehicleUpdateForm of Frm_GenerateEwayBill: it opens Frm_UpdateVehicleNo and builds when that form does;
+// while it waits ShowVehicleUpdateForm is the partial method declared in Frm_GenerateEwayBill.RestoreBillItems.cs,
+// and a call to it does nothing.
 using System.Collections.Generic;
 using System.Windows.Forms;
 using GSTEntity;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // The Pull, View and Push buttons' steps, moved from Frm_GenerateGSTR1.cs, headers made partial (the
+    // The Pull, View and Push buttons' steps, partial methods (the
     // handlers in Frm_GenerateGSTR1.Members.OnPullClick.cs call them). They wait for ClsGSTR1Process (the GSTR-1 pull, view and
     // push of a period), which no file holds.
     public partial class Frm_GenerateGSTR1 : Form

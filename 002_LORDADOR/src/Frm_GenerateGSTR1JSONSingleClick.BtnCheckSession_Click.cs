@@ -1,11 +1,10 @@
-// Steps of Frm_GenerateGSTR1JSONSingleClick moved here unchanged from Frm_GenerateGSTR1JSONSingleClick.cs,
-// so that the rest of the form builds: the portal session refresh and check (RefreshApiLogin, ValidateSession and the
-// Check Session button, which call APIUtility.36.AutoSession's auto-OTP steps through Sentinel22/Sentinel40, and whose
-// row and session predicates dzdu/dzdx no file shows), the JSON generation (the Generate button: the twelve-value
-// StatusBar.bbij generator that no file holds), the filing status refresh (UpdateFilingStatus: GstFilingReportBuilder.czcs,
-// which no file holds; it became partial, declared in the main part) and the designer's wiring of these two buttons and
-// of btnAction, whose handler bodg no file holds (InitializeComponent calls JoinWaitingHandlers where the lines stood).
-// This file stays Waiting.
+// Steps of Frm_GenerateGSTR1JSONSingleClick that wait: the portal session refresh and check (RefreshApiLogin,
+// ValidateSession and the Check Session button, which call APIUtility.36.AutoSession's auto-OTP steps through
+// Sentinel22/Sentinel40, and whose row and session predicates dzdu/dzdx no file shows), the JSON generation (the
+// Generate button: the twelve-value StatusBar.bbij generator that no file holds), the filing status refresh
+// (UpdateFilingStatus: GstFilingReportBuilder.czcs, which no file holds; a partial method declared in the main
+// part) and the designer's wiring of these two buttons and of btnAction, whose handler bodg no file holds
+// (InitializeComponent calls JoinWaitingHandlers). This file waits.
 using GSTBLL;
 using GSTUtility;
 using Newtonsoft.Json;

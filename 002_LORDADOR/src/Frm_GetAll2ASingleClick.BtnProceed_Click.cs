@@ -1,12 +1,10 @@
-// Steps of Frm_GetAll2ASingleClick moved here unchanged from Frm_GetAll2ASingleClick.cs, so that the
-// rest of the form builds: the consolidated purchase register load of SendOption (InstanceHolder4088's
-// GetPurchageRegDataConsolidationGrid, a business-layer read that no file holds; it became the partial
-// LoadConsolidatedRegister, called where the lines stood), the portal downloads of the Proceed button (DownloadForPeriod,
+// Steps of Frm_GetAll2ASingleClick that wait: the consolidated purchase register load of SendOption
+// (LoadConsolidatedRegister, a partial method: InstanceHolder4088's GetPurchageRegDataConsolidationGrid, a
+// business-layer read that no file holds), the portal downloads of the Proceed button (DownloadForPeriod,
 // DownloadForCurrentPeriod: DetailsSaver.DownloadReturn / DownloadReturnDetails in forms that no file holds, and
 // StatusBar.ShowDetail), the Generate Session button with RequestSession and GetSessionState (APIUtility.36.AutoSession's
 // auto-OTP steps through Sentinel22/Sentinel40, and the predicates IsEntryRow/IsTargetSession that no file shows) and
-// the designer's wiring of these two buttons (InitializeComponent calls JoinWaitingHandlers where the lines stood).
-// This file stays Waiting.
+// the designer's wiring of these two buttons (InitializeComponent calls JoinWaitingHandlers). This file waits.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -18,7 +18,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    // Moved unchanged from Frm_Gstr2BReportShow.10.cs: Dispose, which reads the components field that only the other version's part (Frm_Gstr2BReportShow.cs) declares.
+    // Dispose of Frm_Gstr2BReportShow, which reads the components field that only the other version's part (Frm_Gstr2BReportShow.cs) declares.
     public partial class Frm_Gstr2BReportShow : Form
     {
         protected override void Dispose(bool disposing)

@@ -18,7 +18,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    // Moved unchanged from Frm_Gstr2BReportShow.10.cs: the statement download and the save of the pending rows, which call libraries that no file holds.
+    // The statement download of Frm_Gstr2BReportShow and the save of the pending rows, which call libraries that no file holds.
     public partial class Frm_Gstr2BReportShow : Form
     {
         partial void SaveAndFetchRecordsBody(object sender, EventArgs e)

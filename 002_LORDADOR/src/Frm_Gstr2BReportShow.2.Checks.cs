@@ -12,11 +12,11 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // Moved unchanged from Frm_Gstr2BReportShow.2.Statement.cs (first-commit part .2): the amendment checks that
+    // The amendment checks of Frm_Gstr2BReportShow that
     // Sendoption runs after the tree fill, with the period fetch they start. They read the statement's
     // counterparty lists and the amended invoices through helpers and filters that no file holds (B2bRowFilter,
     // CdnrRowFilter, GSTR2B_B2ba2, InstanceHolder350/380/404 ...) and save through DetailsSaver.Prepare/Save.
-    // ProcessGstr2bData became partial void (one word); Sendoption calls it, so it does nothing while this waits.
+    // ProcessGstr2bData is a partial void; Sendoption calls it, so it does nothing while this waits.
     public partial class Frm_Gstr2BReportShow : Form
     {
         /// <summary>
