@@ -12,7 +12,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // Moved unchanged from Frm_Gstr2BReportShow.2.cs: the screen's entry point and the filing status it shows. Its grid fill
+    // The screen's entry point of Frm_Gstr2BReportShow and the filing status it shows. Its grid fill
     // FillDetailGrid is Frm_Gstr2BReportShow.cs's tree fill; the amendment checks it runs wait in .2.Checks.cs.
     public partial class Frm_Gstr2BReportShow : Form
     {

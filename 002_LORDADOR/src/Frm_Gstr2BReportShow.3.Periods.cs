@@ -22,7 +22,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    // Moved unchanged from Frm_Gstr2BReportShow.3.cs: the saved-period check and the challan submission, which call saver members that no file holds.
+    // The saved-period check of Frm_Gstr2BReportShow and the challan submission, which call saver members that no file holds.
     public partial class Frm_Gstr2BReportShow : Form
     {
         private bool CheckReturnPeriod(string period)

@@ -22,7 +22,7 @@ using StatusBar = Singletons.StatusBar;
 
 namespace LORDADOR
 {
-    // Moved from Frm_Gstr2BReportShow.3.cs: the two tab handlers, which call a grid fill (FillDetailGrid) that no file holds; each became the partial void <Name>Body that Frm_Gstr2BReportShow.Members.PopulateReport.cs calls.
+    // The two tab handlers of Frm_Gstr2BReportShow, which call a grid fill (FillDetailGrid) that no file holds; each is the partial void <Name>Body that Frm_Gstr2BReportShow.Members.PopulateReport.cs calls.
     public partial class Frm_Gstr2BReportShow : Form
     {
         partial void OnSummaryTabSelectedBody(object sender, EventArgs e)

@@ -6,10 +6,10 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // Moved unchanged from Frm_Gstr2BReportShow.8.cs (BuildReportGrid): the imports rows' fallback, which sums the
+    // The imports rows' fallback of BuildReportGrid (Frm_Gstr2BReportShow.8.cs), which sums the
     // statement's import documents when its ITC summary lacks the part. It filters and sums them through
     // DelegateCache.Instance (IsImportGoodsMatch, IsImportGoodsExcluded, GetImportValueA-D ...), which no file holds, and
-    // reads them through SingletonHolder24211/Singleton2906.GetImportSection. Each block became a partial void of the
+    // reads them through SingletonHolder24211/Singleton2906.GetImportSection. Each block is a partial void of the
     // row's node (importList, the method's local, declared in each); while this waits such a row keeps its two labels.
     public partial class Frm_Gstr2BReportShow
     {

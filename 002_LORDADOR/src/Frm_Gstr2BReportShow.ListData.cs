@@ -4,7 +4,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // Moved unchanged from Frm_Gstr2BReportShow.cs: the list fill Fill_ListData, which sets up its columns with
+    // The list fill Fill_ListData of Frm_Gstr2BReportShow, which sets up its columns with
     // Init_ListView, a step that no file holds (nothing calls Fill_ListData), and the field objDAL of a type
     // (AccessDataLayer) that no file holds and that nothing reads. Its names are joined as in that part.
     public partial class Frm_Gstr2BReportShow : System.Windows.Forms.Form

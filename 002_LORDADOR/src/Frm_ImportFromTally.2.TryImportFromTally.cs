@@ -1,5 +1,4 @@
-// Split off to wait: the steps of Frm_ImportFromTally.2.cs below, moved unchanged, call what no file holds yet;
-// this part stays Waiting until they compile.
+// The steps of Frm_ImportFromTally.2.cs below call what no file holds; this part waits.
 using System;
 using System.Linq;
 using System.Windows.Forms;

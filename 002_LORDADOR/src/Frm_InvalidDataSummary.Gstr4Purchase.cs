@@ -8,8 +8,8 @@ using GSTBLL;
 namespace LORDADOR
 {
     /// <summary>
-    /// The summary's correction screen GetPartyGSTR4PurchaseSummary, moved here from
-    /// Frm_InvalidDataSummary.cs; it called the register's nine-value SendOption as SendValue.
+    /// The summary's correction screen GetPartyGSTR4PurchaseSummary of Frm_InvalidDataSummary; it opens the
+    /// register through its nine-value SendOption.
     /// </summary>
     public partial class Frm_InvalidDataSummary
     {

@@ -8,9 +8,9 @@ using GSTBLL;
 namespace LORDADOR
 {
     /// <summary>
-    /// The summary's correction screen GetPartyCrDbNoteSummary, moved here unchanged from
-    /// Frm_InvalidDataSummary.cs. It called the register's list SendOption as SendValue (as
-    /// GetPartyGSTR4PurchaseSummary did). Until it builds, btnShow_Click's call does nothing.
+    /// The summary's correction screen GetPartyCrDbNoteSummary of Frm_InvalidDataSummary. It opens the register
+    /// through its list SendOption (as GetPartyGSTR4PurchaseSummary does). While it waits, btnShow_Click's call
+    /// does nothing.
     /// </summary>
     public partial class Frm_InvalidDataSummary
     {

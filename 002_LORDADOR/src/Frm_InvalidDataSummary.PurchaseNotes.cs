@@ -8,9 +8,8 @@ using GSTBLL;
 namespace LORDADOR
 {
     /// <summary>
-    /// The summary's correction screen GetPartyCrDbNotePurchageSummary, moved here unchanged from
-    /// Frm_InvalidDataSummary.cs: it waits for the screen it opens (frm_GST2DebitCreditNotePurchase).
-    /// Until it builds, btnShow_Click's call does nothing.
+    /// The summary's correction screen GetPartyCrDbNotePurchageSummary of Frm_InvalidDataSummary: it waits for
+    /// the screen it opens (frm_GST2DebitCreditNotePurchase). While it waits, btnShow_Click's call does nothing.
     /// </summary>
     public partial class Frm_InvalidDataSummary
     {

@@ -8,9 +8,9 @@ using GSTBLL;
 namespace LORDADOR
 {
     /// <summary>
-    /// The summary's correction screen GetPartyPurchageSummary, moved here unchanged from
-    /// Frm_InvalidDataSummary.cs: it waits for the screen it opens (frm_DetailsSuppliesPurchasesReceived and frm_DetailsSuppliesPurchasesReceivedANX1).
-    /// Until it builds, btnShow_Click's call does nothing.
+    /// The summary's correction screen GetPartyPurchageSummary of Frm_InvalidDataSummary: it waits for the
+    /// screen it opens (frm_DetailsSuppliesPurchasesReceived and frm_DetailsSuppliesPurchasesReceivedANX1).
+    /// While it waits, btnShow_Click's call does nothing.
     /// </summary>
     public partial class Frm_InvalidDataSummary
     {

@@ -1,4 +1,4 @@
-// Frm_JWToMFNew's SendOption, moved unchanged from part .2. It waits for FillSheetRows, the sheet's fill
+// Frm_JWToMFNew's SendOption (part .2). It waits for FillSheetRows, the sheet's fill
 // from the stored rows, which no file holds (the selectors in Frm_JWToMFNew.cs are what is left of it).
 // Nothing that builds calls SendOption.
 using DevExpress.Data;

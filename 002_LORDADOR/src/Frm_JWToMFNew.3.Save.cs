@@ -1,6 +1,6 @@
-// Frm_JWToMFNew's save of the imported rows (SaveJobWorkEntries), moved unchanged from part .3 (only
-// "private" became "partial", declared in Frm_JWToMFNew.Declarations.SaveJobWorkEntries.cs, so that while this part waits a call
-// to it does nothing). It waits for FillSheetRows, ReportSaver (the ITC-04 file export) and
+// Frm_JWToMFNew's save of the imported rows (SaveJobWorkEntries), a partial method declared in
+// Frm_JWToMFNew.Declarations.SaveJobWorkEntries.cs, so that while this part waits a call to it does nothing.
+// It waits for FillSheetRows, ReportSaver (the ITC-04 file export) and
 // frm_ReturnSummaryITC04.fillTDS.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
-// Frm_JWToMFNew's read and check of the sheet's rows (ImportJobWorkSheet), moved unchanged from part .4
-// (only "private" became "partial", declared in Frm_JWToMFNew.Declarations.SaveJobWorkEntries.cs). It waits for TextNormalizer.jnou,
+// Frm_JWToMFNew's read and check of the sheet's rows (ImportJobWorkSheet), a partial method declared in
+// Frm_JWToMFNew.Declarations.SaveJobWorkEntries.cs. It waits for TextNormalizer.jnou,
 // the description check that no file shows.
 using System.Collections.Generic;
 using System.Data;

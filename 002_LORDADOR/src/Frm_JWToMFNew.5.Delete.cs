@@ -1,5 +1,5 @@
-// Frm_JWToMFNew's delete of the selected row's record (SaveCurrentRow), moved unchanged from part .5 (only
-// "private" became "partial", declared in Frm_JWToMFNew.Declarations.SaveJobWorkEntries.cs). It waits for FillSheetRows.
+// Frm_JWToMFNew's delete of the selected row's record (SaveCurrentRow), a partial method declared in
+// Frm_JWToMFNew.Declarations.SaveJobWorkEntries.cs. It waits for FillSheetRows.
 using System;
 using System.Collections;
 using System.Drawing;

@@ -1,4 +1,4 @@
-// Frm_JWToMFNew's ITC-04 report opener (OnReportRequested), moved unchanged from part .7; no control is
+// Frm_JWToMFNew's ITC-04 report opener (OnReportRequested, part .7); no control is
 // hooked to it. It waits for frm_GetReportITC04 (Waiting).
 using System;
 using System.Reflection;

@@ -1,5 +1,5 @@
-// Frm_JWToMFNew's three summary reports, moved unchanged from part .8 (only "private" became "partial",
-// declared in Frm_JWToMFNew.Declarations.SaveJobWorkEntries.cs). They wait for Sheet2Report/Sheet3Report/Sheet4Report.Save, the
+// Frm_JWToMFNew's three summary reports (part .8), partial methods declared in
+// Frm_JWToMFNew.Declarations.SaveJobWorkEntries.cs. They wait for Sheet2Report/Sheet3Report/Sheet4Report.Save, the
 // report writers, which no caller shows.
 using GSTUtility;
 using Singletons;

@@ -1,5 +1,5 @@
-// Frm_JobWorkMaster: the first error list of the validation (LoadErrorList, moved unchanged from the main
-// part), split off to wait for JobWorkSelectors.Selectors.IsJobWorkEligible, whose rule no caller settles.
+// Frm_JobWorkMaster: the first error list of the validation (LoadErrorList), which waits for
+// JobWorkSelectors.Selectors.IsJobWorkEligible, whose rule no caller settles.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,6 +1,6 @@
-// Frm_JobWorkMaster: the read of the sheet rows into job-work items (LoadImportedRows, moved unchanged from
-// part .3), split off to wait for TextNormalizer.jnou (the description check) and the item field that
-// SingletonHolder02212/SingletonHolder23015 copy, which no caller settles.
+// Frm_JobWorkMaster: the read of the sheet rows into job-work items (LoadImportedRows), which waits for
+// TextNormalizer.jnou (the description check) and the item field that SingletonHolder02212/SingletonHolder23015
+// copy, which no caller settles.
 using Singletons;
 using System;
 using System.Drawing;

@@ -1,5 +1,5 @@
-// Frm_JobWorkMaster: the ITC-04 report opener (HandleReportClick, moved unchanged from part .5; no control
-// is wired to it), split off to wait for frm_GetReportITC04.
+// Frm_JobWorkMaster: the ITC-04 report opener (HandleReportClick; no control is wired to it), which waits for
+// frm_GetReportITC04.
 using GSTBLL;
 using GSTUtility;
 using Singletons;

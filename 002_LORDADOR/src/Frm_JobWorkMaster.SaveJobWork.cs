@@ -1,6 +1,6 @@
-// Frm_JobWorkMaster: the save of the job-work rows (SaveJobWorkData, moved unchanged from part .5, and the
-// Exporter field from the main part), split off to wait for ReportSaver, frm_ReturnSummaryITC04 and the
-// master/detail setters that no file names; the rest of the form builds without it.
+// Frm_JobWorkMaster: the save of the job-work rows (SaveJobWorkData, and the Exporter field), which waits for
+// ReportSaver, frm_ReturnSummaryITC04 and the master/detail setters that no file names; the rest of the form
+// builds without it.
 using GSTBLL;
 using GSTUtility;
 using Singletons;

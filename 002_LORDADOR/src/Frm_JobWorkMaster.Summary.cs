@@ -1,6 +1,6 @@
 // Frm_JobWorkMaster: the portal ITC-04 summary download (FetchItc04Summary, which nothing calls) and the
-// summary sheet report (BuildManufacturingSheet), moved unchanged from part .8, split off to wait for
-// ObjGlobal/GSTNApiBll and Sheet1Report.fncSetGLABLE.
+// summary sheet report (BuildManufacturingSheet), which wait for ObjGlobal/GSTNApiBll and
+// Sheet1Report.fncSetGLABLE.
 using GSTBLL;
 using GSTEntity;
 using GSTUtility;

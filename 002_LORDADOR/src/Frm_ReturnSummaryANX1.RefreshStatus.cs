@@ -1,4 +1,4 @@
-// Moved unchanged out of Frm_ReturnSummaryANX1.cs so that the rest of the form builds: SendOption with its two loads
+// SendOption of Frm_ReturnSummaryANX1 with its two loads
 // (LoadSummaryData, RefreshStatus), CheckReturnStatus and the bodies of the generate, save, get-summary and report buttons.
 // They read another program's globals and portal calls that no file holds: FileOperations (getDate, getPeriod),
 // CommonFunctions.GetMonth/financialMonth/FM/FY, clsGlobal.ApplicationId, TextNormalizer.GetFinancialMonth,

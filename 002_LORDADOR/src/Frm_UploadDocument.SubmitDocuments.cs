@@ -1,11 +1,11 @@
-// ReadPdfContent, SubmitDocuments and BuildChargesFile of Frm_UploadDocument, moved unchanged out of
-// Frm_UploadDocument.cs. ReadPdfContent waits for iTextSharp's PdfReader (nothing calls it);
+// ReadPdfContent, SubmitDocuments and BuildChargesFile of Frm_UploadDocument. ReadPdfContent waits for
+// iTextSharp's PdfReader (nothing calls it);
 // SubmitDocuments waits for one reader of the portal's GSTNResultOfPostdocuploadInfo reply: the reference
 // that it stores (Sentinel4143.hixl, a member of PostdocuploadInfo, which no file shows). The upload itself
 // (SelfHolder281.ifmt, APIUtility.UploadDocument), the reply's status and error, the staging of the reference,
 // the charges read and the charges upload that BuildChargesFile and SubmitDocuments call are written.
-// SubmitDocuments' definition is `partial void` (the only change in its text), so that Submit_Click builds;
-// until this part builds, the call does nothing.
+// SubmitDocuments' definition is `partial void`, so that Submit_Click builds; while this part waits, the call
+// does nothing.
 namespace LORDADOR
 {
     using System;

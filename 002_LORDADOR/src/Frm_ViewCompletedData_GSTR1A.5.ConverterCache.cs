@@ -6,8 +6,8 @@ using Singletons;
 
 namespace LORDADOR
 {
-	// Split from Frm_ViewCompletedData_GSTR1A.5.cs: the four book-side and portal-side sale register
-	// converters, moved unchanged. They wait for setters of the sale register entities that no file holds
+	// The four book-side and portal-side sale register converters of Frm_ViewCompletedData_GSTR1A.5.
+	// They wait for setters of the sale register entities that no file holds
 	// (SharedInstanceHolder1742, SingletonHolder38118, SharedInstanceHolder193, Tag407 ...); their only callers are in
 	// the waiting part Frm_ViewCompletedData_GSTR1A.ApplyGridChanges.
 	public partial class Frm_ViewCompletedData_GSTR1A

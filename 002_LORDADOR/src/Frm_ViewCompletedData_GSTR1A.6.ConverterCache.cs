@@ -5,7 +5,7 @@ using GSTEntity;
 
 namespace LORDADOR
 {
-    // Split from Frm_ViewCompletedData_GSTR1A.6.cs: the two dump-row mappers, moved unchanged. They wait
+    // The two dump-row mappers of Frm_ViewCompletedData_GSTR1A.6. They wait
     // for the dump entities' setters (InstanceHolder0846, InstanceHolder3384, InstanceHolder4133, InstanceHolder3954 ...);
     // their only callers are in the waiting part Frm_ViewCompletedData_GSTR1A.ApplyGridChanges.
     public partial class Frm_ViewCompletedData_GSTR1A

@@ -1,8 +1,8 @@
-// Steps of Frm_ViewCompletedData_GSTR1A moved here unchanged from their parts, so that the rest of each
-// part builds: the load (LoadSaleData, BuildReportLists, from .cs), the grid fill (LoadReturnRows, ApplyRowState, from
-// .2) and the save of the ticked rows (ApplyGridChanges, from .3). They wait for the record mappers and match closures
-// of .5/.6 and for the business-layer calls that no file holds (see the README). LoadSaleData and ApplyGridChanges
-// became partial (declared in Frm_ViewCompletedData_GSTR1A.LoadSaleDataAndApplyGridChanges.cs). This file stays Waiting.
+// Steps of Frm_ViewCompletedData_GSTR1A from several of its parts: the load (LoadSaleData, BuildReportLists,
+// of the main part), the grid fill (LoadReturnRows, ApplyRowState, of .2) and the save of the ticked rows
+// (ApplyGridChanges, of .3). They wait for the record mappers and match closures of .5/.6 and for the
+// business-layer calls that no file holds (see the README). LoadSaleData and ApplyGridChanges are partial
+// (declared in Frm_ViewCompletedData_GSTR1A.LoadSaleDataAndApplyGridChanges.cs). This file waits.
 using System;
 using System.Collections;
 using System.Collections.Generic;

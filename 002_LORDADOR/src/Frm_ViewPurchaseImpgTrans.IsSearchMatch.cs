@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     public partial class Frm_ViewPurchaseImpgTrans
     {
-        // Steps split off to wait for their gaps (Frm_ViewPurchaseImpgTrans.Load, .7.Rows, .8, .9);
+        // Steps that wait for their gaps in parts of their own (Frm_ViewPurchaseImpgTrans.Load, .7.Rows, .8, .9);
         // while they wait, their calls do nothing.
         partial void LoadImportData(int mode);
         partial void LoadAlternateImportData(int mode);

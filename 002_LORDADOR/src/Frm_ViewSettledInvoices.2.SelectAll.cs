@@ -1,5 +1,5 @@
-// Moved unchanged from Frm_ViewSettledInvoices.2.cs (the select-all box's handler, which BuildSettledInvoicesView hooks),
-// so that it builds while the rest of that part waits.
+// The select-all box's handler of Frm_ViewSettledInvoices, which BuildSettledInvoicesView (.2) hooks; it builds
+// while the rest of that part waits.
 using System;
 using Singletons;
 

@@ -1,5 +1,5 @@
-// Split off from Frm_ViewSettledInvoices.4.cs unchanged but for its name (OnGridKeyDown, the search box's key handler,
-// here the partial OnGridKeyDownBody that OnGridKeyDown calls): it waits for the three search predicates.
+// The search box's key handler of Frm_ViewSettledInvoices, the partial OnGridKeyDownBody that OnGridKeyDown
+// calls: it waits for the three search predicates.
 using System;
 using System.Collections.Generic;
 using System.Linq;

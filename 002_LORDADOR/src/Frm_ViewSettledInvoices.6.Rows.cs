@@ -1,5 +1,5 @@
-// Split off from Frm_ViewSettledInvoices.6.cs unchanged but for "partial" (FillGrid and FillRow, which the load
-// calls). The summary's sort keys (Pname, ptax, pdealertype, pgstin) and the port code reader Sentinel3983 are
+// FillGrid and FillRow of Frm_ViewSettledInvoices, partial methods that the load calls. The summary's sort keys
+// (Pname, ptax, pdealertype, pgstin) and the port code reader Sentinel3983 are
 // joined in PartywisePurchageSummary.Properties.Pname.cs and Singletons/Helpers/Sentinel3983.cs.
 using System;
 using System.Linq;

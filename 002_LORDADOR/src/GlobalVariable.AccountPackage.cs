@@ -3,7 +3,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The accounting package, its database type, where challans are generated and the round-off
-    /// helper (moved out of GlobalVariable.cs, which builds without them).
+    /// helper.
     /// </summary>
     public partial class GlobalVariable
     {

@@ -3,8 +3,7 @@ using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     /// <summary>
-    /// The API users of the GST and e-way bill services (moved out of GlobalVariable.cs, which
-    /// builds without them).
+    /// The API users of the GST and e-way bill services.
     /// </summary>
     public partial class GlobalVariable
     {

@@ -1,6 +1,6 @@
-// JobWorkToMfgForm's save of the checked rows (IntSaveStateYesNo), moved unchanged from part .2 (only
-// "private" became "partial", declared in JobWorkToMfgForm.Members.MProgressBar.cs, so that while this part waits a
-// call to it does nothing). It waits for the gst_jobwork_to_mfgmaster setters under names that no other
+// JobWorkToMfgForm's save of the checked rows (IntSaveStateYesNo), a partial method declared in
+// JobWorkToMfgForm.Members.MProgressBar.cs, so that while this part waits a call to it does nothing. It waits
+// for the gst_jobwork_to_mfgmaster setters under names that no other
 // caller settles (InstanceHolder41112 ... Token369), ReportSaver (the ITC-04 file export) and
 // frm_ReturnSummaryITC04's set-up (InstanceHolder39415).
 using GSTBLL;

@@ -1,6 +1,6 @@
-// JobWorkToMfgForm's load of the period's stored rows into the sheet (LoadJobWorkData), moved unchanged
-// from part .5 (only "private" became "partial", declared in JobWorkToMfgForm.Members.MProgressBar.cs, so that while
-// this part waits SendOption's call does nothing). It waits for GlobalVariable.FormatDocumentNo (the
+// JobWorkToMfgForm's load of the period's stored rows into the sheet (LoadJobWorkData), a partial method
+// declared in JobWorkToMfgForm.Members.MProgressBar.cs, so that while this part waits SendOption's call does
+// nothing. It waits for GlobalVariable.FormatDocumentNo (the
 // trader's challan number as the sheet shows it; no other caller or body shows the format).
 #region Imports
 

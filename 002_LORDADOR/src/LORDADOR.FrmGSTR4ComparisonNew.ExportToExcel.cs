@@ -1,4 +1,4 @@
-// Moved unchanged out of LORDADOR.FrmGSTR4ComparisonNew.cs so that the rest of that part builds: the
+// Steps of LORDADOR.FrmGSTR4ComparisonNew: the
 // purchase register post (PostPurchaseRegister: GST_PurchageRegisterMaster.AddNewDataGST_PurchageRegisterMasterRow and
 // its int-keyed setters), the audit stamp (SaveFormLayout: GlobalVariable.User_Audit, GSTBLL.User_Audit_BLL), the
 // portal search of unregistered parties (FetchTaxpayerDetails: CommonBLL.GetBase64, WebGSTUtil.MGSTR2,
