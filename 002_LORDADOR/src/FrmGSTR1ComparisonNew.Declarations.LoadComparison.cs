@@ -1,5 +1,5 @@
 // Declarations of FrmGSTR1ComparisonNew's steps that the built parts call or the layout (.9) joins and that stand in
-// parts which still wait. While a part waits, a call to its partial method does nothing.
+// parts which wait. While a part waits, a call to its partial method does nothing.
 using System;
 using System.Collections;
 using System.Windows.Forms;

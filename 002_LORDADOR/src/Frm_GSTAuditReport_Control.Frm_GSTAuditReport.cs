@@ -1,7 +1,7 @@
 // The waiting steps of Frm_GSTAuditReport_Control: the GSTR-9C statement upload
 // UploadAuditReport, which saves the signed page through SaveReportPage (held by no file), and the report hash save
 // SaveReportHash, whose setters (SharedInstanceHolder070, SingletonHolder14513, SingletonHolder942, Sentinel0572,
-// SharedHolder0142) and save check (Singleton3366) fill GST_9CHash, an entity with no fields yet. The submit and
+// SharedHolder0142) and save check (Singleton3366) fill GST_9CHash, an entity with no fields. The submit and
 // status step SubmitAnnualReport is in Frm_GSTAuditReport_Control.cs.
 using System;
 using System.Text;

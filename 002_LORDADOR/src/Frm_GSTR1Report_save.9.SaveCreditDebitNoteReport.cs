@@ -10,8 +10,8 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
 	// The note save of Frm_GSTR1Report_save.9, the second party import, the lookup reload and
-	// the HSN summary save with its row step. They wait for the helpers and BLL members that the
-	// all-files gap list names for them; nothing built calls them.
+	// the HSN summary save with its row step. They wait for the helpers and BLL members that
+	// NotBuilt.props names for them; nothing built calls them.
 	public partial class Frm_GSTR1Report_save : Form
 	{
 		/// <summary>
