@@ -1,5 +1,5 @@
 // Frm_JobWorkMaster: the hooks of the methods in the parts that wait (Frm_JobWorkMaster.SaveJobWork,
-// .ImportRows, .ErrorList and .Summary); while a part waits, a call to its method does nothing.
+// .ImportRows and .Summary) and of the error list (.ErrorList); while a part waits, a call to its method does nothing.
 namespace LORDADOR
 {
     public partial class Frm_JobWorkMaster
