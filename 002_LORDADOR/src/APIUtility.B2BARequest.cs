@@ -10,7 +10,7 @@ namespace LORDADOR
             return client.IsGSTNLogin_1(user, TxnID);
         }
 
-        // APIUtility.19's steps (GSTR-1A and GSTR-6): the session check and each call of the filing service.
+        // APIUtility.Gstr1aReturns's steps (GSTR-1A and GSTR-6): the session check and each call of the filing service.
 
         private static GSTNAuthClient GetAuthModel(GSTReturnFileSoapClient client, Users user, string TxnID)
         {

@@ -1,4 +1,4 @@
-// APIUtility members that its parts .36.Gstr3bYearly and .36.AutoSession call and that no file holds.
+// APIUtility members that its parts .Gstr3bYearly and .AutoSession call and that no file holds.
 namespace LORDADOR
 {
     public partial class APIUtility

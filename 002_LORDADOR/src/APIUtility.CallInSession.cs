@@ -64,7 +64,7 @@ namespace LORDADOR
             get { return GlobalVariable.GSP_SessionErrMsg; }
         }
 
-        /// <summary>HandleErrorPrompt for callers that name the step (APIUtility.9's "Getting Data"); the answer decides alone.</summary>
+        /// <summary>HandleErrorPrompt for callers that name the step (APIUtility.Gstr1YearlyReads's "Getting Data"); the answer decides alone.</summary>
         private static int HandleErrorPrompt(dynamic res_code, string step, bool sh)
         {
             return HandleErrorPrompt(res_code, 0, sh);

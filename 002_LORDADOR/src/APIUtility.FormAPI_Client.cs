@@ -7,7 +7,7 @@ using webtelgstnapi = LORDADOR.selvinex;
 namespace LORDADOR
 {
     /// <summary>
-    /// The steps that APIUtility.36.CashPayable's session checks call by short names: the session and the
+    /// The steps that APIUtility.CashPayableLoginCheck's session checks call by short names: the session and the
     /// error of a sign-in reply, the error's text, the log line, and the form's step once every reply is in.
     /// </summary>
     public partial class APIUtility

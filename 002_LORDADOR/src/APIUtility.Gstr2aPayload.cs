@@ -4,25 +4,25 @@ namespace LORDADOR
 {
     public partial class APIUtility
     {
-        /// <summary>APIUtility.20's session test: the answer succeeded and carries the session's token.</summary>
+        /// <summary>APIUtility.Gstr8Returns's session test: the answer succeeded and carries the session's token.</summary>
         private static bool GetAuthStatus(GSTNAuthClient auth)
         {
             return ApiResultStatus.Result(auth);
         }
 
-        /// <summary>APIUtility.13's session test: the answer succeeded and carries the session's token.</summary>
+        /// <summary>APIUtility.Gstr2SectionReads's session test: the answer succeeded and carries the session's token.</summary>
         private static bool checkSessionData(GSTNAuthClient auth)
         {
             return ApiResultStatus.Result(auth);
         }
 
-        /// <summary>APIUtility.14's session test: the answer succeeded and carries the session's token.</summary>
+        /// <summary>APIUtility.Gstr2aInvoiceDownloads's session test: the answer succeeded and carries the session's token.</summary>
         private static bool IsValidAuth(GSTNAuthClient auth)
         {
             return ApiResultStatus.Result(auth);
         }
 
-        /// <summary>APIUtility.11's session test: the answer succeeded and carries the session's token.</summary>
+        /// <summary>APIUtility.Gstr1B2bYearlyReads's session test: the answer succeeded and carries the session's token.</summary>
         private static bool CheckGSTNAuth(GSTNAuthClient auth)
         {
             return ApiResultStatus.Result(auth);
@@ -36,7 +36,7 @@ namespace LORDADOR
 
         private sealed partial class Gstr2aPayload
         {
-            /// <summary>The b2b records under the name APIUtility.13 reads.</summary>
+            /// <summary>The b2b records under the name APIUtility.Gstr2SectionReads reads.</summary>
             [Newtonsoft.Json.JsonIgnore]
             public System.Collections.Generic.List<Gstr2aB2bSupplier> data { get { return B2bRecords; } }
         }

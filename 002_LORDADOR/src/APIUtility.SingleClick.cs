@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The single-click screens' step once every user's sign-in reply is counted (APIUtility.36.SingleClick),
+    /// The single-click screens' step once every user's sign-in reply is counted (APIUtility.SingleClickLoginChecks),
     /// as onIsLogin is the cash payable form's: the form writes each session's state into its rows
     /// (FillSessionStatus, which nothing else calls). Built with the two forms.
     /// </summary>

@@ -3,7 +3,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    /// <summary>The filing service's GSTR-2 calls under the names APIUtility.12 uses.</summary>
+    /// <summary>The filing service's GSTR-2 calls under the names APIUtility.Gstr2FilingAndReads uses.</summary>
     public static class API_GSTR2
     {
         public static GSTNResultOfPutInfo Save(GSTReturnFileSoapClient api, Users user, int month, int Fyear, string TxnID, string jsondata, string ret_period)
@@ -84,7 +84,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The session steps of APIUtility.12.</summary>
+    /// <summary>The session steps of APIUtility.Gstr2FilingAndReads.</summary>
     public static class GetUserData
     {
         /// <summary>The user's GSTN session as the service knows it.</summary>
@@ -115,7 +115,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The payload steps of APIUtility.12: result is DialogResult.Yes when the step went through, else No with the reason in error.</summary>
+    /// <summary>The payload steps of APIUtility.Gstr2FilingAndReads: result is DialogResult.Yes when the step went through, else No with the reason in error.</summary>
     public static class API
     {
         /// <summary>The text encrypted under the session key (AES-256, Base64).</summary>
@@ -159,7 +159,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The parts of an answer that APIUtility.12 reads.</summary>
+    /// <summary>The parts of an answer that APIUtility.Gstr2FilingAndReads reads.</summary>
     public static class APIResponceCheck
     {
         /// <summary>The answer itself, as the data whose reference id, ARN and error are read.</summary>
@@ -204,13 +204,13 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The messages of APIUtility.12.</summary>
+    /// <summary>The messages of APIUtility.Gstr2FilingAndReads.</summary>
     public static class GSTNErrMessage
     {
         public const string GSTR1_USER_NOT_AUTHENTICATE = "The GSTN user is not authenticated. Please log in to the GSTN again.";
     }
 
-    /// <summary>The error codes of a refresh's status that APIUtility.12 tells apart: the refresh went through, or is still being processed.</summary>
+    /// <summary>The error codes of a refresh's status that APIUtility.Gstr2FilingAndReads tells apart: the refresh went through, or is still being processed.</summary>
     public static class GSTNResponseCode
     {
         public const string RP_SUCCESS = "RP_SUCCESS";

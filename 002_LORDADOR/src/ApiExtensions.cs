@@ -4,7 +4,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    /// <summary>The small conversions that APIUtility.10 calls on values (text, numbers, bytes, answers).</summary>
+    /// <summary>The small conversions that APIUtility.Gstr1ResultHandling calls on values (text, numbers, bytes, answers).</summary>
     public static class ApiExtensions
     {
         /// <summary>The value as text; null gives "".</summary>

@@ -6,7 +6,7 @@ using LORDADOR.selvinex;
 namespace LORDADOR
 {
     /// <summary>
-    /// APIUtility.34's calls of the filing service and its readers of the answers: the session, the
+    /// APIUtility.Gstr1DownloadCallbacks's calls of the filing service and its readers of the answers: the session, the
     /// GSTR-2X and ANX-1 saves and reads, and the parts of the asynchronous GSTR-1 answers.
     /// </summary>
     public static class AwsAPIHelper
@@ -117,7 +117,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>APIUtility.34's log of the portal calls.</summary>
+    /// <summary>APIUtility.Gstr1DownloadCallbacks's log of the portal calls.</summary>
     public static class LogSession
     {
         public static void LogError(string text)
@@ -172,7 +172,7 @@ namespace LORDADOR
 
 namespace LORDADOR
 {
-    /// <summary>Settings of APIUtility.34's calls.</summary>
+    /// <summary>Settings of APIUtility.Gstr1DownloadCallbacks's calls.</summary>
     public static class AppKey
     {
         // Whether HandleErrorPrompt shows its messages; no file holds the value: a flag the program
@@ -180,13 +180,13 @@ namespace LORDADOR
         public const bool _ISHOWMSGSUCCESSFUL = true;
     }
 
-    /// <summary>Messages of APIUtility.34; no file holds their texts: each holds its own name (as in Constants).</summary>
+    /// <summary>Messages of APIUtility.Gstr1DownloadCallbacks; no file holds their texts: each holds its own name (as in Constants).</summary>
     public static class MessageGeneralStr
     {
         public const string Select_validGSTIn = "Select_validGSTIn";
     }
 
-    /// <summary>Shows APIUtility.34's messages (GlobalVariable.objMessageFormat).</summary>
+    /// <summary>Shows APIUtility.Gstr1DownloadCallbacks's messages (GlobalVariable.objMessageFormat).</summary>
     public class MessageFormat
     {
         public System.Windows.Forms.DialogResult Message(string text)
@@ -203,7 +203,7 @@ namespace LORDADOR
     public static partial class Encryption
     {
         /// <summary>
-        /// APIUtility.34's payload encrypted under the session key, as the other saves send it (AES-256,
+        /// APIUtility.Gstr1DownloadCallbacks's payload encrypted under the session key, as the other saves send it (AES-256,
         /// ECB, PKCS7, Base64); MessageType is Constants.NOERROR, or -1 with the reason in message.
         /// </summary>
         public static string _EncryptJsonAsZip(string json, string key, out int MessageType, out string message)

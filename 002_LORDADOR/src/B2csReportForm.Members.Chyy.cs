@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// The names under which B2csReportForm's code parts read what the designer part (.6) creates
+    /// The names under which B2csReportForm's code parts read what the designer part (.InitializeComponents) creates
     /// and SendOption keeps: each is the member it stands for.
     /// </summary>
     public partial class B2csReportForm

@@ -10,7 +10,7 @@ namespace LORDADOR
         {
             public const string NotLogInGSTN = "You are not logged in to the GSTN. Log in to the GSTN and try again.";
 
-            /// <summary>The confirmation box of APIUtility.11 (also reached there as MessageForms.MessageConfirmation).</summary>
+            /// <summary>The confirmation box of APIUtility.Gstr1B2bYearlyReads (also reached there as MessageForms.MessageConfirmation).</summary>
             public static class MessageConfirmation
             {
                 public static DialogResult Show(string text)

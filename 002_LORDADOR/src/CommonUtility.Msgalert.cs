@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // APIUtility.23's result codes, message kinds and text helpers, written from its call sites.
+    // APIUtility.EwayBillsAndTrackReturns's result codes, message kinds and text helpers, written from its call sites.
     public static partial class CommonUtility
     {
         /// <summary>The outcome of a portal step (Failed 0 / Success 1, as WebService's ResultCodes).</summary>
@@ -50,7 +50,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>APIUtility.23's message boxes.</summary>
+    /// <summary>APIUtility.EwayBillsAndTrackReturns's message boxes.</summary>
     public static class Msgalert
     {
         public static DialogResult error_alert(string text)
@@ -64,7 +64,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>APIUtility.23's messages; no file holds their texts: each holds its own name (as in Constants).</summary>
+    /// <summary>APIUtility.EwayBillsAndTrackReturns's messages; no file holds their texts: each holds its own name (as in Constants).</summary>
     public static class MessageDescription
     {
         public const string RegisterLogin = "RegisterLogin";

@@ -6,7 +6,7 @@ namespace LORDADOR
     {
         private global::System.Data.DataSet caec;
         private global::WebtelException.WebtelException caee;
-        // The layout part (.5) creates the controls under its own names; ConsolidatePaymentoftax_Monthwise.cs
+        // The layout part (.InitializeComponents) creates the controls under its own names; ConsolidatePaymentoftax_Monthwise.cs
         // declares the same controls, in the same order, under the names that SendOption and the
         // handlers read: each name below is the declared control.
         internal global::System.Windows.Forms.Button caep { get { return primaryButton; } set { primaryButton = value; } }

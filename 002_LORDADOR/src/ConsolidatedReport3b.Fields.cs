@@ -11,8 +11,8 @@ namespace LORDADOR
         private string cach;
         private string caci;
         private global::System.IDisposable cack;
-        // The layout's controls (InitializeComponent, .7) under the names .2 declares them by: the twenty-one
-        // controls of .2, in their order, have the types of the twenty-one layout names in theirs (group box,
+        // The layout's controls (InitializeComponent, .InitializeComponentAndExport) under the names .SendOptionAndGridSetup declares them by: the twenty-one
+        // controls of .SendOptionAndGridSetup, in their order, have the types of the twenty-one layout names in theirs (group box,
         // label, button, tab control, two tab pages, grid, seven labels, grid, tab page, grid, two buttons,
         // label, button), and the layout puts each grid on the tab page made just before it.
         internal global::System.Windows.Forms.GroupBox cacl { get { return grpReport; } set { grpReport = value; } }

@@ -21,7 +21,7 @@ namespace LORDADOR
         public const string API_MSG_GSTR1_IMPGSEZ_START = "API_MSG_GSTR1_IMPGSEZ_START";
         public const string API_MSG_GSTR1_IMPG_NO_DATA_RESPONSE = "API_MSG_GSTR1_IMPG_NO_DATA_RESPONSE";
         public const string API_MSG_LOGIN = "API_MSG_LOGIN";
-        // the log texts of the IMPG / IMPGSEZ reads' outcome (APIUtility.40): the placeholder and the code
+        // the log texts of the IMPG / IMPGSEZ reads' outcome (APIUtility.Gstr1EinvoiceReads): the placeholder and the code
         public static string API_MSG_GSTR1_IMPG_RESPONSE(int res) { return "API_MSG_GSTR1_IMPG_RESPONSE " + res; }
         public static string API_MSG_GSTR1_IMPGSEZ_RESPONSE(int res) { return "API_MSG_GSTR1_IMPGSEZ_RESPONSE " + res; }
         public const int AUTOMATIC_MODE = Number;

@@ -11,13 +11,13 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The messages that APIUtility.8 shows by code.</summary>
+    /// <summary>The messages that APIUtility.Gstr1SectionReads shows by code.</summary>
     public enum MessageCode
     {
         Check_User_Credential
     }
 
-    /// <summary>The step codes of APIUtility.8: SUCCESS is the answer of a login by OTP that went through (ProcessReturnFileWithOtp's 1).</summary>
+    /// <summary>The step codes of APIUtility.Gstr1SectionReads: SUCCESS is the answer of a login by OTP that went through (ProcessReturnFileWithOtp's 1).</summary>
     public static class ApiInterface
     {
         public const int SUCCESS = 1;
@@ -26,7 +26,7 @@ namespace LORDADOR
         public const int REUPDATE = 2;
     }
 
-    /// <summary>The exception text that APIUtility.8 shows.</summary>
+    /// <summary>The exception text that APIUtility.Gstr1SectionReads shows.</summary>
     public static class WapiMessage
     {
         public static string ReturnMessage(string message)
@@ -35,7 +35,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The message box buttons and icons of APIUtility.8 (the framework's values).</summary>
+    /// <summary>The message box buttons and icons of APIUtility.Gstr1SectionReads (the framework's values).</summary>
     public static class DordaViaControl
     {
         public enum MessageButtons

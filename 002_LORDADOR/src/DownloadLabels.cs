@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    /// <summary>The message modes and answer values of APIUtility.41's GSTR-1 e-invoice, GSTR-7 and preference calls.</summary>
+    /// <summary>The message modes and answer values of APIUtility.ReauthenticateAndGstr7's GSTR-1 e-invoice, GSTR-7 and preference calls.</summary>
     public static class DownloadLabels
     {
         // message modes handed to APIUtility.HandleErrorPrompt

@@ -3,7 +3,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    /// <summary>The filing service's client and the message boxes of APIUtility.37's GSTR-1 downloads.</summary>
+    /// <summary>The filing service's client and the message boxes of APIUtility.Gstr1YearlyReportAsyncReads's GSTR-1 downloads.</summary>
     public static class DllHelper
     {
         public static GSTReturnFileSoapClient CreateReturnClient(string endpointConfigurationName)

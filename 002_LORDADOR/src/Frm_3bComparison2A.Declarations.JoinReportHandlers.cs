@@ -1,12 +1,12 @@
 namespace LORDADOR
 {
     // The partial declarations of the designer's wiring steps that stand in waiting parts
-    // (Frm_3bComparison2A.8.ReportJoin and .8.ButtonJoin); until those build, the calls do nothing.
+    // (Frm_3bComparison2A.ReportHandlerWiring and .ButtonHandlerWiring); until those build, the calls do nothing.
     public partial class Frm_3bComparison2A
     {
         partial void JoinReportHandlers();
 
-        // The load and report buttons' wiring (Frm_3bComparison2A.8.LoadJoin.cs, waiting).
+        // The load and report buttons' wiring (Frm_3bComparison2A.LoadHandlerWiring.cs, waiting).
         partial void JoinLoadHandlers();
 
         partial void JoinButtonHandlers();

@@ -1,4 +1,4 @@
-// The step of Frm_3bComparison2B.11's two month downloads that hands the month's GSTR-2B statement, with the
+// The step of Frm_3bComparison2B.ChallanStatusAsync's two month downloads that hands the month's GSTR-2B statement, with the
 // registered party list, to DetailsSaver.Main2BSave_MY2b: no file holds that
 // save. This part waits for it; while it waits the step does nothing.
 namespace LORDADOR

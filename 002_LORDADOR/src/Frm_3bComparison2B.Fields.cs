@@ -10,11 +10,11 @@ namespace LORDADOR
         private object _globalGenericReturn;
         private global::System.Windows.Forms.Control care;
         private global::System.Windows.Forms.Control carh;
-        /// <summary>The assessee under the name .11's downloads hand on beside lastSavedId (the premises), as .3 hands Global_AsseesseID.</summary>
+        /// <summary>The assessee under the name .ChallanStatusAsync's downloads hand on beside lastSavedId (the premises), as .MonthlyTotalsAndSync hands Global_AsseesseID.</summary>
         private long companyId { get { return Global_AsseesseID; } }
         internal global::LORDADOR.gst_ITCYearly3bReport currentRow;
         private global::System.Data.DataSet dt_Party_DtsL;
-        /// <summary>The year that sendoptionYearly keeps (Global_Year), under the name .11's downloads read as the return's financial year.</summary>
+        /// <summary>The year that sendoptionYearly keeps (Global_Year), under the name .ChallanStatusAsync's downloads read as the return's financial year.</summary>
         private int financialYear { get { return Global_Year; } }
         internal int gstin;
         private string gstinGSTR2blist;

@@ -8,7 +8,7 @@ namespace LORDADOR
     public partial class Frm_3bComparison2B
     {
         /// <summary>
-        /// Creates the controls that part .3 declares, in the plain form of the other rebuilt layouts: no
+        /// Creates the controls that part .MonthlyTotalsAndSync declares, in the plain form of the other rebuilt layouts: no
         /// captions (those are hidden strings), the headers, buttons and boxes stacked on top, the two grids
         /// below. The grid columns are created but put in no grid, since no file shows which grid holds them.
         /// No handler is wired: no file shows which control runs which of the waiting parts' handlers.

@@ -1,4 +1,4 @@
-// The first line of Frm_3bComparison2B.6's ReloadData: AllClasses, whose
+// The first line of Frm_3bComparison2B.ReportDisplay's ReloadData: AllClasses, whose
 // GetRetPeriodList no file holds. Its result is replaced by the next line of ReloadData. This part waits for it;
 // while it waits the step does nothing.
 namespace LORDADOR

@@ -1,4 +1,4 @@
-// The step of Frm_3bComparison2B.3's sendoptionYearly that saves the year after the GSTR-2B download, split
+// The step of Frm_3bComparison2B.MonthlyTotalsAndSync's sendoptionYearly that saves the year after the GSTR-2B download, split
 // off as it stands: DetailsSaver.bcxw(assessee, premise, year) has no body in any file, and no
 // caller shows what it saves. This part waits for it; until then the step does nothing.
 namespace LORDADOR

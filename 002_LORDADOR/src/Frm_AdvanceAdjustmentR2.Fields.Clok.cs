@@ -1,4 +1,4 @@
-// Members that Frm_AdvanceAdjustmentR2.5.cs uses and no part declares: the summary labels that FillSummaryLabels and
+// Members that Frm_AdvanceAdjustmentR2.LoadAdjustmentsAndSearch.cs uses and no part declares: the summary labels that FillSummaryLabels and
 // LoadAdjustments fill beside clor, clos, clot and clpe (declared the same way in Frm_AdvanceAdjustmentR2.Fields.cs).
 namespace LORDADOR
 {

@@ -1,5 +1,5 @@
 // Part of Frm_AnnualReturn for the second half of its parts: the declarations
-// of part .88's two exports, and the period-walk state classes that parts .58 and .59 create and that no part
+// of part .ExportExcelReport's two exports, and the period-walk state classes that parts .ProcessBatches and .ProcessRecordSets create and that no part
 // declares. Each state carries the period key (month text followed by year text) of one step of the walk over
 // PeriodList, and its predicate keeps the downloaded GSTR-1 totals of that period, as frm_refund's twins of the
 // same walks do (frm_refund.ReturnScanStateOne.cs).
@@ -11,13 +11,13 @@ namespace LORDADOR
 {
     public partial class Frm_AnnualReturn : Form
     {
-        // The two exports that the export question of part .59 (OnConfirmationClickBody) runs; their bodies stand
-        // in part .88, which still waits, so they are partial there and the calls do nothing until .88 builds.
+        // The two exports that the export question of part .ProcessRecordSets (OnConfirmationClickBody) runs; their bodies stand
+        // in part .ExportExcelReport, which still waits, so they are partial there and the calls do nothing until .ExportExcelReport builds.
         partial void ExportExcelReport();
 
         partial void ExportHtmlReport();
 
-        /// <summary>The period key and cached filter of ProcessBatchOne (.58); esub keeps the totals of that period.</summary>
+        /// <summary>The period key and cached filter of ProcessBatchOne (.ProcessBatches); esub keeps the totals of that period.</summary>
         private sealed class BatchOneState
         {
             public string estz;
@@ -30,7 +30,7 @@ namespace LORDADOR
             }
         }
 
-        /// <summary>The period key and cached filter of ProcessBatchTwo (.58); esue keeps the totals of that period.</summary>
+        /// <summary>The period key and cached filter of ProcessBatchTwo (.ProcessBatches); esue keeps the totals of that period.</summary>
         private sealed class BatchTwoState
         {
             public string esuc;
@@ -43,7 +43,7 @@ namespace LORDADOR
             }
         }
 
-        /// <summary>The period key and cached filter of ProcessBatchThree (.58); esuh keeps the totals of that period.</summary>
+        /// <summary>The period key and cached filter of ProcessBatchThree (.ProcessBatches); esuh keeps the totals of that period.</summary>
         private sealed class BatchThreeState
         {
             public string esuf;
@@ -56,7 +56,7 @@ namespace LORDADOR
             }
         }
 
-        /// <summary>The period key and cached filter of ProcessBatchFour (.58); esuk keeps the totals of that period.</summary>
+        /// <summary>The period key and cached filter of ProcessBatchFour (.ProcessBatches); esuk keeps the totals of that period.</summary>
         private sealed class BatchFourState
         {
             public string esui;
@@ -69,7 +69,7 @@ namespace LORDADOR
             }
         }
 
-        /// <summary>The period key and cached filter of ProcessRecordsSetA (.59); MatchesKey keeps the totals of that period.</summary>
+        /// <summary>The period key and cached filter of ProcessRecordsSetA (.ProcessRecordSets); MatchesKey keeps the totals of that period.</summary>
         private sealed class SectionFilterB2b
         {
             public string Key;
@@ -82,7 +82,7 @@ namespace LORDADOR
             }
         }
 
-        /// <summary>The period key and cached filter of ProcessRecordsSetB (.59); MatchesKey keeps the totals of that period.</summary>
+        /// <summary>The period key and cached filter of ProcessRecordsSetB (.ProcessRecordSets); MatchesKey keeps the totals of that period.</summary>
         private sealed class SectionFilterB2cl
         {
             public string Key;
@@ -95,7 +95,7 @@ namespace LORDADOR
             }
         }
 
-        /// <summary>The period key and cached filter of ProcessRecordsSetC (.59); MatchesKey keeps the totals of that period.</summary>
+        /// <summary>The period key and cached filter of ProcessRecordsSetC (.ProcessRecordSets); MatchesKey keeps the totals of that period.</summary>
         private sealed class SectionFilterExport
         {
             public string Key;
@@ -108,7 +108,7 @@ namespace LORDADOR
             }
         }
 
-        /// <summary>The period key and cached filter of ProcessRecordsSetD (.59); MatchesKey keeps the totals of that period.</summary>
+        /// <summary>The period key and cached filter of ProcessRecordsSetD (.ProcessRecordSets); MatchesKey keeps the totals of that period.</summary>
         private sealed class SectionFilterNil
         {
             public string Key;

@@ -1,8 +1,8 @@
-// Part of Frm_AnnualReturn that holds what the parts that fill the report table need while part .80 waits:
-// CreateReportTable and AddReportRow (.80 reads through clsString, FunMessage, clsWeb and clsLong, held by no
-// file), and the declaration of .78's LogAndReport, whose body waits there (DataHelper, GlobalVariable), so that
-// its callers' calls do nothing while .78 waits. And the period-walk states of .Designer's ProcessGstr1Totals and
-// .53's ValidatePrimaryRows, which they create and no part declares.
+// Part of Frm_AnnualReturn that holds what the parts that fill the report table need while part .ReturnParametersAndLoad waits:
+// CreateReportTable and AddReportRow (.ReturnParametersAndLoad reads through clsString, FunMessage, clsWeb and clsLong, held by no
+// file), and the declaration of .BuildReturnRecords's LogAndReport, whose body waits there (DataHelper, GlobalVariable), so that
+// its callers' calls do nothing while .BuildReturnRecords waits. And the period-walk states of .Designer's ProcessGstr1Totals and
+// .ValidatePrimaryRows's ValidatePrimaryRows, which they create and no part declares.
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -14,7 +14,7 @@ namespace LORDADOR
     public partial class Frm_AnnualReturn : Form
     {
         // Deletes the stored annual return rows of serial numbers fromSno-toSno before a part writes them
-        // again; the body stands in part .78.
+        // again; the body stands in part .BuildReturnRecords.
         partial void LogAndReport(int fromSno, int toSno);
 
         private void CreateReportTable()
@@ -52,7 +52,7 @@ namespace LORDADOR
         }
 
         /// <summary>The period key (month text followed by year text) of one step of ProcessGstr1Totals (.Designer);
-        /// Matches keeps the downloaded GSTR-1 totals of that period, as the state classes of .58 and .59 do.</summary>
+        /// Matches keeps the downloaded GSTR-1 totals of that period, as the state classes of .ProcessBatches and .ProcessRecordSets do.</summary>
         private sealed class Gstr1Context
         {
             public string Period;
@@ -63,7 +63,7 @@ namespace LORDADOR
             }
         }
 
-        /// <summary>The period key of one step of ValidatePrimaryRows (.53) and its cached filter; Matches keeps the
+        /// <summary>The period key of one step of ValidatePrimaryRows (.ValidatePrimaryRows) and its cached filter; Matches keeps the
         /// downloaded GSTR-1 totals of that period.</summary>
         private sealed class PrimaryState
         {

@@ -2,7 +2,7 @@
 // credit/debit note downloads), which they create and no part declares. Each carries the form and the
 // index of the month in ccoe, as its walk sets them; Matches keeps the downloads of that month: the period key is the
 // month's text followed by the year's, the year taking the walk's two offsets on either side of its threshold, the
-// same key under which the walk fetches the month when none is kept (as CdnRequestState and CdnaRequestState of .61,
+// same key under which the walk fetches the month when none is kept (as CdnRequestState and CdnaRequestState of .NoteReturnEntries,
 // the built twin walks, match the downloads' retperiod to the key they fetch under).
 using Singletons;
 using LORDADOR.selvinex;

@@ -1,5 +1,5 @@
-// The month-by-month GSTR-2A lists of the annual return form that its parts (.49, .aspx) read and
-// APIUtility.27's answer handlers fill, and that no part declares; typed as the answers they hold.
+// The month-by-month GSTR-2A lists of the annual return form that its parts (.CheckPendingData, .aspx) read and
+// APIUtility.SummaryAsyncAndCallbacks's answer handlers fill, and that no part declares; typed as the answers they hold.
 namespace LORDADOR
 {
     partial class Frm_AnnualReturn

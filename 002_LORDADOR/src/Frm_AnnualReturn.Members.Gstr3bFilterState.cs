@@ -1,7 +1,7 @@
-// Part of Frm_AnnualReturn: the period-walk state classes that parts .55
-// and .61 create and that no part declares. Each carries the period key (month text followed by year text) of one
+// Part of Frm_AnnualReturn: the period-walk state classes that parts .Gstr3bReturnEntries
+// and .NoteReturnEntries create and that no part declares. Each carries the period key (month text followed by year text) of one
 // step of the walk over PeriodList, and its predicates keep the downloads of that period, as the states of
-// parts .58 and .59 (Frm_AnnualReturn.BatchOneState.cs) do for the GSTR-1 totals.
+// parts .ProcessBatches and .ProcessRecordSets (Frm_AnnualReturn.BatchOneState.cs) do for the GSTR-1 totals.
 using System;
 using System.Windows.Forms;
 using LORDADOR.selvinex;
@@ -10,7 +10,7 @@ namespace LORDADOR
 {
     public partial class Frm_AnnualReturn : Form
     {
-        /// <summary>The period key and cached filters of ProcessGstr3bReturns (.55): the GSTR-3B totals of that period.</summary>
+        /// <summary>The period key and cached filters of ProcessGstr3bReturns (.Gstr3bReturnEntries): the GSTR-3B totals of that period.</summary>
         private sealed class Gstr3bFilterState
         {
             public string ReturnKey;
@@ -30,7 +30,7 @@ namespace LORDADOR
             }
         }
 
-        /// <summary>The period key and cached filter of FillAnnexureMonthly (.55): the GSTR-1 summaries of that period.</summary>
+        /// <summary>The period key and cached filter of FillAnnexureMonthly (.Gstr3bReturnEntries): the GSTR-1 summaries of that period.</summary>
         private sealed class Gstr1SummaryFilterState
         {
             public string ReturnKey;
@@ -43,7 +43,7 @@ namespace LORDADOR
             }
         }
 
-        /// <summary>The period key and cached filter of ProcessReturnEntries (.55): the GSTR-1 totals of that period.</summary>
+        /// <summary>The period key and cached filter of ProcessReturnEntries (.Gstr3bReturnEntries): the GSTR-1 totals of that period.</summary>
         private sealed class Gstr1TotalFilterState
         {
             public string ReturnKey;
@@ -57,7 +57,7 @@ namespace LORDADOR
         }
     
 
-        /// <summary>The period key of the GSTR-2A credit/debit note walk (ProcessReturnEntries, .61): the downloads of that period.</summary>
+        /// <summary>The period key of the GSTR-2A credit/debit note walk (ProcessReturnEntries, .NoteReturnEntries): the downloads of that period.</summary>
         private sealed class CdnRequestState
         {
             public string Key;
@@ -68,7 +68,7 @@ namespace LORDADOR
             }
         }
 
-        /// <summary>The period key of the GSTR-2A amended note walk (ProcessReturnEntries, .61): the downloads of that period.</summary>
+        /// <summary>The period key of the GSTR-2A amended note walk (ProcessReturnEntries, .NoteReturnEntries): the downloads of that period.</summary>
         private sealed class CdnaRequestState
         {
             public string Key;

@@ -7,7 +7,7 @@ namespace LORDADOR
 {
     public partial class Frm_AnnualReturn : Form
     {
-        // .22 (waiting): the reversal totals posted to the page; .Static calls it after the year's months.
+        // .ReportFillAndExportTotals (waiting): the reversal totals posted to the page; .Static calls it after the year's months.
         partial void PostReversalData();
     }
 }

@@ -1,4 +1,4 @@
-// SetMonthStatusNewDirect of Frm_AnnualReturn (the other steps of part .49 wait): it marks the month
+// SetMonthStatusNewDirect of Frm_AnnualReturn (the other steps of part .CheckPendingData wait): it marks the month
 // rows of the summary grid from the status tables that the GSTR-9 download fills (SaveGSTR9_Captcha calls it
 // through SharedInstanceHolder335).
 using System;

@@ -1,6 +1,6 @@
-// Part of Frm_AnnualReturn that holds what the form's layout (part .90) needs while most of its parts wait: a
+// Part of Frm_AnnualReturn that holds what the form's layout (part .InitializeComponent) needs while most of its parts wait: a
 // field block, the layout fields and month-status fields that no part declares, the constructor that runs
-// InitializeComponent, the handlers that .90 wires, the declarations of .42's export-row steps, and
+// InitializeComponent, the handlers that .InitializeComponent wires, the declarations of .AnnexureRowSaves's export-row steps, and
 // QueuePendingJson. A handler whose body is held by a waiting part hands on to that part's `<Handler>Body` (a
 // partial method, so the call does nothing while the part waits); OnFormLoad and HandleFormEvent are held by no
 // part.
@@ -32,8 +32,8 @@ namespace LORDADOR
             InitializeComponent();
         }
 
-        // The export-row queue and its save (part .42), which 56 parts call: they read through AppGeneral, OBJ's
-        // interest-log insert and pap, which no file holds, so their definitions in .42 are partial and the calls
+        // The export-row queue and its save (part .AnnexureRowSaves), which 56 parts call: they read through AppGeneral, OBJ's
+        // interest-log insert and pap, which no file holds, so their definitions in .AnnexureRowSaves are partial and the calls
         // do nothing while that part waits.
         partial void AppendExportRow(string SectionName, int SectionID, int NoOFTrans, int TotalCount, int TaxDays, int IntDays);
 

@@ -1,8 +1,8 @@
 // The selectors that Frm_AnnualReturn.Static.cs names and no part declares.
-// .Static is the GSTR-3B year step whose selectors .93 holds under other names: its calls, taken in order,
-// line up one for one with .93's GSTR-3B selectors (GstnTotalFlag/GstnTotalAmountW, then Flag2/Amount2 ...,
+// .Static is the GSTR-3B year step whose selectors .RowSelectors holds under other names: its calls, taken in order,
+// line up one for one with .RowSelectors's GSTR-3B selectors (GstnTotalFlag/GstnTotalAmountW, then Flag2/Amount2 ...,
 // ItcAvlAmount 1-28 with ItcAvlCheck 1-20, ItcInelgAmount 1-4, PdcashAmount 1-4, ItcRevFlag/ItcRevAmount 1-7),
-// so each name here hands on to the .93 selector at the same place. .93 ends at ItcRevFlag7 and .94 goes on
+// so each name here hands on to the .RowSelectors selector at the same place. .RowSelectors ends at ItcRevFlag7 and .SumSelectors goes on
 // from there under .Static's own names (ItcRevenueAmount, ItcRevenueMatch, ItcRevenueTotal, CashPaymentAmount01-10).
 using LORDADOR.selvinex;
 using System.Windows.Forms;
@@ -300,9 +300,9 @@ namespace LORDADOR {
                 return ItcRevAmount6(row);
             }
 
-            // Part .21 (the GSTR-1 summary sections and the unregistered notes of the year) names .93's selectors of
+            // Part .PeriodSectionTotals (the GSTR-1 summary sections and the unregistered notes of the year) names .RowSelectors's selectors of
             // the same place as SecSumFilter02-26 (= SecSumCheck2-26), SecSumAmount02-09 (= SecSumAmount2-9),
-            // CdnurItemAmount02-06 (= CdnurItemAmount2-6) and CdnurFilter02 (= CdnurFlagB); its other names are .93's own.
+            // CdnurItemAmount02-06 (= CdnurItemAmount2-6) and CdnurFilter02 (= CdnurFlagB); its other names are .RowSelectors's own.
 
             internal bool SecSumFilter02(GSTR1SecSum row) {
                 return SecSumCheck2(row);

@@ -1,5 +1,5 @@
 // Frm_CashPayable's hand-over of its users to their sign-in checks, which waits: the checks (APIUtility.IsLogin)
-// wait in APIUtility.36.CashPayable.cs.
+// wait in APIUtility.CashPayableLoginCheck.cs.
 using Singletons;
 using System.Collections.Generic;
 using LORDADOR.selvinex;

@@ -1,5 +1,5 @@
 // Steps of Frm_GenerateGSTR1JSONSingleClick that wait: the portal session refresh and check (RefreshApiLogin,
-// ValidateSession and the Check Session button, which call APIUtility.36.AutoSession's auto-OTP steps through
+// ValidateSession and the Check Session button, which call APIUtility.AutoSession's auto-OTP steps through
 // Sentinel22/Sentinel40, and whose row and session predicates dzdu/dzdx no file shows), the JSON generation (the
 // Generate button: the twelve-value StatusBar.bbij generator that no file holds), the filing status refresh
 // (UpdateFilingStatus: GstFilingReportBuilder.czcs, which no file holds; a partial method declared in the main

@@ -2,7 +2,7 @@
 // (LoadConsolidatedRegister, a partial method: InstanceHolder4088's GetPurchageRegDataConsolidationGrid, a
 // business-layer read that no file holds), the portal downloads of the Proceed button (DownloadForPeriod,
 // DownloadForCurrentPeriod: DetailsSaver.DownloadReturn / DownloadReturnDetails in forms that no file holds, and
-// StatusBar.ShowDetail), the Generate Session button with RequestSession and GetSessionState (APIUtility.36.AutoSession's
+// StatusBar.ShowDetail), the Generate Session button with RequestSession and GetSessionState (APIUtility.AutoSession's
 // auto-OTP steps through Sentinel22/Sentinel40, and the predicates IsEntryRow/IsTargetSession that no file shows) and
 // the designer's wiring of these two buttons (InitializeComponent calls JoinWaitingHandlers). This file waits.
 using System;

@@ -1,4 +1,4 @@
-// Written from APIUtility.36's calls (no file of the first commit holds it): the GSTIN of a portal user,
+// Written from APIUtility.Gstr2bAndSessions's calls (no file of the first commit holds it): the GSTIN of a portal user,
 // which that part hands on where the other parts hand on the GSTIN.
 using LORDADOR.selvinex;
 

@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The yearly and per-period reads of the GSTR-1 summary of outward supplies under the names
-    /// Frm_AnnualReturn.10's FetchOutwardSummaries calls. Each is the filing service's read in
+    /// Frm_AnnualReturn.FetchOutwardSummaries's FetchOutwardSummaries calls. Each is the filing service's read in
     /// APIUtility: the calls pass exactly its arguments (user, GSTIN, month, year, financial year
     /// or period, transaction id, the periods asked for, out status) and take exactly its result.
     /// </summary>

@@ -2,7 +2,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    /// <summary>The GSTR-2A reads of APIUtility.15 on the filing service.</summary>
+    /// <summary>The GSTR-2A reads of APIUtility.Gstr2aYearlyAndTokenReads on the filing service.</summary>
     public class GSTExcelExport
     {
         /// <summary>The amended B2B invoices of a period (GSTR2A_GetB2BAInvoices).</summary>
@@ -53,7 +53,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The log and message text of APIUtility.15's errors.</summary>
+    /// <summary>The log and message text of APIUtility.Gstr2aYearlyAndTokenReads's errors.</summary>
     public static class clsException
     {
         public static void WriteLog(string source, string step)
@@ -67,7 +67,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The message boxes of APIUtility.15.</summary>
+    /// <summary>The message boxes of APIUtility.Gstr2aYearlyAndTokenReads.</summary>
     public static class clsMessageDialog
     {
         public static System.Windows.Forms.DialogResult ShowWarning(string text)
@@ -81,7 +81,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The wait screen of APIUtility.15 (the status bar).</summary>
+    /// <summary>The wait screen of APIUtility.Gstr2aYearlyAndTokenReads (the status bar).</summary>
     public static class WaitSplash
     {
         public static void close_splash()
@@ -95,7 +95,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The session test of APIUtility.15.</summary>
+    /// <summary>The session test of APIUtility.Gstr2aYearlyAndTokenReads.</summary>
     public static class Storage
     {
         /// <summary>True when the answer is an open session that carries its token (ApiResultStatus.Result).</summary>

@@ -1,4 +1,4 @@
-// Written from APIUtility.36's calls (no file of the first commit holds it): its session test and the
+// Written from APIUtility.Gstr2bAndSessions's calls (no file of the first commit holds it): its session test and the
 // transaction id it sends with each call.
 using System.Linq;
 using LORDADOR.selvinex;

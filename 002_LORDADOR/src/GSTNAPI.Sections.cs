@@ -45,7 +45,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// The month's section of the return module through the large-file token that Frm_AnnualReturn.44's
+        /// The month's section of the return module through the large-file token that Frm_AnnualReturn.Gstr1And3bTotals's
         /// month fetch holds (APIUtility.GSTR1_GetB2BFromToken, which takes the same values in the same order).
         /// </summary>
         public static GSTNResultOfGSTR1Total GetGSTR1Total(Users userData, string GSTIN, string action_required, string PartyTIN, string from_time, int month, int Fyear, string ret_period, string TxnID, string Token, long TokenId, GSTUtility.ReturnModule module, out int res)

@@ -1,4 +1,4 @@
-// Written from APIUtility.32's calls (no file of the first commit holds it): the filing service's client at
+// Written from APIUtility.Gstr9cCertificate's calls (no file of the first commit holds it): the filing service's client at
 // the endpoint the service type names, and the timeout of its calls.
 using System;
 using System.ServiceModel.Description;
@@ -20,7 +20,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The state of a service answer's data that APIUtility.32 tests it by name.</summary>
+    /// <summary>The state of a service answer's data that APIUtility.Gstr9cCertificate tests it by name.</summary>
     public enum enumDataStatus
     {
         ENCRYPTED

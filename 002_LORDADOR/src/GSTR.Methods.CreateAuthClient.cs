@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     public static partial class GSTR
     {
-        /// <summary>The user's open GSTN session, else a new login (APIUtility.37 uses it both ways).</summary>
+        /// <summary>The user's open GSTN session, else a new login (APIUtility.Gstr1YearlyReportAsyncReads uses it both ways).</summary>
         public static GSTNAuthClient CreateAuthClient(GSTReturnFileSoapClient client, Users user, string TxnID)
         {
             return ApiResultStatus.getAuthStatus(client, user, TxnID);

@@ -5,7 +5,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    /// <summary>The return filing service's client and the user's GSTN session, as APIUtility.13's GSTR-2 downloads take them.</summary>
+    /// <summary>The return filing service's client and the user's GSTN session, as APIUtility.Gstr2SectionReads's GSTR-2 downloads take them.</summary>
     public static class GSTRService
     {
         public static GSTReturnFileSoapClient GSTRService1(string endpointConfigurationName)

@@ -1,6 +1,6 @@
-// Written from APIUtility.27's calls (no file of the first commit holds them): the filing service's client,
-// its session checks and the two monthly reads that .27 starts, each the plain client call, as
-// APIUtility.Methods.LoginGSTServer.cs writes them for .32 and .40.
+// Written from APIUtility.SummaryAsyncAndCallbacks's calls (no file of the first commit holds them): the filing service's client,
+// its session checks and the two monthly reads that .SummaryAsyncAndCallbacks starts, each the plain client call, as
+// APIUtility.Methods.LoginGSTServer.cs writes them for .Gstr9cCertificate and .Gstr1EinvoiceReads.
 using LORDADOR.selvinex;
 
 namespace LORDADOR

@@ -7,7 +7,7 @@ namespace LORDADOR
         public const string TaxPro = "API";
     }
 
-    /// <summary>The GSTR-1 read that a byte read of APIUtility.10 asks for.</summary>
+    /// <summary>The GSTR-1 read that a byte read of APIUtility.Gstr1ResultHandling asks for.</summary>
     public enum APIAction
     {
         B2C
@@ -28,7 +28,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The message box of APIUtility.10 under the program's caption.</summary>
+    /// <summary>The message box of APIUtility.Gstr1ResultHandling under the program's caption.</summary>
     public static class caption
     {
         public static System.Windows.Forms.DialogResult MessageBoxShow(string text)
@@ -37,7 +37,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The file-token record steps of APIUtility.10.</summary>
+    /// <summary>The file-token record steps of APIUtility.Gstr1ResultHandling.</summary>
     public static class Data_GST_FileToken
     {
         /// <summary>Names the stored token row (its key) that the record's update goes to; only the values set after it are written.</summary>

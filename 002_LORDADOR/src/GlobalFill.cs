@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The program's shared fill and format helpers that the plain part of Frm_Add_HSN_SAC
-    /// (Frm_Add_HSN_SAC.5.cs) calls and that the first commit lacks; only the members whose work its
+    /// (Frm_Add_HSN_SAC.RegisterControlsAndValidation.cs) calls and that the first commit lacks; only the members whose work its
     /// calls show.
     /// </summary>
     public static partial class GlobalFill

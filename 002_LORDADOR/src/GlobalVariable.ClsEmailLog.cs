@@ -7,7 +7,7 @@ namespace LORDADOR
 {
     public partial class GlobalVariable
     {
-        /// <summary>The portal answers as JSON text (APIUtility.35 keeps it beside the answer).</summary>
+        /// <summary>The portal answers as JSON text (APIUtility.AnnexureReads keeps it beside the answer).</summary>
         public static ClsJSON gClsJSON = new ClsJSON();
 
         /// <summary>The log of the portal reads (log\EmailLog.txt under the program folder).</summary>

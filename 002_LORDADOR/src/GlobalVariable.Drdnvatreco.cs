@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     public partial class GlobalVariable
     {
-        /// <summary>APIUtility.17's reads of the service's answers.</summary>
+        /// <summary>APIUtility.Gstr3Returns's reads of the service's answers.</summary>
         public static class Drdnvatreco
         {
             /// <summary>True when the GSTN session is open (the answer succeeded and carries its token).</summary>

@@ -496,7 +496,7 @@ namespace LORDADOR
         public static string StringEmty = string.Empty;
         public static string String_PIPE = string.Empty;
         public static bool Success;
-        // the success of ProcessReturnFileWithOtp (1), with which APIUtility.36 compares its result
+        // the success of ProcessReturnFileWithOtp (1), with which APIUtility.Gstr2bAndSessions compares its result
         public static int SuccessStatus = 1;
         public static int SummaryMode;
         public static string SuppressStringFormat = string.Empty;

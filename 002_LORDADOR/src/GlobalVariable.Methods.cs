@@ -15,7 +15,7 @@ namespace LORDADOR
     public partial class GlobalVariable
     {
         /// <summary>The annual return form whose download counts and lists the GSTR-1/2A handlers fill
-        /// (APIUtility.26 names it here, APIUtility.27 as StatusBar.AnnualReturnForm): one form, one slot.</summary>
+        /// (APIUtility.Gstr9SeparateAutoCalculation names it here, APIUtility.SummaryAsyncAndCallbacks as StatusBar.AnnualReturnForm): one form, one slot.</summary>
         internal static Frm_AnnualReturn GSTR1SummaryMain
         {
             get { return StatusBar.AnnualReturnForm; }

@@ -1,4 +1,4 @@
-// Written from APIUtility.36's calls (no file of the first commit holds it): the filing service's
+// Written from APIUtility.Gstr2bAndSessions's calls (no file of the first commit holds it): the filing service's
 // session and read operations under the names that part calls them by, each the client's operation.
 using LORDADOR.selvinex;
 

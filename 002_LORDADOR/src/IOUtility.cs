@@ -3,7 +3,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    /// <summary>APIUtility.14's helpers of the GSTR-2A large-file download.</summary>
+    /// <summary>APIUtility.Gstr2aInvoiceDownloads's helpers of the GSTR-2A large-file download.</summary>
     public static class IOUtility
     {
         public static void WriteLog(string text)

@@ -2,7 +2,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    /// <summary>APIUtility.17's session steps (GSTR-3 and the GSTR-3B yearly reads).</summary>
+    /// <summary>APIUtility.Gstr3Returns's session steps (GSTR-3 and the GSTR-3B yearly reads).</summary>
     public static class MasterUtility
     {
         /// <summary>Begins a new GSTN login: the portal sends the user an OTP, which ProcessReturnFileWithOtp asks for.</summary>

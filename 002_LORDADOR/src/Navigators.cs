@@ -7,7 +7,7 @@ using unvell.ReoGrid;
 namespace LORDADOR
 {
     /// <summary>
-    /// The register save's lookups (frm_AdvanceTaxR2.6, the only caller): the PAN of an entry's party,
+    /// The register save's lookups (frm_AdvanceTaxR2.SaveRegisters, the only caller): the PAN of an entry's party,
     /// the GSTIN of a return header, the status bar after a save and the reset of the sheet's marks.
     /// </summary>
     public static class Navigators
@@ -75,7 +75,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The register save's message box (frm_AdvanceTaxR2.6).</summary>
+    /// <summary>The register save's message box (frm_AdvanceTaxR2.SaveRegisters).</summary>
     public static class cls_Message
     {
         public static System.Windows.Forms.DialogResult Show(string text, string caption, System.Windows.Forms.MessageBoxButtons buttons, System.Windows.Forms.MessageBoxIcon icon)
@@ -84,7 +84,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The text of a failed save's error object (frm_AdvanceTaxR2.6), as GSTCallMethods reads it.</summary>
+    /// <summary>The text of a failed save's error object (frm_AdvanceTaxR2.SaveRegisters), as GSTCallMethods reads it.</summary>
     public static class Notifications
     {
         public static string fnErrorNotifications(WebtelException.WebtelException error)

@@ -1,4 +1,4 @@
-// Written from APIUtility.40's calls (no file of the first commit holds it): the log of its portal calls
+// Written from APIUtility.Gstr1EinvoiceReads's calls (no file of the first commit holds it): the log of its portal calls
 // and the worker whose progress it completes when a call ends early.
 using System.ComponentModel;
 
@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     public static partial class PostAuthenticator
     {
-        /// <summary>Reports the status check's progress; APIUtility.40 completes it (100) on its error paths.</summary>
+        /// <summary>Reports the status check's progress; APIUtility.Gstr1EinvoiceReads completes it (100) on its error paths.</summary>
         public static readonly BackgroundWorker bwStatusCheck = new BackgroundWorker { WorkerReportsProgress = true };
 
         /// <summary>Writes a step of a portal call, with its transaction id, to the program's log.</summary>

@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    /// <summary>The wait screen of APIUtility.11's GSTR-1 downloads.</summary>
+    /// <summary>The wait screen of APIUtility.Gstr1B2bYearlyReads's GSTR-1 downloads.</summary>
     public static class ProgressForm
     {
         public static void StartProgress()

@@ -1,4 +1,4 @@
-// Written from APIUtility.40's calls (no file of the first commit holds it).
+// Written from APIUtility.Gstr1EinvoiceReads's calls (no file of the first commit holds it).
 using System;
 
 namespace LORDADOR

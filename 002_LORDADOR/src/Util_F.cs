@@ -6,7 +6,7 @@ namespace LORDADOR
     /// <summary>
     /// The difference boxes' helpers of Frm_3bComparison2A (UpdateDifferenceBoxes), written from its calls: a cell's
     /// value or a number as a double, and a box marked by the sign of its difference (GlobalVariable.StatusTypeGT, EQ
-    /// or LT). The 2B twin (Frm_3bComparison2B.4, UpdateDifferences) makes the same two steps with
+    /// or LT). The 2B twin (Frm_3bComparison2B.UpdateDifferences, UpdateDifferences) makes the same two steps with
     /// SharedHolder175.ToDouble and InstanceHolder3458.SetForeColor with the positive, neutral and negative colours.
     /// </summary>
     internal static class Util_F

@@ -1,4 +1,4 @@
-// Written from APIUtility.40's calls (no file of the first commit holds it): the filing service's client at
+// Written from APIUtility.Gstr1EinvoiceReads's calls (no file of the first commit holds it): the filing service's client at
 // the endpoint the service type names, its endpoint, and the timeout of its calls.
 using System;
 using System.ServiceModel.Description;

@@ -6,7 +6,7 @@ using Newtonsoft.Json;
 
 namespace LORDADOR
 {
-    /// <summary>The GSTR-8 calls of the return filing service, as APIUtility.20 makes them.</summary>
+    /// <summary>The GSTR-8 calls of the return filing service, as APIUtility.Gstr8Returns makes them.</summary>
     public static class WebService
     {
         public static GSTReturnFileSoapClient LoadGSTServiceProxy(string endpointConfigurationName)

@@ -2,7 +2,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    /// <summary>The filing service's client and session steps under the names APIUtility.9 calls.</summary>
+    /// <summary>The filing service's client and session steps under the names APIUtility.Gstr1YearlyReads calls.</summary>
     public static class WebServices
     {
         public static GSTReturnFileSoapClient getGSTReturnFileSoapClient(string endpointConfigurationName)
@@ -23,7 +23,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The session test of APIUtility.9.</summary>
+    /// <summary>The session test of APIUtility.Gstr1YearlyReads.</summary>
     public static class GSTRLibrary
     {
         /// <summary>True when the answer is an open session (ApiResultStatus.Result).</summary>
@@ -33,7 +33,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The error text of APIUtility.9's message boxes.</summary>
+    /// <summary>The error text of APIUtility.Gstr1YearlyReads's message boxes.</summary>
     public static class WebLogWriter
     {
         /// <summary>The exception's message with those of its inner exceptions.</summary>

@@ -1,5 +1,5 @@
 // The maker's helper for the web page that the annual return shows (WebSiteServices), written from its callers in
-// Frm_AnnualReturn.88: the page's elements of one tag, and an input box's current text.
+// Frm_AnnualReturn.ExportExcelReport: the page's elements of one tag, and an input box's current text.
 using System.Windows.Forms;
 
 namespace LORDADOR

@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The e-way bill and portal user of an assessee's premise (APIUtility.LoadEWAYAPIUserData), and the
-    /// answer codes and session steps that APIUtility.6 reads with it.
+    /// answer codes and session steps that APIUtility.Gstr1FilingAndLogin reads with it.
     /// </summary>
     public class clsEWAYAPIUserData : webtelewayapi.Users
     {
@@ -21,7 +21,7 @@ namespace LORDADOR
         public const int APIStatusPost = 2;
         public const int APIStatusTwo355 = 3;
 
-        /// <summary>APIUtility.6 shows the service's messages itself when a session turns out invalid.</summary>
+        /// <summary>APIUtility.Gstr1FilingAndLogin shows the service's messages itself when a session turns out invalid.</summary>
         public const bool IsDirectCallToInvalidSessionChecking = true;
 
         /// <summary>The last error text an API step reported (UpdateResultErrorAPI).</summary>
@@ -59,7 +59,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The payload encryption of APIUtility.6.</summary>
+    /// <summary>The payload encryption of APIUtility.Gstr1FilingAndLogin.</summary>
     public static class CommonGST
     {
         /// <summary>The text encrypted under the session key (AES-256, Base64); status is Two, or Zero with the reason in error.</summary>
@@ -117,7 +117,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The e-way login row that the service's user data gives (APIUtility.6's CD-key registration).</summary>
+    /// <summary>The e-way login row that the service's user data gives (APIUtility.Gstr1FilingAndLogin's CD-key registration).</summary>
     public static class DataConvertorHelper
     {
         public static object ToApiGst_APILOGINMaster(GSTUserData values) { return values == null ? null : values.status; }

@@ -5,7 +5,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    /// <summary>The filing service's session and GSTR-1 calls under the names APIUtility.7 uses.</summary>
+    /// <summary>The filing service's session and GSTR-1 calls under the names APIUtility.Gstr1FilingAndSummary uses.</summary>
     public static class clsGSTNService
     {
         /// <summary>The user's GSTN session as the service knows it.</summary>
@@ -88,7 +88,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The filing service's client of APIUtility.7.</summary>
+    /// <summary>The filing service's client of APIUtility.Gstr1FilingAndSummary.</summary>
     public static class clsWebProxy
     {
         public static GSTReturnFileSoapClient GetgstReturn1(string serviceType)
@@ -97,7 +97,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The session key and the decryption of APIUtility.7's payloads.</summary>
+    /// <summary>The session key and the decryption of APIUtility.Gstr1FilingAndSummary's payloads.</summary>
     public static class clsGSTNDecrypt
     {
         /// <summary>The key of the user's GSTN session (its SEK).</summary>
@@ -123,7 +123,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The EVC signature of APIUtility.7: an HMAC-SHA256 of the data under the PAN and the OTP (or secret), in Base64.</summary>
+    /// <summary>The EVC signature of APIUtility.Gstr1FilingAndSummary: an HMAC-SHA256 of the data under the PAN and the OTP (or secret), in Base64.</summary>
     public static class clsGSTNCrypto
     {
         public static string Encrypt(string PAN, string otp, string data)
@@ -135,7 +135,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The payload encryption of APIUtility.7 under the session key.</summary>
+    /// <summary>The payload encryption of APIUtility.Gstr1FilingAndSummary under the session key.</summary>
     public static class clsEWAY
     {
         /// <summary>The text encrypted under the session key (AES-256, Base64); status is 1, or 0 with the reason in error.</summary>
@@ -145,7 +145,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>An answer as JSON, as APIUtility.7 keeps it.</summary>
+    /// <summary>An answer as JSON, as APIUtility.Gstr1FilingAndSummary keeps it.</summary>
     public static class OBJCommon
     {
         public static string ConvertToJson(object result)
@@ -159,7 +159,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The log of APIUtility.7's requests.</summary>
+    /// <summary>The log of APIUtility.Gstr1FilingAndSummary's requests.</summary>
     public static class LogApiRequest
     {
         /// <summary>Writes the request that is being sent (the caller's method) to the program's log.</summary>
@@ -170,7 +170,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The outcome codes of APIUtility.7.</summary>
+    /// <summary>The outcome codes of APIUtility.Gstr1FilingAndSummary.</summary>
     public enum msgCode
     {
         Error = 0,
@@ -201,7 +201,7 @@ namespace LORDADOR
         FILE
     }
 
-    /// <summary>The kinds of save of APIUtility.7.</summary>
+    /// <summary>The kinds of save of APIUtility.Gstr1FilingAndSummary.</summary>
     public enum SaveApiType
     {
         SAVE

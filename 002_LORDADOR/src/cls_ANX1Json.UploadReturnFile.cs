@@ -1,7 +1,7 @@
 // The parts of cls_ANX1Json that wait: the premise data fetch, the generate-and-upload
 // step and its file upload, the error list display and the filing status insert. They wait for MonthHelp, MyGeneralFuncs,
 // MyDownloadACalls, GSTAResult and GlobalMessages (another program's helpers that no file holds), GenerateANX1 (the
-// waiting cls_ANX1Json.3) and StatusInfo.message. The filing status update and the filed flag update are in cls_ANX1Json.cs.
+// waiting cls_ANX1Json.B2bRecordsAndGenerate) and StatusInfo.message. The filing status update and the filed flag update are in cls_ANX1Json.cs.
 using System;
 using System.Collections.Generic;
 using System.Data;

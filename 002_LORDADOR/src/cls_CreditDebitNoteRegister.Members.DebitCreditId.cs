@@ -13,10 +13,10 @@ namespace LORDADOR
         public System.DateTime DocDate { get; set; }
         public string DocInvType { get; set; }
 
-        /// <summary>The note number under the name the register's error listing groups by (.2 PopulateRegisters).</summary>
+        /// <summary>The note number under the name the register's error listing groups by (.PropertiesOtherVersion PopulateRegisters).</summary>
         public string CreditDebitNoteNo { get => Debit_Credit_Note_Number; set => Debit_Credit_Note_Number = value; }
 
-        // The fields whose absence the register's error listing reports (.2 PopulateRegisters); it only tests them for null.
+        // The fields whose absence the register's error listing reports (.PropertiesOtherVersion PopulateRegisters); it only tests them for null.
         public decimal? InvoiceAmount { get; set; }
         public string ReceiverGSTIN { get; set; }
         public string ASPGSTIN { get; set; }
@@ -48,7 +48,7 @@ namespace LORDADOR
         public string SACDesc { get; set; }
         public string SACCode { get; set; }
         public string DueDate { get; set; }
-        // The register's Excel export (.2.Designer ExportRegisterToExcel) under the names of its columns: those whose column
+        // The register's Excel export (.PropertiesOtherVersion.Designer ExportRegisterToExcel) under the names of its columns: those whose column
         // heading names a member the note holds read that member; the others are plain.
         internal int rowno { get => SerialNo; set => SerialNo = value; }
         internal string customer { get => PartyName; set => PartyName = value; }

@@ -6,7 +6,7 @@ namespace LORDADOR
     /// </summary>
     public partial class cls_Error
     {
-        /// <summary>An error whose values the caller sets by name (frm_GSTR1Sale_AmmendBulk, frm_AdvanceTaxR2.5 ...).</summary>
+        /// <summary>An error whose values the caller sets by name (frm_GSTR1Sale_AmmendBulk, frm_AdvanceTaxR2.DuplicateGstinValidation ...).</summary>
         public cls_Error()
         {
         }

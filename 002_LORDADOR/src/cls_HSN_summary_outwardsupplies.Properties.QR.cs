@@ -1,6 +1,6 @@
-// The names the annual return's HSN rows (Frm_AnnualReturn.27) read, joined to the members that hold the same values:
+// The names the annual return's HSN rows (Frm_AnnualReturn.HtmlAttributeEncoding) read, joined to the members that hold the same values:
 // the quantity, the taxable value and the four tax amounts of the stored summary, and the supply type that the same
-// form's other HSN row writer (.7.Wait) shows in the one text cell .27 gives to the concessional mark.
+// form's other HSN row writer (.ApplyEntryValues.Wait) shows in the one text cell .HtmlAttributeEncoding gives to the concessional mark.
 namespace LORDADOR
 {
     partial class cls_HSN_summary_outwardsupplies

@@ -4,7 +4,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // The month filters of .17's period walks: each holds the period key of the month being walked; its
+    // The month filters of .SectionTotalValidation's period walks: each holds the period key of the month being walked; its
     // predicate, made once and reused, keeps the results whose period equals that key (as the other
     // version's readable walks match item.taxp).
     public partial class frm_3bVs1YearlyReport : Form

@@ -6,7 +6,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // The month filters of .20's section walks and of .23's amended-section walks (B2BA, B2CLA, EXPA), as the filters of
+    // The month filters of .FetchYearlyTotals's section walks and of .CachedPortalResults's amended-section walks (B2BA, B2CLA, EXPA), as the filters of
     // frm_3bVs1YearlyReport.B2bFilterState.cs: each holds the period key of the month being walked, and its
     // predicate, made once and reused, keeps the results whose period equals that key.
     public partial class frm_3bVs1YearlyReport : Form

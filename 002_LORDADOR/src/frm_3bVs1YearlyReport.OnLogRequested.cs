@@ -5,7 +5,7 @@ using Singletons;
 namespace LORDADOR
 {
     // The form's steps whose parts wait (each part's Reason in NotBuilt.props says for what): while
-    // a part waits, its step does nothing. OnLogRequested, the one step of .19 that builds, stands here.
+    // a part waits, its step does nothing. OnLogRequested, the one step of .RowSetValidation that builds, stands here.
     public partial class frm_3bVs1YearlyReport : Form
     {
         partial void OnFormShown(object sender, EventArgs e);

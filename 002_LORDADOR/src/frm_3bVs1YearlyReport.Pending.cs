@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // AddPendingJson (of .15) and ShouldProcessPeriod (of .8), which wait: the period walks of .12 and .17
+    // AddPendingJson (of .QueueGstr3bItems) and ShouldProcessPeriod (of .ReconcileB2bAndB2ba), which wait: the period walks of .BuildYearlyRows and .SectionTotalValidation
     // queue and bound their months through them.
     public partial class frm_3bVs1YearlyReport : Form
     {

@@ -5,7 +5,7 @@ using Singletons;
 namespace LORDADOR
 {
     // The new version's flush of its queued log lines. Its portal steps (3b_vs_1_YearlyReport_new.Designer_copy)
-    // call CheckPendingResponses right after they queue a line in bmaw and again after AppendAuditEntry (.20) queues its
+    // call CheckPendingResponses right after they queue a line in bmaw and again after AppendAuditEntry (.ReconcileSupplies) queues its
     // row, as the old version's FetchReturnStatus calls CheckPendingRecords (frm_3bVs1YearlyReport.CheckPendingRecords) around
     // ActivityLog. Nothing else of the form sends bmaw to the database.
     public partial class frm_3bVs1YearlyReportnew : Form

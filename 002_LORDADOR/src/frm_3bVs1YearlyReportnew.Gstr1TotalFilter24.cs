@@ -4,7 +4,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // The month filters of .20's amended-section walks (B2CLA, EXPA, CDNRA), as the filters of
+    // The month filters of .ReconcileSupplies's amended-section walks (B2CLA, EXPA, CDNRA), as the filters of
     // frm_3bVs1YearlyReportnew.Members.Bmay.cs: each holds the period key of the month being walked, and its
     // predicate, made once and reused, keeps the results whose period equals that key.
     public partial class frm_3bVs1YearlyReportnew : Form

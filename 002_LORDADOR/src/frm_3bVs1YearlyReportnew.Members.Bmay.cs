@@ -16,7 +16,7 @@ namespace LORDADOR
         private string mCutOffDate { get => toDate; set => toDate = value; }
 
         // Each filter holds the period key of the month being walked; its predicate, made once and reused,
-        // keeps the results whose period equals that key (the readable walks of .13 match item.taxp).
+        // keeps the results whose period equals that key (the readable walks of .Gstr1SectionReturns match item.taxp).
         private sealed class Gstr1TotalFilter07
         {
             public string dymp;

@@ -4,7 +4,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // What APIUtility.38's and .39.Yearly's answer handlers use of the report (as GlobalVariable.gVar): six section lists
+    // What APIUtility.Gstr1AmendmentAsyncReads's and .YearlyReportCallbacks's answer handlers use of the report (as GlobalVariable.gVar): six section lists
     // under the names the handlers give them, which the form holds under other names (CheckPendingData
     // reads them there: Gstr3bResults for GSTR-3B, B2csResults, Gstr1AdvanceList (AT), Gstr1TaxPaidList
     // (TXPD), CdnrResults, GstrCdnrAmendedList (CDNRA)), the download log line and the step that ends a download that failed to start.
@@ -32,7 +32,7 @@ namespace LORDADOR
             Singletons.StatusBar.CloseProgress();
         }
 
-        /// <summary>APIUtility.34's name for the same step (as LogData), where .38 calls CleartAllFields: no user, a failed save or an error.</summary>
+        /// <summary>APIUtility.Gstr1DownloadCallbacks's name for the same step (as LogData), where .Gstr1AmendmentAsyncReads calls CleartAllFields: no user, a failed save or an error.</summary>
         public void Reset()
         {
             CleartAllFields();

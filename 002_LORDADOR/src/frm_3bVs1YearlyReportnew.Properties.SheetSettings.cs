@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // Values that the report's steps (the year walks, and .3.Steps' load and layout) read under other names than
+    // Values that the report's steps (the year walks, and .ReportGridBuild' load and layout) read under other names than
     // the first commit's declarations. The other version's twin steps read the same values under its own names,
     // and the new version's declarations stand in the same order as the other version's:
     // - the constructor sets four values from consecutive lookups, as the other version's field initializers set

@@ -9,13 +9,13 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // CheckPendingData (.12.Check) queues the amended sections through ApplyRowFilterOne..Four (B2BA, B2CLA,
+    // CheckPendingData (.SubmitPendingReturns) queues the amended sections through ApplyRowFilterOne..Four (B2BA, B2CLA,
     // EXPA, CDNRA), which no part holds. The old version's twins (ValidateFirstRowSet..FourthRowSet)
     // are one walk for all four, and SubmitPendingReturns counts each amended section by its
-    // ReturnModule; so the four are the B2B walk of .13 (ProcessB2bReturns) under their own section.
+    // ReturnModule; so the four are the B2B walk of .Gstr1SectionReturns (ProcessB2bReturns) under their own section.
     public partial class frm_3bVs1YearlyReportnew : Form
     {
-        // Read by SubmitPendingReturns (.12.Check) and declared by no part.
+        // Read by SubmitPendingReturns (.SubmitPendingReturns) and declared by no part.
         private global::System.Windows.Forms.CheckBox chkoneBulkDownload;
         private global::GSTBLL.WebGstBLLC objWebGstBLLC = new global::GSTBLL.WebGstBLLC();
         private global::LORDADOR.GSTR_3B.cgstr3BHelper Objcgstr3BHelper = new global::LORDADOR.GSTR_3B.cgstr3BHelper();

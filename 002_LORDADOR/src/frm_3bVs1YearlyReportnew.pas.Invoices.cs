@@ -13,7 +13,7 @@ namespace LORDADOR
 {
   // ProcessInvoices of .pas, with .pas's usings: it waits for SubmitYearlyReturn
   // (3b_vs_1_YearlyReport_new.Designer_copy.Portal, which waits for the Dordavia classes), LogService and the result's
-  // RetFilingDate, which no file holds. Its only caller, StartDataSync (.12), waits too.
+  // RetFilingDate, which no file holds. Its only caller, StartDataSync (.StartDataSync), waits too.
   public partial class frm_3bVs1YearlyReportnew : Form
   {
     private bool ProcessInvoices()

@@ -5,7 +5,7 @@ namespace LORDADOR
     partial class frm_AdvanceAdjustment
     {
         internal string amountFormat { get => _AmountFormat; set => _AmountFormat = value; }
-        // The amount format, as the other version of this form (frm_advanceadjustment.7.cs) declares it.
+        // The amount format, as the other version of this form (frm_AdvanceAdjustment.LandlordPremiseChargesOtherVersion.cs) declares it.
         private string _AmountFormat = "0.00";
     }
 }

@@ -1,4 +1,4 @@
-// The members of frm_AdvanceAdjustment that its parts (.2 to .6 and the designer) use and that no part of the
+// The members of frm_AdvanceAdjustment that its parts (.PopulateAdjustments to .Dispose and the designer) use and that no part of the
 // first commit holds: the designer's grid and container, the data sets and keys of the adjustment, the
 // constructor that runs InitializeComponent, and SendOption, which the openers call.
 using System;

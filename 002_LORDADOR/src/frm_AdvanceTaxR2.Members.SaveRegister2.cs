@@ -4,15 +4,15 @@ namespace LORDADOR
     // builds, its call does nothing.
     public partial class frm_AdvanceTaxR2
     {
-        // frm_AdvanceTaxR2.11 (OnSheetRefresh in .10 calls it).
+        // frm_AdvanceTaxR2.BrowseAndDispose (OnSheetRefresh in .RefreshRegisters calls it).
         partial void SaveRegister2();
 
-        // frm_AdvanceTaxR2.6 (ClearSheetOnConfirm in .9 calls it).
+        // frm_AdvanceTaxR2.SaveRegisters (ClearSheetOnConfirm in .ExportAndLog calls it).
         partial void ClearRemainingCells();
 
         // The register of the selected sheet row, and the registers of the same stored entry (the id
         // that SaveRegister deletes by and DeleteRegister marks the master with), whose rows both
-        // remove from the sheet (frm_AdvanceTaxR2.8).
+        // remove from the sheet (frm_AdvanceTaxR2.SaveAndDeleteRegister).
         private sealed class SaveMatchContext
         {
             internal cls_AdvanceTaxRegister Register;

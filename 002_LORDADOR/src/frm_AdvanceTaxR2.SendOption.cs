@@ -5,11 +5,11 @@ namespace LORDADOR
 {
     public partial class frm_AdvanceTaxR2
     {
-        // The form's container, which its Dispose (frm_AdvanceTaxR2.11) disposes; as in a designer's
+        // The form's container, which its Dispose (frm_AdvanceTaxR2.BrowseAndDispose) disposes; as in a designer's
         // part, nothing is put into it by the layout.
         private System.ComponentModel.IContainer components;
 
-        // frm_AdvanceTaxR2.6.TaxRules (the register save in .8.Save calls it).
+        // frm_AdvanceTaxR2.ApplyTaxRules (the register save in .RegisterSaveFlow calls it).
         partial void ApplyTaxRules();
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// The save's reset of the sheet's marks over a range (frm_AdvanceTaxR2.6, after a save):
+        /// The save's reset of the sheet's marks over a range (frm_AdvanceTaxR2.SaveRegisters, after a save):
         /// Navigators.SaveToDataGrid with no colour, the call the same step makes in its other branch.
         /// </summary>
         private void SaveToDataGrid(Worksheet sheet, string range)
@@ -50,7 +50,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Adds the check's line for a row to the error list, with the cells gathered in its CellList
-        /// (frm_AdvanceTaxR2.5): GridFunction.LoadErrorLists, the call the register's other checks make
+        /// (frm_AdvanceTaxR2.DuplicateGstinValidation): GridFunction.LoadErrorLists, the call the register's other checks make
         /// at the same place.
         /// </summary>
         private void SetError(string header, string message, bool isHeading, bool isWarning)

@@ -1,4 +1,4 @@
-// Written from APIUtility.36's calls (no file of the first commit holds it): the pending popup shown while a
+// Written from APIUtility.Gstr2bAndSessions's calls (no file of the first commit holds it): the pending popup shown while a
 // session is renewed, which is GenUtil's re-initialising popup.
 namespace LORDADOR
 {

@@ -3,7 +3,7 @@ namespace LORDADOR
     partial class frm_SinglePurchaseRegister
     {
         /// <summary>
-        /// Adds the item line that Frm_Add_HSN_SAC's plain part (Frm_Add_HSN_SAC.5.cs) filled to this
+        /// Adds the item line that Frm_Add_HSN_SAC's plain part (Frm_Add_HSN_SAC.RegisterControlsAndValidation.cs) filled to this
         /// register's list, as its other part hands the same line to AddInListview.
         /// </summary>
         public static void SetListviewColumnAdd(frm_SinglePurchaseRegister form, GSTEntity.GST_ItemwisePurchageRegister item)

@@ -380,10 +380,10 @@ namespace LORDADOR.Tests
 
         private const BindingFlags InstanceNonPublic = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        // The annual return's B2B amendment check (Frm_AnnualReturn.13 ReconcileInvoices, run by .73 and .74 after the GSTR-1
+        // The annual return's B2B amendment check (Frm_AnnualReturn.AmendedB2bMatching ReconcileInvoices, run by .LoadGstr8A and .RunSectionChecks after the GSTR-1
         // downloads) on the form's object: an amended invoice is matched to the original of its original number, and each of
         // its five sums that differs adds the size of the change to its running total. The row that follows reads the amended
-        // invoice's date as a date, while the row filter before it (.91) reads the same date as a number, so no date passes
+        // invoice's date as a date, while the row filter before it (.EligibilityTests) reads the same date as a number, so no date passes
         // both and the step stops at the row; the totals are set by then. Fails if the amended items' IGST is read from their
         // cess.
         [Fact]
@@ -412,7 +412,7 @@ namespace LORDADOR.Tests
                 new[] { "Taxable", "IGST", "CGST", "SGST", "Cess" }.Select(head => (decimal)totals[head + " Val Differtental"]).ToArray());
         }
 
-        // The annual return's B2CL amendment step (Frm_AnnualReturn.14 BuildB2clReturn, run by .74): a changed amended
+        // The annual return's B2CL amendment step (Frm_AnnualReturn.B2clAndB2csReturns BuildB2clReturn, run by .RunSectionChecks): a changed amended
         // invoice's items are grouped into the rate summary of its period, holding the item's taxable value and IGST and
         // their sum. Fails if the IGST is read from the item's taxable value.
         [Fact]
@@ -433,7 +433,7 @@ namespace LORDADOR.Tests
             Assert.Equal(new object[] { 150m, 27m, 177m }, new[] { "TaxableValue", "IGSTValue", "totalval" }.Select(name => record.GetType().GetProperty(name).GetValue(record)).ToArray());
         }
 
-        // The annual return's CDNRA step (Frm_AnnualReturn.15 CompareCdnrEntries, run by .73 and .74 after the GSTR-1
+        // The annual return's CDNRA step (Frm_AnnualReturn.CompareCdnrEntries CompareCdnrEntries, run by .LoadGstr8A and .RunSectionChecks after the GSTR-1
         // downloads), on the form's object: an amended note is matched by its number to the original note of the year's
         // CDNR download; when their sums differ, the change of each sum (amended less original) is added to the year's
         // running total of its head for the amended note's type, and one sheet row is queued. Under the stand-ins the

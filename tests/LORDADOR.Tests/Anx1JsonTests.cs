@@ -25,7 +25,7 @@ namespace LORDADOR.Tests
             t.Rows.Add(picked, id, no, new DateTime(2020, 4, 10), 1000m + id, pos, "INMAA1", hsn, txval, igst, 0m, 18m);
         }
 
-        // The ANX-1 JSON builder's imports-of-goods section (cls_ANX1Json.8, WriteImportDocuments, the step of
+        // The ANX-1 JSON builder's imports-of-goods section (cls_ANX1Json.ImportAndSezDocuments, WriteImportDocuments, the step of
         // GenerateANX1 after the data read): the builder is made with the 5-value constructor as
         // Frm_ReturnSummaryANX1 makes it, and its data set holds the import rows (table and row filter are hidden
         // names, so the test's table carries them). The rows picked by the filter give one entry per place of
@@ -74,7 +74,7 @@ namespace LORDADOR.Tests
             Assert.Contains("\"impg\":[{", json);
         }
 
-        // The SEZ imports section (cls_ANX1Json.8, WriteSezDocuments, GenerateANX1's step for the IMPGSEZ flag):
+        // The SEZ imports section (cls_ANX1Json.ImportAndSezDocuments, WriteSezDocuments, GenerateANX1's step for the IMPGSEZ flag):
         // each bill of entry's date reaches the return as day-month-year text with no time part.
         [Fact]
         public void TheSezImportSectionWritesEachBillOfEntryDateAsDayMonthYear()
@@ -163,7 +163,7 @@ namespace LORDADOR.Tests
             return t;
         }
 
-        // The ANX-1 JSON builder's SEZ-with-payment section (cls_ANX1Json.4, ExportPartywiseInvoices, GenerateANX1's
+        // The ANX-1 JSON builder's SEZ-with-payment section (cls_ANX1Json.ExportPartywiseInvoices, ExportPartywiseInvoices, GenerateANX1's
         // step for the SEZ flag), made with the 5-value constructor as Frm_ReturnSummaryANX1 makes it. The bill,
         // item and expense tables carry the hidden row filters as bool columns. Checked: one recipient per party code
         // (two names under one code give one recipient with both bills), one item per picked item row, the code's
@@ -250,7 +250,7 @@ namespace LORDADOR.Tests
         }
     }
 
-    // APIUtility.35's ANX-1 B2B read in the user's open GSTN session (the section saved through the
+    // APIUtility.AnnexureReads's ANX-1 B2B read in the user's open GSTN session (the section saved through the
     // portal's own API beforehand)
     public class Anx1Job : MarshalByRefObject
     {

@@ -84,7 +84,7 @@ namespace LORDADOR.Tests
         }
     }
 
-    // APIUtility.24's e-way bill calls: each opens the user's session of the e-way bill service first
+    // APIUtility.EwayBillDetailsAndItc04's e-way bill calls: each opens the user's session of the e-way bill service first
     public class EwayBillCallsJob : MarshalByRefObject
     {
         public string[] Run()

@@ -12,7 +12,7 @@ namespace LORDADOR.Tests
     {
         private static readonly BindingFlags Inst = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        // The GSTR-1 advance tax form's vendor save (frm_AdvanceTax.6.SaveVendor, SaveVendorRecords), which the submit
+        // The GSTR-1 advance tax form's vendor save (frm_AdvanceTax.SaveVendorRecordsBody, SaveVendorRecords), which the submit
         // step runs for the vendor master type before the register save: one vendor for each party (PAN, place of
         // supply, reference and UIN) among the entries of the vendor item type, stored under the form's assessee and
         // premises with the entry's registration flag as the party type. Entries of another item type make no vendor.
@@ -88,7 +88,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The GSTR-1 advance tax form's cess check (frm_AdvanceTax.4, AppendRegisterRowsSafely) passes rows that carry
+        // The GSTR-1 advance tax form's cess check (frm_AdvanceTax.ValidateRegisterRows, AppendRegisterRowsSafely) passes rows that carry
         // neither a cess rate nor a cess amount. (Under the number stand-in the check marks only more than two rows.)
         [Fact]
         public void RowsWithoutCessPassTheCessCheck()

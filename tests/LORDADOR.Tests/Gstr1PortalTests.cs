@@ -63,7 +63,7 @@ namespace LORDADOR.Tests
         }
     }
 
-    // APIUtility.40's GSTR-1 CDNUR read (e-invoice form) in the user's open session, before and after the
+    // APIUtility.Gstr1EinvoiceReads's GSTR-1 CDNUR read (e-invoice form) in the user's open session, before and after the
     // section is saved for the period
     public class CdnurEinvJob : PortalJob
     {
@@ -83,7 +83,7 @@ namespace LORDADOR.Tests
         }
     }
 
-    // APIUtility.40's GSTR-1 B2B read (e-invoice form, a download token in hand) in the user's open session,
+    // APIUtility.Gstr1EinvoiceReads's GSTR-1 B2B read (e-invoice form, a download token in hand) in the user's open session,
     // before and after the period's B2B section is saved
     public class B2bEinvJob : PortalJob
     {

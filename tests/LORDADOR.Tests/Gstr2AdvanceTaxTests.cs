@@ -26,8 +26,8 @@ namespace LORDADOR.Tests
             try { action(); } finally { timer.Stop(); }
         }
 
-        // The GSTR-2 advance tax register's save (frm_AdvanceTaxR2.6 SaveRegisters, the step that the
-        // register save of .8 runs last), on the register opened for a period as its openers open it: the
+        // The GSTR-2 advance tax register's save (frm_AdvanceTaxR2.SaveRegisters SaveRegisters, the step that the
+        // register save of .SaveAndDeleteRegister runs last), on the register opened for a period as its openers open it: the
         // entries are stored as one header per TaxId and header GSTINs, each with its lines, in PostgreSQL.
         // A header's PAN comes from its GSTIN when the entry has none; a header's total adds the advance
         // and every tax of its lines; a header given a return header's JSON stores that JSON's GSTIN.

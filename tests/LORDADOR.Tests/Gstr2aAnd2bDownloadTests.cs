@@ -101,7 +101,7 @@ namespace LORDADOR.Tests
             Assert.Null(saver.GetDataGstr2b);
         }
 
-        // What SaveGSTR2BData keeps of a portal answer (the step Frm_3bComparison2B.11 runs after its download): the Data
+        // What SaveGSTR2BData keeps of a portal answer (the step Frm_3bComparison2B.ChallanStatusAsync runs after its download): the Data
         // part alone as JSON, and nothing when the answer has no Data.
         [Fact]
         public void SavingAnAnswerKeepsItsDataPartAndNothingWithoutData()
@@ -179,7 +179,7 @@ namespace LORDADOR.Tests
         }
     }
 
-    // APIUtility.36's GSTR-2B read in the user's open GSTN session: one supplier files its GSTR-1 with
+    // APIUtility.Gstr2bAndSessions's GSTR-2B read in the user's open GSTN session: one supplier files its GSTR-1 with
     // invoices for this GSTIN, another only saves one
     public class Gstr2bJob : PortalJob
     {

@@ -220,7 +220,7 @@ namespace LORDADOR.Tests
             Assert.Equal(-18.0, Read(rows[1], "totaliamt"));
         }
 
-        // The new version of the yearly GSTR-3B vs GSTR-1 report, frm_3bVs1YearlyReportnew: its advance steps (.5) turn
+        // The new version of the yearly GSTR-3B vs GSTR-1 report, frm_3bVs1YearlyReportnew: its advance steps (.AdvanceTaxAccumulation) turn
         // each period's stored GSTR-1 result into one report row. AccumulateAdvanceTaxInvoices ("AT") adds up the
         // advances received, over every advance and item, read through the item's itm_det; AccumulateAdvanceAdjustments
         // ("TXPD") adds up the advances adjusted, negated; a period with no such section adds no row. The loaders that
@@ -407,7 +407,7 @@ namespace LORDADOR.Tests
             Assert.Equal("07", Read(Assert.Single(invoices), "state_code"));
         }
 
-        // frm_3bVs1YearlyReportnew's stored CDNUR load (.11, ImportStoredTotals) keeps a month whose stored row has
+        // frm_3bVs1YearlyReportnew's stored CDNUR load (.CdnRecordsAndStoredTotals, ImportStoredTotals) keeps a month whose stored row has
         // error code 0, under its period (MMYYYY), and queues a month with no stored row.
         [Fact]
         public void StoredUnregisteredNotesWithErrorCodeZeroAreKept()
@@ -445,7 +445,7 @@ namespace LORDADOR.Tests
             return result;
         }
 
-        // frm_3bVs1YearlyReportnew's export amendment step (.6, BuildExportSummaries) sets each amended invoice against
+        // frm_3bVs1YearlyReportnew's export amendment step (.ExportSummaries, BuildExportSummaries) sets each amended invoice against
         // the original of its number (oinum), and adds one row for it however many returns hold that original.
         [Fact]
         public void AnAmendedExportIsSetOnceAgainstTheOriginalOfItsNumber()
@@ -474,7 +474,7 @@ namespace LORDADOR.Tests
             });
         });
 
-        // The yearly report's GSTR-1 B2B download (APIUtility.37's GSTR1_B2B_AsyncNew1 and .38's handler)
+        // The yearly report's GSTR-1 B2B download (APIUtility.Gstr1YearlyReportAsyncReads's GSTR1_B2B_AsyncNew1 and .Gstr1AmendmentAsyncReads's handler)
         // against the portal stand-in that test.sh starts: the period's answer lands on the report
         // and is counted against the number of periods asked for.
         [Fact]
@@ -484,7 +484,7 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { "answers: 1 of 1", "27BUYER1111A1Z5 F/1 1180" }, job.Run());
         }
 
-        // The yearly GSTR-3B vs GSTR-1 report frm_3bVs1YearlyReport, its stored-totals load LoadReturnTotals (.10):
+        // The yearly GSTR-3B vs GSTR-1 report frm_3bVs1YearlyReport, its stored-totals load LoadReturnTotals (.LoadReturnTotals):
         // for each month of the year up to the cut-off it takes the stored row (rectype 1, module 1, the year and
         // month) and, for a B2B or RETURN row with a checksum, keeps the stored response as a result of period
         // MMYYYY; a month with no stored row, or with a zero checksum, is queued for download; a month past the

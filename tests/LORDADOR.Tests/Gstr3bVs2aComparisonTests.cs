@@ -113,7 +113,7 @@ namespace LORDADOR.Tests
         }
 
         // The GSTR-3B vs GSTR-2A comparison (Frm_3bComparison2A): the layout's wiring step JoinReportHandlers
-        // (.8.ReportJoin, which InitializeComponent calls) joins the 2A grid's Scroll to SyncGridScroll (.7), so that
+        // (.ReportHandlerWiring, which InitializeComponent calls) joins the 2A grid's Scroll to SyncGridScroll (.WriteExcelFile), so that
         // scrolling the 2A grid brings the 3B grid to the same top line. The form is built without its constructor
         // (its layout stops under Mono: every column width is the stand-in's 2, below the minimum width).
         [Fact]

@@ -109,7 +109,7 @@ namespace LORDADOR.Tests
         }
     }
 
-    // APIUtility.32's read of the GSTR-9 figures for the GSTR-9C, before and after the GSTR-9 is saved
+    // APIUtility.Gstr9cCertificate's read of the GSTR-9 figures for the GSTR-9C, before and after the GSTR-9 is saved
     public class Gstr9cJob : PortalJob
     {
         public string[] Run()

@@ -97,7 +97,7 @@ namespace LORDADOR.Tests
         }
     }
 
-    // APIUtility.36's CreateSession (the single-click screens' session button): a new login, the OTP
+    // APIUtility.Gstr2bAndSessions's CreateSession (the single-click screens' session button): a new login, the OTP
     // dialog gets what the stand-in sent to the user's phone
     public class CreateSessionJob : PortalJob
     {

@@ -107,7 +107,7 @@ namespace LORDADOR.Tests
         }
 
         // The purchase entry's save (OnSaveClick -> SavePurchaseRegister): the lines that the item dialog hands to the
-        // form's list (Frm_Add_HSN_SAC.2 through AddInListview) are stored under the saved invoice. The list that the
+        // form's list (Frm_Add_HSN_SAC.SaveEntry through AddInListview) are stored under the saved invoice. The list that the
         // layout makes is invoiceListView; AddInListview and OnEditClick wrote and read it as crge, the save and the
         // delete handlers as itemsListView, two fields that nothing made, so the save stored the invoice without lines.
         [Fact]

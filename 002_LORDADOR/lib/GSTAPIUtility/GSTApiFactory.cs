@@ -1,4 +1,4 @@
-// The portal client's pieces that APIUtility.35 (the ANX-1 / ANX-2 reads) names: the filing service's
+// The portal client's pieces that APIUtility.AnnexureReads (the ANX-1 / ANX-2 reads) names: the filing service's
 // client at the endpoint of the service type, its session check and OTP login, the ANX-1/ANX-2 section
 // reads, the constants its answers are compared with and its message box and log files. Written from
 // those call sites.

@@ -1,7 +1,7 @@
 namespace GSTAPIUtility
 {
     /// <summary>
-    /// The taxpayer that the open screen files for. frm_3bVs1YearlyReport.24 passes GSTTaxPayer.GSTIN as the GSTIN of
+    /// The taxpayer that the open screen files for. frm_3bVs1YearlyReport.FinancialYearAndDispose passes GSTTaxPayer.GSTIN as the GSTIN of
     /// its portal calls, where the readable twin of its registration-date step (gst_3byearreport's CheckAndLogin)
     /// passes the open GSTIN, GlobalVariable.Global_GSTN.
     /// </summary>

@@ -1,4 +1,4 @@
-// Reads and writes the item line's fields for the plain part of Frm_Add_HSN_SAC (Frm_Add_HSN_SAC.5.cs), one member a field, under the names it calls; the fields are those that the form's other save part (Frm_Add_HSN_SAC.2.cs) writes through the Singletons setters for the same boxes.
+// Reads and writes the item line's fields for the plain part of Frm_Add_HSN_SAC (Frm_Add_HSN_SAC.RegisterControlsAndValidation.cs), one member a field, under the names it calls; the fields are those that the form's other save part (Frm_Add_HSN_SAC.SaveEntry.cs) writes through the Singletons setters for the same boxes.
 namespace GSTBLL
 {
     public static class BLL2ItemWiseGSTPurchageRegister

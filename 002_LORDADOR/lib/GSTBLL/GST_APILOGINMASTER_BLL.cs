@@ -70,7 +70,7 @@ namespace GSTBLL
 
         /// <summary>
         /// Adds the next value of the login row's procedure, in its order: status, token, auth key, expiry,
-        /// assessee, premise, action, CD key (APIUtility.6); DBExec_GST_APILOGIN writes them into the row.
+        /// assessee, premise, action, CD key (APIUtility.Gstr1FilingAndLogin); DBExec_GST_APILOGIN writes them into the row.
         /// </summary>
         public static void AddParamDataGST_APILOGINMaster(GSTEntity.Gst_apiloginmaster row, object value)
         {

@@ -5,7 +5,7 @@ using GSTDALC;
 
 namespace GSTBLL
 {
-    // The adjustment save (Frm_AdvanceAdjustmentR2.4.cs and .4.2.cs) stores the taxpayer in FinancialYearID, the branch in
+    // The adjustment save (Frm_AdvanceAdjustmentR2.SaveAdvanceAdjustments.cs and .SaveAdjustmentAndEditingOtherVersion.cs) stores the taxpayer in FinancialYearID, the branch in
     // SubLocationID, the year in SectionID, the month in SectionType and the party in PartyId; the reads below filter by the same columns.
     public partial class GST_AdvanceAdjustmentR2_BLL
     {

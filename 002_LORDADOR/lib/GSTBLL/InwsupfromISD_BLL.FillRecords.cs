@@ -4,8 +4,8 @@ namespace GSTBLL
     public partial class InwsupfromISD_BLL
     {
         /// <summary>
-        /// The year's stored rows for the chosen months (Frm_3bComparison2BAcctDevEx.3, ReloadPageData): the 2B twin's
-        /// same step (Frm_3bComparison2B.6, ReloadData) reads them with GetCal_SupplyFromISD_Yearly from the same values.
+        /// The year's stored rows for the chosen months (Frm_3bComparison2BAcctDevEx.LoadComparison, ReloadPageData): the 2B twin's
+        /// same step (Frm_3bComparison2B.ReportDisplay, ReloadData) reads them with GetCal_SupplyFromISD_Yearly from the same values.
         /// </summary>
         public System.Data.DataSet FillRecords(long assesseeId, long premiseId, int financialYear, string months, ref global::WebtelException.WebtelException error)
         {

@@ -2,7 +2,7 @@ namespace GSTN.API
 {
     /// <summary>
     /// The result's values under the names Frm_AnnualReturn's GSTR-1 download steps read and write
-    /// (parts .10 and .44): the status code, the return period, the large-file token, the portal's
+    /// (parts .FetchOutwardSummaries and .Gstr1And3bTotals): the status code, the return period, the large-file token, the portal's
     /// error and the answer's data as text.
     /// </summary>
     public partial class GSTNResult<T>

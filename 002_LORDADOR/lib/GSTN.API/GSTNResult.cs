@@ -20,13 +20,13 @@ namespace GSTN.API
         /// holds it; Frm_AnnualReturn sets it on each month's result read back from its stored downloads.</summary>
         public string ret_period { get; set; }
 
-        /// <summary>The return's data under the name APIUtility.11 uses.</summary>
+        /// <summary>The return's data under the name APIUtility.Gstr1B2bYearlyReads uses.</summary>
         public T sg { get { return Result; } set { Result = value; } }
 
-        /// <summary>The portal's word under the name APIUtility.11 uses.</summary>
+        /// <summary>The portal's word under the name APIUtility.Gstr1B2bYearlyReads uses.</summary>
         public string ClientMessage { get { return message; } set { message = value; } }
 
-        /// <summary>Keeps the portal's word on the answer (APIUtility.11).</summary>
+        /// <summary>Keeps the portal's word on the answer (APIUtility.Gstr1B2bYearlyReads).</summary>
         public void SetStatusInfo(string status)
         {
             message = status;

@@ -9,7 +9,7 @@ namespace GSTN.API.GSTR1
         public GSTR1B2BInvoiceData[] b2b { get; set; }
         public GSTR1B2BAInvoiceData[] b2ba { get; set; }
 
-        /// <summary>The amended B2B invoices (b2ba), as APIUtility.11 collects them from each downloaded file.</summary>
+        /// <summary>The amended B2B invoices (b2ba), as APIUtility.Gstr1B2bYearlyReads collects them from each downloaded file.</summary>
         public System.Collections.Generic.IEnumerable<GSTR1B2BAInvoiceData> GetGSTR1B2BValues()
         {
             return b2ba ?? new GSTR1B2BAInvoiceData[0];

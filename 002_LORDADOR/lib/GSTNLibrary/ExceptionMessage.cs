@@ -1,4 +1,4 @@
-// The maker's library GSTNLibrary, which APIUtility.32 names and the first commit lacks: the text of an
+// The maker's library GSTNLibrary, which APIUtility.Gstr9cCertificate names and the first commit lacks: the text of an
 // error for the message box.
 using System;
 

@@ -3,7 +3,7 @@ namespace GSTUtility
 {
     public static partial class Functions
     {
-        /// <summary>The error's text for the error box (APIUtility.14): the innermost exception's message.</summary>
+        /// <summary>The error's text for the error box (APIUtility.Gstr2aInvoiceDownloads): the innermost exception's message.</summary>
         public static string FncCleanErrorMessage(System.Exception ex)
         {
             System.Exception inner = ex;
@@ -12,7 +12,7 @@ namespace GSTUtility
             return inner.Message;
         }
 
-        /// <summary>An error's text for APIUtility.27's message boxes: the same text as FncCleanErrorMessage.</summary>
+        /// <summary>An error's text for APIUtility.SummaryAsyncAndCallbacks's message boxes: the same text as FncCleanErrorMessage.</summary>
         public static string GetMessageContent(System.Exception ex)
         {
             return FncCleanErrorMessage(ex);

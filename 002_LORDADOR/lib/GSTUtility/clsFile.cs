@@ -3,7 +3,7 @@ using System.IO;
 namespace GSTUtility
 {
     /// <summary>
-    /// The export's check before it replaces a file (Frm_3bComparison2A.7, SaveReportToFile): whether another program
+    /// The export's check before it replaces a file (Frm_3bComparison2A.WriteExcelFile, SaveReportToFile): whether another program
     /// holds the file open, so that it cannot be deleted and written again.
     /// </summary>
     public static class clsFile

@@ -1,7 +1,7 @@
 namespace WebGSTUtil
 {
     /// <summary>
-    /// The portal login window of the maker's web utility library. Only what Frm_AnnualReturn.40 reads through its
+    /// The portal login window of the maker's web utility library. Only what Frm_AnnualReturn.FormFieldsAndCalculatedAmounts reads through its
     /// `using static` is written: the page helper it fills the GSTR-9 page with.
     /// </summary>
     public partial class Frm_GSTPortalLogin

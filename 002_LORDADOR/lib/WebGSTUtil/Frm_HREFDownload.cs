@@ -1,7 +1,7 @@
 namespace WebGSTUtil
 {
     /// <summary>
-    /// The link download window of the maker's web utility library. Only what Frm_AnnualReturn.40 reads through its
+    /// The link download window of the maker's web utility library. Only what Frm_AnnualReturn.FormFieldsAndCalculatedAmounts reads through its
     /// `using static` is written: the amount helper it adds the earlier year's totals with.
     /// </summary>
     public partial class Frm_HREFDownload

@@ -1,4 +1,4 @@
-// The answer's serializer under the name APIUtility.35 also calls it by (webtelSAP.GSTHelper.GSTApiFactory):
+// The answer's serializer under the name APIUtility.AnnexureReads also calls it by (webtelSAP.GSTHelper.GSTApiFactory):
 // the same class as GSTAPIUtility.GSTApiFactory.
 namespace webtelSAP.GSTHelper
 {

@@ -1,6 +1,6 @@
 namespace APIcode
 {
-    /// <summary>The error texts of APIUtility.22's GSTR-4 answers.</summary>
+    /// <summary>The error texts of APIUtility.Gstr4Returns's GSTR-4 answers.</summary>
     public static class GSTR4Data
     {
         public static class APIError

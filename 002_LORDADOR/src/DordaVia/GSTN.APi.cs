@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ServiceModel.Channels;
 using LORDADOR.selvinex;
 
-// The namespaces that APIUtility.38 names for its client, session and answer steps; each member is the
+// The namespaces that APIUtility.Gstr1AmendmentAsyncReads names for its client, session and answer steps; each member is the
 // program's own call for that step.
 namespace LORDADOR.DordaVia.GSTN.APi
 {

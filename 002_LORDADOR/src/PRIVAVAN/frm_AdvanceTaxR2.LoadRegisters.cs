@@ -11,7 +11,7 @@ namespace LORDADOR
     /// frm_AdvanceTaxR2.LoadRegisters reads the stored procedure's table tblDataTextFormat (State_Name,
     /// GSTIN and the three tax rates) through GSTDAL.GST_AdvanceTaxR2_DAL.StoreProc_Advance_Tax_GetEntity,
     /// and the registers' StateNumber and GrossAdvanceReceived; no file holds that procedure, its data or
-    /// those members. Only the waiting register save (.8.Save) calls it.
+    /// those members. Only the waiting register save (.RegisterSaveFlow) calls it.
     /// </summary>
     public partial class frm_AdvanceTaxR2
     {

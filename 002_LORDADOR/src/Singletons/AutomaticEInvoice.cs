@@ -38,7 +38,7 @@ namespace Singletons
         public System.Collections.Generic.List<LORDADOR.selvinex.Gstr2aCdnRecord> cdn { get; set; }
         public System.Collections.Generic.List<LORDADOR.selvinex.Gstr2aB2bReturn> b2ba { get; set; }
         public System.Collections.Generic.List<LORDADOR.selvinex.Gstr2aCdnReturn> cdna { get; set; }
-        /// <summary>b2b under the name Frm_AnnualReturn.44's GSTR-2A B2B fetch fills; not serialised, so the stored JSON keeps b2b.</summary>
+        /// <summary>b2b under the name Frm_AnnualReturn.Gstr1And3bTotals's GSTR-2A B2B fetch fills; not serialised, so the stored JSON keeps b2b.</summary>
         [Newtonsoft.Json.JsonIgnore] public System.Collections.Generic.List<LORDADOR.selvinex.Gstr2aB2bSupplier> B2b { get { return b2b; } set { b2b = value; } }
     }
 }

@@ -10,7 +10,7 @@ namespace Singletons
         /// <summary>
         /// Whether the portal can be asked: an API user is set and its GSTN login is active, the check that
         /// FetchFrom_Web_ISDyr_UpLoadtoPortalAS makes before it fetches. The callers stop their portal steps
-        /// when it is false (Frm_3bComparison2B.3, Frm_GSTR4A_Annual.15; other versions of the same steps
+        /// when it is false (Frm_3bComparison2B.MonthlyTotalsAndSync, Frm_GSTR4A_Annual.15; other versions of the same steps
         /// name it IsSessionValid and CanSave).
         /// </summary>
         public bool bcxz()
@@ -22,7 +22,7 @@ namespace Singletons
         }
 
         /// <summary>
-        /// Keeps the period's imports of goods as the portal answered them (Frm_3bComparison2B.3, which
+        /// Keeps the period's imports of goods as the portal answered them (Frm_3bComparison2B.MonthlyTotalsAndSync, which
         /// writes the period's transaction row only when this is true): the answer's rows, as JSON, in the
         /// period's IMPG download record of GST_2ATransactions, as StoreDownload keeps the B2B answer. False
         /// when the answer carries an error or no rows, or the save gives no id.

@@ -1,5 +1,5 @@
-// The names under which Frm_AnnualReturn.77 (the GSTR-1 note totals by rate) writes and reads the
-// export record: its rows have exactly the shape of .75's, whose setters name the same places
+// The names under which Frm_AnnualReturn.RegisteredAndUnregisteredNotes (the GSTR-1 note totals by rate) writes and reads the
+// export record: its rows have exactly the shape of .CollectB2bAndB2clRecords's, whose setters name the same places
 // (reverse charge "N", the month sliced from the key, rate, taxable value, IGST, CGST, SGST,
 // cess and the total of the five).
 namespace Singletons

@@ -1,12 +1,12 @@
 // The numbered Singletons helpers that send the yearly GSTR-3B vs GSTR-1 report's
 // (frm_3bVs1YearlyReport, the old version) pending periods to the portal. Each calls one of the old form's own
-// downloads in APIUtility.32.Async, so this file waits with that part.
+// downloads in APIUtility.AnnualReturnAsyncReads, so this file waits with that part.
 namespace Singletons
 {
-    // The report's SubmitPendingData (frm_3bVs1YearlyReport.15) sends each section's pending periods, joined into one
+    // The report's SubmitPendingData (frm_3bVs1YearlyReport.QueueGstr3bItems) sends each section's pending periods, joined into one
     // string, through one helper with the seven arguments of APIUtility's yearly downloads (user, session key, two
     // numbers, the periods, the transaction id, the login flag), after setting that section's API count on the form.
-    // The form's first five sections are GSTR-3B, B2B, B2CL, B2CS and EXP, in that order. APIUtility.32.Async holds
+    // The form's first five sections are GSTR-3B, B2B, B2CL, B2CS and EXP, in that order. APIUtility.AnnualReturnAsyncReads holds
     // exactly these five downloads of the old form (GSTR3B_Summary_AsyncNew, GSTR1_B2B/B2CL/B2CS/EXP_AsyncNew): each
     // resets the same section's received count on StatusBar.ThreeBVs1YearlyReportForm before it sends, which
     // CheckPendingData then compares with the API count the caller set.

@@ -149,7 +149,7 @@ namespace Singletons
         }
     }
 
-    // The ANX-1 JSON's exports without payment and deemed exports (Cls_ANX1JSON.6, WriteInvoiceDocuments and the
+    // The ANX-1 JSON's exports without payment and deemed exports (cls_ANX1Json.InvoiceAndNoteDocuments, WriteInvoiceDocuments and the
     // deemed-export writer): the export's document type, its invoice document and item list, the shipping bill's port
     // code, the report's deemed-export list, a party section's document list, a deemed document's refund-delegated
     // flag (the value the export writer gives the export's one flag) and an item's IGST.
@@ -276,7 +276,7 @@ namespace Singletons
         }
     }
 
-    // The ANX-1 JSON's supplies to special economic zones without payment and exports with payment (cls_ANX1Json.5):
+    // The ANX-1 JSON's supplies to special economic zones without payment and exports with payment (cls_ANX1Json.ExportAndSalesInvoices):
     // the report's two lists, a zone document's type and items, and an export's type, refund flag, item list and its
     // items' taxable value, rate and IGST (the item classes hold exactly these amounts, in the order the callers
     // read them from the summary row: taxable value, IGST rate, IGST value).

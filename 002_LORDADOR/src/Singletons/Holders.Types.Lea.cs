@@ -338,7 +338,7 @@ namespace Singletons
         }
     }
 
-    // The annual return's monthly row: its central tax (the field that Frm_AnnualReturn.39 sets from the
+    // The annual return's monthly row: its central tax (the field that Frm_AnnualReturn.FillAnnualSummary sets from the
     // same step's central amount).
     public static class OnyxIslandHolder
     {

@@ -1,13 +1,13 @@
 // Singletons helpers of the annual return form Frm_AnnualReturn, each written from its call
 // sites.
 //
-// The annexure row of the form's monthly sections (Frm_AnnualReturn.33 and .36): each section fills the one
+// The annexure row of the form's monthly sections (Frm_AnnualReturn.MonthlyAnnexureTaxTotals and .WriteB2BAnnexureTotals): each section fills the one
 // GST_AnnexureMonthly record of the annexure BLL in the same order (the form's two timer values, the return year,
 // the month, the section id read from gstr1Cache, the section name, taxable value, IGST, CGST, SGST, cess, remark),
-// then saves and resets it. Frm_AnnualReturn.39 fills the same record in the same order from the same values
+// then saves and resets it. Frm_AnnualReturn.FillAnnualSummary fills the same record in the same order from the same values
 // (FinYear, Kmonth, Kyear, Month, Section from gstr1Cache, SectionName, Total, CentralAmt, SGSTAmount, IGSTAmount,
 // CessAmt), and the row's CGST setter OnyxIslandHolder already writes CentralAmt from it; these setters and readers
-// use the same columns. The remark has no column there; it goes where the built Frm_AnnualReturn.4 writes the
+// use the same columns. The remark has no column there; it goes where the built Frm_AnnualReturn.FillAnnexureMonthly writes the
 // row's remark text (Compariosn).
 namespace Singletons
 {

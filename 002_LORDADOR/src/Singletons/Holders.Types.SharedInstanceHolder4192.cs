@@ -90,8 +90,8 @@ namespace Singletons
         }
     }
 
-    // The ANX-1 JSON's deemed-export documents (Cls_ANX1JSON.6) copy the summary's Section 7 flag into the document's
-    // sec7act, falling back to a fixed string when it is empty, as the B2C writer (cls_ANX1Json.7) does.
+    // The ANX-1 JSON's deemed-export documents (cls_ANX1Json.InvoiceAndNoteDocuments) copy the summary's Section 7 flag into the document's
+    // sec7act, falling back to a fixed string when it is empty, as the B2C writer (cls_ANX1Json.B2cNotesAndImports) does.
     public static class Marker2392
     {
         public static string GetSection7(LORDADOR.PartywiseSaleSummary summary)
@@ -270,7 +270,7 @@ namespace Singletons
     }
 
     // The sale advance save's line loop (frm_SingleAdvanceTax.2.Save) sets each line's second text column through the
-    // class whose one call sets the line's SupplyType, as the GSTR-1 advance save (frm_AdvanceTax.6, hibh) does.
+    // class whose one call sets the line's SupplyType, as the GSTR-1 advance save (frm_AdvanceTax.SubmitAndRowButtons, hibh) does.
     public static partial class Sentinel1393
     {
         public static void SetSecondText(GSTEntity.AdvanceTaxDetails entity, string value)

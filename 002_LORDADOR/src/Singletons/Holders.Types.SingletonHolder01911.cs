@@ -2,8 +2,8 @@
 // from its call sites.
 namespace Singletons
 {
-    // The auto-calculated details (PendingError, a GSTNResultOfGSTR9_GET_AUTO_CAL_DETAILS). Frm_AnnualReturn.61.Wait
-    // fetches them from the portal and tests their status against the success code; its twin .69.Wait builds the same
+    // The auto-calculated details (PendingError, a GSTNResultOfGSTR9_GET_AUTO_CAL_DETAILS). Frm_AnnualReturn.NoteReturnEntries.Wait
+    // fetches them from the portal and tests their status against the success code; its twin .PrepareAnnualReturn.Wait builds the same
     // result from the saved reply and sets that status code and the return period on it.
 
     public static class SingletonHolder01911
@@ -38,7 +38,7 @@ namespace Singletons
         }
     }
 
-    // The return period read through Sentinel2063.GetInfo, as text before Frm_AnnualReturn.61.Wait cuts its month out.
+    // The return period read through Sentinel2063.GetInfo, as text before Frm_AnnualReturn.NoteReturnEntries.Wait cuts its month out.
     public static class SharedHolder3522
     {
         public static string GetValue(object value)

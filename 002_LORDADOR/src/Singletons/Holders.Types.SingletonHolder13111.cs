@@ -139,7 +139,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.Dashboard3BVs1.Monthid: frm_3bVs1YearlyReport.18 writes it to slot 0 of the row, the Month column; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.Dashboard3BVs1.Monthid: frm_3bVs1YearlyReport.GenerateReport writes it to slot 0 of the row, the Month column; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder3217
     {
@@ -150,7 +150,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.Dashboard3BVs1.TaxableExpectZero: frm_3bVs1YearlyReport.18 writes it to slot 1 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.Dashboard3BVs1.TaxableExpectZero: frm_3bVs1YearlyReport.GenerateReport writes it to slot 1 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHost278
     {
@@ -161,7 +161,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.Dashboard3BVs1.TaxableZero: frm_3bVs1YearlyReport.18 writes it to slot 2 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.Dashboard3BVs1.TaxableZero: frm_3bVs1YearlyReport.GenerateReport writes it to slot 2 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SharedInstanceHolder046
     {
@@ -172,7 +172,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.Dashboard3BVs1.IgstValue: frm_3bVs1YearlyReport.18 writes it to slot 3 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.Dashboard3BVs1.IgstValue: frm_3bVs1YearlyReport.GenerateReport writes it to slot 3 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHolder09011
     {
@@ -183,7 +183,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.Dashboard3BVs1.CgstValue: frm_3bVs1YearlyReport.18 writes it to slot 4 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.Dashboard3BVs1.CgstValue: frm_3bVs1YearlyReport.GenerateReport writes it to slot 4 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder12113
     {
@@ -194,7 +194,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.Dashboard3BVs1.SgstValue: frm_3bVs1YearlyReport.18 writes it to slot 5 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.Dashboard3BVs1.SgstValue: frm_3bVs1YearlyReport.GenerateReport writes it to slot 5 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder702
     {
@@ -205,7 +205,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.Dashboard3BVs1.TotalTax: frm_3bVs1YearlyReport.18 writes it to slot 6 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.Dashboard3BVs1.TotalTax: frm_3bVs1YearlyReport.GenerateReport writes it to slot 6 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Sentinel0332
     {
@@ -216,7 +216,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.Dashboard3BVs1.TotalTaxes: frm_3bVs1YearlyReport.18 writes it to slot 7 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.Dashboard3BVs1.TotalTaxes: frm_3bVs1YearlyReport.GenerateReport writes it to slot 7 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Tag187
     {
@@ -227,7 +227,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_TaxableZero: frm_3bVs1YearlyReport.18 writes it to slot 16 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_TaxableZero: frm_3bVs1YearlyReport.GenerateReport writes it to slot 16 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder36212
     {
@@ -238,7 +238,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_IgstValue: frm_3bVs1YearlyReport.18 writes it to slot 17 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_IgstValue: frm_3bVs1YearlyReport.GenerateReport writes it to slot 17 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder29318
     {
@@ -249,7 +249,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_CgstValue: frm_3bVs1YearlyReport.18 writes it to slot 18 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_CgstValue: frm_3bVs1YearlyReport.GenerateReport writes it to slot 18 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Singleton3126
     {
@@ -260,7 +260,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_SgstValue: frm_3bVs1YearlyReport.18 writes it to slot 19 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_SgstValue: frm_3bVs1YearlyReport.GenerateReport writes it to slot 19 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder26411
     {
@@ -271,7 +271,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_TotalTax: frm_3bVs1YearlyReport.18 writes it to slot 20 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_TotalTax: frm_3bVs1YearlyReport.GenerateReport writes it to slot 20 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHolder05914
     {
@@ -282,7 +282,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_TotalTaxes: frm_3bVs1YearlyReport.18 writes it to slot 21 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.Dashboard3BVs1.Gstr3B_TotalTaxes: frm_3bVs1YearlyReport.GenerateReport writes it to slot 21 of the row; slots 1 to 7 and 15 to 21 come from the item in the order in which the class declares its two groups of seven amounts; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHolder14013
     {
@@ -293,7 +293,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets LORDADOR.Dashboard3BVs1.Monthid: frm_3bVs1YearlyReport.2 gives it the period label as a number, and .18 writes it to the Month column; every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.Dashboard3BVs1.Monthid: frm_3bVs1YearlyReport.RefreshReportGrid gives it the period label as a number, and .GenerateReport writes it to the Month column; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder31213
     {
@@ -304,7 +304,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets LORDADOR.Dashboard3BVs1.count, the class's other int: frm_3bVs1YearlyReport.2 stores a number that grows by a fixed step per period, and .18 orders the rows by it; every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.Dashboard3BVs1.count, the class's other int: frm_3bVs1YearlyReport.RefreshReportGrid stores a number that grows by a fixed step per period, and .GenerateReport orders the rows by it; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Sentinel055
     {
@@ -1301,7 +1301,7 @@ namespace Singletons
         }
     }
 
-    // Three named one-call classes that frm_3bVs1YearlyReport.26 calls under GetValue: the same call as their
+    // Three named one-call classes that frm_3bVs1YearlyReport.ValidityTests calls under GetValue: the same call as their
     // other members.
     public static partial class GraphFactory
     {

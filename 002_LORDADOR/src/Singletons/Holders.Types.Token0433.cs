@@ -3,8 +3,8 @@ namespace Singletons
     // Members that waiting parts call and no file holds. Each is written from its call sites: the
     // argument and result types as the callers use them, and the plain call that the caller's name and its twin show.
 
-    // The ANX-1 JSON's exports with payment (cls_ANX1Json.5) build each export as the twin without payment
-    // (Cls_ANX1JSON.6) does: a new document, whose number, value and date are written from the row, and a new
+    // The ANX-1 JSON's exports with payment (cls_ANX1Json.ExportAndSalesInvoices) build each export as the twin without payment
+    // (cls_ANX1Json.InvoiceAndNoteDocuments) does: a new document, whose number, value and date are written from the row, and a new
     // shipping bill when the row has a bill number, date or port code. The date is written as the twin's
     // SingletonHolder11616 writes it: Convert.ToString of the date that Token0263 parses.
     public static class Token0433
@@ -39,7 +39,7 @@ namespace Singletons
         }
     }
 
-    // The ANX-1 JSON's SEZ supplies without payment (cls_ANX1Json.5) give each supplier a new document list
+    // The ANX-1 JSON's SEZ supplies without payment (cls_ANX1Json.ExportAndSalesInvoices) give each supplier a new document list
     // (through Sentinel0293) before they append its documents.
     public static class Sentinel0373
     {
@@ -49,7 +49,7 @@ namespace Singletons
         }
     }
 
-    // The ANX-1 JSON's exports without payment (Cls_ANX1JSON.6) give the report a new export list (through
+    // The ANX-1 JSON's exports without payment (cls_ANX1Json.InvoiceAndNoteDocuments) give the report a new export list (through
     // SingletonHolder06515) before both loops add their ANX1_Expwop documents to it.
     public static class SingletonHolder27317
     {
@@ -59,7 +59,7 @@ namespace Singletons
         }
     }
 
-    // The ANX-1 JSON's deemed exports (Cls_ANX1JSON.6) write each document's reference (ANX1_De_Doc2, which
+    // The ANX-1 JSON's deemed exports (cls_ANX1Json.InvoiceAndNoteDocuments) write each document's reference (ANX1_De_Doc2, which
     // SingletonHolder29115 reads): its invoice number, value and date, the date as SingletonHolder11616 writes it.
     public static class InstanceHolder2572
     {

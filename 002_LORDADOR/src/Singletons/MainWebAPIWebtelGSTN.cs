@@ -4,7 +4,7 @@ using LORDADOR.selvinex;
 namespace Singletons
 {
     /// <summary>
-    /// The portal's GSTR-2B call as Frm_3bComparison2B.11 names it: the download is the call SaveGSTR2BFromGSTN makes
+    /// The portal's GSTR-2B call as Frm_3bComparison2B.ChallanStatusAsync names it: the download is the call SaveGSTR2BFromGSTN makes
     /// with the same values in the same places (CommanMethodGSTCalculation.GetGSTR2BDATAKeyRefreshApi), and the answer
     /// counts as good when its Status is the text that SaveGSTR2BFromGSTN checks it against.
     /// </summary>

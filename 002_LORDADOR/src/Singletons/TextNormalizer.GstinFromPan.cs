@@ -4,7 +4,7 @@ namespace Singletons
     {
         /// <summary>
         /// The GSTIN of an advance whose GSTIN column is blank, from the text it is derived from
-        /// (frm_AdvanceTax.7's FillRowCells): the same step as the sheet import's (frm_AdvanceTax.3), which
+        /// (frm_AdvanceTax.RegisterActions's FillRowCells): the same step as the sheet import's (frm_AdvanceTax.LoadRegistersFromSheet), which
         /// takes ayxz of the entry's text in that place, so the text normalised.
         /// </summary>
         public static string GstinFromPan(string text)

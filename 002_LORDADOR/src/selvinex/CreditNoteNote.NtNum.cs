@@ -1,4 +1,4 @@
-// The note number under the name that the annual return's CDNRA step (Frm_AnnualReturn.15) matches the original
+// The note number under the name that the annual return's CDNRA step (Frm_AnnualReturn.CompareCdnrEntries) matches the original
 // and the amended notes by (p.ntNum == cdnra.ntNum): the note's nt_num, as Nt_Num already gives it.
 namespace LORDADOR.selvinex
 {

@@ -1,6 +1,6 @@
 // The large-file download of a return: when the portal's answer is too big, its status answer
 // carries the URLs of the parts (urls: ul the URL, ic the count of records in it, hash of the
-// part), which the screens fetch in batches (APIUtility.24).
+// part), which the screens fetch in batches (APIUtility.EwayBillDetailsAndItc04).
 namespace LORDADOR.selvinex
 {
     using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-// The ANX-1 summary answer as APIUtility.35 reads it: RetResult.ANX1_SUMMARY_DATA.Err_Cd is the error code
+// The ANX-1 summary answer as APIUtility.AnnexureReads reads it: RetResult.ANX1_SUMMARY_DATA.Err_Cd is the error code
 // of the answer (its Error's error_cd; null when it has none). Not sent.
 namespace LORDADOR.selvinex
 {

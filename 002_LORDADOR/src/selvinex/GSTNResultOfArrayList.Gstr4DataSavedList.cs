@@ -1,4 +1,4 @@
-// The saved ITC-04 parts of a file download (the JSON text of each part), as APIUtility.24 reads them. Not sent.
+// The saved ITC-04 parts of a file download (the JSON text of each part), as APIUtility.EwayBillDetailsAndItc04 reads them. Not sent.
 namespace LORDADOR.selvinex
 {
     using System.Xml.Serialization;

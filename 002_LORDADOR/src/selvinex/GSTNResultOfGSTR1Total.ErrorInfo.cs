@@ -1,6 +1,6 @@
-// frm_3bVs1YearlyReport.20 reads a result's error as filing_details and its text as return_status: its walks
-// compare that text with the same seven portal codes with which the twin walks (.21, .23,
-// frm_3bVs1YearlyReportnew.17) compare the text of the result's Error, at the same step.
+// frm_3bVs1YearlyReport.FetchYearlyTotals reads a result's error as filing_details and its text as return_status: its walks
+// compare that text with the same seven portal codes with which the twin walks (.ProcessYearlyEntries, .CachedPortalResults,
+// frm_3bVs1YearlyReportnew.FetchRecords) compare the text of the result's Error, at the same step.
 namespace LORDADOR.selvinex
 {
     using System.Xml.Serialization;

@@ -1,5 +1,5 @@
 // The status of a file request (RETSTATUS of a token: P processed, IP in progress, ER error) and its
-// error report, as APIUtility.19 (its text) and APIUtility.24 (its error_msg) read them off the answer.
+// error report, as APIUtility.Gstr1aReturns (its text) and APIUtility.EwayBillDetailsAndItc04 (its error_msg) read them off the answer.
 // Not sent.
 namespace LORDADOR.selvinex
 {

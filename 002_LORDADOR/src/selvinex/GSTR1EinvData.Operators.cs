@@ -6,7 +6,7 @@ namespace LORDADOR.selvinex
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Json { get; set; }
 
-        /// <summary>The data made from the JSON text of a download (APIUtility.41 sets it so from its file-token path).</summary>
+        /// <summary>The data made from the JSON text of a download (APIUtility.ReauthenticateAndGstr7 sets it so from its file-token path).</summary>
         public static implicit operator GSTR1EinvData(string json)
         {
             return json == null ? null : new GSTR1EinvData { Json = json };

@@ -1,6 +1,6 @@
-// The section lists that Frm_AnnualReturn.21 reads on the GSTR-1 results under its own
-// names: hsn_sum on the summary (the summary's sections, which .21 casts to GSTR1SecSum[] and filters through
-// .93's section selectors) and cdnur on the totals (the unregistered credit/debit notes of the result's data).
+// The section lists that Frm_AnnualReturn.PeriodSectionTotals reads on the GSTR-1 results under its own
+// names: hsn_sum on the summary (the summary's sections, which .PeriodSectionTotals casts to GSTR1SecSum[] and filters through
+// .RowSelectors's section selectors) and cdnur on the totals (the unregistered credit/debit notes of the result's data).
 namespace LORDADOR.selvinex
 {
     using System.Xml.Serialization;

@@ -1,6 +1,6 @@
 // The three amounts of the GSTR-1 summary's nil-rated section: the section's nil-rated, exempted and non-GST
 // supplies, which the service sends with the section (the first commit's other summary section, SecSum, holds them
-// under these names). Frm_AnnualReturn.93's selectors sum them for the one section that .21 reads three amounts of.
+// under these names). Frm_AnnualReturn.RowSelectors's selectors sum them for the one section that .PeriodSectionTotals reads three amounts of.
 namespace LORDADOR.selvinex
 {
     using System.Xml.Serialization;

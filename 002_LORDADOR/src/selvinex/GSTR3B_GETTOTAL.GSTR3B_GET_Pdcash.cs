@@ -1,4 +1,4 @@
-// The tax payment of the GSTR-3B answer under the names that Frm_AnnualReturn.4 reads (another version's names of
+// The tax payment of the GSTR-3B answer under the names that Frm_AnnualReturn.FillAnnexureMonthly reads (another version's names of
 // the contract's tx_pmt, pdcash and pditc, and of the cash paid per head). Not sent.
 namespace LORDADOR.selvinex
 {

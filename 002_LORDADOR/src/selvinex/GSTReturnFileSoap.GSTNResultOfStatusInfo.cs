@@ -6,13 +6,13 @@ namespace LORDADOR.selvinex
 
     public partial interface GSTReturnFileSoap
     {
-        /// <summary>The GSTR-2 B2BA section (amended B2B invoices) of the period, as APIUtility.13 reads it.</summary>
+        /// <summary>The GSTR-2 B2BA section (amended B2B invoices) of the period, as APIUtility.Gstr2SectionReads reads it.</summary>
         [OperationContract(Action = "http://tempuri.org/GSTR2_GetB2BA", ReplyAction = "*")]
         [XmlSerializerFormat(SupportFaults = true)]
         GSTNResultOfGSTR2Total GSTR2_GetB2BA(Users user, int month, int Fyear, string TransID, string ret_prd, string PARTY_TIN, string action_required);
     }
 
-    /// <summary>APIUtility.13's and .14's calls: the GSTR-2 B2BA read and, under the names .14 uses, the GSTR-2A file request and download.</summary>
+    /// <summary>APIUtility.Gstr2SectionReads's and .Gstr2aInvoiceDownloads's calls: the GSTR-2 B2BA read and, under the names .Gstr2aInvoiceDownloads uses, the GSTR-2A file request and download.</summary>
     public partial class GSTReturnFileSoapClient
     {
         public GSTNResultOfGSTR2Total GSTR2_GetB2BA(Users user, int month, int Fyear, string TransID, string ret_prd, string PARTY_TIN, string action_required)

@@ -10,7 +10,7 @@ namespace LORDADOR.selvinex
         GSTNResultOfGSTR1EinvData GSTR1GET_E_INVOICEDATA(Users user, int month, int Fyear, string TransID, string ret_prd, string section, string fromTime);
     }
 
-    /// <summary>APIUtility.41's calls: the e-invoice download and, under the names it uses, the GSTR-1 file-request and GSTR-7 status operations.</summary>
+    /// <summary>APIUtility.ReauthenticateAndGstr7's calls: the e-invoice download and, under the names it uses, the GSTR-1 file-request and GSTR-7 status operations.</summary>
     public partial class GSTReturnFileSoapClient
     {
         public GSTNResultOfGSTR1EinvData GSTR1GET_E_INVOICEDATA(Users user, int month, int Fyear, string TransID, string ret_prd, string section, string fromTime)

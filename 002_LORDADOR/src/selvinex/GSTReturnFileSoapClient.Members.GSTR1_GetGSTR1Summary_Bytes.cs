@@ -1,7 +1,7 @@
 namespace LORDADOR.selvinex
 {
     /// <summary>
-    /// The GSTR-1 byte reads under the names APIUtility.9 calls: the period's reads (..._inbytes) and
+    /// The GSTR-1 byte reads under the names APIUtility.Gstr1YearlyReads calls: the period's reads (..._inbytes) and
     /// the year's reads (...Financially). The GSTIN argument goes unused: the service knows the
     /// user's GSTIN from the user's data.
     /// </summary>
@@ -61,7 +61,7 @@ namespace LORDADOR.selvinex
 
 namespace LORDADOR.selvinex
 {
-    /// <summary>The session and GSTR-1 reads under the names APIUtility.10 calls.</summary>
+    /// <summary>The session and GSTR-1 reads under the names APIUtility.Gstr1ResultHandling calls.</summary>
     public partial class GSTReturnFileSoapClient
     {
         /// <summary>The user's open GSTN session, else a new login begun (ApiResultStatus.getAuthStatus).</summary>
@@ -98,7 +98,7 @@ namespace LORDADOR.selvinex
 
 namespace LORDADOR.selvinex
 {
-    /// <summary>The GSTR-2A byte reads under the names APIUtility.15 calls: the year's (...Financially) and the period's (..._inbytes).</summary>
+    /// <summary>The GSTR-2A byte reads under the names APIUtility.Gstr2aYearlyAndTokenReads calls: the year's (...Financially) and the period's (..._inbytes).</summary>
     public partial class GSTReturnFileSoapClient
     {
         public byte[] GSTR2A_GetB2BY(Users user, int month, int Fyear, string TransID, string Fin_Prd, string PartyTIN, string from_time, string ret_Prdcoll, string action_required)
@@ -125,13 +125,13 @@ namespace LORDADOR.selvinex
 
 namespace LORDADOR.selvinex
 {
-    /// <summary>The answer codes of APIUtility.8: CodeConnection is the code of a call that got no answer.</summary>
+    /// <summary>The answer codes of APIUtility.Gstr1SectionReads: CodeConnection is the code of a call that got no answer.</summary>
     public enum ErrorCodes
     {
         CodeConnection = 0
     }
 
-    /// <summary>The GSTR-1 reads with the session's token in the forms APIUtility.8 calls; the service knows the session from the user's data, so token and GSTIN go unused.</summary>
+    /// <summary>The GSTR-1 reads with the session's token in the forms APIUtility.Gstr1SectionReads calls; the service knows the session from the user's data, so token and GSTIN go unused.</summary>
     public partial class GSTReturnFileSoapClient
     {
         public GSTNResultOfGSTR1Total GSTR1_GetNilRated(Users user, string GSTIN, int month, int Fyear, string Token, string TokenId, string TransID, string ret_prd)

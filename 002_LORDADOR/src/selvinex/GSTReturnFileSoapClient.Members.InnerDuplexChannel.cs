@@ -1,6 +1,6 @@
 namespace LORDADOR.selvinex
 {
-    /// <summary>The client's channel under the name APIUtility.36 sets its operation timeout on.</summary>
+    /// <summary>The client's channel under the name APIUtility.Gstr2bAndSessions sets its operation timeout on.</summary>
     public partial class GSTReturnFileSoapClient
     {
         public System.ServiceModel.IClientChannel InnerDuplexChannel
@@ -12,7 +12,7 @@ namespace LORDADOR.selvinex
 
 namespace LORDADOR.selvinex
 {
-    /// <summary>The GSTR-9C operations under the names APIUtility.32 calls.</summary>
+    /// <summary>The GSTR-9C operations under the names APIUtility.Gstr9cCertificate calls.</summary>
     public partial class GSTReturnFileSoapClient
     {
         /// <summary>The GSTR-9 figures that the GSTR-9C reconciles (GSTR9C_Get9Recordsfor9C).</summary>
@@ -41,7 +41,7 @@ namespace LORDADOR.selvinex
 
 namespace LORDADOR.selvinex
 {
-    /// <summary>The reads under the names APIUtility.40 calls: each has the parameters and result type of the
+    /// <summary>The reads under the names APIUtility.Gstr1EinvoiceReads calls: each has the parameters and result type of the
     /// contract's operation it calls.</summary>
     public partial class GSTReturnFileSoapClient
     {

@@ -1,6 +1,6 @@
 namespace LORDADOR.selvinex
 {
-    /// <summary>The GSTR-3B byte reads under the names APIUtility.17 calls.</summary>
+    /// <summary>The GSTR-3B byte reads under the names APIUtility.Gstr3Returns calls.</summary>
     public partial class GSTReturnFileSoapClient
     {
         /// <summary>The GSTR-3B of the periods of a year (GSTR3B_GetSummaryFinancially).</summary>

@@ -1,8 +1,8 @@
-// The GSTR-1 amendment items under the names that Frm_AnnualReturn.14 reads, not sent:
-// - an amended B2CL invoice's item (InvoiceItem) gives its IGST as val and its cess as csamt: .14 sets them against
+// The GSTR-1 amendment items under the names that Frm_AnnualReturn.B2clAndB2csReturns reads, not sent:
+// - an amended B2CL invoice's item (InvoiceItem) gives its IGST as val and its cess as csamt: .B2clAndB2csReturns sets them against
 //   the original B2CL invoice's item iamt and csamt, place for place, in the amount check and in the report row;
 // - the amended B2CL item's detail carries the cess amount (csamt) after its hsn_sc, as the portal's B2CL item does;
-// - an amended B2CS entry's item gives its cess as cess (the last of .14's five sums: taxable value, IGST, CGST,
+// - an amended B2CS entry's item gives its cess as cess (the last of .B2clAndB2csReturns's five sums: taxable value, IGST, CGST,
 //   SGST, cess, as AddReportRow takes them).
 namespace LORDADOR.selvinex
 {

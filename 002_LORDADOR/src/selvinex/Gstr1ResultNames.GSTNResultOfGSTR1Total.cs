@@ -1,6 +1,6 @@
-// The values of the GSTR-1 results under the other names that Frm_AnnualReturn.81's row builders read:
+// The values of the GSTR-1 results under the other names that Frm_AnnualReturn.B2bAndB2cRows's row builders read:
 // the return period of a download (FilterFields.FilterReturnPeriod, MMYYYY, the result's retperiod) and
-// the original month of an amended B2CS summary (onum, MMYYYY, the portal's omon); and for .83's advance rows
+// the original month of an amended B2CS summary (onum, MMYYYY, the portal's omon); and for .AdvanceTaxRows's advance rows
 // the advance sections as one group (adv: atinv = the advances received `at`, atadjd = the advances adjusted
 // `txpd`, the contract's arrays of exactly those types) and the entries' supply type under the names et / dty
 // (sply_ty, the one type text those records hold). Not sent.

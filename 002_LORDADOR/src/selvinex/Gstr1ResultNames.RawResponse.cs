@@ -1,8 +1,8 @@
 // The stored response text of a GSTR-1 result under the name that the yearly 3B-vs-GSTR-1 report's new version
-// uses in its B2B loaders (frm_3bVs1YearlyReportnew.7, ProcessReturnPeriods and ProcessPreviousPeriods).
+// uses in its B2B loaders (frm_3bVs1YearlyReportnew.ReturnPeriodProcessing, ProcessReturnPeriods and ProcessPreviousPeriods).
 // They set it from the stored row's response column, beside Data, Status and ReturnPeriod. The old version's twin
-// loaders (frm_3bVs1YearlyReport.7) set JsonData from the same column in the same step, and the new version's own
-// CDNUR loader (.11) keeps the stored response in JsonData too, so it is that member. Not sent.
+// loaders (frm_3bVs1YearlyReport.ExportFetches) set JsonData from the same column in the same step, and the new version's own
+// CDNUR loader (.B2clAndB2csRecords) keeps the stored response in JsonData too, so it is that member. Not sent.
 namespace LORDADOR.selvinex
 {
     using System.Xml.Serialization;

@@ -1,4 +1,4 @@
-// The values of the GSTR-2A B2B results under the other names that Frm_AnnualReturn.84's reconciliation reads:
+// The values of the GSTR-2A B2B results under the other names that Frm_AnnualReturn.Gstr2bReconciliation's reconciliation reads:
 // the invoice's date and type by the portal's names (idt, inv_typ), its number without surrounding blanks (the
 // key it is matched on), the amended invoice's original number (oinum), and the return period the result was
 // asked for (Request.Ret_period). Not sent.

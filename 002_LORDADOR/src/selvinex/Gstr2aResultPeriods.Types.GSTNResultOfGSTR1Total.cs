@@ -1,7 +1,7 @@
-// The return period of the GSTR-1 and GSTR-2A results under the name getret_period that Frm_AnnualReturn.52's
+// The return period of the GSTR-1 and GSTR-2A results under the name getret_period that Frm_AnnualReturn.ValidateGstr1Totals's
 // pending checks match months by, and the file counter that they read on the GSTR-2A results beside the GSTR-1
 // one (a value the screens keep on the result, as GSTNResultOfGSTR1Total.file_counter). Not sent.
-// Period is the same return period under the name Frm_AnnualReturn.44's month fetches set and read; HasData tells
+// Period is the same return period under the name Frm_AnnualReturn.Gstr1And3bTotals's month fetches set and read; HasData tells
 // whether the portal answered with any data (the has-data flag those fetches store beside the answer's JSON).
 namespace LORDADOR.selvinex
 {

@@ -2,7 +2,7 @@ namespace LORDADOR.selvinex
 {
     public partial class PutInfo
     {
-        /// <summary>The reference id under the name APIUtility.32 reads it by.</summary>
+        /// <summary>The reference id under the name APIUtility.Gstr9cCertificate reads it by.</summary>
         [System.Xml.Serialization.XmlIgnore]
         public string RefId
         {

@@ -1,4 +1,4 @@
-// The names APIUtility.6 reads on the filing service's answers: the data of a save, submit or file answer
+// The names APIUtility.Gstr1FilingAndLogin reads on the filing service's answers: the data of a save, submit or file answer
 // (ResultSet), a GSTR-1 answer's status and data, a status answer's error report and details, an
 // array answer's error code, and the CD-key login's answer.
 namespace LORDADOR.selvinex
@@ -69,7 +69,7 @@ namespace LORDADOR.selvinex
     using System.Xml.Serialization;
     using Newtonsoft.Json;
 
-    /// <summary>The names APIUtility.22 reads on GSTR-4 answers.</summary>
+    /// <summary>The names APIUtility.Gstr4Returns reads on GSTR-4 answers.</summary>
     public partial class GSTR4Total
     {
         [XmlIgnore, JsonIgnore] public GSTR4_B2B[] _GSTR4_B2B { get { return b2b; } set { b2b = value; } }

@@ -1,4 +1,4 @@
-// APIUtility.11's names on the filing service's answers and client. Not sent.
+// APIUtility.Gstr1B2bYearlyReads's names on the filing service's answers and client. Not sent.
 namespace LORDADOR.selvinex
 {
     using System.Xml.Serialization;

@@ -5,7 +5,7 @@ namespace LORDADOR.selvinex
 
     public partial class StatusInfo
     {
-        /// <summary>The file request's error as JSON (errorCode, errorDesc), as APIUtility.41 reads it. Not sent.</summary>
+        /// <summary>The file request's error as JSON (errorCode, errorDesc), as APIUtility.ReauthenticateAndGstr7 reads it. Not sent.</summary>
         [XmlIgnore]
         public JToken error
         {

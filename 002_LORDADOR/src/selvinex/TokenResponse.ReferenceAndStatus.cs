@@ -1,4 +1,4 @@
-// The large-file answer's token and estimated wait under the names Frm_AnnualReturn.10 reads on a GSTR-1
+// The large-file answer's token and estimated wait under the names Frm_AnnualReturn.FetchOutwardSummaries reads on a GSTR-1
 // result's RequestInfo before it keeps them through TextNormalizer.PeriodLoader (token, est). Not sent.
 namespace LORDADOR.selvinex
 {

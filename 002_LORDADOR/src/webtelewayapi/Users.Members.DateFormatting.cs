@@ -4,7 +4,7 @@ namespace LORDADOR.webtelewayapi
 
     public partial class Users
     {
-        /// <summary>How dates of the e-way bill requests are written (APIUtility.6 sets it when it loads the user).</summary>
+        /// <summary>How dates of the e-way bill requests are written (APIUtility.Gstr1FilingAndLogin sets it when it loads the user).</summary>
         [XmlIgnore] public DateFormatType DateFormatting { get; private set; }
 
         /// <summary>How times of the e-way bill requests are written.</summary>

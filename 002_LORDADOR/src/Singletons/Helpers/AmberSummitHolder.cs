@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Tells whether the portal's authentication answer succeeded: its status_cd is "1" (as
-    /// APIUtility.39 tests GSTNAuthtoken.status_cd == "1"); every member below is that one test
+    /// APIUtility.Gstr1RefundAsyncReads tests GSTNAuthtoken.status_cd == "1"); every member below is that one test
     /// under the name a caller uses.
     /// </summary>
     public static class AmberSummitHolder

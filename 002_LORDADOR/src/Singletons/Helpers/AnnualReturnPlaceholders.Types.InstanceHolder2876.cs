@@ -1,5 +1,5 @@
-// The GSTR-2A result members that Frm_AnnualReturn's placeholder rows (.48, BuildSeparateReturnLists) and its
-// stored-download walks (.69) set and read, as their siblings on the other result types (InstanceHolder34416,
+// The GSTR-2A result members that Frm_AnnualReturn's placeholder rows (.BuildSeparateReturnLists, BuildSeparateReturnLists) and its
+// stored-download walks (.PrepareAnnualReturn) set and read, as their siblings on the other result types (InstanceHolder34416,
 // IndexAdapter, SharedInstanceHolder370) already do.
 namespace Singletons
 {

@@ -1,4 +1,4 @@
-// The sends of Frm_AnnualReturn.50 (SendPendingApiData): each block of .50 counts one section's pending months
+// The sends of Frm_AnnualReturn.SendPendingApiData (SendPendingApiData): each block of .SendPendingApiData counts one section's pending months
 // into the counter that names the section and hands their periods to one helper with APIUtility's async-send
 // arguments (user, GSTIN, month, year, periods, transaction id, check-login). Each helper is APIUtility's send of
 // that section, the one whose completion counts into the same form's counter.
@@ -6,7 +6,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR3B_Summary_Async (the GSTR-3B summary send; Frm_AnnualReturn.50 counts its months into GSTR3BAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR3B_Summary_Async (the GSTR-3B summary send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR3BAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2017
@@ -18,7 +18,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_Summary_Async (the GSTR-1 summary send; Frm_AnnualReturn.50 counts its months into GSTR1SumAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_Summary_Async (the GSTR-1 summary send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1SumAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHost158
@@ -30,7 +30,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_B2B_Async (the GSTR-1 B2B send; Frm_AnnualReturn.50 counts its months into GSTR1B2BAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_B2B_Async (the GSTR-1 B2B send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1B2BAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SelfHolder334
@@ -42,7 +42,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_B2BA_Async (the GSTR-1 B2BA send; Frm_AnnualReturn.50 counts its months into GSTR1B2BAAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_B2BA_Async (the GSTR-1 B2BA send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1B2BAAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder00111
@@ -54,7 +54,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_CDNR_Async (the GSTR-1 CDNR send; Frm_AnnualReturn.50 counts its months into GSTR1CDNRAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_CDNR_Async (the GSTR-1 CDNR send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1CDNRAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel3773
@@ -66,7 +66,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_CDNRA_Async (the GSTR-1 CDNRA send; Frm_AnnualReturn.50 counts its months into GSTR1CDNRAAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_CDNRA_Async (the GSTR-1 CDNRA send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1CDNRAAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder3342
@@ -78,7 +78,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_CDNUR_Async (the GSTR-1 CDNUR send; Frm_AnnualReturn.50 counts its months into GSTR1CDNURAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_CDNUR_Async (the GSTR-1 CDNUR send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1CDNURAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class CedarPioneerHolder
@@ -90,7 +90,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_EXP_Async (the GSTR-1 EXP send; Frm_AnnualReturn.50 counts its months into GSTR1EXPAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_EXP_Async (the GSTR-1 EXP send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1EXPAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder24212
@@ -102,7 +102,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_EXPA_Async (the GSTR-1 EXPA send; Frm_AnnualReturn.50 counts its months into GSTR1EXPAAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_EXPA_Async (the GSTR-1 EXPA send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1EXPAAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton1926
@@ -114,7 +114,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_HSN_Async (the GSTR-1 HSN send; Frm_AnnualReturn.50 counts its months into GSTR1HSNAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_HSN_Async (the GSTR-1 HSN send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1HSNAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder14410
@@ -126,7 +126,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_B2CL_Async (the GSTR-1 B2CL send; Frm_AnnualReturn.50 counts its months into GSTR1B2CLAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_B2CL_Async (the GSTR-1 B2CL send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1B2CLAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder36216
@@ -138,7 +138,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_B2CS_Async (the GSTR-1 B2CS send; Frm_AnnualReturn.50 counts its months into GSTR1B2CSAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_B2CS_Async (the GSTR-1 B2CS send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1B2CSAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Tag067
@@ -150,7 +150,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_B2CLA_Async (the GSTR-1 B2CLA send; Frm_AnnualReturn.50 counts its months into GSTR1B2CLAAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_B2CLA_Async (the GSTR-1 B2CLA send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1B2CLAAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder2011
@@ -162,7 +162,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_B2CSA_Async (the GSTR-1 B2CSA send; Frm_AnnualReturn.50 counts its months into GSTR1B2CSAAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_B2CSA_Async (the GSTR-1 B2CSA send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1B2CSAAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder21722
@@ -174,7 +174,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_AT_Async (the GSTR-1 AT send; Frm_AnnualReturn.50 counts its months into GSTR1ATAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_AT_Async (the GSTR-1 AT send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1ATAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class ArgMonitor
@@ -186,7 +186,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_ATA_Async (the GSTR-1 ATA send; Frm_AnnualReturn.50 counts its months into GSTR1ATAAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_ATA_Async (the GSTR-1 ATA send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1ATAAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder29310
@@ -198,7 +198,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_TXPD_Async (the GSTR-1 TXPD send; Frm_AnnualReturn.50 counts its months into GSTR1TXPDAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_TXPD_Async (the GSTR-1 TXPD send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1TXPDAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder08113
@@ -210,7 +210,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_TXPDA_Async (the GSTR-1 TXPDA send; Frm_AnnualReturn.50 counts its months into GSTR1TXPDAAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR1_TXPDA_Async (the GSTR-1 TXPDA send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1TXPDAAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token2033
@@ -222,7 +222,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR2A_B2B_Async (the GSTR-2A B2B send; Frm_AnnualReturn.50 counts its months into GSTR2AB2BAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR2A_B2B_Async (the GSTR-2A B2B send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR2AB2BAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel1572
@@ -234,7 +234,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR2A_B2BA_Async (the GSTR-2A B2BA send; Frm_AnnualReturn.50 counts its months into GSTR2AB2BAAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR2A_B2BA_Async (the GSTR-2A B2BA send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR2AB2BAAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder3683
@@ -246,7 +246,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR2A_CDN_Async (the GSTR-2A CDN send; Frm_AnnualReturn.50 counts its months into GSTR2ACDNAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR2A_CDN_Async (the GSTR-2A CDN send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR2ACDNAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder73
@@ -258,7 +258,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR2A_CDNA_Async (the GSTR-2A CDNA send; Frm_AnnualReturn.50 counts its months into GSTR2ACDNAAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR2A_CDNA_Async (the GSTR-2A CDNA send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR2ACDNAAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SelfInstanceHolder051
@@ -270,7 +270,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_B2BSep_Async (the separate GSTR-1 B2B send; Frm_AnnualReturn.50 counts its months into GSTR1B2BAPICountSep);
+    /// Calls LORDADOR.APIUtility.GSTR1_B2BSep_Async (the separate GSTR-1 B2B send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1B2BAPICountSep);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2055
@@ -282,7 +282,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_B2BASep_Async (the separate GSTR-1 B2BA send; Frm_AnnualReturn.50 counts its months into GSTR1B2BAAPICountSep);
+    /// Calls LORDADOR.APIUtility.GSTR1_B2BASep_Async (the separate GSTR-1 B2BA send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1B2BAAPICountSep);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder3236
@@ -294,7 +294,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_CDNRSep_Async (the separate GSTR-1 CDNR send; Frm_AnnualReturn.50 counts its months into GSTR1CDNRAPICountSep);
+    /// Calls LORDADOR.APIUtility.GSTR1_CDNRSep_Async (the separate GSTR-1 CDNR send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1CDNRAPICountSep);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder0654
@@ -306,7 +306,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_CDNRASep_Async (the separate GSTR-1 CDNRA send; Frm_AnnualReturn.50 counts its months into GSTR1CDNRAAPICountSep);
+    /// Calls LORDADOR.APIUtility.GSTR1_CDNRASep_Async (the separate GSTR-1 CDNRA send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1CDNRAAPICountSep);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder206
@@ -318,7 +318,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_B2CSASep_Async (the separate GSTR-1 B2CSA send; Frm_AnnualReturn.50 counts its months into GSTR1B2CSAAPICountSep);
+    /// Calls LORDADOR.APIUtility.GSTR1_B2CSASep_Async (the separate GSTR-1 B2CSA send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1B2CSAAPICountSep);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Marker0333
@@ -330,7 +330,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_CDNURSep_Async (the separate GSTR-1 CDNUR send; Frm_AnnualReturn.50 counts its months into GSTR1CDNURAPICountSep);
+    /// Calls LORDADOR.APIUtility.GSTR1_CDNURSep_Async (the separate GSTR-1 CDNUR send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1CDNURAPICountSep);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder4087
@@ -342,7 +342,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR1_EXPSep_Async (the separate GSTR-1 EXP send; Frm_AnnualReturn.50 counts its months into GSTR1EXPAPICountSep);
+    /// Calls LORDADOR.APIUtility.GSTR1_EXPSep_Async (the separate GSTR-1 EXP send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR1EXPAPICountSep);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder35510
@@ -354,7 +354,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR2A_B2B_AsyncSep (the separate GSTR-2A B2B send; Frm_AnnualReturn.50 counts its months into GSTR2AB2BSepAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR2A_B2B_AsyncSep (the separate GSTR-2A B2B send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR2AB2BSepAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder13921
@@ -366,7 +366,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR2A_CDN_AsyncSep (the separate GSTR-2A CDN send; Frm_AnnualReturn.50 counts its months into GSTR2ACDNSepAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR2A_CDN_AsyncSep (the separate GSTR-2A CDN send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR2ACDNSepAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder2752
@@ -378,7 +378,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR2A_B2BA_AsyncSep (the separate GSTR-2A B2BA send; Frm_AnnualReturn.50 counts its months into GSTR2AB2BASepAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR2A_B2BA_AsyncSep (the separate GSTR-2A B2BA send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR2AB2BASepAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton2295
@@ -390,7 +390,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR2A_CDNA_AsyncSep (the separate GSTR-2A CDNA send; Frm_AnnualReturn.50 counts its months into GSTR2ACDNASepAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR2A_CDNA_AsyncSep (the separate GSTR-2A CDNA send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR2ACDNASepAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1837
@@ -402,7 +402,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR9_8A_Async (the GSTR-9 table 8A send; Frm_AnnualReturn.50 counts its months into GSTR8AAPICount);
+    /// Calls LORDADOR.APIUtility.GSTR9_8A_Async (the GSTR-9 table 8A send; Frm_AnnualReturn.SendPendingApiData counts its months into GSTR8AAPICount);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHost140
@@ -415,7 +415,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls LORDADOR.APIUtility.GSTR9_GetGSTR9AutoCalAsync (the year's downloads of the form's months and of its
-    /// separate months, the two period lists that Frm_AnnualReturn.48's FetchAnnualReturn builds from PeriodList and
+    /// separate months, the two period lists that Frm_AnnualReturn.BuildSeparateReturnLists's FetchAnnualReturn builds from PeriodList and
     /// the separate period list and hands here, with the user, GSTIN, month, year and transaction id); every member
     /// below is that one call under the name a caller uses.
     /// </summary>
@@ -429,8 +429,8 @@ namespace Singletons
 
     /// <summary>
     /// Calls LORDADOR.APIUtility.GSTR9_GetGSTR9AutoCalSepAsync (the separate downloads of the months handed in: it
-    /// resets the separate counters and asks each month's GSTR-1 and GSTR-2A sections; Frm_AnnualReturn.48 hands it
-    /// the separate period list, .61's LoadReturnData the months of ccoe after resetting the six separate GSTR-1
+    /// resets the separate counters and asks each month's GSTR-1 and GSTR-2A sections; Frm_AnnualReturn.BuildSeparateReturnLists hands it
+    /// the separate period list, .NoteReturnEntries's LoadReturnData the months of ccoe after resetting the six separate GSTR-1
     /// lists); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder188

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTN.API.GSTNResult{GSTN.API.GSTR3B.GSTR3B_GETTOTAL}.ret_period (read), the return period (MMYYYY) that Frm_AnnualReturn.9's GSTR-3B walk slices and asks again by, as .10 does with RetPeriod; every member below is that one call under the name a caller uses.
+    /// Calls GSTN.API.GSTNResult{GSTN.API.GSTR3B.GSTR3B_GETTOTAL}.ret_period (read), the return period (MMYYYY) that Frm_AnnualReturn.Gstr3bTotals's GSTR-3B walk slices and asks again by, as .FetchOutwardSummaries does with RetPeriod; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder123
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTN.API.GSTNResult{GSTN.API.GSTR3B.GSTR3B_GETTOTAL}.status_cd (read), the status that Frm_AnnualReturn.9's GSTR-3B walk compares as .10 compares StatusCD; every member below is that one call under the name a caller uses.
+    /// Calls GSTN.API.GSTNResult{GSTN.API.GSTR3B.GSTR3B_GETTOTAL}.status_cd (read), the status that Frm_AnnualReturn.Gstr3bTotals's GSTR-3B walk compares as .FetchOutwardSummaries compares StatusCD; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder177
     {

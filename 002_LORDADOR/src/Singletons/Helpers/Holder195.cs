@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List{GSTN.API.GSTNResult{GSTN.API.GSTR3B.GSTR3B_GETTOTAL}}.Add (Frm_AnnualReturn.9's GSTR-3B walk keeps a settled month's result); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List{GSTN.API.GSTNResult{GSTN.API.GSTR3B.GSTR3B_GETTOTAL}}.Add (Frm_AnnualReturn.Gstr3bTotals's GSTR-3B walk keeps a settled month's result); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder195
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTN.API.GSTNResult{GSTN.API.GSTR3B.GSTR3B_GETTOTAL}.ret_period (write): Frm_AnnualReturn.9 stamps a period's answer with the period it asked for, as .10 does with RetPeriod; every member below is that one call under the name a caller uses.
+    /// Calls GSTN.API.GSTNResult{GSTN.API.GSTR3B.GSTR3B_GETTOTAL}.ret_period (write): Frm_AnnualReturn.Gstr3bTotals stamps a period's answer with the period it asked for, as .FetchOutwardSummaries does with RetPeriod; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder213
     {

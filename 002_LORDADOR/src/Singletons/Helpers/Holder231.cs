@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR3B_GetGSTR3B_Bytes (user, GSTIN, month, year, period, transaction id, out status): Frm_AnnualReturn.9 asks one period again with exactly its arguments; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.APIUtility.GSTR3B_GetGSTR3B_Bytes (user, GSTIN, month, year, period, transaction id, out status): Frm_AnnualReturn.Gstr3bTotals asks one period again with exactly its arguments; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder231
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR3B_GetGSTR3BYearly (user, GSTIN, month, year, period, transaction id, periods or ARN, out status): Frm_AnnualReturn.9 passes exactly its arguments and takes its result, the year's GSTR-3B answers; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.APIUtility.GSTR3B_GetGSTR3BYearly (user, GSTIN, month, year, period, transaction id, periods or ARN, out status): Frm_AnnualReturn.Gstr3bTotals passes exactly its arguments and takes its result, the year's GSTR-3B answers; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder285
     {

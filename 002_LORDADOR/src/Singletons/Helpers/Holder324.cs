@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_AdvanceAdjustmentR2.AddNew() on the business object's line (Frm_AdvanceAdjustmentR2.4.2.cs queues each line there the same way); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_AdvanceAdjustmentR2.AddNew() on the business object's line (Frm_AdvanceAdjustmentR2.SaveAdjustmentAndEditingOtherVersion.cs queues each line there the same way); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder324
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.gst_advanceadjustmentMasterR2.ReferenceDateAvailble, the header's ReferenceDateAvailble flag: Frm_AdvanceAdjustmentR2.4.cs's save sets the fields in the order that Frm_AdvanceAdjustmentR2.4.2.cs names them; every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.gst_advanceadjustmentMasterR2.ReferenceDateAvailble, the header's ReferenceDateAvailble flag: Frm_AdvanceAdjustmentR2.SaveAdvanceAdjustments.cs's save sets the fields in the order that Frm_AdvanceAdjustmentR2.SaveAdjustmentAndEditingOtherVersion.cs names them; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder341
     {

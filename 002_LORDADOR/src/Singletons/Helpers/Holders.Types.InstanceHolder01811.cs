@@ -69,7 +69,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls System.Collections.Generic.List&lt;T&gt;.Count (read): the number of original notes that carry the amended note's number
-    /// (Frm_AnnualReturn.15); every member below is that one call under the name a caller uses.
+    /// (Frm_AnnualReturn.CompareCdnrEntries); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Sentinel2052
     {
@@ -152,7 +152,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.nt_num (the note number of a table 8A note, Frm_AnnualReturn.86);
+    /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.nt_num (the note number of a table 8A note, Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHolder3238
@@ -172,7 +172,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.val (the note value, Frm_AnnualReturn.86); every member below is
+    /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.val (the note value, Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows); every member below is
     /// that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHolder1796
@@ -184,7 +184,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.txval (the note's taxable value, Frm_AnnualReturn.86); every
+    /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.txval (the note's taxable value, Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows); every
     /// member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Singleton3474
@@ -196,7 +196,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.iamt (the note's IGST, Frm_AnnualReturn.86); every member below
+    /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.iamt (the note's IGST, Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows); every member below
     /// is that one call under the name a caller uses.
     /// </summary>
     public static partial class SharedHolder062
@@ -208,7 +208,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.camt (the note's CGST, Frm_AnnualReturn.86); every member below
+    /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.camt (the note's CGST, Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows); every member below
     /// is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHolder30211
@@ -220,7 +220,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.samt (the note's SGST, Frm_AnnualReturn.86); every member below
+    /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.samt (the note's SGST, Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows); every member below
     /// is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder2648
@@ -232,7 +232,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.csamt (the note's cess, Frm_AnnualReturn.86); every member below
+    /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.csamt (the note's cess, Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows); every member below
     /// is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHolder21110
@@ -245,7 +245,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Document5.inum (the number of the invoice a table 8A note refers to, which
-    /// Frm_AnnualReturn.86 looks up beside the supplier's GSTIN; the note's own number is read by InstanceHolder3238);
+    /// Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows looks up beside the supplier's GSTIN; the note's own number is read by InstanceHolder3238);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHolder743
@@ -258,7 +258,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls System.Collections.Generic.IEnumerable&lt;T&gt;.GetEnumerator() on the filtered table 8A notes of a supplier
-    /// (Frm_AnnualReturn.86); every member below is that one call under the name a caller uses.
+    /// (Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder431
     {
@@ -270,7 +270,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads LORDADOR.selvinex.GSTR9_8ADETAILS_Cdn.rtnprd (the return period of a supplier's table 8A notes, whose month
-    /// and year Frm_AnnualReturn.86 cuts out); every member below is that one call under the name a caller uses.
+    /// and year Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows cuts out); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder09810
     {
@@ -290,7 +290,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls System.Collections.Generic.IEnumerable&lt;T&gt;.GetEnumerator() on the filtered GSTR-2A B2B invoices of a
-    /// supplier (Frm_AnnualReturn.86); every member below is that one call under the name a caller uses.
+    /// supplier (Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHolder24710
     {
@@ -309,7 +309,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.selvinex.GSTR2AB2bInv.inum (the invoice number, Frm_AnnualReturn.86); every member below is that one
+    /// Reads LORDADOR.selvinex.GSTR2AB2bInv.inum (the invoice number, Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows); every member below is that one
     /// call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHolder3264
@@ -337,7 +337,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.selvinex.GSTR2AB2bInv.rchrg (the reverse-charge flag, Frm_AnnualReturn.86); every member below is
+    /// Reads LORDADOR.selvinex.GSTR2AB2bInv.rchrg (the reverse-charge flag, Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows); every member below is
     /// that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder3344
@@ -349,7 +349,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.selvinex.GSTR2AB2bInv.val (the invoice value, Frm_AnnualReturn.86); every member below is that one
+    /// Reads LORDADOR.selvinex.GSTR2AB2bInv.val (the invoice value, Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows); every member below is that one
     /// call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder1694
@@ -361,7 +361,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.selvinex.GSTR2AB2bInv.itms (the invoice's items, whose amounts Frm_AnnualReturn.86 sums); every
+    /// Reads LORDADOR.selvinex.GSTR2AB2bInv.itms (the invoice's items, whose amounts Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows sums); every
     /// member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Singleton1074
@@ -382,7 +382,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads LORDADOR.selvinex.Gstr2aB2bSupplier.flprdr1 (the period for which the supplier filed GSTR-1,
-    /// Frm_AnnualReturn.86); every member below is that one call under the name a caller uses.
+    /// Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Sentinel305
     {
@@ -394,7 +394,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads LORDADOR.selvinex.Gstr2aB2bSupplier.fldtr1 (the date on which the supplier filed GSTR-1,
-    /// Frm_AnnualReturn.86); every member below is that one call under the name a caller uses.
+    /// Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Sentinel269
     {
@@ -405,7 +405,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Creates the empty list of separately downloaded GSTR-2A B2B results (Frm_AnnualReturn.69's B2B walk; .73 and .74
+    /// Creates the empty list of separately downloaded GSTR-2A B2B results (Frm_AnnualReturn.PrepareAnnualReturn's B2B walk; .LoadGstr8A and .RunSectionChecks
     /// create it with new List&lt;GstnResultGstr2aB2bList&gt;()); every member below is that one call under the name a caller
     /// uses.
     /// </summary>
@@ -418,7 +418,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Creates the empty list of separately downloaded GSTR-2A note results (Frm_AnnualReturn.69's note walk; .73 and .74
+    /// Creates the empty list of separately downloaded GSTR-2A note results (Frm_AnnualReturn.PrepareAnnualReturn's note walk; .LoadGstr8A and .RunSectionChecks
     /// create it with new List&lt;GSTNResultOfListOfGSTR2ACdn&gt;()); every member below is that one call under the name a
     /// caller uses.
     /// </summary>

@@ -5,7 +5,7 @@ namespace Singletons
     /// <summary>
     /// Writes LORDADOR.xls_PartywiseSaleSummary.UnitCode: the sale sheet reads (frm_GSTR1Sale_AmmendBulk.4 and its
     /// twin frm_SaleRegister.3) copy a linked summary's details onto the row, one member each, and hand this one the
-    /// value of SingletonHolder2684, which reads the summary's UnitCode (B2csReportForm.3 takes it in place of the
+    /// value of SingletonHolder2684, which reads the summary's UnitCode (B2csReportForm.SaleRowsAndButtons takes it in place of the
     /// form's own UnitCode when that is empty). The row's class has one unit-code member and no other helper writes
     /// it; every member below is that one call under the name a caller uses.
     /// </summary>

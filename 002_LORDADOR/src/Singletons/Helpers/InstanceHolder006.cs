@@ -5,8 +5,8 @@ namespace Singletons
 {
     /// <summary>
     /// The GSTR-1 amended credit/debit notes section (CDNRA) of a period, read in the user's GSTN session
-    /// (APIUtility.GSTR1_GetCDNRA): frm_3bVs1YearlyReportnew.20's third amended walk, which follows the B2CLA and
-    /// EXPA walks as the other version's CDNRA step follows them in frm_3bVs1YearlyReport.19, passing an empty
+    /// (APIUtility.GSTR1_GetCDNRA): frm_3bVs1YearlyReportnew.ReconcileSupplies's third amended walk, which follows the B2CLA and
+    /// EXPA walks as the other version's CDNRA step follows them in frm_3bVs1YearlyReport.RowSetValidation, passing an empty
     /// action as that step does.
     /// </summary>
     public static class InstanceHolder006

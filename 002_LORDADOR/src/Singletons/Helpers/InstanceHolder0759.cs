@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls GSTBLL.GST_AdvanceAdjustmentR2_BLL.GetPCHMAS; every member below is that one call under the name a caller uses
-    /// (the other version of the form, Frm_AdvanceAdjustmentR2.5.2.cs, makes the same call with the same arguments by name).
+    /// (the other version of the form, Frm_AdvanceAdjustmentR2.PartySummaryAndAdjustmentRowsOtherVersion.cs, makes the same call with the same arguments by name).
     /// </summary>
     public static class InstanceHolder0759
     {

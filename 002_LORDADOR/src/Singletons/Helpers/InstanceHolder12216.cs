@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_AdvanceAdjustmentR2.ReferenceNo, an adjustment line's ReferenceNo: Frm_AdvanceAdjustmentR2.4.cs's save sets the fields in the order that Frm_AdvanceAdjustmentR2.4.2.cs names them; every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_AdvanceAdjustmentR2.ReferenceNo, an adjustment line's ReferenceNo: Frm_AdvanceAdjustmentR2.SaveAdvanceAdjustments.cs's save sets the fields in the order that Frm_AdvanceAdjustmentR2.SaveAdjustmentAndEditingOtherVersion.cs names them; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder12216
     {

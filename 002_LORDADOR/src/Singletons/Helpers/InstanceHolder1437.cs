@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Starts the filing client's asynchronous GSTR-2A CDNA read (APIUtility.29).
+    /// Starts the filing client's asynchronous GSTR-2A CDNA read (APIUtility.Gstr1ConsumerAndAdvanceAsyncReads).
     /// </summary>
     public static class InstanceHolder1437
     {

@@ -5,7 +5,7 @@ namespace Singletons
 {
     public static partial class InstanceHolder15813
     {
-        /// <summary>Fetch under the name Frm_AnnualReturn.58 and frm_3bVs1YearlyReport.20 call it by.</summary>
+        /// <summary>Fetch under the name Frm_AnnualReturn.ProcessBatches and frm_3bVs1YearlyReport.FetchYearlyTotals call it by.</summary>
         public static GSTNResultOfGSTR1Total gxwy(Users user, string gstin, int month, int year, string retPeriod, string stateCode, string txnId, out int status, bool showMessage)
         {
             return Fetch(user, gstin, month, year, retPeriod, stateCode, txnId, out status, showMessage);

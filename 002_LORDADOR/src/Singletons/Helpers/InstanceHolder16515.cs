@@ -2,8 +2,8 @@ namespace Singletons
 {
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR1B2CLInv.inum (read): the invoice number: the invoice window writes it in the invoice-number column (as CedarEchoHolder's InvoiceNumber in its
-    /// B2CLA rows), Frm_AnnualReturn.14 lists the amended B2CL invoices by it and writes it where the amendment's number
-    /// stands, and .75 skips the listed invoices by it; every member below is that one call under the name a caller uses.
+    /// B2CLA rows), Frm_AnnualReturn.B2clAndB2csReturns lists the amended B2CL invoices by it and writes it where the amendment's number
+    /// stands, and .CollectB2bAndB2clRecords skips the listed invoices by it; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder16515
     {

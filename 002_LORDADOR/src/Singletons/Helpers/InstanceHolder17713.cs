@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls LORDADOR.selvinex.B2csSummary.ReturnMonth (read: the original period, omon, MMYYYY; both callers slice month and year
-    /// from it, Frm_AnnualReturn.14 and .16); every member below is that one call under the name a caller uses.
+    /// from it, Frm_AnnualReturn.B2clAndB2csReturns and .AmendedAdvanceTaxKeys); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder17713
     {

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable() (the connection check that
-    /// Frm_AnnualReturn's portal steps make first, as frm_3bVs1YearlyReport.15 does in the open); every member
+    /// Frm_AnnualReturn's portal steps make first, as frm_3bVs1YearlyReport.QueueGstr3bItems does in the open); every member
     /// below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1854

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Starts the filing client's asynchronous GSTR-1 B2CSA read (APIUtility.29).
+    /// Starts the filing client's asynchronous GSTR-1 B2CSA read (APIUtility.Gstr1ConsumerAndAdvanceAsyncReads).
     /// </summary>
     public static class InstanceHolder2337
     {

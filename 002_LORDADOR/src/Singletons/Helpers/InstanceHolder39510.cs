@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Creates the API user creation form (LORDADOR.frm_APICreateUser: the main window's two "create API user" handlers keep it under that type, and the GSTR-1 single click and GSTR-2A download show it after the service's "no user" message, as APIUtility.6 does with new frm_APICreateUser()); every member below is that one call under the name a caller uses.
+    /// Creates the API user creation form (LORDADOR.frm_APICreateUser: the main window's two "create API user" handlers keep it under that type, and the GSTR-1 single click and GSTR-2A download show it after the service's "no user" message, as APIUtility.Gstr1FilingAndLogin does with new frm_APICreateUser()); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder39510
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets the details of Frm_AnnualReturn's auto-calculated result (PendingError), which Frm_AnnualReturn.69.Wait
+    /// Sets the details of Frm_AnnualReturn's auto-calculated result (PendingError), which Frm_AnnualReturn.PrepareAnnualReturn.Wait
     /// builds from the saved reply; Sentinel2063.GetData reads them back.
     /// </summary>
     public static class Marker0693

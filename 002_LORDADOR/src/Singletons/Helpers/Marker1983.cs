@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTAPIUtility.ClsAPIHelper.GetConnectionStatus(tries) (1 when the GST portal answers, else 0): the callers test it before each portal call, and the plain twin of gst_3byearreport.cs (frm_3bVs1YearlyReport.24.cs) calls ClsAPIHelper.GetConnectionStatus at the same place; every member below is that one call under the name a caller uses.
+    /// Calls GSTAPIUtility.ClsAPIHelper.GetConnectionStatus(tries) (1 when the GST portal answers, else 0): the callers test it before each portal call, and the plain twin of gst_3byearreport.cs (frm_3bVs1YearlyReport.FinancialYearAndDispose.cs) calls ClsAPIHelper.GetConnectionStatus at the same place; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Marker1983
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.TokenResponse.Status (read), the estimated wait that Frm_AnnualReturn's GSTR-1 steps keep through TextNormalizer.PeriodLoader, as .10 keeps RequestInfo.Status; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.TokenResponse.Status (read), the estimated wait that Frm_AnnualReturn's GSTR-1 steps keep through TextNormalizer.PeriodLoader, as .FetchOutwardSummaries keeps RequestInfo.Status; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SelfHolder154
     {

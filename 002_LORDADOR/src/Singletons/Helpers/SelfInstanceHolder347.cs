@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Starts the filing client's asynchronous GSTR-1 AT read (APIUtility.29). The caller hands on an empty
+    /// Starts the filing client's asynchronous GSTR-1 AT read (APIUtility.Gstr1ConsumerAndAdvanceAsyncReads). The caller hands on an empty
     /// text after the period, as to the sections read by state; the operation takes none, so it is not sent.
     /// </summary>
     public static class SelfInstanceHolder347

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls .Count (read) of the collection it is handed (System.ComponentModel.PropertyDescriptorCollection, or the GSTR-2B statement's B2B list for Frm_3bComparison2B.3); every member below is that one call under the name a caller uses.
+    /// Calls .Count (read) of the collection it is handed (System.ComponentModel.PropertyDescriptorCollection, or the GSTR-2B statement's B2B list for Frm_3bComparison2B.MonthlyTotalsAndSync); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Sentinel0652
     {

@@ -2,8 +2,8 @@ namespace Singletons
 {
     /// <summary>
     /// Reads Frm_AnnualReturn's auto-calculated details (PendingError, a GSTNResultOfGSTR9_GET_AUTO_CAL_DETAILS):
-    /// GetData the details themselves (Frm_AnnualReturn.32's report fields), GetInfo the return period whose month
-    /// Frm_AnnualReturn.61.Wait cuts out, the period that Frm_AnnualReturn.69.Wait sets through
+    /// GetData the details themselves (Frm_AnnualReturn.SumTaxHead's report fields), GetInfo the return period whose month
+    /// Frm_AnnualReturn.NoteReturnEntries.Wait cuts out, the period that Frm_AnnualReturn.PrepareAnnualReturn.Wait sets through
     /// InstanceHolder39110.SetRetPeriod.
     /// </summary>
     public static class Sentinel2063

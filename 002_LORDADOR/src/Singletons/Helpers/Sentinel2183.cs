@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads GSTEntity.GST_AdvanceAdjustmentR2.SupplierCode, a line's supplier code: Frm_AdvanceAdjustmentR2.5.cs fills a grid row from a saved line in the column order that Frm_AdvanceAdjustmentR2.5.2.cs names; every member below is that one call under the name a caller uses.
+    /// Reads GSTEntity.GST_AdvanceAdjustmentR2.SupplierCode, a line's supplier code: Frm_AdvanceAdjustmentR2.LoadAdjustmentsAndSearch.cs fills a grid row from a saved line in the column order that Frm_AdvanceAdjustmentR2.PartySummaryAndAdjustmentRowsOtherVersion.cs names; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel2183
     {

@@ -2,8 +2,8 @@ namespace Singletons
 {
     /// <summary>
     /// The details of Frm_AnnualReturn's auto-calculated result (PendingError) as JSON text, which
-    /// Frm_AnnualReturn.61.Wait queues as the export row's text, where its twins queue the answer's data the same way
-    /// (.10 a GSTR-1 result's Response, .44 JsonConvert.SerializeObject of the result's Data).
+    /// Frm_AnnualReturn.NoteReturnEntries.Wait queues as the export row's text, where its twins queue the answer's data the same way
+    /// (.FetchOutwardSummaries a GSTR-1 result's Response, .Gstr1And3bTotals JsonConvert.SerializeObject of the result's Data).
     /// </summary>
     public static class Sentinel3953
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List{GSTN.API.GSTNResult{System.Collections.Generic.List{GSTN.API.GSTR2A.GSTR2ACdn}}}.GetEnumerator (Frm_AnnualReturn.11's GSTR-2A CDN walk); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List{GSTN.API.GSTNResult{System.Collections.Generic.List{GSTN.API.GSTR2A.GSTR2ACdn}}}.GetEnumerator (Frm_AnnualReturn.Gstr2aInvoicesAndNotes's GSTR-2A CDN walk); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel63
     {

@@ -21,7 +21,7 @@ namespace Singletons
         }
 
         // Frm_3bComparison2BAcctDevEx's load starts its report list here, in the step where its twin
-        // Frm_3bComparison2B.3 calls ihke (beside the 2B detail list and the ArrayList of the same load).
+        // Frm_3bComparison2B.MonthlyTotalsAndSync calls ihke (beside the 2B detail list and the ArrayList of the same load).
         public static System.Collections.Generic.List<LORDADOR.gst_ITCYearly3bReport> GetItcYearlyReports()
         {
             return new System.Collections.Generic.List<LORDADOR.gst_ITCYearly3bReport>();

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTN.API.GSTNResult{System.Collections.Generic.List{GSTN.API.GSTR2A.GSTR2ACdn}}.status_cd (read), the status that Frm_AnnualReturn.11's GSTR-2A CDN walk compares as .10 compares StatusCD; every member below is that one call under the name a caller uses.
+    /// Calls GSTN.API.GSTNResult{System.Collections.Generic.List{GSTN.API.GSTR2A.GSTR2ACdn}}.status_cd (read), the status that Frm_AnnualReturn.Gstr2aInvoicesAndNotes's GSTR-2A CDN walk compares as .FetchOutwardSummaries compares StatusCD; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder178
     {

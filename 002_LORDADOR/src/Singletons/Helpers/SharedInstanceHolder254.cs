@@ -10,8 +10,8 @@ namespace Singletons
             return System.Threading.Thread.GetData(slot);
         }
 
-        // Frm_AnnualReturn's GSTR-1 steps (.8, .9, .11, .12) hand these a GSTR-1 result and keep the token and wait
-        // they read from it, at the place where .10 keeps item.RequestInfo.Reference and .Status.
+        // Frm_AnnualReturn's GSTR-1 steps (.RunReturnWorkflow, .Gstr3bTotals, .Gstr2aInvoicesAndNotes, .BuildAnnualReturnList) hand these a GSTR-1 result and keep the token and wait
+        // they read from it, at the place where .FetchOutwardSummaries keeps item.RequestInfo.Reference and .Status.
         public static LORDADOR.selvinex.TokenResponse GetData(GSTN.API.GSTNResult<GSTN.API.GSTR1.GSTR1Total> result)
         {
             return result.RequestInfo;

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTN.API.GSTNResult{GSTN.API.GSTR1.GSTR1Total}.status_cd (read), the status that Frm_AnnualReturn's GSTR-1 steps (.8, .9, .11, .12) compare as .10 compares StatusCD; every member below is that one call under the name a caller uses.
+    /// Calls GSTN.API.GSTNResult{GSTN.API.GSTR1.GSTR1Total}.status_cd (read), the status that Frm_AnnualReturn's GSTR-1 steps (.RunReturnWorkflow, .Gstr3bTotals, .Gstr2aInvoicesAndNotes, .BuildAnnualReturnList) compare as .FetchOutwardSummaries compares StatusCD; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder308
     {

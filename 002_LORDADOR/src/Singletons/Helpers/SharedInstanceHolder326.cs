@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.ErrorInfo.ErrorCode (read): Frm_AnnualReturn's GSTR-1 steps compare it with the session-expiry codes at the place where .10 compares Error.ErrorCode (and .62 the error_cd); GetMessage stands at the same place in .8; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.selvinex.ErrorInfo.ErrorCode (read): Frm_AnnualReturn's GSTR-1 steps compare it with the session-expiry codes at the place where .FetchOutwardSummaries compares Error.ErrorCode (and .ProcessTotalsBatch the error_cd); GetMessage stands at the same place in .RunReturnWorkflow; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder326
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR2A_GetB2B_Bytes (user, GSTIN, month, year, period, transaction id, out status): Frm_AnnualReturn.11's GSTR-2A B2B walk asks one period again with exactly its arguments; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.APIUtility.GSTR2A_GetB2B_Bytes (user, GSTIN, month, year, period, transaction id, out status): Frm_AnnualReturn.Gstr2aInvoicesAndNotes's GSTR-2A B2B walk asks one period again with exactly its arguments; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton0274
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Writes GSTEntity.AdvanceTaxDetails.DetailId, the detail row to mark (frm_AdvanceTaxR2.8's DeleteRegister hands it
+    /// Writes GSTEntity.AdvanceTaxDetails.DetailId, the detail row to mark (frm_AdvanceTaxR2.SaveAndDeleteRegister's DeleteRegister hands it
     /// the register's DetailId, InstanceHolder13510); every member below is that one write under the name a caller uses.
     /// </summary>
     public static class Singleton0516

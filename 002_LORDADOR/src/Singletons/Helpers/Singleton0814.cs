@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.APIUtility.GSTR2A_GetB2BYearly (user, GSTIN, month, year, period, transaction id, periods, out status): Frm_AnnualReturn.11's GSTR-2A B2B walk passes exactly its arguments and takes its result, the year's answers; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.APIUtility.GSTR2A_GetB2BYearly (user, GSTIN, month, year, period, transaction id, periods, out status): Frm_AnnualReturn.Gstr2aInvoicesAndNotes's GSTR-2A B2B walk passes exactly its arguments and takes its result, the year's answers; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton0814
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTN.API.GSTNResult{System.Collections.Generic.List{GSTN.API.GSTR2A.GSTR2ACdn}}.RequestInfo (read), the large-file token and wait that Frm_AnnualReturn.11's GSTR-2A CDN walk keeps through TextNormalizer.PeriodLoader, as .10 keeps item.RequestInfo; every member below is that one call under the name a caller uses.
+    /// Calls GSTN.API.GSTNResult{System.Collections.Generic.List{GSTN.API.GSTR2A.GSTR2ACdn}}.RequestInfo (read), the large-file token and wait that Frm_AnnualReturn.Gstr2aInvoicesAndNotes's GSTR-2A CDN walk keeps through TextNormalizer.PeriodLoader, as .FetchOutwardSummaries keeps item.RequestInfo; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton1354
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.ItemType (read), the line's goods/services type (every caller compares it with the goods constants 204844/204855 or the services constants 204858/204875, as B2csReportForm.3.cs compares its category); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.ItemType (read), the line's goods/services type (every caller compares it with the goods constants 204844/204855 or the services constants 204858/204875, as B2csReportForm.SaleRowsAndButtons.cs compares its category); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton3336
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.GSTNResultOfGSTR1Total.gstin (read): frm_3bVs1YearlyReportnew.20.cs passes it first to WriteAuditEntry(string gstin, ...) where its other version, frm_3bVs1YearlyReportnew.18.cs, passes summary.gstin; every member below is that one read under the name a caller uses.
+    /// Calls LORDADOR.selvinex.GSTNResultOfGSTR1Total.gstin (read): frm_3bVs1YearlyReportnew.ReconcileSupplies.cs passes it first to WriteAuditEntry(string gstin, ...) where its other version, frm_3bVs1YearlyReportnew.ProcessEntriesWithOutputs.cs, passes summary.gstin; every member below is that one read under the name a caller uses.
     /// </summary>
     public static class Singleton3884
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Starts the filing client's asynchronous GSTR-1 B2B read (APIUtility.29).
+    /// Starts the filing client's asynchronous GSTR-1 B2B read (APIUtility.Gstr1ConsumerAndAdvanceAsyncReads).
     /// </summary>
     public static class Singleton3945
     {

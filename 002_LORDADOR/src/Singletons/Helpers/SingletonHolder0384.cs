@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_ItemwiseSaleRegister.TotalValue, the item line's total value (column 636681, which FrmGSTR2InvoiceStatus.cs puts into the purchase line's AssessableValue; the plain part Frm_Add_HSN_SAC.5.cs sets TotalValue in this place); every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.TotalValue, the item line's total value (column 636681, which FrmGSTR2InvoiceStatus.cs puts into the purchase line's AssessableValue; the plain part Frm_Add_HSN_SAC.RegisterControlsAndValidation.cs sets TotalValue in this place); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder0384
     {

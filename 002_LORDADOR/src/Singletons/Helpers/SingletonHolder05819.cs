@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTBLL.GST_AdvanceAdjustmentR2_BLL.GetAdvanceAdjustment (Frm_AdvanceAdjustmentR2.5.2.cs makes that call with the same arguments where the .5 part calls this); every member below is that one call under the name a caller uses.
+    /// Calls GSTBLL.GST_AdvanceAdjustmentR2_BLL.GetAdvanceAdjustment (Frm_AdvanceAdjustmentR2.PartySummaryAndAdjustmentRowsOtherVersion.cs makes that call with the same arguments where the .LoadAdjustmentsAndSearch part calls this); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder05819
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.ANX1_Total.expwop (write): Cls_ANX1JSON.6 hands it the report's new list of exports without payment, and then adds each ANX1_Expwop to the list that ExportListReader reads; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.ANX1_Total.expwop (write): cls_ANX1Json.InvoiceAndNoteDocuments hands it the report's new list of exports without payment, and then adds each ANX1_Expwop to the list that ExportListReader reads; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder06515
     {

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Reads the details (Data) of a table 8A result, GSTNResultOfGSTR9_GET_8A_DETAILS, whose note lists
-    /// Frm_AnnualReturn.86 walks.
+    /// Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows walks.
     /// </summary>
     public static class SingletonHolder08010
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_ItemwiseSaleRegister.HsnCode, the item line's HSN/SAC code (Frm_Add_HSN_SAC.2.cs fills it from the HSN box that its edit fill sets from HsnCode); every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.HsnCode, the item line's HSN/SAC code (Frm_Add_HSN_SAC.SaveEntry.cs fills it from the HSN box that its edit fill sets from HsnCode); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder09819
     {

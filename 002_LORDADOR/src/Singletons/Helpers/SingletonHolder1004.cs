@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls GSTEntity.GST_2itemwisepurchaseregister.SupplyType (write): the item form's save sets it from the place of supply
-    /// (its two texts 293796 and 293818, or none), and its edit fill (Frm_Add_HSN_SAC.4.cs) reads SupplyType 0 and 1 back as
+    /// (its two texts 293796 and 293818, or none), and its edit fill (Frm_Add_HSN_SAC.HsnValidationAndTaxes.cs) reads SupplyType 0 and 1 back as
     /// those two texts; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1004

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.clsBaseEntryHelper.Save(bll, ref error) (Frm_AdvanceAdjustmentR2.4.2.cs saves there the same way); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.clsBaseEntryHelper.Save(bll, ref error) (Frm_AdvanceAdjustmentR2.SaveAdjustmentAndEditingOtherVersion.cs saves there the same way); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1287
     {

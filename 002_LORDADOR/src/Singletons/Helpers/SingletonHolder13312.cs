@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.gst_advanceadjustmentMasterR2.AddNew() on the business object's header (Frm_AdvanceAdjustmentR2.4.2.cs queues the header there the same way); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.gst_advanceadjustmentMasterR2.AddNew() on the business object's header (Frm_AdvanceAdjustmentR2.SaveAdjustmentAndEditingOtherVersion.cs queues the header there the same way); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder13312
     {

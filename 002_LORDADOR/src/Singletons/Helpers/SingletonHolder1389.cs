@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.selvinex.GSTNResultOfGSTR1Total.fp (read), the return period whose first two digits the callers cut out as the month: frm_3bVs1YearlyReportnew.20.cs passes it where its other version, frm_3bVs1YearlyReportnew.18.cs, passes int.Parse(summary.fp.Substring(0, 2)); every member below is that one read under the name a caller uses.
+    /// Calls LORDADOR.selvinex.GSTNResultOfGSTR1Total.fp (read), the return period whose first two digits the callers cut out as the month: frm_3bVs1YearlyReportnew.ReconcileSupplies.cs passes it where its other version, frm_3bVs1YearlyReportnew.ProcessEntriesWithOutputs.cs, passes int.Parse(summary.fp.Substring(0, 2)); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1389
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List{GSTN.API.GSTNResult{GSTN.API.GSTR1.GSTR1Total}}.GetEnumerator (Frm_AnnualReturn.11's GSTR-1 year walks); every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List{GSTN.API.GSTNResult{GSTN.API.GSTR1.GSTR1Total}}.GetEnumerator (Frm_AnnualReturn.Gstr2aInvoicesAndNotes's GSTR-1 year walks); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1413
     {

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls LORDADOR.frm_SingleSaleRegister.AddInListview(GSTEntity.GST_ItemwiseSaleRegister): hands the item line
-    /// that Frm_Add_HSN_SAC.2.cs filled to the sale register's list; every member below is that one call under the name a caller uses.
+    /// that Frm_Add_HSN_SAC.SaveEntry.cs filled to the sale register's list; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1766
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_PartyMaster.GSTIN, a party's GSTIN (frm_AdvanceTaxR2.10.cs sets the GSTIN text with the not-available marker, frm_InvalidGSTINSummary.cs the new GSTIN, frm_PurchageRegister.cs the summary's GSTIN that InstanceHolder17111 reads); every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_PartyMaster.GSTIN, a party's GSTIN (frm_AdvanceTaxR2.RefreshRegisters.cs sets the GSTIN text with the not-available marker, frm_InvalidGSTINSummary.cs the new GSTIN, frm_PurchageRegister.cs the summary's GSTIN that InstanceHolder17111 reads); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2424
     {

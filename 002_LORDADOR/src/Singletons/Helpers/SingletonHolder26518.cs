@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.Annex1ExportWithPayment.doc (write): cls_ANX1Json.5 hands it the new document before it writes the document's number, value and date, as the twin without payment (Cls_ANX1JSON.6) sets its document first; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.Annex1ExportWithPayment.doc (write): cls_ANX1Json.ExportAndSalesInvoices hands it the new document before it writes the document's number, value and date, as the twin without payment (cls_ANX1Json.InvoiceAndNoteDocuments) sets its document first; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder26518
     {

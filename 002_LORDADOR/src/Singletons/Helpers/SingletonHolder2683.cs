@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the LORDADOR.ANX1_De_Doc2() constructor (Cls_ANX1JSON.6 writes the deemed document's reference number, value and date into it); every member below is that one call under the name a caller uses.
+    /// Calls the LORDADOR.ANX1_De_Doc2() constructor (cls_ANX1Json.InvoiceAndNoteDocuments writes the deemed document's reference number, value and date into it); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2683
     {

@@ -5,7 +5,7 @@ namespace Singletons
 {
     /// <summary>
     /// The GSTR-1 exports section (EXP) of a period, read in the user's GSTN session (APIUtility.GSTR1_GetExp):
-    /// frm_3bVs1YearlyReport.19 hands LstGSTR1EXP to ProcessYearlyEntries, the walk that fetches through this class.
+    /// frm_3bVs1YearlyReport.RowSetValidation hands LstGSTR1EXP to ProcessYearlyEntries, the walk that fetches through this class.
     /// </summary>
     public static class SingletonHolder28211
     {

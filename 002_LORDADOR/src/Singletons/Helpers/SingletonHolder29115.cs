@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.ANX1_De_Doc.Reference (read: Cls_ANX1JSON.6 writes the deemed document's reference number, value and date into it); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.ANX1_De_Doc.Reference (read: cls_ANX1Json.InvoiceAndNoteDocuments writes the deemed document's reference number, value and date into it); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder29115
     {

@@ -5,7 +5,7 @@ namespace Singletons
 {
     /// <summary>
     /// The GSTR-1 amended exports section (EXPA) of a period, read in the user's GSTN session (APIUtility.GSTR1_GetEXPA):
-    /// frm_3bVs1YearlyReport.19 hands LstGSTR1EXPA to ProcessRecordsWithDyaj, the walk (.23) that fetches through this class.
+    /// frm_3bVs1YearlyReport.RowSetValidation hands LstGSTR1EXPA to ProcessRecordsWithDyaj, the walk (.CachedPortalResults) that fetches through this class.
     /// </summary>
     public static class SingletonHolder4122
     {
