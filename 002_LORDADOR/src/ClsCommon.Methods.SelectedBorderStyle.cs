@@ -8,7 +8,7 @@ namespace LORDADOR
         // The bodies that the ANX-1 purchase register's left click (workSheet_CellMouseDownBody) puts on the
         // clicked cell through HighlightCell. The twin frm_DetailsSuppliesPurchasesReceived makes the same step
         // with the same arguments through AppHelpers.CreateInputCellBody, CreateDropdownCellBody and
-        // GetLookupTable; its readable other version (.21, LeftOut) puts a date picker on the two date
+        // GetLookupTable; its readable other version (.FieldsOtherVersion, LeftOut) puts a date picker on the two date
         // columns, a drop-down over a table's column elsewhere, and the states on the state columns.
 
         /// <summary>The body of the two date columns (4 and 5): a date picker.</summary>

@@ -2,7 +2,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// Month and year labels of the replicate-data comparison; its other version
-    /// (Frm_ComparePurchaseReplicateData.2.cs) calls GSTUtility.Common for the same labels.
+    /// (Frm_ComparePurchaseReplicateData.FormOtherVersion.cs) calls GSTUtility.Common for the same labels.
     /// </summary>
     public static class FinFunc
     {

@@ -4,8 +4,8 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // The two handlers of the row list that run ProcessSelectedRows (Frm_ANX1Report.5, waiting), moved
-    // unchanged from Frm_ANX1Report.7.cs so that the rest of that part builds.
+    // The two handlers of the row list that run ProcessSelectedRows (Frm_ANX1Report.GroupedRows, waiting), moved
+    // unchanged from Frm_ANX1Report.FormEvents.cs so that the rest of that part builds.
     public partial class Frm_ANX1Report : Form
     {
         private void OnInvoiceListKeyDownRemove(object sender, KeyEventArgs e)

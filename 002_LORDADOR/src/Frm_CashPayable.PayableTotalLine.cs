@@ -3,7 +3,7 @@ using System.Data;
 
 namespace LORDADOR
 {
-    // The per-line state of the two cash payable sheets (Frm_CashPayable.9): the CashPayable row that a
+    // The per-line state of the two cash payable sheets (Frm_CashPayable.PopulateGrid): the CashPayable row that a
     // sheet line shows and, for the totals sheet, the filing records of that row's GSTIN.
     partial class Frm_CashPayable
     {

@@ -2,10 +2,10 @@ namespace LORDADOR
 {
     public partial class Frm_GSTAuditReport
     {
-        // Steps that the built parts call and that stand in other parts: the layout (.17, which builds) and
-        // the results grid's load (.14.Certify), the page field setter (.6) and lookup columns (.8) that .7 uses,
-        // the row totals (.9) that .6 uses, and the annexure save, category choice (.8.Save.Wait) and PDF export (.16.Pdf)
-        // that the handlers of .8 call, the audit step (.6.Navigate) and the entry save (.9.Report.Wait) that .9 calls.
+        // Steps that the built parts call and that stand in other parts: the layout (.Designer, which builds) and
+        // the results grid's load (.Certification), the page field setter (.TaxRowFields) and lookup columns (.RowHtmlAndValidation) that .ReportRows uses,
+        // the row totals (.RowTotals) that .TaxRowFields uses, and the annexure save, category choice (.AnnexureRows) and PDF export (.PdfExport)
+        // that the handlers of .RowHtmlAndValidation call, the audit step (.PageNavigation) and the entry save (.Gstr3bTotalsAndAnnexure) that .RowTotals calls.
         // While their part waits, a call does nothing.
         partial void InitializeComponent();
         partial void LoadResultsGrid();

@@ -6,9 +6,9 @@ namespace LORDADOR
 
     public partial class Frm_GSTAuditReport
     {
-        // The handlers that the layout (.17) hooks and that stand in other parts: the status label's click (.13,
-        // which builds), and, in parts which still wait, the page's Navigated (.6.Navigate), the results grid's
-        // click (.13.Wait) and the reset button's click (.14.Certify). While their part waits, the event does nothing.
+        // The handlers that the layout (.Designer) hooks and that stand in other parts: the status label's click (.ToggleDetailsPanel,
+        // which builds), and, in parts which still wait, the page's Navigated (.PageNavigation), the results grid's
+        // click (.BuildReportBody) and the reset button's click (.Certification). While their part waits, the event does nothing.
         partial void OnPageNavigated(object sender, WebBrowserNavigatedEventArgs e);
         partial void ToggleDetailsPanel(object a, EventArgs b);
         partial void OnResultCellClick(object a, DataGridViewCellEventArgs b);

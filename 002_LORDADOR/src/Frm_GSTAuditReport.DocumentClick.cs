@@ -1,6 +1,6 @@
 // The click on the report page of Frm_GSTAuditReport (nothing hooks it), which opens
 // the annexure dialog (OpenAnnexureDialog, in Frm_GSTAuditReport.OpenAnnexureDialog.cs), the rate-wise dialogs and
-// the report steps of the other parts (.2, .3, .6, .8; a step whose part waits does nothing).
+// the report steps of the other parts (.GenerateAuditReportHtml, .ApplyMatchingRows, .TaxRowFields, .RowHtmlAndValidation; a step whose part waits does nothing).
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;

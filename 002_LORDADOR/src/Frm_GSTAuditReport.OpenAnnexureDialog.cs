@@ -5,7 +5,7 @@ namespace LORDADOR
 
     public partial class Frm_GSTAuditReport
     {
-        // The page rebuild of .2, which still waits; the report page's click (.DocumentClick) calls it. While .2
+        // The page rebuild of .GenerateAuditReportHtml, which still waits; the report page's click (.DocumentClick) calls it. While .GenerateAuditReportHtml
         // waits, the call does nothing.
         partial void GenerateAuditReport(string UrlPath, string ImagePath);
 

@@ -5,7 +5,7 @@ namespace LORDADOR
     public partial class Frm_GSTR1_Ammendment
     {
         // The holders' item tests: a line belongs to the summary's sale when its SaleRegisterMaster_ID is the
-        // sale's id, which CreateSummary keeps in the summary's ItemId (the plain Frm_GSTR1_Ammendment.2.cs sums
+        // sale's id, which CreateSummary keeps in the summary's ItemId (the plain Frm_GSTR1_Ammendment.FormOtherVersion.cs sums
         // each amount of a sale's lines by the same test).
         private sealed partial class SaleSummaryHolder
         {

@@ -1,4 +1,4 @@
-// The numbered parts (.2-.10) name the main part's fields by their obfuscated names. Those names follow
+// The numbered parts (.ReadNoteDetails-.AmendedTaxChecks) name the main part's fields by their obfuscated names. Those names follow
 // the main part's field order (bott financialYear, botu periodYear, ..., boua worksheet, boub
 // firstDataRow, bouc dataColumnCount, ..., boxd reoGrid, boxe errorList), so each is that part's field
 // under another name; a value that one part sets is the value the others read.

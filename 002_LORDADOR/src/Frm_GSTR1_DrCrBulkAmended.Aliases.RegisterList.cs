@@ -1,7 +1,7 @@
 // More names of the main part's fields, joined as in Frm_GSTR1_DrCrBulkAmended.Aliases.Bott.cs.
-// The rule passes of .5 (registerList) and .7 (creditdebitregisterlist) run over the notes that .3 keeps after its
-// sheet checks, the list that .4's ValidateRegister, .6's party saves and .Save's register save read as bouy and
-// validNotes. .7 raises blnvalidationerror, which .Save reads as hasErrors right after it calls .7; .7 gathers each
+// The rule passes of .ApplyBulkAmendments (registerList) and .ExportCreditDebitNotes (creditdebitregisterlist) run over the notes that .BuildBulkAmendedSheet keeps after its
+// sheet checks, the list that .ValidateRegister's ValidateRegister, .SaveVendorUnits's party saves and .Save's register save read as bouy and
+// validNotes. .ExportCreditDebitNotes raises blnvalidationerror, which .Save reads as hasErrors right after it calls .ExportCreditDebitNotes; .ExportCreditDebitNotes gathers each
 // rule's rows in validatediag's CellList and refreshes validatediag over validationSource as .Save's else branch
 // does with errorList and worksheet.
 namespace LORDADOR

@@ -5,7 +5,7 @@ namespace LORDADOR
     partial class Frm_GSTR1_DrCrBulkAmended
     {
         /// <summary>
-        /// ApplyBulkAmendments' (.5) first register pass; its body is the .11.Rules2.LowValue part, which waits for
+        /// ApplyBulkAmendments' (.ApplyBulkAmendments) first register pass; its body is the .NoteRules.Rules2.LowValue part, which waits for
         /// RecordReader.ielv (see NotBuilt.props).
         /// </summary>
         partial void ApplyLowValueNotePass();

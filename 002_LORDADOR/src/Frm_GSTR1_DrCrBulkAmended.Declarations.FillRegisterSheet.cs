@@ -8,13 +8,13 @@ namespace LORDADOR
     {
         /// <summary>
         /// Fills the register sheet from the workbook's two note sheets (the tables the Excel import
-        /// and Frm_ImportFromTally hand in). The seven-value SendOption and .9.Import's LoadSheetRows
+        /// and Frm_ImportFromTally hand in). The seven-value SendOption and .ImportSheetRows's LoadSheetRows
         /// call it; its body is the FillSheet part, which waits (see NotBuilt.props).
         /// </summary>
         partial void FillRegisterSheet(DataSet _ds);
 
         /// <summary>
-        /// The amendment sheet import of the DataCorrection part (.Import), which waits; .9.Import's
+        /// The amendment sheet import of the DataCorrection part (.Import), which waits; .ImportSheetRows's
         /// OnImportFileClick2 calls it.
         /// </summary>
         partial void ImportPartySales(string spdatanew);

@@ -11,10 +11,10 @@ namespace LORDADOR
             /// </summary>
             internal static readonly DelegateCache Instance = new DelegateCache();
 
-            /// <summary>The sum selector that .12's BuildGroupSummary makes on first use and keeps.</summary>
+            /// <summary>The sum selector that .NoteScopeRules's BuildGroupSummary makes on first use and keeps.</summary>
             internal static global::System.Func<cls_CreditDebitNoteRegister, decimal> SumSelector;
 
-            /// <summary>The amount selector that .11 makes on first use and keeps, in the same way.</summary>
+            /// <summary>The amount selector that .NoteRules makes on first use and keeps, in the same way.</summary>
             internal static global::System.Func<cls_CreditDebitNoteRegister, decimal> AmountSelector;
         }
     }

@@ -1,5 +1,5 @@
 // FillRegisterSheet, the step that fills the register sheet from the workbook's two note sheets, which
-// the seven-value SendOption and .9.Import's LoadSheetRows call. No part of this class held
+// the seven-value SendOption and .ImportSheetRows's LoadSheetRows call. No part of this class held
 // it; the other version of the class, PRIVAVAN/Frm_GSTR1_DrCrBulkAmended.Designer.cs (namespace
 // PRIVAVAN, the same fields in the same order under other names), holds it as ExportJsonB2CS_v3, which
 // reads the same two sheets (452263, 525927) that Frm_ImportFromTally.10 hands to SendOption. It is moved

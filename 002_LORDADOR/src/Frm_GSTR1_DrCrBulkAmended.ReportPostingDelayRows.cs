@@ -5,7 +5,7 @@ namespace LORDADOR
     partial class Frm_GSTR1_DrCrBulkAmended
     {
         /// <summary>
-        /// ExportCreditDebitNotes' (.7) posting-delay rule; its body is the .7.PostingDelay part, which waits for
+        /// ExportCreditDebitNotes' (.ExportCreditDebitNotes) posting-delay rule; its body is the .PostingDelayRule part, which waits for
         /// IsPostingDelayExceeded (see NotBuilt.props).
         /// </summary>
         partial void ReportPostingDelayRows();

@@ -1,6 +1,6 @@
 // The save steps of the bulk amended note form (SaveNotes, SaveRegisterEntries, ClearSheetRows):
-// they run the checks and saves of .3, .4, .5, .6
-// and .7, which wait, and the note readers that no file shows (see NotBuilt.props).
+// they run the checks and saves of .BuildBulkAmendedSheet, .ValidateRegister, .ApplyBulkAmendments, .SaveVendorUnits
+// and .ExportCreditDebitNotes, which wait, and the note readers that no file shows (see NotBuilt.props).
 #region
 
 using FormContCS;

@@ -1,4 +1,4 @@
-// The seven-value SendOption of the bulk amended note form. It builds: the handed-in notes go through .8.Rows'
+// The seven-value SendOption of the bulk amended note form. It builds: the handed-in notes go through .FillNoteRow'
 // FillNoteRow; FillRegisterSheet is a partial method whose body no part of this class holds.
 #region
 

@@ -18,7 +18,7 @@ namespace LORDADOR
             get { return detailColumn17; }
         }
 
-        // The error object that the saves of ReconcileRecords (.11) fill through ref: objException, the
+        // The error object that the saves of ReconcileRecords (.ReconcileRecords) fill through ref: objException, the
         // form's one WebtelException (generated names follow the declaration order: between the
         // GSTR-1 totals and the summary lists stands only objException).
         private ref WebtelException.WebtelException bpap
@@ -38,9 +38,9 @@ namespace LORDADOR
             get { return PremiseID; }
         }
 
-        // The portal's B2B download that .2 stores and .3 reconciles (status_cd, data.b2b / Data.b2b, the
+        // The portal's B2B download that .FetchReports stores and .ReconcileB2bAndB2cl reconciles (status_cd, data.b2b / Data.b2b, the
         // members of GSTNResultOfGSTR1Total): b2bTotal, the first of the section results in the main
-        // part's declaration order, as .2's fetches store B2CS, export, CDNR and CDNUR in bpai, bpak, bpal
+        // part's declaration order, as .FetchReports's fetches store B2CS, export, CDNR and CDNUR in bpai, bpak, bpal
         // and bpam, which stand where b2csTotal, expTotal, cdnrTotal and cdnurTotal stand.
         private LORDADOR.selvinex.GSTNResultOfGSTR1Total bpag
         {
@@ -48,10 +48,10 @@ namespace LORDADOR
             set { b2bTotal = value; }
         }
 
-        // The book rows that .6's reconciliations read under plain names right after the .2 step that
+        // The book rows that .ReconcileB2csAndExportsOtherVersion's reconciliations read under plain names right after the .FetchReports step that
         // fills them under generated names: ReconcileExports reads Filepartyexpworldlst after
         // BuildSummaryFirst (bpav), ReconcileCdnr2 Filepartycdndlst after BuildSummarySecond (bpat),
-        // ReconcileB2cs2 Filepartylst after BuildSummaryB2cs, whose rows .4's twin reads as bpas.
+        // ReconcileB2cs2 Filepartylst after BuildSummaryB2cs, whose rows .ReconcileExportCdnrB2cs's twin reads as bpas.
         private System.Collections.Generic.List<PartywiseSaleSummary> Filepartyexpworldlst
         {
             get { return bpav; }
@@ -67,7 +67,7 @@ namespace LORDADOR
             get { return bpas; }
         }
 
-        // The reload after Accept, Reject and Delete all (.11), called there as .10's save calls
+        // The reload after Accept, Reject and Delete all (.ReconcileRecords), called there as .ExportAndSave's save calls
         // RefreshReconcileData before the same two reload steps.
         private void bpfe()
         {

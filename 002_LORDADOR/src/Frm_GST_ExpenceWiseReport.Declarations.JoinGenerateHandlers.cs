@@ -2,8 +2,8 @@ namespace LORDADOR
 {
     public partial class Frm_GST_ExpenceWiseReport
     {
-        // The layout's wiring of the handlers that wait in the split-off parts (.2.Generate, .3.Generate,
-        // .Refresh, .4.Excel, .Designer.Join).
+        // The layout's wiring of the handlers that wait in the split-off parts (.GenerateTwoPeriods, .GenerateClick,
+        // .Refresh, .SaveExcel, .Designer.Join).
         partial void JoinGenerateHandlers();
         partial void JoinSaveHandlers();
         partial void JoinRefreshHandlers();

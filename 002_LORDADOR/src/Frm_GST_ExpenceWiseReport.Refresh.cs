@@ -18,7 +18,7 @@ using ColumnHeader = System.Windows.Forms.ColumnHeader;
 namespace LORDADOR
 {
     // The refresh of Frm_GST_ExpenceWiseReport (parts main and .Designer) hands an empty result to
-    // OnGenerateClick, which waits in Frm_GST_ExpenceWiseReport.3.Generate.cs.
+    // OnGenerateClick, which waits in Frm_GST_ExpenceWiseReport.GenerateClick.cs.
     public partial class Frm_GST_ExpenceWiseReport : Form
     {
         partial void JoinRefreshHandlers()

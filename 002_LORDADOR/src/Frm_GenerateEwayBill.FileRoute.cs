@@ -1,5 +1,5 @@
 // The file route of Frm_GenerateEwayBill (GenerateBulkEwaybills and the login form it uses), moved out of
-// Frm_GenerateEwayBill.4.cs and .cs (its CheckAccess call points at GetEwayCredentials, as in .4); it implements
+// Frm_GenerateEwayBill.SubmitBulkEwaybills.cs and .cs (its CheckAccess call points at GetEwayCredentials, as in .SubmitBulkEwaybills); it implements
 // the partial method GenerateBulkEwaybills declared in Frm_GenerateEwayBill.RestoreBillItems.cs. CheckConnection and
 // CheckLogin are in Frm_GenerateEwayBill.CheckConnectionAndCheckLogin.cs.
 using System;

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The outcome of a business layer call as the GST audit report reads it (Frm_GSTAuditReport.14): true when
+    /// The outcome of a business layer call as the GST audit report reads it (Frm_GSTAuditReport.BuildReportText): true when
     /// the call went through, whose text its callers compare with "True", otherwise the error's message.
     /// </summary>
     public static class Global_WebtelException

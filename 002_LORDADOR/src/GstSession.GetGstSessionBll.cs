@@ -4,7 +4,7 @@ namespace LORDADOR
     {
         /// <summary>
         /// The filing status business layer of the open session, through which the GST audit report
-        /// (Frm_GSTAuditReport.14, SubmitFilingStatus) records the GSTR-9C filing status.
+        /// (Frm_GSTAuditReport.BuildReportText, SubmitFilingStatus) records the GSTR-9C filing status.
         /// </summary>
         public static GSTBLL.GST_GSTRFilingStatus_BLL GetGstSessionBll()
         {

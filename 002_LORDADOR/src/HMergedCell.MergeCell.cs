@@ -4,7 +4,7 @@ namespace LORDADOR
     {
         /// <summary>
         /// Makes the cell part of a span that starts at the given column (FrmGSTR2MonthlyComparisonNew.15's
-        /// MergeRowCells calls it on each cell of the span with the first column, as Frm_GSTR1_Reconcile.9
+        /// MergeRowCells calls it on each cell of the span with the first column, as Frm_GSTR1_Reconcile.SectionGrids
         /// sets LeftColumn on each).
         /// </summary>
         public void MergeCell(int leftColumn)

@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     public static partial class Helper
     {
-        /// <summary>Adds the text at the end of the file, making the file where it is missing (Frm_GSTAuditReport.3.Build).</summary>
+        /// <summary>Adds the text at the end of the file, making the file where it is missing (Frm_GSTAuditReport.BuildAuditReport).</summary>
         public static void AppendTextToFile(string path, string text)
         {
             File.AppendAllText(path, text);

@@ -6,11 +6,11 @@ namespace LORDADOR
         /// opens (parts 4.2 and 11).</summary>
         public CountAmendTypes AmendedTypeB2B { get; set; }
 
-        /// <summary>The party's GSTIN under the name frm_Computation.7.cs reads it (the first column of its party
+        /// <summary>The party's GSTIN under the name frm_Computation.DetailAndSummaryLists.cs reads it (the first column of its party
         /// lists): GSTIN.</summary>
         public string PartyGSTIN { get => GSTIN; set => GSTIN = value; }
 
-        /// <summary>The HSN code as text for the detail list: frm_Computation.7.cs compares HSNCode with codes and adds
+        /// <summary>The HSN code as text for the detail list: frm_Computation.DetailAndSummaryLists.cs compares HSNCode with codes and adds
         /// HSN to the row of the same detail.</summary>
         public string HSN => System.Convert.ToString(HSNCode);
     }

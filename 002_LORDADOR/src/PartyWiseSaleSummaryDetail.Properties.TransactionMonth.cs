@@ -9,7 +9,7 @@ namespace LORDADOR
         public int InvoiceCount { get; set; }
         // Part 6 sorts the party rows by SerialNo, then by the party's name under this name.
         public string DealerName { get => PartyName; set => PartyName = value; }
-        // The id that the row's amended-summary form is opened with (frm_Computation.11.cs through
+        // The id that the row's amended-summary form is opened with (frm_Computation.PartyAndSummaryRows.cs through
         // SingletonHolder28217; the other version, part 4.2, passes CountryId in that place), which
         // frm_PartywiseDetail keeps in its long lngUploadedQuarter.
         public long CountryId { get; set; }

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     // The ANX-1 record's names under which frm_DetailsSuppliesPurchasesReceivedANX1's duplicate-invoice check
-    // (.9, ValidatePurchaseRecords) groups the purchase lines.
+    // (.ValidatePurchaseRecords, ValidatePurchaseRecords) groups the purchase lines.
     public partial class PartywisePurchageSummary
     {
         // Integrated, central and state/UT tax are IGST, CGST and SGST: the taxable values that the summary

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     // The names under which the ANX-1 purchase register's party report (LoadSuppliesReport,
-    // frm_DetailsSuppliesPurchasesReceivedANX1.12) reads a summary's values.
+    // frm_DetailsSuppliesPurchasesReceivedANX1.LoadSuppliesReport) reads a summary's values.
     public partial class PartywisePurchageSummary
     {
         // The party's legal name, which the report groups by beside its trade name.

@@ -1,10 +1,10 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// Names under which Frm_GSTR1_Reconcile's grid fill (.9) reads the rows that its reconcile steps write: the
+    /// Names under which Frm_GSTR1_Reconcile's grid fill (.SectionGrids) reads the rows that its reconcile steps write: the
     /// invoice or note date (SetDate, into Date); the section B2B, B2CS or CDNR (SetSection, into Section7), which
     /// the B2C fill shows as its leading row; the reconcile result code (SetReconcileStatus, into IsInvalid), which
-    /// picks the row's colour and label; the portal's figures, which the older reconcile step (.3) keeps as Gstn*;
+    /// picks the row's colour and label; the portal's figures, which the older reconcile step (.ReconcileB2bAndB2cl) keeps as Gstn*;
     /// and the document count, reference number and remark of the row.
     /// </summary>
     public partial class PartywiseSaleSummary

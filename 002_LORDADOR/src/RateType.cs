@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    /// <summary>The rate kind of a summary row's NRIRateType, by which frm_Computation.9.cs sums purchases at the
+    /// <summary>The rate kind of a summary row's NRIRateType, by which frm_Computation.LabelsAndAdjustment.cs sums purchases at the
     /// standard rate, exempt, zero-rated (with and without LUT, IGST paid by UIN or LUT), exempted, ISD, nil-rated,
     /// non-GST and import amounts.</summary>
     public enum RateType

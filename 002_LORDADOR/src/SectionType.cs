@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    /// <summary>The section of a GSTR-2 row (a detail's Section), by which frm_Computation.7.cs colours the rows:
+    /// <summary>The section of a GSTR-2 row (a detail's Section), by which frm_Computation.DetailAndSummaryLists.cs colours the rows:
     /// pending, uploaded, received from the supplier (recipient) and missing supply type, each also cancelled or
     /// amended.</summary>
     public enum SectionType

@@ -4,7 +4,7 @@ namespace LORDADOR
     {
         /// <summary>
         /// True when the text equals one of the given values (ordinal). frm_DetailsSuppliesPurchasesReceived's
-        /// export (.10.2) tests a file name against one value; its XML sheet fill tests an id against two.
+        /// export (.ResetExportClearOtherVersion) tests a file name against one value; its XML sheet fill tests an id against two.
         /// </summary>
         public static bool IsEqual(this string text, params string[] values)
         {

@@ -1,10 +1,10 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The pairs 17-29 of ComputeAndShowAdjustment (frm_Computation.9.cs), written from the fields they fill as the
+    /// The pairs 17-29 of ComputeAndShowAdjustment (frm_Computation.LabelsAndAdjustment.cs), written from the fields they fill as the
     /// lines before them there are written: sales, credit notes and ISD by TransType/NRIRateType, reverse charge by
     /// Intraintrastate1, each summing the tax that the field names. And the splits of a party-wise report into the
-    /// detail and the summary list (frm_Computation.8.cs and .Designer.cs), by the amount or kind that each names.
+    /// detail and the summary list (frm_Computation.ApplySelection.cs and .Designer.cs), by the amount or kind that each names.
     /// </summary>
     public sealed partial class SummaryPredicates
     {

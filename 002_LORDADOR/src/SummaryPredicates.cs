@@ -5,7 +5,7 @@ namespace LORDADOR
     /// <summary>
     /// The filters and amounts of frm_Computation's adjustment-of-ITC totals (ComputeAdjustment), one pair for
     /// each field of GST_AdjustmentOfITC that it fills. They are the tests of the other version of the same step
-    /// (CheckConditions, frm_Computation.3.2.cs, left out), in the same order: the comment of each pair names its
+    /// (CheckConditions, frm_Computation.GridSummaryDoubleClickOtherVersion.cs, left out), in the same order: the comment of each pair names its
     /// field. A line with a null MapID fails == "" and passes != "".
     /// </summary>
     public sealed partial class SummaryPredicates

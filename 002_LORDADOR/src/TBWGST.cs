@@ -3,7 +3,7 @@ using System;
 namespace LORDADOR
 {
     /// <summary>
-    /// The error report of the sale-side note register's fill from the portal lists (frm_DebitCreditNoteRegister.4.NoteRows),
+    /// The error report of the sale-side note register's fill from the portal lists (frm_DebitCreditNoteRegister.FillNoteRows),
     /// under the name it calls: the exception goes to the program's error log, as the other forms' catch blocks write theirs
     /// (WebtelException.ExceptionUtility.LogError).
     /// </summary>

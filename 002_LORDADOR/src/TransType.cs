@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    /// <summary>The kind of transaction a computation screen shows: frm_Computation.9.cs compares its mode with SALE,
+    /// <summary>The kind of transaction a computation screen shows: frm_Computation.LabelsAndAdjustment.cs compares its mode with SALE,
     /// FrmReturnSummaryNew.2.cs compares a row's name with Purchase.</summary>
     public enum TransType
     {

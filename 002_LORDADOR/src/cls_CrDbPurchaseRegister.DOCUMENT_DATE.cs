@@ -92,7 +92,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// A register row from a fetched data row (frm_GST2DebitCreditNotePurchase.6): the members are
+        /// A register row from a fetched data row (frm_GST2DebitCreditNotePurchase.BuildPurchaseRegister): the members are
         /// filled from the columns of the same names, as the entity store fills its rows.
         /// </summary>
         public cls_CrDbPurchaseRegister(System.Data.DataRow row)

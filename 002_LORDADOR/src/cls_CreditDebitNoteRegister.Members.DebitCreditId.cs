@@ -3,7 +3,7 @@ namespace LORDADOR
     public partial class cls_CreditDebitNoteRegister
     {
         /// <summary>
-        /// The note record's id, under the name the register delete reads (frm_DebitCreditNoteRegister.12.Delete sends each
+        /// The note record's id, under the name the register delete reads (frm_DebitCreditNoteRegister.SaveRegisterEntries sends each
         /// loaded note's id once to the delete). The register's opener that hands it its notes (Frm_InvalidDataSummary's
         /// note list) puts the note master's Id into InvoiceId; NoteId is where the register's sheet read puts the party's id.
         /// </summary>

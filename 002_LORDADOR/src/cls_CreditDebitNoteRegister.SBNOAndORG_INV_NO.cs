@@ -2,7 +2,7 @@ namespace LORDADOR
 {
     public partial class cls_CreditDebitNoteRegister
     {
-        /// <summary>The shipping bill number that the register's note list (frm_DebitCreditNoteRegister.13) carries from a note's first line.</summary>
+        /// <summary>The shipping bill number that the register's note list (frm_DebitCreditNoteRegister.LoadRegisterFromSheet) carries from a note's first line.</summary>
         public string SBNO { get; set; }
 
         /// <summary>The original invoice number, which the register's note list orders by.</summary>

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// The program's settings folder, as Frm_GSTAuditReport's page rebuild (.3.Build) reads it: the name of a
+    /// The program's settings folder, as Frm_GSTAuditReport's page rebuild (.BuildAuditReport) reads it: the name of a
     /// subfolder and a file are appended to it directly, so it ends with the separator.
     /// </summary>
     public static class clsbson

@@ -4,7 +4,7 @@ using System.Diagnostics;
 namespace LORDADOR
 {
     /// <summary>
-    /// The error text that Frm_GSTAuditReport's page rebuild (.3.Build) shows in its message box: the exception's
+    /// The error text that Frm_GSTAuditReport's page rebuild (.BuildAuditReport) shows in its message box: the exception's
     /// message and the line at which it was thrown (0 where the build carries no line numbers).
     /// </summary>
     public static class clsmessage

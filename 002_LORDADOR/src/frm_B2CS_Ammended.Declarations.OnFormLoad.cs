@@ -1,10 +1,10 @@
 // The layout's handlers of frm_B2CS_Ammended whose parts waited. The layout and constructor
-// (frm_B2CS_Ammended.7.cs) wire ten handlers of frm_B2CS_Ammended.3.cs (OnFormLoad, CloseForm, ConfirmAndDelete,
-// UpdateModeLabels) and frm_B2CS_Ammended.6.cs (ImportFileClick, ExportTemplateClick, ExportToExcel, CellEditEnded,
+// (frm_B2CS_Ammended.Designer.cs) wire ten handlers of frm_B2CS_Ammended.DeleteAndEditChecks.cs (OnFormLoad, CloseForm, ConfirmAndDelete,
+// UpdateModeLabels) and frm_B2CS_Ammended.PartyListAndTemplate.cs (ImportFileClick, ExportTemplateClick, ExportToExcel, CellEditEnded,
 // DeleteRowsAndSave, OnPartyChanged). As for frm_GSTR1Sale_AmmendBulk's layout, each is a partial method
 // declared here and hooked through a lambda, so that while its part waits the event does nothing; only their headers
-// became `partial void`. ConfirmAndDelete (.3), OnPartyChanged and ExportTemplateClick (.6) build; OnFormLoad, CloseForm
-// and UpdateModeLabels wait in frm_B2CS_Ammended.3.Load.cs, the four others in frm_B2CS_Ammended.6.Import.cs.
+// became `partial void`. ConfirmAndDelete (.DeleteAndEditChecks), OnPartyChanged and ExportTemplateClick (.PartyListAndTemplate) build; OnFormLoad, CloseForm
+// and UpdateModeLabels wait in frm_B2CS_Ammended.LoadAndSave.cs, the four others in frm_B2CS_Ammended.ImportAndExport.cs.
 using System;
 using System.Windows.Forms;
 

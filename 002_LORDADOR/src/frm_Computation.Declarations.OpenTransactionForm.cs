@@ -6,8 +6,8 @@ namespace LORDADOR
     {
         // Steps that call what no file holds (forms, StatusBar openers and helpers). Each stands unchanged
         // in a part that stays Waiting and builds when what it calls does: part 11's steps in
-        // frm_Computation.11.Openers.cs, part 13's in frm_Computation.13.Openers.cs,
-        // part 14's in frm_Computation.14.Openers.cs. Until then a call to one of them, or a click on
+        // frm_Computation.AddDetailRow.cs, part 13's in frm_Computation.ProcessSubmission.cs,
+        // part 14's in frm_Computation.MonthAndSubmitClicks.cs. Until then a call to one of them, or a click on
         // a button that runs one of them, does nothing. RunComputation (frm_Computation.Designer.cs) builds; three
         // of its steps wait in frm_Computation.Designer.OpenInterestComputation.cs.
         partial void OpenTransactionForm();

@@ -2,7 +2,7 @@
 // the interest step of the first three return cases, which opens frm_GSTR3binterest (a dialog with a bool
 // Computation that no file holds) through InstanceHolder33414 and InstanceHolder12614, and the two screens of cases 7
 // and 8, which open through StatusBar.bbpv and StatusBar.bbqp (assessee, premise, year, month); which screens, no file
-// shows (frm_Computation.12.SettingsCheck calls bbpv too). Each is a partial method, declared in
+// shows (frm_Computation.SettingsCheck calls bbpv too). Each is a partial method, declared in
 // frm_Computation.Declarations.OpenInterestComputation.cs and called in its case; while this part waits, the case does nothing.
 using Singletons;
 

@@ -16,7 +16,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.ListView zxz;
         private global::System.Windows.Forms.ListView zye;
         private global::System.Windows.Forms.ListBox zzi;
-        // The names below are the fields that frm_Computation.3.cs declares, in its order, under the
+        // The names below are the fields that frm_Computation.ConstructorAndColumns.cs declares, in its order, under the
         // names by which the other parts read and write them (dald is actionsEnabled, dale
         // listViewSummaries, ... dari formattedValueLabel2): one field, two names.
         private ref bool dald => ref actionsEnabled;

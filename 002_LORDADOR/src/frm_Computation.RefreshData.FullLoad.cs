@@ -6,7 +6,7 @@ namespace LORDADOR
     {
         /// <summary>
         /// The reload that Frm_TdsTcsCreditReceived, Frm_AmmendedSummary and the InstanceHolder32016
-        /// callers ask for after they saved: the full load of LoadComputationData (frm_Computation.5.cs),
+        /// callers ask for after they saved: the full load of LoadComputationData (frm_Computation.LoadComputationData.cs),
         /// with the summary rebuilt from it as the load step does.
         /// </summary>
         public void RefreshData()
@@ -16,7 +16,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// loadWorker's DoWork (frm_Computation.16.cs; started by OnFormLoad once the computation
+        /// loadWorker's DoWork (frm_Computation.InitializeComponent.cs; started by OnFormLoad once the computation
         /// structure is cleared): as the other version's worker step, it runs the load on the form's
         /// thread through DoProcess, since the load fills the form's lists.
         /// </summary>

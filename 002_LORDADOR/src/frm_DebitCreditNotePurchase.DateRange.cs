@@ -18,7 +18,7 @@ namespace LORDADOR
 			/// True when the row's invoice date (the sheet's date column, the one the check marks) lies
 			/// within FromDate..ToDate. The date goes through the same format and integer conversion as
 			/// the bounds; a date that cannot be read gives 0, which is outside any period, as the
-			/// form's other version (frm_DebitCreditNotePurchase.2) reads it.
+			/// form's other version (frm_DebitCreditNotePurchase.FormOtherVersion) reads it.
 			/// </summary>
 			public bool IsInPeriod(cls_CrDbPurchaseRegister row)
 			{

@@ -12,7 +12,7 @@ namespace LORDADOR
             internal static readonly DelegateCache Instance = new DelegateCache();
 
             /// <summary>
-            /// The sheet import's test of a workbook's table list (ImportRegisterFile, .16.Import): the row of the
+            /// The sheet import's test of a workbook's table list (ImportRegisterFile, .ImportRegisterFile): the row of the
             /// sheet that its query then reads, by the schema's TABLE_NAME.
             /// </summary>
             internal bool IsMatchingRow(DataRow row)

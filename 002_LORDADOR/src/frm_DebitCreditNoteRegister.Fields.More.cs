@@ -7,8 +7,8 @@ namespace LORDADOR
         internal global::GSTBLL.PartyMaster_BLL partyMasterBll;
         internal global::unvell.ReoGrid.Worksheet worksheet { get => workSheet; set => workSheet = value; }
         private global::System.Collections.Generic.List<global::LORDADOR.cls_CreditDebitNoteRegister> dabu;
-        // The register sheet, the main part's workSheet: the process button (.12) resets its rows by ref, and the delete
-        // (.12.Delete) reads each row's note from its F cells.
+        // The register sheet, the main part's workSheet: the process button (.ExportAndPanelHandlers) resets its rows by ref, and the delete
+        // (.SaveRegisterEntries) reads each row's note from its F cells.
         private ref global::unvell.ReoGrid.Worksheet dadg => ref workSheet;
         // The layout's sheet control: SendOption hooks reoGridControl1's sheet, and the mouse handler it hooks reads dadk's.
         internal global::unvell.ReoGrid.ReoGridControl dadk { get => reoGridControl1; set => reoGridControl1 = value; }

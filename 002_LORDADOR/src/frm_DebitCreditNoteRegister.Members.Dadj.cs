@@ -2,7 +2,7 @@
 // (the right-click handler sets it to the sheet), dacy and dacz its two bools, dada-dadf its six tables, dadg
 // workSheet, dadh sheetRowCount, dadk reoGridControl1, dadn the ContextMenuStrip tsmSaveAs and dafy the
 // ToolStripMenuItem tsmImport, each of the type that its uses show. The ones below are the controls that the note
-// list (.13 LoadRegister) and the party update (.14) read under these names.
+// list (.LoadRegisterFromSheet LoadRegister) and the party update (.SaveSelectedNotes) read under these names.
 namespace LORDADOR
 {
     public partial class frm_DebitCreditNoteRegister
@@ -15,7 +15,7 @@ namespace LORDADOR
         private System.Windows.Forms.Label dafe { get => lblCaption1; set => lblCaption1 = value; }
         private System.Windows.Forms.Label daff { get => lblCaption2; set => lblCaption2 = value; }
 
-        // The portal steps of the note update and the party registration (.14.Portal, waiting); each sets done when it
+        // The portal steps of the note update and the party registration (.PortalParties, waiting); each sets done when it
         // ended the step.
         partial void UpdatePartiesFromPortal(int noteCount, ref bool done);
         partial void RegisterPartyFromPortal(string strInvoiceNo, ref bool done);

@@ -5,9 +5,9 @@ namespace LORDADOR
 {
     public partial class frm_DetailsSuppliesPurchasesReceived
     {
-        // frm_DetailsSuppliesPurchasesReceived.9.cs (ConfirmAndReset, .8, calls it)
+        // frm_DetailsSuppliesPurchasesReceived.SaveRegisters.cs (ConfirmAndReset, .ConfirmAndReset, calls it)
         partial void SaveSaleRegister();
-        // frm_DetailsSuppliesPurchasesReceived.ItemLookups.cs (OnExportClick, .19, calls it)
+        // frm_DetailsSuppliesPurchasesReceived.ItemLookups.cs (OnExportClick, .CleanUpAndAuditLog, calls it)
         partial void ExportSummaryToExcel();
     }
 }

@@ -1,4 +1,4 @@
-// The sheet's click step of frm_DetailsSuppliesPurchasesReceived.2.cs
+// The sheet's click step of frm_DetailsSuppliesPurchasesReceived.ReportTables.cs
 // (OnGridCellMouseDownBody). Its left-click branch puts an editor on the clicked cell through ClsCommon, which
 // the ANX-1 twin's left click calls at the same places. Its
 // right-click branch, the register load and InitializeFilters are in .RightClickAndLoad, which waits.

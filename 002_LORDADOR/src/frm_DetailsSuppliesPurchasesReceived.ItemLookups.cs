@@ -1,4 +1,4 @@
-// The item and amount lookups, the grid save and the Excel export of frm_DetailsSuppliesPurchasesReceived.19.cs
+// The item and amount lookups, the grid save and the Excel export of frm_DetailsSuppliesPurchasesReceived.CleanUpAndAuditLog.cs
 // (ExportSummaryToExcel is partial and OnExportClick calls it; the step FindItemName is called by the built
 // LookupItemName of frm_DetailsSuppliesPurchasesReceived.LookupItemName.cs, its returns setting name); they
 // wait for DataConstant, strFunctions, CommanFuns and cGSTFileName, another program's helpers that no

@@ -4,8 +4,8 @@
 // hidden strings), as its ANX-1 twin's layout does: the sheet above the error list in the split
 // container, the header labels that SendOption fills, the filter group with the details list and its
 // declared columns, the totals and buttons, and the sheet's context menu with its items. The two links
-// are joined to .10's link handlers; no other handler is joined, since no line shows which
-// control the other built handlers (.8, .6, .14, .15, .19) belong to.
+// are joined to .PanelLayout's link handlers; no other handler is joined, since no line shows which
+// control the other built handlers (.ConfirmAndReset, .LookupAmount, .RebuildSummaries, .NestedTables, .CleanUpAndAuditLog) belong to.
 namespace LORDADOR
 {
     public partial class frm_DetailsSuppliesPurchasesReceived
@@ -161,7 +161,7 @@ namespace LORDADOR
             this.ClearLink.SetBounds(116, 10, 100, 16);
             this.HelpLink.SetBounds(224, 10, 200, 16);
             this.LinksGroup.Controls.AddRange(new System.Windows.Forms.Control[] { this.LayoutLink, this.ClearLink, this.HelpLink });
-            // As in the other version .7.2 (lbl_HideErrorListBoard / lbl_ShowErrorListBoard): the link whose text
+            // As in the other version .ErrorListPanelOtherVersion (lbl_HideErrorListBoard / lbl_ShowErrorListBoard): the link whose text
             // ApplyPanelLayout(false) reads and flips, ClearLink, collapses the error list (ApplyPanelLayout(true));
             // the other link, LayoutLink, opens or closes it by that text.
             this.ClearLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnLayoutLinkClicked);

@@ -3,7 +3,7 @@ namespace LORDADOR
     public partial class frm_DetailsSuppliesPurchasesReceived
     {
         /// <summary>
-        /// The item group name that the workbook import (.18, LoadPurchaseDetails) writes into the party column. Its
+        /// The item group name that the workbook import (.LoadPurchaseDetails, LoadPurchaseDetails) writes into the party column. Its
         /// body, the group-code lookup in the form's data set, stands in the waiting .ItemLookups as the step
         /// FindItemName (DataConstant, strFunctions and CommanFuns are known there by name only). Until that part
         /// builds, the name is empty, as that body gives for a blank or unknown code.

@@ -1,4 +1,4 @@
-// SendOption's party load of frm_DetailsSuppliesPurchasesReceived.3.cs; it waits
+// SendOption's party load of frm_DetailsSuppliesPurchasesReceived.SheetLayout.cs; it waits
 // for SharedInstanceHolder141.igxs, the party master read that no file settles (see the README).
 using System.Windows.Forms;
 using Singletons;

@@ -1,5 +1,5 @@
 // ConsolidatePartySummaries, the save click HandleSaveClick and SaveVendorMasters of
-// frm_DetailsSuppliesPurchasesReceived.8.cs; they wait for Singletons helpers and ReportDelegateCache
+// frm_DetailsSuppliesPurchasesReceived.ConfirmAndReset.cs; they wait for Singletons helpers and ReportDelegateCache
 // keys known only by name (see the README).
 using DevExpress.XtraPrinting;
 using FormContCS;

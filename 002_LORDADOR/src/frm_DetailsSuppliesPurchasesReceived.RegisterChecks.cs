@@ -1,5 +1,5 @@
 // BuildRegisterSummaries, the sheet handlers OnSheetLoaded / OnSheetRefresh, ApplyTotalsRow with its row checks
-// and LoadPartyData2 of frm_DetailsSuppliesPurchasesReceived.10.cs; they
+// and LoadPartyData2 of frm_DetailsSuppliesPurchasesReceived.PanelLayout.cs; they
 // wait for reoGridFormate, reoGridExtensions, SheetRefreshState, PartyGroupState, PartyNameState and
 // ReportDelegateCache filters that no file holds (see the README).
 using GSTUtility;

@@ -1,5 +1,5 @@
 // The row checks BuildReport and CheckPartyMasters and the sheet reset ResetWorksheet of
-// frm_DetailsSuppliesPurchasesReceived.6.cs; they wait for class_ReoGridWS, class_ErrorList,
+// frm_DetailsSuppliesPurchasesReceived.LookupAmount.cs; they wait for class_ReoGridWS, class_ErrorList,
 // GlobalFunction, CommonMessage and ReportDelegateCache filters that no file holds (see the README).
 using GSTBLL;
 using GSTEntity;

@@ -11,7 +11,7 @@ namespace LORDADOR
     public partial class frm_DetailsSuppliesPurchasesReceived
     {
         /// <summary>
-        /// The constructor of frm_DetailsSuppliesPurchasesReceived.21.cs (the other version of this class,
+        /// The constructor of frm_DetailsSuppliesPurchasesReceived.FieldsOtherVersion.cs (the other version of this class,
         /// with its own field names) written over this version's fields; the two declare their fields in the
         /// same order, so IS_LostData is IsModified, ShowMonthOrQrt ErrorSortOrder, FY RowLimit, StateName
         /// FinancialPeriod, Select_Hyper EditingCellAddress, LSCol currentRow and ErrorColor HighlightColor.
@@ -30,45 +30,45 @@ namespace LORDADOR
             InitializeComponent();
         }
 
-        // frm_DetailsSuppliesPurchasesReceived.3.cs
+        // frm_DetailsSuppliesPurchasesReceived.SheetLayout.cs
         partial void BuildSheetLayout();
         partial void SetRowWrapMode();
         partial void WriteAdjustmentRows(int startIndex, int endIndex);
         // frm_DetailsSuppliesPurchasesReceived.PartyLoad.cs
         partial void LoadPartyData();
-        // frm_DetailsSuppliesPurchasesReceived.2.cs
+        // frm_DetailsSuppliesPurchasesReceived.ReportTables.cs
         partial void BuildReportTables();
         partial void LoadPurchaseData();
         partial void OnGridCellMouseDownBody(object sender, CellMouseEventArgs e);
         partial void OnBeforeRangeOperation2Body(object sender, BeforeRangeOperationEventArgs e);
         partial void FillPartyGstin(string purchasesBillDate, string gstinToEdit);
-        // frm_DetailsSuppliesPurchasesReceived.10.cs
+        // frm_DetailsSuppliesPurchasesReceived.PanelLayout.cs
         partial void ApplyPanelLayout(bool bhide = true);
-        // frm_DetailsSuppliesPurchasesReceived.18.cs
+        // frm_DetailsSuppliesPurchasesReceived.LoadPurchaseDetails.cs
         partial void LoadPurchaseDetails(string filePath);
-        // frm_DetailsSuppliesPurchasesReceived.15.cs
+        // frm_DetailsSuppliesPurchasesReceived.NestedTables.cs
         partial void ProcessNestedTables(System.Data.DataSet dt);
         // frm_DetailsSuppliesPurchasesReceived.Designer.cs
         partial void FillSummaryRow(PartywisePurchageSummary bse, int mtp);
-        // frm_DetailsSuppliesPurchasesReceived.4.cs
+        // frm_DetailsSuppliesPurchasesReceived.ValidateAndExportErrors.cs
         partial void ValidateAndExportErrors();
-        // frm_DetailsSuppliesPurchasesReceived.13.cs
+        // frm_DetailsSuppliesPurchasesReceived.ExportSuppliesPurchases.cs
         partial void ExportSuppliesPurchases();
-        // frm_DetailsSuppliesPurchasesReceived.17.cs
+        // frm_DetailsSuppliesPurchasesReceived.ReceivePurchases.cs
         partial void ReceivePurchases();
-        // frm_DetailsSuppliesPurchasesReceived.SelectionChecks.cs (.10's validation calls them)
+        // frm_DetailsSuppliesPurchasesReceived.SelectionChecks.cs (.PanelLayout's validation calls them)
         partial void ReportFilteredRows();
         partial void ReportRows();
         // frm_DetailsSuppliesPurchasesReceived.PurchaseGrouping.cs
         partial void GroupPurchaseSummaries();
 
-        /// <summary>The sheet's CellMouseDown (SendOption attaches it); its body is in .2.</summary>
+        /// <summary>The sheet's CellMouseDown (SendOption attaches it); its body is in .ReportTables.</summary>
         private void OnGridCellMouseDown(object sender, CellMouseEventArgs e)
         {
             OnGridCellMouseDownBody(sender, e);
         }
 
-        /// <summary>The sheet's first BeforeRangeOperation handler (SendOption attaches it); its body is in .2.</summary>
+        /// <summary>The sheet's first BeforeRangeOperation handler (SendOption attaches it); its body is in .ReportTables.</summary>
         private void OnBeforeRangeOperation2(object sender, BeforeRangeOperationEventArgs e)
         {
             OnBeforeRangeOperation2Body(sender, e);
@@ -90,7 +90,7 @@ namespace LORDADOR
             internal static readonly ReportDelegateCache Instance = new ReportDelegateCache();
 
             /// <summary>
-            /// The sheet's BeforeCellEdit handler (BuildSheetLayout, .3): it blocks typing into a cell,
+            /// The sheet's BeforeCellEdit handler (BuildSheetLayout, .SheetLayout): it blocks typing into a cell,
             /// as its name says; the rows come in by paste, by the import or from the opener's list.
             /// </summary>
             internal void BlockCellEdit(object sender, CellBeforeEditEventArgs e)

@@ -1,4 +1,4 @@
-// Two row checks of .10's validation (.RegisterChecks), ReportFilteredRows and ReportRows, partial methods of
+// Two row checks of .PanelLayout's validation (.RegisterChecks), ReportFilteredRows and ReportRows, partial methods of
 // frm_DetailsSuppliesPurchasesReceived. Their predicates
 // HasBlankItemAndStock and HasEmptyCodeCheck are in frm_DetailsSuppliesPurchasesReceived.Methods.HasBlankItemAndStock.cs; the
 // selection step ProcessSelection is in .SelectionChecks.Wait.cs, which waits (see the README).

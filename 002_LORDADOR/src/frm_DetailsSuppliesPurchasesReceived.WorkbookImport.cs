@@ -1,5 +1,5 @@
-// The browse step of the workbook import of frm_DetailsSuppliesPurchasesReceived.14.cs. The form's workbook
-// import is LoadPurchaseDetails (.18: it reads the return's sheets from the workbook at the path onto the sheet),
+// The browse step of the workbook import of frm_DetailsSuppliesPurchasesReceived.RebuildSummaries.cs. The form's workbook
+// import is LoadPurchaseDetails (.LoadPurchaseDetails: it reads the return's sheets from the workbook at the path onto the sheet),
 // which the call here names. No control is wired to it.
 using System;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// The fill of the sheet from the XML data set, part of frm_DetailsSuppliesPurchasesReceived.15.cs
+// The fill of the sheet from the XML data set, part of frm_DetailsSuppliesPurchasesReceived.NestedTables.cs
 // (string.IsEqual is in StringExtension.cs). No control is wired to it.
 using System;
 using System.Collections;

@@ -21,7 +21,7 @@ namespace LORDADOR
         partial void ToggleSidePanel(bool collapse = true);
         partial void FillGrid();
         partial void workSheet_CellMouseDownBody(object sender, CellMouseEventArgs e);
-        // The process (.10) and clear (.12) steps whose parts wait.
+        // The process (.PartySummaryPosting) and clear (.LoadSuppliesReport) steps whose parts wait.
         partial void LoadAndValidateRows();
         partial void FormatColumns();
         // The confirm step's save (.OkSave), which waits.
@@ -46,7 +46,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// The sheet's BeforeCellEdit handler, which InitializeGrid (.3) creates once and caches; no file holds
+        /// The sheet's BeforeCellEdit handler, which InitializeGrid (.InitializeGrid) creates once and caches; no file holds
         /// the class. Guess, as the twin's ReportDelegateCache.BlockCellEdit at the same place: it blocks typing
         /// into a cell, as the rows come in by paste, by the import or from the opener's list.
         /// </summary>
@@ -63,7 +63,7 @@ namespace LORDADOR
 
             /// <summary>
             /// The order in which btnOkClickIMPS (.OkSave) takes the saved party's lines off the sheet: the twin's
-            /// same step (SaveSaleRegister, frm_DetailsSuppliesPurchasesReceived.9) orders them by iSortGroup.
+            /// same step (SaveSaleRegister, frm_DetailsSuppliesPurchasesReceived.SaveRegisters) orders them by iSortGroup.
             /// </summary>
             internal long GetItemCount(PartywisePurchageSummary summary)
             {

@@ -1,4 +1,4 @@
-// The Load button's handler OnLoadClick of frm_DetailsSuppliesPurchasesReceivedANX1.13.cs
+// The Load button's handler OnLoadClick of frm_DetailsSuppliesPurchasesReceivedANX1.TrimNestedTables.cs
 // (no line wires it) and the workbook read GetDataFromExcel (no line calls it). They wait for Singletons helpers
 // that no file holds (HeaderRowTuple, InstanceHolder35911, SingletonHolder3218, InstanceHolder26810 ...) and for
 // the schema-row test DelegateCache.IsValidDataRow, whose sheet name is hidden.

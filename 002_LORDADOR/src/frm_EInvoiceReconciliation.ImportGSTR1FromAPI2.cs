@@ -1,4 +1,4 @@
-// Steps of frm_EInvoiceReconciliation (of .2, .5 and .7) that wait; the void steps that
+// Steps of frm_EInvoiceReconciliation (of .CloseForm, .SaveAndFilters and .GridStyleAndAggregates) that wait; the void steps that
 // built code calls or wires are partial void, declared in frm_EInvoiceReconciliation.Declarations.GetGstr1Section.cs.
 using DevExpress.Data;
 using DevExpress.Export.Xl;

@@ -16,8 +16,8 @@ using RegistrationCommn;
 namespace LORDADOR
 {
     /// <summary>
-    /// OnAddRow (addRowButton) of .13. btnSave is addRowButton; the sheet read,
-    /// LoadRegistersFromGrid, waits in .5.
+    /// OnAddRow (addRowButton) of .SaveAndDeleteNotes. btnSave is addRowButton; the sheet read,
+    /// LoadRegistersFromGrid, waits in .RegisterCellReaders.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form
     {

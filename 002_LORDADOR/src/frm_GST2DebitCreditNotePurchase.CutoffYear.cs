@@ -17,7 +17,7 @@ using ColumnHeader = System.Windows.Forms.ColumnHeader;
 namespace LORDADOR
 {
     /// <summary>
-    /// The field initializer of cutoffYear (the year from which .19's checks apply): it waits for
+    /// The field initializer of cutoffYear (the year from which .CutoffDateChecks's checks apply): it waits for
     /// UtilityTable.AssesseeRule_ID, which no file shows. The constructor calls it first.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form

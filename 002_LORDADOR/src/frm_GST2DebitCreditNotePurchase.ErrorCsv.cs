@@ -16,7 +16,7 @@ using RegistrationCommn;
 namespace LORDADOR
 {
     /// <summary>
-    /// OnExportClick (exportErrorsButton) of .13. It waits for
+    /// OnExportClick (exportErrorsButton) of .SaveAndDeleteNotes. It waits for
     /// ReportManagementUtility.ConvertDataTableToCSV, which no file shows.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form

@@ -10,7 +10,7 @@ using WebtelException;
 namespace LORDADOR
 {
     /// <summary>
-    /// LoadRegisters(DataTable) of .16; SGSTRate and IGSTRate (decimal) are read as decimals.
+    /// LoadRegisters(DataTable) of .SelectionAndSheetEvents; SGSTRate and IGSTRate (decimal) are read as decimals.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form
     {

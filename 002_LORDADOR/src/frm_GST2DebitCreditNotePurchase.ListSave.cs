@@ -10,7 +10,7 @@ using WebtelException;
 namespace LORDADOR
 {
     /// <summary>
-    /// SaveRegisters2 (OpenButton, through HandleSaveClick) of .16. It waits for
+    /// SaveRegisters2 (OpenButton, through HandleSaveClick) of .SelectionAndSheetEvents. It waits for
     /// objECrDbPurchaseRegister and objMessage.SavedOrUpdated, which no file shows.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form

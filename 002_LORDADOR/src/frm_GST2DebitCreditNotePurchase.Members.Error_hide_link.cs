@@ -9,7 +9,7 @@ namespace LORDADOR
     public partial class frm_GST2DebitCreditNotePurchase
     {
         /// <summary>
-        /// The split layout's toggle link (ApplySplitLayout, .3). Its texts are the collapse link's
+        /// The split layout's toggle link (ApplySplitLayout, .GridEventsAndSchemas). Its texts are the collapse link's
         /// own: the designer gives collapseLinkLabel the text that the toggle sets last.
         /// </summary>
         private LinkLabel error_hide_link
@@ -17,7 +17,7 @@ namespace LORDADOR
             get { return collapseLinkLabel; }
         }
 
-        /// <summary>The panel of the error links in the split container's lower half (ApplySplitLayout, .3).</summary>
+        /// <summary>The panel of the error links in the split container's lower half (ApplySplitLayout, .GridEventsAndSchemas).</summary>
         private Panel panel1
         {
             get { return linkPanel; }
@@ -34,8 +34,8 @@ namespace LORDADOR
 
         /// <summary>
         /// The input panel's second text box (the designer's codeTextBox, which no part reads under
-        /// that name). RefreshPurchaseList (.15) puts the party's GSTIN into it and into findTextBox;
-        /// SaveRegisters2 (.16) goes on only while the two agree (cmiz).
+        /// that name). RefreshPurchaseList (.ExcelImport) puts the party's GSTIN into it and into findTextBox;
+        /// SaveRegisters2 (.SelectionAndSheetEvents) goes on only while the two agree (cmiz).
         /// </summary>
         private WebControl.WebTextBox gstinTextBox
         {
@@ -57,8 +57,8 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// The match of one error entry of the export (ExportCreditDebitNotes, .18): the entries are
-        /// the ones ValidatePurchaseRegister (.9) makes, each with the sheet row (SNo + 1) of the
+        /// The match of one error entry of the export (ExportCreditDebitNotes, .ExportCreditDebitNotes): the entries are
+        /// the ones ValidatePurchaseRegister (.ValidatePurchaseRegister) makes, each with the sheet row (SNo + 1) of the
         /// note line it names, so a note line belongs to the entry of its own row.
         /// </summary>
         private sealed class ExporterMatchClosure
@@ -72,7 +72,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Filter pieces and the state code column of the party state look-up (GetStateCode, .10).
+        /// Filter pieces and the state code column of the party state look-up (GetStateCode, .SaveAndReadHandlers).
         /// A nested class: a file that builds (Frm_ViewPurchaseImpgTrans.2) names the namespace
         /// LORDADOR UtilityConstants through an alias. Each text holds its own name, as in Constants.
         /// </summary>

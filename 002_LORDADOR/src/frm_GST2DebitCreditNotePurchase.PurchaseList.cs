@@ -13,9 +13,9 @@ using unvell.ReoGrid;
 namespace LORDADOR
 {
     /// <summary>
-    /// RefreshPurchaseList and ResetFilter (BrowseButton) of .15. partyCountLabel,
+    /// RefreshPurchaseList and ResetFilter (BrowseButton) of .ExcelImport. partyCountLabel,
     /// taxableValueLabel, cgstLabel, sgstLabel, noteValueLabel and gstinCheckBox are the summary panel's controls named
-    /// in frm_GST2DebitCreditNotePurchase.Members.LoadRegistersFromGrid; the sheet read, LoadRegistersFromGrid, waits in .5.
+    /// in frm_GST2DebitCreditNotePurchase.Members.LoadRegistersFromGrid; the sheet read, LoadRegistersFromGrid, waits in .RegisterCellReaders.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form
     {

@@ -12,7 +12,7 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// FillRowCells of .14. It waits for TextNormalizer.NormalizeInvoiceNo, FormatRegisterNo,
+    /// FillRowCells of .SaveRegisterEntry. It waits for TextNormalizer.NormalizeInvoiceNo, FormatRegisterNo,
     /// FormatReference and FormatCellText, which no file shows. While it is not built, the sheet's rows stay blank.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form

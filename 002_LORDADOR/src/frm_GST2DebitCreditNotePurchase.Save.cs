@@ -21,9 +21,9 @@ namespace LORDADOR
 {
     /// <summary>
     /// The save (ExportButton, OnSaveClicked) with the steps that only it calls: PostRegisters and CreateVendorMasters
-    /// (of .12) and SaveRegisters (of .11). It waits for joos, the vendor masters' setters and
+    /// (of .RowEntryAndKeys) and SaveRegisters (of .BalanceLookups). It waits for joos, the vendor masters' setters and
     /// Token0912 (CreateVendorMasters), the note entities' setters of PostRegisters, TextNormalizer.ParseDate and the
-    /// ledger code types of SaveRegisters, and for .5 (LoadRegistersFromGrid), .7 (LoadRegisterRows) and .8
+    /// ledger code types of SaveRegisters, and for .RegisterCellReaders (LoadRegistersFromGrid), .LoadRegisterRows (LoadRegisterRows) and .CheckValidation
     /// (CheckValidation, through Singleton1596).
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form

@@ -12,7 +12,7 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// SubmitRegister of .14.
+    /// SubmitRegister of .SaveRegisterEntry.
     /// </summary>
     public partial class frm_GST2DebitCreditNotePurchase : Form
     {

@@ -21,8 +21,8 @@ namespace LORDADOR
         // Frm_GSTR1_DrCrBulkAmended's SetDetailsVisible sets its sheet/error-list splitter; chdo is footerPanel,
         // the lower panel's strip with the two details links, whose height (plus a margin) ApplyPanelLayout
         // leaves open, as the twin leaves bottomPanel's; chce is summaryListView, the form's one list, whose
-        // items .12's select-all box ticks (frm_SaleRegister's select-all box, of the same Name id, ticks its
-        // list's items the same way) and .12.Summary fills.
+        // items .NoteScopeRules's select-all box ticks (frm_SaleRegister's select-all box, of the same Name id, ticks its
+        // list's items the same way) and .NoteScopeRules.Summary fills.
         private ref System.Windows.Forms.SplitContainer chbi => ref mainSplitContainer;
         private System.Windows.Forms.Control chdo => footerPanel;
         private ref System.Windows.Forms.ListView chce => ref summaryListView;
@@ -81,7 +81,7 @@ namespace LORDADOR
             /// The Excel import's test of the workbook's table list (AmendBulkSales, .15.Import): the schema row of
             /// the sheet that its query then reads. OLE DB lists a worksheet as a table whose name is the sheet's
             /// name followed by "$"; the comparison is exact, as in the twin import of frm_B2CS_Ammended (ImportFile,
-            /// .6), whose steps AmendBulkSales takes one for one. Gstin holds that sheet name: the query joins it
+            /// .PartyListAndTemplate), whose steps AmendBulkSales takes one for one. Gstin holds that sheet name: the query joins it
             /// between the same two pieces of text.
             /// </summary>
             public bool MatchesTableName(System.Data.DataRow row)

@@ -3,7 +3,7 @@ using LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // The window's steps under the names by which the ANX-1 report (Frm_ANX1Report.7, OnReconcileClick) calls them
+    // The window's steps under the names by which the ANX-1 report (Frm_ANX1Report.FormEvents, OnReconcileClick) calls them
     // before it shows the window: the section and mode that the GSTR-1 report sets through clsUtility.Formrighttoleft,
     // and the B2B invoices that it hands to gstr1gstr1b2binvoice.
     public partial class frm_InvoiceDetails

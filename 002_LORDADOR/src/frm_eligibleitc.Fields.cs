@@ -30,8 +30,8 @@ namespace LORDADOR
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn6;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn7;
         internal global::System.Windows.Forms.DataGridViewTextBoxColumn dataColumn8;
-        // The report's data set that the Word export (.15) reads is the one that ComputeItc (.10) makes
-        // afresh just before OnProcessClick (.8) runs the export: its first table holds exactly the columns
+        // The report's data set that the Word export (.ExportEligibilityReport) reads is the one that ComputeItc (.ComputeItc) makes
+        // afresh just before OnProcessClick (.LoadItcDetails) runs the export: its first table holds exactly the columns
         // of the export's first section (nature, taxable value, the three taxes and cess).
         private global::System.Data.DataSet dstIneligibleBarCode { get => reportDataSet; set => reportDataSet = value; }
         internal global::System.Windows.Forms.CheckBox enableFieldsCheckBox;
@@ -39,8 +39,8 @@ namespace LORDADOR
         internal global::System.Windows.Forms.CheckBox integratedTaxCheckBox;
         internal global::System.Windows.Forms.CheckBox intraCheckBox;
         internal int ispfvisible;
-        // BuildReport (.14), which ComputeItc (.10) calls after it has made reportDataSet afresh, adds the
-        // report's detail table here; the Word export (.15) reads that table's columns from the same data set.
+        // BuildReport (.BuildReport), which ComputeItc (.ComputeItc) calls after it has made reportDataSet afresh, adds the
+        // report's detail table here; the Word export (.ExportEligibilityReport) reads that table's columns from the same data set.
         private global::System.Data.DataSet itcDataSet { get => reportDataSet; set => reportDataSet = value; }
         private global::System.Data.DataTable itcTable;
         internal global::System.Windows.Forms.CheckBox manualCheckBox;

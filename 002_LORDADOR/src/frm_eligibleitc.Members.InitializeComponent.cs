@@ -30,7 +30,7 @@ namespace LORDADOR
         /// <summary>
         /// Whether the open period falls in the later return scheme, where the quarterly loads apply: the
         /// year above the first limit, or the limit year before the limit month. The same test as the
-        /// computation form's before its period text (frm_Computation.14 OnConfirmClick, TextNormalizer.ayxs).
+        /// computation form's before its period text (frm_Computation.RowClicksAndActions OnConfirmClick, TextNormalizer.ayxs).
         /// </summary>
         private bool IsLegacyPeriod()
         {

@@ -4,7 +4,7 @@ using GSTUtility;
 
 namespace LORDADOR
 {
-    /// <summary>List and value helpers that frm_Computation.7.cs calls.</summary>
+    /// <summary>List and value helpers that frm_Computation.DetailAndSummaryLists.cs calls.</summary>
     internal static class util
     {
         /// <summary>Adds the footer totals of the given columns to a list view (ListViewSummary.AddSummary, as

@@ -141,7 +141,7 @@ namespace LORDADOR.Tests
             return (T)typeof(Frm_ANX1Report).GetField(name, Own).GetValue(form);
         }
 
-        // The ANX-1 report's search box (Frm_ANX1Report, its layout .8 hooks OnSearchKeyDown of .7): a key in the box
+        // The ANX-1 report's search box (Frm_ANX1Report, its layout .InitializeControls hooks OnSearchKeyDown of .FormEvents): a key in the box
         // walks the rows and stops at the first whose searched column holds the box's text. Under the ConstantLookup
         // stand-in the searched column is sub-item 2 and every Selected value the walk writes is true, so the rows
         // up to the match end selected and the walk shows where it stopped: not at the second match or after it.

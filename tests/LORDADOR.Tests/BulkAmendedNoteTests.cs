@@ -32,7 +32,7 @@ namespace LORDADOR.Tests
         // The bulk amended note sheet (Frm_GSTR1_DrCrBulkAmended, built by its constructor and layout): a left
         // click in the place-of-supply column puts the state drop-down on that cell, and a click in a date
         // column puts a date editor there and takes the drop-down off again, so that one cell at a time
-        // carries an editor (.8's OnGridCellMouseDown; the address of the current editor is the main
+        // carries an editor (.GridAndButtonHandlers's OnGridCellMouseDown; the address of the current editor is the main
         // part's field under another name). SendOption joins this handler as its last step, but under the
         // number stand-in it stops before (InitializeGrid sizes the sheet to two columns and then sets the
         // width of the third), so the test joins it the same way on the built form.
@@ -99,7 +99,7 @@ namespace LORDADOR.Tests
         }
 
         // The bulk amended note form (Frm_GSTR1_DrCrBulkAmended), as Frm_ImportFromTally opens it: the seven-value
-        // SendOption writes each handed-in note on its own sheet row through .8.Rows' FillNoteRow. Under the number
+        // SendOption writes each handed-in note on its own sheet row through .FillNoteRow' FillNoteRow. Under the number
         // stand-in SendOption stops before that loop (InitializeGrid sizes the sheet to two columns and then sets the
         // width of the third), so the test hands the built form its sheet and writes the rows as the loop does.
         // A note keeps its record in the first cell's Tag; a blank revised number shows the original one; a zero
@@ -164,8 +164,8 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The bulk amended note form's posting-delay rule (Frm_GSTR1_DrCrBulkAmended.7.PostingDelay), which the register
-        // checks (.7, ExportCreditDebitNotes) run before the save stores the register: it lists, on the key column, the
+        // The bulk amended note form's posting-delay rule (Frm_GSTR1_DrCrBulkAmended.PostingDelayRule), which the register
+        // checks (.ExportCreditDebitNotes, ExportCreditDebitNotes) run before the save stores the register: it lists, on the key column, the
         // kept notes whose original note date (read as a number) is past the form's financial year, under its own
         // message, and raises the save's error flag. Under the number stand-in a rule reports only when it catches more
         // than two rows, so three notes are past the year and two are not.
@@ -194,7 +194,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The bulk amended note form's sheet read (Frm_GSTR1_DrCrBulkAmended.3, BuildBulkAmendedSheet): every row with a
+        // The bulk amended note form's sheet read (Frm_GSTR1_DrCrBulkAmended.BuildBulkAmendedSheet, BuildBulkAmendedSheet): every row with a
         // key makes a note, with the key as its original note number, its row and the cells read into it, kept in both
         // note lists; the second blank key row ends the sheet. Under the stand-ins the rows step by two from row 2 and
         // the hidden column names place the cells far down the sheet, so two keyed rows are read and rows 6 and 8 end
@@ -294,7 +294,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The bulk amended note form's sheet read (Frm_GSTR1_DrCrBulkAmended.3, BuildBulkAmendedSheet) takes the IGST,
+        // The bulk amended note form's sheet read (Frm_GSTR1_DrCrBulkAmended.BuildBulkAmendedSheet, BuildBulkAmendedSheet) takes the IGST,
         // CGST, SGST and cess rate and amount pairs onto each note, where the read's own intra- and inter-state checks
         // and the register checks read them (gptx, goje, iesn, gmys, gspr, grex, hgkr). Under the stand-ins only two keyed rows fit the sheet
         // (rows 6 and 8 end it), and a list of errors shows only with more than two rows, so the notes are looked at
@@ -469,7 +469,7 @@ namespace LORDADOR.Tests
             return group.GroupBy(n => (Singletons.GroupKey3<string>)group.Key).Single();
         }
 
-        // The bulk amended note form's duplicate-note step of the sheet read (Frm_GSTR1_DrCrBulkAmended.3.Wait,
+        // The bulk amended note form's duplicate-note step of the sheet read (Frm_GSTR1_DrCrBulkAmended.BuildBulkAmendedSheet.Wait,
         // CollectDuplicateNote, which BuildBulkAmendedSheet runs on each row before the row joins the read notes): a
         // note whose number (the cell 112839 that the read stores through SingletonHolder16020) stands on more read
         // notes than the looked-up limit (2 under the stand-in) is listed by its row; a note of another number is not.
@@ -508,7 +508,7 @@ namespace LORDADOR.Tests
             return note;
         }
 
-        // The bulk amended note form's register checks (Frm_GSTR1_DrCrBulkAmended.7, ExportCreditDebitNotes), which the
+        // The bulk amended note form's register checks (Frm_GSTR1_DrCrBulkAmended.ExportCreditDebitNotes, ExportCreditDebitNotes), which the
         // save runs before it stores the register: they pass over the notes kept after the sheet checks (validNotes), put
         // each rule that catches rows in the form's error list with one cell a row, and raise the flag that the save reads
         // (hasErrors). Under the number stand-in a rule reports only when it catches more than two rows. The posting-delay
@@ -562,7 +562,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The bulk amended note form's amendment passes (Frm_GSTR1_DrCrBulkAmended.5, ApplyBulkAmendments), which the save
+        // The bulk amended note form's amendment passes (Frm_GSTR1_DrCrBulkAmended.ApplyBulkAmendments, ApplyBulkAmendments), which the save
         // runs over the kept notes (validNotes): each rule marks the notes it catches invalid, and a marked note is passed
         // over by the later rules. Under the number stand-in every rule's fallback answers yes, so the first rule that a
         // note reaches marks it; the party group rule (a party's notes that net to zero) is then never reached.

@@ -170,7 +170,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The eligible ITC form's quarterly load (frm_eligibleitc.8 LoadItcDetails, which SendOption runs
+        // The eligible ITC form's quarterly load (frm_eligibleitc.LoadItcDetails LoadItcDetails, which SendOption runs
         // for a quarterly period with the quarter's months): a quarter whose four sections are saved shows
         // every saved figure in its box (the capital block's two boxes joined to the layout's), ticks the
         // four sections' boxes, takes the row's saved flag, and drops the data so that the next load reads
@@ -264,7 +264,7 @@ namespace LORDADOR.Tests
             return value.ToString(StringTable.LookupString(140918));
         }
 
-        // The eligible ITC form (frm_eligibleitc), monthly period: SendOption (.4) reads the month's
+        // The eligible ITC form (frm_eligibleitc), monthly period: SendOption (.SendOptionAndTotals) reads the month's
         // stored GSTR-2B statement into _GSTR2BModelData (GetGSTR2BDataFromTable) and then shows its
         // available credit through LoadSelectedTotals (aspx.cs), which read it under the name
         // selectionFilter (joined). The credit of the non-reverse-charge and the reverse-charge sections

@@ -14,7 +14,7 @@ namespace LORDADOR.Tests
     // object.
     public class GstAuditReportTests
     {
-        // The GST audit report's annexure data (Frm_GSTAuditReport.LoadAnnexureData, part .9.Report) holds the rows stored
+        // The GST audit report's annexure data (Frm_GSTAuditReport.LoadAnnexureData, part .LoadAnnexureData) holds the rows stored
         // for the report's assessee, premise and year only. The stored annexure's read (GST_Annexure_BLL.GetGSTAnnexure)
         // filtered by two names that match no column, so it returned every assessee's and premise's rows of the year.
         [Fact]

@@ -143,8 +143,8 @@ namespace LORDADOR.Tests
             return new PartywiseSaleSummary { Party_Gstin = gstin, InvoiceNo = no, Taxablevalue = taxable, Igstper = igst, InvoiceValue = taxable + igst };
         }
 
-        // The GSTR-1 reconciliation's registered-note step (Frm_GSTR1_Reconcile.6.Waiting ReconcileCdnr2, with
-        // .8's GetGstinStatus), on the form made as its opener makes it: each portal note is paired with the book
+        // The GSTR-1 reconciliation's registered-note step (Frm_GSTR1_Reconcile.ReconcileCdnrOtherVersion ReconcileCdnr2, with
+        // .GetGstinStatus's GetGstinStatus), on the form made as its opener makes it: each portal note is paired with the book
         // note of the same counterparty GSTIN and number (Matched when the figures agree; the same number under
         // another GSTIN is no match), a portal note missing from the books carries its party's status (the status
         // table first, then the fallback set, else "Others"), and a book note that the portal lacks is NotInGst.

@@ -1,6 +1,6 @@
 namespace GSTBLL
 {
-    /// <summary>The parameter lists that the forms hand to a BLL read (frm_eligibleitc.4's stored GSTR-2B
+    /// <summary>The parameter lists that the forms hand to a BLL read (frm_eligibleitc.SendOptionAndTotals's stored GSTR-2B
     /// lookups: names and values in turn, added to the read's ArrayList).</summary>
     public static class BLLUtility
     {

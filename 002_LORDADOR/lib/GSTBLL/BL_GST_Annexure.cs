@@ -2,7 +2,7 @@ namespace GSTBLL
 {
     /// <summary>
     /// The annexure business object under the name the GST audit report uses for a new one
-    /// (Frm_GSTAuditReport.16, the Excel and PDF exports).
+    /// (Frm_GSTAuditReport.ExcelAndWordExport, the Excel and PDF exports).
     /// </summary>
     public static class BL_GST_Annexure
     {

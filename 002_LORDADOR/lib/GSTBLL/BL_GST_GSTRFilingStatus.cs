@@ -2,7 +2,7 @@ namespace GSTBLL
 {
     /// <summary>
     /// The filing status business object under the name the GST audit report uses for a new one
-    /// (Frm_GSTAuditReport.16, SaveFilingStatus).
+    /// (Frm_GSTAuditReport.ExcelAndWordExport, SaveFilingStatus).
     /// </summary>
     public static class BL_GST_GSTRFilingStatus
     {

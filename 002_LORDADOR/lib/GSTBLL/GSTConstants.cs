@@ -9,7 +9,7 @@ namespace GSTBLL
         public const string TableName_GST_TaxInvioceRegister_Master_Rep = "GST_TaxInvioceRegister_Master_Rep";
         public const string TableName_GST_TaxInvioceRegister_Detail_Rep = "GST_TaxInvioceRegister_Detail_Rep";
 
-        // The note type and transaction type of a GSTR-2 note row (frm_GST2DebitCreditNotePurchase.6):
+        // The note type and transaction type of a GSTR-2 note row (frm_GST2DebitCreditNotePurchase.BuildPurchaseRegister):
         // the portal's credit note code and its B2B section.
         public const string CREDIT_NOTE = "C";
         public const string B2B = "B2B";

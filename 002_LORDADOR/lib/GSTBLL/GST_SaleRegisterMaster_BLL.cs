@@ -1063,7 +1063,7 @@ namespace GSTBLL
             }
         }
 
-        // The import of the purchase note form (frm_GST2DebitCreditNotePurchase.13), its only caller,
+        // The import of the purchase note form (frm_GST2DebitCreditNotePurchase.SaveAndDeleteNotes), its only caller,
         // goes on when this returns true.
         public bool Import_B2B_Invoice_data_both_Mode(short selectedMonth, int partyCount, object chkSrc, string p3, long lastRowId, long maxRowId, System.Collections.ArrayList invoiceIDList, string importTableName, ref global::WebtelException.WebtelException error, global::GSTEntity.LogTransaction objTransLog)
         {

@@ -2,7 +2,7 @@ namespace GSTBLL
 {
     /// <summary>
     /// The common save of a master's business object (the purchase register's party GSTIN change,
-    /// frm_DetailsSuppliesPurchasesReceived.17): the party on screen is queued, then the queue is stored.
+    /// frm_DetailsSuppliesPurchasesReceived.ReceivePurchases): the party on screen is queued, then the queue is stored.
     /// </summary>
     public static class OBLL_GSTCommon
     {

@@ -1,4 +1,4 @@
-// The vendor unit step of Frm_GSTR1_Reconcile.11 (ReconcileRecords): the unit row is queued as the
+// The vendor unit step of Frm_GSTR1_Reconcile.ReconcileRecords (ReconcileRecords): the unit row is queued as the
 // vendor GSTIN row is (AddVendorGSTINToList), so that the save that follows stores it.
 using GSTDALC;
 

@@ -1,4 +1,4 @@
-// The reconciliation read of Frm_GSTR1_Reconcile.11 (ReconcileRecords, through InstanceHolder2476.jaqv),
+// The reconciliation read of Frm_GSTR1_Reconcile.ReconcileRecords (ReconcileRecords, through InstanceHolder2476.jaqv),
 // in the form bll-gen gives the other reads of this class.
 using System;
 using System.Data;

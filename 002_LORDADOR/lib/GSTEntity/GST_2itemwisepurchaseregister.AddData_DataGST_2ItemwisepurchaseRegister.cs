@@ -5,8 +5,8 @@ namespace GSTEntity
     {
         /// <summary>
         /// Puts a purchase register line on the entity before it is staged (the purchase register's
-        /// save, frm_DetailsSuppliesPurchasesReceived.9, then sets DeleteRow = 1): the line's id in
-        /// this register, as the other version of the same step (.6.2, DeleteSelectedEntry) sets
+        /// save, frm_DetailsSuppliesPurchasesReceived.SaveRegisters, then sets DeleteRow = 1): the line's id in
+        /// this register, as the other version of the same step (.DeleteAndSaveOtherVersion, DeleteSelectedEntry) sets
         /// ID = PrGSTR_ID before it queues the line's deletion.
         /// </summary>
         public void AddData_DataGST_2ItemwisepurchaseRegister(LORDADOR.PartywisePurchageSummary summary)

@@ -6,7 +6,7 @@ namespace GSTUtility
     public static partial class DataAccess
     {
         /// <summary>
-        /// The purchase note form's audit step (frm_GST2DebitCreditNotePurchase.17): its statements in
+        /// The purchase note form's audit step (frm_GST2DebitCreditNotePurchase.AuditAndPartyLookups): its statements in
         /// one transaction, as ExecuteSQLArrInTransaction runs them.
         /// </summary>
         public static bool ExecuteTransaction(string connectionString, ArrayList statements, ref WebtelException.WebtelException error)

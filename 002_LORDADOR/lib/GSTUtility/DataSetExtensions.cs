@@ -1,7 +1,7 @@
 namespace GSTUtility
 {
     /// <summary>The table readers of a DataSet that the eligible ITC form's computation uses
-    /// (frm_eligibleitc.6, the computation's tables by their names in Constants).</summary>
+    /// (frm_eligibleitc.ComputeEligibleAmounts, the computation's tables by their names in Constants).</summary>
     public static class DataSetExtensions
     {
         /// <summary>The set's table of that name (null when the set holds none).</summary>

@@ -1,6 +1,6 @@
 namespace GSTUtility
 {
-    /// <summary>The text readers of the eligible ITC form's ISD credit totals (frm_eligibleitc.4): a cell's
+    /// <summary>The text readers of the eligible ITC form's ISD credit totals (frm_eligibleitc.SendOptionAndTotals): a cell's
     /// text, and the leading number of a text as a decimal amount.</summary>
     public static class GSTConversion
     {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace WebControl
 {
     /// <summary>
-    /// The maker's date box (frm_DebitCreditNoteRegister.13.2.cs, its two period dates): a WebDateTimePicker with
+    /// The maker's date box (frm_DebitCreditNoteRegister.InitializeComponent.cs, its two period dates): a WebDateTimePicker with
     /// the settings that the designer gives it, held as set. A MinDate or MaxDate of DateTime(0) sets no limit.
     /// </summary>
     public class WebTimePicker : WebDateTimePicker

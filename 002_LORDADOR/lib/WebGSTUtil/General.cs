@@ -1,6 +1,6 @@
 namespace WebGSTUtil
 {
-    /// <summary>Checks of the utility library that the purchase register calls (frm_DetailsSuppliesPurchasesReceived.17).</summary>
+    /// <summary>Checks of the utility library that the purchase register calls (frm_DetailsSuppliesPurchasesReceived.ReceivePurchases).</summary>
     public static class General
     {
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 
 namespace WebGSTUtil
 {
-    /// <summary>Text helpers of the utility library that the purchase register calls (frm_DetailsSuppliesPurchasesReceived.17).</summary>
+    /// <summary>Text helpers of the utility library that the purchase register calls (frm_DetailsSuppliesPurchasesReceived.ReceivePurchases).</summary>
     public static class Urd
     {
         /// <summary>

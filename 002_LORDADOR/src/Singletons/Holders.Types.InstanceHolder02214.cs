@@ -1,8 +1,8 @@
 namespace Singletons
 {
     // The names under which the purchase side's waiting parts (the GSTR-2 note register's vendor save
-    // frm_DebitCreditNoteRegister.11, the purchase register's saves frm_DetailsSuppliesPurchasesReceived.7 and
-    // its ANX-1 twin's .6, the GSTR-2 settled note view Frm_GSTR2SettledCDN.2/.5) make the calls that these
+    // frm_DebitCreditNoteRegister.ButtonHandlers, the purchase register's saves frm_DetailsSuppliesPurchasesReceived.PartywisePurchaseImportGRN and
+    // its ANX-1 twin's .LookupAmount, the GSTR-2 settled note view Frm_GSTR2SettledCDN.2/.ExportPurchaseGroups) make the calls that these
     // classes already stand for: each member below is the class's one call (its own comment names it), with
     // the argument and result types that the other members have.
 
@@ -322,7 +322,7 @@ namespace Singletons
 {
     /// <summary>
     /// Reads Item6 of the eligible-ITC form's tax detail record (InvoiceTaxDetail&lt;decimal x5, string, short&gt;),
-    /// its one text value, which DelegateCache.ToItemAmounts (.21.Items) takes from the party key: frm_eligibleitc.14
+    /// its one text value, which DelegateCache.ToItemAmounts (.21.Items) takes from the party key: frm_eligibleitc.BuildReport
     /// names it GetParty, keeps one row per value and writes it in the party column.
     /// </summary>
     public static class InstanceHolder335

@@ -73,7 +73,7 @@ namespace Singletons
         }
     }
 
-    // The ANX-1 report's section rows (Frm_ANX1Report.3): the section name, and the total value that follows the
+    // The ANX-1 report's section rows (Frm_ANX1Report.FillDataJsn): the section name, and the total value that follows the
     // taxable value, IGST, CGST, SGST and cess in the row, as the GSTR-1 summary rows of frm_ANX1GetSummary read them.
     public static partial class SingletonHolder1967
     {
@@ -225,7 +225,7 @@ namespace Singletons
         }
     }
 
-    // The GST audit report's group lines (Frm_GSTAuditReport.10): a list of (text, id) pairs, built from two columns of
+    // The GST audit report's group lines (Frm_GSTAuditReport.GenerateAuditReportFile): a list of (text, id) pairs, built from two columns of
     // a row; the first item's text is written out and the second item is read as the id that selects the group's rows.
     public static class SharedHolder2982
     {

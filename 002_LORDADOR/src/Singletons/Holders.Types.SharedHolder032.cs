@@ -539,7 +539,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads LORDADOR.selvinex.GSTR1ExpInv.inum, the export invoice's number (ProcessB2bInvoices stores it as the
-    /// bill series name and looks the invoice up by it; Frm_GSTR1_Reconcile.4 reads it as the invoice number).
+    /// bill series name and looks the invoice up by it; Frm_GSTR1_Reconcile.ReconcileExportCdnrB2cs reads it as the invoice number).
     /// Every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder056

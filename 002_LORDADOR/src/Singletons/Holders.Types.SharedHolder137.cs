@@ -2,7 +2,7 @@ namespace Singletons
 {
     // Helpers of the waiting parts that no file held, each written from its call sites as the one call they show.
 
-    // The GSTR-2 note import's branch code (frm_GST2DebitCreditNotePurchase.5): the sheet text is set, read back
+    // The GSTR-2 note import's branch code (frm_GST2DebitCreditNotePurchase.RegisterCellReaders): the sheet text is set, read back
     // through BranchCodeGetter (register.BranchCode), normalised or remapped, set again and finally written back to
     // the sheet from BranchCodeGetter, so the setter writes the field that the getter reads.
     public static class SharedHolder137
@@ -59,8 +59,8 @@ namespace Singletons
         }
     }
 
-    // The note register's save (frm_DebitCreditNoteRegister.11, SaveDebitCreditNotes), written from its other version
-    // (frm_DebitCreditNoteRegister.10.2, Create_Update_GST_DebitCreditNoteRegister_Table, left out), which makes the
+    // The note register's save (frm_DebitCreditNoteRegister.ButtonHandlers, SaveDebitCreditNotes), written from its other version
+    // (frm_DebitCreditNoteRegister.SaveDeleteHandlersOtherVersion, Create_Update_GST_DebitCreditNoteRegister_Table, left out), which makes the
     // same steps in the same order on the same BLL with plain names: each setter below writes the field that the
     // other version writes at that step. The master's original document number is kept when the note has none
     // (SingletonHolder09914 reads it back), and each detail takes the master's number in that case too.

@@ -2,9 +2,9 @@ namespace Singletons
 {
     /// <summary>
     /// Calls GSTBLL.GST_2PurchageRegisterMaster_BLL.GetFiledDocuments(companyCode, gstinNo, fiscalYear, ref error): the
-    /// documents already filed, loaded once before the purchase register's sheet scan (frm_DetailsSuppliesPurchasesReceived.4,
+    /// documents already filed, loaded once before the purchase register's sheet scan (frm_DetailsSuppliesPurchasesReceived.ValidateAndExportErrors,
     /// with the assessee, the company and the year, which the form keeps in FinancialMonth) and read by the filed-invoice
-    /// and filed-note checks, which test it for null. The ANX-1 twin of the same scan (frm_DetailsSuppliesPurchasesReceivedANX1.4)
+    /// and filed-note checks, which test it for null. The ANX-1 twin of the same scan (frm_DetailsSuppliesPurchasesReceivedANX1.LoadAndValidateRows)
     /// makes the same step in plain code as purchaseRegisterBll.GetFiledDocuments(companyCode, gstinNo, FiscalYear, ref lastError).
     /// </summary>
     public static class SharedInstanceHolder1702

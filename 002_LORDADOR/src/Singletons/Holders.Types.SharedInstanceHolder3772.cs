@@ -3,7 +3,7 @@
 namespace Singletons
 {
     // The GSTR-1 B2CS entry's four amounts under the names that Frm_AnnualReturn.AmendedAdvanceTaxKeys (the B2CS items against the
-    // original B2CS entries) and Frm_GSTR1_Reconcile.4 (the portal's B2CS row) read: both callers read them in the
+    // original B2CS entries) and Frm_GSTR1_Reconcile.ReconcileExportCdnrB2cs (the portal's B2CS row) read: both callers read them in the
     // order taxable value, IGST, CGST, SGST, then the cess through SharedInstanceHolder010.GetCess. The classes'
     // other members read the same fields.
 

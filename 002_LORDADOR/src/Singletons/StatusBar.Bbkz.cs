@@ -3,10 +3,10 @@ namespace Singletons
     internal sealed partial class StatusBar
     {
         /// <summary>
-        /// The computation window's data check button (frm_Computation.12.ClosingConfirm, the dant click): when the
+        /// The computation window's data check button (frm_Computation.ClosingConfirm, the dant click): when the
         /// period holds invalid data it closes the computation and opens the invalid data summary of the period,
         /// Frm_InvalidDataSummary, through the summary opener OpenSummary. The button's caption and daly are the
-        /// invalid data flag (the other version of the form, frm_Computation.17, shows the same flag as its "Invalid
+        /// invalid data flag (the other version of the form, frm_Computation.ListFillOtherVersion, shows the same flag as its "Invalid
         /// Data" button); the form's other version (Frm_InvalidDataSummary.2) takes these four values in its
         /// SendOption, the built one takes the premise's dealer type besides, which the computation opens with.
         /// </summary>

@@ -2,7 +2,7 @@ namespace Singletons
 {
     internal sealed partial class TextNormalizer
     {
-        /// <summary>The two-digit code of a state name (the ANX-1 purchase sheet's check of an unregistered GSTIN, frm_DetailsSuppliesPurchasesReceivedANX1.4).</summary>
+        /// <summary>The two-digit code of a state name (the ANX-1 purchase sheet's check of an unregistered GSTIN, frm_DetailsSuppliesPurchasesReceivedANX1.LoadAndValidateRows).</summary>
         public static string StateCodeFromName(string stateName) { return GSTUtility.States.CodeOf(stateName); }
 
         /// <summary>The state name of a state code (the company's state, where a row gives none).</summary>

@@ -4,7 +4,7 @@ namespace Singletons
     {
         /// <summary>
         /// ayxz under the name that frm_DetailsSuppliesPurchasesReceivedANX1's sheet fill (FillSheetRows) uses: the
-        /// twin's fill (frm_DetailsSuppliesPurchasesReceived.16) takes the same fallback code from the name column
+        /// twin's fill (frm_DetailsSuppliesPurchasesReceived.FillWorksheet) takes the same fallback code from the name column
         /// through ayxz at the same place.
         /// </summary>
         public static string ToLedgerCode(string text)

@@ -1,4 +1,4 @@
-// A note item's amounts read straight off the item, as Frm_GSTR1_Reconcile.6 totals a note's items
+// A note item's amounts read straight off the item, as Frm_GSTR1_Reconcile.ReconcileB2csAndExportsOtherVersion totals a note's items
 // (from a in note.itms select a.txval): the amounts of its item detail (itm_det). Not sent.
 namespace LORDADOR.selvinex
 {

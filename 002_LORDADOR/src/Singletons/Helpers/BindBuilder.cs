@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.Panel.BorderStyle (write): frm_Computation.16.cs sets it on its info panel with a
+    /// Calls System.Windows.Forms.Panel.BorderStyle (write): frm_Computation.InitializeComponent.cs sets it on its info panel with a
     /// BorderStyle value; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class BindBuilder

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Sets LORDADOR.cls_CrDbPurchaseRegister.DocumentDate, the note's document date as text (SingletonHolder3889 reads
-    /// it): frm_GST2DebitCreditNotePurchase.5 sets it from the sheet, reads it back through SingletonHolder3889 to parse
+    /// it): frm_GST2DebitCreditNotePurchase.RegisterCellReaders sets it from the sheet, reads it back through SingletonHolder3889 to parse
     /// it, and sets it again as the formatted date or empty; the comparison forms set it from a date turned into text;
     /// every member below is that one call under the name a caller uses.
     /// </summary>

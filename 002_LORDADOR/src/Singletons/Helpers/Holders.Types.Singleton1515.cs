@@ -337,7 +337,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Clears the list: the bulk amended note form's sheet read (Frm_GSTR1_DrCrBulkAmended.3) makes its note list once
+    /// Clears the list: the bulk amended note form's sheet read (Frm_GSTR1_DrCrBulkAmended.BuildBulkAmendedSheet) makes its note list once
     /// and on later reads hands the existing list here instead of replacing it.
     /// </summary>
     public static class SingletonHolder28413
@@ -350,7 +350,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTBLL.GST_DebitCreditNoteRegister_BLL.G_CreditDebitNoteRegister: the saved notes of the assessee's
-    /// premises, which the bulk amended note form's sheet read (Frm_GSTR1_DrCrBulkAmended.3) takes before its rows, in
+    /// premises, which the bulk amended note form's sheet read (Frm_GSTR1_DrCrBulkAmended.BuildBulkAmendedSheet) takes before its rows, in
     /// the place and with the arguments of InstanceHolder2422.ingt in the note register's sheet read; no month (0).
     /// </summary>
     public static class SingletonHolder0716

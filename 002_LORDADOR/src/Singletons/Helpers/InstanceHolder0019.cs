@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.B2csaSaleRegisterList.TaxableValue (write; frm_B2CS_Ammended.8's FillSaleRegister fills it from the column that PredicateCache.MapRow reads into TaxableValue); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.B2csaSaleRegisterList.TaxableValue (write; frm_B2CS_Ammended.SaleRegisterChecks's FillSaleRegister fills it from the column that PredicateCache.MapRow reads into TaxableValue); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder0019
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.PartywisePurchageSummary.PartyMasterId, the party of a supplier-wise summary line (the detail report copies it into the purchase master's party with InstanceHolder30, as frm_DetailsSuppliesPurchasesReceived.9.cs copies iPartyMasterId; the ITC share list shows it as the ledger id); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.PartywisePurchageSummary.PartyMasterId, the party of a supplier-wise summary line (the detail report copies it into the purchase master's party with InstanceHolder30, as frm_DetailsSuppliesPurchasesReceived.SaveRegisters.cs copies iPartyMasterId; the ITC share list shows it as the ledger id); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder107
     {

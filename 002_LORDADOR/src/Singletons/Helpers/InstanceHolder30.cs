@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_2purchaseregistermaster.iPartyMasterId, the party of a purchase (the callers pass the party master's id or a summary line's PartyMasterId (InstanceHolder107), as frm_DetailsSuppliesPurchasesReceived.9.cs sets DataGST_2PurchageRegisterMaster.iPartyMasterId); every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_2purchaseregistermaster.iPartyMasterId, the party of a purchase (the callers pass the party master's id or a summary line's PartyMasterId (InstanceHolder107), as frm_DetailsSuppliesPurchasesReceived.SaveRegisters.cs sets DataGST_2PurchageRegisterMaster.iPartyMasterId); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder30
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.MonthId (read); the summary's month: the reconciliation copies it into each side's month (MonthId2/MonthId2A), and frm_eligibleitc.19.cs picks rows by it; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.MonthId (read); the summary's month: the reconciliation copies it into each side's month (MonthId2/MonthId2A), and frm_eligibleitc.SummaryDelegates.cs picks rows by it; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder33310
     {

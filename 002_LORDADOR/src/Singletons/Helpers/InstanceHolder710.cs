@@ -34,7 +34,7 @@ namespace Singletons
             return d1 > d2;
         }
 
-        /// <summary>Whether d1 is greater than d2 (frm_B2CS_Ammended.8: a rate check's difference against
+        /// <summary>Whether d1 is greater than d2 (frm_B2CS_Ammended.SaleRegisterChecks: a rate check's difference against
         /// GlobalVariable.MatchRounding, so that the row counts as unmatched when the difference exceeds it).</summary>
         public static bool Compare(decimal d1, decimal d2)
         {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.B2csaSaleRegisterList.B2BGstinOrUinURP (write; frm_B2CS_Ammended.8's FillSaleRegister fills it from the column that PredicateCache.MapRow reads into B2BGstinOrUinURP); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.B2csaSaleRegisterList.B2BGstinOrUinURP (write; frm_B2CS_Ammended.SaleRegisterChecks's FillSaleRegister fills it from the column that PredicateCache.MapRow reads into B2BGstinOrUinURP); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder922
     {

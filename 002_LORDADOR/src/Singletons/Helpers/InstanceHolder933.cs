@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.B2csaSaleRegisterList.IsDiffCess (read; in frm_B2CS_Ammended.8 the flag that gates the check of the first three rate and tax pairs); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.B2csaSaleRegisterList.IsDiffCess (read; in frm_B2CS_Ammended.SaleRegisterChecks the flag that gates the check of the first three rate and tax pairs); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder933
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets WebControlCS.WebDataGridView.WebDataGridView.IndexOfModifiedField: the second of the three nulls that the designer code sets after Columns.AddRange, as the plain designer code of Frm_GSTR1_Reconcile.13.cs does (DataSource, IndexOfModifiedField, ListToFill); every member below is that one call under the name a caller uses.
+    /// Sets WebControlCS.WebDataGridView.WebDataGridView.IndexOfModifiedField: the second of the three nulls that the designer code sets after Columns.AddRange, as the plain designer code of Frm_GSTR1_Reconcile.Designer.cs does (DataSource, IndexOfModifiedField, ListToFill); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHost277
     {

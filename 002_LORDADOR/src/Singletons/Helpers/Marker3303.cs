@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls GSTEntity.GST_ItemwiseSaleRegister.SaleRegisterMaster_ID (write; column 181181, the sale an item line
-    /// belongs to: the plain Frm_GSTR1_Ammendment.2.cs sums a sale's lines by SaleRegisterMaster_ID); every member
+    /// belongs to: the plain Frm_GSTR1_Ammendment.FormOtherVersion.cs sums a sale's lines by SaleRegisterMaster_ID); every member
     /// below is that one call under the name a caller uses.
     /// </summary>
     public static class Marker3303

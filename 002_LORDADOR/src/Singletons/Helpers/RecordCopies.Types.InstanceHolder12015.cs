@@ -28,7 +28,7 @@ namespace Singletons
     /// <summary>
     /// Writes LORDADOR.cls_CrDbPurchaseRegister.InvoiceDate: the same field-for-field copies (see
     /// InstanceHolder12015) hand it the value of SingletonHolder1449, the reader of the source row's InvoiceDate; the
-    /// purchase note sheet read (frm_GST2DebitCreditNotePurchase.5) hands it the row's formatted date. Every member
+    /// purchase note sheet read (frm_GST2DebitCreditNotePurchase.RegisterCellReaders) hands it the row's formatted date. Every member
     /// below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder28610

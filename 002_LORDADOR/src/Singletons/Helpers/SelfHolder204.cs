@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the System.Collections.Generic.List&lt;LORDADOR.ExportToExcel&gt;() constructor, the error rows that frm_SaleRegister and frm_GST2DebitCreditNotePurchase (.2, .8) export; every member below is that one call under the name a caller uses.
+    /// Calls the System.Collections.Generic.List&lt;LORDADOR.ExportToExcel&gt;() constructor, the error rows that frm_SaleRegister and frm_GST2DebitCreditNotePurchase (.ExportErrorGroup, .CheckValidation) export; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SelfHolder204
     {

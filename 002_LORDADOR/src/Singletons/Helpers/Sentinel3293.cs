@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.GSTIN (write), the supplier's GSTIN that InstanceHolder17111 reads (Frm_DrCrDistribution.2 and Frm_GSTR2CompletedMonthlyNew copy it from one line to another through the two; no other helper writes it); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.GSTIN (write), the supplier's GSTIN that InstanceHolder17111 reads (Frm_DrCrDistribution.LayoutAndDistribution and Frm_GSTR2CompletedMonthlyNew copy it from one line to another through the two; no other helper writes it); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel3293
     {

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls HtmlAgilityPack.HtmlNode.OuterHtml (read): Frm_GSTAuditReport's PublishReport writes the expanded page to
-    /// the report file and keeps it in cdat, as the page rebuild (.2) does with doc.DocumentNode.OuterHtml. Every member
+    /// the report file and keeps it in cdat, as the page rebuild (.GenerateAuditReportHtml) does with doc.DocumentNode.OuterHtml. Every member
     /// below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel4002

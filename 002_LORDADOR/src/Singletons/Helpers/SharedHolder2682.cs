@@ -4,7 +4,7 @@ namespace Singletons
     /// Calls LORDADOR.PartywisePurchageSummary.UQC (write), the unit of quantity that SingletonHolder38312 reads: the
     /// plain purchase register's sheet read (.4) sets it from the cell after the quantity, and the PRIVAVAN projections
     /// copy it as SharedHolder2682.Set(result, SingletonHolder38312.Get(first)). frm_eligibleitc's row builders
-    /// (.payload, .19) set it with hhef, and its filters (.19) read it back with heyr. Every member below is that one
+    /// (.payload, .SummaryDelegates) set it with hhef, and its filters (.SummaryDelegates) read it back with heyr. Every member below is that one
     /// call under the name a caller uses.
     /// </summary>
     public static class SharedHolder2682

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Reads the party master's table set of a taxpayer and premise (the party loads LoadPartyData of
     /// frm_DetailsSuppliesPurchasesReceived, its ANX-1 twin and frm_DebitCreditNoteRegister). The other version
-    /// of the purchase register's party load (frm_DetailsSuppliesPurchasesReceived.2.2, FFetchPartyData) makes
+    /// of the purchase register's party load (frm_DetailsSuppliesPurchasesReceived.GridStyleOtherVersion, FFetchPartyData) makes
     /// the same step as PartyMaster_BLL.Fetch_PartyMaster_DataSet; every member below is that one call under
     /// the name a caller uses.
     /// </summary>

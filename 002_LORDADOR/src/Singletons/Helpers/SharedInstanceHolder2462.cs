@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_2itemwisepurchaseregister.ItemType, goods or services: callers set one of the two hidden constants (204855, 204875) that frm_DetailsSuppliesPurchasesReceivedANX1.14.cs compares a row's goods/services column with, or the column whose id (196175) the portal models store as ty; every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_2itemwisepurchaseregister.ItemType, goods or services: callers set one of the two hidden constants (204855, 204875) that frm_DetailsSuppliesPurchasesReceivedANX1.SaveSelectedPurchases.cs compares a row's goods/services column with, or the column whose id (196175) the portal models store as ty; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder2462
     {

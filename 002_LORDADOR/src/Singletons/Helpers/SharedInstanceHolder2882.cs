@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// The net value of a GSTR-1 summary section (GetNetValue, as Frm_ANX1Report.3 names it): the third amount
+    /// The net value of a GSTR-1 summary section (GetNetValue, as Frm_ANX1Report.FillDataJsn names it): the third amount
     /// after the section's total value (InstanceHolder36810) and its total tax (SingletonHolder15221), that is
     /// the first less the second.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.B2csaSaleRegisterList.Month_org (read; in frm_B2CS_Ammended.8 the month that IsEarlierPeriod pads and joins after the year); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.B2csaSaleRegisterList.Month_org (read; in frm_B2CS_Ammended.SaleRegisterChecks the month that IsEarlierPeriod pads and joins after the year); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder3482
     {

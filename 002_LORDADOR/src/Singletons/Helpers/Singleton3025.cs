@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.B2csaSaleRegisterList.Year_org (read; in frm_B2CS_Ammended.8 the year that IsEarlierPeriod joins with the month into the record's period); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.B2csaSaleRegisterList.Year_org (read; in frm_B2CS_Ammended.SaleRegisterChecks the year that IsEarlierPeriod joins with the month into the record's period); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton3025
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.B2csaSaleRegisterList.IGSTRate (read; frm_B2CS_Ammended.8's rate checks take taxable value x rate / 100 x userType / 100 against the tax, once for the current fields and once for the _org ones); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.B2csaSaleRegisterList.IGSTRate (read; frm_B2CS_Ammended.SaleRegisterChecks's rate checks take taxable value x rate / 100 x userType / 100 against the tax, once for the current fields and once for the _org ones); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder07411
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.B2csaSaleRegisterList.UploadCGSTAmt (write; frm_B2CS_Ammended.8's FillSaleRegister fills it from the column that PredicateCache.MapRow reads into UploadCGSTAmt); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.B2csaSaleRegisterList.UploadCGSTAmt (write; frm_B2CS_Ammended.SaleRegisterChecks's FillSaleRegister fills it from the column that PredicateCache.MapRow reads into UploadCGSTAmt); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder09211
     {

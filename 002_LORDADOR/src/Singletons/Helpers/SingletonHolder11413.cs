@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTBLL.GST_2ATransactions_BLL.GetReturnData(long, long, int, int, ReturnType, ReturnModule, ref WebtelException), the transactions stored for a period under one return type and module (every caller passes the assessee, premise, year and month, a return type and module, and reads the DataSet's table; frm_Computation.15.cs passes the assessee and premise as double, as the program's SendOption methods take them); every member below is that one call under the name a caller uses.
+    /// Calls GSTBLL.GST_2ATransactions_BLL.GetReturnData(long, long, int, int, ReturnType, ReturnModule, ref WebtelException), the transactions stored for a period under one return type and module (every caller passes the assessee, premise, year and month, a return type and module, and reads the DataSet's table; frm_Computation.YearAndOptionSelection.cs passes the assessee and premise as double, as the program's SendOption methods take them); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder11413
     {

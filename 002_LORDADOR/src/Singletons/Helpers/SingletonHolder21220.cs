@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.B2csaSaleRegisterList.IsDiffCess_org (read; in frm_B2CS_Ammended.8 the flag that gates the check of the three _org rate and tax pairs); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.B2csaSaleRegisterList.IsDiffCess_org (read; in frm_B2CS_Ammended.SaleRegisterChecks the flag that gates the check of the three _org rate and tax pairs); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder21220
     {

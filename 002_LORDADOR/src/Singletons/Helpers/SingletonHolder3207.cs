@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets System.Windows.Forms.DataGridView.DataSource: the designer code of the report grids sets it to null right after Columns.AddRange, the first of three nulls, as the plain designer code of Frm_GSTR1_Reconcile.13.cs does for its WebDataGridView (DataSource, IndexOfModifiedField, ListToFill); every member below is that one call under the name a caller uses.
+    /// Sets System.Windows.Forms.DataGridView.DataSource: the designer code of the report grids sets it to null right after Columns.AddRange, the first of three nulls, as the plain designer code of Frm_GSTR1_Reconcile.Designer.cs does for its WebDataGridView (DataSource, IndexOfModifiedField, ListToFill); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3207
     {

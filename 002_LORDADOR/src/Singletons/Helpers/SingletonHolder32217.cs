@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls LORDADOR.PartyWiseSaleSummaryDetail.ParyMasterID (write): PartyReports' row mappers fill it from the
-    /// party id column 213449, and frm_Computation.11 sets it on the copy of a party row that it hands to
+    /// party id column 213449, and frm_Computation.PartyAndSummaryRows sets it on the copy of a party row that it hands to
     /// frm_PartywiseDetail; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder32217

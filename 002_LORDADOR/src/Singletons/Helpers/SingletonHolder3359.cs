@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CreditDebitNoteRegister.SGSTRate (read), the SGST rate (the detail's SGST value is set from it; Frm_GSTR1_DrCrBulkAmended.10 and .12 check it beside the IGST, cess and CGST rates); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CreditDebitNoteRegister.SGSTRate (read), the SGST rate (the detail's SGST value is set from it; Frm_GSTR1_DrCrBulkAmended.AmendedTaxChecks and .NoteScopeRules check it beside the IGST, cess and CGST rates); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3359
     {

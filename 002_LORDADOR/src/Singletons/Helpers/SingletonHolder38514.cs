@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.PartyWiseSaleSummaryDetail.AmendedTypeB2B as a number: frm_Computation.11.cs compares it with
+    /// Reads LORDADOR.PartyWiseSaleSummaryDetail.AmendedTypeB2B as a number: frm_Computation.PartyAndSummaryRows.cs compares it with
     /// three values and opens the amended summary for each, where part 4.2 compares pswsdSale.AmendedTypeB2B with the
     /// three CountAmendTypes at the same step; every member below is that one read under the name a caller uses.
     /// </summary>

@@ -1,9 +1,9 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_AdjustmentOfITC.Export_N_Yes_Deemed_Exports (write): frm_Computation.10.cs fills the adjustment record
+    /// Calls GSTEntity.GST_AdjustmentOfITC.Export_N_Yes_Deemed_Exports (write): frm_Computation.ComputeAdjustment.cs fills the adjustment record
     /// with setter 23 of 32 at the place where the other version of that step
-    /// (frm_Computation.3.2.cs, CheckConditions) sets Export_N_Yes_Deemed_Exports, in the same order; every member below is that
+    /// (frm_Computation.GridSummaryDoubleClickOtherVersion.cs, CheckConditions) sets Export_N_Yes_Deemed_Exports, in the same order; every member below is that
     /// one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder603

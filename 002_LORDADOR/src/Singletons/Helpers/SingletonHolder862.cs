@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Windows.Forms.ListView.GridLines (write); frm_Computation.16.cs sets it on a list view between FullRowSelect and HeaderStyle, where the plain designers of the program set GridLines; every member below is that one call under the name a caller uses.
+    /// Calls System.Windows.Forms.ListView.GridLines (write); frm_Computation.InitializeComponent.cs sets it on a list view between FullRowSelect and HeaderStyle, where the plain designers of the program set GridLines; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder862
     {

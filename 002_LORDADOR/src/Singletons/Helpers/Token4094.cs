@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls WebControl.WebButton.BackColor (write); frm_Computation.16.cs sets it where frm_Computation.5.2.cs sets the button's ButtonColor (a colour there); WebButton's ButtonColor is its named-colour list and sets BackColor, so a colour is set as BackColor; every member below is that one call under the name a caller uses.
+    /// Calls WebControl.WebButton.BackColor (write); frm_Computation.InitializeComponent.cs sets it where frm_Computation.InitializeComponentOtherVersion.cs sets the button's ButtonColor (a colour there); WebButton's ButtonColor is its named-colour list and sets BackColor, so a colour is set as BackColor; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token4094
     {
