@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>The messages of the GSTR-6 amended note form's invoice search and setting check
-    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.5), written from where each is shown.</summary>
+    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.LoadAndSaveNotes), written from where each is shown.</summary>
     public static class AppMsg
     {
         /// <summary>Before the item name, its rate and its tax type (a setting that already stands).</summary>

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The program's working folders by kind (Frm_GSTR4A_Annual.25 builds its JSON workbooks under the TempHelp
+    /// The program's working folders by kind (Frm_GSTR4A_Annual.ExportAnnualReturnJson builds its JSON workbooks under the TempHelp
     /// folder's JsonData). Each kind is a folder of that name beside the program, made when first asked for.
     /// </summary>
     public static class AppPath

@@ -1,8 +1,8 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The reads of a data row's values that Frm_GSTR2_IMPGSEZ_Annually.5 (FindInvoiceSummary) makes: its
-    /// twin Frm_GSTR2_IMPG_Annually.5 (GetVoucherKey) reads the same values of the same row as a long
+    /// The reads of a data row's values that Frm_GSTR2_IMPGSEZ_Annually.SummaryLabels (FindInvoiceSummary) makes: its
+    /// twin Frm_GSTR2_IMPG_Annually.SummaryLabelsAndSearch (GetVoucherKey) reads the same values of the same row as a long
     /// (SharedInstanceHolder330.iini), a text (InstanceHolder1607.jilx) and an int (IntConverter.ggbc).
     /// </summary>
     public static partial class Converter

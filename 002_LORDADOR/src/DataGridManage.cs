@@ -1,9 +1,9 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The grid helper that frm_GSTR1Sale_AmmendBulk.3's closing rule check (FillErrorList) names.
-    /// Its one call comes, like the end of every rule check of .2, after the rows' cells are
-    /// gathered in the error list's CellList, with the list, a message, a heading text and two flags; .2
+    /// The grid helper that frm_GSTR1Sale_AmmendBulk.ErrorList's closing rule check (FillErrorList) names.
+    /// Its one call comes, like the end of every rule check of .RuleErrorReports, after the rows' cells are
+    /// gathered in the error list's CellList, with the list, a message, a heading text and two flags; .RuleErrorReports
     /// writes that line through ErrorList.AddError (Tag308), so this is the same call.
     /// </summary>
     internal static class DataGridManage

@@ -6,10 +6,10 @@ namespace LORDADOR
     {
         /// <summary>
         /// The row selectors that the portal match loads (.10.Matches) hand to Where and Select. They are the
-        /// yearly GSTR-2A view's (Frm_GSTR2AAnnual.RowGroupingCache, .31): its load walks the same two steps in
+        /// yearly GSTR-2A view's (Frm_GSTR2AAnnual.RowGroupingCache, .PurchaseSummaryMaps): its load walks the same two steps in
         /// the same order (the rows of the return period column above a limit, the distinct periods, their
         /// lowest and highest as the range of a GSTR-2B and then a GSTR-2A match load), and this form reads the
-        /// same column (207367) as a row's return period (.11, .12).
+        /// same column (207367) as a row's return period (.RefreshGrid, .ScrollAndClose).
         /// </summary>
         internal sealed partial class DelegateCache
         {

@@ -6,9 +6,9 @@ namespace LORDADOR
     public partial class Frm_GSTR1Report_save
     {
         /// <summary>
-        /// The dynamic-binder call sites that GetGSTR2ADATA (.14) binds on first use and reads the
+        /// The dynamic-binder call sites that GetGSTR2ADATA (.GetGSTR2ADATA) binds on first use and reads the
         /// portal's JSON answer through (as SaveGSTR9_Captcha's ReportCallSites): each field is null
-        /// until .14 creates it; the field types are the argument shapes that .14 binds.
+        /// until .GetGSTR2ADATA creates it; the field types are the argument shapes that .GetGSTR2ADATA binds.
         /// </summary>
         private static class DynamicCallSites
         {

@@ -5,11 +5,11 @@ using Singletons;
 namespace LORDADOR
 {
     // The handlers that the layout (Frm_GSTR1Report_save.Members.cs) hooks, apart from the parts that
-    // wait (.12, .14, .15), so that the form builds and opens; the steps they call wait as partial
+    // wait (.LoadReportData, .GetGSTR2ADATA, .PartyMasterLookup), so that the form builds and opens; the steps they call wait as partial
     // methods (Frm_GSTR1Report_save.Steps.cs).
     public partial class Frm_GSTR1Report_save : Form
     {
-        // from .12
+        // from .LoadReportData
         #region Event
         private void OnFormKeyDown(object sender, KeyEventArgs e)
         {
@@ -109,11 +109,11 @@ namespace LORDADOR
         }
         #endregion Event
 
-        // from .14
+        // from .GetGSTR2ADATA
         private void HandleReportEvent(object sender, EventArgs e)
         {
         }
-        // from .15
+        // from .PartyMasterLookup
         private void HandleEmptyEvent(object sender, EventArgs e)
         {
         }

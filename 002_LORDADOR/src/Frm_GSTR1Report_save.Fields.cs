@@ -28,8 +28,8 @@ namespace LORDADOR
         private global::System.Collections.Generic.List<string> born { get { return HSnlist; } set { HSnlist = value; } }
         private global::System.Collections.Generic.List<global::LORDADOR.cls_AdvanceTaxRegister> boru { get { return GridViewData_11B; } set { GridViewData_11B = value; } }
         private global::System.ComponentModel.IContainer bosb { get { return components; } set { components = value; } }
-        // .13's names for the same list, section column and party data: it walks the checked rows of the
-        // report list and reads each row's section from the column that .4 and GetSelectedInvoiceType read
+        // .SaveReportDataSet's names for the same list, section column and party data: it walks the checked rows of the
+        // report list and reads each row's section from the column that .AddSectionRows and GetSelectedInvoiceType read
         // it from (bosw), and compares GSTINs with the data that LoadPartyData has just loaded (borx).
         private global::WebControl.WebListView lstvw_Report { get { return ReportListView; } }
         private global::System.Windows.Forms.ColumnHeader colSection { get { return columnHeader9; } }

@@ -5,7 +5,7 @@ namespace LORDADOR
     public partial class Frm_GSTR1_Summary
     {
         /// <summary>
-        /// One sale of the walk in BuildPartyRows (Frm_GSTR1_Summary.2.cs); Matches keeps the sales whose key
+        /// One sale of the walk in BuildPartyRows (Frm_GSTR1_Summary.PartyRows.cs); Matches keeps the sales whose key
         /// equals this sale's: the party key alone (InstanceHolder2549), the key the case adds its row under.
         /// </summary>
         private sealed class SaleCaseZeroScope
@@ -19,7 +19,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// One sale of the walk in BuildPartyRows (Frm_GSTR1_Summary.2.cs); Matches keeps the sales whose key
+        /// One sale of the walk in BuildPartyRows (Frm_GSTR1_Summary.PartyRows.cs); Matches keeps the sales whose key
         /// equals this sale's: the two fields InstanceHost308 and SelfHolder021, without the party key, the key the case adds its row under.
         /// </summary>
         private sealed class SaleCaseOneScope
@@ -33,7 +33,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// One sale of the walk in BuildPartyRows (Frm_GSTR1_Summary.2.cs); Matches keeps the sales whose key
+        /// One sale of the walk in BuildPartyRows (Frm_GSTR1_Summary.PartyRows.cs); Matches keeps the sales whose key
         /// equals this sale's: the party key and the two fields InstanceHost308 and SelfHolder021, the key the case adds its row under.
         /// </summary>
         private sealed class SaleCaseTwoScope
@@ -47,7 +47,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// One sale of the walk in BuildPartyRows (Frm_GSTR1_Summary.2.cs); Matches keeps the sales whose key
+        /// One sale of the walk in BuildPartyRows (Frm_GSTR1_Summary.PartyRows.cs); Matches keeps the sales whose key
         /// equals this sale's: the party key and the two fields InstanceHost308 and SelfHolder021, the key the case adds its row under.
         /// </summary>
         private sealed class SaleCaseThreeScope
@@ -61,7 +61,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// One sale of the walk in BuildPartyRows (Frm_GSTR1_Summary.2.cs); Matches keeps the sales whose key
+        /// One sale of the walk in BuildPartyRows (Frm_GSTR1_Summary.PartyRows.cs); Matches keeps the sales whose key
         /// equals this sale's: the party key and the two fields InstanceHost308 and SelfHolder021, the key the case adds its row under.
         /// </summary>
         private sealed class SaleCaseFourScope
@@ -75,7 +75,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// One sale of the walk in BuildPartyRows (Frm_GSTR1_Summary.2.cs); Matches keeps the sales whose key
+        /// One sale of the walk in BuildPartyRows (Frm_GSTR1_Summary.PartyRows.cs); Matches keeps the sales whose key
         /// equals this sale's: the party key and the two fields InstanceHost308 and SelfHolder021, the key the case adds its row under.
         /// </summary>
         private sealed class SaleCaseFiveScope

@@ -4,13 +4,13 @@ namespace LORDADOR
 {
 	public partial class Frm_GSTR2AAnnual : System.Windows.Forms.Form
 	{
-		// Part 10 (OnFilterChanged .15, OnClearSearchClick .13):
+		// Part 10 (OnFilterChanged .FilterAndMergeRows, OnClearSearchClick .FormLoadAndReport):
 		partial void ApplyFilter(string glbGstin, int m);
-		// Part 12, moved to the waiting part (SearchByGstin .28):
+		// Part 12, moved to the waiting part (SearchByGstin .FindRows):
 		partial void LoadReconcileRows(int filterType, string searchText);
-		// Part 4 (ShowNextPage and ShowPreviousPage .27):
+		// Part 4 (ShowNextPage and ShowPreviousPage .PartyDetailsAndPaging):
 		partial void FillReconcileRow(GSTR2AReconcile item, ref int rowIndex, string text);
-		// Part 22, moved to the waiting part, and part 23 (OnSaveClick2 .22):
+		// Part 22, moved to the waiting part, and part 23 (OnSaveClick2 .TaxpayerSearch):
 		partial void SavePanRows();
 		partial void SaveActionRows();
 		partial void SaveReconciledRows();

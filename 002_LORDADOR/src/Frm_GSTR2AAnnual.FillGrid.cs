@@ -2,9 +2,9 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // The filters of FillGrid (frm_GSTR2AAnnual.8), whose lambda bodies the first commit lacks. Written as the twin
-    // Frm_GSTR4A_Annual has them: its sheet fill FillReport (.9) takes the same two mode filters from the form, its
-    // CompareReconcileTotals and CompareReconcileCounts (.30), which compare a part of the record's party code with the
+    // The filters of FillGrid (Frm_GSTR2AAnnual.FillReconciliationSheet), whose lambda bodies the first commit lacks. Written as the twin
+    // Frm_GSTR4A_Annual has them: its sheet fill FillReport (.FillReport) takes the same two mode filters from the form, its
+    // CompareReconcileTotals and CompareReconcileCounts (.CellAndTotalsMatch), which compare a part of the record's party code with the
     // same part of the form's GSTIN label (equal, and not equal); here the part is the GSTIN's state code and the
     // label is GstinLabel. The text filter keeps the chosen party of the status combo, as ApplyFilter's SearchFilter
     // does (the same combo feeds both); a supplier's rows are the rows with its party key, the key by which the loop

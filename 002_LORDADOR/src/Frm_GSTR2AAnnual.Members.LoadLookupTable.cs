@@ -1,4 +1,4 @@
-// Members of Frm_GSTR2AAnnual that its parts call or its designer (.3.Designer) wires and that no part of the
+// Members of Frm_GSTR2AAnnual that its parts call or its designer (.InitializeComponent) wires and that no part of the
 // first commit holds.
 using System;
 using System.Collections;
@@ -12,8 +12,8 @@ namespace LORDADOR
 	public partial class Frm_GSTR2AAnnual : Form
 	{
 		/// <summary>
-		/// Fills monthLookup (which .5 declares and no other part sets or reads) from the month table, as the GSTR-2B report's
-		/// LoadLookupTable (Frm_Gstr2BReportShow.10) fills its lookup; SendOption calls it before BuildCellText
+		/// Fills monthLookup (which .DeclarationsAndSendOption declares and no other part sets or reads) from the month table, as the GSTR-2B report's
+		/// LoadLookupTable (Frm_Gstr2BReportShow.PageVisibilityAndLookup) fills its lookup; SendOption calls it before BuildCellText
 		/// names a period.
 		/// </summary>
 		private void LoadLookupTable()
@@ -65,7 +65,7 @@ namespace LORDADOR
 		partial void ReverseRadioCheckedBody(object sender, EventArgs e);
 		partial void OtherRadioCheckedBody(object sender, EventArgs e);
 
-		// The sixth option beside bpof (.16's range filters and .26's ISD summary test it after bpof); like bpof
+		// The sixth option beside bpof (.RangeFilters's range filters and .ReconciliationWorkbook's ISD summary test it after bpof); like bpof
 		// (Fields.cs), the designer creates no control for it.
 		private RadioButton bpog;
 
@@ -73,7 +73,7 @@ namespace LORDADOR
 		// no file holds this one-number form or shows what it does, so the call does nothing.
 		partial void bprh(int value);
 
-		// Handlers and steps of the parts that still wait, which the designer wires and SendOption (.5) calls.
+		// Handlers and steps of the parts that still wait, which the designer wires and SendOption (.DeclarationsAndSendOption) calls.
 		// Each stays where it is; in its own part only `private void` became `partial void`, so that these
 		// declarations let the built parts call it. Until its part builds, a call does nothing. The designer's
 		// line wires a lambda, since a delegate can't be made from a partial method.
@@ -174,15 +174,15 @@ namespace LORDADOR
 		partial void ShowInvalidGstinSummary(object sender, EventArgs e);
 		partial void ShowVendorMail(object sender, EventArgs e);
 		partial void UpdateRowCheckStates(object sender, EventArgs e);
-		// Steps of the waiting parts that .16 (the range filters, the options and totals handlers) calls; made
+		// Steps of the waiting parts that .RangeFilters (the range filters, the options and totals handlers) calls; made
 		// partial in their parts in the same way.
-		partial void FillGrid(int prnt, string new_gstn); // frm_GSTR2AAnnual.8
+		partial void FillGrid(int prnt, string new_gstn); // Frm_GSTR2AAnnual.FillReconciliationSheet
 		partial void LoadFilteredPage(int mode, string statusText); // LORDADOR.Frm_GSTR2AAnnual
-		partial void PopulateGroupedList(); // Frm_GSTR2AAnnual.9
+		partial void PopulateGroupedList(); // Frm_GSTR2AAnnual.ComputeSummaryTotals
 		partial void ProcessCaptchaAndSubmit(); // LORDADOR.Frm_GSTR2AAnnual
 		partial void SubmitSelectedRecords(); // LORDADOR.Frm_GSTR2AAnnual
-		partial void RefreshGrid(int menu, string invtype, int isamd); // Frm_GSTR2AAnnual.11
-		partial void PopulateGrids(String searchText); // Frm_GSTR2AAnnual.13
-		partial void RefreshAllData(int reportType); // Frm_GSTR2AAnnual.6
+		partial void RefreshGrid(int menu, string invtype, int isamd); // Frm_GSTR2AAnnual.RefreshGrid
+		partial void PopulateGrids(String searchText); // Frm_GSTR2AAnnual.FormLoadAndReport
+		partial void RefreshAllData(int reportType); // Frm_GSTR2AAnnual.SheetLayout
 	}
 }

@@ -1,6 +1,6 @@
-// The delegate caches of RowGroupingCache.AggregateReconcileGroup (.31) and BuildReconcileGroup (.37): each filter and
+// The delegate caches of RowGroupingCache.AggregateReconcileGroup (.PurchaseSummaryMaps) and BuildReconcileGroup (.ReconcileGroupAmounts): each filter and
 // sum keeps the delegate it makes from Instance's member here on first use, as the parts' comments say; and the
-// filter and getter pairs of BuildGroupSummaryTotals (.38).
+// filter and getter pairs of BuildGroupSummaryTotals (.GroupSummaryByCode).
 using System;
 using Singletons;
 
@@ -10,7 +10,7 @@ namespace LORDADOR
     {
         internal sealed partial class RowGroupingCache
         {
-            // AggregateReconcileGroup (.31):
+            // AggregateReconcileGroup (.PurchaseSummaryMaps):
             private static Func<GSTR2AReconcile, long> TaxableLongSumA;
             private static Func<GSTR2AReconcile, long> TaxableLongSumB;
             private static Func<GSTR2AReconcile, decimal> TaxableDecimalSumA;
@@ -33,7 +33,7 @@ namespace LORDADOR
             private static Func<GSTR2AReconcile, decimal> eali;
             private static Func<GSTR2AReconcile, decimal> ealk;
             private static Func<GSTR2AReconcile, decimal> InvoiceDecimalSumA;
-            // BuildReconcileGroup (.37):
+            // BuildReconcileGroup (.ReconcileGroupAmounts):
             private static Func<GSTR2AReconcile, bool> PredicateA;
             private static Func<GSTR2AReconcile, bool> PredicateB;
             private static Func<GSTR2AReconcile, bool> PredicateC;
@@ -83,10 +83,10 @@ namespace LORDADOR
             private static Func<GSTR2AReconcile, decimal> eblu;
             private static Func<GSTR2AReconcile, decimal> ebly;
 
-            // BuildGroupSummaryTotals (.38) sums totals six to twelve through these pairs; no part holds them. Every other
-            // builder of the class (BuildGroupSummary beside it, .36, .37) gives each total the rows of the primary source
+            // BuildGroupSummaryTotals (.GroupSummaryByCode) sums totals six to twelve through these pairs; no part holds them. Every other
+            // builder of the class (BuildGroupSummary beside it, .SummaryAmountReaders, .ReconcileGroupAmounts) gives each total the rows of the primary source
             // (IsPrimarySource on 163505) and of the secondary source (IsSecondarySource on the same string), both summed
-            // with that total's getter, and .38 says both builders fill the same twelve columns: so the odd number is the
+            // with that total's getter, and .GroupSummaryByCode says both builders fill the same twelve columns: so the odd number is the
             // primary side and the even number the secondary side, the sixth total taking 01 and 02 (the exempt value) and
             // the twelfth 13 and 14 (the ITC value), as BuildGroupSummary's sixth to twelfth totals do.
             internal bool IsPrimaryRow01(GSTR2AReconcile a)

@@ -2,15 +2,15 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // The filters of ApplyFilter (.10) that read its locals: the compiler's closure classes of .39, whose
-    // lambda bodies the first commit lacks. Written as the twin Frm_GSTR4A_Annual's LoadReconcileView (.11)
+    // The filters of ApplyFilter (.ApplyFilter) that read its locals: the compiler's closure classes of .ReconcileScopes, whose
+    // lambda bodies the first commit lacks. Written as the twin Frm_GSTR4A_Annual's LoadReconcileView (.LoadReconcileView)
     // has them: a numbering pass takes the rows of one group, i.e. the party key and invoice
     // id of the group's count key; a view's text branch keeps the rows of the chosen party (glbGstin, the
     // statusCombo entry) and adds the document type test that the same view applies when no party is
     // chosen, where that test is not applied outside the filter.
     public partial class Frm_GSTR2AAnnual
     {
-        // The label counts (.9, still waiting: another version's table names); until .9 builds,
+        // The label counts (.ComputeSummaryTotals, still waiting: another version's table names); until .ComputeSummaryTotals builds,
         // ApplyFilter's call does nothing.
         partial void ComputeSummaryTotals();
 

@@ -1,5 +1,5 @@
 // The invalid-GSTIN button's handler of Frm_GSTR2AAnnual, ShowInvalidGstinSummary (the layout hooks it to
-// invalidGstinButton) and LoadTaxpayers, which the sheet fill FillGrid (frm_GSTR2AAnnual.8) calls when the
+// invalidGstinButton) and LoadTaxpayers, which the sheet fill FillGrid (Frm_GSTR2AAnnual.FillReconciliationSheet) calls when the
 // acknowledgement option is on. Neither waits for anything.
 using Singletons;
 using System;

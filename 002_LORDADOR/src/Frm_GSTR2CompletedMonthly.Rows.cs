@@ -1,6 +1,6 @@
-// The party-group state and the sort keys of Frm_GSTR2CompletedMonthly's grid rebuild (RebuildPurchaseGrids, .5),
+// The party-group state and the sort keys of Frm_GSTR2CompletedMonthly's grid rebuild (RebuildPurchaseGrids, .RebuildPurchaseGrids),
 // which no file held. Each is the step that the plain twin of that rebuild,
-// Frm_GSTR2CompletedMonthlyNew.3 PopulateGrids, writes as a lambda at the same place:
+// Frm_GSTR2CompletedMonthlyNew.PopulateGrids PopulateGrids, writes as a lambda at the same place:
 // - the party list is ordered by the party's GSTIN, the summaries and the notes before it by their GSTIN;
 // - a group's summaries are those with the party's GSTIN, ordered by total, tax and taxable amount, then party
 //   code, GSTIN and state code; a group's notes are those with the party's GSTIN, ordered by document type,

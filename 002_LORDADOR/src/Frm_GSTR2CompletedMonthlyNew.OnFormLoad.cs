@@ -1,11 +1,11 @@
 // Parts of Frm_GSTR2CompletedMonthlyNew that no file of its own holds:
-// - The constructor and OnFormLoad (the layout, .7, wires Load to it), which no part of this form holds.
-//   They are the steps of the twin Frm_GSTR2CompletedMonthlyNew2B.2, here on this layout's grids:
+// - The constructor and OnFormLoad (the layout, .InitializeComponent, wires Load to it), which no part of this form holds.
+//   They are the steps of the twin Frm_GSTR2CompletedMonthlyNew2B.DeclarationsAndSendOption, here on this layout's grids:
 //   registerGrid holds the first 12 columns, as the twin's masterGrid, and mainGrid the other 17, as its
 //   itemGrid.
-// - ProcessPurchaseRows, the save step that OnSubmitClick (.4) runs after marking the ready rows:
+// - ProcessPurchaseRows, the save step that OnSubmitClick (.ReconcileMonthlyPurchases) runs after marking the ready rows:
 //   no file holds it, so the call does nothing.
-// - CopyRowValues, whose body is .5.CopyRows (its row filters' context, RowCopyContext, in .RowCopy.cs).
+// - CopyRowValues, whose body is .BuildPurchaseRegisters.CopyRows (its row filters' context, RowCopyContext, in .RowCopy.cs).
 using System;
 using System.Windows.Forms;
 using Singletons;

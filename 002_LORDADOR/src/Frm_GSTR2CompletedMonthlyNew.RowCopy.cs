@@ -6,7 +6,7 @@ namespace LORDADOR
     public partial class Frm_GSTR2CompletedMonthlyNew : Form
     {
         /// <summary>
-        /// The clicked row that CopyRowValues (.5.CopyRows) carries into its two row filters: the rows of the grid
+        /// The clicked row that CopyRowValues (.CopyRowValues) carries into its two row filters: the rows of the grid
         /// whose group cell (Sfn in mainGrid, Edt in registerGrid, the cell the step tests on the clicked row
         /// before it filters) holds the clicked row's value.
         /// </summary>

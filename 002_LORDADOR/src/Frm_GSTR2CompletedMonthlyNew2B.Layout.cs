@@ -1,5 +1,5 @@
 // The layout of Frm_GSTR2CompletedMonthlyNew2B (the GSTR-2B completed-month screen), which no part of
-// the first commit holds: the constructor calls InitializeComponent and part .2 declares the controls
+// the first commit holds: the constructor calls InitializeComponent and part .DeclarationsAndSendOption declares the controls
 // (the main part declares the same 80 controls again under the designer's names, in the same order and of
 // the same types; the columns take those names, which the code reads cells by). It creates the controls
 // in a plain arrangement with no caption (the captions are hidden strings): header, count and action

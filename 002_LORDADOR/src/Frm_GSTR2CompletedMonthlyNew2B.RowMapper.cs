@@ -1,12 +1,12 @@
 // Parts of Frm_GSTR2CompletedMonthlyNew2B that no file of the first commit holds:
-// - BuildPurchaseRegisters (.5) reads its portal, register and dump rows as debit/credit note register
-//   records (cls_CrDbPurchaseRegister, which holds every member that .5 reads and copies); each of its
+// - BuildPurchaseRegisters (.BuildPurchaseRegisters) reads its portal, register and dump rows as debit/credit note register
+//   records (cls_CrDbPurchaseRegister, which holds every member that .BuildPurchaseRegisters reads and copies); each of its
 //   tables fills one record per row, and a register detail joins its master on the note master's id
 //   (GSTR2_DbCrPMasterID).
-// - RowMapper: the row-to-record steps of LoadPurchaseSummaries (.3). The tables are named by hidden
+// - RowMapper: the row-to-record steps of LoadPurchaseSummaries (.LoadPurchaseSummaries). The tables are named by hidden
 //   strings, so each row fills the record's members of the same names as its columns (GSTUtility's
 //   DataAccess.DataTableToList); a joined pair fills one record from both rows, the master row last.
-//   The join keys are the ones .3 itself matches items to masters by: the item's PurchaseMasterId
+//   The join keys are the ones .LoadPurchaseSummaries itself matches items to masters by: the item's PurchaseMasterId
 //   against the master's PurchageMasterId.
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,4 @@
-// The designer's wiring of the context menu's delete item (InitializeComponent in Frm_GSTR2InvoiceDetails.9.cs
+// The designer's wiring of the context menu's delete item (InitializeComponent in Frm_GSTR2InvoiceDetails.Designer.cs
 // calls JoinDeleteHandlers()). Its handler OnSaveButtonClick is in Frm_GSTR2InvoiceDetails.Delete.cs; this
 // part waits with it.
 namespace LORDADOR

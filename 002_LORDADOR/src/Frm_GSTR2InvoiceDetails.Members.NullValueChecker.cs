@@ -11,43 +11,43 @@ namespace LORDADOR
             return value ?? string.Empty;
         }
 
-        /// <summary>The caption of the window's error boxes (.2): the program's name, as its other message boxes show.</summary>
+        /// <summary>The caption of the window's error boxes (.BindCdnAndHsnInvoices): the program's name, as its other message boxes show.</summary>
         private string rev
         {
             get { return GlobalVariable.ApplicationName; }
         }
 
-        /// <summary>The text the action cell shows for a note's supplier-check flag (.2): the flag as the portal gave it, trimmed.</summary>
+        /// <summary>The text the action cell shows for a note's supplier-check flag (.BindCdnAndHsnInvoices): the flag as the portal gave it, trimmed.</summary>
         private string ChkHolPend(string flag)
         {
             return Convert.ToString(flag).Trim();
         }
 
-        /// <summary>The caption of the log entries of the bind steps of .4: the program's name, as rev.</summary>
+        /// <summary>The caption of the log entries of the bind steps of .BindImpsaAndTxliInvoices: the program's name, as rev.</summary>
         private string MessageBox_Headertext
         {
             get { return rev; }
         }
 
-        /// <summary>The text of a value read as a string (.4): the value, or an empty string for null, as NullValueChecker.</summary>
+        /// <summary>The text of a value read as a string (.BindImpsaAndTxliInvoices): the value, or an empty string for null, as NullValueChecker.</summary>
         private string TryParseString(string value)
         {
             return NullValueChecker(value);
         }
 
-        /// <summary>Lets go of the data layer's pooled connections after a failed step (.4), so the next step opens a fresh one.</summary>
+        /// <summary>Lets go of the data layer's pooled connections after a failed step (.BindImpsaAndTxliInvoices), so the next step opens a fresh one.</summary>
         private void WebTelClearPool()
         {
             Npgsql.NpgsqlConnection.ClearAllPools();
         }
 
-        /// <summary>Closes the wait screen before a bind step of .3 shows its error, as the window's other error paths do (.8 StatusBar.CloseWaitForm).</summary>
+        /// <summary>Closes the wait screen before a bind step of .BindImportInvoices shows its error, as the window's other error paths do (.BindCDNRInvoices StatusBar.CloseWaitForm).</summary>
         private void start_WaitDialogForm()
         {
             Singletons.StatusBar.CloseWaitForm();
         }
 
-        /// <summary>The text the action cell shows for an advance's input tax credit (.3): the value as given.</summary>
+        /// <summary>The text the action cell shows for an advance's input tax credit (.BindImportInvoices): the value as given.</summary>
         private string get_ERPConvrt(string value)
         {
             return value;

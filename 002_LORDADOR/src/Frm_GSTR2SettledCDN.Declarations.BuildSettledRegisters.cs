@@ -5,18 +5,18 @@ namespace LORDADOR
 {
     /// <summary>
     /// The steps of Frm_GSTR2SettledCDN that the built parts call while the parts holding them wait (the
-    /// split-off pattern): until Frm_GSTR2SettledCDN.2.cs, .5.cs and .3.Grids.cs build, these calls
+    /// split-off pattern): until Frm_GSTR2SettledCDN.BuildSettledRegisters.cs, .ProcessSettledPurchases.cs and .PopulateGrids.cs build, these calls
     /// do nothing.
     /// </summary>
     public partial class Frm_GSTR2SettledCDN : Form
     {
-        /// <summary>The settled registers built from the two fetched datasets (Frm_GSTR2SettledCDN.2.cs).</summary>
+        /// <summary>The settled registers built from the two fetched datasets (Frm_GSTR2SettledCDN.BuildSettledRegisters.cs).</summary>
         partial void BuildSettledRegisters();
 
-        /// <summary>The save of the marked rows (Frm_GSTR2SettledCDN.5.cs).</summary>
+        /// <summary>The save of the marked rows (Frm_GSTR2SettledCDN.ProcessSettledPurchases.cs).</summary>
         partial void ProcessSettledPurchases();
 
-        /// <summary>The filters' row visibility by status (Frm_GSTR2SettledCDN.3.Grids.cs).</summary>
+        /// <summary>The filters' row visibility by status (Frm_GSTR2SettledCDN.PopulateGrids.cs).</summary>
         partial void RebuildRowStates(ArrayList PotencalValid);
     }
 }

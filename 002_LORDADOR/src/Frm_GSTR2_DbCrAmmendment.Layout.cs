@@ -8,7 +8,7 @@ namespace LORDADOR
     // that the main part declares, in their plainest form, puts each list's column headers on it and
     // adds the controls to their group boxes and the form. The export, context and detail column headers
     // are created but put on no list, because no line shows which list they belong to. Grd_Invoice shows
-    // check boxes, because .2 reads its CheckedItems. No control's handler is joined: no file shows which
+    // check boxes, because .RegisterMatching reads its CheckedItems. No control's handler is joined: no file shows which
     // control raises which handler; the form's own FormClosing joins HandleFormClosing (its arguments say so).
     partial class Frm_GSTR2_DbCrAmmendment
     {

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// Declarations of the steps that wait in parts of their own (of .3, .4, .9, .11, .12, .13 and .15):
+    /// Declarations of the steps that wait in parts of their own (of .OptionControls, .RowTypesAndPages, .DetailCellClick, .CellClickAndMerge, .CellContextMenu, .DataErrorAndClosing and .ImportPartyDetails):
     /// while a step waits, its built caller does nothing at that point.
     /// </summary>
     partial class Frm_GSTR2_IMPG

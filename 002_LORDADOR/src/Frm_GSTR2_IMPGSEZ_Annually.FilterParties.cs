@@ -20,7 +20,7 @@ namespace LORDADOR
         partial void ReloadData(bool reload);
         partial void OnViewCompletedClosed(object sender, EventArgs e);
         partial void RefreshFilter(object sender, EventArgs e);
-        // the purchase report (.4, waiting), which the reload ends with
+        // the purchase report (.MatchKeys, waiting), which the reload ends with
         partial void LoadPurchaseReport();
 
         private void OnRecalculateClick(object sender, EventArgs e)
@@ -90,13 +90,13 @@ namespace LORDADOR
             SaveImportedRecords();
         }
 
-        /// <summary>The status line of the report step (.4): TextNormalizer.ShowStatus, as the sibling's report step shows the same ids.</summary>
+        /// <summary>The status line of the report step (.MatchKeys): TextNormalizer.ShowStatus, as the sibling's report step shows the same ids.</summary>
         private void WriteStatusLog(string text, string caption)
         {
             TextNormalizer.ShowStatus(text, caption);
         }
 
-        /// <summary>A date text as dd/MM/yyyy (TextNormalizer.FormatDate), as the report step (.4) formats its dates.</summary>
+        /// <summary>A date text as dd/MM/yyyy (TextNormalizer.FormatDate), as the report step (.MatchKeys) formats its dates.</summary>
         private string FormatDate(string date)
         {
             return TextNormalizer.FormatDate(date);

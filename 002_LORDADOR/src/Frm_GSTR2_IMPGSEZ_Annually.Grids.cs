@@ -1,4 +1,4 @@
-// The grid fill of Frm_GSTR2_IMPGSEZ_Annually that the report step (.4) calls.
+// The grid fill of Frm_GSTR2_IMPGSEZ_Annually that the report step (.MatchKeys) calls.
 using System;
 using System.Collections;
 using System.Collections.Generic;

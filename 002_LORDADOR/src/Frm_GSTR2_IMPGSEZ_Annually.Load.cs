@@ -1,6 +1,6 @@
 // Written from the sibling form Frm_GSTR2_IMPG_Annually: its LoadRegisterData (the reload that
 // this form's handlers call as ReloadData) and its view-completed button handler. The three data sets are
-// the sibling's: the ledger data holds the tables that the report step (.4) reads from ImportDataSet
+// the sibling's: the ledger data holds the tables that the report step (.BillMatching) reads from ImportDataSet
 // (ids 116284, 290554, 124860), the return data the table it reads from AmendmentDataSet (212821), and
 // the annual data the rest (ExportDataSet). The view-completed handler moved to
 // Frm_GSTR2_IMPGSEZ_Annually.ViewCompleted.cs, where it waits for Frm_GSTR2AIMPG_ViewCompleted.

@@ -1,6 +1,6 @@
 // Handlers of Frm_GSTR2_IMPGSEZ_Annually that open or call what no file holds (the single purchase opener
-// stands in .3, as frm_SinglePurchaseRegister has the constructor it calls; the purchase editor opener
-// CommitAmountEdit stands in .3 too). RefreshFilter waits for ProcessGeneration.
+// stands in .PartyMessagesAndActions, as frm_SinglePurchaseRegister has the constructor it calls; the purchase editor opener
+// CommitAmountEdit stands in .PartyMessagesAndActions too). RefreshFilter waits for ProcessGeneration.
 using GSTBLL;
 using GSTDALC;
 using GSTEntity;

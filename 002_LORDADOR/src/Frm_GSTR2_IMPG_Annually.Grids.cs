@@ -1,4 +1,4 @@
-// The grid fill of Frm_GSTR2_IMPG_Annually that only the report step (.4) calls. It waits for
+// The grid fill of Frm_GSTR2_IMPG_Annually that only the report step (.BillMatching) calls. It waits for
 // the members the twin's grid fill waits for too (InstanceHolder0666, SingletonHolder207) and for the summary's
 // CompareValueType and GstType, which no file declares.
 using System.Collections;

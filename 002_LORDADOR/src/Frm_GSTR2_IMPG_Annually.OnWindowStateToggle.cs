@@ -1,4 +1,4 @@
-// The handler that the designer part (.8) hooks to the form through Holder127.ikct and that no part
+// The handler that the designer part (.Designer) hooks to the form through Holder127.ikct and that no part
 // holds: the twin Frm_GSTR2_IMPGSEZ_Annually hooks the same form event to ApplyWindowState,
 // which sets the window state; written as that step, with the twin's constant.
 using System;

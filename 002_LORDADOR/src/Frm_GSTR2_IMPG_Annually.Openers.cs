@@ -1,5 +1,5 @@
 // The reset button's handler of Frm_GSTR2_IMPG_Annually, which calls SubmitSelectedRows (the
-// twin's ProcessGeneration), held by no file. (The menu handler NormalizeSummaryCell stands in .3.)
+// twin's ProcessGeneration), held by no file. (The menu handler NormalizeSummaryCell stands in .BuildAnnualSummary.)
 using System;
 using System.Collections.Generic;
 using System.Collections;

@@ -1,5 +1,5 @@
-// The two loop states that ApplyPartyFilter (.3) creates and that no part declares. Its twin
-// Frm_GSTR2_IMPGSEZ_Annually.3 (ApplyPartyFlags) runs the same loops with plain locals: the row index, the index
+// The two loop states that ApplyPartyFilter (.BuildAnnualSummary) creates and that no part declares. Its twin
+// Frm_GSTR2_IMPGSEZ_Annually.PartyMessagesAndActions (ApplyPartyFlags) runs the same loops with plain locals: the row index, the index
 // into the excluded party list, and the test that keeps a row whose summary's reference number equals both the
 // listed party entry and the row's purchase number. Here the row index is fcez (with the form fcfa), the party
 // index fcfb (with its row state fcfc), the test fcfd; the purchase number column is the one OpenRegisterEntry
@@ -16,7 +16,7 @@ namespace LORDADOR
         partial void LoadRegisterData(bool reload);
         partial void OnViewCompletedClicked(object sender, EventArgs e);
         partial void OnResetClick(object sender, EventArgs e);
-        // the party-wise report (.4, waiting), which the reload ends with
+        // the party-wise report (.BillMatching, waiting), which the reload ends with
         partial void BuildPartywiseReport();
 
         private sealed class RowLoopState

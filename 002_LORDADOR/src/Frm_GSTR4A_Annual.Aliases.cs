@@ -31,8 +31,8 @@ namespace LORDADOR
         private ref global::System.Windows.Forms.GroupBox brin => ref actionGroupBox;
         internal ref global::WebControlCS.WebDataGridView.WebDataGridView briv => ref summaryGridView;
         private ref global::WebControlCS.WebDataGridView.WebDataGridView briw => ref detailGridView;
-        // .11, .23 and .5 name the first grid mainGridView: .23 exports it row by row beside
-        // detailGridView as .24 exports briv beside it, and .11 fills it as .12 fills briv.
+        // .LoadReconcileView, .ExportToExcel and .WriteAmountCell name the first grid mainGridView: .ExportToExcel exports it row by row beside
+        // detailGridView as .ExportDetailSheetToExcel exports briv beside it, and .LoadReconcileView fills it as .ResetView fills briv.
         private ref global::WebControlCS.WebDataGridView.WebDataGridView mainGridView => ref summaryGridView;
         private ref global::System.Windows.Forms.RadioButton brke => ref includeRadio;
         private ref global::WebControlCS.WebDataGridView.WebDataGridView brky => ref partyGridView;

@@ -3,10 +3,10 @@ using System.Windows.Forms;
 using Singletons;
 
 // Members of Frm_GSTR4A_Annual that its parts use and that no part of the first commit declares:
-// the delegate caches of .39's yearly per-section summaries (BuildReconcileRow,
+// the delegate caches of .ReconcileRowSelectors's yearly per-section summaries (BuildReconcileRow,
 // BuildReconcileRowAlt; each field starts null, is filled on first use and reused for every later
-// group, as the part's comments say, and has the type of the delegate that .39 stores in it), and
-// the filter objects of .11's LoadReconcileView, written from their callers.
+// group, as the part's comments say, and has the type of the delegate that .ReconcileRowSelectors stores in it), and
+// the filter objects of .LoadReconcileView's LoadReconcileView, written from their callers.
 namespace LORDADOR
 {
     public partial class Frm_GSTR4A_Annual
@@ -95,20 +95,20 @@ namespace LORDADOR
             internal static Func<GSTR4AReconcile, decimal> eevr;
         }
 
-        // .13 and .5 hold these two steps; .11, .12 and .28 call them. .13 builds, so
-        // header cells are merged; .5 still waits, and until it builds a call of PopulateReconcileRow
+        // .WriteSumFormulas and .WriteAmountCell hold these two steps; .LoadReconcileView, .ResetView and .PartyDetailsAndPaging call them. .WriteSumFormulas builds, so
+        // header cells are merged; .WriteAmountCell still waits, and until it builds a call of PopulateReconcileRow
         // does nothing (the rows are not filled).
         partial void MergeRows(DataGridView dgv, int intRow, int intfromcolumn, int inttocolumnplus);
 
         partial void PopulateReconcileRow(GSTR4AReconcile reconcile, ref int rowIndex, string taxSummary);
 
-        // .29 holds these two steps of .27's mark handlers (it builds).
+        // .FindAndFilterHandlers holds these two steps of .GenerateAndExportReconcile's mark handlers (it builds).
         partial void ApplyValueToColumn(string value);
 
         partial void ApplyValueToMatchingRows(string value);
 
         /// <summary>
-        /// The section filters of LoadReconcileView (.11). Each keeps the rows whose status
+        /// The section filters of LoadReconcileView (.LoadReconcileView). Each keeps the rows whose status
         /// (the value the filter combo lists, Holder3113) is the chosen SheetName, and adds the
         /// document type test that the same view applies when no section is chosen.
         /// </summary>
@@ -153,7 +153,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// One group of .11's second numbering pass: the rows of the group's party and GSTR-4A
+        /// One group of .LoadReconcileView's second numbering pass: the rows of the group's party and GSTR-4A
         /// invoice id (the first two parts of BuildKeyTripleWithDate).
         /// </summary>
         private sealed class PeriodGroupState
@@ -167,7 +167,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// One group of .11's first numbering pass: the rows of the group's party and books invoice
+        /// One group of .LoadReconcileView's first numbering pass: the rows of the group's party and books invoice
         /// id (the first two parts of BuildKeyTriple).
         /// </summary>
         private sealed partial class KeyClosure

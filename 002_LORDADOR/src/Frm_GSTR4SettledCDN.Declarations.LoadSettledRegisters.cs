@@ -4,14 +4,14 @@ namespace LORDADOR
 {
     /// <summary>
     /// The steps of Frm_GSTR4SettledCDN that the built parts call while the parts holding them wait (the
-    /// split-off pattern): until Frm_GSTR4SettledCDN.3.cs and .6.cs build, these calls do nothing.
+    /// split-off pattern): until Frm_GSTR4SettledCDN.LoadSettledRegisters.cs and .ProcessSettledCdnRows.cs build, these calls do nothing.
     /// </summary>
     public partial class Frm_GSTR4SettledCDN : Form
     {
-        /// <summary>The settled registers built from the two fetched datasets (Frm_GSTR4SettledCDN.3.cs).</summary>
+        /// <summary>The settled registers built from the two fetched datasets (Frm_GSTR4SettledCDN.LoadSettledRegisters.cs).</summary>
         partial void LoadSettledRegisters();
 
-        /// <summary>The save of the marked rows (Frm_GSTR4SettledCDN.6.cs).</summary>
+        /// <summary>The save of the marked rows (Frm_GSTR4SettledCDN.ProcessSettledCdnRows.cs).</summary>
         partial void ProcessSettledCdnRows();
     }
 }

@@ -5,7 +5,7 @@ namespace LORDADOR
     public partial class Frm_GSTR4ViewSettledInvoices : System.Windows.Forms.Form
     {
         /// <summary>
-        /// The close button's Click handler that the designer part (.6) hooks: it closes the form.
+        /// The close button's Click handler that the designer part (.Designer) hooks: it closes the form.
         /// </summary>
         private void OnCloseClicked(object sender, EventArgs e)
         {

@@ -10,15 +10,15 @@ namespace LORDADOR
         partial void LoadSettledInvoices();
         partial void ExportSettledInvoicesBody(object sender, EventArgs e);
 
-        // The export button's handler that the designer part (.6) hooks keeps its name; its body waits with .2.
+        // The export button's handler that the designer part (.Designer) hooks keeps its name; its body waits with .ExportSettledInvoices.
         private void ExportSettledInvoices(object sender, EventArgs e)
         {
             ExportSettledInvoicesBody(sender, e);
         }
 
         /// <summary>
-        /// The confirm button's Click handler that the designer part (.6) hooks: the GSTR-2 window's OnSubmitClicked
-        /// (frm_viewsettledinvoices.cs), over this window's twins of its two steps: ValidateSelectedRows (.5, the
+        /// The confirm button's Click handler that the designer part (.Designer) hooks: the GSTR-2 window's OnSubmitClicked
+        /// (frm_viewsettledinvoices.cs), over this window's twins of its two steps: ValidateSelectedRows (.RowSelection, the
         /// twin of HasMatchingRows, same cells and table) marks the rows to settle, and the save (LoadSettledInvoices,
         /// the twin of RebuildRegister) runs only when one was marked; else the same message.
         /// </summary>

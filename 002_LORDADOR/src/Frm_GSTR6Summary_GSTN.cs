@@ -62,7 +62,7 @@ namespace LORDADOR
 
         private IContainer components;
         private GroupBox headerGroup;
-        // The designer part (.5) creates these labels as headerLabel1..7, in the order declared here.
+        // The designer part (.Designer) creates these labels as headerLabel1..7, in the order declared here.
         internal Label lbl_Year { get { return headerLabel1; } }
         internal Label lbl_YearColon;
         internal Label lbl_Month { get { return headerLabel3; } }

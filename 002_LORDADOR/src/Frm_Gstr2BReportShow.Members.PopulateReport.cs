@@ -3,10 +3,10 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // The handlers that the form's layout (Frm_Gstr2BReportShow.2.Designer) hooks and whose bodies stand in parts
+    // The handlers that the form's layout (Frm_Gstr2BReportShow.InitializeComponent) hooks and whose bodies stand in parts
     // that still wait: each keeps its name and calls <Name>Body, the partial void that holds the first commit's
-    // text, so it does nothing until that part builds. The report fills of .4 and .6, the amendment checks of
-    // Sendoption (ProcessGstr2bData, .2.Checks.cs) and .8's import fallbacks (.8.Imports.cs) wait the
+    // text, so it does nothing until that part builds. The report fills of .PopulateReport and .FillReport, the amendment checks of
+    // Sendoption (ProcessGstr2bData, .ProcessGstr2bData.cs) and .BuildReportGrid's import fallbacks (.SumImportGoods.cs) wait the
     // same way.
     public partial class Frm_Gstr2BReportShow
     {

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The members that Frm_GSTR4A_Annual.10's reconciliation view reads (one list entry per CatName and TabName,
+    /// The members that Frm_GSTR4A_Annual.SummaryLabels's reconciliation view reads (one list entry per CatName and TabName,
     /// ordered by TabName, captioned SR_No); typed as their uses show.
     /// </summary>
     public partial class GSTR4AReconcile

@@ -29,7 +29,7 @@ namespace LORDADOR
             return listView.Visible;
         }
 
-        /// <summary>The program's folder, where Frm_GSTR4A_Annual.27 writes its report files and keeps its workbook.</summary>
+        /// <summary>The program's folder, where Frm_GSTR4A_Annual.GenerateAndExportReconcile writes its report files and keeps its workbook.</summary>
         public static string AppData()
         {
             return Application.StartupPath;

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>The number reader of the GSTR-6 amended note form's checks and entry step
-    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.3).</summary>
+    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.ValidateNote).</summary>
     public static class GblMethods
     {
         /// <summary>The leading number of the text, blank as 0 (the same reading as Conversion.Val), as a

@@ -15,7 +15,7 @@ namespace LORDADOR
         }
 
         /// <summary>The current time stamp as text for a portal request about a GSTIN (the status, search and
-        /// download calls pass it with the GSTIN; Frm_GSTR2InvoiceDetails.7.cs keeps it as "dateTime"): the GSTIN
+        /// download calls pass it with the GSTIN; Frm_GSTR2InvoiceDetails.ShowGridContextMenu.cs keeps it as "dateTime"): the GSTIN
         /// followed by the local date and time to the millisecond.</summary>
         public static string ConvertTimeStampToString(string gstin)
         {

@@ -3,8 +3,8 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// Redraws a list after it is filled (Frm_GSTR2_DbCrAmmendment.3's PopulateItems). The form's other
-    /// versions do the same step with ListView.Refresh (.5 FetchDebitCreditNoteData, .2.2 BindRegisterList).
+    /// Redraws a list after it is filled (Frm_GSTR2_DbCrAmmendment.InvoiceDetailsAndSave's PopulateItems). The form's other
+    /// versions do the same step with ListView.Refresh (.FormOtherVersion FetchDebitCreditNoteData, .RegisterMatchingOtherVersion BindRegisterList).
     /// </summary>
     public static class GridFunctions
     {

@@ -2,7 +2,7 @@ namespace LORDADOR
 {
     public partial class PartywisePurchageSummary
     {
-        /// <summary>An invoice's values after its GSTR-4 settlement, its GSTR-3B month, return year and taxable value before GSTR-4 (set by Frm_GSTR4ViewSettledInvoices.4).</summary>
+        /// <summary>An invoice's values after its GSTR-4 settlement, its GSTR-3B month, return year and taxable value before GSTR-4 (set by Frm_GSTR4ViewSettledInvoices.MergeSettledInvoices).</summary>
         public decimal AfterInvoiceValue { get; set; }
         public decimal AfterTaxableValue { get; set; }
         public decimal AfterCgst { get; set; }

@@ -1,10 +1,10 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The values of a supplier's invoice line that Frm_GSTR2CompletedMonthlyNew.3 sorts by (TotalAmount)
+    /// The values of a supplier's invoice line that Frm_GSTR2CompletedMonthlyNew.PopulateGrids sorts by (TotalAmount)
     /// and shows in the portal side's invoice number, total and difference cells and the register side's
     /// total cell. No file sets them under these or other names; the row mappers that fill the lines
-    /// (.cs, .2) still wait.
+    /// (.cs, .BuildReconciliation) still wait.
     /// </summary>
     public partial class PartywisePurchageSummary
     {

@@ -2,7 +2,7 @@ using System;
 
 namespace LORDADOR
 {
-    /// <summary>The exception text of an error box (Frm_GSTR2InvoiceDetails.2): the exception's message, as CommLib gives it to the twin frm_InvoiceDetails.</summary>
+    /// <summary>The exception text of an error box (Frm_GSTR2InvoiceDetails.BindCdnAndHsnInvoices): the exception's message, as CommLib gives it to the twin frm_InvoiceDetails.</summary>
     public static class ProExceptionHandler
     {
         public static string ExMsg(Exception error)
@@ -11,7 +11,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The error handler that the bind steps of Frm_GSTR2InvoiceDetails.2 create before they report; they call nothing on it.</summary>
+    /// <summary>The error handler that the bind steps of Frm_GSTR2InvoiceDetails.BindCdnAndHsnInvoices create before they report; they call nothing on it.</summary>
     public class ProExceptionHandlerTB
     {
     }
@@ -25,7 +25,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The error log of the bind steps of Frm_GSTR2InvoiceDetails.4: hands on to the program's error log.</summary>
+    /// <summary>The error log of the bind steps of Frm_GSTR2InvoiceDetails.BindImpsaAndTxliInvoices: hands on to the program's error log.</summary>
     public static class LogError
     {
         public static void LogData(string text, string logName)
@@ -34,7 +34,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The error box of the bind steps of Frm_GSTR2InvoiceDetails.3 (InstanceHelper.utilities.showerror).</summary>
+    /// <summary>The error box of the bind steps of Frm_GSTR2InvoiceDetails.BindImportInvoices (InstanceHelper.utilities.showerror).</summary>
     public static class InstanceHelper
     {
         public static readonly ErrorBox utilities = new ErrorBox();

@@ -2,8 +2,8 @@ namespace LORDADOR
 {
     /// <summary>
     /// The kind of a purchase line that the yearly import of goods views count. No file declares it;
-    /// Frm_GSTR2_IMPGSEZ_Annually.5 (RefreshSummaryLabels) counts its summaries by these names where its twin
-    /// Frm_GSTR2_IMPG_Annually.5 (UpdateSummaryLabels) counts the same labels, in the same branch order, by the numbers
+    /// Frm_GSTR2_IMPGSEZ_Annually.SummaryLabels (RefreshSummaryLabels) counts its summaries by these names where its twin
+    /// Frm_GSTR2_IMPG_Annually.SummaryLabelsAndSearch (UpdateSummaryLabels) counts the same labels, in the same branch order, by the numbers
     /// 0; 5, 6, 10, 11 (one counter); 7; 8; 9; 12; 13. Each member has the twin's number for its branch.
     /// </summary>
     public enum PurchageType

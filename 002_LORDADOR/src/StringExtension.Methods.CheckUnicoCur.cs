@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    /// <summary>The checks of the GSTR-6 amended note form (frm_GSTR6_SingleDebitCreditNoteAmmended.5).</summary>
+    /// <summary>The checks of the GSTR-6 amended note form (frm_GSTR6_SingleDebitCreditNoteAmmended.LoadAndSaveNotes).</summary>
     public static partial class StringExtension
     {
         /// <summary>An amount as the invoice list shows it: the rupee sign dropped, trimmed.</summary>

@@ -30,7 +30,7 @@ namespace LORDADOR
             return !string.Equals(first, second);
         }
 
-        /// <summary>The value as text (null gives an empty string); Frm_GSTR2InvoiceDetails.3 calls it on texts and numbers.</summary>
+        /// <summary>The value as text (null gives an empty string); Frm_GSTR2InvoiceDetails.BindImportInvoices calls it on texts and numbers.</summary>
         public static string _s(this object value)
         {
             return System.Convert.ToString(value);

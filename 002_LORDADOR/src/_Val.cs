@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// Value conversions that the GSTR-1 save window's B2CL review calls (Frm_GSTR1Report_save.5.B2cl).
+    /// Value conversions that the GSTR-1 save window's B2CL review calls (Frm_GSTR1Report_save.OpenB2clInvoices).
     /// </summary>
     public static class _Val
     {

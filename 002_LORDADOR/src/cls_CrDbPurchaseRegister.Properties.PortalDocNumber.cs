@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The values of a purchase note line that Frm_GSTR2CompletedMonthlyNew.3 shows: the portal side's
+    /// The values of a purchase note line that Frm_GSTR2CompletedMonthlyNew.PopulateGrids shows: the portal side's
     /// document number and date, the difference, and the filing date in the status cell's tip. No file
     /// sets them under these or other names; the row mappers that fill the lines (.cs, .PropertiesOtherVersion) still wait.
     /// </summary>

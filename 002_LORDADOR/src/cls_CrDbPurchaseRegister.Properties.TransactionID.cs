@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The members that the amended note view (Frm_GSTR2_DbCrAmmendment.3's PopulateItems, and
+    /// The members that the amended note view (Frm_GSTR2_DbCrAmmendment.InvoiceDetailsAndSave's PopulateItems, and
     /// CrDbMappers, which builds the same row) fills and that no part declares. CreditAmount,
     /// DebitAmount and OriginalInvoiceDate are second spellings of CreditValue, DebitValue and
     /// OriginalDate, of the same types.

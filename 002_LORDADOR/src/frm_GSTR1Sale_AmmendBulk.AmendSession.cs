@@ -1,5 +1,5 @@
 // The constructor and the layout's handlers of frm_GSTR1Sale_AmmendBulk that no first-commit part holds.
-// The layout (frm_GSTR1Sale_AmmendBulk.2.Designer.cs) wires them; the handlers whose parts
+// The layout (frm_GSTR1Sale_AmmendBulk.InitializeComponent.cs) wires them; the handlers whose parts
 // wait, or whose body no file shows, go through a lambda to a partial method declared here, so that
 // while no built part implements one, its click does nothing.
 namespace LORDADOR
@@ -7,7 +7,7 @@ namespace LORDADOR
     public partial class frm_GSTR1Sale_AmmendBulk
     {
         /// <summary>
-        /// Lays out the form (InitializeComponent, the first commit's .2.Designer), as frm_SaleRegister's
+        /// Lays out the form (InitializeComponent, the first commit's .InitializeComponent), as frm_SaleRegister's
         /// constructor does; the first commit has no constructor for this form.
         /// </summary>
         public frm_GSTR1Sale_AmmendBulk()
@@ -17,7 +17,7 @@ namespace LORDADOR
 
         // The numbered parts name three of the layout's controls by obfuscated names; each is the layout's
         // control (the generated separate fields stayed null, so the details links failed on them):
-        // chbi is mainSplitContainer, the form's one splitter, which .9's ApplyPanelLayout sets as the twin
+        // chbi is mainSplitContainer, the form's one splitter, which .PanelLayout's ApplyPanelLayout sets as the twin
         // Frm_GSTR1_DrCrBulkAmended's SetDetailsVisible sets its sheet/error-list splitter; chdo is footerPanel,
         // the lower panel's strip with the two details links, whose height (plus a margin) ApplyPanelLayout
         // leaves open, as the twin leaves bottomPanel's; chce is summaryListView, the form's one list, whose
@@ -27,12 +27,12 @@ namespace LORDADOR
         private System.Windows.Forms.Control chdo => footerPanel;
         private ref System.Windows.Forms.ListView chce => ref summaryListView;
 
-        // Two more of the layout's controls under the names of the plain-text parts (.12.Summary, .13), found by
+        // Two more of the layout's controls under the names of the plain-text parts (.LoadSalesSummary, .ProcessAmendments), found by
         // the sale register's layout, whose Name ids match this layout's one for one (firstSaleDateLabel and
         // grandTotalLabel, lblFilterInfo and firstPartyLabel, amountTotalLabel and cgstLabel): frm_SaleRegister's
-        // SummaryPaste fills gstinTextBox beside filterTextBox exactly as .12.Summary fills chco beside
-        // sellerGstinBox, and writes its party count into lblTotalTaxable as .12.Summary writes chda; those two
-        // carry the Name ids of buyerGstinBox and gstinValueLabel here. .13 reads chco as the party GSTIN entered
+        // SummaryPaste fills gstinTextBox beside filterTextBox exactly as .LoadSalesSummary fills chco beside
+        // sellerGstinBox, and writes its party count into lblTotalTaxable as .LoadSalesSummary writes chda; those two
+        // carry the Name ids of buyerGstinBox and gstinValueLabel here. .ProcessAmendments reads chco as the party GSTIN entered
         // against the seller's (sellerGstinBox), as the register's GSTIN update reads gstinTextBox.
         private ref WebControl.WebTextBox chco => ref buyerGstinBox;
         private ref System.Windows.Forms.Label chda => ref gstinValueLabel;
@@ -66,8 +66,8 @@ namespace LORDADOR
         partial void OnExportButtonClick(object sender, System.EventArgs e);
         partial void OnKeyDown(object sender, System.Windows.Forms.KeyEventArgs e);
 
-        // Wired by the layout; their parts wait: .13 (OnRowSelectionChanged), .16 (HandleKeyDown,
-        // ExportToFile, SaveButtonClick), .18.Plain (BrowseFileClick) and .Designer.Generate (OnGenerateClicked).
+        // Wired by the layout; their parts wait: .ProcessAmendments (OnRowSelectionChanged), .SaveVendorMasters (HandleKeyDown,
+        // ExportToFile, SaveButtonClick), .LoadSaleDataAndParties (BrowseFileClick) and .Designer.Generate (OnGenerateClicked).
         partial void OnRowSelectionChanged(object sender, System.EventArgs e);
         partial void HandleKeyDown(object sender, System.Windows.Forms.KeyEventArgs e);
         partial void ExportToFile(object sender, System.EventArgs e);
@@ -78,7 +78,7 @@ namespace LORDADOR
         private sealed partial class AmendSession
         {
             /// <summary>
-            /// The Excel import's test of the workbook's table list (AmendBulkSales, .15.Import): the schema row of
+            /// The Excel import's test of the workbook's table list (AmendBulkSales, .AmendBulkSales): the schema row of
             /// the sheet that its query then reads. OLE DB lists a worksheet as a table whose name is the sheet's
             /// name followed by "$"; the comparison is exact, as in the twin import of frm_B2CS_Ammended (ImportFile,
             /// .PartyListAndTemplate), whose steps AmendBulkSales takes one for one. Gstin holds that sheet name: the query joins it

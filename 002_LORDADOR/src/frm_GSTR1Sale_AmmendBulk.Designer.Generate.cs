@@ -5,9 +5,9 @@ namespace LORDADOR
 {
 	public partial class frm_GSTR1Sale_AmmendBulk : System.Windows.Forms.Form
 	{
-		// OnGenerateClicked of .Designer (only the waiting layout .2.Designer wires it to
+		// OnGenerateClicked of .Designer (only the waiting layout .InitializeComponent wires it to
 		// ExportButton): it runs the load, the checks, the party save, the amendment save and the panel layout of
-		// .18, .4, the main part, .16, .8 and .9, which all wait.
+		// .RowParsing, .ValidatePartywiseSales, the main part, .SaveVendorMasters, .ResetWorksheetHeaders and .PanelLayout, which all wait.
 		partial void OnGenerateClicked(object sender, System.EventArgs e)
 		{
 			Singletons.StatusBar.bbnh();

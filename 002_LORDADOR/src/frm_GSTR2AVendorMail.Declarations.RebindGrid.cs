@@ -8,10 +8,10 @@ namespace LORDADOR
     /// (frm_GSTR2AVendorMail.Designer.cs) hooks the handlers among them through a lambda; while one has no body, its
     /// button does nothing and its call is skipped.
     /// - Waiting in frm_GSTR2AVendorMail.Rebind.cs: RebindGrid (the period set-up and the reset button).
-    /// - Waiting in frm_GSTR2AVendorMail.5.ApplyFilter.cs: ApplyFilter (the four filter handlers of .4 and the
-    ///   filter reset of .5), OnSendMailClick (the mail button) and LoadVendorNames (the period set-up).
+    /// - Waiting in frm_GSTR2AVendorMail.ApplyFilter.cs: ApplyFilter (the four filter handlers of .RemarksAndFilterButtons and the
+    ///   filter reset of .GridKeysAndDispose), OnSendMailClick (the mail button) and LoadVendorNames (the period set-up).
     /// - Held by no file: the four buttons that the layout hooks to OnSearchClick, OnSendButtonClick, OnSelectAllClick
-    ///   and OnClearAllClick. Part .4's four filter handlers (btnFilterFirst_Click ... btnFilterFourth_Click), which
+    ///   and OnClearAllClick. Part .RemarksAndFilterButtons's four filter handlers (btnFilterFirst_Click ... btnFilterFourth_Click), which
     ///   nothing hooks, are likely these, but nothing shows which is which, so they are not paired.
     /// </summary>
     public partial class frm_GSTR2AVendorMail

@@ -166,7 +166,7 @@ namespace LORDADOR
             cuvi = new WebTextBox();
             cuvo = new WebTextBox();
             cuvs = new WebTextBox();
-            // One combo under two names: .2 saves cuxs and cuxe into the columns (101131, 1014930) that
+            // One combo under two names: .KeysAndTaxAmounts saves cuxs and cuxe into the columns (101131, 1014930) that
             // LoadInvoiceDetails loads into noteReasonCombo and amendmentTypeCombo.
             cuxs = noteReasonCombo;
             cuxx = new ListBox();

@@ -20,8 +20,8 @@ namespace LORDADOR
         private int cuse { get { return _itemRowState; } set { _itemRowState = value; } }
         internal int cusf;
         internal bool cusg;
-        // The note's source ids and texts under the names that the load reset (.3) and the save use: the same fields
-        // that the readable load and the supplier copy set. The two resets clear them in the same order (.3: cusi, cush,
+        // The note's source ids and texts under the names that the load reset (.ValidateNote) and the save use: the same fields
+        // that the readable load and the supplier copy set. The two resets clear them in the same order (.ValidateNote: cusi, cush,
         // cusk, cusl; the supplier copy: _sourceInvoiceId, _sourceRowId, _invoice_type, _document_type), and the save
         // hands on cusi, cush, PendingGstin, cusk, cusl and cusm in the order in which the note load reads
         // _sourceInvoiceId, _sourceRowId, PendingGstin, _invoice_type, _document_type and _debit_credit_type. The GSTR-2

@@ -37,7 +37,7 @@ namespace LORDADOR
         partial void JoinUpdateHandlers();
         partial void JoinExportHandlers();
 
-        // The constructor that Frm_GSTR1Report.5 and Frm_ANX1Report.OpenForm call (new frm_InvoiceDetails(title,
+        // The constructor that Frm_GSTR1Report.OpenForm and Frm_ANX1Report.OpenForm call (new frm_InvoiceDetails(title,
         // total)) and that no part of the first commit holds; written like its twin
         // frm_InvoiceDetails_savedata's. The total is what the export and filing steps read as btyl.
         public frm_InvoiceDetails(string title, GSTR1Total _objGSTR1Total)

@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    // The credit/debit notes (amended) that the GSTR-1 report's section review (Frm_GSTR1Report_save.5,
+    // The credit/debit notes (amended) that the GSTR-1 report's section review (Frm_GSTR1Report_save.OpenForm,
     // OpenForm) hands the dialog, as it hands the other sections' lists (Fields.cs).
     partial class frm_InvoiceDetails_savedata
     {

@@ -22,7 +22,7 @@ namespace LORDADOR
         /// <summary>
         /// The party summaries that the register was opened with; each opener hands its list in
         /// (Frm_InvalidDataSummary, Frm_GSTR1Report_save, Frm_ImportFromTally), the save and delete
-        /// paths clear it (frm_SaleRegister.6.cs, .10.cs).
+        /// paths clear it (frm_SaleRegister.6.cs, .CreditDebitAndAdvanceRows.cs).
         /// </summary>
         private System.Collections.Generic.List<PartywiseSaleSummary> SelectedSummaries;
 

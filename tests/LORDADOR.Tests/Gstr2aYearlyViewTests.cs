@@ -109,7 +109,7 @@ namespace LORDADOR.Tests
             return new GSTR2AReconcile { PartyGSTIN = gstin, PartyName = name, MatchType = matchType };
         }
 
-        // The yearly GSTR-2A view's sheet fill (FillGrid, frm_GSTR2AAnnual.8, run by the view's three radio handlers)
+        // The yearly GSTR-2A view's sheet fill (FillGrid, Frm_GSTR2AAnnual.FillReconciliationSheet, run by the view's three radio handlers)
         // in its first filter mode keeps the suppliers whose GSTIN has the state code of the GSTIN label, merges their
         // rows and sizes the sheet for one row per supplier. The form can't be made under the ConstantLookup stand-in
         // (its constructor stops), so the fill runs on an unbuilt form object with the controls that it reads. Under
@@ -318,7 +318,7 @@ namespace LORDADOR.Tests
             return grid;
         }
 
-        // The yearly GSTR-2A view keeps each page it shows (ShowNextPage, Frm_GSTR2AAnnual.27): its first row, the
+        // The yearly GSTR-2A view keeps each page it shows (ShowNextPage, Frm_GSTR2AAnnual.PartyDetailsAndPaging): its first row, the
         // next page's start, its supplier heading count, its row count and its first serial number, written in that
         // order through SingletonHolder4224, InstanceHolder36910, SingletonHolder15321, SharedInstanceHolder2892 and
         // Singleton2435. ShowPreviousPage reads the page back through SingletonHolder0497, SingletonHolder24320,

@@ -12,9 +12,9 @@ namespace LORDADOR.Tests
     {
         private const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
 
-        // The yearly GSTR-4A view's party summary (Frm_GSTR4A_Annual.35, BuildSummaryFirst over the rows grouped by
+        // The yearly GSTR-4A view's party summary (Frm_GSTR4A_Annual.SummaryRecordSelectors, BuildSummaryFirst over the rows grouped by
         // WrapGroupKeyA): one summary a supplier, keyed by the supplier's GSTIN, as the GSTR-2A view's twin
-        // (Frm_GSTR2AAnnual.34, BuildSummaryA) groups its rows. Two rows of one supplier from two units make one
+        // (Frm_GSTR2AAnnual.ScopedAmounts, BuildSummaryA) groups its rows. Two rows of one supplier from two units make one
         // summary; the unit code is not the key.
         [Fact]
         public void ThePartySummaryHasOneRowASupplierKeyedByItsGstin()
@@ -50,8 +50,8 @@ namespace LORDADOR.Tests
                 .Select(count => count.Item2).ToArray();
         }
 
-        // The yearly GSTR-4A and GSTR-2A views number the rows of an invoice that comes more than once (Frm_GSTR4A_Annual.11
-        // LoadReconcileView, Frm_GSTR2AAnnual.10 ApplyFilter). Their repeat test reads the group's count (GetCountValue,
+        // The yearly GSTR-4A and GSTR-2A views number the rows of an invoice that comes more than once (Frm_GSTR4A_Annual.LoadReconcileView
+        // LoadReconcileView, Frm_GSTR2AAnnual.ApplyFilter ApplyFilter). Their repeat test reads the group's count (GetCountValue,
         // InstanceHolder0913) and its number (GetNumberValue, InstanceHolder0653), the invoice id, as the key's other
         // number readers (GetKeyNumber, GetAltKeyNumber) read it. The rows of the other side that have no books invoice
         // (id 0) are not repeats of one invoice, however many of them a party has. (Under the ConstantLookup stand-in every

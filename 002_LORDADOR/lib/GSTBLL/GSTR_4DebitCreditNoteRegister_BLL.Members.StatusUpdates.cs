@@ -3,8 +3,8 @@ using GSTDALC;
 namespace GSTBLL
 {
     /// <summary>
-    /// The row writes of the GSTR-4 settled-note view (Frm_GSTR4SettledCDN.6) and the GSTR-4 note comparison
-    /// (FrmGSTR4DrCrComparisonNew), which their GSTR-2 twin (Frm_GSTR2SettledCDN.5) makes through
+    /// The row writes of the GSTR-4 settled-note view (Frm_GSTR4SettledCDN.ProcessSettledCdnRows) and the GSTR-4 note comparison
+    /// (FrmGSTR4DrCrComparisonNew), which their GSTR-2 twin (Frm_GSTR2SettledCDN.ProcessSettledPurchases) makes through
     /// GSTR2_DebitCreditNoteRegister_BLL under the same names: the book note master, the dump header and the dump lines
     /// are written at once (a row the caller marked DeleteRow is deleted), while the note register, cloned from its
     /// stored row, is staged and stored with the other staged changes after each step.

@@ -1,4 +1,4 @@
-// The portal-side records of a period that Frm_GSTR2CompletedMonthlyNew2B reconciles (its .4 calls it
+// The portal-side records of a period that Frm_GSTR2CompletedMonthlyNew2B reconciles (its .ReconcileMonthlyPurchases calls it
 // through SingletonHolder37112 with the wait caption "Get Records For Verification..."); read like the
 // other calls of this business layer.
 using System;

@@ -184,7 +184,7 @@ namespace GSTEntity
             EntityType = Convert.ToInt64(value);
         }
 
-        // The amended note view's save (Frm_GSTR2_DbCrAmmendment.3, TrySaveNotes) sets three values of a
+        // The amended note view's save (Frm_GSTR2_DbCrAmmendment.InvoiceDetailsAndSave, TrySaveNotes) sets three values of a
         // note through these. Its other version (.Designer, bqov) sets the note's CrDbNo and CrDbDate from
         // the same two cells and then its type, so these write those columns.
         public void pLColumn1s(double value)

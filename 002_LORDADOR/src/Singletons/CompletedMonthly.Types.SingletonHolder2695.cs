@@ -13,7 +13,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Frm_GSTR2CompletedMonthlyNew.4 ends with isky (each grid) and iskx (the form) what it began
+    /// Frm_GSTR2CompletedMonthlyNew.RowFilters ends with isky (each grid) and iskx (the form) what it began
     /// with Sentinel157 (SuspendLayout).
     /// </summary>
     public static partial class Singleton1744
@@ -35,8 +35,8 @@ namespace Singletons
     internal sealed partial class TextNormalizer
     {
         /// <summary>
-        /// The whole number of a code text (Convert.ToInt32): Frm_GSTR2CompletedMonthlyNew.3 compares a
-        /// line's return status with it, where the 2B twin (Frm_GSTR2CompletedMonthlyNew2B.6) makes the
+        /// The whole number of a code text (Convert.ToInt32): Frm_GSTR2CompletedMonthlyNew.PopulateGrids compares a
+        /// line's return status with it, where the 2B twin (Frm_GSTR2CompletedMonthlyNew2B.PopulateGstr2Grids) makes the
         /// same comparison through Convert.ToInt32.
         /// </summary>
         public static int ParseCode(string text)

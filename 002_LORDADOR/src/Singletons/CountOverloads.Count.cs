@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Count of the GSTR-2B statement's B2B list under the name Frm_Gstr2BReportShow.4 uses (Count), beside the
+    /// Count of the GSTR-2B statement's B2B list under the name Frm_Gstr2BReportShow.PopulateReport uses (Count), beside the
     /// same read that the class already has as hhvp; the section's list reader (SharedHolder0222) hands it the list.
     /// </summary>
     public static partial class Sentinel0652
@@ -13,7 +13,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Count of the GSTR-2B statement's import-of-goods list: Frm_Gstr2BReportShow.4, the class's one caller, hands
+    /// Count of the GSTR-2B statement's import-of-goods list: Frm_Gstr2BReportShow.PopulateReport, the class's one caller, hands
     /// it the list that SingletonHolder24211 reads, where the first pick took a PropertyDescriptorCollection.
     /// </summary>
     public static partial class InstanceHolder20613

@@ -8,7 +8,7 @@ namespace Singletons
     /// The key selectors and row builders of the amended note view's two joins (Frm_GSTR2_DbCrAmmendment's
     /// LoadPurchaseRegister and LoadMatchedRegisters): register rows joined with the rows of the second
     /// data set, then with the register's line table. The columns are the ones that the same join reads
-    /// in the form's readable part (.3, PopulateItems): TranNo for the first join, TransactionID for the
+    /// in the form's readable part (.InvoiceDetailsAndSave, PopulateItems): TranNo for the first join, TransactionID for the
     /// second, and the note's fields from the three rows.
     /// </summary>
     public sealed class CrDbMappers

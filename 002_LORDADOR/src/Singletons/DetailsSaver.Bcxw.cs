@@ -10,7 +10,7 @@ namespace Singletons
         /// <summary>
         /// Whether the portal can be asked: an API user is set and its GSTN login is active, the check that
         /// FetchFrom_Web_ISDyr_UpLoadtoPortalAS makes before it fetches. The callers stop their portal steps
-        /// when it is false (Frm_3bComparison2B.MonthlyTotalsAndSync, Frm_GSTR4A_Annual.15; other versions of the same steps
+        /// when it is false (Frm_3bComparison2B.MonthlyTotalsAndSync, Frm_GSTR4A_Annual.OptionsAndContextMenus; other versions of the same steps
         /// name it IsSessionValid and CanSave).
         /// </summary>
         public bool bcxz()

@@ -1,5 +1,5 @@
 // The program's own one-call helpers (namespace Singletons) that the GSTR-2B report window's section
-// fills (Frm_Gstr2BReportShow .4 and .6) and its amendment checks call: each reads one member of a
+// fills (Frm_Gstr2BReportShow .PopulateReport and .FillReport) and its amendment checks call: each reads one member of a
 // GSTR-2B portal record (LORDADOR.selvinex); every member of a class is that one read under the name
 // a caller uses.
 namespace Singletons

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// The file steps of Frm_GSTR2CompletedMonthlyNew2B's export: the text is written to a
     /// temporary file and copied to the chosen path, as the GSTR-2 completed form
-    /// (Frm_GSTR2CompletedMonthlyNew.6) does the same steps with File.WriteAllText and File.Copy.
+    /// (Frm_GSTR2CompletedMonthlyNew.ExportReturn) does the same steps with File.WriteAllText and File.Copy.
     /// </summary>
     internal static class ExecFunctionStringCreation
     {
@@ -13,7 +13,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads LORDADOR.PartywisePurchageSummary.Status, the reconciliation status that
-    /// Frm_GSTR2CompletedMonthlyNew2B counts per status (.2) and shows and colours per row (.6
+    /// Frm_GSTR2CompletedMonthlyNew2B counts per status (.DeclarationsAndSendOption) and shows and colours per row (.PopulateGstr2Grids
     /// reads it as objPartywisePurchageSummary.Status).
     /// </summary>
     public static partial class SelfHolder067
@@ -23,7 +23,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads LORDADOR.cls_CrDbPurchaseRegister.Status (text) as a number: the note's status that
-    /// Frm_GSTR2CompletedMonthlyNew2B counts (.PropertiesOtherVersion) and that .6 hands to ApplyRowStyle through
+    /// Frm_GSTR2CompletedMonthlyNew2B counts (.PropertiesOtherVersion) and that .PopulateGstr2Grids hands to ApplyRowStyle through
     /// Convert.ToInt32.
     /// </summary>
     public static partial class SingletonHolder35010
@@ -35,7 +35,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTBLL.GST_PurchageMonthlyComparisonNew_BLL.GetRecordsForVerification, the portal side
-    /// of Frm_GSTR2CompletedMonthlyNew2B's reconciliation (.4), with the wait caption it passes.
+    /// of Frm_GSTR2CompletedMonthlyNew2B's reconciliation (.ReconcileMonthlyPurchases), with the wait caption it passes.
     /// </summary>
     public static partial class SingletonHolder37112
     {

@@ -2,8 +2,8 @@ namespace Singletons
 {
     /// <summary>
     /// Reads LORDADOR.PartywisePurchageSummary.Status, the row's settlement status that
-    /// Frm_GSTR4ViewSettledInvoices writes into its filter column and colours each row by (.5),
-    /// and that its export colours and writes last on each row (.2).
+    /// Frm_GSTR4ViewSettledInvoices writes into its filter column and colours each row by (.RowSelection),
+    /// and that its export colours and writes last on each row (.ExportSettledInvoices).
     /// </summary>
     public static partial class SelfHolder067
     {

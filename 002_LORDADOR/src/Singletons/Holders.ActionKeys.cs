@@ -6,7 +6,7 @@ namespace Singletons
     /// Calls GSTEntity.GST_2AnnualAction.acactLedgerId (write). The yearly GSTR-4A view's action save
     /// (Frm_GSTR4A_Annual, its waiting part) sets it from itemCountA, then AcPMId from itemCountB (SelfHolder402) and
     /// Firmid from currentPage (SingletonHolder06911), in that order; the plain build of the same record in
-    /// Frm_GSTR4A_Annual.22 writes acactLedgerId = itemCountA, AcPMId = itemCountB, Firmid = currentPage. The yearly
+    /// Frm_GSTR4A_Annual.MatchColumnDropDown writes acactLedgerId = itemCountA, AcPMId = itemCountB, Firmid = currentPage. The yearly
     /// GSTR-2A view's saves pass its three values of the same place (startTicks, endTicks, pageIndex, which it also hands
     /// to GetAnualGSTR2ARecon) in the same order. Every member below is that one call under the name a caller uses.
     /// </summary>
@@ -110,10 +110,10 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.PremiseId (read). The yearly GSTR-4A view's row writer (Frm_GSTR4A_Annual.5) shows,
+    /// Calls LORDADOR.GSTR4AReconcile.PremiseId (read). The yearly GSTR-4A view's row writer (Frm_GSTR4A_Annual.WriteAmountCell) shows,
     /// on the main row, the cacheLookup entry of this value (cacheLookup is keyed by the branch id, column 494866, as in
-    /// Frm_GSTR4A_Annual.4), and only when itemCountB is zero and the row's InvoiceId2 (SingletonHolder1484) is positive.
-    /// The reconcile builds (.2, .3, .7) set InvoiceId2 from column 52876 of the purchase rows and, when itemCountB is zero,
+    /// Frm_GSTR4A_Annual.DocumentKeys), and only when itemCountB is zero and the row's InvoiceId2 (SingletonHolder1484) is positive.
+    /// The reconcile builds (.ReconcileRows, .ReconcileHelpers, .BuildReconciliationRows) set InvoiceId2 from column 52876 of the purchase rows and, when itemCountB is zero,
     /// PremiseId from column 494866 of the same rows (SingletonHolder18210); the summary side's pair is InvoiceId2A and
     /// PremiseId2a. Every member below is that one call under the name a caller uses.
     /// </summary>

@@ -7,7 +7,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.GSTR2B_Docdata.ImportSezGoods: the SEZ import section that Frm_Gstr2BReportShow.6 assigns to a List&lt;GSTR2B_IMPGSEZ&gt; and walks, as SingletonHolder24211 reads ImportGoods for the import section beside it.
+    /// Reads LORDADOR.GSTR2B_Docdata.ImportSezGoods: the SEZ import section that Frm_Gstr2BReportShow.FillReport assigns to a List&lt;GSTR2B_IMPGSEZ&gt; and walks, as SingletonHolder24211 reads ImportGoods for the import section beside it.
     /// </summary>
     public static class Holder327
     {
@@ -288,7 +288,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls IEnumerable&lt;T&gt;.GetEnumerator(): the completed-month view walks its ordered comparison rows with the enumerator (Frm_GSTR2CompletedMonthly.5).
+    /// Calls IEnumerable&lt;T&gt;.GetEnumerator(): the completed-month view walks its ordered comparison rows with the enumerator (Frm_GSTR2CompletedMonthly.RebuildPurchaseGrids).
     /// </summary>
     public static class InstanceHolder02711
     {
@@ -321,7 +321,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls List&lt;T&gt;.Contains: a register party row is added only when the list holds no equal row yet (FrmGSTR2MonthlyComparison.12, Frm_GSTR2CompletedMonthly.5).
+    /// Calls List&lt;T&gt;.Contains: a register party row is added only when the list holds no equal row yet (FrmGSTR2MonthlyComparison.12, Frm_GSTR2CompletedMonthly.RebuildPurchaseGrids).
     /// </summary>
     public static class Singleton2843
     {

@@ -1,6 +1,6 @@
 // Singletons helpers of the GSTR-1 invoice data and report windows, one class each, written from their
 // call sites like the helpers under Helpers/.
-// The HSN summary's row save (frm_HSN_summary_outwardsupplies' waiting save and Frm_GSTR1Report_save.9's
+// The HSN summary's row save (frm_HSN_summary_outwardsupplies' waiting save and Frm_GSTR1Report_save.SaveAdvanceAdjustments's
 // SaveHsnSummaries) copies each row into GST_1RHSNSummary_OutSup in the order of the form's plain save (UpdateData,
 // frm_HSN_summary_outwardsupplies.8): HSN code, description, UQC, then ServiceQty, ServiceValue, TotalValue,
 // IntegratedTax, CentralTax, StateUTTax and Cessamt from the row's TotalQuantity, TotalValue, TaxableValue,

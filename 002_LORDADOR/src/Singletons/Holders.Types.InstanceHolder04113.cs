@@ -4,10 +4,10 @@ namespace Singletons
 {
     /// <summary>
     /// Reads LORDADOR.GSTR2AReconcile.POS2, the books side's place of supply. The GSTR-2A vendor mail's row writer
-    /// (frm_GSTR2AVendorMail.2.Rows) shows it on the books grid (vendorGrid) in the column named 577853, which the
+    /// (frm_GSTR2AVendorMail.PopulateRow) shows it on the books grid (vendorGrid) in the column named 577853, which the
     /// form's layout captions 177083, the place of supply caption and column (Frm_GSTR1B2CS_Amendment turns column
     /// 177083 into a state name, and the GSTR-4 note form fills its place of supply box from it). The yearly GSTR-2A
-    /// view's build (frm_gstr2aannual.2) fills POS2 from column 177083 of the purchase rows (InstanceHolder4098);
+    /// view's build (Frm_GSTR2AAnnual.LoadReconciliationData) fills POS2 from column 177083 of the purchase rows (InstanceHolder4098);
     /// the 2A side's twin of this cell is Token1633; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder04113
@@ -20,10 +20,10 @@ namespace Singletons
 
     /// <summary>
     /// Reads LORDADOR.GSTR2AReconcile.POS2A, the GSTR-2A side's place of supply. The vendor mail's row writer and the
-    /// yearly GSTR-2A view's row writer (Frm_GSTR2AAnnual.4) show it on the 2A side's grid in the column named
-    /// 534352, captioned 177083 (place of supply) in both layouts; the view's build (frm_gstr2aannual.2) fills POS2A
+    /// yearly GSTR-2A view's row writer (Frm_GSTR2AAnnual.FillReconcileRow) show it on the 2A side's grid in the column named
+    /// 534352, captioned 177083 (place of supply) in both layouts; the view's build (Frm_GSTR2AAnnual.LoadReconciliationData) fills POS2A
     /// from column 177083 of the GSTR-2A rows (SingletonHolder35613) and compares it with the books side's value, as
-    /// its GSTR-4A twin (Frm_GSTR4A_Annual.2) compares SingletonHolder14912 with Singleton0996; every member below is
+    /// its GSTR-4A twin (Frm_GSTR4A_Annual.ReconcileRows) compares SingletonHolder14912 with Singleton0996; every member below is
     /// that one call under the name a caller uses.
     /// </summary>
     public static class Token1633
@@ -46,9 +46,9 @@ namespace Singletons
 
     /// <summary>
     /// Reads LORDADOR.GSTR4AReconcile.POS2, the books side's place of supply. The yearly GSTR-4A view's row writer
-    /// (Frm_GSTR4A_Annual.5.Row) shows it on the main row in the cell named 177083 (place of supply); the view's
+    /// (Frm_GSTR4A_Annual.PopulateReconcileRow) shows it on the main row in the cell named 177083 (place of supply); the view's
     /// builds fill POS2 from column 177083 of the purchase rows (SingletonHolder0339). The readable build
-    /// (Frm_GSTR4A_Annual.2) compares it with the GSTR-4A side's value (Singleton0996) when both are filled; every
+    /// (Frm_GSTR4A_Annual.ReconcileRows) compares it with the GSTR-4A side's value (Singleton0996) when both are filled; every
     /// member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder14912
@@ -66,7 +66,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads LORDADOR.GSTR4AReconcile.POS2A, the GSTR-4A side's place of supply. The yearly GSTR-4A view's row writer
-    /// (Frm_GSTR4A_Annual.5.Row) shows it on the detail row in the cell named 534352, the column that the completed GSTR-4A
+    /// (Frm_GSTR4A_Annual.PopulateReconcileRow) shows it on the detail row in the cell named 534352, the column that the completed GSTR-4A
     /// view's layout (Frm_GSTR4A_ViewCompleted) and the GSTR-2A layouts caption 177083 (place of supply); the view's builds fill POS2A from column 177083 of the
     /// GSTR-4A rows (Singleton3984); every member below is that one call under the name a caller uses.
     /// </summary>
@@ -99,7 +99,7 @@ namespace Singletons
 
     /// <summary>
     /// Writes LORDADOR.GSTR4AReconcile.Fyear2a, the GSTR-4A side's year. The yearly GSTR-4A view's builds
-    /// (Frm_GSTR4A_Annual .2, .3, .7) fill it from column 74352 of the GSTR-4A (summary) rows, beside the month from
+    /// (Frm_GSTR4A_Annual .ReconcileRows, .ReconcileHelpers, .BuildReconciliationRows) fill it from column 74352 of the GSTR-4A (summary) rows, beside the month from
     /// column 116696 (InstanceHolder34112), as the yearly GSTR-2A view's build sends column 74352 of its GSTR-2A rows to
     /// a year (SelfHolder276); the purchase side's year is column 427968 (Singleton0816); every member below is that
     /// one call under the name a caller uses.

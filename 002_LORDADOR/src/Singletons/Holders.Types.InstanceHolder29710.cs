@@ -4,7 +4,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls LORDADOR.GSTR2AReconcile.ReturnPrd_2B (write), the row's GSTR-2B return period: the yearly GSTR-2A view
-    /// (Frm_GSTR2AAnnual.3 and .7, frm_gstr2aannual.2) sets it from the GSTR-2A side's stored period (column 535720, or
+    /// (Frm_GSTR2AAnnual.ReconcileRowHelpers and .ReconcileAll, Frm_GSTR2AAnnual.LoadReconciliationData) sets it from the GSTR-2A side's stored period (column 535720, or
     /// PartywisePurchageSummary.ReturnPrd_2B through ReconcileCodeReader), replaced by the 2B lookup's RetPrd_2B when it
     /// is zero, and at once reads it back through ReconcileCountReader (ReturnPrd_2B) to keep the row within the chosen
     /// months; every member below is that one call under the name a caller uses.
@@ -53,8 +53,8 @@ namespace Singletons
 
     /// <summary>
     /// Calls LORDADOR.GSTR2AReconcile.Fyear2 (write), the books side's financial year: the yearly GSTR-2A view copies
-    /// it from the register summary's FYear2 (Singleton2075, Frm_GSTR2AAnnual.7) or from column 74352 of the books
-    /// side's row (Frm_GSTR2AAnnual.3, frm_gstr2aannual.2), on the lines where the month goes to MonthId2
+    /// it from the register summary's FYear2 (Singleton2075, Frm_GSTR2AAnnual.ReconcileAll) or from column 74352 of the books
+    /// side's row (Frm_GSTR2AAnnual.ReconcileRowHelpers, Frm_GSTR2AAnnual.LoadReconciliationData), on the lines where the month goes to MonthId2
     /// (InstanceHolder2836); Fyear2 is the one year member of that side; every member below is that one call under the
     /// name a caller uses.
     /// </summary>
@@ -77,7 +77,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.GSTR2AReconcile.RCM2 (write), the books side's reverse-charge text: frm_gstr2aannual.2 sets it
+    /// Calls LORDADOR.GSTR2AReconcile.RCM2 (write), the books side's reverse-charge text: Frm_GSTR2AAnnual.LoadReconciliationData sets it
     /// from column 459142 (the reverse-charge text, as the GSTR-4A view stores it in GSTR4AReconcile.RCM2 / RCM2a) of the
     /// books side's row, among the setters of that side's "2" members (InvoiceId2, MonthId2, InvoiceNo2, Date2, POS2);
     /// every member below is that one call under the name a caller uses.

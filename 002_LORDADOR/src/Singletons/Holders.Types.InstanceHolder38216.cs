@@ -43,7 +43,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTBLL.GSTR_4DebitCreditNoteRegister_BLL.Insert(notes, ref error), the store of the GSTR-4 notes collected
     /// on the business object, as the GSTR-4 note form (frm_GSTR_4DebitCreditNotePurchase.10) calls it at the end of its
-    /// save. The GSTR-4 settled-note view (Frm_GSTR4SettledCDN.6) and the GSTR-4 note comparison
+    /// save. The GSTR-4 settled-note view (Frm_GSTR4SettledCDN.ProcessSettledCdnRows) and the GSTR-4 note comparison
     /// (FrmGSTR4DrCrComparisonNew) end their runs with it, once a row was written; on false the error object holds the
     /// message they show. The settled-note view keeps its error object as a DordaviaException.
     /// </summary>
@@ -66,7 +66,7 @@ namespace Singletons
     /// Calls GSTBLL.GSTR_4DebitCreditNoteRegister_BLL.InsertGST_4DbCrPurchaseDetailsData(): writes the note line that the
     /// caller has just filled on DataGST_4DbCrPurchaseDetails, or deletes it when the caller marked it DeleteRow. The
     /// GSTR-4 settled-note view and the GSTR-4 note comparison call it once per line; their GSTR-2 twin
-    /// (Frm_GSTR2SettledCDN.5) makes the same step with SingletonHolder21312 (AddNew_DataGST2_DbCrPurchaseDetails).
+    /// (Frm_GSTR2SettledCDN.ProcessSettledPurchases) makes the same step with SingletonHolder21312 (AddNew_DataGST2_DbCrPurchaseDetails).
     /// </summary>
     public static class SingletonHolder084
     {

@@ -90,7 +90,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2purchaseregistermaster.grossamt. FrmGSTR2ComparisonNew.10 and Frm_GSTR2_IMPG.5/.6 write the GSTR-2
+    /// Reads GSTEntity.GST_2purchaseregistermaster.grossamt. FrmGSTR2ComparisonNew.10 and Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows write the GSTR-2
     /// record onto the register master field by field ("instead of cloning the GSTR-2 record into it"), and hand this
     /// read to SingletonHolder3297 (SetAcv), which writes grossamt: a copy of one member between two records of one type.
     /// </summary>
@@ -212,7 +212,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_2itemwisepurchaseregisterDump.FYear. FrmGSTR2ComparisonNew.10 and Frm_GSTR2_IMPG.5/.6 hand it the
+    /// Writes GSTEntity.GST_2itemwisepurchaseregisterDump.FYear. FrmGSTR2ComparisonNew.10 and Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows hand it the
     /// GSTR-2 item's FYear (SingletonHolder2975, SetSecondaryCode) when they copy the item into the dump, and
     /// FrmGSTR2Comparison.6 hands it the form's endYear.
     /// </summary>
@@ -241,7 +241,7 @@ namespace Singletons
 
     /// <summary>
     /// Writes GSTEntity.GST_2purchaseregistermasterDump.Premiseid. Every caller hands it the premise: FrmGSTR2ComparisonNew.10
-    /// calls it SetPeriodTo with periodTo, which .5 sets from _PremiseId; Frm_GSTR2_IMPG.5/.6 pass fileSize, which the IMPG
+    /// calls it SetPeriodTo with periodTo, which .5 sets from _PremiseId; Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows pass fileSize, which the IMPG
     /// saves also put into GST_PremisesId; FrmGSTR2Comparison.6 passes endKey, read from Global_PremiseID. It stands beside
     /// InstanceHolder02611, which writes the same row's Assesseeid, as XmlResolver (the register master's PremiseId) stands
     /// beside SingletonHolder26410 (its AssesseeId).
@@ -298,7 +298,7 @@ namespace Singletons
 
     /// <summary>
     /// Writes GSTEntity.GST_2purchaseregistermaster.FinancialMonth. Its callers hand it the month of the period at work
-    /// (FrmGSTR2ComparisonNew.10's SetStartRow with firstRowIndex, which .5 sets from _Monthid; Frm_GSTR2_IMPG.5/.6 with
+    /// (FrmGSTR2ComparisonNew.10's SetStartRow with firstRowIndex, which .5 sets from _Monthid; Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows with
     /// currentRowIndex, the month the IMPG saves put into MonthId of the 2A rows; FrmGSTR2MonthlyComparisonNew2B.16 with
     /// pageIndex, set from _Monthid), after the record's own month (InstanceHolder05213, MonthId). The plain register copy of
     /// Frm_AutoIntelligencePurchase sets FinancialMonth from _MonthId at the same place.
@@ -509,7 +509,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2DbCrPurchaseDetails_Dump.TaxableValue. The GSTR-2 settled-note save (Frm_GSTR2SettledCDN.5) copies each
+    /// Reads GSTEntity.GST_2DbCrPurchaseDetails_Dump.TaxableValue. The GSTR-2 settled-note save (Frm_GSTR2SettledCDN.ProcessSettledPurchases) copies each
     /// dump detail line into the note detail in the order taxable, IGST rate and amount, CGST rate and amount, SGST
     /// rate and amount, cess rate and amount; the built readers beside it take IGSTRate, CGSTRate, CGSTAmount, SGSTAmount,
     /// CessRate and CessAmount of the same line. This one is handed to InstanceHolder0544, which writes the note detail's TaxableAmt.
@@ -523,7 +523,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2DbCrPurchaseDetails_Dump.IGSTAmount. The GSTR-2 settled-note save (Frm_GSTR2SettledCDN.5) copies each
+    /// Reads GSTEntity.GST_2DbCrPurchaseDetails_Dump.IGSTAmount. The GSTR-2 settled-note save (Frm_GSTR2SettledCDN.ProcessSettledPurchases) copies each
     /// dump detail line into the note detail in the order taxable, IGST rate and amount, CGST rate and amount, SGST
     /// rate and amount, cess rate and amount; the built readers beside it take IGSTRate, CGSTRate, CGSTAmount, SGSTAmount,
     /// CessRate and CessAmount of the same line. This one is handed to Marker0223, which writes the note detail's IGSTAmt.
@@ -537,7 +537,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2DbCrPurchaseDetails_Dump.SGSTRate. The GSTR-2 settled-note save (Frm_GSTR2SettledCDN.5) copies each
+    /// Reads GSTEntity.GST_2DbCrPurchaseDetails_Dump.SGSTRate. The GSTR-2 settled-note save (Frm_GSTR2SettledCDN.ProcessSettledPurchases) copies each
     /// dump detail line into the note detail in the order taxable, IGST rate and amount, CGST rate and amount, SGST
     /// rate and amount, cess rate and amount; the built readers beside it take IGSTRate, CGSTRate, CGSTAmount, SGSTAmount,
     /// CessRate and CessAmount of the same line. This one is handed to SingletonHolder12821, which writes the note detail's SGSTRate.

@@ -4,7 +4,7 @@ namespace Singletons
 {
     /// <summary>
     /// Writes GSTEntity.GST_2purchaseregistermasterDump.InvoiceValue. The dump master copies of the GSTR-2 comparisons
-    /// and the import-of-goods views (FrmGSTR2ComparisonNew.10, FrmGSTR2Comparison.6, Frm_GSTR2_IMPG .5 and .6) fill the
+    /// and the import-of-goods views (FrmGSTR2ComparisonNew.10, FrmGSTR2Comparison.6, Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows) fill the
     /// dump from the GSTR-2 register master, and every caller hands it that master's InvoiceValue (Singleton4004). The
     /// dump holds the master's fields under the same names, and no other setter of the copy writes its InvoiceValue.
     /// </summary>
@@ -62,7 +62,7 @@ namespace Singletons
     /// <summary>
     /// Reads GSTEntity.GST_2itemwisepurchaseregister.Id. Every caller hands the value to SingletonHolder2334, the Id
     /// setter of a GSTR-2 item line, so that the save updates the stored line, and records it in the list of saved
-    /// lines; the sweep after it (FrmGSTR2ComparisonNew.10, FrmGSTR2MonthlyComparisonNew2B.16, Frm_GSTR2_IMPG .5 and .6)
+    /// lines; the sweep after it (FrmGSTR2ComparisonNew.10, FrmGSTR2MonthlyComparisonNew2B.16, Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows)
     /// saves again with DeleteRow set each stored line whose value is not in that list, passing the same value to the
     /// same Id setter.
     /// </summary>
@@ -111,7 +111,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST_2purchaseregistermaster.MonthId (Monthid is the same field). The GSTR-2 comparison
-    /// (FrmGSTR2ComparisonNew.10) and the import-of-goods views (Frm_GSTR2_IMPG .5 and .6) restage a GSTR-2 master onto a
+    /// (FrmGSTR2ComparisonNew.10) and the import-of-goods views (Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows) restage a GSTR-2 master onto a
     /// master of the same type and hand it to InstanceHolder05213, the MonthId setter, in the mode that takes the period
     /// from the record, beside the year read (WindowCursor); the other mode hands the setter the screen's period instead.
     /// The GSTR-2 summary (FrmGSTR2ComparisonNew.7) reads the pair in the same order.
@@ -165,7 +165,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST_2purchaseregistermaster.Id. The restaging copies (FrmGSTR2ComparisonNew.10,
-    /// FrmGSTR2Comparison.6, Frm_GSTR2_IMPG .5 and .6) hand it to Sentinel17, the Id setter of a master of the same type,
+    /// FrmGSTR2Comparison.6, Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows) hand it to Sentinel17, the Id setter of a master of the same type,
     /// so that the save updates the stored master; the GSTR-2 summaries (FrmGSTR2ComparisonNew.7,
     /// Frm_GSTR2CompletedMonthlyNew) keep it as the summary's line id (SelfInstanceHolder003) through the long conversion
     /// Singleton0713, and the completed-month view keys its list of seen masters by it (an ArrayList).

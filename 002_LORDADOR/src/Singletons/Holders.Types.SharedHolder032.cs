@@ -329,7 +329,7 @@ namespace Singletons
     /// <summary>
     /// Sets GSTEntity.GST_SaleRegisterMaster.InvoiceValue: frm_SaleRegister.6 gives it the invoice's value when
     /// it closes an invoice (the first line's value, or the summed lines under IsInvoiceValCal), at the step where
-    /// the plain twin frm_GSTR1Sale_AmmendBulk.8 sets InvoiceValue the same way; Frm_ViewCompletedData_GSTR1A.5
+    /// the plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets InvoiceValue the same way; Frm_ViewCompletedData_GSTR1A.5
     /// reads it from column 208035, the column that the purchase register converters put into InvoiceValue.
     /// Every member below is that one call under the name a caller uses.
     /// </summary>
@@ -348,7 +348,7 @@ namespace Singletons
 
     /// <summary>
     /// Sets GSTEntity.GST_SaleRegisterMaster.UploadSource: frm_SaleRegister.6 sets it to string 74216 and then
-    /// marks column 1029054 as written, as the plain twin frm_GSTR1Sale_AmmendBulk.8 sets UploadSource to the
+    /// marks column 1029054 as written, as the plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets UploadSource to the
     /// same string 74216 next to the same column name 1029054; Frm_ViewCompletedData_GSTR1A.5 reads it from
     /// column 1029054.
     /// Every member below is that one call under the name a caller uses.
@@ -364,7 +364,7 @@ namespace Singletons
     /// <summary>
     /// Sets GSTEntity.GST_ItemwiseSaleRegister.TaxabilityType: frm_SaleRegister.6 sets string 508222 when the
     /// line's IGST, CGST and SGST add up to zero and string 508231 otherwise, as the plain twin
-    /// frm_GSTR1Sale_AmmendBulk.8 sets TaxabilityType; Frm_ViewCompletedData_GSTR1A.5 reads it from column 1271296.
+    /// frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets TaxabilityType; Frm_ViewCompletedData_GSTR1A.5 reads it from column 1271296.
     /// Every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1428
@@ -606,7 +606,7 @@ namespace Singletons
 
     /// <summary>
     /// Sets GSTEntity.GST_SaleRegisterMaster.EntryStatus: frm_SaleRegister.6 sets a constant when the sheet row's
-    /// InputType has one value, at the step where the plain twin frm_GSTR1Sale_AmmendBulk.8 sets EntryStatus to a
+    /// InputType has one value, at the step where the plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets EntryStatus to a
     /// constant when the row's VoucherType (its insert-or-update switch) has one value; Frm_ViewCompletedData_GSTR1A.5
     /// reads it from column 1156530.
     /// Every member below is that one call under the name a caller uses.
@@ -621,7 +621,7 @@ namespace Singletons
 
     /// <summary>
     /// Sets GSTEntity.GST_ItemwiseSaleRegister.AmendmentFlag: frm_SaleRegister.6 sets a short constant when the
-    /// row's register id is above a constant, where the plain twin frm_GSTR1Sale_AmmendBulk.8 sets AmendmentFlag to
+    /// row's register id is above a constant, where the plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets AmendmentFlag to
     /// a short constant when the row's SaleMasterPK is above one; Frm_ViewCompletedData_GSTR1A.5 reads it from
     /// column 208788.
     /// Every member below is that one call under the name a caller uses.

@@ -31,7 +31,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTNResultOfListOfGSTR2AIMPGSEZ.Data (read): the rows of a portal answer. The yearly IMPG
-    /// SEZ download treats a null as no answer, as the monthly IMPG form's download (Frm_GSTR2_IMPG.3.Download) tests
+    /// SEZ download treats a null as no answer, as the monthly IMPG form's download (Frm_GSTR2_IMPG.Download) tests
     /// objGSTNResultOfListOfGSTR2AIMPGSEZ.Data == null at the same step.
     /// </summary>
     public static class Singleton1093
@@ -44,8 +44,8 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTEntity.GST_4DbCrPurchaseRegister.GSTIN (read): the supplier's GSTIN of a GSTR-4 purchase note. The
-    /// GSTR-4 settled-note view (Frm_GSTR4SettledCDN.3) hands it to the grid row's GSTIN (InvoiceNumberSetter), where
-    /// the dump rows give theirs through Token257, and its GSTR-2 twin (Frm_GSTR2SettledCDN.2) hands the GSTR-2 note's
+    /// GSTR-4 settled-note view (Frm_GSTR4SettledCDN.LoadSettledRegisters) hands it to the grid row's GSTIN (InvoiceNumberSetter), where
+    /// the dump rows give theirs through Token257, and its GSTR-2 twin (Frm_GSTR2SettledCDN.BuildSettledRegisters) hands the GSTR-2 note's
     /// SupplierGSTIN (InstanceHolder1748) at the same step; the GSTR-4 note comparison (FrmGSTR4DrCrComparisonNew) copies it into
     /// the dump's column 207737, which the dump mapper (Frm_GSTR4SettledCDN.RowMappers.MapRegisterDump) reads where the
     /// register mapper reads the lookup row's column 100331 into GSTIN (SingletonHolder1892, which the comparison fills
@@ -62,7 +62,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTEntity.GST_4DbCrPurchaseRegister.PartyName (read): the supplier's name on a GSTR-4 purchase note. The
-    /// GSTR-4 settled-note view (Frm_GSTR4SettledCDN.3) hands it to the grid row's PartyName (InstanceHolder0569), where
+    /// GSTR-4 settled-note view (Frm_GSTR4SettledCDN.LoadSettledRegisters) hands it to the grid row's PartyName (InstanceHolder0569), where
     /// the dump rows give theirs through Marker047, and its GSTR-2 twin hands the GSTR-2 note's SupplierName
     /// (SingletonHolder1097) at the same step; the GSTR-4 note comparison copies it into the dump's column 164585,
     /// which the dump mapper reads where the register mapper reads the lookup row's column 101712 into PartyName
@@ -92,9 +92,9 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTEntity.GST_PurchaseIMPG.TaxableValue (read): the taxable value of an imported-goods record. The IMPG
-    /// form's saves (Frm_GSTR2_IMPG.5 and .6) put it into the register line's assessable and taxable value, the register's
+    /// form's saves (Frm_GSTR2_IMPG.ImportPurchaseRegister and .ImportImpgRows) put it into the register line's assessable and taxable value, the register's
     /// gross amount and, with the taxes added, its invoice value, and divide the IGST and cess amounts by it for the rates.
-    /// The plain part of the same form (Frm_GSTR2_IMPG.2) reads the record's TaxableValue at the same step, as the portal
+    /// The plain part of the same form (Frm_GSTR2_IMPG.BookOnlySummary) reads the record's TaxableValue at the same step, as the portal
     /// taxable value and also as the portal invoice value.
     /// </summary>
     public static class SingletonHolder179
@@ -113,7 +113,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTEntity.GST_PurchaseIMPG.IGSTAmt (read): the IGST amount of an imported-goods record. The IMPG saves put
     /// it into the register line's IGST amount, availed IGST and IGST credit (SelfHolder287, Tag020, Singleton1456) and
-    /// turn it, over the taxable value, into the IGST rate (ItemwiseFieldSetter5); the plain part Frm_GSTR2_IMPG.2 reads
+    /// turn it, over the taxable value, into the IGST rate (ItemwiseFieldSetter5); the plain part Frm_GSTR2_IMPG.BookOnlySummary reads
     /// the record's IGSTAmt as the portal IGST amount.
     /// </summary>
     public static class SingletonHolder3812
@@ -133,7 +133,7 @@ namespace Singletons
     /// Calls GSTEntity.GST_PurchaseIMPG.CessAmt (read): the cess amount of an imported-goods record. The IMPG saves put
     /// it into the register line's cess amount, availed cess and cess credit (SingletonHolder02111, CedarQuarryHolder,
     /// SharedHolder3542) and turn it, over the taxable value, into the cess rate (SelfHolder354, Token2834); the plain part
-    /// Frm_GSTR2_IMPG.2 reads the record's CessAmt as the portal cess amount.
+    /// Frm_GSTR2_IMPG.BookOnlySummary reads the record's CessAmt as the portal cess amount.
     /// </summary>
     public static class SingletonHolder3552
     {
@@ -289,7 +289,7 @@ namespace Singletons
 
     /// <summary>
     /// Writes GSTEntity.GST_2purchaseregistermasterDump.FinancialMonth: the month at work. The IMPG saves
-    /// (Frm_GSTR2_IMPG.5 and .6) and the GSTR-2 comparison (FrmGSTR2ComparisonNew.10) write the dump master in the same
+    /// (Frm_GSTR2_IMPG.ImportPurchaseRegister and .ImportImpgRows) and the GSTR-2 comparison (FrmGSTR2ComparisonNew.10) write the dump master in the same
     /// steps as the register master: first the record's own month and year or the form's (EventCursor,
     /// SingletonHolder34910, where the register takes InstanceHolder05213 and Token1743 from the same readers), then
     /// always the form's month and year, where the register takes InstanceHolder4014 (FinancialMonth, also called

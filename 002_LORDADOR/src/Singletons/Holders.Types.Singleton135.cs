@@ -29,7 +29,7 @@ namespace Singletons
     }
 
     // The HSN summary rows (cls_HSN_summary_outwardsupplies). Two steps fill one row field by field: the sheet read of
-    // frm_HSN_summary_outwardsupplies (its waiting part) and the portal row copy of Frm_GSTR1Report_save.9
+    // frm_HSN_summary_outwardsupplies (its waiting part) and the portal row copy of Frm_GSTR1Report_save.SaveAdvanceAdjustments
     // (AddHsnSummaryRow). Both make the same calls in the same order, and the form's plain sheet read GetdataToList
     // (frm_HSN_summary_outwardsupplies.8) fills the same row from the same twelve sheet columns in that order: serial,
     // HSN code, description, UQC, quantity, value, taxable value, IGST, CGST, SGST, cess and id. The portal copy reads the
@@ -159,12 +159,12 @@ namespace Singletons
     }
 
     // The HSN summary record that the two saves write (GST_1RHSNSummary_OutSup): the waiting SaveSummary2 of
-    // frm_HSN_summary_outwardsupplies and SaveHsnSummaries of Frm_GSTR1Report_save.9 make the same calls in the same
+    // frm_HSN_summary_outwardsupplies and SaveHsnSummaries of Frm_GSTR1Report_save.SaveAdvanceAdjustments make the same calls in the same
     // order, and the form's plain save UpdateData (frm_HSN_summary_outwardsupplies.8) sets the record's fields in that
     // order: assessee, premise, month, year, HSN code, description, UQC, ... and the return type. The form's
     // LoadSummaryData hands the same form fields to the summary read in the order in which the plain GetGridData hands
     // the return type, month, year, assessee and premise; the GSTR-1 save window keeps the month in PageIndex and the
-    // year in RowIndex (Frm_GSTR1Report_save.11 sets MonthID and FinYear from them).
+    // year in RowIndex (Frm_GSTR1Report_save.SavePartyInvoices sets MonthID and FinYear from them).
 
     /// <summary>
     /// Sets GST_1RHSNSummary_OutSup.UIDAssessee.
@@ -356,7 +356,7 @@ namespace Singletons
 
     /// <summary>
     /// Sets GSTEntity.GST_ItemwiseSaleRegister.TotalTaxPercentage. The sheet save of frm_SaleRegister.6 gives it the sum
-    /// of the line's IGST, CGST and SGST rates right after the cess, where its plain twin (frm_GSTR1Sale_AmmendBulk.8)
+    /// of the line's IGST, CGST and SGST rates right after the cess, where its plain twin (frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders)
     /// sets TotalTaxPercentage to the sum of the three percentages; Frm_ViewCompletedData_GSTR1A.5 reads it from a
     /// data row's column 455271 and FrmGSTR1ComparisonNew.7 copies it from the portal-side item line.
     /// </summary>
@@ -385,7 +385,7 @@ namespace Singletons
         }
     }
 
-    // The sheet save's add-or-update steps (frm_SaleRegister.6). Its plain twin, frm_GSTR1Sale_AmmendBulk.8, closes an
+    // The sheet save's add-or-update steps (frm_SaleRegister.6). Its plain twin, frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders, closes an
     // invoice with bbl_SaleRegisterMaster_Add or _Update on the voucher type's test and then bbl_SaleRegisterMaster_Save_Start,
     // and ends each item line with bbl_ItemwiseSaleRegister_Add or _Update on the same test. frm_SaleRegister.6 makes the
     // same steps at the same places through Sentinel311 or InstanceHolder31512 and then InstanceHolder23610 (the invoice),
@@ -426,7 +426,7 @@ namespace Singletons
         }
     }
 
-    // The sheet save's invoice header (frm_SaleRegister.6) against its plain twin frm_GSTR1Sale_AmmendBulk.8: right after
+    // The sheet save's invoice header (frm_SaleRegister.6) against its plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders: right after
     // the invoice number, the twin sets NoteType to one of two constants and VoucherType to the applicable percent (chaf)
     // or a constant, each on a test of the same sheet field, and converts the second value to a short. frm_SaleRegister.6
     // makes the same two ternaries at the same place (its percent is RateIndex) through InstanceHolder301 and
@@ -457,7 +457,7 @@ namespace Singletons
     // The record status (column 442409, which Frm_ViewCompletedData_GSTR1A's four converters read as a short for the
     // header and the item line alike). The sheet save of frm_SaleRegister.6 gives the item line a short constant through
     // InstanceHolder32711 right after the register's registration, company, company code and year, where its plain twin
-    // frm_GSTR1Sale_AmmendBulk.8 sets the item line's RecordStatus to a short constant after its four period values; the
+    // frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets the item line's RecordStatus to a short constant after its four period values; the
     // header setter of the same column, Tag412, is given a short constant there too, as the twin sets the header's
     // RecordStatus. The portal-side setters take the same field.
 
@@ -528,7 +528,7 @@ namespace Singletons
     /// <summary>
     /// Sets GSTEntity.GST_SaleRegisterMaster.OtherCharges. The sheet save of frm_SaleRegister.6 gives it the row's figure
     /// that it also adds to the invoice value (InstanceHolder18313 at the invoice's first row), as its plain twin
-    /// frm_GSTR1Sale_AmmendBulk.8 sets OtherCharges from the row's other charges and adds the same figure to the invoice
+    /// frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets OtherCharges from the row's other charges and adds the same figure to the invoice
     /// value.
     /// </summary>
     public static class InstanceHolder319

@@ -4,7 +4,7 @@ namespace Singletons
 {
     /// <summary>
     /// Writes GSTEntity.GST_2itemwisepurchaseregisterDump.EligibiltyIndicator, the credit kind of a dump line. The item
-    /// dump copies of the import-of-goods views and the GSTR-2 comparison (Frm_GSTR2_IMPG .5 and .6,
+    /// dump copies of the import-of-goods views and the GSTR-2 comparison (Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows,
     /// FrmGSTR2ComparisonNew.10) hand it the GSTR-2 line's EligibilityofITC (Marker1253). The older GSTR-2 comparison
     /// (FrmGSTR2Comparison.6) hands it the credit-kind text that it derives from the line's goods/services type, by the
     /// same two-value mapping with which its register step fills EligibilityofITC (SingletonHolder19512). The dump line
@@ -36,7 +36,7 @@ namespace Singletons
 
     /// <summary>
     /// Writes GSTEntity.GST_2purchaseregistermasterDump.Eligibility. The dump master copies of the GSTR-2 comparisons and
-    /// the import-of-goods views (FrmGSTR2Comparison.6, FrmGSTR2ComparisonNew.10, Frm_GSTR2_IMPG .5 and .6) fill the dump
+    /// the import-of-goods views (FrmGSTR2Comparison.6, FrmGSTR2ComparisonNew.10, Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows) fill the dump
     /// from the GSTR-2 register master, and every caller hands it that master's Eligibility (InstanceHolder4187). The
     /// dump holds the master's fields under the same names (SelfHolder390 copies InvoiceValue the same way), and its one
     /// text eligibility field is Eligibility (EligibilityId is the long id beside it, as on the master).

@@ -1,6 +1,6 @@
 // The program's own one-call helpers (namespace Singletons) that the comparison forms call and no file held;
 // every member of a class is that one call under the name a caller uses. The GSTR-2B report window's readers below
-// (Frm_Gstr2BReportShow .4, .6 and .2.Checks) each read one member of a portal record, fixed by the cell that the
+// (Frm_Gstr2BReportShow .PopulateReport, .FillReport and .ProcessGstr2bData) each read one member of a portal record, fixed by the cell that the
 // two section fills write it into beside a reader already written for the same record.
 namespace Singletons
 {

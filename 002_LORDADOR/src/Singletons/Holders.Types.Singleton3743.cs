@@ -1,9 +1,9 @@
 // The program's own one-call helpers (namespace Singletons) that the comparison forms call and no file held;
 // every member of a class is that one call under the name a caller uses.
-// The party-list helpers below serve the older completed-month view's grid rebuild (Frm_GSTR2CompletedMonthly.5,
+// The party-list helpers below serve the older completed-month view's grid rebuild (Frm_GSTR2CompletedMonthly.RebuildPurchaseGrids,
 // RebuildPurchaseGrids) and the older monthly comparison's load (FrmGSTR2MonthlyComparison.12). Their party
-// entry is LORDADOR.NamedItem: the plain twins of that rebuild (Frm_GSTR2CompletedMonthlyNew.3 PopulateGrids and
-// Frm_GSTR2CompletedMonthlyNew2B.6 PopulateGstr2Grids) build the same list of NamedItem from the summaries and
+// entry is LORDADOR.NamedItem: the plain twins of that rebuild (Frm_GSTR2CompletedMonthlyNew.PopulateGrids PopulateGrids and
+// Frm_GSTR2CompletedMonthlyNew2B.PopulateGstr2Grids PopulateGstr2Grids) build the same list of NamedItem from the summaries and
 // then from the notes not yet in it, key the header rows by its GSTIN (ctin) in an ArrayList, write the GSTIN
 // into two header cells of the book grid and its normalised text into two of the portal grid, and the trade
 // name (trdnm) into the book grid's name cells.
@@ -130,7 +130,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads IEnumerator&lt;T&gt;.Current: the rebuild takes each party entry of its ordered list into the group's state
-    /// (Frm_GSTR2CompletedMonthly.5), where the twin's foreach takes the entry.
+    /// (Frm_GSTR2CompletedMonthly.RebuildPurchaseGrids), where the twin's foreach takes the entry.
     /// </summary>
     public static class FieldCursor
     {
@@ -173,7 +173,7 @@ namespace Singletons
     /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITC_IGST, the note line's IGST input tax credit. The note comparisons
     /// (FrmGSTR2DrCrComparisonNew.11, FrmGSTR2MonthlyComparisonNew2B.16) compare it with the line's IGST amount,
     /// InstanceHost390 (IGSTAmt): when the two are equal the new line's credit (InstanceHost129) is its amount, else its amount scaled by
-    /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.2 copies it into the same credit through InstanceHost129.
+    /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts copies it into the same credit through InstanceHost129.
     /// </summary>
     public static class InstanceHolder02110
     {
@@ -197,7 +197,7 @@ namespace Singletons
     /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITC_CGST, the note line's CGST input tax credit. The note comparisons
     /// (FrmGSTR2DrCrComparisonNew.11, FrmGSTR2MonthlyComparisonNew2B.16) compare it with the line's CGST amount,
     /// Sentinel1463 (CGSTAmt): when the two are equal the new line's credit (SelfHolder305) is its amount, else its amount scaled by
-    /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.2 copies it into the same credit through SelfHolder305.
+    /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts copies it into the same credit through SelfHolder305.
     /// </summary>
     public static class SingletonHolder18521
     {
@@ -221,7 +221,7 @@ namespace Singletons
     /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITC_SGST, the note line's SGST input tax credit. The note comparisons
     /// (FrmGSTR2DrCrComparisonNew.11, FrmGSTR2MonthlyComparisonNew2B.16) compare it with the line's SGST amount,
     /// SingletonHolder37711 (SGSTAmt): when the two are equal the new line's credit (SingletonHolder38513) is its amount, else its amount scaled by
-    /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.2 copies it into the same credit through SingletonHolder38513.
+    /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts copies it into the same credit through SingletonHolder38513.
     /// </summary>
     public static class Marker2663
     {
@@ -245,7 +245,7 @@ namespace Singletons
     /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITC_Cess, the note line's cess input tax credit. The note comparisons
     /// (FrmGSTR2DrCrComparisonNew.11, FrmGSTR2MonthlyComparisonNew2B.16) compare it with the line's cess amount,
     /// InstanceHolder20312 (CESSAmt): when the two are equal the new line's credit (InstanceHolder00310) is its amount, else its amount scaled by
-    /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.2 copies it into the same credit through InstanceHolder00310.
+    /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts copies it into the same credit through InstanceHolder00310.
     /// </summary>
     public static class SingletonHolder21920
     {

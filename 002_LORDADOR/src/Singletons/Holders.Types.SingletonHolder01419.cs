@@ -79,7 +79,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.GSTR4AReconcile.Remarks: Frm_GSTR4A_Annual.5 shows the stored remark of a reconcile row, or a default
+    /// Reads LORDADOR.GSTR4AReconcile.Remarks: Frm_GSTR4A_Annual.WriteAmountCell shows the stored remark of a reconcile row, or a default
     /// text when it is empty; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder16712
@@ -91,7 +91,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.GSTR4AReconcile.Status: Frm_GSTR4A_Annual.5 shows the stored status of a reconcile row, or the first
+    /// Reads LORDADOR.GSTR4AReconcile.Status: Frm_GSTR4A_Annual.WriteAmountCell shows the stored status of a reconcile row, or the first
     /// choice of the status list when it is empty; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton1176

@@ -3,7 +3,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets LORDADOR.GSTR4AReconcile.RCM2: Frm_GSTR4A_Annual (.2, .7) fill it from column 459142 of the purchase register rows and .3 from the purchase-side summary's ReverseCharge (Token1813); the same column of the GSTR-4A side goes to RCM2a (InstanceHolder3748); every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.GSTR4AReconcile.RCM2: Frm_GSTR4A_Annual (.ReconcileRows, .BuildReconciliationRows) fill it from column 459142 of the purchase register rows and .ReconcileHelpers from the purchase-side summary's ReverseCharge (Token1813); the same column of the GSTR-4A side goes to RCM2a (InstanceHolder3748); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder13111
     {
@@ -19,7 +19,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets LORDADOR.GSTR4AReconcile.RCM2a: Frm_GSTR4A_Annual (.2, .7) fill it from column 459142 of the GSTR-4A (summary) rows and .3 from the summary's ReverseCharge (Token1813); the same column of the purchase side goes to RCM2 (SingletonHolder13111); every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.GSTR4AReconcile.RCM2a: Frm_GSTR4A_Annual (.ReconcileRows, .BuildReconciliationRows) fill it from column 459142 of the GSTR-4A (summary) rows and .ReconcileHelpers from the summary's ReverseCharge (Token1813); the same column of the purchase side goes to RCM2 (SingletonHolder13111); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHolder3748
     {
@@ -35,7 +35,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets LORDADOR.GSTR4AReconcile.ActionId: Frm_GSTR4A_Annual.2 gives it the id (column 52876) of the saved action row, .3 the id it looks up for the row, and .7 a fixed number for a row built without an action; every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.GSTR4AReconcile.ActionId: Frm_GSTR4A_Annual.ReconcileRows gives it the id (column 52876) of the saved action row, .ReconcileHelpers the id it looks up for the row, and .BuildReconciliationRows a fixed number for a row built without an action; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHolder37313
     {
@@ -51,7 +51,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.PartywisePurchageSummary2A.ReverseCharge: Frm_GSTR4A_Annual.3 puts it into the reconcile row's RCM2 / RCM2a, which .2 and .7 fill from column 459142, the column that the GSTR-2A/4A summary mappers store as the reverse-charge text; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.PartywisePurchageSummary2A.ReverseCharge: Frm_GSTR4A_Annual.ReconcileHelpers puts it into the reconcile row's RCM2 / RCM2a, which .ReconcileRows and .BuildReconciliationRows fill from column 459142, the column that the GSTR-2A/4A summary mappers store as the reverse-charge text; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Token1813
     {
@@ -62,7 +62,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.PartywisePurchageSummary2A.PartyName: Frm_GSTR4A_Annual.3 puts it into the reconcile row's PartyName (InstanceHolder26210); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.PartywisePurchageSummary2A.PartyName: Frm_GSTR4A_Annual.ReconcileHelpers puts it into the reconcile row's PartyName (InstanceHolder26210); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder22012
     {
@@ -73,7 +73,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.PartywisePurchageSummary2A.UnitCode: Frm_GSTR4A_Annual.3 puts it into the reconcile row's UnitCode (SingletonHolder1124); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.PartywisePurchageSummary2A.UnitCode: Frm_GSTR4A_Annual.ReconcileHelpers puts it into the reconcile row's UnitCode (SingletonHolder1124); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Sentinel1352
     {
@@ -84,7 +84,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.PartywisePurchageSummary2A.InvoiceNo: Frm_GSTR4A_Annual.3 matches invoices on it and puts the match's into the reconcile row's InvoiceNo2 (Singleton1365); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.PartywisePurchageSummary2A.InvoiceNo: Frm_GSTR4A_Annual.ReconcileHelpers matches invoices on it and puts the match's into the reconcile row's InvoiceNo2 (Singleton1365); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SharedHolder184
     {
@@ -95,7 +95,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.PartywisePurchageSummary2A.TaxableValue: Frm_GSTR4A_Annual.3 puts the match's into the reconcile row's Txval2 (SelfHolder223), which .7 fills from column 163312, the column that the summary mappers store in TaxableValue; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.PartywisePurchageSummary2A.TaxableValue: Frm_GSTR4A_Annual.ReconcileHelpers puts the match's into the reconcile row's Txval2 (SelfHolder223), which .BuildReconciliationRows fills from column 163312, the column that the summary mappers store in TaxableValue; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHolder41210
     {
@@ -106,7 +106,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.PartywisePurchageSummary2A.SGSTValue: Frm_GSTR4A_Annual.3 puts the match's into the reconcile row's Samt2 (SharedHolder2232), which .7 fills from column 163362, the column that the summary mappers store in SGSTValue; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.PartywisePurchageSummary2A.SGSTValue: Frm_GSTR4A_Annual.ReconcileHelpers puts the match's into the reconcile row's Samt2 (SharedHolder2232), which .BuildReconciliationRows fills from column 163362, the column that the summary mappers store in SGSTValue; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder27110
     {
@@ -117,7 +117,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets LORDADOR.PartywisePurchageSummary2A.InvoiceId: the summary mappers of the yearly GSTR-2A and GSTR-4A views fill it from column 52876 (a long), the invoice id that Frm_GSTR4A_Annual.7 puts into InvoiceId2 / InvoiceId2A; every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.PartywisePurchageSummary2A.InvoiceId: the summary mappers of the yearly GSTR-2A and GSTR-4A views fill it from column 52876 (a long), the invoice id that Frm_GSTR4A_Annual.BuildReconciliationRows puts into InvoiceId2 / InvoiceId2A; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHolder05113
     {
@@ -128,7 +128,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets LORDADOR.PartywisePurchageSummary2A.TinNo: the summary mappers of the yearly GSTR-2A and GSTR-4A views fill it from column 207737, which the plain twin Frm_GSTR2AAnnual.29 stores as the party summary's GSTIN; every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.PartywisePurchageSummary2A.TinNo: the summary mappers of the yearly GSTR-2A and GSTR-4A views fill it from column 207737, which the plain twin Frm_GSTR2AAnnual.MapPartywisePurchase stores as the party summary's GSTIN; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHost128
     {
@@ -700,7 +700,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.GSTR2AReconcile.MonthId2, the month of the invoice grid's period. The row writers of the yearly 2A view (Frm_GSTR2AAnnual.4) and of the vendor mail (frm_GSTR2AVendorMail.2.Rows) build a period cell from it when the month is above 0: the year, the next year cut by LinkPolicy, and the month through DescribeCount, which is the shape of a financial-year period; the invoice grid reads the books side (InvoiceId2, InvoiceNo2, POS2) and the summary grid the 2A side (InvoiceId2A, InvoiceNo2A, POS2A); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.GSTR2AReconcile.MonthId2, the month of the invoice grid's period. The row writers of the yearly 2A view (Frm_GSTR2AAnnual.FillReconcileRow) and of the vendor mail (frm_GSTR2AVendorMail.PopulateRow) build a period cell from it when the month is above 0: the year, the next year cut by LinkPolicy, and the month through DescribeCount, which is the shape of a financial-year period; the invoice grid reads the books side (InvoiceId2, InvoiceNo2, POS2) and the summary grid the 2A side (InvoiceId2A, InvoiceNo2A, POS2A); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Sentinel1892
     {
@@ -716,7 +716,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.GSTR2AReconcile.Fyear2, the year of the invoice grid's period. The row writers of the yearly 2A view (Frm_GSTR2AAnnual.4) and of the vendor mail (frm_GSTR2AVendorMail.2.Rows) build a period cell from it when the month is above 0: the year, the next year cut by LinkPolicy, and the month through DescribeCount, which is the shape of a financial-year period; the invoice grid reads the books side (InvoiceId2, InvoiceNo2, POS2) and the summary grid the 2A side (InvoiceId2A, InvoiceNo2A, POS2A); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.GSTR2AReconcile.Fyear2, the year of the invoice grid's period. The row writers of the yearly 2A view (Frm_GSTR2AAnnual.FillReconcileRow) and of the vendor mail (frm_GSTR2AVendorMail.PopulateRow) build a period cell from it when the month is above 0: the year, the next year cut by LinkPolicy, and the month through DescribeCount, which is the shape of a financial-year period; the invoice grid reads the books side (InvoiceId2, InvoiceNo2, POS2) and the summary grid the 2A side (InvoiceId2A, InvoiceNo2A, POS2A); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Token2354
     {
@@ -732,7 +732,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.GSTR2AReconcile.MonthId2A, the month of the summary grid's period. The row writers of the yearly 2A view (Frm_GSTR2AAnnual.4) and of the vendor mail (frm_GSTR2AVendorMail.2.Rows) build a period cell from it when the month is above 0: the year, the next year cut by LinkPolicy, and the month through DescribeCount, which is the shape of a financial-year period; the invoice grid reads the books side (InvoiceId2, InvoiceNo2, POS2) and the summary grid the 2A side (InvoiceId2A, InvoiceNo2A, POS2A); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.GSTR2AReconcile.MonthId2A, the month of the summary grid's period. The row writers of the yearly 2A view (Frm_GSTR2AAnnual.FillReconcileRow) and of the vendor mail (frm_GSTR2AVendorMail.PopulateRow) build a period cell from it when the month is above 0: the year, the next year cut by LinkPolicy, and the month through DescribeCount, which is the shape of a financial-year period; the invoice grid reads the books side (InvoiceId2, InvoiceNo2, POS2) and the summary grid the 2A side (InvoiceId2A, InvoiceNo2A, POS2A); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SharedInstanceHolder3072
     {
@@ -748,7 +748,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.GSTR2AReconcile.Fyear2a, the year of the summary grid's period. The row writers of the yearly 2A view (Frm_GSTR2AAnnual.4) and of the vendor mail (frm_GSTR2AVendorMail.2.Rows) build a period cell from it when the month is above 0: the year, the next year cut by LinkPolicy, and the month through DescribeCount, which is the shape of a financial-year period; the invoice grid reads the books side (InvoiceId2, InvoiceNo2, POS2) and the summary grid the 2A side (InvoiceId2A, InvoiceNo2A, POS2A); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.GSTR2AReconcile.Fyear2a, the year of the summary grid's period. The row writers of the yearly 2A view (Frm_GSTR2AAnnual.FillReconcileRow) and of the vendor mail (frm_GSTR2AVendorMail.PopulateRow) build a period cell from it when the month is above 0: the year, the next year cut by LinkPolicy, and the month through DescribeCount, which is the shape of a financial-year period; the invoice grid reads the books side (InvoiceId2, InvoiceNo2, POS2) and the summary grid the 2A side (InvoiceId2A, InvoiceNo2A, POS2A); every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder17121
     {
@@ -759,7 +759,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTBLL.GST_PurchageRegisterMaster_BLL.Datatable_GST_2AnnualAction(), which queues the action on screen: the yearly 2A and 4A views call it after filling DataGST_2AnnualAction, once per row, and save afterwards, as the plain twin Frm_GSTR2A_ViewCompleted.2 (SubmitAnnualActions / SubmitPanAnnualActions) does: it sets the action's fields, queues it, and saves the queue with SaveReconciliation; every member below is that one call under the name a caller uses.
+    /// Calls GSTBLL.GST_PurchageRegisterMaster_BLL.Datatable_GST_2AnnualAction(), which queues the action on screen: the yearly 2A and 4A views call it after filling DataGST_2AnnualAction, once per row, and save afterwards, as the plain twin Frm_GSTR2A_ViewCompleted.ReconcileRowsAndSubmit (SubmitAnnualActions / SubmitPanAnnualActions) does: it sets the action's fields, queues it, and saves the queue with SaveReconciliation; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class Singleton2975
     {
@@ -775,7 +775,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTBLL.GST_PurchageRegisterMaster_BLL.Datatable_GST_2AnnualactionsPAN(), which queues the PAN-level action on screen: the yearly 2A and 4A views call it after filling DataGST_2AnnualactionsPAN, as the plain twin Frm_GSTR2A_ViewCompleted.2 (SubmitAnnualActions / SubmitPanAnnualActions) does: it sets the action's fields, queues it, and saves the queue with SaveReconciliation; every member below is that one call under the name a caller uses.
+    /// Calls GSTBLL.GST_PurchageRegisterMaster_BLL.Datatable_GST_2AnnualactionsPAN(), which queues the PAN-level action on screen: the yearly 2A and 4A views call it after filling DataGST_2AnnualactionsPAN, as the plain twin Frm_GSTR2A_ViewCompleted.ReconcileRowsAndSubmit (SubmitAnnualActions / SubmitPanAnnualActions) does: it sets the action's fields, queues it, and saves the queue with SaveReconciliation; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class InstanceHost208
     {
@@ -802,7 +802,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.GST_2AnnualAction.GSTR2ATaxidPK, the key of the action row: the yearly 2A view's delete step sets it from the row's key and then DeleteRow before queueing the action, where Frm_GSTR2A_ViewCompleted.2 sets GSTR2ATaxidPK from the grid's key cell; every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_2AnnualAction.GSTR2ATaxidPK, the key of the action row: the yearly 2A view's delete step sets it from the row's key and then DeleteRow before queueing the action, where Frm_GSTR2A_ViewCompleted.ReconcileRowsAndSubmit sets GSTR2ATaxidPK from the grid's key cell; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SharedInstanceHolder3432
     {
@@ -818,7 +818,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.GST_2AnnualactionsPAN.GSTR2ATaxidPK, the key of the PAN-level action row: the yearly 2A view's delete step sets it from the row's key and then DeleteRow before queueing the action, where Frm_GSTR2A_ViewCompleted.2 sets GSTR2ATaxidPK from the grid's key cell; every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_2AnnualactionsPAN.GSTR2ATaxidPK, the key of the PAN-level action row: the yearly 2A view's delete step sets it from the row's key and then DeleteRow before queueing the action, where Frm_GSTR2A_ViewCompleted.ReconcileRowsAndSubmit sets GSTR2ATaxidPK from the grid's key cell; every member below is that one call under the name a caller uses.
     /// </summary>
     public static partial class SingletonHolder2517
     {

@@ -20,7 +20,7 @@ namespace Singletons
     /// <summary>
     /// Calls System.Windows.Forms.DataGridViewCell.ReadOnly (read): the yearly GSTR-2A view's summary grid
     /// (Frm_GSTR2AAnnual, OnGridCellValueChanged) opens the clicked cell's editor and drops its combo box only when this
-    /// is false, as the GSTR-4A view's detail grid (Frm_GSTR4A_Annual.22) and Frm_UndefinedParty test the clicked cell's
+    /// is false, as the GSTR-4A view's detail grid (Frm_GSTR4A_Annual.MatchColumnDropDown) and Frm_UndefinedParty test the clicked cell's
     /// ReadOnly before the same BeginEdit and DroppedDown. Every member below is that one call under the name a caller
     /// uses.
     /// </summary>

@@ -3,10 +3,10 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.cls_CrDbPurchaseRegister.Remarks. The older completed-month view (Frm_GSTR2CompletedMonthly.5)
-    /// hands it to ApplyRowStatus as the remark, where its plain twin (Frm_GSTR2CompletedMonthlyNew.3) hands the same
-    /// call crDb.Remarks. The note copies of the completed-month save (.4) and the settled-note view
-    /// (Frm_GSTR2SettledCDN.2) read it beside the field-for-field pairs of the same record (NoteDate through
+    /// Reads LORDADOR.cls_CrDbPurchaseRegister.Remarks. The older completed-month view (Frm_GSTR2CompletedMonthly.RebuildPurchaseGrids)
+    /// hands it to ApplyRowStatus as the remark, where its plain twin (Frm_GSTR2CompletedMonthlyNew.PopulateGrids) hands the same
+    /// call crDb.Remarks. The note copies of the completed-month save (.RowFilters) and the settled-note view
+    /// (Frm_GSTR2SettledCDN.BuildSettledRegisters) read it beside the field-for-field pairs of the same record (NoteDate through
     /// SingletonHolder30811, ActionMonth through SingletonHolder13322) and hand it to InstanceHolder12015.
     /// </summary>
     public static class SingletonHolder33210
@@ -24,9 +24,9 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST_2DbCrPurchaseRegister_Dump.PartyId. The settled-note view's restaging
-    /// (Frm_GSTR2SettledCDN.5) and the completed-month save hand it to LanternOrchardHolder, the PartyId setter of
-    /// the GSTR-2 note register. The completed-month note copy (Frm_GSTR2CompletedMonthly.4) and the settled-note
-    /// view's copy (Frm_GSTR2SettledCDN.2) read it first from each dump, where the same copy from the GSTR-2 register
+    /// (Frm_GSTR2SettledCDN.ProcessSettledPurchases) and the completed-month save hand it to LanternOrchardHolder, the PartyId setter of
+    /// the GSTR-2 note register. The completed-month note copy (Frm_GSTR2CompletedMonthly.BuildPurchaseRegisters) and the settled-note
+    /// view's copy (Frm_GSTR2SettledCDN.BuildSettledRegisters) read it first from each dump, where the same copy from the GSTR-2 register
     /// reads that record's PartyId (SingletonHolder15720); the second field of both copies is SupplierName
     /// (InstanceHolder1224, SingletonHolder1097).
     /// </summary>
@@ -117,7 +117,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2purchaseregistermaster.ReverseCharge. The import forms (Frm_GSTR2_IMPG .5 and .6) copy a
+    /// Reads GSTEntity.GST_2purchaseregistermaster.ReverseCharge. The import forms (Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows) copy a
     /// GSTR-2 register master into the register master being saved and hand it to InstanceHolder2110, the
     /// ReverseCharge setter of the same type; the GSTR-2 comparison's party summary (FrmGSTR2ComparisonNew.7) hands it
     /// to SingletonHolder16922, the summary's ReverseCharge setter. Every caller passes a GSTR-2 register master.

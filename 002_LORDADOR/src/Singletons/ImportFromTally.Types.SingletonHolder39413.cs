@@ -155,7 +155,7 @@ namespace Singletons
             return new GSTBLL.GST_ImportFromTally_BLL();
         }
 
-        /// <summary>The same under the name Frm_GSTR1Report_save.14 gives it (its SaveReportRows is the same clearing step).</summary>
+        /// <summary>The same under the name Frm_GSTR1Report_save.GetGSTR2ADATA gives it (its SaveReportRows is the same clearing step).</summary>
         public static GSTBLL.GST_ImportFromTally_BLL GetRegistrationList()
         {
             return new GSTBLL.GST_ImportFromTally_BLL();
@@ -173,7 +173,7 @@ namespace Singletons
             return new GSTBLL.GST_SettingMaster_BLL().ExecuteQueries(queries, ref error);
         }
 
-        /// <summary>The same for Frm_GSTR1Report_save.14, which keeps its error as DordaviaException.</summary>
+        /// <summary>The same for Frm_GSTR1Report_save.GetGSTR2ADATA, which keeps its error as DordaviaException.</summary>
         public static bool SaveGstr1Rows(GSTBLL.GST_ImportFromTally_BLL bll, long assesseeId, long premiseId, int year, int month, System.Collections.ArrayList queries, ref DordaviaException.DordaviaException error)
         {
             return new GSTBLL.GST_SettingMaster_BLL().ExecuteQueries(queries, ref error);

@@ -19,7 +19,7 @@ namespace Singletons
             return text == null ? string.Empty : text.Trim();
         }
 
-        /// <summary>The same as Normalize(string): Frm_GSTR4A_Annual.34 compares two texts through it where Frm_GSTR2AAnnual.32 calls Normalize.</summary>
+        /// <summary>The same as Normalize(string): Frm_GSTR4A_Annual.CellMatchSelectors compares two texts through it where Frm_GSTR2AAnnual.ReconcileGroupSelectors calls Normalize.</summary>
         public static string Invoke(string text)
         {
             return Normalize(text);

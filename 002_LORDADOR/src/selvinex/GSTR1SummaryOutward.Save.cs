@@ -1,5 +1,5 @@
 // The members of the GSTR-1 summary that the GSTR-1 report with its save steps
-// (Frm_GSTR1Report_save.4) reads under its own names: a section's name, counterparty list and
+// (Frm_GSTR1Report_save.AddSectionRows) reads under its own names: a section's name, counterparty list and
 // totals, and a counterparty's totals.
 namespace LORDADOR.selvinex
 {

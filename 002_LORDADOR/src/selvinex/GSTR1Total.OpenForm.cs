@@ -1,5 +1,5 @@
 // The members of the GSTR-1 return that the section review of the GSTR-1 report with its save steps
-// (Frm_GSTR1Report_save.5, OpenForm) reads under its own names: a party's invoices as Data, a note's
+// (Frm_GSTR1Report_save.OpenForm, OpenForm) reads under its own names: a party's invoices as Data, a note's
 // type and items, an item's rate and amounts in another case, and the documents issued. Not sent.
 namespace LORDADOR.selvinex
 {

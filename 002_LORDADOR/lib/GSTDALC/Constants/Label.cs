@@ -6,7 +6,7 @@ namespace GSTDALC.Constants
     /// files also name WinForms' Label; the one file that reads it names it through a using alias.
     /// The wait text and the sheet name are the ones the twin frm_Report3Bvs2aYearly.3 writes out in its
     /// own export; excel, constantSeparator and xlsx are what their names say; the Excel class id is the hidden string that the program's other
-    /// Excel exports (frm_TransportMastMulti, Frm_GSTR2AAnnual.15) hand to Type.GetTypeFromCLSID.
+    /// Excel exports (frm_TransportMastMulti, Frm_GSTR2AAnnual.FilterAndMergeRows) hand to Type.GetTypeFromCLSID.
     /// </summary>
     public static class Label
     {

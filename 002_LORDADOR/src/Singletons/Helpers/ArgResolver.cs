@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets System.Windows.Forms.ListView.SmallImageList: Frm_GSTR1_Summary.2.cs gives a list an empty image
+    /// Sets System.Windows.Forms.ListView.SmallImageList: Frm_GSTR1_Summary.PartyRows.cs gives a list an empty image
     /// list whose image height sets the row height; every member below is that one call under the name a
     /// caller uses.
     /// </summary>

@@ -5,7 +5,7 @@ namespace Singletons
 {
     /// <summary>
     /// Writes GSTEntity.GST2_DbCrPurchaseRegister.FromMonth. The settled and completed note saves
-    /// (Frm_GSTR2SettledCDN.5, Frm_GSTR2CompletedMonthly.Save) hand it the dump's month (Sentinel4163) or a
+    /// (Frm_GSTR2SettledCDN.ProcessSettledPurchases, Frm_GSTR2CompletedMonthly.Save) hand it the dump's month (Sentinel4163) or a
     /// fixed value, paired with the dump's year (SharedHolder3732) written next; the note comparisons hand it
     /// the form's month (_MonthId) beside the form's year (_Fyear). The 2B twin of the same save
     /// (FrmGSTR2MonthlyComparisonNew2B.16) writes the same month to the 2B note's FromMonth (InstanceHolder3937)

@@ -6,7 +6,7 @@ namespace Singletons
 {
     /// <summary>
     /// Writes GSTEntity.GST2_DbCrPurchaseRegister.UserSaveMode. The completed-month and settled-note saves
-    /// (Frm_GSTR2CompletedMonthly.Save, Frm_GSTR2SettledCDN.5) restage a note from its dump in the order of the
+    /// (Frm_GSTR2CompletedMonthly.Save, Frm_GSTR2SettledCDN.ProcessSettledPurchases) restage a note from its dump in the order of the
     /// first-commit twin ResetSelectedRecords (Frm_GSTR2CompletedMonthlyNew2B.Reset): DocumentNo, DocumentType,
     /// StateName and StateCode from the dump, UserSaveMode set to a fixed value, the from-period, Remarks,
     /// CGSTAmount, and then the same columns marked for update in the same order; this helper stands where the twin

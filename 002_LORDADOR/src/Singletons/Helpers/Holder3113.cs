@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.Status (read; SingletonHolder39418 writes it): Frm_GSTR4A_Annual.15 fills the filter combo brlo with one entry per non-blank value, where Frm_GSTR2AAnnual.17 fills the combo that the first commit names statusCombo; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.Status (read; SingletonHolder39418 writes it): Frm_GSTR4A_Annual.OptionsAndContextMenus fills the filter combo brlo with one entry per non-blank value, where Frm_GSTR2AAnnual.MatchModeAndCellClick fills the combo that the first commit names statusCombo; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder3113
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.InvoiceNo (read): frm_GSTR1Sale_AmmendBulk.22.cs checks it for empty and against the longest invoice number, Frm_GSTR1_Reconcile.ReconcileExportCdnrB2cs.cs keys a row by party GSTIN and this number; every member below is that one read under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.InvoiceNo (read): frm_GSTR1Sale_AmmendBulk.SaleFiltersAndCaptures.cs checks it for empty and against the longest invoice number, Frm_GSTR1_Reconcile.ReconcileExportCdnrB2cs.cs keys a row by party GSTIN and this number; every member below is that one read under the name a caller uses.
     /// </summary>
     public static class Holder326
     {

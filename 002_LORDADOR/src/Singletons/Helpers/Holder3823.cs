@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.List&lt;PartyCountKey&lt;string, long, int&gt;&gt;.Count (read), the number of groups that Frm_GSTR4A_Annual.11 (and Frm_GSTR2AAnnual.10) tests before numbering them; every member below is that one call under the name a caller uses.
+    /// Calls System.Collections.Generic.List&lt;PartyCountKey&lt;string, long, int&gt;&gt;.Count (read), the number of groups that Frm_GSTR4A_Annual.LoadReconcileView (and Frm_GSTR2AAnnual.ApplyFilter) tests before numbering them; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder3823
     {

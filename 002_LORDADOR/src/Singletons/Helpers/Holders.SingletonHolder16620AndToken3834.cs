@@ -3,7 +3,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.frm_GSTR1Sale_AmmendBulk.GetPartyMasterIDWithGSTIN(string, string): the sheet read (.4) hands it
+    /// Calls LORDADOR.frm_GSTR1Sale_AmmendBulk.GetPartyMasterIDWithGSTIN(string, string): the sheet read (.ValidatePartywiseSales) hands it
     /// the form, the row's tax number (first or second id) and the row's party name, in that order, and stores the
     /// answer as the row's party master id (Sentinel2393), as the twin frm_SaleRegister does through
     /// SingletonHolder2293; every member below is that one call under the name a caller uses.

@@ -4,7 +4,7 @@ namespace Singletons
 {
     /// <summary>
     /// Reads LORDADOR.PartywiseSaleSummary.ShippingBillNo: the amendment sheet's row writer
-    /// (frm_GSTR1Sale_AmmendBulk.9.WriteRow) puts it in column 483095, where its twin frm_SaleRegister.SaleRows writes
+    /// (frm_GSTR1Sale_AmmendBulk.WriteSaleRow) puts it in column 483095, where its twin frm_SaleRegister.SaleRows writes
     /// summary.ShippingBillNo, and the invoice list (frm_InvoiceDataB2B.2.List) shows it as column 8 of its last two
     /// sections, where the first two show the invoice number; every member below is that one read under the name a
     /// caller uses.
@@ -267,7 +267,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST2_DbCrPurchaseDetails.CESSRate: the GSTR-6 amended note's save
-    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.2) copies each listed line into the BLL's detail member by member,
+    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts) copies each listed line into the BLL's detail member by member,
     /// handing this value to LinkBuilder (CESSRate), as FrmGSTR2DrCrComparisonNew.11 does; every member below is that
     /// one read under the name a caller uses.
     /// </summary>
@@ -286,7 +286,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITCMonth_IGST: the GSTR-6 amended note's save
-    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.2) copies each listed line into the BLL's detail member by member,
+    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts) copies each listed line into the BLL's detail member by member,
     /// handing this value to Sentinel3483 (ITCMonth_IGST).
     /// </summary>
     public static class InstanceHolder431
@@ -299,7 +299,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITCMonth_CGST: the GSTR-6 amended note's save
-    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.2) copies each listed line into the BLL's detail member by member,
+    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts) copies each listed line into the BLL's detail member by member,
     /// handing this value to SharedHolder3052 (ITCMonth_CGST).
     /// </summary>
     public static class InstanceHolder37610
@@ -312,7 +312,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITCMonth_SGST: the GSTR-6 amended note's save
-    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.2) copies each listed line into the BLL's detail member by member,
+    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts) copies each listed line into the BLL's detail member by member,
     /// handing this value to NectarMeadowHolder (ITCMonth_SGST).
     /// </summary>
     public static class SingletonHolder16021
@@ -325,7 +325,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITCMonth_Cess: the GSTR-6 amended note's save
-    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.2) copies each listed line into the BLL's detail member by member,
+    /// (frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts) copies each listed line into the BLL's detail member by member,
     /// handing this value to Singleton2505 (ITCMonth_Cess).
     /// </summary>
     public static class SharedInstanceHolder2962
@@ -376,7 +376,7 @@ namespace Singletons
 
     /// <summary>
     /// Sets LORDADOR.xls_PartywiseSaleSummary.ShippingBillNo: the amendment form's sheet read
-    /// (frm_GSTR1Sale_AmmendBulk.4) reads it back from column 483095, where the form's row writer (.9.WriteRow) puts
+    /// (frm_GSTR1Sale_AmmendBulk.ValidatePartywiseSales) reads it back from column 483095, where the form's row writer (.WriteSaleRow) puts
     /// the shipping bill number.
     /// </summary>
     public static class SingletonHolder13222

@@ -5,7 +5,7 @@ namespace Singletons
     /// <summary>
     /// Writes LORDADOR.cls_CreditDebitNoteRegister.OriginalNoteNumber: the bulk amended note form's sheet read (.3)
     /// stores the row's key cell through it, matches the filed notes on it, and its save hands the value read back
-    /// (InstanceHolder22510) to the master's ORIGINALDOCNO, where the single-note twin Frm_GSTR1DrCr_Ammend.5 stores
+    /// (InstanceHolder22510) to the master's ORIGINALDOCNO, where the single-note twin Frm_GSTR1DrCr_Ammend.SaveAmendment stores
     /// the original note's number. The form's own row writer (.8.Rows) shows OriginalNoteNumber in its "Original Note
     /// Number" column; every member below is that one call under the name a caller uses.
     /// </summary>
@@ -33,7 +33,7 @@ namespace Singletons
     /// Writes LORDADOR.cls_CreditDebitNoteRegister.OriginalNoteDate: the sheet read (.3) stores cell 483085 through
     /// it, the cell that the form's register fill writes as a converted document date; the save hands the value read
     /// back (SharedInstanceHolder1452), as a number, to the master slot (Singleton0995) where the single-note twin
-    /// Frm_GSTR1DrCr_Ammend.5 stores the original note's date. The form's own row writer (.8.Rows) shows
+    /// Frm_GSTR1DrCr_Ammend.SaveAmendment stores the original note's date. The form's own row writer (.8.Rows) shows
     /// OriginalNoteDate in its "Original Note Date" column; every member below is that one call under the name a
     /// caller uses.
     /// </summary>

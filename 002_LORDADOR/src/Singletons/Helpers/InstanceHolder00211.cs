@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR2AReconcile.Index (read): Frm_GSTR2AAnnual.10 numbers the repeated rows of a party into it (InstanceHolder3376), and every view sorts by the party key and then by it, as the twin Frm_GSTR4A_Annual does with GSTR4AReconcile.Index (InstanceHolder02413); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR2AReconcile.Index (read): Frm_GSTR2AAnnual.ApplyFilter numbers the repeated rows of a party into it (InstanceHolder3376), and every view sorts by the party key and then by it, as the twin Frm_GSTR4A_Annual does with GSTR4AReconcile.Index (InstanceHolder02413); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder00211
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PageSet4A.SerialNo (write), the page's first serial number: Frm_GSTR4A_Annual.11, .12 and .28 store the serial that the page started from, and .28 reads it back into gridColumnCount (Holder3293); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PageSet4A.SerialNo (write), the page's first serial number: Frm_GSTR4A_Annual.LoadReconcileView, .ResetView and .PartyDetailsAndPaging store the serial that the page started from, and .PartyDetailsAndPaging reads it back into gridColumnCount (Holder3293); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder00613
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.Date (read), the bill date (callers name it GetBillDate; compared with the invoice date in Frm_GSTR2AAnnual.3.cs); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.Date (read), the bill date (callers name it GetBillDate; compared with the invoice date in Frm_GSTR2AAnnual.ReconcileRowHelpers.cs); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder035
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.InvoiceNo (read), the bill number (callers name it GetBillNo; compared with the invoice number in Frm_GSTR2AAnnual.3.cs); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.InvoiceNo (read), the bill number (callers name it GetBillNo; compared with the invoice number in Frm_GSTR2AAnnual.ReconcileRowHelpers.cs); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder071
     {

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls Singletons.PartyCountKey&lt;string, long, int&gt;.Item3 (read), the group's count: the number of rows that share a
-    /// party/invoice/type key, which Frm_GSTR4A_Annual.34 and Frm_GSTR2AAnnual.32 put last and their repeat tests call
+    /// party/invoice/type key, which Frm_GSTR4A_Annual.CellMatchSelectors and Frm_GSTR2AAnnual.ReconcileGroupSelectors put last and their repeat tests call
     /// GetCountValue; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder0913

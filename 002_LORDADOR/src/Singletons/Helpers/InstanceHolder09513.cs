@@ -3,8 +3,8 @@ namespace Singletons
     /// <summary>
     /// Calls the System.Data.DataSet(string) constructor; every member below is that one call under the name a caller uses,
     /// except grwl's overload for the purchase register business object, which calls its GetCheckAnualDataExists:
-    /// Frm_GSTR2_IMPG_Annually.3 makes that call right before its year's return status read (Token2174.gqlr), as the
-    /// GSTR-2A yearly view (Frm_GSTR2AAnnual.13) calls GetCheckAnualDataExists before GetAnualGSTR2ARecon.
+    /// Frm_GSTR2_IMPG_Annually.BuildAnnualSummary makes that call right before its year's return status read (Token2174.gqlr), as the
+    /// GSTR-2A yearly view (Frm_GSTR2AAnnual.FormLoadAndReport) calls GetCheckAnualDataExists before GetAnualGSTR2ARecon.
     /// </summary>
     public static class InstanceHolder09513
     {

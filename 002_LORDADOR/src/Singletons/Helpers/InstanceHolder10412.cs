@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls LORDADOR.Frm_GSTR1Report_save.GetGSTR2ADATA(...), the form's download of the period's
-    /// return through the portal session (.14); every member below is that one call under the name a caller uses.
+    /// return through the portal session (.GetGSTR2ADATA); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder10412
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Singletons.PartyInvoiceKey&lt;string, long, string&gt;.Item1 (read), the party part of a party/invoice/type key (Frm_GSTR4A_Annual.34 and Frm_GSTR2AAnnual.32 carry it into the group's count key); every member below is that one call under the name a caller uses.
+    /// Calls Singletons.PartyInvoiceKey&lt;string, long, string&gt;.Item1 (read), the party part of a party/invoice/type key (Frm_GSTR4A_Annual.CellMatchSelectors and Frm_GSTR2AAnnual.ReconcileGroupSelectors carry it into the group's count key); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1309
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR2AReconcile.ActionStatus (read), the row's action status (C.ActionStatus); its one caller, Frm_GSTR2AAnnual.32's IsStatusMatch, compares it with a number; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR2AReconcile.ActionStatus (read), the row's action status (C.ActionStatus); its one caller, Frm_GSTR2AAnnual.ReconcileGroupSelectors's IsStatusMatch, compares it with a number; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1953
     {

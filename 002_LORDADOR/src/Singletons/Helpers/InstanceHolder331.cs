@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Writes LORDADOR.PartywiseSaleSummary.InvoiceDate: frm_GSTR1Sale_AmmendBulk.20.cs fills it from the int date column 427797 (which FrmInwardSuppliesBillwise and the single purchase register read as a date), Frm_GSTR1_Summary.7/.8 copy it from SingletonHolder3584; every member below is that one call under the name a caller uses.
+    /// Writes LORDADOR.PartywiseSaleSummary.InvoiceDate: frm_GSTR1Sale_AmmendBulk.SheetRowPredicates.cs fills it from the int date column 427797 (which FrmInwardSuppliesBillwise and the single purchase register read as a date), Frm_GSTR1_Summary.ReportSelectorCaches/.PartySummarySelectors copy it from SingletonHolder3584; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder331
     {

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Reads LORDADOR.GSTR2AReconcile.Status, the reconcile status text stored with a record. The row writers of the
-    /// yearly 2A view (Frm_GSTR2AAnnual.4) and of the vendor mail (frm_GSTR2AVendorMail.2.Rows) show it in the status
+    /// yearly 2A view (Frm_GSTR2AAnnual.FillReconcileRow) and of the vendor mail (frm_GSTR2AVendorMail.PopulateRow) show it in the status
     /// column, falling back to the match type's own status text (the texts that the e-invoice reconciliation stores in
     /// Status) when it is empty.
     /// </summary>

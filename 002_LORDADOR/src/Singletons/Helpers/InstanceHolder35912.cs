@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PageSet4A.prvconnt (write), the page's first row index (Frm_GSTR4A_Annual.11, .12 and .28 pass sortIndex, in the order start, last index, header count, row count, serial that Frm_GSTR2A_ViewCompleted keeps for PageSet); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PageSet4A.prvconnt (write), the page's first row index (Frm_GSTR4A_Annual.LoadReconcileView, .ResetView and .PartyDetailsAndPaging pass sortIndex, in the order start, last index, header count, row count, serial that Frm_GSTR2A_ViewCompleted keeps for PageSet); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder35912
     {

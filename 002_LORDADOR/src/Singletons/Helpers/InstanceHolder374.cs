@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST2_DbCrPurchaseDetails.TaxableAmt (read); (frm_GSTR6_SingleDebitCreditNoteAmmended.2.cs copies it into the TaxableAmt setter InstanceHolder0544); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST2_DbCrPurchaseDetails.TaxableAmt (read); (frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts.cs copies it into the TaxableAmt setter InstanceHolder0544); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder374
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Diagnostics.Process.Start(string): Frm_GSTR2CompletedMonthly.7.cs opens the exported
+    /// Calls System.Diagnostics.Process.Start(string): Frm_GSTR2CompletedMonthly.ExportReturnFile.cs opens the exported
     /// file once File.Exists says it is there.
     /// </summary>
     public static class InstanceHolder375

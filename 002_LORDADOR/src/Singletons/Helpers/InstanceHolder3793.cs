@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads the one value (Item1) of a SingleKey&lt;string&gt; group key: frm_GSTR1Sale_AmmendBulk.20 and .21 build a
+    /// Reads the one value (Item1) of a SingleKey&lt;string&gt; group key: frm_GSTR1Sale_AmmendBulk.SheetRowPredicates and .SaleRulePredicates build a
     /// group's key record again from the key of a grouping by document number (Singleton097 reads the key); every
     /// member below is that one read under the name a caller uses.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.InvoiceNo2A (read), the GSTR-4A side's invoice number, read beside InvoiceNo2 (Token1463), as Frm_GSTR2AAnnual.32 reads GSTR2AReconcile.InvoiceNo2A (InstanceHolder3556); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.InvoiceNo2A (read), the GSTR-4A side's invoice number, read beside InvoiceNo2 (Token1463), as Frm_GSTR2AAnnual.ReconcileGroupSelectors reads GSTR2AReconcile.InvoiceNo2A (InstanceHolder3556); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder38911
     {

@@ -4,7 +4,7 @@ namespace Singletons
     /// Reads LORDADOR.PartywisePurchageSummary.irngendate, the e-invoice IRN date held as an int. The
     /// monthly comparisons (FrmGSTR2MonthlyComparisonNew.14/.22, FrmGSTR2MonthlyComparisonNew2B.9/.18,
     /// FrmGSTR2MonthlyComparison.12) show it beside the portal record's source and document date, an
-    /// empty cell when it is 0; Frm_GSTR2AAnnual.3 and .7 copy it into the reconciliation line, whose
+    /// empty cell when it is 0; Frm_GSTR2AAnnual.ReconcileRowHelpers and .ReconcileAll copy it into the reconciliation line, whose
     /// only int field of that kind is GSTR2AReconcile.irngendate. Every member below is that one read
     /// under the name a caller uses.
     /// </summary>

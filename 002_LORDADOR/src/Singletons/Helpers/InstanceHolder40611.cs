@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR2AReconcile.TaxableValue (write); the first of the twelve totals (Frm_GSTR2AAnnual.38.cs: the first total is the one GetTaxableValue reads); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR2AReconcile.TaxableValue (write); the first of the twelve totals (Frm_GSTR2AAnnual.GroupSummaryByCode.cs: the first total is the one GetTaxableValue reads); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder40611
     {

@@ -46,22 +46,22 @@ namespace Singletons
             return d1 == d2;
         }
 
-        /// <summary>The LessThan operator under the name frm_GSTR1Sale_AmmendBulk.22 uses (a recomputed tax
+        /// <summary>The LessThan operator under the name frm_GSTR1Sale_AmmendBulk.SaleFiltersAndCaptures uses (a recomputed tax
         /// difference against the negated MatchRounding).</summary>
         public static bool IsLess(decimal d1, decimal d2)
         {
             return d1 < d2;
         }
 
-        /// <summary>The LessThan operator (frm_GSTR1Sale_AmmendBulk.21: the second half of the band test, a
+        /// <summary>The LessThan operator (frm_GSTR1Sale_AmmendBulk.SaleRulePredicates: the second half of the band test, a
         /// recomputed tax difference against the negated MatchRounding, reached when the difference is not
-        /// above the band; .22 makes the same test with IsLess): the difference falls out of the band below.</summary>
+        /// above the band; .SaleFiltersAndCaptures makes the same test with IsLess): the difference falls out of the band below.</summary>
         public static bool Exceeds(decimal d1, decimal d2)
         {
             return d1 < d2;
         }
 
-        /// <summary>The LessThan operator under the name frm_GSTR2AAnnual.8 uses: a supplier row's tax sum against
+        /// <summary>The LessThan operator under the name Frm_GSTR2AAnnual.FillReconciliationSheet uses: a supplier row's tax sum against
         /// its non-GST, advance and reverse-charge sum, the second of the two comparisons (InstanceHolder10113.IsMatch,
         /// the GreaterThan operator, is the first).</summary>
         public static bool IsMatch(decimal d1, decimal d2)

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.InvoiceId2A (read), the GSTR-4A side's invoice id, the middle part of Frm_GSTR4A_Annual.34's second key, where Frm_GSTR2AAnnual.32 takes GSTR2AReconcile.InvoiceId2A (SingletonHolder3868); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.InvoiceId2A (read), the GSTR-4A side's invoice id, the middle part of Frm_GSTR4A_Annual.CellMatchSelectors's second key, where Frm_GSTR2AAnnual.ReconcileGroupSelectors takes GSTR2AReconcile.InvoiceId2A (SingletonHolder3868); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHost065
     {

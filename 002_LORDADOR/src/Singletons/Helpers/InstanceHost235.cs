@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Collections.Generic.Dictionary&lt;int, string&gt;.Add(int, string): Frm_GSTR2_IMPG_Annually.3 stores each
+    /// Calls System.Collections.Generic.Dictionary&lt;int, string&gt;.Add(int, string): Frm_GSTR2_IMPG_Annually.BuildAnnualSummary stores each
     /// month's status text in its month dictionary with it, where its twin Frm_GSTR2_IMPGSEZ_Annually (the same step of
     /// BuildPartyMessages) calls Add on the dictionary with the same month and text; every member below is that one call
     /// under the name a caller uses.

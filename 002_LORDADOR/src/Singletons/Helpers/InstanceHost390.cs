@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST2_DbCrPurchaseDetails.IGSTAmt (read); (copied into the IGSTAmt setter Marker0223 in frm_GSTR6_SingleDebitCreditNoteAmmended.2.cs); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST2_DbCrPurchaseDetails.IGSTAmt (read); (copied into the IGSTAmt setter Marker0223 in frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts.cs); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHost390
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.Csmt2 (write); the reconcile record's Csmt2: Frm_GSTR4A_Annual.7 fills it from column 485327 of the purchase register rows, and the yearly summaries (.35-.38, .Designer) put the net of the group's Csmt2 there; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.Csmt2 (write); the reconcile record's Csmt2: Frm_GSTR4A_Annual.BuildReconciliationRows fills it from column 485327 of the purchase register rows, and the yearly summaries (.SummaryRecordSelectors-.GroupSummarySelectors, .Designer) put the net of the group's Csmt2 there; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class LanternIslandHolder
     {

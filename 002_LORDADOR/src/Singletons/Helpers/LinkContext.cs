@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.Date2A (write): Frm_GSTR4A_Annual (.2, .3, .7) fill it from column 439521 of the GSTR-4A (summary) rows; SingletonHolder0906 puts the purchase side's into Date2, as frm_gstr2aannual.2 puts the column into GSTR2AReconcile.Date2A (InstanceHolder37612); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.Date2A (write): Frm_GSTR4A_Annual (.ReconcileRows, .ReconcileHelpers, .BuildReconciliationRows) fill it from column 439521 of the GSTR-4A (summary) rows; SingletonHolder0906 puts the purchase side's into Date2, as Frm_GSTR2AAnnual.LoadReconciliationData puts the column into GSTR2AReconcile.Date2A (InstanceHolder37612); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class LinkContext
     {

@@ -10,7 +10,7 @@ namespace Singletons
             date = new System.DateTime(year, month, day);
         }
 
-        /// <summary>frm_GSTR1Sale_AmmendBulk.15: the period's date from the form's year and month fields.</summary>
+        /// <summary>frm_GSTR1Sale_AmmendBulk.FillSheet: the period's date from the form's year and month fields.</summary>
         public static void BuildPeriodDate(ref System.DateTime date, int year, int month, int day)
         {
             date = new System.DateTime(year, month, day);

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.GSTR2AReconcile.Action, the action stored with a record: Frm_GSTR2AAnnual.4 puts it in the row's
+    /// Reads LORDADOR.GSTR2AReconcile.Action, the action stored with a record: Frm_GSTR2AAnnual.FillReconcileRow puts it in the row's
     /// action combo (a default choice when it is empty), and the vendor mail shows it after the status.
     /// </summary>
     public static class OrderMonitor

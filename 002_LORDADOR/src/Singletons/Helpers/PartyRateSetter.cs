@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.MonthId (write); the summary's month (frm_UnRegisteredDealerPurchase copies InstanceHolder33310, the MonthId reader, into it; Frm_GSTR2A_ViewCompleted fills it from the month column that Frm_GSTR2AAnnual.3.cs reads into the reconcile record's month); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.MonthId (write); the summary's month (frm_UnRegisteredDealerPurchase copies InstanceHolder33310, the MonthId reader, into it; Frm_GSTR2A_ViewCompleted fills it from the month column that Frm_GSTR2AAnnual.ReconcileRowHelpers.cs reads into the reconcile record's month); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class PartyRateSetter
     {

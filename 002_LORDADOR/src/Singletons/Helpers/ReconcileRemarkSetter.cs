@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR2AReconcile.DocType (write); (SelfHolder330 reads it back; Frm_GSTR2AAnnual.31.cs copies it from one record into the next); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR2AReconcile.DocType (write); (SelfHolder330 reads it back; Frm_GSTR2AAnnual.PurchaseSummaryMaps.cs copies it from one record into the next); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class ReconcileRemarkSetter
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR2AReconcile.AdvanceValue (write); the ninth total (the one GetAdvanceValue reads; Frm_GSTR2AAnnual.38.cs and frm_GSTR2AAnnual.8.cs agree, the class name does not); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR2AReconcile.AdvanceValue (write); the ninth total (the one GetAdvanceValue reads; Frm_GSTR2AAnnual.GroupSummaryByCode.cs and Frm_GSTR2AAnnual.FillReconciliationSheet.cs agree, the class name does not); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class ReconcileSgstAmountSetter
     {

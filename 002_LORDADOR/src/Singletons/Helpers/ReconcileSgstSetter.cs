@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR2AReconcile.CgstValue (write); the third total (the one GetCgstValue reads, Frm_GSTR2AAnnual.38.cs); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR2AReconcile.CgstValue (write); the third total (the one GetCgstValue reads, Frm_GSTR2AAnnual.GroupSummaryByCode.cs); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class ReconcileSgstSetter
     {

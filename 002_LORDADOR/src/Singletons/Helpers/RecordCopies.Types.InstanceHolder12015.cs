@@ -6,7 +6,7 @@ namespace Singletons
 {
     /// <summary>
     /// Writes LORDADOR.cls_CrDbPurchaseRegister.Remarks. The note copies of the completed-month list
-    /// (Frm_GSTR2CompletedMonthly.4) and the settled-note views (Frm_GSTR2SettledCDN.2, Frm_GSTR4SettledCDN.3) copy
+    /// (Frm_GSTR2CompletedMonthly.BuildPurchaseRegisters) and the settled-note views (Frm_GSTR2SettledCDN.BuildSettledRegisters, Frm_GSTR4SettledCDN.LoadSettledRegisters) copy
     /// one register row onto a new row of the same class field for field, and hand this helper the value of
     /// SingletonHolder33210, the reader of the source row's Remarks, beside the InvoiceDate pair
     /// (SingletonHolder1449, InstanceHolder28610) and the ActionMonth pair (SingletonHolder13322,
@@ -64,7 +64,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2itemwisepurchaseregister.TotalRate: the import saves (Frm_GSTR2_IMPG.5, .6) copy a stored
+    /// Reads GSTEntity.GST_2itemwisepurchaseregister.TotalRate: the import saves (Frm_GSTR2_IMPG.ImportPurchaseRegister, .ImportImpgRows) copy a stored
     /// item line onto the item being saved field for field and hand this reader to its TotalRate setter
     /// (InstanceHolder0856). Every member below is that one call under the name a caller uses.
     /// </summary>
@@ -82,7 +82,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2itemwisepurchaseregister.EntrySource: the import saves (Frm_GSTR2_IMPG.5, .6) copy a
+    /// Reads GSTEntity.GST_2itemwisepurchaseregister.EntrySource: the import saves (Frm_GSTR2_IMPG.ImportPurchaseRegister, .ImportImpgRows) copy a
     /// stored item line onto the item being saved and hand this reader to its EntrySource setter
     /// (SingletonHolder3798), and to the item dump's setter beside it. Every member below is that one call under the
     /// name a caller uses.

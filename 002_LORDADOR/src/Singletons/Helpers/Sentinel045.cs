@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTBLL.PartyMaster_BLL.UploadPartywisesalesummary, which stores a list of new parties: the amended note
     /// form's SaveParties (Frm_GSTR1_DrCrBulkAmended.SaveVendorUnits) hands it the grouped party list, as the sale amendment form's
-    /// twin step SaveGroupedParties (frm_GSTR1Sale_AmmendBulk.18) does by name; every member below is that one call
+    /// twin step SaveGroupedParties (frm_GSTR1Sale_AmmendBulk.RowParsing) does by name; every member below is that one call
     /// under the name a caller uses.
     /// </summary>
     public static class Sentinel045

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls GSTBLL.GST_PurchageRegisterMaster_BLL.GetAnualGSTR2ARecon(long, long, int, ref DordaviaException): the
-    /// GSTR-2A yearly view (Frm_GSTR2AAnnual.5, LoadReconcileData) hands the purchase register object the assessee,
+    /// GSTR-2A yearly view (Frm_GSTR2AAnnual.DeclarationsAndSendOption, LoadReconcileData) hands the purchase register object the assessee,
     /// premise and year and its own DordaviaException, which is that member's exact form (the only one of the
     /// register with it). Every member below is that one call under the name a caller uses.
     /// </summary>

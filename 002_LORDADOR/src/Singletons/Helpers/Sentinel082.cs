@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.MatchType (read); its callers (Frm_GSTR4A_Annual .34-.38, .Designer) compare it with numbers in the five-code chain that the GSTR-2A view runs over GSTR2AReconcile.MatchType (SingletonHolder1977); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.MatchType (read); its callers (Frm_GSTR4A_Annual .CellMatchSelectors-.GroupSummarySelectors, .Designer) compare it with numbers in the five-code chain that the GSTR-2A view runs over GSTR2AReconcile.MatchType (SingletonHolder1977); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel082
     {

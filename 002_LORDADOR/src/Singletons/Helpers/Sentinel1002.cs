@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.POS2 (read), the books side's place of supply: Frm_GSTR4A_Annual.34 tests it and then POS2A (SingletonHolder3518) against the same two texts, as Frm_GSTR2AAnnual.32 tests GSTR2AReconcile.POS2 and POS2A (SingletonHolder32510, InstanceHolder0974); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.POS2 (read), the books side's place of supply: Frm_GSTR4A_Annual.CellMatchSelectors tests it and then POS2A (SingletonHolder3518) against the same two texts, as Frm_GSTR2AAnnual.ReconcileGroupSelectors tests GSTR2AReconcile.POS2 and POS2A (SingletonHolder32510, InstanceHolder0974); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel1002
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST2_DbCrPurchaseDetails.CGSTAmt (read); (copied into the CGSTAmt setter InstanceHolder34410 in frm_GSTR6_SingleDebitCreditNoteAmmended.2.cs); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST2_DbCrPurchaseDetails.CGSTAmt (read); (copied into the CGSTAmt setter InstanceHolder34410 in frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts.cs); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel1463
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.Camt2 (write); the reconcile record's Camt2: Frm_GSTR4A_Annual.7 fills it from column 163346 of the purchase register rows, and the yearly summaries (.35-.38, .Designer) put the net of the group's Camt2 there; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.Camt2 (write); the reconcile record's Camt2: Frm_GSTR4A_Annual.BuildReconciliationRows fills it from column 163346 of the purchase register rows, and the yearly summaries (.SummaryRecordSelectors-.GroupSummarySelectors, .Designer) put the net of the group's Camt2 there; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel2663
     {

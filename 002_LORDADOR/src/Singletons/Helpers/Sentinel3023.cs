@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.ActionId (read), the row's action code: Frm_GSTR4A_Annual.34 compares it, as a long, with its action kinds, where Frm_GSTR2AAnnual.32 compares GSTR2AReconcile.ActionId (QuartzPioneerHolder); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.ActionId (read), the row's action code: Frm_GSTR4A_Annual.CellMatchSelectors compares it, as a long, with its action kinds, where Frm_GSTR2AAnnual.ReconcileGroupSelectors compares GSTR2AReconcile.ActionId (QuartzPioneerHolder); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel3023
     {

@@ -5,7 +5,7 @@ namespace Singletons
     /// Contains and ContainsText, which call string.Contains. Their callers ask whether a text holds another: the 3B
     /// form's ledger path wraps a name without a quote mark in it, the paste handlers turn away text without a line
     /// break, the annual return skips an error whose message contains a known text, and the plain twins of the 2B
-    /// report and of frm_AdvanceTaxR2's paste (Frm_Gstr2BReportShow.7, Frm_GST_ExpenceWiseReport) call string.Contains.
+    /// report and of frm_AdvanceTaxR2's paste (Frm_Gstr2BReportShow.LoadReportItems, Frm_GST_ExpenceWiseReport) call string.Contains.
     /// </summary>
     public static class Sentinel373
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.Fyear2 (write): Frm_GSTR4A_Annual (.2, .3, .7) fill it from column 427968 of the purchase register rows, the financial year that FrmInwardSuppliesBillwise shows as "year-next year (month)"; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.Fyear2 (write): Frm_GSTR4A_Annual (.ReconcileRows, .ReconcileHelpers, .BuildReconciliationRows) fill it from column 427968 of the purchase register rows, the financial year that FrmInwardSuppliesBillwise shows as "year-next year (month)"; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton0816
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads the Key of a grouping of sheet rows by their thirteen-part invoice key (frm_GSTR1Sale_AmmendBulk.20 rebuilds the key from it part by part); every member below is that one call under the name a caller uses.
+    /// Reads the Key of a grouping of sheet rows by their thirteen-part invoice key (frm_GSTR1Sale_AmmendBulk.SheetRowPredicates rebuilds the key from it part by part); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton083
     {

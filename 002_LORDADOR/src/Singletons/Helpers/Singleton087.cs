@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads Item9 of the thirteen-part invoice key (frm_GSTR1Sale_AmmendBulk.20 rebuilds the key from its parts in order, this one into place 9, as ToSaleKey builds it); every member below is that one call under the name a caller uses.
+    /// Reads Item9 of the thirteen-part invoice key (frm_GSTR1Sale_AmmendBulk.SheetRowPredicates rebuilds the key from its parts in order, this one into place 9, as ToSaleKey builds it); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton087
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads the Key of a grouping of thirteen-part invoice keys by text (frm_GSTR1Sale_AmmendBulk.20: GroupKeyText); every member below is that one call under the name a caller uses.
+    /// Reads the Key of a grouping of thirteen-part invoice keys by text (frm_GSTR1Sale_AmmendBulk.SheetRowPredicates: GroupKeyText); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton096
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.InvoiceNo2 (write): Frm_GSTR4A_Annual (.2, .3, .7) fill it from column 400481 of the purchase register rows; SingletonHolder12423 puts the GSTR-4A side's into InvoiceNo2A, as frm_gstr2aannual.2 puts the column into GSTR2AReconcile.InvoiceNo2 and InvoiceNo2A (InstanceHolder0254, Tag009); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.InvoiceNo2 (write): Frm_GSTR4A_Annual (.ReconcileRows, .ReconcileHelpers, .BuildReconciliationRows) fill it from column 400481 of the purchase register rows; SingletonHolder12423 puts the GSTR-4A side's into InvoiceNo2A, as Frm_GSTR2AAnnual.LoadReconciliationData puts the column into GSTR2AReconcile.InvoiceNo2 and InvoiceNo2A (InstanceHolder0254, Tag009); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton1365
     {

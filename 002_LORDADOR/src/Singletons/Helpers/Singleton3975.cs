@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.PartyName (write), the field that InstanceHost308 reads: Frm_GSTR1_Summary.2/.7/.8 and Frm_GSTR1_Reconcile copy a line's InstanceHost308 value into another line through it, beside SummaryNameSetter, which copies the GSTIN (InstanceHolder2549); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.PartyName (write), the field that InstanceHost308 reads: Frm_GSTR1_Summary.PartyRows/.ReportSelectorCaches/.PartySummarySelectors and Frm_GSTR1_Reconcile copy a line's InstanceHost308 value into another line through it, beside SummaryNameSetter, which copies the GSTIN (InstanceHolder2549); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton3975
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (write): Frm_GSTR2CompletedMonthly.4, Frm_GSTR2SettledCDN.2 give it what InstanceHolder2814 reads from ItemId; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.ItemId (write): Frm_GSTR2CompletedMonthly.BuildPurchaseRegisters, Frm_GSTR2SettledCDN.BuildSettledRegisters give it what InstanceHolder2814 reads from ItemId; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton4222
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_2AnnualActionIMPG.RowEditId: the row kind (column 1127978), the twin's RowEditId (Frm_GSTR2_IMPG_Annually.2, SubmitPurchaseRecords, as its twin Frm_GSTR2_IMPGSEZ_Annually (SaveImportedRecords) sets the same field); every
+    /// Sets GSTEntity.GST_2AnnualActionIMPG.RowEditId: the row kind (column 1127978), the twin's RowEditId (Frm_GSTR2_IMPG_Annually.RowRulesAndSubmit, SubmitPurchaseRecords, as its twin Frm_GSTR2_IMPGSEZ_Annually (SaveImportedRecords) sets the same field); every
     /// member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder071

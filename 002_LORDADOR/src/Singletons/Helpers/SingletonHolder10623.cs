@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.MatchType (write), the reconcile status that Sentinel082 reads back: Frm_GSTR4A_Annual.34's MarkStatus steps write their codes here, as Frm_GSTR2AAnnual.33's MarkStatus steps write GSTR2AReconcile.MatchType (SingletonHolder1256); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.MatchType (write), the reconcile status that Sentinel082 reads back: Frm_GSTR4A_Annual.CellMatchSelectors's MarkStatus steps write their codes here, as Frm_GSTR2AAnnual.TaxTypeEligibility's MarkStatus steps write GSTR2AReconcile.MatchType (SingletonHolder1256); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder10623
     {

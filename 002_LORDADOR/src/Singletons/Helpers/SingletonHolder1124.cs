@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.UnitCode (write): Frm_GSTR4A_Annual (.2, .3, .7) fill it from column 379415 of the GSTR-4A (summary) rows; as frm_gstr2aannual.2 puts the column into GSTR2AReconcile.UnitCode (ReconcileSupplierSetter); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.UnitCode (write): Frm_GSTR4A_Annual (.ReconcileRows, .ReconcileHelpers, .BuildReconciliationRows) fill it from column 379415 of the GSTR-4A (summary) rows; as Frm_GSTR2AAnnual.LoadReconciliationData puts the column into GSTR2AReconcile.UnitCode (ReconcileSupplierSetter); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1124
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_2AnnualActionIMPG.SaleInvoiceNo: the summary row's number (column 393002), the twin's SaleInvoiceNo of the summary row (Frm_GSTR2_IMPG_Annually.2, SubmitPurchaseRecords, as its twin Frm_GSTR2_IMPGSEZ_Annually (SaveImportedRecords) sets the same field); every
+    /// Sets GSTEntity.GST_2AnnualActionIMPG.SaleInvoiceNo: the summary row's number (column 393002), the twin's SaleInvoiceNo of the summary row (Frm_GSTR2_IMPG_Annually.RowRulesAndSubmit, SubmitPurchaseRecords, as its twin Frm_GSTR2_IMPGSEZ_Annually (SaveImportedRecords) sets the same field); every
     /// member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder123

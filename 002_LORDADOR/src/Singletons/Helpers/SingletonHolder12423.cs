@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.InvoiceNo2A (write): Frm_GSTR4A_Annual (.7) fills it from column 400481 of the GSTR-4A (summary) rows; Singleton1365 puts the purchase side's into InvoiceNo2, as frm_gstr2aannual.2 puts the column into GSTR2AReconcile.InvoiceNo2A (Tag009); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.InvoiceNo2A (write): Frm_GSTR4A_Annual (.BuildReconciliationRows) fills it from column 400481 of the GSTR-4A (summary) rows; Singleton1365 puts the purchase side's into InvoiceNo2, as Frm_GSTR2AAnnual.LoadReconciliationData puts the column into GSTR2AReconcile.InvoiceNo2A (Tag009); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder12423
     {

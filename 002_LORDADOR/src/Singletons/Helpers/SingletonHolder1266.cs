@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.InvVal2 (read); Frm_GSTR4A_Annual's yearly summaries read it beside the setter of the same field, and .34 adds the four tax reads of one side into its total; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.InvVal2 (read); Frm_GSTR4A_Annual's yearly summaries read it beside the setter of the same field, and .CellMatchSelectors adds the four tax reads of one side into its total; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1266
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.PartywisePurchageSummary.FYear2a, the portal (2A) side's financial year (Frm_GSTR2AAnnual.7.cs copies it from the 2A summary, and Singleton2075 (FYear2) from the register summary); every member below is that one read under the name a caller uses.
+    /// Reads LORDADOR.PartywisePurchageSummary.FYear2a, the portal (2A) side's financial year (Frm_GSTR2AAnnual.ReconcileAll.cs copies it from the 2A summary, and Singleton2075 (FYear2) from the register summary); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1617
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST2_DbCrPurchaseRegister.DocumentNo (write): Frm_GSTR2SettledCDN.5 give it what SingletonHolder19621 reads from DocumentNo; every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST2_DbCrPurchaseRegister.DocumentNo (write): Frm_GSTR2SettledCDN.ProcessSettledPurchases give it what SingletonHolder19621 reads from DocumentNo; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder16513
     {

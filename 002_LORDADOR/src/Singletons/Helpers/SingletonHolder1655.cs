@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR2AReconcile.InvoiceId2 (write); the first side's item id (the first side is filled from the GSTR-2 summary in Frm_GSTR2AAnnual.7.cs); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR2AReconcile.InvoiceId2 (write); the first side's item id (the first side is filled from the GSTR-2 summary in Frm_GSTR2AAnnual.ReconcileAll.cs); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1655
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary2A.PremiseId (write): Frm_GSTR4A_Annual .3, .30, .32 and Frm_GSTR2AAnnual .29-.31
+    /// Calls LORDADOR.PartywisePurchageSummary2A.PremiseId (write): Frm_GSTR4A_Annual .ReconcileHelpers, .CellAndTotalsMatch, .PurchaseSummaryMaps and Frm_GSTR2AAnnual .MapPartywisePurchase-.PurchaseSummaryMaps
     /// fill it with column 494866, a long, which InstanceHolder28910 puts into the purchase summary's PremiseId. Every member
     /// below is that one call under the name a caller uses.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.PremiseId (write): Frm_GSTR4A_Annual (.2, .3, .7) fill it from column 494866 of the purchase register rows; the same column of the other side goes to PremiseId2a (TreeOptions); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.PremiseId (write): Frm_GSTR4A_Annual (.ReconcileRows, .ReconcileHelpers, .BuildReconciliationRows) fill it from column 494866 of the purchase register rows; the same column of the other side goes to PremiseId2a (TreeOptions); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder18210
     {

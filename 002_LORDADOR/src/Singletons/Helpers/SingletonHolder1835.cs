@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary2A.POS2A (read): Frm_GSTR4A_Annual.3.Reconcile hand it to Singleton3984, which writes POS2A; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary2A.POS2A (read): Frm_GSTR4A_Annual.BuildReconcileRow hand it to Singleton3984, which writes POS2A; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1835
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.PartywisePurchageSummary.MatchKey, the field that SingletonHolder0789 writes: Frm_GSTR1_Summary.8.cs and frm_UnRegisteredDealerPurchase copy it into the new row through SingletonHolder0789; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.PartywisePurchageSummary.MatchKey, the field that SingletonHolder0789 writes: Frm_GSTR1_Summary.PartySummarySelectors.cs and frm_UnRegisteredDealerPurchase copy it into the new row through SingletonHolder0789; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder24110
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.PremiseId2A (read): a 2A summary row's premise, which Frm_GSTR2AAnnual.3 and .7 hand to SelfHolder258 (the reconcile row's PremiseId2a) when they build a reconcile row from it; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.PremiseId2A (read): a 2A summary row's premise, which Frm_GSTR2AAnnual.ReconcileRowHelpers and .ReconcileAll hand to SelfHolder258 (the reconcile row's PremiseId2a) when they build a reconcile row from it; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder25310
     {

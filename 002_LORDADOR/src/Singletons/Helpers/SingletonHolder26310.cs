@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary2A.InvoiceValue (write): the summary mappers of Frm_GSTR4A_Annual (.3, .30) and Frm_GSTR2AAnnual fill it from column 208035, the invoice value (val) column, beside the taxable value and the four taxes of SingletonHolder21212, 11410, InstanceHolder33216 and Tag037; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary2A.InvoiceValue (write): the summary mappers of Frm_GSTR4A_Annual (.ReconcileHelpers, .CellAndTotalsMatch) and Frm_GSTR2AAnnual fill it from column 208035, the invoice value (val) column, beside the taxable value and the four taxes of SingletonHolder21212, 11410, InstanceHolder33216 and Tag037; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder26310
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Microsoft.Office.Interop.Excel.Range.Select() (the first cell is selected before the workbook is saved, as Frm_GSTR4A_Annual.23.cs does in plain code); every member below is that one call under the name a caller uses.
+    /// Calls Microsoft.Office.Interop.Excel.Range.Select() (the first cell is selected before the workbook is saved, as Frm_GSTR4A_Annual.ExportToExcel.cs does in plain code); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2697
     {

@@ -11,7 +11,7 @@ namespace Singletons
         }
 
         /// <summary>
-        /// Frm_GSTR1Report_save.14 hands the summary result the downloaded JSON's bytes: the result's
+        /// Frm_GSTR1Report_save.GetGSTR2ADATA hands the summary result the downloaded JSON's bytes: the result's
         /// one byte member, JsonData_Actual.
         /// </summary>
         public static void SetData(LORDADOR.selvinex.GSTNResultOfGSTR1SummaryOutward result, byte[] data)

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST2_DbCrPurchaseDetails.Year (write); the note lines that the comparison and GSTR-6 screens save are keyed like the BLL's Select (assessee, premise, year, month):  the year (FrmGSTR2DrCrComparisonNEW.cs fills it from the column that Frm_GSTR2AAnnual.3.cs reads as the year); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST2_DbCrPurchaseDetails.Year (write); the note lines that the comparison and GSTR-6 screens save are keyed like the BLL's Select (assessee, premise, year, month):  the year (FrmGSTR2DrCrComparisonNEW.cs fills it from the column that Frm_GSTR2AAnnual.ReconcileRowHelpers.cs reads as the year); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder28210
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.IsAmended (read): Frm_GSTR4A_Annual.5 appends a suffix to the document type when it is above the bound, and .34's HasPositiveTwinValue keeps such rows for one view; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.IsAmended (read): Frm_GSTR4A_Annual.WriteAmountCell appends a suffix to the document type when it is above the bound, and .CellMatchSelectors's HasPositiveTwinValue keeps such rows for one view; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder33913
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PageSet4A.prvconnt (read), the page's first row index: Frm_GSTR4A_Annual.28 walks the rows from it to it plus RowCount (InstanceHolder35912 stores it); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PageSet4A.prvconnt (read), the page's first row index: Frm_GSTR4A_Annual.PartyDetailsAndPaging walks the rows from it to it plus RowCount (InstanceHolder35912 stores it); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder34
     {

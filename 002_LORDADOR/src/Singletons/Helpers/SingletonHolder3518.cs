@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.POS2A (read), the GSTR-4A side's place of supply, tested after POS2 (Sentinel1002) in Frm_GSTR4A_Annual.34, as Frm_GSTR2AAnnual.32 tests GSTR2AReconcile.POS2A; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.POS2A (read), the GSTR-4A side's place of supply, tested after POS2 (Sentinel1002) in Frm_GSTR4A_Annual.CellMatchSelectors, as Frm_GSTR2AAnnual.ReconcileGroupSelectors tests GSTR2AReconcile.POS2A; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3518
     {

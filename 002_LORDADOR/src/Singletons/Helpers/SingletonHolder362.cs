@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads GSTEntity.GST_2AnnualActionIMPG.PurchageNo: the first part of the rebuilt document key, where the twin joins PurchageNo (Frm_GSTR2_IMPG_Annually.2, SubmitPurchaseRecords; Frm_GSTR2_IMPGSEZ_Annually's
+    /// Reads GSTEntity.GST_2AnnualActionIMPG.PurchageNo: the first part of the rebuilt document key, where the twin joins PurchageNo (Frm_GSTR2_IMPG_Annually.RowRulesAndSubmit, SubmitPurchaseRecords; Frm_GSTR2_IMPGSEZ_Annually's
     /// SaveImportedRecords makes the same step); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder362

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls GSTBLL.GSTR2_DebitCreditNoteRegister_BLL.GetDataForGSTR2B_DbCrAmmendment, the stored notes of a
-    /// period, which Frm_GSTR2_DbCrAmmendment.2 loads through this helper and .3 calls directly with the same
+    /// period, which Frm_GSTR2_DbCrAmmendment.RegisterMatching loads through this helper and .InvoiceDetailsAndSave calls directly with the same
     /// values.
     /// </summary>
     public static class SingletonHolder412

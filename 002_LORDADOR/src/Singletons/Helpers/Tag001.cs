@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Writes LORDADOR.PartywisePurchageSummary.MismatchFlag: the purchase row builders of Frm_GSTR1_Summary.8.cs copy it last from InstanceHolder02913, as the sale builders copy MismatchFlag last (SingletonHolder21 from InstanceHolder1048); every member below is that one call under the name a caller uses.
+    /// Writes LORDADOR.PartywisePurchageSummary.MismatchFlag: the purchase row builders of Frm_GSTR1_Summary.PartySummarySelectors.cs copy it last from InstanceHolder02913, as the sale builders copy MismatchFlag last (SingletonHolder21 from InstanceHolder1048); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Tag001
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary2A.CessValue (write): the summary mappers of Frm_GSTR4A_Annual (.3, .30) and Frm_GSTR2AAnnual fill it from column 485327, the column that the purchase summary's mapper (Frm_GSTR4A_Annual.32) puts into PartywisePurchageSummary.CessValue; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary2A.CessValue (write): the summary mappers of Frm_GSTR4A_Annual (.ReconcileHelpers, .CellAndTotalsMatch) and Frm_GSTR2AAnnual fill it from column 485327, the column that the purchase summary's mapper (Frm_GSTR4A_Annual.PurchaseSummaryMaps) puts into PartywisePurchageSummary.CessValue; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Tag037
     {

@@ -1,8 +1,8 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.DocType (write): Frm_GSTR4A_Annual (.2, .3, .7) give it text 112839, the document type that
-    /// SelfHolder259 reads back and .34 compares with the same text, as frm_gstr2aannual.2 gives it to GSTR2AReconcile.DocType
+    /// Calls LORDADOR.GSTR4AReconcile.DocType (write): Frm_GSTR4A_Annual (.ReconcileRows, .ReconcileHelpers, .BuildReconciliationRows) give it text 112839, the document type that
+    /// SelfHolder259 reads back and .CellMatchSelectors compares with the same text, as Frm_GSTR2AAnnual.LoadReconciliationData gives it to GSTR2AReconcile.DocType
     /// (ReconcileRemarkSetter); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Tag420

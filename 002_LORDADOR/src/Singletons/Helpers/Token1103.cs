@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.Iamt2A (write); the reconcile record's Iamt2A: Frm_GSTR4A_Annual.7 fills it from column 163330 of the return (summary) rows, and the yearly summaries (.35-.38, .Designer) put the net of the group's Iamt2A there; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.Iamt2A (write); the reconcile record's Iamt2A: Frm_GSTR4A_Annual.BuildReconciliationRows fills it from column 163330 of the return (summary) rows, and the yearly summaries (.SummaryRecordSelectors-.GroupSummarySelectors, .Designer) put the net of the group's Iamt2A there; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token1103
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GSTR4AReconcile.InvoiceNo2 (read), the books side's invoice number, which Frm_GSTR4A_Annual.33/.34 turn into a number, as Frm_GSTR2AAnnual.32 turns GSTR2AReconcile.InvoiceNo2 (GraphLoader); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GSTR4AReconcile.InvoiceNo2 (read), the books side's invoice number, which Frm_GSTR4A_Annual.GroupKeysAndAmounts/.CellMatchSelectors turn into a number, as Frm_GSTR2AAnnual.ReconcileGroupSelectors turns GSTR2AReconcile.InvoiceNo2 (GraphLoader); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token1463
     {

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Hands a note line to the GSTR-6 amended note form's AddInListview (its entry step and its
-    /// reload of the stored lines, frm_GSTR6_SingleDebitCreditNoteAmmended.3).
+    /// reload of the stored lines, frm_GSTR6_SingleDebitCreditNoteAmmended.ValidateNote).
     /// </summary>
     public static class Token2932
     {
