@@ -4,7 +4,7 @@ using GSTUtility;
 
 namespace LORDADOR
 {
-    /// <summary>List helpers of frm_InvoicewiseData.13.cs (the invoice-wise report's list).</summary>
+    /// <summary>List helpers of frm_InvoicewiseData.BuildInvoicewiseReport.cs (the invoice-wise report's list).</summary>
     internal static class ClsMainSettings
     {
         public const int intZero = 0;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// The file and message calls that frm_GSTR_4PurchaseRegister.9.cs makes through DevEnvi when it
+    /// The file and message calls that frm_GSTR_4PurchaseRegister.SubmitPurchaseReturn.cs makes through DevEnvi when it
     /// copies the GSTR-4 purchase template to the file the user chose.
     /// </summary>
     public static class DevEnvi

@@ -2,7 +2,7 @@
 // the seven-value SendOption and .ImportSheetRows's LoadSheetRows call. No part of this class held
 // it; the other version of the class, PRIVAVAN/Frm_GSTR1_DrCrBulkAmended.Designer.cs (namespace
 // PRIVAVAN, the same fields in the same order under other names), holds it as ExportJsonB2CS_v3, which
-// reads the same two sheets (452263, 525927) that Frm_ImportFromTally.10 hands to SendOption. It is moved
+// reads the same two sheets (452263, 525927) that Frm_ImportFromTally.OpenRegisterForms hands to SendOption. It is moved
 // here unchanged but for its name and its row test isRowHasValue, which this class holds as RowHasData
 // (the DataCorrection part); its fields are joined as aliases below. It waits for ConvertDocumentDate,
 // CheckNewParties and BindPartyData, which no file holds under any name.

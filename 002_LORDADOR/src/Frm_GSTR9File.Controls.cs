@@ -1,4 +1,4 @@
-// The control and state fields of Frm_GSTR9File, which the layout (Frm_GSTR9File.5.cs) and SendOption (.2) use.
+// The control and state fields of Frm_GSTR9File, which the layout (Frm_GSTR9File.Designer.cs) and SendOption (.ConstructorAndSendOption) use.
 // The rest of Frm_GSTR9File.cs waits (see NotBuilt.props).
 namespace LORDADOR
 {

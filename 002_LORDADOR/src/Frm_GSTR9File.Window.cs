@@ -1,5 +1,5 @@
 // The window's own handlers of Frm_GSTR9File and Dispose, which the layout
-// (Frm_GSTR9File.5.cs) wires; the filing and status steps of .4 wait (see NotBuilt.props).
+// (Frm_GSTR9File.Designer.cs) wires; the filing and status steps of .Filing wait (see NotBuilt.props).
 using System;
 using System.Windows.Forms;
 

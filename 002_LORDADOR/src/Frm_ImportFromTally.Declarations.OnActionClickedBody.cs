@@ -9,19 +9,19 @@ namespace LORDADOR
     // nothing.
     public partial class Frm_ImportFromTally : Form
     {
-        // Frm_ImportFromTally.2.TryImportFromTally.cs
+        // Frm_ImportFromTally.TryImportFromTally.cs
         partial void OnActionClickedBody(object sender, EventArgs e);
-        // Frm_ImportFromTally.7.cs and frm_ImportFromTally.8.cs
+        // Frm_ImportFromTally.ImportTallyRecordsForReturnPeriod.cs and Frm_ImportFromTally.ImportTallyRecordsAndOpenScreens.cs
         partial void ImportTallyRecords(int formId, string returnPeriod);
         partial void ImportTallyRecords(int mode);
-        // Frm_ImportFromTally.9.cs
+        // Frm_ImportFromTally.ImportVouchers.cs
         partial void OpenSaleRegister(int a, string b, bool c = false, DataSet d = null);
-        // Frm_ImportFromTally.10.OpenDebitCreditNoteRegister.cs
+        // Frm_ImportFromTally.OpenDebitCreditNoteRegister.cs
         partial void OpenDebitCreditNoteRegister(int fromWhere, string heading, DataSet ds = null);
         partial void OpenAdvanceTaxRegisterR2(int fromWhere, string heading);
-        // Frm_ImportFromTally.13.RunImport.cs
+        // Frm_ImportFromTally.RunChunkedImportAndSaveSettings.cs
         partial void OnRequestClickBody(object sender, EventArgs e);
-        // Frm_ImportFromTally.14.LoadCompaniesBody.cs
+        // Frm_ImportFromTally.LoadCompanies.cs
         partial void LoadCompaniesBody(object sender, EventArgs e);
         partial void OpenAdvanceTaxRegister2(int TypeFlag, string PlaceOfSupply);
     }

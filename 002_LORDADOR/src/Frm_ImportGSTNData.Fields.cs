@@ -4,8 +4,8 @@ namespace LORDADOR
 {
     partial class Frm_ImportGSTNData
     {
-        // InitializeComponent (.7) creates, after rememberCheckBox, a label, a label, a text box and a
-        // button under generated names; .2 declares them in the same order and types as NoteLabel,
+        // InitializeComponent (.DesignerAndReplyType) creates, after rememberCheckBox, a label, a label, a text box and a
+        // button under generated names; .OnFetchClick declares them in the same order and types as NoteLabel,
         // GstinNoLabel, txtGSTIN (the GSTIN that ValidateInputs and OnFetchClick read) and FetchButton.
         internal global::System.Windows.Forms.Label bhea { get { return NoteLabel; } set { NoteLabel = value; } }
         internal global::System.Windows.Forms.Label bhec { get { return GstinNoLabel; } set { GstinNoLabel = value; } }

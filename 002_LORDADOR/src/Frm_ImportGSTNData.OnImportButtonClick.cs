@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The steps of Frm_ImportGSTNData that built parts call and whose bodies wait in other parts
-    /// (.2.Wait: the two portal imports; .6: the import button's handler, which InitializeComponent wires).
+    /// (.OnFetchClick.Wait: the two portal imports; .TaxpayerFromApi: the import button's handler, which InitializeComponent wires).
     /// Until those parts build, the calls do nothing.
     /// </summary>
     public partial class Frm_ImportGSTNData : Form

@@ -1,7 +1,7 @@
 // The layout of Frm_Reporting (the report list of the annual return's tables), which no part of the
-// first commit holds: the constructor (.2) calls InitializeLayout, and the controls are declared twice,
+// first commit holds: the constructor (.RunReport) calls InitializeLayout, and the controls are declared twice,
 // in the same order, under two sets of names (Frm_Reporting.cs: GroupBoxSort, lvwresult, TextTotalTax1..4,
-// ...; .2: OptionsGroup, ResultList, TextTotalAmount ...). The controls are created under .2's names in a
+// ...; .RunReport: OptionsGroup, ResultList, TextTotalAmount ...). The controls are created under .RunReport's names in a
 // plain arrangement with no caption (the captions are hidden strings); the names of Frm_Reporting.cs that
 // code reads are the same controls: lvwresult is ResultList, and TextTotalTax1..4 and TextTotalValue are
 // the five total boxes at the same place of the order (TextTotalAmount, TextTotalTax, TextTotalDiscount,

@@ -25,7 +25,7 @@ namespace LORDADOR
         long ReturnId;
         int MonthR3;
         DataSet dsMonth;
-        // The report tables that RunReport (.2) loads into ResultData; the fill_* steps read them here.
+        // The report tables that RunReport (.RunReport) loads into ResultData; the fill_* steps read them here.
         DataSet dsMonth2 { get { return ResultData; } }
         string SearchMonth;
         private System.ComponentModel.IContainer components;

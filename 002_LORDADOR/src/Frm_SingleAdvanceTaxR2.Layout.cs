@@ -1,8 +1,8 @@
 // The layout of Frm_SingleAdvanceTaxR2: the first commit holds no builder for the controls that this version of the
-// form declares and reads (Frm_SingleAdvanceTaxR2.4.cs); Frm_SingleAdvanceTaxR2.3.2.cs builds another version (a
+// form declares and reads (Frm_SingleAdvanceTaxR2.ListNavigation.cs); Frm_SingleAdvanceTaxR2.InitializeComponentOtherVersion.cs builds another version (a
 // party-wise register screen whose handlers no part holds). InitializeComponent, which the constructor calls,
-// creates each declared control in a plain arrangement, sets no caption and hooks the handlers of .4 to the
-// controls their names give. The four input fields below are declared by .3.2 only; .4 reads them.
+// creates each declared control in a plain arrangement, sets no caption and hooks the handlers of .ListNavigation to the
+// controls their names give. The four input fields below are declared by .InitializeComponentOtherVersion only; .ListNavigation reads them.
 namespace LORDADOR
 {
     using System.Windows.Forms;

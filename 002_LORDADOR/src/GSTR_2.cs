@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The key of one group of the GSTR-4 purchase note form's grouped list (frm_GSTR_4DebitCreditNotePurchase.11): a
+    /// The key of one group of the GSTR-4 purchase note form's grouped list (frm_GSTR_4DebitCreditNotePurchase.LoadRegisters): a
     /// party's GSTIN, the note type and the nil-rated mark. Two keys are equal when all three are equal, as the list's
     /// Contains and IndexOf compare them.
     /// </summary>

@@ -3,7 +3,7 @@ using GSTUtility;
 
 namespace LORDADOR
 {
-    /// <summary>The total columns of frm_InvoicewiseData.3.cs's lists (Utility.getListViewSummary and getListViewSummaryFooter).</summary>
+    /// <summary>The total columns of frm_InvoicewiseData.PopulateInvoiceListByReturnType.cs's lists (Utility.getListViewSummary and getListViewSummaryFooter).</summary>
     internal static class GetListViewSummary
     {
         public static List<ListViewSummary> GetList()

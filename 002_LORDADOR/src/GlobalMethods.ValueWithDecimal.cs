@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    /// <summary>The two list and key helpers of the sale-side note form (frm_SingleDebitCreditNoteRegister.6).</summary>
+    /// <summary>The two list and key helpers of the sale-side note form (frm_SingleDebitCreditNoteRegister.RegisterListAndTaxRules).</summary>
     public static partial class GlobalMethods
     {
         /// <summary>Empties the list's rows (the note form's line list before an edit).</summary>

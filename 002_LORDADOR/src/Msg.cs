@@ -10,7 +10,7 @@ namespace LORDADOR
             return MessageBox.Show(message, GlobalVariable.ApplicationName);
         }
 
-        /// <summary>A message box with the caption, buttons and icon given (frm_SaleRegister.12.cs).</summary>
+        /// <summary>A message box with the caption, buttons and icon given (frm_SaleRegister.FormDeclarationWithImports.cs).</summary>
         public static DialogResult Show(string message, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
             return MessageBox.Show(message, caption, buttons, icon);

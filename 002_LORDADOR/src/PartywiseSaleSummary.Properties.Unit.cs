@@ -2,7 +2,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// Members that frm_SaleRegister's parts read under other names: the sale sheet's row writer
-    /// (frm_SaleRegister.8.cs) and the state-wise totals (frm_SaleRegister.11.cs).
+    /// (frm_SaleRegister.PanelLayoutAndLinks.cs) and the state-wise totals (frm_SaleRegister.SelectAllAndFilterReset.cs).
     /// </summary>
     public partial class PartywiseSaleSummary
     {

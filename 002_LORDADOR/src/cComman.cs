@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    /// <summary>List colouring of frm_InvoicewiseData.3.cs.</summary>
+    /// <summary>List colouring of frm_InvoicewiseData.PopulateInvoiceListByReturnType.cs.</summary>
     internal static class cComman
     {
         /// <summary>Colours every other row of the list (clsListview.AlternativeColor).</summary>

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The program's common date helper (the program's own missing class; Frm_ImportFromTally.9 formats the
+    /// The program's common date helper (the program's own missing class; Frm_ImportFromTally.ImportVouchers formats the
     /// period's dates with it before the package data is read).
     /// </summary>
     public static class clsCommFunc

@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// Reads setting data through the settings' business layer (the program's own missing class;
-    /// Frm_ImportFromTally.9's ValidateImportRequest asks whether a check query finds rows).
+    /// Frm_ImportFromTally.ImportVouchers's ValidateImportRequest asks whether a check query finds rows).
     /// </summary>
     public static class clsShareSettingBLL
     {

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The GSTR-4 purchase note form's grouped list (frm_GSTR_4DebitCreditNotePurchase.11) reads these:
+    /// The GSTR-4 purchase note form's grouped list (frm_GSTR_4DebitCreditNotePurchase.LoadRegisters) reads these:
     /// - PurType is PurchaseType, the purchase kind that the list compares with "B2B".
     /// - GSTR_2_cdnrid is PartyId: the list counts the distinct parties of its groups through it, where the GSTR-2 twin
     ///   (frm_GST2DebitCreditNotePurchase, RefreshPurchaseList) counts PartyId for the same label; the group record

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The columns of a GSTR-4 note file that the form's file import (frm_GSTR_4DebitCreditNotePurchase.12) writes into
+    /// The columns of a GSTR-4 note file that the form's file import (frm_GSTR_4DebitCreditNotePurchase.ExcelImportAndSave) writes into
     /// each record, typed as it reads them: text through GetValueValidate&lt;string&gt;, amounts through
     /// GetValidateDouble.
     /// </summary>

@@ -28,7 +28,7 @@ namespace LORDADOR
     {
         /// <summary>
         /// JobWorkToMfgForm.2 marks, for each message shown, the cells of every error with the same
-        /// GSTIN value; its twin Frm_JWToMFNew.3 marks those with the same Description, the value its
+        /// GSTIN value; its twin Frm_JWToMFNew.ValidateJobWorkRows marks those with the same Description, the value its
         /// compiled selector reads as ErrorMessage. So this is ErrorMessage under that caller's name.
         /// </summary>
         public string GSTIN { get { return ErrorMessage; } set { ErrorMessage = value; } }
@@ -40,7 +40,7 @@ namespace LORDADOR
     public partial class cls_Error
     {
         /// <summary>
-        /// Frm_JWToMFNew.3 groups its errors by Description and shows one message per group; the
+        /// Frm_JWToMFNew.ValidateJobWorkRows groups its errors by Description and shows one message per group; the
         /// compiled selector of that grouping (Frm_JWToMFNew.JobWorkNewSelectors.GetErrorMessage) reads
         /// ErrorMessage. So this is ErrorMessage under that caller's name.
         /// </summary>

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     // The row of Frm_JobWorkMaster's ITC-04 sheet: the fields its parts read back from the saved
-    // job-work rows (.5) and from the invoices already filed (.2), typed as those parts fill them.
+    // job-work rows (.GridAndButtonHandlers) and from the invoices already filed (.GroupedValidation), typed as those parts fill them.
     public partial class cls_JobWork_ITC_04
     {
         public string CustomerName { get; set; }

@@ -2,7 +2,7 @@ using System.Data;
 
 namespace LORDADOR
 {
-    /// <summary>The invoice table of frm_InvoicewiseData.3.cs's lists.</summary>
+    /// <summary>The invoice table of frm_InvoicewiseData.PopulateInvoiceListByReturnType.cs's lists.</summary>
     internal static class csCommon
     {
         /// <summary>

@@ -4,12 +4,12 @@ namespace LORDADOR
 {
     /// <summary>
     /// btnSave, the button that OnAddRow (.AddRow) checks and then disables, is the form's addRowButton, whose click runs
-    /// OnAddRow: the GSTR-4 twin's add-row handler (AddNewRow, frm_GSTR_4DebitCreditNotePurchase.10) checks and disables
+    /// OnAddRow: the GSTR-4 twin's add-row handler (AddNewRow, frm_GSTR_4DebitCreditNotePurchase.RowEditAndDelete) checks and disables
     /// the button that runs it (ExportButton) in the same way. LoadRegistersFromGrid waits in .RegisterCellReaders; until it builds, the
     /// add-row step reads no sheet rows.
     /// The summary labels and the check box that RefreshPurchaseList and ResetFilter (.PurchaseList) name are the
     /// designer's summary panel controls in the places where the twin's designer holds the labels that its grouped list
-    /// (frm_GSTR_4DebitCreditNotePurchase.11) fills with the same sums: the panel's 1st, 2nd, 5th, 6th, 9th and 10th
+    /// (frm_GSTR_4DebitCreditNotePurchase.LoadRegisters) fills with the same sums: the panel's 1st, 2nd, 5th, 6th, 9th and 10th
     /// controls take the party count, the note value, the taxable value, SGST, IGST and CGST in both forms (the 9th is
     /// inputTaxLabel in both), and the 13th, itemsCheckBox, is the check box that both forms set at the same two steps.
     /// </summary>

@@ -11,7 +11,7 @@ namespace LORDADOR
         /// <summary>
         /// The summaries handed to the form: .RuleErrorReports counts them into its record-count message when chah is set,
         /// .ResetWorksheetHeaders clears it before a reload. The element type is that of the list the import opener hands to the
-        /// sale register's entry method in the same slot (Frm_ImportFromTally.9 passes null here).
+        /// sale register's entry method in the same slot (Frm_ImportFromTally.ImportVouchers passes null here).
         /// </summary>
         private System.Collections.Generic.List<PartywiseSaleSummary> chab;
 

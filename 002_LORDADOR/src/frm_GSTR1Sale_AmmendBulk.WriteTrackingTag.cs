@@ -1,5 +1,5 @@
 // The Tag that WriteSaleRow (frm_GSTR1Sale_AmmendBulk.WriteSaleRow) gives
-// column 483100. It waits for SharedInstanceHolder1972.gexa: the invoice list frm_InvoiceDataB2B.2.List shows that
+// column 483100. It waits for SharedInstanceHolder1972.gexa: the invoice list frm_InvoiceDataB2B.InvoiceList shows that
 // value as a text column beside the shipping bill number, while the sheet read (.ValidatePartywiseSales) reads this Tag back as the row
 // of the linked record, so no one field fits both.
 using unvell.ReoGrid;

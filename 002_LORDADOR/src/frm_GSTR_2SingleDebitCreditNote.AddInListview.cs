@@ -1,4 +1,4 @@
-// AddInListview, the one copy of the step that puts a note line on the list (frm_GSTR_2SingleDebitCreditNote.2.2.cs,
+// AddInListview, the one copy of the step that puts a note line on the list (frm_GSTR_2SingleDebitCreditNote.FillingListOtherVersion.cs,
 // the other version, waits for the fields of the other-version designer). Its names are this version's:
 // the line list detailList (vre there), the edited row entryMode (vnn) and the totals RefreshTotals (Total). The line's
 // fields are the ones OnSaveClick's entry step and SaveNote write (TaxableAmt, the rates, IGSTAmt ..., ITCMonth_*).

@@ -1,11 +1,11 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// Names that the GSTR-4 purchase note form's file import and party save (.12) use and that stand in the form under
+    /// Names that the GSTR-4 purchase note form's file import and party save (.ExcelImportAndSave) use and that stand in the form under
     /// other names:
     /// - cspa is components, the designer's container (created first in InitializeComponent, owner of the grid's
-    ///   context menu): .12's Dispose disposes it, as a form's Dispose disposes its components.
-    /// - csqu is descriptionBox, the second box of the filter panel's pair, which .11 fills with the party key under the
+    ///   context menu): .ExcelImportAndSave's Dispose disposes it, as a form's Dispose disposes its components.
+    /// - csqu is descriptionBox, the second box of the filter panel's pair, which .LoadRegisters fills with the party key under the
     ///   name txtPosId and which the save compares with detailNoBox.
     /// </summary>
     public partial class frm_GSTR_4DebitCreditNotePurchase

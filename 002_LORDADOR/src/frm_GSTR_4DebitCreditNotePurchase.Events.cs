@@ -5,8 +5,8 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The form's own event handlers that build: the close, key and activate handlers of .9, the
-    /// select-all and save handlers of .12, and the reset and mark-all handlers of .11 (the rest of these
+    /// The form's own event handlers that build: the close, key and activate handlers of .LoadRegisterAndClearSheet, the
+    /// select-all and save handlers of .ExcelImportAndSave, and the reset and mark-all handlers of .LoadRegisters (the rest of these
     /// parts waits).
     /// </summary>
     public partial class frm_GSTR_4DebitCreditNotePurchase

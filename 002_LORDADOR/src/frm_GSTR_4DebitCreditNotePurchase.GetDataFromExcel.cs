@@ -28,7 +28,7 @@ namespace LORDADOR
         partial void OnActivated(object sender, EventArgs e);
         partial void GetDataFromExcelBody(string FileName);
 
-        /// <summary>Reads a workbook into the sheet (GSTUtil.readExcelFile's call); the reader waits in .12.</summary>
+        /// <summary>Reads a workbook into the sheet (GSTUtil.readExcelFile's call); the reader waits in .ExcelImportAndSave.</summary>
         public void GetDataFromExcel(string FileName)
         {
             GetDataFromExcelBody(FileName);

@@ -3,7 +3,7 @@ using GSTUtility;
 namespace LORDADOR
 {
     /// <summary>
-    /// Names that the GSTR-4 purchase note form's grouped list (.11) uses and that stand in the form under other names,
+    /// Names that the GSTR-4 purchase note form's grouped list (.LoadRegisters) uses and that stand in the form under other names,
     /// as its GSTR-2 twin frm_GST2DebitCreditNotePurchase shows:
     /// - txtPosId is the filter panel's second text box, descriptionBox, which no other line reads. The twin fills its
     ///   pair of boxes (findTextBox, gstinTextBox) with the same party key at the same step, and .RowEntryAndKeys compares the second

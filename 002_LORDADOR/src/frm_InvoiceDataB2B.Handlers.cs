@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // The handlers of the form's layout (frm_InvoiceDataB2B.12) that call nothing outside the built parts; the
+    // The handlers of the form's layout (frm_InvoiceDataB2B.DesignerAndNoteFilters) that call nothing outside the built parts; the
     // other parts wait.
     public partial class frm_InvoiceDataB2B : Form
     {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    // The handlers that the form's layout (frm_InvoiceDataB2B.12) hooks and whose bodies stand in parts that still
+    // The handlers that the form's layout (frm_InvoiceDataB2B.DesignerAndNoteFilters) hooks and whose bodies stand in parts that still
     // wait: each keeps its name and calls <Name>Body, the partial void that holds the first commit's text, so it does
     // nothing until that part builds. ComputeRefreshStatus (the save of the checked rows) waits the same way.
     public partial class frm_InvoiceDataB2B

@@ -6,17 +6,17 @@ namespace LORDADOR
 {
     public partial class frm_InvoiceDetails
     {
-        // The notes that BindCDNRInvoices keeps and the filter step of .7 hands on; no part declares it.
+        // The notes that BindCDNRInvoices keeps and the filter step of .DeleteOrUpdateStatusInvoices hands on; no part declares it.
         private List<CreditNoteNote> cdnrInvoices;
 
         // The error that the report and filing steps get back from the data layer (GetHeaderDetails,
         // FetchByPeriodwithCompany, UpdateIsFiled: out/ref WebtelException); no part declares it.
         private global::WebtelException.WebtelException lastError;
 
-        // The wait screen that the B2CL/B2CS export (.10) shows while it writes the sheet.
+        // The wait screen that the B2CL/B2CS export (.ExportB2clAndB2csReports) shows while it writes the sheet.
         private frm_wait frmProgress = new frm_wait();
 
-        // The item amounts that the export sheet (.11) sums, one selector a column: an export item's
+        // The item amounts that the export sheet (.ExportExpToExcel) sums, one selector a column: an export item's
         // taxable value, integrated, central and state tax, cess, and its total (the value with its taxes).
         private static class ColumnSelectors
         {
@@ -31,7 +31,7 @@ namespace LORDADOR
             }
         }
 
-        // The designer's wiring of the handlers in the parts that wait (.6, .8, .13); see
+        // The designer's wiring of the handlers in the parts that wait (.ActionButton, .GridKeysAndTax, .ExportCdnurToExcel); see
         // frm_InvoiceDetails.FilingJoin.cs, .UpdateJoin.cs and .ExportJoin.cs.
         partial void JoinFilingHandlers();
         partial void JoinUpdateHandlers();

@@ -13,7 +13,7 @@ using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-	// Part of frm_InvoiceDetails.5.cs (region Save Detailes): the deletion of filed invoices and notes from
+	// Part of frm_InvoiceDetails.InvoiceXml.cs (region Save Detailes): the deletion of filed invoices and notes from
 	// the local registers, for the return period that the filing steps read (GlobalVariable.ReturnMonth, FinancialYear).
 	public partial class frm_InvoiceDetails : Form
 	{

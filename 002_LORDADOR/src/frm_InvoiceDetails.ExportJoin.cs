@@ -4,8 +4,8 @@ using System;
 namespace LORDADOR
 {
     // The designer's wiring of the refresh button (the Excel export of the shown section); InitializeComponent
-    // (frm_InvoiceDetails.14.cs) calls JoinExportHandlers. The handlers
-    // are in frm_InvoiceDetails.13.cs; while that part waits, this part waits with it and the controls have no handler.
+    // (frm_InvoiceDetails.Designer.cs) calls JoinExportHandlers. The handlers
+    // are in frm_InvoiceDetails.ExportCdnurToExcel.cs; while that part waits, this part waits with it and the controls have no handler.
     public partial class frm_InvoiceDetails
     {
         partial void JoinExportHandlers()

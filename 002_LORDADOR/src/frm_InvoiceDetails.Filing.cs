@@ -12,8 +12,8 @@ using Singletons;
 using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
-    // The filing steps of frm_InvoiceDetails.3.cs (FileWithoutCaptcha, FileWithCaptcha and
-    // UpdateIsFiled). They wait for GstnApiBLL.UpdateAndInsertInvoicesData (the filing-status record, which .6 writes as
+    // The filing steps of frm_InvoiceDetails.BindAdvanceAndB2claInvoices.cs (FileWithoutCaptcha, FileWithCaptcha and
+    // UpdateIsFiled). They wait for GstnApiBLL.UpdateAndInsertInvoicesData (the filing-status record, which .ActionButton writes as
     // InsertGSTRFillingStatus with another error type) and GstnApiBLL.UpdateReturnStatus.
     public partial class frm_InvoiceDetails : Form
     {

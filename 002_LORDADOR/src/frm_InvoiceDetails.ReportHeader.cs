@@ -13,7 +13,7 @@ using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-	// Part of frm_InvoiceDetails.5.cs (region Export SQL String): the return header steps. The period values are read
+	// Part of frm_InvoiceDetails.InvoiceXml.cs (region Export SQL String): the return header steps. The period values are read
 	// where the filing steps (.Filing) read them: GlobalVariable.ReturnMonth, FinancialYear and ReturnYear.
 	public partial class frm_InvoiceDetails : Form
 	{

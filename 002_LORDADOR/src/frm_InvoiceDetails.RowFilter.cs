@@ -5,9 +5,9 @@ namespace LORDADOR
     public partial class frm_InvoiceDetails
     {
         /// <summary>
-        /// The row filter of BuildCreditNoteFile (.8.Waiting): egse is the grid row being written, and the two egsg
+        /// The row filter of BuildCreditNoteFile (.CreditNoteAndAmendmentText): egse is the grid row being written, and the two egsg
         /// predicates pick that row's amended-note entry and note. They compare with the cells that BindCDNRAInvoices
-        /// (.2) fills from them: the entry's gstin in buav and the note's inum in buah.
+        /// (.BindInvoices) fills from them: the entry's gstin in buav and the note's inum in buah.
         /// </summary>
         private sealed class RowFilter
         {

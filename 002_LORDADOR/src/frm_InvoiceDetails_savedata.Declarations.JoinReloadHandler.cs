@@ -2,7 +2,7 @@ namespace LORDADOR
 {
     public partial class frm_InvoiceDetails_savedata
     {
-        // The check box's wiring (frm_InvoiceDetails_savedata.4.Waiting.Join.cs); it waits with its handler.
+        // The check box's wiring (frm_InvoiceDetails_savedata.DateBoxWiring.cs); it waits with its handler.
         partial void JoinReloadHandler();
 
         // quantityBox's wiring (frm_InvoiceDetails_savedata.Designer.Waiting.Join.cs); it waits with its handler.

@@ -10,7 +10,7 @@ using webtelgstnapi = LORDADOR.selvinex;
 
 namespace LORDADOR
 {
-    // The section fills of frm_InvoiceDetails_savedata that the save (SaveInvoices, .2) runs. They wait for
+    // The section fills of frm_InvoiceDetails_savedata that the save (SaveInvoices, .GridCellReaders) runs. They wait for
     // what no file holds: the taxpayer search (GSTUtility.TestDetails, WebGSTAPIUtility), Messages.TABLE_SALE/GLOBAL_ONE, the
     // note register's _StateOfDestination, TextNormalizer.GetStateFromGstin/FindPartyId, AddB2bSummaries, and the string
     // amounts that PartywiseSaleSummary holds as decimals.

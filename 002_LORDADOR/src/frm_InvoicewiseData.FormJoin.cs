@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     // The designer's wiring of the list's, closeButton's and the form's own events; InitializeComponent
-    // (frm_InvoicewiseData.2.Designer.cs) calls JoinFormHandlers. No part holds these four handlers
+    // (frm_InvoicewiseData.InitializeComponent.cs) calls JoinFormHandlers. No part holds these four handlers
     // (UpdateHeaderText, OnRefreshRequested, ApplyWindowState, HandleKeyDown); this part waits for them, and meanwhile these events
     // have no handler.
     public partial class frm_InvoicewiseData

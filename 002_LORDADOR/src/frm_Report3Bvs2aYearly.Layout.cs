@@ -7,18 +7,18 @@ namespace LORDADOR
     /// The layout of the yearly GSTR-3B vs GSTR-2A report, which no part holds (written from the
     /// controls that the parts declare and read, in the arrangement of the twin frm_Report3Bvs2bYearly: the
     /// heading group on top, the sheet below it, the buttons at the bottom). The sheet is reoGridControl, which
-    /// .2 styles and .3 exports; gstinLabel, cgstLabel and sgstLabel are the heading labels that Sendoption
-    /// fills. The close button runs OnCloseClick (.2) and the export button ExportToExcel (.3).
+    /// .GridAndLog styles and .LoadAndExport exports; gstinLabel, cgstLabel and sgstLabel are the heading labels that Sendoption
+    /// fills. The close button runs OnCloseClick (.GridAndLog) and the export button ExportToExcel (.LoadAndExport).
     /// </summary>
     public partial class frm_Report3Bvs2aYearly
     {
-        /// <summary>The sheet's menus (waiting in frm_Report3Bvs2aYearly.2.Menus.cs).</summary>
+        /// <summary>The sheet's menus (waiting in frm_Report3Bvs2aYearly.SheetMenus.cs).</summary>
         partial void InitializeSheetMenus();
 
-        /// <summary>The selection font of the sheet (waiting in frm_Report3Bvs2aYearly.2.Menus.cs).</summary>
+        /// <summary>The selection font of the sheet (waiting in frm_Report3Bvs2aYearly.SheetMenus.cs).</summary>
         partial void ApplySelectionFont();
 
-        /// <summary>The yearly cells of each month block (frm_Report3Bvs2aYearly.4.cs).</summary>
+        /// <summary>The yearly cells of each month block (frm_Report3Bvs2aYearly.FillReportCells.cs).</summary>
         partial void FillReportCells();
 
         private void InitializeComponent()

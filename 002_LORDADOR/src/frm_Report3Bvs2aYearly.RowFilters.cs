@@ -1,5 +1,5 @@
-// The row filters of FillReportCells (frm_Report3Bvs2aYearly.4.cs), which hands each of them to SumYearlyItc as
-// context.IsYearlyItcRow<n>, and the one shared calculator whose GetYearlyItcRowValue<n> (.5) it pairs them with as
+// The row filters of FillReportCells (frm_Report3Bvs2aYearly.FillReportCells.cs), which hands each of them to SumYearlyItc as
+// context.IsYearlyItcRow<n>, and the one shared calculator whose GetYearlyItcRowValue<n> (.ItcMatchers) it pairs them with as
 // ItcCalculator.Shared; no part of the first commit declares them. Each filter keeps the yearly rows
 // of the month that the context stands at: GetData (.cs) stamps each row's FinancialYear with its month from
 // SelectedOptions, and FillReportCells writes one block per entry of SelectedOptions, headed with that entry. The

@@ -1,5 +1,5 @@
 // The hooks through which the designer of frm_SaleRegister (InitializeComponent in
-// frm_SaleRegister.19.cs) wires the handlers of the parts that wait: each part
+// frm_SaleRegister.Designer.cs) wires the handlers of the parts that wait: each part
 // (frm_SaleRegister.<Job>.cs) holds the wiring lines of its controls and
 // implements its hook; while the part waits, the hook does nothing and the control has no handler.
 namespace LORDADOR

@@ -1,6 +1,6 @@
 // Part of frm_SaleRegister: the error recheck of the
 // sheet (SaveButton): rebuilds the sheet and the error report once. It waits (NotBuilt.props) for the gaps
-// of these methods. The designer (frm_SaleRegister.19.cs) wires the handlers through JoinErrorRecheck, so
+// of these methods. The designer (frm_SaleRegister.Designer.cs) wires the handlers through JoinErrorRecheck, so
 // the rest of the form builds without them.
 using System.Collections.Generic;
 using System.Collections;

@@ -1,5 +1,5 @@
 // Part of frm_SaleRegister: the grid's exception
-// handler (registerGrid.ExceptionHappened): logs the grid's exceptions. The designer (frm_SaleRegister.19.cs)
+// handler (registerGrid.ExceptionHappened): logs the grid's exceptions. The designer (frm_SaleRegister.Designer.cs)
 // wires it through JoinGridErrorLog; it builds with Global.WriteError.
 using System.Collections.Generic;
 using System.Collections;

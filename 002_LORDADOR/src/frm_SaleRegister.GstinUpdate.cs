@@ -1,6 +1,6 @@
 // Part of frm_SaleRegister: the party GSTIN update
 // (btnReload, menuItemGstinRow): ValidateAndSaveSales and MarkGstinInRows. It waits (NotBuilt.props) for
-// the gaps of these methods. The designer (frm_SaleRegister.19.cs) wires the handlers through
+// the gaps of these methods. The designer (frm_SaleRegister.Designer.cs) wires the handlers through
 // JoinGstinUpdate, so the rest of the form builds without them.
 using System.Collections.Generic;
 using System.Collections;

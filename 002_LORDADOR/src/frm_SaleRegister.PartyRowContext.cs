@@ -5,7 +5,7 @@ namespace LORDADOR
         /// <summary>
         /// The export row (an error of the sheet check) whose sheet rows ExportSaleRegisterToExcel
         /// (frm_SaleRegister.ErrorExport.cs) writes: the check records each error with the sheet row
-        /// (ExportToExcel.Rowindex, frm_SaleRegister.3.cs), and each row read from the sheet keeps
+        /// (ExportToExcel.Rowindex, frm_SaleRegister.BuildSaleRegisterSheet.cs), and each row read from the sheet keeps
         /// that row in rowidx, so a party row belongs to the error of its own sheet row.
         /// </summary>
         private sealed class PartyRowContext

@@ -1,6 +1,6 @@
 // Part of frm_SaleRegister: the recalculation of the
 // sale aggregate (btnLoadRegister) and the reload of the party list (btnReloadParty). It waits
-// (NotBuilt.props) for the gaps of these methods. The designer (frm_SaleRegister.19.cs) wires the handlers
+// (NotBuilt.props) for the gaps of these methods. The designer (frm_SaleRegister.Designer.cs) wires the handlers
 // through JoinRefresh, so the rest of the form builds without them.
 using System.Collections.Generic;
 using System.Collections;

@@ -1,6 +1,6 @@
 // Part of frm_SaleRegister: the save and the row delete
 // of the register (menuItemSave, menuItemDelete). It waits (NotBuilt.props) for the gaps of these methods.
-// The designer (frm_SaleRegister.19.cs) wires the handlers through JoinRegisterSaveAndDelete, so the rest
+// The designer (frm_SaleRegister.Designer.cs) wires the handlers through JoinRegisterSaveAndDelete, so the rest
 // of the form builds without them.
 using System.Collections.Generic;
 using System.Collections;

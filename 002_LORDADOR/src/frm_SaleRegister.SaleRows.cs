@@ -1,5 +1,5 @@
 // Part of frm_SaleRegister: the sale row writer
-// WriteSaleRow and its callers PopulateSummaryGrid (called by the import, frm_SaleRegister.13.cs) and
+// WriteSaleRow and its callers PopulateSummaryGrid (called by the import, frm_SaleRegister.ImportSalesFile.cs) and
 // RenderSalesRows (called by nothing). It waits (NotBuilt.props) for the gaps of these methods. No built
 // part calls them, so the rest of the form builds without them.
 using System.Collections.Generic;

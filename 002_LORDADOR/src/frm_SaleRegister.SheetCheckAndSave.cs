@@ -1,7 +1,7 @@
 // Part of frm_SaleRegister: the check and save of the
 // register sheet (the Submit button, btnSubmit): OnGenerateClicked rebuilds the sheet, checks it and saves
 // the party masters and the register, or shows the errors. It waits (NotBuilt.props) for the gaps of these
-// methods. The designer (frm_SaleRegister.19.cs) wires the handlers through JoinSheetCheckAndSave, so the
+// methods. The designer (frm_SaleRegister.Designer.cs) wires the handlers through JoinSheetCheckAndSave, so the
 // rest of the form builds without them.
 using System.Collections.Generic;
 using System.Collections;

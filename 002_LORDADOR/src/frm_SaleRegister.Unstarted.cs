@@ -2,7 +2,7 @@
 // and no control is wired to, each with a gap of its own: the sheet layout InitializeGridLayout,
 // LoadSaleData, StyleColumnHeader, LoadSaleRegister2, SaveRegister, DeleteSelectedRows, HandleRowChanged
 // with UpdateActiveRowItems, LoadSaleRegister and TraverseDataSet (which calls FillRegister of the waiting
-// frm_SaleRegister.15.cs). It waits (NotBuilt.props) for the gaps of these methods. No built part calls
+// frm_SaleRegister.FillRegister.cs). It waits (NotBuilt.props) for the gaps of these methods. No built part calls
 // them, so the rest of the form builds without them.
 using System.Collections.Generic;
 using System.Collections;

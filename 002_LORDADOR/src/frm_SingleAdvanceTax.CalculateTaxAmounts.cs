@@ -1,4 +1,4 @@
-// CalculateTaxAmounts of frm_SingleAdvanceTax: OnAmountChanged (frm_SingleAdvanceTax.3.cs) calls it and no part of the
+// CalculateTaxAmounts of frm_SingleAdvanceTax: OnAmountChanged (frm_SingleAdvanceTax.AdvanceTaxRows.cs) calls it and no part of the
 // first commit holds it.
 namespace LORDADOR
 {

@@ -6,7 +6,7 @@ namespace LORDADOR
     partial class frm_SingleDebitCreditNoteRegister
     {
         /// <summary>
-        /// The quick-entry list's Enter key (.4) loads the note of the chosen row: the row's text is the note's
+        /// The quick-entry list's Enter key (.SaveDebitCreditNote) loads the note of the chosen row: the row's text is the note's
         /// id, as LoadNoteListItems writes it first.
         /// </summary>
         private void LoadDebitCreditNote(ListViewItem item)

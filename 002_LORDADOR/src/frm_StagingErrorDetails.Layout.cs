@@ -1,5 +1,5 @@
 // The layout part of the GSTR staging error grid, which the first commit lacks: the method the
-// constructor calls creates the controls that the code uses (under the names that the parts .2-.7
+// constructor calls creates the controls that the code uses (under the names that the parts .LoadStagingErrors-.ColumnToggles
 // use), in a plain arrangement, with no caption (the captions are hidden strings). Handlers are
 // joined where their name and body show the event and the control. PopulateErrorDetails, which the
 // three loaders call after filling the grid, is written here too.

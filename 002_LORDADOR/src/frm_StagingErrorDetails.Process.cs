@@ -1,5 +1,5 @@
 // The process step of the staging error grid: GetCellValue, IsCheckedRow and the process handler
-// frmPartyMasterPopup_Load (of frm_StagingErrorDetails.cs) and SelectAllRows (of frm_StagingErrorDetails.6.cs,
+// frmPartyMasterPopup_Load (of frm_StagingErrorDetails.cs) and SelectAllRows (of frm_StagingErrorDetails.FilterAndSave.cs,
 // which runs the process after ticking every row); it waits for the Singletons setters
 // that the process handler calls and no file holds.
 using System;

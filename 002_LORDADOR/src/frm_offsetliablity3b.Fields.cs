@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     partial class frm_offsetliablity3b
     {
-        // The two boxes that the page's load, clear, cash step and upload (.2) name otherwise: the SGST
+        // The two boxes that the page's load, clear, cash step and upload (.OffsetsAndGstr3BJson) name otherwise: the SGST
         // interest paid and the other figure that the save (.cs) reads as NonGstSupplyValue.
         private global::WebControl.WebTextBox InterestStateTaxPaid { get { return StateTaxPaid; } set { StateTaxPaid = value; } }
         private global::WebControl.WebTextBox OtherSupplyValue { get { return NonGstSupplyValue; } set { NonGstSupplyValue = value; } }

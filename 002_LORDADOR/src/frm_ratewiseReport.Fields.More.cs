@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     partial class frm_ratewiseReport
     {
-        // The layout part (.3) builds the form's one sheet control under this name; the sheet steps of the main part
+        // The layout part (.Designer) builds the form's one sheet control under this name; the sheet steps of the main part
         // read it as reoGridControl1.
         internal global::unvell.ReoGrid.ReoGridControl cezo { get => reoGridControl1; set => reoGridControl1 = value; }
     }

@@ -7,7 +7,7 @@ namespace LORDADOR
     {
         /// <summary>
         /// Carries the period key (month text followed by year text) of one step of the period walk
-        /// in frm_refund.4.cs; IsMatch keeps the downloaded totals of that period.
+        /// in frm_refund.ProcessB2cAndDocumentEntries.cs; IsMatch keeps the downloaded totals of that period.
         /// </summary>
         private sealed class B2clRowContext
         {
@@ -23,7 +23,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Carries the period key (month text followed by year text) of one step of the period walk
-        /// in frm_refund.4.cs; IsMatch keeps the downloaded totals of that period.
+        /// in frm_refund.ProcessB2cAndDocumentEntries.cs; IsMatch keeps the downloaded totals of that period.
         /// </summary>
         private sealed class B2csRowContext
         {
@@ -39,7 +39,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Carries the period key (month text followed by year text) of one step of the period walk
-        /// in frm_refund.4.cs; IsMatch keeps the downloaded totals of that period.
+        /// in frm_refund.ProcessB2cAndDocumentEntries.cs; IsMatch keeps the downloaded totals of that period.
         /// </summary>
         private sealed class B2csaRowContext
         {
@@ -55,7 +55,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Carries the period key (month text followed by year text) of one step of the period walk
-        /// in frm_refund.4.cs; IsMatch keeps the downloaded totals of that period.
+        /// in frm_refund.ProcessB2cAndDocumentEntries.cs; IsMatch keeps the downloaded totals of that period.
         /// </summary>
         private sealed class DocumentRowContext
         {
@@ -71,7 +71,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Carries the period key (month text followed by year text) of one step of the period walk
-        /// in frm_refund.4.cs; IsMatch keeps the downloaded totals of that period.
+        /// in frm_refund.ProcessB2cAndDocumentEntries.cs; IsMatch keeps the downloaded totals of that period.
         /// </summary>
         private sealed class DocumentAmendRowContext
         {

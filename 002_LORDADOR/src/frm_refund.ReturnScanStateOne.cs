@@ -10,7 +10,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Carries the period key (month text followed by year text) of one step of the period walk
-        /// in frm_refund.6.cs; IsMatch keeps the downloaded totals of that period.
+        /// in frm_refund.ReturnPeriodScans.cs; IsMatch keeps the downloaded totals of that period.
         /// </summary>
         private sealed class ReturnScanStateOne
         {
@@ -26,7 +26,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Carries the period key (month text followed by year text) of one step of the period walk
-        /// in frm_refund.6.cs; IsMatch keeps the downloaded totals of that period.
+        /// in frm_refund.ReturnPeriodScans.cs; IsMatch keeps the downloaded totals of that period.
         /// </summary>
         private sealed class ReturnScanStateTwo
         {
@@ -42,7 +42,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Carries the period key (month text followed by year text) of one step of the period walk
-        /// in frm_refund.6.cs; IsMatch keeps the downloaded totals of that period.
+        /// in frm_refund.ReturnPeriodScans.cs; IsMatch keeps the downloaded totals of that period.
         /// </summary>
         private sealed class ReturnScanStateThree
         {
@@ -58,7 +58,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Carries the period key (month text followed by year text) of one step of the period walk
-        /// in frm_refund.7.cs; IsMatch keeps the downloaded totals of that period.
+        /// in frm_refund.SubmitRefunds.cs; IsMatch keeps the downloaded totals of that period.
         /// </summary>
         private sealed class RefundFilterContext
         {
@@ -74,7 +74,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Carries the period key (month text followed by year text) of one step of the period walk
-        /// in frm_refund.7.cs; IsMatch keeps the downloaded totals of that period.
+        /// in frm_refund.SubmitRefunds.cs; IsMatch keeps the downloaded totals of that period.
         /// </summary>
         private sealed class RefundAdjustmentContext
         {
@@ -90,7 +90,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Carries the period key (month text followed by year text) of one step of the period walk
-        /// in frm_refund.7.cs; IsMatch keeps the downloaded totals of that period.
+        /// in frm_refund.SubmitRefunds.cs; IsMatch keeps the downloaded totals of that period.
         /// </summary>
         private sealed class RefundReturnContext
         {

@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    // The wait screen under the names that the invoice detail window's B2CL/B2CS export (frm_InvoiceDetails.10)
+    // The wait screen under the names that the invoice detail window's B2CL/B2CS export (frm_InvoiceDetails.ExportB2clAndB2csReports)
     // uses for it: show, heading, close.
     public partial class frm_wait
     {

@@ -4,7 +4,7 @@ using GSTUtility;
 
 namespace LORDADOR
 {
-    /// <summary>List totals of frm_InvoicewiseData.3.cs.</summary>
+    /// <summary>List totals of frm_InvoicewiseData.PopulateInvoiceListByReturnType.cs.</summary>
     internal static class mListView
     {
         /// <summary>Adds the total line of the given columns under the list's lines (ListViewSummary.AddSummary).</summary>

@@ -2,7 +2,7 @@ using System.Data;
 
 namespace LORDADOR
 {
-    /// <summary>The row read of frm_InvoicewiseData.3.cs (part 2 makes the same read through SingletonHolder00611.hkfx).</summary>
+    /// <summary>The row read of frm_InvoicewiseData.PopulateInvoiceListByReturnType.cs (part 2 makes the same read through SingletonHolder00611.hkfx).</summary>
     internal static class tFlow
     {
         /// <summary>The rows of the table that the DataTable.Select filter matches, in the given sort order.</summary>

@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    /// <summary>Value texts of frm_InvoicewiseData.3.cs's invoice lists.</summary>
+    /// <summary>Value texts of frm_InvoicewiseData.PopulateInvoiceListByReturnType.cs's invoice lists.</summary>
     internal static class utMisc
     {
         /// <summary>An amount in the list's number format (what AmountFormatter does for part 2's same cells).</summary>

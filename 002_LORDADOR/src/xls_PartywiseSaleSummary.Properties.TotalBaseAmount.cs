@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The state-wise total members that frm_SaleRegister.11.cs sums over the sheet rows, typed as
+    /// The state-wise total members that frm_SaleRegister.SelectAllAndFilterReset.cs sums over the sheet rows, typed as
     /// their uses show.
     /// </summary>
     public partial class xls_PartywiseSaleSummary

@@ -296,7 +296,7 @@ namespace LORDADOR.Tests
             Assert.True(form.IsDisposed);
         }
 
-        // The save-data window's HSN bind step (frm_InvoiceDetails_savedata.2.Designer, BindHSNInvoices): one grid row an HSN
+        // The save-data window's HSN bind step (frm_InvoiceDetails_savedata.BindB2cAndHsnInvoices, BindHSNInvoices): one grid row an HSN
         // line of the summary it is handed, with the line's number, code, description and its five amounts in the columns
         // where its twin frm_InvoiceDetails shows them. The window's constructor stops under the stand-ins (README), so the
         // test lays the designer's grid (itemGrid with its fourteen columns, no new-row line, as the step's last-row reads
@@ -381,8 +381,8 @@ namespace LORDADOR.Tests
         }
 
         // The delete request that the invoice window writes for an unregistered credit/debit note (BuildCdnurJson of
-        // frm_InvoiceDetails.4): each item's taxable value comes under the first amount element and its cess under the
-        // last, as the plain delete request of frm_InvoiceDataB2B.11 writes txval and CessAmount under the same two
+        // frm_InvoiceDetails.DeleteJson): each item's taxable value comes under the first amount element and its cess under the
+        // last, as the plain delete request of frm_InvoiceDataB2B.DeleteFromPortal writes txval and CessAmount under the same two
         // elements. The window is made without its constructor, as in QuarterlyFilerHeaderNamesTheQuartersLastMonth.
         [Fact]
         public void UnregisteredNoteDeleteRequestPutsTaxableValueFirstAndCessLast()
@@ -406,7 +406,7 @@ namespace LORDADOR.Tests
             Assert.Contains(StringTable.LookupString(639277) + "2.5", lines);
         }
 
-        // The grid columns that frm_InvoiceDetails' designer (.14) creates, in its order, with the names it gives them.
+        // The grid columns that frm_InvoiceDetails' designer (.Designer) creates, in its order, with the names it gives them.
         private static readonly string[] Columns = { "buag", "buah", "buai", "ColumnInvoiceValue", "buak", "bual", "buam", "buan", "buao", "buap", "ColumnStateTaxAmount", "buar", "buas", "buat", "buau", "buav" };
 
         // The window's constructor stops in InitializeComponent under the ConstantLookup stand-in (its column widths,

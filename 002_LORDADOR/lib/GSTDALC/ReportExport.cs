@@ -6,8 +6,8 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace GSTDALC
 {
-    // The steps of the Excel export of frm_Report3Bvs2bYearly.3 and of its GSTR-2B load, each under the
-    // name that file calls; the twin frm_Report3Bvs2aYearly.3 writes the same steps out plainly
+    // The steps of the Excel export of frm_Report3Bvs2bYearly.LoadAndExport and of its GSTR-2B load, each under the
+    // name that file calls; the twin frm_Report3Bvs2aYearly.LoadAndExport writes the same steps out plainly
     // (wait form, save dialog, sheet name, ReoGrid save, Excel open, save, close, quit).
 
     /// <summary>The wait form of the export.</summary>

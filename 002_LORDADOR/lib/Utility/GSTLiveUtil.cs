@@ -3,7 +3,7 @@ using System.Data;
 namespace LORDADOR
 {
     /// <summary>
-    /// The portal helpers that the GSTN import (Frm_ImportGSTNData.3) calls: the states to look a
+    /// The portal helpers that the GSTN import (Frm_ImportGSTNData.ImportCompanyData) calls: the states to look a
     /// downloaded state up in (the program's state list) and a row's value as text.
     /// </summary>
     public static class GSTLiveUtil

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace WebControl
 {
-    // Settings that frm_InvoiceDetails' designer (frm_InvoiceDetails.14.cs) gives its search box, under the
+    // Settings that frm_InvoiceDetails' designer (frm_InvoiceDetails.Designer.cs) gives its search box, under the
     // names it uses; each is one of the box's own settings or a plain stored value.
     public partial class WebTextBox
     {

@@ -5,7 +5,7 @@ using GSTUtility;
 namespace WebControl
 {
     /// <summary>
-    /// The form helpers that the advance tax screen (Frm_SingleAdvanceTaxR2.4.cs) calls when it
+    /// The form helpers that the advance tax screen (Frm_SingleAdvanceTaxR2.ListNavigation.cs) calls when it
     /// opens and clears: the form's base colour, the state lists of its two state combos, clearing
     /// a box and marking whether the date picker holds a date of the record.
     /// </summary>

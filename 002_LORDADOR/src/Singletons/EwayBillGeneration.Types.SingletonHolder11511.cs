@@ -157,7 +157,7 @@ namespace Singletons
         }
     }
 
-    /// <summary>An accounting package's database as InstanceHolder22113 names it (DBCommon: the type that frm_ImportFromTally.8 names).</summary>
+    /// <summary>An accounting package's database as InstanceHolder22113 names it (DBCommon: the type that Frm_ImportFromTally.ImportTallyRecordsAndOpenScreens names).</summary>
     public class DBCommon
     {
         public AcctPkgDatabaseType DatabaseType { get; set; }

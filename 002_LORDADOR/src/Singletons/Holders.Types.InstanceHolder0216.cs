@@ -2,7 +2,7 @@
 // call sites like the helpers under Helpers/.
 // The HSN summary's row save (frm_HSN_summary_outwardsupplies' waiting save and Frm_GSTR1Report_save.SaveAdvanceAdjustments's
 // SaveHsnSummaries) copies each row into GST_1RHSNSummary_OutSup in the order of the form's plain save (UpdateData,
-// frm_HSN_summary_outwardsupplies.8): HSN code, description, UQC, then ServiceQty, ServiceValue, TotalValue,
+// frm_HSN_summary_outwardsupplies.SendOptionAndGridData): HSN code, description, UQC, then ServiceQty, ServiceValue, TotalValue,
 // IntegratedTax, CentralTax, StateUTTax and Cessamt from the row's TotalQuantity, TotalValue, TaxableValue,
 // IntegratedTax, CentralTax, StateUTTax and CessAmount. The row readers that feed them are the ones that the waiting
 // grid writer (WriteRecordsToGrid) puts into the sheet's columns, which the waiting sheet read takes back into those
@@ -111,8 +111,8 @@ namespace Singletons
         }
     }
 
-    // frm_InvoiceDataB2B.7's export save (ProcessB2bInvoices) fills GST_SaleRegisterMasterEinv and its item line in the order
-    // of the plain B2B save (SaveSaleRegister, frm_InvoiceDataB2B.6): compid, depid and yr from the form's btul, btum and
+    // frm_InvoiceDataB2B.ProcessNotesAndInvoices's export save (ProcessB2bInvoices) fills GST_SaleRegisterMasterEinv and its item line in the order
+    // of the plain B2B save (SaveSaleRegister, frm_InvoiceDataB2B.TextAndTaxHelpers): compid, depid and yr from the form's btul, btum and
     // btun, then mth from the period month. The entities hold yr as text, so the year is kept as its number's text.
 
     /// <summary>

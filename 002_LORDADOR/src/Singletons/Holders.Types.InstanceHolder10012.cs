@@ -5,7 +5,7 @@ namespace Singletons
     // waiting caller gives it, written only where the waiting caller hands it the same values for the same use.
 
     // The main window's activation refresh (MDIMain.6, RefreshActivation) reads the same machine object into the same
-    // globals, in the same order, as the splash screen's start (frm_Splash.2): the application's duration check, then
+    // globals, in the same order, as the splash screen's start (frm_Splash.Form): the application's duration check, then
     // IsActivate_2017, IsActivate_2018, Glb_CDKey, RegId and CDId.
     public static partial class InstanceHolder10012
     {
@@ -64,7 +64,7 @@ namespace Singletons
     }
 
     // The main window's licence steps (MDIMain.4) hand the application class to the licence check and the
-    // configuration update, as the splash screen does (frm_Splash.2, Holder401.hmql).
+    // configuration update, as the splash screen does (frm_Splash.Form, Holder401.hmql).
     public static partial class Sentinel3412
     {
         public static GSTBLL.GSTApplicatationClass GetLicense()
@@ -91,7 +91,7 @@ namespace Singletons
         }
     }
 
-    // The sale advance entry's save (frm_SingleAdvanceTax.2.Save): the premise and reference of the header, its
+    // The sale advance entry's save (frm_SingleAdvanceTax.SaveAdvanceTaxMaster): the premise and reference of the header, its
     // total tax, the assessee and premise of each line, the line's queueing, the deleted line's id and the save.
     public static partial class Singleton0275
     {

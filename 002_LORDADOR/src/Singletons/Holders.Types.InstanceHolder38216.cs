@@ -42,7 +42,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTBLL.GSTR_4DebitCreditNoteRegister_BLL.Insert(notes, ref error), the store of the GSTR-4 notes collected
-    /// on the business object, as the GSTR-4 note form (frm_GSTR_4DebitCreditNotePurchase.10) calls it at the end of its
+    /// on the business object, as the GSTR-4 note form (frm_GSTR_4DebitCreditNotePurchase.RowEditAndDelete) calls it at the end of its
     /// save. The GSTR-4 settled-note view (Frm_GSTR4SettledCDN.ProcessSettledCdnRows) and the GSTR-4 note comparison
     /// (FrmGSTR4DrCrComparisonNew) end their runs with it, once a row was written; on false the error object holds the
     /// message they show. The settled-note view keeps its error object as a DordaviaException.

@@ -289,7 +289,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.GST_SaleRegisterMaster.InvoiceNo: frm_SaleRegister.6 passes the sheet row's InvoiceNo (Tag230),
+    /// Sets GSTEntity.GST_SaleRegisterMaster.InvoiceNo: frm_SaleRegister.ApplyColumnFormat passes the sheet row's InvoiceNo (Tag230),
     /// Frm_ViewCompletedData_GSTR1A.5 column 400481 (the column that the purchase register converters put into
     /// InvoiceNo), and FrmGSTR1ComparisonNew.7 the grid's invoice cell, after which it announces column 400481.
     /// Every member below is that one call under the name a caller uses.
@@ -308,7 +308,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.GST_SaleRegisterMaster.ReverseCharge: frm_SaleRegister.6 passes the sheet row's ReverseCharge
+    /// Sets GSTEntity.GST_SaleRegisterMaster.ReverseCharge: frm_SaleRegister.ApplyColumnFormat passes the sheet row's ReverseCharge
     /// (Sentinel3202), Frm_ViewCompletedData_GSTR1A.5 column 213540 (the column that the purchase register
     /// converters put into ReverseCharge / IsReverseCharge).
     /// Every member below is that one call under the name a caller uses.
@@ -327,7 +327,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.GST_SaleRegisterMaster.InvoiceValue: frm_SaleRegister.6 gives it the invoice's value when
+    /// Sets GSTEntity.GST_SaleRegisterMaster.InvoiceValue: frm_SaleRegister.ApplyColumnFormat gives it the invoice's value when
     /// it closes an invoice (the first line's value, or the summed lines under IsInvoiceValCal), at the step where
     /// the plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets InvoiceValue the same way; Frm_ViewCompletedData_GSTR1A.5
     /// reads it from column 208035, the column that the purchase register converters put into InvoiceValue.
@@ -347,7 +347,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.GST_SaleRegisterMaster.UploadSource: frm_SaleRegister.6 sets it to string 74216 and then
+    /// Sets GSTEntity.GST_SaleRegisterMaster.UploadSource: frm_SaleRegister.ApplyColumnFormat sets it to string 74216 and then
     /// marks column 1029054 as written, as the plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets UploadSource to the
     /// same string 74216 next to the same column name 1029054; Frm_ViewCompletedData_GSTR1A.5 reads it from
     /// column 1029054.
@@ -362,7 +362,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.GST_ItemwiseSaleRegister.TaxabilityType: frm_SaleRegister.6 sets string 508222 when the
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.TaxabilityType: frm_SaleRegister.ApplyColumnFormat sets string 508222 when the
     /// line's IGST, CGST and SGST add up to zero and string 508231 otherwise, as the plain twin
     /// frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets TaxabilityType; Frm_ViewCompletedData_GSTR1A.5 reads it from column 1271296.
     /// Every member below is that one call under the name a caller uses.
@@ -375,10 +375,10 @@ namespace Singletons
         }
     }
 
-    // The export invoice save of frm_InvoiceDataB2B (ProcessB2bInvoices in .7) fills the e-invoice sale register
-    // header in the order in which the plain B2B save of the same form (SaveSaleRegister in .6) sets the fields
+    // The export invoice save of frm_InvoiceDataB2B (ProcessB2bInvoices in .ProcessNotesAndInvoices) fills the e-invoice sale register
+    // header in the order in which the plain B2B save of the same form (SaveSaleRegister in .TextAndTaxHelpers) sets the fields
     // of GST_SaleRegisterMasterEinv by name; each helper below is the field at the same place whose type the
-    // caller's value has. The date fields (hgnn, hdsd) take a number in .7 where .6 stores text, and yr takes
+    // caller's value has. The date fields (hgnn, hdsd) take a number in .ProcessNotesAndInvoices where .TextAndTaxHelpers stores text, and yr takes
     // the form's number btun where the entity holds text, so those are not written.
 
     /// <summary>
@@ -605,7 +605,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.GST_SaleRegisterMaster.EntryStatus: frm_SaleRegister.6 sets a constant when the sheet row's
+    /// Sets GSTEntity.GST_SaleRegisterMaster.EntryStatus: frm_SaleRegister.ApplyColumnFormat sets a constant when the sheet row's
     /// InputType has one value, at the step where the plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets EntryStatus to a
     /// constant when the row's VoucherType (its insert-or-update switch) has one value; Frm_ViewCompletedData_GSTR1A.5
     /// reads it from column 1156530.
@@ -620,7 +620,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.GST_ItemwiseSaleRegister.AmendmentFlag: frm_SaleRegister.6 sets a short constant when the
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.AmendmentFlag: frm_SaleRegister.ApplyColumnFormat sets a short constant when the
     /// row's register id is above a constant, where the plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets AmendmentFlag to
     /// a short constant when the row's SaleMasterPK is above one; Frm_ViewCompletedData_GSTR1A.5 reads it from
     /// column 208788.
@@ -636,8 +636,8 @@ namespace Singletons
 
     /// <summary>
     /// Reads LORDADOR.selvinex.GSTR1B2BInvoiceData.CheckFlagStatus, the party group's filing status (its element
-    /// is cfs). frm_InvoiceDetails.7 passes it with the group's GSTIN to BuildB2BInvoiceXml, whose third parameter
-    /// frm_InvoiceDetails.4 names cfs, as the GSTR-2 twin Frm_GSTR2InvoiceDetails passes the group's ctin and cfs.
+    /// is cfs). frm_InvoiceDetails.DeleteOrUpdateStatusInvoices passes it with the group's GSTIN to BuildB2BInvoiceXml, whose third parameter
+    /// frm_InvoiceDetails.DeleteJson names cfs, as the GSTR-2 twin Frm_GSTR2InvoiceDetails passes the group's ctin and cfs.
     /// Every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton0555
@@ -649,7 +649,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls LORDADOR.frm_InvoiceDetails.BindB2clInvoices(List&lt;GSTR1B2CLInvoicedata&gt;): frm_InvoiceDetails.7 rebinds
+    /// Calls LORDADOR.frm_InvoiceDetails.BindB2clInvoices(List&lt;GSTR1B2CLInvoicedata&gt;): frm_InvoiceDetails.DeleteOrUpdateStatusInvoices rebinds
     /// the B2CL list after a submission with it, as Sentinel2422 rebinds the CDNUR list with BindCDNURInvoices.
     /// Every member below is that one call under the name a caller uses.
     /// </summary>
@@ -661,8 +661,8 @@ namespace Singletons
         }
     }
 
-    // The GSTN import's business places from a taxpayer search (Frm_ImportGSTNData.7.Wait), joined to the plain
-    // importer of the same places (Frm_ImportGSTNData.5): after a place's fields it adds the place
+    // The GSTN import's business places from a taxpayer search (Frm_ImportGSTNData.DesignerAndReplyType.Wait), joined to the plain
+    // importer of the same places (Frm_ImportGSTNData.ImportBusinessPlaces): after a place's fields it adds the place
     // (AddBusinessPlace), gives each nature its code (NatureOfBusinessCode) before AddBussinessNature, and stores
     // the set with Save() before Save_GSTN.
 
@@ -861,8 +861,8 @@ namespace Singletons
         }
     }
 
-    // The export save's item lines (ProcessB2bInvoices in frm_InvoiceDataB2B.7), at the places where the plain B2B
-    // save of .6 sets compid and mth first, tests cgstrate, sgstrate and igstrate in that order and then sets
+    // The export save's item lines (ProcessB2bInvoices in frm_InvoiceDataB2B.ProcessNotesAndInvoices), at the places where the plain B2B
+    // save of .TextAndTaxHelpers sets compid and mth first, tests cgstrate, sgstrate and igstrate in that order and then sets
     // gsttaxcategory from the test.
 
     /// <summary>

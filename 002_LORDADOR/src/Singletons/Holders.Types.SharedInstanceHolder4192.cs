@@ -269,7 +269,7 @@ namespace Singletons
         }
     }
 
-    // The sale advance save's line loop (frm_SingleAdvanceTax.2.Save) sets each line's second text column through the
+    // The sale advance save's line loop (frm_SingleAdvanceTax.SaveAdvanceTaxMaster) sets each line's second text column through the
     // class whose one call sets the line's SupplyType, as the GSTR-1 advance save (frm_AdvanceTax.SubmitAndRowButtons, hibh) does.
     public static partial class Sentinel1393
     {

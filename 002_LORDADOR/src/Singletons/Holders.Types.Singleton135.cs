@@ -31,7 +31,7 @@ namespace Singletons
     // The HSN summary rows (cls_HSN_summary_outwardsupplies). Two steps fill one row field by field: the sheet read of
     // frm_HSN_summary_outwardsupplies (its waiting part) and the portal row copy of Frm_GSTR1Report_save.SaveAdvanceAdjustments
     // (AddHsnSummaryRow). Both make the same calls in the same order, and the form's plain sheet read GetdataToList
-    // (frm_HSN_summary_outwardsupplies.8) fills the same row from the same twelve sheet columns in that order: serial,
+    // (frm_HSN_summary_outwardsupplies.SendOptionAndGridData) fills the same row from the same twelve sheet columns in that order: serial,
     // HSN code, description, UQC, quantity, value, taxable value, IGST, CGST, SGST, cess and id. The portal copy reads the
     // GSTR-1 HSN detail's num, hsn_sc, desc, uqc, qty, val, txval, iamt, camt, samt and csamt in that order too. Each
     // setter here sets the field that GetdataToList sets at the same place.
@@ -160,7 +160,7 @@ namespace Singletons
 
     // The HSN summary record that the two saves write (GST_1RHSNSummary_OutSup): the waiting SaveSummary2 of
     // frm_HSN_summary_outwardsupplies and SaveHsnSummaries of Frm_GSTR1Report_save.SaveAdvanceAdjustments make the same calls in the same
-    // order, and the form's plain save UpdateData (frm_HSN_summary_outwardsupplies.8) sets the record's fields in that
+    // order, and the form's plain save UpdateData (frm_HSN_summary_outwardsupplies.SendOptionAndGridData) sets the record's fields in that
     // order: assessee, premise, month, year, HSN code, description, UQC, ... and the return type. The form's
     // LoadSummaryData hands the same form fields to the summary read in the order in which the plain GetGridData hands
     // the return type, month, year, assessee and premise; the GSTR-1 save window keeps the month in PageIndex and the
@@ -316,7 +316,7 @@ namespace Singletons
 
     // The sale register's year and total tax rate. frm_SaleRegister's own plain save of the same register (SaveRegister,
     // in its unstarted part) gives the master and each item line the form's registration, company, company code and
-    // daxm (REGISTRATION_ID, COMPANY_ID, COMPANY_CODE, ACTIVE_DATE). The sheet save of frm_SaleRegister.6 gives them the
+    // daxm (REGISTRATION_ID, COMPANY_ID, COMPANY_CODE, ACTIVE_DATE). The sheet save of frm_SaleRegister.ApplyColumnFormat gives them the
     // same four values in the same order: the master through DuneIslandHolder, SingletonHolder12311, Singleton0736 and
     // SingletonHolder0259 (with the party GSTIN set between the last two), the item line through SingletonHolder0864,
     // InstanceHolder2046, Singleton3724 and SharedHolder087. FrmGSTR1ComparisonNew.7 gives the same two setters the
@@ -355,7 +355,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.GST_ItemwiseSaleRegister.TotalTaxPercentage. The sheet save of frm_SaleRegister.6 gives it the sum
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.TotalTaxPercentage. The sheet save of frm_SaleRegister.ApplyColumnFormat gives it the sum
     /// of the line's IGST, CGST and SGST rates right after the cess, where its plain twin (frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders)
     /// sets TotalTaxPercentage to the sum of the three percentages; Frm_ViewCompletedData_GSTR1A.5 reads it from a
     /// data row's column 455271 and FrmGSTR1ComparisonNew.7 copies it from the portal-side item line.
@@ -385,11 +385,11 @@ namespace Singletons
         }
     }
 
-    // The sheet save's add-or-update steps (frm_SaleRegister.6). Its plain twin, frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders, closes an
+    // The sheet save's add-or-update steps (frm_SaleRegister.ApplyColumnFormat). Its plain twin, frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders, closes an
     // invoice with bbl_SaleRegisterMaster_Add or _Update on the voucher type's test and then bbl_SaleRegisterMaster_Save_Start,
-    // and ends each item line with bbl_ItemwiseSaleRegister_Add or _Update on the same test. frm_SaleRegister.6 makes the
+    // and ends each item line with bbl_ItemwiseSaleRegister_Add or _Update on the same test. frm_SaleRegister.ApplyColumnFormat makes the
     // same steps at the same places through Sentinel311 or InstanceHolder31512 and then InstanceHolder23610 (the invoice),
-    // and Sentinel347 or SingletonHolder2898 (the item line); frm_InvoiceDataB2B.10 ends each filled item line with
+    // and Sentinel347 or SingletonHolder2898 (the item line); frm_InvoiceDataB2B.PartyLogsAndVoucherCodes ends each filled item line with
     // SingletonHolder2898.
 
     /// <summary>
@@ -426,9 +426,9 @@ namespace Singletons
         }
     }
 
-    // The sheet save's invoice header (frm_SaleRegister.6) against its plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders: right after
+    // The sheet save's invoice header (frm_SaleRegister.ApplyColumnFormat) against its plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders: right after
     // the invoice number, the twin sets NoteType to one of two constants and VoucherType to the applicable percent (chaf)
-    // or a constant, each on a test of the same sheet field, and converts the second value to a short. frm_SaleRegister.6
+    // or a constant, each on a test of the same sheet field, and converts the second value to a short. frm_SaleRegister.ApplyColumnFormat
     // makes the same two ternaries at the same place (its percent is RateIndex) through InstanceHolder301 and
     // InstanceHolder283, handing the second through a decimal conversion.
 
@@ -455,7 +455,7 @@ namespace Singletons
     }
 
     // The record status (column 442409, which Frm_ViewCompletedData_GSTR1A's four converters read as a short for the
-    // header and the item line alike). The sheet save of frm_SaleRegister.6 gives the item line a short constant through
+    // header and the item line alike). The sheet save of frm_SaleRegister.ApplyColumnFormat gives the item line a short constant through
     // InstanceHolder32711 right after the register's registration, company, company code and year, where its plain twin
     // frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets the item line's RecordStatus to a short constant after its four period values; the
     // header setter of the same column, Tag412, is given a short constant there too, as the twin sets the header's
@@ -508,8 +508,8 @@ namespace Singletons
 
     /// <summary>
     /// Reads the registered credit-note party group's cfs (GSTR1_Cdnr, the portal's counterparty filing status, which
-    /// the group carries beside ctin as the B2B group does). frm_InvoiceDetails.7 and frm_InvoiceDetails_savedata.2 pass
-    /// it with the group's ctin to the note builders, where the built GenerateSingleCDNDeleteJson (frm_InvoiceDetails.4)
+    /// the group carries beside ctin as the B2B group does). frm_InvoiceDetails.DeleteOrUpdateStatusInvoices and frm_InvoiceDetails_savedata.GridCellReaders pass
+    /// it with the group's ctin to the note builders, where the built GenerateSingleCDNDeleteJson (frm_InvoiceDetails.DeleteJson)
     /// passes its ctin and cfs.
     /// </summary>
     public static class SharedInstanceHolder1432
@@ -526,7 +526,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets GSTEntity.GST_SaleRegisterMaster.OtherCharges. The sheet save of frm_SaleRegister.6 gives it the row's figure
+    /// Sets GSTEntity.GST_SaleRegisterMaster.OtherCharges. The sheet save of frm_SaleRegister.ApplyColumnFormat gives it the row's figure
     /// that it also adds to the invoice value (InstanceHolder18313 at the invoice's first row), as its plain twin
     /// frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets OtherCharges from the row's other charges and adds the same figure to the invoice
     /// value.

@@ -1,10 +1,10 @@
-// Singletons helpers of the GSTN taxpayer-search import (Frm_ImportGSTNData.7.Wait), one class each,
+// Singletons helpers of the GSTN taxpayer-search import (Frm_ImportGSTNData.DesignerAndReplyType.Wait), one class each,
 // written from their call sites like the helpers under Helpers/. The search answer (selvinex.SearchTaxpayer) holds
 // the principal place (pradr) and the additional places (adadr), each with its address (addr). ImportFromSearchResult
 // goes from the answer to the principal place's details and on to its address; ImportAllTaxpayers goes from the
 // answer to the additional places and on to each one's address. Both read the address's state code (stcd) and look
 // it up in the state table. The place's year is set where the plain importer of the same places
-// (Frm_ImportGSTNData.5) sets it.
+// (Frm_ImportGSTNData.ImportBusinessPlaces) sets it.
 namespace Singletons
 {
     /// <summary>
@@ -75,7 +75,7 @@ namespace Singletons
 
     /// <summary>
     /// Sets GSTEntity.GST_BusinessPlace.IsKeyBusinessPlace, the field to which the plain importer of the same places
-    /// (Frm_ImportGSTNData.5) gives the form's financial year id, at the same step.
+    /// (Frm_ImportGSTNData.ImportBusinessPlaces) gives the form's financial year id, at the same step.
     /// </summary>
     public static class SingletonHolder17423
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
-    // The wait screen and message steps of the invoice detail window's Excel exports (frm_InvoiceDetails.11/.13)
-    // under the names they use; the sibling exports (.9, .10) take the same steps under the names already here.
+    // The wait screen and message steps of the invoice detail window's Excel exports (frm_InvoiceDetails.ExportExpToExcel/.ExportCdnurToExcel)
+    // under the names they use; the sibling exports (.ExportB2bToExcel, .ExportB2clAndB2csReports) take the same steps under the names already here.
     internal sealed partial class StatusBar
     {
         public static void MakeWait() { ShowScreen(); }

@@ -160,7 +160,7 @@ namespace Singletons
     {
         /// <summary>
         /// The document-number check (jnot, CheckPattern) under the name JobWorkToMfgForm.3 calls on the
-        /// challan and invoice numbers, where Frm_JWToMFNew.4 calls jnot on the same two readers.
+        /// challan and invoice numbers, where Frm_JWToMFNew.ErrorReportAndCells calls jnot on the same two readers.
         /// </summary>
         public static bool IsValidCode(string number)
         {

@@ -65,7 +65,7 @@ namespace Singletons
     }
 
     // JobWorkToMfgForm's save of its rows (IntSaveStateYesNo, waiting part .2.Save) starts and ends with the
-    // same steps, in the same order, as Frm_JWToMFNew.3's plain SaveJobWorkEntries: the row's Row_Id, the two
+    // same steps, in the same order, as Frm_JWToMFNew.ValidateJobWorkRows's plain SaveJobWorkEntries: the row's Row_Id, the two
     // ids, the period (both forms keep _Fyear as the month and _Monthid as the quarter), then AddNewRow,
     // AcceptRow and one Update. Each class below is that one call under the name the save uses.
 

@@ -1,6 +1,6 @@
 // Singletons helpers of the sale register frm_SaleRegister, one class each, written from
 // their call sites like the helpers under Helpers/: the row count of the read sheet, and the assessee and
-// premise ids that the register save (frm_SaleRegister.6.cs) sets on the header and the item line.
+// premise ids that the register save (frm_SaleRegister.ApplyColumnFormat.cs) sets on the header and the item line.
 namespace Singletons
 {
     /// <summary>
@@ -17,7 +17,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTEntity.GST_SaleRegisterMaster.AssesseeId (write), the assessee id of the sale register row (frm_SaleRegister.6.cs passes
+    /// Calls GSTEntity.GST_SaleRegisterMaster.AssesseeId (write), the assessee id of the sale register row (frm_SaleRegister.ApplyColumnFormat.cs passes
     /// daxp, the assessee id, as DeleteSaleRegister and the register's REGISTRATION_ID/COMPANY_ID show);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
@@ -30,7 +30,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTEntity.GST_SaleRegisterMaster.PremiseId (write), the premise id of the sale register row (frm_SaleRegister.6.cs passes
+    /// Calls GSTEntity.GST_SaleRegisterMaster.PremiseId (write), the premise id of the sale register row (frm_SaleRegister.ApplyColumnFormat.cs passes
     /// MaxAmount, the premise id, as DeleteSaleRegister and the register's REGISTRATION_ID/COMPANY_ID show);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
@@ -43,7 +43,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTEntity.GST_ItemwiseSaleRegister.AssesseeId (write), the assessee id of the sale register row (frm_SaleRegister.6.cs passes
+    /// Calls GSTEntity.GST_ItemwiseSaleRegister.AssesseeId (write), the assessee id of the sale register row (frm_SaleRegister.ApplyColumnFormat.cs passes
     /// daxp, the assessee id, as DeleteSaleRegister and the register's REGISTRATION_ID/COMPANY_ID show);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
@@ -56,7 +56,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTEntity.GST_ItemwiseSaleRegister.PremiseId (write), the premise id of the sale register row (frm_SaleRegister.6.cs passes
+    /// Calls GSTEntity.GST_ItemwiseSaleRegister.PremiseId (write), the premise id of the sale register row (frm_SaleRegister.ApplyColumnFormat.cs passes
     /// MaxAmount, the premise id, as DeleteSaleRegister and the register's REGISTRATION_ID/COMPANY_ID show);
     /// every member below is that one call under the name a caller uses.
     /// </summary>

@@ -232,7 +232,7 @@ namespace Singletons
             MessageBox.Show(text, caption);
         }
 
-        // The start-up steps of frm_Splash.2.cs; frm_Splash.3.cs (LeftOut) shows them under
+        // The start-up steps of frm_Splash.Form.cs; frm_Splash.FormOtherVersion.cs (LeftOut) shows them under
         // their plain names.
 
         /// <summary>

@@ -8,7 +8,7 @@ using LORDADOR;
 namespace Singletons
 {
     /// <summary>
-    /// The remaining start-up steps of frm_Splash.2.cs. frm_Splash.3.cs (LeftOut) runs the same
+    /// The remaining start-up steps of frm_Splash.Form.cs. frm_Splash.FormOtherVersion.cs (LeftOut) runs the same
     /// start-up in plain text; the plain name of each step is given with its member.
     /// </summary>
     internal sealed partial class TextNormalizer
@@ -38,7 +38,7 @@ namespace Singletons
         }
 
         /// <summary>
-        /// Get_DebugMode_or_WGSTMode: the role when the command line names none. frm_Splash.3.cs
+        /// Get_DebugMode_or_WGSTMode: the role when the command line names none. frm_Splash.FormOtherVersion.cs
         /// gives 1 (debug) for the default user of this machine. The plain start's role is compared
         /// only with the hidden role numbers, so it is one of them and answers 2, as ConstantLookup
         /// does for every whole number: the start then takes the first role branch (Admin), whose

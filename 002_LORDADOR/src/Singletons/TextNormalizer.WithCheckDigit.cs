@@ -18,7 +18,7 @@ namespace Singletons
         /// The first fourteen characters of a GSTIN with the check character appended: each
         /// character's value in 0-9A-Z is weighted 1 and 2 in turn, the quotient and remainder of
         /// each product by 36 are added, and the check character is (36 - sum mod 36) mod 36.
-        /// frm_SaleRegister.13.cs builds the stand-in GSTIN of a state's unregistered sales this way.
+        /// frm_SaleRegister.ImportSalesFile.cs builds the stand-in GSTIN of a state's unregistered sales this way.
         /// </summary>
         public static string WithCheckDigit(string gstin14)
         {
@@ -39,7 +39,7 @@ namespace Singletons
             return text == null ? 0 : text.Length;
         }
 
-        /// <summary>A notice with its caption (frm_SaleRegister.14.cs: how many rows were read).</summary>
+        /// <summary>A notice with its caption (frm_SaleRegister.CountRegisterRows.cs: how many rows were read).</summary>
         public static void ShowNotice(string text, string caption)
         {
             System.Windows.Forms.MessageBox.Show(text, caption);

@@ -1,4 +1,4 @@
-// Members that the invoice detail window's amendment and B2CS binds (frm_InvoiceDetails.2.cs) read and that these
+// Members that the invoice detail window's amendment and B2CS binds (frm_InvoiceDetails.BindInvoices.cs) read and that these
 // contract types lack. An amended note's amounts are the sums of its items' (as the window's Excel steps sum a
 // note's items); the amended unregistered note, which holds no items here, carries its values as plain members.
 namespace LORDADOR.selvinex

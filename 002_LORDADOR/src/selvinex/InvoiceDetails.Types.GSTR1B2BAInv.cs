@@ -1,4 +1,4 @@
-// Members that the invoice detail window's bind steps (frm_InvoiceDetails.cs, .3) and its Excel steps (.9-.13) read and
+// Members that the invoice detail window's bind steps (frm_InvoiceDetails.cs, .BindAdvanceAndB2claInvoices) and its Excel steps (.ExportB2bToExcel-.ExportCdnurToExcel) read and
 // that these contract types lack: the item lists under the accessor names the screen calls, an item's amounts
 // (its itm_det's) under the names the sums read, and the party values it shows on each amended invoice and note.
 // Not sent.

@@ -5,7 +5,7 @@ namespace Singletons
     /// </summary>
     public static class CmnFunction
     {
-        /// <summary>A column's amount as a decimal (Frm_Reporting.4 sums them); an empty column is 0.</summary>
+        /// <summary>A column's amount as a decimal (Frm_Reporting.LoadReport sums them); an empty column is 0.</summary>
         public static decimal Dec(object value)
         {
             return value == null || value is System.DBNull ? 0m : System.Convert.ToDecimal(value);

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls the System.Collections.Generic.List&lt;LORDADOR.xls_PartywiseSaleSummary&gt;() constructor, the rows frm_SaleRegister.3.cs reads from its sheet; every member below is that one call under the name a caller uses.
+    /// Calls the System.Collections.Generic.List&lt;LORDADOR.xls_PartywiseSaleSummary&gt;() constructor, the rows frm_SaleRegister.BuildSaleRegisterSheet.cs reads from its sheet; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder384
     {

@@ -5,7 +5,7 @@ namespace Singletons
     /// <summary>
     /// Reads LORDADOR.PartywiseSaleSummary.ShippingBillNo: the amendment sheet's row writer
     /// (frm_GSTR1Sale_AmmendBulk.WriteSaleRow) puts it in column 483095, where its twin frm_SaleRegister.SaleRows writes
-    /// summary.ShippingBillNo, and the invoice list (frm_InvoiceDataB2B.2.List) shows it as column 8 of its last two
+    /// summary.ShippingBillNo, and the invoice list (frm_InvoiceDataB2B.InvoiceList) shows it as column 8 of its last two
     /// sections, where the first two show the invoice number; every member below is that one read under the name a
     /// caller uses.
     /// </summary>

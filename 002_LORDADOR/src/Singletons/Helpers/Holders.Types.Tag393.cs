@@ -4,7 +4,7 @@ namespace Singletons
 {
     /// <summary>
     /// Writes LORDADOR.xls_PartywiseSaleSummary.UnitCode: the sale sheet reads (frm_GSTR1Sale_AmmendBulk.ValidatePartywiseSales and its
-    /// twin frm_SaleRegister.3) copy a linked summary's details onto the row, one member each, and hand this one the
+    /// twin frm_SaleRegister.BuildSaleRegisterSheet) copy a linked summary's details onto the row, one member each, and hand this one the
     /// value of SingletonHolder2684, which reads the summary's UnitCode (B2csReportForm.SaleRowsAndButtons takes it in place of the
     /// form's own UnitCode when that is empty). The row's class has one unit-code member and no other helper writes
     /// it; every member below is that one call under the name a caller uses.
@@ -40,7 +40,7 @@ namespace Singletons
 
     /// <summary>
     /// Writes LORDADOR.xls_PartywiseSaleSummary.HSNCode: the sale sheet reads (frm_GSTR1Sale_AmmendBulk.ValidatePartywiseSales and its twin
-    /// frm_SaleRegister.3) store the text of cell 112839 through it. In the same read, the HSN check (a code over the
+    /// frm_SaleRegister.BuildSaleRegisterSheet) store the text of cell 112839 through it. In the same read, the HSN check (a code over the
     /// length limit or of value zero) reads the row's HSNCode (SingletonHolder1257) and marks its errors on that same
     /// cell 112839; the form's row writer (.WriteSaleRow) puts the line's HSN code (Sentinel0812) in that column, and the
     /// amendment save (.ResetWorksheetHeaders) stores the row's HSNCode on the item line. No other helper writes it; every member below is

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2purchaseregistermaster.SupplierType (write); the supplier kind: frm_SinglePurchaseRegisterAmendment.4.cs sets one code each for its Regular, Import and SEZ buttons; every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2purchaseregistermaster.SupplierType (write); the supplier kind: frm_SinglePurchaseRegisterAmendment.SavePurchaseRegister.cs sets one code each for its Regular, Import and SEZ buttons; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder0389
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST2_DbCrPurchaseDetails.TaxableAmt (write), the note line's taxable amount (FrmGSTR2DbCrComparison.cs fills it from column 573509, which Frm_GSTR1DbCr_Ammendment.cs shows in its taxable value box; it leads the tax rates and amounts in every copy of a note line, as TaxableAmt does in the plain save of frm_GSTR_2SingleDebitCreditNote.3.cs); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST2_DbCrPurchaseDetails.TaxableAmt (write), the note line's taxable amount (FrmGSTR2DbCrComparison.cs fills it from column 573509, which Frm_GSTR1DbCr_Ammendment.cs shows in its taxable value box; it leads the tax rates and amounts in every copy of a note line, as TaxableAmt does in the plain save of frm_GSTR_2SingleDebitCreditNote.SaveNote.cs); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder0544
     {

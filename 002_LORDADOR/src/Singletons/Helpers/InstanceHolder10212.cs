@@ -2,8 +2,8 @@ namespace Singletons
 {
     /// <summary>
     /// Calls LORDADOR.selvinex.GSTR1GSTR1ItmDet.txval (read); every member below is that one call under the name a caller uses.
-    /// GetCessAmount too: the invoice window's note delete request (frm_InvoiceDetails.4, BuildCdnrJson) writes it under the
-    /// element under which the plain delete request of frm_InvoiceDataB2B.11 writes txval.
+    /// GetCessAmount too: the invoice window's note delete request (frm_InvoiceDetails.DeleteJson, BuildCdnrJson) writes it under the
+    /// element under which the plain delete request of frm_InvoiceDataB2B.DeleteFromPortal writes txval.
     /// </summary>
     public static partial class InstanceHolder10212
     {

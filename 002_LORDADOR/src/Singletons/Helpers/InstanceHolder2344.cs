@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls GSTEntity.GST_2itemwisepurchaseregister.ItemKind (read): the amendment's save compares its text with 65617
-    /// (together with the eligibility 100717) and 72111 to choose the line's SupplyType, as frm_SinglePurchaseRegisterR2.5.cs
+    /// (together with the eligibility 100717) and 72111 to choose the line's SupplyType, as frm_SinglePurchaseRegisterR2.SavePurchaseRegister.cs
     /// compares entry.ItemKind at the same step; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder2344

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GlobalVariable.ConvertTimeStampToString(string) on the open GSTIN: frm_InvoiceDetails.4.cs passes its result as the token of the file-status call where its other version, Frm_GSTR2InvoiceDetails.ShowGridContextMenu.cs, passes GlobalVariable.ConvertTimeStampToString(GlobalVariable.Global_GSTN); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GlobalVariable.ConvertTimeStampToString(string) on the open GSTIN: frm_InvoiceDetails.DeleteJson.cs passes its result as the token of the file-status call where its other version, Frm_GSTR2InvoiceDetails.ShowGridContextMenu.cs, passes GlobalVariable.ConvertTimeStampToString(GlobalVariable.Global_GSTN); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder24
     {

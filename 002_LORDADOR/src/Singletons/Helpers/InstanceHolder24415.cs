@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.xls_PartywiseSaleSummary.State (read), the party state whose code frm_SaleRegister.6.cs stores as the place of supply; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.State (read), the party state whose code frm_SaleRegister.ApplyColumnFormat.cs stores as the place of supply; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder24415
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.xls_PartywiseSaleSummary.LeaseOfOldcar (read), the reduced-rate flag of the sheet row (the sale export writes a mark for it, frm_SaleRegister.6.cs stores it on the register); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.LeaseOfOldcar (read), the reduced-rate flag of the sheet row (the sale export writes a mark for it, frm_SaleRegister.ApplyColumnFormat.cs stores it on the register); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder2669
     {

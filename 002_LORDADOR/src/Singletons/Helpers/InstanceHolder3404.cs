@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_2Intermediate4ITCReceived.InvoiceNo: frm_SinglePurchaseRegisterAmendment.4.cs writes the text of
+    /// Sets GSTEntity.GST_2Intermediate4ITCReceived.InvoiceNo: frm_SinglePurchaseRegisterAmendment.SavePurchaseRegister.cs writes the text of
     /// the box whose text the header's InvoiceNo gets (InstanceHolder40512.gxkc) into the ITC record of each line.
     /// </summary>
     public static class InstanceHolder3404

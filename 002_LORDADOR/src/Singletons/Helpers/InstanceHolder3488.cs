@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_ItemwiseSaleRegister.SGSTAmount, the item line's SGST amount (column 213351; frm_SaleRegister.6.cs fills it from the summary's SGSTValue); every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.SGSTAmount, the item line's SGST amount (column 213351; frm_SaleRegister.ApplyColumnFormat.cs fills it from the summary's SGSTValue); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder3488
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_2purchaseregistermaster.InvoiceNo, a purchase's invoice number: the callers that fill it from a table read the column whose hidden name id (400481) the portal models store as inum; frm_SinglePurchaseRegisterR2.4.2.cs sets DataGST_2PurchageRegisterMaster.InvoiceNo; every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_2purchaseregistermaster.InvoiceNo, a purchase's invoice number: the callers that fill it from a table read the column whose hidden name id (400481) the portal models store as inum; frm_SinglePurchaseRegisterR2.SaveOtherVersion.cs sets DataGST_2PurchageRegisterMaster.InvoiceNo; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder40512
     {

@@ -16,7 +16,7 @@ namespace Singletons
             return d1 < d2;
         }
 
-        /// <summary>The LessThan operator under the name frm_SaleRegister.3.cs uses (negative taxable and invoice values).</summary>
+        /// <summary>The LessThan operator under the name frm_SaleRegister.BuildSaleRegisterSheet.cs uses (negative taxable and invoice values).</summary>
         public static bool IsLessThan(decimal d1, decimal d2)
         {
             return d1 < d2;

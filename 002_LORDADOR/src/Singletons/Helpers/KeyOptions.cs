@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.xls_PartywiseSaleSummary.InputType (write), the row status that Sentinel0762.GetStatus reads back (frm_SaleRegister.3.cs); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.InputType (write), the row status that Sentinel0762.GetStatus reads back (frm_SaleRegister.BuildSaleRegisterSheet.cs); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class KeyOptions
     {

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls System.Windows.Forms.Control.Enabled (read); every member below is that one call under the name a caller uses,
-    /// but IsBlank: whether the control's text is empty (frm_GSTR_4SinglePurchaseRegister.4 writes the due days, and arms
+    /// but IsBlank: whether the control's text is empty (frm_GSTR_4SinglePurchaseRegister.SaveRegisterOtherVersion writes the due days, and arms
     /// the due-date key's move, only when the due-days box has text).
     /// </summary>
     public static class KeyReader

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_ItemwiseSaleRegister.ItemType, the item line's goods/services type (Frm_Add_HSN_SAC.SaveEntry.cs and frm_SaleRegister.6.cs pass the two goods/services texts; the purchase twin SharedInstanceHolder2462 writes ItemType); every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.ItemType, the item line's goods/services type (Frm_Add_HSN_SAC.SaveEntry.cs and frm_SaleRegister.ApplyColumnFormat.cs pass the two goods/services texts; the purchase twin SharedInstanceHolder2462 writes ItemType); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class LinkOptions
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_SaleRegisterMaster.ECommerceGSTIN (write), the e-commerce operator GSTIN of the sheet row (frm_SaleRegister.6.cs); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_SaleRegisterMaster.ECommerceGSTIN (write), the e-commerce operator GSTIN of the sheet row (frm_SaleRegister.ApplyColumnFormat.cs); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class PathFilter
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_ItemwiseSaleRegister.CGSTRate, the item line's CGST rate (column 164816; frm_SaleRegister.6.cs fills it from the summary's CGSTRate); every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.CGSTRate, the item line's CGST rate (column 164816; frm_SaleRegister.ApplyColumnFormat.cs fills it from the summary's CGSTRate); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel038
     {

@@ -4,7 +4,7 @@ namespace Singletons
     /// Calls LORDADOR.PartywiseSaleSummary.InvoiceNo (write): the summary builders fill it from the column (400481)
     /// that the portal models store as inum, SaleSummaryBuilder.17.cs copies it from another summary's InvoiceNo
     /// (Holder326), Frm_GSTR1_Reconcile.ReconcileExportCdnrB2cs.cs from the portal invoice's number, and the HSN summary of
-    /// frm_HSN_summary_outwardsupplies.3.cs from the item text (its local is named partyName); every member below is
+    /// frm_HSN_summary_outwardsupplies.BuildOutwardSummary.cs from the item text (its local is named partyName); every member below is
     /// that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel0642

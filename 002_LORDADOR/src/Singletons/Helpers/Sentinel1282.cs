@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_2purchaseregistermaster.InvoiceValue, a purchase's invoice value: the callers that fill it from a table read the column whose hidden name id (208035) the portal models store as val; frm_SinglePurchaseRegisterR2.4.2.cs sets DataGST_2PurchageRegisterMaster.InvoiceValue; every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_2purchaseregistermaster.InvoiceValue, a purchase's invoice value: the callers that fill it from a table read the column whose hidden name id (208035) the portal models store as val; frm_SinglePurchaseRegisterR2.SaveOtherVersion.cs sets DataGST_2PurchageRegisterMaster.InvoiceValue; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel1282
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTUtility.FormulaForGST.GetMonthValue(month, financialYear, ref fromDate, ref toDate) (the first and last day of a month of a financial year; the plain file Frm_SingleAdvanceTaxR2.4.cs calls it where the others call this); every member below is that one call under the name a caller uses.
+    /// Calls GSTUtility.FormulaForGST.GetMonthValue(month, financialYear, ref fromDate, ref toDate) (the first and last day of a month of a financial year; the plain file Frm_SingleAdvanceTaxR2.ListNavigation.cs calls it where the others call this); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder0332
     {

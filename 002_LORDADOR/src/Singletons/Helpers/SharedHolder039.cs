@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_ItemwiseSaleRegister.CessAmount, the item line's cess amount (column 431483; frm_SaleRegister.6.cs fills it from the summary's CESSValue); every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.CessAmount, the item line's cess amount (column 431483; frm_SaleRegister.ApplyColumnFormat.cs fills it from the summary's CESSValue); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder039
     {

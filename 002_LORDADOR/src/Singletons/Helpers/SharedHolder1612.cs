@@ -10,7 +10,7 @@ namespace Singletons
             return LORDADOR.GlobalVariable.ExpHSNcodeDT;
         }
 
-        /// <summary>The same table under the name frm_SaleRegister.3.cs uses: it looks up the export line's HSN code (SingletonHolder1257) in it.</summary>
+        /// <summary>The same table under the name frm_SaleRegister.BuildSaleRegisterSheet.cs uses: it looks up the export line's HSN code (SingletonHolder1257) in it.</summary>
         public static System.Collections.Hashtable GetCountryCodes()
         {
             return LORDADOR.GlobalVariable.ExpHSNcodeDT;

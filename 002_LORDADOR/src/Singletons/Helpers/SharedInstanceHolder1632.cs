@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.cls_Error.ErrorMessage: the callers group a sheet's errors by it and keep the first of each group, as frm_SaleRegister.3.2.cs (the other version of frm_SaleRegister.3) groups them by the error's message; every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.cls_Error.ErrorMessage: the callers group a sheet's errors by it and keep the first of each group, as frm_SaleRegister.FieldValidationOtherVersion.cs (the other version of frm_SaleRegister.BuildSaleRegisterSheet) groups them by the error's message; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder1632
     {

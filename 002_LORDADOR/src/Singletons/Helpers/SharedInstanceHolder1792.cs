@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2purchaseregistermaster.EligibilityId (write); (frm_SinglePurchaseRegisterAmendment.4.cs passes its eligibility code); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2purchaseregistermaster.EligibilityId (write); (frm_SinglePurchaseRegisterAmendment.SavePurchaseRegister.cs passes its eligibility code); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder1792
     {

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Reads a sheet cell's value (unvell.ReoGrid.Cell.Data); every member below is that one call under the name a caller uses.
-    /// GetCellText gives the value as text: its callers (frm_SaleRegister.3.cs, Frm_GSTR2AAnnual.ReconcileGroupSelectors.cs) keep it in strings, and so do Invoke's (Frm_GSTR4A_Annual.CellMatchSelectors).
+    /// GetCellText gives the value as text: its callers (frm_SaleRegister.BuildSaleRegisterSheet.cs, Frm_GSTR2AAnnual.ReconcileGroupSelectors.cs) keep it in strings, and so do Invoke's (Frm_GSTR4A_Annual.CellMatchSelectors).
     /// </summary>
     public static class Singleton2864
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Math.Round(double): the import's date chunks (Frm_ImportFromTally.13) cast its result to a
+    /// Calls System.Math.Round(double): the import's date chunks (Frm_ImportFromTally.XmlPreviewAndTextFiles) cast its result to a
     /// whole number of days; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder02918

@@ -1,8 +1,8 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2Intermediate4ITCReceived.CGSTITC (write): the purchase amendment's ITC record (frm_SinglePurchaseRegisterAmendment.4)
-    /// hands it supCGST, the availed total, after CGST has its eligible total, as the readable twin (frm_SinglePurchaseRegisterR2.5)
+    /// Calls GSTEntity.GST_2Intermediate4ITCReceived.CGSTITC (write): the purchase amendment's ITC record (frm_SinglePurchaseRegisterAmendment.SavePurchaseRegister)
+    /// hands it supCGST, the availed total, after CGST has its eligible total, as the readable twin (frm_SinglePurchaseRegisterR2.SavePurchaseRegister)
     /// writes the availed totals into IGSTITC, CGSTITC and SGSTITC; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder0733

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToDecimal(double): the invoice window's text-size step (frm_InvoiceDetails.8, ComputeTaxAmount)
+    /// Calls System.Convert.ToDecimal(double): the invoice window's text-size step (frm_InvoiceDetails.GridKeysAndTax, ComputeTaxAmount)
     /// keeps the length it has divided as a decimal; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder09117

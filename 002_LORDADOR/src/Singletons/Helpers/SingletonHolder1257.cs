@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.xls_PartywiseSaleSummary.HSNCode (read), the HSN/SAC code that frm_SaleRegister.6.cs stores on the item line (SingletonHolder09819); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.HSNCode (read), the HSN/SAC code that frm_SaleRegister.ApplyColumnFormat.cs stores on the item line (SingletonHolder09819); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1257
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_ItemwiseSaleRegister.TaxableValue, the item line's taxable value (column 573434, which FrmGSTR2InvoiceStatus.cs puts into the purchase line's TaxableValue; frm_SaleRegister.6.cs fills it from the summary's TaxableValue); every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.TaxableValue, the item line's taxable value (column 573434, which FrmGSTR2InvoiceStatus.cs puts into the purchase line's TaxableValue; frm_SaleRegister.ApplyColumnFormat.cs fills it from the summary's TaxableValue); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder17410
     {

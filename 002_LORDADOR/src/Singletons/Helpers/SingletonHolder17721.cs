@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_2purchaseregistermaster.Eligibility, the Y/N flag of whether the purchase's credit is eligible: frm_SinglePurchaseRegisterAmendment.4.cs saves its eligible check box through it (Y 163182 or N 74216) and .3.cs loads that box from the column (1029054) that FrmITCShareMaster.cs and the other callers fill it from; the reverse-charge box goes through InstanceHolder2110 and column 213540; every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_2purchaseregistermaster.Eligibility, the Y/N flag of whether the purchase's credit is eligible: frm_SinglePurchaseRegisterAmendment.SavePurchaseRegister.cs saves its eligible check box through it (Y 163182 or N 74216) and .LoadPurchaseRegister.cs loads that box from the column (1029054) that FrmITCShareMaster.cs and the other callers fill it from; the reverse-charge box goes through InstanceHolder2110 and column 213540; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder17721
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.SupplyTypeId (read), the supply kind of a party row that frm_SaleRegister.3.cs copies to the sheet row (SingletonHolder2373); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.SupplyTypeId (read), the supply kind of a party row that frm_SaleRegister.BuildSaleRegisterSheet.cs copies to the sheet row (SingletonHolder2373); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2453
     {

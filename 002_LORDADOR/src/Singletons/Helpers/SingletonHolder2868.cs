@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads System.Drawing.Color.Blue: the colour that the designer code gives a WebTextBox's FocusBorderColor and a WebCombo's FocusBackColor (the plain designer files that set both, Frm_TdsDetailsSingleEntry.cs and frm_SingleSaleRegister.2.Designer.cs, set both to Color.Blue); every member below is that one read under the name a caller uses.
+    /// Reads System.Drawing.Color.Blue: the colour that the designer code gives a WebTextBox's FocusBorderColor and a WebCombo's FocusBackColor (the plain designer files that set both, Frm_TdsDetailsSingleEntry.cs and frm_SingleSaleRegister.InitializeComponentOtherVersion.cs, set both to Color.Blue); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2868
     {

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Reads LORDADOR.InvoicewisePartySaleDetail.CompStrId, the detail's computation structure id: all 38 callers
-    /// (frm_PartywiseDetail.2.cs) compare it with int constants or hand it to StatusCodes.GetSection as the code that
+    /// (frm_PartywiseDetail.Form.cs) compare it with int constants or hand it to StatusCodes.GetSection as the code that
     /// picks the form a row opens; every member below is
     /// that one read under the name a caller uses.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.xls_PartywiseSaleSummary.TINNo (read), the party GSTIN of the sheet row (frm_SaleRegister.6.cs stores it as the register's PartyGstin); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.TINNo (read), the party GSTIN of the sheet row (frm_SaleRegister.ApplyColumnFormat.cs stores it as the register's PartyGstin); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder33618
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.PartywiseSaleSummary.InvoiceDate, the field that InstanceHolder331 writes (frm_InvoiceDataB2B.2.cs lists it after the invoice number); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.PartywiseSaleSummary.InvoiceDate, the field that InstanceHolder331 writes (frm_InvoiceDataB2B.ButtonHandlers.cs lists it after the invoice number); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3584
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Gives the Excel header text colour, black as an OLE colour (System.Drawing.ColorTranslator.ToOle(Color.Black)): Frm_JobWorkMaster.7.cs sets its bold header row's Font.Color to that where the other exports call this class; every member below is that one call under the name a caller uses.
+    /// Gives the Excel header text colour, black as an OLE colour (System.Drawing.ColorTranslator.ToOle(Color.Black)): Frm_JobWorkMaster.ExportJobWorkSheet.cs sets its bold header row's Font.Color to that where the other exports call this class; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder37019
     {

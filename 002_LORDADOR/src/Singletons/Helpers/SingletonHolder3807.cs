@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.xls_PartywiseSaleSummary.VoucherNo (read): frm_SaleRegister.6.SaveSaleRegister hand it to Singleton1146, which writes VoucherNo; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.xls_PartywiseSaleSummary.VoucherNo (read): frm_SaleRegister.SaveSaleRegister hand it to Singleton1146, which writes VoucherNo; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3807
     {

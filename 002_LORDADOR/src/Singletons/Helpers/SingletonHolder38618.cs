@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_ItemwiseSaleRegister.IGSTRate, the item line's IGST rate (column 164799; frm_SaleRegister.6.cs fills it from the summary's IGSTRate); every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.IGSTRate, the item line's IGST rate (column 164799; frm_SaleRegister.ApplyColumnFormat.cs fills it from the summary's IGSTRate); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder38618
     {

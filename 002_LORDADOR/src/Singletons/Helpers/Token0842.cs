@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_ItemwiseSaleRegister.IGSTAmount, the item line's IGST amount (column 213592, the IGST value; frm_SaleRegister.6.cs fills it from the summary's IGSTValue); every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.IGSTAmount, the item line's IGST amount (column 213592, the IGST value; frm_SaleRegister.ApplyColumnFormat.cs fills it from the summary's IGSTValue); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token0842
     {
