@@ -4,7 +4,7 @@ namespace LORDADOR
     {
         /// <summary>
         /// The return period (yyyyMM, as GlobalVariable.GlobalCurrentReturnPeriod, or a month alone) of the last month
-        /// of its quarter: FrmReturnSummaryNew.8 tests a quarterly filer's period with it and reads the quarter's steps.
+        /// of its quarter: FrmReturnSummaryNew.SummaryListAndHandlers tests a quarterly filer's period with it and reads the quarter's steps.
         /// </summary>
         public static int GetQuarterMonth(int period)
         {

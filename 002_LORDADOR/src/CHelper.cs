@@ -3,7 +3,7 @@ using System.Collections;
 namespace LORDADOR
 {
     /// <summary>
-    /// The comparison form's shared steps that FrmGSTR2MonthlyComparisonNew.3 calls under this name: a
+    /// The comparison form's shared steps that FrmGSTR2MonthlyComparisonNew.GridFiltersAndScroll calls under this name: a
     /// new status list for a filter (each filter adds its status codes to it) and the data-layer read
     /// of the monthly comparison (the business layer's call of the same name, in the same order).
     /// </summary>
@@ -21,7 +21,7 @@ namespace LORDADOR
     }
 
     /// <summary>
-    /// The grids' data-error step that FrmGSTR2MonthlyComparisonNew.3's DataError handlers call: the
+    /// The grids' data-error step that FrmGSTR2MonthlyComparisonNew.GridFiltersAndScroll's DataError handlers call: the
     /// grid throws the error on or keeps it to itself, as the flag says.
     /// </summary>
     public static class GUseFulFunctions
@@ -32,8 +32,8 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// The third, looser document-number test of the GSTR-2 comparisons (FrmGSTR2MonthlyComparisonNew.12,
-        /// frmGSTR2MonthlyComparisonNew2B.8), tried after the two exact ones on the upper-cased numbers: the
+        /// The third, looser document-number test of the GSTR-2 comparisons (FrmGSTR2MonthlyComparisonNew.CompareAutoIntelligenceB2B,
+        /// FrmGSTR2MonthlyComparisonNew2B.CompareAutoIntelligenceB2B), tried after the two exact ones on the upper-cased numbers: the
         /// two numbers are alike when they agree once every character that is no letter or digit and the
         /// leading zeros are dropped ("INV/0042-A" and "INV42A"). Two numbers that keep nothing are not alike.
         /// </summary>

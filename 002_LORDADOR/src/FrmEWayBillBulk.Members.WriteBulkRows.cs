@@ -7,8 +7,8 @@ namespace LORDADOR
     // bodies wait in split-off parts or are held by no file. While a body waits, the call does nothing.
     public partial class FrmEWayBillBulk
     {
-        // Bodies in FrmEWayBillBulk.7.Rows.cs (WriteBulkRows),
-        // FrmEWayBillBulk.5.Wait.cs and FrmEwaybillBulk.6.Wait.cs (the handlers).
+        // Bodies in FrmEWayBillBulk.WriteBulkRows.cs (WriteBulkRows),
+        // FrmEWayBillBulk.ImportExportAndSave.cs and FrmEWayBillBulk.TallyCompanySearch.cs (the handlers).
         partial void WriteBulkRows();
         partial void ShowGenerateEwayBill(object sender, EventArgs e);
         partial void ExportToFile(object sender, EventArgs e);
@@ -24,7 +24,7 @@ namespace LORDADOR
     }
 
     /// <summary>
-    /// The sheet's dimensions, which the screen's fields read (FrmEWayBillBulk.2): 26 columns, as
+    /// The sheet's dimensions, which the screen's fields read (FrmEWayBillBulk.DeclarationsAndGridEvents): 26 columns, as
     /// InitializeSheet names and merges them (indices 0-25); the rows are the sheet's 200.
     /// </summary>
     internal static class DataGridRow
@@ -53,7 +53,7 @@ namespace LORDADOR
     }
 
     /// <summary>
-    /// The check of the export file that FindLatestExportFile picks (FrmEWayBillBulk.8): the file is
+    /// The check of the export file that FindLatestExportFile picks (FrmEWayBillBulk.WorkbookImport): the file is
     /// loaded as an XML document next, so only a file with the .xml extension is taken.
     /// </summary>
     internal static class FileExtension

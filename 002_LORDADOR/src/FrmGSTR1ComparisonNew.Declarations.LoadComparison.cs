@@ -1,4 +1,4 @@
-// Declarations of FrmGSTR1ComparisonNew's steps that the built parts call or the layout (.9) joins and that stand in
+// Declarations of FrmGSTR1ComparisonNew's steps that the built parts call or the layout (.BuildComparisonLayout) joins and that stand in
 // parts which wait. While a part waits, a call to its partial method does nothing.
 using System;
 using System.Collections;
@@ -8,12 +8,12 @@ namespace LORDADOR
 {
     partial class FrmGSTR1ComparisonNew
     {
-        // .2: the comparison of the books' rows with the portal's (LoadComparisonData calls it).
+        // .IsWithinTolerance: the comparison of the books' rows with the portal's (LoadComparisonData calls it).
         partial void LoadComparison();
-        // .3.Populate: the filling of both grids from the comparison's summaries.
+        // .PopulateComparison: the filling of both grids from the comparison's summaries.
         partial void PopulateComparison();
 
-        // .4 (HandleGridCommit, HandleEmptyEventArgs, built) and .4.Wait (another library set: Convert_To,
+        // .GridCommit (HandleGridCommit, HandleEmptyEventArgs, built) and .GridCommit.Wait (another library set: Convert_To,
         // WgstConstant, WebMessageBox, WebGST resources): the grid handlers that the layout joins.
         partial void HandleCellContentClick(object sender, DataGridViewCellEventArgs e);
         partial void HandleGridCommit(object sender, EventArgs e);
@@ -23,7 +23,7 @@ namespace LORDADOR
         partial void HandleSecondGridCellMouseUp(object sender, DataGridViewCellEventArgs e);
         partial void HandleEmptyEventArgs(object sender, EventArgs e);
 
-        // .3.Toggle, .5.ActionFilter (built), .6.SaleRegister and .8 (gridGSTR1Compare).
+        // .OnToggleChanged, .ApplyActionCodeFilter (built), .OpenSaleRegister and .MatchingRowValues (gridGSTR1Compare).
         partial void OnToggleChanged(object sender, EventArgs e);
         partial void ApplyActionCodeFilter(ArrayList actionCodes);
         partial void OpenSaleRegister(Object sender, EventArgs e);

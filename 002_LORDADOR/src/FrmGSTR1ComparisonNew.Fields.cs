@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     partial class FrmGSTR1ComparisonNew
     {
-        // chfy and chga are the premise and the month that SendOption stores: .5 and .6 pass them after the assessee
+        // chfy and chga are the premise and the month that SendOption stores: .ContextMenuAndDoubleClick and .ExportAndSearch pass them after the assessee
         // and around the year, as SendOption takes them.
         private long chfy => premiseId;
         private int chga => monthId;
@@ -12,12 +12,12 @@ namespace LORDADOR
         private string chgo;
         // The export's first heading, before the GSTIN and the period: the assessee's name.
         private global::System.Windows.Forms.Control chgy => assesseeNameLabel;
-        // chic and chid are the two grids that the layout (.9) creates: chic is firstGrid (the books, on the left)
-        // and chid is secondGrid (the register grid with the status drop-down; .4 and the layout join its handlers).
+        // chic and chid are the two grids that the layout (.BuildComparisonLayout) creates: chic is firstGrid (the books, on the left)
+        // and chid is secondGrid (the register grid with the status drop-down; .GridCommit and the layout join its handlers).
         private global::WebControlCS.WebDataGridView.WebDataGridView chic => firstGrid;
         private global::WebControlCS.WebDataGridView.WebDataGridView chid => secondGrid;
         // chip is the grids' context menu and chiq to chix its eight items, in the layout's order (menuItem7 confirms
-        // the left row and menuItem8 opens the register row, as .5 shows chiw for a left row and chix for a right one).
+        // the left row and menuItem8 opens the register row, as .ContextMenuAndDoubleClick shows chiw for a left row and chix for a right one).
         private global::System.Windows.Forms.ContextMenuStrip chip => gridContextMenu;
         private global::System.Windows.Forms.ToolStripItem chiq => menuItem1;
         private global::System.Windows.Forms.ToolStripItem chir => menuItem2;
@@ -27,7 +27,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.ToolStripItem chiv => menuItem6;
         private global::System.Windows.Forms.ToolStripItem chiw => menuItem7;
         private global::System.Windows.Forms.ToolStripItem chix => menuItem8;
-        // The search's first option: the one radio button of the layout that .6 names under no other name.
+        // The search's first option: the one radio button of the layout that .ExportAndSearch names under no other name.
         private global::System.Windows.Forms.RadioButton chjo => radioDefaultMatch;
         private string compareCode;
         internal global::System.Windows.Forms.DataGridView dgvHSNSummary;

@@ -3,7 +3,7 @@ using System;
 namespace LORDADOR
 {
     // The steps that built parts of FrmGSTR2Comparison call and that stand in parts still waiting
-    // (.2, .4, .5.Validate, .7.Saves). While a part waits, a call to its step does nothing.
+    // (.BuildComparison, .FillRow, .HandleValidateEvent, .CompareAndLoadRecords). While a part waits, a call to its step does nothing.
     public partial class FrmGSTR2Comparison
     {
         partial void BuildComparison();

@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The steps of FrmGSTR2ComparisonNew that stand in parts which still wait (the split-off
-    /// .5.Saves, .6.Reports and .8.Populate, and .11; .3.Merge builds). While their part
+    /// .SendOptionAndFilters.Saves, .BuildComparisonReport and .PopulateComparison, and .ResetMainStatus; .CellChangeHandlers builds). While their part
     /// waits, a call to one of them does nothing.
     /// </summary>
     public partial class FrmGSTR2ComparisonNew

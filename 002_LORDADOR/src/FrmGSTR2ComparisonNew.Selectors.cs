@@ -1,8 +1,8 @@
 namespace LORDADOR
 {
-    // The closure classes of ApplyRowSelection (.2.RowSelection), which the first commit lacks: the row
+    // The closure classes of ApplyRowSelection (.ApplyRowSelection), which the first commit lacks: the row
     // cursor over both grids and the party cursor whose predicate the scan hands to Where. The predicate is
-    // taken from the form's twin FrmGSTR4ComparisonNew (.2.RowSelection), whose same scan is written out in
+    // taken from the form's twin FrmGSTR4ComparisonNew (.ApplyRowSelection), whose same scan is written out in
     // plain: a summary counts when its party GST number is the one in cell 15 of the book row and its voucher
     // type is the code that the scan is at. This form keys its party summaries by PartyGSTNo (the main file's
     // group key), so that member is read here.

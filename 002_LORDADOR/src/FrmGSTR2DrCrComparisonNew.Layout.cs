@@ -1,8 +1,8 @@
 // The layout of FrmGSTR2DrCrComparisonNew (the GSTR-2 debit/credit note comparison of the books against the
-// portal), which no part of the first commit holds: the constructor (.2) calls InitializeControls and .2
+// portal), which no part of the first commit holds: the constructor (.DeclarationsAndSendOption) calls InitializeControls and .DeclarationsAndSendOption
 // declares the controls. It creates them in a plain arrangement with no caption (the captions are hidden
 // strings): each group box holds the controls declared after it, and the two grids share the grid box side by
-// side. The right grid's fifth column is the one combo column (.4's OnGridCellClick opens column 4 of RightGrid
+// side. The right grid's fifth column is the one combo column (.GridEvents's OnGridCellClick opens column 4 of RightGrid
 // as a drop-down), so RightGrid takes the columns declared from ColumnField42 on (42 to 45, the combo, 46 to 54)
 // and LeftGrid the 41 before them. Columns are named after their fields, except the five that the code reads by
 // a plain name (ROI, GSTRFilterCode and colIsActive in LeftGrid; colRecordID and colIsActive in RightGrid), which

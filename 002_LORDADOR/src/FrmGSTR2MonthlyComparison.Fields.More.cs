@@ -5,8 +5,8 @@ namespace LORDADOR
     partial class FrmGSTR2MonthlyComparison
     {
         private global::unvell.ReoGrid.ReoGridControl reoGridControl;
-        // The report sheet: InitializeSheet (.14) sets it and the sheet fill (.15) writes it under this name; the mouse-down
-        // handler, the filters (.16) and the totals read it as worksheet (.2).
+        // The report sheet: InitializeSheet (.SheetSetup) sets it and the sheet fill (.FillPurchaseSheet) writes it under this name; the mouse-down
+        // handler, the filters (.PartyWiseData) and the totals read it as worksheet (.DeclarationsAndGridEvents).
         private global::unvell.ReoGrid.Worksheet ckcu { get { return worksheet; } set { worksheet = value; } }
     }
 }

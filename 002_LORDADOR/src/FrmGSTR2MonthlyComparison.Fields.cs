@@ -23,7 +23,7 @@ namespace LORDADOR
         private global::System.Windows.Forms.RadioButton ckga;
         private global::System.Windows.Forms.Control ckie;
         private global::System.Windows.Forms.Control ckih;
-        // The sheet control that the sheet set-up (.14 InitializeSheet) styles: the layout makes one, reoGridControl1,
+        // The sheet control that the sheet set-up (.SheetSetup InitializeSheet) styles: the layout makes one, reoGridControl1,
         // whose sheet SendOption hands the cell mouse-down handler.
         private global::unvell.ReoGrid.ReoGridControl ckii { get { return reoGridControl1; } }
         private global::System.Windows.Forms.Control ckir;

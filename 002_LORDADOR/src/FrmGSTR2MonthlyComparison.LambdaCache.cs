@@ -6,7 +6,7 @@ namespace LORDADOR
     {
         /// <summary>
         /// The form's cached lambdas (DelegateHandlers is the one instance). Only those whose bodies
-        /// another version of the form shows: FrmGSTR2MonthlyComparisonNew2B.6's same routine (the
+        /// another version of the form shows: FrmGSTR2MonthlyComparisonNew2B.RecalculateComparison's same routine (the
         /// same marker cells of both grids) orders the selected rows by item.Index.
         /// </summary>
         internal sealed partial class LambdaCache

@@ -1,12 +1,12 @@
 // The layout of FrmGSTR2MonthlyComparison (the older GSTR-2 monthly comparison: purchase register against
 // the downloaded GSTR-2A data), which no part of the first commit holds: the constructor calls
-// InitializeComponents and part .2 declares the controls. It creates the controls in a plain arrangement
+// InitializeComponents and part .DeclarationsAndGridEvents declares the controls. It creates the controls in a plain arrangement
 // with no caption (the captions are hidden strings): the header, search and button boxes on top, the two
-// grids side by side below (PrimaryGrid, the book side, on the left: part .2 names its handlers OnLeftGrid*,
+// grids side by side below (PrimaryGrid, the book side, on the left: part .DeclarationsAndGridEvents names its handlers OnLeftGrid*,
 // and OnRightGrid* for SecondaryGrid). The grid columns are not created here: their names are hidden
 // strings that only the loaders know. Handlers are joined where their name and body show the event and
 // the control. Also: the six controls that the parts use and no part declares, the two cursor objects of
-// part .2's party filter, and the steps that built parts call in parts that still wait (partial methods:
+// part .DeclarationsAndGridEvents's party filter, and the steps that built parts call in parts that still wait (partial methods:
 // while their part waits, a call does nothing).
 using System.Drawing;
 using System.Linq;
@@ -55,8 +55,8 @@ namespace LORDADOR
             chargeableRadio = new RadioButton(); ckin = new RadioButton(); ckge = new RadioButton(); ckgy = new RadioButton();
             searchTextBox = new WebControl.WebTextBox();
             reoGridControl1 = new unvell.ReoGrid.ReoGridControl();
-            // The party view's two panels and two buttons: the sheet's mouse-down (.16) shows them and
-            // the toggle (.14 UpdateControlStates, on ckie's click) switches them back, as the twins' layouts have them.
+            // The party view's two panels and two buttons: the sheet's mouse-down (.PartyWiseData) shows them and
+            // the toggle (.SheetSetup UpdateControlStates, on ckie's click) switches them back, as the twins' layouts have them.
             ckir = new TableLayoutPanel(); ckih = new TableLayoutPanel(); ckfa = new Button(); ckie = new Button();
             SuspendLayout();
             Place(headerGroupBox, "headerGroupBox", label1, companyLabel, assesseeLabel, financialYearLabel, periodLabel, monthLabel, InfoLabel, titleLabel3D);
@@ -136,7 +136,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// The row cursor of ApplyPartyFilter (part .2): the form and the index of the row pair being filtered.
+        /// The row cursor of ApplyPartyFilter (part .DeclarationsAndGridEvents): the form and the index of the row pair being filtered.
         /// </summary>
         private sealed class SortContext
         {
@@ -147,7 +147,7 @@ namespace LORDADOR
         /// <summary>
         /// The selection cursor of ApplyPartyFilter: which of the selected codes (selectedItems2) is tried for
         /// the row that SortContext points at. A line passes when it belongs to that row (its RowIndex) and
-        /// carries the selected code as its match status (the status that part .10's comparison sets). The
+        /// carries the selected code as its match status (the status that part .MatchedSummaries's comparison sets). The
         /// filter calls MatchesSelectionAlt in the report modes other than one; nothing tells what it tests
         /// differently, so it is the same test.
         /// </summary>
@@ -183,7 +183,7 @@ namespace LORDADOR
         }
 
         // Steps that built parts call and that stand in other parts (their headers there read `partial void`).
-        // While a step's part waits, a call to it does nothing; the four loaders (.8.Loaders) are built.
+        // While a step's part waits, a call to it does nothing; the four loaders (.ComparisonLoaders) are built.
         partial void NumberVisibleRows();
         partial void BuildPurchaseRegisters();
         partial void UpdateButtonState();

@@ -5,7 +5,7 @@ namespace LORDADOR
     public partial class FrmGSTR2MonthlyComparisonNew
     {
         /// <summary>
-        /// The row selectors that the portal match loads (.10.Matches) hand to Where and Select. They are the
+        /// The row selectors that the portal match loads (.TableMatches) hand to Where and Select. They are the
         /// yearly GSTR-2A view's (Frm_GSTR2AAnnual.RowGroupingCache, .PurchaseSummaryMaps): its load walks the same two steps in
         /// the same order (the rows of the return period column above a limit, the distinct periods, their
         /// lowest and highest as the range of a GSTR-2B and then a GSTR-2A match load), and this form reads the

@@ -1,15 +1,15 @@
 // The layout of FrmGSTR2MonthlyComparisonNew (the GSTR-2 monthly comparison of the purchase register with
-// the GSTR-2A/2B data), which no part of the first commit holds: the constructor (.2) calls
-// InitializeComponent and .2 declares the controls (the main part declares them again under the designer's
+// the GSTR-2A/2B data), which no part of the first commit holds: the constructor (.DeclarationsAndSendOption) calls
+// InitializeComponent and .DeclarationsAndSendOption declares the controls (the main part declares them again under the designer's
 // names, in the same order; of those only the four header labels are read elsewhere, and they are created
 // here too). It creates the controls in a plain arrangement with no caption (the captions are hidden
 // strings): each group box holds the controls declared after it, the two grids share the grid box side by
-// side (the 30 note columns, with the one combo column that .3 and .15 open as a list, in purchaseGrid; the
+// side (the 30 note columns, with the one combo column that .GridFiltersAndScroll and .SearchAndComparisonTable open as a list, in purchaseGrid; the
 // other 39 in gstrGrid), and the sheet fills the report panel. The grid and sheet that the other parts
 // read under the names the .Fields file gives them are the declared ones: the GSTR-2A/2B grid beside
-// purchaseGrid is gstrGrid (ckoa, compareGrid, returnGrid and gstgrdCdnr read the portal columns that .2
+// purchaseGrid is gstrGrid (ckoa, compareGrid, returnGrid and gstgrdCdnr read the portal columns that .DeclarationsAndSendOption
 // sizes on gstrGrid), the sheet control is reoGridControl (ckra). The labels and boxes that only a
-// .Fields name shows (the status counts of .8, the search box cksu of .19, ckoe) are created under
+// .Fields name shows (the status counts of .ReturnDownloads, the search box cksu of .ReportPagesAndFilters, ckoe) are created under
 // that name. Handlers are joined where their name and body show the event and the control.
 using System.Drawing;
 using System.Windows.Forms;

@@ -25,7 +25,7 @@ namespace LORDADOR
         // twin's step is its RefreshCounts). While no part implements it, the calls do nothing.
         partial void UpdateSummaryLabels();
 
-        // Steps that wait in parts of their own (the waiting parts .N.*.cs, and .12 and the two PRIVAVAN parts,
+        // Steps that wait in parts of their own (the waiting parts .N.*.cs, and .LoadSortedParties and the two PRIVAVAN parts,
         // which hold one method each); while a part waits, a call to its step does nothing.
         partial void LoadItemwiseRegisters();
         partial void BuildRegisterDetails();

@@ -4,12 +4,12 @@ namespace LORDADOR
 {
     public partial class FrmGSTR2MonthlyComparisonNew2B : Form
     {
-        // Steps that .7.Loads calls and no file holds. They are declared only, so a call does nothing: the
+        // Steps that .ReconciliationLoads calls and no file holds. They are declared only, so a call does nothing: the
         // export button's summary export, and the two comparison builds that the loads end with (their
         // counterparts in FrmGSTR2MonthlyComparisonNew are BuildPrimaryComparisonData, held by no file either,
-        // and .11.Build's BuildComparisonData on the same two item-wise tables).
+        // and .BuildComparisonData's BuildComparisonData on the same two item-wise tables).
 
-        /// <summary>The summary's export to the chosen file (the other export is .18's ExportMonthlyComparisonToExcel).</summary>
+        /// <summary>The summary's export to the chosen file (the other export is .ExportMonthlyComparisonToExcel's ExportMonthlyComparisonToExcel).</summary>
         partial void ExportSummaryToExcel(string filePath);
 
         /// <summary>The comparison built on LoadReconciliationData's two tables.</summary>

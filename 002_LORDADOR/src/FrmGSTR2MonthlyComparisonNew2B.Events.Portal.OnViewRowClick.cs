@@ -1,7 +1,7 @@
 // The row view of FrmGSTR2MonthlyComparisonNew2B (moved out of .Events; the other handlers of that part
 // wait in .Events.Portal.ImportPurchaseRows). A note row opens on the note screen through its SendOption (EditData in
 // the first commit), with the five values that the older comparison's note opener hands it; an invoice row opens through
-// StatusBar.ShowPurchaseInvoice. The designer hooks it (.20) as a partial method.
+// StatusBar.ShowPurchaseInvoice. The designer hooks it (.Designer) as a partial method.
 using System;
 using System.Windows.Forms;
 using Singletons;

@@ -1,9 +1,9 @@
 // Parts of FrmGSTR2MonthlyComparisonNew2B that no file of the first commit holds:
-// - ReconciliationMappers: the row-to-record steps of LoadItemwiseRegisters (.2.Registers). The tables are named by
+// - ReconciliationMappers: the row-to-record steps of LoadItemwiseRegisters (.LoadItemwiseRegisters). The tables are named by
 //   hidden strings, so each row fills the record's members of the same names as its columns (GSTUtility's
 //   DataAccess.DataTableToList), as Frm_GSTR2CompletedMonthlyNew2B's RowMapper does for the same records.
 // - ReconciliationMappers' summary readers and PageLoopContext: the heading row of a supplier in RefreshComparisonGrids
-//   (.15.Refresh) and RefreshComparison (PRIVAVAN .DeclarationsAndSendOption) is the one LoadCurrentPage (.14.Pages) writes, which groups by
+//   (.RefreshComparisonGrids) and RefreshComparison (PRIVAVAN .DeclarationsAndSendOption) is the one LoadCurrentPage (.LoadCurrentPage) writes, which groups by
 //   InstanceHolder17111.gjxu and sums SingletonHolder0849.hbnt into the detail grid and Singleton3236.hdnh into the
 //   main grid; the readers are those calls. The sort after the GSTIN goes by the party's code, then its name.
 using System.Data;

@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The steps of FrmGSTR4ComparisonNew that stand in parts which still wait (LORDADOR.FrmGSTR4ComparisonNew.ExportToExcel.cs,
-    /// frmGSTR4ComparisonNew.3.cs and the split-off .4.Loads), and the handlers that the builder (.7) hooks and no part holds.
+    /// FrmGSTR4ComparisonNew.HandleCellSelectionChanged.cs and the split-off .SendOptionAndFilters.Loads), and the handlers that the builder (.InitializeControls) hooks and no part holds.
     /// While their part waits, or where no part holds the step, a call to one of them does nothing.
     /// </summary>
     public partial class FrmGSTR4ComparisonNew

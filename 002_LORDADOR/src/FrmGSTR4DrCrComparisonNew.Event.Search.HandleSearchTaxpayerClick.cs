@@ -1,6 +1,6 @@
 // The grid selection filter and the taxpayer search of a row. They
 // read through what no file holds: newlib.FilterFunc.MixFilter, gstTaxpayer, GSTNExceptionflow and the namespace
-// LORDADOR.webtelgstnapiFile. Both are partial methods that the layout (.7) joins to the context menu; a click does
+// LORDADOR.webtelgstnapiFile. Both are partial methods that the layout (.InitializeComponent) joins to the context menu; a click does
 // nothing while this part waits.
 using System;
 using System.Collections;

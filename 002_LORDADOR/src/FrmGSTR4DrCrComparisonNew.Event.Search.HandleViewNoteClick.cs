@@ -1,5 +1,5 @@
 // The note view of a return-grid row, which the
-// layout (.7) joins to the context menu. Its form opener, GlobalVariable.Global_CallFormMethodWithParameter, is the
+// layout (.InitializeComponent) joins to the context menu. Its form opener, GlobalVariable.Global_CallFormMethodWithParameter, is the
 // note form's SendOption call. The grid selection filter and the taxpayer search wait in
 // .Event.Search.HandleSearchTaxpayerClick.
 using System;

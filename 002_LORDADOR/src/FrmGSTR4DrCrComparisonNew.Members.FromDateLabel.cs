@@ -6,8 +6,8 @@ namespace LORDADOR
     public partial class FrmGSTR4DrCrComparisonNew : Form
     {
         // Four of the filter box's labels that the layout creates and no part declares. The fifth, partyFilterLabel, is
-        // .2's filterLabel2: .2 switches filterLabel2 together with partyFilterButton, and the layout joins
-        // partyFilterLabel and partyFilterButton to the same click handler. .2's filterLabel1, 3, 4 and 5 are read by
+        // .DeclarationsAndSendOption's filterLabel2: .DeclarationsAndSendOption switches filterLabel2 together with partyFilterButton, and the layout joins
+        // partyFilterLabel and partyFilterButton to the same click handler. .DeclarationsAndSendOption's filterLabel1, 3, 4 and 5 are read by
         // nothing, so the other four were not guessed onto them.
         private Label fromDateLabel;
         private Label toDateLabel;
@@ -15,8 +15,8 @@ namespace LORDADOR
         private Label typeFilterLabel;
         private Label partyFilterLabel { get => filterLabel2; set => filterLabel2 = value; }
 
-        // The handlers that the layout (.7) joins and that stand in parts that still wait: .3, .4, .6,
-        // .Event and .5.Refresh. While a part waits, its handler does nothing.
+        // The handlers that the layout (.InitializeComponent) joins and that stand in parts that still wait: .GridEvents, .HandleCellEdit, .SearchAndHighlight,
+        // .Event and .RowCaptionRefresh. While a part waits, its handler does nothing.
         partial void CommitGridEdits(object sender, EventArgs e);
         partial void HandleDataError(object sender, DataGridViewDataErrorEventArgs e);
         partial void HandleCellClick(object sender, DataGridViewCellEventArgs e);
@@ -37,7 +37,7 @@ namespace LORDADOR
         partial void HandleViewNoteClick(object a, EventArgs b);
         partial void HandleFormClosing(object a, FormClosingEventArgs b);
         partial void OnRefreshRequested2(object sender, EventArgs e);
-        // .6's window settings, which .Event's closing handler applies after an automatic match.
+        // .SearchAndHighlight's window settings, which .Event's closing handler applies after an automatic match.
         partial void ApplyWindowSettings();
 
         // Declared only: the layout joins them, and no file holds them under any name that their control and event

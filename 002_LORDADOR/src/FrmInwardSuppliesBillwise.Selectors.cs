@@ -4,7 +4,7 @@ using Singletons;
 
 namespace LORDADOR
 {
-    // The compiler's lambda cache and closure classes of FrmInwardSuppliesBillwise (.3 RunReport, .4
+    // The compiler's lambda cache and closure classes of FrmInwardSuppliesBillwise (.RegisterReport RunReport, .Summaries
     // LoadSummaries and PopulateItems), which the first commit lacks. Their steps are taken from the
     // form's built twin Frm_InwardSuppliesAmmended, which reads the same tables (116284, 438691, 438752)
     // of the same kind of data set into PartywisePurchageSummary, sorts them the same three ways and

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// The handlers that InitializeComponent (.2.Designer) hooks and the loaders that SendOption (.3) calls, while the
-    /// parts that hold their text (.4, .5, .7, .Designer and FrmReturnSummary.cs) wait for what no file holds: each handler keeps
+    /// The handlers that InitializeComponent (.InitializeComponent) hooks and the loaders that SendOption (.DeclarationsAndSendOption) calls, while the
+    /// parts that hold their text (.LoadReturnData, .BuildSummaryRows, .CheckPeriod, .Designer and FrmReturnSummary.cs) wait for what no file holds: each handler keeps
     /// its name and calls <c>&lt;Name&gt;Body</c>, the partial method in its part; a loader is a partial method of its
     /// part. Until that part builds, the call does nothing.
     /// </summary>

@@ -4,9 +4,9 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The buttons that InitializeComponent (part .11) hooks to handlers of the waiting parts .4.Generate and .7: each
+    /// The buttons that InitializeComponent (part .InitializeComponent) hooks to handlers of the waiting parts .GenerateAndSaveReturn and .BuildSelectedRowsSummary: each
     /// handler calls its body, a partial void in that part, so the button does nothing while the part waits.
-    /// OnCloseClick is here too. The loads of parts .2 and .3 that FillSummaryList calls are partial voids in the
+    /// OnCloseClick is here too. The loads of parts .SalesAndPurchaseLists and .SalesAndPurchaseSummaries that FillSummaryList calls are partial voids in the
     /// same way.
     /// </summary>
     public partial class FrmReturnSummaryNew
@@ -35,7 +35,7 @@ namespace LORDADOR
         }
         partial void OnViewSummaryClickBody(object sender, EventArgs e);
 
-        // The GSTR-2 and GSTR-3B loads of FillSummaryList (part .8), in the waiting parts .2 and .3.
+        // The GSTR-2 and GSTR-3B loads of FillSummaryList (part .SummaryListAndHandlers), in the waiting parts .SalesAndPurchaseLists and .SalesAndPurchaseSummaries.
         partial void LoadReturnData2();
         partial void LoadReturnData3();
 

@@ -12,8 +12,8 @@ namespace LORDADOR
         private ref WebtelException.WebtelException blca => ref exceptionInfo;
         private ref System.ComponentModel.IContainer blcu => ref components;
 
-        // The filing date of a filed return (part .8's lblFilingDate, which FillSummaryList shows beside the
-        // ARN) is the label that InitializeComponent (part .11) creates and places in the summary group,
+        // The filing date of a filed return (part .SummaryListAndHandlers's lblFilingDate, which FillSummaryList shows beside the
+        // ARN) is the label that InitializeComponent (part .InitializeComponent) creates and places in the summary group,
         // beside the ARN and its captions, as lblNoteTwo.
         private ref System.Windows.Forms.Label lblNoteTwo => ref lblFilingDate;
     }

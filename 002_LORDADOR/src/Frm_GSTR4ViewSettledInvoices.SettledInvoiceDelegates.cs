@@ -5,7 +5,7 @@ namespace LORDADOR
     public partial class Frm_GSTR4ViewSettledInvoices : Form
     {
         /// <summary>
-        /// The sort keys of the sheet fill (PopulateSheet, .SummarySheet). The GSTR-2 twin's fill (Frm_ViewSettledInvoices.6.Rows,
+        /// The sort keys of the sheet fill (PopulateSheet, .SummarySheet). The GSTR-2 twin's fill (Frm_ViewSettledInvoices.GridRows,
         /// FillGrid: the same column ids, formats and status branches) sorts the same rows in the same order with plain
         /// lambdas: Pname, ptax, pdealertype, pgstin.
         /// </summary>

@@ -1,6 +1,6 @@
 // Steps of Frm_ViewCompletedData_GSTR1A from several of its parts: the load (LoadSaleData, BuildReportLists,
-// of the main part), the grid fill (LoadReturnRows, ApplyRowState, of .2) and the save of the ticked rows
-// (ApplyGridChanges, of .3). They wait for the record mappers and match closures of .5/.6 and for the
+// of the main part), the grid fill (LoadReturnRows, ApplyRowState, of .SearchAndSelection) and the save of the ticked rows
+// (ApplyGridChanges, of .SelectionButtons). They wait for the record mappers and match closures of .MatchStatesAndConverterFields/.PartywisePurchaseConverters and for the
 // business-layer calls that no file holds (see the README). LoadSaleData and ApplyGridChanges are partial
 // (declared in Frm_ViewCompletedData_GSTR1A.LoadSaleDataAndApplyGridChanges.cs). This file waits.
 using System;

@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     public partial class Frm_ViewPurchaseImpgTrans
     {
-        // Steps that wait for their gaps in parts of their own (Frm_ViewPurchaseImpgTrans.Load, .7.Rows, .8, .9);
+        // Steps that wait for their gaps in parts of their own (Frm_ViewPurchaseImpgTrans.Load, .SummaryRows, .SyncPurchaseRecords, .SaveTransactionsFromGrid);
         // while they wait, their calls do nothing.
         partial void LoadImportData(int mode);
         partial void LoadAlternateImportData(int mode);

@@ -1,5 +1,5 @@
-// Frm_ViewPurchaseImpgTrans: the names under which the plain version of the save (.8, SyncPurchaseRecords)
-// reads what the other parts hold under other names; the other version of the same save (.9) reads the same values
+// Frm_ViewPurchaseImpgTrans: the names under which the plain version of the save (.SyncPurchaseRecords, SyncPurchaseRecords)
+// reads what the other parts hold under other names; the other version of the same save (.SaveTransactionsFromGrid) reads the same values
 // as crse, crsi, SingletonHolder15712 (the premise's dealer type), InstanceHolder3647.Invoke (ReturnApplicable) and
 // stores through InstanceHolder38216 (the register dump's SaveData).
 using GSTBLL;

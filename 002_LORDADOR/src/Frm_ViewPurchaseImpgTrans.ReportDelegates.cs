@@ -1,4 +1,4 @@
-// The sort keys of the two sheet fills (FillSummaryRows and FillSummaryRowsAlt, .7.Rows), which sort the party
+// The sort keys of the two sheet fills (FillSummaryRows and FillSummaryRowsAlt, .SummaryRows), which sort the party
 // summaries through ReportDelegates.Shared and which no part declares. Each fill names four typed keys:
 // the party name (string), the amount (decimal), the GSTIN (string) and the state (string), under its own set of
 // names (Secondary, Tertiary), as one shared instance holds each method's key selectors. They read the members that

@@ -49,7 +49,7 @@ namespace LORDADOR
     /// <summary>
     /// Names of the tables of the GSTR-2 data sets that the purchase note form joins
     /// (LoadRegistersFromDatabase), and the table of reconciled note amounts that
-    /// FrmGSTR2DrCrComparisonNew.12 reads: each name is the table's own name.
+    /// FrmGSTR2DrCrComparisonNew.ImportAndSearch reads: each name is the table's own name.
     /// </summary>
     internal static class TableName
     {

@@ -41,7 +41,7 @@ namespace LORDADOR
             return System.Convert.ToString(value);
         }
 
-        /// <summary>A report cell's amount as a whole number (FrmGSTR4DrCrComparisonNew.6); null, DBNull and text that is no number give 0.</summary>
+        /// <summary>A report cell's amount as a whole number (FrmGSTR4DrCrComparisonNew.SearchAndHighlight); null, DBNull and text that is no number give 0.</summary>
         public static long CnvLong(object value)
         {
             decimal amount;

@@ -3,7 +3,7 @@ using System;
 namespace LORDADOR
 {
     /// <summary>
-    /// The maker's conversion helpers that Frm_ViewPurchaseImpgTrans.6 names (written from its calls):
+    /// The maker's conversion helpers that Frm_ViewPurchaseImpgTrans.LoadSummaries names (written from its calls):
     /// a value as a decimal, a text as a whole number.
     /// </summary>
     public static class GeneralMethod

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The reconciliation codes that FrmGSTR2ComparisonNew's row merge (.3.Merge) puts in a merged row's
+    /// The reconciliation codes that FrmGSTR2ComparisonNew's row merge (.CellChangeHandlers) puts in a merged row's
     /// AdminCode combo cell and list. No file holds their text, and nothing reads the cell back, so each code
     /// is its own name.
     /// </summary>

@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    // The name under which FrmGSTR4ComparisonNew's row selection (.2.RowSelection) reads a summary's party GSTIN.
+    // The name under which FrmGSTR4ComparisonNew's row selection (.ApplyRowSelection) reads a summary's party GSTIN.
     public partial class PartywisePurchageSummary
     {
         // The same form's purchase register step (LORDADOR.FrmGSTR4ComparisonNew.cs) keys the same list (resultRows)

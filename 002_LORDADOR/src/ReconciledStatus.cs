@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    /// <summary>How a merged row of FrmGSTR2ComparisonNew was reconciled (its ReconciledType cell; .3.Merge sets it).</summary>
+    /// <summary>How a merged row of FrmGSTR2ComparisonNew was reconciled (its ReconciledType cell; .CellChangeHandlers sets it).</summary>
     public enum ReconciledStatus
     {
         Import,

@@ -1,7 +1,7 @@
 namespace LORDADOR
 {
     /// <summary>The kind of transaction a computation screen shows: frm_Computation.LabelsAndAdjustment.cs compares its mode with SALE,
-    /// FrmReturnSummaryNew.2.cs compares a row's name with Purchase.</summary>
+    /// FrmReturnSummaryNew.SalesAndPurchaseLists.cs compares a row's name with Purchase.</summary>
     public enum TransType
     {
         SALE,

@@ -5,7 +5,7 @@ namespace LORDADOR
     public static partial class Utility
     {
         /// <summary>
-        /// Copies one grid cell's value into another: FrmGSTR4DrCrComparisonNew's pairing step (.4 HandleCellEdit) moves
+        /// Copies one grid cell's value into another: FrmGSTR4DrCrComparisonNew's pairing step (.HandleCellEdit HandleCellEdit) moves
         /// the picked return line's GSTIN this way, and its trade name, name, ARN and tax cells by plain assignment on
         /// the next lines, into the edited line (target first, source second).
         /// </summary>

@@ -1,7 +1,7 @@
 // The four builders of DrCrSelectors (part of frmGSTR2DrCrComparisonNEW) that turn
 // the loaded rows into note masters, lines and registers. Each field is written through a setter whose entity
 // member is read from a hidden column name, and about eighty of those setters are in no file, so the part waits; only the
-// comparison loader (.3), which waits too, calls them.
+// comparison loader (.LoadComparisonData), which waits too, calls them.
 using System;
 using System.Data;
 using System.IO;

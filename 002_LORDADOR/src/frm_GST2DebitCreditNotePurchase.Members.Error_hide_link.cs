@@ -73,7 +73,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Filter pieces and the state code column of the party state look-up (GetStateCode, .SaveAndReadHandlers).
-        /// A nested class: a file that builds (Frm_ViewPurchaseImpgTrans.2) names the namespace
+        /// A nested class: a file that builds (Frm_ViewPurchaseImpgTrans.ExportPurchaseSummary) names the namespace
         /// LORDADOR UtilityConstants through an alias. Each text holds its own name, as in Constants.
         /// </summary>
         private static class UtilityConstants

@@ -16,10 +16,10 @@ namespace LORDADOR
         partial void ReportGroupThreeErrors();
         partial void ReportGroupFourErrors();
 
-        // frm_UnRegisteredDealerPurchase.9.cs
+        // frm_UnRegisteredDealerPurchase.ExportPurchaseSummaries.cs
         partial void ExportPurchaseSummaries();
 
-        // Declared in .11.cs, the other version of the main part (not built); SendOption sets it.
+        // Declared in .DeclarationsOtherVersion.cs, the other version of the main part (not built); SendOption sets it.
         private long premiseId;
 
         internal sealed partial class PurchaseSummaryProjections

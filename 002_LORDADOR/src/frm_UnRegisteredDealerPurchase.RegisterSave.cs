@@ -1,4 +1,4 @@
-// Steps of frm_UnRegisteredDealerPurchase of .5.cs (SaveRegisterRecords,
+// Steps of frm_UnRegisteredDealerPurchase of .KeyAndSaveHandlers.cs (SaveRegisterRecords,
 // SaveReplicaRecords). They wait for the filters
 // PurchaseSummaryProjections.Instance.jwxm/jwzz/jxac (no member of that class has these
 // names), PurchaseRowContext, ReplicaRowContext and about forty Singletons

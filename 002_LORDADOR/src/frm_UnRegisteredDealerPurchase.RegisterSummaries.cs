@@ -1,8 +1,8 @@
-// Steps of frm_UnRegisteredDealerPurchase of .7.cs: BuildRegisterSummaries (nothing calls it), the four error
+// Steps of frm_UnRegisteredDealerPurchase of .ButtonHandlers.cs: BuildRegisterSummaries (nothing calls it), the four error
 // groups of ValidateData (partial methods, declared in .PurchaseSummaryProjections.cs: while this part is not
 // built, ValidateData reports no group), and the unjoined handlers ScanGrid and ExportFilteredRows. They wait for the cached
 // filters of PurchaseSummaryProjections (PartyFilter116-138, fczj-fczr, jxay-jxbe: no member of that
-// class has these names), SingletonHolder19012, SingletonHolder262, SheetExportContext, and .10.cs.
+// class has these names), SingletonHolder19012, SingletonHolder262, SheetExportContext, and .PurchaseConditions.cs.
 using DevExpress.XtraEditors;
 using GSTBLL;
 using GSTEntity;

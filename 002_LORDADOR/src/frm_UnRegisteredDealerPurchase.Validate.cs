@@ -1,4 +1,4 @@
-// Steps of frm_UnRegisteredDealerPurchase of .4.cs: ValidateAndReport and CheckInvoiceNatureDebitCredit
+// Steps of frm_UnRegisteredDealerPurchase of .SavePartyMaster.cs: ValidateAndReport and CheckInvoiceNatureDebitCredit
 // (nothing calls either), and LookupAmount, which only the save steps (.RegisterSave.cs) call. The first two wait
 // for Common_Function.Bind_SpreeadSheet, ResourceData, InvoiceStatus, GeneralFunction.GetDateRange
 // and the summary members GSTR1StatusShow, GSTR1DocumentType and StateOfShipToParty, which no file holds.

@@ -1,4 +1,4 @@
-// OpenFormByID and BillHeaderRow of frmewaybill_single (part of frmewaybill_single.2.cs).
+// OpenFormByID and BillHeaderRow of frmewaybill_single (part of frmewaybill_single.SearchLists.cs).
 // They wait for SingletonHolder3614.LoadBill (the e-way bill business layer's read of one bill by its id,
 // into the two tables the method looks up by hidden names), which no file holds and whose tables and
 // key the callers do not show. Nothing in the program calls OpenFormByID.

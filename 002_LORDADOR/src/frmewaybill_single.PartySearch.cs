@@ -1,7 +1,7 @@
-// SearchAndPopulateItems of frmewaybill_single (part of frmewaybill_single.6.cs, with the
+// SearchAndPopulateItems of frmewaybill_single (part of frmewaybill_single.ItemDetailsAndViewModes.cs, with the
 // file's `using static LORDADOR.clsWeb;`): it waits for clsWeb's XGST (funcXML_AJAX, the party search
 // of the maker's web service), which no file holds. Its definition is `partial void`, so that the
-// three leave handlers of .7 that call it build; while this part is not built, the call does nothing.
+// three leave handlers of .KeyFiltersAndFieldEvents that call it build; while this part is not built, the call does nothing.
 using System;
 using System.Data;
 using System.Windows.Forms;

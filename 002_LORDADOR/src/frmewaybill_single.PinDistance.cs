@@ -1,7 +1,7 @@
 // ValidateEntry and RecalculateTotals of frmewaybill_single (part of
-// frmewaybill_single.7.cs). They wait for TextNormalizer.PeriodLoader(pin, pin), the distance between two
+// frmewaybill_single.KeyFiltersAndFieldEvents.cs). They wait for TextNormalizer.PeriodLoader(pin, pin), the distance between two
 // PIN codes, and TextNormalizer.PeriodLoader(assessee, premise, number, text): no file, table or served
-// package holds either. ValidateEntry's definition is `partial void`, so that OnSaveClick (.7) builds;
+// package holds either. ValidateEntry's definition is `partial void`, so that OnSaveClick (.KeyFiltersAndFieldEvents) builds;
 // while this part is not built, the call does nothing. Nothing calls or joins RecalculateTotals.
 using System;
 using System.Windows.Forms;

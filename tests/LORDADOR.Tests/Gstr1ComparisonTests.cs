@@ -46,8 +46,8 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The GSTR-1 comparison (FrmGSTR1ComparisonNew): its filter button (OnFilterChanged, .3, which the layout .9
-        // joins to exportExcelButton) hands a fresh code list to ApplyActionCodeFilter (.5.ActionFilter), which
+        // The GSTR-1 comparison (FrmGSTR1ComparisonNew): its filter button (OnFilterChanged, .RowStyleAndToolbar, which the layout .BuildComparisonLayout
+        // joins to exportExcelButton) hands a fresh code list to ApplyActionCodeFilter (.ApplyActionCodeFilter), which
         // shows or hides the lines of both grids together by the register grid's (chid) code, walking the books
         // grid's (chic) lines. The grids are laid on the form's object (HiddenLines).
         [Fact]

@@ -48,9 +48,9 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The GSTR-2 invoice comparison (FrmGSTR2ComparisonNew): a filter tab (OnFilterAllClick, .2, which the
-        // designer part .13 joins to selectAllButton and matchedCountLabel) hands its code list to
-        // ApplyRowSelection (.2.RowSelection), which shows or hides each line of the book grid and the portal
+        // The GSTR-2 invoice comparison (FrmGSTR2ComparisonNew): a filter tab (OnFilterAllClick, .DeclarationsAndGridEvents, which the
+        // designer part .Designer joins to selectAllButton and matchedCountLabel) hands its code list to
+        // ApplyRowSelection (.ApplyRowSelection), which shows or hides each line of the book grid and the portal
         // grid together, walking the portal grid's lines. The form can't be constructed under the
         // ConstantLookup stand-in (its designer sets a grid's ColumnHeadersHeight to 2), so the grids are laid on
         // the form's object.
@@ -146,8 +146,8 @@ namespace LORDADOR.Tests
         }
 
         // The GSTR-2 invoice comparison (FrmGSTR2ComparisonNew): the party search. With the
-        // "mismatched" filter chosen, a key in the search box (HandleKeyDown, .8, which the designer part
-        // .13 joins to the box's KeyDown) runs HighlightFirstMismatch (.9): the portal-side cell of the
+        // "mismatched" filter chosen, a key in the search box (HandleKeyDown, .FormEvents, which the designer part
+        // .Designer joins to the box's KeyDown) runs HighlightFirstMismatch (.RowStylesAndChecks): the portal-side cell of the
         // first mismatched line whose party is the typed text, whatever its case, becomes the current
         // cell. Lines of another status with the same party are passed over. The form can't be
         // constructed under the ConstantLookup stand-in (its designer sets a grid's ColumnHeadersHeight

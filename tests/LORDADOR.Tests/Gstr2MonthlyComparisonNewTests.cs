@@ -275,7 +275,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // FrmGSTR2MonthlyComparisonNew's status counts (RefreshCounts, .8.Counts), which its load steps run after a
+        // FrmGSTR2MonthlyComparisonNew's status counts (RefreshCounts, .RefreshCounts), which its load steps run after a
         // comparison: each party is counted once under the first status that its status code meets, under the
         // GSTR-2B match when its 2B status is the matched one (else under the 2B status count when its code is
         // another), and under blank or named type; the list size is shown as the total. The walk starts at the

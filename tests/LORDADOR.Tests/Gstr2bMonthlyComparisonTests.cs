@@ -18,7 +18,7 @@ namespace LORDADOR.Tests
 
         // The GSTR-2B monthly comparison (FrmGSTR2MonthlyComparisonNew2B) keeps each laid-out page in ckym as
         // a PageSet: its start row, the next page's start, the supplier heading rows, the line rows and the
-        // first serial. The undo button (.20) runs RefreshComparisonGrids (.15), which, for a page already
+        // first serial. The undo button (.Designer) runs RefreshComparisonGrids (.FilterColumnsAndPartyList), which, for a page already
         // stored under the next key, restores those bounds, sizes the grid to lines plus headings, stores the
         // page again and moves ckyl on to the next page's start. The form can't be constructed under the
         // ConstantLookup stand-in, so the test lays the two grids and the buttons on the form's object; the
@@ -75,7 +75,7 @@ namespace LORDADOR.Tests
         }
 
         // The GSTR-2B monthly comparison (FrmGSTR2MonthlyComparisonNew2B): the actions menu's category filter.
-        // The designer (.20) joins the menu's refresh item to OnApplyCategoryFilterClick (.7), which picks the
+        // The designer (.Designer) joins the menu's refresh item to OnApplyCategoryFilterClick (.StatusFilters), which picks the
         // status of the chosen category by mismatchCount and writes it, through ApplyStatusToRows, into the
         // select cell (column 1040179) of every visible book line whose status cell (534067) is not the
         // mismatched status (293803); hidden and mismatched lines keep theirs. Nothing in the program opens
@@ -120,8 +120,8 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The GSTR-2B monthly comparison (FrmGSTR2MonthlyComparisonNew2B): the party look-up that the designer (.20)
-        // joins to the undo menu item through HandleRefresh (.10), run in a domain with the program's configuration
+        // The GSTR-2B monthly comparison (FrmGSTR2MonthlyComparisonNew2B): the party look-up that the designer (.Designer)
+        // joins to the undo menu item through HandleRefresh (.RowActionAndSearch), run in a domain with the program's configuration
         // (the access check asks the portal stand-in). It opens the wait screen; when no party is looked up (the
         // connection status, 0 or 1, is not above the stand-in's 2) the screen is closed again.
         [Fact]
@@ -137,8 +137,8 @@ namespace LORDADOR.Tests
             finally { AppDomain.Unload(program); }
         }
 
-        // The GSTR-2B monthly comparison (FrmGSTR2MonthlyComparisonNew2B): the item-wise register load (.2.Registers),
-        // which LoadCarryForwardData (.2) calls once the summary set holds table 196622 and the item set table 124860.
+        // The GSTR-2B monthly comparison (FrmGSTR2MonthlyComparisonNew2B): the item-wise register load (.LoadItemwiseRegisters),
+        // which LoadCarryForwardData (.DeclarationsAndSendOption) calls once the summary set holds table 196622 and the item set table 124860.
         // Each row becomes a register through ReconciliationMappers, the columns filling the members of their names.
         // Nothing opens the form and it can't be constructed under the ConstantLookup stand-in, so the two data sets
         // are laid on the form's object, as the load leaves them.

@@ -29,7 +29,7 @@ namespace LORDADOR.Tests
             try { action(); } finally { timer.Stop(); }
         }
 
-        // GSTR-3B form (Gstr3bForm), its submit button (SubmitClick, wired by the layout Gstr3bForm.19): a table-4 row
+        // GSTR-3B form (Gstr3bForm), its submit button (SubmitClick, wired by the layout Gstr3bForm.Designer): a table-4 row
         // whose ITC (120) is above its other column (-100) fails ValidateRows, so the form asks, goes back to the first
         // tab and checks the grid. It turned to the first tab through cagw, which nothing made; the layout's tab
         // control is mainTabs, so the submit threw NullReferenceException. The form can't be made under the number

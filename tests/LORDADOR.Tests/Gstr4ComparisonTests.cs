@@ -56,7 +56,7 @@ namespace LORDADOR.Tests
         }
 
         // The GSTR-4 invoice comparison (FrmGSTR4ComparisonNew): the invoice search. A key in the search box
-        // (FormKeyHandler, .Designer, which the builder .7 joins to the box's KeyDown) runs FindAndSelectMatch (.5):
+        // (FormKeyHandler, .Designer, which the builder .InitializeControls joins to the box's KeyDown) runs FindAndSelectMatch (.RowCellsAndSearch):
         // with "invoice" chosen, the first line whose book-side invoice cell equals the typed text after trimming
         // becomes the book grid's current cell; the book cell is tested before the portal cell of the same line, and
         // an earlier line whose text differs only in case is passed over. The search reads the builder's two grids as

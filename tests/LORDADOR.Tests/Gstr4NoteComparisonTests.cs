@@ -86,7 +86,7 @@ namespace LORDADOR.Tests
         }
 
         // The GSTR-4 debit/credit note comparison (FrmGSTR4DrCrComparisonNew): a key in the search box
-        // (OnSearchKeyDown, .6, which the layout .7 joins to the box's KeyDown) moves to the first line, from the top,
+        // (OnSearchKeyDown, .SearchAndHighlight, which the layout .InitializeComponent joins to the box's KeyDown) moves to the first line, from the top,
         // whose note number holds the typed text in any case: with "matched" chosen the book grid's line is tested
         // before the return grid's line of the same index; with "unmatched" only lines with no return note count.
         // Earlier selections are cleared. The controls are laid on the form's object (its layout stops under Mono).

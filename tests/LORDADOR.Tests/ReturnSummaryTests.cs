@@ -18,7 +18,7 @@ namespace LORDADOR.Tests
             return table;
         }
 
-        // The return summary's 3B record (FrmReturnSummaryNew.BuildSummary, part .5, through the selectors of
+        // The return summary's 3B record (FrmReturnSummaryNew.BuildSummary, part .BuildSummary, through the selectors of
         // its DelegateCache in .Lambda): the sale values table is netted off the tax columns of the record, the
         // state tax among them (the cache's SGST amount, SGSTValue); return rows whose keys match no summary row
         // add nothing.

@@ -1,4 +1,4 @@
-// The loads of FrmGSTR2MonthlyComparisonNew (.2 and .10) that the other calls of this business layer
+// The loads of FrmGSTR2MonthlyComparisonNew (.DeclarationsAndSendOption and .ToolbarHandlers) that the other calls of this business layer
 // do not cover: the GSTIN-wise comparison (with the user id and the mode), the comparison with the
 // nil/exempt and ineligible start settings, the item-wise comparison and the matches of an id range;
 // read like the other calls of this business layer.

@@ -1,4 +1,4 @@
-// The loads of the older GSTR-2 monthly comparison (FrmGSTR2MonthlyComparison.8.Loaders) that the other calls of
+// The loads of the older GSTR-2 monthly comparison (FrmGSTR2MonthlyComparison.ComparisonLoaders) that the other calls of
 // this business layer do not cover. Each takes the assessee, the premise, the year and the month, then the settings
 // that the form hands on, as the same loads of the newer form (GST_PurchageMonthlyComparisonNew_BLL) take them;
 // read like the other calls of this business layer.
@@ -43,7 +43,7 @@ namespace GSTBLL
             return ComparisonRows(ref error, "companyId", companyId, "lngPremiseID", premiseId, "intFyear", year, "intMonthid", month, "carry2AData", carry2AData);
         }
 
-        /// <summary>The GSTR-2B invoices of the month (FrmGSTR2MonthlyComparison.11 reads the first table by month name, year and GSTIN).</summary>
+        /// <summary>The GSTR-2B invoices of the month (FrmGSTR2MonthlyComparison.BuildInvoiceRecord reads the first table by month name, year and GSTIN).</summary>
         public DataSet GetGstr2BInvoices(long companyId, long premiseId, int year, int month, int returnApplicable, int mode, ref global::WebtelException.WebtelException error)
         {
             return ComparisonRows(ref error, "companyId", companyId, "lngPremiseID", premiseId, "intFyear", year, "intMonthid", month, "returnApplicable", returnApplicable, "mode", mode);

@@ -1,4 +1,4 @@
-// The end-of-run stores of the IMPG transaction view (Frm_ViewPurchaseImpgTrans.8): each writes what the run put on its
+// The end-of-run stores of the IMPG transaction view (Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords): each writes what the run put on its
 // business object and reports the result through the error object, as the register dump's SaveData does.
 namespace GSTBLL
 {

@@ -5,7 +5,7 @@ namespace GSTUtility
 {
     public static partial class Common
     {
-        /// <summary>The program's settings as FrmGSTR2MonthlyComparison.5 reads them.</summary>
+        /// <summary>The program's settings as FrmGSTR2MonthlyComparison.GridContextMenu reads them.</summary>
         public static class GetConstant
         {
             /// <summary>The GSP processing setting (GlobalVariable.GSTProcessGSP) is Yes.</summary>
@@ -15,7 +15,7 @@ namespace GSTUtility
             }
         }
 
-        /// <summary>The number of a grid cell's value, as FrmGSTR2MonthlyComparison.5 tests it.</summary>
+        /// <summary>The number of a grid cell's value, as FrmGSTR2MonthlyComparison.GridContextMenu tests it.</summary>
         public sealed class ReportsNetSQLFunctions
         {
             public static readonly ReportsNetSQLFunctions Instance = new ReportsNetSQLFunctions();

@@ -3,7 +3,7 @@ namespace WebtelException
 {
     public partial class WebtelException
     {
-        /// <summary>The error's text (FrmGSTR2MonthlyComparisonNew.3 tests it and shows it after a failed load).</summary>
+        /// <summary>The error's text (FrmGSTR2MonthlyComparisonNew.GridFiltersAndScroll tests it and shows it after a failed load).</summary>
         public string ErrorDesc { get { return Message; } }
         public string Display() { return Message; }
     }

@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     public static partial class GlobalFunctions
     {
-        // FrmGSTR2MonthlyComparisonNew.16's grid rebuild, the same steps that its .3 rebuild takes through
+        // FrmGSTR2MonthlyComparisonNew.SheetAndSearch's grid rebuild, the same steps that its .GridFiltersAndScroll rebuild takes through
         // the wait cursor, the wait screen's line and the grids hidden while their rows change.
 
         /// <summary>The wait cursor while the grids are rebuilt (ShowWaitCursor).</summary>

@@ -1,5 +1,5 @@
 // The program's own one-call helpers (namespace Singletons) of the GSTR-2B monthly comparison's save
-// (FrmGSTR2MonthlyComparisonNew2B.16): per row it queues the register or note (InsertUpdateMaster, then
+// (FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave): per row it queues the register or note (InsertUpdateMaster, then
 // NewRecord), and at the end writes each BLL with SaveData(ref error), as the plain twin
 // Frm_GSTR2CompletedMonthlyNew2B.Reset does with the same BLLs; every member of a class is that one
 // call under the name a caller uses.

@@ -1,6 +1,6 @@
 namespace Singletons
 {
-    /// <summary>The accounting package's database (its type, company and connection text) under the name the bulk e-way bill screen's company list and search use (FrmEwaybillBulk.6).</summary>
+    /// <summary>The accounting package's database (its type, company and connection text) under the name the bulk e-way bill screen's company list and search use (FrmEWayBillBulk.ImportAndTypeHandlers).</summary>
     public static partial class InstanceHolder22113
     {
         public static DBCommon gybw(int type, int companyId, string connection)

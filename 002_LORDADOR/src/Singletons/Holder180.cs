@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.CGSTValue2B (read), the line's GSTR-2B CGST: FrmGSTR2MonthlyComparison.17.cs adds it
+    /// Calls LORDADOR.PartywisePurchageSummary.CGSTValue2B (read), the line's GSTR-2B CGST: FrmGSTR2MonthlyComparison.ReportsAndTextFilters.cs adds it
     /// into the third of its three tax totals, whose difference from the book total (the first) it shows beside the
     /// GSTR-2A total (the second: IGSTValue, CGSTValue, SGSTValue, CessValue, in this order); every member below is that
     /// one read under the name a caller uses.

@@ -7,7 +7,7 @@ namespace Singletons
     /// record's DocumentNo (SingletonHolder0278); the dump's first two reads of both copies are likewise the
     /// register's PartyId and SupplierName (InstanceHolder3806, InstanceHolder1224). The settled-note view's
     /// restaging (Frm_GSTR2SettledCDN.ProcessSettledPurchases) copies it back into the GSTR-2 note register. The GSTR-2 note comparison
-    /// (FrmGSTR2DrCrComparisonNew.11) fills the same field from the register's DocumentNo (SingletonHolder41310).
+    /// (FrmGSTR2DrCrComparisonNew.GetCellValue) fills the same field from the register's DocumentNo (SingletonHolder41310).
     /// </summary>
     public static class SingletonHolder19621
     {

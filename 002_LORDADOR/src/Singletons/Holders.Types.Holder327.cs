@@ -18,7 +18,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_ItemwiseSaleRegisterDump.IGSTAmt: FrmGSTR1ComparisonNew.7 fills it from SingletonHolder10622 (the item's IGSTAmount), and Frm_ViewCompletedData_GSTR1A.6 from the column that the written summary setters take as the IGST value.
+    /// Writes GSTEntity.GST_ItemwiseSaleRegisterDump.IGSTAmt: FrmGSTR1ComparisonNew.ReadComparisonCell fills it from SingletonHolder10622 (the item's IGSTAmount), and Frm_ViewCompletedData_GSTR1A.PartywisePurchaseConverters from the column that the written summary setters take as the IGST value.
     /// </summary>
     public static class InstanceHolder15910
     {
@@ -34,7 +34,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_ItemwiseSaleRegisterDump.CGSTAmt: FrmGSTR1ComparisonNew.7 fills it from SingletonHolder2279 (the item's CGSTAmount), and Frm_ViewCompletedData_GSTR1A.6 from the column that the written summary setters take as the CGST value.
+    /// Writes GSTEntity.GST_ItemwiseSaleRegisterDump.CGSTAmt: FrmGSTR1ComparisonNew.ReadComparisonCell fills it from SingletonHolder2279 (the item's CGSTAmount), and Frm_ViewCompletedData_GSTR1A.PartywisePurchaseConverters from the column that the written summary setters take as the CGST value.
     /// </summary>
     public static class SharedInstanceHolder0792
     {
@@ -50,7 +50,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_ItemwiseSaleRegisterDump.SGSTAmt: FrmGSTR1ComparisonNew.7 fills it from Marker1873 (the item's SGSTAmount), and Frm_ViewCompletedData_GSTR1A.6 from the column that the written summary setters take as the SGST value.
+    /// Writes GSTEntity.GST_ItemwiseSaleRegisterDump.SGSTAmt: FrmGSTR1ComparisonNew.ReadComparisonCell fills it from Marker1873 (the item's SGSTAmount), and Frm_ViewCompletedData_GSTR1A.PartywisePurchaseConverters from the column that the written summary setters take as the SGST value.
     /// </summary>
     public static class InstanceHost407
     {
@@ -66,7 +66,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_ItemwiseSaleRegister.HSNCode: FrmGSTR1ComparisonNew.7 hands it to Singleton2954, which writes HSNCode on the item dump.
+    /// Reads GSTEntity.GST_ItemwiseSaleRegister.HSNCode: FrmGSTR1ComparisonNew.ReadComparisonCell hands it to Singleton2954, which writes HSNCode on the item dump.
     /// </summary>
     public static class InstanceHolder229
     {
@@ -157,7 +157,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.IGSTRate: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump from SharedInstanceHolder0622 (the note line's IGSTRate).
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.IGSTRate: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.GetCellValue) fills the line dump from SharedInstanceHolder0622 (the note line's IGSTRate).
     /// </summary>
     public static class Singleton0165
     {
@@ -168,7 +168,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.IGSTAmount: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump from InstanceHost390 (the note line's IGSTAmt).
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.IGSTAmount: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.GetCellValue) fills the line dump from InstanceHost390 (the note line's IGSTAmt).
     /// </summary>
     public static class InstanceHolder3369
     {
@@ -179,7 +179,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.CGSTRate: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump from SelfHolder103 (the note line's CGSTRate).
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.CGSTRate: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.GetCellValue) fills the line dump from SelfHolder103 (the note line's CGSTRate).
     /// </summary>
     public static class SingletonHolder18313
     {
@@ -190,7 +190,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.CGSTAmount: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump from Sentinel1463 (the note line's CGSTAmt).
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.CGSTAmount: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.GetCellValue) fills the line dump from Sentinel1463 (the note line's CGSTAmt).
     /// </summary>
     public static class SharedHolder1032
     {
@@ -201,7 +201,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.SGSTRate: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump in the order rate, amount for each tax, and this call stands between the CGST amount and the SGST amount (InstanceHolder17216).
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.SGSTRate: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.GetCellValue) fills the line dump in the order rate, amount for each tax, and this call stands between the CGST amount and the SGST amount (InstanceHolder17216).
     /// </summary>
     public static class SingletonHolder01110
     {
@@ -212,7 +212,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.SGSTAmount: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump from SingletonHolder37711 (the note line's SGSTAmt).
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.SGSTAmount: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.GetCellValue) fills the line dump from SingletonHolder37711 (the note line's SGSTAmt).
     /// </summary>
     public static class InstanceHolder17216
     {
@@ -223,7 +223,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.CessRate: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump from Tag300 (the note line's CESSRate).
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.CessRate: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.GetCellValue) fills the line dump from Tag300 (the note line's CESSRate).
     /// </summary>
     public static class InstanceHolder25313
     {
@@ -234,7 +234,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.CessAmount: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.11) fills the line dump from InstanceHolder20312 (the note line's CESSAmt).
+    /// Writes GSTEntity.GST_2DbCrPurchaseDetails_Dump.CessAmount: the note comparison's dump step (FrmGSTR2DrCrComparisonNew.GetCellValue) fills the line dump from InstanceHolder20312 (the note line's CESSAmt).
     /// </summary>
     public static class SingletonHolder40618
     {
@@ -245,7 +245,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_2DbCrPurchaseRegister_Dump.DocumentNo: FrmGSTR2DrCrComparisonNew.11 fills it from SingletonHolder0278 (the matched note's DocumentNo).
+    /// Writes GSTEntity.GST_2DbCrPurchaseRegister_Dump.DocumentNo: FrmGSTR2DrCrComparisonNew.GetCellValue fills it from SingletonHolder0278 (the matched note's DocumentNo).
     /// </summary>
     public static class SingletonHolder41310
     {
@@ -272,7 +272,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_4PurchaseRegisterMaster.PartyId: FrmGSTR4ComparisonNew.6 copies it from the stored return master onto the BLL's master of the same type through SingletonHolder3892 (PartyId), and the row builder hands it to InstanceHolder089 (the summary's PartyMasterId).
+    /// Reads GSTEntity.GST_4PurchaseRegisterMaster.PartyId: FrmGSTR4ComparisonNew.ProcessPurchaseComparison copies it from the stored return master onto the BLL's master of the same type through SingletonHolder3892 (PartyId), and the row builder hands it to InstanceHolder089 (the summary's PartyMasterId).
     /// </summary>
     public static class SingletonHolder0923
     {
@@ -299,7 +299,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads the list entry at an index: the older monthly comparison takes each party row by its running index (FrmGSTR2MonthlyComparison.12).
+    /// Reads the list entry at an index: the older monthly comparison takes each party row by its running index (FrmGSTR2MonthlyComparison.RebuildPartyGrids).
     /// </summary>
     public static class SelfInstanceHolder306
     {
@@ -310,7 +310,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads List&lt;T&gt;.Count: the older monthly comparison sizes the grids by its party groups and walks its party rows up to this count (FrmGSTR2MonthlyComparison.12).
+    /// Reads List&lt;T&gt;.Count: the older monthly comparison sizes the grids by its party groups and walks its party rows up to this count (FrmGSTR2MonthlyComparison.RebuildPartyGrids).
     /// </summary>
     public static class Singleton1763
     {
@@ -321,7 +321,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls List&lt;T&gt;.Contains: a register party row is added only when the list holds no equal row yet (FrmGSTR2MonthlyComparison.12, Frm_GSTR2CompletedMonthly.RebuildPurchaseGrids).
+    /// Calls List&lt;T&gt;.Contains: a register party row is added only when the list holds no equal row yet (FrmGSTR2MonthlyComparison.RebuildPartyGrids, Frm_GSTR2CompletedMonthly.RebuildPurchaseGrids).
     /// </summary>
     public static class Singleton2843
     {
@@ -337,7 +337,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.AddGST_ItemwiseSaleRegisterDump: the GSTR-1 comparison stores each item dump right after filling DataGST_ItemwiseSaleRegisterDump (FrmGSTR1ComparisonNew.7); it is the BLL's one step that stores that entity.
+    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.AddGST_ItemwiseSaleRegisterDump: the GSTR-1 comparison stores each item dump right after filling DataGST_ItemwiseSaleRegisterDump (FrmGSTR1ComparisonNew.ReadComparisonCell); it is the BLL's one step that stores that entity.
     /// </summary>
     public static class SharedInstanceHolder0432
     {
@@ -369,7 +369,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.SaveGSTR1A: FrmGSTR1ComparisonNew.7 stores the portal record (DataGST_SaleRegisterMaster_1A) after giving it its DeleteRow, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with SaveGSTR1A.
+    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.SaveGSTR1A: FrmGSTR1ComparisonNew.ReadComparisonCell stores the portal record (DataGST_SaleRegisterMaster_1A) after giving it its DeleteRow, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with SaveGSTR1A.
     /// </summary>
     public static class InstanceHolder1807
     {
@@ -380,7 +380,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.SaveGSTR6: the step that follows SaveGSTR1A in FrmGSTR1ComparisonNew.7, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with SaveGSTR6 after SaveGSTR1A.
+    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.SaveGSTR6: the step that follows SaveGSTR1A in FrmGSTR1ComparisonNew.ReadComparisonCell, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with SaveGSTR6 after SaveGSTR1A.
     /// </summary>
     public static class Singleton0693
     {
@@ -391,7 +391,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.SaveGSTR1: FrmGSTR1ComparisonNew.7 stores the local sale master (DataGST_SaleRegisterMaster) after filling it, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with SaveGSTR1.
+    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.SaveGSTR1: FrmGSTR1ComparisonNew.ReadComparisonCell stores the local sale master (DataGST_SaleRegisterMaster) after filling it, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with SaveGSTR1.
     /// </summary>
     public static class InstanceHolder19711
     {
@@ -402,7 +402,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.AddGST_ItemwiseSaleRegister: FrmGSTR1ComparisonNew.7 stores each item line (DataGST_ItemwiseSaleRegister) after filling it or giving it its DeleteRow, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with AddGST_ItemwiseSaleRegister.
+    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.AddGST_ItemwiseSaleRegister: FrmGSTR1ComparisonNew.ReadComparisonCell stores each item line (DataGST_ItemwiseSaleRegister) after filling it or giving it its DeleteRow, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with AddGST_ItemwiseSaleRegister.
     /// </summary>
     public static class SingletonHolder20020
     {
@@ -413,7 +413,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.SaveGSTR6: FrmGSTR1ComparisonNew.7 closes each master with its item lines by this step, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with SaveGSTR6 after the item loops and after SaveGSTR1.
+    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.SaveGSTR6: FrmGSTR1ComparisonNew.ReadComparisonCell closes each master with its item lines by this step, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with SaveGSTR6 after the item loops and after SaveGSTR1.
     /// </summary>
     public static class SingletonHolder1598
     {
@@ -424,7 +424,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.BulkSaveGSTR1A(ref error): the single save at the end of FrmGSTR1ComparisonNew.7, whose failure shows lastException, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with BulkSaveGSTR1A(ref lastError) at the end.
+    /// Calls GSTBLL.GST_SaleRegisterMaster_GSTN_BLL.BulkSaveGSTR1A(ref error): the single save at the end of FrmGSTR1ComparisonNew.ReadComparisonCell, whose failure shows lastException, as the plain twin Frm_ViewCompletedData_GSTR1A (the same BLL, the way back) does with BulkSaveGSTR1A(ref lastError) at the end.
     /// </summary>
     public static class SingletonHolder3504
     {

@@ -238,8 +238,8 @@ namespace Singletons
 {
     /// <summary>
     /// Calls GSTEntity.GST_2purchaseregistermasterDump.Assesseeid (write), the assessee id of a dump master row:
-    /// FrmGSTR2ComparisonNew.10 names it SetAssesseeId and passes assesseeId, the import-of-goods saves pass the
-    /// form's assessee (totalRecordCount, set from _AssesseeId), FrmGSTR2Comparison.6 passes fromDate, which holds
+    /// FrmGSTR2ComparisonNew.ReconcilePurchaseRegister names it SetAssesseeId and passes assesseeId, the import-of-goods saves pass the
+    /// form's assessee (totalRecordCount, set from _AssesseeId), FrmGSTR2Comparison.ReadCell passes fromDate, which holds
     /// GlobalVariable.Global_AsseesseID; as SingletonHolder26410 does for the master row. Every member below is that
     /// one call under the name a caller uses.
     /// </summary>
@@ -295,7 +295,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTEntity.GST_2purchaseregistermaster.GetEntityType(): FrmGSTR2ComparisonNew.10 names it GetEntityType
+    /// Calls GSTEntity.GST_2purchaseregistermaster.GetEntityType(): FrmGSTR2ComparisonNew.ReconcilePurchaseRegister names it GetEntityType
     /// and hands it to InstanceHolder11612.SetEntityType; every member below is that one call under the name a
     /// caller uses.
     /// </summary>

@@ -3,8 +3,8 @@ namespace Singletons
     /// <summary>
     /// Calls GSTBLL.GST_2PurchaseRegisterDump_BLL.SaveData(ref error): the register save at the end of a run, after the
     /// rows were queued or written on the business object; true when the save went through, and the error object carries
-    /// the result back. The plain version of the IMPG transaction view (Frm_ViewPurchaseImpgTrans.8) makes the same step
-    /// as objRegistrationCommon.WriteTransactionsData(RegisterDumpBusiness, ref LastError), where .9 calls
+    /// the result back. The plain version of the IMPG transaction view (Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords) makes the same step
+    /// as objRegistrationCommon.WriteTransactionsData(RegisterDumpBusiness, ref LastError), where .SaveTransactionsFromGrid calls
     /// InstanceHolder38216.Invoke(RegisterDumpBusiness, ref LastError); Sentinel210 is the same save for the 2B
     /// comparison. That view keeps its error object as a DordaviaException, the other callers as a WebtelException.
     /// </summary>

@@ -1,8 +1,8 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads GSTEntity.GST_2purchaseregistermasterDump.InvoiceNo. The settled views' register rebuilds (Frm_ViewPurchaseImpgTrans.9,
-    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy the dump row field by field into the register
+    /// Reads GSTEntity.GST_2purchaseregistermasterDump.InvoiceNo. The settled views' register rebuilds (Frm_ViewPurchaseImpgTrans.SaveTransactionsFromGrid,
+    /// Frm_ViewSettledInvoices.RebuildRegister, Frm_GSTR2CompletedMonthly's save) copy the dump row field by field into the register
     /// master, and InstanceHolder40512 writes its value into the master's InvoiceNo; Frm_GSTR2CompletedMonthlyNew hands
     /// the same read to the summary's InvoiceNo (InstanceHolder053).
     /// </summary>
@@ -39,7 +39,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST_2purchaseregistermasterDump.PlaceOfSupply. The dump-to-register copies hand it to Holder3393, which
-    /// writes the master's PlaceOfSupply (FrmGSTR2ComparisonNew.10 calls that setter SetPlaceOfSupply).
+    /// writes the master's PlaceOfSupply (FrmGSTR2ComparisonNew.ReconcilePurchaseRegister calls that setter SetPlaceOfSupply).
     /// </summary>
     public static class Singleton2856
     {
@@ -90,7 +90,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2purchaseregistermaster.grossamt. FrmGSTR2ComparisonNew.10 and Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows write the GSTR-2
+    /// Reads GSTEntity.GST_2purchaseregistermaster.grossamt. FrmGSTR2ComparisonNew.ReconcilePurchaseRegister and Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows write the GSTR-2
     /// record onto the register master field by field ("instead of cloning the GSTR-2 record into it"), and hand this
     /// read to SingletonHolder3297 (SetAcv), which writes grossamt: a copy of one member between two records of one type.
     /// </summary>
@@ -157,8 +157,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2itemwisepurchaseregister.FYear. The GSTR-2 comparisons (FrmGSTR2ComparisonNew.10,
-    /// FrmGSTR2MonthlyComparisonNew2B.16) copy a GSTR-2 item line onto the register item and hand this read to Marker0043
+    /// Reads GSTEntity.GST_2itemwisepurchaseregister.FYear. The GSTR-2 comparisons (FrmGSTR2ComparisonNew.ReconcilePurchaseRegister,
+    /// FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave) copy a GSTR-2 item line onto the register item and hand this read to Marker0043
     /// (SetSecondaryCode), which writes FYear; where the tax mode differs the same setter takes the fiscal year.
     /// </summary>
     public static class SingletonHolder2975
@@ -212,9 +212,9 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_2itemwisepurchaseregisterDump.FYear. FrmGSTR2ComparisonNew.10 and Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows hand it the
+    /// Writes GSTEntity.GST_2itemwisepurchaseregisterDump.FYear. FrmGSTR2ComparisonNew.ReconcilePurchaseRegister and Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows hand it the
     /// GSTR-2 item's FYear (SingletonHolder2975, SetSecondaryCode) when they copy the item into the dump, and
-    /// FrmGSTR2Comparison.6 hands it the form's endYear.
+    /// FrmGSTR2Comparison.ReadCell hands it the form's endYear.
     /// </summary>
     public static class Sentinel4153
     {
@@ -240,9 +240,9 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes GSTEntity.GST_2purchaseregistermasterDump.Premiseid. Every caller hands it the premise: FrmGSTR2ComparisonNew.10
-    /// calls it SetPeriodTo with periodTo, which .5 sets from _PremiseId; Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows pass fileSize, which the IMPG
-    /// saves also put into GST_PremisesId; FrmGSTR2Comparison.6 passes endKey, read from Global_PremiseID. It stands beside
+    /// Writes GSTEntity.GST_2purchaseregistermasterDump.Premiseid. Every caller hands it the premise: FrmGSTR2ComparisonNew.ReconcilePurchaseRegister
+    /// calls it SetPeriodTo with periodTo, which .SendOptionAndFilters sets from _PremiseId; Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows pass fileSize, which the IMPG
+    /// saves also put into GST_PremisesId; FrmGSTR2Comparison.ReadCell passes endKey, read from Global_PremiseID. It stands beside
     /// InstanceHolder02611, which writes the same row's Assesseeid, as XmlResolver (the register master's PremiseId) stands
     /// beside SingletonHolder26410 (its AssesseeId).
     /// </summary>
@@ -298,8 +298,8 @@ namespace Singletons
 
     /// <summary>
     /// Writes GSTEntity.GST_2purchaseregistermaster.FinancialMonth. Its callers hand it the month of the period at work
-    /// (FrmGSTR2ComparisonNew.10's SetStartRow with firstRowIndex, which .5 sets from _Monthid; Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows with
-    /// currentRowIndex, the month the IMPG saves put into MonthId of the 2A rows; FrmGSTR2MonthlyComparisonNew2B.16 with
+    /// (FrmGSTR2ComparisonNew.ReconcilePurchaseRegister's SetStartRow with firstRowIndex, which .SendOptionAndFilters sets from _Monthid; Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows with
+    /// currentRowIndex, the month the IMPG saves put into MonthId of the 2A rows; FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave with
     /// pageIndex, set from _Monthid), after the record's own month (InstanceHolder05213, MonthId). The plain register copy of
     /// Frm_AutoIntelligencePurchase sets FinancialMonth from _MonthId at the same place.
     /// </summary>
@@ -365,8 +365,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.HSNCode. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
-    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.HSNCode. The settled views' item copies (Frm_ViewPurchaseImpgTrans.SaveTransactionsFromGrid,
+    /// Frm_ViewSettledInvoices.RebuildRegister, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
     /// register item and hand this read to ItemwiseFieldSetter1, which writes the register item's HSNCode.
     /// </summary>
     public static class Token2784
@@ -383,8 +383,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.Quantity. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
-    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.Quantity. The settled views' item copies (Frm_ViewPurchaseImpgTrans.SaveTransactionsFromGrid,
+    /// Frm_ViewSettledInvoices.RebuildRegister, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
     /// register item and hand this read to SingletonHolder37012, which writes the register item's Quantity.
     /// </summary>
     public static class Sentinel2322
@@ -401,8 +401,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.IgstAmount. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
-    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.IgstAmount. The settled views' item copies (Frm_ViewPurchaseImpgTrans.SaveTransactionsFromGrid,
+    /// Frm_ViewSettledInvoices.RebuildRegister, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
     /// register item and hand this read to SelfHolder287, which writes the register item's IgstAmount.
     /// </summary>
     public static class SingletonHolder2805
@@ -419,8 +419,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.AssessableValue. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
-    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.AssessableValue. The settled views' item copies (Frm_ViewPurchaseImpgTrans.SaveTransactionsFromGrid,
+    /// Frm_ViewSettledInvoices.RebuildRegister, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
     /// register item and hand this read to Singleton2005, which writes the register item's AssessableValue.
     /// </summary>
     public static class InstanceHolder3986
@@ -437,8 +437,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.CgstAmount. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
-    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.CgstAmount. The settled views' item copies (Frm_ViewPurchaseImpgTrans.SaveTransactionsFromGrid,
+    /// Frm_ViewSettledInvoices.RebuildRegister, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
     /// register item and hand this read to Sentinel3303, which writes the register item's CgstAmount.
     /// </summary>
     public static class Marker1083
@@ -455,8 +455,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.SgstAmount. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
-    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.SgstAmount. The settled views' item copies (Frm_ViewPurchaseImpgTrans.SaveTransactionsFromGrid,
+    /// Frm_ViewSettledInvoices.RebuildRegister, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
     /// register item and hand this read to PebbleLagoonHolder, which writes the register item's SgstAmount.
     /// </summary>
     public static class SingletonHolder0207
@@ -473,8 +473,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.FYear. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
-    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.FYear. The settled views' item copies (Frm_ViewPurchaseImpgTrans.SaveTransactionsFromGrid,
+    /// Frm_ViewSettledInvoices.RebuildRegister, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
     /// register item and hand this read to Marker0043, which writes the register item's FYear.
     /// </summary>
     public static class SingletonHolder2587
@@ -491,8 +491,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.ItemType. The settled views' item copies (Frm_ViewPurchaseImpgTrans.9,
-    /// Frm_ViewSettledInvoices.2, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
+    /// Reads GSTEntity.GST_2itemwisepurchaseregisterDump.ItemType. The settled views' item copies (Frm_ViewPurchaseImpgTrans.SaveTransactionsFromGrid,
+    /// Frm_ViewSettledInvoices.RebuildRegister, Frm_GSTR2CompletedMonthly's save) copy each dump item line field by field into the
     /// register item and hand this read to SharedInstanceHolder2462, which writes the register item's ItemType.
     /// </summary>
     public static class SelfHolder391

@@ -620,7 +620,7 @@ namespace Singletons
     // The purchase master's month (an int, set against the selected month and copied to the register's
     // month and the summary's GSTR-2B month; the GSTR-4 summary stores it as a short). The field is PURIMPGSTRegNo:
     // the plain GSTR-4 settled-invoice view (Frm_GSTR4ViewSettledInvoices.Save) reads Register.PURIMPGSTRegNo at
-    // every place where the GSTR-2 view (Frm_ViewSettledInvoices.2) reads this helper.
+    // every place where the GSTR-2 view (Frm_ViewSettledInvoices.RebuildRegister) reads this helper.
     public static class QuartzSummitHolder
     {
         public static int hgeb(GSTEntity.GST_PurchageRegisterMaster master)

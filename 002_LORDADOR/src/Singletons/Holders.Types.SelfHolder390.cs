@@ -4,7 +4,7 @@ namespace Singletons
 {
     /// <summary>
     /// Writes GSTEntity.GST_2purchaseregistermasterDump.InvoiceValue. The dump master copies of the GSTR-2 comparisons
-    /// and the import-of-goods views (FrmGSTR2ComparisonNew.10, FrmGSTR2Comparison.6, Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows) fill the
+    /// and the import-of-goods views (FrmGSTR2ComparisonNew.ReconcilePurchaseRegister, FrmGSTR2Comparison.ReadCell, Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows) fill the
     /// dump from the GSTR-2 register master, and every caller hands it that master's InvoiceValue (Singleton4004). The
     /// dump holds the master's fields under the same names, and no other setter of the copy writes its InvoiceValue.
     /// </summary>
@@ -62,7 +62,7 @@ namespace Singletons
     /// <summary>
     /// Reads GSTEntity.GST_2itemwisepurchaseregister.Id. Every caller hands the value to SingletonHolder2334, the Id
     /// setter of a GSTR-2 item line, so that the save updates the stored line, and records it in the list of saved
-    /// lines; the sweep after it (FrmGSTR2ComparisonNew.10, FrmGSTR2MonthlyComparisonNew2B.16, Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows)
+    /// lines; the sweep after it (FrmGSTR2ComparisonNew.ReconcilePurchaseRegister, FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave, Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows)
     /// saves again with DeleteRow set each stored line whose value is not in that list, passing the same value to the
     /// same Id setter.
     /// </summary>
@@ -91,7 +91,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST_ItemwisePurchageRegister.MonthId, the month of a purchase item line. The item copies
-    /// (FrmGSTR2ComparisonNew.10, FrmGSTR2MonthlyComparisonNew2B.16, FrmGSTR4ComparisonNew.6) hand it to the MonthId
+    /// (FrmGSTR2ComparisonNew.ReconcilePurchaseRegister, FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave, FrmGSTR4ComparisonNew.ProcessPurchaseComparison) hand it to the MonthId
     /// setter of the GSTR-2 item (SharedHolder177) or, cast to short, of the GSTR-4 item, in the mode that takes the
     /// period from the record, beside the year read (SingletonHolder2757); the other mode hands them the screen's month
     /// and year. The purchase item's other month field (Monthid) is already a short, which the cast would not need.
@@ -111,10 +111,10 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST_2purchaseregistermaster.MonthId (Monthid is the same field). The GSTR-2 comparison
-    /// (FrmGSTR2ComparisonNew.10) and the import-of-goods views (Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows) restage a GSTR-2 master onto a
+    /// (FrmGSTR2ComparisonNew.ReconcilePurchaseRegister) and the import-of-goods views (Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows) restage a GSTR-2 master onto a
     /// master of the same type and hand it to InstanceHolder05213, the MonthId setter, in the mode that takes the period
     /// from the record, beside the year read (WindowCursor); the other mode hands the setter the screen's period instead.
-    /// The GSTR-2 summary (FrmGSTR2ComparisonNew.7) reads the pair in the same order.
+    /// The GSTR-2 summary (FrmGSTR2ComparisonNew.MatchPairing) reads the pair in the same order.
     /// </summary>
     public static class SingletonHolder36710
     {
@@ -137,7 +137,7 @@ namespace Singletons
     /// <summary>
     /// Reads GSTEntity.GST_2purchaseregistermaster.Invoice_Date, the invoice date as a number. The import-of-goods
     /// views restage a GSTR-2 master onto a master of the same type and hand it to SingletonHolder18823, the Invoice_Date
-    /// setter; the GSTR-2 summaries (FrmGSTR2ComparisonNew.7, Frm_GSTR2CompletedMonthlyNew) turn it into the summary's date
+    /// setter; the GSTR-2 summaries (FrmGSTR2ComparisonNew.MatchPairing, Frm_GSTR2CompletedMonthlyNew) turn it into the summary's date
     /// text (Sentinel2932, from a number) for InstanceHolder017, right after the invoice number (Sentinel202).
     /// </summary>
     public static class Sentinel184
@@ -164,9 +164,9 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_2purchaseregistermaster.Id. The restaging copies (FrmGSTR2ComparisonNew.10,
-    /// FrmGSTR2Comparison.6, Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows) hand it to Sentinel17, the Id setter of a master of the same type,
-    /// so that the save updates the stored master; the GSTR-2 summaries (FrmGSTR2ComparisonNew.7,
+    /// Reads GSTEntity.GST_2purchaseregistermaster.Id. The restaging copies (FrmGSTR2ComparisonNew.ReconcilePurchaseRegister,
+    /// FrmGSTR2Comparison.ReadCell, Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows) hand it to Sentinel17, the Id setter of a master of the same type,
+    /// so that the save updates the stored master; the GSTR-2 summaries (FrmGSTR2ComparisonNew.MatchPairing,
     /// Frm_GSTR2CompletedMonthlyNew) keep it as the summary's line id (SelfInstanceHolder003) through the long conversion
     /// Singleton0713, and the completed-month view keys its list of seen masters by it (an ArrayList).
     /// </summary>
@@ -196,7 +196,7 @@ namespace Singletons
     /// <summary>
     /// Reads GSTEntity.GST_2purchaseregistermaster.Eligibility. The import-of-goods views restage a GSTR-2 master onto
     /// a master of the same type and hand it to SingletonHolder17721, the Eligibility setter; the dump copies of the same
-    /// forms and of the GSTR-2 comparisons (FrmGSTR2ComparisonNew.10, FrmGSTR2Comparison.6) read it again for the dump.
+    /// forms and of the GSTR-2 comparisons (FrmGSTR2ComparisonNew.ReconcilePurchaseRegister, FrmGSTR2Comparison.ReadCell) read it again for the dump.
     /// </summary>
     public static class InstanceHolder4187
     {
@@ -221,11 +221,11 @@ namespace Singletons
         }
     }
 
-    // The GSTR-1 comparison's insert path (FrmGSTR1ComparisonNew.7, ProcessComparisonRows) copies a portal master into
+    // The GSTR-1 comparison's insert path (FrmGSTR1ComparisonNew.ReadComparisonCell, ProcessComparisonRows) copies a portal master into
     // the book master field by field: each book setter is fed the portal field of the same name (InvoiceNo, InvoiceValue,
     // PlaceOfSupply, PartyGstin, PartyName and ReverseCharge through their readers). The two readers
     // below stand before the book's LedgerId setter (SingletonHolder0669, column 123126) and PartyId setter
-    // (InstanceHolder28416, column 123091); the portal master's row mapper (Frm_ViewCompletedData_GSTR1A.5,
+    // (InstanceHolder28416, column 123091); the portal master's row mapper (Frm_ViewCompletedData_GSTR1A.MatchStatesAndConverterFields,
     // ToSaleRegisterMasterGstn) reads the same two long columns into the portal record.
 
     /// <summary>Reads GSTEntity.GST_SaleRegisterMaster_GSTN.LedgerId, handed to the book master's LedgerId setter.</summary>
@@ -246,7 +246,7 @@ namespace Singletons
         }
     }
 
-    // The GSTR-2B comparison's save (FrmGSTR2MonthlyComparisonNew2B.16) restages each matched 2B register master and 2B
+    // The GSTR-2B comparison's save (FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave) restages each matched 2B register master and 2B
     // note master: it sets the record's id from the row (or, to delete it, from the party summary's marker), the status
     // from the row's choice column (1040179) as text, a date stamp (the current time formatted and read back as a number),
     // the form's month and year, and the detail value, and marks each changed column before it saves. The plain twin that

@@ -3,12 +3,12 @@
 // and GST_ItemwiseSaleRegister_GSTN) that Frm_ViewCompletedData_GSTR1A's converters fill from a data row. The four
 // converters read the same columns (the book-side ToSaleRegisterMaster / ToItemwiseSaleRegister and the portal-side
 // ToSaleRegisterMasterGstn / ToItemwiseSaleRegisterGstn); each helper here sets the field that the book-side
-// converter's helper sets from the same column (FrmGSTR1ComparisonNew.7 copies the portal rows' fields into the
+// converter's helper sets from the same column (FrmGSTR1ComparisonNew.ReadComparisonCell copies the portal rows' fields into the
 // book-side rows through those same book-side setters).
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_SaleRegisterMaster_GSTN.Id (column 52876, which the book-side converter puts into the same field through SingletonHolder16412). FrmGSTR1ComparisonNew.7 sets it on the portal master that its BLL holds (DataGST_SaleRegisterMaster_1A) from the id cell of the comparison grid.
+    /// Sets GSTEntity.GST_SaleRegisterMaster_GSTN.Id (column 52876, which the book-side converter puts into the same field through SingletonHolder16412). FrmGSTR1ComparisonNew.ReadComparisonCell sets it on the portal master that its BLL holds (DataGST_SaleRegisterMaster_1A) from the id cell of the comparison grid.
     /// Every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder032
@@ -290,8 +290,8 @@ namespace Singletons
 
     /// <summary>
     /// Sets GSTEntity.GST_SaleRegisterMaster.InvoiceNo: frm_SaleRegister.ApplyColumnFormat passes the sheet row's InvoiceNo (Tag230),
-    /// Frm_ViewCompletedData_GSTR1A.5 column 400481 (the column that the purchase register converters put into
-    /// InvoiceNo), and FrmGSTR1ComparisonNew.7 the grid's invoice cell, after which it announces column 400481.
+    /// Frm_ViewCompletedData_GSTR1A.MatchStatesAndConverterFields column 400481 (the column that the purchase register converters put into
+    /// InvoiceNo), and FrmGSTR1ComparisonNew.ReadComparisonCell the grid's invoice cell, after which it announces column 400481.
     /// Every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder3820
@@ -309,7 +309,7 @@ namespace Singletons
 
     /// <summary>
     /// Sets GSTEntity.GST_SaleRegisterMaster.ReverseCharge: frm_SaleRegister.ApplyColumnFormat passes the sheet row's ReverseCharge
-    /// (Sentinel3202), Frm_ViewCompletedData_GSTR1A.5 column 213540 (the column that the purchase register
+    /// (Sentinel3202), Frm_ViewCompletedData_GSTR1A.MatchStatesAndConverterFields column 213540 (the column that the purchase register
     /// converters put into ReverseCharge / IsReverseCharge).
     /// Every member below is that one call under the name a caller uses.
     /// </summary>
@@ -329,7 +329,7 @@ namespace Singletons
     /// <summary>
     /// Sets GSTEntity.GST_SaleRegisterMaster.InvoiceValue: frm_SaleRegister.ApplyColumnFormat gives it the invoice's value when
     /// it closes an invoice (the first line's value, or the summed lines under IsInvoiceValCal), at the step where
-    /// the plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets InvoiceValue the same way; Frm_ViewCompletedData_GSTR1A.5
+    /// the plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets InvoiceValue the same way; Frm_ViewCompletedData_GSTR1A.MatchStatesAndConverterFields
     /// reads it from column 208035, the column that the purchase register converters put into InvoiceValue.
     /// Every member below is that one call under the name a caller uses.
     /// </summary>
@@ -349,7 +349,7 @@ namespace Singletons
     /// <summary>
     /// Sets GSTEntity.GST_SaleRegisterMaster.UploadSource: frm_SaleRegister.ApplyColumnFormat sets it to string 74216 and then
     /// marks column 1029054 as written, as the plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets UploadSource to the
-    /// same string 74216 next to the same column name 1029054; Frm_ViewCompletedData_GSTR1A.5 reads it from
+    /// same string 74216 next to the same column name 1029054; Frm_ViewCompletedData_GSTR1A.MatchStatesAndConverterFields reads it from
     /// column 1029054.
     /// Every member below is that one call under the name a caller uses.
     /// </summary>
@@ -364,7 +364,7 @@ namespace Singletons
     /// <summary>
     /// Sets GSTEntity.GST_ItemwiseSaleRegister.TaxabilityType: frm_SaleRegister.ApplyColumnFormat sets string 508222 when the
     /// line's IGST, CGST and SGST add up to zero and string 508231 otherwise, as the plain twin
-    /// frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets TaxabilityType; Frm_ViewCompletedData_GSTR1A.5 reads it from column 1271296.
+    /// frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets TaxabilityType; Frm_ViewCompletedData_GSTR1A.MatchStatesAndConverterFields reads it from column 1271296.
     /// Every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1428
@@ -607,7 +607,7 @@ namespace Singletons
     /// <summary>
     /// Sets GSTEntity.GST_SaleRegisterMaster.EntryStatus: frm_SaleRegister.ApplyColumnFormat sets a constant when the sheet row's
     /// InputType has one value, at the step where the plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets EntryStatus to a
-    /// constant when the row's VoucherType (its insert-or-update switch) has one value; Frm_ViewCompletedData_GSTR1A.5
+    /// constant when the row's VoucherType (its insert-or-update switch) has one value; Frm_ViewCompletedData_GSTR1A.MatchStatesAndConverterFields
     /// reads it from column 1156530.
     /// Every member below is that one call under the name a caller uses.
     /// </summary>
@@ -622,7 +622,7 @@ namespace Singletons
     /// <summary>
     /// Sets GSTEntity.GST_ItemwiseSaleRegister.AmendmentFlag: frm_SaleRegister.ApplyColumnFormat sets a short constant when the
     /// row's register id is above a constant, where the plain twin frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders sets AmendmentFlag to
-    /// a short constant when the row's SaleMasterPK is above one; Frm_ViewCompletedData_GSTR1A.5 reads it from
+    /// a short constant when the row's SaleMasterPK is above one; Frm_ViewCompletedData_GSTR1A.MatchStatesAndConverterFields reads it from
     /// column 208788.
     /// Every member below is that one call under the name a caller uses.
     /// </summary>

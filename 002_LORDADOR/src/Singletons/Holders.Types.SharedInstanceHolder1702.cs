@@ -167,8 +167,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// The dump-to-register copies of the settled-invoice view (Frm_ViewSettledInvoices.2) and the IMPG transaction view
-    /// (Frm_ViewPurchaseImpgTrans.9) make the same step as the completed-month save (Frm_GSTR2CompletedMonthly.Save), with
+    /// The dump-to-register copies of the settled-invoice view (Frm_ViewSettledInvoices.RebuildRegister) and the IMPG transaction view
+    /// (Frm_ViewPurchaseImpgTrans.SaveTransactionsFromGrid) make the same step as the completed-month save (Frm_GSTR2CompletedMonthly.Save), with
     /// the same setter and a reader of the same member name: InstanceHolder03214.haow where the save calls pgs.haow, both
     /// handed to the register's Eligibility (SingletonHolder17721.ggra, fnc.ggra). So the reader is that one.
     /// </summary>
@@ -188,7 +188,7 @@ namespace Singletons
     /// <summary>
     /// The same copies' original invoice number: InstanceHost233.gbes where the completed-month save calls cvn.gbes, both
     /// handed to the register's OriginalInvoiceNo (Marker1793); the plain version of the IMPG transaction view
-    /// (Frm_ViewPurchaseImpgTrans.8) copies OriginalInvoiceNo = Convert.ToString(dump.OriginalInvoiceNo) at that step.
+    /// (Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords) copies OriginalInvoiceNo = Convert.ToString(dump.OriginalInvoiceNo) at that step.
     /// </summary>
     public static class InstanceHost233
     {
@@ -205,7 +205,7 @@ namespace Singletons
 
     /// <summary>
     /// The same copies' line supply type: InstanceHost215.gbdi where the completed-month save calls cuv.gbdi, both handed
-    /// to the register line's SupplyType (InstanceHolder32610); the plain Frm_ViewPurchaseImpgTrans.8 copies SupplyType =
+    /// to the register line's SupplyType (InstanceHolder32610); the plain Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords copies SupplyType =
     /// Convert.ToInt32(dump.SupplyType).
     /// </summary>
     public static class InstanceHost215
@@ -218,7 +218,7 @@ namespace Singletons
 
     /// <summary>
     /// The same copies' line cess rate: SingletonHolder21421.ggtw where the completed-month save calls fop.ggtw, both
-    /// handed to the register line's CessRate (SelfHolder354); the plain Frm_ViewPurchaseImpgTrans.8 copies CessRate =
+    /// handed to the register line's CessRate (SelfHolder354); the plain Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords copies CessRate =
     /// Convert.ToDecimal(dump.CessRate), which is what the IMPG transaction view's Invoke hands on.
     /// </summary>
     public static class SingletonHolder21421
@@ -235,9 +235,9 @@ namespace Singletons
     }
 
     /// <summary>
-    /// The dump-to-register copies' line IGST rate (Frm_ViewSettledInvoices.2, Frm_ViewPurchaseImpgTrans.9 and the
+    /// The dump-to-register copies' line IGST rate (Frm_ViewSettledInvoices.RebuildRegister, Frm_ViewPurchaseImpgTrans.SaveTransactionsFromGrid and the
     /// completed-month save hand it to the line's IgstRate, ItemwiseFieldSetter5). The plain version of the IMPG
-    /// transaction view (Frm_ViewPurchaseImpgTrans.8) copies IGSTRate = Convert.ToDecimal(dump.IGSTRate) at that step;
+    /// transaction view (Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords) copies IGSTRate = Convert.ToDecimal(dump.IGSTRate) at that step;
     /// the dump keeps the rate as a nullable decimal, so an empty rate gives zero.
     /// </summary>
     public static class SelfInstanceHolder126
@@ -254,7 +254,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// The same copies' line CGST rate, for the line's CgstRate (SingletonHolder36713); Frm_ViewPurchaseImpgTrans.8 copies
+    /// The same copies' line CGST rate, for the line's CgstRate (SingletonHolder36713); Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords copies
     /// CGSTRate = Convert.ToDecimal(dump.CGSTRate).
     /// </summary>
     public static class SharedHolder281
@@ -271,7 +271,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// The same copies' line SGST rate, for the line's SgstRate (SharedHolder2872); Frm_ViewPurchaseImpgTrans.8 copies
+    /// The same copies' line SGST rate, for the line's SgstRate (SharedHolder2872); Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords copies
     /// SGSTRate = Convert.ToDecimal(dump.SGSTRate).
     /// </summary>
     public static class InstanceHolder582
@@ -289,7 +289,7 @@ namespace Singletons
 
     /// <summary>
     /// Writes GSTEntity.GST_2purchaseregistermasterDump.FinancialMonth: the month at work. The IMPG saves
-    /// (Frm_GSTR2_IMPG.ImportPurchaseRegister and .ImportImpgRows) and the GSTR-2 comparison (FrmGSTR2ComparisonNew.10) write the dump master in the same
+    /// (Frm_GSTR2_IMPG.ImportPurchaseRegister and .ImportImpgRows) and the GSTR-2 comparison (FrmGSTR2ComparisonNew.ReconcilePurchaseRegister) write the dump master in the same
     /// steps as the register master: first the record's own month and year or the form's (EventCursor,
     /// SingletonHolder34910, where the register takes InstanceHolder05213 and Token1743 from the same readers), then
     /// always the form's month and year, where the register takes InstanceHolder4014 (FinancialMonth, also called

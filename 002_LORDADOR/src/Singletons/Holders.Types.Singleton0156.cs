@@ -4,7 +4,7 @@ namespace Singletons
 {
     /// <summary>
     /// The monthly comparison that the older GSTR-2 monthly comparison loads into ckba
-    /// (FrmGSTR2MonthlyComparison.8.Loaders, LoadComparisonData): assessee, premise, year, month, the nil/exempt
+    /// (FrmGSTR2MonthlyComparison.ComparisonLoaders, LoadComparisonData): assessee, premise, year, month, the nil/exempt
     /// setting and the carry-forward setting, as the newer form's LoadComparisonData2 hands the same settings to
     /// GetMonthlyComparison (Sentinel48).
     /// </summary>
@@ -54,7 +54,7 @@ namespace Singletons
 
     /// <summary>
     /// The GSTR-2B invoices of the month that LoadSummaryTable reads into invoiceDataSet; BuildInvoiceRecord
-    /// (FrmGSTR2MonthlyComparison.11) looks a B2B invoice up in its first table.
+    /// (FrmGSTR2MonthlyComparison.BuildInvoiceRecord) looks a B2B invoice up in its first table.
     /// </summary>
     public static class SharedHolder1572
     {

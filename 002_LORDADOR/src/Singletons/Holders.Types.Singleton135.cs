@@ -319,7 +319,7 @@ namespace Singletons
     // daxm (REGISTRATION_ID, COMPANY_ID, COMPANY_CODE, ACTIVE_DATE). The sheet save of frm_SaleRegister.ApplyColumnFormat gives them the
     // same four values in the same order: the master through DuneIslandHolder, SingletonHolder12311, Singleton0736 and
     // SingletonHolder0259 (with the party GSTIN set between the last two), the item line through SingletonHolder0864,
-    // InstanceHolder2046, Singleton3724 and SharedHolder087. FrmGSTR1ComparisonNew.7 gives the same two setters the
+    // InstanceHolder2046, Singleton3724 and SharedHolder087. FrmGSTR1ComparisonNew.ReadComparisonCell gives the same two setters the
     // form's financial year. The entities hold ACTIVE_DATE as text, so the number is kept as its text.
 
     /// <summary>
@@ -357,8 +357,8 @@ namespace Singletons
     /// <summary>
     /// Sets GSTEntity.GST_ItemwiseSaleRegister.TotalTaxPercentage. The sheet save of frm_SaleRegister.ApplyColumnFormat gives it the sum
     /// of the line's IGST, CGST and SGST rates right after the cess, where its plain twin (frm_GSTR1Sale_AmmendBulk.ResetWorksheetHeaders)
-    /// sets TotalTaxPercentage to the sum of the three percentages; Frm_ViewCompletedData_GSTR1A.5 reads it from a
-    /// data row's column 455271 and FrmGSTR1ComparisonNew.7 copies it from the portal-side item line.
+    /// sets TotalTaxPercentage to the sum of the three percentages; Frm_ViewCompletedData_GSTR1A.MatchStatesAndConverterFields reads it from a
+    /// data row's column 455271 and FrmGSTR1ComparisonNew.ReadComparisonCell copies it from the portal-side item line.
     /// </summary>
     public static class SharedInstanceHolder1082
     {

@@ -5,10 +5,10 @@ namespace Singletons
     /// <summary>
     /// Writes GSTEntity.GST_2itemwisepurchaseregisterDump.EligibiltyIndicator, the credit kind of a dump line. The item
     /// dump copies of the import-of-goods views and the GSTR-2 comparison (Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows,
-    /// FrmGSTR2ComparisonNew.10) hand it the GSTR-2 line's EligibilityofITC (Marker1253). The older GSTR-2 comparison
-    /// (FrmGSTR2Comparison.6) hands it the credit-kind text that it derives from the line's goods/services type, by the
+    /// FrmGSTR2ComparisonNew.ReconcilePurchaseRegister) hand it the GSTR-2 line's EligibilityofITC (Marker1253). The older GSTR-2 comparison
+    /// (FrmGSTR2Comparison.ReadCell) hands it the credit-kind text that it derives from the line's goods/services type, by the
     /// same two-value mapping with which its register step fills EligibilityofITC (SingletonHolder19512). The dump line
-    /// holds no other eligibility field, and the plain import copy (Frm_ViewPurchaseImpgTrans.8) carries this field
+    /// holds no other eligibility field, and the plain import copy (Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords) carries this field
     /// back to the register line's EligibiltyIndicator.
     /// </summary>
     public static class Singleton2306
@@ -36,7 +36,7 @@ namespace Singletons
 
     /// <summary>
     /// Writes GSTEntity.GST_2purchaseregistermasterDump.Eligibility. The dump master copies of the GSTR-2 comparisons and
-    /// the import-of-goods views (FrmGSTR2Comparison.6, FrmGSTR2ComparisonNew.10, Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows) fill the dump
+    /// the import-of-goods views (FrmGSTR2Comparison.ReadCell, FrmGSTR2ComparisonNew.ReconcilePurchaseRegister, Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows) fill the dump
     /// from the GSTR-2 register master, and every caller hands it that master's Eligibility (InstanceHolder4187). The
     /// dump holds the master's fields under the same names (SelfHolder390 copies InvoiceValue the same way), and its one
     /// text eligibility field is Eligibility (EligibilityId is the long id beside it, as on the master).
@@ -66,7 +66,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST_2purchaseregistermasterDump.Partyid, the party id of a dump master. The restagings of a dump
-    /// master into the GSTR-2 register master (Frm_ViewSettledInvoices.2, Frm_ViewPurchaseImpgTrans.9, the completed-month
+    /// master into the GSTR-2 register master (Frm_ViewSettledInvoices.RebuildRegister, Frm_ViewPurchaseImpgTrans.SaveTransactionsFromGrid, the completed-month
     /// save Frm_GSTR2CompletedMonthly.Save) hand it to the master's party id (InstanceHolder30, iPartyMasterId), and the
     /// completed-month view (Frm_GSTR2CompletedMonthlyNew) to the party summary's PartyMasterId (InstanceHolder089). The
     /// same restagings copy InvoiceNo, InvoiceValue and LedgerId field for field, and Partyid is the dump's one party id.
@@ -86,10 +86,10 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST_PurchageRegisterMaster.PlaceOfSupply, the purchase bill's place of supply. The restagings of a
-    /// purchase master into the GSTR-2 and GSTR-4 register masters (FrmGSTR2Comparison.6, FrmGSTR2ComparisonNew.10,
-    /// FrmGSTR4ComparisonNew.6) hand it to their PlaceOfSupply setters (Holder3393, SingletonHolder1812), and the same
+    /// purchase master into the GSTR-2 and GSTR-4 register masters (FrmGSTR2Comparison.ReadCell, FrmGSTR2ComparisonNew.ReconcilePurchaseRegister,
+    /// FrmGSTR4ComparisonNew.ProcessPurchaseComparison) hand it to their PlaceOfSupply setters (Holder3393, SingletonHolder1812), and the same
     /// steps compare it with the dealer's state code (SingletonHolder18511) to tell an inter-state line from a local one.
-    /// The party summaries (FrmGSTR2ComparisonNew.7, FrmGSTR4ComparisonNew.Rows) put it in the summary member that
+    /// The party summaries (FrmGSTR2ComparisonNew.MatchPairing, FrmGSTR4ComparisonNew.Rows) put it in the summary member that
     /// InstanceHost074 also fills from the portal's place-of-supply column.
     /// </summary>
     public static class Singleton1946

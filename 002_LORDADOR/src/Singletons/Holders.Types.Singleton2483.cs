@@ -6,7 +6,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls the KeyValuePair&lt;decimal, decimal&gt; constructor on the caller's pair: the older monthly comparison's row
-    /// build (FrmGSTR2MonthlyComparison.12) keeps one local pair for the summaries (their two amounts) and one for the
+    /// build (FrmGSTR2MonthlyComparison.RebuildPartyGrids) keeps one local pair for the summaries (their two amounts) and one for the
     /// registers (their two numbers), overwrites it through this call for each item ("Initialize takes the pair by ref
     /// and overwrites it, so one local serves every item"), then tests it against and adds it to its list of pairs
     /// already written (Singleton2303, Singleton2123).
@@ -207,7 +207,7 @@ namespace Singletons
         }
     }
 
-    // The GSTR-2 settled-invoice view's restaging step (Frm_ViewSettledInvoices.2) and the completed-month save make,
+    // The GSTR-2 settled-invoice view's restaging step (Frm_ViewSettledInvoices.RebuildRegister) and the completed-month save make,
     // step for step, the plain restaging of the GSTR-4 settled-invoice view (Frm_GSTR4ViewSettledInvoices.Save): the
     // same three cases on the same tests, where the plain one names the purchase master's fields. The source master's
     // PURIMPGSTRegNo is QuartzSummitHolder and its PURIMPGSTTranno is SharedHolder4082 (both tested against the form's
@@ -272,7 +272,7 @@ namespace Singletons
         }
 
         // The same read where the GSTR-2 and GSTR-4 comparisons hand it on with the month (QuartzSummitHolder) in the
-        // mode that takes the period from the purchase master (FrmGSTR2ComparisonNew .7 and .10, FrmGSTR4ComparisonNew.6;
+        // mode that takes the period from the purchase master (FrmGSTR2ComparisonNew .MatchPairing and .ReconcilePurchaseRegister, FrmGSTR4ComparisonNew.ProcessPurchaseComparison;
         // each caller's master is a GST_PurchageRegisterMaster).
         public static int Get(GSTEntity.GST_PurchageRegisterMaster master)
         {
@@ -301,7 +301,7 @@ namespace Singletons
             return master.PURGSTRegNo;
         }
 
-        // The same read where the GSTR-2 summary of a purchase master (FrmGSTR2ComparisonNew.7) hands it to Singleton1086,
+        // The same read where the GSTR-2 summary of a purchase master (FrmGSTR2ComparisonNew.MatchPairing) hands it to Singleton1086,
         // as the GSTR-4 twin (FrmGSTR4ComparisonNew.Rows) does through hetl.
         public static int Get(GSTEntity.GST_PurchageRegisterMaster master)
         {

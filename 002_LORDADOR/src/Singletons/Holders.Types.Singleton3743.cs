@@ -1,7 +1,7 @@
 // The program's own one-call helpers (namespace Singletons) that the comparison forms call and no file held;
 // every member of a class is that one call under the name a caller uses.
 // The party-list helpers below serve the older completed-month view's grid rebuild (Frm_GSTR2CompletedMonthly.RebuildPurchaseGrids,
-// RebuildPurchaseGrids) and the older monthly comparison's load (FrmGSTR2MonthlyComparison.12). Their party
+// RebuildPurchaseGrids) and the older monthly comparison's load (FrmGSTR2MonthlyComparison.RebuildPartyGrids). Their party
 // entry is LORDADOR.NamedItem: the plain twins of that rebuild (Frm_GSTR2CompletedMonthlyNew.PopulateGrids PopulateGrids and
 // Frm_GSTR2CompletedMonthlyNew2B.PopulateGstr2Grids PopulateGstr2Grids) build the same list of NamedItem from the summaries and
 // then from the notes not yet in it, key the header rows by its GSTIN (ctin) in an ArrayList, write the GSTIN
@@ -171,7 +171,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITC_IGST, the note line's IGST input tax credit. The note comparisons
-    /// (FrmGSTR2DrCrComparisonNew.11, FrmGSTR2MonthlyComparisonNew2B.16) compare it with the line's IGST amount,
+    /// (FrmGSTR2DrCrComparisonNew.GetCellValue, FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave) compare it with the line's IGST amount,
     /// InstanceHost390 (IGSTAmt): when the two are equal the new line's credit (InstanceHost129) is its amount, else its amount scaled by
     /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts copies it into the same credit through InstanceHost129.
     /// </summary>
@@ -195,7 +195,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITC_CGST, the note line's CGST input tax credit. The note comparisons
-    /// (FrmGSTR2DrCrComparisonNew.11, FrmGSTR2MonthlyComparisonNew2B.16) compare it with the line's CGST amount,
+    /// (FrmGSTR2DrCrComparisonNew.GetCellValue, FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave) compare it with the line's CGST amount,
     /// Sentinel1463 (CGSTAmt): when the two are equal the new line's credit (SelfHolder305) is its amount, else its amount scaled by
     /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts copies it into the same credit through SelfHolder305.
     /// </summary>
@@ -219,7 +219,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITC_SGST, the note line's SGST input tax credit. The note comparisons
-    /// (FrmGSTR2DrCrComparisonNew.11, FrmGSTR2MonthlyComparisonNew2B.16) compare it with the line's SGST amount,
+    /// (FrmGSTR2DrCrComparisonNew.GetCellValue, FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave) compare it with the line's SGST amount,
     /// SingletonHolder37711 (SGSTAmt): when the two are equal the new line's credit (SingletonHolder38513) is its amount, else its amount scaled by
     /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts copies it into the same credit through SingletonHolder38513.
     /// </summary>
@@ -243,7 +243,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST2_DbCrPurchaseDetails.ITC_Cess, the note line's cess input tax credit. The note comparisons
-    /// (FrmGSTR2DrCrComparisonNew.11, FrmGSTR2MonthlyComparisonNew2B.16) compare it with the line's cess amount,
+    /// (FrmGSTR2DrCrComparisonNew.GetCellValue, FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave) compare it with the line's cess amount,
     /// InstanceHolder20312 (CESSAmt): when the two are equal the new line's credit (InstanceHolder00310) is its amount, else its amount scaled by
     /// this credit over that amount; frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts copies it into the same credit through InstanceHolder00310.
     /// </summary>
@@ -266,7 +266,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.InvoiceNo: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal master's
+    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.InvoiceNo: the GSTR-1 comparison (FrmGSTR1ComparisonNew.ReadComparisonCell) copies the portal master's
     /// InvoiceNo into the book GST_SaleRegisterMaster through SingletonHolder3820, which sets the field of the same name;
     /// the book-side and portal-side converters read the same column (400481) into the two fields.
     /// </summary>
@@ -279,7 +279,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.InvoiceValue: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal master's
+    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.InvoiceValue: the GSTR-1 comparison (FrmGSTR1ComparisonNew.ReadComparisonCell) copies the portal master's
     /// InvoiceValue into the book GST_SaleRegisterMaster through Singleton1285, which sets the field of the same name;
     /// the book-side and portal-side converters read the same column (208035) into the two fields.
     /// </summary>
@@ -292,7 +292,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.PlaceOfSupply: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal master's
+    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.PlaceOfSupply: the GSTR-1 comparison (FrmGSTR1ComparisonNew.ReadComparisonCell) copies the portal master's
     /// PlaceOfSupply into the book GST_SaleRegisterMaster through SingletonHolder0826, which sets the field of the same name;
     /// the book-side and portal-side converters read the same column (177083) into the two fields.
     /// </summary>
@@ -305,7 +305,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.PartyGstin: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal master's
+    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.PartyGstin: the GSTR-1 comparison (FrmGSTR1ComparisonNew.ReadComparisonCell) copies the portal master's
     /// PartyGstin into the book GST_SaleRegisterMaster through SingletonHolder29513, which sets the field of the same name;
     /// the book-side and portal-side converters read the same column (207737) into the two fields.
     /// </summary>
@@ -318,7 +318,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.PartyName: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal master's
+    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.PartyName: the GSTR-1 comparison (FrmGSTR1ComparisonNew.ReadComparisonCell) copies the portal master's
     /// PartyName into the book GST_SaleRegisterMaster through InstanceHolder40613, which sets the field of the same name;
     /// the book-side and portal-side converters read the same column (164585) into the two fields.
     /// </summary>
@@ -331,7 +331,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.ReverseCharge: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal master's
+    /// Reads GSTEntity.GST_SaleRegisterMaster_GSTN.ReverseCharge: the GSTR-1 comparison (FrmGSTR1ComparisonNew.ReadComparisonCell) copies the portal master's
     /// ReverseCharge into the book GST_SaleRegisterMaster through InstanceHost039, which sets the field of the same name;
     /// the book-side and portal-side converters read the same column (213540) into the two fields.
     /// </summary>
@@ -344,7 +344,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_ItemwiseSaleRegister_GSTN.TotalValue: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal item's
+    /// Reads GSTEntity.GST_ItemwiseSaleRegister_GSTN.TotalValue: the GSTR-1 comparison (FrmGSTR1ComparisonNew.ReadComparisonCell) copies the portal item's
     /// TotalValue into the book GST_ItemwiseSaleRegister through SingletonHolder0384, which sets the field of the same name;
     /// the book-side and portal-side converters read the same column (636681) into the two fields.
     /// </summary>
@@ -357,7 +357,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_ItemwiseSaleRegister_GSTN.IGSTAmount: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal item's
+    /// Reads GSTEntity.GST_ItemwiseSaleRegister_GSTN.IGSTAmount: the GSTR-1 comparison (FrmGSTR1ComparisonNew.ReadComparisonCell) copies the portal item's
     /// IGSTAmount into the book GST_ItemwiseSaleRegister through Token0842, which sets the field of the same name;
     /// the book-side and portal-side converters read the same column (213592) into the two fields.
     /// </summary>
@@ -370,7 +370,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_ItemwiseSaleRegister_GSTN.CessRate: the GSTR-1 comparison (FrmGSTR1ComparisonNew.7) copies the portal item's
+    /// Reads GSTEntity.GST_ItemwiseSaleRegister_GSTN.CessRate: the GSTR-1 comparison (FrmGSTR1ComparisonNew.ReadComparisonCell) copies the portal item's
     /// CessRate into the book GST_ItemwiseSaleRegister through Singleton3244, which sets the field of the same name;
     /// the book-side and portal-side converters read the same column (213025) into the two fields.
     /// </summary>
@@ -384,7 +384,7 @@ namespace Singletons
 
     /// <summary>
     /// Writes GSTEntity.GST_PurchageRegisterMaster.PURIMPGSTRegNo, which the program uses as the register's month. The
-    /// settled-invoice view's restaging step (Frm_ViewSettledInvoices.2) is step for step the plain one of the GSTR-4
+    /// settled-invoice view's restaging step (Frm_ViewSettledInvoices.RebuildRegister) is step for step the plain one of the GSTR-4
     /// settled-invoice view (Frm_GSTR4ViewSettledInvoices.Save), which writes PURIMPGSTRegNo at each of its places:
     /// the source master's value (QuartzSummitHolder), PURGSTRegNo shifted by the same constants, or a fixed value.
     /// The completed-month save makes the same step and then marks column 207531 as changed. The GSTR-4 comparison

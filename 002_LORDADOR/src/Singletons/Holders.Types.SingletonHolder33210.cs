@@ -45,7 +45,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST_ItemwiseSaleRegister_GSTN.TotalTaxPercentage. The GSTR-1 comparison's portal item copy
-    /// (FrmGSTR1ComparisonNew.7, CopyGstnItemToItemwise) hands it to SharedInstanceHolder1082, the TotalTaxPercentage
+    /// (FrmGSTR1ComparisonNew.ReadComparisonCell, CopyGstnItemToItemwise) hands it to SharedInstanceHolder1082, the TotalTaxPercentage
     /// setter of the itemwise sale register; the copy is field for field (TotalValue through Tag281, IGSTAmount
     /// through InstanceHolder18412, CessRate through Sentinel3712 go to the setters of the same fields).
     /// </summary>
@@ -58,9 +58,9 @@ namespace Singletons
     }
 
     // The GSTR-4 comparison's party summary of a GSTR-4 register master (FrmGSTR4ComparisonNew.Rows) is step for step
-    // the GSTR-2 comparison's summary of a GSTR-2 register master (FrmGSTR2ComparisonNew.7): the same summary setters
+    // the GSTR-2 comparison's summary of a GSTR-2 register master (FrmGSTR2ComparisonNew.MatchPairing): the same summary setters
     // in the same order. The three readers below stand where the GSTR-2 step reads the master's field of the same
-    // name, and the GSTR-4 master holds one field of that name. FrmGSTR4ComparisonNew.6 reads them again (Read) when
+    // name, and the GSTR-4 master holds one field of that name. FrmGSTR4ComparisonNew.ProcessPurchaseComparison reads them again (Read) when
     // it copies the master into its dump.
 
     /// <summary>
@@ -119,7 +119,7 @@ namespace Singletons
     /// <summary>
     /// Reads GSTEntity.GST_2purchaseregistermaster.ReverseCharge. The import forms (Frm_GSTR2_IMPG .ImportPurchaseRegister and .ImportImpgRows) copy a
     /// GSTR-2 register master into the register master being saved and hand it to InstanceHolder2110, the
-    /// ReverseCharge setter of the same type; the GSTR-2 comparison's party summary (FrmGSTR2ComparisonNew.7) hands it
+    /// ReverseCharge setter of the same type; the GSTR-2 comparison's party summary (FrmGSTR2ComparisonNew.MatchPairing) hands it
     /// to SingletonHolder16922, the summary's ReverseCharge setter. Every caller passes a GSTR-2 register master.
     /// </summary>
     public static class Singleton2486
@@ -146,7 +146,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_4PurchaseRegisterMaster.MonthId. The GSTR-4 comparison's save (FrmGSTR4ComparisonNew.6)
+    /// Reads GSTEntity.GST_4PurchaseRegisterMaster.MonthId. The GSTR-4 comparison's save (FrmGSTR4ComparisonNew.ProcessPurchaseComparison)
     /// copies the stored return master onto the BLL's master of the same type and, in the mode that takes the period
     /// from the return record, hands it to SingletonHolder051, the MonthId setter, where the other mode hands the
     /// screen's fromMonth; the dump copy does the same through SingletonHolder3932. The party summary
@@ -166,7 +166,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads GSTEntity.GST_4ItemwisePurchageRegister.SupplyType as its number: the GSTR-4 save (FrmGSTR4ComparisonNew.6)
+    /// Reads GSTEntity.GST_4ItemwisePurchageRegister.SupplyType as its number: the GSTR-4 save (FrmGSTR4ComparisonNew.ProcessPurchaseComparison)
     /// copies each return item onto an item of the same type and hands the code to SingletonHolder3622, the
     /// SupplyType setter, which keeps a short as its text; codes inside the inclusive range are replaced by a fixed one.
     /// </summary>

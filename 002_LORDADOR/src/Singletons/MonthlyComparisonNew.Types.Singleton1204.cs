@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls GSTBLL.GST_PurchageMonthlyComparisonNew_BLL.GetPurchageMonthlyComparisonNew, the monthly
-    /// comparison that FrmGSTR2MonthlyComparisonNew.2 loads into matchDataSet (assessee, premise, year,
+    /// comparison that FrmGSTR2MonthlyComparisonNew.DeclarationsAndSendOption loads into matchDataSet (assessee, premise, year,
     /// month, then the carry-forward settings after the error, as the 2B form's LoadComparisonData
     /// hands them to the same call).
     /// </summary>
@@ -16,7 +16,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTBLL.GST_PurchageMonthlyComparisonNew_BLL.GetGstinComparison, the GSTIN-wise comparison
-    /// that FrmGSTR2MonthlyComparisonNew.2 loads into gstinMatchDataSet (with the user id and the mode
+    /// that FrmGSTR2MonthlyComparisonNew.DeclarationsAndSendOption loads into gstinMatchDataSet (with the user id and the mode
     /// picked from the application type).
     /// </summary>
     public static class Singleton1024
@@ -28,7 +28,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// The same GSTIN-wise comparison for FrmGSTR2MonthlyComparisonNew.10's LoadComparisonData2, which
+    /// The same GSTIN-wise comparison for FrmGSTR2MonthlyComparisonNew.ToolbarHandlers's LoadComparisonData2, which
     /// hands the error last (GSTBLL.GST_PurchageMonthlyComparisonNew_BLL.GetGstinComparison).
     /// </summary>
     public static class Sentinel30
@@ -41,7 +41,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTBLL.GST_PurchageMonthlyComparisonNew_BLL.GetMonthlyComparison with the nil/exempt,
-    /// carry-forward and ineligible start settings (FrmGSTR2MonthlyComparisonNew.10 loads ckky).
+    /// carry-forward and ineligible start settings (FrmGSTR2MonthlyComparisonNew.ToolbarHandlers loads ckky).
     /// </summary>
     public static class Sentinel48
     {
@@ -52,7 +52,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// The GSTIN-wise comparison of the item lines that FrmGSTR2MonthlyComparisonNew.10's
+    /// The GSTIN-wise comparison of the item lines that FrmGSTR2MonthlyComparisonNew.ToolbarHandlers's
     /// LoadSecondaryComparison loads into itemDataSet, in the same order as Sentinel30's call.
     /// </summary>
     public static class Sentinel84
@@ -65,7 +65,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTBLL.GST_PurchageMonthlyComparisonNew_BLL.GetItemwiseComparison, the summary that
-    /// FrmGSTR2MonthlyComparisonNew.10's LoadSecondaryComparison loads into summaryDataSet.
+    /// FrmGSTR2MonthlyComparisonNew.ToolbarHandlers's LoadSecondaryComparison loads into summaryDataSet.
     /// </summary>
     public static class Sentinel66
     {
@@ -77,7 +77,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTBLL.GST_PurchageMonthlyComparisonNew_BLL.GetMatchesInRange, the matches of an id range
-    /// (FrmGSTR2MonthlyComparisonNew.10's LoadGstr2bMatches into ckla).
+    /// (FrmGSTR2MonthlyComparisonNew.ToolbarHandlers's LoadGstr2bMatches into ckla).
     /// </summary>
     public static class InstanceHolder18515
     {
@@ -88,7 +88,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// The same matches for FrmGSTR2MonthlyComparisonNew.10's LoadGstr2aMatches (into partyDataSet).
+    /// The same matches for FrmGSTR2MonthlyComparisonNew.ToolbarHandlers's LoadGstr2aMatches (into partyDataSet).
     /// </summary>
     public static class SingletonHolder27718
     {
@@ -109,7 +109,7 @@ namespace Singletons
 
     internal sealed partial class TextNormalizer
     {
-        /// <summary>Writes the line to the named log file (WriteLog), as FrmGSTR2MonthlyComparisonNew.3 ends a reload.</summary>
+        /// <summary>Writes the line to the named log file (WriteLog), as FrmGSTR2MonthlyComparisonNew.GridFiltersAndScroll ends a reload.</summary>
         public static void Normalize(string text, string logFile)
         {
             WriteLog(text, logFile);
@@ -117,7 +117,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Resumes the layout of a grid or form after its rows changed: FrmGSTR2MonthlyComparisonNew.3's
+    /// Resumes the layout of a grid or form after its rows changed: FrmGSTR2MonthlyComparisonNew.GridFiltersAndScroll's
     /// rebuild ends with it what it began with Sentinel157 (SuspendLayout).
     /// </summary>
     public static partial class Singleton1744

@@ -2,8 +2,8 @@ namespace Singletons
 {
     /// <summary>
     /// Calls GSTBLL.GST_PurchageRegisterMaster2B_BLL.GetPurchageMonthlyComparisonNew, the GSTIN-wise 2B comparison
-    /// that FrmGSTR2MonthlyComparisonNew2B.7's LoadReconciliationData loads into ckwo (assessee, premise, year, month,
-    /// register mode, the GSTIN carry-forward settings, then the error: the arguments that .3 hands to the same call).
+    /// that FrmGSTR2MonthlyComparisonNew2B.StatusFilters's LoadReconciliationData loads into ckwo (assessee, premise, year, month,
+    /// register mode, the GSTIN carry-forward settings, then the error: the arguments that .ViewFiltersAndScroll hands to the same call).
     /// </summary>
     public static class SharedInstanceHolder219
     {

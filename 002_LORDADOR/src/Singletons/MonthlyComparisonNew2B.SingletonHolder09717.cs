@@ -2,9 +2,9 @@ namespace Singletons
 {
     /// <summary>
     /// Calls GSTBLL.GST_PurchageRegisterMaster2B_BLL.GetPurchageMonthlyComparisonNew, the GSTIN-wise 2B
-    /// comparison that FrmGSTR2MonthlyComparisonNew2B.2's LoadCarryForwardData loads into summaryDataSet
+    /// comparison that FrmGSTR2MonthlyComparisonNew2B.DeclarationsAndSendOption's LoadCarryForwardData loads into summaryDataSet
     /// (assessee, premise, year, month, version type, then the GSTIN carry-forward settings after the
-    /// error, in the order that .3 hands them to the same call).
+    /// error, in the order that .ViewFiltersAndScroll hands them to the same call).
     /// </summary>
     public static class SingletonHolder09717
     {

@@ -1,5 +1,5 @@
 // The program's own one-call helpers (namespace Singletons) of the older GSTR-2 monthly comparison's row
-// build (FrmGSTR2MonthlyComparison.12): the lists of invoice and register pairs (KeyValuePair<decimal,
+// build (FrmGSTR2MonthlyComparison.RebuildPartyGrids): the lists of invoice and register pairs (KeyValuePair<decimal,
 // decimal>) already written, tested before each pair is added; every member of a class is that one call
 // under the name a caller uses.
 namespace Singletons

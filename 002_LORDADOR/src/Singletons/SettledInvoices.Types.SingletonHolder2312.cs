@@ -2,8 +2,8 @@ namespace Singletons
 {
     /// <summary>
     /// Calls GSTBLL.GST_2PurchageRegisterMaster_BLL.PurchseRegisterMasterSelectWeb (the GSTR-2 invoices of an assessee,
-    /// premise, year and month); Frm_ViewSettledInvoices.4 loads the settled view's return side with it, in the same
-    /// order as the form's other version (.8, GetPurchaseRegister).
+    /// premise, year and month); Frm_ViewSettledInvoices.FiltersAndPaging loads the settled view's return side with it, in the same
+    /// order as the form's other version (.VendorPurchaseRegister, GetPurchaseRegister).
     /// </summary>
     public static partial class SingletonHolder2312
     {
@@ -16,7 +16,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTBLL.GST_PurchageRegisterMaster_BLL.FillPurchagePurchagRegisterDateset (the purchase register of an
     /// assessee, premise, year and month, with a compare type and an option), the one call of that business layer
-    /// with the shape that Frm_ViewSettledInvoices.4 passes.
+    /// with the shape that Frm_ViewSettledInvoices.FiltersAndPaging passes.
     /// </summary>
     public static partial class SingletonHolder2052
     {
@@ -28,8 +28,8 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTBLL.GST_2PurchaseRegisterDump_BLL.PurchseRegisterMasterDumpSelectWeb (the saved copies of the GSTR-2
-    /// invoices of an assessee, premise, year and month); Frm_ViewSettledInvoices.4 loads the dump side with it, as
-    /// the form's other version (.8) does.
+    /// invoices of an assessee, premise, year and month); Frm_ViewSettledInvoices.FiltersAndPaging loads the dump side with it, as
+    /// the form's other version (.VendorPurchaseRegister) does.
     /// </summary>
     public static partial class SingletonHolder1792
     {

@@ -4,7 +4,7 @@ namespace Singletons
     {
         /// <summary>
         /// Opens one purchase debit/credit note (frm_GSTR_2SingleDebitCreditNote) of a period as a dialog and tells
-        /// whether it was saved. The callers (FrmGSTR2DrCrComparisonNew.9.Notes, Frm_GSTR2AAnnual) pass assessee,
+        /// whether it was saved. The callers (FrmGSTR2DrCrComparisonNew.ExportSelectedRow, Frm_GSTR2AAnnual) pass assessee,
         /// premise, year, month, then the note id, the form's open type, whether it may be edited and the party
         /// master id: the values of that form's SendOption. The form closes itself with OK once a note is saved.
         /// </summary>

@@ -4,7 +4,7 @@ namespace Singletons
     {
         /// <summary>
         /// The text added after a long place-of-supply value in the eligible ITC form's Word export
-        /// (frm_eligibleitc.ExportEligibilityReport). Its twin, the GSTR-3B form's Word export (Gstr3bForm.12), rewrites the
+        /// (frm_eligibleitc.ExportEligibilityReport). Its twin, the GSTR-3B form's Word export (Gstr3bForm.GenerateGstR3bDocument), rewrites the
         /// same column (802005) after the same length test with ayxv of the same value, so it is ayxv.
         /// </summary>
         public static string ConvertText(string text)

@@ -4,7 +4,7 @@ namespace Singletons
     {
         /// <summary>
         /// The last month of the quarter that a month falls in (GetQuarterMonth): frmReturnSummaryNew tests
-        /// Normalize(month) == month with the filing frequency, the test that FrmReturnSummaryNew.8 writes
+        /// Normalize(month) == month with the filing frequency, the test that FrmReturnSummaryNew.SummaryListAndHandlers writes
         /// plainly as GetQuarterMonth(period) == period with GlobalVariable.FilingFrequency.
         /// </summary>
         public static int Normalize(int month)
@@ -13,7 +13,7 @@ namespace Singletons
         }
 
         /// <summary>
-        /// The last month of the quarter that a month falls in (GetQuarterMonth): FrmReturnSummaryNew.9 turns on
+        /// The last month of the quarter that a month falls in (GetQuarterMonth): FrmReturnSummaryNew.FormLoadAndIff turns on
         /// the IFF sections when the month differs from it, frm_ANX1GetSummary reads a quarterly filer's period at it.
         /// </summary>
         public static int ayym(int month)
@@ -42,7 +42,7 @@ namespace Singletons
         }
 
         /// <summary>
-        /// The same quarter's month ids (GetPeriodRange): FrmReturnSummaryNew.4 removes from it the same two texts that
+        /// The same quarter's month ids (GetPeriodRange): FrmReturnSummaryNew.DirectUpload removes from it the same two texts that
         /// frmReturnSummaryNew removes from the parts of GetPeriodRange, and saves the return for that period.
         /// </summary>
         public static string FormatPeriod(int financialYear, int monthId)

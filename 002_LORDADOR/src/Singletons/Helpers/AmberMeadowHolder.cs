@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Newtonsoft.Json.Linq.JToken.SelectToken(path, errorWhenNoMatch) (FrmReturnSummaryNew.9 reads the arrays of
+    /// Calls Newtonsoft.Json.Linq.JToken.SelectToken(path, errorWhenNoMatch) (FrmReturnSummaryNew.FormLoadAndIff reads the arrays of
     /// a downloaded return's sections by name from the parsed answer); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class AmberMeadowHolder

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.Frm_ShowMessage.SendOption(string) (the message the dialog shows; FrmReturnSummaryNew.4 sets it
+    /// Calls LORDADOR.Frm_ShowMessage.SendOption(string) (the message the dialog shows; FrmReturnSummaryNew.DirectUpload sets it
     /// before ShowDialog); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class CedarLagoonHolder

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2itemwisepurchaseregister.AvailedCess (write), the item line's availed cess (FrmGSTR2MonthlyComparisonNew2B.16.cs copies the cess amount into it after the availed IGST/CGST/SGST, Tag020/InstanceHolder38712/ItemwiseFieldSetter21, and marks columns 1077173..1077254, the four tc_ columns); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2itemwisepurchaseregister.AvailedCess (write), the item line's availed cess (FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave.cs copies the cess amount into it after the availed IGST/CGST/SGST, Tag020/InstanceHolder38712/ItemwiseFieldSetter21, and marks columns 1077173..1077254, the four tc_ columns); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class CedarQuarryHolder
     {

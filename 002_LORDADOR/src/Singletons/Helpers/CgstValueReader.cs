@@ -2,9 +2,9 @@ namespace Singletons
 {
     /// <summary>
     /// Reads LORDADOR.PartywisePurchageSummary.GSTR2Return2Bprd (the GSTR-2B return period as text).
-    /// FrmGSTR2MonthlyComparisonNew2B.18 calls this reader GetPortalReturnPeriod where the twin
-    /// FrmGSTR2MonthlyComparisonNew.22 calls it haem, in the same cell; the row copies of
-    /// FrmGSTR2ComparisonNew.7 and FrmGSTR4ComparisonNew hand its value to InstanceHolder35012, which sets
+    /// FrmGSTR2MonthlyComparisonNew2B.ExportMonthlyComparisonToExcel calls this reader GetPortalReturnPeriod where the twin
+    /// FrmGSTR2MonthlyComparisonNew.ExportComparisonWorkbook calls it haem, in the same cell; the row copies of
+    /// FrmGSTR2ComparisonNew.MatchPairing and FrmGSTR4ComparisonNew hand its value to InstanceHolder35012, which sets
     /// GSTR2Return2Bprd. Every member below is that one read under the name a caller uses.
     /// </summary>
     public static class CgstValueReader

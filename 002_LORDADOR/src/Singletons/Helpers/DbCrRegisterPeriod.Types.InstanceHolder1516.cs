@@ -8,7 +8,7 @@ namespace Singletons
     /// (Frm_GSTR2SettledCDN.ProcessSettledPurchases, Frm_GSTR2CompletedMonthly.Save) hand it the dump's month (Sentinel4163) or a
     /// fixed value, paired with the dump's year (SharedHolder3732) written next; the note comparisons hand it
     /// the form's month (_MonthId) beside the form's year (_Fyear). The 2B twin of the same save
-    /// (FrmGSTR2MonthlyComparisonNew2B.16) writes the same month to the 2B note's FromMonth (InstanceHolder3937)
+    /// (FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave) writes the same month to the 2B note's FromMonth (InstanceHolder3937)
     /// and marks the same column after it; the note's one short month member paired with an int year is
     /// FromMonth. Every member below is that one call under the name a caller uses.
     /// </summary>

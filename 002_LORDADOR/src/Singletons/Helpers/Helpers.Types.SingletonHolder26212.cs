@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTBLL.GST_2PurchaseRegisterDump_BLL.UpdateItemWisePurchaseRegister(): every caller hands it the dump BLL
     /// right after an item line of DataGST_2ItemwisepurchaseRegister is filled or flagged DeleteRow, at the place
-    /// where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) calls UpdateItemWisePurchaseRegister; every
+    /// where Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs (the other version of .SaveTransactionsFromGrid) calls UpdateItemWisePurchaseRegister; every
     /// member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder26212
@@ -27,7 +27,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTBLL.GST_2PurchaseRegisterDump_BLL.UpdatePurchaseRegisterMaster(): the callers hand it the dump BLL
     /// once a document's master (DataGST_2PurchageRegisterMaster) is filled or reset, after its item lines, where
-    /// Frm_ViewPurchaseImpgTrans.8.cs calls UpdatePurchaseRegisterMaster; every member below is that one call under
+    /// Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs calls UpdatePurchaseRegisterMaster; every member below is that one call under
     /// the name a caller uses.
     /// </summary>
     public static class SingletonHolder16411
@@ -56,7 +56,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTBLL.GST_2PurchaseRegisterDump_BLL.GetPurchaseRegisterMasterCollectionValue(): the callers hand it
     /// the dump BLL after a dump item line (DataGST_2itemwisepurchaseregisterDump) gets its Rowid and DeleteRow, the
-    /// step that Frm_ViewPurchaseImpgTrans.8.cs writes as GetPurchaseRegisterMasterCollectionValue; every member
+    /// step that Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs writes as GetPurchaseRegisterMasterCollectionValue; every member
     /// below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder3616
@@ -85,7 +85,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTBLL.GST_2PurchaseRegisterDump_BLL.DeletePurchaseRegisterMaster(): the callers hand it the dump BLL
     /// once for the document, right after the master's save (SingletonHolder16411) and after the dump master was
-    /// flagged DeleteRow, where Frm_ViewPurchaseImpgTrans.8.cs calls DeletePurchaseRegisterMaster; every member
+    /// flagged DeleteRow, where Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs calls DeletePurchaseRegisterMaster; every member
     /// below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1034
@@ -113,7 +113,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTEntity.GST_2purchaseregistermaster.TotalInvValue (read): the restore paths test it for 0 with the
-    /// rule types, where Frm_ViewPurchaseImpgTrans.8.cs tests objBLLPurchaseRegisterMaster.TotalInvValue == 0; every
+    /// rule types, where Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs tests objBLLPurchaseRegisterMaster.TotalInvValue == 0; every
     /// member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder08011
@@ -141,7 +141,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTEntity.GST_2purchaseregistermasterDump.Rowid (read): the restore paths put it on the dump master that
-    /// they flag DeleteRow (XmlCursor), as Frm_ViewPurchaseImpgTrans.8.cs sets DataGST_2purchaseregistermasterDump.Rowid
+    /// they flag DeleteRow (XmlCursor), as Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs sets DataGST_2purchaseregistermasterDump.Rowid
     /// from the matched dump's Rowid; Frm_GSTR2CompletedMonthlyNew's dump loop reads it where its master loop reads the
     /// master's key (Sentinel166); every member below is that one call under the name a caller uses.
     /// </summary>
@@ -160,7 +160,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTEntity.GST_2purchaseregistermasterDump.Rowid (write), the key of the dump master that the restore
-    /// paths then flag DeleteRow (Frm_ViewPurchaseImpgTrans.8.cs: DataGST_2purchaseregistermasterDump.Rowid = ...First().Rowid;
+    /// paths then flag DeleteRow (Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs: DataGST_2purchaseregistermasterDump.Rowid = ...First().Rowid;
     /// DeleteRow = 1); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class XmlCursor
@@ -178,7 +178,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTEntity.GST_2itemwisepurchaseregisterDump.Rowid (read), handed to InstanceHolder773 for each dump item
-    /// line that is then flagged DeleteRow (Frm_ViewPurchaseImpgTrans.8.cs: DataGST_2itemwisepurchaseregisterDump.Rowid =
+    /// line that is then flagged DeleteRow (Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs: DataGST_2itemwisepurchaseregisterDump.Rowid =
     /// objItemWisePurchaseRegisterDataset.Rowid); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Tag124
@@ -196,7 +196,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTEntity.GST_2itemwisepurchaseregisterDump.Rowid (write), the key of the dump item line that is then
-    /// flagged DeleteRow (the step of Frm_ViewPurchaseImpgTrans.8.cs named at Tag124); every member below is that one
+    /// flagged DeleteRow (the step of Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs named at Tag124); every member below is that one
     /// call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder773
@@ -214,7 +214,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTEntity.GST_PurchaseIMPG.FYear (read): .9 tests it against ExpectedPartyCode and copies it with SingletonHolder361
-    /// where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) tests objPurchaseBllIMPG.FYear != ExpectedPartyCode and copies FYear; the IMPG saves hand it to
+    /// where Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs (the other version of .SaveTransactionsFromGrid) tests objPurchaseBllIMPG.FYear != ExpectedPartyCode and copies FYear; the IMPG saves hand it to
     /// the register master's MonthId (InstanceHolder05213), as the form keeps the month there; every member below is
     /// that one call under the name a caller uses.
     /// </summary>
@@ -233,7 +233,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTEntity.GST_PurchaseIMPG.FYear (read), the value .9 puts into Month (SelfInstanceHolder229) on the
-    /// gblHigherVersion path, where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) writes Month = Convert.ToInt32(objPurchaseBllIMPG.FYear); every member
+    /// gblHigherVersion path, where Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs (the other version of .SaveTransactionsFromGrid) writes Month = Convert.ToInt32(objPurchaseBllIMPG.FYear); every member
     /// below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1742
@@ -246,7 +246,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTEntity.GST_PurchaseIMPG.Month (read): .9 tests it against ExpectedSerialNo and copies it with
-    /// SelfInstanceHolder229 where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) tests objPurchaseBllIMPG.Month != ExpectedSerialNo and copies Month; the
+    /// SelfInstanceHolder229 where Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs (the other version of .SaveTransactionsFromGrid) tests objPurchaseBllIMPG.Month != ExpectedSerialNo and copies Month; the
     /// IMPG saves hand it to the register master's FYear (Token1743); every member below is that one call under the
     /// name a caller uses.
     /// </summary>
@@ -265,7 +265,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTEntity.GST_PurchaseIMPG.Month (read): .9 shifts it into FYear (SingletonHolder361) when it lies in a
-    /// range, where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) writes FYear = Month - 1 for a Month from 1 to 12; every member below is that one call
+    /// range, where Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs (the other version of .SaveTransactionsFromGrid) writes FYear = Month - 1 for a Month from 1 to 12; every member below is that one call
     /// under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2522
@@ -278,7 +278,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTEntity.GST_PurchaseIMPG.FYear (write), beside AddUpdateColumn of its column (the annual import reads
-    /// it from column 207531), where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) sets DataGST_PurchaseIMPG.FYear; every member below is that one call
+    /// it from column 207531), where Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs (the other version of .SaveTransactionsFromGrid) sets DataGST_PurchaseIMPG.FYear; every member below is that one call
     /// under the name a caller uses.
     /// </summary>
     public static class SingletonHolder361
@@ -301,7 +301,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTEntity.GST_PurchaseIMPG.Month (write), beside AddUpdateColumn of its column (the annual import reads
-    /// it from column 207554), where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) sets DataGST_PurchaseIMPG.Month; every member below is that one call
+    /// it from column 207554), where Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs (the other version of .SaveTransactionsFromGrid) sets DataGST_PurchaseIMPG.Month; every member below is that one call
     /// under the name a caller uses.
     /// </summary>
     public static class SelfInstanceHolder229
@@ -324,7 +324,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTEntity.GST_PurchaseIMPG.GSTR1Month (write): the month number of today's date, or a constant on the
-    /// path where Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9) sets GSTR1Month = Convert.ToInt32(dt.Month) or 0; every member below is that one call
+    /// path where Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs (the other version of .SaveTransactionsFromGrid) sets GSTR1Month = Convert.ToInt32(dt.Month) or 0; every member below is that one call
     /// under the name a caller uses.
     /// </summary>
     public static class SingletonHolder387
@@ -347,7 +347,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTBLL.GST_PurchaseIMPG_BLL.GetPurchase_IMPG_CollectionValue(), the first of the two calls that follow
-    /// each filled DataGST_PurchaseIMPG, as in Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9); every member below is that one call under the name a
+    /// each filled DataGST_PurchaseIMPG, as in Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs (the other version of .SaveTransactionsFromGrid); every member below is that one call under the name a
     /// caller uses.
     /// </summary>
     public static class InstanceHolder4036
@@ -365,7 +365,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTBLL.GST_PurchaseIMPG_BLL.InsertGST_PurchaseIMPG(), the second of the two calls that follow each filled
-    /// DataGST_PurchaseIMPG, as in Frm_ViewPurchaseImpgTrans.8.cs (the other version of .9); every member below is that one call under the name a caller uses.
+    /// DataGST_PurchaseIMPG, as in Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs (the other version of .SaveTransactionsFromGrid); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1454
     {
@@ -382,7 +382,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls System.Collections.Generic.List&lt;GSTEntity.GST_2purchaseregistermaster&gt;.Count (read): the register masters
-    /// matched for a grid row, tested against a constant before First() (Frm_ViewPurchaseImpgTrans.8.cs: List_Purchase_Transaction.Count() &gt; 0);
+    /// matched for a grid row, tested against a constant before First() (Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs: List_Purchase_Transaction.Count() &gt; 0);
     /// every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder47
@@ -400,7 +400,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls System.Collections.Generic.List&lt;GSTEntity.GST_2purchaseregistermasterDump&gt;.Count (read): the dump masters
-    /// matched for a grid row, tested before First() (Frm_ViewPurchaseImpgTrans.8.cs: List_PurchaseRegisterDump.Count() &gt; 0); every member
+    /// matched for a grid row, tested before First() (Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs: List_PurchaseRegisterDump.Count() &gt; 0); every member
     /// below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder432
@@ -418,7 +418,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls System.Collections.Generic.List&lt;GSTEntity.GST_2itemwisepurchaseregisterDump&gt;.Count (read): the dump item lines
-    /// of a document (Frm_ViewPurchaseImpgTrans.8.cs: List_ItemWisePurchaseRegisterDumpdelete.Count() &gt; 1); every member below is that one
+    /// of a document (Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs: List_ItemWisePurchaseRegisterDumpdelete.Count() &gt; 1); every member below is that one
     /// call under the name a caller uses.
     /// </summary>
     public static class SelfHolder355
@@ -436,7 +436,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls the GSTEntity.GST_2purchaseregistermaster() constructor (the stand-in master when none matches, as kui.grlb and
-    /// Frm_ViewPurchaseImpgTrans.8.cs: new GST_2purchaseregistermaster()); every member below is that one call under the name a caller uses.
+    /// Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs: new GST_2purchaseregistermaster()); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder38218
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets LORDADOR.PartywisePurchageSummary.CGSTValue2B, the line's amount from the GSTR-2B record (FrmGSTR2MonthlyComparisonNew.12.cs and .11.cs fill it from the gstr2b.CGSTValue of the record that AddGstr2bRow returns, after the portal row's amounts were set through their own setters on the same line; with Holder270, Holder234, Holder198, Holder162, Holder126 and Holder090 it fills the summary's set of 2B amounts, as the plain Frm_GSTR2CompletedMonthlyNew2B.BuildPurchaseRegisters.cs stores a matched record's amount in the 2B field); every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.PartywisePurchageSummary.CGSTValue2B, the line's amount from the GSTR-2B record (FrmGSTR2MonthlyComparisonNew.CompareAutoIntelligenceB2B.cs and .BookAndGstr2bSummaries.cs fill it from the gstr2b.CGSTValue of the record that AddGstr2bRow returns, after the portal row's amounts were set through their own setters on the same line; with Holder270, Holder234, Holder198, Holder162, Holder126 and Holder090 it fills the summary's set of 2B amounts, as the plain Frm_GSTR2CompletedMonthlyNew2B.BuildPurchaseRegisters.cs stores a matched record's amount in the 2B field); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Holder162
     {

@@ -23,7 +23,7 @@ namespace Singletons
     /// globals of the package side by side: Global_AccountPkgID (a number), Global_AccountPkgName (a text) and
     /// Global_AccountPkgDBType. The Tally import's settings save (Frm_ImportFromTally.XmlPreviewAndTextFiles) joins, for one import mode,
     /// the package's database type (Tag268), a number and this text, in that order. The company list loads
-    /// (Frm_ImportFromTally.ImportFilesAndRequests, FrmEwaybillBulk.6) list one entry under this text when the package's read gives no
+    /// (Frm_ImportFromTally.ImportFilesAndRequests, FrmEWayBillBulk.ImportAndTypeHandlers) list one entry under this text when the package's read gives no
     /// table; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token4044

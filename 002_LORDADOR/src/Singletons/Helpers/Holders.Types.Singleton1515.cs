@@ -268,7 +268,7 @@ namespace Singletons
     /// <summary>
     /// Reads GSTEntity.GST2_DbCrPurchaseDetails.CESSRate: the GSTR-6 amended note's save
     /// (frm_GSTR6_SingleDebitCreditNoteAmmended.KeysAndTaxAmounts) copies each listed line into the BLL's detail member by member,
-    /// handing this value to LinkBuilder (CESSRate), as FrmGSTR2DrCrComparisonNew.11 does; every member below is that
+    /// handing this value to LinkBuilder (CESSRate), as FrmGSTR2DrCrComparisonNew.GetCellValue does; every member below is that
     /// one read under the name a caller uses.
     /// </summary>
     public static class Tag300

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets LORDADOR.PartywisePurchageSummary.DiffTax (FrmGSTR2MonthlyComparisonNew.11.cs and .12.cs set it from the book row right after the voucher code and before the match key, where the plain CompareAutoIntelligenceDBCR of the same form sets DiffTax); every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.PartywisePurchageSummary.DiffTax (FrmGSTR2MonthlyComparisonNew.BookAndGstr2bSummaries.cs and .CompareAutoIntelligenceB2B.cs set it from the book row right after the voucher code and before the match key, where the plain CompareAutoIntelligenceDBCR of the same form sets DiffTax); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder0174
     {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTBLL.GST_PurchageRegisterMaster2B_BLL.Get_GSTR2A_SYN_Data(assessee, premise, year, ref error), the year's
     /// GSTR-2B data: the plain GetGSTR2BDataYearly of frm_Computation.ReturnSubmission makes this very call where
-    /// FrmGSTR2MonthlyComparisonNew.8 and Frm_GetAll2ASingleClick make theirs through this class. Every member below is
+    /// FrmGSTR2MonthlyComparisonNew.ReturnDownloads and Frm_GetAll2ASingleClick make theirs through this class. Every member below is
     /// that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder04510

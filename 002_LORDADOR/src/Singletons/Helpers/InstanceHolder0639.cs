@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2itemwisepurchaseregister.CgstAmount (read), an item line's CGST amount (FrmGSTR2MonthlyComparisonNew2B.16.cs adjusts it and writes it back through Sentinel3303, the setter of the CGST column; the ITC share copies it into ItcCgst); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2itemwisepurchaseregister.CgstAmount (read), an item line's CGST amount (FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave.cs adjusts it and writes it back through Sentinel3303, the setter of the CGST column; the ITC share copies it into ItcCgst); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder0639
     {

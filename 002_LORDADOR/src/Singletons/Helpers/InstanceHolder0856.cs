@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2itemwisepurchaseregister.TotalRate (write), the item line's total tax rate (frm_UnRegisteredDealerPurchase.5.cs sets it to the IGST + CGST + SGST rates of the summary, as the plain twin frm_UnRegisteredDealerPurchase.5.2.cs sets TotalRate); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2itemwisepurchaseregister.TotalRate (write), the item line's total tax rate (frm_UnRegisteredDealerPurchase.KeyAndSaveHandlers.cs sets it to the IGST + CGST + SGST rates of the summary, as the plain twin frm_UnRegisteredDealerPurchase.SaveOtherVersion.cs sets TotalRate); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder0856
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.NoteNum (read), the note's number (FrmGSTR2DrCrComparisonNew.3.cs passes it as the document number by which the filed rows of a note are selected and joins it into the note's keys; the settled-note forms copy it into SharedInstanceHolder142); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.NoteNum (read), the note's number (FrmGSTR2DrCrComparisonNew.LoadComparisonData.cs passes it as the document number by which the filed rows of a note are selected and joins it into the note's keys; the settled-note forms copy it into SharedInstanceHolder142); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder10312
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_DbCrPurchaseMaster.Invoice_Ac_Code (write; marked as column 123091, as the plain FrmGSTR2MonthlyComparison.7.cs marks SetInvoice_Ac_Code); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_DbCrPurchaseMaster.Invoice_Ac_Code (write; marked as column 123091, as the plain FrmGSTR2MonthlyComparison.FormatPeriodLabel.cs marks SetInvoice_Ac_Code); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder14315
     {

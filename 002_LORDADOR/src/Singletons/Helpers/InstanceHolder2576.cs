@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Sets LORDADOR.PartywisePurchageSummary.Monthid, the book side's month. The monthly comparisons
-    /// (FrmGSTR2MonthlyComparisonNew .11 and .12, frmGSTR2MonthlyComparisonNew2B.8, FrmGSTR2MonthlyComparisonNew2B) hand it
+    /// (FrmGSTR2MonthlyComparisonNew .BookAndGstr2bSummaries and .CompareAutoIntelligenceB2B, FrmGSTR2MonthlyComparisonNew2B.CompareAutoIntelligenceB2B, FrmGSTR2MonthlyComparisonNew2B) hand it
     /// the book row's month column, whose portal value goes to GSTR2BMonth (Sentinel2312), right after the year
     /// (InstanceHolder38011). InstanceHolder2276 reads it back for the "year-(year+1) (month)" label; every member below is
     /// that one call under the name a caller uses.

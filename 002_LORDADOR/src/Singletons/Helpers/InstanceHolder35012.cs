@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets LORDADOR.PartywisePurchageSummary.GSTR2Return2Bprd (the GSTR-2B return period as text: FrmGSTR2MonthlyComparisonNew.11.cs and .12.cs set it from FormatPeriod of the filed period, where the form's plain CompareAutoIntelligenceDBCR sets GSTR2Return2Bprd from GetReturnPeriodText); every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.PartywisePurchageSummary.GSTR2Return2Bprd (the GSTR-2B return period as text: FrmGSTR2MonthlyComparisonNew.BookAndGstr2bSummaries.cs and .CompareAutoIntelligenceB2B.cs set it from FormatPeriod of the filed period, where the form's plain CompareAutoIntelligenceDBCR sets GSTR2Return2Bprd from GetReturnPeriodText); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder35012
     {

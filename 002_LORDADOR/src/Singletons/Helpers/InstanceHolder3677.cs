@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_ItemwiseSaleRegister.Quantity, the item line's quantity (Frm_ViewCompletedData_GSTR1A.5.cs fills it from column 665305, the Qty column; the purchase twin SingletonHolder37012 takes the same box); every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_ItemwiseSaleRegister.Quantity, the item line's quantity (Frm_ViewCompletedData_GSTR1A.MatchStatesAndConverterFields.cs fills it from column 665305, the Qty column; the purchase twin SingletonHolder37012 takes the same box); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder3677
     {

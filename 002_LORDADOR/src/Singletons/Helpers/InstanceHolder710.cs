@@ -27,7 +27,7 @@ namespace Singletons
             return d1 < d2;
         }
 
-        /// <summary>Whether d1 is greater than d2, as its name and its callers say (Gstr3bForm.16: "the first total that
+        /// <summary>Whether d1 is greater than d2, as its name and its callers say (Gstr3bForm.JsonImportAndValidation: "the first total that
         /// exceeds its grid cell"; frm_AdvanceTaxR2's HasPositiveAdjustment: the amount against 0).</summary>
         public static bool IsGreater(decimal d1, decimal d2)
         {

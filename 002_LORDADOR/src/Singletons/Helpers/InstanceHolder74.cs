@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.cls_CrDbPurchaseRegister.FYear2 (the year of the book side's period: FrmGSTR2DrCrComparisonNew.5 writes it and the next year into the left grid's period label); every member below is that one read under the name a caller uses.
+    /// Reads LORDADOR.cls_CrDbPurchaseRegister.FYear2 (the year of the book side's period: FrmGSTR2DrCrComparisonNew.PopulateComparisonGrids writes it and the next year into the left grid's period label); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class InstanceHolder74
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST2_DbCrPurchaseRegister.LedgerName (write); (the party name, FrmInwardSuppliesBillwise.2.cs; SupplierName is set by Singleton1816 on the same lines); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST2_DbCrPurchaseRegister.LedgerName (write); (the party name, FrmInwardSuppliesBillwise.InwardListAndSubmit.cs; SupplierName is set by Singleton1816 on the same lines); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHost044
     {

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Sets LORDADOR.PartywisePurchageSummary.PartyCode from the portal row's column 177083
-    /// (FrmGSTR2MonthlyComparisonNew.12, frmGSTR2MonthlyComparisonNew2B.8). The book row's column 177083
+    /// (FrmGSTR2MonthlyComparisonNew.CompareAutoIntelligenceB2B, FrmGSTR2MonthlyComparisonNew2B.CompareAutoIntelligenceB2B). The book row's column 177083
     /// goes to the same field through InstanceHolder38612, and the grids' portal party code cell reads it
     /// through SingletonHolder1478. Every member below is that one call under the name a caller uses.
     /// </summary>

@@ -10,7 +10,7 @@ namespace Singletons
             partywisePurchageSummary.Period = newValue;
         }
 
-        /// <summary>The period as a number (FrmGSTR2MonthlyComparisonNew.12 hands it through Convert.ToInt32), stored as its text.</summary>
+        /// <summary>The period as a number (FrmGSTR2MonthlyComparisonNew.CompareAutoIntelligenceB2B hands it through Convert.ToInt32), stored as its text.</summary>
         public static void Set(LORDADOR.PartywisePurchageSummary partywisePurchageSummary, int newValue)
         {
             partywisePurchageSummary.Period = System.Convert.ToString(newValue);

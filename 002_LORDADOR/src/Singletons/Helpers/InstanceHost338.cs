@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.cls_CrDbPurchaseRegister.TaxableValue2 (the book side's taxable value: FrmGSTR2DrCrComparisonNew.5 lists it after the note value on the left grid, before the IGST, CGST and SGST); every member below is that one read under the name a caller uses.
+    /// Reads LORDADOR.cls_CrDbPurchaseRegister.TaxableValue2 (the book side's taxable value: FrmGSTR2DrCrComparisonNew.PopulateComparisonGrids lists it after the note value on the left grid, before the IGST, CGST and SGST); every member below is that one read under the name a caller uses.
     /// </summary>
     public static partial class InstanceHost338
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2itemwisepurchaseregister.SgstAmount (read), an item line's SGST amount (the fifth of the line amounts that FrmGSTR2MonthlyComparisonNew2B.16.cs adjusts beside the IGST and CGST readers SingletonHolder1167 and InstanceHolder0639; the ITC share copies it into ItcSgst); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2itemwisepurchaseregister.SgstAmount (read), an item line's SGST amount (the fifth of the line amounts that FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave.cs adjusts beside the IGST and CGST readers SingletonHolder1167 and InstanceHolder0639; the ITC share copies it into ItcSgst); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class OpalWillow
     {

@@ -5,7 +5,7 @@ namespace Singletons
 {
     /// <summary>
     /// Reads GSTEntity.GST_ItemwisePurchageRegister.Taxableamt, the item's taxable value. The comparisons
-    /// (FrmGSTR2ComparisonNew.10, FrmGSTR4ComparisonNew.6, FrmGSTR2Comparison.6) hand it to the return item's
+    /// (FrmGSTR2ComparisonNew.ReconcilePurchaseRegister, FrmGSTR4ComparisonNew.ProcessPurchaseComparison, FrmGSTR2Comparison.ReadCell) hand it to the return item's
     /// TaxableValue (SingletonHolder1547) whole or shared out, and keep it as the "remaining taxable" that the
     /// last split item takes; the comparison's item reader (MapItemwisePurchaseRegister) fills Taxableamt from
     /// the book's rows. Every member below is that one call under the name a caller uses.

@@ -8,7 +8,7 @@ namespace Singletons
     /// Writes GSTEntity.GST_2purchaseregistermaster.TotalAmount. The GSTR-2 import's row reader
     /// (Frm_GSTR2_IMPGSEZ_Annually) copies column 1077158 through it, in the place where its plain twin, the
     /// comparison's MapPurchaseRegister2Master (FrmGSTR2ComparisonNew), reads the same column into TotalAmount, one
-    /// reader line for one line in the same order; the saves (FrmGSTR2MonthlyComparisonNew2B.16 and the others) write
+    /// reader line for one line in the same order; the saves (FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave and the others) write
     /// a number to it and mark that same column. Every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder3672

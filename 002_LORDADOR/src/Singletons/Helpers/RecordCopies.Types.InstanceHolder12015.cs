@@ -51,7 +51,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST2_DbCrPurchaseRegister.Month: the GSTR-2 note comparison's save
-    /// (FrmGSTR2DrCrComparisonNew.11) copies a stored note register onto the note master field for field and hands
+    /// (FrmGSTR2DrCrComparisonNew.GetCellValue) copies a stored note register onto the note master field for field and hands
     /// this reader to the master's Month setter (Sentinel3663), and the dump's month setter (InstanceHolder3729) gets
     /// it from the same register. Every member below is that one call under the name a caller uses.
     /// </summary>

@@ -1,9 +1,9 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.GlobalVariable.FilingFrequency (the filing frequency, 0 while none is set): FrmReturnSummaryNew.4.cs
+    /// Reads LORDADOR.GlobalVariable.FilingFrequency (the filing frequency, 0 while none is set): FrmReturnSummaryNew.DirectUpload.cs
     /// and frmReturnSummaryNew.cs test "CheckSubmitAllowed() || the open month is its quarter's month and this equals a
-    /// value", the test that FrmReturnSummaryNew.8.cs writes with GlobalVariable.FilingFrequency == 1 (its comment keeps
+    /// value", the test that FrmReturnSummaryNew.SummaryListAndHandlers.cs writes with GlobalVariable.FilingFrequency == 1 (its comment keeps
     /// the four copies of that test in step); the other callers map it to a return mode with GlobalVariable.Global_ReturnMode
     /// as the fallback; every member below is that one read under the name a caller uses.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets LORDADOR.PartywisePurchageSummary.ImportBill (FrmGSTR2MonthlyComparisonNew.11.cs and .12.cs set it from the book row's column 427778 after the reverse charge, month and place of supply, where the form's plain CompareAutoIntelligenceDBCR sets ImportBill); every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.PartywisePurchageSummary.ImportBill (FrmGSTR2MonthlyComparisonNew.BookAndGstr2bSummaries.cs and .CompareAutoIntelligenceB2B.cs set it from the book row's column 427778 after the reverse charge, month and place of supply, where the form's plain CompareAutoIntelligenceDBCR sets ImportBill); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SelfHolder268
     {

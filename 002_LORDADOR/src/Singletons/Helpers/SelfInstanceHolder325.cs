@@ -2,8 +2,8 @@ namespace Singletons
 {
     /// <summary>
     /// Reads LORDADOR.PartywisePurchageSummary.ReturnPeriod, the book side's return period as text
-    /// (FrmGSTR2MonthlyComparisonNew2B.18 names this reader GetBookReturnPeriod; FrmGSTR2MonthlyComparisonNew.14
-    /// and FrmGSTR2MonthlyComparisonNew2B.9 hang it on the cell that shows the GSTR-2B period). Every member
+    /// (FrmGSTR2MonthlyComparisonNew2B.ExportMonthlyComparisonToExcel names this reader GetBookReturnPeriod; FrmGSTR2MonthlyComparisonNew.AddPartywiseRow
+    /// and FrmGSTR2MonthlyComparisonNew2B.CellHelpers hang it on the cell that shows the GSTR-2B period). Every member
     /// below is that one read under the name a caller uses.
     /// </summary>
     public static class SelfInstanceHolder325

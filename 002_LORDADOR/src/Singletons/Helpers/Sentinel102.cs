@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.FrmGSTR2MonthlyComparisonNew.CompareAutoIntelligenceB2B (FrmGSTR2MonthlyComparisonNew.11.cs hands each book row of a party's batch to it when GlobalVariable.AutoIntelligence is on); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.FrmGSTR2MonthlyComparisonNew.CompareAutoIntelligenceB2B (FrmGSTR2MonthlyComparisonNew.BookAndGstr2bSummaries.cs hands each book row of a party's batch to it when GlobalVariable.AutoIntelligence is on); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Sentinel102
     {

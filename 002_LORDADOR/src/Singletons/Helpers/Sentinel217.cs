@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads System.Drawing.Color.LightBlue (FrmGSTR2MonthlyComparisonNew.15.cs colours the row of status 1038866 LightBlue where the other comparison forms call this class); every member below is that one read under the name a caller uses.
+    /// Reads System.Drawing.Color.LightBlue (FrmGSTR2MonthlyComparisonNew.SearchAndComparisonTable.cs colours the row of status 1038866 LightBlue where the other comparison forms call this class); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class Sentinel217
     {

@@ -40,7 +40,7 @@ namespace Singletons
             return premiseBll.LoadPremise(premiseId, userId, ref error);
         }
 
-        /// <summary>The same call with a DordaviaException as the error object (frmSaleDRCritemwise.2.cs).</summary>
+        /// <summary>The same call with a DordaviaException as the error object (frmSaleDRCritemwise.Form.cs).</summary>
         public static System.Data.DataSet Invoke(GSTBLL.GST_PremiseMaster_BLL premiseBll, long premiseId, long userId, ref DordaviaException.DordaviaException error)
         {
             if (error == null) error = new DordaviaException.DordaviaException();

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls System.Windows.Forms.DataGridView.RowHeadersVisible (write); every member below is that one call under the name a caller
-    /// uses. The designer code sets a grid's properties in name order: the return summary's grid (FrmReturnSummaryNew.11, where the
+    /// uses. The designer code sets a grid's properties in name order: the return summary's grid (FrmReturnSummaryNew.InitializeComponent, where the
     /// caller names it SetRowHeadersVisible) and five others set it right after RowHeadersDefaultCellStyle (InstanceHolder21815), and
     /// four set the grid's ReadOnly a few lines before it through SingletonHolder08311; the rest stand between Name and ShowCellToolTips,
     /// ScrollBars, RowHeadersWidthSizeMode or Size.

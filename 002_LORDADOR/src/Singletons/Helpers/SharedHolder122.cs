@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets LORDADOR.PartywisePurchageSummary.GSTR2BTradeName (FrmGSTR2MonthlyComparisonNew.11.cs sets it from the GSTR-2B row right after the invoice type, where the form's plain CompareAutoIntelligenceDBCR sets GSTR2BTradeName); every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.PartywisePurchageSummary.GSTR2BTradeName (FrmGSTR2MonthlyComparisonNew.BookAndGstr2bSummaries.cs sets it from the GSTR-2B row right after the invoice type, where the form's plain CompareAutoIntelligenceDBCR sets GSTR2BTradeName); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder122
     {

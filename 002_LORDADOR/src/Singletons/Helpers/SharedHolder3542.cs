@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2itemwisepurchaseregister.ItcCess (write), the item line's cess input tax credit (FrmGSTR2MonthlyComparisonNew2B.16.cs sets it from the cess amount, or in proportion, after the IGST/CGST/SGST credits Singleton1456/SingletonHolder0979/ItemwiseFieldSetter17, and marks columns 427852..427939, the four tx_ columns); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2itemwisepurchaseregister.ItcCess (write), the item line's cess input tax credit (FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave.cs sets it from the cess amount, or in proportion, after the IGST/CGST/SGST credits Singleton1456/SingletonHolder0979/ItemwiseFieldSetter17, and marks columns 427852..427939, the four tx_ columns); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder3542
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_4ItemwisePurchageRegister.TaxableValue, the line's taxable value (Frm_Add_HSN_SAC.SaveEntry.cs copies the line's boxes in the order of its plain twin SetSinglePurchaseRegister4Data in Frm_Add_HSN_SAC.RegisterControlsAndValidation.cs, SetTaxableValue; FrmGSTR4ComparisonNew.6.cs gives it the remaining taxable value); every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_4ItemwisePurchageRegister.TaxableValue, the line's taxable value (Frm_Add_HSN_SAC.SaveEntry.cs copies the line's boxes in the order of its plain twin SetSinglePurchaseRegister4Data in Frm_Add_HSN_SAC.RegisterControlsAndValidation.cs, SetTaxableValue; FrmGSTR4ComparisonNew.ProcessPurchaseComparison.cs gives it the remaining taxable value); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedHolder391
     {

@@ -1,9 +1,9 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets LORDADOR.PartywisePurchageSummary.PortCode: FrmGSTR2MonthlyComparisonNew.12 and
-    /// frmGSTR2MonthlyComparisonNew2B.8 fill it from the book row's column 438616, the column that
-    /// FrmInwardSuppliesBillwise.3 shows in its port code column. Every member below is that one call under
+    /// Sets LORDADOR.PartywisePurchageSummary.PortCode: FrmGSTR2MonthlyComparisonNew.CompareAutoIntelligenceB2B and
+    /// FrmGSTR2MonthlyComparisonNew2B.CompareAutoIntelligenceB2B fill it from the book row's column 438616, the column that
+    /// FrmInwardSuppliesBillwise.RegisterReport shows in its port code column. Every member below is that one call under
     /// the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder1912

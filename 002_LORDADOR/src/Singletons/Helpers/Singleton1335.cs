@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_2purchaseregistermaster.LedgerId, the account the purchase is booked to: Frm_GSTR2_IMPG.ImportPurchaseRegister.cs and .ImportImpgRows.cs set it from the party's account code converted to long, Frm_GSTR2_IMPGSEZ_Annually.cs from a long column (213505) that FrmGSTR2MonthlyComparison.7.cs marks among the account codes; every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_2purchaseregistermaster.LedgerId, the account the purchase is booked to: Frm_GSTR2_IMPG.ImportPurchaseRegister.cs and .ImportImpgRows.cs set it from the party's account code converted to long, Frm_GSTR2_IMPGSEZ_Annually.cs from a long column (213505) that FrmGSTR2MonthlyComparison.FormatPeriodLabel.cs marks among the account codes; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton1335
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.FrmReturnSummaryNew.SetSectionForIFF (FrmReturnSummaryNew.9 calls it for a quarterly filer's
+    /// Calls LORDADOR.FrmReturnSummaryNew.SetSectionForIFF (FrmReturnSummaryNew.FormLoadAndIff calls it for a quarterly filer's
     /// month that is not the quarter's last, the months of the invoice furnishing facility); every member below is
     /// that one call under the name a caller uses.
     /// </summary>

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.ReverseCharge (write; FrmReturnSummaryNew.12 and frm_GSTR1Sale_AmmendBulk.SheetRowPredicates fill it from column 213540, the reverse-charge column that FrmGSTR2MonthlyComparisonNew.12 copies into the purchase summary's ReverseCharge); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.ReverseCharge (write; FrmReturnSummaryNew.DocumentTypeSummaryDelegates and frm_GSTR1Sale_AmmendBulk.SheetRowPredicates fill it from column 213540, the reverse-charge column that FrmGSTR2MonthlyComparisonNew.CompareAutoIntelligenceB2B copies into the purchase summary's ReverseCharge); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton1784
     {

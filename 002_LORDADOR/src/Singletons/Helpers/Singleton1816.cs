@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST2_DbCrPurchaseRegister.SupplierName, a note's supplier name: FrmInwardSuppliesBillwise.2.cs sets the supplier box's text, FrmGSTR2MonthlyComparisonNew2B.16.cs the summary's party name (SingletonHolder1337); every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST2_DbCrPurchaseRegister.SupplierName, a note's supplier name: FrmInwardSuppliesBillwise.InwardListAndSubmit.cs sets the supplier box's text, FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave.cs the summary's party name (SingletonHolder1337); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton1816
     {

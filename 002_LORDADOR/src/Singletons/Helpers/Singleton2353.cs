@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_ItemwisePurchageRegister.SGSTRate.GetValueOrDefault() (read): a purchase item's SGST rate, which FrmGSTR4ComparisonNew.6 hands to SingletonHolder290 (SGSTRate) in the place where it hands the IGST rate (EmberPioneerHolder) to SingletonHolder3905 (IGSTRate); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_ItemwisePurchageRegister.SGSTRate.GetValueOrDefault() (read): a purchase item's SGST rate, which FrmGSTR4ComparisonNew.ProcessPurchaseComparison hands to SingletonHolder290 (SGSTRate) in the place where it hands the IGST rate (EmberPioneerHolder) to SingletonHolder3905 (IGSTRate); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton2353
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTBLL.GSTR2_DebitCreditNoteRegister_BLL.StoreStatusUpdates(ref WebtelException), which stores the column updates that the callers staged note by note through InstanceHolder911 (as Singleton1273 does for the purchase register in the same save of FrmInwardSuppliesBillwise.2.cs); every member below is that one call under the name a caller uses.
+    /// Calls GSTBLL.GSTR2_DebitCreditNoteRegister_BLL.StoreStatusUpdates(ref WebtelException), which stores the column updates that the callers staged note by note through InstanceHolder911 (as Singleton1273 does for the purchase register in the same save of FrmInwardSuppliesBillwise.InwardListAndSubmit.cs); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton2365
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2itemwisepurchaseregister.CessAmount (read, as the decimal that every caller computes with), the item line's cess amount (FrmGSTR2MonthlyComparisonNew2B.16.cs reads it as the sixth of the six amounts that it splits and writes back through SingletonHolder02111, the CessAmount setter, before marking column 431483; the line's cess ITC and availed cess are copied from it); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2itemwisepurchaseregister.CessAmount (read, as the decimal that every caller computes with), the item line's cess amount (FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave.cs reads it as the sixth of the six amounts that it splits and writes back through SingletonHolder02111, the CessAmount setter, before marking column 431483; the line's cess ITC and availed cess are copied from it); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton2855
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2purchaseregistermasterDump.referenceid (read): Frm_GSTR2CompletedMonthly.Save, Frm_ViewPurchaseImpgTrans.9 hand it to InstanceHolder2114, which writes referenceid; every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2purchaseregistermasterDump.referenceid (read): Frm_GSTR2CompletedMonthly.Save, Frm_ViewPurchaseImpgTrans.SaveTransactionsFromGrid hand it to InstanceHolder2114, which writes referenceid; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton3225
     {

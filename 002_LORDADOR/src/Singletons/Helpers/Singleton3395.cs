@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2purchaseregistermaster.SupplierType (read): FrmGSTR2ComparisonNew.10 copies a matched return invoice into the register and its dump, handing it to InstanceHolder0389, which writes SupplierType; every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2purchaseregistermaster.SupplierType (read): FrmGSTR2ComparisonNew.ReconcilePurchaseRegister copies a matched return invoice into the register and its dump, handing it to InstanceHolder0389, which writes SupplierType; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton3395
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.cls_CrDbPurchaseRegister.NoteNum (write): FrmGSTR2DrCrComparisonNew.3, Frm_GSTR2CompletedMonthly.BuildPurchaseRegisters give it what InstanceHolder10312 reads from NoteNum; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.cls_CrDbPurchaseRegister.NoteNum (write): FrmGSTR2DrCrComparisonNew.LoadComparisonData, Frm_GSTR2CompletedMonthly.BuildPurchaseRegisters give it what InstanceHolder10312 reads from NoteNum; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder0108
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2purchaseregistermaster.GSTINRegNo (read): FrmGSTR2ComparisonNew.10 and Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows copy a matched return invoice into the register and its dump, handing it to SharedHolder352, which writes GSTINRegNo; every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2purchaseregistermaster.GSTINRegNo (read): FrmGSTR2ComparisonNew.ReconcilePurchaseRegister and Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows copy a matched return invoice into the register and its dump, handing it to SharedHolder352, which writes GSTINRegNo; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder0183
     {

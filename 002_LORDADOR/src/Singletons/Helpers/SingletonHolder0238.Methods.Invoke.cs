@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// The names under which FrmGSTR2ComparisonNew.10, Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows and Frm_ViewPurchaseImpgTrans.9 call
+    /// The names under which FrmGSTR2ComparisonNew.ReconcilePurchaseRegister, Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows and Frm_ViewPurchaseImpgTrans.SaveTransactionsFromGrid call
     /// SingletonHolder0238 (GSTEntity.GST_2purchaseregistermaster.Status, written from a matched invoice's status).
     /// </summary>
     public static partial class SingletonHolder0238

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets LORDADOR.PartywisePurchageSummary.MatchKey, the GSTIN and the invoice number joined (FrmGSTR2MonthlyComparisonNew.11.cs and .12.cs set it from SingletonHolder36011's join of the two columns at the place where the plain CompareAutoIntelligenceDBCR of the same form sets MatchKey to the GSTIN and number joined); every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.PartywisePurchageSummary.MatchKey, the GSTIN and the invoice number joined (FrmGSTR2MonthlyComparisonNew.BookAndGstr2bSummaries.cs and .CompareAutoIntelligenceB2B.cs set it from SingletonHolder36011's join of the two columns at the place where the plain CompareAutoIntelligenceDBCR of the same form sets MatchKey to the GSTIN and number joined); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder0789
     {

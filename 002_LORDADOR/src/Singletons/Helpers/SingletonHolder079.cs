@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_4ItemwisePurchageRegister.NetAmount (read): a GSTR-4 item's value, which FrmGSTR4ComparisonNew.6 takes off the running remainder after InstanceHolder2504 writes NetAmount; every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_4ItemwisePurchageRegister.NetAmount (read): a GSTR-4 item's value, which FrmGSTR4ComparisonNew.ProcessPurchaseComparison takes off the running remainder after InstanceHolder2504 writes NetAmount; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder079
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_4ItemwisePurchageRegister.SGSTAmount (read): a GSTR-4 item's SGST amount (GetGst4Sgst in FrmGSTR4ComparisonNew.Rows), what SingletonHolder264 writes in FrmGSTR4ComparisonNew.6; every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_4ItemwisePurchageRegister.SGSTAmount (read): a GSTR-4 item's SGST amount (GetGst4Sgst in FrmGSTR4ComparisonNew.Rows), what SingletonHolder264 writes in FrmGSTR4ComparisonNew.ProcessPurchaseComparison; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder0953
     {

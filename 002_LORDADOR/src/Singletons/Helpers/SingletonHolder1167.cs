@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2itemwisepurchaseregister.IgstAmount (read), an item line's IGST amount (FrmGSTR2MonthlyComparisonNew2B.16.cs adjusts it and writes it back through SelfHolder287, the setter of the IGST column; the ITC share copies it into ItcIgst); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2itemwisepurchaseregister.IgstAmount (read), an item line's IGST amount (FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave.cs adjusts it and writes it back through SelfHolder287, the setter of the IGST column; the ITC share copies it into ItcIgst); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1167
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2itemwisepurchaseregisterDump.IGSTRate (write): the saved item copy's IGST rate, which FrmGSTR2ComparisonNew.10, FrmGSTR2Comparison.6 and Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows copy from the matched item's IGST rate (SingletonHolder21923, IgstRate); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2itemwisepurchaseregisterDump.IGSTRate (write): the saved item copy's IGST rate, which FrmGSTR2ComparisonNew.ReconcilePurchaseRegister, FrmGSTR2Comparison.ReadCell and Frm_GSTR2_IMPG.ImportPurchaseRegister/.ImportImpgRows copy from the matched item's IGST rate (SingletonHolder21923, IgstRate); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder1298
     {

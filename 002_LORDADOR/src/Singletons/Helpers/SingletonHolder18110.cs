@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTUtility.UtilityFunction.strMessage(rateType): the message of a rate that is not valid (the plain twin frmewaybill_single.5.cs shows GetInvalidRateMessage(GSTRateType.CGST) where frmewaybill_single.7.cs calls this helper); every member below is that one call under the name a caller uses.
+    /// Calls GSTUtility.UtilityFunction.strMessage(rateType): the message of a rate that is not valid (the plain twin frmewaybill_single.SaveAndTaxAmounts.cs shows GetInvalidRateMessage(GSTRateType.CGST) where frmewaybill_single.KeyFiltersAndFieldEvents.cs calls this helper); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder18110
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Microsoft.Office.Interop.Excel.Workbook.Save() on the workbook just opened (the plain files frm_B2CS_Ammended.ExportSaveAndClosing.cs and FrmGSTR2MonthlyComparison.16.cs call Save on it at the same place); every member below is that one call under the name a caller uses.
+    /// Calls Microsoft.Office.Interop.Excel.Workbook.Save() on the workbook just opened (the plain files frm_B2CS_Ammended.ExportSaveAndClosing.cs and FrmGSTR2MonthlyComparison.PartyWiseData.cs call Save on it at the same place); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder20421
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Makes a comparer of purchase summaries by a key (new LORDADOR.PartywisePurchageSummaryComparer(key), the program's comparer that frm_UnRegisteredDealerPurchase.5.2 makes the same way); every member below is that one call under the name a caller uses.
+    /// Makes a comparer of purchase summaries by a key (new LORDADOR.PartywisePurchageSummaryComparer(key), the program's comparer that frm_UnRegisteredDealerPurchase.SaveOtherVersion makes the same way); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2214
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads System.Drawing.Color.LightGray: FrmGSTR2MonthlyComparisonNew.15.cs colours the rows of status 537826 LightGray where the other comparison forms call this class; every member below is that one call under the name a caller uses.
+    /// Reads System.Drawing.Color.LightGray: FrmGSTR2MonthlyComparisonNew.SearchAndComparisonTable.cs colours the rows of status 537826 LightGray where the other comparison forms call this class; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder23123
     {

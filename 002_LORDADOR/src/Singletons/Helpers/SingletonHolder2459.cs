@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.GlobalVariable.SGSTCGSTDetailsRefreshingWise(): FrmGSTR2MonthlyComparison.8.cs tests this class against a number together with GlobalVariable.Carry2AData == 0, the test that frm_Computation.LoadComputationData.cs writes with GlobalVariable.SGSTCGSTDetailsRefreshingWise(); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.GlobalVariable.SGSTCGSTDetailsRefreshingWise(): FrmGSTR2MonthlyComparison.RowMarks.cs tests this class against a number together with GlobalVariable.Carry2AData == 0, the test that frm_Computation.LoadComputationData.cs writes with GlobalVariable.SGSTCGSTDetailsRefreshingWise(); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2459
     {

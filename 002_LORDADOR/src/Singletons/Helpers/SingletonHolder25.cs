@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.Date (write); the summary's date (InstanceHolder035 reads it back; FrmGSTR1ComparisonNew.2.cs copies GetBillDate into SetGstnBillDate, and the portal rows fill it from the invoice date column); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.Date (write); the summary's date (InstanceHolder035 reads it back; FrmGSTR1ComparisonNew.IsWithinTolerance.cs copies GetBillDate into SetGstnBillDate, and the portal rows fill it from the invoice date column); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder25
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_2purchaseregistermasterDump.InvoiceNo (write): FrmGSTR2Comparison.6.CompareRow, FrmGSTR2ComparisonNew.10 give it what Sentinel202 reads from InvoiceNo; every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_2purchaseregistermasterDump.InvoiceNo (write): FrmGSTR2Comparison.CompareRow, FrmGSTR2ComparisonNew.ReconcilePurchaseRegister give it what Sentinel202 reads from InvoiceNo; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2577
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_4ItemwisePurchageRegister.SGSTAmount, the line's SGST amount (Frm_Add_HSN_SAC.SaveEntry.cs copies the line's boxes in the order of its plain twin SetSinglePurchaseRegister4Data in Frm_Add_HSN_SAC.RegisterControlsAndValidation.cs, SetSGSTAmount; FrmGSTR4ComparisonNew.6.cs pro-rates it as the third tax amount); every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_4ItemwisePurchageRegister.SGSTAmount, the line's SGST amount (Frm_Add_HSN_SAC.SaveEntry.cs copies the line's boxes in the order of its plain twin SetSinglePurchaseRegister4Data in Frm_Add_HSN_SAC.RegisterControlsAndValidation.cs, SetSGSTAmount; FrmGSTR4ComparisonNew.ProcessPurchaseComparison.cs pro-rates it as the third tax amount); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder264
     {

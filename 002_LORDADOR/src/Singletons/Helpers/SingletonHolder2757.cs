@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_ItemwisePurchageRegister.FinancialYear (read): a purchase item's year: FrmGSTR4ComparisonNew.6 hands it to SingletonHolder3882 beside the month it hands to SharedInstanceHolder110 (MonthId), and FrmGSTR2ComparisonNew.10 and FrmGSTR2MonthlyComparisonNew2B.16 to Marker0043, which writes the GSTR-2 item's FYear; every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_ItemwisePurchageRegister.FinancialYear (read): a purchase item's year: FrmGSTR4ComparisonNew.ProcessPurchaseComparison hands it to SingletonHolder3882 beside the month it hands to SharedInstanceHolder110 (MonthId), and FrmGSTR2ComparisonNew.ReconcilePurchaseRegister and FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave to Marker0043, which writes the GSTR-2 item's FYear; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder2757
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST_DbCrPurchaseMaster.Invoice_Cr_Ac_Code (write; marked as column 123126, beside Invoice_Ac_Code's 123091 as the plain FrmGSTR2MonthlyComparison.7.cs marks it); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST_DbCrPurchaseMaster.Invoice_Cr_Ac_Code (write; marked as column 123126, beside Invoice_Ac_Code's 123091 as the plain FrmGSTR2MonthlyComparison.FormatPeriodLabel.cs marks it); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder35510
     {

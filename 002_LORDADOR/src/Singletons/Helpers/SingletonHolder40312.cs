@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls GSTEntity.GST2_DbCrPurchaseRegister.FromYear (write); the note masters that the comparison and GSTR-6 screens save are keyed like their lines (assessee, premise, year, month):  the year (callers pass an int, and FrmGSTR2DrCrComparisonNew.11.cs the source master's year text, taken by the string overload); every member below is that one call under the name a caller uses.
+    /// Calls GSTEntity.GST2_DbCrPurchaseRegister.FromYear (write); the note masters that the comparison and GSTR-6 screens save are keyed like their lines (assessee, premise, year, month):  the year (callers pass an int, and FrmGSTR2DrCrComparisonNew.GetCellValue.cs the source master's year text, taken by the string overload); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder40312
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_2purchaseregistermaster.PartyName, a purchase's supplier name: the callers that fill it from a table read the column whose hidden name id (100331) other models store as VendorName; frm_UnRegisteredDealerPurchase.5.2.cs sets DataGST_2PurchageRegisterMaster.PartyName; every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_2purchaseregistermaster.PartyName, a purchase's supplier name: the callers that fill it from a table read the column whose hidden name id (100331) other models store as VendorName; frm_UnRegisteredDealerPurchase.SaveOtherVersion.cs sets DataGST_2PurchageRegisterMaster.PartyName; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Tag038
     {

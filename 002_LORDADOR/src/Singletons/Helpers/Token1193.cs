@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets LORDADOR.PartywisePurchageSummary.Section (FrmGSTR2MonthlyComparisonNew.11.cs and .12.cs set it right after the filing status, where the form's plain CompareAutoIntelligenceDBCR sets Section); every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.PartywisePurchageSummary.Section (FrmGSTR2MonthlyComparisonNew.BookAndGstr2bSummaries.cs and .CompareAutoIntelligenceB2B.cs set it right after the filing status, where the form's plain CompareAutoIntelligenceDBCR sets Section); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token1193
     {

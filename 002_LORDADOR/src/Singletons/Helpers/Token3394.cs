@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls System.Convert.ToInt32(object), a grid cell's code as a number (every caller tests the same two code columns of the monthly comparisons that FrmGSTR2MonthlyComparison.3 tests through Convert.ToInt32); every member below is that one call under the name a caller uses.
+    /// Calls System.Convert.ToInt32(object), a grid cell's code as a number (every caller tests the same two code columns of the monthly comparisons that FrmGSTR2MonthlyComparison.HandleCellValueChanged tests through Convert.ToInt32); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token3394
     {

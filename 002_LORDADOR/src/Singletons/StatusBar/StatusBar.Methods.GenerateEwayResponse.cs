@@ -19,7 +19,7 @@ namespace Singletons
         /// <summary>
         /// MDIMain's ShowPartyListClick (MDIMain.BusinessVertical): the business vertical details of the
         /// open premise, asked with the same six values (assessee, premise, year, GSTIN, assessee name,
-        /// dealer type) that FrmReturnSummaryNew.9 hands to bbij, the opener of Frm_BusinessVerticalDetails,
+        /// dealer type) that FrmReturnSummaryNew.FormLoadAndIff hands to bbij, the opener of Frm_BusinessVerticalDetails,
         /// the one form whose SendOption takes them. True once the details are saved.
         /// </summary>
         public static bool OpenPartyList(long assesseeId, long premiseId, int financialYear, string gstin, string assesseeName, GSTUtility.DealerType dealerType)
