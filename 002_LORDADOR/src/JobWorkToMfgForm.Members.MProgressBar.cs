@@ -7,7 +7,7 @@ namespace LORDADOR
 {
     public partial class JobWorkToMfgForm : Form
     {
-        /// <summary>The wait screen that the submit handler (part .4) starts, titles and stops.</summary>
+        /// <summary>The wait screen that the submit handler (part .ErrorListSaveAndExport) starts, titles and stops.</summary>
         private readonly Singletons.WaitProgress mProgressBar = new Singletons.WaitProgress();
 
         // Steps whose parts wait: while a part waits, a call to its step does nothing.

@@ -1,8 +1,8 @@
 namespace LORDADOR
 {
     /// <summary>
-    /// The message texts that JobWorkToMfgForm.5 reads as LangDetect.English members. Each is the
-    /// text that the same step of the same form's other handlers shows (part .4's submit, the main
+    /// The message texts that JobWorkToMfgForm.TaxpayerVerification reads as LangDetect.English members. Each is the
+    /// text that the same step of the same form's other handlers shows (part .ErrorListSaveAndExport's submit, the main
     /// part's load, Frm_JobWorkMaster's taxpayer search and Excel read): the same protected string, under the name
     /// this part uses, or the demo message.
     /// </summary>

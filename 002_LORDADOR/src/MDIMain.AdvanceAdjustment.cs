@@ -7,7 +7,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the bulk adjustment of advances (Frm_GSTR1_AdvAdjBulk)
-    /// of the open period. The other handlers of MDIMain.6.cs wait for other forms.
+    /// of the open period. The other handlers of MDIMain.VoucherAndListMenus.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

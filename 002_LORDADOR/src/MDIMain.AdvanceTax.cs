@@ -7,7 +7,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the amendment of the GSTR-1 advance tax register of the
-    /// open period (Frm_AdvanceTax_Ammendment). The other handlers of MDIMain.6.cs wait for other forms.
+    /// open period (Frm_AdvanceTax_Ammendment). The other handlers of MDIMain.VoucherAndListMenus.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

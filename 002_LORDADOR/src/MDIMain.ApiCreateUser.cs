@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's two handlers that open the API user creation (frm_APICreateUser) for the
-    /// open assessee and premise. The other handlers of MDIMain.5.cs and MDIMain.6.cs wait for many
+    /// open assessee and premise. The other handlers of MDIMain.ClosingAndRenewalHandlers.cs and MDIMain.VoucherAndListMenus.cs wait for many
     /// other forms.
     /// </summary>
     public partial class MDIMain

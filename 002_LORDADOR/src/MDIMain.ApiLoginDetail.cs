@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the e-way bill API login of the open assessee and
-    /// premise (Frm_ApiLoginDetail). The other handlers of MDIMain.6.cs wait for many other forms.
+    /// premise (Frm_ApiLoginDetail). The other handlers of MDIMain.VoucherAndListMenus.cs wait for many other forms.
     /// No part names its menu item.
     /// </summary>
     public partial class MDIMain

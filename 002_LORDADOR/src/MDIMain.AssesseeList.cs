@@ -9,8 +9,8 @@ namespace LORDADOR
     /// The main window's handler that opens the list of assessees to choose from (StatusBar.OpenModule)
     /// unless the computation or GSTR-3B form of the open assessee is open, and OnStatusMenuClick and
     /// OnExitClick (StatusBar.Terminate ends the program; the exit handler closes the main window's
-    /// windows instead when an assessee and premise are open). The other handlers of MDIMain.4.cs and
-    /// MDIMain.3.cs wait for other forms.
+    /// windows instead when an assessee and premise are open). The other handlers of MDIMain.ReturnActionHandlers.cs and
+    /// MDIMain.LoadAndBackgroundReports.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the auditor master. The other handlers of MDIMain.8.cs
+    /// The main window's handler that opens the auditor master. The other handlers of MDIMain.ReportMenuHandlers.cs
     /// wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain

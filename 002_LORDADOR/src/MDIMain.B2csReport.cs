@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the B2C (small) supplies report (B2csReportForm) of the open
-    /// premise and month. The other handlers of MDIMain.5.cs wait for other forms.
+    /// premise and month. The other handlers of MDIMain.ClosingAndRenewalHandlers.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

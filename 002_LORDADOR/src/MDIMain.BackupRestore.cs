@@ -5,9 +5,9 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The backup handler of the main menu (the other handlers of MDIMain.7.cs wait for other forms):
+    /// The backup handler of the main menu (the other handlers of MDIMain.ReportViews.cs wait for other forms):
     /// its item under BackupMenu opens the backup and restore of the premises' data,
-    /// frm_backupRestoreMaster. MDIMain.3 shows BackupMenu for the same premium keys for which the form
+    /// frm_backupRestoreMaster. MDIMain.LoadAndBackgroundReports shows BackupMenu for the same premium keys for which the form
     /// enables its run button.
     /// </summary>
     public partial class MDIMain

@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the bulk taxpayer search (frm_bulkSearchtaxpayer), moved
-    /// here unchanged from MDIMain.7.cs, whose other handlers wait for other members.
+    /// here unchanged from MDIMain.ReportViews.cs, whose other handlers wait for other members.
     /// </summary>
     public partial class MDIMain
     {

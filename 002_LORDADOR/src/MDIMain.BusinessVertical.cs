@@ -8,7 +8,7 @@ namespace LORDADOR
     /// <summary>
     /// The main window's handler that asks the business vertical details of the open premise
     /// (Frm_BusinessVerticalDetails, through StatusBar.OpenPartyList). The other handlers of
-    /// MDIMain.4.cs wait for other forms; this part keeps that file's tab indentation.
+    /// MDIMain.ReturnActionHandlers.cs wait for other forms; this part keeps that file's tab indentation.
     /// </summary>
     public partial class MDIMain
     {

@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's two captcha folder import handlers, which open the portal captcha dialog
-    /// (frmcaptcha1) for a chosen folder and a return type. The other handlers of MDIMain.8.cs wait
+    /// (frmcaptcha1) for a chosen folder and a return type. The other handlers of MDIMain.ReportMenuHandlers.cs wait
     /// for other members.
     /// </summary>
     public partial class MDIMain

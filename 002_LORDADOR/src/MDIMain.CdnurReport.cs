@@ -7,7 +7,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the credit/debit notes to unregistered persons
-    /// (frm_GST_CDNUR) of the open period. The other handlers of MDIMain.6.cs wait for other forms.
+    /// (frm_GST_CDNUR) of the open period. The other handlers of MDIMain.VoucherAndListMenus.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -8,7 +8,7 @@ namespace LORDADOR
 {
 	/// <summary>
 	/// The main window's change of the open month (the step that many handlers end with, and that
-	/// closes their windows first). The other handlers of MDIMain.4.cs wait for other forms.
+	/// closes their windows first). The other handlers of MDIMain.ReturnActionHandlers.cs wait for other forms.
 	/// </summary>
 	public partial class MDIMain
 	{

@@ -7,7 +7,7 @@ namespace LORDADOR
     /// <summary>
     /// The main window's handler that opens the consolidated GSTR-2 against GSTR-2A report
     /// (frm_GSTR2A_Report2, through StatusBar.activate_ConsolidatedReportR2_2018) for its report type
-    /// and title. The other handlers of MDIMain.6.cs wait for other forms.
+    /// and title. The other handlers of MDIMain.VoucherAndListMenus.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

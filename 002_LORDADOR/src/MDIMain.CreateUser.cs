@@ -5,7 +5,7 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
 	/// <summary>
-	/// The main window's two user handlers (the other handlers of MDIMain.4.cs wait for other forms):
+	/// The main window's two user handlers (the other handlers of MDIMain.ReturnActionHandlers.cs wait for other forms):
 	/// the user of a type (StatusBar.OpenUserSwitch: Frm_CreateUser for a user type and user id) and,
 	/// for one user type, the user management (StatusBar.OpenUserManagement). The part waits for
 	/// Frm_CreateUser.

@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's two debit/credit note file imports, which hand the chosen file to the
-    /// purchase note form (frm_GST2DebitCreditNotePurchase). The other handlers of MDIMain.7.cs wait
+    /// purchase note form (frm_GST2DebitCreditNotePurchase). The other handlers of MDIMain.ReportViews.cs wait
     /// for other members.
     /// </summary>
     public partial class MDIMain

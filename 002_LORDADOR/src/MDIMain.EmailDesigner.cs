@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the e-mail designer (Frm_EmailDesigner). The other
-    /// handlers of MDIMain.8.cs wait for other forms.
+    /// handlers of MDIMain.ReportMenuHandlers.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -8,7 +8,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the single e-way bill entry (frmewaybill_single, through
-    /// StatusBar.GenerateEwayResponse) of the open period. The other handlers of MDIMain.6.cs wait for
+    /// StatusBar.GenerateEwayResponse) of the open period. The other handlers of MDIMain.VoucherAndListMenus.cs wait for
     /// other forms.
     /// </summary>
     public partial class MDIMain

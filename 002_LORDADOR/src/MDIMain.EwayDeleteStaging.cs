@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the deletion of staged e-way bills (frm_EwayDeleteStaging).
-    /// The other handlers of MDIMain.7.cs wait for many other forms. No part names its menu item.
+    /// The other handlers of MDIMain.ReportViews.cs wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

@@ -7,7 +7,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the e-way bill report (frm_ewayreport) of the open period.
-    /// The other handlers of MDIMain.6.cs wait for other forms.
+    /// The other handlers of MDIMain.VoucherAndListMenus.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that brings up the e-way bill staging error list (frm_EwayStagingErrorList)
-    /// of the open year and month. The other handlers of MDIMain.7.cs wait for other members.
+    /// of the open year and month. The other handlers of MDIMain.ReportViews.cs wait for other members.
     /// </summary>
     public partial class MDIMain
     {

@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that saves the export file where the user chooses. The other handlers
-    /// of MDIMain.5.cs wait for many other forms.
+    /// of MDIMain.ClosingAndRenewalHandlers.cs wait for many other forms.
     /// </summary>
     public partial class MDIMain
     {

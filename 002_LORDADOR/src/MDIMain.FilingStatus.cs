@@ -6,7 +6,7 @@ namespace LORDADOR
 {
 	/// <summary>
 	/// The main window's handler that brings up the filing status (frm_FilingStatus) of the open
-	/// assessee. The other handlers of MDIMain.4.cs wait for other members.
+	/// assessee. The other handlers of MDIMain.ReturnActionHandlers.cs wait for other members.
 	/// </summary>
 	public partial class MDIMain
 	{

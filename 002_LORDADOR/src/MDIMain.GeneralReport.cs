@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the general report view (frm_GeneralReportView) of the
-    /// open assessee, premise, year and month. The other handlers of MDIMain.8.cs wait for other forms.
+    /// open assessee, premise, year and month. The other handlers of MDIMain.ReportMenuHandlers.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the yearly import of goods and SEZ supplies form
-    /// (Frm_GSTR2_IMPGSEZ_Annually) for the open period. The other handlers of MDIMain.8.cs wait for
+    /// (Frm_GSTR2_IMPGSEZ_Annually) for the open period. The other handlers of MDIMain.ReportMenuHandlers.cs wait for
     /// other members.
     /// </summary>
     public partial class MDIMain

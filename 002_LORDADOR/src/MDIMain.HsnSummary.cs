@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that brings up the yearly HSN summary (Frm_HSNSummaryAnnualCons) of the
-    /// open assessee and premise. The other handlers of MDIMain.7.cs wait for other members.
+    /// open assessee and premise. The other handlers of MDIMain.ReportViews.cs wait for other members.
     /// </summary>
     public partial class MDIMain
     {

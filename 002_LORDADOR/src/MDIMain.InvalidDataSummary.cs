@@ -7,7 +7,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's summary handler, which opens the summary of the open period's invalid data
-    /// (Frm_InvalidDataSummary, through StatusBar.OpenSummary). The other handlers of MDIMain.4.cs
+    /// (Frm_InvalidDataSummary, through StatusBar.OpenSummary). The other handlers of MDIMain.ReturnActionHandlers.cs
     /// wait for other forms.
     /// </summary>
     public partial class MDIMain

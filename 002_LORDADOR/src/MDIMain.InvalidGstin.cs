@@ -7,7 +7,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handlers that open the summary of invalid GSTINs of the open period
-    /// (frm_InvalidGSTINSummary). The other handlers of MDIMain.5.cs wait for other forms.
+    /// (frm_InvalidGSTINSummary). The other handlers of MDIMain.ClosingAndRenewalHandlers.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

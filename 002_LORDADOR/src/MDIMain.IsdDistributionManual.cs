@@ -5,7 +5,7 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's six ISD handlers (the other handlers of MDIMain.7.cs wait for other forms):
+    /// The main window's six ISD handlers (the other handlers of MDIMain.ReportViews.cs wait for other forms):
     /// with a premise and assessee open, each opens the manual ISD distribution
     /// (Frm_ISDDistributionManual, through StatusBar.ShowIsdDocuments) of the open period for its
     /// eligibility value and document type; otherwise the shared fallback runs. The part waits for

@@ -7,7 +7,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the ITC report of the open period (frm_ITC_Report).
-    /// The other handlers of MDIMain.6.cs wait for other forms. No part names its menu item.
+    /// The other handlers of MDIMain.VoucherAndListMenus.cs wait for other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

@@ -4,7 +4,7 @@ namespace LORDADOR
 {
   /// <summary>
   /// The main window's handler that brings up the ITC-04 job work master (Frm_JobWorkMaster, through
-  /// StatusBar.bbkh) of the open premise for a chosen month. The other handlers of MDIMain.8.cs wait
+  /// StatusBar.bbkh) of the open premise for a chosen month. The other handlers of MDIMain.ReportMenuHandlers.cs wait
   /// for other members.
   /// </summary>
   public partial class MDIMain

@@ -6,7 +6,7 @@ namespace LORDADOR
   /// <summary>
   /// The main window's handler that brings up the job work to manufacturer screen (JobWorkToMfgForm) for a
   /// chosen month and then, as that screen leaves its flag, the job work master (StatusBar.bbkh), moved
-  /// here unchanged from MDIMain.8.cs, whose other handlers wait for other members. It waits for
+  /// here unchanged from MDIMain.ReportMenuHandlers.cs, whose other handlers wait for other members. It waits for
   /// JobWorkToMfgForm.
   /// </summary>
   public partial class MDIMain

@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the mail accounts of the premises' GSTINs
-    /// (frm_GstnMailDetails). The other handlers of MDIMain.8.cs wait for other forms.
+    /// (frm_GstnMailDetails). The other handlers of MDIMain.ReportMenuHandlers.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the mail settings of the open premise. The other handlers
-    /// of MDIMain.8.cs wait for many other forms. No part names its menu item.
+    /// of MDIMain.ReportMenuHandlers.cs wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the state mapping master. The other handlers of
-    /// MDIMain.8.cs wait for many other forms. No part names its menu item.
+    /// MDIMain.ReportMenuHandlers.cs wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

@@ -6,7 +6,7 @@ namespace LORDADOR
     /// <summary>
     /// The main window's handler that opens the bulk update of the party master
     /// (Frm_PartyMasterBulkUpdate) for the open assessee and premise. The other handlers of
-    /// MDIMain.8.cs wait for other forms.
+    /// MDIMain.ReportMenuHandlers.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -9,7 +9,7 @@ namespace LORDADOR
     /// <summary>
     /// The main window's handler that opens the party master of the configured party master type
     /// (frm_PartyMaster or frm_PartyWithUnit) for the open assessee and premise. The other handlers
-    /// of MDIMain.7.cs wait for other forms.
+    /// of MDIMain.ReportViews.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

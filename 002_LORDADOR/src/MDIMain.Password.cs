@@ -8,7 +8,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the password change of the logged-in user. The other
-    /// handlers of MDIMain.6.cs wait for many other forms. No part names its menu item.
+    /// handlers of MDIMain.VoucherAndListMenus.cs wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

@@ -7,7 +7,7 @@ namespace LORDADOR
     /// <summary>
     /// The main window's two purchase file imports, which hand the chosen file to the purchases form
     /// (frm_DetailsSuppliesPurchasesReceived, or frm_DetailsSuppliesPurchasesReceivedANX1 for the
-    /// annexure form version). The other handlers of MDIMain.7.cs wait for other members.
+    /// annexure form version). The other handlers of MDIMain.ReportViews.cs wait for other members.
     /// </summary>
     public partial class MDIMain
     {

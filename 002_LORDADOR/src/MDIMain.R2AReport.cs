@@ -7,7 +7,7 @@ namespace LORDADOR
     /// <summary>
     /// The main window's four handlers that open the GSTR-2 against GSTR-2A report
     /// (frm_GSTR2A_Report2, through StatusBar.activate_ReturnAutoPopulation) for a report type and
-    /// title. The other handlers of MDIMain.6.cs wait for other forms.
+    /// title. The other handlers of MDIMain.VoucherAndListMenus.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that brings up the rate-wise report (frm_ratewiseReport) of the open
-    /// assessee and premise. The other handlers of MDIMain.7.cs wait for other members. It waits for
+    /// assessee and premise. The other handlers of MDIMain.ReportViews.cs wait for other members. It waits for
     /// that form.
     /// </summary>
     public partial class MDIMain

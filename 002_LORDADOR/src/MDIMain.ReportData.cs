@@ -2,7 +2,7 @@ namespace LORDADOR
 {
   /// <summary>
   /// The main window's report data load (bdro and dataSetCache for a report type), which
-  /// MDIMain.9's GetTableType runs. The handlers of MDIMain.8.cs wait for other members.
+  /// MDIMain.SendReport's GetTableType runs. The handlers of MDIMain.ReportMenuHandlers.cs wait for other members.
   /// </summary>
   public partial class MDIMain
   {

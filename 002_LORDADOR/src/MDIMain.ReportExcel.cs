@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the report of the open period exported to Excel (frm_ReportExcel).
-    /// The other handlers of MDIMain.7.cs wait for many other forms. No part names its menu item.
+    /// The other handlers of MDIMain.ReportViews.cs wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

@@ -7,7 +7,7 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the return selection. The other handlers of MDIMain.6.cs
+    /// The main window's handler that opens the return selection. The other handlers of MDIMain.VoucherAndListMenus.cs
     /// wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain

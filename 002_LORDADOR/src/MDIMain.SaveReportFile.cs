@@ -5,7 +5,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handlers that save a report's template file under its name (SaveReportFile).
-    /// The other handlers of MDIMain.8.cs wait for many other forms.
+    /// The other handlers of MDIMain.ReportMenuHandlers.cs wait for many other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -7,7 +7,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that shows or hides its side panel by whether a window is open, moved
-    /// here unchanged from MDIMain.4.cs.
+    /// here unchanged from MDIMain.ReturnActionHandlers.cs.
     /// </summary>
     public partial class MDIMain
     {

@@ -8,7 +8,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that starts the Tally link program of the application folder, moved
-    /// here unchanged from MDIMain.4.cs.
+    /// here unchanged from MDIMain.ReturnActionHandlers.cs.
     /// </summary>
     public partial class MDIMain
     {

@@ -7,7 +7,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the Tally party editor (FrmTallyParty) for the open
-    /// assessee and premise. The other handlers of MDIMain.4.cs wait for other forms.
+    /// assessee and premise. The other handlers of MDIMain.ReturnActionHandlers.cs wait for other forms.
     /// </summary>
     public partial class MDIMain
     {

@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's two handlers that bring up the tax computation (frm_Computation) for the
-    /// open period. The other handlers of MDIMain.7.cs wait for other members.
+    /// open period. The other handlers of MDIMain.ReportViews.cs wait for other members.
     /// </summary>
     public partial class MDIMain
     {

@@ -6,7 +6,7 @@ namespace LORDADOR
 {
     /// <summary>
     /// The main window's handler that opens the unit (UQC) mapping master. The other handlers of
-    /// MDIMain.5.cs wait for many other forms. No part names its menu item.
+    /// MDIMain.ClosingAndRenewalHandlers.cs wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain
     {

@@ -3,7 +3,7 @@ using System;
 namespace LORDADOR
 {
   /// <summary>
-  /// The main window's two lock handlers (the other handlers of MDIMain.8.cs wait for other members):
+  /// The main window's two lock handlers (the other handlers of MDIMain.ReportMenuHandlers.cs wait for other members):
   /// the lock settings of the open month (frm_UserUnLockSettingMaster, through StatusBar.bbnn) and the
   /// logged-in user's locks of the open premise (frm_UserLockSettingMaster, through StatusBar.bbnm).
   /// </summary>

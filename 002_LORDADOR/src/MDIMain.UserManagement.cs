@@ -5,7 +5,7 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The user management handler of the main menu (the other handlers of MDIMain.6.cs wait for many
+    /// The user management handler of the main menu (the other handlers of MDIMain.VoucherAndListMenus.cs wait for many
     /// other forms): its item under the user management menu opens Frm_UserManagement.
     /// </summary>
     public partial class MDIMain

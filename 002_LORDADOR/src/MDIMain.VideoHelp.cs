@@ -5,7 +5,7 @@ using Singletons;
 namespace LORDADOR
 {
     /// <summary>
-    /// The main window's handler that opens the video help list. The other handlers of MDIMain.5.cs
+    /// The main window's handler that opens the video help list. The other handlers of MDIMain.ClosingAndRenewalHandlers.cs
     /// wait for many other forms. No part names its menu item.
     /// </summary>
     public partial class MDIMain

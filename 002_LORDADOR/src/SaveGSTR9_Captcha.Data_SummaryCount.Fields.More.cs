@@ -6,7 +6,7 @@ namespace LORDADOR
     {
         partial class Data_SummaryCount
         {
-            // .4 reads the reply's sections under this name; the reply sets them through sec_count.
+            // .SaveGstr1Sections reads the reply's sections under this name; the reply sets them through sec_count.
             internal global::System.Collections.Generic.List<global::LORDADOR.SaveGSTR9_Captcha.SecCount_SummaryCount> summaryDetails { get { return secCountItems; } }
         }
     }

@@ -4,8 +4,8 @@ namespace LORDADOR
 {
     public partial class SaveGSTR9_Captcha
     {
-        // The summary-count classes that .13, .17 and Data_SummaryCount.Fields.More read (the portal calls
-        // of SaveGSTR9_Captcha.12 wait).
+        // The summary-count classes that .Gstr1SummaryAndB2bTypes, .SectionFiltersAndCallSites and Data_SummaryCount.Fields.More read (the portal calls
+        // of SaveGSTR9_Captcha.GetComputeLiabilities wait).
         /// <summary>
         /// Property names follow the portal's JSON keys, so renaming one breaks the mapping.
         /// </summary>
@@ -32,7 +32,7 @@ namespace LORDADOR
             public string gstin { get; set; }
             public string ret_period { get; set; }
         }
-        // .17 reads it.
+        // .SectionFiltersAndCallSites reads it.
         /// <summary>
         /// Counts for one section of the item-code summary. No relation between the three counts is
         /// enforced here.
@@ -103,7 +103,7 @@ namespace LORDADOR
             }
         }
 
-        // The fields that .14 wraps.
+        // The fields that .Gstr1HsnAtAndB2clTypes wraps.
         public partial class ProcessedInvoice_HSN
         {
             /// <summary>

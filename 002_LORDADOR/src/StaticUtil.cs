@@ -7,7 +7,7 @@ using StatusBar = Singletons.StatusBar;
 namespace LORDADOR
 {
     /// <summary>
-    /// The report steps of the main window's report handlers (MDIMain.9), through one holder: the
+    /// The report steps of the main window's report handlers (MDIMain.SendReport), through one holder: the
     /// open session's values (util: the premise and assessee ids, the financial year, the user and
     /// the month that the report key's placeholders take, as frm_GeneralReportView fills the same
     /// placeholders), the loading of a report's data and the opening of its windows (loading), and

@@ -27,7 +27,7 @@ namespace LORDADOR
     public partial class cls_Error
     {
         /// <summary>
-        /// JobWorkToMfgForm.2 marks, for each message shown, the cells of every error with the same
+        /// JobWorkToMfgForm.ValidateJobWorkRecords marks, for each message shown, the cells of every error with the same
         /// GSTIN value; its twin Frm_JWToMFNew.ValidateJobWorkRows marks those with the same Description, the value its
         /// compiled selector reads as ErrorMessage. So this is ErrorMessage under that caller's name.
         /// </summary>

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace LORDADOR
 {
     // The layout of the built version of the form: it creates the controls that frm_AdvanceTaxR2.GridEventsAndSendOption
-    // declares, in the arrangement of the form's other designer (vcy.Controls.0.designer.cs), whose
+    // declares, in the arrangement of the form's other designer (frm_AdvanceTaxR2.DesignerOtherVersion.cs), whose
     // controls stand in the same order under other names: the sheet in its group, the error list and
     // links above it, the totals group, the buttons below and the party list. Where vcy hooks a handler
     // on a control, the built handler of that kind is hooked on its counterpart (.ExportAndLog's, and .BuildSheet's Load).

@@ -61,7 +61,7 @@ namespace LORDADOR.Tests
             Assert.True(fixedChoice);
         }
 
-        // The main window's report handlers (MDIMain.9: SendReport, through StaticUtil.loading.Show and
+        // The main window's report handlers (MDIMain.SendReport: SendReport, through StaticUtil.loading.Show and
         // GetTableType) first load the report's stored templates of the open assessee and premise
         // (MDIMain.LoadReportData). The templates of another premise stay out.
         [Fact]

@@ -65,7 +65,7 @@ namespace LORDADOR.Tests
         }
 
         // The GSTR-9 download reads the portal's GSTR-1 summary-count reply into
-        // GSTR9_GSTR1_SummaryCount (JsonConvert, as SaveGSTR9_Captcha.4 does) and walks its sections
+        // GSTR9_GSTR1_SummaryCount (JsonConvert, as SaveGSTR9_Captcha.SaveGstr1Sections does) and walks its sections
         // and counterparties through data.summaryDetails: the sections of the reply's sec_count key
         // must be the ones summaryDetails hands on, with each counterparty's counts.
         [Fact]

@@ -13,7 +13,7 @@ namespace LORDADOR.Tests
     public class PartywiseSaleSummaryTests
     {
         // Nothing that builds calls the party-wise summary builder, so the test runs its settlement steps as
-        // SaleSummaryBuilder.8 pairs them: CreateSettlementRecord reads a row and SumSettlementOne adds three of
+        // SaleSummaryBuilder.TradeRecordMappers pairs them: CreateSettlementRecord reads a row and SumSettlementOne adds three of
         // its six amounts, the first three as the trade-detail sums of the same part add three neighbouring slots.
         [Fact]
         public void SettlementRowSumsItsFirstThreeAmounts()
@@ -36,7 +36,7 @@ namespace LORDADOR.Tests
 
         // No form that builds calls the party-wise summary builder, so the test runs its steps as its own
         // selectors pair them: SummaryProjections.WideKeyOfSummary keys the sale lines and AggregateMidGroup
-        // folds each group into one summary row (SaleSummaryBuilder.15).
+        // folds each group into one summary row (SaleSummaryBuilder.RowSummaryProjections).
         private static PartywiseSaleSummary Line(long id, string invoice, string state, string port, decimal diffTax, decimal igst)
         {
             return new PartywiseSaleSummary

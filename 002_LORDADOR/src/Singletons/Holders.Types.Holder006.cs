@@ -1,5 +1,5 @@
 // Singletons helpers of the portal API forms: the GSTR-9 portal save's summary-count
-// reads (SaveGSTR9_Captcha .cs and .2), the GSTR-1 / GSTR-2 summary reads of frm_ANX1GetSummary and
+// reads (SaveGSTR9_Captcha .cs and .Gstr3BPaymentAndExportTypes), the GSTR-1 / GSTR-2 summary reads of frm_ANX1GetSummary and
 // Frm_ANX1Report.FillDataJsn, the GSTR-9C document upload's reply read, the bulk e-way bill screen's text
 // comparer and the GSTR-9 save's task wait.
 // Each member is the one plain call that its call sites show, under the name a caller uses.

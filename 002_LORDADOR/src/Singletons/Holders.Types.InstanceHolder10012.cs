@@ -4,7 +4,7 @@ namespace Singletons
     // class below holds one call (its main file says which); a member here is that same call under the name the
     // waiting caller gives it, written only where the waiting caller hands it the same values for the same use.
 
-    // The main window's activation refresh (MDIMain.6, RefreshActivation) reads the same machine object into the same
+    // The main window's activation refresh (MDIMain.VoucherAndListMenus, RefreshActivation) reads the same machine object into the same
     // globals, in the same order, as the splash screen's start (frm_Splash.Form): the application's duration check, then
     // IsActivate_2017, IsActivate_2018, Glb_CDKey, RegId and CDId.
     public static partial class InstanceHolder10012
@@ -63,7 +63,7 @@ namespace Singletons
         }
     }
 
-    // The main window's licence steps (MDIMain.4) hand the application class to the licence check and the
+    // The main window's licence steps (MDIMain.ReturnActionHandlers) hand the application class to the licence check and the
     // configuration update, as the splash screen does (frm_Splash.Form, Holder401.hmql).
     public static partial class Sentinel3412
     {
@@ -259,7 +259,7 @@ namespace Singletons
         }
     }
 
-    // The main window's software details (MDIMain.3): the file version of a file's version information.
+    // The main window's software details (MDIMain.LoadAndBackgroundReports): the file version of a file's version information.
     public static class InstanceHolder2747
     {
         public static System.Diagnostics.FileVersionInfo GetVersionInfo(string fileName)

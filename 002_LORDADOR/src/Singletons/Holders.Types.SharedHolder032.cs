@@ -704,7 +704,7 @@ namespace Singletons
 
     // The GSTN import's primary signatory (Frm_ImportGSTNData.cs ImportRecords), joined to the plain primary
     // signatory save of Frm_KMP (OnSavePrimary): KMP_ID on the entity, then AddEntity and NewEntity, and at the end
-    // Save(ref error). The left-out other version KmpForm.2 makes the same calls in the same order under the names
+    // Save(ref error). The left-out other version KmpForm.SignatoryEntryAndSaveOtherVersion makes the same calls in the same order under the names
     // CheckExisting, Insert and Commit.
 
     /// <summary>
@@ -836,7 +836,7 @@ namespace Singletons
 
     /// <summary>
     /// Sets GSTEntity.GST_KMP.IsPrimarySignatory: the import gives it a default and then a flag from the person's
-    /// row; the other version KmpForm.2 sets it from a check box right after BusinessVerticalID, where Frm_KMP sets
+    /// row; the other version KmpForm.SignatoryEntryAndSaveOtherVersion sets it from a check box right after BusinessVerticalID, where Frm_KMP sets
     /// IsPrimarySignatory from its primary check box.
     /// Every member below is that one call under the name a caller uses.
     /// </summary>

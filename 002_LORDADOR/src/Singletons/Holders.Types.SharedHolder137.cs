@@ -13,7 +13,7 @@ namespace Singletons
         }
     }
 
-    // The main window's process checks (MDIMain.4 and .5): the text of a value, as InstanceHolder1607 gives it. The
+    // The main window's process checks (MDIMain.ReturnActionHandlers and .ClosingAndRenewalHandlers): the text of a value, as InstanceHolder1607 gives it. The
     // callers hand it the main window handle of a process (InstanceHolder0497) and an item of a process's property
     // list.
     public static class InstanceHolder0317
@@ -29,7 +29,7 @@ namespace Singletons
         }
     }
 
-    // The main window's process-owner lookup (MDIMain.5): the property list of a process, counted by
+    // The main window's process-owner lookup (MDIMain.ClosingAndRenewalHandlers): the property list of a process, counted by
     // InstanceHolder08210.GetCount and read by index.
     public static class SingletonHolder1239
     {
@@ -39,7 +39,7 @@ namespace Singletons
         }
     }
 
-    // The same lookup's WMI walk (MDIMain.5, FindProcessOwner): the results of a searcher, walked with
+    // The same lookup's WMI walk (MDIMain.ClosingAndRenewalHandlers, FindProcessOwner): the results of a searcher, walked with
     // InstanceHolder1536.MoveNext and Marker3273.GetCurrent and disposed at the end.
     public static class SingletonHolder3679
     {
@@ -49,7 +49,7 @@ namespace Singletons
         }
     }
 
-    // The main window's update check (MDIMain.7): whether the machine is online, read once for the licence check and
+    // The main window's update check (MDIMain.ReportViews): whether the machine is online, read once for the licence check and
     // the offline-only expiry warning.
     public static class SharedHolder139
     {

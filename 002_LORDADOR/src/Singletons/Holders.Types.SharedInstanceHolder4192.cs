@@ -108,7 +108,7 @@ namespace Singletons
         }
     }
 
-    // The main window's clear-cache item (MDIMain.5) empties the cache folder: its files, then its subfolders. Its
+    // The main window's clear-cache item (MDIMain.ClosingAndRenewalHandlers) empties the cache folder: its files, then its subfolders. Its
     // caller ignores every error, so a file that can't be deleted ends the clearing there, with no message.
     public static class SharedInstanceHolder1232
     {

@@ -21,7 +21,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads LORDADOR.GSTR2B_Docdata.AmendedCreditDebitNotes: the amended credit/debit note suppliers of the GSTR-2B
-    /// report window (GetCdnraList in .4 and .2.Checks, GetCdnra in .6; tested for null, counted through
+    /// report window (GetCdnraList in .4 and Gstr9ItcTableTypes.Checks, GetCdnra in .6; tested for null, counted through
     /// InstanceHolder20912, filtered and walked as GSTR2B_Cdnra), beside the B2BA, CDNR, ISD and ISDA lists that
     /// InstanceHolder380, InstanceHolder2899 and their neighbours read from the same document data.
     /// </summary>

@@ -494,7 +494,7 @@ namespace Singletons
     /// <summary>
     /// Reads LORDADOR.selvinex.GSTR2ATotal.B2ba, the B2BA section of a GSTR-2A month: the second of the four sections that the
     /// GSTR-9 pending download logs in the order of the direct download's B2B, B2BA, CDN and CDNA, under log prefix
-    /// 218170 (the prefix that SaveGSTR9_Captcha.8 also puts before the B2BA list); every member below is that one read under the name a caller uses.
+    /// 218170 (the prefix that SaveGSTR9_Captcha.Gstr1InvoiceSections also puts before the B2BA list); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class InstanceHolder24412
     {

@@ -1,7 +1,7 @@
 // Singletons helpers of the GST audit report's GSTR-9C steps: the statement upload that returns its
 // hash, the save, the status read and the status error's code (Frm_GSTAuditReport_Control's UploadAuditReport and
 // SubmitAnnualReport). Each portal call is the APIUtility call that the program already holds with the same
-// arguments in the same order and types. Also the main window's WMI searcher (MDIMain.5, FindProcessOwner).
+// arguments in the same order and types. Also the main window's WMI searcher (MDIMain.ClosingAndRenewalHandlers, FindProcessOwner).
 namespace Singletons
 {
     /// <summary>

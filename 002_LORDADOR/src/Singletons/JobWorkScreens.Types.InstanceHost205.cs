@@ -36,7 +36,7 @@ namespace Singletons
             return table.Copy();
         }
 
-        /// <summary>The same copy under the name JobWorkToMfgForm.3 calls (its party table, taken once before the loop).</summary>
+        /// <summary>The same copy under the name JobWorkToMfgForm.ImportWorksheetRecords calls (its party table, taken once before the loop).</summary>
         public static System.Data.DataTable ToTable(System.Data.DataTable table)
         {
             return table.Copy();
@@ -159,7 +159,7 @@ namespace Singletons
     internal sealed partial class TextNormalizer
     {
         /// <summary>
-        /// The document-number check (jnot, CheckPattern) under the name JobWorkToMfgForm.3 calls on the
+        /// The document-number check (jnot, CheckPattern) under the name JobWorkToMfgForm.ImportWorksheetRecords calls on the
         /// challan and invoice numbers, where Frm_JWToMFNew.ErrorReportAndCells calls jnot on the same two readers.
         /// </summary>
         public static bool IsValidCode(string number)

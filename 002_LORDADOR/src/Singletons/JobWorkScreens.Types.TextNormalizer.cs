@@ -15,7 +15,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// The wait screen as JobWorkToMfgForm.4's submit drives it (Start, Message, SubMessage, Stop):
+    /// The wait screen as JobWorkToMfgForm.ErrorListSaveAndExport's submit drives it (Start, Message, SubMessage, Stop):
     /// the form's main part does the same steps through StatusBar's Start, SetCaption, SetMessage and
     /// Stop with the same two texts, so Message is the heading and SubMessage the line under it.
     /// </summary>
@@ -43,7 +43,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Sets LORDADOR.cls_JobWork_To_Mfg.TaxableValue: JobWorkToMfgForm.3 reads the sheet's columns into
+    /// Sets LORDADOR.cls_JobWork_To_Mfg.TaxableValue: JobWorkToMfgForm.ImportWorksheetRecords reads the sheet's columns into
     /// the item in the class's field order (..., Description, UQC, Quantity, then this decimal, the
     /// next field), and checks it as the amount against a limit (Marker367).
     /// </summary>
@@ -64,7 +64,7 @@ namespace Singletons
         }
     }
 
-    // JobWorkToMfgForm's save of its rows (IntSaveStateYesNo, waiting part .2.Save) starts and ends with the
+    // JobWorkToMfgForm's save of its rows (IntSaveStateYesNo, waiting part .IntSaveStateYesNo) starts and ends with the
     // same steps, in the same order, as Frm_JWToMFNew.ValidateJobWorkRows's plain SaveJobWorkEntries: the row's Row_Id, the two
     // ids, the period (both forms keep _Fyear as the month and _Monthid as the quarter), then AddNewRow,
     // AcceptRow and one Update. Each class below is that one call under the name the save uses.

@@ -8,13 +8,13 @@ namespace Singletons
     {
         internal sealed partial class PartywiseSaleSummaryBuilder
         {
-            // From SaleSummaryBuilder.4.cs: waits for SingletonHolder1162.iznp (which of the line's three ints).
+            // From SaleSummaryBuilder.PartywiseRowPairSummaries.cs: waits for SingletonHolder1162.iznp (which of the line's three ints).
             internal int ComputeRecordRank(InvoiceLine<long, string, string, int, string, string, decimal, decimal, decimal, int, int> line) => SingletonHolder1162.iznp(line);
         }
 
         internal sealed partial class PartywisePurchaseFilters
         {
-            // From SaleSummaryBuilder.14.cs: wait for the GSTR-4 summary's readers InstanceHolder3635, InstanceHolder3415,
+            // From SaleSummaryBuilder.PartywiseSaleMapperAndTaxLedgerType.cs: wait for the GSTR-4 summary's readers InstanceHolder3635, InstanceHolder3415,
             // SingletonHolder226 and SingletonHolder142.
             /// <summary>
             /// When the first check gives zero, the result does not depend on the summary at all.

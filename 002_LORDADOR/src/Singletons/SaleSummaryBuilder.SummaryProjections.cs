@@ -7,12 +7,12 @@ namespace Singletons
     {
         internal sealed partial class PartywiseSaleSummaryBuilder
         {
-            /// <summary>The cached selectors of .3 and .4 that the declarations in SaleSummaryBuilder.cs lack (set on first use, like its other selector fields).</summary>
+            /// <summary>The cached selectors of .PartywiseCompositeSummaries and .PartywiseRowPairSummaries that the declarations in SaleSummaryBuilder.cs lack (set on first use, like its other selector fields).</summary>
             public static Func<PartywiseSaleSummary, decimal> ffwy;
             public static Func<PartywiseSaleSummary, decimal> ffxa;
             public static Func<PartywiseSaleSummary, decimal> fgde;
 
-            /// <summary>The amount .2 sums into the folded summary's IGST: its twin in .15 (same copies, same setter) sums AmountSelectorFn, DiscountAmountReader.</summary>
+            /// <summary>The amount .PartywiseAccountSummaries sums into the folded summary's IGST: its twin in .RowSummaryProjections (same copies, same setter) sums AmountSelectorFn, DiscountAmountReader.</summary>
             internal decimal jxqz(PartywiseSaleSummary summary)
             {
                 return DiscountAmountReader.Get(summary);
@@ -21,10 +21,10 @@ namespace Singletons
 
         internal sealed partial class SummaryProjections
         {
-            /// <summary>The class's one shared instance; the cached selectors of .15 and .17 point at its methods.</summary>
+            /// <summary>The class's one shared instance; the cached selectors of .RowSummaryProjections and .GroupedRowProjections point at its methods.</summary>
             internal static readonly SummaryProjections Selectors = new SummaryProjections();
 
-            /// <summary>The cached selectors of .15, .16 and .17 (set on first use); no part declares them.</summary>
+            /// <summary>The cached selectors of .RowSummaryProjections, .NoteSignedProjections and .GroupedRowProjections (set on first use); no part declares them.</summary>
             public static Func<PartywiseSaleSummary, decimal> AmountSelector;
             public static Func<PartywiseSaleSummary, decimal> QuantitySelector;
             public static Func<PartywiseSaleSummary, decimal> NetSelector;

@@ -5,7 +5,7 @@ namespace Singletons
     internal sealed partial class StatusBar
     {
         /// <summary>
-        /// MDIMain.3's status menu handler, and its exit handler after the message when no assessee and
+        /// MDIMain.LoadAndBackgroundReports's status menu handler, and its exit handler after the message when no assessee and
         /// premise are open: the program ends (the handler's comment: "the application terminates"),
         /// with the value passed as its exit code.
         /// </summary>
@@ -15,7 +15,7 @@ namespace Singletons
         }
 
         /// <summary>
-        /// MDIMain.3's exit handler with an assessee and premise open: all windows in the main window
+        /// MDIMain.LoadAndBackgroundReports's exit handler with an assessee and premise open: all windows in the main window
         /// are closed.
         /// </summary>
         public static void CloseAll()

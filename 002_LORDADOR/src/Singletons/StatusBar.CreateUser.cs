@@ -5,7 +5,7 @@ namespace Singletons
     internal sealed partial class StatusBar
     {
         /// <summary>
-        /// MDIMain.4's user handlers (MDIMain.CreateUser.cs) with a user type and a user id: the user form
+        /// MDIMain.ReturnActionHandlers's user handlers (MDIMain.CreateUser.cs) with a user type and a user id: the user form
         /// Frm_CreateUser, whose SendOption takes exactly these (UserType, user id; 0 for a new user), as a
         /// dialog, as the user management opens. Nothing else opens the form.
         /// </summary>
@@ -17,7 +17,7 @@ namespace Singletons
         }
 
         /// <summary>
-        /// MDIMain.4's user handler for the one user type that manages users: the user management, as the
+        /// MDIMain.ReturnActionHandlers's user handler for the one user type that manages users: the user management, as the
         /// main window's user management item opens it (MDIMain.OpenUserManagement).
         /// </summary>
         public static void OpenUserManagement()

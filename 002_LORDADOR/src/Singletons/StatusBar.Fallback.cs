@@ -6,7 +6,7 @@ namespace Singletons
     internal sealed partial class StatusBar
     {
         /// <summary>
-        /// What the main window's handlers (MDIMain.7.cs) do when no premise is open: their
+        /// What the main window's handlers (MDIMain.ReportViews.cs) do when no premise is open: their
         /// two-guard neighbours show the same "select the assessee and premise" message
         /// (string 229267) at that point, the single-guard ones call this.
         /// </summary>

@@ -3,11 +3,11 @@ namespace Singletons
     internal sealed partial class StatusBar
     {
         /// <summary>
-        /// What the main window's two-guard handlers (MDIMain.4 OpenModule, MDIMain.7 SetStatus with an
-        /// int, MDIMain.8 bbiy) do after their "select the assessee and premise" message (string
+        /// What the main window's two-guard handlers (MDIMain.ReturnActionHandlers OpenModule, MDIMain.ReportViews SetStatus with an
+        /// int, MDIMain.ReportMenuHandlers bbiy) do after their "select the assessee and premise" message (string
         /// 229267), with one int: the list of assessees to choose from (frm_AssesseeList), whose
-        /// SendOption takes that one int (ForNewReg). MDIMain.8's other fallback opens the assessee's details the same way
-        /// (bbij(forNewRegistration, assessee, premise, openType)), and MDIMain.4 calls OpenModule
+        /// SendOption takes that one int (ForNewReg). MDIMain.ReportMenuHandlers's other fallback opens the assessee's details the same way
+        /// (bbij(forNewRegistration, assessee, premise, openType)), and MDIMain.ReturnActionHandlers calls OpenModule
         /// where it refuses while the computation or 3B form of the open assessee is open.
         /// </summary>
         public static void OpenModule(int forNewRegistration)
@@ -26,7 +26,7 @@ namespace Singletons
         }
 
         /// <summary>
-        /// MDIMain.5's names for two steps that MDIMain.6's handlers of the same shape (the same premise
+        /// MDIMain.ClosingAndRenewalHandlers's names for two steps that MDIMain.VoucherAndListMenus's handlers of the same shape (the same premise
         /// gate, then the open month or else the month asked) call tax_getCalType and
         /// activateCommonForm.
         /// </summary>

@@ -76,9 +76,9 @@ namespace Singletons
         }
 
         /// <summary>
-        /// The month step under the name MDIMain.8's job work handlers (OnReportPrintClick,
+        /// The month step under the name MDIMain.ReportMenuHandlers's job work handlers (OnReportPrintClick,
         /// OnToMfFormClick) call before they open a screen of a period: its result is the month they
-        /// pass on and gate on, as bbij's is for MDIMain.8's other handlers (the month asked with
+        /// pass on and gate on, as bbij's is for MDIMain.ReportMenuHandlers's other handlers (the month asked with
         /// tax_getCalType).
         /// </summary>
         public static int bbik()

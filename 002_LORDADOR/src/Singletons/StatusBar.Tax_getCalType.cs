@@ -3,8 +3,8 @@ namespace Singletons
     internal sealed partial class StatusBar
     {
         /// <summary>
-        /// What the main window's handlers of MDIMain.6 do when no premise is open: at that same
-        /// point the single-guard handlers of MDIMain.7 call Fallback and their two-guard neighbours
+        /// What the main window's handlers of MDIMain.VoucherAndListMenus do when no premise is open: at that same
+        /// point the single-guard handlers of MDIMain.ReportViews call Fallback and their two-guard neighbours
         /// show its "select the assessee and premise" message, so this is that step.
         /// </summary>
         public static void activateCommonForm()
@@ -13,7 +13,7 @@ namespace Singletons
         }
 
         /// <summary>
-        /// What MDIMain.6's handlers call when no return month is open (Marker3943.GetCalType, the
+        /// What MDIMain.VoucherAndListMenus's handlers call when no return month is open (Marker3943.GetCalType, the
         /// open month GlobalVariable.Global_MonthId, not above its bound): the month is asked with the
         /// program's month selection, frm_SelectMonth (as frm_Computation's "select month" asks it),
         /// kept as the open month (DuneRidgeHolder; CreateAdvanceAdjustment reads it again after the
@@ -32,9 +32,9 @@ namespace Singletons
         }
 
         /// <summary>
-        /// The same step under the name MDIMain.8's handlers call when no month is open (Marker3943.glvw,
+        /// The same step under the name MDIMain.ReportMenuHandlers's handlers call when no month is open (Marker3943.glvw,
         /// the open month, is 0): they read the month again after the call, or keep its result
-        /// (DuneRidgeHolder.hgbn), as MDIMain.6's do with tax_getCalType.
+        /// (DuneRidgeHolder.hgbn), as MDIMain.VoucherAndListMenus's do with tax_getCalType.
         /// </summary>
         public static int bbij()
         {

@@ -2,7 +2,7 @@
 // GSTReturnFileSoapClient call it through base.Channel: each operation in its synchronous form and
 // as a BeginX/EndX pair. Written from those calls; the Task-based contract that stood in
 // GSTReturnFileSoap.cs is the other version of this service reference (left out with
-// GSTReturnFileSoapClient.63.cs, the client that goes with it).
+// GSTReturnFileSoapClient.TaskBasedClientOtherVersion.cs, the client that goes with it).
 namespace LORDADOR.selvinex
 {
     using System;

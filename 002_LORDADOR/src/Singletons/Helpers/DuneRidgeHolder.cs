@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Writes LORDADOR.GlobalVariable.Global_MonthId, the open return period (frm_PurchageRegister.cs passes its MonthId, MDIMain.8.cs the period when Marker3943 reads 0, and frm_Computation.RowClicksAndActions.cs reads GlobalCurrentReturnPeriod, which the setter rebuilds, right after); every member below is that one call under the name a caller uses.
+    /// Writes LORDADOR.GlobalVariable.Global_MonthId, the open return period (frm_PurchageRegister.cs passes its MonthId, MDIMain.ReportMenuHandlers.cs the period when Marker3943 reads 0, and frm_Computation.RowClicksAndActions.cs reads GlobalCurrentReturnPeriod, which the setter rebuilds, right after); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class DuneRidgeHolder
     {

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Sets FormContCS.vButton.Opacity (the face's opacity, 0-255): the designer sets it after the
-    /// button's Name and before its Size, as MDIMain.10's plain designer code does.
+    /// button's Name and before its Size, as MDIMain.CompleteFormOtherVersion's plain designer code does.
     /// </summary>
     public static class Holder2823
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.DiffTax (write): SaleSummaryBuilder.15 and .17 copy it from InstanceHolder2886 (DiffTax) when they fold a group; the row mappers fill it from column 673560; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.DiffTax (write): SaleSummaryBuilder.RowSummaryProjections and .GroupedRowProjections copy it from InstanceHolder2886 (DiffTax) when they fold a group; the row mappers fill it from column 673560; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder0304
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.Ledger (read), the field Singleton289 writes (SaleSummaryBuilder.17 copies one into the other); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.Ledger (read), the field Singleton289 writes (SaleSummaryBuilder.GroupedRowProjections copies one into the other); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder0786
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Create: the System.Windows.Forms.Form() constructor; CreateRoundOff: the round-off helper that MDIMain.3 keeps in
+    /// Create: the System.Windows.Forms.Form() constructor; CreateRoundOff: the round-off helper that MDIMain.LoadAndBackgroundReports keeps in
     /// GlobalVariable.objRoundOff (a LORDADOR.DordaviaRound).
     /// </summary>
     public static class InstanceHolder1127

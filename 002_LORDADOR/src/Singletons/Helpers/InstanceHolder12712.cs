@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.OriginalYear (write): SaleSummaryBuilder.14 fills it from column 1691930, which frm_gstr7_Ammendment.cs reads into OriginalYear in the same row mapping; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.OriginalYear (write): SaleSummaryBuilder.PartywiseSaleMapperAndTaxLedgerType fills it from column 1691930, which frm_gstr7_Ammendment.cs reads into OriginalYear in the same row mapping; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder12712
     {

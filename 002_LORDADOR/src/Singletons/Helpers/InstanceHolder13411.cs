@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.State (write): SaleSummaryBuilder.15 and .17 copy it from Singleton4143 (State) when they fold a group; the row mappers fill it from column 163828; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.State (write): SaleSummaryBuilder.RowSummaryProjections and .GroupedRowProjections copy it from Singleton4143 (State) when they fold a group; the row mappers fill it from column 163828; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder13411
     {

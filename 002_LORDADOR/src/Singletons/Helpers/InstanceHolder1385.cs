@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Singletons.AccountRecord2&lt;string, string, string, string, string, decimal, decimal, decimal, decimal&gt;.Item9 (read), the amount of column 1692963, one of the three amounts that SaleSummaryBuilder.8 adds up (SaleSummaryBuilder.8's readers of the record are numbered in the order its values stand); every member below is that one call under the name a caller uses.
+    /// Calls Singletons.AccountRecord2&lt;string, string, string, string, string, decimal, decimal, decimal, decimal&gt;.Item9 (read), the amount of column 1692963, one of the three amounts that SaleSummaryBuilder.TradeRecordMappers adds up (SaleSummaryBuilder.TradeRecordMappers's readers of the record are numbered in the order its values stand); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1385
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Singletons.CodedPricingRecord&lt;double, string, decimal, decimal, decimal, decimal, decimal, string&gt;.Item8 (read), the note type of column 602595 that SaleSummaryBuilder.6 reads last from the detail row (.6 and .7 compare it with the note types 163505 and 163852); every member below is that one call under the name a caller uses.
+    /// Calls Singletons.CodedPricingRecord&lt;double, string, decimal, decimal, decimal, decimal, decimal, string&gt;.Item8 (read), the note type of column 602595 that SaleSummaryBuilder.QuoteRecords reads last from the detail row (.QuoteRecords and .QuoteSelectors compare it with the note types 163505 and 163852); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1549
     {
@@ -10,7 +10,7 @@ namespace Singletons
             return record.Item8;
         }
 
-        /// <summary>The same read on SaleSummaryBuilder.7's record of the same shape.</summary>
+        /// <summary>The same read on SaleSummaryBuilder.QuoteSelectors's record of the same shape.</summary>
         public static string jnbx(QuoteRecord<double, string, decimal, decimal, decimal, decimal, decimal, string> record)
         {
             return record.Item8;

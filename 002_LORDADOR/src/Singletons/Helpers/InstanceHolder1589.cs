@@ -1,12 +1,12 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Singletons.CodedPricingRecord&lt;double, string, decimal, decimal, decimal, decimal, decimal, string&gt;.Item6 (read), the amount of column 213332 that SaleSummaryBuilder.6 puts in that place (the record's readers are numbered after its note-type reader jnbx in the order the amounts stand: jnbz, jncb, jncd, jncf, jnch); every member below is that one call under the name a caller uses.
+    /// Calls Singletons.CodedPricingRecord&lt;double, string, decimal, decimal, decimal, decimal, decimal, string&gt;.Item6 (read), the amount of column 213332 that SaleSummaryBuilder.QuoteRecords puts in that place (the record's readers are numbered after its note-type reader jnbx in the order the amounts stand: jnbz, jncb, jncd, jncf, jnch); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1589
     {
 
-        /// <summary>The same read on SaleSummaryBuilder.7's record of the same shape.</summary>
+        /// <summary>The same read on SaleSummaryBuilder.QuoteSelectors's record of the same shape.</summary>
         public static decimal jncf(QuoteRecord<double, string, decimal, decimal, decimal, decimal, decimal, string> record)
         {
             return record.Item6;

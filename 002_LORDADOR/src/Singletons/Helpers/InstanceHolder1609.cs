@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Singletons.QuoteSummary&lt;double, string, decimal, decimal&gt;.Item3 (read), the first of its two amounts (both read column 1085022 in SaleSummaryBuilder.7's BuildQuoteSummary builders); every member below is that one call under the name a caller uses.
+    /// Calls Singletons.QuoteSummary&lt;double, string, decimal, decimal&gt;.Item3 (read), the first of its two amounts (both read column 1085022 in SaleSummaryBuilder.QuoteSelectors's BuildQuoteSummary builders); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1609
     {

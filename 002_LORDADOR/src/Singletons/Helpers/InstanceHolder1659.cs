@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Singletons.AmountRecord2&lt;decimal, decimal, decimal, decimal&gt;.Item4 (read), the value of column 213351 that SaleSummaryBuilder.9's CreateAmountSet puts in that place (the readers are numbered in item order: jncn, jncp, jncr, jnct; ComputeTaxSumA adds the last three, the three taxes); every member below is that one call under the name a caller uses.
+    /// Calls Singletons.AmountRecord2&lt;decimal, decimal, decimal, decimal&gt;.Item4 (read), the value of column 213351 that SaleSummaryBuilder.GstrClassMappers's CreateAmountSet puts in that place (the readers are numbered in item order: jncn, jncp, jncr, jnct; ComputeTaxSumA adds the last three, the three taxes); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder1659
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Singletons.CashRecord&lt;string, string, string, decimal, decimal, decimal, decimal&gt;.Item6 (read), the amount of column 1692942, one of the three amounts that SaleSummaryBuilder.8 adds up (the same three columns as the account record's sum) (SaleSummaryBuilder.8's readers of the record are numbered in the order its values stand); every member below is that one call under the name a caller uses.
+    /// Calls Singletons.CashRecord&lt;string, string, string, decimal, decimal, decimal, decimal&gt;.Item6 (read), the amount of column 1692942, one of the three amounts that SaleSummaryBuilder.TradeRecordMappers adds up (the same three columns as the account record's sum) (SaleSummaryBuilder.TradeRecordMappers's readers of the record are numbered in the order its values stand); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder2045
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Singletons.MeasureElevenB&lt;double, string, decimal, decimal, decimal, decimal, decimal, string, decimal, decimal, decimal&gt;.Item5 (read), the amount of column 213592 (iamt) (SaleSummaryBuilder.8's readers of the record are numbered in the order its values stand): iydr, iygt, iyjv, iymx, iypz, iytb, iywd; every member below is that one call under the name a caller uses.
+    /// Calls Singletons.MeasureElevenB&lt;double, string, decimal, decimal, decimal, decimal, decimal, string, decimal, decimal, decimal&gt;.Item5 (read), the amount of column 213592 (iamt) (SaleSummaryBuilder.TradeRecordMappers's readers of the record are numbered in the order its values stand): iydr, iygt, iyjv, iymx, iypz, iytb, iywd; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder2705
     {

@@ -3,7 +3,7 @@ using System;
 namespace Singletons
 {
     /// <summary>
-    /// Reads the second value of a five-value record (AmountSet, AmountSet3, ...); every member below is that one read under the name a caller uses. The five readers irvm, irhw, irlg, iroq, irsa (TotalCalculator, FeeCalculator/InstanceHolder3073, TaxCalculator/InstanceHolder3333, DiscountCalculator/InstanceHolder3593, NetCalculator/InstanceHolder3853) are taken as Item1..Item5 in the order in which the compiler-made lambdas call them (PartyReports.11.cs GetScoreOne..Five, PartyReports.12.cs ComputeOpeningTotal.., PartyReports+RowMapper.cs ConvertMetricsB..K); the callers do not tell them apart otherwise.
+    /// Reads the second value of a five-value record (AmountSet, AmountSet3, ...); every member below is that one read under the name a caller uses. The five readers irvm, irhw, irlg, iroq, irsa (TotalCalculator, FeeCalculator/InstanceHolder3073, TaxCalculator/InstanceHolder3333, DiscountCalculator/InstanceHolder3593, NetCalculator/InstanceHolder3853) are taken as Item1..Item5 in the order in which the compiler-made lambdas call them (PartyReports.PartyMasterAndSaleSummaryTuples.cs GetScoreOne..Five, PartyReports.KeyedSaleRowsAndLedgerAmounts.cs ComputeOpeningTotal.., PartyReports+RowMapper.cs ConvertMetricsB..K); the callers do not tell them apart otherwise.
     /// </summary>
     public static class InstanceHolder3073
     {

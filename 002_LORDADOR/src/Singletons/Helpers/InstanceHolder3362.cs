@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Reads LORDADOR.PartywiseSaleSummary.PartyGSTIN: the sale filters of Frm_GSTR1_Summary.PartySummarySelectors.cs and SaleSummaryBuilder.14.cs compare it with the empty string, as IsGstinFilled does with InstanceHolder2549 (PartyGSTIN); every member below is that one call under the name a caller uses.
+    /// Reads LORDADOR.PartywiseSaleSummary.PartyGSTIN: the sale filters of Frm_GSTR1_Summary.PartySummarySelectors.cs and SaleSummaryBuilder.PartywiseSaleMapperAndTaxLedgerType.cs compare it with the empty string, as IsGstinFilled does with InstanceHolder2549 (PartyGSTIN); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder3362
     {

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Compares two decimals: gjle, Test and Less (FrmEWayBillBulk's tax checks) call the LessThan operator; IsGreater the GreaterThan operator;
-    /// AreEqual the Equality operator (JobWorkToMfgForm.3: a zero quantity).
+    /// AreEqual the Equality operator (JobWorkToMfgForm.ImportWorksheetRecords: a zero quantity).
     /// </summary>
     public static class InstanceHolder710
     {

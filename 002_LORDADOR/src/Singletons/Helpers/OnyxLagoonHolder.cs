@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets LORDADOR.PartywisePurchageSummary.InvoiceValue, the invoice value: FrmGSTR2MonthlyComparisonNew.CompareAutoIntelligenceB2B.cs and FrmGSTR2MonthlyComparisonNew2B.CompareAutoIntelligenceB2B.cs fill it from column 208035, which the first commit's SaleSummaryBuilder.10.cs reads as val, and set the cess amount through SingletonHolder37312 on the same line; FrmGSTR2MonthlyComparisonNew.BookAndGstr2bSummaries.cs and FrmGSTR2MonthlyComparisonNew2B.cs fill it from the row's total, Frm_GSTR1_Summary.PartySummarySelectors.cs from the taxable value plus the taxes; the copies take it from SingletonHolder0849 and OnyxLagoonHolder writes what 0849 reads; every member below is that one call under the name a caller uses.
+    /// Sets LORDADOR.PartywisePurchageSummary.InvoiceValue, the invoice value: FrmGSTR2MonthlyComparisonNew.CompareAutoIntelligenceB2B.cs and FrmGSTR2MonthlyComparisonNew2B.CompareAutoIntelligenceB2B.cs fill it from column 208035, which the first commit's SaleSummaryBuilder.GstInvoiceAndNoteMappers.cs reads as val, and set the cess amount through SingletonHolder37312 on the same line; FrmGSTR2MonthlyComparisonNew.BookAndGstr2bSummaries.cs and FrmGSTR2MonthlyComparisonNew2B.cs fill it from the row's total, Frm_GSTR1_Summary.PartySummarySelectors.cs from the taxable value plus the taxes; the copies take it from SingletonHolder0849 and OnyxLagoonHolder writes what 0849 reads; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class OnyxLagoonHolder
     {

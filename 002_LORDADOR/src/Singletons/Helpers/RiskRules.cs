@@ -10,7 +10,7 @@ namespace Singletons
             return record.Item4;
         }
 
-        /// <summary>The same read on SaleSummaryBuilder.8's record of the same shape (both amounts read column 1085022).</summary>
+        /// <summary>The same read on SaleSummaryBuilder.TradeRecordMappers's record of the same shape (both amounts read column 1085022).</summary>
         public static decimal ipag(CostRecord<double, string, decimal, decimal> record)
         {
             return record.Item4;

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.GST_2itemwisepurchaseregister.AssessableValue, the first of an item line's six amounts: FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave.cs splits it by a line's share together with the taxable value (SingletonHolder1547) and the IGST, CGST and SGST amounts, Frm_GSTR2_IMPG sums it over a group's purchases, and the callers that fill it from a table read the column (636681) that PartyReports.2.cs reads as the assessable value; every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.GST_2itemwisepurchaseregister.AssessableValue, the first of an item line's six amounts: FrmGSTR2MonthlyComparisonNew2B.ReconcileAndSave.cs splits it by a line's share together with the taxable value (SingletonHolder1547) and the IGST, CGST and SGST amounts, Frm_GSTR2_IMPG sums it over a group's purchases, and the callers that fill it from a table read the column (636681) that PartyReports.SaleAndSummaryReaders.cs reads as the assessable value; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton2005
     {

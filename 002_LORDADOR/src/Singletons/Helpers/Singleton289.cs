@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.Ledger (write): the row mappers fill it from column 1355956, which SaleSummaryBuilder.5's plain builder names Ledger; .17 copies it from InstanceHolder0786; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.Ledger (write): the row mappers fill it from column 1355956, which SaleSummaryBuilder.PartywisePortSummaries's plain builder names Ledger; .GroupedRowProjections copies it from InstanceHolder0786; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton289
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywiseSaleSummary.PortCode (write): SaleSummaryBuilder.15 and .17 copy it from KeyBuilderH (PortCode); the row mappers fill it from column 96321, which Sentinel0412 and Singleton0256 take as the port code; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywiseSaleSummary.PortCode (write): SaleSummaryBuilder.RowSummaryProjections and .GroupedRowProjections copy it from KeyBuilderH (PortCode); the row mappers fill it from column 96321, which Sentinel0412 and Singleton0256 take as the port code; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder0208
     {

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTBLL.GST_ReportTemplate_BLL.FetchReportTemplate (a report's stored templates for the assessee and premise, the same arguments as frm_GeneralReportView passes through ExecutiveFunction.GetReportDetailInformation); every member below is that one call under the name a caller uses.
     /// Its one caller, the main window's report data load (MDIMain.LoadReportData), reads the templates as the table
-    /// "Customer" (MDIMain.9's GetTableType and SendReport), so the rows are handed on under that name.
+    /// "Customer" (MDIMain.SendReport's GetTableType and SendReport), so the rows are handed on under that name.
     /// </summary>
     public static class SingletonHolder4120
     {

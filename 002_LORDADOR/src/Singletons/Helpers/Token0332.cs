@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Makes a WMI query from its text (new System.Management.ObjectQuery(string)). Its one caller, the main window's
-    /// process owner lookup (MDIMain.5, FindProcessOwner), hands the query to a searcher (SingletonHolder24621) and walks
+    /// process owner lookup (MDIMain.ClosingAndRenewalHandlers, FindProcessOwner), hands the query to a searcher (SingletonHolder24621) and walks
     /// the searcher's results (SingletonHolder3679).
     /// </summary>
     public static class Token0332

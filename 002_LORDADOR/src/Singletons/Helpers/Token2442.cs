@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Singletons.QuoteExtended&lt;double, string, decimal, decimal, decimal, decimal, decimal, string&gt;.Item4 (read), the amount of column 438389 that SaleSummaryBuilder.7's BuildQuoteExtended builders put in that place (.7 declares its five readers of the record in the order the amounts stand: iwff, jdcf, jihr, jnmn, jncl); every member below is that one call under the name a caller uses.
+    /// Calls Singletons.QuoteExtended&lt;double, string, decimal, decimal, decimal, decimal, decimal, string&gt;.Item4 (read), the amount of column 438389 that SaleSummaryBuilder.QuoteSelectors's BuildQuoteExtended builders put in that place (.QuoteSelectors declares its five readers of the record in the order the amounts stand: iwff, jdcf, jihr, jnmn, jncl); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token2442
     {

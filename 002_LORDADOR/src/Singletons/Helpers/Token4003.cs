@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls Singletons.MeasureSeven&lt;double, string, decimal, decimal, decimal, decimal, decimal&gt;.Item4 (read), the amount of column 438389 that SaleSummaryBuilder.6 puts in that place (its five amount readers, jhyt, jhyv, jhyx, ihru, jnbv, are numbered in the order the amounts stand); every member below is that one call under the name a caller uses.
+    /// Calls Singletons.MeasureSeven&lt;double, string, decimal, decimal, decimal, decimal, decimal&gt;.Item4 (read), the amount of column 438389 that SaleSummaryBuilder.QuoteRecords puts in that place (its five amount readers, jhyt, jhyv, jhyx, ihru, jnbv, are numbered in the order the amounts stand); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Token4003
     {
@@ -10,7 +10,7 @@ namespace Singletons
             return record.Item4;
         }
 
-        /// <summary>The same read on SaleSummaryBuilder.7's record of the same shape.</summary>
+        /// <summary>The same read on SaleSummaryBuilder.QuoteSelectors's record of the same shape.</summary>
         public static decimal jhyv(QuoteDetail<double, string, decimal, decimal, decimal, decimal, decimal> record)
         {
             return record.Item4;

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.State (write): SaleSummaryBuilder.9 fills it from column 83377 under the member name gnle that Holder3203, the State setter, has for the same column in Frm_DrCrDistribution.LayoutAndDistribution; every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.State (write): SaleSummaryBuilder.GstrClassMappers fills it from column 83377 under the member name gnle that Holder3203, the State setter, has for the same column in Frm_DrCrDistribution.LayoutAndDistribution; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class ivp
     {

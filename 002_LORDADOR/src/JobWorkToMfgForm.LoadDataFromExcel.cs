@@ -1,4 +1,4 @@
-// JobWorkToMfgForm's Excel read (LoadDataFromExcel, part .5); nothing calls it. Its
+// JobWorkToMfgForm's Excel read (LoadDataFromExcel, part .TaxpayerVerification); nothing calls it. Its
 // checkFirstRowHeader is written in JobWorkToMfgForm.CheckFirstRowHeader.cs.
 #region Imports
 

@@ -6,7 +6,7 @@ namespace Singletons
     using System.Linq;
     using LORDADOR;
 
-    // Part of SaleSummaryBuilder.13.cs: the row mapper cache (its B2BOR/B2BUR builders
+    // Part of SaleSummaryBuilder.FilterClosures.cs: the row mapper cache (its B2BOR/B2BUR builders
     // and filters, and its registry MapperHost.RowMapperCache from HolderThreeHundredEightyFour.iwpr), the record
     // holders over B2BOR and B2BUR, and the party-wise mappers' registry (SummaryMapperHost, InstanceHolder2315.iyaz).
     // The types B2BOR, B2BOR_DrCr, B2BUR, B2BUR_DrCr, MapperHost and SummaryMapperHost are in no file.

@@ -1,7 +1,7 @@
 // The sheet import's check of a row's description of JobWorkToMfgForm
 // (ImportWorksheetRecords), which waits for TextNormalizer.IsValidValue. No file shows that rule;
-// its rows are listed under their own message on the description column (JobWorkToMfgForm.4, errorRows13). While
-// it waits, the import calls it as a partial step that does nothing (declared in JobWorkToMfgForm.3.Steps.cs).
+// its rows are listed under their own message on the description column (JobWorkToMfgForm.ErrorListSaveAndExport, errorRows13). While
+// it waits, the import calls it as a partial step that does nothing (declared in JobWorkToMfgForm.CheckDescriptionValueDeclaration.cs).
 using Singletons;
 
 namespace LORDADOR

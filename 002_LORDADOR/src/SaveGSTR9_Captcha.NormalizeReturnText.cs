@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     public partial class SaveGSTR9_Captcha
     {
-        // The reply-text normaliser that .4's section saves call (the portal calls of SaveGSTR9_Captcha.7
+        // The reply-text normaliser that .SaveGstr1Sections's section saves call (the portal calls of SaveGSTR9_Captcha.CaptchaSubmitAndGstr1B2B
         // wait).
         /// <summary>
         /// A null or empty input is returned unchanged. Otherwise every "RET11105" becomes

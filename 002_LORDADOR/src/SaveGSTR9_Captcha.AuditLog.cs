@@ -5,8 +5,8 @@ namespace LORDADOR
 {
     public partial class SaveGSTR9_Captcha
     {
-        // The audit record that the section saves of .6-.10 append (the 3B summary and upload of
-        // SaveGSTR9_Captcha.10 wait).
+        // The audit record that the section saves of .SaveSummaryWithCaptcha-.GSTR3BSummary append (the 3B summary and upload of
+        // SaveGSTR9_Captcha.GSTR3BSummary wait).
         /// <summary>
         /// Appends one delimited record to bdot. Records are uploaded later, in bulk, by
         /// FlushAuditLog. The delimiters and date formats come from StringTable.
