@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.CGSTValue (read): PRIVAVAN/frm_UnRegisteredDealerPurchase.cs sums it over a group into SingletonHolder812 (CGSTValue write), and one caller names it GetPortalCgst; every member below is that one read under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.CGSTValue (read): frm_UnRegisteredDealerPurchase.PartySummaryProjections.cs sums it over a group into SingletonHolder812 (CGSTValue write), and one caller names it GetPortalCgst; every member below is that one read under the name a caller uses.
     /// </summary>
     public static class ItcIgstReader
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.UnitCode (read); (PRIVAVAN/frm_UnRegisteredDealerPurchase.cs copies it into the UnitCode setter Token1373); every member below is that one call under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.UnitCode (read); (frm_UnRegisteredDealerPurchase.PartySummaryProjections.cs copies it into the UnitCode setter Token1373); every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SharedInstanceHolder2532
     {

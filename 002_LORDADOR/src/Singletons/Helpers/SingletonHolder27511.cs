@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.IGSTValue (read): PRIVAVAN/frm_UnRegisteredDealerPurchase.cs sums it over a group into SingletonHolder13213 (IGSTValue write); every member below is that one read under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.IGSTValue (read): frm_UnRegisteredDealerPurchase.PartySummaryProjections.cs sums it over a group into SingletonHolder13213 (IGSTValue write); every member below is that one read under the name a caller uses.
     /// </summary>
     public static class SingletonHolder27511
     {

@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.PartywisePurchageSummary.SGSTValue (read): PRIVAVAN/frm_UnRegisteredDealerPurchase.cs sums it over a group into Sentinel0442 (SGSTValue write), and callers name it GetPortalSgst and GetThirdTax; every member below is that one read under the name a caller uses.
+    /// Calls LORDADOR.PartywisePurchageSummary.SGSTValue (read): frm_UnRegisteredDealerPurchase.PartySummaryProjections.cs sums it over a group into Sentinel0442 (SGSTValue write), and callers name it GetPortalSgst and GetThirdTax; every member below is that one read under the name a caller uses.
     /// </summary>
     public static class Tag198
     {
