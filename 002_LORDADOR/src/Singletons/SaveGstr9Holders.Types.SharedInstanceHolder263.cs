@@ -1,5 +1,5 @@
 // Singletons helpers of the GSTR-9 portal download. They stay Waiting with the download's parts:
-// the methods they call stand in SaveGSTR9_Captcha.2 and .Gstr2AData, which wait.
+// the methods they call stand in SaveGSTR9_Captcha.GetGSTR1Data_Direct and .Gstr2AData, which wait.
 namespace Singletons
 {
     /// <summary>
