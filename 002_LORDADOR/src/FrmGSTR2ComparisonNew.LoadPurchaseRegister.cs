@@ -2,7 +2,7 @@
 // return save, the two import confirmations and the taxpayer fetch. They wait for GlobalVariable (as the alias wv),
 // Sql, OleDb, PurchageRegister_DAL, GSTR2Summary_DAL, CommonDataLoad, ClientScreenMessage, LoginType,
 // DetailsSaver.SaveComparisonDetails and the client API classes (CommonBlocks, CommonServices, ClientAPIData,
-// SearchingData). The reset of the computation (ResetMainStatus) is built in .11.
+// SearchingData). The reset of the computation (ResetMainStatus) is built in .ResetMainStatus.
 using System;
 using System.Windows.Forms;
 using System.Data;

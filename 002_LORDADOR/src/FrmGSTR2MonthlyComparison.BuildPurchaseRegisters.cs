@@ -1,7 +1,7 @@
 // The register build BuildPurchaseRegisters of FrmGSTR2MonthlyComparison, the two data loads, the button state
 // and the three portal actions. They wait for GlobalVariable and StatusBar members of another version
 // (TableManagement, gCommon, Threading, ProcessReturn ...) and summary members no file holds (BP_SAC_Name,
-// Entry_No). The period label FormatPeriodLabel is built in .7.
+// Entry_No). The period label FormatPeriodLabel is built in .FormatPeriodLabel.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

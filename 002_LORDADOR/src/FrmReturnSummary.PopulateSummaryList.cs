@@ -1,7 +1,7 @@
 // The list fill of the VAT-era summary,
 // which reads lsvReturnSummary, PartywiseSaleSummary.A_PartyTIN_No and DefaultRateWiseSorter,
 // GlobalVariable.ctxAngadiya, Constants.dt_cust_text, ListViewItem.A_vSetFont and ListView.A_g_ChkSize, held by no
-// file. Only the waiting .5 calls PopulateSummaryList.
+// file. Only the waiting .BuildSummaryRows calls PopulateSummaryList.
 using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Generic;

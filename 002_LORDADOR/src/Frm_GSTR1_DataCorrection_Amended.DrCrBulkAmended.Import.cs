@@ -2,7 +2,7 @@
 // RegisterPartyMasters and the Excel import ImportPartySales. They call GlobalFunction (GFunc_MsgBoxShow,
 // GFunc_Write_Error_Log), GetStateMasterID and WebtelException.GetErrorString, which no file holds, and read
 // xls_PartywiseSaleSummary.Party_Name, which the record does not have. ImportPartySales is a partial method,
-// so that its caller, .9.Import's OnImportFileClick2, builds; while this part waits the call does nothing.
+// so that its caller, .ImportSheetRows's OnImportFileClick2, builds; while this part waits the call does nothing.
 using System;
 using System.Data;
 using System.Collections.Generic;

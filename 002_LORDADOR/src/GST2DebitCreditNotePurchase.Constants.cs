@@ -4,7 +4,7 @@ namespace LORDADOR
     // file holds. As in the program's Constants class, a text is a placeholder that holds its own
     // name, and a number is the one its name states.
 
-    /// <summary>Counts and indexes that the purchase note form names (.10).</summary>
+    /// <summary>Counts and indexes that the purchase note form names (frm_GST2DebitCreditNotePurchase.SaveAndReadHandlers).</summary>
     internal enum Coun
     {
         Zero = 0,
@@ -12,25 +12,25 @@ namespace LORDADOR
         one_Zero_Two_Four = 1024
     }
 
-    /// <summary>The party kind of a party master that the purchase note form creates (.10).</summary>
+    /// <summary>The party kind of a party master that the purchase note form creates (frm_GST2DebitCreditNotePurchase.SaveAndReadHandlers).</summary>
     internal enum EnumParty
     {
         SUPPLIER
     }
 
-    /// <summary>The log kind of the B2B invoice import (.13).</summary>
+    /// <summary>The log kind of the B2B invoice import (frm_GST2DebitCreditNotePurchase.SaveAndDeleteNotes).</summary>
     internal enum LogTransactionType
     {
         GST_Import_B2B_Invoices
     }
 
-    /// <summary>The source of the imported invoices (.13).</summary>
+    /// <summary>The source of the imported invoices (frm_GST2DebitCreditNotePurchase.SaveAndDeleteNotes).</summary>
     internal enum ApplicationSource
     {
         Direct_Data_Entry
     }
 
-    /// <summary>Message texts, sheet ranges and folders that the purchase note form names (.13).</summary>
+    /// <summary>Message texts, sheet ranges and folders that the purchase note form names (frm_GST2DebitCreditNotePurchase.SaveAndDeleteNotes).</summary>
     internal static class Common_Constants
     {
         public const string CsvFormat = "CsvFormat";
@@ -50,7 +50,7 @@ namespace LORDADOR
         public const string ValidationCheked = "ValidationCheked";
     }
 
-    /// <summary>Column headers of the purchase note form's error export (.13).</summary>
+    /// <summary>Column headers of the purchase note form's error export (frm_GST2DebitCreditNotePurchase.SaveAndDeleteNotes).</summary>
     internal static class GlobalHeaderConstants
     {
         public const string DraftInvoiceNo = "DraftInvoiceNo";
@@ -63,7 +63,7 @@ namespace LORDADOR
         public const string TransactionType = "TransactionType";
     }
 
-    /// <summary>Message and state texts of the purchase note form's workbook import (.15).</summary>
+    /// <summary>Message and state texts of the purchase note form's workbook import (frm_GST2DebitCreditNotePurchase.ExcelImport).</summary>
     internal static class ModuleConstant
     {
         public const string BOTH_GSTIN = "BOTH_GSTIN";
@@ -74,19 +74,19 @@ namespace LORDADOR
         public const string STATE_OPEN = "STATE_OPEN";
     }
 
-    /// <summary>The name of the state table in the party data set (.10).</summary>
+    /// <summary>The name of the state table in the party data set (frm_GST2DebitCreditNotePurchase.SaveAndReadHandlers).</summary>
     internal static class ConstantReport
     {
         public const string GETSTATE = "GETSTATE";
     }
 
-    /// <summary>The folder of the saved import reports (.13).</summary>
+    /// <summary>The folder of the saved import reports (frm_GST2DebitCreditNotePurchase.SaveAndDeleteNotes).</summary>
     internal static class WebConstants
     {
         public const string ImpoprtReportSaveFolderName = "ImpoprtReportSaveFolderName";
     }
 
-    /// <summary>Sheet column names and texts of the purchase note form's row writer (.14).</summary>
+    /// <summary>Sheet column names and texts of the purchase note form's row writer (frm_GST2DebitCreditNotePurchase.SaveRegisterEntry).</summary>
     internal static partial class MessageCatalog
     {
         internal static class Common
@@ -141,7 +141,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The text that the party look-up of the purchase note form gives when it finds no party (.17).</summary>
+    /// <summary>The text that the party look-up of the purchase note form gives when it finds no party (frm_GST2DebitCreditNotePurchase.AuditAndPartyLookups).</summary>
     internal static class FillCombo
     {
         public const string EmptyValueShowCombo = "EmptyValueShowCombo";

@@ -188,7 +188,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>Dates as the whole numbers yyyyMMdd that the purchase note form's period checks compare (.19).</summary>
+    /// <summary>Dates as the whole numbers yyyyMMdd that the purchase note form's period checks compare (frm_GST2DebitCreditNotePurchase.CutoffDateChecks).</summary>
     internal static class UT
     {
         public static int ConvertFrom_DateToInt(System.DateTime date)
@@ -197,7 +197,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The JSON file of the purchase note sheet that the form saves into its export folder (.17).</summary>
+    /// <summary>The JSON file of the purchase note sheet that the form saves into its export folder (frm_GST2DebitCreditNotePurchase.AuditAndPartyLookups).</summary>
     internal static class ParsingJsonEwaybill
     {
         /// <summary>
@@ -221,7 +221,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The error list steps of the purchase note form's duplicate check (.6).</summary>
+    /// <summary>The error list steps of the purchase note form's duplicate check (frm_GST2DebitCreditNotePurchase.BuildPurchaseRegister).</summary>
     internal static class Mechanize
     {
         internal static class ucHelper
@@ -237,7 +237,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The sheet steps of the purchase note form's duplicate check (.10).</summary>
+    /// <summary>The sheet steps of the purchase note form's duplicate check (frm_GST2DebitCreditNotePurchase.SaveAndReadHandlers).</summary>
     internal static class DevExpressEntityGSTHelper
     {
         /// <summary>Empties the sheet (ReoGridExtendUtil.ClearRange). The sheet name is not needed: the form has one sheet.</summary>
@@ -259,7 +259,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The sheet colour step of the purchase note form's add-row handler (.13).</summary>
+    /// <summary>The sheet colour step of the purchase note form's add-row handler (frm_GST2DebitCreditNotePurchase.SaveAndDeleteNotes).</summary>
     internal static class CmnFunctions
     {
         /// <summary>
@@ -272,7 +272,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The error box of the purchase note form's sheet (.13).</summary>
+    /// <summary>The error box of the purchase note form's sheet (frm_GST2DebitCreditNotePurchase.SaveAndDeleteNotes).</summary>
     internal static class Message_Box
     {
         public static void ShowError(string text)
@@ -281,7 +281,7 @@ namespace LORDADOR
         }
     }
 
-    /// <summary>The text of an exception that the sheet control reports (.13).</summary>
+    /// <summary>The text of an exception that the sheet control reports (frm_GST2DebitCreditNotePurchase.SaveAndDeleteNotes).</summary>
     internal static class Common_Functions
     {
         public static string GetExceptionDetailsFromStackTrace(unvell.ReoGrid.Events.ExceptionHappenEventArgs e)

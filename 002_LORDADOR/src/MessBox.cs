@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace LORDADOR
 {
-    /// <summary>The GSTR-4 note form's message boxes (.12): the program's message box, MessageDisplay.ShowDisplayBox.</summary>
+    /// <summary>The GSTR-4 note form's message boxes (frm_GSTR_4DebitCreditNotePurchase.ExcelImportAndSave): the program's message box, MessageDisplay.ShowDisplayBox.</summary>
     public static class MessBox
     {
         public static DialogResult Show(string message, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
@@ -12,7 +12,7 @@ namespace LORDADOR
     }
 
     /// <summary>
-    /// The GSTR-4 note form's trace of its file import (.12): a line in the program's log (Utility.WriteLog), in the log
+    /// The GSTR-4 note form's trace of its file import (frm_GSTR_4DebitCreditNotePurchase.ExcelImportAndSave): a line in the program's log (Utility.WriteLog), in the log
     /// named by the step that writes it, as clsException.WriteLog does, or in the debug log.
     /// </summary>
     public static class DebugUtility

@@ -61,7 +61,7 @@ namespace LORDADOR
 
         /// <summary>
         /// The document date (DocumentDate, text) as a date, as the period checks of the purchase note
-        /// form (.19) read its year and month: dd/MM/yyyy or any date text; no date gives DateTime.MinValue.
+        /// form (frm_GST2DebitCreditNotePurchase.CutoffDateChecks) read its year and month: dd/MM/yyyy or any date text; no date gives DateTime.MinValue.
         /// </summary>
         public System.DateTime DOCUMENT_DATE
         {
@@ -74,16 +74,16 @@ namespace LORDADOR
             set { DocumentDate = value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture); }
         }
 
-        /// <summary>The supplier's GSTIN (GstinNo), under the name .10 gives the party master.</summary>
+        /// <summary>The supplier's GSTIN (GstinNo), under the name frm_GST2DebitCreditNotePurchase.SaveAndReadHandlers gives the party master.</summary>
         public string GSTINNo { get => GstinNo; set => GstinNo = value; }
 
-        /// <summary>The period of a note row in upper case, as .6 groups by it (the GST_TYPE twin of GstType).</summary>
+        /// <summary>The period of a note row in upper case, as frm_GST2DebitCreditNotePurchase.BuildPurchaseRegister groups by it (the GST_TYPE twin of GstType).</summary>
         public string PERIOD { get => Period; set => Period = value; }
 
-        /// <summary>The row's serial in the sheet, which .10 names SrNo and .9 SNo.</summary>
+        /// <summary>The row's serial in the sheet, which frm_GST2DebitCreditNotePurchase.SaveAndReadHandlers names SrNo and frm_GST2DebitCreditNotePurchase.ValidatePurchaseRegister SNo.</summary>
         public int SrNo { get => SNo; set => SNo = value; }
 
-        /// <summary>The quantity of a note line (ItemQty), as .14 writes it into the units cell.</summary>
+        /// <summary>The quantity of a note line (ItemQty), as frm_GST2DebitCreditNotePurchase.SaveRegisterEntry writes it into the units cell.</summary>
         public decimal Quantity { get => ItemQty; set => ItemQty = value; }
 
         /// <summary>An empty register row (the constructor that the class had before the one below).</summary>

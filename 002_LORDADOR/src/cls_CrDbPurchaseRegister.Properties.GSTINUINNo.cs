@@ -1,6 +1,6 @@
 namespace LORDADOR
 {
-    /// <summary>Members of a register row that the GSTR-4 settled note window (.4, RebuildGrids) reads and no part holds.</summary>
+    /// <summary>Members of a register row that the GSTR-4 settled note window (Frm_GSTR4SettledCDN.FilterButtons, RebuildGrids) reads and no part holds.</summary>
     public partial class cls_CrDbPurchaseRegister
     {
         /// <summary>The supplier's GSTIN/UIN (GstinNo), under the name the settled note window reads it by.</summary>

@@ -9,7 +9,7 @@ namespace LORDADOR
         /// </summary>
         public long DebitCreditId { get => InvoiceId; set => InvoiceId = value; }
 
-        /// <summary>The note's document date and invoice type code, as the register's row checks read them (.17).</summary>
+        /// <summary>The note's document date and invoice type code, as the register's row checks read them (frm_DebitCreditNoteRegister.TaxRowChecks).</summary>
         public System.DateTime DocDate { get; set; }
         public string DocInvType { get; set; }
 

@@ -23,7 +23,7 @@ namespace LORDADOR
         public long SellerID { get; set; }
         public string InvoiceSeries { get; set; }
         public string GSTINReceiver { get; set; }
-        /// <summary>The row's serial number within its invoice (SrNo under the name part .2 uses).</summary>
+        /// <summary>The row's serial number within its invoice (SrNo under the name part Frm_JobWorkMaster.GroupedValidation uses).</summary>
         public int Sr { get { return SrNo; } set { SrNo = value; } }
     }
 }

@@ -7,26 +7,26 @@ namespace GSTN.API
     /// </summary>
     public partial class GSTNResult<T>
     {
-        /// <summary>The status code (status_cd), as .10 compares it.</summary>
+        /// <summary>The status code (status_cd), as .FetchOutwardSummaries compares it.</summary>
         [Newtonsoft.Json.JsonIgnore]
         public string StatusCD { get { return status_cd; } set { status_cd = value; } }
 
-        /// <summary>The return period (MMYYYY), as .10 reads and stamps it.</summary>
+        /// <summary>The return period (MMYYYY), as .FetchOutwardSummaries reads and stamps it.</summary>
         [Newtonsoft.Json.JsonIgnore]
         public string RetPeriod { get { return ret_period; } set { ret_period = value; } }
 
         /// <summary>
         /// The portal's large-file answer (its token and estimated wait) of a period whose data is still being
-        /// prepared; .10 keeps its Reference and Status through TextNormalizer.PeriodLoader (the file token's save),
+        /// prepared; .FetchOutwardSummaries keeps its Reference and Status through TextNormalizer.PeriodLoader (the file token's save),
         /// as the contract's results keep it in FileToken.
         /// </summary>
         public LORDADOR.selvinex.TokenResponse RequestInfo { get; set; }
 
-        /// <summary>The portal's error of a failed answer; .10 compares its ErrorCode with the session-expiry codes.</summary>
+        /// <summary>The portal's error of a failed answer; .FetchOutwardSummaries compares its ErrorCode with the session-expiry codes.</summary>
         public LORDADOR.selvinex.ErrorInfo Error { get; set; }
 
         /// <summary>
-        /// The answer's data as JSON text: .10 queues it as the export row's text, where .44 queues
+        /// The answer's data as JSON text: .FetchOutwardSummaries queues it as the export row's text, where .Gstr1And3bTotals queues
         /// JsonConvert.SerializeObject of the result's data.
         /// </summary>
         [Newtonsoft.Json.JsonIgnore]
@@ -35,20 +35,20 @@ namespace GSTN.API
             get { return Newtonsoft.Json.JsonConvert.SerializeObject(Result); }
         }
 
-        /// <summary>Keeps the answer's data (.44, as .45's SingletonHolder13420.SetData).</summary>
+        /// <summary>Keeps the answer's data (.Gstr1And3bTotals, as .Gstr1TotalsAndGstr2aResults's SingletonHolder13420.SetData).</summary>
         public void SetResult(T result)
         {
             Result = result;
         }
 
-        /// <summary>Keeps the status (.44, as .45's Marker1813.SetStatus).</summary>
+        /// <summary>Keeps the status (.Gstr1And3bTotals, as .Gstr1TotalsAndGstr2aResults's Marker1813.SetStatus).</summary>
         public void SetStatus(string status)
         {
             status_cd = status;
         }
 
         /// <summary>
-        /// Keeps the return period (MMYYYY) that .44 builds for the month; .45, its twin, hands the
+        /// Keeps the return period (MMYYYY) that .Gstr1And3bTotals builds for the month; .Gstr1TotalsAndGstr2aResults, its twin, hands the
         /// same value to SharedInstanceHolder380.SetReturnPeriod.
         /// </summary>
         public void SetGstin(string period)

@@ -24,7 +24,7 @@ namespace LORDADOR.DordaVia.GSTN.APi
 
     public static class GSTN_Auth
     {
-        /// <summary>The user's open GSTN session, else a new login (.38 uses it both ways).</summary>
+        /// <summary>The user's open GSTN session, else a new login (APIUtility.Gstr1AmendmentAsyncReads uses it both ways).</summary>
         public static GSTNAuthClient CallGSTNAPI(GSTReturnFileSoapClient client, Users user, string TxnID)
         {
             return ApiResultStatus.getAuthStatus(client, user, TxnID);

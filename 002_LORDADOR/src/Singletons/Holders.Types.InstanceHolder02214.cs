@@ -322,7 +322,7 @@ namespace Singletons
 {
     /// <summary>
     /// Reads Item6 of the eligible-ITC form's tax detail record (InvoiceTaxDetail&lt;decimal x5, string, short&gt;),
-    /// its one text value, which DelegateCache.ToItemAmounts (.21.Items) takes from the party key: frm_eligibleitc.BuildReport
+    /// its one text value, which DelegateCache.ToItemAmounts (.ItemAmounts) takes from the party key: frm_eligibleitc.BuildReport
     /// names it GetParty, keeps one row per value and writes it in the party column.
     /// </summary>
     public static class InstanceHolder335

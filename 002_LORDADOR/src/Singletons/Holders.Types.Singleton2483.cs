@@ -21,7 +21,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads LORDADOR.GSTR2B_Docdata.AmendedCreditDebitNotes: the amended credit/debit note suppliers of the GSTR-2B
-    /// report window (GetCdnraList in .4 and Gstr9ItcTableTypes.Checks, GetCdnra in .6; tested for null, counted through
+    /// report window (GetCdnraList in Frm_Gstr2BReportShow.PopulateReport and Gstr9ItcTableTypes.Checks, GetCdnra in Frm_Gstr2BReportShow.FillReport; tested for null, counted through
     /// InstanceHolder20912, filtered and walked as GSTR2B_Cdnra), beside the B2BA, CDNR, ISD and ISDA lists that
     /// InstanceHolder380, InstanceHolder2899 and their neighbours read from the same document data.
     /// </summary>
@@ -39,7 +39,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.GSTR2B_Data.ReturnPeriod: the import rows of the GSTR-2B report's sheet fill (.4) cut the month
+    /// Reads LORDADOR.GSTR2B_Data.ReturnPeriod: the import rows of the GSTR-2B report's sheet fill (Frm_Gstr2BReportShow.PopulateReport) cut the month
     /// and the year of the credit period from it ("The period is read from the whole query result rather than from
     /// the entry, so every import row shows the same credit period"); the query result has no other period.
     /// </summary>
@@ -117,8 +117,8 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Reads LORDADOR.selvinex.GSTR2B_ISDData.DocDate: the ISD document's date. The sheet fill (.4) says of this block
-    /// "Only the document date is filled", and writes it with the date's character swap; the list fill (.6) writes it
+    /// Reads LORDADOR.selvinex.GSTR2B_ISDData.DocDate: the ISD document's date. The sheet fill (Frm_Gstr2BReportShow.PopulateReport) says of this block
+    /// "Only the document date is filled", and writes it with the date's character swap; the list fill (Frm_Gstr2BReportShow.FillReport) writes it
     /// in the cell after the document's number (Holder316, DocNumber).
     /// </summary>
     public static class InstanceHolder2619
@@ -196,7 +196,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls Enumerable.ElementAt on a B2B supplier's invoices (GSTR2B_Inv[], InstanceHolder09114.GetInvoices): the
-    /// sheet fill's supplier summary rows (.4) take the invoice at a fixed index, where the list fill's twin rows (.6)
+    /// sheet fill's supplier summary rows (Frm_Gstr2BReportShow.PopulateReport) take the invoice at a fixed index, where the list fill's twin rows (Frm_Gstr2BReportShow.FillReport)
     /// index the same array ("The date comes from the invoice at a fixed index").
     /// </summary>
     public static class SingletonHolder29611

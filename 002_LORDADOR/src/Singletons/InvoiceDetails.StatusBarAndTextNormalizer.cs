@@ -10,7 +10,7 @@ namespace Singletons
 
     internal sealed partial class TextNormalizer
     {
-        // The export's error message (.11).
+        // The export's error message (frm_InvoiceDetails.ExportExpToExcel).
         public static void ShowValidationMessage(string text, string caption) { ShowError(text, caption); }
     }
 }

@@ -62,7 +62,7 @@ namespace LORDADOR.selvinex
         public string nt_dt { get; set; }
         public string inum { get; set; }
         public double val { get; set; }
-        /// <summary>The note's value: the window shows val (.8) and cval (.2) in the same cell.</summary>
+        /// <summary>The note's value: the window shows val (Frm_GSTR2InvoiceDetails.BindCDNRInvoices) and cval (Frm_GSTR2InvoiceDetails.BindCdnAndHsnInvoices) in the same cell.</summary>
         [XmlIgnore, JsonIgnore] public double cval { get { return val; } set { val = value; } }
         public string suppcheckreq { get; set; }
         public GSTR2items[] itms { get; set; }

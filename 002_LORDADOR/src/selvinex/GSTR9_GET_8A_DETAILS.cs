@@ -16,7 +16,7 @@ namespace LORDADOR.selvinex
 
         private GSTR9_8ADETAILS_Cdna[] cdnaField;
 
-        // The table 8A lists of the statement, as the annual return reads them (.19, .85 and .86): the suppliers'
+        // The table 8A lists of the statement, as the annual return reads them (Frm_AnnualReturn.Gstr2aB2baComparison, Frm_AnnualReturn.Section8aRowsAndReconcile and Frm_AnnualReturn.Gstr9AmendmentAndGstr2bRows): the suppliers'
         // B2B invoices, their amendments, their notes and the notes' amendments.
         [System.Xml.Serialization.XmlArrayAttribute(Order = 0)]
         public GSTR9_8ADETAILS_B2b[] b2b

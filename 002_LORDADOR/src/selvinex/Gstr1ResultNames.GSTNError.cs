@@ -1,6 +1,6 @@
-// The GSTR-1 result under the names that the yearly 3B-vs-GSTR-1 report's old version reads in .13:
-// - json is a result's stored JSON text (JsonData: .12 keeps the same download column's text there);
-// - GSTNError is the result's error (ErrorInfo): .13 and Frm_AnnualReturn.StoredReturnLoads put a new GSTNError in the result's
+// The GSTR-1 result under the names that the yearly 3B-vs-GSTR-1 report's old version reads in frm_3bVs1YearlyReport.ProcessInvoiceRows:
+// - json is a result's stored JSON text (JsonData: frm_3bVs1YearlyReport.BuildYearlyRows keeps the same download column's text there);
+// - GSTNError is the result's error (ErrorInfo): frm_3bVs1YearlyReport.ProcessInvoiceRows and Frm_AnnualReturn.StoredReturnLoads put a new GSTNError in the result's
 //   error and set its message.
 // Not sent.
 namespace LORDADOR.selvinex

@@ -1,6 +1,6 @@
-// The GSTR-1 results under the other names that the yearly 3B-vs-GSTR-1 report's new version reads in .5 and .9:
-// - id is a result's period, MMYYYY (fp: .8's loaders put the period there, and .9's loaders put the same text in id);
-// - GSTR1 is a result's GSTR-1 data (the GSTR1Total that its stored-return loaders put there, where .8's loaders put
+// The GSTR-1 results under the other names that the yearly 3B-vs-GSTR-1 report's new version reads in frm_3bVs1YearlyReportnew.AdvanceTaxAccumulation and frm_3bVs1YearlyReportnew.AddB2clRows:
+// - id is a result's period, MMYYYY (fp: frm_3bVs1YearlyReportnew.B2clRecords's loaders put the period there, and frm_3bVs1YearlyReportnew.AddB2clRows's loaders put the same text in id);
+// - GSTR1 is a result's GSTR-1 data (the GSTR1Total that its stored-return loaders put there, where frm_3bVs1YearlyReportnew.B2clRecords's loaders put
 //   the same payload in `data`);
 // - section is a summary result's data (the GSTR1SummaryOutward that LoadSummaryOutwardRecords puts there), and Sec
 //   the summary's section list (sec_sum, which GSTR1SecSum already names); a section's ttl_tax is its taxable total

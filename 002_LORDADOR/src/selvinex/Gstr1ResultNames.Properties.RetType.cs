@@ -1,8 +1,8 @@
 // The values that the yearly 3B-vs-GSTR-1 report's old version keeps on a GSTR-1 result when it loads a stored
 // month. Not sent.
-// - LoadReturnTotals (.10): the stored response text (retType), the stored checksum (chksum) and the return's
+// - LoadReturnTotals (frm_3bVs1YearlyReport.LoadReturnTotals): the stored response text (retType), the stored checksum (chksum) and the return's
 //   state as the loader tests it ("ER", "YES").
-// - The B2CL / B2CS loaders (.11): the stored summary text (description) and the list of error lines that a
+// - The B2CL / B2CS loaders (frm_3bVs1YearlyReport.B2clAndB2csRecords): the stored summary text (description) and the list of error lines that a
 //   summary without data gets ("Summary not available").
 namespace LORDADOR.selvinex
 {

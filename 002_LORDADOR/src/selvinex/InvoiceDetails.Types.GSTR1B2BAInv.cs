@@ -30,8 +30,8 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public double csamt { get { return itm_det.csamt; } }
     }
 
-    // .13's CDNUR sheet writes this sum in its cess column (after the two blank central/state cells, where the B2CL
-    // sheet of .10 writes csamt); an unregistered note's item carries no central tax.
+    // frm_InvoiceDetails.ExportCdnurToExcel's CDNUR sheet writes this sum in its cess column (after the two blank central/state cells, where the B2CL
+    // sheet of frm_InvoiceDetails.ExportB2clAndB2csReports writes csamt); an unregistered note's item carries no central tax.
     public partial class Gstr1CdnurItem
     {
         [XmlIgnore, JsonIgnore] public double txval { get { return itm_det.txval; } }
@@ -39,13 +39,13 @@ namespace LORDADOR.selvinex
         [XmlIgnore, JsonIgnore] public double camt { get { return itm_det.csamt; } }
     }
 
-    // The amended B2CL bind (.3) shows an item's rate; a B2CL item's tax is integrated tax only.
+    // The amended B2CL bind (frm_InvoiceDetails.BindAdvanceAndB2claInvoices) shows an item's rate; a B2CL item's tax is integrated tax only.
     public partial class ItemDetail
     {
         [XmlIgnore, JsonIgnore] public double rt { get { return IntegratedRate; } }
     }
 
-    // The advance receipt bind (.3) shows an item's advance amount as its value, and its cess.
+    // The advance receipt bind (frm_InvoiceDetails.BindAdvanceAndB2claInvoices) shows an item's advance amount as its value, and its cess.
     public partial class GSTR1ATitemdtl
     {
         [XmlIgnore, JsonIgnore] public double txval { get { return ad_amt; } }

@@ -2,7 +2,7 @@
 // into the counter that names the section and hands their periods to one helper with APIUtility's async-send
 // arguments (user, GSTIN, month, year, periods, transaction id, check-login). Each helper is APIUtility's send of
 // that section, the one whose completion counts into the same form's counter.
-// The last two classes are the year's batch sends of .48 (FetchAnnualReturn) and .61 (LoadReturnData).
+// The last two classes are the year's batch sends of .BuildSeparateReturnLists (FetchAnnualReturn) and .61 (LoadReturnData).
 namespace Singletons
 {
     /// <summary>

@@ -213,7 +213,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTEntity.GST_PurchaseIMPG.FYear (read): .9 tests it against ExpectedPartyCode and copies it with SingletonHolder361
+    /// Calls GSTEntity.GST_PurchaseIMPG.FYear (read): .SaveTransactionsFromGrid tests it against ExpectedPartyCode and copies it with SingletonHolder361
     /// where Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs (the other version of .SaveTransactionsFromGrid) tests objPurchaseBllIMPG.FYear != ExpectedPartyCode and copies FYear; the IMPG saves hand it to
     /// the register master's MonthId (InstanceHolder05213), as the form keeps the month there; every member below is
     /// that one call under the name a caller uses.
@@ -232,7 +232,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTEntity.GST_PurchaseIMPG.FYear (read), the value .9 puts into Month (SelfInstanceHolder229) on the
+    /// Calls GSTEntity.GST_PurchaseIMPG.FYear (read), the value .SaveTransactionsFromGrid puts into Month (SelfInstanceHolder229) on the
     /// gblHigherVersion path, where Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs (the other version of .SaveTransactionsFromGrid) writes Month = Convert.ToInt32(objPurchaseBllIMPG.FYear); every member
     /// below is that one call under the name a caller uses.
     /// </summary>
@@ -245,7 +245,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTEntity.GST_PurchaseIMPG.Month (read): .9 tests it against ExpectedSerialNo and copies it with
+    /// Calls GSTEntity.GST_PurchaseIMPG.Month (read): .SaveTransactionsFromGrid tests it against ExpectedSerialNo and copies it with
     /// SelfInstanceHolder229 where Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs (the other version of .SaveTransactionsFromGrid) tests objPurchaseBllIMPG.Month != ExpectedSerialNo and copies Month; the
     /// IMPG saves hand it to the register master's FYear (Token1743); every member below is that one call under the
     /// name a caller uses.
@@ -264,7 +264,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTEntity.GST_PurchaseIMPG.Month (read): .9 shifts it into FYear (SingletonHolder361) when it lies in a
+    /// Calls GSTEntity.GST_PurchaseIMPG.Month (read): .SaveTransactionsFromGrid shifts it into FYear (SingletonHolder361) when it lies in a
     /// range, where Frm_ViewPurchaseImpgTrans.SyncPurchaseRecords.cs (the other version of .SaveTransactionsFromGrid) writes FYear = Month - 1 for a Month from 1 to 12; every member below is that one call
     /// under the name a caller uses.
     /// </summary>

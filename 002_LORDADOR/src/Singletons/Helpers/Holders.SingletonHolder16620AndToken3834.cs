@@ -17,7 +17,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Calls GSTBLL.GST_SaleRegisterMaster_BLL.GetReportSaleSummary_SP18: the sheet read (.4) fetches the period's
+    /// Calls GSTBLL.GST_SaleRegisterMaster_BLL.GetReportSaleSummary_SP18: the sheet read (frm_GSTR1Sale_AmmendBulk.ValidatePartywiseSales) fetches the period's
     /// sale summary once with the form's periodFrom2, periodTo2 and periodFrom, the same three fields, in the same
     /// order and on the same BLL, that the form's own plain ProcessAmendBulk hands to GetReportSaleSummary_SP18; every
     /// member below is that one call under the name a caller uses.

@@ -6,7 +6,7 @@ namespace Singletons
     /// Writes LORDADOR.cls_CreditDebitNoteRegister.OriginalNoteNumber: the bulk amended note form's sheet read (Enums)
     /// stores the row's key cell through it, matches the filed notes on it, and its save hands the value read back
     /// (InstanceHolder22510) to the master's ORIGINALDOCNO, where the single-note twin Frm_GSTR1DrCr_Ammend.SaveAmendment stores
-    /// the original note's number. The form's own row writer (.8.Rows) shows OriginalNoteNumber in its "Original Note
+    /// the original note's number. The form's own row writer (Frm_GSTR1_DrCrBulkAmended.FillNoteRow) shows OriginalNoteNumber in its "Original Note
     /// Number" column; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SingletonHolder12412
@@ -33,7 +33,7 @@ namespace Singletons
     /// Writes LORDADOR.cls_CreditDebitNoteRegister.OriginalNoteDate: the sheet read (Enums) stores cell 483085 through
     /// it, the cell that the form's register fill writes as a converted document date; the save hands the value read
     /// back (SharedInstanceHolder1452), as a number, to the master slot (Singleton0995) where the single-note twin
-    /// Frm_GSTR1DrCr_Ammend.SaveAmendment stores the original note's date. The form's own row writer (.8.Rows) shows
+    /// Frm_GSTR1DrCr_Ammend.SaveAmendment stores the original note's date. The form's own row writer (Frm_GSTR1_DrCrBulkAmended.FillNoteRow) shows
     /// OriginalNoteDate in its "Original Note Date" column; every member below is that one call under the name a
     /// caller uses.
     /// </summary>
@@ -101,7 +101,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads Item1 of the filed-note details that the bulk amended note form's ReadNoteDetails returns: the filed
-    /// note's id (column 52876, the note id in the single-note amendment's load). The sheet read (.3) copies the
+    /// note's id (column 52876, the note id in the single-note amendment's load). The sheet read (Frm_GSTR1_DrCrBulkAmended.BuildBulkAmendedSheet) copies the
     /// details onto the note in the tuple's order, one reader and setter pair a value; every member below is that one
     /// call under the name a caller uses.
     /// </summary>

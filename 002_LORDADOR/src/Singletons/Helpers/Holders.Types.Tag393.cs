@@ -23,7 +23,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes LORDADOR.xls_PartywiseSaleSummary.OriginalSalePK: the sale amendment sheet read (.4) links a row to the
+    /// Writes LORDADOR.xls_PartywiseSaleSummary.OriginalSalePK: the sale amendment sheet read (frm_GSTR1Sale_AmmendBulk.ValidatePartywiseSales) links a row to the
     /// earlier record that ParseRowValues finds for its invoice key, with the record's header id. That record comes
     /// from the original invoices the form loads (OriginalDataTable_B2B, matched by invoice number), and
     /// HasMatchingRows looks the same id up as the original data's header id. The form's amendment save (.8) reads the

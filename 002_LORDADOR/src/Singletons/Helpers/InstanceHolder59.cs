@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Sets GSTEntity.gst_advanceadjustmentMasterR2.ReferenceDate, the header's ReferenceDate from its text (the .4.2 part converts the same way): Frm_AdvanceAdjustmentR2.SaveAdvanceAdjustments.cs's save sets the fields in the order that Frm_AdvanceAdjustmentR2.SaveAdjustmentAndEditingOtherVersion.cs names them; every member below is that one call under the name a caller uses.
+    /// Sets GSTEntity.gst_advanceadjustmentMasterR2.ReferenceDate, the header's ReferenceDate from its text (the .SaveAdjustmentAndEditingOtherVersion part converts the same way): Frm_AdvanceAdjustmentR2.SaveAdvanceAdjustments.cs's save sets the fields in the order that Frm_AdvanceAdjustmentR2.SaveAdjustmentAndEditingOtherVersion.cs names them; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder59
     {

@@ -14,7 +14,7 @@ namespace Singletons
         }
 
         // FromDouble turns a double amount into a decimal one: its callers (the annual return's CDNRA and B2CS
-        // amendment steps, .15 and .16, subtracting an original note's sum from the amended one's; the GSTR-1
+        // amendment steps, Frm_AnnualReturn.CompareCdnrEntries and .16, subtracting an original note's sum from the amended one's; the GSTR-1
         // reconciliation's portal row, whose setters take decimals) all use the result as a decimal amount.
         public static decimal FromDouble(double value)
         {

@@ -5,7 +5,7 @@ namespace Singletons
 {
     /// <summary>
     /// The GSTR-1 B2B section of a period, read in the user's GSTN session (APIUtility.GSTR1_GetB2B): the annual
-    /// return's B2B walks (.55, .62's ProcessTotalsBatch over LstGSTR1B2BSep) pass exactly its arguments.
+    /// return's B2B walks (Frm_AnnualReturn.Gstr3bReturnEntries, Frm_AnnualReturn.ProcessTotalsBatch's ProcessTotalsBatch over LstGSTR1B2BSep) pass exactly its arguments.
     /// </summary>
     public static class Singleton0503
     {
