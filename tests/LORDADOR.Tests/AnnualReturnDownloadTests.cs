@@ -20,7 +20,7 @@ namespace LORDADOR.Tests
         // index) and nothing that builds opens it, so the step runs on the form's object, as the earlier annual return
         // tests do.
 
-        // LoadGstr2Ab2b (part .71, the GSTR-2A B2B downloads stored in summaryDataSet): a month whose stored row is
+        // LoadGstr2Ab2b (part .SavedDownloadLoads, the GSTR-2A B2B downloads stored in summaryDataSet): a month whose stored row is
         // settled (SUCCESS 1) gives one result keyed by the month and year text, holding the stored suppliers; a month
         // with no stored row is queued for download under the same key; a month whose stored row is not settled gives
         // neither. Months before September take the next year in their key.
@@ -72,7 +72,7 @@ namespace LORDADOR.Tests
 
         const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
-        // .53.Wait's ValidateSecondaryRows (a pending check of the year's GSTR-1 downloads, run by .49) on the form's
+        // .53.Wait's ValidateSecondaryRows (a pending check of the year's GSTR-1 downloads, run by .CheckPendingData) on the form's
         // object (the layout stops at a ConstantLookup index): the month's downloads are the totals whose period is the
         // month's key; when the one the check reads is in the error state, it is taken out of the list and the month is
         // queued under that key. Under the ConstantLookup stand-in (2 for every id) the walk starts and stops at the
@@ -114,13 +114,13 @@ namespace LORDADOR.Tests
             Assert.Equal(2021, pending.Fyear);
         }
 
-        // .48's BuildSeparateReturnLists (run by FetchAnnualReturn when the taxpayer search says the separate downloads
+        // .BuildSeparateReturnLists's BuildSeparateReturnLists (run by FetchAnnualReturn when the taxpayer search says the separate downloads
         // are due) on the form's object (the layout stops at a ConstantLookup index): every month of the separate
         // period list gets one placeholder result in each of the seven GSTR-1 and four GSTR-2A separate lists, filed
         // under the month's key, in the error state, with the pending message and the known error code. Under the
         // ConstantLookup stand-in (2 for every id) the walk visits the third month only and the key's year is
         // retryCount + 2. Fails if a GSTR-2A placeholder's new error object is written over its message instead of into
-        // its Error (the message is then lost and setting the code throws), or if the months are not the ones .69's
+        // its Error (the message is then lost and setting the code throws), or if the months are not the ones .PrepareAnnualReturn's
         // separate walks read.
         [Fact]
         public void TheSeparatePlaceholdersAreFiledUnderTheMonthsKeyInTheErrorStateWithTheKnownCode()
@@ -158,7 +158,7 @@ namespace LORDADOR.Tests
         }
 
         // .Designer.Wait's BuildSection8aRows over the GSTR-2A B2B downloads (a pending check of the year's downloads, run
-        // by .62) on the form's object: the month's downloads are those whose retperiod is the key the walk fetches the
+        // by .ProcessTotalsBatch) on the form's object: the month's downloads are those whose retperiod is the key the walk fetches the
         // month under; when the one the walk reads is in the error state with an unknown code it is taken out of the list,
         // and with the code the placeholders carry it stays. Under the ConstantLookup stand-in (2 for every id) the walk
         // visits the third month of ccoe, needs more than two downloads of it and reads the third; the key's year is
@@ -189,7 +189,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // ProcessReturnEntries (part .61, the GSTR-2A credit/debit note walks, one for the notes and one for the amended
+        // ProcessReturnEntries (part .NoteReturnEntries, the GSTR-2A credit/debit note walks, one for the notes and one for the amended
         // notes), on the form's object: a cached download that the portal answered with its error status is kept when the
         // answer's error code is one that the walk accepts (71688 is the first of six), and dropped from the caller's list
         // otherwise. Under the stand-ins every looked-up number is 2, so the walk takes the third month of PeriodList and
@@ -236,7 +236,7 @@ namespace LORDADOR.Tests
                 .Invoke(form, new object[] { records, false, 0 });
         }
 
-        // CollectGstr1Totals (part .44) rebuilds the year's GSTR-1 results from the stored month downloads without asking
+        // CollectGstr1Totals (part .Gstr1And3bTotals) rebuilds the year's GSTR-1 results from the stored month downloads without asking
         // the portal: of the months its month table selects for the year, each month whose stored download of the year
         // is marked successful becomes a result with that download's data, the "success" status and the month's return
         // period (MMYYYY, January to March in the next calendar year); a month not selected, a download of another year
@@ -307,7 +307,7 @@ namespace LORDADOR.Tests
             return month.ToString(StringTable.LookupString(73135)) + year;
         }
 
-        // ProcessBatchOne (part .58, the GSTR-1 B2CL walk): a cached result of the period that is neither settled
+        // ProcessBatchOne (part .ProcessBatches, the GSTR-1 B2CL walk): a cached result of the period that is neither settled
         // nor a known portal error is dropped from the list, so that the period is asked again; the other results
         // of the period and those of other periods stay.
         [Fact]
@@ -325,7 +325,7 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { first, second, otherYear }, totals.ToArray());
         }
 
-        // ProcessRecordsSetA (part .59, the GSTR-1 advances-received walk): a cached result that carries one of the
+        // ProcessRecordsSetA (part .ProcessRecordSets, the GSTR-1 advances-received walk): a cached result that carries one of the
         // known portal error codes counts as settled and stays in the list; one with another error code is dropped,
         // so that the period is asked again.
         [Fact]
@@ -356,7 +356,7 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { first, second }, dropped.ToArray());
         }
 
-        // ValidateGstr2Records for the GSTR-2A B2B downloads (part .52, which reads no looked-up value): a month whose
+        // ValidateGstr2Records for the GSTR-2A B2B downloads (part .ValidateGstr1Totals, which reads no looked-up value): a month whose
         // download is still to be resubmitted is dropped from the list and queued again, a month with no download is
         // queued, and a month whose download stands is left alone.
         [Fact]
@@ -383,7 +383,7 @@ namespace LORDADOR.Tests
         // month of PeriodList and judges the third cached download of it, and all months of a year share one key (the
         // month format holds no digit placeholder).
 
-        // ProcessReturnEntries (part .61, the GSTR-2A credit/debit note walk): a cached download that the portal answered
+        // ProcessReturnEntries (part .NoteReturnEntries, the GSTR-2A credit/debit note walk): a cached download that the portal answered
         // with a large-file token raises the caller's file count to the token's estimate and keeps the token for the
         // period (GST_FileToken_BLL), where the next run reads it back; the portal is not asked.
         [Fact]
@@ -420,7 +420,7 @@ namespace LORDADOR.Tests
             Assert.Equal("TKN-annual-61", token);
         }
 
-        // ProcessGstr3bReturns (part .55, the GSTR-3B totals walk): a cached total of the period that is neither settled
+        // ProcessGstr3bReturns (part .Gstr3bReturnEntries, the GSTR-3B totals walk): a cached total of the period that is neither settled
         // nor carries a portal error is dropped from the caller's list (so that a fetch can take its place); the
         // period's other totals and another year's stay.
         [Fact]
@@ -456,7 +456,7 @@ namespace LORDADOR.Tests
             return month.ToString(Singletons.StringTable.LookupString(73135)) + year;
         }
 
-        // ProcessTotalsBatch (part .62, the GSTR-1 B2B walk over the months in ccoe): a cached download whose portal
+        // ProcessTotalsBatch (part .ProcessTotalsBatch, the GSTR-1 B2B walk over the months in ccoe): a cached download whose portal
         // error is one of the known codes counts as the month's settled answer, so the walk keeps it, asks the portal
         // nothing and reports the batch as settled. The form can't be constructed under the ConstantLookup stand-in
         // (its layout fills an array at a ConstantLookup index) and nothing that builds opens it, so the walk runs on
@@ -487,7 +487,7 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { noResult, knownError }, cached.ToArray());
         }
 
-        // ValidatePrimaryRows (part .53, the pending check of the GSTR-1 B2CSA downloads): of the downloads of the
+        // ValidatePrimaryRows (part .ValidatePrimaryRows, the pending check of the GSTR-1 B2CSA downloads): of the downloads of the
         // walked month, the one whose status says it is still open is dropped from the caller's list and the month is
         // queued again in ProgressHandle; the month's other downloads and another year's stay. Under the stand-in
         // every looked-up number is 2 (the walk takes the third month and judges the third download of it) and all

@@ -74,11 +74,11 @@ namespace LORDADOR.Tests
         // The form can't be constructed under the ConstantLookup stand-in (its layout fills an array at a ConstantLookup
         // index) and nothing that builds opens it, so the row builders run on the form's object with the assessee,
         // premise and year that the form holds, as the earlier annual return tests do. The rows go to sheetRows; the
-        // submit step (.42) still waits, so SubmitExportRows does nothing.
+        // submit step (.AnnexureRowSaves) still waits, so SubmitExportRows does nothing.
 
-        // AddB2BRows (part .81, the GSTR-1 B2B invoices of the annual return): the period of each download gives the
+        // AddB2BRows (part .B2bAndB2cRows, the GSTR-1 B2B invoices of the annual return): the period of each download gives the
         // row's month and financial year (February 2019 belongs to 2018), only the invoices that the row filter
-        // IsB2bValueAboveUpperG (part .91) lets through become rows (dated after ccoi; the filter reads the invoice
+        // IsB2bValueAboveUpperG (part .EligibilityTests) lets through become rows (dated after ccoi; the filter reads the invoice
         // date, which Singleton2146 turns into a number by Convert.ToInt32, so the dates here are digit keys), and the
         // row carries the invoice's number, date, value and the sums of its items.
         [Fact]
@@ -108,7 +108,7 @@ namespace LORDADOR.Tests
             Assert.Contains("27AAACB1234C1Z5", row);
         }
 
-        // AddAmendedB2CSRows (part .81, the GSTR-1 B2CS amendments): an amendment whose original month (onum, MMYYYY)
+        // AddAmendedB2CSRows (part .B2bAndB2cRows, the GSTR-1 B2CS amendments): an amendment whose original month (onum, MMYYYY)
         // lies in the financial year being filed (retryCount 2019: April 2018 to March 2019) is left out; an amendment
         // of a later month gives one row per item with its rate and amounts.
         [Fact]
@@ -188,10 +188,10 @@ namespace LORDADOR.Tests
             return new GSTNResultOfGSTR1Total { retperiod = period, Data = new GSTR1Total { b2cs = entries } };
         }
 
-        // .20's AccumulateInvoiceTotals (the year's GSTR-1 B2CS step, run by .74 after the downloads) on the form's object
+        // .AccumulateInvoiceTotals's AccumulateInvoiceTotals (the year's GSTR-1 B2CS step, run by .RunSectionChecks after the downloads) on the form's object
         // (the layout stops at a ConstantLookup index): each B2CS entry of each month's download adds its taxable value
         // and taxes to the running totals and queues one report row with the same amounts, while an entry whose period and
-        // place of supply stand in the amended list (which .14 fills from the B2CS amendments) adds nothing, so it is not
+        // place of supply stand in the amended list (which .B2clAndB2csReturns fills from the B2CS amendments) adds nothing, so it is not
         // counted twice. The totals go on from what they held. Fails if the entries are not read from the download's B2CS
         // section, if the amended entry is counted or if a row differs from its totals.
         [Fact]
@@ -221,7 +221,7 @@ namespace LORDADOR.Tests
                 rows.Rows.Cast<DataRow>().Select(r => string.Join(" ", Enumerable.Range(3, 5).Select(i => ((decimal)r[i]).ToString(System.Globalization.CultureInfo.InvariantCulture)))).ToArray());
         }
 
-        // .21's AccumulateCdnRows (the year's GSTR-1 section sums, run by .74 after the downloads) on the form's object (the
+        // .PeriodSectionTotals's AccumulateCdnRows (the year's GSTR-1 section sums, run by .RunSectionChecks after the downloads) on the form's object (the
         // layout stops at a ConstantLookup index): the nil-rated section of each month's summary adds its exempted,
         // nil-rated and non-GST supplies to three running totals, and gives three sheet rows of one amount each (nil-rated,
         // exempted, non-GST); another section adds nothing to them. Fails if the three amounts are read from other fields or
@@ -264,10 +264,10 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { "10", "20", "30" }, new[] { first(rows[2]), first(rows[3]), first(rows[4]) });
         }
 
-        // .14's BuildB2csReturn (the year's GSTR-1 B2CS amendments, run by .74 before .20's B2CS step): each amendment
+        // .B2clAndB2csReturns's BuildB2csReturn (the year's GSTR-1 B2CS amendments, run by .RunSectionChecks before .AccumulateInvoiceTotals's B2CS step): each amendment
         // adds its taxable value, IGST, CGST, SGST and cess onto the running totals and gives one report row with the
         // same five amounts in that order, and lists its original period and original place of supply, the key under
-        // which .20 skips the original entry. Fails if the CGST place takes the cess (the slip mended here), if the key
+        // which .AccumulateInvoiceTotals skips the original entry. Fails if the CGST place takes the cess (the slip mended here), if the key
         // is built from other fields, or if the rows differ from the totals.
         [Fact]
         public void TheB2csAmendmentsAddTheirFiveAmountsAndListTheOriginalEntrysKey()
@@ -301,10 +301,10 @@ namespace LORDADOR.Tests
             Assert.Equal(new object[] { 300m, 0m, 27m, 27m, 3m }, new[] { 672573, 141007, 141016, 141025, 164850 }.Select(id => row[StringTable.LookupString(id)]).ToArray());
         }
 
-        // .14's BuildB2clReturn (the year's GSTR-1 B2CL amendments, run by .74): an amended invoice is matched to the
+        // .B2clAndB2csReturns's BuildB2clReturn (the year's GSTR-1 B2CL amendments, run by .RunSectionChecks): an amended invoice is matched to the
         // original of the same number (letter case aside); a rise in its IGST goes to one total and a fall in its cess to
         // another, each by the size of the change, and an amended invoice whose IGST and cess are unchanged adds nothing;
-        // the changed original's number is listed, the list by which .75 leaves the amended B2CL invoices out.
+        // the changed original's number is listed, the list by which .CollectB2bAndB2clRecords leaves the amended B2CL invoices out.
         // Fails if the amended items' IGST or cess are read from other fields than the original's iamt and csamt, or if
         // the rate summary can't read the amended item's rate, or if the list holds anything but the invoice's number.
         [Fact]
@@ -346,7 +346,7 @@ namespace LORDADOR.Tests
             try { action(); } finally { timer.Stop(); }
         }
 
-        // The annual return's B2B grouping (CollectB2bRecords, part .75, run by .73 and .74 after the GSTR-1 downloads): an
+        // The annual return's B2B grouping (CollectB2bRecords, part .CollectB2bAndB2clRecords, run by .LoadGstr8A and .RunSectionChecks after the GSTR-1 downloads): an
         // invoice item becomes an export record of its rate and period holding the item's taxable value, IGST, CGST, SGST
         // and cess, and their sum as its total. Under the stand-ins the walk reads the third result, the third invoice block
         // and the third item; the invoice passes the filter by its listed number, and without a reverse-charge mark the
@@ -466,9 +466,9 @@ namespace LORDADOR.Tests
             Assert.Single((ArrayList)typeof(Frm_AnnualReturn).GetField("sheetRows", InstanceNonPublic).GetValue(form));
         }
 
-        // The annual return's GSTR-3B step (FillAnnexureMonthly, part .4) writes the annexure's monthly rows: for each
+        // The annual return's GSTR-3B step (FillAnnexureMonthly, part .FillAnnexureMonthly) writes the annexure's monthly rows: for each
         // month of the form's period list, the rows Row01-Row19 from that month's GSTR-3B answer, or zero rows when
-        // the month has no answer; the annexure save (.38 SaveAnnexure's last step) stores them. The form can't be
+        // the month has no answer; the annexure save (.AmendedAnnexureRows SaveAnnexure's last step) stores them. The form can't be
         // constructed under the ConstantLookup stand-in, so the step runs on the form's object with the values its
         // load sets.
         [Fact]

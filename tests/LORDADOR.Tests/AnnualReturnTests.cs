@@ -23,7 +23,7 @@ namespace LORDADOR.Tests
             target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
         }
 
-        // The annual return form's export button (ShowMonthlyReport, which its layout .90 joins to the button's
+        // The annual return form's export button (ShowMonthlyReport, which its layout .InitializeComponent joins to the button's
         // Click) opens the GSTR-9 month-wise report as a dialog for the assessee, premise and year that the annual
         // return form holds. The form can't be constructed under the ConstantLookup stand-in (its layout fills an
         // array at a ConstantLookup index), so the handler runs on the form's object.
@@ -80,9 +80,9 @@ namespace LORDADOR.Tests
             try { action(); } finally { timer.Stop(); }
         }
 
-        // The annual return form's close button (ConfirmThenClose, which its layout hooks; the body is part .68) asks
+        // The annual return form's close button (ConfirmThenClose, which its layout hooks; the body is part .ConfirmThenCloseBody) asks
         // first: No leaves the form's statement batch as it was, Yes starts the annexure batch (PrepareAnnualReturn, part
-        // .69) on a new batch that opens with its fixed first statement. Under the ConstantLookup stand-in every slot of
+        // .PrepareAnnualReturn) on a new batch that opens with its fixed first statement. Under the ConstantLookup stand-in every slot of
         // a statement's value array is the same index, past the array's end, so the batch stops at its first statement;
         // that is as far as the step can run here. The form can't be constructed under the stand-in either, so the
         // handler runs on the form's object, as the earlier annual return tests do.
@@ -115,7 +115,7 @@ namespace LORDADOR.Tests
             Assert.Equal(new object[] { Singletons.StringTable.LookupString(930469) }, after.ToArray());
         }
 
-        // The annual return form's key handler (HandleKeyPress, which its layout hooks; the body is part .57) collects
+        // The annual return form's key handler (HandleKeyPress, which its layout hooks; the body is part .HandleKeyPressBody) collects
         // the typed characters: when they spell the current year the first button takes the API switch
         // (GlobalVariable.showAPI) and the characters are kept; when they spell the previous year the second button
         // takes it and the characters are cleared.
@@ -150,7 +150,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // ApplyEntryValues (part .7) marks the year's entry of a statement field as the GSTR-1 steps settle its months:
+        // ApplyEntryValues (part .ApplyEntryValues) marks the year's entry of a statement field as the GSTR-1 steps settle its months:
         // the consolidated flag takes each call's value, while the GSTR-9 disclaimer and e-mail flags only go from
         // off to on, and the remark stays with the call that set the e-mail flag.
         [Fact]

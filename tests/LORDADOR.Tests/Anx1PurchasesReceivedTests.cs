@@ -104,7 +104,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The error list's collapse link (the layout joins it to .8's OnCollapseLinkClicked): a click pushes the
+        // The error list's collapse link (the layout joins it to .SidePanel's OnCollapseLinkClicked): a click pushes the
         // splitter down to the foot of the sheet's split container (ToggleSidePanel), so the lower panel with the
         // error list shrinks to its least height and stays fixed when the form is resized.
         [Fact]
@@ -125,7 +125,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The party list's select-all box (the layout joins it to .14's ToggleAllItems): ticking it ticks every
+        // The party list's select-all box (the layout joins it to .SaveSelectedPurchases's ToggleAllItems): ticking it ticks every
         // party in the list, and unticking it clears them all again.
         [Fact]
         public void TheSelectAllBoxTicksAndClearsEveryListedParty()

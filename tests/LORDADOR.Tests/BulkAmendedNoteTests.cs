@@ -58,10 +58,10 @@ namespace LORDADOR.Tests
         }
 
         // The bulk amended note form's IGST check of a note is split by the note's reduced-rate flag: a note at
-        // the full rate is checked by .12's HasMismatchedIgstTax (taxable value x rate), a note at the reduced rate
-        // by .10's ValidateIntegratedTaxAmended (the same product scaled by the form's applicable percentage,
+        // the full rate is checked by .NoteScopeRules's HasMismatchedIgstTax (taxable value x rate), a note at the reduced rate
+        // by .AmendedTaxChecks's ValidateIntegratedTaxAmended (the same product scaled by the form's applicable percentage,
         // totalAmount); for the other kind each check returns its looked-up fallback. Their callers
-        // (ApplyBulkAmendments in .5, the note checks of .7) wait, so both run on the form as those hand them to
+        // (ApplyBulkAmendments in .ApplyBulkAmendments, the note checks of .ExportCreditDebitNotes) wait, so both run on the form as those hand them to
         // Where. Under the number stand-in every divisor and the flag's reduced-rate value are 2 and every fallback
         // is true: taxable 100 at 18 gives 900 at the full rate and 900 x 65 / 2 at the reduced rate, and only the
         // check that fits the flag follows the amount.
@@ -135,9 +135,9 @@ namespace LORDADOR.Tests
 
         private static readonly BindingFlags Inst = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        // The bulk amended note form's party save (.6.Parties, SaveParties), which the save runs for the party master
+        // The bulk amended note form's party save (.SaveParties, SaveParties), which the save runs for the party master
         // type: the kept notes that carry the party status are grouped by their four-part party key and each group becomes
-        // one party (.10.PartyMaster, BuildPartyMasterFromNotes), stored under the form's assessee and premises with the
+        // one party (.BuildPartyMasterFromNotes, BuildPartyMasterFromNotes), stored under the form's assessee and premises with the
         // key's state part in State_Code, the column that the form's unregistered-party look-up matches. After the save
         // the form reloads its party map, which under the number stand-in asks the party set for a table it does not hold
         // and throws; the test reads what the save stored.
@@ -362,7 +362,7 @@ namespace LORDADOR.Tests
     
 
         // The same read puts column 72920 (the taxable value) through SingletonHolder1197, and the register checks
-        // (.10, .11.Rules, .12.TaxRules) multiply the value that SelfHolder186 reads back by each rate; .10's guard
+        // (.AmendedTaxChecks, .AdjustmentNoteRules, .TaxMismatchRules) multiply the value that SelfHolder186 reads back by each rate; .AmendedTaxChecks's guard
         // reads it through GraphHandler. Under the number stand-in the IGST check takes taxable 100 at 18 to 900 (as in
         // TheIgstCheckOfANoteFollowsItsReducedRateFlag). Fails if the taxable value that the read takes is not the one
         // the checks multiply by the rate (every note then takes the check's fallback).
@@ -432,11 +432,11 @@ namespace LORDADOR.Tests
             Assert.True(flagged(1m));
         }
 
-        // The bulk amended note form's one per-group check (.7, from .12's rules): the notes that pass
+        // The bulk amended note form's one per-group check (.ExportCreditDebitNotes, from .NoteScopeRules's rules): the notes that pass
         // IsRegisteredGstin are grouped by party (ToGroupKey), and BuildGroupSummary makes one summary note a
         // group, with the first note's party and type and the sum of the group's IGST amounts. A note of another
         // GSTIN stays out. The form's constructor can't run (its layout is not in the first commit), so the
-        // chain runs on DelegateCache.Instance, as .7 joins it.
+        // chain runs on DelegateCache.Instance, as .ExportCreditDebitNotes joins it.
         [Fact]
         public void RegisteredNotesAreSummedOncePerParty()
         {
@@ -535,7 +535,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The form's vendor save (.6, SaveVendorUnits), which the save runs for the vendor master type: one vendor, with
+        // The form's vendor save (.SaveVendorUnits, SaveVendorUnits), which the save runs for the vendor master type: one vendor, with
         // its unit and GSTIN record, for each party among the kept notes that carry the vendor status, stored under the
         // form's assessee and premises, with the note's registration flag as the vendor's party type. After the save the
         // form reloads its party map (LoadPartyNameMap), which under the number stand-in asks the party set for a table

@@ -37,7 +37,7 @@ namespace LORDADOR.Tests
             return sale;
         }
 
-        // The rule checks (ValidateAndReport, .2) run every DelegateCache rule over the form's sale lines. The fourth
+        // The rule checks (ValidateAndReport, .RuleErrorReports) run every DelegateCache rule over the form's sale lines. The fourth
         // marks the lines that carry both a GSTIN and a UIN: each one's cell pair goes into the error list under the
         // rule's message, and a line with a GSTIN alone stays out.
         [Fact]
@@ -64,9 +64,9 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { Pair(10), Pair(12), Pair(13) }, cells);
         }
 
-        // The IGST band check of .21 (ValidateAmountRounding1) flags a line whose IGST is off the taxable value x
+        // The IGST band check of .SaleRulePredicates (ValidateAmountRounding1) flags a line whose IGST is off the taxable value x
         // rate by more than MatchRounding either way. Below the band it goes through InstanceHolder710.Exceeds
-        // against the negated rounding, as .22 does with IsLess, so an IGST above the computed one is flagged too.
+        // against the negated rounding, as .SaleFiltersAndCaptures does with IsLess, so an IGST above the computed one is flagged too.
         [Fact]
         public void TheIgstBandCheckFlagsAnAmountOffEitherWay()
         {
@@ -84,7 +84,7 @@ namespace LORDADOR.Tests
             Assert.True(flagged(1100m));
         }
 
-        // The bulk GSTR-1 sale amendment form's rule checks (ValidateAndReport, .2) end with .3's FillErrorList: a line
+        // The bulk GSTR-1 sale amendment form's rule checks (ValidateAndReport, .RuleErrorReports) end with .ErrorList's FillErrorList: a line
         // whose GSTIN names another state than its place of supply is listed under its own message, one cell a line
         // (row number + 1); a line whose GSTIN and place of supply agree stays out. The form is built by its
         // constructor; no built part loads its lines, so the check is handed the lines and the error list it writes
@@ -122,7 +122,7 @@ namespace LORDADOR.Tests
             typeof(frm_GSTR1Sale_AmmendBulk).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e });
         }
 
-        // Ticking the select-all box ticks every invoice of the layout's party list (.12's ToggleSelectAll walks the
+        // Ticking the select-all box ticks every invoice of the layout's party list (.SelectAll's ToggleSelectAll walks the
         // list under the name chce). It fails if chce is not the layout's list.
         [Fact]
         public void TheSelectAllBoxTicksEveryInvoiceOfTheList()
@@ -141,7 +141,7 @@ namespace LORDADOR.Tests
             Assert.All(list.Items.Cast<ListViewItem>(), item => Assert.True(item.Checked));
         }
 
-        // The details link at the foot of the sheet closes the lower panel: .9's ApplyPanelLayout moves the layout's
+        // The details link at the foot of the sheet closes the lower panel: .PanelLayout's ApplyPanelLayout moves the layout's
         // splitter (named chbi there) to its full height and fixes the lower panel; under the number stand-in both
         // links take this branch.
         [Fact]
@@ -162,7 +162,7 @@ namespace LORDADOR.Tests
         private static readonly BindingFlags Inst = BindingFlags.NonPublic | BindingFlags.Instance;
 
         // The bulk GSTR-1 sale amendment form, built by its constructor; no built part sets up its sheet (chaq, which
-        // InitializeSheet sets), so the row writer is handed a sheet. .9.WriteRow's WriteSaleRow writes one sale line as a sheet row: the shipping bill
+        // InitializeSheet sets), so the row writer is handed a sheet. .WriteSaleRow's WriteSaleRow writes one sale line as a sheet row: the shipping bill
         // number in its column as the sale register's row writer has it, the line itself in the first cell's Tag, and
         // the line is added to the form's row list (chac). Fails if the shipping bill or the line goes elsewhere.
         [Fact]
@@ -193,7 +193,7 @@ namespace LORDADOR.Tests
         }
 
         // The bulk GSTR-1 sale amendment form, built by its constructor; no built part loads it, so its party look-ups
-        // run with the party data set (dataSet) that its load would give it. The sheet read (.4)
+        // run with the party data set (dataSet) that its load would give it. The sheet read (.ValidatePartywiseSales)
         // finds a registered party's id by tax number and name (through SingletonHolder16620), and an unregistered
         // party's by the name and state code joined in the tax-number column. Fails if PartyField names other columns,
         // if the look-up ignores the name, or if a quote in a name breaks the filter.

@@ -32,8 +32,8 @@ namespace LORDADOR.Tests
             return shown.Count;
         }
 
-        // The eligible ITC form's process button (OnProcessClick, .8, which its layout joins to refreshButton) computes the credit (ComputeItc, .10, still
-        // waiting, so it does nothing) and exports the eligibility report (.15) from the report's data set. The export copies the template beside the program,
+        // The eligible ITC form's process button (OnProcessClick, .LoadItcDetails, which its layout joins to refreshButton) computes the credit (ComputeItc, .ComputeItc, still
+        // waiting, so it does nothing) and exports the eligibility report (.ExportEligibilityReport) from the report's data set. The export copies the template beside the program,
         // opens the copy in Word, extends each place of supply longer than the bound in the data set's detail table by the separator and its normalised text (the
         // GSTR-3B export's rewrite of the same column), and saves the report beside the program (the paths are the startup path joined to hidden names). The form
         // can't be made under Mono, so the export works on its object (as SavedQuarterShowsEverySectionsFiguresAndTicksItsBoxes does); the table index and the
@@ -80,7 +80,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The boxes of the four sections in the order the quarterly load (.8 LoadItcDetails) fills them,
+        // The boxes of the four sections in the order the quarterly load (.LoadItcDetails LoadItcDetails) fills them,
         // each beside the column it takes from the saved row.
         private static readonly string[,] InputBoxes = { { "gstinTextBox", "ITCIGST" }, { "reversalSgstTextBox", "ITCSGST" }, { "ineligibleCgstTextBox", "ITCCGST" }, { "eligibleIgstTextBox", "ITCCESS" } };
 
@@ -240,7 +240,7 @@ namespace LORDADOR.Tests
             return new GSTR2B_TaxItems { igst = igst, cgst = cgst, sgst = sgst, cess = cess };
         }
 
-        // A stored GSTR-2B statement as GetGSTR2BDataFromTable (.4) deserializes it from its JSON.
+        // A stored GSTR-2B statement as GetGSTR2BDataFromTable (.SendOptionAndTotals) deserializes it from its JSON.
         private static GSTR2B_GetAllDetails Statement(GSTR2B_TaxItems nonReverse, GSTR2B_TaxItems isd, GSTR2B_TaxItems reverse, GSTR2B_TaxItems imports)
         {
             var available = new GSTR2B_Itcavl { nonrevsup = nonReverse, isdsup = isd, revsup = reverse, imports = imports };
@@ -286,7 +286,7 @@ namespace LORDADOR.Tests
             Assert.Equal(Amount(30m), boxes[3].Text);
         }
 
-        // Quarterly period: GetGSTR2BDataFromTableQuarterly (.4) keeps the quarter's three statements in
+        // Quarterly period: GetGSTR2BDataFromTableQuarterly (.SendOptionAndTotals) keeps the quarter's three statements in
         // _GSTR2BModelData1, _GSTR2BModelData2 and gstr2bFilter; SumAllTotals (aspx.cs), which read the
         // first two as primaryFilter and secondaryFilter (joined), adds all four sections of every
         // month that has a statement. A month without one adds nothing.
@@ -317,7 +317,7 @@ namespace LORDADOR.Tests
             return table;
         }
 
-        // The eligible ITC computation (ComputeEligibleAmounts, .6, which SendOption runs for a monthly
+        // The eligible ITC computation (ComputeEligibleAmounts, .ComputeEligibleAmounts, which SendOption runs for a monthly
         // period): outside the state with the recorded-update branch, each purchase line of the
         // computation's 26-format table and of its GSTR-2B table is paired with its own GSTR-2B
         // figures; lines with integrated tax in GSTR-2B count in the eligible boxes, the others in the

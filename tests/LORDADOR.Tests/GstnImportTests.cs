@@ -32,8 +32,8 @@ namespace LORDADOR.Tests
             return shown.Count;
         }
 
-        // The GSTN import form opens (shown, as an opener would show it) with its layout (.7 InitializeComponent), and
-        // the check that its Fetch button runs first (.2 ValidateInputs) reads the GSTIN box: with the box empty it
+        // The GSTN import form opens (shown, as an opener would show it) with its layout (.DesignerAndReplyType InitializeComponent), and
+        // the check that its Fetch button runs first (.OnFetchClick ValidateInputs) reads the GSTIN box: with the box empty it
         // refuses with a message (its answer, true or false, is a hidden number, one value for every id under the
         // ConstantLookup stand-in, so only the message is checked). The box it reads, txtGSTIN, is the text box that the layout creates and places on the
         // form under a generated name; fails if that join breaks (the check then reads a box that was never created

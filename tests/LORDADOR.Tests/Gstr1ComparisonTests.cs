@@ -83,7 +83,7 @@ namespace LORDADOR.Tests
             form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, value);
         }
 
-        // The key-up handler that the layout (.9) joins to the search box.
+        // The key-up handler that the layout (.BuildComparisonLayout) joins to the search box.
         private static void Type(FrmGSTR1ComparisonNew form, TextBox box, string text)
         {
             box.Text = text;
@@ -105,7 +105,7 @@ namespace LORDADOR.Tests
             return grid;
         }
 
-        // The GSTR-1 comparison's search (part .6), which the search box's KeyUp runs (joined by the layout, .9):
+        // The GSTR-1 comparison's search (part .ExportAndSearch), which the search box's KeyUp runs (joined by the layout, .BuildComparisonLayout):
         // once the text is longer than the limit, the first row whose searched cell equals the text in capitals is
         // flagged and made current; the first option searches the books' grid (left), the last one the register grid
         // (right). Shorter text moves nothing. The form's layout cannot run under the constant stand-in (its grids'

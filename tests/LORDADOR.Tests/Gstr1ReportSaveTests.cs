@@ -136,7 +136,7 @@ namespace LORDADOR.Tests
                 DALC.Params(assessee, premise.ToString(), gstin, "Party " + gstin));
         }
 
-        // SendOption with gettype 0 loads the premise's party ledgers (LoadPartyData, .12) into the
+        // SendOption with gettype 0 loads the premise's party ledgers (LoadPartyData, .LoadReportData) into the
         // list that the save steps compare the report's GSTINs with; another premise's ledgers stay out.
         [Fact]
         public void OpenedForTheSummaryItLoadsThatPremisesPartyLedgers()
@@ -185,7 +185,7 @@ namespace LORDADOR.Tests
             return new B2BInvoice { val = value, itms = new[] { new GSTR1B2Bitem { num = 1, itm_det = detail } } };
         }
 
-        // SendOption's gettype 1 and 2 end in ValidateAndSaveSummary (.14.Waiting): with the downloaded
+        // SendOption's gettype 1 and 2 end in ValidateAndSaveSummary (.ValidateAndSaveSummary): with the downloaded
         // return text (downloadedjson) naming the period and the summary's GSTIN the session's, it
         // fills the report list through SingletonHolder1459.PrepareReport (FillDataJsn_GSP): one row a
         // section, the B2B row counting the invoices of every party and summing their values and taxes;
@@ -237,8 +237,8 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The section review that a picked row of the report list leads to (SaveSelectedRows, .4, hands
-        // OpenForm, .5, the row's section and counterparties): when the return lacks the section, the user
+        // The section review that a picked row of the report list leads to (SaveSelectedRows, .AddSectionRows, hands
+        // OpenForm, .OpenForm, the row's section and counterparties): when the return lacks the section, the user
         // is told that it has not been downloaded (a message naming the section), no review dialog opens
         // and OpenForm answers false; this holds for the unfiltered and the filtered B2B review alike.
         [Fact]

@@ -69,7 +69,7 @@ namespace LORDADOR.Tests
             finally { form.Dispose(); }
         }
 
-        // The register's export (.9 ExportRegister, the export button's handler) copies the prepared register
+        // The register's export (.ExportAndLog ExportRegister, the export button's handler) copies the prepared register
         // file to the file chosen in the save dialog; a chosen file that already exists, which the user agreed
         // to replace, is replaced by it.
         [Fact]
@@ -132,7 +132,7 @@ namespace LORDADOR.Tests
             finally { form.Dispose(); }
         }
 
-        // The register's party list (.10 fills it with one line per party group): its tick box (.9's
+        // The register's party list (.RefreshRegisters fills it with one line per party group): its tick box (.ExportAndLog's
         // ToggleAllItems, hooked by the layout) checks every listed line and names the next action, and
         // unticked clears them again.
         [Fact]

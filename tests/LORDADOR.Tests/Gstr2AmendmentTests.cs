@@ -13,8 +13,8 @@ namespace LORDADOR.Tests
     // The GSTR-2 amendment form (Frm_GSTR2_Ammendment).
     public class Gstr2AmendmentTests
     {
-        // The GSTR-2 amendment form can't be made: its layout (.6) stops under the ConstantLookup stand-in (it stores
-        // column headers at index 2 of an array of 2), and its SendOption waits with the loads. The tests run the built commit step (.4) on an unbuilt form
+        // The GSTR-2 amendment form can't be made: its layout (.Designer) stops under the ConstantLookup stand-in (it stores
+        // column headers at index 2 of an array of 2), and its SendOption waits with the loads. The tests run the built commit step (.SaveRegister) on an unbuilt form
         // object with the lists and panels that the step reads. Under the ConstantLookup stand-in every cell index is
         // the same value, so each cell of the comparison row is the source's or the chosen invoice's cell at that index.
         // Mono keeps a list's selection only once the list has a window, so the two lists are shown on a host form.
@@ -72,7 +72,7 @@ namespace LORDADOR.Tests
                 .Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
-        // Committing an invoice against the chosen amended one (OnCommitRow, .4) builds the one comparison row:
+        // Committing an invoice against the chosen amended one (OnCommitRow, .SaveRegister) builds the one comparison row:
         // 13 source cells, 11 cells of the chosen invoice, 7 differences, then 2, 2 and 2 more; each difference is
         // the source amount less the invoice's. The row's context menu is allowed from then on.
         [Fact]
@@ -119,7 +119,7 @@ namespace LORDADOR.Tests
         }
 
         // Dropping an original invoice (a row of the detail list) on the list of amended invoices
-        // (OnAmendedDragDrop, .2, then AddMatchedItem, .3) pairs it with the chosen amended invoice: one review row
+        // (OnAmendedDragDrop, .ListDragDrop, then AddMatchedItem, .MatchAndApprove) pairs it with the chosen amended invoice: one review row
         // with the party, GSTIN and state, 10 cells of the original, 11 of the amendment and the differences; the
         // amendment's voucher is recorded as used, and both rows leave their lists.
         [Fact]
@@ -174,7 +174,7 @@ namespace LORDADOR.Tests
 
         // The GSTR-2 amendment form can't be made (its layout stops under the ConstantLookup stand-in, see
         // CommittingAnInvoiceBuildsTheComparisonRowWithTheDifferences), so the test works on an unbuilt form object
-        // holding the designer's components container. Closing the form (Dispose, .4.2) disposes what its layout put
+        // holding the designer's components container. Closing the form (Dispose, .Dispose) disposes what its layout put
         // in that container. (The layout's context menus are made over the container, but mono's ContextMenuStrip does
         // not join it, so a plain component stands for them.)
         [Fact]

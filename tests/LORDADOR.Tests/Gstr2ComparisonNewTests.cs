@@ -88,8 +88,8 @@ namespace LORDADOR.Tests
 
         // Three lines in both grids of the GSTR-2 invoice comparison: line 1 is a book invoice with its return
         // number, line 2 the portal-only line that the user chose first (lastPrimaryRowIndex, as OnPurchaseCellClick
-        // records it), whose R2Admin is 4. An edit of line 1 (HandlePrimaryCellChanged, .3.Merge, which the layout
-        // .13 joins to the book grid) merges line 2 into it as an import: line 1 takes line 2's portal details, its
+        // records it), whose R2Admin is 4. An edit of line 1 (HandlePrimaryCellChanged, .CellChangeHandlers, which the layout
+        // .Designer joins to the book grid) merges line 2 into it as an import: line 1 takes line 2's portal details, its
         // R2Admin becomes 1 and its status Import, its combo cell the import code; line 2 leaves both grids and the
         // chosen row is forgotten. The form can't be constructed under the ConstantLookup stand-in, so the grids are
         // laid on its object, as SearchMovesToTheFirstMismatchedLineOfTheTypedParty does.
@@ -208,7 +208,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // With "all" chosen, the party search (HandleKeyDown, .8, runs HighlightFirstMismatch, .9) reads every line of
+        // With "all" chosen, the party search (HandleKeyDown, .FormEvents, runs HighlightFirstMismatch, .RowStylesAndChecks) reads every line of
         // the portal grid, matched lines included: the portal cell of the first line whose party (read under its own
         // column name on this branch) is the typed text becomes the current cell.
         [Fact]
@@ -263,8 +263,8 @@ namespace LORDADOR.Tests
                 .Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
-        // The comparison's bulk action (the grid menu item that OnFilterClearClick handles, .5): after a
-        // filter tab is chosen (OnFilterAllClick, .2), the tab's action status is written into every
+        // The comparison's bulk action (the grid menu item that OnFilterClearClick handles, .SendOptionAndFilters): after a
+        // filter tab is chosen (OnFilterAllClick, .DeclarationsAndGridEvents), the tab's action status is written into every
         // visible book line (ApplyFilterRows) except the mismatched ones, which keep theirs. Hidden lines
         // (filtered away) are left as they are.
         [Fact]
@@ -279,7 +279,7 @@ namespace LORDADOR.Tests
                 host.Show();
                 SetField(form, "leftGrid", book);
                 SetField(form, "detailGrid", new WebControlCS.WebDataGridView.WebDataGridView { AllowUserToAddRows = false });
-                // The tab is chosen before the lines come in: its row selection (.2.RowSelection) would read the
+                // The tab is chosen before the lines come in: its row selection (.ApplyRowSelection) would read the
                 // status text below as a code, since the stand-in gives both columns one index.
                 Click(form, "OnFilterAllClick");
                 string mismatched = StringTable.LookupString(293803);

@@ -15,7 +15,7 @@ namespace LORDADOR.Tests
         }
 
         // The older GSTR-2 invoice comparison: the status filter. Choosing a status in the filter box
-        // (part .7's ApplyFilterFromCombo, which the layout, part .8, joins to its SelectedIndexChanged)
+        // (part .FiltersAndMarks's ApplyFilterFromCombo, which the layout, part .BuildLayout, joins to its SelectedIndexChanged)
         // shows only the sheet rows whose status column (I) holds that status; a second choice replaces
         // the first.
         [Fact]
@@ -26,7 +26,7 @@ namespace LORDADOR.Tests
             {
                 form.Show();
                 ReoGridControl grid = Field<ReoGridControl>(form, "gridControl");
-                // InitializeGrid (part .3) takes the control's current sheet in the same way; its
+                // InitializeGrid (part .GridSetup) takes the control's current sheet in the same way; its
                 // range formats are hidden strings, so the test takes the sheet itself.
                 Worksheet sheet = grid.CurrentWorksheet;
                 typeof(FrmGSTR2Comparison).GetField("gridSheet", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, sheet);
@@ -56,7 +56,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The accept and reject marks (part .7, joined by the layout to the two option controls). Row 1
+        // The accept and reject marks (part .FiltersAndMarks, joined by the layout to the two option controls). Row 1
         // is the header. Choosing "show selected" marks Accept in column Z on each row that has an amount
         // in H and status "No" in I; ticking the header box takes that choice back (clearing every mark)
         // and marks Reject on the rows with an amount and status "Yes". A row without an amount gets no

@@ -14,7 +14,7 @@ namespace LORDADOR.Tests
         }
 
         // The older GSTR-2 monthly comparison: the party search. Text typed into the search box and
-        // confirmed with a key goes through the box's KeyDown to the search step (part .13), which, with
+        // confirmed with a key goes through the box's KeyDown to the search step (part .SearchAndRowCells), which, with
         // "find next" chosen, selects the first book row (PrimaryGrid) whose party column holds the text,
         // whatever its case, and makes it the current row.
         [Fact]
@@ -52,7 +52,7 @@ namespace LORDADOR.Tests
         }
 
         // The older GSTR-2 monthly comparison: the exact party search. With the exact option chosen, the
-        // search step (part .13) compares the portal rows (SecondaryGrid) from the start row (2, under the
+        // search step (part .SearchAndRowCells) compares the portal rows (SecondaryGrid) from the start row (2, under the
         // number stand-in) one by one and selects the one whose party column holds the typed text.
         [Fact]
         public void ExactSearchSelectsTheMatchingPortalRowNextToTheStartRow()
@@ -79,8 +79,8 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The older GSTR-2 monthly comparison's party view: the sheet's mouse-down (.16) shows the view's
-        // buttons and captions the party button; the view's toggle button (.14's UpdateControlStates, which the
+        // The older GSTR-2 monthly comparison's party view: the sheet's mouse-down (.PartyWiseData) shows the view's
+        // buttons and captions the party button; the view's toggle button (.SheetSetup's UpdateControlStates, which the
         // layout now joins to its click, as the twins' layouts do) then turns the party button back and flips its
         // own caption; the second click flips it back and shows again the row pairs that the party filter hid
         // (from line 2, in steps of 2, under the number stand-in). The mouse-down's own open path reads a cell whose
@@ -122,7 +122,7 @@ namespace LORDADOR.Tests
             return typeof(FrmGSTR2MonthlyComparison).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
         }
 
-        // The older GSTR-2 monthly comparison: "show all" (part .13 through the row filter). Checking the
+        // The older GSTR-2 monthly comparison: "show all" (part .SearchAndRowCells through the row filter). Checking the
         // option makes every row of both grids visible again, hides a group header while the notes carry
         // tax with no taxable value, and shows again the last header that has no detail rows of its own
         // besides the amendments.

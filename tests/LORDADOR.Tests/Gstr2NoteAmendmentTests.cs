@@ -36,8 +36,8 @@ namespace LORDADOR.Tests
             }
         }
 
-        // Choosing the register note that an invoice's note amends (.3 ApplySelection, through the names that
-        // .2/.3/.4 use for the main part's lists): the detail list gets one row with the invoice's cells, the
+        // Choosing the register note that an invoice's note amends (.InvoiceDetailsAndSave ApplySelection, through the names that
+        // .RegisterMatching/.InvoiceDetailsAndSave/.RowItemsAndSearch use for the main part's lists): the detail list gets one row with the invoice's cells, the
         // register's cells and the differences (invoice less register, shown when positive), the invoice row
         // is marked and the selection panel replaces the register panel. Under the ConstantLookup stand-in
         // every cell index is 2, so each cell is the third column of its row.
@@ -70,7 +70,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // Pairing a note with the stored note it amends (.2 MatchRegisterToPurchase, as DropOnPurchaseList calls
+        // Pairing a note with the stored note it amends (.RegisterMatching MatchRegisterToPurchase, as DropOnPurchaseList calls
         // it when a note of the selection list is dropped on the period's notes): one amendment row with the
         // party, the two notes' cells and their differences; the stored note's key is kept so that a reload
         // of the period leaves it out, and both rows leave their lists.

@@ -22,7 +22,7 @@ namespace LORDADOR.Tests
             target.GetType().GetField(name, Flags).SetValue(target, value);
         }
 
-        // The GSTR-2 debit/credit note comparison's "open the note of this row" step (ExportSelectedRow, .9.Notes):
+        // The GSTR-2 debit/credit note comparison's "open the note of this row" step (ExportSelectedRow, .ExportSelectedRow):
         // it opens the purchase note form (StatusBar.bbim with eight values) as a dialog for the period of the
         // comparison and the note id in the active book row, and forgets the active row afterwards. A note closed
         // without saving leaves the grids as they are. The stand-in's one value (2) is the id column. The active
@@ -102,7 +102,7 @@ namespace LORDADOR.Tests
                 .Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
         }
 
-        // The GSTR-2 debit/credit note comparison: the search of part .12, which the search box's KeyDown
+        // The GSTR-2 debit/credit note comparison: the search of part .ImportAndSearch, which the search box's KeyDown
         // runs. With the first option it clears both grids' selection and selects the first row whose book
         // (left) or portal (right) text holds the typed text, whatever its case, and makes it current; with
         // the second it takes only the rows that the portal side marks "NotAvailable" and searches their book
@@ -146,7 +146,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The two grids scroll together: scrolling the book grid (SyncScrollPosition, .12, which the layout joins to
+        // The two grids scroll together: scrolling the book grid (SyncScrollPosition, .ImportAndSearch, which the layout joins to
         // its Scroll) puts the portal grid's top row where the book grid's is, the first row included.
         [Fact]
         public void ScrollingTheBookGridBackToTheTopTakesThePortalGridWithIt()
@@ -173,8 +173,8 @@ namespace LORDADOR.Tests
             }
         }
 
-        // Closing the comparison after a change (HandleFormClosing, .10, joined to FormClosing) reloads the register
-        // entry of the active book row (ApplyWindowSettings, .12) only when the row's first cell holds text; a blank
+        // Closing the comparison after a change (HandleFormClosing, .ApplyRowHighlights, joined to FormClosing) reloads the register
+        // entry of the active book row (ApplyWindowSettings, .ImportAndSearch) only when the row's first cell holds text; a blank
         // active row is passed over and the form closes.
         [Fact]
         public void ClosingAfterAChangeWithABlankActiveRowClosesTheForm()

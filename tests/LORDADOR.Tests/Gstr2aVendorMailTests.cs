@@ -22,7 +22,7 @@ namespace LORDADOR.Tests
             typeof(frm_GSTR2AVendorMail).GetField(name, Any).SetValue(target, value);
         }
 
-        // The select-all box (OnSelectAllToggled, .2, hooked by the layout to the box) ticks the selection cell of
+        // The select-all box (OnSelectAllToggled, .SummaryGridEvents, hooked by the layout to the box) ticks the selection cell of
         // every visible row of the detail grid and leaves the rows that a filter hid, and switches the box's caption.
         [Fact]
         public void TheSelectAllBoxTicksOnlyTheVisibleRows()

@@ -147,8 +147,8 @@ namespace LORDADOR.Tests
             Assert.Equal(4, grid.CurrentWorksheet.RowCount);
         }
 
-        // The summary grid's context menu marks the selected invoice rows (OnB2bClickA, .26, through SetRemarksOnRows,
-        // .28); a supplier's heading row, whose cell holds the heading mark that the fills write, keeps its cell.
+        // The summary grid's context menu marks the selected invoice rows (OnB2bClickA, .ReconciliationWorkbook, through SetRemarksOnRows,
+        // .FindRows); a supplier's heading row, whose cell holds the heading mark that the fills write, keeps its cell.
         [Fact]
         public void TheRowMarkGoesOnTheSelectedInvoiceRowsNotOnTheSupplierHeading()
         {
@@ -182,7 +182,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The search box's "find next" (FindNextRow, .28, on the invoice side: errorCount at its first value) moves
+        // The search box's "find next" (FindNextRow, .FindRows, on the invoice side: errorCount at its first value) moves
         // from the cursor row to the next invoice row whose cell holds the searched GSTIN, in any case; a supplier's
         // heading row is passed over even when its invoice cell holds the same text. The row is selected and made
         // current, and the cursor stays on it for the next search.
@@ -285,7 +285,7 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { "27AAPFR5055K1Z9|Maharashtra", "07AAACW1234Q1Z5|Delhi", "29AABCT1332L1ZT|Karnataka" }, listed);
         }
 
-        // The detail list's select-all box (OnSelectAllChanged, .16) ticks the action cell of every row whose guard
+        // The detail list's select-all box (OnSelectAllChanged, .RangeFilters) ticks the action cell of every row whose guard
         // cell may be edited, leaves a row whose guard cell is read-only, and switches its caption.
         [Fact]
         public void SelectAllTicksTheRowsThatMayBeEditedOnly()
@@ -361,7 +361,7 @@ namespace LORDADOR.Tests
             Assert.Equal(1, typeof(Frm_GSTR2AAnnual).GetField("mismatchRowCount", Members).GetValue(form));
         }
 
-        // The party look-up of all rows (PushPartyDetails, .27, which the layout joins to the delete menu item through
+        // The party look-up of all rows (PushPartyDetails, .PartyDetailsAndPaging, which the layout joins to the delete menu item through
         // OnRefreshClick), run in a domain with the program's configuration (the access check asks the portal
         // stand-in). It opens the wait screen; when no party is looked up (the connection status, 0 or 1, is not above
         // the stand-in's 2) the screen is closed again.
@@ -378,7 +378,7 @@ namespace LORDADOR.Tests
             finally { AppDomain.Unload(program); }
         }
 
-        // A click in the summary grid (OnGridCellClick2, .2.Designer, which the layout joins to summaryGrid's cell click)
+        // A click in the summary grid (OnGridCellClick2, .SummaryGridCellClick, which the layout joins to summaryGrid's cell click)
         // on a row whose supplier number cell is empty, such as a blank row, clears the mark and the search position.
         [Fact]
         public void ClickingASummaryRowWithAnEmptySupplierCellClearsTheMark()

@@ -171,7 +171,7 @@ namespace LORDADOR.Tests
             Assert.Equal(42m, registers2b[0].TaxableAmt);
         }
 
-        // The GSTR-2B monthly comparison's B2B auto-match (CompareAutoIntelligenceB2B, .8) with the round-off setting
+        // The GSTR-2B monthly comparison's B2B auto-match (CompareAutoIntelligenceB2B, .CompareAutoIntelligenceB2B) with the round-off setting
         // Exact, a tolerance of 0: a portal record whose number and amounts equal the book invoice's is paired with it.
         [Fact]
         public void WithExactRoundOffAPortalRecordOfEqualAmountsIsPaired()

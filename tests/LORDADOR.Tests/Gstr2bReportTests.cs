@@ -73,8 +73,8 @@ namespace LORDADOR.Tests
         }
 
         // "Pending" chosen (b2bPendingRadio, which first refills the tree itself), Enter on the statement section of the
-        // credit on other than reverse-charge supplies (the layout joins gridTreeView.KeyDown to HandleKeyDown, .10)
-        // builds the section's four parts under it (BuildReportGrid, .8): B2B with its amounts, and the missing-data text
+        // credit on other than reverse-charge supplies (the layout joins gridTreeView.KeyDown to HandleKeyDown, .PageVisibilityAndLookup)
+        // builds the section's four parts under it (BuildReportGrid, .BuildReportGrid): B2B with its amounts, and the missing-data text
         // for a part that the statement lacks.
         [Fact]
         public void EnterOnASectionInThePendingViewAddsItsParts()
@@ -109,8 +109,8 @@ namespace LORDADOR.Tests
         }
 
         // The GSTR-2B report window: with "All Invoices" chosen, Enter on a statement section of the
-        // tree (the layout joins gridTreeView.KeyDown to HandleKeyDown, part .10) builds the section's
-        // parts under it from the downloaded statement (FillReportSections, part .9): for the credit
+        // tree (the layout joins gridTreeView.KeyDown to HandleKeyDown, part .PageVisibilityAndLookup) builds the section's
+        // parts under it from the downloaded statement (FillReportSections, part .FillReportSections): for the credit
         // available on other than reverse-charge supplies the four parts B2B, B2B amendments, notes and
         // note amendments, each with its tax amounts, or blank amounts where the statement lacks a part.
         [Fact]

@@ -92,7 +92,7 @@ namespace LORDADOR.Tests
             return new CreditNoteNote { NTTY = type, ITMS = new[] { new CreditNoteItem { ITM_DET = new GSTR1GSTR1ItmDet { TXVAL = txval, IAMT = iamt } } } };
         }
 
-        // The report's credit/debit note step (.11, ProcessCdnrRecords): for each period's saved GSTR-1 CDNR data it
+        // The report's credit/debit note step (frm_3bVs1YearlyReportnew.CdnRecordsAndStoredTotals, ProcessCdnrRecords): for each period's saved GSTR-1 CDNR data it
         // adds one row holding the credit notes' sums and one holding the debit notes' sums, negated, stamped with
         // the period's month and year.
         [Fact]
@@ -117,7 +117,7 @@ namespace LORDADOR.Tests
             Assert.Equal(2023, rows[1].RFiledYear);
         }
 
-        // The report's walk over the downloaded GSTR-1 totals (.14, BuildTotalsRows): each month of the year up to
+        // The report's walk over the downloaded GSTR-1 totals (frm_3bVs1YearlyReportnew.TotalsRows, BuildTotalsRows): each month of the year up to
         // the cutoff that the constructor sets (read as bmaz) is matched to the downloaded result of its period; a
         // month whose result was accepted ("A") is not asked for again, a month with no result is queued
         // (AddPendingReturn), and a month after the cutoff is left alone. The walk's years are the bounds that the
@@ -144,7 +144,7 @@ namespace LORDADOR.Tests
             Assert.Equal(2023, queued.Fyear);
         }
 
-        // The old version's advance-adjustment step (.5, BuildAdvanceRows): a period whose GSTR-1 answer holds
+        // The old version's advance-adjustment step (frm_3bVs1YearlyReport.BuildAdvanceRows, BuildAdvanceRows): a period whose GSTR-1 answer holds
         // advances adjusted (txpd) adds one report row with the negated totals of all of them and one invoice row
         // per advance, dated by the answer's period; an answer with no txpd adds nothing. As in
         // AnAmendedInvoiceAddsTheChangeFromItsOriginal, the step runs on an unbuilt form, because the layout
@@ -271,8 +271,8 @@ namespace LORDADOR.Tests
             return result;
         }
 
-        // The new version's B2CLA step AddB2clRows (.9) pairs each amended large B2C invoice with its original (same
-        // invoice number) among the year's GSTR-1 B2CL results (LstGSTR1B2CL, filled by .8's stored-return loader, which
+        // The new version's B2CLA step AddB2clRows (frm_3bVs1YearlyReportnew.AddB2clRows) pairs each amended large B2C invoice with its original (same
+        // invoice number) among the year's GSTR-1 B2CL results (LstGSTR1B2CL, filled by frm_3bVs1YearlyReportnew.B2clRecords's stored-return loader, which
         // keeps each result's period as MMYYYY), else among the previous year's, and adds one "Debit Note" row of the
         // change (amended less original), stamped with the amending return's year and the original's month; an amended
         // invoice with no original adds nothing.
@@ -526,7 +526,7 @@ namespace LORDADOR.Tests
             Assert.Equal(2023, pending[1].Fyear);
         }
 
-        // The same report's stored B2CL summary load LoadB2clRecords (.11): each month up to the cut-off takes the
+        // The same report's stored B2CL summary load LoadB2clRecords (frm_3bVs1YearlyReport.B2clAndB2csRecords): each month up to the cut-off takes the
         // active stored row of its year and month; a summary that reads "success" or "initiated" is kept with its
         // stored data and period (MMYYYY), and, when the row's error flag is 0, with the line "Summary not
         // available", unless its status says "Retry later", which queues the month instead; a month with no row

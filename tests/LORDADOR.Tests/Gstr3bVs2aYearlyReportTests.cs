@@ -80,7 +80,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The GSTR-2A side LoadReports (.3): each B2B invoice row of a selected option becomes one yearly row marked
+        // The GSTR-2A side LoadReports (.LoadAndExport): each B2B invoice row of a selected option becomes one yearly row marked
         // "2A - B2B" with the option, its four tax amounts, rate and supplier name; rows of an option not selected are
         // not taken. Fails if the row filter breaks (its column name starts with a digit, so the filter must bracket
         // it, or Select throws a syntax error for any stored row).

@@ -113,9 +113,9 @@ namespace LORDADOR.Tests
                 .Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
-        // The comparison's bulk action (the grid menu item that OnFilterTypeOneChanged handles, .4): after a filter tab
+        // The comparison's bulk action (the grid menu item that OnFilterTypeOneChanged handles, .SendOptionAndFilters): after a filter tab
         // is chosen (OnTabSelected sets its state), the tab's action status is written into the status cell of every visible line of
-        // the portal-side grid (the builder's comparisonGrid, which .4 reads as csax) except the mismatched ones, which
+        // the portal-side grid (the builder's comparisonGrid, which .SendOptionAndFilters reads as csax) except the mismatched ones, which
         // keep theirs; hidden lines are left as they are.
         [Fact]
         public void BulkActionMarksTheVisibleLinesThatAreNotMismatched()
@@ -135,8 +135,8 @@ namespace LORDADOR.Tests
                 foreach (string s in status) portal.Rows.Add("", "", s);
                 portal.Rows[6].Visible = false;
 
-                // The tab's state as OnTabSelected (.4) leaves it. The handler itself is not run here: it also runs the
-                // tab's row selection (.2.RowSelection), which reads each line's type code as a number from the column
+                // The tab's state as OnTabSelected (.SendOptionAndFilters) leaves it. The handler itself is not run here: it also runs the
+                // tab's row selection (.ApplyRowSelection), which reads each line's type code as a number from the column
                 // that, under the number table's stand-in, is this status column too.
                 SetField(form, "csag", Singletons.ConstantLookup.ConstantLookup2(1341428));
                 Click(form, "OnFilterTypeOneChanged");

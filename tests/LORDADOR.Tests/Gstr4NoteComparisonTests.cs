@@ -14,7 +14,7 @@ namespace LORDADOR.Tests
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        // The GSTR-4 debit/credit note comparison through its constructor. Its layout (.7) stops under the
+        // The GSTR-4 debit/credit note comparison through its constructor. Its layout (.InitializeComponent) stops under the
         // ConstantLookup stand-in at a grid's ColumnHeadersHeight (2, "can't be less than 4"), after it has made the
         // grids and menu items; the object is kept as the constructor left it.
         private static FrmGSTR4DrCrComparisonNew PartlyConstructed()
@@ -30,7 +30,7 @@ namespace LORDADOR.Tests
             return form;
         }
 
-        // The return grid's "fill" action (OnFillFirstClick, .5; the layout joins it to printMenuItem) writes the
+        // The return grid's "fill" action (OnFillFirstClick, .RowButtonsAndTotals; the layout joins it to printMenuItem) writes the
         // filter's action text into the marker cell of every visible return row that is not a group heading (a
         // heading holds StringTable's text 293803) and is not the new row. The stand-in gives the filter index, the
         // marker column and the tested column one value (2), so the row's own marker text is what the heading test
@@ -136,7 +136,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The book grid's scroll (OnGridScroll, .6, which the layout .7 joins to purchaseGrid's Scroll) puts the return
+        // The book grid's scroll (OnGridScroll, .SearchAndHighlight, which the layout .InitializeComponent joins to purchaseGrid's Scroll) puts the return
         // grid's top line where the book grid's is, the first line included.
         [Fact]
         public void ScrollingTheBookGridBackToTheTopTakesTheReturnGridWithIt()
@@ -160,8 +160,8 @@ namespace LORDADOR.Tests
         }
 
         // The GSTR-4 debit/credit note comparison's manual pairing: a click on a return line whose book side is empty
-        // (HandleCellClick2, .4; the layout joins it to the return grid) picks it, and an edit of another line
-        // (HandleCellEdit, .4; joined to the book grid) takes the picked line's party and tax cells into the edited
+        // (HandleCellClick2, .HandleCellEdit; the layout joins it to the return grid) picks it, and an edit of another line
+        // (HandleCellEdit, .HandleCellEdit; joined to the book grid) takes the picked line's party and tax cells into the edited
         // return line, colours the pair green when book and return totals agree, and drops the picked line from both
         // grids so that they stay paired by position.
         [Fact]
@@ -282,7 +282,7 @@ namespace LORDADOR.Tests
             Row(note, "SrNo", 13L, "PARTY_NAME", 5L, "DocTypeId", 1L, "InvoiceNo", "DN-9", "GSTIN", "07AAACA1111A1Z1", "NoteType", "Debit");
             Row(hsn, "SrNo", 13L, "TaxableVal", 100m);
 
-            // The layout (.7) stops under the ConstantLookup stand-in at a grid's ColumnHeadersHeight;
+            // The layout (.InitializeComponent) stops under the ConstantLookup stand-in at a grid's ColumnHeadersHeight;
             // the fields are set by then, and the pairing reads no control.
             FrmGSTR4DrCrComparisonNew form = PartlyConstructed();
             try

@@ -70,13 +70,13 @@ namespace LORDADOR.Tests
             return note;
         }
 
-        // The GSTR-4 purchase note form's party save (.12 SaveRegisters, the details panel's button through
-        // OnSaveClick) after its grouped list (.11 LoadRegisters): the list puts the party key read from the sheet into
+        // The GSTR-4 purchase note form's party save (.ExcelImportAndSave SaveRegisters, the details panel's button through
+        // OnSaveClick) after its grouped list (.LoadRegisters LoadRegisters): the list puts the party key read from the sheet into
         // both boxes of the filter panel (detailNoBox, and descriptionBox under the name txtPosId), and the save goes on
         // only while the second box (csqu) still holds what detailNoBox holds. A key retyped in that box is refused with
         // a warning and the panel stays as it is; with the key the list put there, the save reports its row count,
         // unticks the panel's select-all box and forgets the chosen row. The form is built with `new`, as its openers
-        // build it; the notes are handed in as the waiting sheet reader (.5) would leave them, and the key cell is the
+        // build it; the notes are handed in as the waiting sheet reader (.LoadAndValidateSheet) would leave them, and the key cell is the
         // sheet address that the form names by a hidden string, here under its stand-in. Fails if csqu is not the box
         // that the list fills (the save then refuses every time), and the save does not build without its helpers.
         [Fact]
@@ -162,12 +162,12 @@ namespace LORDADOR.Tests
             return note;
         }
 
-        // The GSTR-4 purchase note form's grouped list (.11 LoadRegisters, which SendOption runs for a form of type 1):
+        // The GSTR-4 purchase note form's grouped list (.LoadRegisters LoadRegisters, which SendOption runs for a form of type 1):
         // the B2B notes of one GSTIN, note type and nil-rated mark stand once, with every note of that key summed into
         // the row (a non-B2B note of the key too); each group row gets its note value (taxable + taxes), the taxable
         // total goes to its summary label, and the party key read from the sheet goes into both boxes of the filter
         // panel. The form is built with `new`, as its openers build it. The sheet rows are read by ReadSheetRecords
-        // (.5, still waiting), so the test hands the notes in as that step would; the key cell is the sheet address
+        // (.LoadAndValidateSheet, still waiting), so the test hands the notes in as that step would; the key cell is the sheet address
         // that the form names by a hidden string, here under its stand-in. Fails without the group key's Add (each
         // B2B note then made a row of its own), and the list step does not build without the joined names.
         [Fact]

@@ -50,7 +50,7 @@ namespace LORDADOR.Tests
             return typeof(SaveGSTR9_Captcha).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(save, args);
         }
 
-        // The GSTR-9 download's section saves (.4) hand the portal's reply text through
+        // The GSTR-9 download's section saves (SaveGSTR9_Captcha.SaveGstr1Sections) hand the portal's reply text through
         // NormalizeReturnText before reading it: a duplicate submission of a section that the
         // portal already holds counts as saved, and its error code as the success code.
         [Fact]

@@ -67,7 +67,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The delete request that the invoice window writes for a credit/debit note (BuildCdnrJson of .4): each item's
+        // The delete request that the invoice window writes for a credit/debit note (BuildCdnrJson of frm_InvoiceDetails.DeleteJson): each item's
         // number and its taxable value, rate, integrated, central and state tax and cess in that order, the item separator
         // after every item but the last and the closing line after the last, then the note's value, number, date and type.
         [Fact]
@@ -283,7 +283,7 @@ namespace LORDADOR.Tests
         }
 
         // The invoice-wise data window's close button (exportButton in the layout, wired by JoinListHandlers to
-        // OnFormLoad of .4): a click closes the window.
+        // OnFormLoad of frm_InvoicewiseData.OnFormLoad): a click closes the window.
         [Fact]
         public void CloseButtonClosesTheInvoicewiseWindow()
         {

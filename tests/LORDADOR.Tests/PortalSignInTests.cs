@@ -201,7 +201,7 @@ namespace LORDADOR.Tests
             users.AddRange(new[] { 1, 2, 3 }.Select(i => new Users { GSTIN = "27APIEO" + random.Next(1000, 9999) + "A1Z" + i, UserName = "cash-other" + i }));
             // The form can't be constructed under the ConstantLookup stand-in (its grid's
             // ColumnHeadersHeight), and nothing in the tree opens it; its grid and columns are set as its
-            // layout (.10) makes them, its session list and count as UpdateApiCount sets them before it
+            // layout (Frm_CashPayable.InitializeComponent) makes them, its session list and count as UpdateApiCount sets them before it
             // hands the users to APIUtility.IsLogin. Under the stand-in (every number 2) the rows are read
             // from index 2 in steps of 2.
             Frm_CashPayable form = (Frm_CashPayable)FormatterServices.GetUninitializedObject(typeof(Frm_CashPayable));

@@ -78,7 +78,7 @@ namespace LORDADOR.Tests
                 .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(null) });
         }
 
-        // The purchase register's error list below the sheet, joined as the other version .7.2 joins its hide
+        // The purchase register's error list below the sheet, joined as the other version .ErrorListPanelOtherVersion joins its hide
         // and show links: the clear link collapses it (the splitter goes down to the foot of the form, as far
         // as the splitter allows, and the sheet's panel is fixed); the layout link, by the clear link's text,
         // fixes the error panel and turns that text to "Show" when it reads "Hide", and back again on the
@@ -155,7 +155,7 @@ namespace LORDADOR.Tests
             try { action(); } finally { timer.Stop(); }
         }
 
-        // The purchase register's save of the picked row (SaveSaleRegister, .9, which ConfirmAndReset calls):
+        // The purchase register's save of the picked row (SaveSaleRegister, .SaveRegisters, which ConfirmAndReset calls):
         // the row's party is saved through the sale register BLL with a transaction log under the signed-in
         // user, and in error mode every line of that party is taken off the sheet, the other party's line stays.
         [Fact]
@@ -197,7 +197,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The party GSTIN change (ReceivePurchases, .17, which the refresh handler OnRefreshClick runs): with the old
+        // The party GSTIN change (ReceivePurchases, .ReceivePurchases, which the refresh handler OnRefreshClick runs): with the old
         // number in the search box and the new one in the note box, each listed party's run of rows that carry the
         // old number in column D gets the new number (the scan stops at the first other row after a change), and
         // the party of the picked row is stored in the party master with the new number.

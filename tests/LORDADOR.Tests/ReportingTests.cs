@@ -83,7 +83,7 @@ namespace LORDADOR.Tests
             }
         }
 
-        // The difference report (type 672247, .4's LoadReport), reached the same way: for a record of the same status
+        // The difference report (type 672247, .LoadReport's LoadReport), reached the same way: for a record of the same status
         // on both sides it lists the amounts where the second side is larger, as positive figures, and totals them;
         // an amount where the first side is larger stays blank. Fails if the type no longer reaches LoadReport or its
         // sign rule or totals break. LoadReport walks the sorted rows from the hidden start index by the hidden step

@@ -48,9 +48,9 @@ namespace LORDADOR.Tests
         }
 
         // The GSTR-4 settled invoices window has no constructor of its own and nothing opens it, so the test lays it
-        // out with its designer part (.6, InitializeComponent) and takes its grid's worksheet as GridSheet (the step
-        // whose text no file holds). Ticking the select-all box (the CheckedChanged that .6 hooks to OnSelectAllToggled
-        // in .cs) ticks column B of the data rows and relabels the box; unticking relabels it back. Fails if .6 or .cs
+        // out with its designer part (.Designer, InitializeComponent) and takes its grid's worksheet as GridSheet (the step
+        // whose text no file holds). Ticking the select-all box (the CheckedChanged that .Designer hooks to OnSelectAllToggled
+        // in .cs) ticks column B of the data rows and relabels the box; unticking relabels it back. Fails if .Designer or .cs
         // drop out of the build or the hook breaks.
         [Fact]
         public void TheSelectAllBoxTicksTheRowsAndNamesTheNextAction()
