@@ -40,7 +40,7 @@ namespace GSTBLL
                         item[cell.Name] = cell.InnerText;
                         if (!columns.Contains(cell.Name)) continue;
                         names.Add("\"" + columns[cell.Name].ColumnName + "\"");
-                        values.Add(new KeyValuePair<string, object>("p" + values.Count, cell.InnerText.Length == 0 ? (object)DBNull.Value : Convert.ChangeType(cell.InnerText, columns[cell.Name].DataType)));
+                        values.Add(new KeyValuePair<string, object>("p" + values.Count, cell.InnerText.Length == 0 ? DBNull.Value : Convert.ChangeType(cell.InnerText, columns[cell.Name].DataType)));
                     }
                     items[items.Count] = item;
                     if (names.Count == 0) continue;

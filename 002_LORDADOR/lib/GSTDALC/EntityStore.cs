@@ -106,7 +106,7 @@ namespace GSTDALC
                 case "numeric": return Convert.ToDecimal(value);
                 case "double precision": return Convert.ToDouble(value);
                 case "boolean": return value is string s ? (s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase) || s.Equals("y", StringComparison.OrdinalIgnoreCase)) : Convert.ToBoolean(value);
-                case "timestamp without time zone": case "date": return value is string d ? (object)DateTime.Parse(d, System.Globalization.CultureInfo.CurrentCulture) : Convert.ToDateTime(value);
+                case "timestamp without time zone": case "date": return value is string d ? DateTime.Parse(d, System.Globalization.CultureInfo.CurrentCulture) : Convert.ToDateTime(value);
             }
             return value;
         }

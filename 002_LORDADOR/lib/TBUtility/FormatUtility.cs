@@ -16,7 +16,7 @@ namespace TBUtility
             DateTime date;
             bool ok = DateTime.TryParseExact((ddMMyyyy ?? "").Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date)
                 || DateTime.TryParseExact((ddMMyyyy ?? "").Trim(), "dd/MM/yyyy", CultureInfo.CurrentCulture, DateTimeStyles.None, out date);
-            return new FormattedDate(ok ? date : (DateTime?)null);
+            return new FormattedDate(ok ? date : null);
         }
 
         /// <summary>The amount of a box, zero for empty or unreadable text.</summary>

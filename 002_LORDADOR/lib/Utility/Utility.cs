@@ -105,7 +105,7 @@ namespace LORDADOR
             DateTime result;
             string text = Convert.ToString(value).Trim();
             if (DateTime.TryParseExact(text, new[] { "dd/MM/yyyy", "dd-MM-yyyy", "yyyy-MM-dd", "dd/MM/yyyy HH:mm:ss", "yyyyMMdd" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out result)) return result;
-            return DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out result) ? result : (DateTime?)null;
+            return DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out result) ? result : null;
         }
 
         /// <summary>The date, or today when there is none.</summary>

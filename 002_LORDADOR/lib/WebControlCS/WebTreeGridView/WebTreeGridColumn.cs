@@ -22,7 +22,7 @@ namespace WebControlCS.WebTreeGridView
             var grid = DataGridView as WebTreeGridView;
             var node = grid != null && rowIndex >= 0 ? grid.Rows[rowIndex] as WebTreeGridNode : null;
             int indent = node == null ? 0 : (node.Level + 1) * 16;
-            var style = (DataGridViewCellStyle)cellStyle.Clone();
+            var style = cellStyle.Clone();
             style.Padding = new Padding(style.Padding.Left + indent, style.Padding.Top, style.Padding.Right, style.Padding.Bottom);
             base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, style, advancedBorderStyle, paintParts);
             if (node != null && node.Level > 0 && grid.ShowLines)
