@@ -51,7 +51,7 @@ namespace Singletons
         internal List<InvoicewisePartySaleDetail> GetInvoiceDetail(long taxType, long uploadedQuarter, string transactionYear, long transactionMonth, string supplyType)
         {
             DataTable rows = Rows(null, "Export_Type", taxType, "CountryId", uploadedQuarter, "Supply_Type", string.IsNullOrEmpty(supplyType) ? null : supplyType,
-                "TransactionYear", string.IsNullOrEmpty(transactionYear) ? null : transactionYear, "MonthId", transactionMonth == 0 ? (object)null : transactionMonth);
+                "TransactionYear", string.IsNullOrEmpty(transactionYear) ? null : transactionYear, "MonthId", transactionMonth == 0 ? null : transactionMonth);
             InvoiceWisePartySaleRows = EntityStore.List<InvoicewisePartySaleDetail>(rows);
             return InvoiceWisePartySaleRows;
         }

@@ -78,7 +78,7 @@ namespace Singletons
                 // (2^53) can lose their low digits; for example 9,007,199,254,740,993 comes back
                 // as 9,007,199,254,740,992. Field<long> throws on a DBNull cell, so this column
                 // must always hold a value.
-                return (double) row.Field<long>(StringTable.avly(184430));
+                return row.Field<long>(StringTable.avly(184430));
             }
 
             /// <summary>
@@ -240,7 +240,7 @@ namespace Singletons
             {
                 // Same long-to-double widening as ReadOpeningWeight: exact only up to 2^53, and a
                 // DBNull cell throws rather than reading as zero.
-                return (double) row.Field<long>(StringTable.avly(184430));
+                return row.Field<long>(StringTable.avly(184430));
             }
 
             internal PartyRowPair<PartyMaster, DataRow> PairPartyWithLedgerRow(PartyMaster party, DataRow row)
@@ -327,7 +327,7 @@ namespace Singletons
             {
                 // Same long-to-double widening as the other readers: exact only up to 2^53, and a
                 // DBNull cell throws.
-                return (double) row.Field<long>(StringTable.avly(190672));
+                return row.Field<long>(StringTable.avly(190672));
             }
 
             internal PartyRowPair<PartyMaster, DataRow> PairPartyWithStockRow(PartyMaster party, DataRow row)
@@ -553,7 +553,7 @@ namespace Singletons
             internal double ReadLedgerCreditDays(DataRow row)
             {
                 // Same long-to-double widening: exact up to 2^53, and a DBNull cell throws.
-                return (double) row.Field<long>(StringTable.avly(190672));
+                return row.Field<long>(StringTable.avly(190672));
             }
 
             internal PartyRowPair<PartyMaster, DataRow> PairLedgerPartyWithRow(PartyMaster party, DataRow row)
@@ -761,7 +761,7 @@ namespace Singletons
             internal double ReadSimpleCreditDays(DataRow row)
             {
                 // Same long-to-double widening: exact up to 2^53, and a DBNull cell throws.
-                return (double) row.Field<long>(StringTable.avly(190672));
+                return row.Field<long>(StringTable.avly(190672));
             }
 
             internal PartyRowPair<PartyMaster, DataRow> PairSimplePartyWithRow(PartyMaster party, DataRow row)

@@ -379,7 +379,7 @@ namespace Singletons
         /// kept is the earliest one seen for its key.
         /// </summary>
         internal LORDADOR.PartywiseSaleSummary FirstSaleSummary(IGrouping<PartySaleKey<string, long>, LORDADOR.PartywiseSaleSummary> a) {
-            return Enumerable.First<LORDADOR.PartywiseSaleSummary>((IEnumerable<LORDADOR.PartywiseSaleSummary>)a);
+            return Enumerable.First<LORDADOR.PartywiseSaleSummary>(a);
         }
         internal long SelectRowIdBm(DataRow a) {
             return DataRowExtensions.Field<long>(a, StringTable.avly(52876));

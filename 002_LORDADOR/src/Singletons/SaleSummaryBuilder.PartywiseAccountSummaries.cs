@@ -43,7 +43,7 @@ namespace Singletons
                 Sentinel0642.hhvn(summary, row.Field<string>(StringTable.avly(163141)));
                 // The int is boxed to object before conversion, so the call receives an object and
                 // not an int.
-                SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx((object)row.Field<int>(StringTable.avly(163150))));
+                SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163150))));
                 SummaryTextSetter.jfdj(summary, row.Field<string>(StringTable.avly(177083)));
                 Singleton1784.itbi(summary, row.Field<string>(StringTable.avly(163171)));
                 InstanceHolder277.idor(summary, row.Field<string>(StringTable.avly(1271287)));
@@ -58,7 +58,7 @@ namespace Singletons
                 // This value is read as a short from totalsRow, boxed and converted before it is
                 // stored. A column of any other type makes Field<short> throw
                 // InvalidCastException.
-                InstanceHolder10.izyd(summary, InstanceHolder1607.jilx((object)totalsRow.Field<short>(StringTable.avly(636712))));
+                InstanceHolder10.izyd(summary, InstanceHolder1607.jilx(totalsRow.Field<short>(StringTable.avly(636712))));
                 Singleton3436.hdov(summary, row.Field<decimal>(StringTable.avly(163157)));
                 SingletonHolder40511.hfaj(summary, row.Field<string>(StringTable.avly(636602)));
                 SingletonHolder29511.hceh(summary, row.Field<string>(StringTable.avly(1691483)));
@@ -77,7 +77,7 @@ namespace Singletons
                 PartywiseSaleSummary summary = InstanceHolder0609.ghbc();
                 SingletonHolder4086.gczk(summary, row.Field<string>(StringTable.avly(163200)));
                 Sentinel0642.hhvn(summary, row.Field<string>(StringTable.avly(163141)));
-                SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx((object)row.Field<int>(StringTable.avly(163150))));
+                SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163150))));
                 SingletonHolder40511.hfaj(summary, row.Field<string>(StringTable.avly(636602)));
                 SingletonHolder29511.hceh(summary, row.Field<string>(StringTable.avly(1691483)));
                 return summary;
@@ -177,7 +177,7 @@ namespace Singletons
                 SummaryIdSetter.garg(summary, row.Field<long>(StringTable.avly(52876)));
                 SingletonHolder4086.gczk(summary, row.Field<string>(StringTable.avly(163200)));
                 Sentinel0642.hhvn(summary, row.Field<string>(StringTable.avly(163141)));
-                SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx((object)row.Field<int>(StringTable.avly(163150))));
+                SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163150))));
                 SummaryTextSetter.jfdj(summary, row.Field<string>(StringTable.avly(177083)));
                 Singleton1784.itbi(summary, row.Field<string>(StringTable.avly(163171)));
                 InstanceHolder277.idor(summary, row.Field<string>(StringTable.avly(1271287)));
@@ -189,7 +189,7 @@ namespace Singletons
                 Sentinel3082.gplj(summary, totalsRow.Field<decimal>(StringTable.avly(163362)));
                 QuantitySetter.goaq(summary, totalsRow.Field<decimal>(StringTable.avly(1355907)));
                 InstanceHolder1548.jkin(summary, totalsRow.Field<decimal>(StringTable.avly(485327)));
-                InstanceHolder10.izyd(summary, InstanceHolder1607.jilx((object)totalsRow.Field<short>(StringTable.avly(636712))));
+                InstanceHolder10.izyd(summary, InstanceHolder1607.jilx(totalsRow.Field<short>(StringTable.avly(636712))));
                 Singleton3436.hdov(summary, row.Field<decimal>(StringTable.avly(163157)));
                 InstanceHolder3433.irnk(summary, row.Field<decimal>(StringTable.avly(427726)));
                 InstanceHolder16.izyp(summary, row.Field<decimal>(StringTable.avly(441202)));
@@ -256,9 +256,9 @@ namespace Singletons
                 SummaryIdSetter.garg(summary, row.Field<long>(StringTable.avly(52876)));
                 SingletonHolder4086.gczk(summary, row.Field<string>(StringTable.avly(163200)));
                 InstanceHolder13411.gjuy(summary, row.Field<string>(StringTable.avly(163828)));
-                SharedInstanceHolder426.gfpg(summary, InstanceHolder1607.jilx((object)row.Field<int>(StringTable.avly(163841))));
+                SharedInstanceHolder426.gfpg(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163841))));
                 Sentinel0642.hhvn(summary, row.Field<string>(StringTable.avly(163141)));
-                SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx((object)row.Field<int>(StringTable.avly(163150))));
+                SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163150))));
                 SingletonHolder29511.hceh(summary, row.Field<string>(StringTable.avly(163488)));
                 Holder292.ilvx(summary, row.Field<string>(StringTable.avly(657779)));
                 SummaryTextSetter.jfdj(summary, row.Field<string>(StringTable.avly(177083)));
@@ -296,9 +296,9 @@ namespace Singletons
                 SummaryIdSetter.garg(summary, row.Field<long>(StringTable.avly(52876)));
                 SingletonHolder4086.gczk(summary, row.Field<string>(StringTable.avly(163200)));
                 InstanceHolder13411.gjuy(summary, row.Field<string>(StringTable.avly(163828)));
-                SharedInstanceHolder426.gfpg(summary, InstanceHolder1607.jilx((object)row.Field<int>(StringTable.avly(163841))));
+                SharedInstanceHolder426.gfpg(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163841))));
                 Sentinel0642.hhvn(summary, row.Field<string>(StringTable.avly(163141)));
-                SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx((object)row.Field<int>(StringTable.avly(163150))));
+                SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163150))));
                 SingletonHolder29511.hceh(summary, row.Field<string>(StringTable.avly(163488)));
                 Holder292.ilvx(summary, row.Field<string>(StringTable.avly(657779)));
                 SummaryTextSetter.jfdj(summary, row.Field<string>(StringTable.avly(177083)));
@@ -378,9 +378,9 @@ namespace Singletons
                 SummaryIdSetter.garg(summary, row.Field<long>(StringTable.avly(52876)));
                 SingletonHolder4086.gczk(summary, row.Field<string>(StringTable.avly(163200)));
                 InstanceHolder13411.gjuy(summary, row.Field<string>(StringTable.avly(163828)));
-                SharedInstanceHolder426.gfpg(summary, InstanceHolder1607.jilx((object)row.Field<int>(StringTable.avly(163841))));
+                SharedInstanceHolder426.gfpg(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163841))));
                 Sentinel0642.hhvn(summary, row.Field<string>(StringTable.avly(163141)));
-                SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx((object)row.Field<int>(StringTable.avly(163150))));
+                SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163150))));
                 InstanceHolder10.izyd(summary, row.Field<string>(StringTable.avly(163454)));
                 SingletonHolder29511.hceh(summary, row.Field<string>(StringTable.avly(163488)));
                 Holder292.ilvx(summary, row.Field<string>(StringTable.avly(657779)));
@@ -433,14 +433,14 @@ namespace Singletons
                 SummaryIdSetter.garg(summary, row.Field<long>(StringTable.avly(52876)));
                 SingletonHolder4086.gczk(summary, row.Field<string>(StringTable.avly(163200)));
                 Sentinel0642.hhvn(summary, row.Field<string>(StringTable.avly(163141)));
-                SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx((object)row.Field<int>(StringTable.avly(163150))));
+                SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163150))));
                 SummaryTextSetter.jfdj(summary, row.Field<string>(StringTable.avly(177083)));
                 Singleton1784.itbi(summary, row.Field<string>(StringTable.avly(163171)));
                 InstanceHolder277.idor(summary, row.Field<string>(StringTable.avly(1271287)));
                 InstanceHolder0304.itxm(summary, row.Field<decimal>(StringTable.avly(673560)));
                 SingletonHolder0208.gskf(summary, row.Field<string>(StringTable.avly(96321)));
                 InstanceHolder13411.gjuy(summary, row.Field<string>(StringTable.avly(1692585)));
-                SharedInstanceHolder426.gfpg(summary, InstanceHolder1607.jilx((object)row.Field<int>(StringTable.avly(1692594))));
+                SharedInstanceHolder426.gfpg(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(1692594))));
                 InstanceHolder17113.gxxy(summary, totalsRow.Field<decimal>(StringTable.avly(163312)));
                 InstanceHolder12112.gwne(summary, totalsRow.Field<decimal>(StringTable.avly(479952)));
                 SummaryIgstSetter.gvco(summary, totalsRow.Field<decimal>(StringTable.avly(163330)));
@@ -448,7 +448,7 @@ namespace Singletons
                 Sentinel3082.gplj(summary, totalsRow.Field<decimal>(StringTable.avly(163362)));
                 QuantitySetter.goaq(summary, totalsRow.Field<decimal>(StringTable.avly(1355907)));
                 InstanceHolder1548.jkin(summary, totalsRow.Field<decimal>(StringTable.avly(485327)));
-                InstanceHolder10.izyd(summary, InstanceHolder1607.jilx((object)totalsRow.Field<short>(StringTable.avly(636712))));
+                InstanceHolder10.izyd(summary, InstanceHolder1607.jilx(totalsRow.Field<short>(StringTable.avly(636712))));
                 Singleton3436.hdov(summary, row.Field<decimal>(StringTable.avly(163157)));
                 InstanceHolder3433.irnk(summary, row.Field<decimal>(StringTable.avly(427726)));
                 InstanceHolder16.izyp(summary, row.Field<decimal>(StringTable.avly(441202)));

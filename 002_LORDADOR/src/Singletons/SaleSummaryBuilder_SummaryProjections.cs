@@ -531,9 +531,9 @@ namespace Singletons
 				Sentinel0642.hhvn(summary, row.Field<string>(StringTable.avly(163141)));
 				// The int is boxed and passed through InstanceHolder1607.jilx before it is stored,
 				// so the setter receives that helper's result, not the raw int.
-				SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx((object) row.Field<int>(StringTable.avly(163150))));
+				SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163150))));
 				Singleton289.iigc(summary, row.Field<string>(StringTable.avly(1355956)));
-				Singleton263.iicq(summary, InstanceHolder1607.jilx((object) row.Field<int>(StringTable.avly(179362))));
+				Singleton263.iicq(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(179362))));
 				SummaryTextSetter.jfdj(summary, row.Field<string>(StringTable.avly(177083)));
 				Singleton1784.itbi(summary, row.Field<string>(StringTable.avly(163171)));
 				InstanceHolder277.idor(summary, row.Field<string>(StringTable.avly(1271287)));
@@ -549,7 +549,7 @@ namespace Singletons
 				InstanceHolder1548.jkin(summary, totalsRow.Field<decimal>(StringTable.avly(485327)));
 				// This column is read as short, not int; a column of a different type throws at
 				// runtime even when the value would fit.
-				InstanceHolder10.izyd(summary, InstanceHolder1607.jilx((object) totalsRow.Field<short>(StringTable.avly(636712))));
+				InstanceHolder10.izyd(summary, InstanceHolder1607.jilx(totalsRow.Field<short>(StringTable.avly(636712))));
 				// These last three decimals come from the detail row again, so they hold per-row
 				// values, not aggregated ones.
 				Singleton3436.hdov(summary, row.Field<decimal>(StringTable.avly(163157)));
@@ -608,9 +608,9 @@ namespace Singletons
 				SummaryIdSetter.garg(summary, row.Field<long>(StringTable.avly(52876)));
 				SingletonHolder4086.gczk(summary, row.Field<string>(StringTable.avly(163200)));
 				Sentinel0642.hhvn(summary, row.Field<string>(StringTable.avly(163141)));
-				SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx((object) row.Field<int>(StringTable.avly(163150))));
+				SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163150))));
 				Singleton289.iigc(summary, row.Field<string>(StringTable.avly(1355956)));
-				Singleton263.iicq(summary, InstanceHolder1607.jilx((object) row.Field<int>(StringTable.avly(179362))));
+				Singleton263.iicq(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(179362))));
 				SummaryTextSetter.jfdj(summary, row.Field<string>(StringTable.avly(177083)));
 				Singleton1784.itbi(summary, row.Field<string>(StringTable.avly(163171)));
 				InstanceHolder277.idor(summary, row.Field<string>(StringTable.avly(1271287)));
@@ -622,7 +622,7 @@ namespace Singletons
 				Sentinel3082.gplj(summary, totalsRow.Field<decimal>(StringTable.avly(163362)));
 				QuantitySetter.goaq(summary, totalsRow.Field<decimal>(StringTable.avly(1355907)));
 				InstanceHolder1548.jkin(summary, totalsRow.Field<decimal>(StringTable.avly(485327)));
-				InstanceHolder10.izyd(summary, InstanceHolder1607.jilx((object) totalsRow.Field<short>(StringTable.avly(636712))));
+				InstanceHolder10.izyd(summary, InstanceHolder1607.jilx(totalsRow.Field<short>(StringTable.avly(636712))));
 				Singleton3436.hdov(summary, row.Field<decimal>(StringTable.avly(163157)));
 				InstanceHolder3433.irnk(summary, row.Field<decimal>(StringTable.avly(427726)));
 				InstanceHolder16.izyp(summary, row.Field<decimal>(StringTable.avly(441202)));
@@ -681,11 +681,11 @@ namespace Singletons
 				SummaryIdSetter.garg(summary, row.Field<long>(StringTable.avly(52876)));
 				SingletonHolder4086.gczk(summary, row.Field<string>(StringTable.avly(163200)));
 				InstanceHolder13411.gjuy(summary, row.Field<string>(StringTable.avly(163828)));
-				SharedInstanceHolder426.gfpg(summary, InstanceHolder1607.jilx((object) row.Field<int>(StringTable.avly(163841))));
+				SharedInstanceHolder426.gfpg(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163841))));
 				Singleton289.iigc(summary, row.Field<string>(StringTable.avly(1356049)));
-				Singleton263.iicq(summary, InstanceHolder1607.jilx((object) row.Field<int>(StringTable.avly(1356064))));
+				Singleton263.iicq(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(1356064))));
 				Sentinel0642.hhvn(summary, row.Field<string>(StringTable.avly(163141)));
-				SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx((object) row.Field<int>(StringTable.avly(163150))));
+				SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163150))));
 				SingletonHolder29511.hceh(summary, row.Field<string>(StringTable.avly(163488)));
 				Holder292.ilvx(summary, row.Field<string>(StringTable.avly(657779)));
 				SummaryTextSetter.jfdj(summary, row.Field<string>(StringTable.avly(177083)));
@@ -756,11 +756,11 @@ namespace Singletons
 				SummaryIdSetter.garg(summary, row.Field<long>(StringTable.avly(52876)));
 				SingletonHolder4086.gczk(summary, row.Field<string>(StringTable.avly(163200)));
 				InstanceHolder13411.gjuy(summary, row.Field<string>(StringTable.avly(163828)));
-				SharedInstanceHolder426.gfpg(summary, InstanceHolder1607.jilx((object) row.Field<int>(StringTable.avly(163841))));
+				SharedInstanceHolder426.gfpg(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163841))));
 				Singleton289.iigc(summary, row.Field<string>(StringTable.avly(1356049)));
-				Singleton263.iicq(summary, InstanceHolder1607.jilx((object) row.Field<int>(StringTable.avly(1356064))));
+				Singleton263.iicq(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(1356064))));
 				Sentinel0642.hhvn(summary, row.Field<string>(StringTable.avly(163141)));
-				SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx((object) row.Field<int>(StringTable.avly(163150))));
+				SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163150))));
 				InstanceHolder10.izyd(summary, row.Field<string>(StringTable.avly(163454)));
 				SingletonHolder29511.hceh(summary, row.Field<string>(StringTable.avly(163488)));
 				Holder292.ilvx(summary, row.Field<string>(StringTable.avly(657779)));
@@ -808,16 +808,16 @@ namespace Singletons
 				SummaryIdSetter.garg(summary, row.Field<long>(StringTable.avly(52876)));
 				SingletonHolder4086.gczk(summary, row.Field<string>(StringTable.avly(163200)));
 				Sentinel0642.hhvn(summary, row.Field<string>(StringTable.avly(163141)));
-				SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx((object) row.Field<int>(StringTable.avly(163150))));
+				SingletonHolder39312.hezl(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(163150))));
 				Singleton289.iigc(summary, row.Field<string>(StringTable.avly(1355956)));
-				Singleton263.iicq(summary, InstanceHolder1607.jilx((object) row.Field<int>(StringTable.avly(179362))));
+				Singleton263.iicq(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(179362))));
 				SummaryTextSetter.jfdj(summary, row.Field<string>(StringTable.avly(177083)));
 				Singleton1784.itbi(summary, row.Field<string>(StringTable.avly(163171)));
 				InstanceHolder277.idor(summary, row.Field<string>(StringTable.avly(1271287)));
 				InstanceHolder0304.itxm(summary, row.Field<decimal>(StringTable.avly(673560)));
 				SingletonHolder0208.gskf(summary, row.Field<string>(StringTable.avly(96321)));
 				InstanceHolder13411.gjuy(summary, row.Field<string>(StringTable.avly(1692585)));
-				SharedInstanceHolder426.gfpg(summary, InstanceHolder1607.jilx((object) row.Field<int>(StringTable.avly(1692594))));
+				SharedInstanceHolder426.gfpg(summary, InstanceHolder1607.jilx(row.Field<int>(StringTable.avly(1692594))));
 				InstanceHolder17113.gxxy(summary, totalsRow.Field<decimal>(StringTable.avly(163312)));
 				InstanceHolder12112.gwne(summary, totalsRow.Field<decimal>(StringTable.avly(479952)));
 				SummaryIgstSetter.gvco(summary, totalsRow.Field<decimal>(StringTable.avly(163330)));
@@ -825,7 +825,7 @@ namespace Singletons
 				Sentinel3082.gplj(summary, totalsRow.Field<decimal>(StringTable.avly(163362)));
 				QuantitySetter.goaq(summary, totalsRow.Field<decimal>(StringTable.avly(1355907)));
 				InstanceHolder1548.jkin(summary, totalsRow.Field<decimal>(StringTable.avly(485327)));
-				InstanceHolder10.izyd(summary, InstanceHolder1607.jilx((object) totalsRow.Field<short>(StringTable.avly(636712))));
+				InstanceHolder10.izyd(summary, InstanceHolder1607.jilx(totalsRow.Field<short>(StringTable.avly(636712))));
 				Singleton3436.hdov(summary, row.Field<decimal>(StringTable.avly(163157)));
 				InstanceHolder3433.irnk(summary, row.Field<decimal>(StringTable.avly(427726)));
 				InstanceHolder16.izyp(summary, row.Field<decimal>(StringTable.avly(441202)));
