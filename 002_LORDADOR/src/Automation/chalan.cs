@@ -475,8 +475,8 @@ namespace Automation
 
 		public void WaitForLoad(IWebDriver driver, int timeoutSec = 15)
 		{
-			driver.Manage().Timeouts().PageLoad = TimeSpan.FromSeconds((double)timeoutSec);
-			DateTime dateTime = DateTime.Now.AddSeconds((double)timeoutSec);
+			driver.Manage().Timeouts().PageLoad = TimeSpan.FromSeconds(timeoutSec);
+			DateTime dateTime = DateTime.Now.AddSeconds(timeoutSec);
 			while (driver is IJavaScriptExecutor && DateTime.Now < dateTime && Convert.ToString(((IJavaScriptExecutor)driver).ExecuteScript("return document.readyState", new object[0])) != "complete")
 			{
 				Thread.Sleep(200);

@@ -735,7 +735,7 @@ namespace LORDADOR.selvinex
 				do
 				{
 					propertyChangedEventHandler2 = propertyChangedEventHandler;
-					PropertyChangedEventHandler propertyChangedEventHandler3 = (PropertyChangedEventHandler)Holder3212.Combine(propertyChangedEventHandler2, (Delegate)value);
+					PropertyChangedEventHandler propertyChangedEventHandler3 = (PropertyChangedEventHandler)Holder3212.Combine(propertyChangedEventHandler2, value);
 					propertyChangedEventHandler = Interlocked.CompareExchange(ref propertyChangedHandler, propertyChangedEventHandler3, propertyChangedEventHandler2);
 				}
 				while (propertyChangedEventHandler != propertyChangedEventHandler2);
@@ -747,7 +747,7 @@ namespace LORDADOR.selvinex
 				do
 				{
 					propertyChangedEventHandler2 = propertyChangedEventHandler;
-					PropertyChangedEventHandler propertyChangedEventHandler3 = (PropertyChangedEventHandler)QueueFactory2.Remove(propertyChangedEventHandler2, (Delegate)value);
+					PropertyChangedEventHandler propertyChangedEventHandler3 = (PropertyChangedEventHandler)QueueFactory2.Remove(propertyChangedEventHandler2, value);
 					propertyChangedEventHandler = Interlocked.CompareExchange(ref propertyChangedHandler, propertyChangedEventHandler3, propertyChangedEventHandler2);
 				}
 				while (propertyChangedEventHandler != propertyChangedEventHandler2);

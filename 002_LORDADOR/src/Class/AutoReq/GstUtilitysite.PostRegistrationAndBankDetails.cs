@@ -245,7 +245,7 @@ namespace LORDADOR.Class.AutoReq
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 UpdateRESULT = SendRequest(@"/GSTR3B/AjaxApiHandler.ashx?", "ProcessBankRefDetail", false, @"application/json; charset=utf-8", cookies, @"ProcessBankRefDetail", @"POST", contentType, body, new string[0]);
                 bj = (JObject)JsonConvert.DeserializeObject(UpdateRESULT);
-                if ((object)bj[@"token"] != null)
+                if (bj[@"token"] != null)
                 {
                     // A token counts only when its text is longer than five characters. A shorter
                     // one is treated as failure.

@@ -77,7 +77,7 @@ namespace LORDADOR.Class.AutoReq
 			{
 				// Only the first entry of Ntcrbs is searched. A non-empty site name whose Code
 				// matches the Table11 value replaces that code in STKTYP.
-				string text9 = Convert.ToString(Enumerable.FirstOrDefault<string>(Enumerable.Select<GstUtilitysite.SiteRecord, string>(Enumerable.Where<GstUtilitysite.SiteRecord>((IEnumerable<GstUtilitysite.SiteRecord>)JsonConvert.DeserializeObject<GstUtilitysite.RootObject>(this.batchState).Ntcrbs[0].Sites, (GstUtilitysite.SiteRecord m) => m.Code == registrationContext.Value), (GstUtilitysite.SiteRecord m) => m.Name)));
+				string text9 = Convert.ToString(Enumerable.FirstOrDefault<string>(Enumerable.Select<GstUtilitysite.SiteRecord, string>(Enumerable.Where<GstUtilitysite.SiteRecord>(JsonConvert.DeserializeObject<RootObject>(batchState).Ntcrbs[0].Sites, (GstUtilitysite.SiteRecord m) => m.Code == registrationContext.Value), (GstUtilitysite.SiteRecord m) => m.Name)));
 				if (!string.IsNullOrEmpty(text9))
 				{
 					registrationContext.Value = text9;
