@@ -727,7 +727,7 @@ namespace LORDADOR.selvinex {
                     System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)(Singletons.Holder3212.Combine(previous, value));
                     current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEvent, updated, previous);
                 }
-                    while (((object)current != (object)previous));
+                    while ((current != (object)previous));
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedEvent;
@@ -737,7 +737,7 @@ namespace LORDADOR.selvinex {
                     System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)(Singletons.QueueFactory2.Remove(previous, value));
                     current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEvent, updated, previous);
                 }
-                    while (((object)current != (object)previous));
+                    while ((current != (object)previous));
             }
         }
         
@@ -925,7 +925,7 @@ namespace LORDADOR.selvinex {
                     System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)(Singletons.Holder3212.Combine(previous, value));
                     current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEvent, updated, previous);
                 }
-                    while (((object)current != (object)previous));
+                    while ((current != (object)previous));
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler current = this.propertyChangedEvent;
@@ -935,7 +935,7 @@ namespace LORDADOR.selvinex {
                     System.ComponentModel.PropertyChangedEventHandler updated = (System.ComponentModel.PropertyChangedEventHandler)(Singletons.QueueFactory2.Remove(previous, value));
                     current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEvent, updated, previous);
                 }
-                    while (((object)current != (object)previous));
+                    while ((current != (object)previous));
             }
         }
         

@@ -316,7 +316,7 @@ namespace LORDADOR.selvinex {
                     System.ComponentModel.PropertyChangedEventHandler updatedHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(originalHandler, value);
                     currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updatedHandler, originalHandler);
                 }
-                while (((object)(currentHandler)
+                while ((currentHandler
                             != ((object)(originalHandler))));
             }
             remove
@@ -329,7 +329,7 @@ namespace LORDADOR.selvinex {
                     System.ComponentModel.PropertyChangedEventHandler updatedHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(originalHandler, value);
                     currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updatedHandler, originalHandler);
                 }
-                while (((object)(currentHandler)
+                while ((currentHandler
                             != ((object)(originalHandler))));
             }
         }
@@ -338,7 +338,7 @@ namespace LORDADOR.selvinex {
         protected void RaisePropertyChanged(string propertyName)
         {
             System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            if ((((System.Object)(handler)
+            if (((handler
                         != ((System.Object)(null)))))
             {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
@@ -656,7 +656,7 @@ namespace LORDADOR.selvinex {
                     System.ComponentModel.PropertyChangedEventHandler updatedHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(originalHandler, value);
                     currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updatedHandler, originalHandler);
                 }
-                while (((object)(currentHandler)
+                while ((currentHandler
                             != ((object)(originalHandler))));
             }
             remove
@@ -669,7 +669,7 @@ namespace LORDADOR.selvinex {
                     System.ComponentModel.PropertyChangedEventHandler updatedHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(originalHandler, value);
                     currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updatedHandler, originalHandler);
                 }
-                while (((object)(currentHandler)
+                while ((currentHandler
                             != ((object)(originalHandler))));
             }
         }
@@ -678,7 +678,7 @@ namespace LORDADOR.selvinex {
         protected void RaisePropertyChanged(string propertyName)
         {
             System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            if ((((System.Object)(handler)
+            if (((handler
                         != ((System.Object)(null)))))
             {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
@@ -795,7 +795,7 @@ namespace LORDADOR.selvinex {
                     System.ComponentModel.PropertyChangedEventHandler updatedHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(originalHandler, value);
                     currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updatedHandler, originalHandler);
                 }
-                while (((object)(currentHandler)
+                while ((currentHandler
                             != ((object)(originalHandler))));
             }
             remove
@@ -808,7 +808,7 @@ namespace LORDADOR.selvinex {
                     System.ComponentModel.PropertyChangedEventHandler updatedHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(originalHandler, value);
                     currentHandler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updatedHandler, originalHandler);
                 }
-                while (((object)(currentHandler)
+                while ((currentHandler
                             != ((object)(originalHandler))));
             }
         }
@@ -817,7 +817,7 @@ namespace LORDADOR.selvinex {
         protected void RaisePropertyChanged(string propertyName)
         {
             System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            if ((((System.Object)(handler)
+            if (((handler
                         != ((System.Object)(null)))))
             {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));

@@ -154,7 +154,7 @@ namespace LORDADOR.selvinex {
                     global::System.ComponentModel.PropertyChangedEventHandler updatedHandler = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(originalHandler, value);
                     currentHandler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updatedHandler, originalHandler);
                 }
-                while (((object)(currentHandler) 
+                while ((currentHandler 
                             != ((object)(originalHandler))));
             }
             remove {
@@ -165,7 +165,7 @@ namespace LORDADOR.selvinex {
                     global::System.ComponentModel.PropertyChangedEventHandler updatedHandler = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(originalHandler, value);
                     currentHandler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updatedHandler, originalHandler);
                 }
-                while (((object)(currentHandler) 
+                while ((currentHandler 
                             != ((object)(originalHandler))));
             }
         }
@@ -173,7 +173,7 @@ namespace LORDADOR.selvinex {
         /// <remarks/>
         protected void RaisePropertyChanged ( string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            if ((((System.Object)(handler) 
+            if (((handler 
                         != ((System.Object)(null))))) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -329,7 +329,7 @@ namespace LORDADOR.selvinex {
                     global::System.ComponentModel.PropertyChangedEventHandler updatedHandler = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(originalHandler, value);
                     currentHandler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updatedHandler, originalHandler);
                 }
-                while (((object)(currentHandler) 
+                while ((currentHandler 
                             != ((object)(originalHandler))));
             }
             remove {
@@ -340,7 +340,7 @@ namespace LORDADOR.selvinex {
                     global::System.ComponentModel.PropertyChangedEventHandler updatedHandler = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(originalHandler, value);
                     currentHandler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updatedHandler, originalHandler);
                 }
-                while (((object)(currentHandler) 
+                while ((currentHandler 
                             != ((object)(originalHandler))));
             }
         }
@@ -348,7 +348,7 @@ namespace LORDADOR.selvinex {
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            if ((((System.Object)(handler) 
+            if (((handler 
                         != ((System.Object)(null))))) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -431,7 +431,7 @@ namespace LORDADOR.selvinex {
                     global::System.ComponentModel.PropertyChangedEventHandler updatedHandler = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(originalHandler, value);
                     currentHandler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updatedHandler, originalHandler);
                 }
-                while (((object)(currentHandler) 
+                while ((currentHandler 
                             != ((object)(originalHandler))));
             }
             remove {
@@ -442,7 +442,7 @@ namespace LORDADOR.selvinex {
                     global::System.ComponentModel.PropertyChangedEventHandler updatedHandler = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(originalHandler, value);
                     currentHandler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updatedHandler, originalHandler);
                 }
-                while (((object)(currentHandler) 
+                while ((currentHandler 
                             != ((object)(originalHandler))));
             }
         }
@@ -450,7 +450,7 @@ namespace LORDADOR.selvinex {
         /// <remarks/>
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            if ((((System.Object)(handler) 
+            if (((handler 
                         != ((System.Object)(null))))) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }

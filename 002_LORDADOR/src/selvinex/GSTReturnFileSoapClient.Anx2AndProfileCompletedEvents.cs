@@ -36,14 +36,14 @@ namespace LORDADOR.selvinex
                     // The cast throws InvalidCastException if the helper returns a delegate of
                     // another type. A null result casts to null and leaves the event with no
                     // subscribers.
-                    EventHandler<ANX1A_GetEXPWPACompletedEventArgs> updated = (EventHandler<ANX1A_GetEXPWPACompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX1A_GetEXPWPACompletedEventArgs> updated = (EventHandler<ANX1A_GetEXPWPACompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     // The exchange writes updated only when the field still refers to previous,
                     // and it always returns what the field held. Example: threads A and B both
                     // read null, and B's exchange stores hB. A's exchange then finds hB and
                     // returns it. A's next pass builds from hB, so both subscriptions survive.
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetEXPWPACompletedEventArgs>>(ref this.anx1aGetEXPWPACompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             // Unsubscribing follows the same retry rule as add. A removal that races with a
             // concurrent add is recomputed on the newer list rather than overwriting it.
@@ -59,12 +59,12 @@ namespace LORDADOR.selvinex
                     // The helper may run several times under contention and sees a null previous
                     // when nothing is subscribed, so it must tolerate that and produce no side
                     // effects.
-                    EventHandler<ANX1A_GetEXPWPACompletedEventArgs> updated = (EventHandler<ANX1A_GetEXPWPACompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX1A_GetEXPWPACompletedEventArgs> updated = (EventHandler<ANX1A_GetEXPWPACompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     // The write is dropped if another thread changed the field after it was read.
                     // The returned value then differs from previous and the loop repeats.
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetEXPWPACompletedEventArgs>>(ref this.anx1aGetEXPWPACompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -83,10 +83,10 @@ namespace LORDADOR.selvinex
                     previous = comparand;
                     // Result is published only if anx1aGetIMPGACompleted still holds previous;
                     // otherwise recomputed from the newer value.
-                    EventHandler<ANX1A_GetIMPGACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPGACompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX1A_GetIMPGACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPGACompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetIMPGACompletedEventArgs>>(ref this.anx1aGetIMPGACompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -97,10 +97,10 @@ namespace LORDADOR.selvinex
                     previous = comparand;
                     // A removal that races with another subscriber change is retried on the value
                     // that thread left.
-                    EventHandler<ANX1A_GetIMPGACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPGACompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX1A_GetIMPGACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPGACompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetIMPGACompletedEventArgs>>(ref this.anx1aGetIMPGACompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -117,12 +117,12 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     // The exchange target must be anx1aGetIMPGSEZACompleted, the field read into comparand above.
                     // Otherwise the loop compares against one field while writing another.
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs>>(ref this.anx1aGetIMPGSEZACompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -131,10 +131,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetIMPGSEZACompletedEventArgs>>(ref this.anx1aGetIMPGSEZACompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -150,12 +150,12 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX1A_GetIMPSACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPSACompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX1A_GetIMPSACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPSACompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     // The exchange succeeds only while anx1aGetIMPSACompleted still holds previous. On failure the
                     // returned value seeds the next pass.
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetIMPSACompletedEventArgs>>(ref this.anx1aGetIMPSACompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -164,10 +164,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX1A_GetIMPSACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPSACompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX1A_GetIMPSACompletedEventArgs> updated = (EventHandler<ANX1A_GetIMPSACompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetIMPSACompletedEventArgs>>(ref this.anx1aGetIMPSACompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -183,12 +183,12 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX1A_SaveCompletedEventArgs> updated = (EventHandler<ANX1A_SaveCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX1A_SaveCompletedEventArgs> updated = (EventHandler<ANX1A_SaveCompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     // The exchange fails and the loop retries whenever another subscribe or
                     // unsubscribe lands first.
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_SaveCompletedEventArgs>>(ref this.anx1SaveCompletedHandler, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -197,10 +197,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX1A_SaveCompletedEventArgs> updated = (EventHandler<ANX1A_SaveCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX1A_SaveCompletedEventArgs> updated = (EventHandler<ANX1A_SaveCompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_SaveCompletedEventArgs>>(ref this.anx1SaveCompletedHandler, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -216,12 +216,12 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX1A_GetREVACompletedEventArgs> updated = (EventHandler<ANX1A_GetREVACompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX1A_GetREVACompletedEventArgs> updated = (EventHandler<ANX1A_GetREVACompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     // The exchange writes only if anx1aGetREVACompleted is unchanged since it was read; otherwise
                     // the combine is redone.
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetREVACompletedEventArgs>>(ref this.anx1aGetREVACompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -230,10 +230,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX1A_GetREVACompletedEventArgs> updated = (EventHandler<ANX1A_GetREVACompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX1A_GetREVACompletedEventArgs> updated = (EventHandler<ANX1A_GetREVACompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX1A_GetREVACompletedEventArgs>>(ref this.anx1aGetREVACompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -249,11 +249,11 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_GenerateSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GenerateSummaryCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GenerateSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GenerateSummaryCompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     // The value returned here becomes the next previous when the exchange fails.
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GenerateSummaryCompletedEventArgs>>(ref this.anx2GenerateSummaryCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -262,10 +262,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_GenerateSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GenerateSummaryCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GenerateSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GenerateSummaryCompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GenerateSummaryCompletedEventArgs>>(ref this.anx2GenerateSummaryCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -281,10 +281,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_GetB2BCompletedEventArgs> updated = (EventHandler<ANX2_GetB2BCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GetB2BCompletedEventArgs> updated = (EventHandler<ANX2_GetB2BCompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetB2BCompletedEventArgs>>(ref this.anx2GetB2BCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -294,10 +294,10 @@ namespace LORDADOR.selvinex
                 {
                     previous = comparand;
                     // A null previous, meaning no subscribers, is passed straight to the helper.
-                    EventHandler<ANX2_GetB2BCompletedEventArgs> updated = (EventHandler<ANX2_GetB2BCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GetB2BCompletedEventArgs> updated = (EventHandler<ANX2_GetB2BCompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetB2BCompletedEventArgs>>(ref this.anx2GetB2BCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -313,12 +313,12 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_GetDECompletedEventArgs> updated = (EventHandler<ANX2_GetDECompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GetDECompletedEventArgs> updated = (EventHandler<ANX2_GetDECompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     // The exchange writes only when the field is unchanged, so a concurrent
                     // subscriber is never overwritten.
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetDECompletedEventArgs>>(ref this.anx2GetDECompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -327,10 +327,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_GetDECompletedEventArgs> updated = (EventHandler<ANX2_GetDECompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GetDECompletedEventArgs> updated = (EventHandler<ANX2_GetDECompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetDECompletedEventArgs>>(ref this.anx2GetDECompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -346,11 +346,11 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs> updated = (EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs> updated = (EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     // The exchange target must be anx2GetIsdCreditsReceivedCompleted, the same field read into comparand.
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs>>(ref this.anx2GetIsdCreditsReceivedCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -359,10 +359,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs> updated = (EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs> updated = (EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetISD_credits_receivedCompletedEventArgs>>(ref this.anx2GetIsdCreditsReceivedCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -378,11 +378,11 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_GetITCSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GetITCSummaryCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GetITCSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GetITCSummaryCompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     // A failed exchange returns the newer list, and the combine is repeated on it.
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetITCSummaryCompletedEventArgs>>(ref this.anx2GetItcSummaryCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -391,10 +391,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_GetITCSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GetITCSummaryCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GetITCSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GetITCSummaryCompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetITCSummaryCompletedEventArgs>>(ref this.anx2GetItcSummaryCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -410,10 +410,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_GetSEZWOPCompletedEventArgs> updated = (EventHandler<ANX2_GetSEZWOPCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GetSEZWOPCompletedEventArgs> updated = (EventHandler<ANX2_GetSEZWOPCompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetSEZWOPCompletedEventArgs>>(ref this.anx2GetSEZWOPCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -422,10 +422,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_GetSEZWOPCompletedEventArgs> updated = (EventHandler<ANX2_GetSEZWOPCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GetSEZWOPCompletedEventArgs> updated = (EventHandler<ANX2_GetSEZWOPCompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetSEZWOPCompletedEventArgs>>(ref this.anx2GetSEZWOPCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -442,10 +442,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_GetSEZWPCompletedEventArgs> updated = (EventHandler<ANX2_GetSEZWPCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GetSEZWPCompletedEventArgs> updated = (EventHandler<ANX2_GetSEZWPCompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetSEZWPCompletedEventArgs>>(ref this.anx2GetSEZWPCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -454,10 +454,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_GetSEZWPCompletedEventArgs> updated = (EventHandler<ANX2_GetSEZWPCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GetSEZWPCompletedEventArgs> updated = (EventHandler<ANX2_GetSEZWPCompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetSEZWPCompletedEventArgs>>(ref this.anx2GetSEZWPCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -473,11 +473,11 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_GetSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GetSummaryCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GetSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GetSummaryCompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     // The exchange target must be anx2GetSummaryCompleted, the same field read into comparand.
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetSummaryCompletedEventArgs>>(ref this.anx2GetSummaryCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -486,10 +486,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_GetSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GetSummaryCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_GetSummaryCompletedEventArgs> updated = (EventHandler<ANX2_GetSummaryCompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_GetSummaryCompletedEventArgs>>(ref this.anx2GetSummaryCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -505,10 +505,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_SaveCompletedEventArgs> updated = (EventHandler<ANX2_SaveCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_SaveCompletedEventArgs> updated = (EventHandler<ANX2_SaveCompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_SaveCompletedEventArgs>>(ref this.anx2SaveCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -517,10 +517,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<ANX2_SaveCompletedEventArgs> updated = (EventHandler<ANX2_SaveCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<ANX2_SaveCompletedEventArgs> updated = (EventHandler<ANX2_SaveCompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<ANX2_SaveCompletedEventArgs>>(ref this.anx2SaveCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -536,10 +536,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<Profile_GetDetailsCompletedEventArgs> updated = (EventHandler<Profile_GetDetailsCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<Profile_GetDetailsCompletedEventArgs> updated = (EventHandler<Profile_GetDetailsCompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<Profile_GetDetailsCompletedEventArgs>>(ref this.profileGetDetailsCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -548,10 +548,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<Profile_GetDetailsCompletedEventArgs> updated = (EventHandler<Profile_GetDetailsCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<Profile_GetDetailsCompletedEventArgs> updated = (EventHandler<Profile_GetDetailsCompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<Profile_GetDetailsCompletedEventArgs>>(ref this.profileGetDetailsCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -567,10 +567,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<Profile_SaveCompletedEventArgs> updated = (EventHandler<Profile_SaveCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<Profile_SaveCompletedEventArgs> updated = (EventHandler<Profile_SaveCompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<Profile_SaveCompletedEventArgs>>(ref this.profileSaveCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -579,10 +579,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<Profile_SaveCompletedEventArgs> updated = (EventHandler<Profile_SaveCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<Profile_SaveCompletedEventArgs> updated = (EventHandler<Profile_SaveCompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<Profile_SaveCompletedEventArgs>>(ref this.profileSaveCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -598,12 +598,12 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<CMP_GetDetailsCompletedEventArgs> updated = (EventHandler<CMP_GetDetailsCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<CMP_GetDetailsCompletedEventArgs> updated = (EventHandler<CMP_GetDetailsCompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     // The exchange writes only if cmpGetDetailsCompleted is unchanged since it was read; otherwise
                     // the combine is redone.
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<CMP_GetDetailsCompletedEventArgs>>(ref this.cmpGetDetailsCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -612,10 +612,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<CMP_GetDetailsCompletedEventArgs> updated = (EventHandler<CMP_GetDetailsCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<CMP_GetDetailsCompletedEventArgs> updated = (EventHandler<CMP_GetDetailsCompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<CMP_GetDetailsCompletedEventArgs>>(ref this.cmpGetDetailsCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -631,10 +631,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<CMP_SaveCompletedEventArgs> updated = (EventHandler<CMP_SaveCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<CMP_SaveCompletedEventArgs> updated = (EventHandler<CMP_SaveCompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<CMP_SaveCompletedEventArgs>>(ref this.cmpSaveCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -643,10 +643,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<CMP_SaveCompletedEventArgs> updated = (EventHandler<CMP_SaveCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<CMP_SaveCompletedEventArgs> updated = (EventHandler<CMP_SaveCompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<CMP_SaveCompletedEventArgs>>(ref this.cmpSaveCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -662,10 +662,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<CMP_FileCompletedEventArgs> updated = (EventHandler<CMP_FileCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<CMP_FileCompletedEventArgs> updated = (EventHandler<CMP_FileCompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<CMP_FileCompletedEventArgs>>(ref this.cmpFileCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -674,10 +674,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<CMP_FileCompletedEventArgs> updated = (EventHandler<CMP_FileCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<CMP_FileCompletedEventArgs> updated = (EventHandler<CMP_FileCompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<CMP_FileCompletedEventArgs>>(ref this.cmpFileCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
 
@@ -693,10 +693,10 @@ namespace LORDADOR.selvinex
                 do
                 {
                     previous = comparand;
-                    EventHandler<PMT_SaveCompletedEventArgs> updated = (EventHandler<PMT_SaveCompletedEventArgs>) Singletons.Holder3212.Combine((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<PMT_SaveCompletedEventArgs> updated = (EventHandler<PMT_SaveCompletedEventArgs>) Singletons.Holder3212.Combine(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<PMT_SaveCompletedEventArgs>>(ref this.pmtSaveCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
             remove
             {
@@ -707,10 +707,10 @@ namespace LORDADOR.selvinex
                     previous = comparand;
                     // Removal runs again on the newer list if another thread changed the field
                     // first.
-                    EventHandler<PMT_SaveCompletedEventArgs> updated = (EventHandler<PMT_SaveCompletedEventArgs>) Singletons.QueueFactory2.Remove((MulticastDelegate) previous, (MulticastDelegate) value);
+                    EventHandler<PMT_SaveCompletedEventArgs> updated = (EventHandler<PMT_SaveCompletedEventArgs>) Singletons.QueueFactory2.Remove(previous, value);
                     comparand = System.Threading.Interlocked.CompareExchange<EventHandler<PMT_SaveCompletedEventArgs>>(ref this.pmtSaveCompleted, updated, previous);
                 }
-                while ((object) comparand != (object) previous);
+                while (comparand != (object) previous);
             }
         }
     }

@@ -118,7 +118,7 @@ namespace LORDADOR.selvinex {
                     // returned list is used as the base for the next pass.
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetB2BACompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             // The mirror of add. The loop guarantees a concurrent add or remove is not overwritten
             // by this removal.
@@ -140,7 +140,7 @@ namespace LORDADOR.selvinex {
                     // took effect.
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetB2BACompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -157,7 +157,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetB2CCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetB2CCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetB2CCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetB2CCompletedEventArgs> handler = this.anx1GetB2CCompleted;
@@ -167,7 +167,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetB2CCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetB2CCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetB2CCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -184,7 +184,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetDECompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetDECompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetDECompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetDECompletedEventArgs> handler = this.anx1GetDECompleted;
@@ -194,7 +194,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetDECompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetDECompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetDECompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -211,7 +211,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetDEACompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetDEACompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetDEACompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetDEACompletedEventArgs> handler = this.anx1GetDEACompleted;
@@ -221,7 +221,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetDEACompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetDEACompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetDEACompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -238,7 +238,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetECOMCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetECOMCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetECOMCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetECOMCompletedEventArgs> handler = this.anx1GetECOMCompleted;
@@ -248,7 +248,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetECOMCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetECOMCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetECOMCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -265,7 +265,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetEXPWOPCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetEXPWOPCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetEXPWOPCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetEXPWOPCompletedEventArgs> handler = this.anx1GetEXPWOPCompleted;
@@ -275,7 +275,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetEXPWOPCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetEXPWOPCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetEXPWOPCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -292,7 +292,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetEXPWPCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetEXPWPCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetEXPWPCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetEXPWPCompletedEventArgs> handler = this.anx1GetEXPWPCompleted;
@@ -302,7 +302,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetEXPWPCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetEXPWPCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetEXPWPCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -319,7 +319,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetIMPGCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetIMPGCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetIMPGCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetIMPGCompletedEventArgs> handler = this.anx1GetIMPGCompleted;
@@ -329,7 +329,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetIMPGCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetIMPGCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetIMPGCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -346,7 +346,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetIMPGSEZCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetIMPGSEZCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetIMPGSEZCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetIMPGSEZCompletedEventArgs> handler = this.anx1GetIMPGSEZCompleted;
@@ -356,7 +356,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetIMPGSEZCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetIMPGSEZCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetIMPGSEZCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -373,7 +373,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetIMPSCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetIMPSCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetIMPSCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetIMPSCompletedEventArgs> handler = this.anx1GetIMPSCompleted;
@@ -383,7 +383,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetIMPSCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetIMPSCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetIMPSCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -400,7 +400,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetMISCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetMISCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetMISCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetMISCompletedEventArgs> handler = this.anx1GetMISCompleted;
@@ -410,7 +410,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetMISCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetMISCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetMISCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -427,7 +427,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetREVCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetREVCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetREVCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetREVCompletedEventArgs> handler = this.anx1GetREVCompleted;
@@ -437,7 +437,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetREVCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetREVCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetREVCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -454,7 +454,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetSEZWOPCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetSEZWOPCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetSEZWOPCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetSEZWOPCompletedEventArgs> handler = this.anx1GetSEZWOPCompleted;
@@ -464,7 +464,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetSEZWOPCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetSEZWOPCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetSEZWOPCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -481,7 +481,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetSEZWOPACompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetSEZWOPACompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetSEZWOPACompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetSEZWOPACompletedEventArgs> handler = this.anx1GetSEZWOPACompleted;
@@ -491,7 +491,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetSEZWOPACompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetSEZWOPACompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetSEZWOPACompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -508,7 +508,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetSEZWPCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetSEZWPCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetSEZWPCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetSEZWPCompletedEventArgs> handler = this.anx1GetSEZWPCompleted;
@@ -518,7 +518,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetSEZWPCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetSEZWPCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetSEZWPCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -535,7 +535,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetSEZWPACompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetSEZWPACompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetSEZWPACompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetSEZWPACompletedEventArgs> handler = this.anx1GetSEZWPACompleted;
@@ -545,7 +545,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetSEZWPACompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetSEZWPACompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetSEZWPACompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -562,7 +562,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetSummaryCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetSummaryCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetSummaryCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1_GetSummaryCompletedEventArgs> handler = this.anx1GetSummaryCompleted;
@@ -572,7 +572,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1_GetSummaryCompletedEventArgs> handler3 = ((System.EventHandler<ANX1_GetSummaryCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1GetSummaryCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -590,7 +590,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1A_GenerateSummaryCompletedEventArgs> handler3 = ((System.EventHandler<ANX1A_GenerateSummaryCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1aGenerateSummaryCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1A_GenerateSummaryCompletedEventArgs> handler = this.anx1aGenerateSummaryCompleted;
@@ -600,7 +600,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1A_GenerateSummaryCompletedEventArgs> handler3 = ((System.EventHandler<ANX1A_GenerateSummaryCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1aGenerateSummaryCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -617,7 +617,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1A_GetB2CACompletedEventArgs> handler3 = ((System.EventHandler<ANX1A_GetB2CACompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1aGetB2CACompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1A_GetB2CACompletedEventArgs> handler = this.anx1aGetB2CACompleted;
@@ -627,7 +627,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1A_GetB2CACompletedEventArgs> handler3 = ((System.EventHandler<ANX1A_GetB2CACompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1aGetB2CACompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -644,7 +644,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1A_GetECOMACompletedEventArgs> handler3 = ((System.EventHandler<ANX1A_GetECOMACompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1aGetECOMACompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1A_GetECOMACompletedEventArgs> handler = this.anx1aGetECOMACompleted;
@@ -654,7 +654,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1A_GetECOMACompletedEventArgs> handler3 = ((System.EventHandler<ANX1A_GetECOMACompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1aGetECOMACompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -671,7 +671,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1A_GetEXPWOPACompletedEventArgs> handler3 = ((System.EventHandler<ANX1A_GetEXPWOPACompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1aGetEXPWOPACompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ANX1A_GetEXPWOPACompletedEventArgs> handler = this.anx1aGetEXPWOPACompleted;
@@ -681,7 +681,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ANX1A_GetEXPWOPACompletedEventArgs> handler3 = ((System.EventHandler<ANX1A_GetEXPWOPACompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.anx1aGetEXPWOPACompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
     }

@@ -83,7 +83,7 @@ namespace LORDADOR.selvinex {
                     // and lost y.
                     handler = System.Threading.Interlocked.CompareExchange(ref this.fileByEvcCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             // Mirrors add, using Delegate.Remove, and the same retry rules apply.
             remove {
@@ -102,7 +102,7 @@ namespace LORDADOR.selvinex {
                     // removal is redone against the newer list, so neither change is lost.
                     handler = System.Threading.Interlocked.CompareExchange(ref this.fileByEvcCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -120,7 +120,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetB2BCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetB2BCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getB2BCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetB2BCompletedEventArgs> handler = this.getB2BCompletedHandler;
@@ -130,7 +130,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetB2BCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetB2BCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getB2BCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -148,7 +148,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetB2BACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetB2BACompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getB2BACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetB2BACompletedEventArgs> handler = this.getB2BACompletedHandler;
@@ -158,7 +158,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetB2BACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetB2BACompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getB2BACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -176,7 +176,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_ValidateHSNSummaryCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_ValidateHSNSummaryCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.validateHSNSummaryCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_ValidateHSNSummaryCompletedEventArgs> handler = this.validateHSNSummaryCompletedHandler;
@@ -186,7 +186,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_ValidateHSNSummaryCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_ValidateHSNSummaryCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.validateHSNSummaryCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -203,7 +203,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetEInvoicesCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetEInvoicesCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getEInvoicesCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetEInvoicesCompletedEventArgs> handler = this.getEInvoicesCompletedHandler;
@@ -213,7 +213,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetEInvoicesCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetEInvoicesCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getEInvoicesCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -230,7 +230,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetB2CLCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetB2CLCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getB2CLCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetB2CLCompletedEventArgs> handler = this.getB2CLCompletedHandler;
@@ -240,7 +240,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetB2CLCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetB2CLCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getB2CLCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -257,7 +257,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetB2CsCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetB2CsCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getB2CsCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetB2CsCompletedEventArgs> handler = this.getB2CsCompletedHandler;
@@ -267,7 +267,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetB2CsCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetB2CsCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getB2CsCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -284,7 +284,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetNilRatedCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetNilRatedCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getNilRatedCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetNilRatedCompletedEventArgs> handler = this.getNilRatedCompletedHandler;
@@ -294,7 +294,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetNilRatedCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetNilRatedCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getNilRatedCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -311,7 +311,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetExpCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetExpCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getExpCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetExpCompletedEventArgs> handler = this.getExpCompletedHandler;
@@ -321,7 +321,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetExpCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetExpCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getExpCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -338,7 +338,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetATCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetATCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getATCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetATCompletedEventArgs> handler = this.getATCompletedHandler;
@@ -348,7 +348,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetATCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetATCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getATCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -365,7 +365,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetTXPCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetTXPCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getTXPCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetTXPCompletedEventArgs> handler = this.getTXPCompletedHandler;
@@ -375,7 +375,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetTXPCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetTXPCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getTXPCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -392,7 +392,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetTXPACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetTXPACompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getTXPACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetTXPACompletedEventArgs> handler = this.getTXPACompletedHandler;
@@ -402,7 +402,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetTXPACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetTXPACompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getTXPACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -419,7 +419,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetB2CLACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetB2CLACompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getB2CLACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetB2CLACompletedEventArgs> handler = this.getB2CLACompletedHandler;
@@ -429,7 +429,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetB2CLACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetB2CLACompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getB2CLACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -446,7 +446,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetB2CSACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetB2CSACompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getB2CSACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetB2CSACompletedEventArgs> handler = this.getB2CSACompletedHandler;
@@ -456,7 +456,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetB2CSACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetB2CSACompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getB2CSACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -473,7 +473,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetCDNRCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetCDNRCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getCDNRCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetCDNRCompletedEventArgs> handler = this.getCDNRCompletedHandler;
@@ -483,7 +483,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetCDNRCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetCDNRCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getCDNRCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -500,7 +500,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetCDNRACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetCDNRACompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getCDNRACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetCDNRACompletedEventArgs> handler = this.getCDNRACompletedHandler;
@@ -510,7 +510,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetCDNRACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetCDNRACompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getCDNRACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -526,7 +526,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetEXPACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetEXPACompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getEXPACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetEXPACompletedEventArgs> handler = this.getEXPACompletedHandler;
@@ -536,7 +536,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetEXPACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetEXPACompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getEXPACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -552,7 +552,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetATACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetATACompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getATACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetATACompletedEventArgs> handler = this.getATACompletedHandler;
@@ -562,7 +562,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetATACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetATACompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getATACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -579,7 +579,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetHSNSummarydetailsCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetHSNSummarydetailsCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getHSNSummarydetailsCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetHSNSummarydetailsCompletedEventArgs> handler = this.getHSNSummarydetailsCompletedHandler;
@@ -589,7 +589,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetHSNSummarydetailsCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetHSNSummarydetailsCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getHSNSummarydetailsCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -605,7 +605,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetCDNURCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetCDNURCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getCDNURCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetCDNURCompletedEventArgs> handler = this.getCDNURCompletedHandler;
@@ -615,7 +615,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetCDNURCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetCDNURCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getCDNURCompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -632,7 +632,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetCDNURACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetCDNURACompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getCDNURACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.EventHandler<GSTR1_GetCDNURACompletedEventArgs> handler = this.getCDNURACompletedHandler;
@@ -642,7 +642,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetCDNURACompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetCDNURACompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getCDNURACompletedHandler, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
     }

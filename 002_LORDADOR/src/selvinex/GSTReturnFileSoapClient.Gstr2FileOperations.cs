@@ -37,7 +37,7 @@ namespace LORDADOR.selvinex {
         /// index 0.
         /// </summary>
         private object[] OnEndGSTR2_FileByEVC(System.IAsyncResult result) {
-            LORDADOR.selvinex.GSTNResultOfFileInfo retVal = ((LORDADOR.selvinex.GSTNResultOfFileInfo)(base.Channel.EndGSTR2_FileByEVC(result)));
+            LORDADOR.selvinex.GSTNResultOfFileInfo retVal = base.Channel.EndGSTR2_FileByEVC(result);
             return new object[] {
                     retVal};
         }
@@ -130,7 +130,7 @@ namespace LORDADOR.selvinex {
         }
         
         private object[] OnEndGSTR2_Save(System.IAsyncResult result) {
-            LORDADOR.selvinex.GSTNResultOfPutInfo retVal = ((LORDADOR.selvinex.GSTNResultOfPutInfo)(base.Channel.EndGSTR2_Save(result)));
+            LORDADOR.selvinex.GSTNResultOfPutInfo retVal = base.Channel.EndGSTR2_Save(result);
             return new object[] {
                     retVal};
         }
@@ -205,7 +205,7 @@ namespace LORDADOR.selvinex {
         }
         
         private object[] OnEndGSTR2_Submit(System.IAsyncResult result) {
-            LORDADOR.selvinex.GSTNResultOfPostInfo retVal = ((LORDADOR.selvinex.GSTNResultOfPostInfo)(base.Channel.EndGSTR2_Submit(result)));
+            LORDADOR.selvinex.GSTNResultOfPostInfo retVal = base.Channel.EndGSTR2_Submit(result);
             return new object[] {
                     retVal};
         }
@@ -280,7 +280,7 @@ namespace LORDADOR.selvinex {
         }
         
         private object[] OnEndGSTR2_GetStatus(System.IAsyncResult result) {
-            LORDADOR.selvinex.GSTNResultOfStatusInfo retVal = ((LORDADOR.selvinex.GSTNResultOfStatusInfo)(base.Channel.EndGSTR2_GetStatus(result)));
+            LORDADOR.selvinex.GSTNResultOfStatusInfo retVal = base.Channel.EndGSTR2_GetStatus(result);
             return new object[] {
                     retVal};
         }
@@ -353,7 +353,7 @@ namespace LORDADOR.selvinex {
         }
         
         private object[] OnEndGSTR2_GetSummary(System.IAsyncResult result) {
-            LORDADOR.selvinex.GSTNResultOfSummaryInward retVal = ((LORDADOR.selvinex.GSTNResultOfSummaryInward)(base.Channel.EndGSTR2_GetSummary(result)));
+            LORDADOR.selvinex.GSTNResultOfSummaryInward retVal = base.Channel.EndGSTR2_GetSummary(result);
             return new object[] {
                     retVal};
         }
@@ -424,7 +424,7 @@ namespace LORDADOR.selvinex {
         }
         
         private object[] OnEndGSTR2_GetFILEDET(System.IAsyncResult result) {
-            LORDADOR.selvinex.GSTNResultOfStatusInfo retVal = ((LORDADOR.selvinex.GSTNResultOfStatusInfo)(base.Channel.EndGSTR2_GetFILEDET(result)));
+            LORDADOR.selvinex.GSTNResultOfStatusInfo retVal = base.Channel.EndGSTR2_GetFILEDET(result);
             return new object[] {
                     retVal};
         }
@@ -506,7 +506,7 @@ namespace LORDADOR.selvinex {
             // Gives default(int), which is 0. The End call overwrites it through out before it is
             // read.
             int Status = this.GetDefaultValueForInitialization<int>();
-            LORDADOR.selvinex.GSTNResultOfArrayList retVal = ((LORDADOR.selvinex.GSTNResultOfArrayList)(base.Channel.EndGSTR2_DownloadAllfile(out Status, result)));
+            LORDADOR.selvinex.GSTNResultOfArrayList retVal = base.Channel.EndGSTR2_DownloadAllfile(out Status, result);
             // Status is placed at index 0 and retVal at index 1.
             // GSTR2_DownloadAllfileCompletedEventArgs receives this array as Results, so its reads
             // must follow this order.
@@ -585,7 +585,7 @@ namespace LORDADOR.selvinex {
         }
         
         private object[] OnEndGSTR2_GetB2B(System.IAsyncResult result) {
-            LORDADOR.selvinex.GSTNResultOfGSTR2Total retVal = ((LORDADOR.selvinex.GSTNResultOfGSTR2Total)(base.Channel.EndGSTR2_GetB2B(result)));
+            LORDADOR.selvinex.GSTNResultOfGSTR2Total retVal = base.Channel.EndGSTR2_GetB2B(result);
             return new object[] {
                     retVal};
         }
@@ -662,7 +662,7 @@ namespace LORDADOR.selvinex {
         }
         
         private object[] OnEndGSTR2_GetCDN(System.IAsyncResult result) {
-            LORDADOR.selvinex.GSTNResultOfGSTR2Total retVal = ((LORDADOR.selvinex.GSTNResultOfGSTR2Total)(base.Channel.EndGSTR2_GetCDN(result)));
+            LORDADOR.selvinex.GSTNResultOfGSTR2Total retVal = base.Channel.EndGSTR2_GetCDN(result);
             return new object[] {
                     retVal};
         }

@@ -36,7 +36,7 @@ namespace LORDADOR.selvinex {
                     // would have lost A.
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr3SubmitLiabilitiesAndInterestCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             // Unsubscribing a handler that was never added is not an error. Remove returns the
             // list unchanged and the swap writes back the same instance.
@@ -53,7 +53,7 @@ namespace LORDADOR.selvinex {
                     // and this swap forces a retry, so it is neither lost nor undone.
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr3SubmitLiabilitiesAndInterestCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
 
@@ -70,7 +70,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ChangeCDKEYCompletedEventArgs> handler3 = ((System.EventHandler<ChangeCDKEYCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.changeCdKeyCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             // Matching is by method and target, not by delegate object. A new delegate for the
             // same instance method on the same object detaches an earlier one, but a separately
@@ -83,7 +83,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ChangeCDKEYCompletedEventArgs> handler3 = ((System.EventHandler<ChangeCDKEYCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.changeCdKeyCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
 
@@ -101,7 +101,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<AnnualReturnStatusCompletedEventArgs> handler3 = ((System.EventHandler<AnnualReturnStatusCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.annualReturnStatusCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<AnnualReturnStatusCompletedEventArgs> handler = this.annualReturnStatusCompleted;
@@ -111,7 +111,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<AnnualReturnStatusCompletedEventArgs> handler3 = ((System.EventHandler<AnnualReturnStatusCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.annualReturnStatusCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
 
@@ -128,7 +128,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ServiceTestCompletedEventArgs> handler3 = ((System.EventHandler<ServiceTestCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.serviceTestCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ServiceTestCompletedEventArgs> handler = this.serviceTestCompleted;
@@ -138,7 +138,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ServiceTestCompletedEventArgs> handler3 = ((System.EventHandler<ServiceTestCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.serviceTestCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
 
@@ -155,7 +155,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<IsUserRegisterCompletedEventArgs> handler3 = ((System.EventHandler<IsUserRegisterCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.isUserRegisterCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<IsUserRegisterCompletedEventArgs> handler = this.isUserRegisterCompleted;
@@ -165,7 +165,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<IsUserRegisterCompletedEventArgs> handler3 = ((System.EventHandler<IsUserRegisterCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.isUserRegisterCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
 
@@ -182,7 +182,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<CreateUserCompletedEventArgs> handler3 = ((System.EventHandler<CreateUserCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.createUserCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<CreateUserCompletedEventArgs> handler = this.createUserCompleted;
@@ -192,7 +192,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<CreateUserCompletedEventArgs> handler3 = ((System.EventHandler<CreateUserCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.createUserCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -209,7 +209,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ChangeEmailIDCompletedEventArgs> handler3 = ((System.EventHandler<ChangeEmailIDCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.changeEmailIdCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ChangeEmailIDCompletedEventArgs> handler = this.changeEmailIdCompleted;
@@ -219,7 +219,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ChangeEmailIDCompletedEventArgs> handler3 = ((System.EventHandler<ChangeEmailIDCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.changeEmailIdCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -236,7 +236,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ChangeMobileNoCompletedEventArgs> handler3 = ((System.EventHandler<ChangeMobileNoCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.changeMobileNoCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ChangeMobileNoCompletedEventArgs> handler = this.changeMobileNoCompleted;
@@ -246,7 +246,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ChangeMobileNoCompletedEventArgs> handler3 = ((System.EventHandler<ChangeMobileNoCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.changeMobileNoCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -263,7 +263,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ChangeUserIDPasswordCompletedEventArgs> handler3 = ((System.EventHandler<ChangeUserIDPasswordCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.changeUserIdPasswordCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<ChangeUserIDPasswordCompletedEventArgs> handler = this.changeUserIdPasswordCompleted;
@@ -273,7 +273,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<ChangeUserIDPasswordCompletedEventArgs> handler3 = ((System.EventHandler<ChangeUserIDPasswordCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.changeUserIdPasswordCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -290,7 +290,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<IsGSTNLogin_1CompletedEventArgs> handler3 = ((System.EventHandler<IsGSTNLogin_1CompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.isGstnLogin1Completed, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<IsGSTNLogin_1CompletedEventArgs> handler = this.isGstnLogin1Completed;
@@ -300,7 +300,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<IsGSTNLogin_1CompletedEventArgs> handler3 = ((System.EventHandler<IsGSTNLogin_1CompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.isGstnLogin1Completed, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -317,7 +317,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<LoginGSTN_2CompletedEventArgs> handler3 = ((System.EventHandler<LoginGSTN_2CompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.loginGstn2Completed, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<LoginGSTN_2CompletedEventArgs> handler = this.loginGstn2Completed;
@@ -327,7 +327,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<LoginGSTN_2CompletedEventArgs> handler3 = ((System.EventHandler<LoginGSTN_2CompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.loginGstn2Completed, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -344,7 +344,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTNOTP_3CompletedEventArgs> handler3 = ((System.EventHandler<GSTNOTP_3CompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstnOtp3Completed, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<GSTNOTP_3CompletedEventArgs> handler = this.gstnOtp3Completed;
@@ -354,7 +354,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTNOTP_3CompletedEventArgs> handler3 = ((System.EventHandler<GSTNOTP_3CompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstnOtp3Completed, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -371,7 +371,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GetClientdataCompletedEventArgs> handler3 = ((System.EventHandler<GetClientdataCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getClientDataCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<GetClientdataCompletedEventArgs> handler = this.getClientDataCompleted;
@@ -381,7 +381,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GetClientdataCompletedEventArgs> handler3 = ((System.EventHandler<GetClientdataCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.getClientDataCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -398,7 +398,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<EvcOtpRequestCompletedEventArgs> handler3 = ((System.EventHandler<EvcOtpRequestCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.evcOtpRequestCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<EvcOtpRequestCompletedEventArgs> handler = this.evcOtpRequestCompleted;
@@ -408,7 +408,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<EvcOtpRequestCompletedEventArgs> handler3 = ((System.EventHandler<EvcOtpRequestCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.evcOtpRequestCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -425,7 +425,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<RegisterDSCCompletedEventArgs> handler3 = ((System.EventHandler<RegisterDSCCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.registerDscCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<RegisterDSCCompletedEventArgs> handler = this.registerDscCompleted;
@@ -435,7 +435,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<RegisterDSCCompletedEventArgs> handler3 = ((System.EventHandler<RegisterDSCCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.registerDscCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -452,7 +452,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_SaveCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_SaveCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1SaveCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<GSTR1_SaveCompletedEventArgs> handler = this.gstr1SaveCompleted;
@@ -462,7 +462,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_SaveCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_SaveCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1SaveCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -479,7 +479,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_SubmitCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_SubmitCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1SubmitCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<GSTR1_SubmitCompletedEventArgs> handler = this.gstr1SubmitCompleted;
@@ -489,7 +489,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_SubmitCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_SubmitCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1SubmitCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -507,7 +507,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_RefreshCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_RefreshCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1RefreshCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<GSTR1_RefreshCompletedEventArgs> handler = this.gstr1RefreshCompleted;
@@ -517,7 +517,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_RefreshCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_RefreshCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1RefreshCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -534,7 +534,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetStatusCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetStatusCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1GetStatusCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<GSTR1_GetStatusCompletedEventArgs> handler = this.gstr1GetStatusCompleted;
@@ -544,7 +544,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetStatusCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetStatusCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1GetStatusCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -562,7 +562,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetSummaryCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetSummaryCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1GetSummaryCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<GSTR1_GetSummaryCompletedEventArgs> handler = this.gstr1GetSummaryCompleted;
@@ -572,7 +572,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetSummaryCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetSummaryCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1GetSummaryCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -589,7 +589,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetSummaryNewCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetSummaryNewCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1GetSummaryNewCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<GSTR1_GetSummaryNewCompletedEventArgs> handler = this.gstr1GetSummaryNewCompleted;
@@ -599,7 +599,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_GetSummaryNewCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_GetSummaryNewCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1GetSummaryNewCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -616,7 +616,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_FileCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_FileCompletedEventArgs>)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1FileCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.EventHandler<GSTR1_FileCompletedEventArgs> handler = this.gstr1FileCompleted;
@@ -626,7 +626,7 @@ namespace LORDADOR.selvinex {
                     System.EventHandler<GSTR1_FileCompletedEventArgs> handler3 = ((System.EventHandler<GSTR1_FileCompletedEventArgs>)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.gstr1FileCompleted, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
     }
