@@ -416,7 +416,7 @@ namespace LORDADOR
                             // TryConvert returns its message through msg, while GSTR1_Save passes
                             // the result to HandleErrorPrompt instead. The reference id is read
                             // only when the status is True.
-                            status = TryConvert(PutInfoR, out msg, (int)clsEWAYAPIUserData.APIStatusOne354, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
+                            status = TryConvert(PutInfoR, out msg, clsEWAYAPIUserData.APIStatusOne354, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
                             if (status == Constant.True)
                             {
                                 refid = GetValueFromDictionary(PutInfoR.ResultSet);
@@ -442,7 +442,7 @@ namespace LORDADOR
                             if (iCallBackStatus == Constant.Two)
                             {
                                 PutInfoR = Utility.Wsutility.PutGSTR1BB2(proxy, userData, month, Fyear, TxnID, jsondata, ret_period);
-                                status = TryConvert(PutInfoR, out msg, (int)clsEWAYAPIUserData.APIStatusOne354, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
+                                status = TryConvert(PutInfoR, out msg, clsEWAYAPIUserData.APIStatusOne354, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
                                 if (status == Constant.True)
                                 {
                                     refid = GetValueFromDictionary(PutInfoR.ResultSet);
@@ -498,7 +498,7 @@ namespace LORDADOR
                             if (iCallBackStatus == Constant.Two)
                             {
                                 PutInfo = Utility.Wsutility.PutGSTR1BB2(proxy, userData, month, Fyear, TxnID, jsondata, ret_period);
-                                status = HandleErrorPrompt(PutInfo, (int)clsEWAYAPIUserData.APIStatusOne354, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
+                                status = HandleErrorPrompt(PutInfo, clsEWAYAPIUserData.APIStatusOne354, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
                                 if(status == Constant.True)
                                 {
                                     refid = GetValueFromDictionary(PutInfo.ResultSet);
@@ -522,7 +522,7 @@ namespace LORDADOR
                                 if (iCallBackStatus == Constant.Two)
                                 {
                                     PutInfo = Utility.Wsutility.PutGSTR1BB2(proxy, userData, month, Fyear, TxnID, jsondata, ret_period);
-                                    status = HandleErrorPrompt(PutInfo, (int)clsEWAYAPIUserData.APIStatusOne354, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
+                                    status = HandleErrorPrompt(PutInfo, clsEWAYAPIUserData.APIStatusOne354, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
                                     if (status == Constant.True)
                                     {
                                         refid = GetValueFromDictionary(PutInfo.ResultSet);
@@ -570,7 +570,7 @@ namespace LORDADOR
                     if (ValidationCheckHelper.IsNotNull(AuthUser))
                     {
                         PostInfo = Utility.Wsutility.PostGSTR1BBByRefID(proxy, userData, month, Fyear, TxnID, ret_period);
-                        status = HandleErrorPrompt(PostInfo, (int)clsEWAYAPIUserData.APIStatusPost, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
+                        status = HandleErrorPrompt(PostInfo, clsEWAYAPIUserData.APIStatusPost, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
                         if (status == Constant.True)
                         {
                             refid = GetValueFromDictionary(PostInfo.ResultSet);
@@ -583,7 +583,7 @@ namespace LORDADOR
                         if (iResultOfLogin == Constant.Two)
                         {
                             PostInfo = Utility.Wsutility.PostGSTR1BBByRefID(proxy, userData, month, Fyear, TxnID, ret_period);
-                            status = HandleErrorPrompt(PostInfo, (int)clsEWAYAPIUserData.APIStatusPost, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
+                            status = HandleErrorPrompt(PostInfo, clsEWAYAPIUserData.APIStatusPost, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
                             if (status == Constant.True)
                             {
                                 refid = GetValueFromDictionary(PostInfo.ResultSet);
@@ -647,7 +647,7 @@ namespace LORDADOR
                             if (iCallBackStatus > Constant.One)
                             {
                                 FileInfo = Utility.Wsutility.PostGSTR1BB(proxy, userData, month, Fyear, TxnID, strEncryptJSN, strEncryptSignJSNFile, st, PAN, ret_period);
-                                status = HandleErrorPrompt(FileInfo, (int)clsEWAYAPIUserData.APIStatusTwo355, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
+                                status = HandleErrorPrompt(FileInfo, clsEWAYAPIUserData.APIStatusTwo355, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
                                 // Here any status above False yields a reference id, not only
                                 // True.
                                 if (status > Constant.False)
@@ -693,7 +693,7 @@ namespace LORDADOR
                                 if (iCallBackStatus > Constant.One)
                                 {
                                     FileInfo = Utility.Wsutility.PostGSTR1BB(proxy, userData, month, Fyear, TxnID, strEncryptJSN, strEncryptSignJSNFile, st, PAN, ret_period);
-                                    status = HandleErrorPrompt(FileInfo, (int)clsEWAYAPIUserData.APIStatusTwo355, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
+                                    status = HandleErrorPrompt(FileInfo, clsEWAYAPIUserData.APIStatusTwo355, clsEWAYAPIUserData.IsDirectCallToInvalidSessionChecking);
                                     if (status > Constant.False)
                                     {
                                         refid = GetValueFromDictionary(FileInfo.ResultSet);

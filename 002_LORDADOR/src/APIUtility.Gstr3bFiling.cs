@@ -535,7 +535,7 @@ namespace LORDADOR
                         // RequestOTP, so these two calls must stay in this order. The same cID is
                         // later passed to FileGSTR3BWithEVC, which ties the EVC-wrapped payload to
                         // the filing request.
-                        string _Data = Service.EVCCalculation.EncryptJsonFileSecondOneWithEVC((Byte[])JSNBytepartA, (Byte[])JSNBytePartB, cID, PAN);
+                        string _Data = Service.EVCCalculation.EncryptJsonFileSecondOneWithEVC(JSNBytepartA, JSNBytePartB, cID, PAN);
                         if (_Data != null)
                         {
                             string receivedSignal = Service.EncyptDecyptAES.EncryptAES(JSN, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);
@@ -578,7 +578,7 @@ namespace LORDADOR
                             {
                                 GSTNResultOfOTPResponseModel gg = Library.WGSTClient.RequestOTP(obj, userData, PAN, "GSTR3BFILE", TxnID);
                                 string cID = Library.WGSTClient.ChallengeID;
-                                string _Data = Service.EVCCalculation.EncryptJsonFileSecondOneWithEVC((Byte[])JSNBytepartA, (Byte[])JSNBytePartB, cID, PAN);
+                                string _Data = Service.EVCCalculation.EncryptJsonFileSecondOneWithEVC(JSNBytepartA, JSNBytePartB, cID, PAN);
                                 if (_Data != null)
                                 {
                                     string receivedSignal = Service.EncyptDecyptAES.EncryptAES(JSN, GenFP.GetAppPublicKey(GSP), ref result1, ref EncyptedString_Err);

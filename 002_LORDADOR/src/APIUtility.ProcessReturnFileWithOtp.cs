@@ -95,7 +95,7 @@ namespace LORDADOR
                             if (GenUtil.GetgstnErrorCode(objGstnAuth) != null)
                             {
                                 GenUtil.CloseReinintPopupForm();
-                                DialogResult dlre = MessageBox.Show(GstnHttpErrorCode.Show((Webtel.GSTAPIUtility.ExceptionErrorItem[])(GenUtil.GetgstnErrorCode(objGstnAuth))), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                                DialogResult dlre = MessageBox.Show(GstnHttpErrorCode.Show((Webtel.GSTAPIUtility.ExceptionErrorItem[])(GenUtil.GetgstnErrorCode(objGstnAuth))), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                             else if (GenUtil.GetgstnIlleCode(objGstnAuth) != null)
                             {
@@ -104,12 +104,12 @@ namespace LORDADOR
                                 if (GstnIllegalAccess.Show((Webtel.GSTAPIUtility.IllegalAccessItem[])(GenUtil.GetgstnIlleCode(objGstnAuth))) != null)
                                 {
                                     GenUtil.CloseReinintPopupForm();
-                                    DialogResult dlre = MessageBox.Show(GstnIllegalAccess.Show((Webtel.GSTAPIUtility.IllegalAccessItem[])(GenUtil.GetgstnIlleCode(objGstnAuth))), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                                    DialogResult dlre = MessageBox.Show(GstnIllegalAccess.Show((Webtel.GSTAPIUtility.IllegalAccessItem[])(GenUtil.GetgstnIlleCode(objGstnAuth))), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
                                 else
                                 {
                                     GenUtil.CloseReinintPopupForm();
-                                    DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                                    DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
                             }
                             else if (GenUtil.GetStateType(objGstnAuth) == (GlobalVariable.GSTNStateType.UserBlocked.GetHashCode()))
@@ -117,7 +117,7 @@ namespace LORDADOR
                                 // GetHashCode on an int-based enum returns its numeric value, so
                                 // this compares the state type with the number behind UserBlocked.
                                 GenUtil.CloseReinintPopupForm();
-                                DialogResult dlre = MessageBox.Show("Username is blocked : Please contact GSTN and try again.", GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                                DialogResult dlre = MessageBox.Show("Username is blocked : Please contact GSTN and try again.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                             else
                             {
@@ -144,22 +144,22 @@ namespace LORDADOR
                     if (Convert.ToString(objGstnAuth.State).Contains("already initialized") == true)
                     {
                         GenUtil.CloseReinintPopupForm();
-                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     else if (Convert.ToString(objGstnAuth.State).Contains("user seed has expired") == true)
                     {
                         GenUtil.CloseReinintPopupForm();
-                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     else if (Convert.ToString(objGstnAuth.State).Contains("Username does not exists") == true)
                     {
                         GenUtil.CloseReinintPopupForm();
-                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     else if (Convert.ToString(objGstnAuth.State).Contains("Username is blocked") == true)
                     {
                         GenUtil.CloseReinintPopupForm();
-                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     else if (GenUtil.GetgstnErrorCode(objGstnAuth) != null)
                     {
@@ -188,7 +188,7 @@ namespace LORDADOR
                         else
                         {
                             GenUtil.CloseReinintPopupForm();
-                            DialogResult dlre = MessageBox.Show(GstnHttpErrorCode.Show((Webtel.GSTAPIUtility.ExceptionErrorItem[])(GenUtil.GetgstnErrorCode(objGstnAuth))), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                            DialogResult dlre = MessageBox.Show(GstnHttpErrorCode.Show((Webtel.GSTAPIUtility.ExceptionErrorItem[])(GenUtil.GetgstnErrorCode(objGstnAuth))), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     else if (GenUtil.GetgstnIlleCode(objGstnAuth) != null)
@@ -198,12 +198,12 @@ namespace LORDADOR
                         if (GstnIllegalAccess.Show((Webtel.GSTAPIUtility.IllegalAccessItem[])(GenUtil.GetgstnIlleCode(objGstnAuth))) != null)
                         {
                             GenUtil.CloseReinintPopupForm();
-                            DialogResult dlre = MessageBox.Show(GstnIllegalAccess.Show((Webtel.GSTAPIUtility.IllegalAccessItem[])(GenUtil.GetgstnIlleCode(objGstnAuth))), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                            DialogResult dlre = MessageBox.Show(GstnIllegalAccess.Show((Webtel.GSTAPIUtility.IllegalAccessItem[])(GenUtil.GetgstnIlleCode(objGstnAuth))), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                         else
                         {
                             GenUtil.CloseReinintPopupForm();
-                            DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                            DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     else
@@ -220,7 +220,7 @@ namespace LORDADOR
                 // Any exception closes the wait popup and is shown to the user. The method then
                 // returns whatever ret held at the time, normally 0.
                 GenUtil.CloseReinintPopupForm();
-                DialogResult dlre = MessageBox.Show(MessageText.Show(ex), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                DialogResult dlre = MessageBox.Show(MessageText.Show(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return ret;
         }
@@ -268,25 +268,25 @@ namespace LORDADOR
                             if (GenUtil.GetgstnErrorCode(objGstnAuth) != null)
                             {
                                 GenUtil.CloseReinintPopupForm();
-                                DialogResult dlre = MessageBox.Show(GstnHttpErrorCode.Show((Webtel.GSTAPIUtility.ExceptionErrorItem[])(GenUtil.GetgstnErrorCode(objGstnAuth))), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                                DialogResult dlre = MessageBox.Show(GstnHttpErrorCode.Show((Webtel.GSTAPIUtility.ExceptionErrorItem[])(GenUtil.GetgstnErrorCode(objGstnAuth))), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                             else if (GenUtil.GetgstnIlleCode(objGstnAuth) != null)
                             {
                                 if (GstnIllegalAccess.Show((Webtel.GSTAPIUtility.IllegalAccessItem[])(GenUtil.GetgstnIlleCode(objGstnAuth))) != null)
                                 {
                                     GenUtil.CloseReinintPopupForm();
-                                    DialogResult dlre = MessageBox.Show(GstnIllegalAccess.Show((Webtel.GSTAPIUtility.IllegalAccessItem[])(GenUtil.GetgstnIlleCode(objGstnAuth))), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                                    DialogResult dlre = MessageBox.Show(GstnIllegalAccess.Show((Webtel.GSTAPIUtility.IllegalAccessItem[])(GenUtil.GetgstnIlleCode(objGstnAuth))), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
                                 else
                                 {
                                     GenUtil.CloseReinintPopupForm();
-                                    DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                                    DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
                             }
                             else if (GenUtil.GetStateType(objGstnAuth) == (GlobalVariable.GSTNStateType.UserBlocked.GetHashCode()))
                             {
                                 GenUtil.CloseReinintPopupForm();
-                                DialogResult dlre = MessageBox.Show("Username is blocked : Please contact GSTN and try again.", GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                                DialogResult dlre = MessageBox.Show("Username is blocked : Please contact GSTN and try again.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                             else
                             {
@@ -311,22 +311,22 @@ namespace LORDADOR
                     if (Convert.ToString(objGstnAuth.State).Contains("already initialized") == true)
                     {
                         GenUtil.CloseReinintPopupForm();
-                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     else if (Convert.ToString(objGstnAuth.State).Contains("user seed has expired") == true)
                     {
                         GenUtil.CloseReinintPopupForm();
-                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     else if (Convert.ToString(objGstnAuth.State).Contains("Username does not exists") == true)
                     {
                         GenUtil.CloseReinintPopupForm();
-                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     else if (Convert.ToString(objGstnAuth.State).Contains("Username is blocked") == true)
                     {
                         GenUtil.CloseReinintPopupForm();
-                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                        DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     else if (GenUtil.GetgstnErrorCode(objGstnAuth) != null)
                     {
@@ -352,7 +352,7 @@ namespace LORDADOR
                         else
                         {
                             GenUtil.CloseReinintPopupForm();
-                            DialogResult dlre = MessageBox.Show(GstnHttpErrorCode.Show((Webtel.GSTAPIUtility.ExceptionErrorItem[])(GenUtil.GetgstnErrorCode(objGstnAuth))), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                            DialogResult dlre = MessageBox.Show(GstnHttpErrorCode.Show((Webtel.GSTAPIUtility.ExceptionErrorItem[])(GenUtil.GetgstnErrorCode(objGstnAuth))), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     else if (GenUtil.GetgstnIlleCode(objGstnAuth) != null)
@@ -360,12 +360,12 @@ namespace LORDADOR
                         if (GstnIllegalAccess.Show((Webtel.GSTAPIUtility.IllegalAccessItem[])(GenUtil.GetgstnIlleCode(objGstnAuth))) != null)
                         {
                             GenUtil.CloseReinintPopupForm();
-                            DialogResult dlre = MessageBox.Show(GstnIllegalAccess.Show((Webtel.GSTAPIUtility.IllegalAccessItem[])(GenUtil.GetgstnIlleCode(objGstnAuth))), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                            DialogResult dlre = MessageBox.Show(GstnIllegalAccess.Show((Webtel.GSTAPIUtility.IllegalAccessItem[])(GenUtil.GetgstnIlleCode(objGstnAuth))), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                         else
                         {
                             GenUtil.CloseReinintPopupForm();
-                            DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                            DialogResult dlre = MessageBox.Show(GenUtil.ReadgstnIlleCode(objGstnAuth), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     else
@@ -378,7 +378,7 @@ namespace LORDADOR
             catch (Exception ex)
             {
                 GenUtil.CloseReinintPopupForm();
-                DialogResult dlre = MessageBox.Show(MessageText.Show(ex), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                DialogResult dlre = MessageBox.Show(MessageText.Show(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return ret;
         }
@@ -411,7 +411,7 @@ namespace LORDADOR
                 // On failure the error is shown and the initial value of TransId is returned, so
                 // the caller gets no generated digits.
                 GenUtil.CloseReinintPopupForm();
-                DialogResult dlre = MessageBox.Show(MessageText.Show(ex), GlobalVariable.ApplicationName, (MessageBoxButtons)(MessageBoxButtons.OK), (MessageBoxIcon)(MessageBoxIcon.Error));
+                DialogResult dlre = MessageBox.Show(MessageText.Show(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return TransId;
         }

@@ -91,7 +91,7 @@ namespace LORDADOR
                 {
                     DialogResult drr;
 
-                    drr = CustomMessageBox.Show(webex.GETExceptionMessage(), GlobalVariable.ApplicationName, (MessageBoxButtons)GlobalVariable.MSG_RETRYCANCEL, (MessageBoxIcon)MessageBoxIcon.Error);
+                    drr = CustomMessageBox.Show(webex.GETExceptionMessage(), GlobalVariable.ApplicationName, GlobalVariable.MSG_RETRYCANCEL, MessageBoxIcon.Error);
                 }
             }
 
@@ -223,14 +223,14 @@ namespace LORDADOR
 
                             Upload_Return.CheckFileOpen();
                             DialogResult drr;
-                            drr = CustomMessageBox.Show(ErrorHandler.ViewWebtelException(lastError), GlobalVariable.ApplicationName, (MessageBoxButtons)GlobalVariable.MSG_RETRYCANCEL, (MessageBoxIcon)MessageBoxIcon.Error);
+                            drr = CustomMessageBox.Show(ErrorHandler.ViewWebtelException(lastError), GlobalVariable.ApplicationName, GlobalVariable.MSG_RETRYCANCEL, MessageBoxIcon.Error);
                         }
                     }
                     else
                     {
                         // If the file fetch fails but the response carries a success status, the
                         // user is only informed and the token record is left unchanged.
-                        if (GSTACTION_ERRSAVE((object)str) == DownloadLabels.json_success)
+                        if (GSTACTION_ERRSAVE(str) == DownloadLabels.json_success)
                         {
                             if (invoiceTotal != null)
                             {
@@ -238,7 +238,7 @@ namespace LORDADOR
                             }
                             Upload_Return.CheckFileOpen();
                             DialogResult drr;
-                            drr = CustomMessageBox.Show(GetStatus(str), GlobalVariable.ApplicationName, (MessageBoxButtons)GlobalVariable.MSG_RETRYCANCEL, (MessageBoxIcon)MessageBoxIcon.Information);
+                            drr = CustomMessageBox.Show(GetStatus(str), GlobalVariable.ApplicationName, GlobalVariable.MSG_RETRYCANCEL, MessageBoxIcon.Information);
                         }
                         else
                         {
@@ -256,7 +256,7 @@ namespace LORDADOR
 
                                 Upload_Return.CheckFileOpen();
                                 DialogResult drr;
-                                drr = CustomMessageBox.Show(ErrorHandler.ViewWebtelException(lastError), GlobalVariable.ApplicationName, (MessageBoxButtons)GlobalVariable.MSG_RETRYCANCEL, (MessageBoxIcon)MessageBoxIcon.Error);
+                                drr = CustomMessageBox.Show(ErrorHandler.ViewWebtelException(lastError), GlobalVariable.ApplicationName, GlobalVariable.MSG_RETRYCANCEL, MessageBoxIcon.Error);
                             }
                         }
                     }
@@ -284,7 +284,7 @@ namespace LORDADOR
 
                             Upload_Return.CheckFileOpen();
                             DialogResult drr;
-                            drr = CustomMessageBox.Show(GetErrorMessage(gSTRErrors.GetMessageFromErrorCode(setValueH(X.data.error.ToString(), "errorCode"))), GlobalVariable.ApplicationName, (MessageBoxButtons)GlobalVariable.MSG_RETRYCANCEL, (MessageBoxIcon)MessageBoxIcon.Error);
+                            drr = CustomMessageBox.Show(GetErrorMessage(gSTRErrors.GetMessageFromErrorCode(setValueH(X.data.error.ToString(), "errorCode"))), GlobalVariable.ApplicationName, GlobalVariable.MSG_RETRYCANCEL, MessageBoxIcon.Error);
                             return;
                         }
                     }
@@ -299,7 +299,7 @@ namespace LORDADOR
 
                             Upload_Return.CheckFileOpen();
                             DialogResult drr;
-                            drr = CustomMessageBox.Show(GetErrorMessage(setValueH(X.data.error.ToString(), "errorDesc")), GlobalVariable.ApplicationName, (MessageBoxButtons)GlobalVariable.MSG_RETRYCANCEL, (MessageBoxIcon)MessageBoxIcon.Error);
+                            drr = CustomMessageBox.Show(GetErrorMessage(setValueH(X.data.error.ToString(), "errorDesc")), GlobalVariable.ApplicationName, GlobalVariable.MSG_RETRYCANCEL, MessageBoxIcon.Error);
                             return;
                         }
                     }
@@ -314,7 +314,7 @@ namespace LORDADOR
 
                             Upload_Return.CheckFileOpen();
                             DialogResult drr;
-                            drr = CustomMessageBox.Show(GetErrorMessage(setValueH(X.data.error.ToString(), "status_cd")), GlobalVariable.ApplicationName, (MessageBoxButtons)GlobalVariable.MSG_RETRYCANCEL, (MessageBoxIcon)MessageBoxIcon.Error);
+                            drr = CustomMessageBox.Show(GetErrorMessage(setValueH(X.data.error.ToString(), "status_cd")), GlobalVariable.ApplicationName, GlobalVariable.MSG_RETRYCANCEL, MessageBoxIcon.Error);
                         }
                     }
                 }
@@ -365,7 +365,7 @@ namespace LORDADOR
             {
                 Upload_Return.CheckFileOpen();
                 DialogResult drr;
-                drr = CustomMessageBox.Show(webex.GETExceptionMessage(), GlobalVariable.ApplicationName, (MessageBoxButtons)GlobalVariable.MSG_RETRYCANCEL, (MessageBoxIcon)MessageBoxIcon.Error);
+                drr = CustomMessageBox.Show(webex.GETExceptionMessage(), GlobalVariable.ApplicationName, GlobalVariable.MSG_RETRYCANCEL, MessageBoxIcon.Error);
             }
 
             return GSTR3BGETSTATUS;
@@ -460,7 +460,7 @@ namespace LORDADOR
             {
                 Upload_Return.CheckFileOpen();
                 DialogResult drr;
-                drr = CustomMessageBox.Show(webex.GETExceptionMessage(), GlobalVariable.ApplicationName, (MessageBoxButtons)GlobalVariable.MSG_RETRYCANCEL, (MessageBoxIcon)MessageBoxIcon.Error);
+                drr = CustomMessageBox.Show(webex.GETExceptionMessage(), GlobalVariable.ApplicationName, GlobalVariable.MSG_RETRYCANCEL, MessageBoxIcon.Error);
             }
 
             return resu;
@@ -485,7 +485,7 @@ namespace LORDADOR
                     gSTNResultOfPrefrencesData = gSTReturnFileClient.GetPrefrencesPublic(userData, GSTIN, ret_Finperiod, TxnID);
                     if (gSTNResultOfPrefrencesData != null)
                     {
-                        if (GSTACTION_ERRSAVE((object)gSTNResultOfPrefrencesData) == DownloadLabels.json_success)
+                        if (GSTACTION_ERRSAVE(gSTNResultOfPrefrencesData) == DownloadLabels.json_success)
                         {
                             if (gSTNResultOfPrefrencesData.data != null)
                             {
@@ -514,14 +514,14 @@ namespace LORDADOR
                                 {
                                     Upload_Return.CheckFileOpen();
                                     DialogResult drr;
-                                    drr = CustomMessageBox.Show(gSTNResultOfPrefrencesData.errorCode, GlobalVariable.ApplicationName, (MessageBoxButtons)GlobalVariable.MSG_RETRYCANCEL, (MessageBoxIcon)MessageBoxIcon.Error);
+                                    drr = CustomMessageBox.Show(gSTNResultOfPrefrencesData.errorCode, GlobalVariable.ApplicationName, GlobalVariable.MSG_RETRYCANCEL, MessageBoxIcon.Error);
                                     return null;
                                 }
                                 else if (gSTNResultOfPrefrencesData.errorDesc.Equals(DownloadLabels.json_errorDesc2))
                                 {
                                     Upload_Return.CheckFileOpen();
                                     DialogResult drr;
-                                    drr = CustomMessageBox.Show(gSTNResultOfPrefrencesData.errorCode, GlobalVariable.ApplicationName, (MessageBoxButtons)GlobalVariable.MSG_RETRYCANCEL, (MessageBoxIcon)MessageBoxIcon.Error);
+                                    drr = CustomMessageBox.Show(gSTNResultOfPrefrencesData.errorCode, GlobalVariable.ApplicationName, GlobalVariable.MSG_RETRYCANCEL, MessageBoxIcon.Error);
                                     return null;
                                 }
                                 else
@@ -555,7 +555,7 @@ namespace LORDADOR
             {
                 Upload_Return.CheckFileOpen();
                 DialogResult drr;
-                drr = CustomMessageBox.Show(webex.GETExceptionMessage(), GlobalVariable.ApplicationName, (MessageBoxButtons)GlobalVariable.MSG_RETRYCANCEL, (MessageBoxIcon)MessageBoxIcon.Error);
+                drr = CustomMessageBox.Show(webex.GETExceptionMessage(), GlobalVariable.ApplicationName, GlobalVariable.MSG_RETRYCANCEL, MessageBoxIcon.Error);
             }
 
             return PreferenceData;

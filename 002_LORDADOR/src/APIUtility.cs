@@ -113,7 +113,7 @@ namespace LORDADOR
                                             if (frm1.strcaptcha.Trim().Length == 0)
                                             {
                                                 Cls.Message.Show();
-                                                DialogResult TESTDR = Cls.Message.Msg("OTP and Captcha are blank.", GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Warning);
+                                                DialogResult TESTDR = Cls.Message.Msg("OTP and Captcha are blank.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                             }
                                             else if (frm_y.chellanSearch(gstin, chellanno, frm1.strcaptcha, out message))
                                             {
@@ -129,7 +129,7 @@ namespace LORDADOR
                                             else
                                             {
                                                 Cls.Message.Show();
-                                                DialogResult TESTDR = Cls.Message.Msg(message, GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Error);
+                                                DialogResult TESTDR = Cls.Message.Msg(message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                             }
                                             frm1.Dispose();
                                             frm1 = null;
@@ -137,14 +137,14 @@ namespace LORDADOR
                                         else
                                         {
                                             Cls.Message.Show();
-                                            DialogResult TESTDR = Cls.Message.Msg(GstMsg.Msg009, GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Warning);
+                                            DialogResult TESTDR = Cls.Message.Msg(GstMsg.Msg009, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                             Cls.Message.CloseMsg(LORDADORConst.P_Generate_Challan, GlobalVariable.Global_UserId, GlobalVariable.Global_PremiseID, GlobalVariable.CONST_Generate_Challan_REFID);
                                         }
                                     }
                                     else
                                     {
                                         Cls.Message.Show();
-                                        DialogResult TESTDR = Cls.Message.Msg(GstMsg.Msg009, GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Warning);
+                                        DialogResult TESTDR = Cls.Message.Msg(GstMsg.Msg009, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                         Cls.Message.CloseMsg(LORDADORConst.P_Generate_Challan, GlobalVariable.Global_UserId, GlobalVariable.Global_PremiseID, GlobalVariable.CONST_Generate_Challan_REFID);
                                     }
                                     frm_y = null;
@@ -196,7 +196,7 @@ namespace LORDADOR
             catch (Exception ex)
             {
                 Cls.Message.Show();
-                DialogResult test = Cls.Message.Msg(clsSql.GetMessageFromException(ex), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Error);
+                DialogResult test = Cls.Message.Msg(clsSql.GetMessageFromException(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             // Null is returned after an exception; callers check for it before reading the tables.
             return ds;
@@ -259,7 +259,7 @@ namespace LORDADOR
                         if (showmsg == 0)
                         {
                             Cls.Message.Show();
-                            DialogResult TESTDR = Cls.Message.Msg("Please provide API login details.", GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Warning);
+                            DialogResult TESTDR = Cls.Message.Msg("Please provide API login details.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             Cls.Message.CloseMsg(ConstantLookup.ConstantLookup2(22364), GlobalVariable.Global_UserId, GlobalVariable.Global_PremiseID, (long)ConstantLookup.ConstantLookup2(22368));
                         }
                     }
@@ -268,7 +268,7 @@ namespace LORDADOR
                 {
                     RETURN = 1;
                     Cls.Message.Show();
-                    DialogResult TESTDR = Cls.Message.Msg("Please check the internet connection..", GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Warning);
+                    DialogResult TESTDR = Cls.Message.Msg("Please check the internet connection..", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 // Login is attempted only after a credentials row has been read into APIUserData.
                 if (RETURN == 0)
@@ -307,7 +307,7 @@ namespace LORDADOR
                     else
                     {
                         Cls.Message.Show();
-                        DialogResult Result = Cls.Message.Msg(AP_GSTUserData_Resulted.GetMessage(user1), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Error);
+                        DialogResult Result = Cls.Message.Msg(AP_GSTUserData_Resulted.GetMessage(user1), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         // After an error from the server, the FormContCS dialog is shown, and its
                         // result is not used here.
                         DialogResult ReApp = new FormContCS().ShowDialog();
@@ -317,7 +317,7 @@ namespace LORDADOR
             catch (Exception ex)
             {
                 Cls.Message.Show();
-                DialogResult test = Cls.Message.Msg(clsSql.GetMessageFromException(ex), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Error);
+                DialogResult test = Cls.Message.Msg(clsSql.GetMessageFromException(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             ds = null;
             return RETURN;
@@ -381,7 +381,7 @@ namespace LORDADOR
                     if (showmsg == 0)
                     {
                         Cls.Message.Show();
-                        DialogResult Result = Cls.Message.Msg("Please check the internet connection..", GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Warning);
+                        DialogResult Result = Cls.Message.Msg("Please check the internet connection..", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     else
                     {
@@ -420,7 +420,7 @@ namespace LORDADOR
                     else if (showmsg == 0)
                     {
                         Cls.Message.Show();
-                        DialogResult Result = Cls.Message.Msg(AP_GSTUserData_Resulted.GetMessage(user1), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Error);
+                        DialogResult Result = Cls.Message.Msg(AP_GSTUserData_Resulted.GetMessage(user1), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         DialogResult ReApp = new FormContCS().ShowDialog();
                     }
                     else
@@ -435,7 +435,7 @@ namespace LORDADOR
                 if (showmsg == 0)
                 {
                     Cls.Message.Show();
-                    DialogResult test = Cls.Message.Msg(clsSql.GetMessageFromException(ex), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Error);
+                    DialogResult test = Cls.Message.Msg(clsSql.GetMessageFromException(ex), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else
                 {
@@ -559,7 +559,7 @@ namespace LORDADOR
                     if (DateTime.Now > DateTime.FromFileTime(filedatetime))
                     {
                         DateTime t1 = DateTime.FromFileTime(filedatetime);
-                        DialogResult ret1 = Cls.Message.Msg(GstMsg.Msg010 + t1.ToString(), GlobalVariable.ApplicationName, (System.Windows.Forms.MessageBoxButtons)MessageBoxButtons.OK, (System.Windows.Forms.MessageBoxIcon)MessageBoxIcon.Warning);
+                        DialogResult ret1 = Cls.Message.Msg(GstMsg.Msg010 + t1.ToString(), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         ret = true;
                     }
 

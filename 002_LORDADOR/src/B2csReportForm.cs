@@ -396,7 +396,7 @@ namespace LORDADOR
 
                     // Rows that produce the same sale key are collapsed into a single summary by
                     // BuildSummary.
-                    SalesList = ((IEnumerable<DataRow>)SingletonHolder14911.AsRows(SourceTable)).GroupBy(ReportFilters.Shared.CreateSaleKey).Select(ReportFilters.Shared.BuildSummary).ToList();
+                    SalesList = SingletonHolder14911.AsRows(SourceTable).GroupBy(ReportFilters.Shared.CreateSaleKey).Select(ReportFilters.Shared.BuildSummary).ToList();
 
                     SourceTable = null;
                 }
@@ -441,7 +441,7 @@ namespace LORDADOR
 
                 // Old rows are cleared up to a row limit derived from MaxRecords before new data
                 // is written, so a shorter list leaves no stale rows inside that range.
-                InstanceHolder1564.ClearRange(ReportSheet, InstanceHolder4145.Convert(new ReoGridRange(Holder323.Format(StringTable.LookupString(1045425), (object)(MaxRecords - ConstantLookup.ConstantLookup2(1026400))) ?? "")));
+                InstanceHolder1564.ClearRange(ReportSheet, InstanceHolder4145.Convert(new ReoGridRange(Holder323.Format(StringTable.LookupString(1045425), MaxRecords - ConstantLookup.ConstantLookup2(1026400)) ?? "")));
                 // For a fixed span of rows, one column is reset to a constant and the summary tags
                 // in another column are set to null. A row without a new summary then carries no
                 // object from an earlier load.

@@ -73,7 +73,7 @@ namespace LORDADOR
             // The last argument is the GDI character set; 0 selects the ANSI set. Every label and
             // button uses the same Trebuchet MS family, so changing one font alone breaks the
             // visual match.
-            this.caep.Font = new System.Drawing.Font("Trebuchet MS", 8.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.caep.Font = new System.Drawing.Font("Trebuchet MS", 8.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             // The key "open.Image" is a fixed string in the resource file and does not follow the
             // field name. Renaming the field is harmless, but changing this key without the
             // resource entry leaves the button with no image or throws.
@@ -96,7 +96,7 @@ namespace LORDADOR
             this.periodLabel.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.periodLabel.AutoSize = true;
             this.periodLabel.BackColor = System.Drawing.Color.White;
-            this.periodLabel.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.periodLabel.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.periodLabel.ForeColor = System.Drawing.Color.Navy;
             this.periodLabel.Location = new System.Drawing.Point(265, 39);
             this.periodLabel.Name = "lblpan";
@@ -109,7 +109,7 @@ namespace LORDADOR
             this.caer.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.caer.AutoSize = true;
             this.caer.BackColor = System.Drawing.Color.White;
-            this.caer.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.caer.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.caer.ForeColor = System.Drawing.Color.Navy;
             this.caer.Location = new System.Drawing.Point(265, 76);
             this.caer.Name = "lblgstr";
@@ -120,7 +120,7 @@ namespace LORDADOR
             // caes
             // 
             this.caes.BackColor = System.Drawing.Color.White;
-            this.caes.Font = new System.Drawing.Font("Trebuchet MS", 8.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.caes.Font = new System.Drawing.Font("Trebuchet MS", 8.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.caes.Image = global::LORDADOR.Properties.Resources.fa_refresh_24;
             this.caes.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.caes.Location = new System.Drawing.Point(73, 151);
@@ -136,7 +136,7 @@ namespace LORDADOR
             // 
             this.caet.AutoSize = true;
             this.caet.BackColor = System.Drawing.Color.White;
-            this.caet.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.caet.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.caet.ForeColor = System.Drawing.Color.Navy;
             this.caet.Location = new System.Drawing.Point(265, 115);
             this.caet.Name = "label1";
@@ -149,7 +149,7 @@ namespace LORDADOR
             this.taxLabel.Anchor = System.Windows.Forms.AnchorStyles.Top;
             this.taxLabel.AutoSize = true;
             this.taxLabel.BackColor = System.Drawing.Color.White;
-            this.taxLabel.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.taxLabel.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.taxLabel.ForeColor = System.Drawing.Color.Navy;
             this.taxLabel.Location = new System.Drawing.Point(263, 60);
             this.taxLabel.Name = "label11";
@@ -161,7 +161,7 @@ namespace LORDADOR
             // 
             this.interestLabel.AutoSize = true;
             this.interestLabel.BackColor = System.Drawing.Color.White;
-            this.interestLabel.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.interestLabel.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.interestLabel.ForeColor = System.Drawing.Color.Navy;
             this.interestLabel.Location = new System.Drawing.Point(263, 5);
             this.interestLabel.Name = "lblgenpdf";
@@ -173,7 +173,7 @@ namespace LORDADOR
             // 
             this.penaltyLabel.AutoSize = true;
             this.penaltyLabel.BackColor = System.Drawing.Color.White;
-            this.penaltyLabel.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.penaltyLabel.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.penaltyLabel.ForeColor = System.Drawing.Color.Navy;
             this.penaltyLabel.Location = new System.Drawing.Point(265, 38);
             this.penaltyLabel.Name = "lblconpay";
@@ -185,7 +185,7 @@ namespace LORDADOR
             // 
             this.caex.AutoSize = true;
             this.caex.BackColor = System.Drawing.Color.White;
-            this.caex.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.caex.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.caex.ForeColor = System.Drawing.Color.Navy;
             this.caex.Location = new System.Drawing.Point(263, 23);
             this.caex.Name = "lblnopaytax";
@@ -196,7 +196,7 @@ namespace LORDADOR
             // caey
             // 
             this.caey.AutoSize = true;
-            this.caey.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.caey.Font = new System.Drawing.Font("Trebuchet MS", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.caey.ForeColor = System.Drawing.Color.Navy;
             this.caey.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.caey.Location = new System.Drawing.Point(311, 51);

@@ -85,7 +85,7 @@ namespace LORDADOR
         /// </summary>
         private void SetCellValue(string column, int row, object value)
         {
-            Singleton1256.hcxt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(returnPeriod), Holder323.ilyh(column, (object)row)), value);
+            Singleton1256.hcxt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(returnPeriod), Holder323.ilyh(column, row)), value);
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace LORDADOR
         /// </summary>
         private object SumTaxPayments(Func<gst_TaxPayment, bool> filter, Func<gst_TaxPayment, double> amount)
         {
-            return SharedHolder175.imsk((object)taxPayments.Where(filter).Sum(amount));
+            return SharedHolder175.imsk(taxPayments.Where(filter).Sum(amount));
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace LORDADOR
         /// </summary>
         private object SumYearlyReports(Func<gst_Yearly3bReport, bool> filter, Func<gst_Yearly3bReport, double> amount)
         {
-            return (object)RoundToWholeNumber(yearly3bReports.Where(filter).Sum(amount));
+            return RoundToWholeNumber(yearly3bReports.Where(filter).Sum(amount));
         }
 
         #endregion

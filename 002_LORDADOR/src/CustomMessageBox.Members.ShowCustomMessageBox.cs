@@ -40,12 +40,12 @@ namespace LORDADOR
     {
         public enum MessageButtons
         {
-            OK = (int)System.Windows.Forms.MessageBoxButtons.OK
+            OK = MessageBoxButtons.OK
         }
 
         public enum MessageIcon
         {
-            Error = (int)System.Windows.Forms.MessageBoxIcon.Error
+            Error = MessageBoxIcon.Error
         }
     }
 

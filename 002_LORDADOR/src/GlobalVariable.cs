@@ -118,7 +118,7 @@ namespace LORDADOR
         private static int global_Computation_Type = 0;
         #endregion
 
-        public static RoundOff Glb_Roundoff = (RoundOff)0;
+        public static RoundOff Glb_Roundoff = 0;
         public static Color ReoGridHeaderForColor = ColorTranslator.FromHtml("#000000");
         public static Color ReoGridHeaderBackColor = ColorTranslator.FromHtml("#48D1CC");
         private static bool isEwayBill=false;
@@ -454,7 +454,7 @@ namespace LORDADOR
                     }
                     // Called only after Global_Yearname has been updated for this month.
                     Mis_Report.Year_MonthName_Setting();
-                    if ((int)Mis_Report.Global_Return_Sections == 2)
+                    if (Mis_Report.Global_Return_Sections == 2)
                     {
                         // For section 2 the stamp is 17 when Global_Fyear is 17 with month id 10
                         // to 12, or for any year above 17. Anything else gives 18. For example,
@@ -469,7 +469,7 @@ namespace LORDADOR
                             Mis_Report.Year_StampName = 18;
                         }
                     }
-                    if ((int)Mis_Report.Global_Return_Sections == 14 || (int)Mis_Report.Global_Return_Sections == 15)
+                    if (Mis_Report.Global_Return_Sections == 14 || Mis_Report.Global_Return_Sections == 15)
                     {
                         // The month name is refreshed here only for sections 14 and 15. Section 6
                         // refreshes it in the block further down.
@@ -504,7 +504,7 @@ namespace LORDADOR
                             bool values = Mis_Report.Check_M_Status_Response(Mis_Report.Global_FullFinancialYear(), GSTRatePermissionVariable.GSTN, Global_Fyear, _Global_MonthId);
                         }
                     }                        
-                    else if ((int)Mis_Report.Global_Return_Sections == 7)
+                    else if (Mis_Report.Global_Return_Sections == 7)
                     {
                         // Every month change under section 7 clears manual distribution before the
                         // status check.
@@ -528,7 +528,7 @@ namespace LORDADOR
                 // This block runs whether or not the month id is 0, and apart from the block
                 // above. Sections 14 and 15 fall to the final else here and so make one more
                 // status call per change.
-                if ((int)Mis_Report.Global_Return_Sections == 6)
+                if (Mis_Report.Global_Return_Sections == 6)
                 {
                     // Same threshold as for sections 14 and 15: from year 19, month id 4 onward
                     // the stamp is Global_Fyear + 1.
@@ -560,7 +560,7 @@ namespace LORDADOR
                         bool values = Mis_Report.Check_M_Status_Response(Mis_Report.Global_FullFinancialYear(), GSTRatePermissionVariable.GSTN, Global_Fyear, _Global_MonthId);
                     }
                 }
-                else if ((int)Mis_Report.Global_Return_Sections == 7)
+                else if (Mis_Report.Global_Return_Sections == 7)
                 {
                     IsDistributeManual = false;
                     bool values = Mis_Report.Check_M_Status_Response(Mis_Report.Global_FullFinancialYear(), GSTRatePermissionVariable.GSTN, Global_Fyear, _Global_MonthId);

@@ -108,7 +108,7 @@ namespace LORDADOR
             this._PremiseID = (Int64)_PremiseID;
 
             TextNormalizer.PeriodLoader(cboMonth, ConstantLookup2(1030928));
-            cboMonth.Text = TextNormalizer.GetMonthName((int)this.Month);
+            cboMonth.Text = TextNormalizer.GetMonthName(this.Month);
             lblFinancialYear.Text = TextNormalizer.ShowFormDefaults(this.ColumnCount);
 
             Array(); Load_Data();

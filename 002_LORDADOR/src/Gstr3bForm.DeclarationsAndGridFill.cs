@@ -236,7 +236,7 @@ namespace LORDADOR
             GST_GSTRFilingModuleSteps_BLL = new GSTBLL.GST_GSTRFilingModuleSteps_BLL();
             // The return type id is cast to the ReturnType enum and passed by its name. An
             // undefined id would pass its number as text.
-            dsResponse = GST_GSTRFilingModuleSteps_BLL.GetGSTRFilingStepsDs(GlobalVariable.SelectedMonth, GlobalVariable.GstinId, GlobalVariable.FinancialYear, ((ReturnType)GlobalVariable.ReturnTypeID).ToString(), "GSTR3BReturn", ref webtelException);
+            dsResponse = GST_GSTRFilingModuleSteps_BLL.GetGSTRFilingStepsDs(GlobalVariable.SelectedMonth, GlobalVariable.GstinId, GlobalVariable.FinancialYear, GlobalVariable.ReturnTypeID.ToString(), "GSTR3BReturn", ref webtelException);
             if (dsResponse != null)
             {
                 if (dsResponse.Tables.Count > 0)

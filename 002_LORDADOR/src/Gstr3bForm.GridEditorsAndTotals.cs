@@ -21,14 +21,14 @@ namespace LORDADOR
         {
             // Control keys such as Backspace pass, so digits and '.' are the only printable
             // characters accepted.
-            if (!char.IsControl((char) b.KeyChar))
-                if (!char.IsDigit((char) b.KeyChar))
-                    if ((char) b.KeyChar != '.')
+            if (!char.IsControl(b.KeyChar))
+                if (!char.IsDigit(b.KeyChar))
+                    if (b.KeyChar != '.')
                         b.Handled = true;
 
             // A second '.' is rejected when the current text already holds one.
-            if ((char) b.KeyChar == '.')
-                if (((a as TextBox).Text as string).IndexOf('.') > -1)
+            if (b.KeyChar == '.')
+                if ((a as TextBox).Text.IndexOf('.') > -1)
                     b.Handled = true;
         }
         private void HandleEditorShowingChecked(object a, DataGridViewEditingControlShowingEventArgs b)

@@ -102,8 +102,8 @@ namespace LORDADOR
             cgstRatePercent = ConstantLookup.ConstantLookup2(1430312);
             // The rates are formatted through a format string and parsed into decimals for the
             // exact tax checks. The percent integers appear only in error messages.
-            igstRate = Convert.ToDecimal(string.Format(StringTable.LookupString(1184462), (object)ConstantLookup.NumberValue(1430316)));
-            cgstRate = Convert.ToDecimal(string.Format(StringTable.LookupString(1184462), (object)ConstantLookup.NumberValue(1430324)));
+            igstRate = Convert.ToDecimal(string.Format(StringTable.LookupString(1184462), ConstantLookup.NumberValue(1430316)));
+            cgstRate = Convert.ToDecimal(string.Format(StringTable.LookupString(1184462), ConstantLookup.NumberValue(1430324)));
             ExpT1 = new Hashtable();
             cell = "";
             check_flag = ConstantLookup.ConstantLookup2(1430332) != 0;
@@ -262,7 +262,7 @@ namespace LORDADOR
             rangeParts[ConstantLookup.ConstantLookup2(1427584)] = errorList.ColumnName;
             rangeParts[ConstantLookup.ConstantLookup2(1427588)] = StringTable.LookupString(293701);
             rangeParts[ConstantLookup.ConstantLookup2(1427592)] = errorList.ColumnName;
-            rangeParts[ConstantLookup.ConstantLookup2(1427596)] = (object)rowCount;
+            rangeParts[ConstantLookup.ConstantLookup2(1427596)] = rowCount;
             ReoSheet.SetRangeDataFormat(string.Concat(rangeParts), (unvell.ReoGrid.DataFormat.CellDataFormatFlag)ConstantLookup.ConstantLookup2(1427600), null);
         }
 
@@ -589,9 +589,9 @@ namespace LORDADOR
             // the check_flag value it set.
             CheckDuplicates();
             ReportRows(interStateRows, ConstantLookup.ConstantLookup2(1427768), row => string.Concat(colCgst, row.ToString(), StringTable.LookupString(629291), row.ToString()), StringTable.LookupString(1182302), StringTable.LookupString(1182371), ConstantLookup.ConstantLookup2(1427772) != 0, ConstantLookup.ConstantLookup2(1427776) != 0, ConstantLookup.ConstantLookup2(1427780) != 0);
-            ReportRows(igstRateRows, ConstantLookup.ConstantLookup2(1427784), row => colIgst + row.ToString(), string.Concat(StringTable.LookupString(1182388), (object)igstRatePercent, StringTable.LookupString(1182423)), StringTable.LookupString(1182371), ConstantLookup.ConstantLookup2(1427788) != 0, ConstantLookup.ConstantLookup2(1427792) != 0, ConstantLookup.ConstantLookup2(1427796) != 0);
-            ReportRows(cgstRateRows, ConstantLookup.ConstantLookup2(1427800), row => colCgst + row.ToString(), string.Concat(StringTable.LookupString(1182496), (object)cgstRatePercent, StringTable.LookupString(1182423)), StringTable.LookupString(1182531), ConstantLookup.ConstantLookup2(1427804) != 0, ConstantLookup.ConstantLookup2(1427808) != 0, ConstantLookup.ConstantLookup2(1427812) != 0);
-            ReportRows(sgstRateRows, ConstantLookup.ConstantLookup2(1427816), row => colSgst + row.ToString(), string.Concat(StringTable.LookupString(1182548), (object)cgstRatePercent, StringTable.LookupString(1182423)), StringTable.LookupString(1182583), ConstantLookup.ConstantLookup2(1427820) != 0, ConstantLookup.ConstantLookup2(1427824) != 0, ConstantLookup.ConstantLookup2(1427828) != 0);
+            ReportRows(igstRateRows, ConstantLookup.ConstantLookup2(1427784), row => colIgst + row.ToString(), string.Concat(StringTable.LookupString(1182388), igstRatePercent, StringTable.LookupString(1182423)), StringTable.LookupString(1182371), ConstantLookup.ConstantLookup2(1427788) != 0, ConstantLookup.ConstantLookup2(1427792) != 0, ConstantLookup.ConstantLookup2(1427796) != 0);
+            ReportRows(cgstRateRows, ConstantLookup.ConstantLookup2(1427800), row => colCgst + row.ToString(), string.Concat(StringTable.LookupString(1182496), cgstRatePercent, StringTable.LookupString(1182423)), StringTable.LookupString(1182531), ConstantLookup.ConstantLookup2(1427804) != 0, ConstantLookup.ConstantLookup2(1427808) != 0, ConstantLookup.ConstantLookup2(1427812) != 0);
+            ReportRows(sgstRateRows, ConstantLookup.ConstantLookup2(1427816), row => colSgst + row.ToString(), string.Concat(StringTable.LookupString(1182548), cgstRatePercent, StringTable.LookupString(1182423)), StringTable.LookupString(1182583), ConstantLookup.ConstantLookup2(1427820) != 0, ConstantLookup.ConstantLookup2(1427824) != 0, ConstantLookup.ConstantLookup2(1427828) != 0);
             ReportRows(unequalTaxRows, ConstantLookup.ConstantLookup2(1427832), row => colCgst + row.ToString(), StringTable.LookupString(1182600), StringTable.LookupString(1182531), ConstantLookup.ConstantLookup2(1427836) != 0, ConstantLookup.ConstantLookup2(1427840) != 0, ConstantLookup.ConstantLookup2(1427844) != 0);
             ReportRows(invalidDateRows, ConstantLookup.ConstantLookup2(1427848), row => colDate + row.ToString(), StringTable.LookupString(1182669), StringTable.LookupString(437046), ConstantLookup.ConstantLookup2(1427852) != 0, ConstantLookup.ConstantLookup2(1427856) != 0, ConstantLookup.ConstantLookup2(1427860) != 0);
             ReportRows(laterDateRows, ConstantLookup.ConstantLookup2(1427864), row => colDate + row.ToString(), StringTable.LookupString(1182714), StringTable.LookupString(437046), ConstantLookup.ConstantLookup2(1427868) != 0, ConstantLookup.ConstantLookup2(1427872) != 0, ConstantLookup.ConstantLookup2(1427876) != 0);
@@ -1109,11 +1109,11 @@ namespace LORDADOR
                     xlApp = new Excel.Application();
                     Excel.Workbook xlWorkbook = xlApp.Workbooks.Open(saveDialog.FileName, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing);
                     Excel.Sheets sheets = xlWorkbook.Worksheets;
-                    Excel.Worksheet MExceSheet = (Excel.Worksheet)sheets[(object)ConstantLookup.ConstantLookup2(1428556)];
+                    Excel.Worksheet MExceSheet = (Excel.Worksheet)sheets[ConstantLookup.ConstantLookup2(1428556)];
                     MExceSheet.Select(System.Type.Missing);
                     Excel.Range rangeCol = MExceSheet.get_Range(StringTable.LookupString(1009494), System.Type.Missing);
-                    rangeCol.Borders.LineStyle = (object)(BorderLineStyle)ConstantLookup.ConstantLookup2(1428560);
-                    rangeCol.Delete((object)(Excel.XlDeleteShiftDirection)ConstantLookup.ConstantLookup2(1428564));
+                    rangeCol.Borders.LineStyle = (BorderLineStyle)ConstantLookup.ConstantLookup2(1428560);
+                    rangeCol.Delete((Excel.XlDeleteShiftDirection)ConstantLookup.ConstantLookup2(1428564));
                     releaseObject(rangeCol);
                     releaseObject(MExceSheet);
                     xlWorkbook.Save();
@@ -1164,7 +1164,7 @@ namespace LORDADOR
 
         private void returnStatusButton_Click(object sender, EventArgs e)
         {
-            StatusBar.OpenReturnStatus(fYear, monthId, (double)asseessid, (double)promiseid, (ReturnType)ConstantLookup.ConstantLookup2(1428576), ConstantLookup.ConstantLookup2(1428580));
+            StatusBar.OpenReturnStatus(fYear, monthId, asseessid, promiseid, (ReturnType)ConstantLookup.ConstantLookup2(1428576), ConstantLookup.ConstantLookup2(1428580));
         }
 
         private void summaryButton_Click(object sender, EventArgs e)
@@ -1214,7 +1214,7 @@ namespace LORDADOR
                                 // the query do not make Hashtable.Add throw.
                                 if (!ExpT1.ContainsKey(unitRow[StringTable.LookupString(379415)]))
                                 {
-                                    ExpT1.Add(unitRow[StringTable.LookupString(379415)], (object)ConstantLookup.ConstantLookup2(1428616));
+                                    ExpT1.Add(unitRow[StringTable.LookupString(379415)], ConstantLookup.ConstantLookup2(1428616));
                                 }
                             }
                         }
@@ -1378,10 +1378,10 @@ namespace LORDADOR
                         foreach (PartywiseSaleSummary summary in rows)
                         {
                             SheetCell(StringTable.LookupString(166713), targetRow).Data = summary.GSTIN;
-                            SheetCell(StringTable.LookupString(166716), targetRow).Data = (object)summary.Amount;
-                            SheetCell(StringTable.LookupString(96867), targetRow).Data = (object)summary.IGST;
-                            SheetCell(StringTable.LookupString(163497), targetRow).Data = (object)summary.CGST;
-                            SheetCell(StringTable.LookupString(166719), targetRow).Data = (object)summary.SGST;
+                            SheetCell(StringTable.LookupString(166716), targetRow).Data = summary.Amount;
+                            SheetCell(StringTable.LookupString(96867), targetRow).Data = summary.IGST;
+                            SheetCell(StringTable.LookupString(163497), targetRow).Data = summary.CGST;
+                            SheetCell(StringTable.LookupString(166719), targetRow).Data = summary.SGST;
                             SheetCell(StringTable.LookupString(122602), targetRow).Data = summary.DocumentNo;
                             SheetCell(StringTable.LookupString(204855), targetRow).Data = summary.DocumentDate;
                             SheetCell(StringTable.LookupString(293787), targetRow).Data = summary.UnitCode;
@@ -1399,7 +1399,7 @@ namespace LORDADOR
             }
             // This message is shown both after a successful import and after a failure that was
             // only logged.
-            TextNormalizer.ShowInfo(string.Format(StringTable.LookupString(475477), (object)imported.Count), StringTable.LookupString(54827));
+            TextNormalizer.ShowInfo(string.Format(StringTable.LookupString(475477), imported.Count), StringTable.LookupString(54827));
             StatusBar.HideWait();
         }
 

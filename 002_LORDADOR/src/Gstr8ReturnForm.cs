@@ -192,19 +192,19 @@ namespace LORDADOR
             grdWorksheet.ColumnHeaders[9].Width = 0;
             grdWorksheet.ColumnHeaders[10].Width = 250;
 
-            Addheader(StringTable.LookupString(293357), StringTable.LookupString(1186028), (ushort)40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Addheader(StringTable.LookupString(665573), StringTable.LookupString(1186067), (ushort)40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Addheader(StringTable.LookupString(998277), StringTable.LookupString(1186152), (ushort)40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Addheader(StringTable.LookupString(534713), StringTable.LookupString(1186253), (ushort)40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Addheader(StringTable.LookupString(534729), StringTable.LookupString(1186352), (ushort)40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Addheader(StringTable.LookupString(534785), StringTable.LookupString(1186457), (ushort)40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Addheader(StringTable.LookupString(237452), StringTable.LookupString(1186560), (ushort)40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Addheader(StringTable.LookupString(1186613), StringTable.LookupString(1186624), (ushort)40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Addheader(StringTable.LookupString(998315), StringTable.LookupString(800456), (ushort)40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Addheader(StringTable.LookupString(1004126), StringTable.LookupString(800502), (ushort)40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Addheader(StringTable.LookupString(534863), StringTable.LookupString(1186691), (ushort)40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Addheader(StringTable.LookupString(293553), StringTable.LookupString(69729), (ushort)40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Addheader(StringTable.LookupString(293577), StringTable.LookupString(396154), (ushort)40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Addheader(StringTable.LookupString(293357), StringTable.LookupString(1186028), 40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Addheader(StringTable.LookupString(665573), StringTable.LookupString(1186067), 40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Addheader(StringTable.LookupString(998277), StringTable.LookupString(1186152), 40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Addheader(StringTable.LookupString(534713), StringTable.LookupString(1186253), 40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Addheader(StringTable.LookupString(534729), StringTable.LookupString(1186352), 40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Addheader(StringTable.LookupString(534785), StringTable.LookupString(1186457), 40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Addheader(StringTable.LookupString(237452), StringTable.LookupString(1186560), 40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Addheader(StringTable.LookupString(1186613), StringTable.LookupString(1186624), 40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Addheader(StringTable.LookupString(998315), StringTable.LookupString(800456), 40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Addheader(StringTable.LookupString(1004126), StringTable.LookupString(800502), 40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Addheader(StringTable.LookupString(534863), StringTable.LookupString(1186691), 40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Addheader(StringTable.LookupString(293553), StringTable.LookupString(69729), 40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Addheader(StringTable.LookupString(293577), StringTable.LookupString(396154), 40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
 
             // Formats a range over lvwError.ErrorColumn, ending at row intRowCount, as plain text
             // so the grid does not reinterpret the messages written there.
@@ -921,7 +921,7 @@ namespace LORDADOR
                 reoGridControl1.CurrentWorksheet.Name = StringTable.LookupString(1187281);
                 // Blanks the header at this address before saving. The cleared header stays blank
                 // on screen until the sheet is next reset.
-                Addheader(StringTable.LookupString(293553), "", (ushort)40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+                Addheader(StringTable.LookupString(293553), "", 40, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
                 reoGridControl1.Save(dlgSave.FileName, unvell.ReoGrid.IO.FileFormat.Excel2007);
                 Excel.Application objApp = null;
                 try
@@ -968,7 +968,7 @@ namespace LORDADOR
 
         private void GenerateJSON_Click(object sender, EventArgs e)
         {
-            Singletons.StatusBar.CreateGSTJSONFile(int_FYear, int_Month, (double)int_AssessId, (double)int_PremiseId, GSTUtility.ReturnType.GSTR8, 0);
+            Singletons.StatusBar.CreateGSTJSONFile(int_FYear, int_Month, int_AssessId, int_PremiseId, GSTUtility.ReturnType.GSTR8, 0);
         }
 
         /// <summary>
@@ -1136,7 +1136,7 @@ namespace LORDADOR
             // 
             this.lblGridViewMessage.AutoSize = true;
             this.lblGridViewMessage.Dock = System.Windows.Forms.DockStyle.Left;
-            this.lblGridViewMessage.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGridViewMessage.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblGridViewMessage.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.lblGridViewMessage.Location = new System.Drawing.Point(0, 0);
             this.lblGridViewMessage.Name = StringTable.LookupString(294614);
@@ -1150,7 +1150,7 @@ namespace LORDADOR
             // 
             this.lblUploadFilterMessage.AutoSize = true;
             this.lblUploadFilterMessage.Dock = System.Windows.Forms.DockStyle.Right;
-            this.lblUploadFilterMessage.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblUploadFilterMessage.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblUploadFilterMessage.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.lblUploadFilterMessage.Location = new System.Drawing.Point(1082, 0);
             this.lblUploadFilterMessage.Name = StringTable.LookupString(294635);
@@ -1165,7 +1165,7 @@ namespace LORDADOR
             this.lblLoadingMessage.AutoSize = true;
             this.lblLoadingMessage.BackColor = System.Drawing.Color.Transparent;
             this.lblLoadingMessage.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblLoadingMessage.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLoadingMessage.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblLoadingMessage.ForeColor = System.Drawing.Color.Maroon;
             this.lblLoadingMessage.Location = new System.Drawing.Point(450, 5);
             this.lblLoadingMessage.Name = StringTable.LookupString(294668);
@@ -1178,7 +1178,7 @@ namespace LORDADOR
             // 
             this.lnkErrorHelp.AutoSize = true;
             this.lnkErrorHelp.Dock = System.Windows.Forms.DockStyle.Left;
-            this.lnkErrorHelp.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lnkErrorHelp.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lnkErrorHelp.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
             this.lnkErrorHelp.LinkColor = System.Drawing.Color.Maroon;
             this.lnkErrorHelp.Location = new System.Drawing.Point(100, 0);
@@ -1191,7 +1191,7 @@ namespace LORDADOR
             // refreshButton
             // 
             this.refreshButton.BackColor = System.Drawing.Color.Transparent;
-            this.refreshButton.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.refreshButton.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.refreshButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.refreshButton.Location = new System.Drawing.Point(10, 14);
             this.refreshButton.Name = StringTable.LookupString(399019);
@@ -1204,7 +1204,7 @@ namespace LORDADOR
             // resetButton
             // 
             this.resetButton.BackColor = System.Drawing.Color.Transparent;
-            this.resetButton.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.resetButton.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.resetButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.resetButton.Location = new System.Drawing.Point(106, 14);
             this.resetButton.Name = StringTable.LookupString(398943);
@@ -1218,7 +1218,7 @@ namespace LORDADOR
             // 
             this.infoButton.BackColor = System.Drawing.Color.Transparent;
             this.infoButton.Dock = System.Windows.Forms.DockStyle.Right;
-            this.infoButton.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.infoButton.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.infoButton.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.LookupString(398912))));
             this.infoButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.infoButton.Location = new System.Drawing.Point(1071, 16);
@@ -1234,7 +1234,7 @@ namespace LORDADOR
             // 
             this.submitButton.BackColor = System.Drawing.Color.Transparent;
             this.submitButton.Dock = System.Windows.Forms.DockStyle.Right;
-            this.submitButton.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.submitButton.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.submitButton.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.LookupString(384398))));
             this.submitButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.submitButton.Location = new System.Drawing.Point(961, 16);
@@ -1248,7 +1248,7 @@ namespace LORDADOR
             // lblSept
             // 
             this.lblSept.AutoSize = true;
-            this.lblSept.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSept.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblSept.ForeColor = System.Drawing.Color.Maroon;
             this.lblSept.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSept.Location = new System.Drawing.Point(210, 22);
@@ -1280,7 +1280,7 @@ namespace LORDADOR
             // btnCancel
             // 
             this.btnCancel.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnCancel.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnCancel.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btnCancel.Location = new System.Drawing.Point(411, 16);
             this.btnCancel.Name = StringTable.LookupString(1184166);
             this.btnCancel.Size = new System.Drawing.Size(110, 31);
@@ -1293,7 +1293,7 @@ namespace LORDADOR
             // btnGenerateGSTR8JSON
             // 
             this.btnGenerateGSTR8JSON.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnGenerateGSTR8JSON.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnGenerateGSTR8JSON.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btnGenerateGSTR8JSON.Location = new System.Drawing.Point(521, 16);
             this.btnGenerateGSTR8JSON.Name = StringTable.LookupString(1184230);
             this.btnGenerateGSTR8JSON.Size = new System.Drawing.Size(110, 31);
@@ -1306,7 +1306,7 @@ namespace LORDADOR
             // 
             this.summaryButton.BackColor = System.Drawing.Color.Transparent;
             this.summaryButton.Dock = System.Windows.Forms.DockStyle.Right;
-            this.summaryButton.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.summaryButton.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.summaryButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.summaryButton.Location = new System.Drawing.Point(631, 16);
             this.summaryButton.Name = StringTable.LookupString(786842);
@@ -1321,7 +1321,7 @@ namespace LORDADOR
             // 
             this.exportButton.BackColor = System.Drawing.Color.Transparent;
             this.exportButton.Dock = System.Windows.Forms.DockStyle.Right;
-            this.exportButton.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.exportButton.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.exportButton.Image = global::LORDADOR.Properties.Resources.ImgExportToExcel;
             this.exportButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.exportButton.Location = new System.Drawing.Point(741, 16);
@@ -1336,7 +1336,7 @@ namespace LORDADOR
             // btnReport
             // 
             this.btnReport.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnReport.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnReport.Font = new System.Drawing.Font(CnstLabelFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btnReport.Location = new System.Drawing.Point(851, 16);
             this.btnReport.Name = StringTable.LookupString(1184143);
             this.btnReport.Size = new System.Drawing.Size(110, 31);
@@ -1347,9 +1347,9 @@ namespace LORDADOR
             // 
             // assesseeCaption
             // 
-            this.assesseeCaption.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.assesseeCaption.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
             this.assesseeCaption.AutoSize = true;
-            this.assesseeCaption.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.assesseeCaption.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.assesseeCaption.ForeColor = System.Drawing.Color.Black;
             this.assesseeCaption.Location = new System.Drawing.Point(10, 18);
             this.assesseeCaption.Name = StringTable.LookupString(287699);
@@ -1359,9 +1359,9 @@ namespace LORDADOR
             // 
             // monthValueLabel
             // 
-            this.monthValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.monthValueLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.monthValueLabel.AutoSize = true;
-            this.monthValueLabel.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.monthValueLabel.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.monthValueLabel.ForeColor = System.Drawing.Color.Black;
             this.monthValueLabel.Location = new System.Drawing.Point(1000, 42);
             this.monthValueLabel.Name = StringTable.LookupString(290908);
@@ -1371,10 +1371,10 @@ namespace LORDADOR
             // 
             // yearValueLabel
             // 
-            this.yearValueLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.yearValueLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.yearValueLabel.AutoSize = true;
             this.yearValueLabel.BackColor = System.Drawing.Color.Transparent;
-            this.yearValueLabel.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.yearValueLabel.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.yearValueLabel.ForeColor = System.Drawing.Color.Navy;
             this.yearValueLabel.Location = new System.Drawing.Point(1000, 18);
             this.yearValueLabel.Name = StringTable.LookupString(287658);
@@ -1386,7 +1386,7 @@ namespace LORDADOR
             // 
             this.premiseCaption.AutoSize = true;
             this.premiseCaption.BackColor = System.Drawing.Color.Transparent;
-            this.premiseCaption.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.premiseCaption.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.premiseCaption.ForeColor = System.Drawing.Color.Navy;
             this.premiseCaption.Location = new System.Drawing.Point(10, 42);
             this.premiseCaption.Name = StringTable.LookupString(57972);
@@ -1398,7 +1398,7 @@ namespace LORDADOR
             // 
             this.assesseeValueLabel.AutoSize = true;
             this.assesseeValueLabel.BackColor = System.Drawing.Color.Transparent;
-            this.assesseeValueLabel.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.assesseeValueLabel.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.assesseeValueLabel.ForeColor = System.Drawing.Color.Navy;
             this.assesseeValueLabel.Location = new System.Drawing.Point(120, 18);
             this.assesseeValueLabel.Name = StringTable.LookupString(294560);
@@ -1410,7 +1410,7 @@ namespace LORDADOR
             // 
             this.premiseValueLabel.AutoSize = true;
             this.premiseValueLabel.BackColor = System.Drawing.Color.Transparent;
-            this.premiseValueLabel.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.premiseValueLabel.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.premiseValueLabel.ForeColor = System.Drawing.Color.Navy;
             this.premiseValueLabel.Location = new System.Drawing.Point(120, 42);
             this.premiseValueLabel.Name = StringTable.LookupString(294543);
@@ -1422,7 +1422,7 @@ namespace LORDADOR
             // 
             this.monthCaption.AutoSize = true;
             this.monthCaption.BackColor = System.Drawing.Color.Transparent;
-            this.monthCaption.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.monthCaption.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.monthCaption.ForeColor = System.Drawing.Color.Navy;
             this.monthCaption.Location = new System.Drawing.Point(900, 42);
             this.monthCaption.Name = StringTable.LookupString(227765);
@@ -1432,10 +1432,10 @@ namespace LORDADOR
             // 
             // yearCaption
             // 
-            this.yearCaption.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.yearCaption.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.yearCaption.AutoSize = true;
             this.yearCaption.BackColor = System.Drawing.Color.Transparent;
-            this.yearCaption.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.yearCaption.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.yearCaption.ForeColor = System.Drawing.Color.Navy;
             this.yearCaption.Location = new System.Drawing.Point(900, 18);
             this.yearCaption.Name = StringTable.LookupString(275613);
@@ -1445,10 +1445,10 @@ namespace LORDADOR
             // 
             // statusCaption
             // 
-            this.statusCaption.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.statusCaption.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.statusCaption.AutoSize = true;
             this.statusCaption.BackColor = System.Drawing.Color.Transparent;
-            this.statusCaption.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.statusCaption.Font = new System.Drawing.Font(CnstFontName, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.statusCaption.ForeColor = System.Drawing.Color.Navy;
             this.statusCaption.Location = new System.Drawing.Point(600, 18);
             this.statusCaption.Name = StringTable.LookupString(57870);

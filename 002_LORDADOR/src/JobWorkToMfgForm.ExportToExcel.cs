@@ -25,7 +25,7 @@ namespace LORDADOR
                     xlApp.Visible = true;
                     // The workbook is never saved here. It is left open in the visible Excel
                     // window.
-                    Excel._Workbook xlWorkbook = (Excel._Workbook)xlApp.Workbooks.Add(Type.Missing);
+                    Excel._Workbook xlWorkbook = xlApp.Workbooks.Add(Type.Missing);
                     Excel._Worksheet xlWorksheet = xlWorkbook.ActiveSheet;
 
                     xlWorksheet.Cells[1, 1] = "MONTH";

@@ -22,7 +22,7 @@ namespace LORDADOR
         partial void ImportWorksheetRecords()
         {
             DateTime cutoffDate = default(DateTime);
-            TextNormalizer.PeriodLoader(ref this.worksheet, Holder323.Format(StringTable.LookupString(1156355), (object)Singleton2945.RowCountValue(this.worksheet)), Color.Empty);
+            TextNormalizer.PeriodLoader(ref this.worksheet, Holder323.Format(StringTable.LookupString(1156355), Singleton2945.RowCountValue(this.worksheet)), Color.Empty);
 
             jobWorkMasterBll = Marker1662.CreateBll();
             dataSet = SingletonHolder22417.LoadDataSet(jobWorkMasterBll, this.SelectedFromId, this.SelectedToId, this.FromMonth, this.FromYear, ConstantLookup.ConstantLookup2(1444524), GlobalVariable.ITC04FillingPrd, ref this.LastError);

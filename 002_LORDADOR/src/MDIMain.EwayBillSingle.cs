@@ -36,7 +36,7 @@ namespace LORDADOR
                 }
                 else
                 {
-                    StatusBar.GenerateEwayResponse(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), (long)ConstantLookup.ConstantLookup2(118132));
+                    StatusBar.GenerateEwayResponse(SharedInstanceHolder276.GetCalYear(), SharedInstanceHolder258.GetRegistrationType(), SharedInstanceHolder294.GetCalMonth(), Marker3943.GetCalType(), ConstantLookup.ConstantLookup2(118132));
                 }
             }
             else

@@ -214,7 +214,7 @@ namespace LORDADOR
             bool find = false;
             foreach (MSExcel_CellData data in objHeaderList)
             {
-                if ((int)data.IsCompanyOrAddress == IsCompanyOrAddress)
+                if (data.IsCompanyOrAddress == IsCompanyOrAddress)
                 {
                     find = true;
                     break;
@@ -1287,7 +1287,7 @@ namespace LORDADOR
             // The remainder gives the last letter. One is subtracted after dividing because letter
             // names have no zero digit. For 27, the remainder 1 gives B, then 27 / 26 - 1 = 0
             // gives A, so the result is AB.
-            columnNumber = (int)((columnNumber / 26) - 1);
+            columnNumber = (columnNumber / 26) - 1;
             if (columnNumber >= 0)
             {
                 return getExcelColmn(columnNumber, columnName);

@@ -27,9 +27,9 @@ namespace LORDADOR
                     var triangle = new unvell.ReoGrid.Graphics.Point[ConstantLookup.ConstantLookup2(322700)];
                     // This point and the one set two lines down share the same x value; the middle
                     // point subtracts a constant from it, so the marker has one vertical edge.
-                    triangle[ConstantLookup.ConstantLookup2(322704)] = SingletonHolder2469.gmrs(new System.Drawing.Point((int)SingletonHolder12522.goci(InstanceHolder3089.gaee(InstanceHost362.gboq(Token3764.gqyb(e)), SingletonHolder19322.goho(Sentinel3302.gpnb(e)))), ConstantLookup.ConstantLookup2(322708)));
+                    triangle[ConstantLookup.ConstantLookup2(322704)] = SingletonHolder2469.gmrs(new System.Drawing.Point(SingletonHolder12522.goci(InstanceHolder3089.gaee(InstanceHost362.gboq(Token3764.gqyb(e)), SingletonHolder19322.goho(Sentinel3302.gpnb(e)))), ConstantLookup.ConstantLookup2(322708)));
                     triangle[ConstantLookup.ConstantLookup2(322712)] = SingletonHolder2469.gmrs(new System.Drawing.Point(SingletonHolder12522.goci(InstanceHolder3089.gaee(InstanceHost362.gboq(Token3764.gqyb(e)), SingletonHolder19322.goho(Sentinel3302.gpnb(e)))) - ConstantLookup.ConstantLookup2(322716), ConstantLookup.ConstantLookup2(322720)));
-                    triangle[ConstantLookup.ConstantLookup2(322724)] = SingletonHolder2469.gmrs(new System.Drawing.Point((int)SingletonHolder12522.goci(InstanceHolder3089.gaee(InstanceHost362.gboq(Token3764.gqyb(e)), SingletonHolder19322.goho(Sentinel3302.gpnb(e)))), ConstantLookup.ConstantLookup2(322728)));
+                    triangle[ConstantLookup.ConstantLookup2(322724)] = SingletonHolder2469.gmrs(new System.Drawing.Point(SingletonHolder12522.goci(InstanceHolder3089.gaee(InstanceHost362.gboq(Token3764.gqyb(e)), SingletonHolder19322.goho(Sentinel3302.gpnb(e)))), ConstantLookup.ConstantLookup2(322728)));
 
                     Marker2063.glhg(g, blackPen, triangle);
                 }

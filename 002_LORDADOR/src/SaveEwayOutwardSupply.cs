@@ -43,7 +43,7 @@ namespace LORDADOR
 		/// </summary>
 		private void IsAlreadySaved(string TcsGstin, string invoiceNo, out long count)
 		{
-			count = (long)0;
+			count = 0;
 			if (this.ds != null && this.ds.Tables[0] != null && this.ds.Tables[0].Rows.Count > 0)
 			{
 				// Quotes are doubled so that a ' inside a value does not break the filter
@@ -100,7 +100,7 @@ namespace LORDADOR
 						// The duplicate check matches tcsGstin against CGSTIN, and the etin value,
 						// after Utility.Int32Value, against the InvNo column.
 						this.IsAlreadySaved(str, num3.ToString(), out long num4);
-						if (num4 > (long)0)
+						if (num4 > 0)
 						{
 							num2++;
 						}
@@ -214,7 +214,7 @@ namespace LORDADOR
 						}
 						int num5 = Utility.Int32Value(str3);
 						this.IsAlreadySaved(Utility.ObjectToString(str2), num5.ToString(), out long num6);
-						if (num6 <= (long)0)
+						if (num6 <= 0)
 						{
 							this.eway_OutwardSupply_BLL.DataGST_EwayOutwardSupply.Assessee_ID = _AssesseeId;
 							this.eway_OutwardSupply_BLL.DataGST_EwayOutwardSupply.Premises_ID = _PremiseId;
@@ -280,7 +280,7 @@ namespace LORDADOR
 						string str9 = Utility.ObjectToString(dataRows2["tcsGstin"]);
 						int num7 = Utility.Int32Value(Utility.ObjectToString(dataRows2["etin"]));
 						this.IsAlreadySaved(str9, num7.ToString(), out long num8);
-						if (num8 <= (long)0)
+						if (num8 <= 0)
 						{
 							this.eway_OutwardSupply_BLL.DataGST_EwayOutwardSupply.Assessee_ID = _AssesseeId;
 							this.eway_OutwardSupply_BLL.DataGST_EwayOutwardSupply.Premises_ID = _PremiseId;

@@ -222,7 +222,7 @@ namespace LORDADOR
                     detailsSaver = null;
                     // Only the NICGST and RelianceGST provider types fetch anything. For other
                     // types rtval stays false.
-                    if ((int)GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.NICGST || (int)GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.RelianceGST)
+                    if (GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.NICGST || GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.RelianceGST)
                     {
                         rtval = GetGSTR2Bdata(out rtjson, _IsMsgShow);
                     }
@@ -269,7 +269,7 @@ namespace LORDADOR
                 // The GSTIN and API user come from the caller rather than from global settings.
                 if (Convert.ToInt32(Obj_Frm_Gstr2BReportShow.obj_FrmSelect2AOption.Radio_7) == 1)
                 {
-                    if ((int)GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.NICGST || (int)GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.RelianceGST)
+                    if (GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.NICGST || GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.RelianceGST)
                     {
                         rtval = GetGSTR2Bdata(GSTIN, apiuserdata, out rtjson, _IsMsgShow);
                     }
@@ -283,13 +283,13 @@ namespace LORDADOR
             new DetailsSaver();
             bool _IsMsgshow = _IsMsgShow;
             RtJsonData = "";
-            if ((int)GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.PureGST)
+            if (GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.PureGST)
             {
                 _IsMsgshow = false;
             }
             // Only NICGST and RelianceGST reach the import. For any other type, false is returned
             // with empty JSON.
-            if ((int)GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.NICGST || (int)GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.RelianceGST)
+            if (GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.NICGST || GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.RelianceGST)
             {
                 rtval = ImportDataFromGSTN2B(Assesseeid, Premiseid, IntFinYear, IntMonthId, out RtJsonData, _IsMsgshow);
             }
@@ -303,11 +303,11 @@ namespace LORDADOR
             new DetailsSaver();
             bool _IsMsgshow = _IsMsgShow;
             RtJsonData = "";
-            if ((int)GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.PureGST)
+            if (GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.PureGST)
             {
                 _IsMsgshow = false;
             }
-            if ((int)GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.NICGST || (int)GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.RelianceGST)
+            if (GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.NICGST || GlobalVariable.API_SAPType == (int)GSTAPIUtility.ArthaERPType.RelianceGST)
             {
                 rtval = ImportDataFromGSTN2B(Assesseeid, Premiseid, IntFinYear, IntMonthId, GSTIN, _Users, out RtJsonData, _IsMsgshow);
             }

@@ -37,7 +37,7 @@ namespace LORDADOR
 		/// </summary>
 		private string GetPreferenceJson(Generatechalan session, long financialYear, string gstin, out int status, out string errorMessage)
 		{
-			long takenString = Singletons.SharedInstanceHolder330.iini((object)financialYear);
+			long takenString = Singletons.SharedInstanceHolder330.iini(financialYear);
 			string GSTIN = Singletons.InstanceHolder1607.jilx(gstin);
 			status = Singletons.ConstantLookup.ConstantLookup2(114472);
 			errorMessage = "";
@@ -208,7 +208,7 @@ namespace LORDADOR
 					// never runs.
 					if (isShowErrorMsg && (int)Singletons.SingletonHolder0436.ShowMessage(text, GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(114664), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(114668)) == Singletons.ConstantLookup.ConstantLookup2(114672))
 					{
-						Singletons.StatusBar.bbij(Singletons.ConstantLookup.ConstantLookup2(114676), Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), (long)Singletons.ConstantLookup.ConstantLookup2(114680));
+						Singletons.StatusBar.bbij(Singletons.ConstantLookup.ConstantLookup2(114676), Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.ConstantLookup.ConstantLookup2(114680));
 					}
 					num = Singletons.ConstantLookup.ConstantLookup2(114684);
 					msg = text;
@@ -221,7 +221,7 @@ namespace LORDADOR
 				Singletons.StatusBar.bbnj();
 				if ((int)Singletons.SingletonHolder0436.ShowMessage(Singletons.StringTable.LookupString(69879), GlobalVariable.ApplicationName, (MessageBoxButtons)Singletons.ConstantLookup.ConstantLookup2(114688), (MessageBoxIcon)Singletons.ConstantLookup.ConstantLookup2(114692)) == Singletons.ConstantLookup.ConstantLookup2(114696))
 				{
-					Singletons.StatusBar.bbij(Singletons.ConstantLookup.ConstantLookup2(114700), Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), (long)Singletons.ConstantLookup.ConstantLookup2(114704));
+					Singletons.StatusBar.bbij(Singletons.ConstantLookup.ConstantLookup2(114700), Singletons.SharedInstanceHolder276.iida(), Singletons.SharedInstanceHolder258.ihzq(), Singletons.ConstantLookup.ConstantLookup2(114704));
 				}
 			}
 			// Clears the status bar on every path that reaches the end. The early returns above

@@ -29,7 +29,7 @@ namespace LORDADOR
         #region Drag control events
         public void SendOption(int arg_GSTINIndex, List<gst_VendorUnitMaster> objlst)
         {
-            WebGSTUtil.FormResizerController.Init((Form)this);
+            WebGSTUtil.FormResizerController.Init(this);
             InitMouseFormEvent();
             objlstUnitMaster = new List<gst_VendorUnitMaster>();
             // The grid is filled from the caller's own list. Save later swaps in a fresh list, so
@@ -355,7 +355,7 @@ namespace LORDADOR
             this.dgvUnitInfo.AllowUserToResizeRows = false;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
-            dataGridViewCellStyle1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
             dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
@@ -377,7 +377,7 @@ namespace LORDADOR
             this.dgvcColGSTIN});
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
-            dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
@@ -497,7 +497,7 @@ namespace LORDADOR
             // 
             this.lblTitle.AutoSize = true;
             this.lblTitle.BackColor = System.Drawing.Color.Transparent;
-            this.lblTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblTitle.ForeColor = System.Drawing.Color.Maroon;
             this.lblTitle.Location = new System.Drawing.Point(12, 14);
             this.lblTitle.Name = "lblTitle";
@@ -520,7 +520,7 @@ namespace LORDADOR
             // 
             // titleHintLabel
             // 
-            this.titleHintLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.titleHintLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.titleHintLabel.Location = new System.Drawing.Point(6, 14);
             this.titleHintLabel.Name = "titleHintLabel";
             this.titleHintLabel.Size = new System.Drawing.Size(50, 16);
@@ -530,7 +530,7 @@ namespace LORDADOR
             // secondHintLabel
             // 
             this.secondHintLabel.AutoSize = true;
-            this.secondHintLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.secondHintLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.secondHintLabel.ForeColor = System.Drawing.Color.Red;
             this.secondHintLabel.Location = new System.Drawing.Point(58, 14);
             this.secondHintLabel.Name = "secondHintLabel";
@@ -541,7 +541,7 @@ namespace LORDADOR
             // thirdHintLabel
             // 
             this.thirdHintLabel.AutoSize = true;
-            this.thirdHintLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.thirdHintLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.thirdHintLabel.Location = new System.Drawing.Point(58, 36);
             this.thirdHintLabel.Name = "thirdHintLabel";
             this.thirdHintLabel.Size = new System.Drawing.Size(220, 13);
@@ -551,7 +551,7 @@ namespace LORDADOR
             // btnExit
             // 
             this.btnExit.BackColor = System.Drawing.Color.Transparent;
-            this.btnExit.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnExit.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnExit.Image = global::LORDADOR.Properties.Resources.Exit;
             this.btnExit.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnExit.Location = new System.Drawing.Point(786, 18);
@@ -565,7 +565,7 @@ namespace LORDADOR
             // saveButton
             // 
             this.saveButton.BackColor = System.Drawing.Color.Transparent;
-            this.saveButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.saveButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.saveButton.Image = global::LORDADOR.Properties.Resources.Save;
             this.saveButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.saveButton.Location = new System.Drawing.Point(700, 18);

@@ -222,7 +222,7 @@ namespace LORDADOR
 							{
 								// A file exactly at the limit is accepted here, as
 								// CopyOrCompressImage accepts it with <=.
-								if (num <= (long)this.FileSize)
+								if (num <= FileSize)
 								{
 									Logger.DoLog(string.Concat(new object[]
 									{
@@ -331,7 +331,7 @@ namespace LORDADOR
 				this.FileSize,
 				StringTable.LookupString(418202)
 			}), StringTable.LookupString(54827));
-			if (documentFileSize <= (long)this.FileSize)
+			if (documentFileSize <= FileSize)
 			{
 				Logger.DoLog(StringTable.LookupString(418207), StringTable.LookupString(54827));
 				// The name follows the same timestamp and document-type pattern as the PDF path.
@@ -427,7 +427,7 @@ namespace LORDADOR
 				}), StringTable.LookupString(54827));
 				// If re-encoding still exceeds the limit, the written file is removed and "" is
 				// returned.
-				if (num > (long)this.FileSize)
+				if (num > FileSize)
 				{
 					ErrorMessage = ErrorMessage + StringTable.LookupString(418894);
 					if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + StringTable.LookupString(406449) + text2))
@@ -453,7 +453,7 @@ namespace LORDADOR
 			{
 				if (quality >= ConstantLookup.ConstantLookup2(235740) && quality <= ConstantLookup.ConstantLookup2(235744))
 				{
-					EncoderParameter encoderParameter = new EncoderParameter(Encoder.Quality, (long)quality);
+					EncoderParameter encoderParameter = new EncoderParameter(Encoder.Quality, quality);
 					// GetEncoderInfo returns null when no codec matches; Image.Save then throws,
 					// and the catch below logs it.
 					ImageCodecInfo imageCodecInfo = UploadDocument.GetEncoderInfo(StringTable.LookupString(419216));

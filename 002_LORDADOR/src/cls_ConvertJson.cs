@@ -285,7 +285,7 @@ namespace LORDADOR
 						// ggbc in the order AddRow's parameters expect.
 						AddRow(Singletons.InstanceHolder1607.jilx(Singletons.Sentinel1792.gpbj(row, Singletons.StringTable.LookupString(116687))), Singletons.IntConverter.ggbc(Singletons.Sentinel1792.gpbj(row, Singletons.StringTable.LookupString(116696))), Singletons.IntConverter.ggbc(Singletons.Sentinel1792.gpbj(row, Singletons.StringTable.LookupString(74352))), Singletons.IntConverter.ggbc(Singletons.Sentinel1792.gpbj(row, Singletons.StringTable.LookupString(116711))), Singletons.IntConverter.ggbc(Singletons.Sentinel1792.gpbj(row, Singletons.StringTable.LookupString(116728))), Singletons.IntConverter.ggbc(Singletons.Sentinel1792.gpbj(row, Singletons.StringTable.LookupString(71584))));
 
-						if (rowCount > (long)Singletons.ConstantLookup.ConstantLookup2(56352))
+						if (rowCount > Singletons.ConstantLookup.ConstantLookup2(56352))
 						{
 							SaveRows();
 							rowCount = Singletons.ConstantLookup.ConstantLookup2(56356);
