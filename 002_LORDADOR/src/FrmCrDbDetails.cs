@@ -201,7 +201,7 @@ namespace LORDADOR
 			{
 				if (components != null)
 				{
-					((IDisposable)components).Dispose();
+					components.Dispose();
 				}
 			}
 			base.Dispose(disposing);
@@ -272,7 +272,7 @@ namespace LORDADOR
 			SuspendLayout();
 			firstLabel.AutoSize = true;
 			firstLabel.BackColor = Color.Transparent;
-			firstLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+			firstLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			firstLabel.ForeColor = SystemColors.ControlText;
 			firstLabel.Location = new Point(10, 16);
 			firstLabel.Name = "Label1";
@@ -281,7 +281,7 @@ namespace LORDADOR
 			firstLabel.Text = "";
 			secondLabel.AutoSize = true;
 			secondLabel.BackColor = Color.Transparent;
-			secondLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+			secondLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			secondLabel.ForeColor = SystemColors.ControlText;
 			secondLabel.Location = new Point(10, 49);
 			secondLabel.Name = "Label2";
@@ -290,7 +290,7 @@ namespace LORDADOR
 			secondLabel.Text = "";
 			thirdLabel.AutoSize = true;
 			thirdLabel.BackColor = Color.Transparent;
-			thirdLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+			thirdLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			thirdLabel.ForeColor = SystemColors.ControlText;
 			thirdLabel.Location = new Point(9, 80);
 			thirdLabel.Name = "Label3";
@@ -299,7 +299,7 @@ namespace LORDADOR
 			thirdLabel.Text = "";
 			fourthLabel.AutoSize = true;
 			fourthLabel.BackColor = Color.Transparent;
-			fourthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+			fourthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			fourthLabel.ForeColor = SystemColors.ControlText;
 			fourthLabel.Location = new Point(10, 112);
 			fourthLabel.Name = "Label4";
@@ -308,7 +308,7 @@ namespace LORDADOR
 			fourthLabel.Text = "";
 			fifthLabel.AutoSize = true;
 			fifthLabel.BackColor = Color.Transparent;
-			fifthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+			fifthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			fifthLabel.ForeColor = SystemColors.ControlText;
 			fifthLabel.Location = new Point(124, 80);
 			fifthLabel.Name = "Label5";
@@ -388,7 +388,7 @@ namespace LORDADOR
 			dtpckCrDbNoteDate_6A.TabIndex = 5;
 			sixthLabel.AutoSize = true;
 			sixthLabel.BackColor = Color.Transparent;
-			sixthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			sixthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			sixthLabel.ForeColor = SystemColors.ControlText;
 			sixthLabel.Location = new Point(595, 66);
 			sixthLabel.Name = "Label9";
@@ -397,7 +397,7 @@ namespace LORDADOR
 			sixthLabel.Text = "Total IGST Rate";
 			seventhLabel.AutoSize = true;
 			seventhLabel.BackColor = Color.Transparent;
-			seventhLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			seventhLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			seventhLabel.ForeColor = SystemColors.ControlText;
 			seventhLabel.Location = new Point(303, 66);
 			seventhLabel.Name = "Label10";
@@ -406,7 +406,7 @@ namespace LORDADOR
 			seventhLabel.Text = "Total CGST Rate";
 			eighthLabel.AutoSize = true;
 			eighthLabel.BackColor = Color.Transparent;
-			eighthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			eighthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			eighthLabel.ForeColor = SystemColors.ControlText;
 			eighthLabel.Location = new Point(743, 66);
 			eighthLabel.Name = "Label11";
@@ -415,7 +415,7 @@ namespace LORDADOR
 			eighthLabel.Text = "Total SGST or UTGST Rate";
 			ninthLabel.AutoSize = true;
 			ninthLabel.BackColor = Color.Transparent;
-			ninthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			ninthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			ninthLabel.ForeColor = SystemColors.ControlText;
 			ninthLabel.Location = new Point(712, 80);
 			ninthLabel.Name = "Label12";
@@ -450,7 +450,7 @@ namespace LORDADOR
 			txtSGST.BackColorWhenEnabled = SystemColors.Window;
 			txtSGST.BackColorWhenDisabled = SystemColors.Control;
 			txtSGST.DisabledForeColor = Color.Black;
-			txtSGST.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			txtSGST.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			txtSGST.ForeColor = Color.Black;
 			txtSGST.NewCBToolTipText = "";
 			txtSGST.InputType = WebTextBox.INPUTTYPES_SETTINGS.Numeric;
@@ -486,7 +486,7 @@ namespace LORDADOR
 			txtIGST.BackColorWhenEnabled = SystemColors.Window;
 			txtIGST.BackColorWhenDisabled = SystemColors.Control;
 			txtIGST.DisabledForeColor = Color.Black;
-			txtIGST.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			txtIGST.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			txtIGST.ForeColor = Color.Black;
 			txtIGST.NewCBToolTipText = "";
 			txtIGST.InputType = WebTextBox.INPUTTYPES_SETTINGS.Numeric;
@@ -522,7 +522,7 @@ namespace LORDADOR
 			txtCGST.BackColorWhenEnabled = SystemColors.Window;
 			txtCGST.BackColorWhenDisabled = SystemColors.Control;
 			txtCGST.DisabledForeColor = Color.Black;
-			txtCGST.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			txtCGST.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			txtCGST.ForeColor = Color.Black;
 			txtCGST.NewCBToolTipText = "";
 			txtCGST.InputType = WebTextBox.INPUTTYPES_SETTINGS.Numeric;
@@ -558,7 +558,7 @@ namespace LORDADOR
 			txtCess.BackColorWhenEnabled = SystemColors.Window;
 			txtCess.BackColorWhenDisabled = SystemColors.Control;
 			txtCess.DisabledForeColor = Color.Black;
-			txtCess.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			txtCess.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			txtCess.ForeColor = Color.Black;
 			txtCess.NewCBToolTipText = "";
 			txtCess.InputType = WebTextBox.INPUTTYPES_SETTINGS.Numeric;
@@ -758,7 +758,7 @@ namespace LORDADOR
 			CboinvoiceType.TabIndex = 10;
 			thirteenthLabel.AutoSize = true;
 			thirteenthLabel.BackColor = Color.Transparent;
-			thirteenthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			thirteenthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			thirteenthLabel.ForeColor = SystemColors.ControlText;
 			thirteenthLabel.Location = new Point(10, 100);
 			thirteenthLabel.Name = "Label16";
@@ -792,7 +792,7 @@ namespace LORDADOR
 			CboDocType.TabIndex = 3;
 			tenthLabel.AutoSize = true;
 			tenthLabel.BackColor = Color.Transparent;
-			tenthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			tenthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			tenthLabel.ForeColor = SystemColors.ControlText;
 			tenthLabel.Location = new Point(904, 59);
 			tenthLabel.Name = "Label13";
@@ -801,7 +801,7 @@ namespace LORDADOR
 			tenthLabel.Text = "Document";
 			eleventhLabel.AutoSize = true;
 			eleventhLabel.BackColor = Color.Transparent;
-			eleventhLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			eleventhLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			eleventhLabel.ForeColor = SystemColors.ControlText;
 			eleventhLabel.Location = new Point(410, 59);
 			eleventhLabel.Name = "Label14";
@@ -810,7 +810,7 @@ namespace LORDADOR
 			eleventhLabel.Text = "Date of Issue";
 			twelfthLabel.AutoSize = true;
 			twelfthLabel.BackColor = Color.Transparent;
-			twelfthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			twelfthLabel.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			twelfthLabel.ForeColor = SystemColors.ControlText;
 			twelfthLabel.Location = new Point(10, 80);
 			twelfthLabel.Name = "Label15";

@@ -100,7 +100,7 @@ namespace LORDADOR
                 {
                     InstanceHolder17112.gwra().ToString(),
                     StringTable.LookupString(83405),
-                    ((int)Tag268.gzmq()).ToString(),
+                    Tag268.gzmq().ToString(),
                     StringTable.LookupString(83405),
                     supplyTypeCombo.Text
                 });

@@ -43,7 +43,7 @@ namespace LORDADOR
                         if (bygh.Tables[StringTable.LookupString(756431)] != null)
                         {
                             //Join
-                            selectedRecords = ((IEnumerable<DataRow>)SharedHolder2852.hhfp(bygh.Tables[StringTable.LookupString(150751)], StringTable.LookupString(756440))).Join((IEnumerable<DataRow>)SingletonHolder14911.hbtb(bygh.Tables[StringTable.LookupString(756431)]), ColumnSelectors.Instance.ReadIdKey, ColumnSelectors.Instance.ReadParentId, ColumnSelectors.Instance.BuildBill).ToList();
+                            selectedRecords = SharedHolder2852.hhfp(bygh.Tables[StringTable.LookupString(150751)], StringTable.LookupString(756440)).Join(SingletonHolder14911.hbtb(bygh.Tables[StringTable.LookupString(756431)]), ColumnSelectors.Instance.ReadIdKey, ColumnSelectors.Instance.ReadParentId, ColumnSelectors.Instance.BuildBill).ToList();
 
                             if (selectedRecords != null)
                             {

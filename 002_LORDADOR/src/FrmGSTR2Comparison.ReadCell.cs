@@ -20,7 +20,7 @@ namespace LORDADOR
          /// </summary>
          private object ReadCell(int keyId, int row)
          {
-             return SharedHolder1112.hgrh(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(this.gridSheet), Holder323.ilyh(StringTable.LookupString(keyId), (object)row)));
+             return SharedHolder1112.hgrh(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(this.gridSheet), Holder323.ilyh(StringTable.LookupString(keyId), row)));
          }
     }
 }

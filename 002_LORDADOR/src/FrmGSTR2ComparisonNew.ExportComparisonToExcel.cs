@@ -91,7 +91,7 @@ namespace LORDADOR
                         exportData.Append("<Data ss:Type=\"String\">IGST</Data>");
                         exportData.Append("<Data ss:Type=\"String\">CGST</Data>");
 
-                        if ((int)GlobalVariable.GstReturnType != 3 && (int)GlobalVariable.GstReturnType != 4)
+                        if (GlobalVariable.GstReturnType != 3 && GlobalVariable.GstReturnType != 4)
                         {
                             exportData.Append("<Data ss:Type=\"String\">ITC Availed</Data>");
                             exportData.Append("<Data ss:Type=\"String\">ITC IGST</Data>");

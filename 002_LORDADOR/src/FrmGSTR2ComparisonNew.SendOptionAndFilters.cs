@@ -536,7 +536,7 @@ namespace LORDADOR
 		private void OnGridLoadClick(object sender, EventArgs e)
 		{
 			loadedRecords = SingletonHolder22510.CreateArrayList();
-			SingletonHolder1014.AddValue(loadedRecords, (object)ConstantLookup.ConstantLookup2(1067216));
+			SingletonHolder1014.AddValue(loadedRecords, ConstantLookup.ConstantLookup2(1067216));
 			ApplyRowSelection(loadedRecords);
 			activeTab = ConstantLookup.ConstantLookup2(1067220);
 		}

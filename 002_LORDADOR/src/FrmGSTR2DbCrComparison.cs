@@ -85,7 +85,7 @@ namespace LORDADOR
         public void SendOption(int monthid, int tobeclosed)
         {
             this.ToBeClosed = tobeclosed;
-            TextNormalizer.PeriodLoader((Form)this);
+            TextNormalizer.PeriodLoader(this);
             MonthEvent(monthid);
             MonthID = monthid;
 
@@ -468,8 +468,8 @@ namespace LORDADOR
             if (SingletonHolder0346.gbvs(CrDbPurchaseRegister) > ConstantLookup.ConstantLookup2(1074304))
             {
                 RusticWillow.gfus(worksheet, GridRows);
-                SharedHolder0752.hgol(RangeAt(Holder323.ilyh(StringTable.LookupString(1041669), (object)GridRows)), ConstantLookup.ConstantLookup2(1074308) != 0);
-                DuneBeaconHolder.hfdr(SharedInstanceHolder2982.gffi(RangeAt(Holder323.ilyh(StringTable.LookupString(581248), (object)GridRows))), Singleton2525.gdum(Sentinel2373.hiiz()));
+                SharedHolder0752.hgol(RangeAt(Holder323.ilyh(StringTable.LookupString(1041669), GridRows)), ConstantLookup.ConstantLookup2(1074308) != 0);
+                DuneBeaconHolder.hfdr(SharedInstanceHolder2982.gffi(RangeAt(Holder323.ilyh(StringTable.LookupString(581248), GridRows))), Singleton2525.gdum(Sentinel2373.hiiz()));
 
                 // Rows are shown grouped by status, then ordered by the two key fields, not in
                 // compare order. A grid row's position has no fixed tie to a list index.
@@ -482,9 +482,9 @@ namespace LORDADOR
                     RowIndex += ConstantLookup.ConstantLookup2(1074312);
                 }
 
-                SingletonHolder39619.gvig(SharedInstanceHolder2982.gffi(RangeAt(Holder323.ilyh(StringTable.LookupString(581266), (object)GridRows))), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1074316));
-                SingletonHolder39619.gvig(SharedInstanceHolder2982.gffi(RangeAt(Holder323.ilyh(StringTable.LookupString(581275), (object)GridRows))), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1074320));
-                Tag290.gzoi(RangeAt(Holder323.ilyh(StringTable.LookupString(581248), (object)GridRows)), RangeBorderStyle.GraySolid);
+                SingletonHolder39619.gvig(SharedInstanceHolder2982.gffi(RangeAt(Holder323.ilyh(StringTable.LookupString(581266), GridRows))), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1074316));
+                SingletonHolder39619.gvig(SharedInstanceHolder2982.gffi(RangeAt(Holder323.ilyh(StringTable.LookupString(581275), GridRows))), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1074320));
+                Tag290.gzoi(RangeAt(Holder323.ilyh(StringTable.LookupString(581248), GridRows)), RangeBorderStyle.GraySolid);
                 // The filter combo is filled only when there are rows, so an empty result leaves
                 // it empty.
                 FillSelectionCombo();
@@ -560,8 +560,8 @@ namespace LORDADOR
             SetGridHeaders(StringTable.LookupString(581114), StringTable.LookupString(581171), (ushort)ConstantLookup.ConstantLookup2(1074724), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1074728), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1074732));
             SetGridHeaders(StringTable.LookupString(581125), StringTable.LookupString(581419), (ushort)ConstantLookup.ConstantLookup2(1074736), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1074740), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1074744));
 
-            SingletonHolder15513.hjkp(SharedInstanceHolder2982.gffi(RangeAt(Holder323.ilyh(StringTable.LookupString(581248), (object)GridRows))), ConstantLookup.jnmp(1074748));
-            Sentinel1183.hhzr(SharedInstanceHolder2982.gffi(RangeAt(Holder323.ilyh(StringTable.LookupString(581248), (object)GridRows))), StringTable.LookupString(227289));
+            SingletonHolder15513.hjkp(SharedInstanceHolder2982.gffi(RangeAt(Holder323.ilyh(StringTable.LookupString(581248), GridRows))), ConstantLookup.jnmp(1074748));
+            Sentinel1183.hhzr(SharedInstanceHolder2982.gffi(RangeAt(Holder323.ilyh(StringTable.LookupString(581248), GridRows))), StringTable.LookupString(227289));
             SharedHolder0752.hgol(RangeAt(StringTable.LookupString(1041751)), ConstantLookup.ConstantLookup2(1074752) != 0);
             SingletonHolder2067.gcjs(SharedInstanceHolder2982.gffi(RangeAt(StringTable.LookupString(1041762))), Singleton2525.gdum(GlobalVariable.ReoGridHeaderBackColor));
             DuneBeaconHolder.hfdr(SharedInstanceHolder2982.gffi(RangeAt(StringTable.LookupString(1041762))), Singleton2525.gdum(GlobalVariable.ReoGridHeaderForColor));
@@ -596,8 +596,8 @@ namespace LORDADOR
             Singleton1256.hcxt(CellAt(Address(72920, RowNo)), FormatAmount(InstanceHolder212.idjr(Row)));
             Singleton1256.hcxt(CellAt(Address(83972, RowNo)), FormatAmount(InstanceHolder194.idih(Row)));
             Singleton1256.hcxt(CellAt(Address(74216, RowNo)), FormatAmount(InstanceHolder176.idgx(Row)));
-            Singleton1256.hcxt(CellAt(Address(73142, RowNo)), (object)InstanceHolder2814.ivhb(Row));
-            Singleton1256.hcxt(CellAt(Address(482736, RowNo)), (object)TaxTolerance.haul(Row));
+            Singleton1256.hcxt(CellAt(Address(73142, RowNo)), InstanceHolder2814.ivhb(Row));
+            Singleton1256.hcxt(CellAt(Address(482736, RowNo)), TaxTolerance.haul(Row));
 
             // RowRange runs from the 166713 column pattern to the 1029032 one on this row, and it
             // is the range that gets coloured.
@@ -645,7 +645,7 @@ namespace LORDADOR
         /// </summary>
         private static string Address(int ColumnFormat, int Row)
         {
-            return Holder323.ilyh(StringTable.LookupString(ColumnFormat), (object)Row);
+            return Holder323.ilyh(StringTable.LookupString(ColumnFormat), Row);
         }
 
         private ReferenceRange RangeAt(string Address)
@@ -667,7 +667,7 @@ namespace LORDADOR
             // cell of the row remembered from the last double-click is reset.
             if (Cur_Row_Index >= ConstantLookup.ConstantLookup2(1074808))
             {
-                Cell RefCell_GroupID = SingletonHolder0708.gsob(worksheet4, Holder323.ilyh(StringTable.LookupString(112836), (object)(Cur_Row_Index + ConstantLookup.ConstantLookup2(1074812))));
+                Cell RefCell_GroupID = SingletonHolder0708.gsob(worksheet4, Holder323.ilyh(StringTable.LookupString(112836), Cur_Row_Index + ConstantLookup.ConstantLookup2(1074812)));
                 SingletonHolder22720.jfkh(worksheet4, SingletonHolder3149.gmxa(RefCell_GroupID), InstanceHolder02910.grdh());
                 Cur_Row_Index = ConstantLookup.ConstantLookup2(1074816);
             }

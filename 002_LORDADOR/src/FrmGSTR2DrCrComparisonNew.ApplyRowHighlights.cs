@@ -23,7 +23,7 @@ namespace LORDADOR
             {
                 // Contains uses Equals on boxed values, so matchingCri entries must be boxed
                 // Int32; a long or string equal in value never matches.
-                if (matchingCri.Contains((object)Convert.ToInt32(RightGrid.Rows[i].Cells["colRecordID"].Value)))
+                if (matchingCri.Contains(Convert.ToInt32(RightGrid.Rows[i].Cells["colRecordID"].Value)))
                 {
                     RightGrid.Rows[i].Cells["colIsActive"].Value = true;
                     LeftGrid.Rows[i].Cells["colIsActive"].Value = true;

@@ -460,7 +460,7 @@ namespace LORDADOR
             // 
             // grpHeader
             // 
-            this.grpHeader.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.grpHeader.Anchor = ((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right);
             this.grpHeader.Controls.Add(this.lblCaption1);
             this.grpHeader.Controls.Add(this.lblCaption2);
             this.grpHeader.Controls.Add(this.lblCaption3);
@@ -479,7 +479,7 @@ namespace LORDADOR
             // 
             this.lblCaption1.AutoSize = true;
             this.lblCaption1.BackColor = Color.Transparent;
-            this.lblCaption1.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblCaption1.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblCaption1.ForeColor = Color.Navy;
             this.lblCaption1.Location = new Point(10, 18);
             this.lblCaption1.Name = "lblCaption1";
@@ -491,7 +491,7 @@ namespace LORDADOR
             // 
             this.lblCaption2.AutoSize = true;
             this.lblCaption2.BackColor = Color.Transparent;
-            this.lblCaption2.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblCaption2.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblCaption2.ForeColor = Color.Navy;
             this.lblCaption2.Location = new Point(80, 18);
             this.lblCaption2.Name = "lblCaption2";
@@ -503,7 +503,7 @@ namespace LORDADOR
             // 
             this.lblCaption3.AutoSize = true;
             this.lblCaption3.BackColor = Color.Transparent;
-            this.lblCaption3.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblCaption3.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblCaption3.ForeColor = Color.Navy;
             this.lblCaption3.Location = new Point(10, 42);
             this.lblCaption3.Name = "lblCaption3";
@@ -514,7 +514,7 @@ namespace LORDADOR
             // lblTitle
             // 
             this.lblTitle.Anchor = AnchorStyles.Top;
-            this.lblTitle.Font = new Font(StringTable.LookupString(53298), 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitle.Font = new Font(StringTable.LookupString(53298), 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblTitle.ForeColor = Color.Navy;
             this.lblTitle.Location = new Point(400, 12);
             this.lblTitle.Name = "lblTitle";
@@ -526,7 +526,7 @@ namespace LORDADOR
             // 
             this.lblCaption4.AutoSize = true;
             this.lblCaption4.BackColor = Color.Transparent;
-            this.lblCaption4.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblCaption4.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblCaption4.ForeColor = Color.Navy;
             this.lblCaption4.Location = new Point(80, 42);
             this.lblCaption4.Name = "lblCaption4";
@@ -536,10 +536,10 @@ namespace LORDADOR
             // 
             // lblCaption5
             // 
-            this.lblCaption5.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.lblCaption5.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.lblCaption5.AutoSize = true;
             this.lblCaption5.BackColor = Color.Transparent;
-            this.lblCaption5.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblCaption5.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblCaption5.ForeColor = Color.Navy;
             this.lblCaption5.Location = new Point(900, 18);
             this.lblCaption5.Name = "lblCaption5";
@@ -549,7 +549,7 @@ namespace LORDADOR
             // 
             // cmbyear
             // 
-            this.cmbyear.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.cmbyear.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.cmbyear.BackColor = Color.White;
             this.cmbyear.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbyear.ForeColor = Color.Black;
@@ -560,9 +560,9 @@ namespace LORDADOR
             // 
             // lblMonth
             // 
-            this.lblMonth.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.lblMonth.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.lblMonth.AutoSize = true;
-            this.lblMonth.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblMonth.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblMonth.ForeColor = Color.Maroon;
             this.lblMonth.Location = new Point(1000, 18);
             this.lblMonth.Name = "lblMonth";
@@ -572,7 +572,7 @@ namespace LORDADOR
             // 
             // btncancel
             // 
-            this.btncancel.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
+            this.btncancel.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
             this.btncancel.Location = new Point(1097, 566);
             this.btncancel.Name = "btncancel";
             this.btncancel.Size = new Size(75, 25);
@@ -583,10 +583,10 @@ namespace LORDADOR
             // 
             // lblOutPutGrid
             // 
-            this.lblOutPutGrid.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.lblOutPutGrid.Anchor = (((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right);
             this.lblOutPutGrid.BackColor = Color.White;
             this.lblOutPutGrid.ColumnHeaderContextMenuStrip = null;
-            this.lblOutPutGrid.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblOutPutGrid.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblOutPutGrid.LeadHeaderContextMenuStrip = null;
             this.lblOutPutGrid.Location = new Point(12, 76);
             this.lblOutPutGrid.Name = "lblOutPutGrid";
@@ -640,7 +640,7 @@ namespace LORDADOR
             // lblStatus1
             // 
             this.lblStatus1.AutoSize = true;
-            this.lblStatus1.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblStatus1.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblStatus1.Location = new Point(36, 571);
             this.lblStatus1.Name = "lblStatus1";
             this.lblStatus1.Size = new Size(80, 13);
@@ -650,7 +650,7 @@ namespace LORDADOR
             // lblStatus2
             // 
             this.lblStatus2.AutoSize = true;
-            this.lblStatus2.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblStatus2.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblStatus2.Location = new Point(174, 571);
             this.lblStatus2.Name = "lblStatus2";
             this.lblStatus2.Size = new Size(80, 13);
@@ -660,7 +660,7 @@ namespace LORDADOR
             // lblStatus3
             // 
             this.lblStatus3.AutoSize = true;
-            this.lblStatus3.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblStatus3.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblStatus3.Location = new Point(314, 571);
             this.lblStatus3.Name = "lblStatus3";
             this.lblStatus3.Size = new Size(80, 13);

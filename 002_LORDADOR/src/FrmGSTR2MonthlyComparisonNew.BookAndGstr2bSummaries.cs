@@ -217,7 +217,7 @@ namespace LORDADOR
             {
                 period = "";
             }
-            InstanceHolder35012.gxfm(summary, FormatPeriod((object)period));
+            InstanceHolder35012.gxfm(summary, FormatPeriod(period));
 
             PartyFilingSetter.grol(summary, CellText(row, 441377));
             Token1193.gqdp(summary, CellNumber(row, 1075921));

@@ -44,7 +44,7 @@ namespace LORDADOR
                 // Statement keys found through these source rows are recorded in bankKeyTable in
                 // advance. This stops AddUnmatchedGstr2bRow from listing them as statement-only
                 // later.
-                DataRow[] sourceRows = ((IEnumerable<DataRow>)SingletonHolder24023.gwdi(gstr2bSource)).ToArray();
+                DataRow[] sourceRows = SingletonHolder24023.gwdi(gstr2bSource).ToArray();
                 if (sourceRows != null && sourceRows.Length > 0)
                 {
                     DataTable gstr2bRows = TableLookup.grxb(Singleton2974.itkp(gstr2bDataSet), StringTable.LookupString(197235));

@@ -751,7 +751,7 @@ namespace LORDADOR
 					workbook = SingletonHolder14511.hefv(InstanceHolder252.idmt(excelApp), SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(595064)), System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing);
 					// The workbook is saved to filePath with the file format and access mode taken
 					// from the constants.
-					Singleton0956.hcvj(workbook, filePath, (object)(Microsoft.Office.Interop.Excel.XlFileFormat)ConstantLookup.ConstantLookup2(1122152), System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, (Microsoft.Office.Interop.Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(1122156), System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing);
+					Singleton0956.hcvj(workbook, filePath, (Microsoft.Office.Interop.Excel.XlFileFormat)ConstantLookup.ConstantLookup2(1122152), System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, (Microsoft.Office.Interop.Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(1122156), System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing, System.Type.Missing);
 					// The workbook is handled through hbkr before excelApp goes to jccx.
 					// ProcessRecord then takes the workbook first and the application second.
 					SingletonHolder0479.hbkr(workbook, System.Type.Missing, System.Type.Missing, System.Type.Missing);

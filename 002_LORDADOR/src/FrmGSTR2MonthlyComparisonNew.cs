@@ -398,19 +398,19 @@ namespace LORDADOR
                                                         // Hashtable.Add throws on a duplicate key.
                                                         if (!HT_NoofInvoiceMissingInPB.Contains(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.PBSourceTag))
                                                         {
-                                                            HT_NoofInvoiceMissingInPB.Add(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.PBSourceTag, (int)GlobalVariable.CommonValues0);
+                                                            HT_NoofInvoiceMissingInPB.Add(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.PBSourceTag, GlobalVariable.CommonValues0);
                                                         }
                                                         if (!HT_NoofInvoiceMissingInPB.Contains(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.GSTR2BSourceTag))
                                                         {
-                                                            HT_NoofInvoiceMissingInPB.Add(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.GSTR2BSourceTag, (int)GlobalVariable.CommonValues0);
+                                                            HT_NoofInvoiceMissingInPB.Add(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.GSTR2BSourceTag, GlobalVariable.CommonValues0);
                                                         }
                                                         if (!HT_NoofInvoicesNotmatchInPB.Contains(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString()))
                                                         {
-                                                            HT_NoofInvoicesNotmatchInPB.Add(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString(), (int)GlobalVariable.CommonValues0);
+                                                            HT_NoofInvoicesNotmatchInPB.Add(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString(), GlobalVariable.CommonValues0);
                                                         }
                                                         if (!HT_NoofInvoiceMissingIn2B.Contains(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString()))
                                                         {
-                                                            HT_NoofInvoiceMissingIn2B.Add(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString(), (int)GlobalVariable.CommonValues0);
+                                                            HT_NoofInvoiceMissingIn2B.Add(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString(), GlobalVariable.CommonValues0);
                                                         }
                                                         // Register-side fields. InvoiceVal is the sum of
                                                         // taxable, IGST, CGST, SGST and CessAmtCol. For
@@ -499,7 +499,7 @@ namespace LORDADOR
                                                         // A status is only worked out when purchaseboothtype
                                                         // is CommonValues0 or CommonValues1. Any other value
                                                         // leaves it empty.
-                                                        if ((int)clsGlobalVariables.purchaseboothtype == (int)GlobalVariable.CommonValues0 || (int)clsGlobalVariables.purchaseboothtype == (int)GlobalVariable.CommonValues1)
+                                                        if (clsGlobalVariables.purchaseboothtype == GlobalVariable.CommonValues0 || clsGlobalVariables.purchaseboothtype == GlobalVariable.CommonValues1)
                                                         {
                                                             // The row's own return period wins when it is above
                                                             // gstr2BPrd. A zero period falls back to the
@@ -553,7 +553,7 @@ namespace LORDADOR
                                                         // VType is only copied for statement Vtype
                                                         // CommonValues1 or CommonValues2. For any other
                                                         // value, the summary keeps its default VType.
-                                                        if (DrOff[GlobalVariable.Vtype].ToInt() == (int)GlobalVariable.CommonValues1 || DrOff[GlobalVariable.Vtype].ToInt() == (int)GlobalVariable.CommonValues2)
+                                                        if (DrOff[GlobalVariable.Vtype].ToInt() == GlobalVariable.CommonValues1 || DrOff[GlobalVariable.Vtype].ToInt() == GlobalVariable.CommonValues2)
                                                         {
                                                             psPurchase.VType = DrOff[GlobalVariable.Vtype].ToInt();
                                                         }
@@ -591,7 +591,7 @@ namespace LORDADOR
                                                         }
                                                         // SrNo is 1-based and follows insertion order. For
                                                         // example, the third entry added gets SrNo 3.
-                                                        psPurchase.SrNo = listPartywisePurchageSummary.Count + (int)GlobalVariable.CommonValues1;
+                                                        psPurchase.SrNo = listPartywisePurchageSummary.Count + GlobalVariable.CommonValues1;
                                                         listPartywisePurchageSummary.Add(psPurchase);
                                                         #endregion
                                                         // The break ends the search for this register row.
@@ -621,19 +621,19 @@ namespace LORDADOR
                                                                 // exact-match branch.
                                                                 if (!HT_NoofInvoiceMissingInPB.Contains(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.PBSourceTag))
                                                                 {
-                                                                    HT_NoofInvoiceMissingInPB.Add(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.PBSourceTag, (int)GlobalVariable.CommonValues0);
+                                                                    HT_NoofInvoiceMissingInPB.Add(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.PBSourceTag, GlobalVariable.CommonValues0);
                                                                 }
                                                                 if (!HT_NoofInvoiceMissingInPB.Contains(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.GSTR2BSourceTag))
                                                                 {
-                                                                    HT_NoofInvoiceMissingInPB.Add(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.GSTR2BSourceTag, (int)GlobalVariable.CommonValues0);
+                                                                    HT_NoofInvoiceMissingInPB.Add(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.GSTR2BSourceTag, GlobalVariable.CommonValues0);
                                                                 }
                                                                 if (!HT_NoofInvoicesNotmatchInPB.Contains(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString()))
                                                                 {
-                                                                    HT_NoofInvoicesNotmatchInPB.Add(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString(), (int)GlobalVariable.CommonValues0);
+                                                                    HT_NoofInvoicesNotmatchInPB.Add(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString(), GlobalVariable.CommonValues0);
                                                                 }
                                                                 if (!HT_NoofInvoiceMissingIn2B.Contains(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString()))
                                                                 {
-                                                                    HT_NoofInvoiceMissingIn2B.Add(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString(), (int)GlobalVariable.CommonValues0);
+                                                                    HT_NoofInvoiceMissingIn2B.Add(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString(), GlobalVariable.CommonValues0);
                                                                 }
                                                                 psPurchase.PartyName = DrPBData[GlobalVariable.PartyCol].ToString();
                                                                 psPurchase.GSTIN = DrPBData[GlobalVariable.GSTINCol].ToString();
@@ -698,7 +698,7 @@ namespace LORDADOR
 
                                                                 #region GSTR2 & 2a Common Retpd
                                                                 string strGSTR2BStatus;
-                                                                if ((int)clsGlobalVariables.purchaseboothtype == (int)GlobalVariable.CommonValues0 || (int)clsGlobalVariables.purchaseboothtype == (int)GlobalVariable.CommonValues1)
+                                                                if (clsGlobalVariables.purchaseboothtype == GlobalVariable.CommonValues0 || clsGlobalVariables.purchaseboothtype == GlobalVariable.CommonValues1)
                                                                 {
                                                                     if (DrOff[GlobalVariable.RetPriodCol].ToInt() > GlobalVariable.gstr2BPrd)
                                                                     {
@@ -740,7 +740,7 @@ namespace LORDADOR
                                                                 psPurchase.SourceType = DrOff[GlobalVariable.SourceTypeCol].ToString();
                                                                 psPurchase.IRNDate = DrOff[GlobalVariable.IRNDateCol].ToInt();
                                                                 psPurchase.DiffValue = DrOff[GlobalVariable.DiffValueCol].ToDecimal();
-                                                                if (DrOff[GlobalVariable.Vtype].ToInt() == (int)GlobalVariable.CommonValues1 || DrOff[GlobalVariable.Vtype].ToInt() == (int)GlobalVariable.CommonValues2)
+                                                                if (DrOff[GlobalVariable.Vtype].ToInt() == GlobalVariable.CommonValues1 || DrOff[GlobalVariable.Vtype].ToInt() == GlobalVariable.CommonValues2)
                                                                 {
                                                                     psPurchase.VType = DrOff[GlobalVariable.Vtype].ToInt();
                                                                 }
@@ -767,7 +767,7 @@ namespace LORDADOR
                                                                 {
                                                                     psPurchase.LinkedVchCode = Convert.ToInt64(DrLinked[0][GlobalVariable.VchCodeCol].ToString());
                                                                 }
-                                                                psPurchase.SrNo = listPartywisePurchageSummary.Count + (int)GlobalVariable.CommonValues1;
+                                                                psPurchase.SrNo = listPartywisePurchageSummary.Count + GlobalVariable.CommonValues1;
                                                                 listPartywisePurchageSummary.Add(psPurchase);
                                                                 #endregion
                                                                 break;
@@ -786,19 +786,19 @@ namespace LORDADOR
                                                         #region If Data Found By Amount
                                                         if (!HT_NoofInvoiceMissingInPB.Contains(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.PBSourceTag))
                                                         {
-                                                            HT_NoofInvoiceMissingInPB.Add(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.PBSourceTag, (int)GlobalVariable.CommonValues0);
+                                                            HT_NoofInvoiceMissingInPB.Add(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.PBSourceTag, GlobalVariable.CommonValues0);
                                                         }
                                                         if (!HT_NoofInvoiceMissingInPB.Contains(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.GSTR2BSourceTag))
                                                         {
-                                                            HT_NoofInvoiceMissingInPB.Add(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.GSTR2BSourceTag, (int)GlobalVariable.CommonValues0);
+                                                            HT_NoofInvoiceMissingInPB.Add(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString() + GlobalVariable.GSTR2BSourceTag, GlobalVariable.CommonValues0);
                                                         }
                                                         if (!HT_NoofInvoicesNotmatchInPB.Contains(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString()))
                                                         {
-                                                            HT_NoofInvoicesNotmatchInPB.Add(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString(), (int)GlobalVariable.CommonValues0);
+                                                            HT_NoofInvoicesNotmatchInPB.Add(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString(), GlobalVariable.CommonValues0);
                                                         }
                                                         if (!HT_NoofInvoiceMissingIn2B.Contains(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString()))
                                                         {
-                                                            HT_NoofInvoiceMissingIn2B.Add(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString(), (int)GlobalVariable.CommonValues0);
+                                                            HT_NoofInvoiceMissingIn2B.Add(DrOff[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.GSTR2BInvoiceNoCol].ToString() + DrOff[GlobalVariable.GSTR2BInvTypeCol].ToString() + GlobalVariable.HypenString + DrOff[GlobalVariable.VchCodeCol].ToString(), GlobalVariable.CommonValues0);
                                                         }
                                                         psPurchase.PartyName = DrPBData[GlobalVariable.PartyCol].ToString();
                                                         psPurchase.GSTIN = DrPBData[GlobalVariable.GSTINCol].ToString();
@@ -863,7 +863,7 @@ namespace LORDADOR
 
                                                         #region GSTR2 & 2a Common Retpd
                                                         string strGSTR2BStatus;
-                                                        if ((int)clsGlobalVariables.purchaseboothtype == (int)GlobalVariable.CommonValues0 || (int)clsGlobalVariables.purchaseboothtype == (int)GlobalVariable.CommonValues1)
+                                                        if (clsGlobalVariables.purchaseboothtype == GlobalVariable.CommonValues0 || clsGlobalVariables.purchaseboothtype == GlobalVariable.CommonValues1)
                                                         {
                                                             if (DrOff[GlobalVariable.RetPriodCol].ToInt() > GlobalVariable.gstr2BPrd)
                                                             {
@@ -905,7 +905,7 @@ namespace LORDADOR
                                                         psPurchase.SourceType = DrOff[GlobalVariable.SourceTypeCol].ToString();
                                                         psPurchase.IRNDate = DrOff[GlobalVariable.IRNDateCol].ToInt();
                                                         psPurchase.DiffValue = DrOff[GlobalVariable.DiffValueCol].ToDecimal();
-                                                        if (DrOff[GlobalVariable.Vtype].ToInt() == (int)GlobalVariable.CommonValues1 || DrOff[GlobalVariable.Vtype].ToInt() == (int)GlobalVariable.CommonValues2)
+                                                        if (DrOff[GlobalVariable.Vtype].ToInt() == GlobalVariable.CommonValues1 || DrOff[GlobalVariable.Vtype].ToInt() == GlobalVariable.CommonValues2)
                                                         {
                                                             psPurchase.VType = DrOff[GlobalVariable.Vtype].ToInt();
                                                         }
@@ -933,7 +933,7 @@ namespace LORDADOR
                                                         {
                                                             psPurchase.LinkedVchCode = Convert.ToInt64(DrLinked[0][GlobalVariable.VchCodeCol].ToString());
                                                         }
-                                                        psPurchase.SrNo = listPartywisePurchageSummary.Count + (int)GlobalVariable.CommonValues1;
+                                                        psPurchase.SrNo = listPartywisePurchageSummary.Count + GlobalVariable.CommonValues1;
                                                         listPartywisePurchageSummary.Add(psPurchase);
                                                         #endregion
                                                         break;
@@ -952,7 +952,7 @@ namespace LORDADOR
                 // listed as MissingInGSTR2B.
                 if (!HT_NoofInvoicesNotmatchInPB.Contains(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString()))
                 {
-                    HT_NoofInvoicesNotmatchInPB.Add(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString(), (int)GlobalVariable.CommonValues0);
+                    HT_NoofInvoicesNotmatchInPB.Add(DrPBData[GlobalVariable.Vtype].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.InvoiceNoCol].ToString() + DrPBData[GlobalVariable.InvTypeCol].ToString() + GlobalVariable.HypenString + DrPBData[GlobalVariable.VchCodeCol].ToString(), GlobalVariable.CommonValues0);
 
                     PartywisePurchageSummary PSMissInvPB = new PartywisePurchageSummary();
                     PSMissInvPB.PartyName = DrPBData[GlobalVariable.PartyCol].ToString();
@@ -979,7 +979,7 @@ namespace LORDADOR
                     PSMissInvPB.MatchStatus = (int)MatchType.MissingInGSTR2B;
                     PSMissInvPB.InvType = DrPBData[GlobalVariable.InvTypeCol].ToString().Trim();
                     PSMissInvPB.DiffValue = DrPBData[GlobalVariable.PBDiffValueCol].ToDecimal();
-                    PSMissInvPB.SrNo = listPartywisePurchageSummary.Count + (int)GlobalVariable.CommonValues1;
+                    PSMissInvPB.SrNo = listPartywisePurchageSummary.Count + GlobalVariable.CommonValues1;
                     listPartywisePurchageSummary.Add(PSMissInvPB);
                 }
             }

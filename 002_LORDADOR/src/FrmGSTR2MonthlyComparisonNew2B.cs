@@ -416,7 +416,7 @@ namespace LORDADOR
             // is also recorded only once.
             if (!SingletonHolder32913.hjyp(HT_Matched2AData, key2A))
             {
-                Sentinel2923.hinp(HT_Matched2AData, key2A, (object)ConstantLookup.avls(1134184));
+                Sentinel2923.hinp(HT_Matched2AData, key2A, ConstantLookup.avls(1134184));
                 PartywisePurchageSummary obj_ = SingletonHolder1093.jccv();
                 Fill2ADetails(obj_, drGSTR2AInvoiceData);
                 // This runs after Fill2ADetails because it reads a value that Fill2ADetails has
@@ -496,7 +496,7 @@ namespace LORDADOR
             {
                 int number = SingletonHolder1617.gcge(obj);
                 string firstPart = SingletonHolder0998.gsqh(ref number);
-                int nextNumber = IntConverter.ggbc((object)SingletonHolder1617.gcge(obj)) + ConstantLookup.avls(1133688);
+                int nextNumber = IntConverter.ggbc(SingletonHolder1617.gcge(obj)) + ConstantLookup.avls(1133688);
                 string[] parts = new string[]
                 {
                     firstPart,
@@ -511,7 +511,7 @@ namespace LORDADOR
 
             // The column text is stored only when its integer value exceeds the threshold.
             // Otherwise an empty string is stored.
-            InstanceHolder35012.gxfm(obj, FormatPeriodRange((object)(IntConverter.ggbc(GetValue(dr2B, StringTable.avly(207367))) > ConstantLookup.avls(1133708) ? GetText(dr2B, StringTable.avly(207367)) : "")));
+            InstanceHolder35012.gxfm(obj, FormatPeriodRange(IntConverter.ggbc(GetValue(dr2B, StringTable.avly(207367))) > ConstantLookup.avls(1133708) ? GetText(dr2B, StringTable.avly(207367)) : ""));
             PartyFilingSetter.grol(obj, GetText(dr2B, StringTable.avly(441377)));
             Token1193.gqdp(obj, IntConverter.ggbc(GetValue(dr2B, StringTable.avly(1075921))));
             Holder2843.gnie(obj, GetText(dr2B, StringTable.avly(207295)));
@@ -640,7 +640,7 @@ namespace LORDADOR
         {
             if (!SingletonHolder32913.hjyp(table, key))
             {
-                Sentinel2923.hinp(table, key, (object)value);
+                Sentinel2923.hinp(table, key, value);
             }
         }
 

@@ -26,7 +26,7 @@ namespace LORDADOR
             {
                 purchaseMode = ConstantLookup.ConstantLookup2(1341520);
             }
-            sourceData = SingletonHolder4114.jhin(masterBll, (double)startInvoiceNumber, (double)endInvoiceNumber, toMonth, fromMonth, mode, purchaseMode, ref lastError);
+            sourceData = SingletonHolder4114.jhin(masterBll, startInvoiceNumber, endInvoiceNumber, toMonth, fromMonth, mode, purchaseMode, ref lastError);
             masterBll = null;
             TextNormalizer.ayxq(StringTable.LookupString(1152181), StringTable.LookupString(54827));
 

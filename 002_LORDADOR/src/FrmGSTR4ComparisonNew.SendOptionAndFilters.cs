@@ -24,7 +24,7 @@ namespace LORDADOR
     {
         public void SendOption(long _AssesseeId, long _PremiseId, int _Fyear, int _Monthid)
         {
-            TextNormalizer.ayxm((Form)this);
+            TextNormalizer.ayxm(this);
             startInvoiceNumber = _AssesseeId;
             endInvoiceNumber = _PremiseId;
             toMonth = _Fyear;
@@ -330,7 +330,7 @@ namespace LORDADOR
         private void OnTabSelected(object sender, EventArgs e)
         {
             csak = SingletonHolder22510.gtam();
-            SingletonHolder1014.jftr(csak, (object)ConstantLookup.ConstantLookup2(1341424));
+            SingletonHolder1014.jftr(csak, ConstantLookup.ConstantLookup2(1341424));
             ApplyRowSelection(csak);
             csag = ConstantLookup.ConstantLookup2(1341428);
         }

@@ -279,7 +279,7 @@ namespace LORDADOR
 				SingletonHolder19610.gsya(GetNamedCell(purchaseGrid, currentRowIndex + ConstantLookup.ConstantLookup2(1351108), StringTable.LookupString(1069849)), SingletonHolder27611.hccv(GetNamedCell(purchaseGrid, currentRowIndex, StringTable.LookupString(1069849))));
 				SingletonHolder19610.gsya(GetCell(returnGrid, currentRowIndex + ConstantLookup.ConstantLookup2(1351112), ConstantLookup.ConstantLookup2(1351116)), StringTable.LookupString(430398));
 				SingletonHolder19610.gsya(GetCell(returnGrid, currentRowIndex + ConstantLookup.ConstantLookup2(1351120), ConstantLookup.ConstantLookup2(1351124)), "");
-				SingletonHolder19610.gsya(GetCell(returnGrid, currentRowIndex + ConstantLookup.ConstantLookup2(1351128), ConstantLookup.ConstantLookup2(1351132)), (object)ConstantLookup.ConstantLookup2(1351136));
+				SingletonHolder19610.gsya(GetCell(returnGrid, currentRowIndex + ConstantLookup.ConstantLookup2(1351128), ConstantLookup.ConstantLookup2(1351132)), ConstantLookup.ConstantLookup2(1351136));
 				SingletonHolder19610.gsya(GetCell(returnGrid, currentRowIndex + ConstantLookup.ConstantLookup2(1351140), ConstantLookup.ConstantLookup2(1351144)), GetCellValue(returnGrid, currentRowIndex, ConstantLookup.ConstantLookup2(1351148)));
 				SingletonHolder19610.gsya(GetCell(returnGrid, currentRowIndex + ConstantLookup.ConstantLookup2(1351152), ConstantLookup.ConstantLookup2(1351156)), GetCellValue(returnGrid, currentRowIndex, ConstantLookup.ConstantLookup2(1351160)));
 				SingletonHolder19610.gsya(GetCell(returnGrid, currentRowIndex + ConstantLookup.ConstantLookup2(1351164), ConstantLookup.ConstantLookup2(1351168)), GetCellValue(returnGrid, currentRowIndex, ConstantLookup.ConstantLookup2(1351172)));
@@ -313,7 +313,7 @@ namespace LORDADOR
 				Sentinel0852.hhxd(SingletonHolder0018.gsit(comboCell), "");
 				if (IntConverter.ggbc(GetCellValue(returnGrid, currentRowIndex, ConstantLookup.ConstantLookup2(1351288))) == ConstantLookup.ConstantLookup2(1351292))
 				{
-					SingletonHolder19610.gsya(GetCell(returnGrid, currentRowIndex, ConstantLookup.ConstantLookup2(1351296)), (object)ConstantLookup.ConstantLookup2(1351300));
+					SingletonHolder19610.gsya(GetCell(returnGrid, currentRowIndex, ConstantLookup.ConstantLookup2(1351296)), ConstantLookup.ConstantLookup2(1351300));
 					SingletonHolder19610.gsya(GetCell(returnGrid, currentRowIndex, ConstantLookup.ConstantLookup2(1351304)), StringTable.LookupString(1038866));
 					Sentinel0852.hhxd(SingletonHolder0018.gsit(comboCell), StringTable.LookupString(108582));
 					SingletonHolder1444.jfxh(SharedHolder0022.hgit(GetRow(purchaseGrid, currentRowIndex)), Sentinel217.ixzb());
@@ -321,7 +321,7 @@ namespace LORDADOR
 				}
 				else
 				{
-					SingletonHolder19610.gsya(GetCell(returnGrid, currentRowIndex, ConstantLookup.ConstantLookup2(1351308)), (object)ConstantLookup.ConstantLookup2(1351312));
+					SingletonHolder19610.gsya(GetCell(returnGrid, currentRowIndex, ConstantLookup.ConstantLookup2(1351308)), ConstantLookup.ConstantLookup2(1351312));
 					SingletonHolder19610.gsya(GetCell(returnGrid, currentRowIndex, ConstantLookup.ConstantLookup2(1351316)), StringTable.LookupString(430398));
 					Sentinel0852.hhxd(SingletonHolder0018.gsit(comboCell), StringTable.LookupString(108479));
 					Sentinel0852.hhxd(SingletonHolder0018.gsit(comboCell), StringTable.LookupString(108492));
@@ -359,7 +359,7 @@ namespace LORDADOR
 				// with no gap for rows 3 and 4.
 				if (SharedInstanceHolder330.iini(GetCellValue(purchaseGrid, rowIndex, ConstantLookup.ConstantLookup2(1351368))) > ConstantLookup.ConstantLookup2(1351372) || SharedInstanceHolder330.iini(GetCellValue(returnGrid, rowIndex, ConstantLookup.ConstantLookup2(1351376))) > ConstantLookup.ConstantLookup2(1351380))
 				{
-					SingletonHolder19610.gsya(GetCell(purchaseGrid, rowIndex, ConstantLookup.ConstantLookup2(1351384)), (object)serial);
+					SingletonHolder19610.gsya(GetCell(purchaseGrid, rowIndex, ConstantLookup.ConstantLookup2(1351384)), serial);
 					serial += ConstantLookup.ConstantLookup2(1351388);
 				}
 				rowIndex += ConstantLookup.ConstantLookup2(1351392);

@@ -521,10 +521,10 @@ namespace LORDADOR
             // 
             // MonthLabel
             // 
-            this.MonthLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.MonthLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.MonthLabel.AutoSize = true;
             this.MonthLabel.BackColor = System.Drawing.Color.Transparent;
-            this.MonthLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.MonthLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.MonthLabel.ForeColor = System.Drawing.Color.Black;
             this.MonthLabel.Location = new System.Drawing.Point(830, 44);
             this.MonthLabel.Name = "MonthLabel";
@@ -536,7 +536,7 @@ namespace LORDADOR
             // 
             this.Label19.AutoSize = true;
             this.Label19.BackColor = System.Drawing.Color.Transparent;
-            this.Label19.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label19.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label19.ForeColor = System.Drawing.Color.Black;
             this.Label19.Location = new System.Drawing.Point(12, 44);
             this.Label19.Name = "Label19";
@@ -548,7 +548,7 @@ namespace LORDADOR
             // 
             this.AssesseeNameLabel.AutoSize = true;
             this.AssesseeNameLabel.BackColor = System.Drawing.Color.Transparent;
-            this.AssesseeNameLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.AssesseeNameLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.AssesseeNameLabel.ForeColor = System.Drawing.Color.Maroon;
             this.AssesseeNameLabel.Location = new System.Drawing.Point(84, 44);
             this.AssesseeNameLabel.Name = "AssesseeNameLabel";
@@ -560,7 +560,7 @@ namespace LORDADOR
             // 
             this.RegistrationNoPanLabel.AutoSize = true;
             this.RegistrationNoPanLabel.BackColor = System.Drawing.Color.Transparent;
-            this.RegistrationNoPanLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.RegistrationNoPanLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.RegistrationNoPanLabel.ForeColor = System.Drawing.Color.Black;
             this.RegistrationNoPanLabel.Location = new System.Drawing.Point(420, 44);
             this.RegistrationNoPanLabel.Name = "RegistrationNoPanLabel";
@@ -570,9 +570,9 @@ namespace LORDADOR
             // 
             // Label17
             // 
-            this.Label17.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.Label17.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.Label17.AutoSize = true;
-            this.Label17.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label17.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label17.ForeColor = System.Drawing.Color.Black;
             this.Label17.Location = new System.Drawing.Point(770, 44);
             this.Label17.Name = "Label17";
@@ -584,7 +584,7 @@ namespace LORDADOR
             // 
             this.Label15.AutoSize = true;
             this.Label15.BackColor = System.Drawing.Color.Transparent;
-            this.Label15.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label15.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label15.ForeColor = System.Drawing.Color.Black;
             this.Label15.Location = new System.Drawing.Point(320, 44);
             this.Label15.Name = "Label15";
@@ -594,8 +594,8 @@ namespace LORDADOR
             // 
             // WebLabel3D1
             // 
-            this.WebLabel3D1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.WebLabel3D1.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.WebLabel3D1.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
+            this.WebLabel3D1.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.WebLabel3D1.ForeColor = System.Drawing.Color.Black;
             this.WebLabel3D1.Location = new System.Drawing.Point(6, 10);
             this.WebLabel3D1.Name = "WebLabel3D1";
@@ -605,10 +605,10 @@ namespace LORDADOR
             // 
             // FYearLabel
             // 
-            this.FYearLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.FYearLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.FYearLabel.AutoSize = true;
             this.FYearLabel.BackColor = System.Drawing.Color.Transparent;
-            this.FYearLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.FYearLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.FYearLabel.ForeColor = System.Drawing.Color.Black;
             this.FYearLabel.Location = new System.Drawing.Point(910, 44);
             this.FYearLabel.Name = "FYearLabel";

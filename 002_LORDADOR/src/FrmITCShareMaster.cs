@@ -387,7 +387,7 @@ namespace LORDADOR
                     {
                         // The cell is parsed as Int64 before widening to double, so an empty or
                         // non-integer value throws here.
-                        addPercentagePR((double)Convert.ToInt64(closure.ListItem.SubItems[ConstantLookup.ConstantLookup2(141812)].Text));
+                        addPercentagePR(Convert.ToInt64(closure.ListItem.SubItems[ConstantLookup.ConstantLookup2(141812)].Text));
                     }
                 }
             }

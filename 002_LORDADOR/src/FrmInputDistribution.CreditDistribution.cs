@@ -1138,7 +1138,7 @@ namespace LORDADOR
 
         private void btnComputation_Click(object sender, EventArgs e)
         {
-            Singletons.StatusBar.OpenComputation((double)lngAssesseeID, (double)lngPremiseID, intFinYear, intFinMonth, mintOpenType);
+            Singletons.StatusBar.OpenComputation(lngAssesseeID, lngPremiseID, intFinYear, intFinMonth, mintOpenType);
         }
 
         /// <summary>

@@ -149,7 +149,7 @@ namespace LORDADOR
             // 
             this.lblRefno.AutoSize = true;
             this.lblRefno.BackColor = System.Drawing.Color.Transparent;
-            this.lblRefno.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRefno.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblRefno.ForeColor = System.Drawing.Color.Navy;
             this.lblRefno.Location = new System.Drawing.Point(10, 25);
             this.lblRefno.Name = "lblRefno";
@@ -161,7 +161,7 @@ namespace LORDADOR
             // 
             this.lblParty.AutoSize = true;
             this.lblParty.BackColor = System.Drawing.Color.Transparent;
-            this.lblParty.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblParty.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblParty.ForeColor = System.Drawing.Color.Navy;
             this.lblParty.Location = new System.Drawing.Point(10, 55);
             this.lblParty.Name = "lblParty";
@@ -173,7 +173,7 @@ namespace LORDADOR
             // 
             this.lblCurr.AutoSize = true;
             this.lblCurr.BackColor = System.Drawing.Color.Transparent;
-            this.lblCurr.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCurr.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblCurr.ForeColor = System.Drawing.Color.Navy;
             this.lblCurr.Location = new System.Drawing.Point(330, 25);
             this.lblCurr.Name = "lblCurr";
@@ -185,7 +185,7 @@ namespace LORDADOR
             // 
             this.lblSteel.AutoSize = true;
             this.lblSteel.BackColor = System.Drawing.Color.Transparent;
-            this.lblSteel.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSteel.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblSteel.ForeColor = System.Drawing.Color.Navy;
             this.lblSteel.Location = new System.Drawing.Point(650, 25);
             this.lblSteel.Name = "lblSteel";
@@ -197,7 +197,7 @@ namespace LORDADOR
             // 
             this.lblDate.AutoSize = true;
             this.lblDate.BackColor = System.Drawing.Color.Transparent;
-            this.lblDate.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDate.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblDate.ForeColor = System.Drawing.Color.Navy;
             this.lblDate.Location = new System.Drawing.Point(650, 55);
             this.lblDate.Name = "lblDate";
@@ -258,7 +258,7 @@ namespace LORDADOR
             // 
             this.lblExrate.AutoSize = true;
             this.lblExrate.BackColor = System.Drawing.Color.Transparent;
-            this.lblExrate.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblExrate.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblExrate.ForeColor = System.Drawing.Color.Navy;
             this.lblExrate.Location = new System.Drawing.Point(200, 25);
             this.lblExrate.Name = "lblExrate";
@@ -270,7 +270,7 @@ namespace LORDADOR
             // 
             this.lblSteelNet.AutoSize = true;
             this.lblSteelNet.BackColor = System.Drawing.Color.Transparent;
-            this.lblSteelNet.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSteelNet.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblSteelNet.ForeColor = System.Drawing.Color.Navy;
             this.lblSteelNet.Location = new System.Drawing.Point(790, 25);
             this.lblSteelNet.Name = "lblSteelNet";
@@ -282,7 +282,7 @@ namespace LORDADOR
             // 
             this.lblSteelGross.AutoSize = true;
             this.lblSteelGross.BackColor = System.Drawing.Color.Transparent;
-            this.lblSteelGross.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSteelGross.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblSteelGross.ForeColor = System.Drawing.Color.Navy;
             this.lblSteelGross.Location = new System.Drawing.Point(590, 25);
             this.lblSteelGross.Name = "lblSteelGross";
@@ -294,7 +294,7 @@ namespace LORDADOR
             // 
             this.lblSteelBasic.AutoSize = true;
             this.lblSteelBasic.BackColor = System.Drawing.Color.Transparent;
-            this.lblSteelBasic.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSteelBasic.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblSteelBasic.ForeColor = System.Drawing.Color.Navy;
             this.lblSteelBasic.Location = new System.Drawing.Point(390, 25);
             this.lblSteelBasic.Name = "lblSteelBasic";
@@ -306,7 +306,7 @@ namespace LORDADOR
             // 
             this.lblOtherNet.AutoSize = true;
             this.lblOtherNet.BackColor = System.Drawing.Color.Transparent;
-            this.lblOtherNet.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblOtherNet.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblOtherNet.ForeColor = System.Drawing.Color.Navy;
             this.lblOtherNet.Location = new System.Drawing.Point(10, 25);
             this.lblOtherNet.Name = "lblOtherNet";
@@ -364,7 +364,7 @@ namespace LORDADOR
             // 
             this.txtSteelBasic.BackColor = System.Drawing.Color.WhiteSmoke;
             this.txtSteelBasic.Enabled = false;
-            this.txtSteelBasic.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtSteelBasic.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtSteelBasic.ForeColor = System.Drawing.Color.Black;
             this.txtSteelBasic.Location = new System.Drawing.Point(470, 22);
             this.txtSteelBasic.Name = "txtSteelBasic";
@@ -376,7 +376,7 @@ namespace LORDADOR
             // 
             this.txtSteelGross.BackColor = System.Drawing.Color.WhiteSmoke;
             this.txtSteelGross.Enabled = false;
-            this.txtSteelGross.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtSteelGross.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtSteelGross.ForeColor = System.Drawing.Color.Black;
             this.txtSteelGross.Location = new System.Drawing.Point(670, 22);
             this.txtSteelGross.Name = "txtSteelGross";
@@ -388,7 +388,7 @@ namespace LORDADOR
             // 
             this.txtSteelNet.BackColor = System.Drawing.Color.WhiteSmoke;
             this.txtSteelNet.Enabled = false;
-            this.txtSteelNet.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtSteelNet.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtSteelNet.ForeColor = System.Drawing.Color.Black;
             this.txtSteelNet.Location = new System.Drawing.Point(860, 22);
             this.txtSteelNet.Name = "txtSteelNet";
@@ -400,7 +400,7 @@ namespace LORDADOR
             // 
             this.txtExrate.BackColor = System.Drawing.Color.WhiteSmoke;
             this.txtExrate.Enabled = false;
-            this.txtExrate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtExrate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtExrate.ForeColor = System.Drawing.Color.Black;
             this.txtExrate.Location = new System.Drawing.Point(270, 22);
             this.txtExrate.Name = "txtExrate";
@@ -412,7 +412,7 @@ namespace LORDADOR
             // 
             this.txtCurr.BackColor = System.Drawing.Color.WhiteSmoke;
             this.txtCurr.Enabled = false;
-            this.txtCurr.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtCurr.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtCurr.ForeColor = System.Drawing.Color.Black;
             this.txtCurr.Location = new System.Drawing.Point(80, 22);
             this.txtCurr.Name = "txtCurr";

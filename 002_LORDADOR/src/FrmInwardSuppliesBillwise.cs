@@ -237,7 +237,7 @@ namespace LORDADOR
                 }
                 else
                 {
-                    new SharedHelpers().ExportToExcel((ListView)billwiseListView, false, true);
+                    new SharedHelpers().ExportToExcel(billwiseListView, false, true);
                 }
                 StatusBar.CloseWait();
             }

@@ -171,7 +171,7 @@ namespace LORDADOR
                     // The total is built from the IGST, CGST and SGST ledger boxes only, so cess
                     // is not part of it. Each box must hold numeric text, because
                     // Convert.ToDecimal throws FormatException on empty text.
-                    this.totalLabel.Text = string.Format(StringTable.LookupString(1222671), (object)SingletonHolder1199.gsrv(SingletonHolder1199.gsrv(Convert.ToDecimal(this.igstLedgerTextBox.Text), Convert.ToDecimal(this.cgstLedgerTextBox.Text)), Convert.ToDecimal(this.sgstLedgerTextBox.Text)));
+                    this.totalLabel.Text = string.Format(StringTable.LookupString(1222671), SingletonHolder1199.gsrv(SingletonHolder1199.gsrv(Convert.ToDecimal(this.igstLedgerTextBox.Text), Convert.ToDecimal(this.cgstLedgerTextBox.Text)), Convert.ToDecimal(this.sgstLedgerTextBox.Text)));
                     this.igstAdjustmentTextBox.Text = Convert.ToString(row[StringTable.LookupString(1222706)]);
                     this.cgstAdjustmentTextBox.Text = Convert.ToString(row[StringTable.LookupString(1222725)]);
                     this.sgstAdjustmentTextBox.Text = Convert.ToString(row[StringTable.LookupString(1222744)]);
@@ -292,15 +292,15 @@ namespace LORDADOR
                     // unchanged and no message is shown.
                     if (Sentinel4013.hiwl(result) != null && Tag109.gzag(SharedHolder3582.hhln(Sentinel4013.hiwl(result))) != null)
                     {
-                        double amount = SingletonHolder1448.gmjw(SharedHolder175.imsk((object)Singleton2346.hdgj(Tag109.gzag(SharedHolder3582.hhln(Sentinel4013.hiwl(result))))));
+                        double amount = SingletonHolder1448.gmjw(SharedHolder175.imsk(Singleton2346.hdgj(Tag109.gzag(SharedHolder3582.hhln(Sentinel4013.hiwl(result))))));
                         this.igstLedgerTextBox.Text = amount.ToString();
-                        amount = SingletonHolder1448.gmjw(SharedHolder175.imsk((object)SingletonHolder18611.hbvx(Tag109.gzag(SharedHolder3582.hhln(Sentinel4013.hiwl(result))))));
+                        amount = SingletonHolder1448.gmjw(SharedHolder175.imsk(SingletonHolder18611.hbvx(Tag109.gzag(SharedHolder3582.hhln(Sentinel4013.hiwl(result))))));
                         this.cgstLedgerTextBox.Text = amount.ToString();
-                        amount = SingletonHolder1448.gmjw(SharedHolder175.imsk((object)InstanceHolder40416.haky(Tag109.gzag(SharedHolder3582.hhln(Sentinel4013.hiwl(result))))));
+                        amount = SingletonHolder1448.gmjw(SharedHolder175.imsk(InstanceHolder40416.haky(Tag109.gzag(SharedHolder3582.hhln(Sentinel4013.hiwl(result))))));
                         this.sgstLedgerTextBox.Text = amount.ToString();
-                        amount = SingletonHolder1448.gmjw(SharedHolder175.imsk((object)InstanceHolder623.gxpo(Tag109.gzag(SharedHolder3582.hhln(Sentinel4013.hiwl(result))))));
+                        amount = SingletonHolder1448.gmjw(SharedHolder175.imsk(InstanceHolder623.gxpo(Tag109.gzag(SharedHolder3582.hhln(Sentinel4013.hiwl(result))))));
                         this.cessLedgerTextBox.Text = amount.ToString();
-                        this.totalLabel.Text = string.Format(StringTable.LookupString(1222671), (object)SingletonHolder1199.gsrv(SingletonHolder1199.gsrv(Convert.ToDecimal(this.igstLedgerTextBox.Text), Convert.ToDecimal(this.cgstLedgerTextBox.Text)), Convert.ToDecimal(this.sgstLedgerTextBox.Text)));
+                        this.totalLabel.Text = string.Format(StringTable.LookupString(1222671), SingletonHolder1199.gsrv(SingletonHolder1199.gsrv(Convert.ToDecimal(this.igstLedgerTextBox.Text), Convert.ToDecimal(this.cgstLedgerTextBox.Text)), Convert.ToDecimal(this.sgstLedgerTextBox.Text)));
                     }
                 }
                 catch (Exception ex)

@@ -451,7 +451,7 @@ namespace LORDADOR
         private bool HasSaleRecord(long invoiceId) {
             bool fnd = ConstantLookup.ConstantLookup2(260148) != 0;
 
-            if (SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(saleDataSet), StringTable.LookupString(437784)), Holder323.ilyh(StringTable.LookupString(96355), (object)invoiceId)).Length != 0) {
+            if (SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(saleDataSet), StringTable.LookupString(437784)), Holder323.ilyh(StringTable.LookupString(96355), invoiceId)).Length != 0) {
                 fnd = ConstantLookup.ConstantLookup2(260152) != 0;
             }
 
@@ -464,7 +464,7 @@ namespace LORDADOR
         private bool HasDebitNoteRecord(long invoiceId) {
             bool fnd = ConstantLookup.ConstantLookup2(260156) != 0;
 
-            if (SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(debitNoteDataSet), StringTable.LookupString(437784)), Holder323.ilyh(StringTable.LookupString(96355), (object)invoiceId)).Length != 0) {
+            if (SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(debitNoteDataSet), StringTable.LookupString(437784)), Holder323.ilyh(StringTable.LookupString(96355), invoiceId)).Length != 0) {
                 fnd = ConstantLookup.ConstantLookup2(260160) != 0;
             }
 

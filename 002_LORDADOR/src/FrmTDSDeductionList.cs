@@ -583,7 +583,7 @@ namespace LORDADOR {
 			// 
 			this.monthHintLabel.AutoSize = true;
 			this.monthHintLabel.BackColor = Color.WhiteSmoke;
-			this.monthHintLabel.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.monthHintLabel.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.monthHintLabel.ForeColor = InstanceHolder3284.GetColor();
 			this.monthHintLabel.Location = new Point(ConstantLookup.ConstantLookup2(1644396), ConstantLookup.ConstantLookup2(1644400));
 			this.monthHintLabel.Name = StringTable.LookupString(287643);
@@ -596,7 +596,7 @@ namespace LORDADOR {
 			this.titleLabel.Anchor = (AnchorStyles)ConstantLookup.ConstantLookup2(1644416);
 			this.titleLabel.BorderSize = 6;
 			InstanceHost294.SetOption(this.titleLabel, ConstantLookup.ConstantLookup2(1644424) != 0);
-			this.titleLabel.Font = new Font("Times New Roman", 18f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+			this.titleLabel.Font = new Font("Times New Roman", 18f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.titleLabel.ForeColor = InstanceHolder3284.GetColor();
 			InstanceHolder2409.SetGradientMode(this.titleLabel, LinearGradientMode.Vertical);
 			SelfHolder006.SetColor(this.titleLabel, SharedInstanceHolder132.GetColor());
@@ -615,7 +615,7 @@ namespace LORDADOR {
 			this.summaryLabel.Anchor = (AnchorStyles)ConstantLookup.ConstantLookup2(1644472);
 			this.summaryLabel.AutoSize = true;
 			this.summaryLabel.BackColor = Color.WhiteSmoke;
-			this.summaryLabel.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.summaryLabel.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.summaryLabel.ForeColor = InstanceHolder3284.GetColor();
 			this.summaryLabel.Location = new Point(ConstantLookup.ConstantLookup2(1644496), ConstantLookup.ConstantLookup2(1644500));
 			this.summaryLabel.Name = StringTable.LookupString(287658);
@@ -627,7 +627,7 @@ namespace LORDADOR {
 			// 
 			this.totalLabel.AutoSize = true;
 			this.totalLabel.BackColor = Color.WhiteSmoke;
-			this.totalLabel.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.totalLabel.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.totalLabel.ForeColor = InstanceHolder3284.GetColor();
 			this.totalLabel.Location = new Point(ConstantLookup.ConstantLookup2(1644536), ConstantLookup.ConstantLookup2(1644540));
 			this.totalLabel.Name = StringTable.LookupString(69476);
@@ -639,7 +639,7 @@ namespace LORDADOR {
 			// 
 			this.rowCountLabel.Anchor = (AnchorStyles)ConstantLookup.ConstantLookup2(1644556);
 			this.rowCountLabel.AutoSize = true;
-			this.rowCountLabel.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.rowCountLabel.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.rowCountLabel.ForeColor = SingletonHolder4119.GetColor();
 			this.rowCountLabel.Location = new Point(ConstantLookup.ConstantLookup2(1644580), ConstantLookup.ConstantLookup2(1644584));
 			this.rowCountLabel.Name = StringTable.LookupString(275613);
@@ -651,7 +651,7 @@ namespace LORDADOR {
 			// 
 			this.noteLabel.AutoSize = true;
 			this.noteLabel.BackColor = Color.WhiteSmoke;
-			this.noteLabel.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.noteLabel.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.noteLabel.ForeColor = InstanceHolder3284.GetColor();
 			this.noteLabel.Location = new Point(ConstantLookup.ConstantLookup2(1644620), ConstantLookup.ConstantLookup2(1644624));
 			this.noteLabel.Name = StringTable.LookupString(287714);
@@ -663,7 +663,7 @@ namespace LORDADOR {
 			// 
 			this.statusLabel.AutoSize = true;
 			this.statusLabel.BackColor = Color.WhiteSmoke;
-			this.statusLabel.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.statusLabel.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.statusLabel.ForeColor = InstanceHolder3284.GetColor();
 			this.statusLabel.Location = new Point(ConstantLookup.ConstantLookup2(1644660), ConstantLookup.ConstantLookup2(1644664));
 			this.statusLabel.Name = StringTable.LookupString(287680);

@@ -627,7 +627,7 @@ namespace LORDADOR
             // 
             this.lblAdComment.AutoSize = true;
             this.lblAdComment.BackColor = System.Drawing.Color.Transparent;
-            this.lblAdComment.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAdComment.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblAdComment.ForeColor = System.Drawing.Color.Black;
             this.lblAdComment.Location = new System.Drawing.Point(620, 100);
             this.lblAdComment.Name = "lblAdComment";
@@ -639,7 +639,7 @@ namespace LORDADOR
             // 
             this.lblAssMsg.AutoSize = true;
             this.lblAssMsg.BackColor = System.Drawing.Color.Transparent;
-            this.lblAssMsg.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAssMsg.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblAssMsg.ForeColor = System.Drawing.Color.Black;
             this.lblAssMsg.Location = new System.Drawing.Point(500, 100);
             this.lblAssMsg.Name = "lblAssMsg";
@@ -661,7 +661,7 @@ namespace LORDADOR
             // 
             this.lblHeaderID.AutoSize = true;
             this.lblHeaderID.BackColor = System.Drawing.Color.Transparent;
-            this.lblHeaderID.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderID.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblHeaderID.ForeColor = System.Drawing.Color.Black;
             this.lblHeaderID.Location = new System.Drawing.Point(400, 100);
             this.lblHeaderID.Name = "lblHeaderID";
@@ -673,7 +673,7 @@ namespace LORDADOR
             // 
             this.Label1.AutoSize = true;
             this.Label1.BackColor = System.Drawing.Color.Transparent;
-            this.Label1.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label1.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label1.ForeColor = System.Drawing.Color.Black;
             this.Label1.Location = new System.Drawing.Point(300, 100);
             this.Label1.Name = "Label1";
@@ -685,7 +685,7 @@ namespace LORDADOR
             // 
             this.lblStateID.AutoSize = true;
             this.lblStateID.BackColor = System.Drawing.Color.Transparent;
-            this.lblStateID.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblStateID.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblStateID.ForeColor = System.Drawing.Color.Black;
             this.lblStateID.Location = new System.Drawing.Point(120, 100);
             this.lblStateID.Name = "lblStateID";
@@ -697,7 +697,7 @@ namespace LORDADOR
             // 
             this.Label2.AutoSize = true;
             this.Label2.BackColor = System.Drawing.Color.Transparent;
-            this.Label2.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label2.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label2.ForeColor = System.Drawing.Color.Black;
             this.Label2.Location = new System.Drawing.Point(15, 100);
             this.Label2.Name = "Label2";
@@ -708,7 +708,7 @@ namespace LORDADOR
             // Label3
             // 
             this.Label3.BackColor = System.Drawing.Color.SteelBlue;
-            this.Label3.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label3.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label3.ForeColor = System.Drawing.Color.Navy;
             this.Label3.Location = new System.Drawing.Point(6, 45);
             this.Label3.Name = "Label3";
@@ -719,7 +719,7 @@ namespace LORDADOR
             // 
             this.Label4.AutoSize = true;
             this.Label4.BackColor = System.Drawing.Color.Transparent;
-            this.Label4.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label4.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label4.ForeColor = System.Drawing.Color.Navy;
             this.Label4.Location = new System.Drawing.Point(110, 65);
             this.Label4.Name = "Label4";
@@ -729,7 +729,7 @@ namespace LORDADOR
             // 
             // lblHeading
             // 
-            this.lblHeading.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeading.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblHeading.ForeColor = System.Drawing.Color.Navy;
             this.lblHeading.Location = new System.Drawing.Point(6, 12);
             this.lblHeading.Name = "lblHeading";
@@ -741,7 +741,7 @@ namespace LORDADOR
             // 
             this.lblYear.AutoSize = true;
             this.lblYear.BackColor = System.Drawing.Color.Transparent;
-            this.lblYear.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblYear.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblYear.ForeColor = System.Drawing.Color.Navy;
             this.lblYear.Location = new System.Drawing.Point(880, 20);
             this.lblYear.Name = "lblYear";
@@ -753,7 +753,7 @@ namespace LORDADOR
             // 
             this.Label5.AutoSize = true;
             this.Label5.BackColor = System.Drawing.Color.Transparent;
-            this.Label5.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label5.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label5.ForeColor = System.Drawing.Color.Navy;
             this.Label5.Location = new System.Drawing.Point(600, 20);
             this.Label5.Name = "Label5";
@@ -764,7 +764,7 @@ namespace LORDADOR
             // Label6
             // 
             this.Label6.AutoSize = true;
-            this.Label6.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label6.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label6.ForeColor = System.Drawing.Color.Red;
             this.Label6.Location = new System.Drawing.Point(15, 65);
             this.Label6.Name = "Label6";
@@ -787,7 +787,7 @@ namespace LORDADOR
             // 
             this.Label7.AutoSize = true;
             this.Label7.BackColor = System.Drawing.Color.Transparent;
-            this.Label7.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label7.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label7.ForeColor = System.Drawing.Color.Navy;
             this.Label7.Location = new System.Drawing.Point(820, 20);
             this.Label7.Name = "Label7";
@@ -799,7 +799,7 @@ namespace LORDADOR
             // 
             this.Label8.AutoSize = true;
             this.Label8.BackColor = System.Drawing.Color.Transparent;
-            this.Label8.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label8.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label8.ForeColor = System.Drawing.Color.Navy;
             this.Label8.Location = new System.Drawing.Point(865, 20);
             this.Label8.Name = "Label8";
@@ -811,7 +811,7 @@ namespace LORDADOR
             // 
             this.Label9.AutoSize = true;
             this.Label9.BackColor = System.Drawing.Color.Transparent;
-            this.Label9.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label9.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label9.ForeColor = System.Drawing.Color.Black;
             this.Label9.Location = new System.Drawing.Point(500, 65);
             this.Label9.Name = "Label9";

@@ -311,7 +311,7 @@ namespace LORDADOR
             // 
             this.headerLabel.AutoSize = true;
             this.headerLabel.BackColor = System.Drawing.Color.Transparent;
-            this.headerLabel.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headerLabel.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.headerLabel.ForeColor = System.Drawing.Color.Navy;
             this.headerLabel.Location = new System.Drawing.Point(12, 9);
             this.headerLabel.Name = "headerLabel";
@@ -345,9 +345,9 @@ namespace LORDADOR
             // 
             // lblSelectCompany
             // 
-            this.lblSelectCompany.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.lblSelectCompany.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.lblSelectCompany.BackColor = System.Drawing.Color.LightPink;
-            this.lblSelectCompany.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSelectCompany.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblSelectCompany.Location = new System.Drawing.Point(6, 340);
             this.lblSelectCompany.Name = "lblSelectCompany";
             this.lblSelectCompany.Size = new System.Drawing.Size(20, 15);
@@ -356,9 +356,9 @@ namespace LORDADOR
             // 
             // lblSelectCompanyPath
             // 
-            this.lblSelectCompanyPath.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.lblSelectCompanyPath.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.lblSelectCompanyPath.AutoSize = true;
-            this.lblSelectCompanyPath.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSelectCompanyPath.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblSelectCompanyPath.Location = new System.Drawing.Point(32, 341);
             this.lblSelectCompanyPath.Name = "lblSelectCompanyPath";
             this.lblSelectCompanyPath.Size = new System.Drawing.Size(280, 13);

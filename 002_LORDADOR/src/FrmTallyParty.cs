@@ -632,7 +632,7 @@ namespace LORDADOR
                     Party.RowNo = 0;
                     Party.Period_ID = userperiodid;
                     Party.FinYear_ID = finanyear;
-                    backUp.DataGST_PartyMaster = (GSTEntity.GST_PartyMaster)Party.GetCopy<GST_PartyMaster>();
+                    backUp.DataGST_PartyMaster = Party.GetCopy<GST_PartyMaster>();
                     BLLGridBase.GridBLLInsert(backUp);
                     BLLGridBase.ClearBLLValue(backUp);
                 }
@@ -884,9 +884,9 @@ namespace LORDADOR
             // 
             // BtnCancel
             // 
-            this.BtnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.BtnCancel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.BtnCancel.BackColor = System.Drawing.Color.Transparent;
-            this.BtnCancel.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BtnCancel.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.BtnCancel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtnCancel.Location = new System.Drawing.Point(909, 15);
             this.BtnCancel.Name = StringTable.LookupString(277123);
@@ -898,9 +898,9 @@ namespace LORDADOR
             // 
             // BtnOk
             // 
-            this.BtnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.BtnOk.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.BtnOk.BackColor = System.Drawing.Color.Transparent;
-            this.BtnOk.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BtnOk.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.BtnOk.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.BtnOk.Location = new System.Drawing.Point(818, 15);
             this.BtnOk.Name = StringTable.LookupString(281641);
@@ -956,7 +956,7 @@ namespace LORDADOR
             // 
             this.LblTotal.AutoSize = true;
             this.LblTotal.BackColor = System.Drawing.Color.Transparent;
-            this.LblTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LblTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.LblTotal.ForeColor = System.Drawing.Color.Black;
             this.LblTotal.Location = new System.Drawing.Point(12, 18);
             this.LblTotal.Name = StringTable.LookupString(275613);
@@ -968,7 +968,7 @@ namespace LORDADOR
             // 
             this.LblCompanyName.AutoSize = true;
             this.LblCompanyName.BackColor = System.Drawing.Color.Transparent;
-            this.LblCompanyName.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LblCompanyName.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.LblCompanyName.ForeColor = System.Drawing.Color.Black;
             this.LblCompanyName.Location = new System.Drawing.Point(60, 18);
             this.LblCompanyName.Name = StringTable.LookupString(294543);
@@ -980,7 +980,7 @@ namespace LORDADOR
             // 
             this.LblUserName.AutoSize = true;
             this.LblUserName.BackColor = System.Drawing.Color.Transparent;
-            this.LblUserName.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LblUserName.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.LblUserName.ForeColor = System.Drawing.Color.Black;
             this.LblUserName.Location = new System.Drawing.Point(600, 18);
             this.LblUserName.Name = StringTable.LookupString(294560);
@@ -992,7 +992,7 @@ namespace LORDADOR
             // 
             this.LblPeriod.AutoSize = true;
             this.LblPeriod.BackColor = System.Drawing.Color.Transparent;
-            this.LblPeriod.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LblPeriod.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.LblPeriod.ForeColor = System.Drawing.Color.Black;
             this.LblPeriod.Location = new System.Drawing.Point(650, 18);
             this.LblPeriod.Name = StringTable.LookupString(275600);
@@ -1016,7 +1016,7 @@ namespace LORDADOR
             // 
             this.linklblskip.AutoSize = true;
             this.linklblskip.Dock = System.Windows.Forms.DockStyle.Right;
-            this.linklblskip.Font = new System.Drawing.Font(StringTable.LookupString(52406), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.linklblskip.Font = new System.Drawing.Font(StringTable.LookupString(52406), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.linklblskip.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
             this.linklblskip.Location = new System.Drawing.Point(900, 0);
             this.linklblskip.Name = StringTable.LookupString(294614);
@@ -1030,7 +1030,7 @@ namespace LORDADOR
             // 
             this.lnkstatus.AutoSize = true;
             this.lnkstatus.Dock = System.Windows.Forms.DockStyle.Left;
-            this.lnkstatus.Font = new System.Drawing.Font(StringTable.LookupString(52406), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lnkstatus.Font = new System.Drawing.Font(StringTable.LookupString(52406), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lnkstatus.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
             this.lnkstatus.Location = new System.Drawing.Point(0, 0);
             this.lnkstatus.Name = StringTable.LookupString(294635);
@@ -1046,7 +1046,7 @@ namespace LORDADOR
             this.lblrefreshDate.AutoSize = true;
             this.lblrefreshDate.BackColor = System.Drawing.Color.Transparent;
             this.lblrefreshDate.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblrefreshDate.Font = new System.Drawing.Font(StringTable.LookupString(52406), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblrefreshDate.Font = new System.Drawing.Font(StringTable.LookupString(52406), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblrefreshDate.ForeColor = System.Drawing.Color.Red;
             this.lblrefreshDate.Location = new System.Drawing.Point(300, 4);
             this.lblrefreshDate.Name = StringTable.LookupString(294668);
@@ -1059,7 +1059,7 @@ namespace LORDADOR
             // 
             this.lnkRefresh.AutoSize = true;
             this.lnkRefresh.Dock = System.Windows.Forms.DockStyle.Right;
-            this.lnkRefresh.Font = new System.Drawing.Font(StringTable.LookupString(52406), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lnkRefresh.Font = new System.Drawing.Font(StringTable.LookupString(52406), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lnkRefresh.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
             this.lnkRefresh.LinkColor = System.Drawing.Color.Red;
             this.lnkRefresh.Location = new System.Drawing.Point(940, 0);

@@ -610,9 +610,9 @@ namespace LORDADOR
             // 
             // GrpTds
             // 
-            this.GrpTds.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top
+            this.GrpTds.Anchor = ((System.Windows.Forms.AnchorStyles.Top
             | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
             this.GrpTds.Controls.Add(this.BtnOpenVr);
             this.GrpTds.Controls.Add(this.TabControlMain);
             this.GrpTds.Location = new System.Drawing.Point(14, 135);
@@ -633,9 +633,9 @@ namespace LORDADOR
             // 
             // TabControlMain
             // 
-            this.TabControlMain.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.TabControlMain.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
             this.TabControlMain.Controls.Add(this.TabPageLedgerVoucher);
             this.TabControlMain.Controls.Add(this.TabPageVrDetails);
             this.TabControlMain.Controls.Add(this.TabPageChallan);
@@ -756,9 +756,9 @@ namespace LORDADOR
             // 
             // TdsDetailsListView
             // 
-            this.TdsDetailsListView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.TdsDetailsListView.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
             this.TdsDetailsListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.DetTdsTranIdColHdr,
             this.DestNameColHdr,
@@ -873,7 +873,7 @@ namespace LORDADOR
             // 
             // ChallanListView
             // 
-            this.ChallanListView.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
+            this.ChallanListView.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom);
             this.ChallanListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.GstTdsTranIdColHdr,
             this.DestNameChalColHdr,
@@ -987,12 +987,12 @@ namespace LORDADOR
             // 
             // Panel2
             // 
-            this.Panel2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top
+            this.Panel2.Anchor = ((System.Windows.Forms.AnchorStyles.Top
             | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
             this.Panel2.BevelPosition = 130;
             this.Panel2.BorderInVisible = false;
-            this.Panel2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Panel2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Panel2.ForeColor = System.Drawing.Color.Black;
             this.Panel2.BackgroundStyle = System.Drawing.Drawing2D.LinearGradientMode.Horizontal;
             this.Panel2.HorizontalGradientEndColor = System.Drawing.Color.White;
@@ -1010,7 +1010,7 @@ namespace LORDADOR
             // 
             this.Label5.AutoSize = true;
             this.Label5.BackColor = System.Drawing.Color.Transparent;
-            this.Label5.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label5.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label5.ForeColor = System.Drawing.Color.Black;
             this.Label5.Location = new System.Drawing.Point(420, 85);
             this.Label5.Name = Singletons.StringTable.LookupString(74459);
@@ -1020,10 +1020,10 @@ namespace LORDADOR
             // 
             // label1
             // 
-            this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.label1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.label1.AutoSize = true;
             this.label1.BackColor = System.Drawing.Color.Transparent;
-            this.label1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.label1.ForeColor = System.Drawing.Color.Black;
             this.label1.Location = new System.Drawing.Point(272, 112);
             this.label1.Name = "label1";
@@ -1035,7 +1035,7 @@ namespace LORDADOR
             // 
             this.Label4.AutoSize = true;
             this.Label4.BackColor = System.Drawing.Color.Transparent;
-            this.Label4.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label4.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label4.ForeColor = System.Drawing.Color.Black;
             this.Label4.Location = new System.Drawing.Point(21, 70);
             this.Label4.Name = "Label4";
@@ -1045,9 +1045,9 @@ namespace LORDADOR
             // 
             // Label3
             // 
-            this.Label3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.Label3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.Label3.AutoSize = true;
-            this.Label3.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label3.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label3.ForeColor = System.Drawing.Color.Maroon;
             this.Label3.Location = new System.Drawing.Point(717, 85);
             this.Label3.Name = "Label3";
@@ -1068,7 +1068,7 @@ namespace LORDADOR
             MyToolTip.TitleFont = null;
             MyToolTip.ToolTipTitle = null;
             MyToolTip.MaxWidth = 300;
-            this.CmbPayMode.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.CmbPayMode.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.CmbPayMode.AutoFormat = WebControl.WebCombo.AUTOFORMAT_SETTINGS.LowerCase;
             this.CmbPayMode.BackColor = System.Drawing.Color.White;
             this.CmbPayMode.ToolTip = MyToolTip;
@@ -1089,7 +1089,7 @@ namespace LORDADOR
             // 
             this.Label2.AutoSize = true;
             this.Label2.BackColor = System.Drawing.Color.Transparent;
-            this.Label2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label2.ForeColor = System.Drawing.Color.Black;
             this.Label2.Location = new System.Drawing.Point(272, 85);
             this.Label2.Name = "Label2";
@@ -1101,7 +1101,7 @@ namespace LORDADOR
             // 
             this.Label6.AutoSize = true;
             this.Label6.BackColor = System.Drawing.Color.Transparent;
-            this.Label6.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label6.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label6.ForeColor = System.Drawing.Color.Black;
             this.Label6.Location = new System.Drawing.Point(420, 112);
             this.Label6.Name = Singletons.StringTable.LookupString(85162);

@@ -99,7 +99,7 @@ namespace LORDADOR
         private void wdgVideoHelpList_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Only the button columns open a video. A header click has RowIndex -1 and is ignored.
-            if ((object)((DataGridView)sender).Columns[e.ColumnIndex] is DataGridViewButtonColumn)
+            if (((DataGridView)sender).Columns[e.ColumnIndex] is DataGridViewButtonColumn)
             {
                 if (e.RowIndex >= 0)
                 {

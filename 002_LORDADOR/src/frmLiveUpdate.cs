@@ -77,7 +77,7 @@ namespace LORDADOR
             //
             //BForLocalSetup
             //
-            this.BForLocalSetup.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BForLocalSetup.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.BForLocalSetup.ForeColor = System.Drawing.Color.Black;
             this.BForLocalSetup.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
             this.BForLocalSetup.Location = new System.Drawing.Point(24, 100);
@@ -92,7 +92,7 @@ namespace LORDADOR
             //
             this.LWelcome.AutoSize = true;
             this.LWelcome.BackColor = System.Drawing.Color.Transparent;
-            this.LWelcome.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LWelcome.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.LWelcome.ForeColor = System.Drawing.Color.LightYellow;
             this.LWelcome.Location = new System.Drawing.Point(24, 160);
             this.LWelcome.Name = "LWelcome";
@@ -104,7 +104,7 @@ namespace LORDADOR
             //
             this.LHello.BackColor = System.Drawing.Color.Transparent;
             this.LHello.Dock = System.Windows.Forms.DockStyle.Top;
-            this.LHello.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LHello.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.LHello.ForeColor = System.Drawing.Color.White;
             this.LHello.Location = new System.Drawing.Point(24, 24);
             this.LHello.Name = "LHello";
@@ -115,7 +115,7 @@ namespace LORDADOR
             //
             //BSearchAndInstall
             //
-            this.BSearchAndInstall.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BSearchAndInstall.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.BSearchAndInstall.ForeColor = System.Drawing.Color.Black;
             this.BSearchAndInstall.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
             this.BSearchAndInstall.Location = new System.Drawing.Point(24, 208);
@@ -130,7 +130,7 @@ namespace LORDADOR
             //
             this.LAskDownload.AutoSize = true;
             this.LAskDownload.BackColor = System.Drawing.Color.Transparent;
-            this.LAskDownload.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LAskDownload.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.LAskDownload.ForeColor = System.Drawing.Color.White;
             this.LAskDownload.Location = new System.Drawing.Point(24, 268);
             this.LAskDownload.Name = "LAskDownload";

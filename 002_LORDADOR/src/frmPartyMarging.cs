@@ -71,7 +71,7 @@ namespace LORDADOR
 
     private void frmPartyMarging_Activated(object sender, EventArgs e)
     {
-      TextNormalizer.ShowFormDefaults((Form) this);
+      TextNormalizer.ShowFormDefaults(this);
     }
 
     /// <summary>
@@ -103,7 +103,7 @@ namespace LORDADOR
       this.objdst = new DataSet();
       this.objGSTBLL = new PartyMaster_BLL();
       this.objdst = this.objGSTBLL.GetPartyMasterAssPremiseUnregisterCompare(this.asseesseeid, this.premiseid, ref this.WE);
-      this.objGSTBLL = (PartyMaster_BLL) null;
+      this.objGSTBLL = null;
     }
 
     /// <summary>
@@ -172,7 +172,7 @@ namespace LORDADOR
       {
         if (this.objdst.Tables.Count > ConstantLookup.ConstantLookup2(143092))
         {
-          DataRow[] dataRowArray = (DataRow[]) null;
+          DataRow[] dataRowArray = null;
           if (this.rdbRegister.Checked)
           {
             if (a.Length > ConstantLookup.ConstantLookup2(143096))
@@ -310,21 +310,21 @@ namespace LORDADOR
             {
               ArrayList arrCalculateTaxLog = this.arrCalculateTaxLog;
               object[] objArray = new object[ConstantLookup.ConstantLookup2(143280)];
-              objArray[ConstantLookup.ConstantLookup2(143284)] = (object) StringTable.LookupString(291954);
-              objArray[ConstantLookup.ConstantLookup2(143288)] = (object) this.asseesseeid;
-              objArray[ConstantLookup.ConstantLookup2(143292)] = (object) StringTable.LookupString(103359);
-              objArray[ConstantLookup.ConstantLookup2(143296)] = (object) this.premiseid;
-              objArray[ConstantLookup.ConstantLookup2(143300)] = (object) StringTable.LookupString(103359);
-              objArray[ConstantLookup.ConstantLookup2(143304)] = (object) num;
-              objArray[ConstantLookup.ConstantLookup2(143308)] = (object) StringTable.LookupString(103359);
-              objArray[ConstantLookup.ConstantLookup2(143312)] = (object) arrayList[index];
-              objArray[ConstantLookup.ConstantLookup2(143316)] = (object) StringTable.LookupString(115043);
+              objArray[ConstantLookup.ConstantLookup2(143284)] = StringTable.LookupString(291954);
+              objArray[ConstantLookup.ConstantLookup2(143288)] = asseesseeid;
+              objArray[ConstantLookup.ConstantLookup2(143292)] = StringTable.LookupString(103359);
+              objArray[ConstantLookup.ConstantLookup2(143296)] = premiseid;
+              objArray[ConstantLookup.ConstantLookup2(143300)] = StringTable.LookupString(103359);
+              objArray[ConstantLookup.ConstantLookup2(143304)] = num;
+              objArray[ConstantLookup.ConstantLookup2(143308)] = StringTable.LookupString(103359);
+              objArray[ConstantLookup.ConstantLookup2(143312)] = arrayList[index];
+              objArray[ConstantLookup.ConstantLookup2(143316)] = StringTable.LookupString(115043);
               DateTime now = DateTime.Now;
-              objArray[ConstantLookup.ConstantLookup2(143320)] = (object) SharedHolder3942.FormatDateTime(ref now);
-              objArray[ConstantLookup.ConstantLookup2(143324)] = (object) StringTable.LookupString(115031);
-              objArray[ConstantLookup.ConstantLookup2(143328)] = (object) str;
-              objArray[ConstantLookup.ConstantLookup2(143332)] = (object) StringTable.LookupString(115065);
-              arrCalculateTaxLog.Add((object) string.Concat(objArray));
+              objArray[ConstantLookup.ConstantLookup2(143320)] = SharedHolder3942.FormatDateTime(ref now);
+              objArray[ConstantLookup.ConstantLookup2(143324)] = StringTable.LookupString(115031);
+              objArray[ConstantLookup.ConstantLookup2(143328)] = str;
+              objArray[ConstantLookup.ConstantLookup2(143332)] = StringTable.LookupString(115065);
+              arrCalculateTaxLog.Add(string.Concat(objArray));
               index += ConstantLookup.ConstantLookup2(143336);
             }
           }
@@ -453,7 +453,7 @@ namespace LORDADOR
       if ((int) e.Button == ConstantLookup.ConstantLookup2(143472))
       {
         if (this.partyList.Items.Count > ConstantLookup.ConstantLookup2(143476))
-          this.cntMenuAddress.Show((Control) this.partyList, e.Location);
+          this.cntMenuAddress.Show(partyList, e.Location);
       }
     }
 
@@ -509,23 +509,23 @@ namespace LORDADOR
       string str = StringTable.LookupString(292439);
       ArrayList arrCalculateTaxLog = this.arrCalculateTaxLog;
       object[] objArray = new object[ConstantLookup.ConstantLookup2(143516)];
-      objArray[ConstantLookup.ConstantLookup2(143520)] = (object) StringTable.LookupString(292464);
-      objArray[ConstantLookup.ConstantLookup2(143524)] = (object) this.asseesseeid;
-      objArray[ConstantLookup.ConstantLookup2(143528)] = (object) StringTable.LookupString(103359);
-      objArray[ConstantLookup.ConstantLookup2(143532)] = (object) this.premiseid;
-      objArray[ConstantLookup.ConstantLookup2(143536)] = (object) StringTable.LookupString(292736);
-      objArray[ConstantLookup.ConstantLookup2(143540)] = (object) str;
-      objArray[ConstantLookup.ConstantLookup2(143544)] = (object) StringTable.LookupString(115031);
+      objArray[ConstantLookup.ConstantLookup2(143520)] = StringTable.LookupString(292464);
+      objArray[ConstantLookup.ConstantLookup2(143524)] = asseesseeid;
+      objArray[ConstantLookup.ConstantLookup2(143528)] = StringTable.LookupString(103359);
+      objArray[ConstantLookup.ConstantLookup2(143532)] = premiseid;
+      objArray[ConstantLookup.ConstantLookup2(143536)] = StringTable.LookupString(292736);
+      objArray[ConstantLookup.ConstantLookup2(143540)] = str;
+      objArray[ConstantLookup.ConstantLookup2(143544)] = StringTable.LookupString(115031);
       DateTime now = DateTime.Now;
-      objArray[ConstantLookup.ConstantLookup2(143548)] = (object) SharedHolder3942.FormatDateTime(ref now);
-      objArray[ConstantLookup.ConstantLookup2(143552)] = (object) StringTable.LookupString(115031);
-      objArray[ConstantLookup.ConstantLookup2(143556)] = (object) TextNormalizer.GetClientInfo();
-      objArray[ConstantLookup.ConstantLookup2(143560)] = (object) StringTable.LookupString(292757);
+      objArray[ConstantLookup.ConstantLookup2(143548)] = SharedHolder3942.FormatDateTime(ref now);
+      objArray[ConstantLookup.ConstantLookup2(143552)] = StringTable.LookupString(115031);
+      objArray[ConstantLookup.ConstantLookup2(143556)] = TextNormalizer.GetClientInfo();
+      objArray[ConstantLookup.ConstantLookup2(143560)] = StringTable.LookupString(292757);
       objArray[ConstantLookup.ConstantLookup2(143564)] = GlobalVariable.Global_UserName;
-      objArray[ConstantLookup.ConstantLookup2(143568)] = (object) StringTable.LookupString(115038);
+      objArray[ConstantLookup.ConstantLookup2(143568)] = StringTable.LookupString(115038);
       objArray[ConstantLookup.ConstantLookup2(143572)] = GlobalVariable.Global_UserId;
-      objArray[ConstantLookup.ConstantLookup2(143576)] = (object) StringTable.LookupString(292768);
-      arrCalculateTaxLog.Add((object) string.Concat(objArray));
+      objArray[ConstantLookup.ConstantLookup2(143576)] = StringTable.LookupString(292768);
+      arrCalculateTaxLog.Add(string.Concat(objArray));
       if (this.arrCalculateTaxLog != null)
       {
         if (this.arrCalculateTaxLog.Count > ConstantLookup.ConstantLookup2(143580))
@@ -553,7 +553,7 @@ namespace LORDADOR
     /// </summary>
     private void InitializeComponent()
     {
-      this.components = (IContainer) new System.ComponentModel.Container();
+      this.components = new System.ComponentModel.Container();
       NewCBToolTip toolTip1 = new NewCBToolTip();
       NewCBToolTip toolTip2 = new NewCBToolTip();
       ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof (frmPartyMarging));
@@ -693,9 +693,9 @@ namespace LORDADOR
       this.groupLabel.Text = StringTable.LookupString(292970);
       this.pnloption.BackColor = InstanceHolder36011.BackgroundColor();
       this.pnloption.BorderStyle = (BorderStyle) ConstantLookup.ConstantLookup2(143988);
-      this.pnloption.Controls.Add((Control) this.optionsLabel);
-      this.pnloption.Controls.Add((Control) this.radioButton1);
-      this.pnloption.Controls.Add((Control) this.rdbRegister);
+      this.pnloption.Controls.Add(optionsLabel);
+      this.pnloption.Controls.Add(radioButton1);
+      this.pnloption.Controls.Add(rdbRegister);
       this.pnloption.Location = new Point(ConstantLookup.ConstantLookup2(143992), ConstantLookup.ConstantLookup2(143996));
       this.pnloption.Name = StringTable.LookupString(289055);
       this.pnloption.Size = new Size(ConstantLookup.ConstantLookup2(144000), ConstantLookup.ConstantLookup2(144004));
@@ -741,7 +741,7 @@ namespace LORDADOR
       this.footerLabel.TabIndex = ConstantLookup.ConstantLookup2(144196);
       this.footerLabel.Text = StringTable.LookupString(293095);
       ToolStripItem[] menuItems = new ToolStripItem[ConstantLookup.ConstantLookup2(144200)];
-      menuItems[ConstantLookup.ConstantLookup2(144204)] = (ToolStripItem) this.tsmGSTINSearch;
+      menuItems[ConstantLookup.ConstantLookup2(144204)] = tsmGSTINSearch;
       this.cntMenuAddress.Items.AddRange(menuItems);
       this.cntMenuAddress.Name = StringTable.LookupString(293136);
       this.cntMenuAddress.Size = new Size(ConstantLookup.ConstantLookup2(144208), ConstantLookup.ConstantLookup2(144212));
@@ -862,21 +862,21 @@ namespace LORDADOR
       this.AutoScaleDimensions = new SizeF(ConstantLookup.FloatValue(144548), ConstantLookup.FloatValue(144552));
       this.AutoScaleMode = (AutoScaleMode) ConstantLookup.ConstantLookup2(144556);
       this.ClientSize = new Size(ConstantLookup.ConstantLookup2(144560), ConstantLookup.ConstantLookup2(144564));
-      this.Controls.Add((Control) this.chkauto);
-      this.Controls.Add((Control) this.footerLabel);
-      this.Controls.Add((Control) this.actionButton);
-      this.Controls.Add((Control) this.lstasslist);
-      this.Controls.Add((Control) this.pnloption);
-      this.Controls.Add((Control) this.partyCombo);
-      this.Controls.Add((Control) this.groupLabel);
-      this.Controls.Add((Control) this.clearButton);
-      this.Controls.Add((Control) this.closeButton);
-      this.Controls.Add((Control) this.saveButton);
-      this.Controls.Add((Control) this.partyList);
-      this.Controls.Add((Control) this.searchButton);
-      this.Controls.Add((Control) this.lblCommoninfo);
-      this.Controls.Add((Control) this.headerLabel);
-      this.Controls.Add((Control) this.searchTextBox);
+      this.Controls.Add(chkauto);
+      this.Controls.Add(footerLabel);
+      this.Controls.Add(actionButton);
+      this.Controls.Add(lstasslist);
+      this.Controls.Add(pnloption);
+      this.Controls.Add(partyCombo);
+      this.Controls.Add(groupLabel);
+      this.Controls.Add(clearButton);
+      this.Controls.Add(closeButton);
+      this.Controls.Add(saveButton);
+      this.Controls.Add(partyList);
+      this.Controls.Add(searchButton);
+      this.Controls.Add(lblCommoninfo);
+      this.Controls.Add(headerLabel);
+      this.Controls.Add(searchTextBox);
       this.Icon = (Icon) componentResourceManager.GetObject(StringTable.LookupString(58018));
       this.KeyPreview = ConstantLookup.ConstantLookup2(144568) != 0;
       this.MaximizeBox = ConstantLookup.ConstantLookup2(144572) != 0;

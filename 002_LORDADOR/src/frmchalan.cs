@@ -359,7 +359,7 @@ namespace LORDADOR
             // closeButton
             // 
             closeButton.BackColor = System.Drawing.SystemColors.Control;
-            closeButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            closeButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             closeButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             closeButton.Location = new System.Drawing.Point(340, 22);
             closeButton.Name = "closeButton";
@@ -372,7 +372,7 @@ namespace LORDADOR
             // printButton
             // 
             printButton.BackColor = System.Drawing.SystemColors.Control;
-            printButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            printButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             printButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             printButton.Location = new System.Drawing.Point(430, 22);
             printButton.Name = "printButton";
@@ -385,7 +385,7 @@ namespace LORDADOR
             // challanNoLabel
             // 
             challanNoLabel.AutoSize = true;
-            challanNoLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            challanNoLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             challanNoLabel.Location = new System.Drawing.Point(185, 34);
             challanNoLabel.Name = "challanNoLabel";
             challanNoLabel.Size = new System.Drawing.Size(47, 18);
@@ -395,7 +395,7 @@ namespace LORDADOR
             // taxLabel
             // 
             taxLabel.AutoSize = true;
-            taxLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            taxLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             taxLabel.Location = new System.Drawing.Point(185, 56);
             taxLabel.Name = "taxLabel";
             taxLabel.Size = new System.Drawing.Size(12, 18);
@@ -405,7 +405,7 @@ namespace LORDADOR
             // periodLabel
             // 
             periodLabel.AutoSize = true;
-            periodLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            periodLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             periodLabel.Location = new System.Drawing.Point(185, 79);
             periodLabel.Name = "periodLabel";
             periodLabel.Size = new System.Drawing.Size(12, 18);
@@ -415,7 +415,7 @@ namespace LORDADOR
             // dateLabel
             // 
             dateLabel.AutoSize = true;
-            dateLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dateLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             dateLabel.Location = new System.Drawing.Point(185, 14);
             dateLabel.Name = "dateLabel";
             dateLabel.Size = new System.Drawing.Size(39, 18);
@@ -425,7 +425,7 @@ namespace LORDADOR
             // nameLabel
             // 
             nameLabel.AutoSize = true;
-            nameLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            nameLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             nameLabel.Location = new System.Drawing.Point(136, 34);
             nameLabel.Name = "nameLabel";
             nameLabel.Size = new System.Drawing.Size(47, 18);
@@ -435,7 +435,7 @@ namespace LORDADOR
             // addressLabel
             // 
             addressLabel.AutoSize = true;
-            addressLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            addressLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             addressLabel.Location = new System.Drawing.Point(79, 79);
             addressLabel.Name = "addressLabel";
             addressLabel.Size = new System.Drawing.Size(103, 18);
@@ -445,7 +445,7 @@ namespace LORDADOR
             // codeLabel
             // 
             codeLabel.AutoSize = true;
-            codeLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            codeLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             codeLabel.Location = new System.Drawing.Point(170, 56);
             codeLabel.Name = "codeLabel";
             codeLabel.Size = new System.Drawing.Size(12, 18);
@@ -455,7 +455,7 @@ namespace LORDADOR
             // totalLabel
             // 
             totalLabel.AutoSize = true;
-            totalLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            totalLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             totalLabel.Location = new System.Drawing.Point(140, 14);
             totalLabel.Name = "totalLabel";
             totalLabel.Size = new System.Drawing.Size(39, 18);
@@ -480,7 +480,7 @@ namespace LORDADOR
             // cancelButton
             // 
             cancelButton.BackColor = System.Drawing.SystemColors.Control;
-            cancelButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            cancelButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             cancelButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             cancelButton.Location = new System.Drawing.Point(340, 22);
             cancelButton.Name = "cancelButton";
