@@ -127,16 +127,16 @@ namespace LORDADOR
                             DataGridViewCell dataGridViewCell = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748824))), ConstantLookup.ConstantLookup2(748828));
                             // Each amount goes through ToDecimal and the same format string, so
                             // all twenty amount cells share one format.
-                            num = Singleton3425.ToDecimal((object)InstanceHolder19211.GetIgst(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(InstanceHolder19211.GetIgst(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell2 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748832))), ConstantLookup.ConstantLookup2(748836));
-                            num = Singleton3425.ToDecimal((object)Holder350.GetCgst(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(Holder350.GetCgst(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell2, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell3 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748840))), ConstantLookup.ConstantLookup2(748844));
-                            num = Singleton3425.ToDecimal((object)SingletonHolder1548.GetSgst(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(SingletonHolder1548.GetSgst(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell3, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell4 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748848))), ConstantLookup.ConstantLookup2(748852));
-                            num = Singleton3425.ToDecimal((object)InstanceHolder10110.GetCess(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(InstanceHolder10110.GetCess(Sentinel3492.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell4, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                         }
                         else
@@ -153,16 +153,16 @@ namespace LORDADOR
                         if (Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x))))) != null)
                         {
                             DataGridViewCell dataGridViewCell5 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748888))), ConstantLookup.ConstantLookup2(748892));
-                            num = Singleton3425.ToDecimal((object)RusticHarbor.GetIgst(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(RusticHarbor.GetIgst(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell5, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell6 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748896))), ConstantLookup.ConstantLookup2(748900));
-                            num = Singleton3425.ToDecimal((object)SharedInstanceHolder0212.GetCgst(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(SharedInstanceHolder0212.GetCgst(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell6, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell7 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748904))), ConstantLookup.ConstantLookup2(748908));
-                            num = Singleton3425.ToDecimal((object)SingletonHolder3927.GetSgst(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(SingletonHolder3927.GetSgst(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell7, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell8 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748912))), ConstantLookup.ConstantLookup2(748916));
-                            num = Singleton3425.ToDecimal((object)InstanceHost349.GetCess(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(InstanceHost349.GetCess(Marker2253.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell8, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                         }
                         else
@@ -175,16 +175,16 @@ namespace LORDADOR
                         if (Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x))))) != null)
                         {
                             DataGridViewCell dataGridViewCell9 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748952))), ConstantLookup.ConstantLookup2(748956));
-                            num = Singleton3425.ToDecimal((object)InstanceHolder2959.GetIgst(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(InstanceHolder2959.GetIgst(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell9, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell10 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748960))), ConstantLookup.ConstantLookup2(748964));
-                            num = Singleton3425.ToDecimal((object)SelfHolder062.GetCgst(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(SelfHolder062.GetCgst(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell10, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell11 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748968))), ConstantLookup.ConstantLookup2(748972));
-                            num = Singleton3425.ToDecimal((object)SingletonHolder14212.GetSgst(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(SingletonHolder14212.GetSgst(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell11, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell12 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(748976))), ConstantLookup.ConstantLookup2(748980));
-                            num = Singleton3425.ToDecimal((object)Sentinel1053.GetCess(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(Sentinel1053.GetCess(Holder333.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell12, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                         }
                         else
@@ -197,16 +197,16 @@ namespace LORDADOR
                         if (SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x))))) != null)
                         {
                             DataGridViewCell dataGridViewCell13 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749016))), ConstantLookup.ConstantLookup2(749020));
-                            num = Singleton3425.ToDecimal((object)InstanceHolder2128.GetIgst(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(InstanceHolder2128.GetIgst(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell13, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell14 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749024))), ConstantLookup.ConstantLookup2(749028));
-                            num = Singleton3425.ToDecimal((object)SingletonHolder19520.GetCgst(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(SingletonHolder19520.GetCgst(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell14, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell15 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749032))), ConstantLookup.ConstantLookup2(749036));
-                            num = Singleton3425.ToDecimal((object)InstanceHolder68.GetSgst(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(InstanceHolder68.GetSgst(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell15, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell16 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749040))), ConstantLookup.ConstantLookup2(749044));
-                            num = Singleton3425.ToDecimal((object)Singleton2364.GetCess(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(Singleton2364.GetCess(SharedInstanceHolder0042.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell16, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                         }
                         else
@@ -219,16 +219,16 @@ namespace LORDADOR
                         if (Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x))))) != null)
                         {
                             DataGridViewCell dataGridViewCell17 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749080))), ConstantLookup.ConstantLookup2(749084));
-                            num = Singleton3425.ToDecimal((object)SharedHolder0622.GetIgst(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(SharedHolder0622.GetIgst(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell17, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell18 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749088))), ConstantLookup.ConstantLookup2(749092));
-                            num = Singleton3425.ToDecimal((object)KelpAnchorHolder.GetCgst(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(KelpAnchorHolder.GetCgst(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell18, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell19 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749096))), ConstantLookup.ConstantLookup2(749100));
-                            num = Singleton3425.ToDecimal((object)Singleton3846.GetSgst(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(Singleton3846.GetSgst(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell19, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                             DataGridViewCell dataGridViewCell20 = Singleton3246.GetCell(InstanceHolder054.GetCells(Sentinel2392.GetRow(SharedHolder408.GetRows(detailGrid), ConstantLookup.ConstantLookup2(749104))), ConstantLookup.ConstantLookup2(749108));
-                            num = Singleton3425.ToDecimal((object)SingletonHolder33611.GetCess(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
+                            num = Singleton3425.ToDecimal(SingletonHolder33611.GetCess(Tag242.GetSection(InstanceHolder11417.GetItcAvailable(SingletonHolder31911.GetItcData(Holder131.GetData(DetailsList.GetAt(myGSTR2B_GetAllDetails_list, x)))))));
                             SingletonHolder19610.SetValue(dataGridViewCell20, AmountFormatter.Format(ref num, StringTable.LookupString(140918)));
                         }
                         else

@@ -30,10 +30,10 @@ namespace LORDADOR
                 // The decimal is boxed to object before ToNumber. Each of the four amount columns
                 // is read the same way, so a change to the conversion has to be made in both
                 // mappers.
-                Singleton0793.SetAmount(report, SharedHolder175.ToNumber((object)row.Field<decimal>(StringTable.LookupString(163330))));
-                SingletonHolder3604.SetAmount(report, SharedHolder175.ToNumber((object)row.Field<decimal>(StringTable.LookupString(589446))));
-                SingletonHolder3424.SetAmount(report, SharedHolder175.ToNumber((object)row.Field<decimal>(StringTable.LookupString(589455))));
-                SingletonHolder3244.SetAmount(report, SharedHolder175.ToNumber((object)row.Field<decimal>(StringTable.LookupString(427627))));
+                Singleton0793.SetAmount(report, SharedHolder175.ToNumber(row.Field<decimal>(StringTable.LookupString(163330))));
+                SingletonHolder3604.SetAmount(report, SharedHolder175.ToNumber(row.Field<decimal>(StringTable.LookupString(589446))));
+                SingletonHolder3424.SetAmount(report, SharedHolder175.ToNumber(row.Field<decimal>(StringTable.LookupString(589455))));
+                SingletonHolder3244.SetAmount(report, SharedHolder175.ToNumber(row.Field<decimal>(StringTable.LookupString(427627))));
                 // Column 666293 goes into the SingletonHolder3784 text here. In MapYearlyRowBasic
                 // the same column goes into SelfInstanceHolder339 instead. Pick the mapper that
                 // matches the row's column set, or the two texts end up swapped.
@@ -50,10 +50,10 @@ namespace LORDADOR
             internal gst_ITCYearly3bReport MapYearlyRowBasic(DataRow row)
             {
                 gst_ITCYearly3bReport report = InstanceHolder0806.CreateReport();
-                Singleton0793.SetAmount(report, SharedHolder175.ToNumber((object)row.Field<decimal>(StringTable.LookupString(163330))));
-                SingletonHolder3604.SetAmount(report, SharedHolder175.ToNumber((object)row.Field<decimal>(StringTable.LookupString(589446))));
-                SingletonHolder3424.SetAmount(report, SharedHolder175.ToNumber((object)row.Field<decimal>(StringTable.LookupString(589455))));
-                SingletonHolder3244.SetAmount(report, SharedHolder175.ToNumber((object)row.Field<decimal>(StringTable.LookupString(427627))));
+                Singleton0793.SetAmount(report, SharedHolder175.ToNumber(row.Field<decimal>(StringTable.LookupString(163330))));
+                SingletonHolder3604.SetAmount(report, SharedHolder175.ToNumber(row.Field<decimal>(StringTable.LookupString(589446))));
+                SingletonHolder3424.SetAmount(report, SharedHolder175.ToNumber(row.Field<decimal>(StringTable.LookupString(589455))));
+                SingletonHolder3244.SetAmount(report, SharedHolder175.ToNumber(row.Field<decimal>(StringTable.LookupString(427627))));
                 SelfInstanceHolder339.SetText(report, row.Field<string>(StringTable.LookupString(666293)));
                 SingletonHolder3784.SetText(report, row.Field<string>(StringTable.LookupString(427605)));
                 return report;

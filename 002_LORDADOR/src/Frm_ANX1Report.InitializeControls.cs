@@ -201,7 +201,7 @@ namespace LORDADOR
             LabelTitle.AutoSize = true;
             // If this font family is not installed, GDI+ substitutes the default font, and the 298
             // px AutoSize width changes with it.
-            LabelTitle.Font = new Font("S@ndhy 01", 18F, ((FontStyle)(FontStyle.Bold)), GraphicsUnit.Point, ((byte)(0)));
+            LabelTitle.Font = new Font("S@ndhy 01", 18F, FontStyle.Bold, GraphicsUnit.Point, 0);
             LabelTitle.ForeColor = System.Drawing.Color.Teal;
             LabelTitle.Location = new Point(107, 0);
             LabelTitle.Name = "Lbl_BoxHeader";

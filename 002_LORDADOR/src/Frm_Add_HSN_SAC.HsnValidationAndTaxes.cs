@@ -201,7 +201,7 @@ namespace LORDADOR
             }
 
             // Checked on top of the taxability rules, so an entry must pass both.
-            if ((int)GlobleInfoClass.CompositionTypes == 1)
+            if (GlobleInfoClass.CompositionTypes == 1)
             {
                 if (Convert.ToString(dbix.Text) != "")
                 {

@@ -585,7 +585,7 @@ namespace LORDADOR
             // When party and premise share a state and the global transporter flag differs from
             // the looked-up value, the tax panels get one layout and the method returns. Every
             // other case falls through to the second layout.
-            if (_PartyStateCode == _PremiseStateCode && (int)GlobalDec._ENABLE_VISIBILITY_FOR_TRANSPORTER != ConstantLookup.ConstantLookup2(1614272))
+            if (_PartyStateCode == _PremiseStateCode && GlobalDec._ENABLE_VISIBILITY_FOR_TRANSPORTER != ConstantLookup.ConstantLookup2(1614272))
             {
                 panelCombinedTax.Visible = ConstantLookup.ConstantLookup2(1614276) != 0;
                 panelIgst.Visible = ConstantLookup.ConstantLookup2(1614280) != 0;

@@ -669,12 +669,12 @@ namespace LORDADOR
             //
             //txt_InterestIncome_Cr
             //
-            this.txt_InterestIncome_Cr.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_InterestIncome_Cr.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_InterestIncome_Cr.BackColor = System.Drawing.Color.White;
             this.txt_InterestIncome_Cr.BorderColor = System.Drawing.Color.White;
-            this.txt_InterestIncome_Cr.GroupLength = ((short)(3));
+            this.txt_InterestIncome_Cr.GroupLength = 3;
             this.txt_InterestIncome_Cr.Format_Indian = true;
             this.txt_InterestIncome_Cr.Config = null;
             this.txt_InterestIncome_Cr.Enabled = false;
@@ -683,8 +683,8 @@ namespace LORDADOR
             this.txt_InterestIncome_Cr.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_InterestIncome_Cr.ForeColor = System.Drawing.Color.Black;
             this.txt_InterestIncome_Cr.DefaultValue = "";
-            this.txt_InterestIncome_Cr.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_InterestIncome_Cr.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_InterestIncome_Cr.IsControlCharactersAllowed = false;
             this.txt_InterestIncome_Cr.NormalBackColor = System.Drawing.Color.White;
             this.txt_InterestIncome_Cr.MandatoryBackColor = System.Drawing.Color.White;
@@ -693,8 +693,8 @@ namespace LORDADOR
             this.txt_InterestIncome_Cr.Location = new System.Drawing.Point(172, 252);
             this.txt_InterestIncome_Cr.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_InterestIncome_Cr.IsFillAllNines = true;
-            this.txt_InterestIncome_Cr.LongValue = ((long)(0));
-            this.txt_InterestIncome_Cr.MaxLongValue = ((long)(0));
+            this.txt_InterestIncome_Cr.LongValue = 0;
+            this.txt_InterestIncome_Cr.MaxLongValue = 0;
             this.txt_InterestIncome_Cr.Name = "txt_InterestIncome_Cr";
             this.txt_InterestIncome_Cr.IsInBound = true;
             this.txt_InterestIncome_Cr.IsNegativeAllowed = false;
@@ -712,12 +712,12 @@ namespace LORDADOR
             //
             //txt_InterestIncome_Db
             //
-            this.txt_InterestIncome_Db.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_InterestIncome_Db.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_InterestIncome_Db.BackColor = System.Drawing.Color.White;
             this.txt_InterestIncome_Db.BorderColor = System.Drawing.Color.White;
-            this.txt_InterestIncome_Db.GroupLength = ((short)(3));
+            this.txt_InterestIncome_Db.GroupLength = 3;
             this.txt_InterestIncome_Db.Format_Indian = true;
             this.txt_InterestIncome_Db.Config = null;
             this.txt_InterestIncome_Db.Enabled = false;
@@ -726,8 +726,8 @@ namespace LORDADOR
             this.txt_InterestIncome_Db.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_InterestIncome_Db.ForeColor = System.Drawing.Color.Black;
             this.txt_InterestIncome_Db.DefaultValue = "";
-            this.txt_InterestIncome_Db.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_InterestIncome_Db.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_InterestIncome_Db.IsControlCharactersAllowed = false;
             this.txt_InterestIncome_Db.NormalBackColor = System.Drawing.Color.White;
             this.txt_InterestIncome_Db.MandatoryBackColor = System.Drawing.Color.White;
@@ -736,8 +736,8 @@ namespace LORDADOR
             this.txt_InterestIncome_Db.Location = new System.Drawing.Point(172, 280);
             this.txt_InterestIncome_Db.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_InterestIncome_Db.IsFillAllNines = true;
-            this.txt_InterestIncome_Db.LongValue = ((long)(0));
-            this.txt_InterestIncome_Db.MaxLongValue = ((long)(0));
+            this.txt_InterestIncome_Db.LongValue = 0;
+            this.txt_InterestIncome_Db.MaxLongValue = 0;
             this.txt_InterestIncome_Db.Name = "txt_InterestIncome_Db";
             this.txt_InterestIncome_Db.IsInBound = true;
             this.txt_InterestIncome_Db.IsNegativeAllowed = false;
@@ -755,12 +755,12 @@ namespace LORDADOR
             //
             //txt_InterestExpense_Cr
             //
-            this.txt_InterestExpense_Cr.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_InterestExpense_Cr.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_InterestExpense_Cr.BackColor = System.Drawing.Color.White;
             this.txt_InterestExpense_Cr.BorderColor = System.Drawing.Color.White;
-            this.txt_InterestExpense_Cr.GroupLength = ((short)(3));
+            this.txt_InterestExpense_Cr.GroupLength = 3;
             this.txt_InterestExpense_Cr.Format_Indian = true;
             this.txt_InterestExpense_Cr.Config = null;
             this.txt_InterestExpense_Cr.Enabled = false;
@@ -769,8 +769,8 @@ namespace LORDADOR
             this.txt_InterestExpense_Cr.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_InterestExpense_Cr.ForeColor = System.Drawing.Color.Black;
             this.txt_InterestExpense_Cr.DefaultValue = "";
-            this.txt_InterestExpense_Cr.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_InterestExpense_Cr.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_InterestExpense_Cr.IsControlCharactersAllowed = false;
             this.txt_InterestExpense_Cr.NormalBackColor = System.Drawing.Color.White;
             this.txt_InterestExpense_Cr.MandatoryBackColor = System.Drawing.Color.White;
@@ -779,8 +779,8 @@ namespace LORDADOR
             this.txt_InterestExpense_Cr.Location = new System.Drawing.Point(446, 253);
             this.txt_InterestExpense_Cr.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_InterestExpense_Cr.IsFillAllNines = true;
-            this.txt_InterestExpense_Cr.LongValue = ((long)(0));
-            this.txt_InterestExpense_Cr.MaxLongValue = ((long)(0));
+            this.txt_InterestExpense_Cr.LongValue = 0;
+            this.txt_InterestExpense_Cr.MaxLongValue = 0;
             this.txt_InterestExpense_Cr.Name = "txt_InterestExpense_Cr";
             this.txt_InterestExpense_Cr.IsInBound = true;
             this.txt_InterestExpense_Cr.IsNegativeAllowed = false;
@@ -798,12 +798,12 @@ namespace LORDADOR
             //
             //txt_InterestExpense_Db
             //
-            this.txt_InterestExpense_Db.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_InterestExpense_Db.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_InterestExpense_Db.BackColor = System.Drawing.Color.White;
             this.txt_InterestExpense_Db.BorderColor = System.Drawing.Color.White;
-            this.txt_InterestExpense_Db.GroupLength = ((short)(3));
+            this.txt_InterestExpense_Db.GroupLength = 3;
             this.txt_InterestExpense_Db.Format_Indian = true;
             this.txt_InterestExpense_Db.Config = null;
             this.txt_InterestExpense_Db.Enabled = false;
@@ -812,8 +812,8 @@ namespace LORDADOR
             this.txt_InterestExpense_Db.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_InterestExpense_Db.ForeColor = System.Drawing.Color.Black;
             this.txt_InterestExpense_Db.DefaultValue = "";
-            this.txt_InterestExpense_Db.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_InterestExpense_Db.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_InterestExpense_Db.IsControlCharactersAllowed = false;
             this.txt_InterestExpense_Db.NormalBackColor = System.Drawing.Color.White;
             this.txt_InterestExpense_Db.MandatoryBackColor = System.Drawing.Color.White;
@@ -822,8 +822,8 @@ namespace LORDADOR
             this.txt_InterestExpense_Db.Location = new System.Drawing.Point(446, 281);
             this.txt_InterestExpense_Db.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_InterestExpense_Db.IsFillAllNines = true;
-            this.txt_InterestExpense_Db.LongValue = ((long)(0));
-            this.txt_InterestExpense_Db.MaxLongValue = ((long)(0));
+            this.txt_InterestExpense_Db.LongValue = 0;
+            this.txt_InterestExpense_Db.MaxLongValue = 0;
             this.txt_InterestExpense_Db.Name = "txt_InterestExpense_Db";
             this.txt_InterestExpense_Db.IsInBound = true;
             this.txt_InterestExpense_Db.IsNegativeAllowed = false;
@@ -850,12 +850,12 @@ namespace LORDADOR
             //
             //txt_ClaimedIntegratedTax
             //
-            this.txt_ClaimedIntegratedTax.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_ClaimedIntegratedTax.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_ClaimedIntegratedTax.BackColor = System.Drawing.Color.White;
             this.txt_ClaimedIntegratedTax.BorderColor = System.Drawing.Color.White;
-            this.txt_ClaimedIntegratedTax.GroupLength = ((short)(3));
+            this.txt_ClaimedIntegratedTax.GroupLength = 3;
             this.txt_ClaimedIntegratedTax.Format_Indian = true;
             this.txt_ClaimedIntegratedTax.Config = null;
             this.txt_ClaimedIntegratedTax.Enabled = false;
@@ -864,8 +864,8 @@ namespace LORDADOR
             this.txt_ClaimedIntegratedTax.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_ClaimedIntegratedTax.ForeColor = System.Drawing.Color.Black;
             this.txt_ClaimedIntegratedTax.DefaultValue = "";
-            this.txt_ClaimedIntegratedTax.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_ClaimedIntegratedTax.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_ClaimedIntegratedTax.IsControlCharactersAllowed = false;
             this.txt_ClaimedIntegratedTax.NormalBackColor = System.Drawing.Color.White;
             this.txt_ClaimedIntegratedTax.MandatoryBackColor = System.Drawing.Color.White;
@@ -874,8 +874,8 @@ namespace LORDADOR
             this.txt_ClaimedIntegratedTax.Location = new System.Drawing.Point(446, 41);
             this.txt_ClaimedIntegratedTax.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_ClaimedIntegratedTax.IsFillAllNines = true;
-            this.txt_ClaimedIntegratedTax.LongValue = ((long)(0));
-            this.txt_ClaimedIntegratedTax.MaxLongValue = ((long)(0));
+            this.txt_ClaimedIntegratedTax.LongValue = 0;
+            this.txt_ClaimedIntegratedTax.MaxLongValue = 0;
             this.txt_ClaimedIntegratedTax.Name = "txt_ClaimedIntegratedTax";
             this.txt_ClaimedIntegratedTax.IsInBound = true;
             this.txt_ClaimedIntegratedTax.IsNegativeAllowed = false;
@@ -893,12 +893,12 @@ namespace LORDADOR
             //
             //txt_TotalIGST_Adj
             //
-            this.txt_TotalIGST_Adj.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_TotalIGST_Adj.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_TotalIGST_Adj.BackColor = System.Drawing.Color.White;
             this.txt_TotalIGST_Adj.BorderColor = System.Drawing.Color.White;
-            this.txt_TotalIGST_Adj.GroupLength = ((short)(3));
+            this.txt_TotalIGST_Adj.GroupLength = 3;
             this.txt_TotalIGST_Adj.Format_Indian = true;
             this.txt_TotalIGST_Adj.Config = null;
             this.txt_TotalIGST_Adj.Enabled = false;
@@ -907,8 +907,8 @@ namespace LORDADOR
             this.txt_TotalIGST_Adj.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_TotalIGST_Adj.ForeColor = System.Drawing.Color.Black;
             this.txt_TotalIGST_Adj.DefaultValue = "";
-            this.txt_TotalIGST_Adj.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_TotalIGST_Adj.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_TotalIGST_Adj.IsControlCharactersAllowed = false;
             this.txt_TotalIGST_Adj.NormalBackColor = System.Drawing.Color.White;
             this.txt_TotalIGST_Adj.MandatoryBackColor = System.Drawing.Color.White;
@@ -917,8 +917,8 @@ namespace LORDADOR
             this.txt_TotalIGST_Adj.Location = new System.Drawing.Point(446, 309);
             this.txt_TotalIGST_Adj.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_TotalIGST_Adj.IsFillAllNines = true;
-            this.txt_TotalIGST_Adj.LongValue = ((long)(0));
-            this.txt_TotalIGST_Adj.MaxLongValue = ((long)(0));
+            this.txt_TotalIGST_Adj.LongValue = 0;
+            this.txt_TotalIGST_Adj.MaxLongValue = 0;
             this.txt_TotalIGST_Adj.Name = "txt_TotalIGST_Adj";
             this.txt_TotalIGST_Adj.IsInBound = true;
             this.txt_TotalIGST_Adj.IsNegativeAllowed = false;
@@ -936,12 +936,12 @@ namespace LORDADOR
             //
             //txt_TotalCGST_Adj
             //
-            this.txt_TotalCGST_Adj.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_TotalCGST_Adj.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_TotalCGST_Adj.BackColor = System.Drawing.Color.White;
             this.txt_TotalCGST_Adj.BorderColor = System.Drawing.Color.White;
-            this.txt_TotalCGST_Adj.GroupLength = ((short)(3));
+            this.txt_TotalCGST_Adj.GroupLength = 3;
             this.txt_TotalCGST_Adj.Format_Indian = true;
             this.txt_TotalCGST_Adj.Config = null;
             this.txt_TotalCGST_Adj.Enabled = false;
@@ -950,8 +950,8 @@ namespace LORDADOR
             this.txt_TotalCGST_Adj.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_TotalCGST_Adj.ForeColor = System.Drawing.Color.Black;
             this.txt_TotalCGST_Adj.DefaultValue = "";
-            this.txt_TotalCGST_Adj.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_TotalCGST_Adj.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_TotalCGST_Adj.IsControlCharactersAllowed = false;
             this.txt_TotalCGST_Adj.NormalBackColor = System.Drawing.Color.White;
             this.txt_TotalCGST_Adj.MandatoryBackColor = System.Drawing.Color.White;
@@ -960,8 +960,8 @@ namespace LORDADOR
             this.txt_TotalCGST_Adj.Location = new System.Drawing.Point(734, 8);
             this.txt_TotalCGST_Adj.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_TotalCGST_Adj.IsFillAllNines = true;
-            this.txt_TotalCGST_Adj.LongValue = ((long)(0));
-            this.txt_TotalCGST_Adj.MaxLongValue = ((long)(0));
+            this.txt_TotalCGST_Adj.LongValue = 0;
+            this.txt_TotalCGST_Adj.MaxLongValue = 0;
             this.txt_TotalCGST_Adj.Name = "txt_TotalCGST_Adj";
             this.txt_TotalCGST_Adj.IsInBound = true;
             this.txt_TotalCGST_Adj.IsNegativeAllowed = false;
@@ -979,12 +979,12 @@ namespace LORDADOR
             //
             //txt_TotalSGST_Adj
             //
-            this.txt_TotalSGST_Adj.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_TotalSGST_Adj.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_TotalSGST_Adj.BackColor = System.Drawing.Color.White;
             this.txt_TotalSGST_Adj.BorderColor = System.Drawing.Color.White;
-            this.txt_TotalSGST_Adj.GroupLength = ((short)(3));
+            this.txt_TotalSGST_Adj.GroupLength = 3;
             this.txt_TotalSGST_Adj.Format_Indian = true;
             this.txt_TotalSGST_Adj.Config = null;
             this.txt_TotalSGST_Adj.Enabled = false;
@@ -993,8 +993,8 @@ namespace LORDADOR
             this.txt_TotalSGST_Adj.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_TotalSGST_Adj.ForeColor = System.Drawing.Color.Black;
             this.txt_TotalSGST_Adj.DefaultValue = "";
-            this.txt_TotalSGST_Adj.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_TotalSGST_Adj.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_TotalSGST_Adj.IsControlCharactersAllowed = false;
             this.txt_TotalSGST_Adj.NormalBackColor = System.Drawing.Color.White;
             this.txt_TotalSGST_Adj.MandatoryBackColor = System.Drawing.Color.White;
@@ -1003,8 +1003,8 @@ namespace LORDADOR
             this.txt_TotalSGST_Adj.Location = new System.Drawing.Point(446, 337);
             this.txt_TotalSGST_Adj.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_TotalSGST_Adj.IsFillAllNines = true;
-            this.txt_TotalSGST_Adj.LongValue = ((long)(0));
-            this.txt_TotalSGST_Adj.MaxLongValue = ((long)(0));
+            this.txt_TotalSGST_Adj.LongValue = 0;
+            this.txt_TotalSGST_Adj.MaxLongValue = 0;
             this.txt_TotalSGST_Adj.Name = "txt_TotalSGST_Adj";
             this.txt_TotalSGST_Adj.IsInBound = true;
             this.txt_TotalSGST_Adj.IsNegativeAllowed = false;
@@ -1033,7 +1033,7 @@ namespace LORDADOR
             //
             this.lblTitle.AutoSize = true;
             this.lblTitle.BackColor = System.Drawing.Color.Transparent;
-            this.lblTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblTitle.ForeColor = System.Drawing.Color.Navy;
             this.lblTitle.Location = new System.Drawing.Point(59, 256);
             this.lblTitle.Name = "lblTitle";
@@ -1043,12 +1043,12 @@ namespace LORDADOR
             //
             //txt_IntegratedTaxPayable
             //
-            this.txt_IntegratedTaxPayable.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_IntegratedTaxPayable.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_IntegratedTaxPayable.BackColor = System.Drawing.Color.White;
             this.txt_IntegratedTaxPayable.BorderColor = System.Drawing.Color.White;
-            this.txt_IntegratedTaxPayable.GroupLength = ((short)(3));
+            this.txt_IntegratedTaxPayable.GroupLength = 3;
             this.txt_IntegratedTaxPayable.Format_Indian = true;
             this.txt_IntegratedTaxPayable.Config = null;
             this.txt_IntegratedTaxPayable.Enabled = false;
@@ -1057,8 +1057,8 @@ namespace LORDADOR
             this.txt_IntegratedTaxPayable.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_IntegratedTaxPayable.ForeColor = System.Drawing.Color.Black;
             this.txt_IntegratedTaxPayable.DefaultValue = "";
-            this.txt_IntegratedTaxPayable.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_IntegratedTaxPayable.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_IntegratedTaxPayable.IsControlCharactersAllowed = false;
             this.txt_IntegratedTaxPayable.NormalBackColor = System.Drawing.Color.White;
             this.txt_IntegratedTaxPayable.MandatoryBackColor = System.Drawing.Color.White;
@@ -1067,8 +1067,8 @@ namespace LORDADOR
             this.txt_IntegratedTaxPayable.Location = new System.Drawing.Point(174, 308);
             this.txt_IntegratedTaxPayable.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_IntegratedTaxPayable.IsFillAllNines = true;
-            this.txt_IntegratedTaxPayable.LongValue = ((long)(0));
-            this.txt_IntegratedTaxPayable.MaxLongValue = ((long)(0));
+            this.txt_IntegratedTaxPayable.LongValue = 0;
+            this.txt_IntegratedTaxPayable.MaxLongValue = 0;
             this.txt_IntegratedTaxPayable.Name = "txt_IntegratedTaxPayable";
             this.txt_IntegratedTaxPayable.IsInBound = true;
             this.txt_IntegratedTaxPayable.IsNegativeAllowed = false;
@@ -1085,12 +1085,12 @@ namespace LORDADOR
             //
             //txt_AdjustmentofITCIntegratedTax
             //
-            this.txt_AdjustmentofITCIntegratedTax.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_AdjustmentofITCIntegratedTax.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_AdjustmentofITCIntegratedTax.BackColor = System.Drawing.Color.White;
             this.txt_AdjustmentofITCIntegratedTax.BorderColor = System.Drawing.Color.White;
-            this.txt_AdjustmentofITCIntegratedTax.GroupLength = ((short)(3));
+            this.txt_AdjustmentofITCIntegratedTax.GroupLength = 3;
             this.txt_AdjustmentofITCIntegratedTax.Format_Indian = true;
             this.txt_AdjustmentofITCIntegratedTax.Config = null;
             this.txt_AdjustmentofITCIntegratedTax.LostFocusColor = System.Drawing.Color.White;
@@ -1098,8 +1098,8 @@ namespace LORDADOR
             this.txt_AdjustmentofITCIntegratedTax.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_AdjustmentofITCIntegratedTax.ForeColor = System.Drawing.Color.Black;
             this.txt_AdjustmentofITCIntegratedTax.DefaultValue = "";
-            this.txt_AdjustmentofITCIntegratedTax.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_AdjustmentofITCIntegratedTax.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_AdjustmentofITCIntegratedTax.IsControlCharactersAllowed = false;
             this.txt_AdjustmentofITCIntegratedTax.NormalBackColor = System.Drawing.Color.White;
             this.txt_AdjustmentofITCIntegratedTax.MandatoryBackColor = System.Drawing.Color.White;
@@ -1108,8 +1108,8 @@ namespace LORDADOR
             this.txt_AdjustmentofITCIntegratedTax.Location = new System.Drawing.Point(174, 16);
             this.txt_AdjustmentofITCIntegratedTax.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_AdjustmentofITCIntegratedTax.IsFillAllNines = true;
-            this.txt_AdjustmentofITCIntegratedTax.LongValue = ((long)(0));
-            this.txt_AdjustmentofITCIntegratedTax.MaxLongValue = ((long)(0));
+            this.txt_AdjustmentofITCIntegratedTax.LongValue = 0;
+            this.txt_AdjustmentofITCIntegratedTax.MaxLongValue = 0;
             this.txt_AdjustmentofITCIntegratedTax.Name = "txt_AdjustmentofITCIntegratedTax";
             this.txt_AdjustmentofITCIntegratedTax.IsInBound = true;
             this.txt_AdjustmentofITCIntegratedTax.IsNegativeAllowed = false;
@@ -1126,12 +1126,12 @@ namespace LORDADOR
             //
             //txt_OpenBalIntegratedTaxPayable
             //
-            this.txt_OpenBalIntegratedTaxPayable.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_OpenBalIntegratedTaxPayable.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_OpenBalIntegratedTaxPayable.BackColor = System.Drawing.Color.White;
             this.txt_OpenBalIntegratedTaxPayable.BorderColor = System.Drawing.Color.White;
-            this.txt_OpenBalIntegratedTaxPayable.GroupLength = ((short)(3));
+            this.txt_OpenBalIntegratedTaxPayable.GroupLength = 3;
             this.txt_OpenBalIntegratedTaxPayable.Format_Indian = true;
             this.txt_OpenBalIntegratedTaxPayable.Config = null;
             this.txt_OpenBalIntegratedTaxPayable.LostFocusColor = System.Drawing.Color.White;
@@ -1139,8 +1139,8 @@ namespace LORDADOR
             this.txt_OpenBalIntegratedTaxPayable.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_OpenBalIntegratedTaxPayable.ForeColor = System.Drawing.Color.Black;
             this.txt_OpenBalIntegratedTaxPayable.DefaultValue = "";
-            this.txt_OpenBalIntegratedTaxPayable.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_OpenBalIntegratedTaxPayable.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_OpenBalIntegratedTaxPayable.IsControlCharactersAllowed = false;
             this.txt_OpenBalIntegratedTaxPayable.NormalBackColor = System.Drawing.Color.White;
             this.txt_OpenBalIntegratedTaxPayable.MandatoryBackColor = System.Drawing.Color.White;
@@ -1149,8 +1149,8 @@ namespace LORDADOR
             this.txt_OpenBalIntegratedTaxPayable.Location = new System.Drawing.Point(174, 340);
             this.txt_OpenBalIntegratedTaxPayable.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_OpenBalIntegratedTaxPayable.IsFillAllNines = true;
-            this.txt_OpenBalIntegratedTaxPayable.LongValue = ((long)(0));
-            this.txt_OpenBalIntegratedTaxPayable.MaxLongValue = ((long)(0));
+            this.txt_OpenBalIntegratedTaxPayable.LongValue = 0;
+            this.txt_OpenBalIntegratedTaxPayable.MaxLongValue = 0;
             this.txt_OpenBalIntegratedTaxPayable.Name = "txt_OpenBalIntegratedTaxPayable";
             this.txt_OpenBalIntegratedTaxPayable.IsInBound = true;
             this.txt_OpenBalIntegratedTaxPayable.IsNegativeAllowed = false;
@@ -1168,12 +1168,12 @@ namespace LORDADOR
             //
             //txt_AugmentationofITCFromAnotherSource
             //
-            this.txt_AugmentationofITCFromAnotherSource.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_AugmentationofITCFromAnotherSource.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_AugmentationofITCFromAnotherSource.BackColor = System.Drawing.Color.White;
             this.txt_AugmentationofITCFromAnotherSource.BorderColor = System.Drawing.Color.White;
-            this.txt_AugmentationofITCFromAnotherSource.GroupLength = ((short)(3));
+            this.txt_AugmentationofITCFromAnotherSource.GroupLength = 3;
             this.txt_AugmentationofITCFromAnotherSource.Format_Indian = true;
             this.txt_AugmentationofITCFromAnotherSource.Config = null;
             this.txt_AugmentationofITCFromAnotherSource.LostFocusColor = System.Drawing.Color.White;
@@ -1181,8 +1181,8 @@ namespace LORDADOR
             this.txt_AugmentationofITCFromAnotherSource.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_AugmentationofITCFromAnotherSource.ForeColor = System.Drawing.Color.Black;
             this.txt_AugmentationofITCFromAnotherSource.DefaultValue = "";
-            this.txt_AugmentationofITCFromAnotherSource.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_AugmentationofITCFromAnotherSource.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_AugmentationofITCFromAnotherSource.IsControlCharactersAllowed = false;
             this.txt_AugmentationofITCFromAnotherSource.NormalBackColor = System.Drawing.Color.White;
             this.txt_AugmentationofITCFromAnotherSource.MandatoryBackColor = System.Drawing.Color.White;
@@ -1191,8 +1191,8 @@ namespace LORDADOR
             this.txt_AugmentationofITCFromAnotherSource.Location = new System.Drawing.Point(446, 16);
             this.txt_AugmentationofITCFromAnotherSource.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_AugmentationofITCFromAnotherSource.IsFillAllNines = true;
-            this.txt_AugmentationofITCFromAnotherSource.LongValue = ((long)(0));
-            this.txt_AugmentationofITCFromAnotherSource.MaxLongValue = ((long)(0));
+            this.txt_AugmentationofITCFromAnotherSource.LongValue = 0;
+            this.txt_AugmentationofITCFromAnotherSource.MaxLongValue = 0;
             this.txt_AugmentationofITCFromAnotherSource.Name = "txt_AugmentationofITCFromAnotherSource";
             this.txt_AugmentationofITCFromAnotherSource.IsInBound = true;
             this.txt_AugmentationofITCFromAnotherSource.IsNegativeAllowed = false;
@@ -1210,12 +1210,12 @@ namespace LORDADOR
             //
             //txt_AugmtITCIntegratedTax
             //
-            this.txt_AugmtITCIntegratedTax.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_AugmtITCIntegratedTax.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_AugmtITCIntegratedTax.BackColor = System.Drawing.Color.White;
             this.txt_AugmtITCIntegratedTax.BorderColor = System.Drawing.Color.White;
-            this.txt_AugmtITCIntegratedTax.GroupLength = ((short)(3));
+            this.txt_AugmtITCIntegratedTax.GroupLength = 3;
             this.txt_AugmtITCIntegratedTax.Format_Indian = true;
             this.txt_AugmtITCIntegratedTax.Config = null;
             this.txt_AugmtITCIntegratedTax.Enabled = false;
@@ -1224,8 +1224,8 @@ namespace LORDADOR
             this.txt_AugmtITCIntegratedTax.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_AugmtITCIntegratedTax.ForeColor = System.Drawing.Color.Black;
             this.txt_AugmtITCIntegratedTax.DefaultValue = "";
-            this.txt_AugmtITCIntegratedTax.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_AugmtITCIntegratedTax.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_AugmtITCIntegratedTax.IsControlCharactersAllowed = false;
             this.txt_AugmtITCIntegratedTax.NormalBackColor = System.Drawing.Color.White;
             this.txt_AugmtITCIntegratedTax.MandatoryBackColor = System.Drawing.Color.White;
@@ -1234,8 +1234,8 @@ namespace LORDADOR
             this.txt_AugmtITCIntegratedTax.Location = new System.Drawing.Point(446, 206);
             this.txt_AugmtITCIntegratedTax.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_AugmtITCIntegratedTax.IsFillAllNines = true;
-            this.txt_AugmtITCIntegratedTax.LongValue = ((long)(0));
-            this.txt_AugmtITCIntegratedTax.MaxLongValue = ((long)(0));
+            this.txt_AugmtITCIntegratedTax.LongValue = 0;
+            this.txt_AugmtITCIntegratedTax.MaxLongValue = 0;
             this.txt_AugmtITCIntegratedTax.Name = "txt_AugmtITCIntegratedTax";
             this.txt_AugmtITCIntegratedTax.IsInBound = true;
             this.txt_AugmtITCIntegratedTax.IsNegativeAllowed = false;
@@ -1252,12 +1252,12 @@ namespace LORDADOR
             //
             //txt_TotalIntegTaxPayable
             //
-            this.txt_TotalIntegTaxPayable.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_TotalIntegTaxPayable.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_TotalIntegTaxPayable.BackColor = System.Drawing.Color.White;
             this.txt_TotalIntegTaxPayable.BorderColor = System.Drawing.Color.White;
-            this.txt_TotalIntegTaxPayable.GroupLength = ((short)(3));
+            this.txt_TotalIntegTaxPayable.GroupLength = 3;
             this.txt_TotalIntegTaxPayable.Format_Indian = true;
             this.txt_TotalIntegTaxPayable.Config = null;
             this.txt_TotalIntegTaxPayable.Enabled = false;
@@ -1266,8 +1266,8 @@ namespace LORDADOR
             this.txt_TotalIntegTaxPayable.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_TotalIntegTaxPayable.ForeColor = System.Drawing.Color.Black;
             this.txt_TotalIntegTaxPayable.DefaultValue = "";
-            this.txt_TotalIntegTaxPayable.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_TotalIntegTaxPayable.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_TotalIntegTaxPayable.IsControlCharactersAllowed = false;
             this.txt_TotalIntegTaxPayable.NormalBackColor = System.Drawing.Color.White;
             this.txt_TotalIntegTaxPayable.MandatoryBackColor = System.Drawing.Color.White;
@@ -1276,8 +1276,8 @@ namespace LORDADOR
             this.txt_TotalIntegTaxPayable.Location = new System.Drawing.Point(446, 178);
             this.txt_TotalIntegTaxPayable.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_TotalIntegTaxPayable.IsFillAllNines = true;
-            this.txt_TotalIntegTaxPayable.LongValue = ((long)(0));
-            this.txt_TotalIntegTaxPayable.MaxLongValue = ((long)(0));
+            this.txt_TotalIntegTaxPayable.LongValue = 0;
+            this.txt_TotalIntegTaxPayable.MaxLongValue = 0;
             this.txt_TotalIntegTaxPayable.Name = "txt_TotalIntegTaxPayable";
             this.txt_TotalIntegTaxPayable.IsInBound = true;
             this.txt_TotalIntegTaxPayable.IsNegativeAllowed = false;
@@ -1294,12 +1294,12 @@ namespace LORDADOR
             //
             //txt_IntegAdjReqWithAug
             //
-            this.txt_IntegAdjReqWithAug.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_IntegAdjReqWithAug.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_IntegAdjReqWithAug.BackColor = System.Drawing.Color.White;
             this.txt_IntegAdjReqWithAug.BorderColor = System.Drawing.Color.White;
-            this.txt_IntegAdjReqWithAug.GroupLength = ((short)(3));
+            this.txt_IntegAdjReqWithAug.GroupLength = 3;
             this.txt_IntegAdjReqWithAug.Format_Indian = true;
             this.txt_IntegAdjReqWithAug.Config = null;
             this.txt_IntegAdjReqWithAug.Enabled = false;
@@ -1308,8 +1308,8 @@ namespace LORDADOR
             this.txt_IntegAdjReqWithAug.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_IntegAdjReqWithAug.ForeColor = System.Drawing.Color.Black;
             this.txt_IntegAdjReqWithAug.DefaultValue = "";
-            this.txt_IntegAdjReqWithAug.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_IntegAdjReqWithAug.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_IntegAdjReqWithAug.IsControlCharactersAllowed = false;
             this.txt_IntegAdjReqWithAug.NormalBackColor = System.Drawing.Color.White;
             this.txt_IntegAdjReqWithAug.MandatoryBackColor = System.Drawing.Color.White;
@@ -1318,8 +1318,8 @@ namespace LORDADOR
             this.txt_IntegAdjReqWithAug.Location = new System.Drawing.Point(174, 362);
             this.txt_IntegAdjReqWithAug.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_IntegAdjReqWithAug.IsFillAllNines = true;
-            this.txt_IntegAdjReqWithAug.LongValue = ((long)(0));
-            this.txt_IntegAdjReqWithAug.MaxLongValue = ((long)(0));
+            this.txt_IntegAdjReqWithAug.LongValue = 0;
+            this.txt_IntegAdjReqWithAug.MaxLongValue = 0;
             this.txt_IntegAdjReqWithAug.Name = "txt_IntegAdjReqWithAug";
             this.txt_IntegAdjReqWithAug.IsInBound = true;
             this.txt_IntegAdjReqWithAug.IsNegativeAllowed = false;
@@ -1336,12 +1336,12 @@ namespace LORDADOR
             //
             //txt_IneligibleITCinoriginalclaim
             //
-            this.txt_IneligibleITCinoriginalclaim.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_IneligibleITCinoriginalclaim.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_IneligibleITCinoriginalclaim.BackColor = System.Drawing.Color.White;
             this.txt_IneligibleITCinoriginalclaim.BorderColor = System.Drawing.Color.White;
-            this.txt_IneligibleITCinoriginalclaim.GroupLength = ((short)(3));
+            this.txt_IneligibleITCinoriginalclaim.GroupLength = 3;
             this.txt_IneligibleITCinoriginalclaim.Format_Indian = true;
             this.txt_IneligibleITCinoriginalclaim.Config = null;
             this.txt_IneligibleITCinoriginalclaim.LostFocusColor = System.Drawing.Color.White;
@@ -1349,8 +1349,8 @@ namespace LORDADOR
             this.txt_IneligibleITCinoriginalclaim.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_IneligibleITCinoriginalclaim.ForeColor = System.Drawing.Color.Black;
             this.txt_IneligibleITCinoriginalclaim.DefaultValue = "";
-            this.txt_IneligibleITCinoriginalclaim.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_IneligibleITCinoriginalclaim.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_IneligibleITCinoriginalclaim.IsControlCharactersAllowed = false;
             this.txt_IneligibleITCinoriginalclaim.NormalBackColor = System.Drawing.Color.White;
             this.txt_IneligibleITCinoriginalclaim.MandatoryBackColor = System.Drawing.Color.White;
@@ -1359,8 +1359,8 @@ namespace LORDADOR
             this.txt_IneligibleITCinoriginalclaim.Location = new System.Drawing.Point(734, 56);
             this.txt_IneligibleITCinoriginalclaim.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_IneligibleITCinoriginalclaim.IsFillAllNines = true;
-            this.txt_IneligibleITCinoriginalclaim.LongValue = ((long)(0));
-            this.txt_IneligibleITCinoriginalclaim.MaxLongValue = ((long)(0));
+            this.txt_IneligibleITCinoriginalclaim.LongValue = 0;
+            this.txt_IneligibleITCinoriginalclaim.MaxLongValue = 0;
             this.txt_IneligibleITCinoriginalclaim.Name = "txt_IneligibleITCinoriginalclaim";
             this.txt_IneligibleITCinoriginalclaim.IsInBound = true;
             this.txt_IneligibleITCinoriginalclaim.IsNegativeAllowed = false;
@@ -1378,12 +1378,12 @@ namespace LORDADOR
             //
             //txt_IntegAdjReqWithoutAug
             //
-            this.txt_IntegAdjReqWithoutAug.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_IntegAdjReqWithoutAug.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_IntegAdjReqWithoutAug.BackColor = System.Drawing.Color.White;
             this.txt_IntegAdjReqWithoutAug.BorderColor = System.Drawing.Color.White;
-            this.txt_IntegAdjReqWithoutAug.GroupLength = ((short)(3));
+            this.txt_IntegAdjReqWithoutAug.GroupLength = 3;
             this.txt_IntegAdjReqWithoutAug.Format_Indian = true;
             this.txt_IntegAdjReqWithoutAug.Config = null;
             this.txt_IntegAdjReqWithoutAug.Enabled = false;
@@ -1392,8 +1392,8 @@ namespace LORDADOR
             this.txt_IntegAdjReqWithoutAug.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_IntegAdjReqWithoutAug.ForeColor = System.Drawing.Color.Black;
             this.txt_IntegAdjReqWithoutAug.DefaultValue = "";
-            this.txt_IntegAdjReqWithoutAug.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_IntegAdjReqWithoutAug.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_IntegAdjReqWithoutAug.IsControlCharactersAllowed = false;
             this.txt_IntegAdjReqWithoutAug.NormalBackColor = System.Drawing.Color.White;
             this.txt_IntegAdjReqWithoutAug.MandatoryBackColor = System.Drawing.Color.White;
@@ -1402,8 +1402,8 @@ namespace LORDADOR
             this.txt_IntegAdjReqWithoutAug.Location = new System.Drawing.Point(174, 334);
             this.txt_IntegAdjReqWithoutAug.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_IntegAdjReqWithoutAug.IsFillAllNines = true;
-            this.txt_IntegAdjReqWithoutAug.LongValue = ((long)(0));
-            this.txt_IntegAdjReqWithoutAug.MaxLongValue = ((long)(0));
+            this.txt_IntegAdjReqWithoutAug.LongValue = 0;
+            this.txt_IntegAdjReqWithoutAug.MaxLongValue = 0;
             this.txt_IntegAdjReqWithoutAug.Name = "txt_IntegAdjReqWithoutAug";
             this.txt_IntegAdjReqWithoutAug.IsInBound = true;
             this.txt_IntegAdjReqWithoutAug.IsNegativeAllowed = false;
@@ -1420,12 +1420,12 @@ namespace LORDADOR
             //
             //txt_IntegTaxPayableEffectOfRevision
             //
-            this.txt_IntegTaxPayableEffectOfRevision.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_IntegTaxPayableEffectOfRevision.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_IntegTaxPayableEffectOfRevision.BackColor = System.Drawing.Color.White;
             this.txt_IntegTaxPayableEffectOfRevision.BorderColor = System.Drawing.Color.White;
-            this.txt_IntegTaxPayableEffectOfRevision.GroupLength = ((short)(3));
+            this.txt_IntegTaxPayableEffectOfRevision.GroupLength = 3;
             this.txt_IntegTaxPayableEffectOfRevision.Format_Indian = true;
             this.txt_IntegTaxPayableEffectOfRevision.Config = null;
             this.txt_IntegTaxPayableEffectOfRevision.Enabled = false;
@@ -1434,8 +1434,8 @@ namespace LORDADOR
             this.txt_IntegTaxPayableEffectOfRevision.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_IntegTaxPayableEffectOfRevision.ForeColor = System.Drawing.Color.Black;
             this.txt_IntegTaxPayableEffectOfRevision.DefaultValue = "";
-            this.txt_IntegTaxPayableEffectOfRevision.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_IntegTaxPayableEffectOfRevision.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_IntegTaxPayableEffectOfRevision.IsControlCharactersAllowed = false;
             this.txt_IntegTaxPayableEffectOfRevision.NormalBackColor = System.Drawing.Color.White;
             this.txt_IntegTaxPayableEffectOfRevision.MandatoryBackColor = System.Drawing.Color.White;
@@ -1444,8 +1444,8 @@ namespace LORDADOR
             this.txt_IntegTaxPayableEffectOfRevision.Location = new System.Drawing.Point(446, 150);
             this.txt_IntegTaxPayableEffectOfRevision.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_IntegTaxPayableEffectOfRevision.IsFillAllNines = true;
-            this.txt_IntegTaxPayableEffectOfRevision.LongValue = ((long)(0));
-            this.txt_IntegTaxPayableEffectOfRevision.MaxLongValue = ((long)(0));
+            this.txt_IntegTaxPayableEffectOfRevision.LongValue = 0;
+            this.txt_IntegTaxPayableEffectOfRevision.MaxLongValue = 0;
             this.txt_IntegTaxPayableEffectOfRevision.Name = "txt_IntegTaxPayableEffectOfRevision";
             this.txt_IntegTaxPayableEffectOfRevision.IsInBound = true;
             this.txt_IntegTaxPayableEffectOfRevision.IsNegativeAllowed = false;
@@ -1462,12 +1462,12 @@ namespace LORDADOR
             //
             //txt_IntegTaxPayableOnCurrentLiability
             //
-            this.txt_IntegTaxPayableOnCurrentLiability.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_IntegTaxPayableOnCurrentLiability.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_IntegTaxPayableOnCurrentLiability.BackColor = System.Drawing.Color.White;
             this.txt_IntegTaxPayableOnCurrentLiability.BorderColor = System.Drawing.Color.White;
-            this.txt_IntegTaxPayableOnCurrentLiability.GroupLength = ((short)(3));
+            this.txt_IntegTaxPayableOnCurrentLiability.GroupLength = 3;
             this.txt_IntegTaxPayableOnCurrentLiability.Format_Indian = true;
             this.txt_IntegTaxPayableOnCurrentLiability.Config = null;
             this.txt_IntegTaxPayableOnCurrentLiability.Enabled = false;
@@ -1476,8 +1476,8 @@ namespace LORDADOR
             this.txt_IntegTaxPayableOnCurrentLiability.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_IntegTaxPayableOnCurrentLiability.ForeColor = System.Drawing.Color.Black;
             this.txt_IntegTaxPayableOnCurrentLiability.DefaultValue = "";
-            this.txt_IntegTaxPayableOnCurrentLiability.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_IntegTaxPayableOnCurrentLiability.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_IntegTaxPayableOnCurrentLiability.IsControlCharactersAllowed = false;
             this.txt_IntegTaxPayableOnCurrentLiability.NormalBackColor = System.Drawing.Color.White;
             this.txt_IntegTaxPayableOnCurrentLiability.MandatoryBackColor = System.Drawing.Color.White;
@@ -1486,8 +1486,8 @@ namespace LORDADOR
             this.txt_IntegTaxPayableOnCurrentLiability.Location = new System.Drawing.Point(446, 122);
             this.txt_IntegTaxPayableOnCurrentLiability.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_IntegTaxPayableOnCurrentLiability.IsFillAllNines = true;
-            this.txt_IntegTaxPayableOnCurrentLiability.LongValue = ((long)(0));
-            this.txt_IntegTaxPayableOnCurrentLiability.MaxLongValue = ((long)(0));
+            this.txt_IntegTaxPayableOnCurrentLiability.LongValue = 0;
+            this.txt_IntegTaxPayableOnCurrentLiability.MaxLongValue = 0;
             this.txt_IntegTaxPayableOnCurrentLiability.Name = "txt_IntegTaxPayableOnCurrentLiability";
             this.txt_IntegTaxPayableOnCurrentLiability.IsInBound = true;
             this.txt_IntegTaxPayableOnCurrentLiability.IsNegativeAllowed = false;
@@ -1504,12 +1504,12 @@ namespace LORDADOR
             //
             //txt_ClaimedNonAdjustedRefundITC
             //
-            this.txt_ClaimedNonAdjustedRefundITC.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_ClaimedNonAdjustedRefundITC.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_ClaimedNonAdjustedRefundITC.BackColor = System.Drawing.Color.White;
             this.txt_ClaimedNonAdjustedRefundITC.BorderColor = System.Drawing.Color.White;
-            this.txt_ClaimedNonAdjustedRefundITC.GroupLength = ((short)(3));
+            this.txt_ClaimedNonAdjustedRefundITC.GroupLength = 3;
             this.txt_ClaimedNonAdjustedRefundITC.Format_Indian = true;
             this.txt_ClaimedNonAdjustedRefundITC.Config = null;
             this.txt_ClaimedNonAdjustedRefundITC.LostFocusColor = System.Drawing.Color.White;
@@ -1517,8 +1517,8 @@ namespace LORDADOR
             this.txt_ClaimedNonAdjustedRefundITC.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_ClaimedNonAdjustedRefundITC.ForeColor = System.Drawing.Color.Black;
             this.txt_ClaimedNonAdjustedRefundITC.DefaultValue = "";
-            this.txt_ClaimedNonAdjustedRefundITC.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_ClaimedNonAdjustedRefundITC.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_ClaimedNonAdjustedRefundITC.IsControlCharactersAllowed = false;
             this.txt_ClaimedNonAdjustedRefundITC.NormalBackColor = System.Drawing.Color.White;
             this.txt_ClaimedNonAdjustedRefundITC.MandatoryBackColor = System.Drawing.Color.White;
@@ -1527,8 +1527,8 @@ namespace LORDADOR
             this.txt_ClaimedNonAdjustedRefundITC.Location = new System.Drawing.Point(734, 80);
             this.txt_ClaimedNonAdjustedRefundITC.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_ClaimedNonAdjustedRefundITC.IsFillAllNines = true;
-            this.txt_ClaimedNonAdjustedRefundITC.LongValue = ((long)(0));
-            this.txt_ClaimedNonAdjustedRefundITC.MaxLongValue = ((long)(0));
+            this.txt_ClaimedNonAdjustedRefundITC.LongValue = 0;
+            this.txt_ClaimedNonAdjustedRefundITC.MaxLongValue = 0;
             this.txt_ClaimedNonAdjustedRefundITC.Name = "txt_ClaimedNonAdjustedRefundITC";
             this.txt_ClaimedNonAdjustedRefundITC.IsInBound = true;
             this.txt_ClaimedNonAdjustedRefundITC.IsNegativeAllowed = false;
@@ -1546,12 +1546,12 @@ namespace LORDADOR
             //
             //txt_ReceivedITC
             //
-            this.txt_ReceivedITC.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_ReceivedITC.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_ReceivedITC.BackColor = System.Drawing.Color.White;
             this.txt_ReceivedITC.BorderColor = System.Drawing.Color.White;
-            this.txt_ReceivedITC.GroupLength = ((short)(3));
+            this.txt_ReceivedITC.GroupLength = 3;
             this.txt_ReceivedITC.Format_Indian = true;
             this.txt_ReceivedITC.Config = null;
             this.txt_ReceivedITC.Enabled = false;
@@ -1560,8 +1560,8 @@ namespace LORDADOR
             this.txt_ReceivedITC.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_ReceivedITC.ForeColor = System.Drawing.Color.Black;
             this.txt_ReceivedITC.DefaultValue = "";
-            this.txt_ReceivedITC.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_ReceivedITC.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_ReceivedITC.IsControlCharactersAllowed = false;
             this.txt_ReceivedITC.NormalBackColor = System.Drawing.Color.White;
             this.txt_ReceivedITC.MandatoryBackColor = System.Drawing.Color.White;
@@ -1570,8 +1570,8 @@ namespace LORDADOR
             this.txt_ReceivedITC.Location = new System.Drawing.Point(174, 64);
             this.txt_ReceivedITC.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_ReceivedITC.IsFillAllNines = true;
-            this.txt_ReceivedITC.LongValue = ((long)(0));
-            this.txt_ReceivedITC.MaxLongValue = ((long)(0));
+            this.txt_ReceivedITC.LongValue = 0;
+            this.txt_ReceivedITC.MaxLongValue = 0;
             this.txt_ReceivedITC.Name = "txt_ReceivedITC";
             this.txt_ReceivedITC.IsInBound = true;
             this.txt_ReceivedITC.IsNegativeAllowed = false;
@@ -1589,12 +1589,12 @@ namespace LORDADOR
             //
             //txt_OpeningBalEligiblefortheITC
             //
-            this.txt_OpeningBalEligiblefortheITC.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_OpeningBalEligiblefortheITC.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_OpeningBalEligiblefortheITC.BackColor = System.Drawing.Color.White;
             this.txt_OpeningBalEligiblefortheITC.BorderColor = System.Drawing.Color.White;
-            this.txt_OpeningBalEligiblefortheITC.GroupLength = ((short)(3));
+            this.txt_OpeningBalEligiblefortheITC.GroupLength = 3;
             this.txt_OpeningBalEligiblefortheITC.Format_Indian = true;
             this.txt_OpeningBalEligiblefortheITC.Config = null;
             this.txt_OpeningBalEligiblefortheITC.Enabled = false;
@@ -1603,8 +1603,8 @@ namespace LORDADOR
             this.txt_OpeningBalEligiblefortheITC.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_OpeningBalEligiblefortheITC.ForeColor = System.Drawing.Color.Black;
             this.txt_OpeningBalEligiblefortheITC.DefaultValue = "";
-            this.txt_OpeningBalEligiblefortheITC.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_OpeningBalEligiblefortheITC.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_OpeningBalEligiblefortheITC.IsControlCharactersAllowed = false;
             this.txt_OpeningBalEligiblefortheITC.NormalBackColor = System.Drawing.Color.White;
             this.txt_OpeningBalEligiblefortheITC.MandatoryBackColor = System.Drawing.Color.White;
@@ -1613,8 +1613,8 @@ namespace LORDADOR
             this.txt_OpeningBalEligiblefortheITC.Location = new System.Drawing.Point(734, 32);
             this.txt_OpeningBalEligiblefortheITC.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_OpeningBalEligiblefortheITC.IsFillAllNines = true;
-            this.txt_OpeningBalEligiblefortheITC.LongValue = ((long)(0));
-            this.txt_OpeningBalEligiblefortheITC.MaxLongValue = ((long)(0));
+            this.txt_OpeningBalEligiblefortheITC.LongValue = 0;
+            this.txt_OpeningBalEligiblefortheITC.MaxLongValue = 0;
             this.txt_OpeningBalEligiblefortheITC.Name = "txt_OpeningBalEligiblefortheITC";
             this.txt_OpeningBalEligiblefortheITC.IsInBound = true;
             this.txt_OpeningBalEligiblefortheITC.IsNegativeAllowed = false;
@@ -1632,12 +1632,12 @@ namespace LORDADOR
             //
             //txt_OtherEliAsPerGSTR2
             //
-            this.txt_OtherEliAsPerGSTR2.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_OtherEliAsPerGSTR2.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_OtherEliAsPerGSTR2.BackColor = System.Drawing.Color.White;
             this.txt_OtherEliAsPerGSTR2.BorderColor = System.Drawing.Color.White;
-            this.txt_OtherEliAsPerGSTR2.GroupLength = ((short)(3));
+            this.txt_OtherEliAsPerGSTR2.GroupLength = 3;
             this.txt_OtherEliAsPerGSTR2.Format_Indian = true;
             this.txt_OtherEliAsPerGSTR2.Config = null;
             this.txt_OtherEliAsPerGSTR2.Enabled = false;
@@ -1646,8 +1646,8 @@ namespace LORDADOR
             this.txt_OtherEliAsPerGSTR2.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_OtherEliAsPerGSTR2.ForeColor = System.Drawing.Color.Black;
             this.txt_OtherEliAsPerGSTR2.DefaultValue = "";
-            this.txt_OtherEliAsPerGSTR2.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_OtherEliAsPerGSTR2.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_OtherEliAsPerGSTR2.IsControlCharactersAllowed = false;
             this.txt_OtherEliAsPerGSTR2.NormalBackColor = System.Drawing.Color.White;
             this.txt_OtherEliAsPerGSTR2.MandatoryBackColor = System.Drawing.Color.White;
@@ -1656,8 +1656,8 @@ namespace LORDADOR
             this.txt_OtherEliAsPerGSTR2.Location = new System.Drawing.Point(446, 165);
             this.txt_OtherEliAsPerGSTR2.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_OtherEliAsPerGSTR2.IsFillAllNines = true;
-            this.txt_OtherEliAsPerGSTR2.LongValue = ((long)(0));
-            this.txt_OtherEliAsPerGSTR2.MaxLongValue = ((long)(0));
+            this.txt_OtherEliAsPerGSTR2.LongValue = 0;
+            this.txt_OtherEliAsPerGSTR2.MaxLongValue = 0;
             this.txt_OtherEliAsPerGSTR2.Name = "txt_OtherEliAsPerGSTR2";
             this.txt_OtherEliAsPerGSTR2.IsInBound = true;
             this.txt_OtherEliAsPerGSTR2.IsNegativeAllowed = false;
@@ -1675,12 +1675,12 @@ namespace LORDADOR
             //
             //txt_ExcessRevesUnderGSTR11
             //
-            this.txt_ExcessRevesUnderGSTR11.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_ExcessRevesUnderGSTR11.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_ExcessRevesUnderGSTR11.BackColor = System.Drawing.Color.White;
             this.txt_ExcessRevesUnderGSTR11.BorderColor = System.Drawing.Color.White;
-            this.txt_ExcessRevesUnderGSTR11.GroupLength = ((short)(3));
+            this.txt_ExcessRevesUnderGSTR11.GroupLength = 3;
             this.txt_ExcessRevesUnderGSTR11.Format_Indian = true;
             this.txt_ExcessRevesUnderGSTR11.Config = null;
             this.txt_ExcessRevesUnderGSTR11.Enabled = false;
@@ -1689,8 +1689,8 @@ namespace LORDADOR
             this.txt_ExcessRevesUnderGSTR11.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_ExcessRevesUnderGSTR11.ForeColor = System.Drawing.Color.Black;
             this.txt_ExcessRevesUnderGSTR11.DefaultValue = "";
-            this.txt_ExcessRevesUnderGSTR11.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_ExcessRevesUnderGSTR11.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_ExcessRevesUnderGSTR11.IsControlCharactersAllowed = false;
             this.txt_ExcessRevesUnderGSTR11.NormalBackColor = System.Drawing.Color.White;
             this.txt_ExcessRevesUnderGSTR11.MandatoryBackColor = System.Drawing.Color.White;
@@ -1699,8 +1699,8 @@ namespace LORDADOR
             this.txt_ExcessRevesUnderGSTR11.Location = new System.Drawing.Point(734, 104);
             this.txt_ExcessRevesUnderGSTR11.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_ExcessRevesUnderGSTR11.IsFillAllNines = true;
-            this.txt_ExcessRevesUnderGSTR11.LongValue = ((long)(0));
-            this.txt_ExcessRevesUnderGSTR11.MaxLongValue = ((long)(0));
+            this.txt_ExcessRevesUnderGSTR11.LongValue = 0;
+            this.txt_ExcessRevesUnderGSTR11.MaxLongValue = 0;
             this.txt_ExcessRevesUnderGSTR11.Name = "txt_ExcessRevesUnderGSTR11";
             this.txt_ExcessRevesUnderGSTR11.IsInBound = true;
             this.txt_ExcessRevesUnderGSTR11.IsNegativeAllowed = false;
@@ -1718,12 +1718,12 @@ namespace LORDADOR
             //
             //txt_IntegTaxPayableIneligibleForClaim
             //
-            this.txt_IntegTaxPayableIneligibleForClaim.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_IntegTaxPayableIneligibleForClaim.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_IntegTaxPayableIneligibleForClaim.BackColor = System.Drawing.Color.White;
             this.txt_IntegTaxPayableIneligibleForClaim.BorderColor = System.Drawing.Color.White;
-            this.txt_IntegTaxPayableIneligibleForClaim.GroupLength = ((short)(3));
+            this.txt_IntegTaxPayableIneligibleForClaim.GroupLength = 3;
             this.txt_IntegTaxPayableIneligibleForClaim.Format_Indian = true;
             this.txt_IntegTaxPayableIneligibleForClaim.Config = null;
             this.txt_IntegTaxPayableIneligibleForClaim.Enabled = false;
@@ -1732,8 +1732,8 @@ namespace LORDADOR
             this.txt_IntegTaxPayableIneligibleForClaim.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_IntegTaxPayableIneligibleForClaim.ForeColor = System.Drawing.Color.Black;
             this.txt_IntegTaxPayableIneligibleForClaim.DefaultValue = "";
-            this.txt_IntegTaxPayableIneligibleForClaim.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_IntegTaxPayableIneligibleForClaim.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_IntegTaxPayableIneligibleForClaim.IsControlCharactersAllowed = false;
             this.txt_IntegTaxPayableIneligibleForClaim.NormalBackColor = System.Drawing.Color.White;
             this.txt_IntegTaxPayableIneligibleForClaim.MandatoryBackColor = System.Drawing.Color.White;
@@ -1742,8 +1742,8 @@ namespace LORDADOR
             this.txt_IntegTaxPayableIneligibleForClaim.Location = new System.Drawing.Point(446, 96);
             this.txt_IntegTaxPayableIneligibleForClaim.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_IntegTaxPayableIneligibleForClaim.IsFillAllNines = true;
-            this.txt_IntegTaxPayableIneligibleForClaim.LongValue = ((long)(0));
-            this.txt_IntegTaxPayableIneligibleForClaim.MaxLongValue = ((long)(0));
+            this.txt_IntegTaxPayableIneligibleForClaim.LongValue = 0;
+            this.txt_IntegTaxPayableIneligibleForClaim.MaxLongValue = 0;
             this.txt_IntegTaxPayableIneligibleForClaim.Name = "txt_IntegTaxPayableIneligibleForClaim";
             this.txt_IntegTaxPayableIneligibleForClaim.IsInBound = true;
             this.txt_IntegTaxPayableIneligibleForClaim.IsNegativeAllowed = false;
@@ -1760,12 +1760,12 @@ namespace LORDADOR
             //
             //txt_RevisedClaimedIntegratedTax
             //
-            this.txt_RevisedClaimedIntegratedTax.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_RevisedClaimedIntegratedTax.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_RevisedClaimedIntegratedTax.BackColor = System.Drawing.Color.White;
             this.txt_RevisedClaimedIntegratedTax.BorderColor = System.Drawing.Color.White;
-            this.txt_RevisedClaimedIntegratedTax.GroupLength = ((short)(3));
+            this.txt_RevisedClaimedIntegratedTax.GroupLength = 3;
             this.txt_RevisedClaimedIntegratedTax.Format_Indian = true;
             this.txt_RevisedClaimedIntegratedTax.Config = null;
             this.txt_RevisedClaimedIntegratedTax.LostFocusColor = System.Drawing.Color.White;
@@ -1773,8 +1773,8 @@ namespace LORDADOR
             this.txt_RevisedClaimedIntegratedTax.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_RevisedClaimedIntegratedTax.ForeColor = System.Drawing.Color.Black;
             this.txt_RevisedClaimedIntegratedTax.DefaultValue = "";
-            this.txt_RevisedClaimedIntegratedTax.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_RevisedClaimedIntegratedTax.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_RevisedClaimedIntegratedTax.IsControlCharactersAllowed = false;
             this.txt_RevisedClaimedIntegratedTax.NormalBackColor = System.Drawing.Color.White;
             this.txt_RevisedClaimedIntegratedTax.MandatoryBackColor = System.Drawing.Color.White;
@@ -1783,8 +1783,8 @@ namespace LORDADOR
             this.txt_RevisedClaimedIntegratedTax.Location = new System.Drawing.Point(446, 66);
             this.txt_RevisedClaimedIntegratedTax.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_RevisedClaimedIntegratedTax.IsFillAllNines = true;
-            this.txt_RevisedClaimedIntegratedTax.LongValue = ((long)(0));
-            this.txt_RevisedClaimedIntegratedTax.MaxLongValue = ((long)(0));
+            this.txt_RevisedClaimedIntegratedTax.LongValue = 0;
+            this.txt_RevisedClaimedIntegratedTax.MaxLongValue = 0;
             this.txt_RevisedClaimedIntegratedTax.Name = "txt_RevisedClaimedIntegratedTax";
             this.txt_RevisedClaimedIntegratedTax.IsInBound = true;
             this.txt_RevisedClaimedIntegratedTax.IsNegativeAllowed = false;
@@ -1802,12 +1802,12 @@ namespace LORDADOR
             //
             //txt_RevisedClaimIntegratedTax
             //
-            this.txt_RevisedClaimIntegratedTax.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_RevisedClaimIntegratedTax.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_RevisedClaimIntegratedTax.BackColor = System.Drawing.Color.White;
             this.txt_RevisedClaimIntegratedTax.BorderColor = System.Drawing.Color.White;
-            this.txt_RevisedClaimIntegratedTax.GroupLength = ((short)(3));
+            this.txt_RevisedClaimIntegratedTax.GroupLength = 3;
             this.txt_RevisedClaimIntegratedTax.Format_Indian = true;
             this.txt_RevisedClaimIntegratedTax.Config = null;
             this.txt_RevisedClaimIntegratedTax.LostFocusColor = System.Drawing.Color.White;
@@ -1815,8 +1815,8 @@ namespace LORDADOR
             this.txt_RevisedClaimIntegratedTax.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_RevisedClaimIntegratedTax.ForeColor = System.Drawing.Color.Black;
             this.txt_RevisedClaimIntegratedTax.DefaultValue = "";
-            this.txt_RevisedClaimIntegratedTax.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_RevisedClaimIntegratedTax.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_RevisedClaimIntegratedTax.IsControlCharactersAllowed = false;
             this.txt_RevisedClaimIntegratedTax.NormalBackColor = System.Drawing.Color.White;
             this.txt_RevisedClaimIntegratedTax.MandatoryBackColor = System.Drawing.Color.White;
@@ -1825,8 +1825,8 @@ namespace LORDADOR
             this.txt_RevisedClaimIntegratedTax.Location = new System.Drawing.Point(174, 40);
             this.txt_RevisedClaimIntegratedTax.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_RevisedClaimIntegratedTax.IsFillAllNines = true;
-            this.txt_RevisedClaimIntegratedTax.LongValue = ((long)(0));
-            this.txt_RevisedClaimIntegratedTax.MaxLongValue = ((long)(0));
+            this.txt_RevisedClaimIntegratedTax.LongValue = 0;
+            this.txt_RevisedClaimIntegratedTax.MaxLongValue = 0;
             this.txt_RevisedClaimIntegratedTax.Name = "txt_RevisedClaimIntegratedTax";
             this.txt_RevisedClaimIntegratedTax.IsInBound = true;
             this.txt_RevisedClaimIntegratedTax.IsNegativeAllowed = false;
@@ -1844,12 +1844,12 @@ namespace LORDADOR
             //
             //txt_IneligibleITC
             //
-            this.txt_IneligibleITC.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
+            this.txt_IneligibleITC.AutoFormat = (((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_SET | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.DECIMAL_TAKEN_TILL_RIGHT) 
                         | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.LEFT_ALLIGN) 
-                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR)));
+                        | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.THOUSAND_SEPERATOR);
             this.txt_IneligibleITC.BackColor = System.Drawing.Color.White;
             this.txt_IneligibleITC.BorderColor = System.Drawing.Color.White;
-            this.txt_IneligibleITC.GroupLength = ((short)(3));
+            this.txt_IneligibleITC.GroupLength = 3;
             this.txt_IneligibleITC.Format_Indian = true;
             this.txt_IneligibleITC.Config = null;
             this.txt_IneligibleITC.Enabled = false;
@@ -1858,8 +1858,8 @@ namespace LORDADOR
             this.txt_IneligibleITC.GotFocusForeColor = System.Drawing.Color.Black;
             this.txt_IneligibleITC.ForeColor = System.Drawing.Color.Black;
             this.txt_IneligibleITC.DefaultValue = "";
-            this.txt_IneligibleITC.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)(((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
-                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY)));
+            this.txt_IneligibleITC.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS.NONE | WebControl.WebTextBox.INPUTTYPES_SETTINGS.ENABLED) 
+                        | WebControl.WebTextBox.INPUTTYPES_SETTINGS.MANDATORY);
             this.txt_IneligibleITC.IsControlCharactersAllowed = false;
             this.txt_IneligibleITC.NormalBackColor = System.Drawing.Color.White;
             this.txt_IneligibleITC.MandatoryBackColor = System.Drawing.Color.White;
@@ -1868,8 +1868,8 @@ namespace LORDADOR
             this.txt_IneligibleITC.Location = new System.Drawing.Point(734, 128);
             this.txt_IneligibleITC.MandatoryColor = System.Drawing.Color.LightYellow;
             this.txt_IneligibleITC.IsFillAllNines = true;
-            this.txt_IneligibleITC.LongValue = ((long)(0));
-            this.txt_IneligibleITC.MaxLongValue = ((long)(0));
+            this.txt_IneligibleITC.LongValue = 0;
+            this.txt_IneligibleITC.MaxLongValue = 0;
             this.txt_IneligibleITC.Name = "txt_IneligibleITC";
             this.txt_IneligibleITC.IsInBound = true;
             this.txt_IneligibleITC.IsNegativeAllowed = false;
@@ -1994,7 +1994,7 @@ namespace LORDADOR
             //
             //btn_Save
             //
-            this.btn_Save.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_Save.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btn_Save.Image = global::LORDADOR.Properties.Resources.qbProgressBarLeft;
             this.btn_Save.ImageAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.btn_Save.Location = new System.Drawing.Point(557, 410);
@@ -2008,7 +2008,7 @@ namespace LORDADOR
             //
             //btn_Cancel
             //
-            this.btn_Cancel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_Cancel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btn_Cancel.Image = global::LORDADOR.Properties.Resources.QuicktaxProgressbar;
             this.btn_Cancel.ImageAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.btn_Cancel.Location = new System.Drawing.Point(469, 410);

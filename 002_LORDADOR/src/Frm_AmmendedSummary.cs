@@ -675,7 +675,7 @@ namespace LORDADOR
                         saleBll = new GST_SaleRegisterMaster_BLL();
                         // A fresh business object is loaded with the amended record before its
                         // status is changed.
-                        SingletonHolder16412.LoadById(saleBll.DataGST_SaleRegisterMaster, (long)item.AmendedId);
+                        SingletonHolder16412.LoadById(saleBll.DataGST_SaleRegisterMaster, item.AmendedId);
                         // The amended record's new status depends on its own type. Any type not
                         // tested gets the status in the else branch.
                         if (item.AmendedTypeId == ConstantLookup.ConstantLookup2(662296))
@@ -748,7 +748,7 @@ namespace LORDADOR
                         // business object is then loaded with the amended record. If neither type
                         // test matches, the original's status is left as loaded but it is still
                         // saved.
-                        UmberMeadow.LoadById(advanceBll.Data_AdvanceTaxMaster, (long)item.OriginalId);
+                        UmberMeadow.LoadById(advanceBll.Data_AdvanceTaxMaster, item.OriginalId);
                         if (item.OriginalTypeId == ConstantLookup.ConstantLookup2(662372))
                         {
                             SingletonHolder36718.UpdateStatus(advanceBll.Data_AdvanceTaxMaster, (short)ConstantLookup.ConstantLookup2(662376));
@@ -762,7 +762,7 @@ namespace LORDADOR
                         RusticVoyage.Save(advanceBll);
                         // This reloads the same table with the amended record, so the original's
                         // changes must already be saved at this point.
-                        UmberMeadow.LoadById(advanceBll.Data_AdvanceTaxMaster, (long)item.AmendedId);
+                        UmberMeadow.LoadById(advanceBll.Data_AdvanceTaxMaster, item.AmendedId);
                         if (item.AmendedTypeId == ConstantLookup.ConstantLookup2(662388))
                         {
                             SingletonHolder36718.UpdateStatus(advanceBll.Data_AdvanceTaxMaster, (short)ConstantLookup.ConstantLookup2(662392));
@@ -791,7 +791,7 @@ namespace LORDADOR
                         // This follows the same two-step order as the advance branch: the original
                         // record first, then the amended record loaded into the same object.
                         GST_2PurchageRegisterMaster_BLL purchaseBll = new GST_2PurchageRegisterMaster_BLL();
-                        Sentinel17.LoadById(purchaseBll.DataGST_2PurchageRegisterMaster, (long)item.OriginalId);
+                        Sentinel17.LoadById(purchaseBll.DataGST_2PurchageRegisterMaster, item.OriginalId);
                         if (item.OriginalTypeId == ConstantLookup.ConstantLookup2(662428))
                         {
                             SingletonHolder0238.UpdateStatus(purchaseBll.DataGST_2PurchageRegisterMaster, (short)ConstantLookup.ConstantLookup2(662432));
@@ -803,7 +803,7 @@ namespace LORDADOR
                         SingletonHolder442.ResetColumn(purchaseBll.DataGST_2PurchageRegisterMaster, StringTable.LookupString(213042));
                         SingletonHolder1765.UpdateCallData(purchaseBll);
                         SingletonHolder24610.Save(purchaseBll);
-                        Sentinel17.LoadById(purchaseBll.DataGST_2PurchageRegisterMaster, (long)item.AmendedId);
+                        Sentinel17.LoadById(purchaseBll.DataGST_2PurchageRegisterMaster, item.AmendedId);
                         if (item.AmendedTypeId == ConstantLookup.ConstantLookup2(662444))
                         {
                             SingletonHolder0238.UpdateStatus(purchaseBll.DataGST_2PurchageRegisterMaster, (short)ConstantLookup.ConstantLookup2(662448));
@@ -832,7 +832,7 @@ namespace LORDADOR
                         // This follows the same two-step order as the branches above, for notes.
                         // The status here is passed as an int without a short cast.
                         GSTR2_DebitCreditNoteRegister_BLL noteBll = new GSTR2_DebitCreditNoteRegister_BLL();
-                        Marker3253.LoadById(noteBll.DataGST2_DbCrPurchaseMaster, (long)item.OriginalId);
+                        Marker3253.LoadById(noteBll.DataGST2_DbCrPurchaseMaster, item.OriginalId);
                         if (item.OriginalTypeId == ConstantLookup.ConstantLookup2(662484))
                         {
                             Token3974.UpdateStatus(noteBll.DataGST2_DbCrPurchaseMaster, ConstantLookup.ConstantLookup2(662488));
@@ -844,7 +844,7 @@ namespace LORDADOR
                         SingletonHolder442.ResetColumn(noteBll.DataGST2_DbCrPurchaseMaster, StringTable.LookupString(213042));
                         InstanceHolder911.UpdateCallData(noteBll);
                         Singleton1636.Save(noteBll);
-                        Marker3253.LoadById(noteBll.DataGST2_DbCrPurchaseMaster, (long)item.AmendedId);
+                        Marker3253.LoadById(noteBll.DataGST2_DbCrPurchaseMaster, item.AmendedId);
                         if (item.AmendedTypeId == ConstantLookup.ConstantLookup2(662500))
                         {
                             Token3974.UpdateStatus(noteBll.DataGST2_DbCrPurchaseMaster, ConstantLookup.ConstantLookup2(662504));
@@ -873,7 +873,7 @@ namespace LORDADOR
                         // This is the last type handled. On success it falls through to the end
                         // instead of returning.
                         GST_AdvanceTaxR2_BLL advanceBll = new GST_AdvanceTaxR2_BLL();
-                        SingletonHolder2679.LoadById(advanceBll.Data_AdvanceTaxMaster, (long)item.OriginalId);
+                        SingletonHolder2679.LoadById(advanceBll.Data_AdvanceTaxMaster, item.OriginalId);
                         if (item.OriginalTypeId == ConstantLookup.ConstantLookup2(662540))
                         {
                             InstanceHolder1978.UpdateStatus(advanceBll.Data_AdvanceTaxMaster, (short)ConstantLookup.ConstantLookup2(662544));
@@ -885,7 +885,7 @@ namespace LORDADOR
                         SingletonHolder442.ResetColumn(advanceBll.Data_AdvanceTaxMaster, StringTable.LookupString(213042));
                         SingletonHolder18020.UpdateCallData(advanceBll);
                         InstanceHolder53.Save(advanceBll);
-                        SingletonHolder2679.LoadById(advanceBll.Data_AdvanceTaxMaster, (long)item.AmendedId);
+                        SingletonHolder2679.LoadById(advanceBll.Data_AdvanceTaxMaster, item.AmendedId);
                         if (item.AmendedTypeId == ConstantLookup.ConstantLookup2(662556))
                         {
                             InstanceHolder1978.UpdateStatus(advanceBll.Data_AdvanceTaxMaster, (short)ConstantLookup.ConstantLookup2(662560));
@@ -960,17 +960,17 @@ namespace LORDADOR
             {
                 if ((int)TrasactionType == ConstantLookup.ConstantLookup2(662632))
                 {
-                    if ((long)item.AmendedId > ConstantLookup.ConstantLookup2(662636))
+                    if (item.AmendedId > ConstantLookup.ConstantLookup2(662636))
                     {
-                        StatusBar.OpenEntry(_FinancialYearId, item.AmendedMonthId, _AssesseeId, _PremiseId, (long)item.AmendedId, ConstantLookup.ConstantLookup2(662640), ConstantLookup.ConstantLookup2(662644) != 0);
+                        StatusBar.OpenEntry(_FinancialYearId, item.AmendedMonthId, _AssesseeId, _PremiseId, item.AmendedId, ConstantLookup.ConstantLookup2(662640), ConstantLookup.ConstantLookup2(662644) != 0);
                         return;
                     }
                 }
                 else if ((int)TrasactionType == ConstantLookup.ConstantLookup2(662648))
                 {
-                    if ((long)item.AmendedId > ConstantLookup.ConstantLookup2(662652))
+                    if (item.AmendedId > ConstantLookup.ConstantLookup2(662652))
                     {
-                        StatusBar.OpenNote(item.AmendedMonthId, ConstantLookup.ConstantLookup2(662656), (long)item.AmendedId, ConstantLookup.ConstantLookup2(662660) != 0);
+                        StatusBar.OpenNote(item.AmendedMonthId, ConstantLookup.ConstantLookup2(662656), item.AmendedId, ConstantLookup.ConstantLookup2(662660) != 0);
                         return;
                     }
                 }
@@ -978,22 +978,22 @@ namespace LORDADOR
                 {
                     if ((int)TrasactionType == ConstantLookup.ConstantLookup2(662664))
                     {
-                        StatusBar.OpenNote(_FinancialYearId, item.AmendedMonthId, _AssesseeId, _PremiseId, (long)item.AmendedId, ConstantLookup.ConstantLookup2(662668), ConstantLookup.ConstantLookup2(662672) != 0);
+                        StatusBar.OpenNote(_FinancialYearId, item.AmendedMonthId, _AssesseeId, _PremiseId, item.AmendedId, ConstantLookup.ConstantLookup2(662668), ConstantLookup.ConstantLookup2(662672) != 0);
                         return;
                     }
                     if ((int)TrasactionType == ConstantLookup.ConstantLookup2(662676))
                     {
-                        StatusBar.OpenAdvance(_FinancialYearId, _AssesseeId, _PremiseId, ConstantLookup.ConstantLookup2(662680), (long)item.AmendedId, item.AmendedMonthId, ConstantLookup.ConstantLookup2(662684) != 0, (long)ConstantLookup.ConstantLookup2(662688));
+                        StatusBar.OpenAdvance(_FinancialYearId, _AssesseeId, _PremiseId, ConstantLookup.ConstantLookup2(662680), item.AmendedId, item.AmendedMonthId, ConstantLookup.ConstantLookup2(662684) != 0, ConstantLookup.ConstantLookup2(662688));
                         return;
                     }
                     if ((int)TrasactionType == ConstantLookup.ConstantLookup2(662692))
                     {
-                        StatusBar.OpenAdvance(_FinancialYearId, item.AmendedMonthId, _AssesseeId, _PremiseId, (long)item.AmendedId, ConstantLookup.ConstantLookup2(662696), ConstantLookup.ConstantLookup2(662700) != 0);
+                        StatusBar.OpenAdvance(_FinancialYearId, item.AmendedMonthId, _AssesseeId, _PremiseId, item.AmendedId, ConstantLookup.ConstantLookup2(662696), ConstantLookup.ConstantLookup2(662700) != 0);
                         return;
                     }
                     if ((int)TrasactionType == ConstantLookup.ConstantLookup2(662704))
                     {
-                        StatusBar.OpenEntry(_FinancialYearId, item.AmendedMonthId, _AssesseeId, _PremiseId, (long)item.AmendedId, ConstantLookup.ConstantLookup2(662708));
+                        StatusBar.OpenEntry(_FinancialYearId, item.AmendedMonthId, _AssesseeId, _PremiseId, item.AmendedId, ConstantLookup.ConstantLookup2(662708));
                     }
                 }
             }
@@ -1010,32 +1010,32 @@ namespace LORDADOR
             {
                 if ((int)TrasactionType == ConstantLookup.ConstantLookup2(662716))
                 {
-                    StatusBar.OpenSaleAmendment(SharedInstanceHolder276.GetYearId(), SharedInstanceHolder258.GetAssesseeId(), SharedInstanceHolder294.GetPremiseId(), Marker3943.GetMonthId(), (long)item.OriginalId, (long)item.AmendedId);
+                    StatusBar.OpenSaleAmendment(SharedInstanceHolder276.GetYearId(), SharedInstanceHolder258.GetAssesseeId(), SharedInstanceHolder294.GetPremiseId(), Marker3943.GetMonthId(), item.OriginalId, item.AmendedId);
                     return;
                 }
                 if ((int)TrasactionType == ConstantLookup.ConstantLookup2(662720))
                 {
-                    StatusBar.OpenNoteAmendment(SharedInstanceHolder276.GetYearId(), SharedInstanceHolder258.GetAssesseeId(), SharedInstanceHolder294.GetPremiseId(), GlobalVariable._Global_MonthId, (long)item.OriginalId, (long)item.AmendedId);
+                    StatusBar.OpenNoteAmendment(SharedInstanceHolder276.GetYearId(), SharedInstanceHolder258.GetAssesseeId(), SharedInstanceHolder294.GetPremiseId(), GlobalVariable._Global_MonthId, item.OriginalId, item.AmendedId);
                     return;
                 }
                 if ((int)TrasactionType == ConstantLookup.ConstantLookup2(662724))
                 {
-                    StatusBar.OpenNote(_FinancialYearId, item.OriginalMonthId, _AssesseeId, _PremiseId, (long)item.OriginalId, ConstantLookup.ConstantLookup2(662728), ConstantLookup.ConstantLookup2(662732) != 0);
+                    StatusBar.OpenNote(_FinancialYearId, item.OriginalMonthId, _AssesseeId, _PremiseId, item.OriginalId, ConstantLookup.ConstantLookup2(662728), ConstantLookup.ConstantLookup2(662732) != 0);
                     return;
                 }
                 if ((int)TrasactionType == ConstantLookup.ConstantLookup2(662736))
                 {
-                    StatusBar.OpenAdvance(_FinancialYearId, _AssesseeId, _PremiseId, ConstantLookup.ConstantLookup2(662740), (long)item.OriginalId, item.OriginalMonthId, ConstantLookup.ConstantLookup2(662744) != 0, (long)ConstantLookup.ConstantLookup2(662748));
+                    StatusBar.OpenAdvance(_FinancialYearId, _AssesseeId, _PremiseId, ConstantLookup.ConstantLookup2(662740), item.OriginalId, item.OriginalMonthId, ConstantLookup.ConstantLookup2(662744) != 0, ConstantLookup.ConstantLookup2(662748));
                     return;
                 }
                 if ((int)TrasactionType == ConstantLookup.ConstantLookup2(662752))
                 {
-                    StatusBar.OpenAdvance(_FinancialYearId, item.OriginalMonthId, _AssesseeId, _PremiseId, (long)item.OriginalId, ConstantLookup.ConstantLookup2(662756), ConstantLookup.ConstantLookup2(662760) != 0);
+                    StatusBar.OpenAdvance(_FinancialYearId, item.OriginalMonthId, _AssesseeId, _PremiseId, item.OriginalId, ConstantLookup.ConstantLookup2(662756), ConstantLookup.ConstantLookup2(662760) != 0);
                     return;
                 }
                 if ((int)TrasactionType == ConstantLookup.ConstantLookup2(662764))
                 {
-                    StatusBar.OpenEntry(_FinancialYearId, item.OriginalMonthId, _AssesseeId, _PremiseId, (long)item.OriginalId, ConstantLookup.ConstantLookup2(662768));
+                    StatusBar.OpenEntry(_FinancialYearId, item.OriginalMonthId, _AssesseeId, _PremiseId, item.OriginalId, ConstantLookup.ConstantLookup2(662768));
                 }
             }
         }

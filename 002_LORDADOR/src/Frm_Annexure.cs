@@ -1071,7 +1071,7 @@ namespace LORDADOR
             gstAnnexure.Set_Data();
             if (gstAnnexure.Save(ref forException))
             {
-                cellTag.CommentId = (long)forException.ReturnValue;
+                cellTag.CommentId = forException.ReturnValue;
             }
             else
             {

@@ -45,7 +45,7 @@ namespace LORDADOR
 								{
 									// Only invoices that pass IsB2bNotInListAboveUpper are
 									// grouped; the rest add nothing to any total.
-									IEnumerable<B2BInvoice> invoices = Enumerable.Where<B2BInvoice>((IEnumerable<B2BInvoice>)SingletonHolder3324.jdkx(resp[i]), new Func<B2BInvoice, bool>(this.IsB2bNotInListAboveUpper));
+									IEnumerable<B2BInvoice> invoices = Enumerable.Where<B2BInvoice>(SingletonHolder3324.jdkx(resp[i]), new Func<B2BInvoice, bool>(this.IsB2bNotInListAboveUpper));
 									foreach (B2BInvoice invoice in invoices)
 									{
 										// Invoices that pass this check and have a non-null jjll

@@ -18,7 +18,7 @@ namespace LORDADOR
             ccog.Add("February");
             ccog.Add("March");
             ccog.Add("March");
-            foreach (HtmlElement obj1 in (HtmlElementCollection)webBrowser.Document.GetElementsByTagName("input"))
+            foreach (HtmlElement obj1 in webBrowser.Document.GetElementsByTagName("input"))
             {
                 decimal amount;
                 if (!ccog.Contains(obj1.Id))

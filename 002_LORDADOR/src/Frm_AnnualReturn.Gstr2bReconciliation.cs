@@ -238,8 +238,8 @@ namespace LORDADOR
                                             // These two columns use their own lookup offsets into
                                             // Ret_period, separate from the offsets used for
                                             // intfromRetPeriods and inttoRetPeriods.
-                                            drrec[StringTable.LookupString(938036)] = (object)Convert.ToInt32(outvc.Request.Ret_period.Substring(ConstantLookup.ConstantLookup2(902388), ConstantLookup.ConstantLookup2(902392)));
-                                            drrec[StringTable.LookupString(862086)] = (object)Convert.ToInt32(outvc.Request.Ret_period.Substring(ConstantLookup.ConstantLookup2(902396), ConstantLookup.ConstantLookup2(902400)));
+                                            drrec[StringTable.LookupString(938036)] = Convert.ToInt32(outvc.Request.Ret_period.Substring(ConstantLookup.ConstantLookup2(902388), ConstantLookup.ConstantLookup2(902392)));
+                                            drrec[StringTable.LookupString(862086)] = Convert.ToInt32(outvc.Request.Ret_period.Substring(ConstantLookup.ConstantLookup2(902396), ConstantLookup.ConstantLookup2(902400)));
 
                                             gstr9Table.Rows.Add(drrec);
                                             gstr9Table.AcceptChanges();

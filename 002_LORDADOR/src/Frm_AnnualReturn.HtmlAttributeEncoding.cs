@@ -24,16 +24,16 @@ namespace LORDADOR
         private void ValidateGstr2Records(System.Collections.Generic.List<cls_HSN_summary_outwardsupplies> HsnList2)
         {
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            int sno = ((int)(2));
+            int sno = 2;
             // order by serial number ascending
             foreach (cls_HSN_summary_outwardsupplies items in HsnList2.OrderBy(x => x.hsn_sno))
             {
                 // Element ids and the Keepvalfor12 argument use the serial number plus one, so
                 // serial 1 gives txt_hsn_cd_2. Entries sharing a serial number get identical ids.
-                sno = ((int)(items.hsn_sno + 1));
+                sno = items.hsn_sno + 1;
                 // A zero rate is shown as an empty cell instead of 0. For example, 18 is shown as
                 // 18, while 0 is shown blank.
-                string rate = items.Rate != ((decimal)(0)) ? items.Rate.ToString() : "";
+                string rate = items.Rate != 0 ? items.Rate.ToString() : "";
                 sb.Append("<tr class=\' content-row\'>" + "<td scope=\'row\'>" +
                           string.Format(
                               "<input type=\'number\' placeholder=\'\' class=\'c-ops allow-negative text-right\' id=\'txt_hsn_cd_{0}\' style=\'width:100%;border:0px\' data-ks-editor=\'true\' onchange=\'Keepvalfor12({0})\' value=\'{1}\'>",

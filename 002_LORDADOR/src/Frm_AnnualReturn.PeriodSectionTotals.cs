@@ -28,43 +28,43 @@ namespace LORDADOR
 				// as 0 through Convert.ToDecimal, and a summary with no matching entries adds 0. A
 				// null hsn_sum makes Where throw ArgumentNullException.
 				gstr2aCache[StringTable.LookupString(901600)]
-					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901600)]) + Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumCheck(s)).Sum(s => SumSelectors.Instance.SecSumAmountW(s)));
+					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901600)]) + Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumCheck(s)).Sum(s => SumSelectors.Instance.SecSumAmountW(s)));
 
 				gstr2aCache[StringTable.LookupString(901621)]
-					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901621)]) + Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter02(s)).Sum(s => SumSelectors.Instance.SecSumAmount02(s)));
+					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901621)]) + Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter02(s)).Sum(s => SumSelectors.Instance.SecSumAmount02(s)));
 
 				gstr2aCache[StringTable.LookupString(901636)]
-					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901636)]) + Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter03(s)).Sum(s => SumSelectors.Instance.SecSumAmount03(s)));
+					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901636)]) + Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter03(s)).Sum(s => SumSelectors.Instance.SecSumAmount03(s)));
 
 				gstr2aCache[StringTable.LookupString(901651)]
-					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901651)]) + Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter04(s)).Sum(s => SumSelectors.Instance.SecSumAmount04(s)));
+					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901651)]) + Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter04(s)).Sum(s => SumSelectors.Instance.SecSumAmount04(s)));
 
 				gstr2aCache[StringTable.LookupString(901666)]
-					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901666)]) + Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter05(s)).Sum(s => SumSelectors.Instance.SecSumAmount05(s)));
+					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901666)]) + Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter05(s)).Sum(s => SumSelectors.Instance.SecSumAmount05(s)));
 
 				gstr2aCache[StringTable.LookupString(903011)]
-					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(903011)]) + Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter06(s)).Sum(s => SumSelectors.Instance.SecSumAmount06(s)));
+					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(903011)]) + Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter06(s)).Sum(s => SumSelectors.Instance.SecSumAmount06(s)));
 
 				gstr2aCache[StringTable.LookupString(903032)]
-					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(903032)]) + Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter07(s)).Sum(s => SumSelectors.Instance.SecSumAmount07(s)));
+					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(903032)]) + Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter07(s)).Sum(s => SumSelectors.Instance.SecSumAmount07(s)));
 
 				gstr2aCache[StringTable.LookupString(903047)]
-					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(903047)]) + Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter08(s)).Sum(s => SumSelectors.Instance.SecSumAmount08(s)));
+					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(903047)]) + Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter08(s)).Sum(s => SumSelectors.Instance.SecSumAmount08(s)));
 
 				gstr2aCache[StringTable.LookupString(903062)]
-					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(903062)]) + Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter09(s)).Sum(s => SumSelectors.Instance.SecSumAmount09(s)));
+					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(903062)]) + Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter09(s)).Sum(s => SumSelectors.Instance.SecSumAmount09(s)));
 
 				gstr2aCache[StringTable.LookupString(903077)]
-					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(903077)]) + Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter10(s)).Sum(s => SumSelectors.Instance.SecSumAmount10(s)));
+					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(903077)]) + Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter10(s)).Sum(s => SumSelectors.Instance.SecSumAmount10(s)));
 
 				gstr2aCache[StringTable.LookupString(905789)]
-					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(905789)]) + Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter11(s)).Sum(s => SumSelectors.Instance.SecSumAmount11(s)));
+					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(905789)]) + Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter11(s)).Sum(s => SumSelectors.Instance.SecSumAmount11(s)));
 
 				gstr2aCache[StringTable.LookupString(905810)]
-					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(905810)]) + Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter12(s)).Sum(s => SumSelectors.Instance.SecSumAmount12(s)));
+					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(905810)]) + Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter12(s)).Sum(s => SumSelectors.Instance.SecSumAmount12(s)));
 
 				gstr2aCache[StringTable.LookupString(905831)]
-					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(905831)]) + Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter13(s)).Sum(s => SumSelectors.Instance.SecSumAmount13(s)));
+					= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(905831)]) + Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter13(s)).Sum(s => SumSelectors.Instance.SecSumAmount13(s)));
 
 				// The five row amounts start at zero for each summary and are built from this
 				// summary alone, unlike the gstr2aCache totals, which carry across summaries.
@@ -77,11 +77,11 @@ namespace LORDADOR
 				// The sums fill the variables in reverse, selector 14 into csvPathArg5 through 18
 				// into csvPathArg1. The row below writes csvPathArg5 first, so its columns come
 				// out in selector order 14, 15, 16, 17, 18.
-				csvPathArg5 += Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter14(s)).Sum(s => SumSelectors.Instance.SecSumAmount14(s)));
-				csvPathArg4 += Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter15(s)).Sum(s => SumSelectors.Instance.SecSumAmount15(s)));
-				csvPathArg3 += Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter16(s)).Sum(s => SumSelectors.Instance.SecSumAmount16(s)));
-				csvPathArg2 += Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter17(s)).Sum(s => SumSelectors.Instance.SecSumAmount17(s)));
-				csvPathArg1 += Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter18(s)).Sum(s => SumSelectors.Instance.SecSumAmount18(s)));
+				csvPathArg5 += Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter14(s)).Sum(s => SumSelectors.Instance.SecSumAmount14(s)));
+				csvPathArg4 += Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter15(s)).Sum(s => SumSelectors.Instance.SecSumAmount15(s)));
+				csvPathArg3 += Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter16(s)).Sum(s => SumSelectors.Instance.SecSumAmount16(s)));
+				csvPathArg2 += Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter17(s)).Sum(s => SumSelectors.Instance.SecSumAmount17(s)));
+				csvPathArg1 += Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter18(s)).Sum(s => SumSelectors.Instance.SecSumAmount18(s)));
 
 				// Every row repeats timerStartTicks, timerEndTicks and retryCount. string.Concat
 				// formats the decimal amounts with the current culture, so the decimal separator
@@ -107,11 +107,11 @@ namespace LORDADOR
 				csvPathArg4 = csvPathArg1;
 				csvPathArg5 = csvPathArg1;
 
-				csvPathArg5 += Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter19(s)).Sum(s => SumSelectors.Instance.SecSumAmount19(s)));
-				csvPathArg4 += Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter20(s)).Sum(s => SumSelectors.Instance.SecSumAmount20(s)));
-				csvPathArg3 += Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter21(s)).Sum(s => SumSelectors.Instance.SecSumAmount21(s)));
-				csvPathArg2 += Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter22(s)).Sum(s => SumSelectors.Instance.SecSumAmount22(s)));
-				csvPathArg1 += Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter23(s)).Sum(s => SumSelectors.Instance.SecSumAmount23(s)));
+				csvPathArg5 += Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter19(s)).Sum(s => SumSelectors.Instance.SecSumAmount19(s)));
+				csvPathArg4 += Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter20(s)).Sum(s => SumSelectors.Instance.SecSumAmount20(s)));
+				csvPathArg3 += Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter21(s)).Sum(s => SumSelectors.Instance.SecSumAmount21(s)));
+				csvPathArg2 += Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter22(s)).Sum(s => SumSelectors.Instance.SecSumAmount22(s)));
+				csvPathArg1 += Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter23(s)).Sum(s => SumSelectors.Instance.SecSumAmount23(s)));
 
 				sheetRows.Add(string.Concat(new object[]
 				{
@@ -131,7 +131,7 @@ namespace LORDADOR
 
 				// This row and the next two set only csvPathArg5, so their other four amount
 				// columns are written as 0 because of the reset above.
-				csvPathArg5 += Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter24(s)).Sum(s => SumSelectors.Instance.SecSumAmount24(s)));
+				csvPathArg5 += Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter24(s)).Sum(s => SumSelectors.Instance.SecSumAmount24(s)));
 
 				sheetRows.Add(string.Concat(new object[]
 				{
@@ -149,7 +149,7 @@ namespace LORDADOR
 				csvPathArg4 = csvPathArg1;
 				csvPathArg5 = csvPathArg1;
 
-				csvPathArg5 += Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter25(s)).Sum(s => SumSelectors.Instance.SecSumAmount25(s)));
+				csvPathArg5 += Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter25(s)).Sum(s => SumSelectors.Instance.SecSumAmount25(s)));
 
 				sheetRows.Add(string.Concat(new object[]
 				{
@@ -167,7 +167,7 @@ namespace LORDADOR
 				csvPathArg4 = csvPathArg1;
 				csvPathArg5 = csvPathArg1;
 
-				csvPathArg5 += Convert.ToDecimal(((GSTR1SecSum[])summary.hsn_sum).Where(s => SumSelectors.Instance.SecSumFilter26(s)).Sum(s => SumSelectors.Instance.SecSumAmount26(s)));
+				csvPathArg5 += Convert.ToDecimal(summary.hsn_sum.Where(s => SumSelectors.Instance.SecSumFilter26(s)).Sum(s => SumSelectors.Instance.SecSumAmount26(s)));
 
 				sheetRows.Add(string.Concat(new object[]
 				{
@@ -189,34 +189,34 @@ namespace LORDADOR
 			{
 				// A null cdnur makes Where throw, and a null itms makes Sum throw, both with
 				// ArgumentNullException.
-				foreach (Gstr1CdnurRecord note in ((Gstr1CdnurRecord[])total.cdnur).Where(n => SumSelectors.Instance.CdnurFlag(n)))
+				foreach (Gstr1CdnurRecord note in total.cdnur.Where(n => SumSelectors.Instance.CdnurFlag(n)))
 				{
 					// Only the totals under 901600, 901621 and 901666 are adjusted by notes; the
 					// other ten keep only the section sums. For example, 1000 in the first total,
 					// plus a flagged note whose items come to 200, minus a CdnurFilter02 note
 					// whose items come to 50, leaves 1150.
 					gstr2aCache[StringTable.LookupString(901600)]
-						= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901600)]) + Convert.ToDecimal(((IEnumerable<Gstr1CdnurItem>)note.itms).Sum(i => SumSelectors.Instance.CdnurItemAmount(i)));
+						= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901600)]) + Convert.ToDecimal(note.itms.Sum(i => SumSelectors.Instance.CdnurItemAmount(i)));
 
 					gstr2aCache[StringTable.LookupString(901621)]
-						= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901621)]) + Convert.ToDecimal(((IEnumerable<Gstr1CdnurItem>)note.itms).Sum(i => SumSelectors.Instance.CdnurItemAmount02(i)));
+						= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901621)]) + Convert.ToDecimal(note.itms.Sum(i => SumSelectors.Instance.CdnurItemAmount02(i)));
 
 					gstr2aCache[StringTable.LookupString(901666)]
-						= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901666)]) + Convert.ToDecimal(((IEnumerable<Gstr1CdnurItem>)note.itms).Sum(i => SumSelectors.Instance.CdnurItemAmount03(i)));
+						= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901666)]) + Convert.ToDecimal(note.itms.Sum(i => SumSelectors.Instance.CdnurItemAmount03(i)));
 				}
 
 				// A note that matches both CdnurFlag and CdnurFilter02 is added above and
 				// subtracted here, each time with its own item amount selector.
-				foreach (Gstr1CdnurRecord note in ((Gstr1CdnurRecord[])total.cdnur).Where(n => SumSelectors.Instance.CdnurFilter02(n)))
+				foreach (Gstr1CdnurRecord note in total.cdnur.Where(n => SumSelectors.Instance.CdnurFilter02(n)))
 				{
 					gstr2aCache[StringTable.LookupString(901600)]
-						= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901600)]) - Convert.ToDecimal(((IEnumerable<Gstr1CdnurItem>)note.itms).Sum(i => SumSelectors.Instance.CdnurItemAmount04(i)));
+						= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901600)]) - Convert.ToDecimal(note.itms.Sum(i => SumSelectors.Instance.CdnurItemAmount04(i)));
 
 					gstr2aCache[StringTable.LookupString(901621)]
-						= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901621)]) - Convert.ToDecimal(((IEnumerable<Gstr1CdnurItem>)note.itms).Sum(i => SumSelectors.Instance.CdnurItemAmount05(i)));
+						= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901621)]) - Convert.ToDecimal(note.itms.Sum(i => SumSelectors.Instance.CdnurItemAmount05(i)));
 
 					gstr2aCache[StringTable.LookupString(901666)]
-						= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901666)]) - Convert.ToDecimal(((IEnumerable<Gstr1CdnurItem>)note.itms).Sum(i => SumSelectors.Instance.CdnurItemAmount06(i)));
+						= Convert.ToDecimal(gstr2aCache[StringTable.LookupString(901666)]) - Convert.ToDecimal(note.itms.Sum(i => SumSelectors.Instance.CdnurItemAmount06(i)));
 				}
 			}
 		}

@@ -7,7 +7,7 @@ namespace LORDADOR
     public partial class Frm_AnnualReturn : Form
     {
         private void AddToField(string key, object amount) {
-            SingletonHolder33610.SetValue(gstr2aCache, key, (object)SingletonHolder1199.Add(
+            SingletonHolder33610.SetValue(gstr2aCache, key, SingletonHolder1199.Add(
                         Singleton3425.ConvertToDecimal(SingletonHolder1166.GetValue(gstr2aCache, key)),
                         Singleton3425.ConvertToDecimal(amount)));
         }

@@ -34,7 +34,7 @@ namespace LORDADOR
         {
             _AssessseeId =  _AssesseeId;
             this._PremiseId =  _PremiseId;
-            ApiDetail = (EwayApi)StaticObjects.Get_ApiOption;
+            ApiDetail = StaticObjects.Get_ApiOption;
             _Option = StaticObjects.GetOption;
             if (_Option ==0)
             {

@@ -64,7 +64,7 @@ namespace LORDADOR
                 if (globalHTMLDocument.selection != null)
                 {
                     IHTMLSelectionObject oRange = (IHTMLSelectionObject)globalHTMLDocument.selection;
-                    IHTMLElement parentDiv = (IHTMLElement)(((IHTMLTxtRange)oRange.createRange()).parentElement());
+                    IHTMLElement parentDiv = ((IHTMLTxtRange)oRange.createRange()).parentElement();
                 }
             }
             catch (Exception ex)
@@ -351,7 +351,7 @@ namespace LORDADOR
             ((HTMLDocumentEvents2_Event)document).onclick += new HTMLDocumentEvents2_onclickEventHandler(globalHTMLDocument_onclick);
             ((HTMLDocumentEvents2_Event)document).onmousedown += new HTMLDocumentEvents2_onmousedownEventHandler(globalHTMLDocument_onmousedown);
             globalHTMLDocument = document;
-            oHTMLDocumentEvents2_Event = (HTMLDocumentEvents2_Event)document;
+            oHTMLDocumentEvents2_Event = document;
             document = null;
         }
 

@@ -539,7 +539,7 @@ namespace LORDADOR
 
         private static Font ControlFont()
         {
-            return new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            return new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
         }
 
         private static void SetupLabel(Label label, string name, string text, Point location, int tabIndex)
@@ -681,7 +681,7 @@ namespace LORDADOR
             // 
             // mainGroupBox
             // 
-            this.mainGroupBox.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.mainGroupBox.Anchor = (((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right);
             this.mainGroupBox.Controls.AddRange(new Control[] {
                 this.deleteButton,
                 this.secondaryEmailLabel,

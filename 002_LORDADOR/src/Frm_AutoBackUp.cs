@@ -121,7 +121,7 @@ namespace LORDADOR
             txt_BackupLocation.AutoFormatEnable = WebControl.WebTextBox.AUTOFORMAT_SETTINGS.ALWAYS;
             txt_BackupLocation.BackColor = Color.White;
             txt_BackupLocation.DisabledBackColor = Color.White;
-            txt_BackupLocation.DisplayLength = ((short)(0));
+            txt_BackupLocation.DisplayLength = 0;
             txt_BackupLocation.EnableNegative = false;
             txt_BackupLocation.ErrorMessage = null;
             txt_BackupLocation.FocusBackColor = Color.White;
@@ -165,7 +165,7 @@ namespace LORDADOR
             //chk_ExitBackup
             //
             chk_ExitBackup.AutoSize = true;
-            chk_ExitBackup.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            chk_ExitBackup.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             chk_ExitBackup.Location = new Point(4, 34);
             chk_ExitBackup.Name = "chk_ExitBackup";
             chk_ExitBackup.Size = new Size(197, 17);

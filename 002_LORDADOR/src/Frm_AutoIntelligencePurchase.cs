@@ -724,9 +724,9 @@ namespace LORDADOR
             //
             // lblmicro
             //
-            this.lblmicro.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblmicro.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.lblmicro.AutoSize = true;
-            this.lblmicro.Font = new System.Drawing.Font(T.lsa(73960), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblmicro.Font = new System.Drawing.Font(T.lsa(73960), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblmicro.ForeColor = System.Drawing.Color.MediumTurquoise;
             this.lblmicro.Location = new System.Drawing.Point(692, 11);
             this.lblmicro.Name = "lblmicro";
@@ -750,7 +750,7 @@ namespace LORDADOR
             //
             this.label3.AutoSize = true;
             this.label3.BackColor = System.Drawing.Color.White;
-            this.label3.Font = new System.Drawing.Font(T.lsa(73960), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label3.Font = new System.Drawing.Font(T.lsa(73960), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.label3.ForeColor = System.Drawing.Color.Blue;
             this.label3.Location = new System.Drawing.Point(490, 11);
             this.label3.Name = "label3";
@@ -762,7 +762,7 @@ namespace LORDADOR
             //
             this.lblgstno.AutoSize = true;
             this.lblgstno.BackColor = System.Drawing.Color.White;
-            this.lblgstno.Font = new System.Drawing.Font(T.lsa(73960), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblgstno.Font = new System.Drawing.Font(T.lsa(73960), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblgstno.ForeColor = System.Drawing.Color.Blue;
             this.lblgstno.Location = new System.Drawing.Point(76, 35);
             this.lblgstno.Name = "lblgstno";
@@ -774,7 +774,7 @@ namespace LORDADOR
             //
             this.label7.AutoSize = true;
             this.label7.BackColor = System.Drawing.Color.White;
-            this.label7.Font = new System.Drawing.Font(T.lsa(73960), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label7.Font = new System.Drawing.Font(T.lsa(73960), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.label7.ForeColor = System.Drawing.Color.Blue;
             this.label7.Location = new System.Drawing.Point(281, 35);
             this.label7.Name = "label7";
@@ -784,8 +784,8 @@ namespace LORDADOR
             //
             // webLabel3D1
             //
-            this.webLabel3D1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.webLabel3D1.Font = new System.Drawing.Font(T.lsa(28437), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.webLabel3D1.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
+            this.webLabel3D1.Font = new System.Drawing.Font(T.lsa(28437), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.webLabel3D1.ForeColor = System.Drawing.Color.Blue;
             this.webLabel3D1.ShadowColor = System.Drawing.Color.DarkGray;
             this.webLabel3D1.Location = new System.Drawing.Point(352, 35);
@@ -799,7 +799,7 @@ namespace LORDADOR
             //
             this.lblname.AutoSize = true;
             this.lblname.BackColor = System.Drawing.Color.White;
-            this.lblname.Font = new System.Drawing.Font(T.lsa(73960), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblname.Font = new System.Drawing.Font(T.lsa(73960), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblname.ForeColor = System.Drawing.Color.Blue;
             this.lblname.Location = new System.Drawing.Point(352, 11);
             this.lblname.Name = "lblname";
@@ -809,10 +809,10 @@ namespace LORDADOR
             //
             // lblasseename
             //
-            this.lblasseename.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.lblasseename.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.lblasseename.AutoSize = true;
             this.lblasseename.BackColor = System.Drawing.Color.White;
-            this.lblasseename.Font = new System.Drawing.Font(T.lsa(73960), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblasseename.Font = new System.Drawing.Font(T.lsa(73960), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblasseename.ForeColor = System.Drawing.Color.Blue;
             this.lblasseename.Location = new System.Drawing.Point(76, 11);
             this.lblasseename.Name = "lblasseename";
@@ -822,9 +822,9 @@ namespace LORDADOR
             //
             // label6
             //
-            this.label6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.label6.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.label6.AutoSize = true;
-            this.label6.Font = new System.Drawing.Font(T.lsa(73960), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label6.Font = new System.Drawing.Font(T.lsa(73960), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.label6.ForeColor = System.Drawing.Color.MediumTurquoise;
             this.label6.Location = new System.Drawing.Point(8, 12);
             this.label6.Name = "label6";
@@ -854,7 +854,7 @@ namespace LORDADOR
             //
             // lsv_gstPurchase
             //
-            this.lsv_gstPurchase.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.lsv_gstPurchase.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             this.lsv_gstPurchase.CheckBoxes = true;
             this.lsv_gstPurchase.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.columnHeader1, this.columnHeader2, this.columnHeader3, this.columnHeader4, this.columnHeader5, this.columnHeader6, this.columnHeader7, this.columnHeader8, this.columnHeader9, this.columnHeader10, this.columnHeader11, this.columnHeader12, this.columnHeader13, this.columnHeader14, this.columnHeader15, this.columnHeader16, this.columnHeader17, this.columnHeader18 });
             this.lsv_gstPurchase.FullRowSelect = true;
@@ -960,7 +960,7 @@ namespace LORDADOR
             // lbl
             //
             this.lbl.AutoSize = true;
-            this.lbl.Font = new System.Drawing.Font(T.lsa(28132), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl.Font = new System.Drawing.Font(T.lsa(28132), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl.Location = new System.Drawing.Point(520, 378);
             this.lbl.Name = "lbl";
             this.lbl.Size = new System.Drawing.Size(100, 13);
@@ -970,7 +970,7 @@ namespace LORDADOR
             // lblgstin
             //
             this.lblgstin.AutoSize = true;
-            this.lblgstin.Font = new System.Drawing.Font(T.lsa(28132), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblgstin.Font = new System.Drawing.Font(T.lsa(28132), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblgstin.Location = new System.Drawing.Point(185, 378);
             this.lblgstin.Name = "lblgstin";
             this.lblgstin.Size = new System.Drawing.Size(80, 13);
@@ -1004,7 +1004,7 @@ namespace LORDADOR
             // label5
             //
             this.label5.AutoSize = true;
-            this.label5.Font = new System.Drawing.Font(T.lsa(28132), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label5.Font = new System.Drawing.Font(T.lsa(28132), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.label5.Location = new System.Drawing.Point(425, 378);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(80, 13);

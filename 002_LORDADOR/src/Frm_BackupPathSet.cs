@@ -225,7 +225,7 @@ namespace LORDADOR
             //label1
             //
             label1.AutoSize = true;
-            label1.Font = new Font("Tahoma", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            label1.Font = new Font("Tahoma", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             label1.ForeColor = Color.Navy;
             label1.Location = new Point(12, 9);
             label1.Name = "label1";
@@ -236,7 +236,7 @@ namespace LORDADOR
             //label2
             //
             label2.AutoSize = true;
-            label2.Font = new Font("Tahoma", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            label2.Font = new Font("Tahoma", 10F, FontStyle.Bold, GraphicsUnit.Point, 0);
             label2.Location = new Point(12, 68);
             label2.Name = "label2";
             label2.Size = new Size(157, 16);
@@ -245,7 +245,7 @@ namespace LORDADOR
             //
             //upto
             //
-            upto.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            upto.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             upto.Image = Properties.Resources.Browse;
             upto.ImageAlign = ContentAlignment.MiddleLeft;
             upto.Location = new Point(371, 166);
@@ -258,7 +258,7 @@ namespace LORDADOR
             //
             //bakcancel
             //
-            bakcancel.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            bakcancel.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             bakcancel.Image = Properties.Resources.Cancel;
             bakcancel.ImageAlign = ContentAlignment.MiddleLeft;
             bakcancel.Location = new Point(259, 122);
@@ -272,7 +272,7 @@ namespace LORDADOR
             //chkbkupexe
             //
             chkbkupexe.AutoSize = true;
-            chkbkupexe.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            chkbkupexe.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             chkbkupexe.Location = new Point(13, 100);
             chkbkupexe.Name = "chkbkupexe";
             chkbkupexe.Size = new Size(199, 17);
@@ -286,13 +286,13 @@ namespace LORDADOR
             txtpathb.AutoFormatEnable = WebControl.WebTextBox.AUTOFORMAT_SETTINGS.ALWAYS;
             txtpathb.BackColor = Color.White;
             txtpathb.DisabledBackColor = Color.White;
-            txtpathb.DisplayLength = ((short)(0));
+            txtpathb.DisplayLength = 0;
             txtpathb.EnableNegative = false;
             txtpathb.ErrorMessage = null;
             txtpathb.FocusBackColor = Color.White;
             txtpathb.FocusBorderColor = Color.Silver;
             txtpathb.FocusForeColor = Color.Black;
-            txtpathb.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            txtpathb.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             txtpathb.ForeColor = Color.Black;
             txtpathb.InputMask = "";
             txtpathb.InputType = WebControl.WebTextBox.INPUTTYPES_SETTINGS.TextBox;
@@ -321,7 +321,7 @@ namespace LORDADOR
             //
             //BackUp
             //
-            BackUp.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            BackUp.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             BackUp.Image = Properties.Resources.Ok;
             BackUp.ImageAlign = ContentAlignment.MiddleLeft;
             BackUp.Location = new Point(136, 122);

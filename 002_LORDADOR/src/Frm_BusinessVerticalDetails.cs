@@ -278,7 +278,7 @@ namespace LORDADOR
             // lbl_ContactNo
             // 
             this.lbl_ContactNo.BackColor = Color.Transparent;
-            this.lbl_ContactNo.Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_ContactNo.Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lbl_ContactNo.ForeColor = Color.Black;
             this.lbl_ContactNo.Location = new Point(12, 162);
             this.lbl_ContactNo.Name = "lbl_ContactNo";
@@ -366,7 +366,7 @@ namespace LORDADOR
             // lbl_BusinessEntityName
             // 
             this.lbl_BusinessEntityName.BackColor = Color.Transparent;
-            this.lbl_BusinessEntityName.Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_BusinessEntityName.Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lbl_BusinessEntityName.ForeColor = Color.Black;
             this.lbl_BusinessEntityName.Location = new Point(12, 102);
             this.lbl_BusinessEntityName.Name = "lbl_BusinessEntityName";
@@ -377,7 +377,7 @@ namespace LORDADOR
             // Btn_Cancel
             // 
             this.Btn_Cancel.BackColor = Color.Transparent;
-            this.Btn_Cancel.Font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.Btn_Cancel.Font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.Btn_Cancel.ImageAlign = ContentAlignment.MiddleLeft;
             this.Btn_Cancel.Location = new Point(360, 280);
             this.Btn_Cancel.Name = "Btn_Cancel";
@@ -391,7 +391,7 @@ namespace LORDADOR
             // Btn_Save
             // 
             this.Btn_Save.BackColor = Color.Transparent;
-            this.Btn_Save.Font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.Btn_Save.Font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.Btn_Save.ImageAlign = ContentAlignment.MiddleLeft;
             this.Btn_Save.Location = new Point(264, 280);
             this.Btn_Save.Name = "Btn_Save";
@@ -426,7 +426,7 @@ namespace LORDADOR
             // 
             this.lbl_Separator.AutoSize = true;
             this.lbl_Separator.BackColor = Color.Transparent;
-            this.lbl_Separator.Font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Separator.Font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Separator.ForeColor = Color.Navy;
             this.lbl_Separator.Location = new Point(12, 72);
             this.lbl_Separator.Name = "lbl_Separator";
@@ -436,8 +436,8 @@ namespace LORDADOR
             // 
             // lblPopUp
             // 
-            this.lblPopUp.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
-            this.lblPopUp.Font = new Font("Tahoma", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblPopUp.Anchor = ((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right);
+            this.lblPopUp.Font = new Font("Tahoma", 11.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblPopUp.ForeColor = Color.Navy;
             this.lblPopUp.Location = new Point(6, 12);
             this.lblPopUp.Name = "lblPopUp";
@@ -447,9 +447,9 @@ namespace LORDADOR
             // 
             // lbl_GSTIN
             // 
-            this.lbl_GSTIN.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.lbl_GSTIN.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.lbl_GSTIN.BackColor = Color.Transparent;
-            this.lbl_GSTIN.Font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_GSTIN.Font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_GSTIN.ForeColor = Color.Navy;
             this.lbl_GSTIN.Location = new Point(290, 46);
             this.lbl_GSTIN.Name = "lbl_GSTIN";
@@ -460,7 +460,7 @@ namespace LORDADOR
             // lbl_AssesseeName
             // 
             this.lbl_AssesseeName.BackColor = Color.Transparent;
-            this.lbl_AssesseeName.Font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_AssesseeName.Font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_AssesseeName.ForeColor = Color.Navy;
             this.lbl_AssesseeName.Location = new Point(30, 72);
             this.lbl_AssesseeName.Name = "lbl_AssesseeName";
@@ -470,9 +470,9 @@ namespace LORDADOR
             // 
             // lbl_PANNo
             // 
-            this.lbl_PANNo.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left)));
+            this.lbl_PANNo.Anchor = (AnchorStyles.Top | AnchorStyles.Left);
             this.lbl_PANNo.BackColor = Color.Transparent;
-            this.lbl_PANNo.Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_PANNo.Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lbl_PANNo.Location = new Point(12, 132);
             this.lbl_PANNo.Name = "lbl_PANNo";
             this.lbl_PANNo.Size = new Size(150, 18);
@@ -482,7 +482,7 @@ namespace LORDADOR
             // lbl_Note
             // 
             this.lbl_Note.AutoSize = true;
-            this.lbl_Note.Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Note.Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lbl_Note.Location = new Point(374, 132);
             this.lbl_Note.Name = "lbl_Note";
             this.lbl_Note.Size = new Size(13, 13);

@@ -491,7 +491,7 @@ namespace LORDADOR
             // submitButton
             // 
             this.submitButton.BackColor = System.Drawing.Color.Transparent;
-            this.submitButton.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.submitButton.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.submitButton.Image = global::LORDADOR.Properties.Resources.CloseImage;
             this.submitButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.submitButton.Location = new System.Drawing.Point(330, 178);
@@ -505,7 +505,7 @@ namespace LORDADOR
             // cancelButton
             // 
             this.cancelButton.BackColor = System.Drawing.Color.Transparent;
-            this.cancelButton.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cancelButton.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.cancelButton.Image = global::LORDADOR.Properties.Resources.OkImage;
             this.cancelButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.cancelButton.Location = new System.Drawing.Point(244, 178);
@@ -519,7 +519,7 @@ namespace LORDADOR
             // lbl_title
             // 
             this.lbl_title.AutoSize = true;
-            this.lbl_title.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_title.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_title.ForeColor = System.Drawing.Color.Navy;
             this.lbl_title.Location = new System.Drawing.Point(10, 16);
             this.lbl_title.Name = "lbl_title";
@@ -545,7 +545,7 @@ namespace LORDADOR
             // 
             this.warningLabel.AutoSize = true;
             this.warningLabel.BackColor = System.Drawing.Color.Transparent;
-            this.warningLabel.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.warningLabel.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.warningLabel.ForeColor = System.Drawing.Color.Red;
             this.warningLabel.Location = new System.Drawing.Point(108, 58);
             this.warningLabel.Name = "warningLabel";
@@ -613,7 +613,7 @@ namespace LORDADOR
             // 
             this.statusLabel.AutoSize = true;
             this.statusLabel.BackColor = System.Drawing.Color.Transparent;
-            this.statusLabel.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.statusLabel.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.statusLabel.ForeColor = System.Drawing.Color.Red;
             this.statusLabel.Location = new System.Drawing.Point(108, 25);
             this.statusLabel.Name = "statusLabel";

@@ -714,10 +714,10 @@ namespace LORDADOR
             // 
             // monthLabel
             // 
-            this.monthLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.monthLabel.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.monthLabel.AutoSize = true;
             this.monthLabel.BackColor = Color.Transparent;
-            this.monthLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.monthLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.monthLabel.ForeColor = Color.Black;
             this.monthLabel.Location = new Point(1010, 52);
             this.monthLabel.Name = "monthLabel";
@@ -730,7 +730,7 @@ namespace LORDADOR
             // 
             this.monthCaptionLabel.AutoSize = true;
             this.monthCaptionLabel.BackColor = Color.Transparent;
-            this.monthCaptionLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.monthCaptionLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.monthCaptionLabel.ForeColor = Color.Black;
             this.monthCaptionLabel.Location = new Point(940, 52);
             this.monthCaptionLabel.Name = "monthCaptionLabel";
@@ -743,7 +743,7 @@ namespace LORDADOR
             // 
             this.assesseeNameLabel.AutoSize = true;
             this.assesseeNameLabel.BackColor = Color.Transparent;
-            this.assesseeNameLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.assesseeNameLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.assesseeNameLabel.ForeColor = Color.Navy;
             this.assesseeNameLabel.Location = new Point(90, 52);
             this.assesseeNameLabel.Name = "assesseeNameLabel";
@@ -756,7 +756,7 @@ namespace LORDADOR
             // 
             this.premiseNameLabel.AutoSize = true;
             this.premiseNameLabel.BackColor = Color.Transparent;
-            this.premiseNameLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.premiseNameLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.premiseNameLabel.ForeColor = Color.Black;
             this.premiseNameLabel.Location = new Point(480, 52);
             this.premiseNameLabel.Name = "premiseNameLabel";
@@ -767,9 +767,9 @@ namespace LORDADOR
             // 
             // premiseCaptionLabel
             // 
-            this.premiseCaptionLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left)));
+            this.premiseCaptionLabel.Anchor = (AnchorStyles.Top | AnchorStyles.Left);
             this.premiseCaptionLabel.AutoSize = true;
-            this.premiseCaptionLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.premiseCaptionLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.premiseCaptionLabel.ForeColor = Color.Black;
             this.premiseCaptionLabel.Location = new Point(390, 52);
             this.premiseCaptionLabel.Name = "premiseCaptionLabel";
@@ -782,7 +782,7 @@ namespace LORDADOR
             // 
             this.assesseeCaptionLabel.AutoSize = true;
             this.assesseeCaptionLabel.BackColor = Color.Transparent;
-            this.assesseeCaptionLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.assesseeCaptionLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.assesseeCaptionLabel.ForeColor = Color.Black;
             this.assesseeCaptionLabel.Location = new Point(12, 52);
             this.assesseeCaptionLabel.Name = "assesseeCaptionLabel";
@@ -793,10 +793,10 @@ namespace LORDADOR
             // 
             // titleLabel
             // 
-            this.titleLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right)));
+            this.titleLabel.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
             this.titleLabel.Angle = 0;
             this.titleLabel.AutoSize = false;
-            this.titleLabel.Font = new Font("Arial", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.titleLabel.Font = new Font("Arial", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.titleLabel.ForeColor = Color.Black;
             this.titleLabel.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Horizontal;
             this.titleLabel.HighlightColor = Color.White;
@@ -813,10 +813,10 @@ namespace LORDADOR
             // 
             // yearLabel
             // 
-            this.yearLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.yearLabel.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.yearLabel.AutoSize = true;
             this.yearLabel.BackColor = Color.Transparent;
-            this.yearLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.yearLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.yearLabel.ForeColor = Color.Black;
             this.yearLabel.Location = new Point(1090, 52);
             this.yearLabel.Name = "yearLabel";
@@ -827,7 +827,7 @@ namespace LORDADOR
             // 
             // btnClose
             // 
-            this.btnClose.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.btnClose.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.btnClose.ForeColor = Color.Maroon;
             this.btnClose.Location = new Point(108, 14);
             this.btnClose.Name = "btnClose";
@@ -851,7 +851,7 @@ namespace LORDADOR
             // 
             // summaryCaptionLabel
             // 
-            this.summaryCaptionLabel.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+            this.summaryCaptionLabel.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
             this.summaryCaptionLabel.AutoSize = true;
             this.summaryCaptionLabel.BackColor = Color.Transparent;
             this.summaryCaptionLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold);
@@ -865,7 +865,7 @@ namespace LORDADOR
             // 
             // summaryValueLabel
             // 
-            this.summaryValueLabel.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+            this.summaryValueLabel.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
             this.summaryValueLabel.AutoSize = true;
             this.summaryValueLabel.BackColor = Color.Transparent;
             this.summaryValueLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold);
@@ -880,7 +880,7 @@ namespace LORDADOR
             // dgFormDetList
             // 
             this.dgFormDetList.AllowUserToAddRows = false;
-            this.dgFormDetList.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.dgFormDetList.Anchor = (((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right);
             this.dgFormDetList.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgFormDetList.Columns.AddRange(new DataGridViewColumn[] {
             this.colMasterSelect,
@@ -925,7 +925,7 @@ namespace LORDADOR
             // 
             // btnProcess
             // 
-            this.btnProcess.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.btnProcess.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.btnProcess.ForeColor = Color.Maroon;
             this.btnProcess.Location = new Point(12, 14);
             this.btnProcess.Name = "btnProcess";

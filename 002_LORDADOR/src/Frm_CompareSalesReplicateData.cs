@@ -932,7 +932,7 @@ namespace LORDADOR
             this.monthLabel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.monthLabel.AutoSize = true;
             this.monthLabel.BackColor = Color.Transparent;
-            this.monthLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.monthLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.monthLabel.ForeColor = Color.Black;
             this.monthLabel.Location = new Point(1000, 44);
             this.monthLabel.Name = "monthLabel";
@@ -945,7 +945,7 @@ namespace LORDADOR
             // 
             this.captionLabel.AutoSize = true;
             this.captionLabel.BackColor = Color.Transparent;
-            this.captionLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.captionLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.captionLabel.ForeColor = Color.Black;
             this.captionLabel.Location = new Point(10, 20);
             this.captionLabel.Name = "captionLabel";
@@ -958,7 +958,7 @@ namespace LORDADOR
             // 
             this.companyLabel.AutoSize = true;
             this.companyLabel.BackColor = Color.Transparent;
-            this.companyLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.companyLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.companyLabel.ForeColor = Color.Maroon;
             this.companyLabel.Location = new Point(110, 20);
             this.companyLabel.Name = "companyLabel";
@@ -971,7 +971,7 @@ namespace LORDADOR
             // 
             this.periodLabel.AutoSize = true;
             this.periodLabel.BackColor = Color.Transparent;
-            this.periodLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.periodLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.periodLabel.ForeColor = Color.Black;
             this.periodLabel.Location = new Point(110, 44);
             this.periodLabel.Name = "periodLabel";
@@ -984,7 +984,7 @@ namespace LORDADOR
             // 
             this.titleLabel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.titleLabel.AutoSize = true;
-            this.titleLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.titleLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.titleLabel.ForeColor = Color.Black;
             this.titleLabel.Location = new Point(880, 44);
             this.titleLabel.Name = "titleLabel";
@@ -997,7 +997,7 @@ namespace LORDADOR
             // 
             this.tradeNameCaptionLabel.AutoSize = true;
             this.tradeNameCaptionLabel.BackColor = Color.Transparent;
-            this.tradeNameCaptionLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.tradeNameCaptionLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.tradeNameCaptionLabel.ForeColor = Color.Black;
             this.tradeNameCaptionLabel.Location = new Point(10, 44);
             this.tradeNameCaptionLabel.Name = "tradeNameCaptionLabel";
@@ -1009,7 +1009,7 @@ namespace LORDADOR
             // headingLabel
             // 
             this.headingLabel.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.headingLabel.Font = new Font("Verdana", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.headingLabel.Font = new Font("Verdana", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.headingLabel.ForeColor = Color.Black;
             this.headingLabel.Location = new Point(400, 12);
             this.headingLabel.Name = "headingLabel";
@@ -1023,7 +1023,7 @@ namespace LORDADOR
             this.yearLabel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.yearLabel.AutoSize = true;
             this.yearLabel.BackColor = Color.Transparent;
-            this.yearLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.yearLabel.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.yearLabel.ForeColor = Color.Black;
             this.yearLabel.Location = new Point(1080, 44);
             this.yearLabel.Name = "yearLabel";
@@ -1034,7 +1034,7 @@ namespace LORDADOR
             // 
             // btnclose
             // 
-            this.btnclose.Font = new Font("Verdana", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.btnclose.Font = new Font("Verdana", 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.btnclose.ForeColor = Color.Navy;
             this.btnclose.Location = new Point(140, 14);
             this.btnclose.Name = "btnclose";
@@ -1133,7 +1133,7 @@ namespace LORDADOR
             // 
             // btnReplicate
             // 
-            this.btnReplicate.Font = new Font("Verdana", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.btnReplicate.Font = new Font("Verdana", 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.btnReplicate.ForeColor = Color.Navy;
             this.btnReplicate.Location = new Point(20, 14);
             this.btnReplicate.Name = "btnReplicate";

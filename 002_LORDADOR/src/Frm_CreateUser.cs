@@ -435,7 +435,7 @@ namespace LORDADOR
                     }
                     // Counts the staged registration children. Zero means no checked row got
                     // through the loop above.
-                    if (((GSTEntity.EntityBaseNew)userMasterBll.DataGST_UserMaster).Child.Count == 0) {
+                    if (userMasterBll.DataGST_UserMaster.Child.Count == 0) {
                         DialogResult res = MessageBox.Show("Please check any atleast one GSTIN to access the User", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
@@ -1003,7 +1003,7 @@ namespace LORDADOR
             this.gb_Main.Controls.Add(this.pnl_ManageGSTIN);
             this.gb_Main.Controls.Add(this.pnl_Password);
             this.gb_Main.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gb_Main.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gb_Main.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.gb_Main.ForeColor = System.Drawing.Color.White;
             this.gb_Main.Location = new System.Drawing.Point(0, 0);
             this.gb_Main.Name = "gb_Main";
@@ -1017,7 +1017,7 @@ namespace LORDADOR
             this.gb_AssignGSTIN.Controls.Add(this.lv_AssignGSTIN);
             this.gb_AssignGSTIN.Controls.Add(this.pnl_AssignAll);
             this.gb_AssignGSTIN.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gb_AssignGSTIN.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gb_AssignGSTIN.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.gb_AssignGSTIN.ForeColor = System.Drawing.SystemColors.ControlText;
             this.gb_AssignGSTIN.Location = new System.Drawing.Point(0, 0);
             this.gb_AssignGSTIN.Name = "gb_AssignGSTIN";
@@ -1040,7 +1040,7 @@ namespace LORDADOR
                 this.col_Blank,
                 this.col_Category});
             this.lv_AssignGSTIN.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lv_AssignGSTIN.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lv_AssignGSTIN.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lv_AssignGSTIN.FullRowSelect = true;
             this.lv_AssignGSTIN.GridLines = true;
             this.lv_AssignGSTIN.Location = new System.Drawing.Point(3, 23);
@@ -1123,7 +1123,7 @@ namespace LORDADOR
             this.gb_AssignForms.Controls.Add(this.pnl_FormsFooter);
             this.gb_AssignForms.Controls.Add(this.pnl_FormsHeader);
             this.gb_AssignForms.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gb_AssignForms.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gb_AssignForms.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.gb_AssignForms.ForeColor = System.Drawing.SystemColors.ControlText;
             this.gb_AssignForms.Location = new System.Drawing.Point(0, 0);
             this.gb_AssignForms.Name = "gb_AssignForms";
@@ -1256,7 +1256,7 @@ namespace LORDADOR
             // lbl_AccessFor
             //
             this.lbl_AccessFor.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lbl_AccessFor.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_AccessFor.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_AccessFor.ForeColor = System.Drawing.Color.Black;
             this.lbl_AccessFor.Location = new System.Drawing.Point(0, 0);
             this.lbl_AccessFor.Name = "lbl_AccessFor";
@@ -1412,7 +1412,7 @@ namespace LORDADOR
             //
             // btn_Cancel
             //
-            this.btn_Cancel.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_Cancel.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btn_Cancel.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btn_Cancel.Image = global::LORDADOR.Properties.Resources.cancel;
             this.btn_Cancel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1426,7 +1426,7 @@ namespace LORDADOR
             //
             // btn_Save
             //
-            this.btn_Save.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_Save.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btn_Save.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btn_Save.Image = global::LORDADOR.Properties.Resources.save;
             this.btn_Save.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1441,7 +1441,7 @@ namespace LORDADOR
             // lbl_Title
             //
             this.lbl_Title.Dock = System.Windows.Forms.DockStyle.Top;
-            this.lbl_Title.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Title.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Title.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lbl_Title.Location = new System.Drawing.Point(0, 35);
             this.lbl_Title.Name = "lbl_Title";
@@ -1463,7 +1463,7 @@ namespace LORDADOR
             // chk_NoSecurityQuestions
             //
             this.chk_NoSecurityQuestions.AutoSize = true;
-            this.chk_NoSecurityQuestions.Font = new System.Drawing.Font("Segoe UI", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.chk_NoSecurityQuestions.Font = new System.Drawing.Font("Segoe UI", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.chk_NoSecurityQuestions.ForeColor = System.Drawing.SystemColors.ControlText;
             this.chk_NoSecurityQuestions.Location = new System.Drawing.Point(370, 4);
             this.chk_NoSecurityQuestions.Name = "chk_NoSecurityQuestions";

@@ -123,7 +123,7 @@ namespace LORDADOR
                             txtInwardISD_IGST.Text = sc.ToString();
                             // Each amount is converted with gebo before adding, so the total is a
                             // decimal. For example, 100 + 50 + 25 + 0 gives 175.
-                            decimal total = Singleton3425.gebo((object)tc) + Singleton3425.gebo((object)ad) + Singleton3425.gebo((object)ic) + Singleton3425.gebo((object)sc);
+                            decimal total = Singleton3425.gebo(tc) + Singleton3425.gebo(ad) + Singleton3425.gebo(ic) + Singleton3425.gebo(sc);
                             txtTotalISDCredit.Text = total.ToString();
                         }
                     }

@@ -209,7 +209,7 @@ namespace LORDADOR
             // 
             this.labelInfo.AutoSize = true;
             this.labelInfo.BackColor = System.Drawing.Color.Transparent;
-            this.labelInfo.Font = new System.Drawing.Font(StringTable.LookupString(227289), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelInfo.Font = new System.Drawing.Font(StringTable.LookupString(227289), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.labelInfo.ForeColor = System.Drawing.Color.Red;
             this.labelInfo.Location = new System.Drawing.Point(342, 22);
             this.labelInfo.Name = "labelInfo";
@@ -221,7 +221,7 @@ namespace LORDADOR
             // buttonOk
             // 
             this.buttonOk.BackColor = System.Drawing.Color.Transparent;
-            this.buttonOk.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonOk.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.buttonOk.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.buttonOk.Location = new System.Drawing.Point(400, 380);
             this.buttonOk.Name = "buttonOk";
@@ -234,7 +234,7 @@ namespace LORDADOR
             // buttonCancel
             // 
             this.buttonCancel.BackColor = System.Drawing.Color.Transparent;
-            this.buttonCancel.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttonCancel.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.buttonCancel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.buttonCancel.Location = new System.Drawing.Point(490, 380);
             this.buttonCancel.Name = "buttonCancel";
@@ -247,7 +247,7 @@ namespace LORDADOR
             // lblNote
             // 
             this.lblNote.AutoSize = true;
-            this.lblNote.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblNote.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, 0);
             this.lblNote.ForeColor = System.Drawing.Color.Maroon;
             this.lblNote.Location = new System.Drawing.Point(10, 310);
             this.lblNote.Name = "lblNote";
@@ -346,7 +346,7 @@ namespace LORDADOR
             // 
             this.labelTransporterName.AutoSize = true;
             this.labelTransporterName.BackColor = System.Drawing.Color.Transparent;
-            this.labelTransporterName.Font = new System.Drawing.Font(StringTable.LookupString(227289), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelTransporterName.Font = new System.Drawing.Font(StringTable.LookupString(227289), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.labelTransporterName.ForeColor = System.Drawing.Color.Red;
             this.labelTransporterName.Location = new System.Drawing.Point(442, 48);
             this.labelTransporterName.Name = "labelTransporterName";
@@ -413,7 +413,7 @@ namespace LORDADOR
             // 
             this.labelHint.AutoSize = true;
             this.labelHint.BackColor = System.Drawing.Color.Transparent;
-            this.labelHint.Font = new System.Drawing.Font(StringTable.LookupString(227289), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelHint.Font = new System.Drawing.Font(StringTable.LookupString(227289), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.labelHint.ForeColor = System.Drawing.Color.Red;
             this.labelHint.Location = new System.Drawing.Point(502, 74);
             this.labelHint.Name = "labelHint";
@@ -426,7 +426,7 @@ namespace LORDADOR
             // 
             this.labelStatus.AutoSize = true;
             this.labelStatus.BackColor = System.Drawing.Color.Transparent;
-            this.labelStatus.Font = new System.Drawing.Font(StringTable.LookupString(227289), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelStatus.Font = new System.Drawing.Font(StringTable.LookupString(227289), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.labelStatus.ForeColor = System.Drawing.Color.Red;
             this.labelStatus.Location = new System.Drawing.Point(292, 74);
             this.labelStatus.Name = "labelStatus";
@@ -541,7 +541,7 @@ namespace LORDADOR
             // 
             this.labelExtra.AutoSize = true;
             this.labelExtra.BackColor = System.Drawing.Color.Transparent;
-            this.labelExtra.Font = new System.Drawing.Font(StringTable.LookupString(227289), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelExtra.Font = new System.Drawing.Font(StringTable.LookupString(227289), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.labelExtra.ForeColor = System.Drawing.Color.Red;
             this.labelExtra.Location = new System.Drawing.Point(90, 19);
             this.labelExtra.Name = "labelExtra";

@@ -304,7 +304,7 @@ namespace LORDADOR
 			GST_BusinessPlace_BLL BusinessPlaceBLL = Singleton1316.CreateBusinessPlaceBll();
 
 			WebtelException.WebtelException ex = default(WebtelException.WebtelException);
-			placeDataSet = SingletonHolder0839.GetBusinessData(BusinessPlaceBLL, SharedInstanceHolder330.ToInt64((object)mintPremise_Id), ref ex);
+			placeDataSet = SingletonHolder0839.GetBusinessData(BusinessPlaceBLL, SharedInstanceHolder330.ToInt64(mintPremise_Id), ref ex);
 			// A null result, or no row matching the filter, leaves every address box with its
 			// earlier text.
 			if ((placeDataSet != null))
@@ -551,15 +551,15 @@ namespace LORDADOR
 								Holder140.SetValue(bulkBll.Data_gst_ewaybillbulkitem, mintMonthid);
 								Holder086.SetValue(bulkBll.Data_gst_ewaybillbulkitem, InstanceHolder1607.ToText(Sentinel0812.GetValue(summary)));
 								Holder068.SetValue(bulkBll.Data_gst_ewaybillbulkitem, InstanceHolder1607.ToText(Sentinel401.GetValue(summary)));
-								Holder032.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal((object)Singleton3606.GetValue(summary)));
-								Holder014.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal((object)SharedHolder0382.GetValue(summary)));
-								SharedInstanceHolder415.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal((object)DiscountAmountReader.GetValue(summary)));
-								SharedInstanceHolder397.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal((object)SingletonHolder31211.GetValue(summary)));
-								SelfInstanceHolder283.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal((object)Token3714.GetValue(summary)));
-								InstanceHolder0246.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal((object)AboveLimitReaderC.GetValue(summary)));
-								SingletonHolder1403.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal((object)Sentinel3252.GetValue(summary)));
-								InstanceHolder2974.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal((object)InstanceHolder38611.GetValue(summary)));
-								Singleton0233.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal((object)SingletonHolder1056.GetValue(summary)));
+								Holder032.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal(Singleton3606.GetValue(summary)));
+								Holder014.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal(SharedHolder0382.GetValue(summary)));
+								SharedInstanceHolder415.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal(DiscountAmountReader.GetValue(summary)));
+								SharedInstanceHolder397.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal(SingletonHolder31211.GetValue(summary)));
+								SelfInstanceHolder283.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal(Token3714.GetValue(summary)));
+								InstanceHolder0246.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal(AboveLimitReaderC.GetValue(summary)));
+								SingletonHolder1403.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal(Sentinel3252.GetValue(summary)));
+								InstanceHolder2974.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal(InstanceHolder38611.GetValue(summary)));
+								Singleton0233.SetValue(bulkBll.Data_gst_ewaybillbulkitem, Singleton3425.ToDecimal(SingletonHolder1056.GetValue(summary)));
 								// The item rows for an invoice are added before its master row,
 								// and the accept call then runs once per invoice.
 								SharedInstanceHolder343.AddItemRow(bulkBll);

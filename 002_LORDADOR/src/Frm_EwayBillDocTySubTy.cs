@@ -227,7 +227,7 @@ namespace LORDADOR
             // gRefInvSerialNo
             // 
             this.gRefInvSerialNo.AutoSize = true;
-            this.gRefInvSerialNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gRefInvSerialNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.gRefInvSerialNo.ForeColor = System.Drawing.Color.Navy;
             this.gRefInvSerialNo.Location = new System.Drawing.Point(6, 12);
             this.gRefInvSerialNo.Name = "gRefInvSerialNo";
@@ -246,8 +246,8 @@ namespace LORDADOR
             // 
             // cancelButton
             // 
-            this.cancelButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(214)))), ((int)(((byte)(225)))), ((int)(((byte)(244)))));
-            this.cancelButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cancelButton.BackColor = System.Drawing.Color.FromArgb(214, 225, 244);
+            this.cancelButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.cancelButton.ForeColor = System.Drawing.Color.Black;
             this.cancelButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.cancelButton.Location = new System.Drawing.Point(289, 100);
@@ -318,7 +318,7 @@ namespace LORDADOR
             this.txtOthrInvType.BackColor = System.Drawing.Color.White;
             this.txtOthrInvType.CapitalizeFirstLetter = false;
             this.txtOthrInvType.CurrencyISO = new short[] {
-        ((short)(0))};
+        0};
             this.txtOthrInvType.DialogStatus = false;
             this.txtOthrInvType.Enabled = false;
             this.txtOthrInvType.InnerText = "";
@@ -348,7 +348,7 @@ namespace LORDADOR
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.label1.ForeColor = System.Drawing.Color.Maroon;
             this.label1.Location = new System.Drawing.Point(881, -24);
             this.label1.Name = "label1";

@@ -159,7 +159,7 @@ namespace LORDADOR
                                     retfile.gstin = Convert.ToString(trows[0]["GSTIN"]);
                                     if (Convert.ToInt32(trows[0]["GSTIN"]) == 0)
                                     {
-                                        retfile.filedt = (string)DateTime.Now.ToShortDateString();
+                                        retfile.filedt = DateTime.Now.ToShortDateString();
                                         retfile.status = "Not-Filed";
                                     }
                                     LstGSTR1B2CL.Add(retfile);
@@ -245,7 +245,7 @@ namespace LORDADOR
                                     retfile.gstin = Convert.ToString(trows[0]["GSTIN"]);
                                     if (Convert.ToInt32(trows[0]["GSTIN"]) == 0)
                                     {
-                                        retfile.filedt = (string)DateTime.Now.ToShortDateString();
+                                        retfile.filedt = DateTime.Now.ToShortDateString();
                                         retfile.status = "Not-Filed";
                                     }
                                     LstGSTR1B2CLPrev.Add(retfile);
@@ -370,7 +370,7 @@ namespace LORDADOR
                                     retfile.gstin = Convert.ToString(trows[0]["GSTIN"]);
                                     if (Convert.ToInt32(trows[0]["GSTIN"]) == 0)
                                     {
-                                        retfile.filedt = (string)DateTime.Now.ToShortDateString();
+                                        retfile.filedt = DateTime.Now.ToShortDateString();
                                         retfile.status = "Not-Filed";
                                     }
                                     LstGSTR1B2CLA.Add(retfile);

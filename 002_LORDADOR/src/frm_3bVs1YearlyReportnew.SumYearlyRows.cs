@@ -24,7 +24,7 @@ namespace LORDADOR
         /// </summary>
         private decimal SumYearlyRows(Func<gst_Yearly3bReport, bool> filter, Func<gst_Yearly3bReport, double> selector)
         {
-            return Singleton3425.ToDecimal(((IEnumerable<gst_Yearly3bReport>)reportRows).Where(filter).Sum(selector));
+            return Singleton3425.ToDecimal(reportRows.Where(filter).Sum(selector));
         }
 
     }

@@ -571,7 +571,7 @@ namespace LORDADOR
             // 
             lblMonthHeader.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             lblMonthHeader.AutoSize = true;
-            lblMonthHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
+            lblMonthHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             lblMonthHeader.ForeColor = System.Drawing.Color.Maroon;
             lblMonthHeader.Location = new System.Drawing.Point(374, 11);
             lblMonthHeader.Name = "lblMonthHeader";
@@ -583,7 +583,7 @@ namespace LORDADOR
             // 
             lblMonth.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             lblMonth.AutoSize = true;
-            lblMonth.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)0));
+            lblMonth.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             lblMonth.ForeColor = System.Drawing.Color.Maroon;
             lblMonth.Location = new System.Drawing.Point(426, 11);
             lblMonth.Name = "lblMonth";
@@ -596,7 +596,7 @@ namespace LORDADOR
             lblYear.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             lblYear.AutoSize = true;
             lblYear.BackColor = System.Drawing.Color.Transparent;
-            lblYear.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)0));
+            lblYear.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             lblYear.ForeColor = System.Drawing.Color.Black;
             lblYear.Location = new System.Drawing.Point(331, 11);
             lblYear.Name = "lblYear";
@@ -608,7 +608,7 @@ namespace LORDADOR
             // 
             lblRDType.AutoSize = true;
             lblRDType.BackColor = System.Drawing.Color.Transparent;
-            lblRDType.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
+            lblRDType.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             lblRDType.ForeColor = System.Drawing.Color.Black;
             lblRDType.Location = new System.Drawing.Point(286, 11);
             lblRDType.Name = "lblRDType";
@@ -620,7 +620,7 @@ namespace LORDADOR
             // 
             lblLocation.AutoSize = true;
             lblLocation.BackColor = System.Drawing.Color.Transparent;
-            lblLocation.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
+            lblLocation.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             lblLocation.ForeColor = System.Drawing.Color.Black;
             lblLocation.Location = new System.Drawing.Point(480, 11);
             lblLocation.Name = "lblLocation";
@@ -632,7 +632,7 @@ namespace LORDADOR
             // 
             lblGSTINNO.AutoSize = true;
             lblGSTINNO.BackColor = System.Drawing.Color.Transparent;
-            lblGSTINNO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
+            lblGSTINNO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             lblGSTINNO.ForeColor = System.Drawing.Color.Black;
             lblGSTINNO.Location = new System.Drawing.Point(540, 11);
             lblGSTINNO.Name = "lblGSTINNO";
@@ -644,7 +644,7 @@ namespace LORDADOR
             // 
             lblTINNO.AutoSize = true;
             lblTINNO.BackColor = System.Drawing.Color.Transparent;
-            lblTINNO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
+            lblTINNO.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             lblTINNO.ForeColor = System.Drawing.Color.Black;
             lblTINNO.Location = new System.Drawing.Point(162, 11);
             lblTINNO.Name = "lblTINNO";
@@ -657,9 +657,9 @@ namespace LORDADOR
             wL3DAssessee.Anchor = System.Windows.Forms.AnchorStyles.None;
             wL3DAssessee.AutoSize = true;
             wL3DAssessee.BlurText = false;
-            wL3DAssessee.Font = new System.Drawing.Font(GlobalVariable.Global_FontName, 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)0));
+            wL3DAssessee.Font = new System.Drawing.Font(GlobalVariable.Global_FontName, 6F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             wL3DAssessee.ForeColor = System.Drawing.Color.Black;
-            wL3DAssessee.Highlight = System.Drawing.Color.FromArgb(((int)((byte)255)), ((int)((byte)128)), ((int)((byte)128)));
+            wL3DAssessee.Highlight = System.Drawing.Color.FromArgb(255, 128, 128);
             wL3DAssessee.Location = new System.Drawing.Point(4, 8);
             wL3DAssessee.Name = "wL3DAssessee";
             wL3DAssessee.ShadowAlignment = WebControl.WebLabel3D.ShadowAlign.RightBottom;
@@ -708,7 +708,7 @@ namespace LORDADOR
             // 
             _RadioRADate.AutoSize = true;
             _RadioRADate.Checked = true;
-            _RadioRADate.Font = new System.Drawing.Font("Verdana", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
+            _RadioRADate.Font = new System.Drawing.Font("Verdana", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _RadioRADate.Location = new System.Drawing.Point(457, 10);
             _RadioRADate.Name = "_RadioRADate";
             _RadioRADate.Size = new System.Drawing.Size(74, 17);
@@ -721,7 +721,7 @@ namespace LORDADOR
             // rbtnASCRADate
             // 
             rbtnASCRADate.AutoSize = true;
-            rbtnASCRADate.Font = new System.Drawing.Font("Verdana", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
+            rbtnASCRADate.Font = new System.Drawing.Font("Verdana", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             rbtnASCRADate.Location = new System.Drawing.Point(378, 10);
             rbtnASCRADate.Name = "rbtnASCRADate";
             rbtnASCRADate.Size = new System.Drawing.Size(68, 17);
@@ -747,7 +747,7 @@ namespace LORDADOR
             // 
             tboxPurchaseRegisterSearchText.AutoFormatting = WebControl.WebTextBox.AUTOFORMAT_SETTINGS.CURRENCY;
             tboxPurchaseRegisterSearchText.BackColor = System.Drawing.Color.White;
-            tboxPurchaseRegisterSearchText.BlankFocusColor = System.Drawing.Color.FromArgb(((int)((byte)192)), ((int)((byte)255)), ((int)((byte)192)));
+            tboxPurchaseRegisterSearchText.BlankFocusColor = System.Drawing.Color.FromArgb(192, 255, 192);
             tboxPurchaseRegisterSearchText.ForeColor = System.Drawing.SystemColors.ControlText;
             tboxPurchaseRegisterSearchText.ListView = LViewGSTR4Purchase;
             tboxPurchaseRegisterSearchText.Location = new System.Drawing.Point(4, 34);
@@ -859,7 +859,7 @@ namespace LORDADOR
             // rbtnASCSiName
             // 
             rbtnASCSiName.AutoSize = true;
-            rbtnASCSiName.Font = new System.Drawing.Font("Verdana", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
+            rbtnASCSiName.Font = new System.Drawing.Font("Verdana", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             rbtnASCSiName.Location = new System.Drawing.Point(538, 10);
             rbtnASCSiName.Name = "rbtnASCSiName";
             rbtnASCSiName.Size = new System.Drawing.Size(47, 17);
@@ -884,7 +884,7 @@ namespace LORDADOR
             // rbtnASCSiNo
             // 
             rbtnASCSiNo.AutoSize = true;
-            rbtnASCSiNo.Font = new System.Drawing.Font("Verdana", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
+            rbtnASCSiNo.Font = new System.Drawing.Font("Verdana", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             rbtnASCSiNo.Location = new System.Drawing.Point(697, 10);
             rbtnASCSiNo.Name = "rbtnASCSiNo";
             rbtnASCSiNo.Size = new System.Drawing.Size(102, 17);
@@ -897,7 +897,7 @@ namespace LORDADOR
             // rbtnDSCSino
             // 
             rbtnDSCSino.AutoSize = true;
-            rbtnDSCSino.Font = new System.Drawing.Font("Verdana", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
+            rbtnDSCSino.Font = new System.Drawing.Font("Verdana", 7.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             rbtnDSCSino.Location = new System.Drawing.Point(538, 10);
             rbtnDSCSino.Name = "rbtnDSCSino";
             rbtnDSCSino.Size = new System.Drawing.Size(152, 17);

@@ -62,7 +62,7 @@ namespace LORDADOR
             {
                 // Options come from the current user and package type. DisplayMember and
                 // ValueMember are set before DataSource so the binding uses those columns.
-                dsPackageOption = new Package_General().GetPackageOption(GlobalVariable.Global_UserId, (int)GlobalVariable.PackageType);
+                dsPackageOption = new Package_General().GetPackageOption(GlobalVariable.Global_UserId, GlobalVariable.PackageType);
                 this.cboAcctPack.DisplayMember = "Package_Text";
                 this.cboAcctPack.ValueMember = "Package_Value";
                 this.cboAcctPack.DataSource = dsPackageOption.Tables[0];

@@ -320,7 +320,7 @@ namespace LORDADOR
 			this.groupBox_Letter.TabStop = false;
 			this.groupBox_Letter.Text = "Attachment";
 			this.label_LetterName.AutoSize = true;
-			this.label_LetterName.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+			this.label_LetterName.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.label_LetterName.ForeColor = System.Drawing.Color.Black;
 			this.label_LetterName.Location = new System.Drawing.Point(27, 17);
 			this.label_LetterName.Padding = new System.Windows.Forms.Padding(3);
@@ -338,7 +338,7 @@ namespace LORDADOR
 			this.button_LetterAttach.UseVisualStyleBackColor = true;
 			this.button_LetterAttach.Click += new System.EventHandler(this.button_LetterAttach_Click);
 			this.label_LetterFile.AutoSize = true;
-			this.label_LetterFile.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+			this.label_LetterFile.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.label_LetterFile.Location = new System.Drawing.Point(483, 72);
 			this.label_LetterFile.Name = "label_ProfAttach_Name";
 			this.label_LetterFile.Size = new System.Drawing.Size(88, 13);
@@ -356,7 +356,7 @@ namespace LORDADOR
 			this.combo_LetterDocType.CB_ToolTip = letterToolTip;
 			this.combo_LetterDocType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.combo_LetterDocType.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.combo_LetterDocType.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+			this.combo_LetterDocType.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.combo_LetterDocType.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.combo_LetterDocType.FormattingEnabled = true;
 			this.combo_LetterDocType.Location = new System.Drawing.Point(76, 16);
@@ -374,7 +374,7 @@ namespace LORDADOR
 			this.groupBox_Reply.TabIndex = 3;
 			this.groupBox_Reply.TabStop = false;
 			this.label_ReplyName.AutoSize = true;
-			this.label_ReplyName.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+			this.label_ReplyName.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.label_ReplyName.ForeColor = System.Drawing.Color.Black;
 			this.label_ReplyName.Location = new System.Drawing.Point(483, 18);
 			this.label_ReplyName.Padding = new System.Windows.Forms.Padding(3);
@@ -402,7 +402,7 @@ namespace LORDADOR
 			this.combo_ReplyDocType.Size = new System.Drawing.Size(347, 21);
 			this.combo_ReplyDocType.TabIndex = 4;
 			this.label_ReplyFile.AutoSize = true;
-			this.label_ReplyFile.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+			this.label_ReplyFile.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.label_ReplyFile.Location = new System.Drawing.Point(27, 19);
 			this.label_ReplyFile.Name = "label_Document_Type";
 			this.label_ReplyFile.Size = new System.Drawing.Size(38, 19);
@@ -416,7 +416,7 @@ namespace LORDADOR
 			this.button_ReplyAttach.UseVisualStyleBackColor = true;
 			this.button_ReplyAttach.Click += new System.EventHandler(this.button_ReplyAttach_Click);
 			this.label_ReportFile.AutoSize = true;
-			this.label_ReportFile.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+			this.label_ReportFile.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.label_ReportFile.Location = new System.Drawing.Point(483, 13);
 			this.label_ReportFile.Name = "label_Email_Attach_Name";
 			this.label_ReportFile.Size = new System.Drawing.Size(74, 13);
@@ -473,7 +473,7 @@ namespace LORDADOR
 			this.label_OnlineSubFile.Size = new System.Drawing.Size(38, 19);
 			this.label_OnlineSubFile.TabIndex = 17;
 			this.label_OnlineSubName.AutoSize = true;
-			this.label_OnlineSubName.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+			this.label_OnlineSubName.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.label_OnlineSubName.ForeColor = System.Drawing.Color.Black;
 			this.label_OnlineSubName.Location = new System.Drawing.Point(483, 37);
 			this.label_OnlineSubName.Padding = new System.Windows.Forms.Padding(3);
@@ -516,7 +516,7 @@ namespace LORDADOR
 			this.groupBox_Report.TabIndex = 3;
 			this.groupBox_Report.TabStop = false;
 			this.label_ReportName.AutoSize = true;
-			this.label_ReportName.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte)0);
+			this.label_ReportName.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.label_ReportName.ForeColor = System.Drawing.Color.Black;
 			this.label_ReportName.Location = new System.Drawing.Point(483, 32);
 			this.label_ReportName.Padding = new System.Windows.Forms.Padding(3);

@@ -189,7 +189,7 @@ namespace LORDADOR
             // range. LoadFromSearch writes this label from an Int64.
             int _accountCode = Convert.ToInt32(Convert.ToString(AmountLabel.Text));
             string _accountHead = Convert.ToString(ReferenceLabel.Text);
-            this.adjustmentBll.DataEntgst_advanceadjustmentMaster.serialNo = (long)AdjustmentAmount;
+            this.adjustmentBll.DataEntgst_advanceadjustmentMaster.serialNo = AdjustmentAmount;
             this.adjustmentBll.DataEntgst_advanceadjustmentMaster.adjustmentCode = AdjustmentId;
             this.adjustmentBll.DataEntgst_advanceadjustmentMaster.voucherCode = VoucherNo;
             this.adjustmentBll.DataEntgst_advanceadjustmentMaster.yearCode = (short)FinancialYear;

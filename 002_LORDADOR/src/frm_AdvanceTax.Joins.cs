@@ -71,7 +71,7 @@ namespace LORDADOR
                 InstanceHolder359.Set(register, tax.Field<decimal>(StringTable.LookupString(213611)));
                 RegisterCategorySetter.grmn(register, InstanceHolder1607.Convert(second.Field<string>(StringTable.LookupString(109018))));
                 Sentinel275.iyip(register, first.Field<string>(StringTable.LookupString(177083)));
-                Sentinel051.Set(register, IntConverter.Convert((object)second.Field<decimal>(StringTable.LookupString(109321))));
+                Sentinel051.Set(register, IntConverter.Convert(second.Field<decimal>(StringTable.LookupString(109321))));
                 return register;
             }
         }

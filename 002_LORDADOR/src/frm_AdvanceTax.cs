@@ -137,7 +137,7 @@ namespace LORDADOR
         /// <param name="Monthid"><para>month id for which report to be purpose</para></param>
         public void SendOption(int FinancialYear, double Asseesseid, double Premiseid, int Monthid, string FileName = "", int _FormType = 0)
         {
-            TextNormalizer.ayxm((System.Windows.Forms.Form)this);
+            TextNormalizer.ayxm(this);
             formType = _FormType;
             financialYear = FinancialYear;
             PremId = (long)Premiseid;

@@ -30,7 +30,7 @@ namespace LORDADOR
             SaveFileDialog objSaveFileDialog = new SaveFileDialog();
             try
             {
-                if ((int)GlobalVariable.BusinessType == 1)
+                if (GlobalVariable.BusinessType == 1)
                 {
                     objSaveFileDialog.FileName = "Export Sales";
                 }
@@ -44,7 +44,7 @@ namespace LORDADOR
                 {
                     if (!!!String.IsNullOrEmpty(objSaveFileDialog.FileName))
                     {
-                        if ((int)GlobalVariable.BusinessType == 1)
+                        if (GlobalVariable.BusinessType == 1)
                         {
                             if (System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + "\\Sales Register\\All Transactions") == true)
                             {
@@ -118,7 +118,7 @@ namespace LORDADOR
                         // Nulling the list sends a repeated delete down the path below, which
                         // clears cells without logging or deleting anything further.
                         registers = null;
-                        worksheet.Ranges[StringTable.LookupString(1045425) + worksheet.MaxContentRow.ToString()].Style.BackColor = System.Drawing.Color.FromArgb((int)byte.Parse("216"), (int)byte.Parse("230"), (int)byte.Parse("241"));
+                        worksheet.Ranges[StringTable.LookupString(1045425) + worksheet.MaxContentRow.ToString()].Style.BackColor = System.Drawing.Color.FromArgb(byte.Parse("216"), byte.Parse("230"), byte.Parse("241"));
                         worksheet.Ranges[StringTable.LookupString(1045425) + worksheet.MaxContentRow.ToString()].Border.All = RangeBorderStyle.SilverSolid;
                         // Returning here skips the information message shown when there were no
                         // registers.
@@ -205,7 +205,7 @@ namespace LORDADOR
                 foreach (ListViewItem item_loopVariable in listView1.Items)
                 {
                     item = item_loopVariable;
-                    item.Checked = (bool)true;
+                    item.Checked = true;
                 }
             }
 
@@ -216,7 +216,7 @@ namespace LORDADOR
                 foreach (ListViewItem item_loopVariable in listView1.Items)
                 {
                     item = item_loopVariable;
-                    item.Checked = (bool)false;
+                    item.Checked = false;
                 }
             }
 

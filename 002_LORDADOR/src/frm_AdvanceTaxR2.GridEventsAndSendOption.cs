@@ -322,9 +322,9 @@ namespace LORDADOR
 				// Enumerable.Join is an inner join. A party row with no match in the first table,
 				// or a pair with no match in the second, is dropped. A duplicate key yields one
 				// result for each matching pair.
-				this.registers = ((IEnumerable<DataRow>)SingletonHolder14911.AsEnumerable(TableLookup.GetTable(Singleton2974.GetTables(this.partyDataSet), StringTable.LookupString(99994))))
-					.Join((IEnumerable<DataRow>)SingletonHolder14911.AsEnumerable(TableLookup.GetTable(Singleton2974.GetTables(this.advanceTaxDataSet), StringTable.LookupString(125597))), new Func<DataRow, long>(RegisterQueryCache.Instance.GetRowId), new Func<DataRow, long>(RegisterQueryCache.Instance.GetRowValue), new Func<DataRow, DataRow, DataRowPair<DataRow, DataRow>>(RegisterQueryCache.Instance.CreatePair))
-					.Join((IEnumerable<DataRow>)SingletonHolder14911.AsEnumerable(TableLookup.GetTable(Singleton2974.GetTables(this.advanceTaxDataSet), StringTable.LookupString(125642))), new Func<DataRowPair<DataRow, DataRow>, long>(RegisterQueryCache.Instance.GetPairAmount), new Func<DataRow, long>(RegisterQueryCache.Instance.GetRowAltValue), new Func<DataRowPair<DataRow, DataRow>, DataRow, cls_AdvanceTaxRegister>(RegisterQueryCache.Instance.BuildRegister))
+				this.registers = SingletonHolder14911.AsEnumerable(TableLookup.GetTable(Singleton2974.GetTables(this.partyDataSet), StringTable.LookupString(99994)))
+					.Join(SingletonHolder14911.AsEnumerable(TableLookup.GetTable(Singleton2974.GetTables(this.advanceTaxDataSet), StringTable.LookupString(125597))), new Func<DataRow, long>(RegisterQueryCache.Instance.GetRowId), new Func<DataRow, long>(RegisterQueryCache.Instance.GetRowValue), new Func<DataRow, DataRow, DataRowPair<DataRow, DataRow>>(RegisterQueryCache.Instance.CreatePair))
+					.Join(SingletonHolder14911.AsEnumerable(TableLookup.GetTable(Singleton2974.GetTables(this.advanceTaxDataSet), StringTable.LookupString(125642))), new Func<DataRowPair<DataRow, DataRow>, long>(RegisterQueryCache.Instance.GetPairAmount), new Func<DataRow, long>(RegisterQueryCache.Instance.GetRowAltValue), new Func<DataRowPair<DataRow, DataRow>, DataRow, cls_AdvanceTaxRegister>(RegisterQueryCache.Instance.BuildRegister))
 					.ToList();
 				// An empty result still resets the sheet, so stale rows from an earlier load are
 				// cleared.

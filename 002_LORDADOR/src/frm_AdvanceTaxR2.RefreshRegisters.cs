@@ -394,7 +394,7 @@ namespace LORDADOR
         {
             if (SingletonHolder22313.hjpy(actionButton))
             {
-                TextNormalizer.PeriodLoader(ref worksheet, Holder323.ilyh(StringTable.LookupString(1045425), (object)Singleton2945.gdxs(worksheet)), Color.Empty);
+                TextNormalizer.PeriodLoader(ref worksheet, Holder323.ilyh(StringTable.LookupString(1045425), Singleton2945.gdxs(worksheet)), Color.Empty);
                 // Old errors are cleared before validation so the list shows only the results of
                 // this pass.
                 TidyGlacier.gfxm(errorList);

@@ -38,7 +38,7 @@ namespace LORDADOR
                 {
                     hasFilter = true;
                     foreach (cls_AdvanceTaxRegister drr in ErrorClsBRegister)
-                        errorList.CellList.Add("A" + (((cls_AdvanceTaxRegister)drr).Invoice_Index_No + 1));
+                        errorList.CellList.Add("A" + (drr.Invoice_Index_No + 1));
 
                     errorList.getCustomMessageBox("Invoice type is missing. !", GlobalVariable.MessageText, false, false);
                 }
@@ -54,7 +54,7 @@ namespace LORDADOR
                 {
                     hasFilter = true;
                     foreach (cls_AdvanceTaxRegister drr in ErrorClsBRegister)
-                        errorList.CellList.Add("B" + (((cls_AdvanceTaxRegister)drr).Invoice_Index_No + 1));
+                        errorList.CellList.Add("B" + (drr.Invoice_Index_No + 1));
 
                     errorList.getCustomMessageBox("Invoice Type is missing. !", GlobalVariable.MessageText, false, false);
                 }
@@ -70,7 +70,7 @@ namespace LORDADOR
                 {
                     hasFilter = true;
                     foreach (cls_AdvanceTaxRegister drr in ErrorClsBRegister)
-                        errorList.CellList.Add("C" + (((cls_AdvanceTaxRegister)drr).Invoice_Index_No + 1));
+                        errorList.CellList.Add("C" + (drr.Invoice_Index_No + 1));
 
                     errorList.getCustomMessageBox("Integrated Tax Amount is missing. !", GlobalVariable.MessageText, false, false);
                 }
@@ -86,7 +86,7 @@ namespace LORDADOR
                 {
                     hasFilter = true;
                     foreach (cls_AdvanceTaxRegister drr in ErrorClsBRegister)
-                        errorList.CellList.Add("D" + (((cls_AdvanceTaxRegister)drr).Invoice_Index_No + 1));
+                        errorList.CellList.Add("D" + (drr.Invoice_Index_No + 1));
 
                     errorList.getCustomMessageBox("Integrated Tax Amount is missing. !", GlobalVariable.MessageText, false, false);
                 }
@@ -102,7 +102,7 @@ namespace LORDADOR
                 {
                     hasFilter = true;
                     foreach (cls_AdvanceTaxRegister drr in ErrorClsBRegister)
-                        errorList.CellList.Add("E" + (((cls_AdvanceTaxRegister)drr).Invoice_Index_No + 1));
+                        errorList.CellList.Add("E" + (drr.Invoice_Index_No + 1));
 
                     errorList.getCustomMessageBox("Central Tax Amount is missing. !", GlobalVariable.MessageText, false, false);
                 }
@@ -118,7 +118,7 @@ namespace LORDADOR
                 {
                     hasFilter = true;
                     foreach (cls_AdvanceTaxRegister drr in ErrorClsBRegister)
-                        errorList.CellList.Add("F" + (((cls_AdvanceTaxRegister)drr).Invoice_Index_No + 1));
+                        errorList.CellList.Add("F" + (drr.Invoice_Index_No + 1));
 
                     errorList.getCustomMessageBox("State/UT Tax Amount is missing. !", GlobalVariable.MessageText, false, false);
                 }
@@ -134,7 +134,7 @@ namespace LORDADOR
                 {
                     hasFilter = true;
                     foreach (cls_AdvanceTaxRegister drr in ErrorClsBRegister)
-                        errorList.CellList.Add("G" + (((cls_AdvanceTaxRegister)drr).Invoice_Index_No + 1));
+                        errorList.CellList.Add("G" + (drr.Invoice_Index_No + 1));
 
                     errorList.getCustomMessageBox("Cess Amount is missing. !", GlobalVariable.MessageText, false, false);
                 }
@@ -150,7 +150,7 @@ namespace LORDADOR
                 {
                     hasFilter = true;
                     foreach (cls_AdvanceTaxRegister drr in ErrorClsBRegister)
-                        errorList.CellList.Add("H" + (((cls_AdvanceTaxRegister)drr).Invoice_Index_No + 1));
+                        errorList.CellList.Add("H" + (drr.Invoice_Index_No + 1));
 
                     errorList.getCustomMessageBox("State Cess Amount is missing. !", GlobalVariable.MessageText, false, false);
                 }

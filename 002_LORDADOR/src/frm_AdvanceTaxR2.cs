@@ -239,7 +239,7 @@ namespace LORDADOR
                 InstanceHolder2793.Set(c, SingletonSlot008.GetFirst(a).Field<int>(StringTable.Get(1156530)));
                 // The decimal is boxed to object before IntConverter.Convert, so the conversion
                 // sees the boxed decimal and not a typed value.
-                Sentinel051.Set(c, IntConverter.Convert((object)SingletonSlot086.GetSecond(a).Field<decimal>(StringTable.Get(109321))));
+                Sentinel051.Set(c, IntConverter.Convert(SingletonSlot086.GetSecond(a).Field<decimal>(StringTable.Get(109321))));
                 return c;
             }
             /// <summary>

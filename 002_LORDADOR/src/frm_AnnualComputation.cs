@@ -104,7 +104,7 @@ namespace LORDADOR
 			ComboLoader.gvhq(userLabel, Sentinel4173.CurrentSessionKey());
 			// Shows the start year and the start year plus a fixed offset, joined by a separator
 			// string from the string table.
-			ComboLoader.gvhq(FinancialYam, SingletonHolder2597.gcnu((object)Fyear, StringTable.LookupString(72934), (object)(Fyear + ConstantLookup.ConstantLookup2(663796))));
+			ComboLoader.gvhq(FinancialYam, SingletonHolder2597.gcnu(Fyear, StringTable.LookupString(72934), Fyear + ConstantLookup.ConstantLookup2(663796)));
 			// Years at or below the cutoff get the shorter layout. The month and quarter arrays
 			// built here set how many period sheets btn_reset_Click may index.
 			if (Fyear <= ConstantLookup.ConstantLookup2(663800))
@@ -210,7 +210,7 @@ namespace LORDADOR
 		/// </summary>
 		private void frm_AnnualComputation_Load(object sender, EventArgs e)
 		{
-			TextNormalizer.ShowFormDefaults((Form)this);
+			TextNormalizer.ShowFormDefaults(this);
 			Holder145.ikge(this, (FormWindowState)ConstantLookup.ConstantLookup2(663956));
 		}
 		/// <summary>
@@ -1064,7 +1064,7 @@ namespace LORDADOR
 			{
 				// The row count becomes the number of rows passing this filter plus a fixed
 				// margin. Only rows passing the filter are written below.
-				clsRowCount = ((IEnumerable<DataRow>)SharedHolder2852.hhfp(SharedHolder012.imfd(Singleton2974.itkp(_ds), ConstantLookup.ConstantLookup2(667496)), StringTable.LookupString(737618))).Count() + ConstantLookup.ConstantLookup2(667500);
+				clsRowCount = SharedHolder2852.hhfp(SharedHolder012.imfd(Singleton2974.itkp(_ds), ConstantLookup.ConstantLookup2(667496)), StringTable.LookupString(737618)).Count() + ConstantLookup.ConstantLookup2(667500);
 				// Rows are taken with the same filter and in a fixed sort order. That order
 				// decides which sheet row each template line occupies.
 				DataRow[] array = SingletonHolder00611.hkfx(SharedHolder012.imfd(Singleton2974.itkp(_ds), ConstantLookup.ConstantLookup2(667504)), StringTable.LookupString(737618), StringTable.LookupString(737643));
@@ -1074,7 +1074,7 @@ namespace LORDADOR
 					num += ConstantLookup.ConstantLookup2(667512);
 					// The template's integer key is written into each row. Both fill routines
 					// later match items by reading an integer back from every template row.
-					Holder382.imcx(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), num, num2), (object)IntConverter.ggbc(Sentinel1792.gpbj(dataRow, StringTable.LookupString(208856))));
+					Holder382.imcx(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), num, num2), IntConverter.ggbc(Sentinel1792.gpbj(dataRow, StringTable.LookupString(208856))));
 					int level = IntConverter.ggbc(Sentinel1792.gpbj(dataRow, StringTable.LookupString(737666)));
 					// Levels are shifted to start at zero. Levels outside the four cases get no
 					// fill, only the key and the description.
@@ -1097,7 +1097,7 @@ namespace LORDADOR
 						break;
 					}
 					// A DBNull description is written as a fixed string rather than converted.
-					Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), num, num2), Sentinel1792.gpbj(dataRow, StringTable.LookupString(737685)) == (object)DBNull.Value ? StringTable.LookupString(63417) : DataRowGetter.gvlw(Sentinel1792.gpbj(dataRow, StringTable.LookupString(737685))));
+					Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), num, num2), Sentinel1792.gpbj(dataRow, StringTable.LookupString(737685)) == DBNull.Value ? StringTable.LookupString(63417) : DataRowGetter.gvlw(Sentinel1792.gpbj(dataRow, StringTable.LookupString(737685))));
 				}
 			}
 		}
@@ -1144,7 +1144,7 @@ namespace LORDADOR
 								// key through double, a format string and an int conversion, and
 								// the cell through an int conversion. An item lands only on the
 								// row whose stored key survives that round trip to the same value.
-								double input = SharedHolder175.imsk((object)InstanceHolder3118.jkur(item));
+								double input = SharedHolder175.imsk(InstanceHolder3118.jkur(item));
 								int num2 = IntConverter.ggbc(InstanceHolder019.icup(ref input, StringTable.LookupString(73135)));
 								int num3 = IntConverter.ggbc(InstanceHolder1186.jagp(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), row, ConstantLookup.ConstantLookup2(667628))));
 								if (num2 == num3)
@@ -1153,23 +1153,23 @@ namespace LORDADOR
 									// cell's format flag is set just before its value.
 									col += ConstantLookup.ConstantLookup2(667632);
 									InstanceHolder168.idgh(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), row, col), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(667636));
-									input = SharedHolder175.imsk((object)IndexFilter.gucq(item));
+									input = SharedHolder175.imsk(IndexFilter.gucq(item));
 									Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), row, col), InstanceHolder019.icup(ref input, StringTable.LookupString(176486)));
 									col += ConstantLookup.ConstantLookup2(667640);
 									InstanceHolder168.idgh(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), row, col), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(667644));
-									input = SharedHolder175.imsk((object)Singleton0735.gdfu(item));
+									input = SharedHolder175.imsk(Singleton0735.gdfu(item));
 									Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), row, col), InstanceHolder019.icup(ref input, StringTable.LookupString(176486)));
 									col += ConstantLookup.ConstantLookup2(667648);
 									InstanceHolder168.idgh(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), row, col), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(667652));
-									input = SharedHolder175.imsk((object)InstanceHolder3939.gaks(item));
+									input = SharedHolder175.imsk(InstanceHolder3939.gaks(item));
 									Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), row, col), InstanceHolder019.icup(ref input, StringTable.LookupString(176486)));
 									col += ConstantLookup.ConstantLookup2(667656);
 									InstanceHolder168.idgh(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), row, col), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(667660));
-									input = SharedHolder175.imsk((object)SingletonHolder24013.hjrh(item));
+									input = SharedHolder175.imsk(SingletonHolder24013.hjrh(item));
 									Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), row, col), InstanceHolder019.icup(ref input, StringTable.LookupString(176486)));
 									col += ConstantLookup.ConstantLookup2(667664);
 									InstanceHolder168.idgh(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), row, col), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(667668));
-									input = SharedHolder175.imsk((object)SingletonHolder22323.gwca(item));
+									input = SharedHolder175.imsk(SingletonHolder22323.gwca(item));
 									Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), row, col), InstanceHolder019.icup(ref input, StringTable.LookupString(176486)));
 									col += ConstantLookup.ConstantLookup2(667672);
 									InstanceHolder168.idgh(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), row, col), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(667676));
@@ -1177,7 +1177,7 @@ namespace LORDADOR
 									// it. The first amount is shown but not added. For example,
 									// amounts 1000, 90, 90, 0 and 5 give 90 + 90 + 0 + 5 = 185 in
 									// the last column.
-									input = SharedHolder175.imsk((object)Singleton0735.gdfu(item)) + SharedHolder175.imsk((object)InstanceHolder3939.gaks(item)) + SharedHolder175.imsk((object)SingletonHolder24013.hjrh(item)) + SharedHolder175.imsk((object)SingletonHolder22323.gwca(item));
+									input = SharedHolder175.imsk(Singleton0735.gdfu(item)) + SharedHolder175.imsk(InstanceHolder3939.gaks(item)) + SharedHolder175.imsk(SingletonHolder24013.hjrh(item)) + SharedHolder175.imsk(SingletonHolder22323.gwca(item));
 									Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(_worksheet), row, col), InstanceHolder019.icup(ref input, StringTable.LookupString(176486)));
 								}
 							}
@@ -1309,7 +1309,7 @@ namespace LORDADOR
 			{
 				// Narrows clsRowCount to the rows passing this sheet's filter.
 				// BindAnnualComputation(list, …) loops over that count right after.
-				clsRowCount = ((IEnumerable<DataRow>)SharedHolder2852.hhfp(SharedHolder012.imfd(Singleton2974.itkp(_ds), ConstantLookup.ConstantLookup2(668056)), StringTable.LookupString(737702))).Count() + ConstantLookup.ConstantLookup2(668060);
+				clsRowCount = SharedHolder2852.hhfp(SharedHolder012.imfd(Singleton2974.itkp(_ds), ConstantLookup.ConstantLookup2(668056)), StringTable.LookupString(737702)).Count() + ConstantLookup.ConstantLookup2(668060);
 				DataRow[] array = SingletonHolder00611.hkfx(SharedHolder012.imfd(Singleton2974.itkp(_ds), ConstantLookup.ConstantLookup2(668064)), StringTable.LookupString(737702), StringTable.LookupString(737729));
 				for (int i = ConstantLookup.ConstantLookup2(668068); i < array.Length; i += ConstantLookup.ConstantLookup2(668128))
 				{
@@ -1317,7 +1317,7 @@ namespace LORDADOR
 					num += ConstantLookup.ConstantLookup2(668072);
 					// The same integer key per row that the fill loop in
 					// BindAnnualComputation(list, …) reads back for matching.
-					Holder382.imcx(InstanceHolder150.idex(SharedHolder2672.hheb(Ws), num, num2), (object)IntConverter.ggbc(Sentinel1792.gpbj(dataRow, StringTable.LookupString(208856))));
+					Holder382.imcx(InstanceHolder150.idex(SharedHolder2672.hheb(Ws), num, num2), IntConverter.ggbc(Sentinel1792.gpbj(dataRow, StringTable.LookupString(208856))));
 					int level = IntConverter.ggbc(Sentinel1792.gpbj(dataRow, StringTable.LookupString(737666)));
 					switch (level - ConstantLookup.ConstantLookup2(668076))
 					{
@@ -1334,7 +1334,7 @@ namespace LORDADOR
 						SingletonHolder2067.gcjs(SharedInstanceHolder2982.gffi(InstanceHolder204.idjb(InstanceHolder37810.giaq(Ws), num, num2, num, clsHeaderRowCount)), Singleton2525.gdum(Singleton1214.isco(ConstantLookup.ConstantLookup2(668116), ConstantLookup.ConstantLookup2(668120), ConstantLookup.ConstantLookup2(668124))));
 						break;
 					}
-					Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(Ws), num, num2), Sentinel1792.gpbj(dataRow, StringTable.LookupString(737685)) == (object)DBNull.Value ? StringTable.LookupString(63417) : DataRowGetter.gvlw(Sentinel1792.gpbj(dataRow, StringTable.LookupString(737685))));
+					Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(Ws), num, num2), Sentinel1792.gpbj(dataRow, StringTable.LookupString(737685)) == DBNull.Value ? StringTable.LookupString(63417) : DataRowGetter.gvlw(Sentinel1792.gpbj(dataRow, StringTable.LookupString(737685))));
 				}
 			}
 		}
@@ -1385,37 +1385,37 @@ namespace LORDADOR
 							col = ConstantLookup.ConstantLookup2(668152);
 							// Same match rule as FillAnnualValues: key and cell value are both
 							// reduced to integers.
-							double input = SharedHolder175.imsk((object)InstanceHolder3118.jkur(item));
+							double input = SharedHolder175.imsk(InstanceHolder3118.jkur(item));
 							int num2 = IntConverter.ggbc(InstanceHolder019.icup(ref input, StringTable.LookupString(73135)));
 							int num3 = IntConverter.ggbc(InstanceHolder1186.jagp(InstanceHolder150.idex(SharedHolder2672.hheb(worksheet), num, ConstantLookup.ConstantLookup2(668156))));
 							if (num2 == num3)
 							{
 								col += ConstantLookup.ConstantLookup2(668160);
 								InstanceHolder168.idgh(InstanceHolder150.idex(SharedHolder2672.hheb(worksheet), num, col), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(668164));
-								input = SharedHolder175.imsk((object)IndexFilter.gucq(item));
+								input = SharedHolder175.imsk(IndexFilter.gucq(item));
 								Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(worksheet), num, col), InstanceHolder019.icup(ref input, StringTable.LookupString(176486)));
 								col += ConstantLookup.ConstantLookup2(668168);
 								InstanceHolder168.idgh(InstanceHolder150.idex(SharedHolder2672.hheb(worksheet), num, col), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(668172));
-								input = SharedHolder175.imsk((object)Singleton0735.gdfu(item));
+								input = SharedHolder175.imsk(Singleton0735.gdfu(item));
 								Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(worksheet), num, col), InstanceHolder019.icup(ref input, StringTable.LookupString(176486)));
 								col += ConstantLookup.ConstantLookup2(668176);
 								InstanceHolder168.idgh(InstanceHolder150.idex(SharedHolder2672.hheb(worksheet), num, col), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(668180));
-								input = SharedHolder175.imsk((object)InstanceHolder3939.gaks(item));
+								input = SharedHolder175.imsk(InstanceHolder3939.gaks(item));
 								Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(worksheet), num, col), InstanceHolder019.icup(ref input, StringTable.LookupString(176486)));
 								col += ConstantLookup.ConstantLookup2(668184);
 								InstanceHolder168.idgh(InstanceHolder150.idex(SharedHolder2672.hheb(worksheet), num, col), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(668188));
-								input = SharedHolder175.imsk((object)SingletonHolder24013.hjrh(item));
+								input = SharedHolder175.imsk(SingletonHolder24013.hjrh(item));
 								Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(worksheet), num, col), InstanceHolder019.icup(ref input, StringTable.LookupString(176486)));
 								col += ConstantLookup.ConstantLookup2(668192);
 								InstanceHolder168.idgh(InstanceHolder150.idex(SharedHolder2672.hheb(worksheet), num, col), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(668196));
-								input = SharedHolder175.imsk((object)SingletonHolder22323.gwca(item));
+								input = SharedHolder175.imsk(SingletonHolder22323.gwca(item));
 								Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(worksheet), num, col), InstanceHolder019.icup(ref input, StringTable.LookupString(176486)));
 								col += ConstantLookup.ConstantLookup2(668200);
 								InstanceHolder168.idgh(InstanceHolder150.idex(SharedHolder2672.hheb(worksheet), num, col), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(668204));
 								// The last column adds four of the five amounts written before it,
 								// leaving out the first. For example, 1000, 90, 90, 0 and 5 give
 								// 185.
-								input = SharedHolder175.imsk((object)Singleton0735.gdfu(item)) + SharedHolder175.imsk((object)InstanceHolder3939.gaks(item)) + SharedHolder175.imsk((object)SingletonHolder24013.hjrh(item)) + SharedHolder175.imsk((object)SingletonHolder22323.gwca(item));
+								input = SharedHolder175.imsk(Singleton0735.gdfu(item)) + SharedHolder175.imsk(InstanceHolder3939.gaks(item)) + SharedHolder175.imsk(SingletonHolder24013.hjrh(item)) + SharedHolder175.imsk(SingletonHolder22323.gwca(item));
 								Singleton1256.hcxt(InstanceHolder150.idex(SharedHolder2672.hheb(worksheet), num, col), InstanceHolder019.icup(ref input, StringTable.LookupString(176486)));
 							}
 						}

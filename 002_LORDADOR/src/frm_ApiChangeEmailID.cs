@@ -195,7 +195,7 @@ namespace LORDADOR
             this.grpCurrentDetails.Controls.Add(this.lblPassword);
             this.grpCurrentDetails.Controls.Add(this.txtEmailID);
             this.grpCurrentDetails.Controls.Add(this.lblEmailID);
-            this.grpCurrentDetails.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.grpCurrentDetails.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.grpCurrentDetails.Location = new System.Drawing.Point(12, 12);
             this.grpCurrentDetails.Name = "grpCurrentDetails";
             this.grpCurrentDetails.Size = new System.Drawing.Size(410, 120);
@@ -290,7 +290,7 @@ namespace LORDADOR
             this.grpNewDetails.Controls.Add(this.lblStar4);
             this.grpNewDetails.Controls.Add(this.txtNewEmailID);
             this.grpNewDetails.Controls.Add(this.lblNewEmailID);
-            this.grpNewDetails.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.grpNewDetails.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.grpNewDetails.Location = new System.Drawing.Point(12, 138);
             this.grpNewDetails.Name = "grpNewDetails";
             this.grpNewDetails.Size = new System.Drawing.Size(410, 65);
@@ -327,7 +327,7 @@ namespace LORDADOR
             // ChangeEmailButton
             // 
             this.ChangeEmailButton.BackColor = System.Drawing.Color.Transparent;
-            this.ChangeEmailButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ChangeEmailButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.ChangeEmailButton.Image = global::LORDADOR.Properties.Resources.close;
             this.ChangeEmailButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ChangeEmailButton.Location = new System.Drawing.Point(332, 215);
@@ -341,7 +341,7 @@ namespace LORDADOR
             // CancelButton
             // 
             this.CancelButton.BackColor = System.Drawing.Color.Transparent;
-            this.CancelButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.CancelButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.CancelButton.Image = global::LORDADOR.Properties.Resources.save;
             this.CancelButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.CancelButton.Location = new System.Drawing.Point(236, 215);

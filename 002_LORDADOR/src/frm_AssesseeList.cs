@@ -93,7 +93,7 @@ namespace LORDADOR
             // 
             this.lbl_Header.BackColor = System.Drawing.Color.PeachPuff;
             this.lbl_Header.Dock = System.Windows.Forms.DockStyle.Top;
-            this.lbl_Header.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Header.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Header.ForeColor = System.Drawing.Color.Maroon;
             this.lbl_Header.Location = new System.Drawing.Point(0, 0);
             this.lbl_Header.Name = "lbl_Header";
@@ -117,7 +117,7 @@ namespace LORDADOR
             // deleteButton
             // 
             this.deleteButton.BackColor = System.Drawing.Color.PeachPuff;
-            this.deleteButton.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.deleteButton.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.deleteButton.Image = global::LORDADOR.Properties.Resources.Modify;
             this.deleteButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.deleteButton.Location = new System.Drawing.Point(126, 2);
@@ -131,7 +131,7 @@ namespace LORDADOR
             // backButton
             // 
             this.backButton.BackColor = System.Drawing.Color.PeachPuff;
-            this.backButton.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.backButton.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.backButton.Image = global::LORDADOR.Properties.Resources.Back;
             this.backButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.backButton.Location = new System.Drawing.Point(368, 2);
@@ -145,7 +145,7 @@ namespace LORDADOR
             // printButton
             // 
             this.printButton.BackColor = System.Drawing.Color.PeachPuff;
-            this.printButton.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.printButton.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.printButton.Image = global::LORDADOR.Properties.Resources.New;
             this.printButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.printButton.Location = new System.Drawing.Point(5, 2);
@@ -166,7 +166,7 @@ namespace LORDADOR
             this.colhPan,
             this.colhGSTIN});
             this.lv_AssesseeList.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lv_AssesseeList.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lv_AssesseeList.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lv_AssesseeList.FullRowSelect = true;
             this.lv_AssesseeList.GridLines = true;
             this.lv_AssesseeList.Location = new System.Drawing.Point(0, 84);
@@ -282,7 +282,7 @@ namespace LORDADOR
             // 
             this.txtFilterTextBox.AutoFormat = WebControl.WebTextBox.AUTOFORMAT_SETTINGS.PROPERCASE;
             this.txtFilterTextBox.BackColor = System.Drawing.Color.White;
-            this.txtFilterTextBox.ControlIndex = ((short)(0));
+            this.txtFilterTextBox.ControlIndex = 0;
             this.txtFilterTextBox.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular);
             this.txtFilterTextBox.ForeColor = System.Drawing.Color.Navy;
             this.txtFilterTextBox.InputTypeAllowed = WebControl.WebTextBox.INPUTTYPES_SETTINGS.ALL_EXCEPT_QUOTES;
@@ -297,7 +297,7 @@ namespace LORDADOR
             // lblGSTIN
             // 
             this.lblGSTIN.AutoSize = true;
-            this.lblGSTIN.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGSTIN.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblGSTIN.ForeColor = System.Drawing.Color.Maroon;
             this.lblGSTIN.Location = new System.Drawing.Point(140, 31);
             this.lblGSTIN.Name = "lblGSTIN";
@@ -316,7 +316,7 @@ namespace LORDADOR
             // 
             // tsmiView
             // 
-            this.tsmiView.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tsmiView.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.tsmiView.Image = global::LORDADOR.Properties.Resources.View;
             this.tsmiView.Name = "tsmiView";
             this.tsmiView.Size = new System.Drawing.Size(206, 22);
@@ -341,7 +341,7 @@ namespace LORDADOR
             // 
             // btn_Print
             // 
-            this.btn_Print.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_Print.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btn_Print.Image = global::LORDADOR.Properties.Resources.Print;
             this.btn_Print.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btn_Print.Location = new System.Drawing.Point(247, 2);
@@ -589,7 +589,7 @@ namespace LORDADOR
                 // The ID comes from the zero-width column, which stays in the item even though it
                 // can't be seen. The mode is passed as the fourth argument: 1 modifies and 2
                 // views.
-                StatusBar.OpenAssesseeForm(intForNewReg, Convert.ToInt64(lv_AssesseeList.SelectedItems[0].SubItems[colhAssesseeId.Index].Text), 0L, (long)intMode);
+                StatusBar.OpenAssesseeForm(intForNewReg, Convert.ToInt64(lv_AssesseeList.SelectedItems[0].SubItems[colhAssesseeId.Index].Text), 0L, intMode);
                 return;
             }
             MessageBox.Show("Please select a client from the list.", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);

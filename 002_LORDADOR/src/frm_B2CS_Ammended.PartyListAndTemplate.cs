@@ -65,7 +65,7 @@ namespace LORDADOR
             long int64 = premiseId;
             long UserId;
             // Any non-zero user type filters premises by the current user. Type 0 passes 0.
-            if ((int)GlobalVariable.Global_UserType != 0)
+            if (GlobalVariable.Global_UserType != 0)
             {
                 UserId = GlobalVariable.Global_UserId;
             }

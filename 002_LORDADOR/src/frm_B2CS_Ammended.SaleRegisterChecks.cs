@@ -57,7 +57,7 @@ namespace LORDADOR
             {
                 periodYear = financialYear + ConstantLookup.ConstantLookup2(963356);
             }
-            int    selectedPeriod = IntConverter.ToInt(Holder323.Concat((object)periodYear, SingletonHolder00719.PadLeft(SingletonHolder0998.ToText(ref monthOrQuarterId), ConstantLookup.ConstantLookup2(963360), (char)ConstantLookup.ConstantLookup2(963364))));
+            int    selectedPeriod = IntConverter.ToInt(Holder323.Concat(periodYear, SingletonHolder00719.PadLeft(SingletonHolder0998.ToText(ref monthOrQuarterId), ConstantLookup.ConstantLookup2(963360), (char)ConstantLookup.ConstantLookup2(963364))));
             // The 0/1 result of the comparison is matched against a looked-up constant, so that
             // constant decides which outcome returns true.
             return (itemPeriod < selectedPeriod ? 1 : 0) == ConstantLookup.ConstantLookup2(963368);

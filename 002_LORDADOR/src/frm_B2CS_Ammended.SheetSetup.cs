@@ -281,7 +281,7 @@ namespace LORDADOR
             DataRow item7 = InstanceHolder38512.gxik(rows6, param6);
             // CopyToDataTable throws InvalidOperationException when the query returns no rows, so
             // the source must yield at least one row whenever this method runs.
-            this.mergedTable = DataTableExtensions.CopyToDataTable<DataRow>((IEnumerable<DataRow>)SingletonHolder00611.hkfx(SingletonHolder60.gmdi(), StringTable.LookupString(1006958), StringTable.LookupString(1006977)));
+            this.mergedTable = DataTableExtensions.CopyToDataTable<DataRow>(SingletonHolder00611.hkfx(SingletonHolder60.gmdi(), StringTable.LookupString(1006958), StringTable.LookupString(1006977)));
         }
 
         private void OnCellMouseDown(object sender, CellMouseEventArgs e)

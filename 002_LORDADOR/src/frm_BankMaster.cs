@@ -667,7 +667,7 @@ namespace LORDADOR
             // cmdSearchBank
             // 
             this.cmdSearchBank.BackColor = System.Drawing.Color.Transparent;
-            this.cmdSearchBank.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmdSearchBank.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cmdSearchBank.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.cmdSearchBank.Location = new System.Drawing.Point(320, 50);
             this.cmdSearchBank.Name = "cmdSearchBank";
@@ -681,7 +681,7 @@ namespace LORDADOR
             // 
             this.lblOpeningDateRequired.AutoSize = true;
             this.lblOpeningDateRequired.BackColor = System.Drawing.Color.Transparent;
-            this.lblOpeningDateRequired.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblOpeningDateRequired.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblOpeningDateRequired.ForeColor = System.Drawing.Color.Red;
             this.lblOpeningDateRequired.Location = new System.Drawing.Point(140, 142);
             this.lblOpeningDateRequired.Name = "lblOpeningDateRequired";
@@ -693,7 +693,7 @@ namespace LORDADOR
             // 
             this.lblGSTINRequired.AutoSize = true;
             this.lblGSTINRequired.BackColor = System.Drawing.Color.Transparent;
-            this.lblGSTINRequired.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGSTINRequired.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblGSTINRequired.ForeColor = System.Drawing.Color.Red;
             this.lblGSTINRequired.Location = new System.Drawing.Point(590, 142);
             this.lblGSTINRequired.Name = "lblGSTINRequired";
@@ -705,7 +705,7 @@ namespace LORDADOR
             // 
             this.txtOpeningDate.BackColor = System.Drawing.Color.White;
             this.txtOpeningDate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtOpeningDate.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtOpeningDate.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtOpeningDate.ForeColor = System.Drawing.Color.Black;
             this.txtOpeningDate.Location = new System.Drawing.Point(160, 142);
             this.txtOpeningDate.Name = "txtOpeningDate";
@@ -717,7 +717,7 @@ namespace LORDADOR
             this.cboStatus.BackColor = System.Drawing.Color.White;
             this.cboStatus.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboStatus.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cboStatus.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cboStatus.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cboStatus.ForeColor = System.Drawing.Color.Black;
             this.cboStatus.FormattingEnabled = true;
             this.cboStatus.Location = new System.Drawing.Point(610, 172);
@@ -730,7 +730,7 @@ namespace LORDADOR
             // lblStatus
             // 
             this.lblStatus.AutoSize = true;
-            this.lblStatus.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblStatus.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblStatus.Location = new System.Drawing.Point(450, 175);
             this.lblStatus.Name = "lblStatus";
             this.lblStatus.Size = new System.Drawing.Size(43, 13);
@@ -742,7 +742,7 @@ namespace LORDADOR
             // 
             this.lblAccountNumberRequired.AutoSize = true;
             this.lblAccountNumberRequired.BackColor = System.Drawing.Color.Transparent;
-            this.lblAccountNumberRequired.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAccountNumberRequired.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblAccountNumberRequired.ForeColor = System.Drawing.Color.Red;
             this.lblAccountNumberRequired.Location = new System.Drawing.Point(590, 52);
             this.lblAccountNumberRequired.Name = "lblAccountNumberRequired";
@@ -755,7 +755,7 @@ namespace LORDADOR
             this.cboAccountType.BackColor = System.Drawing.Color.White;
             this.cboAccountType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboAccountType.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cboAccountType.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cboAccountType.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cboAccountType.ForeColor = System.Drawing.Color.Black;
             this.cboAccountType.FormattingEnabled = true;
             this.cboAccountType.Location = new System.Drawing.Point(160, 172);
@@ -768,7 +768,7 @@ namespace LORDADOR
             this.cboGSTIN.BackColor = System.Drawing.Color.White;
             this.cboGSTIN.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboGSTIN.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cboGSTIN.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cboGSTIN.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cboGSTIN.ForeColor = System.Drawing.Color.Black;
             this.cboGSTIN.FormattingEnabled = true;
             this.cboGSTIN.Location = new System.Drawing.Point(610, 142);
@@ -779,7 +779,7 @@ namespace LORDADOR
             // lblBranchAddress
             // 
             this.lblBranchAddress.AutoSize = true;
-            this.lblBranchAddress.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBranchAddress.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblBranchAddress.Location = new System.Drawing.Point(15, 85);
             this.lblBranchAddress.Name = "lblBranchAddress";
             this.lblBranchAddress.Size = new System.Drawing.Size(97, 13);
@@ -790,7 +790,7 @@ namespace LORDADOR
             // 
             this.txtAddress.BackColor = System.Drawing.Color.White;
             this.txtAddress.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAddress.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtAddress.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtAddress.ForeColor = System.Drawing.Color.Black;
             this.txtAddress.Location = new System.Drawing.Point(160, 82);
             this.txtAddress.Multiline = true;
@@ -801,7 +801,7 @@ namespace LORDADOR
             // lblGSTIN
             // 
             this.lblGSTIN.AutoSize = true;
-            this.lblGSTIN.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGSTIN.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblGSTIN.Location = new System.Drawing.Point(450, 145);
             this.lblGSTIN.Name = "lblGSTIN";
             this.lblGSTIN.Size = new System.Drawing.Size(42, 13);
@@ -811,7 +811,7 @@ namespace LORDADOR
             // lblOpeningDate
             // 
             this.lblOpeningDate.AutoSize = true;
-            this.lblOpeningDate.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblOpeningDate.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblOpeningDate.Location = new System.Drawing.Point(15, 145);
             this.lblOpeningDate.Name = "lblOpeningDate";
             this.lblOpeningDate.Size = new System.Drawing.Size(86, 13);
@@ -821,7 +821,7 @@ namespace LORDADOR
             // lblAccountType
             // 
             this.lblAccountType.AutoSize = true;
-            this.lblAccountType.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAccountType.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblAccountType.Location = new System.Drawing.Point(15, 175);
             this.lblAccountType.Name = "lblAccountType";
             this.lblAccountType.Size = new System.Drawing.Size(86, 13);
@@ -831,7 +831,7 @@ namespace LORDADOR
             // lblAccountNumber
             // 
             this.lblAccountNumber.AutoSize = true;
-            this.lblAccountNumber.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAccountNumber.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblAccountNumber.Location = new System.Drawing.Point(450, 55);
             this.lblAccountNumber.Name = "lblAccountNumber";
             this.lblAccountNumber.Size = new System.Drawing.Size(100, 13);
@@ -842,7 +842,7 @@ namespace LORDADOR
             // 
             this.txtAccountNumberWithBank.BackColor = System.Drawing.Color.White;
             this.txtAccountNumberWithBank.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAccountNumberWithBank.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtAccountNumberWithBank.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtAccountNumberWithBank.ForeColor = System.Drawing.Color.Black;
             this.txtAccountNumberWithBank.Location = new System.Drawing.Point(610, 52);
             this.txtAccountNumberWithBank.Name = "txtAccountNumberWithBank";
@@ -852,7 +852,7 @@ namespace LORDADOR
             // lblBranchName
             // 
             this.lblBranchName.AutoSize = true;
-            this.lblBranchName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBranchName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblBranchName.Location = new System.Drawing.Point(450, 85);
             this.lblBranchName.Name = "lblBranchName";
             this.lblBranchName.Size = new System.Drawing.Size(83, 13);
@@ -863,7 +863,7 @@ namespace LORDADOR
             // 
             this.txtBranchName.BackColor = System.Drawing.Color.White;
             this.txtBranchName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtBranchName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBranchName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtBranchName.ForeColor = System.Drawing.Color.Black;
             this.txtBranchName.Location = new System.Drawing.Point(610, 82);
             this.txtBranchName.Name = "txtBranchName";
@@ -873,7 +873,7 @@ namespace LORDADOR
             // lblIFSCCode
             // 
             this.lblIFSCCode.AutoSize = true;
-            this.lblIFSCCode.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblIFSCCode.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblIFSCCode.Location = new System.Drawing.Point(15, 55);
             this.lblIFSCCode.Name = "lblIFSCCode";
             this.lblIFSCCode.Size = new System.Drawing.Size(64, 13);
@@ -884,7 +884,7 @@ namespace LORDADOR
             // 
             this.lblIFSCCodeRequired.AutoSize = true;
             this.lblIFSCCodeRequired.BackColor = System.Drawing.Color.Transparent;
-            this.lblIFSCCodeRequired.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblIFSCCodeRequired.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblIFSCCodeRequired.ForeColor = System.Drawing.Color.Red;
             this.lblIFSCCodeRequired.Location = new System.Drawing.Point(140, 52);
             this.lblIFSCCodeRequired.Name = "lblIFSCCodeRequired";
@@ -897,7 +897,7 @@ namespace LORDADOR
             this.txtIFSCCode.BackColor = System.Drawing.Color.White;
             this.txtIFSCCode.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtIFSCCode.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.txtIFSCCode.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtIFSCCode.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtIFSCCode.ForeColor = System.Drawing.Color.Black;
             this.txtIFSCCode.Location = new System.Drawing.Point(160, 52);
             this.txtIFSCCode.Name = "txtIFSCCode";
@@ -907,7 +907,7 @@ namespace LORDADOR
             // lblAccountHoldersName
             // 
             this.lblAccountHoldersName.AutoSize = true;
-            this.lblAccountHoldersName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAccountHoldersName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblAccountHoldersName.Location = new System.Drawing.Point(450, 25);
             this.lblAccountHoldersName.Name = "lblAccountHoldersName";
             this.lblAccountHoldersName.Size = new System.Drawing.Size(138, 13);
@@ -918,7 +918,7 @@ namespace LORDADOR
             // 
             this.lblAccountHoldersNameRequired.AutoSize = true;
             this.lblAccountHoldersNameRequired.BackColor = System.Drawing.Color.Transparent;
-            this.lblAccountHoldersNameRequired.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAccountHoldersNameRequired.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblAccountHoldersNameRequired.ForeColor = System.Drawing.Color.Red;
             this.lblAccountHoldersNameRequired.Location = new System.Drawing.Point(590, 22);
             this.lblAccountHoldersNameRequired.Name = "lblAccountHoldersNameRequired";
@@ -930,7 +930,7 @@ namespace LORDADOR
             // 
             this.txtAccountHoldersName.BackColor = System.Drawing.Color.White;
             this.txtAccountHoldersName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtAccountHoldersName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtAccountHoldersName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtAccountHoldersName.ForeColor = System.Drawing.Color.Black;
             this.txtAccountHoldersName.Location = new System.Drawing.Point(610, 22);
             this.txtAccountHoldersName.Name = "txtAccountHoldersName";
@@ -940,7 +940,7 @@ namespace LORDADOR
             // lblBankName
             // 
             this.lblBankName.AutoSize = true;
-            this.lblBankName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBankName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblBankName.Location = new System.Drawing.Point(15, 25);
             this.lblBankName.Name = "lblBankName";
             this.lblBankName.Size = new System.Drawing.Size(70, 13);
@@ -951,7 +951,7 @@ namespace LORDADOR
             // 
             this.lblBankNameRequired.AutoSize = true;
             this.lblBankNameRequired.BackColor = System.Drawing.Color.Transparent;
-            this.lblBankNameRequired.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBankNameRequired.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblBankNameRequired.ForeColor = System.Drawing.Color.Red;
             this.lblBankNameRequired.Location = new System.Drawing.Point(140, 22);
             this.lblBankNameRequired.Name = "lblBankNameRequired";
@@ -963,7 +963,7 @@ namespace LORDADOR
             // 
             this.txtBankName.BackColor = System.Drawing.Color.White;
             this.txtBankName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtBankName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBankName.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtBankName.ForeColor = System.Drawing.Color.Black;
             this.txtBankName.Location = new System.Drawing.Point(160, 22);
             this.txtBankName.Name = "txtBankName";
@@ -986,7 +986,7 @@ namespace LORDADOR
             // 
             this.txtSearch.BackColor = System.Drawing.Color.White;
             this.txtSearch.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtSearch.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtSearch.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtSearch.ForeColor = System.Drawing.Color.Black;
             this.txtSearch.Location = new System.Drawing.Point(80, 20);
             this.txtSearch.Name = "txtSearch";
@@ -1007,7 +1007,7 @@ namespace LORDADOR
             this.colAccountNumber,
             this.colAccountType,
             this.colStatus});
-            this.lstSearches.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lstSearches.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lstSearches.FullRowSelect = true;
             this.lstSearches.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.Nonclickable;
             this.lstSearches.HideSelection = false;
@@ -1071,7 +1071,7 @@ namespace LORDADOR
             // cmdDelete
             // 
             this.cmdDelete.BackColor = System.Drawing.Color.Transparent;
-            this.cmdDelete.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmdDelete.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cmdDelete.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.cmdDelete.Location = new System.Drawing.Point(760, 17);
             this.cmdDelete.Name = "cmdDelete";
@@ -1084,7 +1084,7 @@ namespace LORDADOR
             // lblSearch
             // 
             this.lblSearch.AutoSize = true;
-            this.lblSearch.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSearch.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblSearch.Location = new System.Drawing.Point(15, 23);
             this.lblSearch.Name = "lblSearch";
             this.lblSearch.Size = new System.Drawing.Size(46, 13);
@@ -1094,7 +1094,7 @@ namespace LORDADOR
             // cmdClear
             // 
             this.cmdClear.BackColor = System.Drawing.Color.Transparent;
-            this.cmdClear.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmdClear.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cmdClear.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.cmdClear.Location = new System.Drawing.Point(598, 535);
             this.cmdClear.Name = "cmdClear";
@@ -1107,7 +1107,7 @@ namespace LORDADOR
             // cmdCancel
             // 
             this.cmdCancel.BackColor = System.Drawing.Color.Transparent;
-            this.cmdCancel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmdCancel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cmdCancel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.cmdCancel.Location = new System.Drawing.Point(798, 535);
             this.cmdCancel.Name = "cmdCancel";
@@ -1120,7 +1120,7 @@ namespace LORDADOR
             // CmdSave
             // 
             this.CmdSave.BackColor = System.Drawing.Color.Transparent;
-            this.CmdSave.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.CmdSave.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.CmdSave.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.CmdSave.Location = new System.Drawing.Point(698, 535);
             this.CmdSave.Name = "CmdSave";
@@ -1133,7 +1133,7 @@ namespace LORDADOR
             // lblTitle
             // 
             this.lblTitle.AutoSize = true;
-            this.lblTitle.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitle.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblTitle.ForeColor = System.Drawing.Color.DarkBlue;
             this.lblTitle.Location = new System.Drawing.Point(12, 9);
             this.lblTitle.Name = "lblTitle";
@@ -1159,7 +1159,7 @@ namespace LORDADOR
             // 
             this.lblGstIn.AutoSize = true;
             this.lblGstIn.BackColor = System.Drawing.Color.Transparent;
-            this.lblGstIn.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGstIn.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblGstIn.ForeColor = System.Drawing.Color.DarkBlue;
             this.lblGstIn.Location = new System.Drawing.Point(450, 38);
             this.lblGstIn.Name = "lblGstIn";
@@ -1171,7 +1171,7 @@ namespace LORDADOR
             // 
             this.lblRepresentative.AutoSize = true;
             this.lblRepresentative.BackColor = System.Drawing.Color.Transparent;
-            this.lblRepresentative.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRepresentative.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblRepresentative.ForeColor = System.Drawing.Color.DarkBlue;
             this.lblRepresentative.Location = new System.Drawing.Point(12, 38);
             this.lblRepresentative.Name = "lblRepresentative";

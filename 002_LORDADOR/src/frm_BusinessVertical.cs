@@ -888,7 +888,7 @@ namespace LORDADOR
                     {
                         if (mdlGrid.SelectedColumn > 0)
                         {
-                            Utility.RefreshBusinessVerticalGrid(mdlGrid.SelectedRow, (double)mdlGrid.SelectedColumn);
+                            Utility.RefreshBusinessVerticalGrid(mdlGrid.SelectedRow, mdlGrid.SelectedColumn);
                         }
                     }
 

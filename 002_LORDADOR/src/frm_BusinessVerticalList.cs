@@ -57,7 +57,7 @@ namespace LORDADOR
                 SingletonHolder3259.gmxx(newButton, ConstantLookup.ConstantLookup2(175900) != 0);
             }
             formOpenType = FormOpenType;
-            TextNormalizer.ayxm((Form)this);
+            TextNormalizer.ayxm(this);
             UpdateParent();
             ApplySearchColumn();
             TextNormalizer.ayxp(premiseCombo);
@@ -183,9 +183,9 @@ namespace LORDADOR
                                 PartywiseSaleSummary summary = SharedInstanceHolder228.ihsk(summaryEnumerator);
                                 // The item text is the serial number: the current item count plus
                                 // a fixed offset. Numbering therefore follows insertion order.
-                                ListViewItem lvItem = Sentinel3333.hirb(Tag321.gzqs((object)(InstanceHolder13711.gjve(SelfHolder321.ifpz(verticalListView)) + ConstantLookup.ConstantLookup2(175924))));
-                                SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx((object)InstanceHolder1408.jjrj(summary)));
-                                SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx((object)InstanceHolder1228.jjpz(summary)));
+                                ListViewItem lvItem = Sentinel3333.hirb(Tag321.gzqs(InstanceHolder13711.gjve(SelfHolder321.ifpz(verticalListView)) + ConstantLookup.ConstantLookup2(175924)));
+                                SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx(InstanceHolder1408.jjrj(summary)));
+                                SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx(InstanceHolder1228.jjpz(summary)));
                                 // When the check against previousGroup holds, both cells are
                                 // written blank and previousGroup is kept. Otherwise both cells
                                 // are filled and previousGroup takes the new value. Each branch
@@ -205,31 +205,31 @@ namespace LORDADOR
                                 SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx(InstanceHolder2549.gaaa(summary)));
                                 // The status code is mapped to a display label. Any code not
                                 // listed here gets the default label from the final else branch.
-                                if (IntConverter.ggbc((object)InstanceHolder1048.jjop(summary)) == ConstantLookup.ConstantLookup2(175928))
+                                if (IntConverter.ggbc(InstanceHolder1048.jjop(summary)) == ConstantLookup.ConstantLookup2(175928))
                                 {
                                     SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx(StringTable.LookupString(301125)));
                                 }
-                                else if (IntConverter.ggbc((object)InstanceHolder1048.jjop(summary)) == ConstantLookup.ConstantLookup2(175932))
+                                else if (IntConverter.ggbc(InstanceHolder1048.jjop(summary)) == ConstantLookup.ConstantLookup2(175932))
                                 {
                                     SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx(StringTable.LookupString(301176)));
                                 }
-                                else if (IntConverter.ggbc((object)InstanceHolder1048.jjop(summary)) == ConstantLookup.ConstantLookup2(175936))
+                                else if (IntConverter.ggbc(InstanceHolder1048.jjop(summary)) == ConstantLookup.ConstantLookup2(175936))
                                 {
                                     SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx(StringTable.LookupString(108950)));
                                 }
-                                else if (IntConverter.ggbc((object)InstanceHolder1048.jjop(summary)) == ConstantLookup.ConstantLookup2(175940))
+                                else if (IntConverter.ggbc(InstanceHolder1048.jjop(summary)) == ConstantLookup.ConstantLookup2(175940))
                                 {
                                     SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx(StringTable.LookupString(108975)));
                                 }
-                                else if (IntConverter.ggbc((object)InstanceHolder1048.jjop(summary)) == ConstantLookup.ConstantLookup2(175944))
+                                else if (IntConverter.ggbc(InstanceHolder1048.jjop(summary)) == ConstantLookup.ConstantLookup2(175944))
                                 {
                                     SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx(StringTable.LookupString(99937)));
                                 }
-                                else if (IntConverter.ggbc((object)InstanceHolder1048.jjop(summary)) == ConstantLookup.ConstantLookup2(175948))
+                                else if (IntConverter.ggbc(InstanceHolder1048.jjop(summary)) == ConstantLookup.ConstantLookup2(175948))
                                 {
                                     SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx(StringTable.LookupString(272168)));
                                 }
-                                else if (IntConverter.ggbc((object)InstanceHolder1048.jjop(summary)) == ConstantLookup.ConstantLookup2(175952))
+                                else if (IntConverter.ggbc(InstanceHolder1048.jjop(summary)) == ConstantLookup.ConstantLookup2(175952))
                                 {
                                     SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx(StringTable.LookupString(109025)));
                                 }
@@ -244,7 +244,7 @@ namespace LORDADOR
                                 // later column.
                                 SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx(InstanceHolder0867.jjnf(summary)));
                                 SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), StringTable.LookupString(65617));
-                                SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx((object)SharedHolder0382.hgln(summary)));
+                                SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx(SharedHolder0382.hgln(summary)));
                                 SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx(InstanceHolder19710.ghlr(SingletonHolder2224.jdci(CategoryReader.hatl(summary)))));
                                 SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx(InstanceHolder19710.ghlr(SingletonHolder3118.gjbg(summary))));
                                 SharedHolder3212.hhip(Sentinel3643.hitp(lvItem), InstanceHolder1607.jilx(InstanceHolder0867.jjnf(summary)));
@@ -342,7 +342,7 @@ namespace LORDADOR
         {
             if (mode == 0)
             {
-                Singletons.StatusBar.bbij(ConstantLookup.ConstantLookup2(175964), (long)ConstantLookup.ConstantLookup2(175968), (long)ConstantLookup.ConstantLookup2(175972), (long)ConstantLookup.ConstantLookup2(175976));
+                Singletons.StatusBar.bbij(ConstantLookup.ConstantLookup2(175964), ConstantLookup.ConstantLookup2(175968), ConstantLookup.ConstantLookup2(175972), ConstantLookup.ConstantLookup2(175976));
                 return;
             }
             if (mode == ConstantLookup.ConstantLookup2(175980))
@@ -356,12 +356,12 @@ namespace LORDADOR
                     // converted to int, is used instead.
                     if (value == 0)
                     {
-                        value = IntConverter.ggbc((object)amount);
+                        value = IntConverter.ggbc(amount);
                     }
                     Singletons.StatusBar.bbij(value,
                         SharedInstanceHolder330.iini(Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(verticalListView), ConstantLookup.ConstantLookup2(175992))), ValueHandler.gubq(entryIdColumn)))),
                         SharedInstanceHolder330.iini(Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(verticalListView), ConstantLookup.ConstantLookup2(175996))), ValueHandler.gubq(premiseIdColumn)))),
-                        (long)ConstantLookup.ConstantLookup2(176000));
+                        ConstantLookup.ConstantLookup2(176000));
                     return;
                 }
                 SingletonHolder0436.ShowMessage(StringTable.LookupString(296102), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(176004), (MessageBoxIcon)ConstantLookup.ConstantLookup2(176008));
@@ -374,7 +374,7 @@ namespace LORDADOR
                 {
                     Singletons.StatusBar.bbij(value,
                         SharedInstanceHolder330.iini(Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(SingletonHolder29811.hcen(SharedInstanceHolder4072.gfnu(verticalListView), ConstantLookup.ConstantLookup2(176020))), ValueHandler.gubq(entryIdColumn)))),
-                        (long)ConstantLookup.ConstantLookup2(176024), (long)ConstantLookup.ConstantLookup2(176028));
+                        ConstantLookup.ConstantLookup2(176024), ConstantLookup.ConstantLookup2(176028));
                     return;
                 }
                 SingletonHolder0436.ShowMessage(StringTable.LookupString(296102), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(176032), (MessageBoxIcon)ConstantLookup.ConstantLookup2(176036));

@@ -152,7 +152,7 @@ namespace LORDADOR
                 // accepted keys was chosen.
                 if (InstanceHolder3118.jkur(objData) == ConstantLookup.ConstantLookup2(1577880))
                 {
-                    StatusBar.bbij(dall, dalm, dalo, dalp, (long)ConstantLookup.ConstantLookup2(1577884), ConstantLookup.ConstantLookup2(1577888), ConstantLookup.ConstantLookup2(1577892) != 0);
+                    StatusBar.bbij(dall, dalm, dalo, dalp, ConstantLookup.ConstantLookup2(1577884), ConstantLookup.ConstantLookup2(1577888), ConstantLookup.ConstantLookup2(1577892) != 0);
                     return;
                 }
                 StatusBar.bbij(dall, dalo, dalp, ConstantLookup.jnmq(1577896), dalm);
@@ -195,7 +195,7 @@ namespace LORDADOR
                         }
                         // This branch reports an empty result through bbim, while the other
                         // empty-result paths use bbij.
-                        StatusBar.bbim(dall, dalm, dalo, dalp, (long)ConstantLookup.ConstantLookup2(1577932), ConstantLookup.ConstantLookup2(1577936), ConstantLookup.ConstantLookup2(1577940) != 0);
+                        StatusBar.bbim(dall, dalm, dalo, dalp, ConstantLookup.ConstantLookup2(1577932), ConstantLookup.ConstantLookup2(1577936), ConstantLookup.ConstantLookup2(1577940) != 0);
                         return;
                     case 12:
                     case 13:
@@ -234,7 +234,7 @@ namespace LORDADOR
                         }
                         if (InstanceHolder3118.jkur(objData) == ConstantLookup.ConstantLookup2(1577988))
                         {
-                            StatusBar.bbij(dall, dalm, dalo, dalp, (long)ConstantLookup.ConstantLookup2(1577992), ConstantLookup.ConstantLookup2(1577996), ConstantLookup.ConstantLookup2(1578000) != 0);
+                            StatusBar.bbij(dall, dalm, dalo, dalp, ConstantLookup.ConstantLookup2(1577992), ConstantLookup.ConstantLookup2(1577996), ConstantLookup.ConstantLookup2(1578000) != 0);
                             return;
                         }
                         StatusBar.bbij(dall, dalo, dalp, ConstantLookup.jnmq(1578004), dalm);
@@ -266,7 +266,7 @@ namespace LORDADOR
                     SingletonHolder35512.hewl(daml);
                     return;
                 }
-                StatusBar.bbij(dalm, ConstantLookup.ConstantLookup2(1578044), (long)ConstantLookup.ConstantLookup2(1578048), ConstantLookup.ConstantLookup2(1578052) != 0);
+                StatusBar.bbij(dalm, ConstantLookup.ConstantLookup2(1578044), ConstantLookup.ConstantLookup2(1578048), ConstantLookup.ConstantLookup2(1578052) != 0);
                 return;
             }
             else if (SharedHolder1042.IsSecondarySource(fp, StringTable.LookupString(204512)))

@@ -30,7 +30,7 @@ namespace LORDADOR
             string loc_GSTStateCode = TextNormalizer.PeriodLoader();
             string loc_GSTNo = GlobalVariable.Global_GSTN;
 
-            if ((int)GlobalVariable.AppOnlyFor == ConstantLookup.ConstantLookup2(1576440))
+            if (GlobalVariable.AppOnlyFor == ConstantLookup.ConstantLookup2(1576440))
             {
                 if (GlobalVariable.ProductSubType == ConstantLookup.ConstantLookup2(1576444))
                 {
@@ -139,7 +139,7 @@ namespace LORDADOR
                 }
             }
 
-            if ((int)GlobalVariable.AppOnlyFor == ConstantLookup.ConstantLookup2(1576508))
+            if (GlobalVariable.AppOnlyFor == ConstantLookup.ConstantLookup2(1576508))
             {
                 if (GlobalVariable.ProductSubType == ConstantLookup.ConstantLookup2(1576512))
                 {

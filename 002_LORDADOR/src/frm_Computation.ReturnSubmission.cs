@@ -239,7 +239,7 @@ namespace LORDADOR
         {
           // When the reference check fails, an empty reference and a fixed id are passed instead
           // of the values PeriodLoader gave back.
-          _saveLocal = objbll.bcxx(SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), fMonth, fYear, "", (long)ConstantLookup.ConstantLookup2(1581304), fOption, ConstantLookup.ConstantLookup2(1581308) != 0);
+          _saveLocal = objbll.bcxx(SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), fMonth, fYear, "", ConstantLookup.ConstantLookup2(1581304), fOption, ConstantLookup.ConstantLookup2(1581308) != 0);
         }
       }
       else

@@ -45,11 +45,11 @@ namespace LORDADOR
 
             if (LabelMatches(_btnlabel, 72111))
             {
-                Singletons.StatusBar.bbil(dall, dalm, dalo, dalp, (long)ConstantLookup.ConstantLookup2(1582900), ConstantLookup.ConstantLookup2(1582904), ConstantLookup.ConstantLookup2(1582908) != 0);
+                Singletons.StatusBar.bbil(dall, dalm, dalo, dalp, ConstantLookup.ConstantLookup2(1582900), ConstantLookup.ConstantLookup2(1582904), ConstantLookup.ConstantLookup2(1582908) != 0);
             }
             else if (LabelMatches(_btnlabel, 65471, 65571))
             {
-                Singletons.StatusBar.bbil(dall, dalo, dalp, ConstantLookup.ConstantLookup2(1582912), (long)ConstantLookup.ConstantLookup2(1582916), dalm, ConstantLookup.ConstantLookup2(1582920) != 0, (long)ConstantLookup.ConstantLookup2(1582924));
+                Singletons.StatusBar.bbil(dall, dalo, dalp, ConstantLookup.ConstantLookup2(1582912), ConstantLookup.ConstantLookup2(1582916), dalm, ConstantLookup.ConstantLookup2(1582920) != 0, ConstantLookup.ConstantLookup2(1582924));
             }
         }
 
@@ -75,16 +75,16 @@ namespace LORDADOR
                 case 1:
                 case 2:
                 case 3:
-                    Singletons.StatusBar.bbip(dall, dalm, dalo, dalp, ConstantLookup.ConstantLookup2(1582936), (long)ConstantLookup.ConstantLookup2(1582940));
+                    Singletons.StatusBar.bbip(dall, dalm, dalo, dalp, ConstantLookup.ConstantLookup2(1582936), ConstantLookup.ConstantLookup2(1582940));
                     break;
                 case 4:
-                    Singletons.StatusBar.bbij((long)dalo, (long)dalp, dall, dalm, (long)ConstantLookup.ConstantLookup2(1582944), ConstantLookup.ConstantLookup2(1582948));
+                    Singletons.StatusBar.bbij((long)dalo, (long)dalp, dall, dalm, ConstantLookup.ConstantLookup2(1582944), ConstantLookup.ConstantLookup2(1582948));
                     break;
                 case 5:
                 case 6:
                     break;
                 case 7:
-                    Singletons.StatusBar.bbim(dall, dalm, dalo, dalp, (long)ConstantLookup.ConstantLookup2(1582952), ConstantLookup.ConstantLookup2(1582956));
+                    Singletons.StatusBar.bbim(dall, dalm, dalo, dalp, ConstantLookup.ConstantLookup2(1582952), ConstantLookup.ConstantLookup2(1582956));
                     break;
                 default:
                     {
@@ -95,7 +95,7 @@ namespace LORDADOR
                         int other = tag - ConstantLookup.ConstantLookup2(1582932);
                         if (other >= 0 && other <= 2)
                         {
-                            Singletons.StatusBar.bbip(dall, dalm, dalo, dalp, ConstantLookup.ConstantLookup2(1582936), (long)ConstantLookup.ConstantLookup2(1582940));
+                            Singletons.StatusBar.bbip(dall, dalm, dalo, dalp, ConstantLookup.ConstantLookup2(1582936), ConstantLookup.ConstantLookup2(1582940));
                         }
                         break;
                     }
@@ -129,15 +129,15 @@ namespace LORDADOR
 
             if (LabelMatches(_btnlabel, 72111))
             {
-                Singletons.StatusBar.bbil(dall, dalm, dalo, dalp, (long)ConstantLookup.ConstantLookup2(1582972), ConstantLookup.ConstantLookup2(1582976), ConstantLookup.ConstantLookup2(1582980) != 0);
+                Singletons.StatusBar.bbil(dall, dalm, dalo, dalp, ConstantLookup.ConstantLookup2(1582972), ConstantLookup.ConstantLookup2(1582976), ConstantLookup.ConstantLookup2(1582980) != 0);
             }
             else if (LabelMatches(_btnlabel, 199952))
             {
-                Singletons.StatusBar.bbim(dall, dalm, dalo, dalp, (long)ConstantLookup.ConstantLookup2(1582984), ConstantLookup.ConstantLookup2(1582988), ConstantLookup.ConstantLookup2(1582992) != 0);
+                Singletons.StatusBar.bbim(dall, dalm, dalo, dalp, ConstantLookup.ConstantLookup2(1582984), ConstantLookup.ConstantLookup2(1582988), ConstantLookup.ConstantLookup2(1582992) != 0);
             }
             else if (LabelMatches(_btnlabel, 869464))
             {
-                Singletons.StatusBar.bbil(dall, dalm, dalo, dalp, (long)ConstantLookup.ConstantLookup2(1582996), ConstantLookup.ConstantLookup2(1583000), ConstantLookup.ConstantLookup2(1583004) != 0);
+                Singletons.StatusBar.bbil(dall, dalm, dalo, dalp, ConstantLookup.ConstantLookup2(1582996), ConstantLookup.ConstantLookup2(1583000), ConstantLookup.ConstantLookup2(1583004) != 0);
             }
         }
 
@@ -149,19 +149,19 @@ namespace LORDADOR
             // depends on which dalq path led here.
             if (LabelMatches(_btnlabel, 65611))
             {
-                Singletons.StatusBar.bbij(dalm, ConstantLookup.ConstantLookup2(1583084), (long)ConstantLookup.ConstantLookup2(1583088), ConstantLookup.ConstantLookup2(1583092) != 0);
+                Singletons.StatusBar.bbij(dalm, ConstantLookup.ConstantLookup2(1583084), ConstantLookup.ConstantLookup2(1583088), ConstantLookup.ConstantLookup2(1583092) != 0);
             }
             else if (LabelMatches(_btnlabel, 199952))
             {
-                Singletons.StatusBar.bbim(dall, dalm, dalo, dalp, (long)ConstantLookup.ConstantLookup2(1583096), ConstantLookup.ConstantLookup2(1583100), ConstantLookup.ConstantLookup2(1583104) != 0);
+                Singletons.StatusBar.bbim(dall, dalm, dalo, dalp, ConstantLookup.ConstantLookup2(1583096), ConstantLookup.ConstantLookup2(1583100), ConstantLookup.ConstantLookup2(1583104) != 0);
             }
             else if (LabelMatches(_btnlabel, 869464, 869549, 869554, 869559, 869564, 869569, 1313781, 1313786, 1313791, 869574, 1313796))
             {
-                Singletons.StatusBar.bbil(dall, dalm, dalo, dalp, (long)ConstantLookup.ConstantLookup2(1583108), ConstantLookup.ConstantLookup2(1583112), ConstantLookup.ConstantLookup2(1583116) != 0);
+                Singletons.StatusBar.bbil(dall, dalm, dalo, dalp, ConstantLookup.ConstantLookup2(1583108), ConstantLookup.ConstantLookup2(1583112), ConstantLookup.ConstantLookup2(1583116) != 0);
             }
             else if (LabelMatches(_btnlabel, 166722))
             {
-                Singletons.StatusBar.bbil(dall, dalo, dalp, ConstantLookup.ConstantLookup2(1583120), (long)ConstantLookup.ConstantLookup2(1583124), dalm, ConstantLookup.ConstantLookup2(1583128) != 0, (long)ConstantLookup.ConstantLookup2(1583132));
+                Singletons.StatusBar.bbil(dall, dalo, dalp, ConstantLookup.ConstantLookup2(1583120), ConstantLookup.ConstantLookup2(1583124), dalm, ConstantLookup.ConstantLookup2(1583128) != 0, ConstantLookup.ConstantLookup2(1583132));
             }
         }
 

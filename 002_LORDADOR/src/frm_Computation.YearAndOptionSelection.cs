@@ -495,7 +495,7 @@ namespace LORDADOR
                             {
                                 if (SharedHolder2852.Select(TableLookup.GetTable(Singleton2974.GetTables(objReturnData), StringTable.LookupString(114533)), Holder323.Format(StringTable.LookupString(1313983), varMonth)).Length == 0)
                                 {
-                                    varIsSaved = new DetailsSaver().SaveMonthDetails((long)dalo, (long)dalp, dall, varMonth, "", (long)ConstantLookup.ConstantLookup2(1584412));
+                                    varIsSaved = new DetailsSaver().SaveMonthDetails((long)dalo, (long)dalp, dall, varMonth, "", ConstantLookup.ConstantLookup2(1584412));
                                 }
                             }
                         }

@@ -196,7 +196,7 @@ namespace LORDADOR
 
             // This block applies to every user type, including departmental users, whenever GSTR1
             // equals GSTR1Submit_Client.
-            if ((int)GlobalVariable.GSTR1 == (int)GlobalVariable.GSTR1Submit_Client)
+            if ((int)GlobalVariable.GSTR1 == GlobalVariable.GSTR1Submit_Client)
             {
                 SendToolStripMenuItem.Enabled = false;
                 btnSendToGstn.Enabled = false;

@@ -97,7 +97,7 @@ namespace LORDADOR
 			LoadBasicVariables();
 			TextNormalizer.PeriodLoader(MonthCombo, ConstantLookup.ConstantLookup2(1531520));
 			LoadDataGrid();
-			MonthCombo.Text = TextNormalizer.GetMonthName((int)sintMonthNo);
+			MonthCombo.Text = TextNormalizer.GetMonthName(sintMonthNo);
 			LoadAllParties();
 		}
 

@@ -235,7 +235,7 @@ namespace LORDADOR
 			// 
 			tlsb_New.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			tlsb_New.Image = (System.Drawing.Image)resources.GetObject("tlsb_New.Image");
-			tlsb_New.ImageTransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(224)), ((System.Byte)(224)), ((System.Byte)(224)));
+			tlsb_New.ImageTransparentColor = System.Drawing.Color.FromArgb(224, 224, 224);
 			tlsb_New.Name = "tlsb_New";
 			tlsb_New.Size = new System.Drawing.Size(23, 22);
 			tlsb_New.Text = "New";
@@ -245,7 +245,7 @@ namespace LORDADOR
 			// 
 			tlsb_Delete.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			tlsb_Delete.Image = (System.Drawing.Image)resources.GetObject("tlsb_Delete.Image");
-			tlsb_Delete.ImageTransparentColor = System.Drawing.Color.FromArgb(((System.Byte)(224)), ((System.Byte)(224)), ((System.Byte)(224)));
+			tlsb_Delete.ImageTransparentColor = System.Drawing.Color.FromArgb(224, 224, 224);
 			tlsb_Delete.Name = "tlsb_Delete";
 			tlsb_Delete.Size = new System.Drawing.Size(23, 22);
 			tlsb_Delete.Text = "Delete";
@@ -300,7 +300,7 @@ namespace LORDADOR
 			// AddMenu
 			// 
 			AddMenu.Name = "AddMenu";
-			AddMenu.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.A)));
+			AddMenu.ShortcutKeys = (System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.A);
 			AddMenu.ShowShortcutKeys = false;
 			AddMenu.Size = new System.Drawing.Size(97, 22);
 			AddMenu.Text = "Add";
@@ -313,7 +313,7 @@ namespace LORDADOR
 			// BackMenu
 			// 
 			BackMenu.Name = "BackMenu";
-			BackMenu.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Back)));
+			BackMenu.ShortcutKeys = (System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Back);
 			BackMenu.ShowShortcutKeys = false;
 			BackMenu.Size = new System.Drawing.Size(97, 22);
 			BackMenu.Text = "Back";
@@ -333,7 +333,7 @@ namespace LORDADOR
 			pbFromDate.EnableSelect = true;
 			pbFromDate.Glassy = true;
 			pbFromDate.Location = new System.Drawing.Point(24, 16);
-			pbFromDate.MouseHoverColor = System.Drawing.Color.FromArgb(((System.Byte)(192)), ((System.Byte)(64)), ((System.Byte)(0)));
+			pbFromDate.MouseHoverColor = System.Drawing.Color.FromArgb(192, 64, 0);
 			pbFromDate.Name = "pbFromDate";
 			pbFromDate.No3D = false;
 			pbFromDate.ShadowAlignment = WebControl.WebLabel3D.ShadowAlign.TopLeft;
@@ -358,8 +358,8 @@ namespace LORDADOR
 			wtpDtFrom.LinkLabel = null;
 			wtpDtFrom.Location = new System.Drawing.Point(128, 16);
 			wtpDtFrom.MandatoryCriterias = true;
-			wtpDtFrom.MaxDate = new System.DateTime(((long)(0)));
-			wtpDtFrom.MinDate = new System.DateTime(((long)(0)));
+			wtpDtFrom.MaxDate = new System.DateTime(0);
+			wtpDtFrom.MinDate = new System.DateTime(0);
 			wtpDtFrom.Name = "wtpDtFrom";
 			wtpDtFrom.Size = new System.Drawing.Size(176, 18);
 			wtpDtFrom.TabIndex = 4;
@@ -372,7 +372,7 @@ namespace LORDADOR
 			pbToDate.Glassy = true;
 			pbToDate.Location = new System.Drawing.Point(368, 16);
 			pbToDate.Margin = new System.Windows.Forms.Padding(0);
-			pbToDate.MouseHoverColor = System.Drawing.Color.FromArgb(((System.Byte)(192)), ((System.Byte)(64)), ((System.Byte)(0)));
+			pbToDate.MouseHoverColor = System.Drawing.Color.FromArgb(192, 64, 0);
 			pbToDate.Name = "pbToDate";
 			pbToDate.No3D = false;
 			pbToDate.ShadowAlignment = WebControl.WebLabel3D.ShadowAlign.TopLeft;
@@ -397,8 +397,8 @@ namespace LORDADOR
 			wtpDtTo.LinkLabel = null;
 			wtpDtTo.Location = new System.Drawing.Point(456, 16);
 			wtpDtTo.MandatoryCriterias = true;
-			wtpDtTo.MaxDate = new System.DateTime(((long)(0)));
-			wtpDtTo.MinDate = new System.DateTime(((long)(0)));
+			wtpDtTo.MaxDate = new System.DateTime(0);
+			wtpDtTo.MinDate = new System.DateTime(0);
 			wtpDtTo.Name = "wtpDtTo";
 			wtpDtTo.Size = new System.Drawing.Size(176, 18);
 			wtpDtTo.TabIndex = 6;
@@ -471,7 +471,7 @@ namespace LORDADOR
 			// Toolbar_DebitCreditNote_Pro
 			// 
 			Toolbar_DebitCreditNote_Pro.Font = new System.Drawing.Font("Verdana", 7F);
-			Toolbar_DebitCreditNote_Pro.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(64)), ((System.Byte)(64)));
+			Toolbar_DebitCreditNote_Pro.ForeColor = System.Drawing.Color.FromArgb(0, 64, 64);
 			Toolbar_DebitCreditNote_Pro.Name = "Toolbar_DebitCreditNote_Pro";
 			Toolbar_DebitCreditNote_Pro.Size = new System.Drawing.Size(100, 16);
 			Toolbar_DebitCreditNote_Pro.Step = 10;
@@ -505,7 +505,7 @@ namespace LORDADOR
 			Controls.Add(pbFromDate);
 			Controls.Add(GSTToolBar);
 			Cursor = System.Windows.Forms.Cursors.Default;
-			Font = new System.Drawing.Font("Verdana", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((System.Byte)(0)));
+			Font = new System.Drawing.Font("Verdana", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, 0);
 			Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
 			KeyPreview = true;
 			Location = new System.Drawing.Point(2, 48);

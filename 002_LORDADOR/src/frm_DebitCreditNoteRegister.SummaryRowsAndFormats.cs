@@ -76,7 +76,7 @@ namespace LORDADOR
         {
             NumberDataFormatter.NumberFormatArgs numberFormat = new NumberDataFormatter.NumberFormatArgs();
             // Two decimals with negatives in red brackets, e.g. -1234.5 shows as (1234.50).
-            numberFormat.DecimalPlaces = (short)2;
+            numberFormat.DecimalPlaces = 2;
             numberFormat.NegativeStyle = NumberDataFormatter.NumberNegativeStyle.RedBrackets;
             reportHeader.SetRangeDataFormat(cellName, CellDataFormatFlag.Number, numberFormat);
         }
@@ -84,7 +84,7 @@ namespace LORDADOR
         {
             NumberDataFormatter.NumberFormatArgs numberFormat = new NumberDataFormatter.NumberFormatArgs();
             // Three decimals, e.g. 2.5 shows as 2.500; negatives as for amounts.
-            numberFormat.DecimalPlaces = (short)3;
+            numberFormat.DecimalPlaces = 3;
             numberFormat.NegativeStyle = NumberDataFormatter.NumberNegativeStyle.RedBrackets;
             reportHeader.SetRangeDataFormat(cellName, CellDataFormatFlag.Number, numberFormat);
         }

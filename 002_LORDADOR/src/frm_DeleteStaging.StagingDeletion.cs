@@ -673,7 +673,7 @@ namespace LORDADOR
             // rbGSTInvoiceWise
             // 
             this.rbGSTInvoiceWise.AutoSize = true;
-            this.rbGSTInvoiceWise.Font = new Font(Global_CS.FontName, 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.rbGSTInvoiceWise.Font = new Font(Global_CS.FontName, 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.rbGSTInvoiceWise.Location = new Point(120, 14);
             this.rbGSTInvoiceWise.Name = "rbGSTInvoiceWise";
             this.rbGSTInvoiceWise.Size = new Size(110, 17);
@@ -699,7 +699,7 @@ namespace LORDADOR
             // 
             this.rbUnitWise.AutoSize = true;
             this.rbUnitWise.Checked = true;
-            this.rbUnitWise.Font = new Font(Global_CS.FontName, 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.rbUnitWise.Font = new Font(Global_CS.FontName, 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.rbUnitWise.Location = new Point(260, 14);
             this.rbUnitWise.Name = "rbUnitWise";
             this.rbUnitWise.Size = new Size(110, 17);
@@ -913,7 +913,7 @@ namespace LORDADOR
             // lblHeading
             // 
             this.lblHeading.AutoSize = true;
-            this.lblHeading.Font = new Font(Global_CS.FontName, 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeading.Font = new Font(Global_CS.FontName, 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblHeading.ForeColor = Color.Navy;
             this.lblHeading.Location = new Point(8, 10);
             this.lblHeading.Name = "lblHeading";
@@ -926,7 +926,7 @@ namespace LORDADOR
             // 
             this.lblNote.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblNote.AutoSize = true;
-            this.lblNote.Font = new Font(Global_CS.FontName, 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblNote.Font = new Font(Global_CS.FontName, 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblNote.ForeColor = Color.Navy;
             this.lblNote.Location = new Point(520, 12);
             this.lblNote.Name = "lblNote";
@@ -939,7 +939,7 @@ namespace LORDADOR
             // 
             this.lblInfo.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.lblInfo.AutoSize = true;
-            this.lblInfo.Font = new Font(Global_CS.FontName, 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblInfo.Font = new Font(Global_CS.FontName, 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblInfo.ForeColor = Color.Red;
             this.lblInfo.Location = new Point(8, 482);
             this.lblInfo.Name = "lblInfo";
@@ -951,7 +951,7 @@ namespace LORDADOR
             // lblInstruction
             // 
             this.lblInstruction.AutoSize = true;
-            this.lblInstruction.Font = new Font(Global_CS.FontName, 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblInstruction.Font = new Font(Global_CS.FontName, 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblInstruction.ForeColor = Color.Navy;
             this.lblInstruction.Location = new Point(8, 500);
             this.lblInstruction.Name = "lblInstruction";

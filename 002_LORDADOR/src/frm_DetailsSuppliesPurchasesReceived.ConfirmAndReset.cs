@@ -94,7 +94,7 @@ namespace LORDADOR
                                 // PartywisePurchageSummary. A null result skips the settings save
                                 // and falls through to the entry check below.
                                 PartywisePurchageSummary rowSummary = (PartywisePurchageSummary)InstanceHolder1186.jagp(PebbleKettleHolder.hfsx(summaryCells, SingletonHolder36011.hcjl(summaryColumn, SingletonHolder0998.gsqh(ref sheetRow))));
-                                if ((object)rowSummary != null)
+                                if (rowSummary != null)
                                 {
                                     // A true result ends the method here, so neither
                                     // SaveSaleRegister nor the row reset runs.

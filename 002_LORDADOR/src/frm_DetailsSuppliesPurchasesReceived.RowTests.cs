@@ -37,14 +37,14 @@ namespace LORDADOR
 
         private bool IsBelowThreshold(PartywisePurchageSummary g)
         {
-            return Singleton2146.hdev(InstanceHolder035.icvv(g)) < IntConverter.ggbc(Holder323.ilyh((object)FinancialMonth, StringTable.LookupString(890860)));
+            return Singleton2146.hdev(InstanceHolder035.icvv(g)) < IntConverter.ggbc(Holder323.ilyh(FinancialMonth, StringTable.LookupString(890860)));
         }
 
         private bool IsBelowAdjustedThreshold(PartywisePurchageSummary g)
         {
             // Same test as IsBelowThreshold, but the limit is built from FinancialMonth minus a
             // looked-up offset.
-            return Singleton2146.hdev(InstanceHolder035.icvv(g)) < IntConverter.ggbc(Holder323.ilyh((object)(FinancialMonth - ConstantLookup.ConstantLookup2(1548964)), StringTable.LookupString(890860)));
+            return Singleton2146.hdev(InstanceHolder035.icvv(g)) < IntConverter.ggbc(Holder323.ilyh(FinancialMonth - ConstantLookup.ConstantLookup2(1548964), StringTable.LookupString(890860)));
         }
 
         private bool IsAfterCutoff(PartywisePurchageSummary g)

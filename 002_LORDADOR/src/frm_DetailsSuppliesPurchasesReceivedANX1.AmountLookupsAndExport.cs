@@ -21,7 +21,7 @@ namespace LORDADOR
                 if (Singletons.TableLookup.GetTable(Singletons.Singleton2974.GetTables(LoadedData), Singletons.StringTable.LookupString(99994)) != null)
                 {
                     System.Data.DataRow[] rows = Singletons.SharedHolder2852.Select(Singletons.TableLookup.GetTable(Singletons.Singleton2974.GetTables(LoadedData), Singletons.StringTable.LookupString(99994)),
-                        Singletons.Holder323.Concat(Singletons.StringTable.LookupString(112784), (object)id) ?? "");
+                        Singletons.Holder323.Concat(Singletons.StringTable.LookupString(112784), id) ?? "");
                     if (rows.Length != 0)
                     {
                         amount = Singletons.SharedInstanceHolder330.ToInt64(Singletons.Sentinel1792.GetItem(rows[Singletons.ConstantLookup.ConstantLookup2(1180152)], Singletons.StringTable.LookupString(112791)));
@@ -40,7 +40,7 @@ namespace LORDADOR
                 if (Singletons.TableLookup.GetTable(Singletons.Singleton2974.GetTables(LoadedData), Singletons.StringTable.LookupString(1028817)) != null)
                 {
                     System.Data.DataRow[] rows = Singletons.SharedHolder2852.Select(Singletons.TableLookup.GetTable(Singletons.Singleton2974.GetTables(LoadedData), Singletons.StringTable.LookupString(1028817)),
-                        Singletons.Holder323.Concat(Singletons.StringTable.LookupString(112784), (object)id) ?? "");
+                        Singletons.Holder323.Concat(Singletons.StringTable.LookupString(112784), id) ?? "");
                     if (rows.Length != 0)
                     {
                         amount = Singletons.SharedInstanceHolder330.ToInt64(Singletons.Sentinel1792.GetItem(rows[Singletons.ConstantLookup.ConstantLookup2(1180160)], Singletons.StringTable.LookupString(112791)));

@@ -273,7 +273,7 @@ namespace LORDADOR
         /// </summary>
         private void ApplyReturnStatusRestrictions()
         {
-            if ((int)GlobalVariable.Global_UserType != (int)Usertype.CAUser)
+            if ((int)GlobalVariable.Global_UserType != Usertype.CAUser)
             {
                 if (GlobalVariable.GSTR2Submit == 1 || GlobalVariable.GSTR2File == 1)
                 {

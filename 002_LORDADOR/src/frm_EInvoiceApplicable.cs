@@ -241,7 +241,7 @@ namespace LORDADOR {
             // 
             // okButton
             // 
-            this.okButton.Font = new Font("" , 9F , FontStyle.Bold , GraphicsUnit.Point , ((byte)(0)));
+            this.okButton.Font = new Font("" , 9F , FontStyle.Bold , GraphicsUnit.Point , 0);
             this.okButton.ForeColor = Color.Black;
             this.okButton.ImageAlign = ContentAlignment.MiddleLeft;
             this.okButton.Location = new Point(80 , 60);
@@ -254,7 +254,7 @@ namespace LORDADOR {
             // 
             // settingsButton
             // 
-            this.settingsButton.Font = new Font("" , 9F , FontStyle.Bold , GraphicsUnit.Point , ((byte)(0)));
+            this.settingsButton.Font = new Font("" , 9F , FontStyle.Bold , GraphicsUnit.Point , 0);
             this.settingsButton.ForeColor = Color.Black;
             this.settingsButton.ImageAlign = ContentAlignment.MiddleLeft;
             this.settingsButton.Location = new Point(200 , 60);

@@ -862,9 +862,9 @@ namespace LORDADOR
             // 
             // grpErrorDetails
             // 
-            this.grpErrorDetails.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.grpErrorDetails.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
             this.grpErrorDetails.Controls.Add(this.lblEwayNote);
             this.grpErrorDetails.Controls.Add(this.selectAllButton);
             this.grpErrorDetails.Controls.Add(this.dgvStagingErrordata);
@@ -880,7 +880,7 @@ namespace LORDADOR
             // lblEwayNote
             // 
             this.lblEwayNote.AutoSize = true;
-            this.lblEwayNote.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblEwayNote.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblEwayNote.ForeColor = System.Drawing.Color.Black;
             this.lblEwayNote.Location = new System.Drawing.Point(6, 20);
             this.lblEwayNote.Name = StringTable.LookupString(279861);
@@ -891,7 +891,7 @@ namespace LORDADOR
             // selectAllButton
             // 
             this.selectAllButton.BackColor = System.Drawing.Color.Transparent;
-            this.selectAllButton.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.selectAllButton.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.selectAllButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.selectAllButton.Location = new System.Drawing.Point(690, 14);
             this.selectAllButton.Name = StringTable.LookupString(281641);
@@ -912,7 +912,7 @@ namespace LORDADOR
             this.dgvStagingErrordata.Name = StringTable.LookupString(1199527);
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Window;
-            dataGridViewCellStyle1.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle1.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
@@ -929,7 +929,7 @@ namespace LORDADOR
             // 
             // btnClose
             // 
-            this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnClose.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.btnClose.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnClose.Location = new System.Drawing.Point(878, 14);
             this.btnClose.Name = StringTable.LookupString(279924);
@@ -942,7 +942,7 @@ namespace LORDADOR
             // 
             // btndownload
             // 
-            this.btndownload.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btndownload.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.btndownload.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btndownload.Location = new System.Drawing.Point(784, 14);
             this.btndownload.Name = StringTable.LookupString(1199574);
@@ -956,7 +956,7 @@ namespace LORDADOR
             // lblTitle
             // 
             this.lblTitle.AutoSize = true;
-            this.lblTitle.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitle.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblTitle.ForeColor = System.Drawing.Color.Black;
             this.lblTitle.Location = new System.Drawing.Point(12, 9);
             this.lblTitle.Name = StringTable.LookupString(59216);
@@ -967,7 +967,7 @@ namespace LORDADOR
             // lblinvalidmsg
             // 
             this.lblinvalidmsg.AutoSize = true;
-            this.lblinvalidmsg.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblinvalidmsg.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblinvalidmsg.ForeColor = System.Drawing.Color.Black;
             this.lblinvalidmsg.Location = new System.Drawing.Point(12, 36);
             this.lblinvalidmsg.Name = StringTable.LookupString(1199630);
@@ -978,7 +978,7 @@ namespace LORDADOR
             // lblMonthCaption
             // 
             this.lblMonthCaption.AutoSize = true;
-            this.lblMonthCaption.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMonthCaption.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblMonthCaption.ForeColor = System.Drawing.Color.Black;
             this.lblMonthCaption.Location = new System.Drawing.Point(420, 9);
             this.lblMonthCaption.Name = StringTable.LookupString(279735);
@@ -989,7 +989,7 @@ namespace LORDADOR
             // lblYearCaption
             // 
             this.lblYearCaption.AutoSize = true;
-            this.lblYearCaption.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblYearCaption.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblYearCaption.ForeColor = System.Drawing.Color.Black;
             this.lblYearCaption.Location = new System.Drawing.Point(540, 9);
             this.lblYearCaption.Name = StringTable.LookupString(275613);
@@ -1000,7 +1000,7 @@ namespace LORDADOR
             // lblyear
             // 
             this.lblyear.AutoSize = true;
-            this.lblyear.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblyear.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblyear.ForeColor = System.Drawing.Color.Black;
             this.lblyear.Location = new System.Drawing.Point(580, 9);
             this.lblyear.Name = StringTable.LookupString(1125020);
@@ -1011,7 +1011,7 @@ namespace LORDADOR
             // lblmonth
             // 
             this.lblmonth.AutoSize = true;
-            this.lblmonth.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblmonth.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblmonth.ForeColor = System.Drawing.Color.Black;
             this.lblmonth.Location = new System.Drawing.Point(470, 9);
             this.lblmonth.Name = StringTable.LookupString(592772);
@@ -1022,7 +1022,7 @@ namespace LORDADOR
             // lblErrorCaption
             // 
             this.lblErrorCaption.AutoSize = true;
-            this.lblErrorCaption.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblErrorCaption.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblErrorCaption.ForeColor = System.Drawing.Color.Black;
             this.lblErrorCaption.Location = new System.Drawing.Point(130, 60);
             this.lblErrorCaption.Name = StringTable.LookupString(57870);
@@ -1034,7 +1034,7 @@ namespace LORDADOR
             // lblCountCaption
             // 
             this.lblCountCaption.AutoSize = true;
-            this.lblCountCaption.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCountCaption.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblCountCaption.ForeColor = System.Drawing.Color.Black;
             this.lblCountCaption.Location = new System.Drawing.Point(12, 60);
             this.lblCountCaption.Name = StringTable.LookupString(275600);
@@ -1045,8 +1045,8 @@ namespace LORDADOR
             // lblErrorCount
             // 
             this.lblErrorCount.AutoSize = true;
-            this.lblErrorCount.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblErrorCount.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.lblErrorCount.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.lblErrorCount.ForeColor = System.Drawing.Color.FromArgb(192, 0, 0);
             this.lblErrorCount.Location = new System.Drawing.Point(98, 60);
             this.lblErrorCount.Name = StringTable.LookupString(1199734);
             this.lblErrorCount.Size = new System.Drawing.Size(14, 13);
@@ -1057,8 +1057,8 @@ namespace LORDADOR
             // lblErrMsg
             // 
             this.lblErrMsg.AutoSize = true;
-            this.lblErrMsg.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblErrMsg.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.lblErrMsg.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.lblErrMsg.ForeColor = System.Drawing.Color.FromArgb(192, 0, 0);
             this.lblErrMsg.Location = new System.Drawing.Point(228, 36);
             this.lblErrMsg.Name = StringTable.LookupString(279703);
             this.lblErrMsg.Size = new System.Drawing.Size(350, 13);
@@ -1113,7 +1113,7 @@ namespace LORDADOR
             // lblSearch
             // 
             this.lblSearch.AutoSize = true;
-            this.lblSearch.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSearch.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblSearch.ForeColor = System.Drawing.Color.Black;
             this.lblSearch.Location = new System.Drawing.Point(6, 21);
             this.lblSearch.Name = StringTable.LookupString(279690);

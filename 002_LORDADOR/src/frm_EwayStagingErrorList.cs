@@ -484,7 +484,7 @@ namespace LORDADOR
             // 
             this.UprLbl.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.UprLbl.AutoSize = true;
-            this.UprLbl.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
+            this.UprLbl.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.UprLbl.Location = new System.Drawing.Point(12, 9);
             this.UprLbl.Name = "UprLbl";
             this.UprLbl.Size = new System.Drawing.Size(230, 20);

@@ -109,7 +109,7 @@ namespace LORDADOR
             // This keeps the shared user data set that FillData checks before querying. Only row 0
             // of "userdata" is read, and a missing table or no rows leaves both boxes as they
             // were.
-            this.dsInfo = (DataSet)GlobalVariable.TBUserData;
+            this.dsInfo = GlobalVariable.TBUserData;
             if (this.dsInfo != null)
             {
                 if (this.dsInfo.Tables.Count > 0)
@@ -467,7 +467,7 @@ namespace LORDADOR
             this.SuspendLayout();
 
             this.HelpButton.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
-            this.HelpButton.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.HelpButton.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.HelpButton.Location = new System.Drawing.Point(703, 501);
             this.HelpButton.Name = "HelpButton";
             this.HelpButton.Size = new System.Drawing.Size(85, 23);
@@ -498,7 +498,7 @@ namespace LORDADOR
                 this.PendingRemarks,
                 this.PendingCheck});
             this.PendingListView.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.PendingListView.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.PendingListView.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.PendingListView.FullRowSelect = true;
             this.PendingListView.Location = new System.Drawing.Point(3, 3);
             this.PendingListView.Name = "PendingListView";
@@ -528,7 +528,7 @@ namespace LORDADOR
             this.PendingRemarks.Width = 122;
             this.PendingCheck.Text = "E-way Bill Generation";
             this.PendingCheck.Width = 172;
-            this.ExportButton.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.ExportButton.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.ExportButton.Location = new System.Drawing.Point(615, 501);
             this.ExportButton.Name = "ExportButton";
             this.ExportButton.Size = new System.Drawing.Size(85, 23);
@@ -543,7 +543,7 @@ namespace LORDADOR
             this.ReferenceTextBox.TabIndex = 11;
             this.ReferenceTextBox.Visible = false;
             this.StatusLabel.AutoSize = true;
-            this.StatusLabel.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.StatusLabel.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.StatusLabel.Location = new System.Drawing.Point(348, 501);
             this.StatusLabel.Name = "StatusLabel";
             this.StatusLabel.Size = new System.Drawing.Size(16, 21);
@@ -561,7 +561,7 @@ namespace LORDADOR
             this.PeriodGroup.Controls.Add(this.ToLabel);
             this.PeriodGroup.Controls.Add(this.NoteLabel);
             this.PeriodGroup.Controls.Add(this.TotalLabel);
-            this.PeriodGroup.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.PeriodGroup.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.PeriodGroup.Location = new System.Drawing.Point(5, 3);
             this.PeriodGroup.Name = "PeriodGroup";
             this.PeriodGroup.Size = new System.Drawing.Size(792, 45);
@@ -579,7 +579,7 @@ namespace LORDADOR
 
             this.MobileTextBox.BaloonToolTip = webBaloonTTip1;
             this.MobileTextBox.BaloonToolTipId = 0;
-            this.MobileTextBox.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.MobileTextBox.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.MobileTextBox.ForeColor = System.Drawing.Color.Black;
             this.MobileTextBox.Location = new System.Drawing.Point(378, 16);
             this.MobileTextBox.Name = "MobileTextBox";
@@ -595,7 +595,7 @@ namespace LORDADOR
 
             this.FirstNameTextBox.BaloonToolTip = webBaloonTTip2;
             this.FirstNameTextBox.BaloonToolTipId = 0;
-            this.FirstNameTextBox.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.FirstNameTextBox.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.FirstNameTextBox.ForeColor = System.Drawing.Color.Black;
             this.FirstNameTextBox.Location = new System.Drawing.Point(546, 16);
             this.FirstNameTextBox.Name = "FirstNameTextBox";
@@ -622,7 +622,7 @@ namespace LORDADOR
             this.FromDatePicker.Size = new System.Drawing.Size(100, 22);
             this.FromDatePicker.TabIndex = 1;
             this.FromLabel.AutoSize = true;
-            this.FromLabel.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.FromLabel.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.FromLabel.Location = new System.Drawing.Point(80, 16);
             this.FromLabel.Name = "FromLabel";
             this.FromLabel.Size = new System.Drawing.Size(20, 21);
@@ -635,21 +635,21 @@ namespace LORDADOR
             this.ToDatePicker.Size = new System.Drawing.Size(100, 22);
             this.ToDatePicker.TabIndex = 3;
             this.ToLabel.AutoSize = true;
-            this.ToLabel.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.ToLabel.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.ToLabel.Location = new System.Drawing.Point(568, 16);
             this.ToLabel.Name = "ToLabel";
             this.ToLabel.Size = new System.Drawing.Size(20, 21);
             this.ToLabel.TabIndex = 2;
             this.ToLabel.Text = "To";
             this.NoteLabel.AutoSize = true;
-            this.NoteLabel.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.NoteLabel.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.NoteLabel.Location = new System.Drawing.Point(204, 16);
             this.NoteLabel.Name = "NoteLabel";
             this.NoteLabel.Size = new System.Drawing.Size(74, 21);
             this.NoteLabel.TabIndex = 8;
             this.NoteLabel.Text = "Mobile";
             this.TotalLabel.AutoSize = true;
-            this.TotalLabel.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.TotalLabel.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.TotalLabel.Location = new System.Drawing.Point(546, 16);
             this.TotalLabel.Name = "TotalLabel";
             this.TotalLabel.Size = new System.Drawing.Size(20, 22);
@@ -681,7 +681,7 @@ namespace LORDADOR
                 this.ReportRemarksColumn,
                 this.ReportCheckColumn});
             this.ReportListView.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ReportListView.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.ReportListView.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.ReportListView.FullRowSelect = true;
             this.ReportListView.Location = new System.Drawing.Point(3, 3);
             this.ReportListView.Name = "ReportListView";
@@ -718,7 +718,7 @@ namespace LORDADOR
             this.MainTabControl.SelectedIndexChanged += new EventHandler(this.OnTabChanged);
             this.SelectAllCheckBox.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
             this.SelectAllCheckBox.AutoSize = true;
-            this.SelectAllCheckBox.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.SelectAllCheckBox.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.SelectAllCheckBox.Location = new System.Drawing.Point(7, 510);
             this.SelectAllCheckBox.Name = "SelectAllCheckBox";
             this.SelectAllCheckBox.Size = new System.Drawing.Size(66, 16);
@@ -727,7 +727,7 @@ namespace LORDADOR
             this.SelectAllCheckBox.UseVisualStyleBackColor = true;
             this.SelectAllCheckBox.CheckedChanged += new EventHandler(this.OnChange);
             this.InfoLabel.AutoSize = true;
-            this.InfoLabel.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.InfoLabel.Font = new System.Drawing.Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.InfoLabel.ForeColor = System.Drawing.Color.Blue;
             this.InfoLabel.Location = new System.Drawing.Point(31, 4);
             this.InfoLabel.Name = "InfoLabel";

@@ -619,7 +619,7 @@ namespace LORDADOR
             //
             // cmdCancel
             //
-            this.cmdCancel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmdCancel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.cmdCancel.Location = new System.Drawing.Point(272, 82);
             this.cmdCancel.Name = "cmdCancel";
             this.cmdCancel.Size = new System.Drawing.Size(110, 34);
@@ -630,7 +630,7 @@ namespace LORDADOR
             //
             // BtnRestore
             //
-            this.BtnRestore.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BtnRestore.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.BtnRestore.Location = new System.Drawing.Point(144, 82);
             this.BtnRestore.Name = "BtnRestore";
             this.BtnRestore.Size = new System.Drawing.Size(110, 34);
@@ -641,7 +641,7 @@ namespace LORDADOR
             //
             // btnBackup
             //
-            this.btnBackup.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnBackup.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnBackup.Location = new System.Drawing.Point(16, 82);
             this.btnBackup.Name = "btnBackup";
             this.btnBackup.Size = new System.Drawing.Size(110, 34);
@@ -653,7 +653,7 @@ namespace LORDADOR
             // lblOnlineFileName
             //
             this.lblOnlineFileName.AutoSize = true;
-            this.lblOnlineFileName.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblOnlineFileName.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblOnlineFileName.Location = new System.Drawing.Point(13, 20);
             this.lblOnlineFileName.Name = "lblOnlineFileName";
             this.lblOnlineFileName.Size = new System.Drawing.Size(120, 15);

@@ -127,7 +127,7 @@ namespace LORDADOR
         /// </summary>
         public void SendOption(long _Assesseeid, long _PremiseId, int _Fyear, int _MonthId)
         {
-            TextNormalizer.ayxm((System.Windows.Forms.Form)this);
+            TextNormalizer.ayxm(this);
             // These are stored before FillData runs because FillData queries with all four of
             // them.
             l_Assesseeid = _Assesseeid;

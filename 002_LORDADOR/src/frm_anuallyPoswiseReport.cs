@@ -362,7 +362,7 @@ namespace LORDADOR
             base.SuspendLayout();
             this.lblCaption1.AutoSize = true;
             this.lblCaption1.BackColor = Color.Transparent;
-            this.lblCaption1.Font = new Font(General.CGFontText, (float)40, FontStyle.Bold, GraphicsUnit.Pixel, 0);
+            this.lblCaption1.Font = new Font(General.CGFontText, 40, FontStyle.Bold, GraphicsUnit.Pixel, 0);
             this.lblCaption1.ForeColor = Color.Silver;
             this.lblCaption1.Location = new Point(20, 22);
             this.lblCaption1.Name = "lbl_formName";
@@ -425,7 +425,7 @@ namespace LORDADOR
             this.lblFiscalYear.Text = "Asst. Officer :-";
             this.lblMonth.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblMonth.AutoSize = true;
-            this.lblMonth.Font = new Font(General.CGFontText, (float)26, FontStyle.Bold, GraphicsUnit.Pixel, 0);
+            this.lblMonth.Font = new Font(General.CGFontText, 26, FontStyle.Bold, GraphicsUnit.Pixel, 0);
             this.lblMonth.ForeColor = Color.DimGray;
             this.lblMonth.Location = new Point(267, 34);
             this.lblMonth.Name = "lbl_month";
@@ -434,7 +434,7 @@ namespace LORDADOR
             this.lblMonth.Text = "Test";
             this.lblPeriod.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblPeriod.AutoSize = true;
-            this.lblPeriod.Font = new Font(General.CGFontText, (float)26, FontStyle.Bold, GraphicsUnit.Pixel, 0);
+            this.lblPeriod.Font = new Font(General.CGFontText, 26, FontStyle.Bold, GraphicsUnit.Pixel, 0);
             this.lblPeriod.ForeColor = Color.DimGray;
             this.lblPeriod.Location = new Point(263, 31);
             this.lblPeriod.Name = "lbl_monthtxt";
@@ -611,7 +611,7 @@ namespace LORDADOR
             this.lblTotals.Size = new Size(35, 17);
             this.lblTotals.TabIndex = 14;
             this.lblTotals.Text = "TA.A :";
-            AutoScaleDimensions = new SizeF((float)7, (float)15);
+            AutoScaleDimensions = new SizeF(7, 15);
             AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(599, 540);
             base.Controls.Add(this.groupBox1);

@@ -323,11 +323,11 @@ namespace LORDADOR
                                 // The row number is the current item count plus a fixed offset, so
                                 // numbering starts fresh only because the list was cleared before
                                 // filling.
-                                ListViewItem d = Sentinel3333.CreateItem(Tag321.ToText((object)(InstanceHolder13711.GetCount(SelfHolder321.GetItems(backupListView)) + ConstantLookup.ConstantLookup2(157180))));
+                                ListViewItem d = Sentinel3333.CreateItem(Tag321.ToText(InstanceHolder13711.GetCount(SelfHolder321.GetItems(backupListView)) + ConstantLookup.ConstantLookup2(157180)));
 
                                 // These two cells are always filled, before the grouping decision.
-                                ListViewItem.ListViewSubItem rp = SharedHolder3212.Add(Sentinel3643.GetSubItems(d), InstanceHolder1607.ToText((object)InstanceHolder1408.Read(c)));
-                                ListViewItem.ListViewSubItem sh = SharedHolder3212.Add(Sentinel3643.GetSubItems(d), InstanceHolder1607.ToText((object)InstanceHolder1228.Read(c)));
+                                ListViewItem.ListViewSubItem rp = SharedHolder3212.Add(Sentinel3643.GetSubItems(d), InstanceHolder1607.ToText(InstanceHolder1408.Read(c)));
+                                ListViewItem.ListViewSubItem sh = SharedHolder3212.Add(Sentinel3643.GetSubItems(d), InstanceHolder1607.ToText(InstanceHolder1228.Read(c)));
 
                                 // b holds the group value of the previous row. When this row
                                 // repeats that group, the two group cells are left blank. Both
@@ -353,23 +353,23 @@ namespace LORDADOR
                                 // Exactly one status cell is added whichever branch runs,
                                 // including the fallback text for unmatched codes. Adding none or
                                 // two would shift every column after it.
-                                if (IntConverter.ToInt((object)InstanceHolder1048.Read(c)) == ConstantLookup.ConstantLookup2(157184))
+                                if (IntConverter.ToInt(InstanceHolder1048.Read(c)) == ConstantLookup.ConstantLookup2(157184))
                                 {
                                     ListViewItem.ListViewSubItem ctx = SharedHolder3212.Add(Sentinel3643.GetSubItems(d), InstanceHolder1607.ToText(StringTable.LookupString(301125)));
                                 }
-                                else if (IntConverter.ToInt((object)InstanceHolder1048.Read(c)) == ConstantLookup.ConstantLookup2(157188))
+                                else if (IntConverter.ToInt(InstanceHolder1048.Read(c)) == ConstantLookup.ConstantLookup2(157188))
                                 {
                                     ListViewItem.ListViewSubItem dof = SharedHolder3212.Add(Sentinel3643.GetSubItems(d), InstanceHolder1607.ToText(StringTable.LookupString(301176)));
                                 }
-                                else if (IntConverter.ToInt((object)InstanceHolder1048.Read(c)) == ConstantLookup.ConstantLookup2(157192))
+                                else if (IntConverter.ToInt(InstanceHolder1048.Read(c)) == ConstantLookup.ConstantLookup2(157192))
                                 {
                                     ListViewItem.ListViewSubItem fee = SharedHolder3212.Add(Sentinel3643.GetSubItems(d), InstanceHolder1607.ToText(StringTable.LookupString(108950)));
                                 }
-                                else if (IntConverter.ToInt((object)InstanceHolder1048.Read(c)) == ConstantLookup.ConstantLookup2(157196))
+                                else if (IntConverter.ToInt(InstanceHolder1048.Read(c)) == ConstantLookup.ConstantLookup2(157196))
                                 {
                                     ListViewItem.ListViewSubItem idt = SharedHolder3212.Add(Sentinel3643.GetSubItems(d), InstanceHolder1607.ToText(StringTable.LookupString(108975)));
                                 }
-                                else if (IntConverter.ToInt((object)InstanceHolder1048.Read(c)) == ConstantLookup.ConstantLookup2(157200))
+                                else if (IntConverter.ToInt(InstanceHolder1048.Read(c)) == ConstantLookup.ConstantLookup2(157200))
                                 {
                                     ListViewItem.ListViewSubItem ios = SharedHolder3212.Add(Sentinel3643.GetSubItems(d), InstanceHolder1607.ToText(StringTable.LookupString(99937)));
                                 }
@@ -384,7 +384,7 @@ namespace LORDADOR
                                 ListViewItem.ListViewSubItem key = SharedHolder3212.Add(Sentinel3643.GetSubItems(d), InstanceHolder1607.ToText(InstanceHolder0867.Read(c)));
                                 // Every row gets the same fixed text in this column.
                                 ListViewItem.ListViewSubItem lst = SharedHolder3212.Add(Sentinel3643.GetSubItems(d), StringTable.LookupString(65617));
-                                ListViewItem.ListViewSubItem mon = SharedHolder3212.Add(Sentinel3643.GetSubItems(d), InstanceHolder1607.ToText((object)SharedHolder0382.Read(c)));
+                                ListViewItem.ListViewSubItem mon = SharedHolder3212.Add(Sentinel3643.GetSubItems(d), InstanceHolder1607.ToText(SharedHolder0382.Read(c)));
                                 ListViewItem.ListViewSubItem nou = SharedHolder3212.Add(Sentinel3643.GetSubItems(d), InstanceHolder1607.ToText(InstanceHolder19710.Format(SingletonHolder2224.Transform(CategoryReader.Read(c)))));
 
                                 ListViewItem num = ListItemInserter.Add(SelfHolder321.GetItems(backupListView), d);

@@ -545,9 +545,9 @@ namespace LORDADOR
             // 
             // button_gobaValidateSearchPayerck
             // 
-            this.button_gobaValidateSearchPayerck.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.button_gobaValidateSearchPayerck.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.button_gobaValidateSearchPayerck.BackColor = System.Drawing.Color.Transparent;
-            this.button_gobaValidateSearchPayerck.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_gobaValidateSearchPayerck.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.button_gobaValidateSearchPayerck.Image = global::LORDADOR.Properties.Resources.validate;
             this.button_gobaValidateSearchPayerck.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.button_gobaValidateSearchPayerck.Location = new System.Drawing.Point(606, 13);
@@ -563,9 +563,9 @@ namespace LORDADOR
             // 
             // button_reflashGSTDetails
             // 
-            this.button_reflashGSTDetails.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.button_reflashGSTDetails.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.button_reflashGSTDetails.BackColor = System.Drawing.Color.Transparent;
-            this.button_reflashGSTDetails.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_reflashGSTDetails.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.button_reflashGSTDetails.Image = global::LORDADOR.Properties.Resources.refresh;
             this.button_reflashGSTDetails.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.button_reflashGSTDetails.Location = new System.Drawing.Point(357, 13);
@@ -580,9 +580,9 @@ namespace LORDADOR
             // 
             // button_exportToexcel
             // 
-            this.button_exportToexcel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.button_exportToexcel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.button_exportToexcel.BackColor = System.Drawing.Color.Transparent;
-            this.button_exportToexcel.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_exportToexcel.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.button_exportToexcel.Image = global::LORDADOR.Properties.Resources.export_excel;
             this.button_exportToexcel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.button_exportToexcel.Location = new System.Drawing.Point(1179, 13);
@@ -597,9 +597,9 @@ namespace LORDADOR
             // 
             // button_goback
             // 
-            this.button_goback.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.button_goback.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.button_goback.BackColor = System.Drawing.Color.Transparent;
-            this.button_goback.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.button_goback.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.button_goback.Image = ((System.Drawing.Image)(resources.GetObject("button_goback.Image")));
             this.button_goback.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.button_goback.Location = new System.Drawing.Point(63, 14);
@@ -630,10 +630,10 @@ namespace LORDADOR
             // 
             // labelTitle
             // 
-            this.labelTitle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.labelTitle.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.labelTitle.AutoSize = true;
             this.labelTitle.BackColor = System.Drawing.Color.Transparent;
-            this.labelTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.labelTitle.ForeColor = System.Drawing.Color.Black;
             this.labelTitle.Location = new System.Drawing.Point(1125, 27);
             this.labelTitle.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -646,7 +646,7 @@ namespace LORDADOR
             // 
             this.labelSubtitle.AutoSize = true;
             this.labelSubtitle.BackColor = System.Drawing.Color.Transparent;
-            this.labelSubtitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelSubtitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.labelSubtitle.ForeColor = System.Drawing.Color.Black;
             this.labelSubtitle.Location = new System.Drawing.Point(10, 27);
             this.labelSubtitle.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -659,7 +659,7 @@ namespace LORDADOR
             // 
             this.labelLoginId.AutoSize = true;
             this.labelLoginId.BackColor = System.Drawing.Color.Transparent;
-            this.labelLoginId.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelLoginId.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.labelLoginId.ForeColor = System.Drawing.Color.Black;
             this.labelLoginId.Location = new System.Drawing.Point(1125, 8);
             this.labelLoginId.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -672,7 +672,7 @@ namespace LORDADOR
             // 
             this.labelUserName.AutoSize = true;
             this.labelUserName.BackColor = System.Drawing.Color.Transparent;
-            this.labelUserName.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelUserName.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.labelUserName.ForeColor = System.Drawing.Color.Black;
             this.labelUserName.Location = new System.Drawing.Point(1003, 9);
             this.labelUserName.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -685,7 +685,7 @@ namespace LORDADOR
             // 
             this.labelStatus.AutoSize = true;
             this.labelStatus.BackColor = System.Drawing.Color.Transparent;
-            this.labelStatus.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelStatus.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.labelStatus.ForeColor = System.Drawing.Color.Black;
             this.labelStatus.Location = new System.Drawing.Point(7, 9);
             this.labelStatus.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);

@@ -676,7 +676,7 @@ namespace LORDADOR
 				// an empty party set leaves only the inserted entry.
 				SingletonHolder22912.hemt(SharedHolder102.immf(this.cboTransType));
 				SingletonHolder18910.gsxk(this.cboTransType, (ComboBoxStyle)ConstantLookup.avls(334844));
-				foreach (string item in ((IEnumerable)SingletonHolder1249.gssf(gstin)).Cast<string>().OrderBy(key => key))
+				foreach (string item in SingletonHolder1249.gssf(gstin).Cast<string>().OrderBy(key => key))
 				{
 					Singleton3874.itrs(SharedHolder102.immf(this.cboTransType), item);
 				}

@@ -67,7 +67,7 @@ namespace LORDADOR
                 }
 
                 DialogResult ds = SingletonHolder0436.ShowMessage(StringTable.LookupString(800873), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(786504), (MessageBoxIcon)ConstantLookup.ConstantLookup2(786508));
-                StatusBar.bbij(ConstantLookup.ConstantLookup2(786512), SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), (long)ConstantLookup.ConstantLookup2(786516));
+                StatusBar.bbij(ConstantLookup.ConstantLookup2(786512), SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), ConstantLookup.ConstantLookup2(786516));
                 WindowParser.gtzr(this);
             }
         }
@@ -196,7 +196,7 @@ namespace LORDADOR
                     }
 
                     DialogResult ds = SingletonHolder0436.ShowMessage(StringTable.LookupString(800873), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(786616), (MessageBoxIcon)ConstantLookup.ConstantLookup2(786620));
-                    StatusBar.bbij(ConstantLookup.ConstantLookup2(786624), SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), (long)ConstantLookup.ConstantLookup2(786628));
+                    StatusBar.bbij(ConstantLookup.ConstantLookup2(786624), SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), ConstantLookup.ConstantLookup2(786628));
                     WindowParser.gtzr(this);
                 }
             }
@@ -355,7 +355,7 @@ namespace LORDADOR
                 else
                 {
                     DialogResult ds = SingletonHolder0436.ShowMessage(StringTable.LookupString(800873), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(786728), (MessageBoxIcon)ConstantLookup.ConstantLookup2(786732));
-                    StatusBar.bbij(ConstantLookup.ConstantLookup2(786736), SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), (long)ConstantLookup.ConstantLookup2(786740));
+                    StatusBar.bbij(ConstantLookup.ConstantLookup2(786736), SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), ConstantLookup.ConstantLookup2(786740));
                     WindowParser.gtzr(this);
                 }
             }
@@ -558,7 +558,7 @@ namespace LORDADOR
                 {
                     // Reached only when the IsPrimarySource check above fails.
                     DialogResult ds = SingletonHolder0436.ShowMessage(StringTable.LookupString(800873), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(786928), (MessageBoxIcon)ConstantLookup.ConstantLookup2(786932));
-                    StatusBar.bbij(ConstantLookup.ConstantLookup2(786936), SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), (long)ConstantLookup.ConstantLookup2(786940));
+                    StatusBar.bbij(ConstantLookup.ConstantLookup2(786936), SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), ConstantLookup.ConstantLookup2(786940));
                     WindowParser.gtzr(this);
                 }
             }

@@ -208,7 +208,7 @@ namespace LORDADOR
 									{
 										// The filter is built from the integer key. If the builder
 										// returns null, an empty string is passed instead.
-										DataRow[] array = SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(this.itcData), StringTable.LookupString(836852)), Holder323.ilyh(StringTable.LookupString(237139), (object)hh5) ?? "");
+										DataRow[] array = SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(this.itcData), StringTable.LookupString(836852)), Holder323.ilyh(StringTable.LookupString(237139), hh5) ?? "");
 										if (array != null && array.Length != 0)
 										{
 											matched1 = Singleton3425.gebo(Sentinel1792.gpbj(array[ConstantLookup.ConstantLookup2(784832)], StringTable.LookupString(836596)));

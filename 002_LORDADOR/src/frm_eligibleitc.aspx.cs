@@ -29,18 +29,18 @@ namespace LORDADOR
                     var firstTotals = Singletons.Sentinel3492.gpon(row);
                     if (firstTotals != null)
                     {
-                        igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo((object)Singletons.Holder350.imaj(firstTotals)));
-                        cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder19211.gjzk(firstTotals)));
-                        sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SingletonHolder1548.gioy(firstTotals)));
-                        cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder10110.gheg(firstTotals)));
+                        igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo(Singletons.Holder350.imaj(firstTotals)));
+                        cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder19211.gjzk(firstTotals)));
+                        sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo(Singletons.SingletonHolder1548.gioy(firstTotals)));
+                        cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder10110.gheg(firstTotals)));
                     }
                     var thirdTotals = Singletons.Holder333.ilzb(row);
                     if (thirdTotals != null)
                     {
-                        igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder2959.gade(thirdTotals)));
-                        cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SelfHolder062.ievf(thirdTotals)));
-                        sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SingletonHolder14212.hjjp(thirdTotals)));
-                        cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo((object)Singletons.Sentinel1053.hhyr(thirdTotals)));
+                        igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder2959.gade(thirdTotals)));
+                        cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo(Singletons.SelfHolder062.ievf(thirdTotals)));
+                        sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo(Singletons.SingletonHolder14212.hjjp(thirdTotals)));
+                        cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo(Singletons.Sentinel1053.hhyr(thirdTotals)));
                     }
                     // The fourth amount goes into reasonTextBox, not into a box named for cess.
                     // ComputeDifferenceBoxes reads reasonTextBox back as the value to subtract
@@ -132,34 +132,34 @@ namespace LORDADOR
                         var firstTotals = Singletons.Sentinel3492.gpon(row);
                         if (firstTotals != null)
                         {
-                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo((object)Singletons.Holder350.imaj(firstTotals)));
-                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder19211.gjzk(firstTotals)));
-                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SingletonHolder1548.gioy(firstTotals)));
-                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder10110.gheg(firstTotals)));
+                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo(Singletons.Holder350.imaj(firstTotals)));
+                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder19211.gjzk(firstTotals)));
+                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo(Singletons.SingletonHolder1548.gioy(firstTotals)));
+                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder10110.gheg(firstTotals)));
                         }
                         var secondTotals = Singletons.Marker2253.glis(row);
                         if (secondTotals != null)
                         {
-                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo((object)Singletons.RusticHarbor.gfts(secondTotals)));
-                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SharedInstanceHolder0212.geja(secondTotals)));
-                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SingletonHolder3927.gcye(secondTotals)));
-                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHost349.gbnq(secondTotals)));
+                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo(Singletons.RusticHarbor.gfts(secondTotals)));
+                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo(Singletons.SharedInstanceHolder0212.geja(secondTotals)));
+                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo(Singletons.SingletonHolder3927.gcye(secondTotals)));
+                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHost349.gbnq(secondTotals)));
                         }
                         var thirdTotals = Singletons.Holder333.ilzb(row);
                         if (thirdTotals != null)
                         {
-                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder2959.gade(thirdTotals)));
-                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SelfHolder062.ievf(thirdTotals)));
-                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SingletonHolder14212.hjjp(thirdTotals)));
-                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo((object)Singletons.Sentinel1053.hhyr(thirdTotals)));
+                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder2959.gade(thirdTotals)));
+                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo(Singletons.SelfHolder062.ievf(thirdTotals)));
+                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo(Singletons.SingletonHolder14212.hjjp(thirdTotals)));
+                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo(Singletons.Sentinel1053.hhyr(thirdTotals)));
                         }
                         var fourthTotals = Singletons.SharedInstanceHolder0042.gehs(row);
                         if (fourthTotals != null)
                         {
-                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder2128.jkmz(fourthTotals)));
-                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SingletonHolder19520.jfhv(fourthTotals)));
-                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder68.jacp(fourthTotals)));
-                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo((object)Singletons.Singleton2364.itfv(fourthTotals)));
+                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder2128.jkmz(fourthTotals)));
+                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo(Singletons.SingletonHolder19520.jfhv(fourthTotals)));
+                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder68.jacp(fourthTotals)));
+                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo(Singletons.Singleton2364.itfv(fourthTotals)));
                         }
                     }
                 }
@@ -177,34 +177,34 @@ namespace LORDADOR
                         var firstTotals = Singletons.Sentinel3492.gpon(row);
                         if (firstTotals != null)
                         {
-                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo((object)Singletons.Holder350.imaj(firstTotals)));
-                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder19211.gjzk(firstTotals)));
-                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SingletonHolder1548.gioy(firstTotals)));
-                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder10110.gheg(firstTotals)));
+                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo(Singletons.Holder350.imaj(firstTotals)));
+                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder19211.gjzk(firstTotals)));
+                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo(Singletons.SingletonHolder1548.gioy(firstTotals)));
+                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder10110.gheg(firstTotals)));
                         }
                         var secondTotals = Singletons.Marker2253.glis(row);
                         if (secondTotals != null)
                         {
-                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo((object)Singletons.RusticHarbor.gfts(secondTotals)));
-                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SharedInstanceHolder0212.geja(secondTotals)));
-                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SingletonHolder3927.gcye(secondTotals)));
-                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHost349.gbnq(secondTotals)));
+                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo(Singletons.RusticHarbor.gfts(secondTotals)));
+                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo(Singletons.SharedInstanceHolder0212.geja(secondTotals)));
+                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo(Singletons.SingletonHolder3927.gcye(secondTotals)));
+                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHost349.gbnq(secondTotals)));
                         }
                         var thirdTotals = Singletons.Holder333.ilzb(row);
                         if (thirdTotals != null)
                         {
-                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder2959.gade(thirdTotals)));
-                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SelfHolder062.ievf(thirdTotals)));
-                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SingletonHolder14212.hjjp(thirdTotals)));
-                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo((object)Singletons.Sentinel1053.hhyr(thirdTotals)));
+                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder2959.gade(thirdTotals)));
+                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo(Singletons.SelfHolder062.ievf(thirdTotals)));
+                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo(Singletons.SingletonHolder14212.hjjp(thirdTotals)));
+                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo(Singletons.Sentinel1053.hhyr(thirdTotals)));
                         }
                         var fourthTotals = Singletons.SharedInstanceHolder0042.gehs(row);
                         if (fourthTotals != null)
                         {
-                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder2128.jkmz(fourthTotals)));
-                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SingletonHolder19520.jfhv(fourthTotals)));
-                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder68.jacp(fourthTotals)));
-                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo((object)Singletons.Singleton2364.itfv(fourthTotals)));
+                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder2128.jkmz(fourthTotals)));
+                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo(Singletons.SingletonHolder19520.jfhv(fourthTotals)));
+                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder68.jacp(fourthTotals)));
+                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo(Singletons.Singleton2364.itfv(fourthTotals)));
                         }
                     }
                 }
@@ -221,34 +221,34 @@ namespace LORDADOR
                         var firstTotals = Singletons.Sentinel3492.gpon(row);
                         if (firstTotals != null)
                         {
-                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo((object)Singletons.Holder350.imaj(firstTotals)));
-                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder19211.gjzk(firstTotals)));
-                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SingletonHolder1548.gioy(firstTotals)));
-                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder10110.gheg(firstTotals)));
+                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo(Singletons.Holder350.imaj(firstTotals)));
+                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder19211.gjzk(firstTotals)));
+                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo(Singletons.SingletonHolder1548.gioy(firstTotals)));
+                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder10110.gheg(firstTotals)));
                         }
                         var secondTotals = Singletons.Marker2253.glis(row);
                         if (secondTotals != null)
                         {
-                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo((object)Singletons.RusticHarbor.gfts(secondTotals)));
-                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SharedInstanceHolder0212.geja(secondTotals)));
-                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SingletonHolder3927.gcye(secondTotals)));
-                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHost349.gbnq(secondTotals)));
+                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo(Singletons.RusticHarbor.gfts(secondTotals)));
+                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo(Singletons.SharedInstanceHolder0212.geja(secondTotals)));
+                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo(Singletons.SingletonHolder3927.gcye(secondTotals)));
+                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHost349.gbnq(secondTotals)));
                         }
                         var thirdTotals = Singletons.Holder333.ilzb(row);
                         if (thirdTotals != null)
                         {
-                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder2959.gade(thirdTotals)));
-                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SelfHolder062.ievf(thirdTotals)));
-                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SingletonHolder14212.hjjp(thirdTotals)));
-                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo((object)Singletons.Sentinel1053.hhyr(thirdTotals)));
+                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder2959.gade(thirdTotals)));
+                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo(Singletons.SelfHolder062.ievf(thirdTotals)));
+                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo(Singletons.SingletonHolder14212.hjjp(thirdTotals)));
+                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo(Singletons.Sentinel1053.hhyr(thirdTotals)));
                         }
                         var fourthTotals = Singletons.SharedInstanceHolder0042.gehs(row);
                         if (fourthTotals != null)
                         {
-                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder2128.jkmz(fourthTotals)));
-                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo((object)Singletons.SingletonHolder19520.jfhv(fourthTotals)));
-                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo((object)Singletons.InstanceHolder68.jacp(fourthTotals)));
-                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo((object)Singletons.Singleton2364.itfv(fourthTotals)));
+                            igstAmount = Singletons.SingletonHolder1199.gsrv(igstAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder2128.jkmz(fourthTotals)));
+                            cgstAmount = Singletons.SingletonHolder1199.gsrv(cgstAmount, Singletons.Singleton3425.gebo(Singletons.SingletonHolder19520.jfhv(fourthTotals)));
+                            sgstAmount = Singletons.SingletonHolder1199.gsrv(sgstAmount, Singletons.Singleton3425.gebo(Singletons.InstanceHolder68.jacp(fourthTotals)));
+                            cessAmount = Singletons.SingletonHolder1199.gsrv(cessAmount, Singletons.Singleton3425.gebo(Singletons.Singleton2364.itfv(fourthTotals)));
                         }
                     }
                 }

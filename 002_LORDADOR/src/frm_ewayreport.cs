@@ -347,7 +347,7 @@ namespace LORDADOR
             // 
             this.premiseCaption.AutoSize = ConstantLookup.ConstantLookup2(351464) != 0;
             this.premiseCaption.BackColor = InstanceHolder36011.Get();
-            this.premiseCaption.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351468), FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.premiseCaption.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351468), FontStyle.Bold, GraphicsUnit.Point, 0);
             this.premiseCaption.ForeColor = InstanceHolder3284.Get();
             this.premiseCaption.Location = new Point(ConstantLookup.ConstantLookup2(351484), ConstantLookup.ConstantLookup2(351488));
             this.premiseCaption.Name = StringTable.LookupString(287302);
@@ -359,7 +359,7 @@ namespace LORDADOR
             // 
             this.fyearCaption.AutoSize = ConstantLookup.ConstantLookup2(351504) != 0;
             this.fyearCaption.BackColor = InstanceHolder36011.Get();
-            this.fyearCaption.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351508), FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.fyearCaption.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351508), FontStyle.Bold, GraphicsUnit.Point, 0);
             this.fyearCaption.ForeColor = InstanceHolder3284.Get();
             this.fyearCaption.Location = new Point(ConstantLookup.ConstantLookup2(351524), ConstantLookup.ConstantLookup2(351528));
             this.fyearCaption.Name = StringTable.LookupString(294543);
@@ -371,7 +371,7 @@ namespace LORDADOR
             // 
             this.monthCaption.AutoSize = ConstantLookup.ConstantLookup2(351544) != 0;
             this.monthCaption.BackColor = InstanceHolder36011.Get();
-            this.monthCaption.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351548), FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.monthCaption.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351548), FontStyle.Bold, GraphicsUnit.Point, 0);
             this.monthCaption.ForeColor = InstanceHolder3284.Get();
             this.monthCaption.Location = new Point(ConstantLookup.ConstantLookup2(351564), ConstantLookup.ConstantLookup2(351568));
             this.monthCaption.Name = StringTable.LookupString(294560);
@@ -383,7 +383,7 @@ namespace LORDADOR
             // 
             this.titleCaption.AutoSize = ConstantLookup.ConstantLookup2(351584) != 0;
             this.titleCaption.BackColor = InstanceHolder36011.Get();
-            this.titleCaption.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351588), FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.titleCaption.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351588), FontStyle.Bold, GraphicsUnit.Point, 0);
             this.titleCaption.ForeColor = InstanceHolder3284.Get();
             this.titleCaption.Location = new Point(ConstantLookup.ConstantLookup2(351604), ConstantLookup.ConstantLookup2(351608));
             this.titleCaption.Name = StringTable.LookupString(302687);
@@ -397,7 +397,7 @@ namespace LORDADOR
             this.titleLabel.AutoSize = ConstantLookup.ConstantLookup2(351628) != 0;
             this.titleLabel.ShadowDepth = ConstantLookup.ConstantLookup2(351632);
             this.titleLabel.ShowShadow = ConstantLookup.ConstantLookup2(351636) != 0;
-            this.titleLabel.Font = new Font(StringTable.LookupString(53298), ConstantLookup.LookupSingle(351640), FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.titleLabel.Font = new Font(StringTable.LookupString(53298), ConstantLookup.LookupSingle(351640), FontStyle.Bold, GraphicsUnit.Point, 0);
             this.titleLabel.ForeColor = InstanceHolder3284.Get();
             this.titleLabel.GradientMode = LinearGradientMode.Horizontal;
             this.titleLabel.GradientStartColor = SharedInstanceHolder132.Get();
@@ -416,7 +416,7 @@ namespace LORDADOR
             this.fyearValue.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.fyearValue.AutoSize = ConstantLookup.ConstantLookup2(351688) != 0;
             this.fyearValue.BackColor = InstanceHolder36011.Get();
-            this.fyearValue.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351692), FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.fyearValue.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351692), FontStyle.Bold, GraphicsUnit.Point, 0);
             this.fyearValue.ForeColor = InstanceHolder3284.Get();
             this.fyearValue.Location = new Point(ConstantLookup.ConstantLookup2(351708), ConstantLookup.ConstantLookup2(351712));
             this.fyearValue.Name = StringTable.LookupString(287658);
@@ -428,7 +428,7 @@ namespace LORDADOR
             // 
             this.monthValue.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.monthValue.AutoSize = ConstantLookup.ConstantLookup2(351732) != 0;
-            this.monthValue.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351736), FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.monthValue.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351736), FontStyle.Bold, GraphicsUnit.Point, 0);
             this.monthValue.ForeColor = SingletonHolder4119.Get();
             this.monthValue.Location = new Point(ConstantLookup.ConstantLookup2(351752), ConstantLookup.ConstantLookup2(351756));
             this.monthValue.Name = StringTable.LookupString(290908);
@@ -440,7 +440,7 @@ namespace LORDADOR
             // 
             this.hintCaption.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.hintCaption.AutoSize = ConstantLookup.ConstantLookup2(351776) != 0;
-            this.hintCaption.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351780), FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.hintCaption.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351780), FontStyle.Bold, GraphicsUnit.Point, 0);
             this.hintCaption.ForeColor = SingletonHolder4119.Get();
             this.hintCaption.Location = new Point(ConstantLookup.ConstantLookup2(351796), ConstantLookup.ConstantLookup2(351800));
             this.hintCaption.Name = StringTable.LookupString(287699);
@@ -461,7 +461,7 @@ namespace LORDADOR
             // 
             // cmdExport
             // 
-            this.cmdExport.Font = new Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(351840), FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.cmdExport.Font = new Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(351840), FontStyle.Bold, GraphicsUnit.Point, 0);
             this.cmdExport.Image = SingletonHolder3468.Get();
             this.cmdExport.ImageAlign = ContentAlignment.MiddleLeft;
             this.cmdExport.Location = new Point(ConstantLookup.ConstantLookup2(351860), ConstantLookup.ConstantLookup2(351864));
@@ -475,7 +475,7 @@ namespace LORDADOR
             // lblImage
             // 
             this.lblImage.AutoSize = ConstantLookup.ConstantLookup2(351884) != 0;
-            this.lblImage.Font = new Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(351888), FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblImage.Font = new Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(351888), FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblImage.ForeColor = SingletonHolder05217.Get();
             this.lblImage.ImageAlign = ContentAlignment.MiddleLeft;
             this.lblImage.Location = new Point(ConstantLookup.ConstantLookup2(351908), ConstantLookup.ConstantLookup2(351912));
@@ -488,7 +488,7 @@ namespace LORDADOR
             // closeButton
             // 
             this.closeButton.BackColor = InstanceHolder36011.Get();
-            this.closeButton.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351932), FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.closeButton.Font = new Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(351932), FontStyle.Bold, GraphicsUnit.Point, 0);
             this.closeButton.Image = SharedHolder144.Get();
             this.closeButton.ImageAlign = ContentAlignment.MiddleLeft;
             this.closeButton.Location = new Point(ConstantLookup.ConstantLookup2(351952), ConstantLookup.ConstantLookup2(351956));
@@ -600,7 +600,7 @@ namespace LORDADOR
             // 
             this.rdoSGSTVal.AutoSize = ConstantLookup.ConstantLookup2(352152) != 0;
             this.rdoSGSTVal.Checked = ConstantLookup.ConstantLookup2(352156) != 0;
-            this.rdoSGSTVal.Font = new Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(352160), FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.rdoSGSTVal.Font = new Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(352160), FontStyle.Bold, GraphicsUnit.Point, 0);
             this.rdoSGSTVal.Location = new Point(ConstantLookup.ConstantLookup2(352176), ConstantLookup.ConstantLookup2(352180));
             this.rdoSGSTVal.Name = StringTable.LookupString(493341);
             this.rdoSGSTVal.Size = new Size(ConstantLookup.ConstantLookup2(352184), ConstantLookup.ConstantLookup2(352188));
@@ -649,7 +649,7 @@ namespace LORDADOR
             // rdocompleteewb
             // 
             this.rdocompleteewb.AutoSize = ConstantLookup.ConstantLookup2(352288) != 0;
-            this.rdocompleteewb.Font = new Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(352292), FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.rdocompleteewb.Font = new Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(352292), FontStyle.Bold, GraphicsUnit.Point, 0);
             this.rdocompleteewb.Location = new Point(ConstantLookup.ConstantLookup2(352308), ConstantLookup.ConstantLookup2(352312));
             this.rdocompleteewb.Name = StringTable.LookupString(493417);
             this.rdocompleteewb.Size = new Size(ConstantLookup.ConstantLookup2(352316), ConstantLookup.ConstantLookup2(352320));
@@ -674,7 +674,7 @@ namespace LORDADOR
             // rdoAllNotItem
             // 
             this.rdoAllNotItem.AutoSize = ConstantLookup.ConstantLookup2(352368) != 0;
-            this.rdoAllNotItem.Font = new Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(352372), FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.rdoAllNotItem.Font = new Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(352372), FontStyle.Bold, GraphicsUnit.Point, 0);
             this.rdoAllNotItem.Location = new Point(ConstantLookup.ConstantLookup2(352388), ConstantLookup.ConstantLookup2(352392));
             this.rdoAllNotItem.Name = StringTable.LookupString(279098);
             this.rdoAllNotItem.Size = new Size(ConstantLookup.ConstantLookup2(352396), ConstantLookup.ConstantLookup2(352400));
@@ -686,7 +686,7 @@ namespace LORDADOR
             // rdoremarks
             // 
             this.rdoremarks.AutoSize = ConstantLookup.ConstantLookup2(352412) != 0;
-            this.rdoremarks.Font = new Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(352416), FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.rdoremarks.Font = new Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(352416), FontStyle.Bold, GraphicsUnit.Point, 0);
             this.rdoremarks.Location = new Point(ConstantLookup.ConstantLookup2(352432), ConstantLookup.ConstantLookup2(352436));
             this.rdoremarks.Name = StringTable.LookupString(493432);
             this.rdoremarks.Size = new Size(ConstantLookup.ConstantLookup2(352440), ConstantLookup.ConstantLookup2(352444));

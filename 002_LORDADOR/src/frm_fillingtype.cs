@@ -84,7 +84,7 @@ namespace LORDADOR {
             // 
             this.rdbtnTypeTwo.AutoSize = true;
             this.rdbtnTypeTwo.Checked = true;
-            this.rdbtnTypeTwo.Font = new Font("" , 9F , FontStyle.Bold , GraphicsUnit.Point , ((byte)(0)));
+            this.rdbtnTypeTwo.Font = new Font("" , 9F , FontStyle.Bold , GraphicsUnit.Point , 0);
             this.rdbtnTypeTwo.Location = new Point(15 , 20);
             this.rdbtnTypeTwo.Name = "rdbtnTypeTwo";
             this.rdbtnTypeTwo.Size = new Size(100 , 19);
@@ -96,7 +96,7 @@ namespace LORDADOR {
             // rdbtnTypeOne
             // 
             this.rdbtnTypeOne.AutoSize = true;
-            this.rdbtnTypeOne.Font = new Font("" , 9F , FontStyle.Bold , GraphicsUnit.Point , ((byte)(0)));
+            this.rdbtnTypeOne.Font = new Font("" , 9F , FontStyle.Bold , GraphicsUnit.Point , 0);
             this.rdbtnTypeOne.Location = new Point(15 , 48);
             this.rdbtnTypeOne.Name = "rdbtnTypeOne";
             this.rdbtnTypeOne.Size = new Size(100 , 19);
@@ -106,8 +106,8 @@ namespace LORDADOR {
             // 
             // btnOk
             // 
-            this.btnOk.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-            this.btnOk.Font = new Font("" , 9F , FontStyle.Bold , GraphicsUnit.Point , ((byte)(0)));
+            this.btnOk.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
+            this.btnOk.Font = new Font("" , 9F , FontStyle.Bold , GraphicsUnit.Point , 0);
             this.btnOk.ImageAlign = ContentAlignment.MiddleLeft;
             this.btnOk.Location = new Point(192 , 100);
             this.btnOk.Name = "btnOk";
