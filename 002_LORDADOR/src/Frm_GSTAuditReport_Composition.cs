@@ -48,7 +48,7 @@ namespace LORDADOR
         private void Frm_GSTAuditReport_Composition_KeyUp(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so Escape closes the form even while a child control has focus.
-            if (((Keys)e.KeyCode) == (Keys.Escape))
+            if (e.KeyCode == (Keys.Escape))
             {
                 Utility.CloseForm(this);
             }
@@ -486,10 +486,10 @@ namespace LORDADOR
             // 
             // titleLabel
             // 
-            this.titleLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.titleLabel.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             this.titleLabel.ShadowOffset = 1;
             this.titleLabel.DrawGradient = true;
-            this.titleLabel.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.titleLabel.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.titleLabel.ForeColor = System.Drawing.Color.Black;
             this.titleLabel.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Horizontal;
             this.titleLabel.GradientColor1 = System.Drawing.Color.SteelBlue;
@@ -505,10 +505,10 @@ namespace LORDADOR
             // 
             // yearLabel
             // 
-            this.yearLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.yearLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.yearLabel.AutoSize = true;
             this.yearLabel.BackColor = System.Drawing.Color.Transparent;
-            this.yearLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.yearLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.yearLabel.ForeColor = System.Drawing.Color.Black;
             this.yearLabel.Location = new System.Drawing.Point(880, 48);
             this.yearLabel.Name = "yearLabel";
@@ -520,7 +520,7 @@ namespace LORDADOR
             // 
             this.detailLabel.AutoSize = true;
             this.detailLabel.BackColor = System.Drawing.Color.Transparent;
-            this.detailLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.detailLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.detailLabel.ForeColor = System.Drawing.Color.Black;
             this.detailLabel.Location = new System.Drawing.Point(6, 48);
             this.detailLabel.Name = "detailLabel";
@@ -532,7 +532,7 @@ namespace LORDADOR
             // 
             this.lblSignPassword.AutoSize = true;
             this.lblSignPassword.BackColor = System.Drawing.Color.Transparent;
-            this.lblSignPassword.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSignPassword.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblSignPassword.ForeColor = System.Drawing.Color.Black;
             this.lblSignPassword.Location = new System.Drawing.Point(420, 48);
             this.lblSignPassword.Name = "lblSignPassword";
@@ -544,7 +544,7 @@ namespace LORDADOR
             // 
             this.footerLabel.AutoSize = true;
             this.footerLabel.BackColor = System.Drawing.Color.Transparent;
-            this.footerLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.footerLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.footerLabel.ForeColor = System.Drawing.Color.Black;
             this.footerLabel.Location = new System.Drawing.Point(760, 48);
             this.footerLabel.Name = "footerLabel";
@@ -556,7 +556,7 @@ namespace LORDADOR
             // 
             this.assesseeLabel.AutoSize = true;
             this.assesseeLabel.BackColor = System.Drawing.Color.Transparent;
-            this.assesseeLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.assesseeLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.assesseeLabel.ForeColor = System.Drawing.Color.Black;
             this.assesseeLabel.Location = new System.Drawing.Point(84, 48);
             this.assesseeLabel.Name = "assesseeLabel";
@@ -579,9 +579,9 @@ namespace LORDADOR
             // 
             // printButton
             // 
-            this.printButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.printButton.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.printButton.BackColor = System.Drawing.Color.Transparent;
-            this.printButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.printButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.printButton.Image = ((System.Drawing.Image)(resources.GetObject("printButton.Image")));
             this.printButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.printButton.Location = new System.Drawing.Point(594, 13);
@@ -595,9 +595,9 @@ namespace LORDADOR
             // 
             // exportButton
             // 
-            this.exportButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.exportButton.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.exportButton.BackColor = System.Drawing.Color.Transparent;
-            this.exportButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.exportButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.exportButton.Image = ((System.Drawing.Image)(resources.GetObject("exportButton.Image")));
             this.exportButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.exportButton.Location = new System.Drawing.Point(690, 13);
@@ -611,9 +611,9 @@ namespace LORDADOR
             // 
             // refreshButton
             // 
-            this.refreshButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.refreshButton.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.refreshButton.BackColor = System.Drawing.Color.Transparent;
-            this.refreshButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.refreshButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.refreshButton.Image = ((System.Drawing.Image)(resources.GetObject("refreshButton.Image")));
             this.refreshButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.refreshButton.Location = new System.Drawing.Point(786, 13);
@@ -627,9 +627,9 @@ namespace LORDADOR
             // 
             // closeButton
             // 
-            this.closeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.closeButton.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.closeButton.BackColor = System.Drawing.Color.Transparent;
-            this.closeButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.closeButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.closeButton.Image = ((System.Drawing.Image)(resources.GetObject("closeButton.Image")));
             this.closeButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.closeButton.Location = new System.Drawing.Point(882, 13);

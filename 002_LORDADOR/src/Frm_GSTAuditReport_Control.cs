@@ -80,7 +80,7 @@ namespace LORDADOR
                             && SingletonHolder05511.hkjr(InstanceHolder40411.gkqk(Holder306.ilwz(statusInfo))) != null
                             && InstanceHolder27612.IsPrimarySource(SingletonHolder05511.hkjr(InstanceHolder40411.gkqk(Holder306.ilwz(statusInfo))), ""))
                         {
-                            SaveFilingError(fy, strREsult, statusId, (GSTR9CErr)null, SingletonHolder05511.hkjr(InstanceHolder40411.gkqk(Holder306.ilwz(statusInfo))), SingletonHolder3668.gjfw(InstanceHolder40411.gkqk(Holder306.ilwz(statusInfo))));
+                            SaveFilingError(fy, strREsult, statusId, null, SingletonHolder05511.hkjr(InstanceHolder40411.gkqk(Holder306.ilwz(statusInfo))), SingletonHolder3668.gjfw(InstanceHolder40411.gkqk(Holder306.ilwz(statusInfo))));
                             SingletonHolder0436.ShowMessage(SingletonHolder36011.hcjl(StringTable.LookupString(940250), SingletonHolder05511.hkjr(InstanceHolder40411.gkqk(Holder306.ilwz(statusInfo)))), GlobalVariable.ApplicationName,
                                       MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }

@@ -108,7 +108,7 @@ namespace LORDADOR
 						InstanceHolder38313.gyoq(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, this.CachedPremiseIdOld);
 						InstanceHolder33312.gxea(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, InstanceHolder1607.jilx(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.GstinTextBox))));
 						date = InstanceHost096.gaty(this.OriginalDatePicker);
-						SingletonHolder11622.gvtg(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, (int)Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref date, StringTable.LookupString(69130)))));
+						SingletonHolder11622.gvtg(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref date, StringTable.LookupString(69130)))));
 						DataContext.guim(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, InstanceHolder1607.jilx(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.ReasonCombo))));
 						// This is the same radio rule as on the master. With neither radio
 						// checked, the detail field is not set for this row.
@@ -122,7 +122,7 @@ namespace LORDADOR
 						}
 						SingletonHolder40417.grmz(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, InstanceHolder1607.jilx(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.ReferenceNoTextBox))));
 						date = InstanceHost096.gaty(this.NoteDatePicker);
-						Sentinel056.gore(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, (int)Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref date, StringTable.LookupString(69130)))));
+						Sentinel056.gore(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref date, StringTable.LookupString(69130)))));
 						// Each sub-item column is read by a looked-up index and converted before
 						// it is stored. A column that is missing or not numeric fails here, inside
 						// the loop, after earlier rows have already been passed on.
@@ -241,7 +241,7 @@ namespace LORDADOR
 						InstanceHolder38313.gyoq(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, this.CachedPremiseIdOld);
 						InstanceHolder33312.gxea(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, InstanceHolder1607.jilx(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.GstinTextBox))));
 						date = InstanceHost096.gaty(this.OriginalDatePicker);
-						SingletonHolder11622.gvtg(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, (int)Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref date, StringTable.LookupString(69130)))));
+						SingletonHolder11622.gvtg(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref date, StringTable.LookupString(69130)))));
 						DataContext.guim(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, InstanceHolder1607.jilx(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.ReasonCombo))));
 						if (Marker3933.glvu(this.AmendedRadio))
 						{
@@ -253,7 +253,7 @@ namespace LORDADOR
 						}
 						SingletonHolder40417.grmz(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, InstanceHolder1607.jilx(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.ReferenceNoTextBox))));
 						date = InstanceHost096.gaty(this.NoteDatePicker);
-						Sentinel056.gore(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, (int)Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref date, StringTable.LookupString(69130)))));
+						Sentinel056.gore(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref date, StringTable.LookupString(69130)))));
 						Holder2673.gngs(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo(Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(listViewItem2), ConstantLookup.ConstantLookup2(972344)))));
 						Marker3963.glwc(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo(Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(listViewItem2), ConstantLookup.ConstantLookup2(972348)))));
 						InstanceHolder3668.jkzd(this.DebitCreditNoteBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo(Singleton1234.iscs(Singleton1414.isge(Sentinel3643.hitp(listViewItem2), ConstantLookup.ConstantLookup2(972352)))));

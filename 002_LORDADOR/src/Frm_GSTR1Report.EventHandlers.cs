@@ -162,7 +162,7 @@ namespace LORDADOR
                 }
                 else
                 {
-                    new SharedHelpers().ExportToExcel((ListView)bopb, ConstantLookup.ConstantLookup2(367316) != 0, ConstantLookup.ConstantLookup2(367320) != 0);
+                    new SharedHelpers().ExportToExcel(bopb, ConstantLookup.ConstantLookup2(367316) != 0, ConstantLookup.ConstantLookup2(367320) != 0);
                 }
             }
             finally

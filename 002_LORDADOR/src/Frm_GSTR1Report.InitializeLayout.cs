@@ -62,7 +62,7 @@ namespace LORDADOR
             // booy
             // 
             this.booy.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.booy.Font = new System.Drawing.Font("Verdana", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.booy.Font = new System.Drawing.Font("Verdana", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.booy.ForeColor = System.Drawing.Color.Black;
             // Docked controls take their position from Dock, so this Location is overwritten once
             // layout runs.
@@ -98,7 +98,7 @@ namespace LORDADOR
             // PeriodButton
             // 
             this.PeriodButton.Dock = System.Windows.Forms.DockStyle.Top;
-            this.PeriodButton.Font = new System.Drawing.Font("Verdana", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.PeriodButton.Font = new System.Drawing.Font("Verdana", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.PeriodButton.ForeColor = System.Drawing.Color.Black;
             this.PeriodButton.Image = global::LORDADOR.Properties.Resources.Transaction;
             this.PeriodButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -170,7 +170,7 @@ namespace LORDADOR
             // bopx
             // 
             this.bopx.Dock = System.Windows.Forms.DockStyle.Top;
-            this.bopx.Font = new System.Drawing.Font("Verdana", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bopx.Font = new System.Drawing.Font("Verdana", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.bopx.ForeColor = System.Drawing.Color.Black;
             this.bopx.Image = global::LORDADOR.Properties.Resources.Excel;
             this.bopx.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -199,7 +199,7 @@ namespace LORDADOR
             // CloseButton
             // 
             this.CloseButton.Dock = System.Windows.Forms.DockStyle.Top;
-            this.CloseButton.Font = new System.Drawing.Font("Verdana", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.CloseButton.Font = new System.Drawing.Font("Verdana", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.CloseButton.ForeColor = System.Drawing.Color.Black;
             this.CloseButton.Location = new System.Drawing.Point(8, 376);
             this.CloseButton.Name = "btnWorkArea";
@@ -344,12 +344,12 @@ namespace LORDADOR
             // 
             // bopk
             // 
-            this.bopk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.bopk.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             // Top|Right anchoring keeps these labels at a fixed distance from the right edge of
             // bops if its width changes.
             this.bopk.AutoSize = true;
             this.bopk.BackColor = System.Drawing.Color.Transparent;
-            this.bopk.Font = new System.Drawing.Font(StringTable.LookupString(227289), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bopk.Font = new System.Drawing.Font(StringTable.LookupString(227289), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.bopk.ForeColor = System.Drawing.Color.DarkBlue;
             this.bopk.Location = new System.Drawing.Point(633, 112);
             this.bopk.Name = "lblDiffvalue";
@@ -359,10 +359,10 @@ namespace LORDADOR
             // 
             // bopl
             // 
-            this.bopl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.bopl.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
             this.bopl.Angle = 0;
             this.bopl.AutoSize = true;
-            this.bopl.Font = new System.Drawing.Font(StringTable.LookupString(53298), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bopl.Font = new System.Drawing.Font(StringTable.LookupString(53298), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.bopl.ForeColor = System.Drawing.Color.DarkBlue;
             this.bopl.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Horizontal;
             this.bopl.GradientStartColor = System.Drawing.Color.LightSteelBlue;
@@ -378,10 +378,10 @@ namespace LORDADOR
             // 
             // bopm
             // 
-            this.bopm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.bopm.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.bopm.AutoSize = true;
             this.bopm.BackColor = System.Drawing.Color.Transparent;
-            this.bopm.Font = new System.Drawing.Font(StringTable.LookupString(227289), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bopm.Font = new System.Drawing.Font(StringTable.LookupString(227289), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.bopm.ForeColor = System.Drawing.Color.DarkBlue;
             this.bopm.Location = new System.Drawing.Point(620, 96);
             this.bopm.Name = "lblResoValue";
@@ -391,9 +391,9 @@ namespace LORDADOR
             // 
             // bopn
             // 
-            this.bopn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.bopn.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.bopn.AutoSize = true;
-            this.bopn.Font = new System.Drawing.Font(StringTable.LookupString(227289), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bopn.Font = new System.Drawing.Font(StringTable.LookupString(227289), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.bopn.ForeColor = System.Drawing.Color.Blue;
             this.bopn.Location = new System.Drawing.Point(528, 0);
             this.bopn.Name = "lblRespFile";
@@ -405,7 +405,7 @@ namespace LORDADOR
             // 
             this.bopo.AutoSize = true;
             this.bopo.BackColor = System.Drawing.Color.Transparent;
-            this.bopo.Font = new System.Drawing.Font(StringTable.LookupString(227289), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bopo.Font = new System.Drawing.Font(StringTable.LookupString(227289), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.bopo.ForeColor = System.Drawing.Color.DarkBlue;
             this.bopo.Location = new System.Drawing.Point(218, 96);
             this.bopo.Name = "lblBilledState";
@@ -417,7 +417,7 @@ namespace LORDADOR
             // 
             this.bopp.AutoSize = true;
             this.bopp.BackColor = System.Drawing.Color.Transparent;
-            this.bopp.Font = new System.Drawing.Font(StringTable.LookupString(227289), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bopp.Font = new System.Drawing.Font(StringTable.LookupString(227289), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.bopp.ForeColor = System.Drawing.Color.DarkBlue;
             this.bopp.Location = new System.Drawing.Point(376, 96);
             this.bopp.Name = "lblBilledValue";
@@ -429,7 +429,7 @@ namespace LORDADOR
             // 
             this.bopq.AutoSize = true;
             this.bopq.BackColor = System.Drawing.Color.Transparent;
-            this.bopq.Font = new System.Drawing.Font(StringTable.LookupString(227289), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bopq.Font = new System.Drawing.Font(StringTable.LookupString(227289), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.bopq.ForeColor = System.Drawing.Color.DarkBlue;
             this.bopq.Location = new System.Drawing.Point(533, 96);
             this.bopq.Name = "lblResoState";
@@ -441,7 +441,7 @@ namespace LORDADOR
             // 
             this.bopr.AutoSize = true;
             this.bopr.BackColor = System.Drawing.Color.Transparent;
-            this.bopr.Font = new System.Drawing.Font(StringTable.LookupString(227289), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bopr.Font = new System.Drawing.Font(StringTable.LookupString(227289), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.bopr.ForeColor = System.Drawing.Color.DarkBlue;
             this.bopr.Location = new System.Drawing.Point(732, 96);
             this.bopr.Name = "lblDiffState";

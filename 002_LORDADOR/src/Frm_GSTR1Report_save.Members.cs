@@ -65,7 +65,7 @@ namespace LORDADOR
 			// size, style, graphics unit and charset. Each string must convert to a number or
 			// Conversions throws while the form is being built. The unchecked byte cast keeps only
 			// the low eight bits, so 300 becomes 44.
-			botd.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[1]), 1f * (float)Conversions.ToInteger(pzsc.pogt[2]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[3]), (System.Drawing.GraphicsUnit)Conversions.ToInteger(pzsc.pogt[4]), unchecked((byte)Conversions.ToInteger(pzsc.pogt[5])));
+			botd.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[1]), 1f * Conversions.ToInteger(pzsc.pogt[2]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[3]), (System.Drawing.GraphicsUnit)Conversions.ToInteger(pzsc.pogt[4]), unchecked((byte)Conversions.ToInteger(pzsc.pogt[5])));
 			botd.Image = Properties.Resources.OK_Ok2;
 			botd.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			botd.Location = new System.Drawing.Point(634, 9);
@@ -77,7 +77,7 @@ namespace LORDADOR
 			botd.Click += new System.EventHandler(OnReportButtonClick);
 			botb.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 			botb.BackColor = System.Drawing.Color.Transparent;
-			botb.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[1]), 1f * (float)Conversions.ToInteger(pzsc.pogt[2]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[3]), (System.Drawing.GraphicsUnit)Conversions.ToInteger(pzsc.pogt[4]), unchecked((byte)Conversions.ToInteger(pzsc.pogt[5])));
+			botb.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[1]), 1f * Conversions.ToInteger(pzsc.pogt[2]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[3]), (System.Drawing.GraphicsUnit)Conversions.ToInteger(pzsc.pogt[4]), unchecked((byte)Conversions.ToInteger(pzsc.pogt[5])));
 			botb.Image = Properties.Resources.UnlockedIcon;
 			botb.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			botb.Location = new System.Drawing.Point(720, 9);
@@ -89,7 +89,7 @@ namespace LORDADOR
 			botb.Click += new System.EventHandler(OnCloseClick);
 			bota.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
 			bota.BackColor = System.Drawing.Color.Transparent;
-			bota.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[1]), 1f * (float)Conversions.ToInteger(pzsc.pogt[2]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[3]), (System.Drawing.GraphicsUnit)Conversions.ToInteger(pzsc.pogt[4]), unchecked((byte)Conversions.ToInteger(pzsc.pogt[5])));
+			bota.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[1]), 1f * Conversions.ToInteger(pzsc.pogt[2]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[3]), (System.Drawing.GraphicsUnit)Conversions.ToInteger(pzsc.pogt[4]), unchecked((byte)Conversions.ToInteger(pzsc.pogt[5])));
 			bota.Image = Properties.Resources.CancelIcon;
 			bota.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			bota.Location = new System.Drawing.Point(816, 9);
@@ -101,7 +101,7 @@ namespace LORDADOR
 			bota.Click += new System.EventHandler(OnReloadClick);
 			bosy.AutoSize = true;
 			bosy.BackColor = System.Drawing.Color.Transparent;
-			bosy.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[45]), 1f * (float)Conversions.ToInteger(pzsc.pogt[46]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[47]));
+			bosy.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[45]), 1f * Conversions.ToInteger(pzsc.pogt[46]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[47]));
 			bosy.ForeColor = System.Drawing.Color.Black;
 			// AutoSize is on, so the zero width set below is replaced by the width of the text
 			// once the label is shown.
@@ -118,7 +118,7 @@ namespace LORDADOR
 			SearchTextBox.EnableAutoFill = false;
 			SearchTextBox.FormattedText = null;
 			SearchTextBox.ForeColor = System.Drawing.Color.Black;
-			SearchTextBox.InputTextStyle = (WebControl.WebTextBox.INPUTTYPES_SETTINGS)0;
+			SearchTextBox.InputTextStyle = 0;
 			SearchTextBox.IsBrowseButton = false;
 			SearchTextBox.Location = new System.Drawing.Point(391, 11);
 			SearchTextBox.Name = "cmbkey";
@@ -201,7 +201,7 @@ namespace LORDADOR
 			bosn.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
 			bosn.AutoSize = true;
 			bosn.BackColor = System.Drawing.Color.Transparent;
-			bosn.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[25]), 1f * (float)Conversions.ToInteger(pzsc.pogt[26]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[27]), System.Drawing.GraphicsUnit.Point, 0);
+			bosn.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[25]), 1f * Conversions.ToInteger(pzsc.pogt[26]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[27]), System.Drawing.GraphicsUnit.Point, 0);
 			bosn.ForeColor = System.Drawing.Color.Black;
 			bosn.Location = new System.Drawing.Point(110, 84);
 			bosn.Name = "lblgstin";
@@ -213,7 +213,7 @@ namespace LORDADOR
 			bosp.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
 			bosp.AutoSize = true;
 			bosp.BackColor = System.Drawing.Color.Transparent;
-			bosp.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[16]), 1f * (float)Conversions.ToInteger(pzsc.pogt[17]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[18]), System.Drawing.GraphicsUnit.Point, 0);
+			bosp.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[16]), 1f * Conversions.ToInteger(pzsc.pogt[17]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[18]), System.Drawing.GraphicsUnit.Point, 0);
 			bosp.ForeColor = System.Drawing.Color.Black;
 			bosp.Location = new System.Drawing.Point(359, 84);
 			bosp.Name = "lbldocfrmdate";
@@ -222,7 +222,7 @@ namespace LORDADOR
 			bosp.Text = "-";
 			bosq.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
 			bosq.AutoSize = true;
-			bosq.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[31]), 1f * (float)Conversions.ToInteger(pzsc.pogt[32]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[33]), System.Drawing.GraphicsUnit.Point, 0);
+			bosq.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[31]), 1f * Conversions.ToInteger(pzsc.pogt[32]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[33]), System.Drawing.GraphicsUnit.Point, 0);
 			bosq.ForeColor = System.Drawing.Color.Black;
 			bosq.Location = new System.Drawing.Point(157, 106);
 			bosq.Name = "lbldocnofrm";
@@ -231,7 +231,7 @@ namespace LORDADOR
 			bosq.Text = "-";
 			bosr.AutoSize = true;
 			bosr.BackColor = System.Drawing.Color.Transparent;
-			bosr.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[22]), 1f * (float)Conversions.ToInteger(pzsc.pogt[23]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[24]), System.Drawing.GraphicsUnit.Point, 0);
+			bosr.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[22]), 1f * Conversions.ToInteger(pzsc.pogt[23]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[24]), System.Drawing.GraphicsUnit.Point, 0);
 			bosr.ForeColor = System.Drawing.Color.Black;
 			bosr.Location = new System.Drawing.Point(359, 64);
 			bosr.Name = "lbldocnotofrm";
@@ -240,7 +240,7 @@ namespace LORDADOR
 			bosr.Text = "-";
 			boss.AutoSize = true;
 			boss.BackColor = System.Drawing.Color.Transparent;
-			boss.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[28]), 1f * (float)Conversions.ToInteger(pzsc.pogt[29]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[30]), System.Drawing.GraphicsUnit.Point, 0);
+			boss.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[28]), 1f * Conversions.ToInteger(pzsc.pogt[29]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[30]), System.Drawing.GraphicsUnit.Point, 0);
 			boss.ForeColor = System.Drawing.Color.Black;
 			boss.Location = new System.Drawing.Point(359, 104);
 			boss.Name = "lbldoctypefrm";
@@ -249,7 +249,7 @@ namespace LORDADOR
 			boss.Text = "-";
 			bost.AutoSize = true;
 			bost.BackColor = System.Drawing.Color.Transparent;
-			bost.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[19]), 1f * (float)Conversions.ToInteger(pzsc.pogt[20]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[21]), System.Drawing.GraphicsUnit.Point, 0);
+			bost.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[19]), 1f * Conversions.ToInteger(pzsc.pogt[20]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[21]), System.Drawing.GraphicsUnit.Point, 0);
 			bost.ForeColor = System.Drawing.Color.Black;
 			bost.Location = new System.Drawing.Point(360, 125);
 			bost.Name = "lbldocdatefrm";
@@ -258,7 +258,7 @@ namespace LORDADOR
 			bost.Text = "-";
 			bosu.AutoSize = true;
 			bosu.BackColor = System.Drawing.Color.Transparent;
-			bosu.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[42]), 1f * (float)Conversions.ToInteger(pzsc.pogt[43]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[44]), System.Drawing.GraphicsUnit.Point, 0);
+			bosu.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[42]), 1f * Conversions.ToInteger(pzsc.pogt[43]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[44]), System.Drawing.GraphicsUnit.Point, 0);
 			bosu.ForeColor = System.Drawing.Color.Black;
 			bosu.Location = new System.Drawing.Point(556, 84);
 			bosu.Name = "lbldocstatus";
@@ -282,7 +282,7 @@ namespace LORDADOR
 			bosv.TabStop = false;
 			botc.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
 			botc.AutoSize = true;
-			botc.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[7]), 1f * (float)Conversions.ToInteger(pzsc.pogt[8]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[9]), System.Drawing.GraphicsUnit.Point, 0);
+			botc.Font = new System.Drawing.Font(Conversions.ToString(pzsc.pogt[7]), 1f * Conversions.ToInteger(pzsc.pogt[8]), (System.Drawing.FontStyle)Conversions.ToInteger(pzsc.pogt[9]), System.Drawing.GraphicsUnit.Point, 0);
 			botc.ForeColor = System.Drawing.Color.Black;
 			botc.Location = new System.Drawing.Point(110, 65);
 			botc.Name = "lbldestination";
@@ -295,7 +295,7 @@ namespace LORDADOR
 			boso.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 			boso.Location = new System.Drawing.Point(193, 157);
 			boso.Name = "lblteitinfo";
-			boso.ShadowAlignment = (WebControl.WebLabel3D.ShadowAlign)0;
+			boso.ShadowAlignment = 0;
 			boso.Size = new System.Drawing.Size(364, 37);
 			boso.TabIndex = 23;
 			boso.Text = "Alex Verma";

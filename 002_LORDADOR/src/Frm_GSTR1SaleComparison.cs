@@ -592,7 +592,7 @@ namespace LORDADOR
         private void SetNumberFormat(string address)
         {
             NumberDataFormatter.NumberFormatArgs args = new NumberDataFormatter.NumberFormatArgs();
-            args.DecimalPlaces = (short)2;
+            args.DecimalPlaces = 2;
             args.NegativeStyle = NumberDataFormatter.NumberNegativeStyle.Minus;
             qrySheet.SetRangeDataFormat(address, CellDataFormatFlag.Number, args);
         }
@@ -1033,7 +1033,7 @@ namespace LORDADOR
             // 
             this.lblCaption1.AutoSize = true;
             this.lblCaption1.BackColor = Color.Transparent;
-            this.lblCaption1.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblCaption1.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblCaption1.ForeColor = Color.Navy;
             this.lblCaption1.Location = new Point(400, 12);
             this.lblCaption1.Name = "lblCaption1";
@@ -1045,7 +1045,7 @@ namespace LORDADOR
             // 
             this.lblCaption2.AutoSize = true;
             this.lblCaption2.BackColor = Color.Transparent;
-            this.lblCaption2.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblCaption2.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblCaption2.ForeColor = Color.Navy;
             this.lblCaption2.Location = new Point(400, 30);
             this.lblCaption2.Name = "lblCaption2";
@@ -1057,7 +1057,7 @@ namespace LORDADOR
             // 
             this.lblMonthCaption.AutoSize = true;
             this.lblMonthCaption.BackColor = Color.Transparent;
-            this.lblMonthCaption.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblMonthCaption.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblMonthCaption.ForeColor = Color.Navy;
             this.lblMonthCaption.Location = new Point(760, 20);
             this.lblMonthCaption.Name = "lblMonthCaption";
@@ -1070,7 +1070,7 @@ namespace LORDADOR
             this.lblTitle.Anchor = AnchorStyles.Top | AnchorStyles.Left;
             this.lblTitle.ShadowOffset = 2;
             this.lblTitle.EnableGradient = true;
-            this.lblTitle.Font = new Font("Tahoma", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitle.Font = new Font("Tahoma", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblTitle.ForeColor = Color.Navy;
             this.lblTitle.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Horizontal;
             this.lblTitle.GradientStartColor = Color.LightSteelBlue;
@@ -1088,7 +1088,7 @@ namespace LORDADOR
             // 
             this.lblValue1.AutoSize = true;
             this.lblValue1.BackColor = Color.Transparent;
-            this.lblValue1.Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblValue1.Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblValue1.ForeColor = Color.Navy;
             this.lblValue1.Location = new Point(460, 12);
             this.lblValue1.Name = "lblValue1";
@@ -1101,7 +1101,7 @@ namespace LORDADOR
             this.lblValue2.Anchor = AnchorStyles.Top | AnchorStyles.Left;
             this.lblValue2.AutoSize = true;
             this.lblValue2.BackColor = Color.Transparent;
-            this.lblValue2.Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblValue2.Font = new Font("Verdana", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblValue2.ForeColor = Color.Navy;
             this.lblValue2.Location = new Point(460, 30);
             this.lblValue2.Name = "lblValue2";
@@ -1143,7 +1143,7 @@ namespace LORDADOR
             // 
             this.lblNote.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.lblNote.AutoSize = true;
-            this.lblNote.Font = new Font("Verdana", 7F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblNote.Font = new Font("Verdana", 7F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblNote.ForeColor = Color.Red;
             this.lblNote.Location = new Point(620, 36);
             this.lblNote.Name = "lblNote";
@@ -1175,7 +1175,7 @@ namespace LORDADOR
             // 
             this.gridReco.BackColor = Color.White;
             this.gridReco.ColumnHeaderContextMenuStrip = null;
-            this.gridReco.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.gridReco.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.gridReco.LeadHeaderContextMenuStrip = null;
             this.gridReco.Location = new Point(4, 86);
             this.gridReco.Name = "gridReco";
@@ -1255,7 +1255,7 @@ namespace LORDADOR
             // 
             // lblLegendOnly1A
             // 
-            this.lblLegendOnly1A.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblLegendOnly1A.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblLegendOnly1A.Location = new Point(32, 612);
             this.lblLegendOnly1A.Name = "lblLegendOnly1A";
             this.lblLegendOnly1A.Size = new Size(110, 16);
@@ -1264,7 +1264,7 @@ namespace LORDADOR
             // 
             // lblLegendMismatch
             // 
-            this.lblLegendMismatch.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblLegendMismatch.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblLegendMismatch.Location = new Point(176, 612);
             this.lblLegendMismatch.Name = "lblLegendMismatch";
             this.lblLegendMismatch.Size = new Size(90, 16);
@@ -1274,7 +1274,7 @@ namespace LORDADOR
             // lblLegendMatched
             // 
             this.lblLegendMatched.AutoSize = true;
-            this.lblLegendMatched.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblLegendMatched.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblLegendMatched.Location = new Point(300, 612);
             this.lblLegendMatched.Name = "lblLegendMatched";
             this.lblLegendMatched.Size = new Size(56, 13);
@@ -1284,7 +1284,7 @@ namespace LORDADOR
             // lblLegendOnly1
             // 
             this.lblLegendOnly1.AutoSize = true;
-            this.lblLegendOnly1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblLegendOnly1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblLegendOnly1.Location = new Point(394, 612);
             this.lblLegendOnly1.Name = "lblLegendOnly1";
             this.lblLegendOnly1.Size = new Size(94, 13);

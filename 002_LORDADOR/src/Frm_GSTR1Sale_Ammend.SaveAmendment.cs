@@ -334,7 +334,7 @@ namespace LORDADOR
             cgfw.DataGST_SaleRegisterMaster.TaxType = Utility.ToInteger(this.HsnCode);
             cgfw.DataGST_SaleRegisterMaster.LedgerMasterId = this.OriginalInvoiceId;
             cgfw.DataGST_SaleRegisterMaster.ItemCount = this.ItemCount;
-            cgfw.DataGST_SaleRegisterMaster.TaxTypeId = (short)1;
+            cgfw.DataGST_SaleRegisterMaster.TaxTypeId = 1;
             cgfw.DataGST_SaleRegisterMaster.InvoiceNo = Common.ReplaceSingleQuote(OriginalDateBox.Text).Trim();
 
             // Stored as the picker's date, or as no date when the picker is unchecked.
@@ -466,7 +466,7 @@ namespace LORDADOR
                 cgfw.DataGST_ItemwiseSaleRegister.ConYear = this.BatchToId;
                 cgfw.DataGST_ItemwiseSaleRegister.Month = this.FinancialMonthId;
                 cgfw.DataGST_ItemwiseSaleRegister.Year = this.FinancialYear;
-                cgfw.DataGST_ItemwiseSaleRegister.GSTRDetailStatusId = (short)0;
+                cgfw.DataGST_ItemwiseSaleRegister.GSTRDetailStatusId = 0;
                 cgfw.DataGST_ItemwiseSaleRegister.QtyExtraDigit = Common.ReplaceBlankByZero(li.SubItems[23].Text.Trim());
 
                 // The flag is "Y" when any of columns 13 to 15 is positive. These columns are
@@ -491,7 +491,7 @@ namespace LORDADOR
             if (AmendedNoteNo == 0L)
             {
                 cgfw.DataGST_SaleRegisterMaster.TaxPreferenceId = this.OriginalInvoiceId;
-                cgfw.DataGST_SaleRegisterMaster.TaxTypeId = (short)2;
+                cgfw.DataGST_SaleRegisterMaster.TaxTypeId = 2;
                 cgfw.DataGST_SaleRegisterMaster.TaxCode = "16320";
                 cgfw.DataGST_SaleRegisterMaster.DeleteRow = 4;
                 GSTBLL.GST_SaleRegisterMaster_BLL.InsertGST_SaleRegisterMaster(cgfw);

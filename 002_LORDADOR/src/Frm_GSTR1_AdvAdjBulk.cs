@@ -1263,7 +1263,7 @@ namespace LORDADOR
                 }
                 InstanceHost088.Set(entity, adjustmentType);
                 // Flagged rows save differentialPercent, and all others save the fixed constant.
-                SelfHolder264.Set(advAdj.DataGst_advadjbulk, (decimal)(InstanceHolder1204.Get(item) == ConstantLookup.ConstantLookup2(1035112) ? differentialPercent : ConstantLookup.ConstantLookup2(1035116)));
+                SelfHolder264.Set(advAdj.DataGst_advadjbulk, InstanceHolder1204.Get(item) == ConstantLookup.ConstantLookup2(1035112) ? differentialPercent : ConstantLookup.ConstantLookup2(1035116));
                 SharedInstanceHolder155.AddRow(advAdj);
             }
             // The whole batch goes through one Save call. On failure the grid is left as it was,

@@ -367,7 +367,7 @@ namespace LORDADOR
             SingletonHolder39312.Set(summary, Sentinel2932.Get(sale.Field<int>(Str(400500))));
             Sentinel0642.Set(summary, sale.Field<string>(Str(400481)));
             Singleton3436.Set(summary, sale.Field<decimal>(Str(208035)));
-            SingletonHolder29511.Set(summary, InstanceHolder1607.Get((object)sale.Field<short>(Str(213042))));
+            SingletonHolder29511.Set(summary, InstanceHolder1607.Get(sale.Field<short>(Str(213042))));
             return summary;
         }
 
@@ -669,7 +669,7 @@ namespace LORDADOR
                 Singletons.StatusBar.Resolve(Fyearid, Monthid, out year, out month);
                 if (month > Num(991548))
                 {
-                    SingletonHolder4008.Set(MonthCombo, (object)month);
+                    SingletonHolder4008.Set(MonthCombo, month);
                     ShowAmendPanel();
                     gsbo = new GST_SaleRegisterMaster_BLL();
                     rpds = SelfHolder058.Get(gsbo, Assesseeid, Premiseid, Fyearid, IntConverter.Get(SharedHolder198.Get(MonthCombo)), ref we);
@@ -851,7 +851,7 @@ namespace LORDADOR
             ListViewItem firstValue, int firstValueKey, ListViewItem secondValue, int secondValueKey)
         {
             return SharedHolder230.Check(SharedHolder0012.ToDecimal(Singleton3425.ParseDecimal(first.SubItems[Num(firstKey)].Text), Singleton3425.ParseDecimal(second.SubItems[Num(secondKey)].Text)), decimal.Zero)
-                ? InstanceHolder1607.Get((object)SharedHolder0012.ToDecimal(Singleton3425.ParseDecimal(firstValue.SubItems[Num(firstValueKey)].Text), Singleton3425.ParseDecimal(secondValue.SubItems[Num(secondValueKey)].Text)))
+                ? InstanceHolder1607.Get(SharedHolder0012.ToDecimal(Singleton3425.ParseDecimal(firstValue.SubItems[Num(firstValueKey)].Text), Singleton3425.ParseDecimal(secondValue.SubItems[Num(secondValueKey)].Text)))
                 : "";
         }
 
@@ -964,7 +964,7 @@ namespace LORDADOR
             Singletons.StatusBar.Resolve(Fyearid, Monthid, out year, out month);
             if (month > Num(991872))
             {
-                SingletonHolder4008.Set(AmendmentMonthCombo, (object)month);
+                SingletonHolder4008.Set(AmendmentMonthCombo, month);
                 SingletonHolder0997.Set(listview_gstr1_inv.SelectedItems[Num(991876)], SharedHolder092.GetColor());
                 selectedRowIndex = listview_gstr1_inv.SelectedItems[Num(991880)].Index;
                 lvpick.Items.Clear();

@@ -100,11 +100,11 @@ namespace LORDADOR
             #endregion
 
             #region "Col Rate"
-            boua.Cells["L" + iDr].Data = (object)objData.TaxRate;
+            boua.Cells["L" + iDr].Data = objData.TaxRate;
             #endregion
 
             #region "Col Applicable Percentage"
-            boua.Cells["M" + iDr].Data = (object)objData.ApplicablePercentage;
+            boua.Cells["M" + iDr].Data = objData.ApplicablePercentage;
             #endregion
 
             #region "Col Taxable Value (Rs.)"

@@ -166,7 +166,7 @@ namespace LORDADOR {
             // the financial year as given.
             periodYear = ConstantLookup.ConstantLookup2(379008) <= monthid && monthid <= ConstantLookup.ConstantLookup2(379012) ? FinancialYear + ConstantLookup.ConstantLookup2(379016) : FinancialYear;
             ComboLoader.gvhq(yearLabel, TextNormalizer.ShowFormDefaults(financialYear));
-            ComboLoader.gvhq(periodLabel, TextNormalizer.jnnp((int) monthId));
+            ComboLoader.gvhq(periodLabel, TextNormalizer.jnnp(monthId));
             ComboLoader.gvhq(gstinLabel, Singleton2336.hdgh());
             ComboLoader.gvhq(igstLabel, Sentinel4173.CurrentSessionKey());
             InitializeGrid();

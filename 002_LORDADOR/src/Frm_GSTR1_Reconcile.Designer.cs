@@ -171,7 +171,7 @@ namespace LORDADOR
 			GroupBoxHeader.TabStop = false;
 			LblFieldLabel01.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Left;
 			LblFieldLabel01.AutoSize = true;
-			LblFieldLabel01.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblFieldLabel01.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblFieldLabel01.ForeColor = global::System.Drawing.SystemColors.ControlText;
 			LblFieldLabel01.Location = new global::System.Drawing.Point(12, 22);
 			LblFieldLabel01.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -182,7 +182,7 @@ namespace LORDADOR
 			LblFieldLabel01.Text = "GSTR-1";
 			LblFieldLabel02.AutoSize = true;
 			LblFieldLabel02.BackColor = global::System.Drawing.Color.Transparent;
-			LblFieldLabel02.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblFieldLabel02.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblFieldLabel02.ForeColor = global::System.Drawing.Color.Maroon;
 			LblFieldLabel02.Location = new global::System.Drawing.Point(580, 8);
 			LblFieldLabel02.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -194,7 +194,7 @@ namespace LORDADOR
 			LblTaxPeriod.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Left;
 			LblTaxPeriod.AutoSize = true;
 			LblTaxPeriod.BackColor = global::System.Drawing.Color.Transparent;
-			LblTaxPeriod.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblTaxPeriod.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblTaxPeriod.ForeColor = global::System.Drawing.SystemColors.ControlText;
 			LblTaxPeriod.Location = new global::System.Drawing.Point(110, 22);
 			LblTaxPeriod.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -205,7 +205,7 @@ namespace LORDADOR
 			LblTaxPeriod.Text = "B2CL";
 			LblFieldLabel03.AutoSize = true;
 			LblFieldLabel03.BackColor = global::System.Drawing.Color.Transparent;
-			LblFieldLabel03.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblFieldLabel03.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblFieldLabel03.ForeColor = global::System.Drawing.SystemColors.ControlText;
 			LblFieldLabel03.Location = new global::System.Drawing.Point(12, 46);
 			LblFieldLabel03.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -216,7 +216,7 @@ namespace LORDADOR
 			LblFieldLabel03.Text = "B2C Others";
 			GstinLabel.AutoSize = true;
 			GstinLabel.BackColor = global::System.Drawing.Color.Transparent;
-			GstinLabel.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			GstinLabel.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
 			GstinLabel.ForeColor = global::System.Drawing.Color.Blue;
 			GstinLabel.Location = new global::System.Drawing.Point(110, 46);
 			GstinLabel.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -227,7 +227,7 @@ namespace LORDADOR
 			GstinLabel.Text = "tabPage2";
 			LblGstin.AutoSize = true;
 			LblGstin.BackColor = global::System.Drawing.Color.Transparent;
-			LblGstin.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblGstin.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblGstin.ForeColor = global::System.Drawing.SystemColors.ControlText;
 			LblGstin.Location = new global::System.Drawing.Point(270, 46);
 			LblGstin.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -238,7 +238,7 @@ namespace LORDADOR
 			LblGstin.Text = "tabPage7";
 			LblFieldLabel04.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Right;
 			LblFieldLabel04.AutoSize = true;
-			LblFieldLabel04.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblFieldLabel04.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblFieldLabel04.ForeColor = global::System.Drawing.SystemColors.ControlText;
 			LblFieldLabel04.Location = new global::System.Drawing.Point(1080, 22);
 			LblFieldLabel04.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -249,7 +249,7 @@ namespace LORDADOR
 			LblFieldLabel04.Text = "tabPage9";
 			LblFieldLabel05.AutoSize = true;
 			LblFieldLabel05.BackColor = global::System.Drawing.Color.Transparent;
-			LblFieldLabel05.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblFieldLabel05.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblFieldLabel05.ForeColor = global::System.Drawing.SystemColors.ControlText;
 			LblFieldLabel05.Location = new global::System.Drawing.Point(1080, 46);
 			LblFieldLabel05.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -261,7 +261,7 @@ namespace LORDADOR
 			LblFinancialYear.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Right;
 			LblFinancialYear.AutoSize = true;
 			LblFinancialYear.BackColor = global::System.Drawing.Color.Transparent;
-			LblFinancialYear.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblFinancialYear.Font = new global::System.Drawing.Font("Verdana", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblFinancialYear.ForeColor = global::System.Drawing.SystemColors.ControlText;
 			LblFinancialYear.Location = new global::System.Drawing.Point(1200, 22);
 			LblFinancialYear.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -284,7 +284,7 @@ namespace LORDADOR
 			GroupBoxSummary.TabStop = false;
 			LblSummaryOne.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Left;
 			LblSummaryOne.AutoSize = true;
-			LblSummaryOne.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblSummaryOne.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblSummaryOne.Location = new global::System.Drawing.Point(8, 18);
 			LblSummaryOne.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
 			LblSummaryOne.Name = "GSTR1-External";
@@ -293,7 +293,7 @@ namespace LORDADOR
 			LblSummaryOne.Text = "External";
 			LblSummaryTwo.Anchor = global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Left;
 			LblSummaryTwo.AutoSize = true;
-			LblSummaryTwo.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblSummaryTwo.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9.75F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblSummaryTwo.Location = new global::System.Drawing.Point(8, 226);
 			LblSummaryTwo.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
 			LblSummaryTwo.Name = "GSTAPI";
@@ -433,7 +433,7 @@ namespace LORDADOR
 			BtnRefresh.UseVisualStyleBackColor = false;
 			BtnRefresh.Click += new global::System.EventHandler(OnRefreshClick);
 			LblOptionsTitle.AutoSize = true;
-			LblOptionsTitle.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblOptionsTitle.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblOptionsTitle.Location = new global::System.Drawing.Point(42, 26);
 			LblOptionsTitle.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
 			LblOptionsTitle.Name = "B2BCreditNote";
@@ -441,7 +441,7 @@ namespace LORDADOR
 			LblOptionsTitle.TabIndex = 1;
 			LblOptionsTitle.Text = "B2BCreditNote";
 			LblOptionsCaption.AutoSize = true;
-			LblOptionsCaption.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblOptionsCaption.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblOptionsCaption.Location = new global::System.Drawing.Point(42, 56);
 			LblOptionsCaption.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
 			LblOptionsCaption.Name = "B2BDebitNote";
@@ -479,7 +479,7 @@ namespace LORDADOR
 			BtnActionFour.UseVisualStyleBackColor = false;
 			BtnActionFour.Click += new global::System.EventHandler(OnSearchClick);
 			LblOptionsNote.AutoSize = true;
-			LblOptionsNote.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblOptionsNote.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblOptionsNote.Location = new global::System.Drawing.Point(42, 86);
 			LblOptionsNote.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
 			LblOptionsNote.Name = "tabPage16";
@@ -497,7 +497,7 @@ namespace LORDADOR
 			BtnActionFive.UseVisualStyleBackColor = false;
 			BtnActionFive.Click += new global::System.EventHandler(OnExportClick);
 			LblOptionsHint.AutoSize = true;
-			LblOptionsHint.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblOptionsHint.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblOptionsHint.Location = new global::System.Drawing.Point(42, 116);
 			LblOptionsHint.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
 			LblOptionsHint.Name = "tabPage17";
@@ -533,14 +533,14 @@ namespace LORDADOR
 			BtnActionEight.TabIndex = 14;
 			BtnActionEight.UseVisualStyleBackColor = false;
 			BtnActionEight.Click += new global::System.EventHandler(OnResetClick);
-			LblStatusOne.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblStatusOne.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblStatusOne.Location = new global::System.Drawing.Point(42, 146);
 			LblStatusOne.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
 			LblStatusOne.Name = "tabPage29";
 			LblStatusOne.Size = new global::System.Drawing.Size(140, 16);
 			LblStatusOne.TabIndex = 9;
 			LblStatusOne.Text = "External";
-			LblStatusTwo.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblStatusTwo.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblStatusTwo.Location = new global::System.Drawing.Point(42, 176);
 			LblStatusTwo.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
 			LblStatusTwo.Name = "tabPage30";
@@ -549,7 +549,7 @@ namespace LORDADOR
 			LblStatusTwo.Text = "GSTAPI";
 			LblStatusTwo.Click += new global::System.EventHandler(OnFormLoad);
 			LblStatusThree.AutoSize = true;
-			LblStatusThree.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblStatusThree.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblStatusThree.Location = new global::System.Drawing.Point(42, 206);
 			LblStatusThree.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
 			LblStatusThree.Name = "tabPage26";
@@ -557,7 +557,7 @@ namespace LORDADOR
 			LblStatusThree.TabIndex = 13;
 			LblStatusThree.Text = "External";
 			LblStatusFour.AutoSize = true;
-			LblStatusFour.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LblStatusFour.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
 			LblStatusFour.Location = new global::System.Drawing.Point(42, 236);
 			LblStatusFour.Margin = new global::System.Windows.Forms.Padding(4, 0, 4, 0);
 			LblStatusFour.Name = "tabPage24";

@@ -57,7 +57,7 @@ namespace LORDADOR
             Singletons.InstanceHolder12112.SetIgst(portalRow, Singletons.SharedHolder0782.FromDouble(System.Linq.Enumerable.Sum(Singletons.Singleton0795.GetItems(context.Invoice), new System.Func<LORDADOR.selvinex.GSTR1items, double>(ReconcileSelectors.Instance.ItemsIgstAmount))));
 
             List<PartywiseSaleSummary> matches = System.Linq.Enumerable.ToList(
-                System.Linq.Enumerable.Where((System.Collections.Generic.IEnumerable<PartywiseSaleSummary>)localRows, new System.Func<PartywiseSaleSummary, bool>(context.Matches)));
+                System.Linq.Enumerable.Where(localRows, new System.Func<PartywiseSaleSummary, bool>(context.Matches)));
 
             PartywiseSaleSummary localRow = Singletons.InstanceHolder0609.NewSummary();
             if (matches != null && Singletons.Sentinel2722.Count(matches) > Singletons.ConstantLookup.ConstantLookup2(387980))
@@ -230,7 +230,7 @@ namespace LORDADOR
         // Candidates come from bpas, and the holder's Matches decides which local rows pair with
         // this portal entry.
         List<PartywiseSaleSummary> matches = System.Linq.Enumerable.ToList(
-            System.Linq.Enumerable.Where((System.Collections.Generic.IEnumerable<PartywiseSaleSummary>)bpas, new System.Func<PartywiseSaleSummary, bool>(holder.Matches)));
+            System.Linq.Enumerable.Where(bpas, new System.Func<PartywiseSaleSummary, bool>(holder.Matches)));
 
         PartywiseSaleSummary localRow = Singletons.InstanceHolder0609.NewSummary();
         if (matches != null && Singletons.Sentinel2722.Count(matches) > Singletons.ConstantLookup.ConstantLookup2(388020))
@@ -392,7 +392,7 @@ namespace LORDADOR
             Singletons.QuantitySetter.SetCess(portalRow,  Singletons.SharedHolder0782.FromDouble (System.Linq.Enumerable.Sum(Singletons.SingletonHolder3879.GetItems(noteContext.CdnrNote), new System.Func<LORDADOR.selvinex.CreditNoteItem,double>(ReconcileSelectors.Instance.CdnrCessAmount))));
 
             List<PartywiseSaleSummary> matches = System.Linq.Enumerable.ToList(
-                System.Linq.Enumerable.Where((System.Collections.Generic.IEnumerable<PartywiseSaleSummary>)bpat, new System.Func<PartywiseSaleSummary, bool>(noteContext.Matches)));
+                System.Linq.Enumerable.Where(bpat, new System.Func<PartywiseSaleSummary, bool>(noteContext.Matches)));
 
             PartywiseSaleSummary localRow = Singletons.InstanceHolder0609.NewSummary();
             if (matches != null && Singletons.Sentinel2722.Count(matches) > Singletons.ConstantLookup.ConstantLookup2(388064))

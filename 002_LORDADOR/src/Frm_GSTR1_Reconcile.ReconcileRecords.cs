@@ -266,7 +266,7 @@ namespace LORDADOR
                                 if (Singletons.SingletonHolder1388.gmjk(gstinMaster, ref bpap))
                                 {
                                     // Id of the registration just saved. The unit row links to it.
-                                    long newLinkedId = Singletons.SharedInstanceHolder330.iini((object)Singletons.InstanceHolder10613.gwma(bpap));
+                                    long newLinkedId = Singletons.SharedInstanceHolder330.iini(Singletons.InstanceHolder10613.gwma(bpap));
                                     if (newLinkedId > Singletons.ConstantLookup.ConstantLookup2(390712))
                                     {
                                         GSTBLL.PartyMaster_BLL unitMaster = Singletons.Sentinel51.iwwz();
@@ -290,7 +290,7 @@ namespace LORDADOR
                                         // newUnitId is read whether or not the save succeeded, but
                                         // it is used only when unitSaved is true.
                                         bool unitSaved = Singletons.SingletonHolder1388.gmjk(unitMaster, ref bpap);
-                                        long newUnitId = Singletons.SharedInstanceHolder330.iini((object)Singletons.InstanceHolder10613.gwma(bpap));
+                                        long newUnitId = Singletons.SharedInstanceHolder330.iini(Singletons.InstanceHolder10613.gwma(bpap));
                                         if (unitSaved)
                                         {
                                             // Both saves succeeded, but the record is linked only

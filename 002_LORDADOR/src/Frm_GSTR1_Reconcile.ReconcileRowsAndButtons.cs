@@ -16,7 +16,7 @@ namespace LORDADOR
             {
                 // ArrayList.Contains compares with Equals, so only boxed Int32 entries match; a
                 // null cell converts to 0 and goes to the next branch.
-                if (alist.Contains((object)Convert.ToInt32(bpce.Rows[i].Cells[13].Value)))
+                if (alist.Contains(Convert.ToInt32(bpce.Rows[i].Cells[13].Value)))
                 {
                     bpce.Rows[i].Visible = true;
                     GridSummaryA.Rows[i].Visible = true;

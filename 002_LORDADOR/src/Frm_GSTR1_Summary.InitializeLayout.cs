@@ -84,7 +84,7 @@ namespace LORDADOR
             // 
             // closeButton2
             // 
-            this.closeButton2.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(1)));
+            this.closeButton2.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 1);
             this.closeButton2.Image = global::LORDADOR.Properties.Resources.Excel;
             this.closeButton2.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.closeButton2.Location = new System.Drawing.Point(526, 8);
@@ -98,7 +98,7 @@ namespace LORDADOR
             // 
             // printButton
             // 
-            this.printButton.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(1)));
+            this.printButton.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 1);
             this.printButton.Image = global::LORDADOR.Properties.Resources.Print;
             this.printButton.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.printButton.Location = new System.Drawing.Point(638, 6);
@@ -111,7 +111,7 @@ namespace LORDADOR
             // 
             // closeButton
             // 
-            this.closeButton.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(1)));
+            this.closeButton.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 1);
             this.closeButton.Image = global::LORDADOR.Properties.Resources.Exit;
             this.closeButton.ImageAlign = System.Drawing.ContentAlignment.BottomRight;
             this.closeButton.Location = new System.Drawing.Point(638, 40);
@@ -203,7 +203,7 @@ namespace LORDADOR
             this.headingLabel.FillType = WebControl.LabelGradient.eFillType.Angular_Gradient;
             // BackwardDiagonal runs the gradient from the upper-right corner to the lower-left.
             this.headingLabel.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.BackwardDiagonal;
-            this.headingLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.headingLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.headingLabel.ForeColor = System.Drawing.Color.Black;
             // Colors and Positions are parallel arrays: white at 0, light steel blue at 0.5, steel
             // blue at 1. Both need the same length.
@@ -260,7 +260,7 @@ namespace LORDADOR
             // cilb
             // 
             this.cilb.AutoSize = true;
-            this.cilb.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(1)));
+            this.cilb.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 1);
             this.cilb.Location = new System.Drawing.Point(3, 85);
             this.cilb.Name = "lblAtBill";
             this.cilb.Size = new System.Drawing.Size(41, 13);
@@ -270,7 +270,7 @@ namespace LORDADOR
             // cilc
             // 
             this.cilc.BackColor = System.Drawing.Color.DarkCyan;
-            this.cilc.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(1)));
+            this.cilc.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 1);
             this.cilc.Location = new System.Drawing.Point(302, 85);
             this.cilc.Name = "lblDebitCheck";
             this.cilc.Size = new System.Drawing.Size(64, 13);
@@ -280,7 +280,7 @@ namespace LORDADOR
             // 
             this.ciko.Controls.Add(this.firstRadioButton);
             this.ciko.Controls.Add(this.detailRadio);
-            this.ciko.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(1)));
+            this.ciko.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 1);
             this.ciko.Location = new System.Drawing.Point(14, 5);
             this.ciko.Name = "gbRate";
             this.ciko.Size = new System.Drawing.Size(73, 72);
@@ -321,7 +321,7 @@ namespace LORDADOR
             // 
             // cikn
             // 
-            this.cikn.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(1)));
+            this.cikn.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 1);
             this.cikn.Image = global::LORDADOR.Properties.Resources.Excel;
             this.cikn.ImageAlign = System.Drawing.ContentAlignment.BottomRight;
             this.cikn.Location = new System.Drawing.Point(526, 42);
@@ -335,7 +335,7 @@ namespace LORDADOR
             // detailTitleLabel
             // 
             this.detailTitleLabel.AutoSize = true;
-            this.detailTitleLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(1)));
+            this.detailTitleLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 1);
             this.detailTitleLabel.Location = new System.Drawing.Point(377, 85);
             this.detailTitleLabel.Name = "lblExpWOP";
             this.detailTitleLabel.Size = new System.Drawing.Size(67, 13);
@@ -344,7 +344,7 @@ namespace LORDADOR
             // 
             // cike
             // 
-            this.cike.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(1)));
+            this.cike.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 1);
             this.cike.Image = global::LORDADOR.Properties.Resources.Back;
             this.cike.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.cike.Location = new System.Drawing.Point(663, 22);
@@ -357,7 +357,7 @@ namespace LORDADOR
             // 
             // detailPrintButton
             // 
-            this.detailPrintButton.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(1)));
+            this.detailPrintButton.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 1);
             this.detailPrintButton.Image = global::LORDADOR.Properties.Resources.Exit;
             this.detailPrintButton.ImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.detailPrintButton.Location = new System.Drawing.Point(663, 56);

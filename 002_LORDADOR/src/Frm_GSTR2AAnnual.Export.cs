@@ -77,14 +77,14 @@ namespace LORDADOR
             {
                 if (SharedHolder1042.IsSecondarySource(Convert.ToString(summaryGrid.Rows[retryCount].Cells[ConstantLookup.ConstantLookup2(419948)].Value), StringTable.LookupString(112839)))
                 {
-                    if (Singletons.StatusBar.bbil(returnType, startTicks, endTicks, ConstantLookup.ConstantLookup2(419952), SharedInstanceHolder330.iini(invoiceGrid.Rows[retryCount].Cells[ConstantLookup.ConstantLookup2(419956)].Value), TextNormalizer.jnnx(period), ConstantLookup.ConstantLookup2(419960) != 0, (long)ConstantLookup.ConstantLookup2(419964)))
+                    if (Singletons.StatusBar.bbil(returnType, startTicks, endTicks, ConstantLookup.ConstantLookup2(419952), SharedInstanceHolder330.iini(invoiceGrid.Rows[retryCount].Cells[ConstantLookup.ConstantLookup2(419956)].Value), TextNormalizer.jnnx(period), ConstantLookup.ConstantLookup2(419960) != 0, ConstantLookup.ConstantLookup2(419964)))
                     {
                         RunReport(ConstantLookup.ConstantLookup2(419968));
                     }
                 }
                 else if (SharedHolder1042.IsSecondarySource(Convert.ToString(summaryGrid.Rows[retryCount].Cells[ConstantLookup.ConstantLookup2(419972)].Value), StringTable.LookupString(163505)) || SharedHolder1042.IsSecondarySource(Convert.ToString(summaryGrid.Rows[retryCount].Cells[ConstantLookup.ConstantLookup2(419976)].Value), StringTable.LookupString(163500)))
                 {
-                    if (Singletons.StatusBar.bbim(startTicks, endTicks, pageIndex, TextNormalizer.jnnx(period), SharedInstanceHolder330.iini(invoiceGrid.Rows[retryCount].Cells[ConstantLookup.ConstantLookup2(419980)].Value), ConstantLookup.ConstantLookup2(419984), ConstantLookup.ConstantLookup2(419988) != 0, (long)ConstantLookup.ConstantLookup2(419992)))
+                    if (Singletons.StatusBar.bbim(startTicks, endTicks, pageIndex, TextNormalizer.jnnx(period), SharedInstanceHolder330.iini(invoiceGrid.Rows[retryCount].Cells[ConstantLookup.ConstantLookup2(419980)].Value), ConstantLookup.ConstantLookup2(419984), ConstantLookup.ConstantLookup2(419988) != 0, ConstantLookup.ConstantLookup2(419992)))
                     {
                         RunReport(ConstantLookup.ConstantLookup2(419996));
                     }
@@ -147,7 +147,7 @@ namespace LORDADOR
             try
             {
                 workbook = SingletonHolder14511.hefv(InstanceHolder252.idmt(excelApp), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52856)), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                Singleton0956.hcvj(workbook, Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52827)), (object)(Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418600), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418604), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                Singleton0956.hcvj(workbook, Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52827)), (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418600), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418604), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
             }
             finally
             {
@@ -160,11 +160,11 @@ namespace LORDADOR
                 SingletonHolder1103.jccx(excelApp);
                 if (workbook != null)
                 {
-                    RunGuarded((object)workbook);
-                    RunGuarded((object)workbook);
+                    RunGuarded(workbook);
+                    RunGuarded(workbook);
                 }
-                RunGuarded((object)excelApp);
-                RunGuarded((object)excelApp);
+                RunGuarded(excelApp);
+                RunGuarded(excelApp);
             }
             excelApp = (Excel.Application)InstanceHolder270.idod(InstanceHolder288.idpn(new Guid(StringTable.LookupString(148191))));
             sheet = null;
@@ -172,11 +172,11 @@ namespace LORDADOR
             {
                 Excel.Workbook templateBook = InstanceHolder234.idlj(InstanceHolder252.idmt(excelApp), SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(541746)));
                 Excel.Workbook dataBook = InstanceHolder234.idlj(InstanceHolder252.idmt(excelApp), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52827)));
-                sheet = (Excel.Worksheet)SharedHolder3842.hhnn(Token2894.gqrf(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418612))), (object)ConstantLookup.ConstantLookup2(418616));
-                object targetSheet = SharedHolder3842.hhnn(Token2894.gqrf(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418652))), (object)InstanceHolder16715.gsbz(Token2894.gqrf(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418656)))));
+                sheet = (Excel.Worksheet)SharedHolder3842.hhnn(Token2894.gqrf(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), ConstantLookup.ConstantLookup2(418612))), ConstantLookup.ConstantLookup2(418616));
+                object targetSheet = SharedHolder3842.hhnn(Token2894.gqrf(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), ConstantLookup.ConstantLookup2(418652))), InstanceHolder16715.gsbz(Token2894.gqrf(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), ConstantLookup.ConstantLookup2(418656)))));
                 sheet.GetType().InvokeMember(StringTable.LookupString(567292), BindingFlags.InvokeMethod, null, sheet, new object[] { Type.Missing, targetSheet });
-                Singleton0956.hcvj(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418660)), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571064), fileName, StringTable.LookupString(52827)), (object)(Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418664), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418668), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                Singleton0956.hcvj(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), (object)ConstantLookup.ConstantLookup2(418672)), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571081), fileName, StringTable.LookupString(52827)), (object)(Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418676), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418680), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                Singleton0956.hcvj(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), ConstantLookup.ConstantLookup2(418660)), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571064), fileName, StringTable.LookupString(52827)), (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418664), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418668), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                Singleton0956.hcvj(SingletonHolder23011.hbzh(InstanceHolder252.idmt(excelApp), ConstantLookup.ConstantLookup2(418672)), Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571081), fileName, StringTable.LookupString(52827)), (Excel.XlFileFormat)ConstantLookup.ConstantLookup2(418676), Type.Missing, Type.Missing, Type.Missing, Type.Missing, (Excel.XlSaveAsAccessMode)ConstantLookup.ConstantLookup2(418680), Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                 int firstFileCount = SingletonHolder1014.jftr(pendingRows, Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571064), fileName, StringTable.LookupString(52827)));
                 int secondFileCount = SingletonHolder1014.jftr(pendingRows, Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571081), fileName, StringTable.LookupString(52827)));
             }
@@ -186,11 +186,11 @@ namespace LORDADOR
                 SingletonHolder1103.jccx(excelApp);
                 if (sheet != null)
                 {
-                    RunGuarded((object)sheet);
-                    RunGuarded((object)sheet);
+                    RunGuarded(sheet);
+                    RunGuarded(sheet);
                 }
-                RunGuarded((object)excelApp);
-                RunGuarded((object)excelApp);
+                RunGuarded(excelApp);
+                RunGuarded(excelApp);
             }
             Sentinel337.iyud(Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(571081), fileName, StringTable.LookupString(52827)), SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(541746)), ConstantLookup.ConstantLookup2(418684) != 0);
             InstanceHolder3739.gaje(Singleton2515.gduk(SingletonHolder05919.gvoq(), StringTable.LookupString(63789), fileName, StringTable.LookupString(52827)));

@@ -21,7 +21,7 @@ namespace LORDADOR
             PartywisePurchageSummary summary = Singletons.SingletonHolder1093.jccv();
             // The order value is read as long and then converted through ggbc before it is stored.
             // MapPartywisePurchaseWithHeader sets no order value at all.
-            Singletons.PartyOrderSetter.ggiq(summary, Singletons.IntConverter.ggbc((object)row.Field<long>(Singletons.StringTable.LookupString(494866))));
+            Singletons.PartyOrderSetter.ggiq(summary, Singletons.IntConverter.ggbc(row.Field<long>(Singletons.StringTable.LookupString(494866))));
             Singletons.Singleton1815.gdou(summary, row.Field<long>(Singletons.StringTable.LookupString(52876)));
             // gstb gets the same three string columns that are also stored one by one below. Any
             // of them may be null when its cell holds DBNull.
@@ -67,14 +67,14 @@ namespace LORDADOR
             Singletons.PartyFilingSetter.grol(summary, Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207330))));
             // The boxed int goes through ggbc before it is stored. The next two setters convert
             // the same way.
-            Singletons.Token1193.gqdp(summary, Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207337))));
-            Singletons.PartyDueSetter.hacg(summary, Singletons.IntConverter.ggbc((object)row.Field<short>(Singletons.StringTable.LookupString(213042))));
-            Singletons.InstanceHolder27110.ghry(summary, Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207367))));
+            Singletons.Token1193.gqdp(summary, Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207337))));
+            Singletons.PartyDueSetter.hacg(summary, Singletons.IntConverter.ggbc(row.Field<short>(Singletons.StringTable.LookupString(213042))));
+            Singletons.InstanceHolder27110.ghry(summary, Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207367))));
             // The summary-line text is filled only when the converted 207367 value is above the
             // threshold. At or below it, BuildCellText gets an empty string. The comparison uses
             // the converted value, but the text is built from the raw column, which is read again
             // each time.
-            Singletons.InstanceHolder35012.gxfm(summary, BuildCellText((object)(Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207367))) > Singletons.ConstantLookup.ConstantLookup2(426088) ? Singletons.InstanceHolder1607.jilx((object)row.Field<int>(Singletons.StringTable.LookupString(207367))) : "")));
+            Singletons.InstanceHolder35012.gxfm(summary, BuildCellText(Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207367))) > Singletons.ConstantLookup.ConstantLookup2(426088) ? Singletons.InstanceHolder1607.jilx(row.Field<int>(Singletons.StringTable.LookupString(207367))) : ""));
             return summary;
         }
         /// <summary>
@@ -123,12 +123,12 @@ namespace LORDADOR
             Singletons.PartyTypeSetter.haau(item, label);
             Singletons.InstanceHolder40013.gyqc(summary, Singletons.InstanceHolder1607.jilx(Singletons.Sentinel2932.gpkf(row.Field<int>(Singletons.StringTable.LookupString(207256)))));
             Singletons.PartyFilingSetter.grol(summary, Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207330))));
-            Singletons.Token1193.gqdp(summary, Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207337))));
-            Singletons.PartyDueSetter.hacg(summary, Singletons.IntConverter.ggbc((object)row.Field<short>(Singletons.StringTable.LookupString(213042))));
-            Singletons.InstanceHolder27110.ghry(summary, Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207367))));
+            Singletons.Token1193.gqdp(summary, Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207337))));
+            Singletons.PartyDueSetter.hacg(summary, Singletons.IntConverter.ggbc(row.Field<short>(Singletons.StringTable.LookupString(213042))));
+            Singletons.InstanceHolder27110.ghry(summary, Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207367))));
             // The threshold comes from a constant key separate from the other mappers. Changing it
             // here leaves the others unchanged.
-            Singletons.InstanceHolder35012.gxfm(summary, BuildCellText((object)(Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207367))) > Singletons.ConstantLookup.ConstantLookup2(426092) ? Singletons.InstanceHolder1607.jilx((object)row.Field<int>(Singletons.StringTable.LookupString(207367))) : "")));
+            Singletons.InstanceHolder35012.gxfm(summary, BuildCellText(Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207367))) > Singletons.ConstantLookup.ConstantLookup2(426092) ? Singletons.InstanceHolder1607.jilx(row.Field<int>(Singletons.StringTable.LookupString(207367))) : ""));
             return summary;
         }
         /// <summary>
@@ -139,7 +139,7 @@ namespace LORDADOR
         PartywisePurchageSummary MapPartywisePurchaseDetailed(DataRow row)
         {
             PartywisePurchageSummary summary = Singletons.SingletonHolder1093.jccv();
-            Singletons.PartyOrderSetter.ggiq(summary, Singletons.IntConverter.ggbc((object)row.Field<long>(Singletons.StringTable.LookupString(494866))));
+            Singletons.PartyOrderSetter.ggiq(summary, Singletons.IntConverter.ggbc(row.Field<long>(Singletons.StringTable.LookupString(494866))));
             Singletons.Singleton1815.gdou(summary, row.Field<long>(Singletons.StringTable.LookupString(52876)));
             Singletons.SingletonHolder25.gmao(summary, Singletons.SingletonHolder1359.gstb(row.Field<string>(Singletons.StringTable.LookupString(207737)), row.Field<string>(Singletons.StringTable.LookupString(163828)), row.Field<string>(Singletons.StringTable.LookupString(163488))));
             Singletons.PartyRateSetter.gvwg(summary, row.Field<short>(Singletons.StringTable.LookupString(116696)));
@@ -175,13 +175,13 @@ namespace LORDADOR
             Singletons.PartyTypeSetter.haau(item, label);
             // The boxed int goes through iini and then gpkf. The result is stored without the jilx
             // step that the first two mappers apply.
-            Singletons.InstanceHolder40013.gyqc(summary, Singletons.Sentinel2932.gpkf(Singletons.SharedInstanceHolder330.iini((object)row.Field<int>(Singletons.StringTable.LookupString(207256)))));
+            Singletons.InstanceHolder40013.gyqc(summary, Singletons.Sentinel2932.gpkf(Singletons.SharedInstanceHolder330.iini(row.Field<int>(Singletons.StringTable.LookupString(207256)))));
             Singletons.PartyFilingSetter.grol(summary, Singletons.InstanceHolder1607.jilx(row.Field<string>(Singletons.StringTable.LookupString(207330))));
-            Singletons.Token1193.gqdp(summary, Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207337))));
-            Singletons.InstanceHolder27110.ghry(summary, Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207367))));
+            Singletons.Token1193.gqdp(summary, Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207337))));
+            Singletons.InstanceHolder27110.ghry(summary, Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207367))));
             // The threshold comes from this mapper's own constant key. The text is built from the
             // raw column, as in the other mappers.
-            Singletons.InstanceHolder35012.gxfm(summary, BuildCellText((object)(Singletons.IntConverter.ggbc((object)row.Field<int>(Singletons.StringTable.LookupString(207367))) > Singletons.ConstantLookup.ConstantLookup2(426096) ? Singletons.InstanceHolder1607.jilx((object)row.Field<int>(Singletons.StringTable.LookupString(207367))) : "")));
+            Singletons.InstanceHolder35012.gxfm(summary, BuildCellText(Singletons.IntConverter.ggbc(row.Field<int>(Singletons.StringTable.LookupString(207367))) > Singletons.ConstantLookup.ConstantLookup2(426096) ? Singletons.InstanceHolder1607.jilx(row.Field<int>(Singletons.StringTable.LookupString(207367))) : ""));
             return summary;
         }
     }

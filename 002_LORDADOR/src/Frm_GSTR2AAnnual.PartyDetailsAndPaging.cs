@@ -160,9 +160,9 @@ namespace LORDADOR
             string partyLabel;
             PageSet pageSet, cachedPage;
             int index;
-            if (SingletonHolder32913.hjyp(rowKeyIndex, (object)(sortIndex + ConstantLookup.ConstantLookup2(418996))))
+            if (SingletonHolder32913.hjyp(rowKeyIndex, sortIndex + ConstantLookup.ConstantLookup2(418996)))
             {
-                cachedPage = (PageSet)SingletonHolder1166.gcci(rowKeyIndex, (object)(sortIndex + ConstantLookup.ConstantLookup2(419000)));
+                cachedPage = (PageSet)SingletonHolder1166.gcci(rowKeyIndex, sortIndex + ConstantLookup.ConstantLookup2(419000));
                 filterIndex = InstanceHolder872.gjri(cachedPage);
                 mismatchRowCount = SingletonHolder0497.gigw(cachedPage);
                 nextStart = SingletonHolder24320.ggwc(cachedPage);
@@ -204,14 +204,14 @@ namespace LORDADOR
             {
                 if (InstanceHolder27612.IsPrimarySource(lastGstin, SharedHolder3302.GetInvoiceKey(InstanceHost154.gayq(pendingReconciles, position))))
                 {
-                    MergeRows((DataGridView)invoiceGrid, rowIndex, ConstantLookup.ConstantLookup2(419024), ConstantLookup.ConstantLookup2(419028));
-                    MergeRows((DataGridView)invoiceGrid, rowIndex, ConstantLookup.ConstantLookup2(419032), ConstantLookup.ConstantLookup2(419036));
-                    MergeRows((DataGridView)summaryGrid, rowIndex, ConstantLookup.ConstantLookup2(419040), ConstantLookup.ConstantLookup2(419044));
+                    MergeRows(invoiceGrid, rowIndex, ConstantLookup.ConstantLookup2(419024), ConstantLookup.ConstantLookup2(419028));
+                    MergeRows(invoiceGrid, rowIndex, ConstantLookup.ConstantLookup2(419032), ConstantLookup.ConstantLookup2(419036));
+                    MergeRows(summaryGrid, rowIndex, ConstantLookup.ConstantLookup2(419040), ConstantLookup.ConstantLookup2(419044));
                     SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), rowIndex)), ConstantLookup.ConstantLookup2(419048)), SharedHolder3302.GetInvoiceKey(InstanceHost154.gayq(pendingReconciles, position)));
                     SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), rowIndex)), ConstantLookup.ConstantLookup2(419052)), InstanceHost118.GetPartyName(InstanceHost154.gayq(pendingReconciles, position)));
                     SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(419056)), TextNormalizer.ayxz(SharedHolder3302.GetInvoiceKey(InstanceHost154.gayq(pendingReconciles, position))));
                     SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(419060)), StringTable.LookupString(293803));
-                    SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(419064)), (object)InstanceHolder0794.iubi(InstanceHost154.gayq(pendingReconciles, position)));
+                    SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(419064)), InstanceHolder0794.iubi(InstanceHost154.gayq(pendingReconciles, position)));
                     partyLabel = SingletonHolder36011.hcjl(SingletonHolder2224.jdci(InstanceHost118.GetPartyName(InstanceHost154.gayq(pendingReconciles, position))), SharedHolder3302.GetInvoiceKey(InstanceHost154.gayq(pendingReconciles, position)));
                     SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), rowIndex)), ConstantLookup.ConstantLookup2(419068)), partyLabel);
                     SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(419072)), partyLabel);
@@ -228,7 +228,7 @@ namespace LORDADOR
             {
                 if (InstanceHolder27612.IsPrimarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), serialRow)), ConstantLookup.ConstantLookup2(419104)))), StringTable.LookupString(293803)))
                 {
-                    SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), serialRow)), ConstantLookup.ConstantLookup2(419108)), (object)filterIndex);
+                    SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), serialRow)), ConstantLookup.ConstantLookup2(419108)), filterIndex);
                     filterIndex += ConstantLookup.ConstantLookup2(419112);
                 }
                 serialRow += ConstantLookup.ConstantLookup2(419116);
@@ -240,14 +240,14 @@ namespace LORDADOR
             SingletonHolder15321.ggpd(pageSet, groupCount);
             SharedInstanceHolder2892.gfep(pageSet, pageRowCount);
             Singleton2435.gdtu(pageSet, serialStart);
-            if (SingletonHolder32913.hjyp(rowKeyIndex, (object)sortIndex))
+            if (SingletonHolder32913.hjyp(rowKeyIndex, sortIndex))
             {
-                Sentinel53.iwxd(rowKeyIndex, (object)sortIndex);
-                Sentinel2923.hinp(rowKeyIndex, (object)sortIndex, pageSet);
+                Sentinel53.iwxd(rowKeyIndex, sortIndex);
+                Sentinel2923.hinp(rowKeyIndex, sortIndex, pageSet);
             }
             else
             {
-                Sentinel2923.hinp(rowKeyIndex, (object)sortIndex, pageSet);
+                Sentinel2923.hinp(rowKeyIndex, sortIndex, pageSet);
             }
             // The page's records end at mismatchRowCount + pageRowCount. When that is nextStart,
             // the page stopped before the group at nextStart, which the next page still has to
@@ -274,9 +274,9 @@ namespace LORDADOR
             PathHandler.gube();
             string lastGstin = "";
             int rowIndex = ConstantLookup.ConstantLookup2(419136);
-            if (SingletonHolder32913.hjyp(rowKeyIndex, (object)(sortIndex - ConstantLookup.ConstantLookup2(419140))))
+            if (SingletonHolder32913.hjyp(rowKeyIndex, sortIndex - ConstantLookup.ConstantLookup2(419140)))
             {
-                PageSet pageSet = (PageSet)SingletonHolder1166.gcci(rowKeyIndex, (object)(sortIndex - ConstantLookup.ConstantLookup2(419144)));
+                PageSet pageSet = (PageSet)SingletonHolder1166.gcci(rowKeyIndex, sortIndex - ConstantLookup.ConstantLookup2(419144));
                 filterIndex = InstanceHolder872.gjri(pageSet);
                 int invoiceRows = SharedInstanceHolder063.igbr(SharedHolder408.ioay(invoiceGrid), Singleton3335.geau(pageSet) + SharedInstanceHolder3792.gflq(pageSet));
                 int summaryRows = SharedInstanceHolder063.igbr(SharedHolder408.ioay(summaryGrid), InstanceHolder02114.haoa(SharedHolder408.ioay(invoiceGrid)));
@@ -286,14 +286,14 @@ namespace LORDADOR
                 {
                     if (InstanceHolder27612.IsPrimarySource(lastGstin, SharedHolder3302.GetInvoiceKey(InstanceHost154.gayq(pendingReconciles, position))))
                     {
-                        MergeRows((DataGridView)invoiceGrid, rowIndex, ConstantLookup.ConstantLookup2(419148), ConstantLookup.ConstantLookup2(419152));
-                        MergeRows((DataGridView)invoiceGrid, rowIndex, ConstantLookup.ConstantLookup2(419156), ConstantLookup.ConstantLookup2(419160));
-                        MergeRows((DataGridView)summaryGrid, rowIndex, ConstantLookup.ConstantLookup2(419164), ConstantLookup.ConstantLookup2(419168));
+                        MergeRows(invoiceGrid, rowIndex, ConstantLookup.ConstantLookup2(419148), ConstantLookup.ConstantLookup2(419152));
+                        MergeRows(invoiceGrid, rowIndex, ConstantLookup.ConstantLookup2(419156), ConstantLookup.ConstantLookup2(419160));
+                        MergeRows(summaryGrid, rowIndex, ConstantLookup.ConstantLookup2(419164), ConstantLookup.ConstantLookup2(419168));
                         SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), rowIndex)), ConstantLookup.ConstantLookup2(419172)), SharedHolder3302.GetInvoiceKey(InstanceHost154.gayq(pendingReconciles, position)));
                         SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), rowIndex)), ConstantLookup.ConstantLookup2(419176)), InstanceHost118.GetPartyName(InstanceHost154.gayq(pendingReconciles, position)));
                         SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(419180)), TextNormalizer.ayxz(SharedHolder3302.GetInvoiceKey(InstanceHost154.gayq(pendingReconciles, position))));
                         SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(419184)), StringTable.LookupString(293803));
-                        SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(419188)), (object)InstanceHolder0794.iubi(InstanceHost154.gayq(pendingReconciles, position)));
+                        SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(419188)), InstanceHolder0794.iubi(InstanceHost154.gayq(pendingReconciles, position)));
                         partyLabel = SingletonHolder36011.hcjl(SingletonHolder2224.jdci(InstanceHost118.GetPartyName(InstanceHost154.gayq(pendingReconciles, position))), SharedHolder3302.GetInvoiceKey(InstanceHost154.gayq(pendingReconciles, position)));
                         SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), rowIndex)), ConstantLookup.ConstantLookup2(419192)), partyLabel);
                         SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), rowIndex)), ConstantLookup.ConstantLookup2(419196)), partyLabel);
@@ -311,7 +311,7 @@ namespace LORDADOR
                 {
                     if (InstanceHolder27612.IsPrimarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(summaryGrid), serialRow)), ConstantLookup.ConstantLookup2(419228)))), StringTable.LookupString(293803)))
                     {
-                        SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), serialRow)), ConstantLookup.ConstantLookup2(419232)), (object)filterIndex);
+                        SingletonHolder19610.gsya(Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(invoiceGrid), serialRow)), ConstantLookup.ConstantLookup2(419232)), filterIndex);
                         filterIndex += ConstantLookup.ConstantLookup2(419236);
                     }
                     serialRow += ConstantLookup.ConstantLookup2(419240);

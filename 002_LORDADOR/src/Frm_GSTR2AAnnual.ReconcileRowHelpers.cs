@@ -107,9 +107,9 @@ namespace LORDADOR
             {
                 start = pageIndex + ConstantLookup.avls(baseId + 8);
             }
-            string pageText = InstanceHolder1607.jilx((object)page);
+            string pageText = InstanceHolder1607.jilx(page);
             string suffix = Token0272.gpwa(pageText) == ConstantLookup.avls(baseId + 12) ? SingletonHolder36011.hcjl(StringTable.avly(65568), pageText) : pageText;
-            return IntConverter.ggbc(SingletonHolder36011.hcjl(InstanceHolder1607.jilx((object)start), suffix));
+            return IntConverter.ggbc(SingletonHolder36011.hcjl(InstanceHolder1607.jilx(start), suffix));
         }
 
         private bool AmountsMatch(DataRow row, PartywisePurchageSummary purchase, decimal rowTotal)
@@ -179,7 +179,7 @@ namespace LORDADOR
             // Selects the register rows for the supplier identifier in this row. A value that
             // contains the quote used by the filter would break the filter expression.
             string filter = SingletonHolder1359.gstb(StringTable.avly(209150), ReadText(row, 207737), StringTable.avly(83399));
-            return ((IEnumerable<DataRow>)SharedHolder2852.hhfp(register, filter)).Select(selector).ToList();
+            return SharedHolder2852.hhfp(register, filter).Select(selector).ToList();
         }
 
         private bool IsRowProcessed(DataRow row, int compareId)
@@ -246,7 +246,7 @@ namespace LORDADOR
             // The array size and every slot index come from configuration, so slots left unset
             // stay null when the key is joined.
             string[] parts = new string[ConstantLookup.avls(sizeId)];
-            parts[ConstantLookup.avls(sizeId + 4)] = InstanceHolder1607.jilx(SingletonHolder1166.gcci(bpio, (object)IntConverter.ggbc(ReadField(row, 494866))));
+            parts[ConstantLookup.avls(sizeId + 4)] = InstanceHolder1607.jilx(SingletonHolder1166.gcci(bpio, IntConverter.ggbc(ReadField(row, 494866))));
             parts[ConstantLookup.avls(sizeId + 8)] = StringTable.avly(103359);
             parts[ConstantLookup.avls(sizeId + 12)] = ReadText(row, 207737);
             parts[ConstantLookup.avls(sizeId + 16)] = StringTable.avly(103359);

@@ -58,7 +58,7 @@ namespace LORDADOR
 
     private void OnSelectAllChanged(object obj, EventArgs e)
     {
-      if (SingletonHolder534.gggy((CheckBox) this.selectAllCheckBox))
+      if (SingletonHolder534.gggy(selectAllCheckBox))
       {
         // Setting the mark needs both tests, but clearing below needs only hjez. Rows that jfrt
         // excludes here are still reset when the box is cleared.
@@ -103,7 +103,7 @@ namespace LORDADOR
       Singletons.StatusBar.bbil(StringTable.LookupString(284669));
       Singleton0373.iooa(this.registerGrid, ConstantLookup.ConstantLookup2(1225660) != 0);
       Singleton0373.iooa(this.mainGrid, ConstantLookup.ConstantLookup2(1225664) != 0);
-      Sentinel157.ixpi((Control) this);
+      Sentinel157.ixpi(this);
       Sentinel157.ixpj(this.registerGrid);
       Sentinel157.ixpj(this.mainGrid);
       // Column auto-size modes are set before the row pass and set again after it, so the row pass
@@ -151,7 +151,7 @@ namespace LORDADOR
             // partySummariesTotal. While both counts stay at or below the looked-up limit, the row
             // gets the first state and the scan goes on. The first entry over the limit gives the
             // second state and stops the scan. An empty loadedRecords leaves the row as it was.
-            if (this.pendingRegisters.Where<cls_CrDbPurchaseRegister>((System.Func<cls_CrDbPurchaseRegister, bool>) (obj => obj.Series == this.loadedRecords[index2].ToString())).Count<cls_CrDbPurchaseRegister>() <= ConstantLookup.ConstantLookup2(1225760) && this.partySummariesTotal.Where<PartywisePurchageSummary>((System.Func<PartywisePurchageSummary, bool>) (obj => obj.Series == this.loadedRecords[index2].ToString())).Count<PartywisePurchageSummary>() <= ConstantLookup.ConstantLookup2(1225764))
+            if (this.pendingRegisters.Where<cls_CrDbPurchaseRegister>(obj => obj.Series == this.loadedRecords[index2].ToString()).Count<cls_CrDbPurchaseRegister>() <= ConstantLookup.ConstantLookup2(1225760) && this.partySummariesTotal.Where<PartywisePurchageSummary>(obj => obj.Series == this.loadedRecords[index2].ToString()).Count<PartywisePurchageSummary>() <= ConstantLookup.ConstantLookup2(1225764))
             {
               InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index1), ConstantLookup.ConstantLookup2(1225776) != 0);
               InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index1), ConstantLookup.ConstantLookup2(1225780) != 0);
@@ -179,7 +179,7 @@ namespace LORDADOR
         SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc(this.mainGrid), index2), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1225816));
       Singleton1744.isky(this.registerGrid);
       Singleton1744.isky(this.mainGrid);
-      Singleton1744.iskx((Control) this);
+      Singleton1744.iskx(this);
       Singleton0373.iooa(this.registerGrid, ConstantLookup.ConstantLookup2(1225824) != 0);
       Singleton0373.iooa(this.mainGrid, ConstantLookup.ConstantLookup2(1225828) != 0);
       Singleton0895.gdha(this.registerGrid);
@@ -195,7 +195,7 @@ namespace LORDADOR
     {
       Singleton0373.iooa(this.registerGrid, ConstantLookup.ConstantLookup2(1225832) != 0);
       Singleton0373.iooa(this.mainGrid, ConstantLookup.ConstantLookup2(1225836) != 0);
-      Sentinel157.ixpi((Control) this);
+      Sentinel157.ixpi(this);
       Sentinel157.ixpj(this.registerGrid);
       Sentinel157.ixpj(this.mainGrid);
       for (int index = ConstantLookup.ConstantLookup2(1225840); FernJettyHolder.hfql(this.registerGrid) < index; index += ConstantLookup.ConstantLookup2(1225848))
@@ -213,7 +213,7 @@ namespace LORDADOR
       InstanceHolder3638.jkyv(this.partialRadioButton, ConstantLookup.ConstantLookup2(1225884) != 0);
       Singleton1744.isky(this.registerGrid);
       Singleton1744.isky(this.mainGrid);
-      Singleton1744.iskx((Control) this);
+      Singleton1744.iskx(this);
       Singleton0373.iooa(this.registerGrid, ConstantLookup.ConstantLookup2(1225888) != 0);
       Singleton0373.iooa(this.mainGrid, ConstantLookup.ConstantLookup2(1225892) != 0);
       Singleton0895.gdha(this.registerGrid);
@@ -358,7 +358,7 @@ namespace LORDADOR
       Singletons.StatusBar.bbil(StringTable.LookupString(154001));
       Singleton0373.iooa(this.registerGrid, ConstantLookup.ConstantLookup2(1226072) != 0);
       Singleton0373.iooa(this.mainGrid, ConstantLookup.ConstantLookup2(1226076) != 0);
-      Sentinel157.ixpi((Control) this);
+      Sentinel157.ixpi(this);
       Sentinel157.ixpj(this.registerGrid);
       Sentinel157.ixpj(this.mainGrid);
       for (int index = ConstantLookup.ConstantLookup2(1226080); FernJettyHolder.hfql(this.registerGrid) < index; index += ConstantLookup.ConstantLookup2(1226088))
@@ -404,15 +404,15 @@ namespace LORDADOR
             // OnRadioFilteredChanged passes. The pendingRegisters test below applies only for
             // 1072651, which OnRadioPartialChanged passes. Each Sum re-runs its Where over the
             // whole list for every group row.
-            if (!SharedHolder1042.IsSecondarySource(interState, StringTable.LookupString(1072634)) || !InstanceHolder10113.gwlq(this.partySummariesTotal.Where<PartywisePurchageSummary>((System.Func<PartywisePurchageSummary, bool>) (obj => obj.GSTIN == str)).Sum<PartywisePurchageSummary>((System.Func<PartywisePurchageSummary, Decimal>) (x => x.Cgst)), Decimal.Zero) && !InstanceHolder10113.gwlq(this.partySummariesTotal.Where<PartywisePurchageSummary>((System.Func<PartywisePurchageSummary, bool>) (obj => obj.GSTIN == str)).Sum<PartywisePurchageSummary>((System.Func<PartywisePurchageSummary, Decimal>) (x => x.Sgst)), Decimal.Zero))
+            if (!SharedHolder1042.IsSecondarySource(interState, StringTable.LookupString(1072634)) || !InstanceHolder10113.gwlq(this.partySummariesTotal.Where<PartywisePurchageSummary>(obj => obj.GSTIN == str).Sum<PartywisePurchageSummary>(x => x.Cgst), Decimal.Zero) && !InstanceHolder10113.gwlq(this.partySummariesTotal.Where<PartywisePurchageSummary>(obj => obj.GSTIN == str).Sum<PartywisePurchageSummary>(x => x.Sgst), Decimal.Zero))
             {
-              if (!SharedHolder1042.IsSecondarySource(interState, StringTable.LookupString(1072651)) || !InstanceHolder10113.gwlq(this.pendingRegisters.Where<cls_CrDbPurchaseRegister>((System.Func<cls_CrDbPurchaseRegister, bool>) (obj => obj.GSTIN == str)).Sum<cls_CrDbPurchaseRegister>((System.Func<cls_CrDbPurchaseRegister, Decimal>) (x => x.CGST)), Decimal.Zero) && !InstanceHolder10113.gwlq(this.pendingRegisters.Where<cls_CrDbPurchaseRegister>((System.Func<cls_CrDbPurchaseRegister, bool>) (obj => obj.GSTIN == str)).Sum<cls_CrDbPurchaseRegister>((System.Func<cls_CrDbPurchaseRegister, Decimal>) (x => x.SGST)), Decimal.Zero))
+              if (!SharedHolder1042.IsSecondarySource(interState, StringTable.LookupString(1072651)) || !InstanceHolder10113.gwlq(this.pendingRegisters.Where<cls_CrDbPurchaseRegister>(obj => obj.GSTIN == str).Sum<cls_CrDbPurchaseRegister>(x => x.CGST), Decimal.Zero) && !InstanceHolder10113.gwlq(this.pendingRegisters.Where<cls_CrDbPurchaseRegister>(obj => obj.GSTIN == str).Sum<cls_CrDbPurchaseRegister>(x => x.SGST), Decimal.Zero))
               {
                 // The IGST/Cess tests apply only when interState passes IsSecondarySource against
                 // an empty string; otherwise a row that got this far is set without them. i == 0
                 // brings in the IGST sum test, and i equal to the looked-up value brings in the
                 // Cess test.
-                if (!SharedHolder1042.IsSecondarySource(interState, "") || (i != 0 || !InstanceHolder10113.gwlq(this.partySummariesTotal.Where<PartywisePurchageSummary>((System.Func<PartywisePurchageSummary, bool>) (obj => obj.GSTIN == str)).Sum<PartywisePurchageSummary>((System.Func<PartywisePurchageSummary, Decimal>) (x => x.IGST)), Decimal.Zero)) && (i != ConstantLookup.ConstantLookup2(1226136) || !InstanceHolder10113.gwlq(this.partySummariesTotal.Where<PartywisePurchageSummary>((System.Func<PartywisePurchageSummary, bool>) (obj => obj.GSTIN == str)).Sum<PartywisePurchageSummary>((System.Func<PartywisePurchageSummary, Decimal>) (x => x.Cess)), Decimal.Zero)))
+                if (!SharedHolder1042.IsSecondarySource(interState, "") || (i != 0 || !InstanceHolder10113.gwlq(this.partySummariesTotal.Where<PartywisePurchageSummary>(obj => obj.GSTIN == str).Sum<PartywisePurchageSummary>(x => x.IGST), Decimal.Zero)) && (i != ConstantLookup.ConstantLookup2(1226136) || !InstanceHolder10113.gwlq(this.partySummariesTotal.Where<PartywisePurchageSummary>(obj => obj.GSTIN == str).Sum<PartywisePurchageSummary>(x => x.Cess), Decimal.Zero)))
                 {
                   InstanceHolder1664.iuia(row1, ConstantLookup.ConstantLookup2(1226140) != 0);
                   InstanceHolder1664.iuia(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), InstanceHolder16315.gsbr(row1)), ConstantLookup.ConstantLookup2(1226144) != 0);
@@ -420,7 +420,7 @@ namespace LORDADOR
               }
             }
           }
-          else if (((IEnumerable<string>) lstFormtName).Contains<string>(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(row1), fieldName)))))
+          else if (lstFormtName.Contains<string>(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(row1), fieldName)))))
           {
             // Contains uses default string equality, which is case-sensitive, so the cell text has
             // to match a list entry exactly.
@@ -458,7 +458,7 @@ namespace LORDADOR
         SelfInstanceHolder133.jlnv(Sentinel0452.hhub(SingletonHolder30518.gvbc(this.mainGrid), index), (DataGridViewAutoSizeColumnMode) ConstantLookup.ConstantLookup2(1226188));
       Singleton1744.isky(this.registerGrid);
       Singleton1744.isky(this.mainGrid);
-      Singleton1744.iskx((Control) this);
+      Singleton1744.iskx(this);
       Singleton0373.iooa(this.registerGrid, ConstantLookup.ConstantLookup2(1226196) != 0);
       Singleton0373.iooa(this.mainGrid, ConstantLookup.ConstantLookup2(1226200) != 0);
       Singleton0895.gdha(this.registerGrid);
@@ -486,7 +486,7 @@ namespace LORDADOR
             this.lastRowIndex = index;
             // The skip test reads mainGrid and the match reads registerGrid at the same index,
             // which relies on the grids being paired row for row.
-            if (!SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(534067)))), StringTable.LookupString(293803)) && Holder3373.gnmm(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index)), StringTable.LookupString(581494))))), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw((Control) this.searchTextBox)))))
+            if (!SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(534067)))), StringTable.LookupString(293803)) && Holder3373.gnmm(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index)), StringTable.LookupString(581494))))), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw(searchTextBox)))))
             {
               Sentinel3292.gpmz(this.registerGrid, InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index)), StringTable.LookupString(581494)));
               SingletonHolder1559.gmks(Sentinel2392.gpfz(SharedHolder408.ioay(this.registerGrid), index), ConstantLookup.ConstantLookup2(1226212) != 0);
@@ -499,7 +499,7 @@ namespace LORDADOR
           for (int index = this.lastRowIndex - ConstantLookup.ConstantLookup2(1226224); index >= ConstantLookup.ConstantLookup2(1226236); index -= ConstantLookup.ConstantLookup2(1226232))
           {
             this.lastRowIndex = index;
-            if (!SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(534067)))), StringTable.LookupString(293803)) && Holder3373.gnmm(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(533849))))), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw((Control) this.searchTextBox)))))
+            if (!SharedHolder1042.IsSecondarySource(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(534067)))), StringTable.LookupString(293803)) && Holder3373.gnmm(InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SingletonHolder27611.hccv(InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(533849))))), InstanceHolder19710.ghlr(InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw(searchTextBox)))))
             {
               Sentinel3292.gpmz(this.mainGrid, InstanceHolder1304.iufg(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index)), StringTable.LookupString(533849)));
               SingletonHolder1559.gmks(Sentinel2392.gpfz(SharedHolder408.ioay(this.mainGrid), index), ConstantLookup.ConstantLookup2(1226228) != 0);

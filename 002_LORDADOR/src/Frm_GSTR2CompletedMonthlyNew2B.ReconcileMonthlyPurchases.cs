@@ -11,7 +11,7 @@ namespace LORDADOR
 
             // The flag passed here is 1 only when hegt() returns zero, otherwise 0.
             this.registerDataSet = Singletons.InstanceHolder159.idfp(this.cobn, companyId, lngPremiseID, this.intFyear,
-                intMonthid, ((int)Singletons.SingletonHolder15712.hegt() == 0) ? 1 : 0, ref objException);
+                intMonthid, (Singletons.SingletonHolder15712.hegt() == 0) ? 1 : 0, ref objException);
             this.cobn = null;
             this.cobo = Singletons.SingletonHolder39710.gtoa();
             this.gstr2BDataSet = Singletons.SingletonHolder37112.hexr(this.cobo, companyId, lngPremiseID, this.intFyear,

@@ -84,7 +84,7 @@ namespace LORDADOR
             // 
             this.lblTitle.AutoSize = true;
             this.lblTitle.BackColor = System.Drawing.Color.Transparent;
-            this.lblTitle.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitle.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblTitle.ForeColor = System.Drawing.Color.DimGray;
             this.lblTitle.Location = new System.Drawing.Point(91, 7);
             this.lblTitle.Name = "lbl_gstin";
@@ -111,7 +111,7 @@ namespace LORDADOR
             // 
             this.invoiceGrid.AllowUserToAddRows = false;
             this.invoiceGrid.AllowUserToDeleteRows = false;
-            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.Color.FromArgb(192, 255, 192);
             this.invoiceGrid.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
             this.invoiceGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.invoiceGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -133,7 +133,7 @@ namespace LORDADOR
             this.invoiceGrid.Name = "grd1";
             this.invoiceGrid.ReadOnly = true;
             this.invoiceGrid.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders;
-            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.FromArgb(216, 255, 192);
             this.invoiceGrid.RowsDefaultCellStyle = dataGridViewCellStyle2;
             this.invoiceGrid.Size = new System.Drawing.Size(106, 100);
             this.invoiceGrid.TabIndex = 96;
@@ -260,7 +260,7 @@ namespace LORDADOR
             // 
             // btnOk
             // 
-            this.btnOk.Font = new System.Drawing.Font("Microsoft New Tai Lue", 8.999999F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnOk.Font = new System.Drawing.Font("Microsoft New Tai Lue", 8.999999F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnOk.ForeColor = System.Drawing.Color.Black;
             this.btnOk.Location = new System.Drawing.Point(316, 11);
             this.btnOk.Name = "btn_import";
@@ -283,7 +283,7 @@ namespace LORDADOR
             // 
             // btnClose
             // 
-            this.btnClose.Font = new System.Drawing.Font("Microsoft New Tai Lue", 8.999999F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnClose.Font = new System.Drawing.Font("Microsoft New Tai Lue", 8.999999F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnClose.ForeColor = System.Drawing.Color.Black;
             this.btnClose.Location = new System.Drawing.Point(397, 11);
             this.btnClose.Name = "btn_refresh";
@@ -295,7 +295,7 @@ namespace LORDADOR
             // 
             // btnExport
             // 
-            this.btnExport.Font = new System.Drawing.Font("Microsoft New Tai Lue", 8.999999F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnExport.Font = new System.Drawing.Font("Microsoft New Tai Lue", 8.999999F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnExport.ForeColor = System.Drawing.Color.Black;
             this.btnExport.Location = new System.Drawing.Point(478, 11);
             this.btnExport.Name = "btnExport";
@@ -429,7 +429,7 @@ namespace LORDADOR
             // 
             // pnlFilterLeft
             // 
-            this.pnlFilterLeft.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(239)))), ((int)(((byte)(216)))));
+            this.pnlFilterLeft.BackColor = System.Drawing.Color.FromArgb(216, 239, 216);
             this.pnlFilterLeft.Location = new System.Drawing.Point(0, 0);
             this.pnlFilterLeft.Name = "pnl_top";
             this.pnlFilterLeft.Size = new System.Drawing.Size(533, 31);
@@ -437,7 +437,7 @@ namespace LORDADOR
             // 
             // footerPanel
             // 
-            this.footerPanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(216)))), ((int)(((byte)(239)))), ((int)(((byte)(216)))));
+            this.footerPanel.BackColor = System.Drawing.Color.FromArgb(216, 239, 216);
             this.footerPanel.Location = new System.Drawing.Point(0, 31);
             this.footerPanel.Name = "pnl_top1";
             this.footerPanel.Size = new System.Drawing.Size(533, 152);

@@ -40,7 +40,7 @@ namespace LORDADOR
                 // Otherwise it gets an empty string, so the column is still filled.
                 Func<int, int, int, int, string> difference = (firstKey, secondKey, thirdKey, fourthKey) =>
                     SharedHolder230.imwu(SharedHolder0012.ToDecimal(Singleton3425.gebo(cellText(item, firstKey)), Singleton3425.gebo(cellText(matched, secondKey))), decimal.Zero)
-                        ? InstanceHolder1607.jilx((object)SharedHolder0012.ToDecimal(Singleton3425.gebo(cellText(item, thirdKey)), Singleton3425.gebo(cellText(matched, fourthKey))))
+                        ? InstanceHolder1607.jilx(SharedHolder0012.ToDecimal(Singleton3425.gebo(cellText(item, thirdKey)), Singleton3425.gebo(cellText(matched, fourthKey))))
                         : "";
                 // Cells are positional. The order of the addCell calls below decides which column
                 // each value lands in, so moving or dropping one call shifts every later column.

@@ -21,7 +21,7 @@ namespace LORDADOR
         #region OnButtonEvents
         private void OnSaveClick(object sender, EventArgs e)
         {
-            if (StatusBar.ProcessReturnData(selectedRowIndex, (double)totalRecordCount, (double)fileSize, ConstantLookup.ConstantLookup2(1254976), ConstantLookup.ConstantLookup2(1254980), currentRowIndex, ConstantLookup.ConstantLookup2(1254984) != 0, ConstantLookup.ConstantLookup2(1254988)))
+            if (StatusBar.ProcessReturnData(selectedRowIndex, totalRecordCount, fileSize, ConstantLookup.ConstantLookup2(1254976), ConstantLookup.ConstantLookup2(1254980), currentRowIndex, ConstantLookup.ConstantLookup2(1254984) != 0, ConstantLookup.ConstantLookup2(1254988)))
             {
                 if (radioAllPeriods.Checked)
                 {

@@ -351,7 +351,7 @@ namespace LORDADOR
                     // gives "42", which becomes 42. The cell must hold both brackets in that order
                     // with an integer between them, or Substring or the conversion throws.
                     SaleInvoiceNo = SaleInvoiceNo.Substring(SaleInvoiceNo.IndexOf("(") + 1, SaleInvoiceNo.IndexOf(")") - SaleInvoiceNo.IndexOf("(") - 1);
-                    if (Singletons.StatusBar.bbil(FinancialYear, AssesseeId, LastSearchSequence, ConstantLookup.ConstantLookup2(1264800), Convert.ToInt64(cplo.Rows[ScanResult].Cells["SaleInvoiceNo"].Value), Convert.ToInt32(SaleInvoiceNo), true, (long)ConstantLookup.ConstantLookup2(1264808)))
+                    if (Singletons.StatusBar.bbil(FinancialYear, AssesseeId, LastSearchSequence, ConstantLookup.ConstantLookup2(1264800), Convert.ToInt64(cplo.Rows[ScanResult].Cells["SaleInvoiceNo"].Value), Convert.ToInt32(SaleInvoiceNo), true, ConstantLookup.ConstantLookup2(1264808)))
                     {
                         ReloadData(true);
                     }

@@ -187,7 +187,7 @@ namespace LORDADOR
                     // missing, IndexOf returns -1, and Substring throws
                     // ArgumentOutOfRangeException when the start or length falls outside the text.
                     text = text.Substring(text.IndexOf(StringTable.LookupString(83417)) + ConstantLookup.ConstantLookup2(1272832), text.IndexOf(StringTable.LookupString(83420)) - text.IndexOf(StringTable.LookupString(83417)) - ConstantLookup.ConstantLookup2(1272836));
-                    if (StatusBar.bbil(FinancialYear, AssesseeId, CentralTaxTotal, ConstantLookup.ConstantLookup2(1272840), Convert.ToInt64(SummaryGrid.Rows[ContextRowIndex].Cells[StringTable.LookupString(393002)].Value), TextNormalizer.jnnx(text), ConstantLookup.ConstantLookup2(1272844) != 0, (long)ConstantLookup.ConstantLookup2(1272848)))
+                    if (StatusBar.bbil(FinancialYear, AssesseeId, CentralTaxTotal, ConstantLookup.ConstantLookup2(1272840), Convert.ToInt64(SummaryGrid.Rows[ContextRowIndex].Cells[StringTable.LookupString(393002)].Value), TextNormalizer.jnnx(text), ConstantLookup.ConstantLookup2(1272844) != 0, ConstantLookup.ConstantLookup2(1272848)))
                     {
                         // The register grid is reloaded only when bbil returns true.
                         LoadRegisterData(ConstantLookup.ConstantLookup2(1272852) != 0);

@@ -194,9 +194,9 @@ namespace LORDADOR
         workbook.SaveAs(saveFileDialog1.FileName, Excel.XlFileFormat.xlOpenXMLWorkbook, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
         workbook.Close(Type.Missing, Type.Missing, Type.Missing);
         excelApp.Quit();
-        this.ReleaseComObject((object) workbook);
-        this.ReleaseComObject((object) workbooks);
-        this.ReleaseComObject((object) excelApp);
+        this.ReleaseComObject(workbook);
+        this.ReleaseComObject(workbooks);
+        this.ReleaseComObject(excelApp);
         excelApp = null;
         File.Delete(Source);
       }
@@ -214,10 +214,10 @@ namespace LORDADOR
           {
           }
           if (workbook != null)
-            this.ReleaseComObject((object) workbook);
+            this.ReleaseComObject(workbook);
           if (workbooks != null)
-            this.ReleaseComObject((object) workbooks);
-          this.ReleaseComObject((object) excelApp);
+            this.ReleaseComObject(workbooks);
+          this.ReleaseComObject(excelApp);
         }
         try
         {

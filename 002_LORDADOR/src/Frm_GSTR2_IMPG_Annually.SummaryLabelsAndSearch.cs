@@ -24,7 +24,7 @@ namespace LORDADOR
             {
                 for (int i = 0; i < PartySummaries.Count; i++)
                 {
-                    if ((int)PartySummaries[i].PurchageType == 0)
+                    if (PartySummaries[i].PurchageType == 0)
                     {
                         regularCount = regularCount + 1;
                     }

@@ -195,10 +195,10 @@ namespace LORDADOR
 					if (Singletons.InstanceHolder27612.IsPrimarySource(text, Singletons.InstanceHolder3928.jlbh(Singletons.Token1283.gqeh(this.mismatchRows, num6))))
 					{
 						text = Singletons.InstanceHolder3928.jlbh(Singletons.Token1283.gqeh(this.mismatchRows, num6));
-						if ((long)(num6 - this.sortIndex) > (long)this.searchIndex || Singletons.InstanceHolder2126.jaob(this.mismatchRows) - Singletons.ConstantLookup.ConstantLookup2(483560) == (long)num6)
+						if (num6 - this.sortIndex > (long)this.searchIndex || Singletons.InstanceHolder2126.jaob(this.mismatchRows) - Singletons.ConstantLookup.ConstantLookup2(483560) == (long)num6)
 						{
 							num3 = num6;
-							if ((long)(num6 - this.sortIndex) > (long)this.searchIndex)
+							if (num6 - this.sortIndex > (long)this.searchIndex)
 							{
 								// Breaking here, before num2 advances, leaves the row at num3 out
 								// of this page so the next page can start with it.
@@ -331,7 +331,7 @@ namespace LORDADOR
 				int num3 = Singletons.SingletonHolder34.gmbg(pageSet4A);
 				// Replays exactly the records stored for that page, from its start for its record
 				// count, with no scan.
-				while ((long)num3 < (long)Singletons.SingletonHolder34.gmbg(pageSet4A) + (long)Singletons.InstanceHolder2846.jatz(pageSet4A))
+				while (num3 < Singletons.SingletonHolder34.gmbg(pageSet4A) + (long)Singletons.InstanceHolder2846.jatz(pageSet4A))
 				{
 					if (Singletons.InstanceHolder27612.IsPrimarySource(text, Singletons.InstanceHolder3928.jlbh(Singletons.Token1283.gqeh(this.mismatchRows, num3))))
 					{

@@ -33,7 +33,7 @@ namespace LORDADOR
 				PartywisePurchageSummary partywisePurchageSummary = SingletonHolder1093.jccv();
 				// Field<long> throws on DBNull, so a row without this value fails here before the
 				// converter runs. The long is passed to the converter boxed as object.
-				InstanceHolder28910.ghtk(partywisePurchageSummary, IntConverter.ggbc((object)row.Field<long>(StringTable.LookupString(494866))));
+				InstanceHolder28910.ghtk(partywisePurchageSummary, IntConverter.ggbc(row.Field<long>(StringTable.LookupString(494866))));
 				Singleton1815.gdou(partywisePurchageSummary, row.Field<long>(StringTable.LookupString(52876)));
 				// This combines the same three string columns that are stored separately further
 				// down. If any of those reads changes, change this call to match. A DBNull in any
@@ -80,7 +80,7 @@ namespace LORDADOR
 			internal PartywisePurchageSummary MapPurchaseSummaryWithInvoice(DataRow row)
 			{
 				PartywisePurchageSummary partywisePurchageSummary = SingletonHolder1093.jccv();
-				PartyOrderSetter.ggiq(partywisePurchageSummary, IntConverter.ggbc((object)row.Field<long>(StringTable.LookupString(494866))));
+				PartyOrderSetter.ggiq(partywisePurchageSummary, IntConverter.ggbc(row.Field<long>(StringTable.LookupString(494866))));
 				Singleton1815.gdou(partywisePurchageSummary, row.Field<long>(StringTable.LookupString(52876)));
 				SingletonHolder25.gmao(partywisePurchageSummary, SingletonHolder1359.gstb(row.Field<string>(StringTable.LookupString(207737)), row.Field<string>(StringTable.LookupString(163828)), row.Field<string>(StringTable.LookupString(163488))));
 				PartyRateSetter.gvwg(partywisePurchageSummary, row.Field<short>(StringTable.LookupString(116696)));
@@ -177,7 +177,7 @@ namespace LORDADOR
 			internal PartywisePurchageSummary MapPurchaseSummaryCopy(DataRow row)
 			{
 				PartywisePurchageSummary partywisePurchageSummary = SingletonHolder1093.jccv();
-				InstanceHolder28910.ghtk(partywisePurchageSummary, IntConverter.ggbc((object)row.Field<long>(StringTable.LookupString(494866))));
+				InstanceHolder28910.ghtk(partywisePurchageSummary, IntConverter.ggbc(row.Field<long>(StringTable.LookupString(494866))));
 				Singleton1815.gdou(partywisePurchageSummary, row.Field<long>(StringTable.LookupString(52876)));
 				SingletonHolder25.gmao(partywisePurchageSummary, SingletonHolder1359.gstb(row.Field<string>(StringTable.LookupString(207737)), row.Field<string>(StringTable.LookupString(163828)), row.Field<string>(StringTable.LookupString(163488))));
 				PartyRateSetter.gvwg(partywisePurchageSummary, row.Field<short>(StringTable.LookupString(116696)));
@@ -207,7 +207,7 @@ namespace LORDADOR
 			internal PartywisePurchageSummary MapPurchaseSummaryWithInvoiceB(DataRow row)
 			{
 				PartywisePurchageSummary partywisePurchageSummary = SingletonHolder1093.jccv();
-				PartyOrderSetter.ggiq(partywisePurchageSummary, IntConverter.ggbc((object)row.Field<long>(StringTable.LookupString(494866))));
+				PartyOrderSetter.ggiq(partywisePurchageSummary, IntConverter.ggbc(row.Field<long>(StringTable.LookupString(494866))));
 				Singleton1815.gdou(partywisePurchageSummary, row.Field<long>(StringTable.LookupString(52876)));
 				SingletonHolder25.gmao(partywisePurchageSummary, SingletonHolder1359.gstb(row.Field<string>(StringTable.LookupString(207737)), row.Field<string>(StringTable.LookupString(163828)), row.Field<string>(StringTable.LookupString(163488))));
 				PartyRateSetter.gvwg(partywisePurchageSummary, row.Field<short>(StringTable.LookupString(116696)));
@@ -280,7 +280,7 @@ namespace LORDADOR
 			internal PartywisePurchageSummary MapPurchaseSummaryFlagged(DataRow row)
 			{
 				PartywisePurchageSummary partywisePurchageSummary = SingletonHolder1093.jccv();
-				PartyOrderSetter.ggiq(partywisePurchageSummary, IntConverter.ggbc((object)row.Field<long>(StringTable.LookupString(494866))));
+				PartyOrderSetter.ggiq(partywisePurchageSummary, IntConverter.ggbc(row.Field<long>(StringTable.LookupString(494866))));
 				Singleton1815.gdou(partywisePurchageSummary, row.Field<long>(StringTable.LookupString(52876)));
 				SingletonHolder25.gmao(partywisePurchageSummary, SingletonHolder1359.gstb(row.Field<string>(StringTable.LookupString(207737)), row.Field<string>(StringTable.LookupString(163828)), row.Field<string>(StringTable.LookupString(163488))));
 				PartyRateSetter.gvwg(partywisePurchageSummary, row.Field<short>(StringTable.LookupString(116696)));
@@ -341,7 +341,7 @@ namespace LORDADOR
 			internal PartywisePurchageSummary MapPurchaseSummaryAltInvoiceB(DataRow row)
 			{
 				PartywisePurchageSummary partywisePurchageSummary = SingletonHolder1093.jccv();
-				PartyOrderSetter.ggiq(partywisePurchageSummary, IntConverter.ggbc((object)row.Field<long>(StringTable.LookupString(494866))));
+				PartyOrderSetter.ggiq(partywisePurchageSummary, IntConverter.ggbc(row.Field<long>(StringTable.LookupString(494866))));
 				Singleton1815.gdou(partywisePurchageSummary, row.Field<long>(StringTable.LookupString(52876)));
 				SingletonHolder25.gmao(partywisePurchageSummary, SingletonHolder1359.gstb(row.Field<string>(StringTable.LookupString(207737)), row.Field<string>(StringTable.LookupString(163828)), row.Field<string>(StringTable.LookupString(163488))));
 				PartyRateSetter.gvwg(partywisePurchageSummary, row.Field<short>(StringTable.LookupString(116696)));

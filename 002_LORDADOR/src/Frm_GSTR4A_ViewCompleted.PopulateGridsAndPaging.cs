@@ -107,19 +107,19 @@ namespace LORDADOR
                     this.SetMergeRow(this.GridSecondary, row, ConstantLookup.ConstantLookup2(491496), ConstantLookup.ConstantLookup2(491500));
                     this.SetMergeRow(this.GridSecondary, row, ConstantLookup.ConstantLookup2(491504), ConstantLookup.ConstantLookup2(491508));
                     this.SetMergeRow(this.GridPrimary, row, ConstantLookup.ConstantLookup2(491512), ConstantLookup.ConstantLookup2(491516));
-                    this.GridSecondary.Rows[row].Cells[StringTable.LookupString(581494)].Value = (object) SharedHolder3302.GetInvoiceKey(filter.Items[current.Count]);
-                    this.GridSecondary.Rows[row].Cells[StringTable.LookupString(581515)].Value = (object) InstanceHost118.GetPartyName(filter.Items[current.Count]);
-                    this.GridPrimary.Rows[row].Cells[StringTable.LookupString(533849)].Value = (object) TextNormalizer.Normalize(SharedHolder3302.GetInvoiceKey(filter.Items[current.Count]));
+                    this.GridSecondary.Rows[row].Cells[StringTable.LookupString(581494)].Value = SharedHolder3302.GetInvoiceKey(filter.Items[current.Count]);
+                    this.GridSecondary.Rows[row].Cells[StringTable.LookupString(581515)].Value = InstanceHost118.GetPartyName(filter.Items[current.Count]);
+                    this.GridPrimary.Rows[row].Cells[StringTable.LookupString(533849)].Value = TextNormalizer.Normalize(SharedHolder3302.GetInvoiceKey(filter.Items[current.Count]));
                     // This marker text in the primary grid is how header rows are found later,
                     // when they are numbered after sorting.
-                    this.GridPrimary.Rows[row].Cells[StringTable.LookupString(534067)].Value = (object) StringTable.LookupString(293803);
-                    this.GridPrimary.Rows[row].Cells[StringTable.LookupString(534050)].Value = (object) InstanceHolder0794.GetFileId(filter.Items[current.Count]);
+                    this.GridPrimary.Rows[row].Cells[StringTable.LookupString(534067)].Value = StringTable.LookupString(293803);
+                    this.GridPrimary.Rows[row].Cells[StringTable.LookupString(534050)].Value = InstanceHolder0794.GetFileId(filter.Items[current.Count]);
                     // The combined party and document key is written to both grids. The grids are
                     // then sorted on it, which keeps each header beside its records and keeps the
                     // two grids row-aligned.
                     str = SingletonHolder36011.Combine(SingletonHolder2224.Prepare(InstanceHost118.GetPartyName(filter.Items[current.Count])), SharedHolder3302.GetInvoiceKey(filter.Items[current.Count]));
-                    this.GridSecondary.Rows[row].Cells[StringTable.LookupString(581534)].Value = (object) str;
-                    this.GridPrimary.Rows[row].Cells[StringTable.LookupString(581561)].Value = (object) str;
+                    this.GridSecondary.Rows[row].Cells[StringTable.LookupString(581534)].Value = str;
+                    this.GridPrimary.Rows[row].Cells[StringTable.LookupString(581561)].Value = str;
                     row += ConstantLookup.ConstantLookup2(491520);
                     // All records that share the current document key are gathered here.
                     // fillgrid advances row past each one it writes.
@@ -143,7 +143,7 @@ namespace LORDADOR
             // rows that carry the header marker receive a number.
             while (index4 < this.GridSecondary.Rows.Count) {
                 if (InstanceHolder27612.IsPrimarySource(InstanceHolder1607.ToText(this.GridPrimary.Rows[index4].Cells[StringTable.LookupString(534067)].Value), StringTable.LookupString(293803))) {
-                    this.GridSecondary.Rows[index4].Cells[StringTable.LookupString(533755)].Value = (object) this.brui;
+                    this.GridSecondary.Rows[index4].Cells[StringTable.LookupString(533755)].Value = brui;
                     this.brui += ConstantLookup.ConstantLookup2(491548);
                 }
                 index4 += ConstantLookup.ConstantLookup2(491552);
@@ -157,8 +157,8 @@ namespace LORDADOR
         private string GetLookupText(int a)
         {
             string empty = string.Empty;
-            if (SingletonHolder60.GetConnection() != null && this.cachedHashA.ContainsKey((object) a))
-                empty = InstanceHolder1607.ToText(this.cachedHashA[(object) a]);
+            if (SingletonHolder60.GetConnection() != null && this.cachedHashA.ContainsKey(a))
+                empty = InstanceHolder1607.ToText(this.cachedHashA[a]);
             return empty;
         }
 
@@ -177,7 +177,7 @@ namespace LORDADOR
                     // Hashtable.Add throws on a duplicate code, and Convert.ToInt32 throws on a
                     // null or non-numeric value. Either one stops the load part way, leaving a
                     // partial cache.
-                    this.cachedHashA.Add((object) Convert.ToInt32(StateCodeDtDr[StringTable.LookupString(52876)]), (object) InstanceHolder1607.ToText(StateCodeDtDr[StringTable.LookupString(99431)]));
+                    this.cachedHashA.Add(Convert.ToInt32(StateCodeDtDr[StringTable.LookupString(52876)]), InstanceHolder1607.ToText(StateCodeDtDr[StringTable.LookupString(99431)]));
                 }
             }
             finally {
@@ -212,8 +212,8 @@ namespace LORDADOR
             PageSet pageSet;
             // A page that was already visited is read back from brum with its stored bounds, so
             // the scan below is skipped.
-            if (this.brum.ContainsKey((object) (this.brun + ConstantLookup.ConstantLookup2(491572)))) {
-                pageSet = (PageSet) this.brum[(object) (this.brun + ConstantLookup.ConstantLookup2(491576))];
+            if (this.brum.ContainsKey(this.brun + ConstantLookup.ConstantLookup2(491572))) {
+                pageSet = (PageSet) this.brum[this.brun + ConstantLookup.ConstantLookup2(491576)];
                 this.brui = pageSet.ToggleElement;
                 this.brul = pageSet.Listing_StartIndex;
                 index1 = pageSet.Listing_EndIndex;
@@ -255,16 +255,16 @@ namespace LORDADOR
                     this.SetMergeRow(this.GridSecondary, index3, ConstantLookup.ConstantLookup2(491600), ConstantLookup.ConstantLookup2(491604));
                     this.SetMergeRow(this.GridSecondary, index3, ConstantLookup.ConstantLookup2(491608), ConstantLookup.ConstantLookup2(491612));
                     this.SetMergeRow(this.GridPrimary, index3, ConstantLookup.ConstantLookup2(491616), ConstantLookup.ConstantLookup2(491620));
-                    this.GridSecondary.Rows[index3].Cells[StringTable.LookupString(581494)].Value = (object) SharedHolder3302.GetInvoiceKey(this.filteredRecords[index4]);
-                    this.GridSecondary.Rows[index3].Cells[StringTable.LookupString(581515)].Value = (object) InstanceHost118.GetPartyName(this.filteredRecords[index4]);
-                    this.GridPrimary.Rows[index3].Cells[StringTable.LookupString(533849)].Value = (object) TextNormalizer.Normalize(SharedHolder3302.GetInvoiceKey(this.filteredRecords[index4]));
-                    this.GridPrimary.Rows[index3].Cells[StringTable.LookupString(534067)].Value = (object) StringTable.LookupString(293803);
-                    this.GridPrimary.Rows[index3].Cells[StringTable.LookupString(534050)].Value = (object) InstanceHolder0794.GetFileId(this.filteredRecords[index4]);
+                    this.GridSecondary.Rows[index3].Cells[StringTable.LookupString(581494)].Value = SharedHolder3302.GetInvoiceKey(this.filteredRecords[index4]);
+                    this.GridSecondary.Rows[index3].Cells[StringTable.LookupString(581515)].Value = InstanceHost118.GetPartyName(this.filteredRecords[index4]);
+                    this.GridPrimary.Rows[index3].Cells[StringTable.LookupString(533849)].Value = TextNormalizer.Normalize(SharedHolder3302.GetInvoiceKey(this.filteredRecords[index4]));
+                    this.GridPrimary.Rows[index3].Cells[StringTable.LookupString(534067)].Value = StringTable.LookupString(293803);
+                    this.GridPrimary.Rows[index3].Cells[StringTable.LookupString(534050)].Value = InstanceHolder0794.GetFileId(this.filteredRecords[index4]);
                     index3 += ConstantLookup.ConstantLookup2(491624);
                     num3 = SharedHolder3302.GetInvoiceKey(this.filteredRecords[index4]);
                     str = SingletonHolder36011.Combine(SingletonHolder2224.Prepare(InstanceHost118.GetPartyName(this.filteredRecords[index4])), SharedHolder3302.GetInvoiceKey(this.filteredRecords[index4]));
-                    this.GridSecondary.Rows[index3].Cells[StringTable.LookupString(581534)].Value = (object) str;
-                    this.GridPrimary.Rows[index3].Cells[StringTable.LookupString(581561)].Value = (object) str;
+                    this.GridSecondary.Rows[index3].Cells[StringTable.LookupString(581534)].Value = str;
+                    this.GridPrimary.Rows[index3].Cells[StringTable.LookupString(581561)].Value = str;
                 }
                 this.fillgrid(this.filteredRecords[index4], ref index3, str);
             }
@@ -274,7 +274,7 @@ namespace LORDADOR
             int num4 = ConstantLookup.ConstantLookup2(491640);
             while (num4 < this.GridSecondary.Rows.Count) {
                 if (InstanceHolder27612.IsPrimarySource(InstanceHolder1607.ToText(this.GridPrimary.Rows[num4].Cells[ConstantLookup.ConstantLookup2(491644)].Value), StringTable.LookupString(293803))) {
-                    this.GridSecondary.Rows[num4].Cells[ConstantLookup.ConstantLookup2(491648)].Value = (object) this.brui;
+                    this.GridSecondary.Rows[num4].Cells[ConstantLookup.ConstantLookup2(491648)].Value = brui;
                     this.brui += ConstantLookup.ConstantLookup2(491652);
                 }
                 num4 += ConstantLookup.ConstantLookup2(491656);
@@ -288,13 +288,13 @@ namespace LORDADOR
             v.grdHSNSummaryRowCount = index2;
             v.RowsConsumed = num2;
             v.ToggleElement = num1;
-            if (this.brum.ContainsKey((object) this.brun))
+            if (this.brum.ContainsKey(brun))
             {
-                this.brum.Remove((object) this.brun);
-                this.brum.Add((object) this.brun, (object) v);
+                this.brum.Remove(brun);
+                this.brum.Add(brun, v);
             }
             else
-                this.brum.Add((object) this.brun, (object) v);
+                this.brum.Add(brun, v);
 
             this.brul = index1;
             // Forward navigation is turned off once the next start index reaches the end of
@@ -318,9 +318,9 @@ namespace LORDADOR
             string num1 = "";
             string num2 = "";
             int index1 = ConstantLookup.ConstantLookup2(491676);
-            if (this.brum.ContainsKey((object) (this.brun - ConstantLookup.ConstantLookup2(491680))))
+            if (this.brum.ContainsKey(this.brun - ConstantLookup.ConstantLookup2(491680)))
             {
-                PageSet pageSet = (PageSet) this.brum[(object) (this.brun - ConstantLookup.ConstantLookup2(491684))];
+                PageSet pageSet = (PageSet) this.brum[this.brun - ConstantLookup.ConstantLookup2(491684)];
                 this.brui = pageSet.ToggleElement;
                 // The rows needed are the stored record count plus the stored header count, the
                 // same total the page had when it was first built.
@@ -333,16 +333,16 @@ namespace LORDADOR
                         this.SetMergeRow(this.GridSecondary, index1, ConstantLookup.ConstantLookup2(491688), ConstantLookup.ConstantLookup2(491692));
                         this.SetMergeRow(this.GridSecondary, index1, ConstantLookup.ConstantLookup2(491696), ConstantLookup.ConstantLookup2(491700));
                         this.SetMergeRow(this.GridPrimary, index1, ConstantLookup.ConstantLookup2(491704), ConstantLookup.ConstantLookup2(491708));
-                        this.GridSecondary.Rows[index1].Cells[StringTable.LookupString(581494)].Value = (object) SharedHolder3302.GetInvoiceKey(this.filteredRecords[index2]);
-                        this.GridSecondary.Rows[index1].Cells[StringTable.LookupString(581515)].Value = (object) InstanceHost118.GetPartyName(this.filteredRecords[index2]);
-                        this.GridPrimary.Rows[index1].Cells[StringTable.LookupString(533849)].Value = (object) TextNormalizer.Normalize(SharedHolder3302.GetInvoiceKey(this.filteredRecords[index2]));
-                        this.GridPrimary.Rows[index1].Cells[StringTable.LookupString(534067)].Value = (object) StringTable.LookupString(293803);
-                        this.GridPrimary.Rows[index1].Cells[StringTable.LookupString(534050)].Value = (object) InstanceHolder0794.GetFileId(this.filteredRecords[index2]);
+                        this.GridSecondary.Rows[index1].Cells[StringTable.LookupString(581494)].Value = SharedHolder3302.GetInvoiceKey(this.filteredRecords[index2]);
+                        this.GridSecondary.Rows[index1].Cells[StringTable.LookupString(581515)].Value = InstanceHost118.GetPartyName(this.filteredRecords[index2]);
+                        this.GridPrimary.Rows[index1].Cells[StringTable.LookupString(533849)].Value = TextNormalizer.Normalize(SharedHolder3302.GetInvoiceKey(this.filteredRecords[index2]));
+                        this.GridPrimary.Rows[index1].Cells[StringTable.LookupString(534067)].Value = StringTable.LookupString(293803);
+                        this.GridPrimary.Rows[index1].Cells[StringTable.LookupString(534050)].Value = InstanceHolder0794.GetFileId(this.filteredRecords[index2]);
                         index1 += ConstantLookup.ConstantLookup2(491712);
                         num1 = SharedHolder3302.GetInvoiceKey(this.filteredRecords[index2]);
                         num2 = SingletonHolder36011.Combine(SingletonHolder2224.Prepare(InstanceHost118.GetPartyName(this.filteredRecords[index2])), SharedHolder3302.GetInvoiceKey(this.filteredRecords[index2]));
-                        this.GridSecondary.Rows[index1].Cells[StringTable.LookupString(581534)].Value = (object) num2;
-                        this.GridPrimary.Rows[index1].Cells[StringTable.LookupString(581561)].Value = (object) num2;
+                        this.GridSecondary.Rows[index1].Cells[StringTable.LookupString(581534)].Value = num2;
+                        this.GridPrimary.Rows[index1].Cells[StringTable.LookupString(581561)].Value = num2;
                     }
                     this.fillgrid(this.filteredRecords[index2], ref index1, num2);
                 }
@@ -355,7 +355,7 @@ namespace LORDADOR
                 while (num5 < this.GridSecondary.Rows.Count) {
                     if (InstanceHolder27612.IsPrimarySource(InstanceHolder1607.ToText(this.GridPrimary.Rows[num5].Cells[ConstantLookup.ConstantLookup2(491732)].Value), StringTable.LookupString(293803)))
                     {
-                        this.GridSecondary.Rows[num5].Cells[ConstantLookup.ConstantLookup2(491736)].Value = (object) this.brui;
+                        this.GridSecondary.Rows[num5].Cells[ConstantLookup.ConstantLookup2(491736)].Value = brui;
                         this.brui += ConstantLookup.ConstantLookup2(491740);
                     }
                     num5 += ConstantLookup.ConstantLookup2(491744);

@@ -560,7 +560,7 @@ namespace LORDADOR {
             // 
             this.lblCompanyCaption.AutoSize = true;
             this.lblCompanyCaption.BackColor = System.Drawing.Color.Transparent;
-            this.lblCompanyCaption.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCompanyCaption.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblCompanyCaption.ForeColor = System.Drawing.Color.Maroon;
             this.lblCompanyCaption.Location = new System.Drawing.Point(8, 18);
             this.lblCompanyCaption.Name = "lblCompanyCaption";
@@ -572,7 +572,7 @@ namespace LORDADOR {
             // 
             this.lblPremiseHead.AutoSize = true;
             this.lblPremiseHead.BackColor = System.Drawing.Color.Transparent;
-            this.lblPremiseHead.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPremiseHead.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblPremiseHead.ForeColor = System.Drawing.Color.Maroon;
             this.lblPremiseHead.Location = new System.Drawing.Point(85, 40);
             this.lblPremiseHead.Name = "lblPremiseHead";
@@ -584,7 +584,7 @@ namespace LORDADOR {
             // 
             this.lblCompanyHeading.AutoSize = true;
             this.lblCompanyHeading.BackColor = System.Drawing.Color.Transparent;
-            this.lblCompanyHeading.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCompanyHeading.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblCompanyHeading.ForeColor = System.Drawing.Color.Maroon;
             this.lblCompanyHeading.Location = new System.Drawing.Point(85, 18);
             this.lblCompanyHeading.Name = "lblCompanyHeading";
@@ -596,7 +596,7 @@ namespace LORDADOR {
             // 
             this.lblPremiseCaption.AutoSize = true;
             this.lblPremiseCaption.BackColor = System.Drawing.Color.Transparent;
-            this.lblPremiseCaption.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPremiseCaption.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblPremiseCaption.ForeColor = System.Drawing.Color.Maroon;
             this.lblPremiseCaption.Location = new System.Drawing.Point(8, 40);
             this.lblPremiseCaption.Name = "lblPremiseCaption";
@@ -606,9 +606,9 @@ namespace LORDADOR {
             // 
             // TitleShadowLabel
             // 
-            this.TitleShadowLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.TitleShadowLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.TitleShadowLabel.AutoSize = true;
-            this.TitleShadowLabel.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TitleShadowLabel.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.TitleShadowLabel.ForeColor = System.Drawing.Color.Maroon;
             this.TitleShadowLabel.Location = new System.Drawing.Point(880, 10);
             this.TitleShadowLabel.Name = "TitleShadowLabel";
@@ -618,10 +618,10 @@ namespace LORDADOR {
             // 
             // lblFinYear
             // 
-            this.lblFinYear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblFinYear.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.lblFinYear.AutoSize = true;
             this.lblFinYear.BackColor = System.Drawing.Color.Transparent;
-            this.lblFinYear.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFinYear.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblFinYear.ForeColor = System.Drawing.Color.Maroon;
             this.lblFinYear.Location = new System.Drawing.Point(860, 42);
             this.lblFinYear.Name = "lblFinYear";
@@ -631,9 +631,9 @@ namespace LORDADOR {
             // 
             // MonthLabel
             // 
-            this.MonthLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.MonthLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.MonthLabel.AutoSize = true;
-            this.MonthLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.MonthLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.MonthLabel.ForeColor = System.Drawing.Color.Navy;
             this.MonthLabel.Location = new System.Drawing.Point(955, 42);
             this.MonthLabel.Name = "MonthLabel";
@@ -643,9 +643,9 @@ namespace LORDADOR {
             // 
             // AmountLabel
             // 
-            this.AmountLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.AmountLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.AmountLabel.AutoSize = true;
-            this.AmountLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.AmountLabel.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.AmountLabel.ForeColor = System.Drawing.Color.Navy;
             this.AmountLabel.Location = new System.Drawing.Point(790, 42);
             this.AmountLabel.Name = "AmountLabel";
@@ -668,7 +668,7 @@ namespace LORDADOR {
             // rdbCreditNote
             // 
             this.rdbCreditNote.AutoSize = true;
-            this.rdbCreditNote.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rdbCreditNote.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.rdbCreditNote.Location = new System.Drawing.Point(260, 14);
             this.rdbCreditNote.Name = "rdbCreditNote";
             this.rdbCreditNote.Size = new System.Drawing.Size(79, 17);
@@ -680,7 +680,7 @@ namespace LORDADOR {
             // rdbDebitNote
             // 
             this.rdbDebitNote.AutoSize = true;
-            this.rdbDebitNote.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rdbDebitNote.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.rdbDebitNote.Location = new System.Drawing.Point(160, 14);
             this.rdbDebitNote.Name = "rdbDebitNote";
             this.rdbDebitNote.Size = new System.Drawing.Size(77, 17);
@@ -706,7 +706,7 @@ namespace LORDADOR {
             // 
             this.rdbAll.AutoSize = true;
             this.rdbAll.Checked = true;
-            this.rdbAll.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rdbAll.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.rdbAll.Location = new System.Drawing.Point(100, 14);
             this.rdbAll.Name = "rdbAll";
             this.rdbAll.Size = new System.Drawing.Size(36, 17);
@@ -733,7 +733,7 @@ namespace LORDADOR {
             // rdbNoteDate
             // 
             this.rdbNoteDate.AutoSize = true;
-            this.rdbNoteDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rdbNoteDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.rdbNoteDate.Location = new System.Drawing.Point(290, 14);
             this.rdbNoteDate.Name = "rdbNoteDate";
             this.rdbNoteDate.Size = new System.Drawing.Size(74, 17);
@@ -755,9 +755,9 @@ namespace LORDADOR {
             // 
             // lvwDiscription
             // 
-            this.lvwDiscription.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.lvwDiscription.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
             this.lvwDiscription.BackColor = System.Drawing.Color.White;
             this.lvwDiscription.CheckBoxes = true;
             this.lvwDiscription.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
@@ -784,7 +784,7 @@ namespace LORDADOR {
             this.colStatus,
             this.colNoteId,
             this.colReturnTypeCheck});
-            this.lvwDiscription.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lvwDiscription.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lvwDiscription.FullRowSelect = true;
             this.lvwDiscription.GridLines = true;
             this.lvwDiscription.Location = new System.Drawing.Point(0, 108);
@@ -909,7 +909,7 @@ namespace LORDADOR {
             // rdbSAR
             // 
             this.rdbSAR.AutoSize = true;
-            this.rdbSAR.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rdbSAR.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.rdbSAR.Location = new System.Drawing.Point(220, 14);
             this.rdbSAR.Name = "rdbSAR";
             this.rdbSAR.Size = new System.Drawing.Size(67, 17);
@@ -934,7 +934,7 @@ namespace LORDADOR {
             // rdbRetail
             // 
             this.rdbRetail.AutoSize = true;
-            this.rdbRetail.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rdbRetail.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.rdbRetail.Location = new System.Drawing.Point(165, 14);
             this.rdbRetail.Name = "rdbRetail";
             this.rdbRetail.Size = new System.Drawing.Size(54, 17);
@@ -947,7 +947,7 @@ namespace LORDADOR {
             // 
             this.rdbB2CSmall.AutoSize = true;
             this.rdbB2CSmall.Checked = true;
-            this.rdbB2CSmall.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rdbB2CSmall.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.rdbB2CSmall.Location = new System.Drawing.Point(88, 14);
             this.rdbB2CSmall.Name = "rdbB2CSmall";
             this.rdbB2CSmall.Size = new System.Drawing.Size(78, 17);
@@ -1255,7 +1255,7 @@ namespace LORDADOR {
             this.Controls.Add(this.grpNoteType);
             this.Controls.Add(this.grpFilter);
             this.Controls.Add(this.grpHeader);
-            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.KeyPreview = true;
             this.Margin = new System.Windows.Forms.Padding(4);

@@ -580,7 +580,7 @@ namespace LORDADOR
 			// 
 			// Label4
 			// 
-			this.Label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+			this.Label4.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 			this.Label4.AutoSize = true;
 			this.Label4.BackColor = System.Drawing.Color.Transparent;
 			this.Label4.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold);
@@ -595,7 +595,7 @@ namespace LORDADOR
 			// 
 			this.lbldealerr.AutoSize = true;
 			this.lbldealerr.BackColor = System.Drawing.Color.Transparent;
-			this.lbldealerr.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbldealerr.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.lbldealerr.ForeColor = System.Drawing.Color.Black;
 			this.lbldealerr.Location = new System.Drawing.Point(215, 16);
 			this.lbldealerr.Name = "lbldealerr";
@@ -607,7 +607,7 @@ namespace LORDADOR
 			// 
 			this.lblgstin.AutoSize = true;
 			this.lblgstin.BackColor = System.Drawing.Color.Transparent;
-			this.lblgstin.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblgstin.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.lblgstin.ForeColor = System.Drawing.Color.Black;
 			this.lblgstin.Location = new System.Drawing.Point(720, 16);
 			this.lblgstin.Name = "lblgstin";
@@ -619,7 +619,7 @@ namespace LORDADOR
 			// 
 			this.lbldealer.AutoSize = true;
 			this.lbldealer.BackColor = System.Drawing.Color.Transparent;
-			this.lbldealer.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbldealer.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.lbldealer.ForeColor = System.Drawing.Color.Black;
 			this.lbldealer.Location = new System.Drawing.Point(310, 16);
 			this.lbldealer.Name = "lbldealer";
@@ -631,7 +631,7 @@ namespace LORDADOR
 			// 
 			this.lblgstinnno.AutoSize = true;
 			this.lblgstinnno.BackColor = System.Drawing.Color.Transparent;
-			this.lblgstinnno.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblgstinnno.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.lblgstinnno.ForeColor = System.Drawing.Color.Black;
 			this.lblgstinnno.Location = new System.Drawing.Point(660, 16);
 			this.lblgstinnno.Name = "lblgstinnno";
@@ -641,11 +641,11 @@ namespace LORDADOR
 			// 
 			// WebLabel3D1
 			// 
-			this.WebLabel3D1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.WebLabel3D1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
 			this.WebLabel3D1.AutoSize = true;
 			Singletons.SingletonHolder3377.gctw(this.WebLabel3D1, 0);
 			Singletons.InstanceHost294.gbjk(this.WebLabel3D1, false);
-			this.WebLabel3D1.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.WebLabel3D1.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.WebLabel3D1.ForeColor = System.Drawing.Color.Black;
 			Singletons.InstanceHolder2409.fzyy(this.WebLabel3D1, System.Drawing.Drawing2D.LinearGradientMode.Horizontal);
 			Singletons.SelfHolder006.ieax(this.WebLabel3D1, System.Drawing.Color.LightSteelBlue);
@@ -661,10 +661,10 @@ namespace LORDADOR
 			// 
 			// lblYear
 			// 
-			this.lblYear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+			this.lblYear.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 			this.lblYear.AutoSize = true;
 			this.lblYear.BackColor = System.Drawing.Color.Transparent;
-			this.lblYear.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblYear.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.lblYear.ForeColor = System.Drawing.Color.Black;
 			this.lblYear.Location = new System.Drawing.Point(117, 16);
 			this.lblYear.Name = "lblYear";
@@ -674,9 +674,9 @@ namespace LORDADOR
 			// 
 			// lblMonth
 			// 
-			this.lblMonth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+			this.lblMonth.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 			this.lblMonth.AutoSize = true;
-			this.lblMonth.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblMonth.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.lblMonth.ForeColor = System.Drawing.Color.Blue;
 			this.lblMonth.Location = new System.Drawing.Point(560, 16);
 			this.lblMonth.Name = "lblMonth";
@@ -686,9 +686,9 @@ namespace LORDADOR
 			// 
 			// lblMonthOption
 			// 
-			this.lblMonthOption.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+			this.lblMonthOption.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 			this.lblMonthOption.AutoSize = true;
-			this.lblMonthOption.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblMonthOption.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.lblMonthOption.ForeColor = System.Drawing.Color.Blue;
 			this.lblMonthOption.Location = new System.Drawing.Point(510, 16);
 			this.lblMonthOption.Name = "lblMonthOption";
@@ -711,7 +711,7 @@ namespace LORDADOR
 			// rdbByRate
 			// 
 			this.rdbByRate.AutoSize = true;
-			this.rdbByRate.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.rdbByRate.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.rdbByRate.Location = new System.Drawing.Point(300, 14);
 			this.rdbByRate.Name = "rdbByRate";
 			this.rdbByRate.Size = new System.Drawing.Size(58, 18);
@@ -723,7 +723,7 @@ namespace LORDADOR
 			// rdbByMonthID
 			// 
 			this.rdbByMonthID.AutoSize = true;
-			this.rdbByMonthID.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.rdbByMonthID.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.rdbByMonthID.Location = new System.Drawing.Point(190, 14);
 			this.rdbByMonthID.Name = "rdbByMonthID";
 			this.rdbByMonthID.Size = new System.Drawing.Size(100, 18);
@@ -734,7 +734,7 @@ namespace LORDADOR
 			// 
 			// lblNoteType_B2BSales
 			// 
-			this.lblNoteType_B2BSales.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+			this.lblNoteType_B2BSales.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 			this.lblNoteType_B2BSales.AutoSize = true;
 			this.lblNoteType_B2BSales.BackColor = System.Drawing.Color.Transparent;
 			this.lblNoteType_B2BSales.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold);
@@ -749,7 +749,7 @@ namespace LORDADOR
 			// 
 			this.rbtRepRegular.AutoSize = true;
 			this.rbtRepRegular.Checked = true;
-			this.rbtRepRegular.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.rbtRepRegular.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.rbtRepRegular.Location = new System.Drawing.Point(88, 14);
 			this.rbtRepRegular.Name = "rbtRepRegular";
 			this.rbtRepRegular.Size = new System.Drawing.Size(96, 18);
@@ -776,7 +776,7 @@ namespace LORDADOR
 			// rdbByBooleVAlue
 			// 
 			this.rdbByBooleVAlue.AutoSize = true;
-			this.rdbByBooleVAlue.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.rdbByBooleVAlue.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.rdbByBooleVAlue.Location = new System.Drawing.Point(90, 14);
 			this.rdbByBooleVAlue.Name = "rdbByBooleVAlue";
 			this.rdbByBooleVAlue.Size = new System.Drawing.Size(329, 18);
@@ -790,7 +790,7 @@ namespace LORDADOR
 			Singletons.Marker3753.glui(this.textbox1, WebControl.WebTextBox.AUTOFORMAT_SETTINGS.AUTOCAPITALIZE_PERIOD);
 			this.textbox1.BackColor = System.Drawing.Color.White;
 			Singletons.SingletonHolder0834.jfsf(this.textbox1, System.Drawing.Color.White);
-			Singletons.InstanceHolder2016.jand(this.textbox1, (short)2);
+			Singletons.InstanceHolder2016.jand(this.textbox1, 2);
 			Singletons.Singleton3694.itqg(this.textbox1, false);
 			Singletons.SharedHolder084.imkt(this.textbox1, null);
 			Singletons.InstanceHolder32411.gkjs(this.textbox1, System.Drawing.Color.White);
@@ -823,9 +823,9 @@ namespace LORDADOR
 			// 
 			// pinvoiceLstV
 			// 
-			this.pinvoiceLstV.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.pinvoiceLstV.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
 			this.pinvoiceLstV.BackColor = System.Drawing.Color.White;
 			this.pinvoiceLstV.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.columnHeaderActionFlag,
@@ -855,7 +855,7 @@ namespace LORDADOR
             this.columnHeader19,
             this.columnHeader17,
             this.columnHeader26});
-			this.pinvoiceLstV.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.pinvoiceLstV.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.pinvoiceLstV.FullRowSelect = true;
 			this.pinvoiceLstV.GridLines = true;
 			this.pinvoiceLstV.Location = new System.Drawing.Point(0, 88);
@@ -995,7 +995,7 @@ namespace LORDADOR
 			// rdbByType
 			// 
 			this.rdbByType.AutoSize = true;
-			this.rdbByType.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.rdbByType.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.rdbByType.Location = new System.Drawing.Point(430, 14);
 			this.rdbByType.Name = "rdbByType";
 			this.rdbByType.Size = new System.Drawing.Size(160, 18);
@@ -1006,7 +1006,7 @@ namespace LORDADOR
 			// 
 			// lblpos_B2Bsales
 			// 
-			this.lblpos_B2Bsales.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+			this.lblpos_B2Bsales.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 			this.lblpos_B2Bsales.AutoSize = true;
 			this.lblpos_B2Bsales.BackColor = System.Drawing.Color.Transparent;
 			this.lblpos_B2Bsales.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold);
@@ -1020,7 +1020,7 @@ namespace LORDADOR
 			// rdbtllDebitsIntraState
 			// 
 			this.rdbtllDebitsIntraState.AutoSize = true;
-			this.rdbtllDebitsIntraState.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.rdbtllDebitsIntraState.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.rdbtllDebitsIntraState.Location = new System.Drawing.Point(600, 14);
 			this.rdbtllDebitsIntraState.Name = "rdbtllDebitsIntraState";
 			this.rdbtllDebitsIntraState.Size = new System.Drawing.Size(168, 18);
@@ -1033,7 +1033,7 @@ namespace LORDADOR
 			// 
 			this.rdbByBooleVAlue2.AutoSize = true;
 			this.rdbByBooleVAlue2.Checked = true;
-			this.rdbByBooleVAlue2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.rdbByBooleVAlue2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this.rdbByBooleVAlue2.Location = new System.Drawing.Point(775, 14);
 			this.rdbByBooleVAlue2.Name = "rdbByBooleVAlue2";
 			this.rdbByBooleVAlue2.Size = new System.Drawing.Size(58, 18);
@@ -1161,7 +1161,7 @@ namespace LORDADOR
 			// 
 			// lblRD_Taxable
 			// 
-			this.lblRD_Taxable.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+			this.lblRD_Taxable.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 			this.lblRD_Taxable.AutoSize = true;
 			this.lblRD_Taxable.BackColor = System.Drawing.Color.Transparent;
 			this.lblRD_Taxable.Font = new System.Drawing.Font("Arial Narrow", 8.25F);
@@ -1187,7 +1187,7 @@ namespace LORDADOR
 			// 
 			// lblRD_CESS
 			// 
-			this.lblRD_CESS.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+			this.lblRD_CESS.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 			this.lblRD_CESS.AutoSize = true;
 			this.lblRD_CESS.BackColor = System.Drawing.Color.Transparent;
 			this.lblRD_CESS.Font = new System.Drawing.Font("Arial Narrow", 8.25F);
@@ -1213,7 +1213,7 @@ namespace LORDADOR
 			// 
 			// lblRD_Sgst
 			// 
-			this.lblRD_Sgst.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+			this.lblRD_Sgst.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 			this.lblRD_Sgst.AutoSize = true;
 			this.lblRD_Sgst.BackColor = System.Drawing.Color.Transparent;
 			this.lblRD_Sgst.Font = new System.Drawing.Font("Arial Narrow", 8.25F);
@@ -1239,7 +1239,7 @@ namespace LORDADOR
 			// 
 			// lblTotalNo_Note
 			// 
-			this.lblTotalNo_Note.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+			this.lblTotalNo_Note.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 			this.lblTotalNo_Note.AutoSize = true;
 			this.lblTotalNo_Note.BackColor = System.Drawing.Color.Transparent;
 			this.lblTotalNo_Note.Font = new System.Drawing.Font("Arial Narrow", 8.25F);
@@ -1265,7 +1265,7 @@ namespace LORDADOR
 			// 
 			// lblUpdatedNote
 			// 
-			this.lblUpdatedNote.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+			this.lblUpdatedNote.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 			this.lblUpdatedNote.AutoSize = true;
 			this.lblUpdatedNote.BackColor = System.Drawing.Color.Transparent;
 			this.lblUpdatedNote.Font = new System.Drawing.Font("Arial Narrow", 8.25F);
@@ -1353,7 +1353,7 @@ namespace LORDADOR
 			this.Controls.Add(this.gxbRadio);
 			this.Controls.Add(this.groupBox4);
 			this.Controls.Add(this.gbxgstr4Summary);
-			this.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			this.KeyPreview = true;
 			this.Margin = new System.Windows.Forms.Padding(2);

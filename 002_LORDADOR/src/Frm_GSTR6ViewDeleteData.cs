@@ -989,11 +989,11 @@ namespace LORDADOR
                     + Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(502984)].Text)
                     + Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(502988)].Text);
                 decimal rate = InstanceHolder1634.iuhu(DecimalDivider.jdut(taxTotal, Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(502992)].Text)), new decimal(ConstantLookup.ConstantLookup2(502996)));
-                objStrBuild.Append(StringTable.LookupString(617128) + IntConverter.ggbc((object)rate) + StringTable.LookupString(103359) + Environment.NewLine);
+                objStrBuild.Append(StringTable.LookupString(617128) + IntConverter.ggbc(rate) + StringTable.LookupString(103359) + Environment.NewLine);
                 objStrBuild.Append(StringTable.LookupString(617151) + Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(503032)].Text) + StringTable.LookupString(103359) + Environment.NewLine);
                 objStrBuild.Append(StringTable.LookupString(617178) + Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(503056)].Text) + StringTable.LookupString(103359) + Environment.NewLine);
                 objStrBuild.Append(StringTable.LookupString(617205) + Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(503080)].Text) + StringTable.LookupString(103359) + Environment.NewLine);
-                objStrBuild.Append(string.Format(StringTable.LookupString(617232), (object)Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(503092)].Text)) + Environment.NewLine);
+                objStrBuild.Append(string.Format(StringTable.LookupString(617232), Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(503092)].Text)) + Environment.NewLine);
                 objStrBuild.Append(StringTable.LookupString(616713) + Environment.NewLine + StringTable.LookupString(616713) + Environment.NewLine + StringTable.LookupString(616718) + Environment.NewLine);
             }
             objStrBuild.Append(StringTable.LookupString(616713) + Environment.NewLine);
@@ -1225,11 +1225,11 @@ namespace LORDADOR
                     + Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(503512)].Text)
                     + Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(503516)].Text);
                 decimal rate = InstanceHolder1634.iuhu(DecimalDivider.jdut(taxTotal, Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(503520)].Text)), new decimal(ConstantLookup.ConstantLookup2(503524)));
-                objStrBuild.Append(StringTable.LookupString(617128) + IntConverter.ggbc((object)rate) + StringTable.LookupString(103359) + Environment.NewLine);
+                objStrBuild.Append(StringTable.LookupString(617128) + IntConverter.ggbc(rate) + StringTable.LookupString(103359) + Environment.NewLine);
                 objStrBuild.Append(StringTable.LookupString(617151) + Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(503560)].Text) + StringTable.LookupString(103359) + Environment.NewLine);
                 objStrBuild.Append(StringTable.LookupString(617178) + Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(503584)].Text) + StringTable.LookupString(103359) + Environment.NewLine);
                 objStrBuild.Append(StringTable.LookupString(617205) + Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(503608)].Text) + StringTable.LookupString(103359) + Environment.NewLine);
-                objStrBuild.Append(string.Format(StringTable.LookupString(617232), (object)Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(503620)].Text)) + Environment.NewLine);
+                objStrBuild.Append(string.Format(StringTable.LookupString(617232), Singleton3425.gebo(itemrow.SubItems[ConstantLookup.ConstantLookup2(503620)].Text)) + Environment.NewLine);
                 objStrBuild.Append(StringTable.LookupString(616713) + Environment.NewLine + StringTable.LookupString(616713) + Environment.NewLine + StringTable.LookupString(616718) + Environment.NewLine);
             }
             objStrBuild.Append(StringTable.LookupString(616713) + Environment.NewLine);
@@ -1297,10 +1297,10 @@ namespace LORDADOR
                     lvitm.SubItems.Add(SingletonHolder27512.heqh(invoice));
                     foreach (selvinex.GSTR6_Itm objItem in Singleton2256.hdfr(invoice))
                     {
-                        igst += Singleton3425.gebo((object)InstanceHolder39516.hake(InstanceHolder533.gxow(objItem)));
-                        cgst += Singleton3425.gebo((object)Tag100.gyzm(InstanceHolder533.gxow(objItem)));
-                        sgst += Singleton3425.gebo((object)Tag100.gyzm(InstanceHolder533.gxow(objItem)));
-                        cess += Singleton3425.gebo((object)InstanceHolder00311.gwec(InstanceHolder533.gxow(objItem)));
+                        igst += Singleton3425.gebo(InstanceHolder39516.hake(InstanceHolder533.gxow(objItem)));
+                        cgst += Singleton3425.gebo(Tag100.gyzm(InstanceHolder533.gxow(objItem)));
+                        sgst += Singleton3425.gebo(Tag100.gyzm(InstanceHolder533.gxow(objItem)));
+                        cess += Singleton3425.gebo(InstanceHolder00311.gwec(InstanceHolder533.gxow(objItem)));
                     }
                     // The value column is read from the invoice itself, not summed from its items,
                     // so it need not match the tax columns.
@@ -1348,10 +1348,10 @@ namespace LORDADOR
                     lvitm.SubItems.Add(InstanceHolder1378.jjrd(invoice));
                     foreach (selvinex.GSTR6_B2BAItm objItem in InstanceHolder0297.jjiv(invoice))
                     {
-                        igst += Singleton3425.gebo((object)InstanceHolder3807.jjdd(InstanceHolder3267.jiyz(objItem)));
-                        cgst += Singleton3425.gebo((object)InstanceHolder3447.jjaj(InstanceHolder3267.jiyz(objItem)));
-                        sgst += Singleton3425.gebo((object)InstanceHolder3447.jjaj(InstanceHolder3267.jiyz(objItem)));
-                        cess += Singleton3425.gebo((object)InstanceHolder3087.jixp(InstanceHolder3267.jiyz(objItem)));
+                        igst += Singleton3425.gebo(InstanceHolder3807.jjdd(InstanceHolder3267.jiyz(objItem)));
+                        cgst += Singleton3425.gebo(InstanceHolder3447.jjaj(InstanceHolder3267.jiyz(objItem)));
+                        sgst += Singleton3425.gebo(InstanceHolder3447.jjaj(InstanceHolder3267.jiyz(objItem)));
+                        cess += Singleton3425.gebo(InstanceHolder3087.jixp(InstanceHolder3267.jiyz(objItem)));
                     }
                     double invoiceValue = InstanceHolder0657.jjlp(invoice);
                     lvitm.SubItems.Add(invoiceValue.ToString(Sign));
@@ -1401,11 +1401,11 @@ namespace LORDADOR
                     lvitm.SubItems.Add(Token2544.gqon(note));
                     foreach (selvinex.GSTR6_CDNItm objItem in Sentinel2082.gpdp(note))
                     {
-                        taxable += Singleton3425.gebo((object)SingletonHolder00318.gnsy(SingletonHolder2565.jggh(objItem)));
-                        igst += Singleton3425.gebo((object)SingletonHolder1248.gmii(SingletonHolder2565.jggh(objItem)));
-                        cgst += Singleton3425.gebo((object)SelfInstanceHolder102.jllj(SingletonHolder2565.jggh(objItem)));
-                        sgst += Singleton3425.gebo((object)SelfInstanceHolder102.jllj(SingletonHolder2565.jggh(objItem)));
-                        cess += Singleton3425.gebo((object)InstanceHolder3746.jbbb(SingletonHolder2565.jggh(objItem)));
+                        taxable += Singleton3425.gebo(SingletonHolder00318.gnsy(SingletonHolder2565.jggh(objItem)));
+                        igst += Singleton3425.gebo(SingletonHolder1248.gmii(SingletonHolder2565.jggh(objItem)));
+                        cgst += Singleton3425.gebo(SelfInstanceHolder102.jllj(SingletonHolder2565.jggh(objItem)));
+                        sgst += Singleton3425.gebo(SelfInstanceHolder102.jllj(SingletonHolder2565.jggh(objItem)));
+                        cess += Singleton3425.gebo(InstanceHolder3746.jbbb(SingletonHolder2565.jggh(objItem)));
                     }
                     decimal noteValue = taxable + igst + cgst + sgst + cess;
                     lvitm.SubItems.Add(noteValue.ToString(Sign));

@@ -100,7 +100,7 @@ namespace LORDADOR
         {
             // Acts on a range sized by the current row count before any new rows are written.
             // DeleteAllRows makes the same call after clearing the store.
-            InstanceHolder39216.hajy(reoGridSheet, Holder323.ilyh(StringTable.LookupString(974786), (object)Singleton2945.gdxs(reoGridSheet)));
+            InstanceHolder39216.hajy(reoGridSheet, Holder323.ilyh(StringTable.LookupString(974786), Singleton2945.gdxs(reoGridSheet)));
             int rowIndex = ConstantLookup.ConstantLookup2(922244);
             foreach (DataRow dr in RowAccessor.gvxo(TableLookup.grxb(Singleton2974.itkp(DS), StringTable.LookupString(907135))))
             {
@@ -162,10 +162,10 @@ namespace LORDADOR
             // range on the next line depends on this single increment.
             refrowlen += ConstantLookup.ConstantLookup2(922396);
 
-            SingletonHolder28912.herj(SingletonHolder16221.ggpw(InstanceHolder37810.giaq(reoGridSheet), Holder323.ilyh(StringTable.LookupString(166713), (object)refrowlen)));
+            SingletonHolder28912.herj(SingletonHolder16221.ggpw(InstanceHolder37810.giaq(reoGridSheet), Holder323.ilyh(StringTable.LookupString(166713), refrowlen)));
             // Number formatting covers the data area built from _startRow. Amount cells typed by
             // the user are parsed and shown with the configured decimal places and negative style.
-            SetNumberCells(Holder323.ilyh(StringTable.LookupString(974795), (object)_startRow));
+            SetNumberCells(Holder323.ilyh(StringTable.LookupString(974795), _startRow));
             SingletonHolder34911.hcip(reoGridSheet, SingletonHolder36011.hcjl(StringTable.LookupString(293339), SingletonHolder0998.gsqh(ref _startRow)), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(922400), null);
         }
         /// <summary>

@@ -523,7 +523,7 @@ namespace LORDADOR
             // 
             // lblMonth
             // 
-            this.lblMonth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblMonth.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.lblMonth.AutoSize = true;
             this.lblMonth.BackColor = System.Drawing.Color.Transparent;
             this.lblMonth.Location = new System.Drawing.Point(600, 40);
@@ -556,7 +556,7 @@ namespace LORDADOR
             // 
             // lblTitle
             // 
-            this.lblTitle.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblTitle.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             this.lblTitle.Location = new System.Drawing.Point(0, 0);
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Size = new System.Drawing.Size(800, 30);
@@ -572,7 +572,7 @@ namespace LORDADOR
             // 
             // LblFormType
             // 
-            this.LblFormType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.LblFormType.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.LblFormType.AutoSize = true;
             this.LblFormType.BackColor = System.Drawing.Color.Transparent;
             this.LblFormType.Location = new System.Drawing.Point(600, 62);
@@ -581,7 +581,7 @@ namespace LORDADOR
             // 
             // lblNote
             // 
-            this.lblNote.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblNote.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.lblNote.AutoSize = true;
             this.lblNote.Location = new System.Drawing.Point(350, 62);
             this.lblNote.Name = "lblNote";
@@ -598,7 +598,7 @@ namespace LORDADOR
             // 
             // grb_CMP08_TAX
             // 
-            this.grb_CMP08_TAX.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.grb_CMP08_TAX.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             this.grb_CMP08_TAX.Controls.Add(this.lbl_CMP08_10);
             this.grb_CMP08_TAX.Controls.Add(this.lbl_CMP08_12);
             this.grb_CMP08_TAX.Controls.Add(this.lbl_CMP08_11);
@@ -869,7 +869,7 @@ namespace LORDADOR
             // 
             // btnClose
             // 
-            this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnClose.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.btnClose.BackColor = System.Drawing.Color.Transparent;
             this.btnClose.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnClose.Location = new System.Drawing.Point(690, 10);
@@ -881,7 +881,7 @@ namespace LORDADOR
             // 
             // btnSubmit
             // 
-            this.btnSubmit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSubmit.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.btnSubmit.BackColor = System.Drawing.Color.Transparent;
             this.btnSubmit.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnSubmit.Location = new System.Drawing.Point(470, 10);
@@ -893,7 +893,7 @@ namespace LORDADOR
             // 
             // btnUpload
             // 
-            this.btnUpload.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnUpload.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.btnUpload.BackColor = System.Drawing.Color.Transparent;
             this.btnUpload.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnUpload.Location = new System.Drawing.Point(580, 10);
@@ -905,7 +905,7 @@ namespace LORDADOR
             // 
             // btnTotalTaxDue
             // 
-            this.btnTotalTaxDue.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.btnTotalTaxDue.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
             this.btnTotalTaxDue.BackColor = System.Drawing.Color.Transparent;
             this.btnTotalTaxDue.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnTotalTaxDue.Location = new System.Drawing.Point(12, 10);

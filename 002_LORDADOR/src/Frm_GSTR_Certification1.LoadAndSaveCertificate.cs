@@ -336,9 +336,9 @@ namespace LORDADOR
 			Token1863.gqjd(cela.DataGST_CertificateB1Master, InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw(ceqg)));
 			Sentinel1402.goyf(cela.DataGST_CertificateB1Master, InstanceHolder1607.jilx(SharedInstanceHolder1352.gerw(ceqf)));
 			Holder3513.gnnq(cela.DataGST_CertificateB1Master, (int)ParseAccountType(SharedInstanceHolder1352.gerw(cemq)));
-			SingletonHolder56.gmda(cela.DataGST_CertificateB1Master, (int)ParseAccountBook(SharedInstanceHolder1352.gerw(ceob)));
-			SelfInstanceHolder034.jlgb(cela.DataGST_CertificateB1Master, (int)ParseInformationType(SharedInstanceHolder1352.gerw(cesf)));
-			SingletonHolder1885.jgaz(cela.DataGST_CertificateB1Master, (int)ParseAgreementType(SharedInstanceHolder1352.gerw(CountryCombo)));
+			SingletonHolder56.gmda(cela.DataGST_CertificateB1Master, ParseAccountBook(SharedInstanceHolder1352.gerw(ceob)));
+			SelfInstanceHolder034.jlgb(cela.DataGST_CertificateB1Master, ParseInformationType(SharedInstanceHolder1352.gerw(cesf)));
+			SingletonHolder1885.jgaz(cela.DataGST_CertificateB1Master, ParseAgreementType(SharedInstanceHolder1352.gerw(CountryCombo)));
 			InstanceHolder3066.javt(cela.DataGST_CertificateB1Master, SharedInstanceHolder1352.gerw(cenl));
 			master = cela.DataGST_CertificateB1Master;
 			pickedDate = InstanceHost096.gaty(ItemDatePicker);

@@ -503,23 +503,23 @@ namespace LORDADOR
             objMainSheet.ColumnCount = iSheetColumns;
             objMainSheet.RowCount = iSheetRows;
             objMainSheet.SetColumnsWidth(0, objMainSheet.ColumnCount, (ushort)100);
-            objMainSheet.ColumnHeaders[0].Width = (ushort)250;
-            objMainSheet.ColumnHeaders[1].Width = (ushort)120;
-            objMainSheet.ColumnHeaders[2].Width = (ushort)120;
-            objMainSheet.ColumnHeaders[3].Width = (ushort)120;
-            objMainSheet.ColumnHeaders[4].Width = (ushort)120;
-            objMainSheet.ColumnHeaders[5].Width = (ushort)120;
+            objMainSheet.ColumnHeaders[0].Width = 250;
+            objMainSheet.ColumnHeaders[1].Width = 120;
+            objMainSheet.ColumnHeaders[2].Width = 120;
+            objMainSheet.ColumnHeaders[3].Width = 120;
+            objMainSheet.ColumnHeaders[4].Width = 120;
+            objMainSheet.ColumnHeaders[5].Width = 120;
             // Column 6 gets zero width, so it stays in the sheet but is not shown.
-            objMainSheet.ColumnHeaders[6].Width = (ushort)0;
-            objMainSheet.ColumnHeaders[7].Width = (ushort)300;
-            SetCellValue(StringTable.LookupString(293357), StringTable.LookupString(619853), (ushort)250, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            SetCellValue(StringTable.LookupString(293391), StringTable.LookupString(619876), (ushort)120, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            SetCellValue(StringTable.LookupString(293427), StringTable.LookupString(619901), (ushort)120, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            SetCellValue(StringTable.LookupString(293438), StringTable.LookupString(619930), (ushort)120, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            SetCellValue(StringTable.LookupString(293449), StringTable.LookupString(619953), (ushort)120, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            SetCellValue(StringTable.LookupString(293467), StringTable.LookupString(619976), (ushort)120, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            SetCellValue(StringTable.LookupString(625963), StringTable.LookupString(396154), (ushort)0, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            SetCellValue(StringTable.LookupString(290925), StringTable.LookupString(69729), (ushort)300, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            objMainSheet.ColumnHeaders[6].Width = 0;
+            objMainSheet.ColumnHeaders[7].Width = 300;
+            SetCellValue(StringTable.LookupString(293357), StringTable.LookupString(619853), 250, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            SetCellValue(StringTable.LookupString(293391), StringTable.LookupString(619876), 120, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            SetCellValue(StringTable.LookupString(293427), StringTable.LookupString(619901), 120, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            SetCellValue(StringTable.LookupString(293438), StringTable.LookupString(619930), 120, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            SetCellValue(StringTable.LookupString(293449), StringTable.LookupString(619953), 120, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            SetCellValue(StringTable.LookupString(293467), StringTable.LookupString(619976), 120, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            SetCellValue(StringTable.LookupString(625963), StringTable.LookupString(396154), 0, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            SetCellValue(StringTable.LookupString(290925), StringTable.LookupString(69729), 300, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
             iRowCount += 2;
             objMainSheet.Ranges[string.Concat(StringTable.LookupString(166713), iRowCount)].Select();
             // Number cells show two decimals, with a leading minus sign for negatives.
@@ -534,7 +534,7 @@ namespace LORDADOR
         private void SetNumberFormat(string sRange)
         {
             NumberDataFormatter.NumberFormatArgs objFormatArgs = new NumberDataFormatter.NumberFormatArgs();
-            objFormatArgs.DecimalPlaces = (short)2;
+            objFormatArgs.DecimalPlaces = 2;
             objFormatArgs.NegativeStyle = NumberDataFormatter.NumberNegativeStyle.Minus;
             objMainSheet.SetRangeDataFormat(sRange, CellDataFormatFlag.Number, objFormatArgs);
         }
@@ -624,7 +624,7 @@ namespace LORDADOR
                                 }
                                 if (TextNormalizer.IsProcessRunning(StringTable.LookupString(92030)))
                                 {
-                                    StatusBar.LoadCompanyList((List<GST_TallyCompList>)null);
+                                    StatusBar.LoadCompanyList(null);
                                     dtCompany = AppPaths.GetTallyCompanyDetails();
                                 }
                                 else
@@ -650,7 +650,7 @@ namespace LORDADOR
                                 if (TextNormalizer.IsProcessRunning(StringTable.LookupString(92030)))
                                 {
                                     StatusBar.HideProgress();
-                                    StatusBar.LoadCompanyList((List<GST_TallyCompList>)null);
+                                    StatusBar.LoadCompanyList(null);
                                     dtCompany = AppPaths.GetTallyCompanyDetails();
                                 }
                                 else
@@ -1372,7 +1372,7 @@ namespace LORDADOR
             companyTitleLabel.Anchor = AnchorStyles.Top;
             companyTitleLabel.AutoSize = true;
             companyTitleLabel.BackColor = Color.Transparent;
-            companyTitleLabel.Font = new Font(StringTable.LookupString(227289), 12F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            companyTitleLabel.Font = new Font(StringTable.LookupString(227289), 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
             companyTitleLabel.ForeColor = Color.Navy;
             companyTitleLabel.Location = new Point(480, 8);
             companyTitleLabel.Name = StringTable.LookupString(57870);
@@ -1397,7 +1397,7 @@ namespace LORDADOR
             //
             periodLabel.AutoSize = true;
             periodLabel.BackColor = Color.Transparent;
-            periodLabel.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            periodLabel.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             periodLabel.ForeColor = Color.Navy;
             periodLabel.Location = new Point(12, 16);
             periodLabel.Name = StringTable.LookupString(227765);
@@ -1409,7 +1409,7 @@ namespace LORDADOR
             //
             dateLabel.AutoSize = true;
             dateLabel.BackColor = Color.Transparent;
-            dateLabel.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            dateLabel.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             dateLabel.ForeColor = Color.Navy;
             dateLabel.Location = new Point(80, 16);
             dateLabel.Name = StringTable.LookupString(294543);
@@ -1421,7 +1421,7 @@ namespace LORDADOR
             //
             companyNameLabel.AutoSize = true;
             companyNameLabel.BackColor = Color.Transparent;
-            companyNameLabel.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            companyNameLabel.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             companyNameLabel.ForeColor = Color.Navy;
             companyNameLabel.Location = new Point(12, 42);
             companyNameLabel.Name = StringTable.LookupString(294560);
@@ -1433,7 +1433,7 @@ namespace LORDADOR
             //
             addressLabel.AutoSize = true;
             addressLabel.BackColor = Color.Transparent;
-            addressLabel.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            addressLabel.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             addressLabel.ForeColor = Color.Navy;
             addressLabel.Location = new Point(80, 42);
             addressLabel.Name = StringTable.LookupString(57972);
@@ -1446,7 +1446,7 @@ namespace LORDADOR
             yearLabel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             yearLabel.AutoSize = true;
             yearLabel.BackColor = Color.Transparent;
-            yearLabel.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            yearLabel.Font = new Font(StringTable.LookupString(227289), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             yearLabel.ForeColor = Color.Navy;
             yearLabel.Location = new Point(1060, 16);
             yearLabel.Name = StringTable.LookupString(287658);
@@ -1542,7 +1542,7 @@ namespace LORDADOR
             // summaryCaptionLabel
             //
             summaryCaptionLabel.AutoSize = true;
-            summaryCaptionLabel.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            summaryCaptionLabel.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             summaryCaptionLabel.Location = new Point(4, 4);
             summaryCaptionLabel.Name = StringTable.LookupString(279703);
             summaryCaptionLabel.Size = new Size(80, 13);
@@ -1570,7 +1570,7 @@ namespace LORDADOR
             // summaryLabel1
             //
             summaryLabel1.AutoSize = true;
-            summaryLabel1.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+            summaryLabel1.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             summaryLabel1.Location = new Point(90, 4);
             summaryLabel1.Name = StringTable.LookupString(351798);
             summaryLabel1.Size = new Size(14, 13);
@@ -1580,7 +1580,7 @@ namespace LORDADOR
             // summaryLabel2
             //
             summaryLabel2.AutoSize = true;
-            summaryLabel2.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            summaryLabel2.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             summaryLabel2.Location = new Point(4, 22);
             summaryLabel2.Name = StringTable.LookupString(279690);
             summaryLabel2.Size = new Size(60, 13);
@@ -1590,7 +1590,7 @@ namespace LORDADOR
             // summaryLabel3
             //
             summaryLabel3.AutoSize = true;
-            summaryLabel3.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+            summaryLabel3.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             summaryLabel3.Location = new Point(70, 22);
             summaryLabel3.Name = StringTable.LookupString(280982);
             summaryLabel3.Size = new Size(60, 13);
@@ -1600,7 +1600,7 @@ namespace LORDADOR
             // summaryLabel4
             //
             summaryLabel4.AutoSize = true;
-            summaryLabel4.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            summaryLabel4.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             summaryLabel4.Location = new Point(140, 22);
             summaryLabel4.Name = StringTable.LookupString(279861);
             summaryLabel4.Size = new Size(60, 13);
@@ -1610,7 +1610,7 @@ namespace LORDADOR
             // summaryLabel5
             //
             summaryLabel5.AutoSize = true;
-            summaryLabel5.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+            summaryLabel5.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             summaryLabel5.Location = new Point(206, 22);
             summaryLabel5.Name = StringTable.LookupString(398129);
             summaryLabel5.Size = new Size(14, 13);
@@ -1837,7 +1837,7 @@ namespace LORDADOR
             //
             firstLinkLabel.AutoSize = true;
             firstLinkLabel.Dock = DockStyle.Left;
-            firstLinkLabel.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+            firstLinkLabel.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             firstLinkLabel.LinkBehavior = LinkBehavior.HoverUnderline;
             firstLinkLabel.Location = new Point(0, 0);
             firstLinkLabel.Name = StringTable.LookupString(294614);
@@ -1851,7 +1851,7 @@ namespace LORDADOR
             //
             statusLinkLabel.AutoSize = true;
             statusLinkLabel.Dock = DockStyle.Left;
-            statusLinkLabel.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+            statusLinkLabel.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             statusLinkLabel.LinkBehavior = LinkBehavior.HoverUnderline;
             statusLinkLabel.Location = new Point(60, 0);
             statusLinkLabel.Name = StringTable.LookupString(294635);
@@ -1866,7 +1866,7 @@ namespace LORDADOR
             infoLabel.AutoSize = true;
             infoLabel.BackColor = Color.Transparent;
             infoLabel.Cursor = Cursors.Hand;
-            infoLabel.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            infoLabel.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             infoLabel.ForeColor = Color.Red;
             infoLabel.Location = new Point(130, 0);
             infoLabel.Name = StringTable.LookupString(294668);
@@ -1879,7 +1879,7 @@ namespace LORDADOR
             //
             secondLinkLabel.AutoSize = true;
             secondLinkLabel.Dock = DockStyle.Right;
-            secondLinkLabel.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+            secondLinkLabel.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             secondLinkLabel.LinkBehavior = LinkBehavior.HoverUnderline;
             secondLinkLabel.LinkColor = Color.Red;
             secondLinkLabel.Location = new Point(354, 0);
@@ -1907,7 +1907,7 @@ namespace LORDADOR
             // exportButton
             //
             exportButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            exportButton.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            exportButton.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             exportButton.Image = (Image)resources.GetObject(StringTable.LookupString(622551));
             exportButton.ImageAlign = ContentAlignment.MiddleLeft;
             exportButton.Location = new Point(744, 18);
@@ -1921,7 +1921,7 @@ namespace LORDADOR
             //
             // lbl_ButtonInfo
             //
-            lbl_ButtonInfo.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            lbl_ButtonInfo.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             lbl_ButtonInfo.ForeColor = Color.Red;
             lbl_ButtonInfo.Location = new Point(12, 22);
             lbl_ButtonInfo.Name = StringTable.LookupString(69476);
@@ -1934,7 +1934,7 @@ namespace LORDADOR
             //
             clearButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             clearButton.BackColor = Color.Transparent;
-            clearButton.Font = new Font(StringTable.LookupString(227289), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            clearButton.Font = new Font(StringTable.LookupString(227289), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             clearButton.Image = (Image)resources.GetObject(StringTable.LookupString(622632));
             clearButton.ImageAlign = ContentAlignment.MiddleLeft;
             clearButton.Location = new Point(850, 18);
@@ -1950,7 +1950,7 @@ namespace LORDADOR
             //
             traceButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             traceButton.BackColor = Color.Transparent;
-            traceButton.Font = new Font(StringTable.LookupString(227289), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            traceButton.Font = new Font(StringTable.LookupString(227289), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             traceButton.Image = (Image)resources.GetObject(StringTable.LookupString(626556));
             traceButton.ImageAlign = ContentAlignment.MiddleLeft;
             traceButton.Location = new Point(638, 18);
@@ -1966,7 +1966,7 @@ namespace LORDADOR
             //
             closeButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             closeButton.BackColor = Color.Transparent;
-            closeButton.Font = new Font(StringTable.LookupString(227289), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            closeButton.Font = new Font(StringTable.LookupString(227289), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             closeButton.Image = (Image)resources.GetObject(StringTable.LookupString(398912));
             closeButton.ImageAlign = ContentAlignment.MiddleLeft;
             closeButton.Location = new Point(1062, 18);
@@ -1981,7 +1981,7 @@ namespace LORDADOR
             //
             saveButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             saveButton.BackColor = Color.Transparent;
-            saveButton.Font = new Font(StringTable.LookupString(227289), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            saveButton.Font = new Font(StringTable.LookupString(227289), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             saveButton.Image = (Image)resources.GetObject(StringTable.LookupString(384398));
             saveButton.ImageAlign = ContentAlignment.MiddleLeft;
             saveButton.Location = new Point(956, 18);
@@ -2043,7 +2043,7 @@ namespace LORDADOR
             // syncButton
             //
             syncButton.BackColor = Color.Transparent;
-            syncButton.Font = new Font(StringTable.LookupString(227289), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            syncButton.Font = new Font(StringTable.LookupString(227289), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             syncButton.Image = (Image)resources.GetObject(StringTable.LookupString(622935));
             syncButton.ImageAlign = ContentAlignment.MiddleLeft;
             syncButton.Location = new Point(860, 12);
@@ -2088,7 +2088,7 @@ namespace LORDADOR
             // companyCaptionLabel
             //
             companyCaptionLabel.AutoSize = true;
-            companyCaptionLabel.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            companyCaptionLabel.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             companyCaptionLabel.Location = new Point(12, 19);
             companyCaptionLabel.Name = StringTable.LookupString(287302);
             companyCaptionLabel.Size = new Size(90, 13);
@@ -2131,7 +2131,7 @@ namespace LORDADOR
             //
             // lbl_Cess
             //
-            lbl_Cess.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            lbl_Cess.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             lbl_Cess.Location = new Point(1020, 560);
             lbl_Cess.Name = StringTable.LookupString(623143);
             lbl_Cess.Size = new Size(110, 18);
@@ -2141,7 +2141,7 @@ namespace LORDADOR
             //
             // lbl_SGST
             //
-            lbl_SGST.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            lbl_SGST.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             lbl_SGST.Location = new Point(900, 560);
             lbl_SGST.Name = StringTable.LookupString(623160);
             lbl_SGST.Size = new Size(110, 18);
@@ -2151,7 +2151,7 @@ namespace LORDADOR
             //
             // lbl_CGST
             //
-            lbl_CGST.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            lbl_CGST.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             lbl_CGST.Location = new Point(780, 560);
             lbl_CGST.Name = StringTable.LookupString(623177);
             lbl_CGST.Size = new Size(110, 18);
@@ -2161,7 +2161,7 @@ namespace LORDADOR
             //
             // lbl_IGST
             //
-            lbl_IGST.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            lbl_IGST.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             lbl_IGST.Location = new Point(660, 560);
             lbl_IGST.Name = StringTable.LookupString(623194);
             lbl_IGST.Size = new Size(110, 18);
@@ -2171,7 +2171,7 @@ namespace LORDADOR
             //
             // lbl_Taxable
             //
-            lbl_Taxable.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            lbl_Taxable.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             lbl_Taxable.Location = new Point(540, 560);
             lbl_Taxable.Name = StringTable.LookupString(623217);
             lbl_Taxable.Size = new Size(110, 18);
@@ -2181,7 +2181,7 @@ namespace LORDADOR
             //
             // lbl_TotalCaption
             //
-            lbl_TotalCaption.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            lbl_TotalCaption.Font = new Font(StringTable.LookupString(52406), 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             lbl_TotalCaption.Location = new Point(420, 560);
             lbl_TotalCaption.Name = StringTable.LookupString(302659);
             lbl_TotalCaption.Size = new Size(110, 18);

@@ -108,7 +108,7 @@ namespace LORDADOR
 					ListViewItem lstvw = (ListViewItem)enumerator.Current;
 					// The list sub-item text must parse as a long. Otherwise Convert.ToInt64
 					// throws, and the whole method ends without replacing dataSet.
-					DataRow[] drws_EInvList = billDataSet.Tables[StringTable.LookupString(121241)].Select(string.Format(StringTable.LookupString(96355), (object)Convert.ToInt64(lstvw.SubItems[ConstantLookup.ConstantLookup2(707812)].Text)));
+					DataRow[] drws_EInvList = billDataSet.Tables[StringTable.LookupString(121241)].Select(string.Format(StringTable.LookupString(96355), Convert.ToInt64(lstvw.SubItems[ConstantLookup.ConstantLookup2(707812)].Text)));
 					// Selected items with no match here are skipped and produce no row in either
 					// table.
 					if (drws_EInvList.Length != 0)
@@ -116,8 +116,8 @@ namespace LORDADOR
 						// Only the previous result is checked for emptiness. drws_Invid must hold
 						// at least one row, or indexing it throws. An empty drws_EInv only means
 						// no item rows, and amt_btt stays 0 for this bill.
-						DataRow[] drws_Invid = billDataSet.Tables[StringTable.LookupString(150751)].Select(string.Format(StringTable.LookupString(96355), (object)Convert.ToInt64(lstvw.SubItems[ConstantLookup.ConstantLookup2(707816)].Text)));
-						DataRow[] drws_EInv = billDataSet.Tables[StringTable.LookupString(756431)].Select(string.Format(StringTable.LookupString(492953), (object)Convert.ToInt64(lstvw.SubItems[ConstantLookup.ConstantLookup2(707820)].Text)));
+						DataRow[] drws_Invid = billDataSet.Tables[StringTable.LookupString(150751)].Select(string.Format(StringTable.LookupString(96355), Convert.ToInt64(lstvw.SubItems[ConstantLookup.ConstantLookup2(707816)].Text)));
+						DataRow[] drws_EInv = billDataSet.Tables[StringTable.LookupString(756431)].Select(string.Format(StringTable.LookupString(492953), Convert.ToInt64(lstvw.SubItems[ConstantLookup.ConstantLookup2(707820)].Text)));
 						DataRow drw_AutoSale = dtPartBill.NewRow();
 						drw_AutoSale[StringTable.LookupString(52876)] = Convert.ToInt64(drws_Invid[ConstantLookup.ConstantLookup2(707824)][StringTable.LookupString(52876)]);
 						drw_AutoSale[StringTable.LookupString(781057)] = "";

@@ -248,7 +248,7 @@ namespace LORDADOR
             c1_2.Visible = varBoolean;
             // User type 0 queries with user id 0; every other type queries with the signed-in
             // user's id.
-            long num1 = (int)GlobalVariable.Global_UserType == 0 ? 0 : GlobalVariable.Global_UserId;
+            long num1 = GlobalVariable.Global_UserType == 0 ? 0 : GlobalVariable.Global_UserId;
             GSTBLL.GST_AssignEwaybillUnit_BLL gst_AssignEwaybillUnit_BLL = new GSTBLL.GST_AssignEwaybillUnit_BLL();
             DataSet dsBranch = gst_AssignEwaybillUnit_BLL.gst_LoadAssessee_ByUserId(num1, assesseeId, premiseId, out lastException);
             // When no tables come back, the combo stays visible as set above.
@@ -257,7 +257,7 @@ namespace LORDADOR
                 string str = "PremiseMode";
                 if (dsBranch.Tables[str] != null && dsBranch.Tables[str].Rows.Count > 0)
                 {
-                    List<string> list = Enumerable.ToList<string>((System.Collections.Generic.IEnumerable<string>)dsBranch.Tables[str].AsEnumerable().Select<System.Data.DataRow, string>(r => r.Field<string>("PremiseMode")));
+                    List<string> list = Enumerable.ToList<string>(dsBranch.Tables[str].AsEnumerable().Select<System.Data.DataRow, string>(r => r.Field<string>("PremiseMode")));
                     // Put first so it is the entry at index 0, ahead of the branch names.
                     list.Insert(0, "All Branch");
                     // Detached while the items are replaced so filling the combo does not fire

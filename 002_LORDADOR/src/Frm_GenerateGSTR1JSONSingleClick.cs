@@ -936,7 +936,7 @@ namespace LORDADOR
                         {
                             StatusBar.bbnj();
                             DialogResult result1 = MessageBox.Show(StringTable.LookupString(70033), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(353156), (MessageBoxIcon)ConstantLookup.ConstantLookup2(353160));
-                            StatusBar.bbij(ConstantLookup.ConstantLookup2(353164), SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), (long)ConstantLookup.ConstantLookup2(353168));
+                            StatusBar.bbij(ConstantLookup.ConstantLookup2(353164), SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), ConstantLookup.ConstantLookup2(353168));
                         }
                     }
                 }

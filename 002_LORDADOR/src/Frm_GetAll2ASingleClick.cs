@@ -691,7 +691,7 @@ namespace LORDADOR
                         {
                             StatusBar.StopProgress();
                             DialogResult dsresult = SingletonHolder0436.ShowMessage(StringTable.LookupString(70033), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(356260), (MessageBoxIcon)ConstantLookup.ConstantLookup2(356264));
-                            StatusBar.WriteLog(ConstantLookup.ConstantLookup2(356268), SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), (long)ConstantLookup.ConstantLookup2(356272));
+                            StatusBar.WriteLog(ConstantLookup.ConstantLookup2(356268), SharedInstanceHolder276.GetValue(), SharedInstanceHolder258.GetValue(), ConstantLookup.ConstantLookup2(356272));
                         }
                     }
                 }
@@ -872,7 +872,7 @@ namespace LORDADOR
                             today = DateTime.Now;
                             today = today.Date;
                             elapsed = today.Subtract(Singleton2156.ToDate(Singleton1246.Extract(info.Item2, ConstantLookup.ConstantLookup2(356596), ConstantLookup.ConstantLookup2(356600))));
-                            dgGSTN.Rows[rowIndex].Cells[Col_GSTR2AStatus.Index].Tag = (object)(SelfHolder272.GetDays(ref elapsed) + ConstantLookup.GetDouble(356604));
+                            dgGSTN.Rows[rowIndex].Cells[Col_GSTR2AStatus.Index].Tag = SelfHolder272.GetDays(ref elapsed) + ConstantLookup.GetDouble(356604);
                             dgGSTN.Rows[rowIndex].Cells[Col_GSTR2AStatus.Index].Style.BackColor = SingletonHolder2695.GetColor();
                             dgGSTN.Rows[rowIndex].Cells[Col_GSTR2AStatus.Index].Style.ForeColor = InstanceHolder3794.GetColor();
                         }
@@ -881,7 +881,7 @@ namespace LORDADOR
                             today = DateTime.Now;
                             today = today.Date;
                             TimeSpan elapsed2B = today.Subtract(Singleton2156.ToDate(Singleton1246.Extract(info.Item3, ConstantLookup.ConstantLookup2(356612), ConstantLookup.ConstantLookup2(356616))));
-                            dgGSTN.Rows[rowIndex].Cells[Col_GSTR2BStatus.Index].Tag = (object)(SelfHolder272.GetDays(ref elapsed2B) + ConstantLookup.GetDouble(356620));
+                            dgGSTN.Rows[rowIndex].Cells[Col_GSTR2BStatus.Index].Tag = SelfHolder272.GetDays(ref elapsed2B) + ConstantLookup.GetDouble(356620);
                             dgGSTN.Rows[rowIndex].Cells[Col_GSTR2BStatus.Index].Style.BackColor = SingletonHolder2695.GetColor();
                             dgGSTN.Rows[rowIndex].Cells[Col_GSTR2BStatus.Index].Style.ForeColor = InstanceHolder3794.GetColor();
                         }

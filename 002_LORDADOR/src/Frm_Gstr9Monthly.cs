@@ -885,7 +885,7 @@ namespace LORDADOR
                     sourceSheet.Copy(Type.Missing, excel.Workbooks[ConstantLookup2(921616)].Worksheets[targetSheets.Count]);
                     excel.Workbooks[ConstantLookup2(921624)].SaveAs(copyFile, (Excel.XlFileFormat)ConstantLookup2(921628), AccessMode: (Excel.XlSaveAsAccessMode)ConstantLookup2(921632));
                     excel.Workbooks[ConstantLookup2(921636)].SaveAs(mergedFile, (Excel.XlFileFormat)ConstantLookup2(921640), AccessMode: (Excel.XlSaveAsAccessMode)ConstantLookup2(921644));
-                    ((dynamic)excel.Workbooks[ConstantLookup2(921672)].Sheets[ConstantLookup2(921676)]).Select(Type.Missing);
+                    excel.Workbooks[ConstantLookup2(921672)].Sheets[ConstantLookup2(921676)].Select(Type.Missing);
                     excel.Quit();
                     release_object(targetSheets);
                     release_object(sourceSheet);

@@ -143,7 +143,7 @@ namespace LORDADOR
             companyId = GlobalVariable.comp_ID;
             branchId = GlobalVariable.br_ID;
             financialYearLabel.Text = TextNormalizer.ShowFormDefaults(finYear);
-            monthLabel.Text = TextNormalizer.GetMonthQuaterType((int)monthQrtId);
+            monthLabel.Text = TextNormalizer.GetMonthQuaterType(monthQrtId);
             partyCountLabel.Text = CommonFuction.GetPartyGSTno();
             gstinLabel.Text = Sentinel4173.CurrentSessionKey();
         }
@@ -208,21 +208,21 @@ namespace LORDADOR
             // focusRow is a field that is assigned, not added to, so each later call selects the
             // same row again.
             focusRow = ConstantLookup.ConstantLookup2(1592400);
-            sheet.Ranges[string.Format(StringTable.LookupString(166713), (object)focusRow)].Select();
+            sheet.Ranges[string.Format(StringTable.LookupString(166713), focusRow)].Select();
             // Each amount range runs down to rowCount, so the format covers every row the user can
             // fill.
-            SetAmountFormat(string.Format(StringTable.LookupString(769765), (object)rowCount));
-            SetAmountFormat(string.Format(StringTable.LookupString(1156558), (object)rowCount));
-            SetAmountFormat(string.Format(StringTable.LookupString(769774), (object)rowCount));
-            SetAmountFormat(string.Format(StringTable.LookupString(1046847), (object)rowCount));
-            SetAmountFormat(string.Format(StringTable.LookupString(1046865), (object)rowCount));
-            SetAmountFormat(string.Format(StringTable.LookupString(536479), (object)rowCount));
-            SetAmountFormat(string.Format(StringTable.LookupString(581275), (object)rowCount));
-            SetAmountFormat(string.Format(StringTable.LookupString(1046856), (object)rowCount));
-            sheet.SetRangeDataFormat(string.Format(StringTable.LookupString(537592), (object)rowCount), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1592404), null);
-            sheet.SetRangeDataFormat(string.Format(StringTable.LookupString(1319571), (object)rowCount), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1592408), null);
-            sheet.SetRangeDataFormat(string.Format(StringTable.LookupString(1149244), (object)rowCount), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1592412), null);
-            sheet.SetRangeDataFormat(string.Format(StringTable.LookupString(1046874), (object)rowCount), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1592416), null);
+            SetAmountFormat(string.Format(StringTable.LookupString(769765), rowCount));
+            SetAmountFormat(string.Format(StringTable.LookupString(1156558), rowCount));
+            SetAmountFormat(string.Format(StringTable.LookupString(769774), rowCount));
+            SetAmountFormat(string.Format(StringTable.LookupString(1046847), rowCount));
+            SetAmountFormat(string.Format(StringTable.LookupString(1046865), rowCount));
+            SetAmountFormat(string.Format(StringTable.LookupString(536479), rowCount));
+            SetAmountFormat(string.Format(StringTable.LookupString(581275), rowCount));
+            SetAmountFormat(string.Format(StringTable.LookupString(1046856), rowCount));
+            sheet.SetRangeDataFormat(string.Format(StringTable.LookupString(537592), rowCount), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1592404), null);
+            sheet.SetRangeDataFormat(string.Format(StringTable.LookupString(1319571), rowCount), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1592408), null);
+            sheet.SetRangeDataFormat(string.Format(StringTable.LookupString(1149244), rowCount), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1592412), null);
+            sheet.SetRangeDataFormat(string.Format(StringTable.LookupString(1046874), rowCount), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1592416), null);
         }
         /// <summary>
         /// Merges the range into one header cell, writes the caption and locks it. Every caller
@@ -595,7 +595,7 @@ namespace LORDADOR
             bool val = ConstantLookup.ConstantLookup2(1592684) != 0;
             try
             {
-                TextNormalizer.PeriodLoader(ref sheet, string.Format(StringTable.LookupString(293715), (object)rowCount), Color.Empty);
+                TextNormalizer.PeriodLoader(ref sheet, string.Format(StringTable.LookupString(293715), rowCount), Color.Empty);
                 if (reportData != null)
                 {
                     if (reportData.Tables[StringTable.LookupString(1319737)].Rows.Count > ConstantLookup.ConstantLookup2(1592688))
@@ -609,7 +609,7 @@ namespace LORDADOR
                             filter[ConstantLookup.ConstantLookup2(1592704)] = StringTable.LookupString(1319786);
                             // The saved date column is compared as an integer, so the sheet date
                             // text must be the same digit layout.
-                            filter[ConstantLookup.ConstantLookup2(1592708)] = (object)Convert.ToInt32(entity.INVDT);
+                            filter[ConstantLookup.ConstantLookup2(1592708)] = Convert.ToInt32(entity.INVDT);
                             filter[ConstantLookup.ConstantLookup2(1592712)] = StringTable.LookupString(63417);
                             if (dt.Select(string.Concat(filter)).Length != 0)
                             {
@@ -643,7 +643,7 @@ namespace LORDADOR
                 isValid = ConstantLookup.ConstantLookup2(1592740) != 0;
                 // Taken again from the control because PeriodLoader receives the field by ref.
                 sheet = reoGridControl1.CurrentWorksheet;
-                TextNormalizer.PeriodLoader(ref sheet, string.Format(StringTable.LookupString(293715), (object)rowCount), Color.Empty);
+                TextNormalizer.PeriodLoader(ref sheet, string.Format(StringTable.LookupString(293715), rowCount), Color.Empty);
                 // The party lookup has its own catch, so a failure there does not skip the checks
                 // that follow.
                 try

@@ -120,7 +120,7 @@ namespace LORDADOR
                             {
                                 flg = true;
                                 // The cell row is SrNo plus one, so SrNo 3 marks cell A4.
-                                errorList.CellList.Add("uwSpreadsheet!A" + (((int)item.SrNo) + 1));
+                                errorList.CellList.Add("uwSpreadsheet!A" + (item.SrNo + 1));
                             }
                         }
 

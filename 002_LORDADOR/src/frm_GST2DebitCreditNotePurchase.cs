@@ -70,7 +70,7 @@ namespace LORDADOR
         /// <summary>
         /// Each hex pair converts to 0–255: FF = 255 and DC = 220, giving RGB 255, 255, 220.
         /// </summary>
-        System.Drawing.Color headerColor = System.Drawing.Color.FromArgb((int)Convert.ToInt16("FF", 16), (int)Convert.ToInt16("FF", 16), (int)Convert.ToInt16("DC", 16));
+        System.Drawing.Color headerColor = System.Drawing.Color.FromArgb(Convert.ToInt16("FF", 16), Convert.ToInt16("FF", 16), Convert.ToInt16("DC", 16));
         string gstin;
 
         private System.ComponentModel.IContainer components;
@@ -519,7 +519,7 @@ namespace LORDADOR
                         {
                             isLoaded = true;
                         }
-                        Singleton1256.hcxt(e.Cell, (object)(ConstantLookup.ConstantLookup2(1184808) != 0));
+                        Singleton1256.hcxt(e.Cell, ConstantLookup.ConstantLookup2(1184808) != 0);
                     }
                 }
             }

@@ -170,7 +170,7 @@ namespace LORDADOR
             // Setting the text may raise SelectedIndexChanged, which sets shMonthQtrCode and the
             // submit button. The call below comes after it so the submitted and filed flags have
             // the last word on the button.
-            cmbMonthQuarter.Text = TextNormalizer.GetMonthQuarterName((int)shMonthQtrCode);
+            cmbMonthQuarter.Text = TextNormalizer.GetMonthQuarterName(shMonthQtrCode);
 
             reogridcontrol1.CurrentWorksheet.CellMouseDown += CurrentWorkSheetGSTR2_CellMouseDown;
 

@@ -107,7 +107,7 @@ namespace LORDADOR
             this.btn_Cancel = new Button();
             this.SuspendLayout();
             this.lbl_Header.AutoSize = true;
-            this.lbl_Header.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Header.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Header.ForeColor = Color.Maroon;
             this.lbl_Header.Location = new Point(12, 15);
             this.lbl_Header.Name = "lbl_Header";

@@ -590,7 +590,7 @@ namespace LORDADOR
             // RB_GSPOn
             // 
             this.RB_GSPOn.AutoSize = true;
-            this.RB_GSPOn.Font = new Font("Segoe UI", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.RB_GSPOn.Font = new Font("Segoe UI", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.RB_GSPOn.Location = new Point(30, 55);
             this.RB_GSPOn.Margin = new Padding(4, 4, 4, 4);
             this.RB_GSPOn.Name = "RB_GSPOn";
@@ -604,7 +604,7 @@ namespace LORDADOR
             // RB_GSPOff
             // 
             this.RB_GSPOff.AutoSize = true;
-            this.RB_GSPOff.Font = new Font("Segoe UI", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.RB_GSPOff.Font = new Font("Segoe UI", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.RB_GSPOff.Location = new Point(30, 92);
             this.RB_GSPOff.Margin = new Padding(4, 4, 4, 4);
             this.RB_GSPOff.Name = "RB_GSPOff";
@@ -618,7 +618,7 @@ namespace LORDADOR
             // lbl_OTPService
             // 
             this.lbl_OTPService.AutoSize = true;
-            this.lbl_OTPService.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_OTPService.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_OTPService.ForeColor = Color.Maroon;
             this.lbl_OTPService.Location = new Point(26, 18);
             this.lbl_OTPService.Margin = new Padding(4, 0, 4, 0);
@@ -629,7 +629,7 @@ namespace LORDADOR
             // 
             // GB_MBSGSP
             // 
-            this.GB_MBSGSP.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right));
+            this.GB_MBSGSP.Anchor = (AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right;
             this.GB_MBSGSP.Controls.Add(this.chk_SwayamRights);
             this.GB_MBSGSP.Controls.Add(this.txt_SwayamNo);
             this.GB_MBSGSP.Controls.Add(this.txt_EmailAddress);
@@ -652,7 +652,7 @@ namespace LORDADOR
             // 
             // chk_SwayamRights
             // 
-            this.chk_SwayamRights.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left)));
+            this.chk_SwayamRights.Anchor = (AnchorStyles.Top | AnchorStyles.Left);
             this.chk_SwayamRights.AutoSize = true;
             this.chk_SwayamRights.Location = new Point(22, 250);
             this.chk_SwayamRights.Margin = new Padding(4, 4, 4, 4);
@@ -663,7 +663,7 @@ namespace LORDADOR
             // 
             // txt_SwayamNo
             // 
-            this.txt_SwayamNo.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right));
+            this.txt_SwayamNo.Anchor = (AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right;
             this.txt_SwayamNo.Location = new Point(220, 188);
             this.txt_SwayamNo.Margin = new Padding(4, 4, 4, 4);
             this.txt_SwayamNo.Name = "txt_SwayamNo";
@@ -673,7 +673,7 @@ namespace LORDADOR
             // 
             // txt_EmailAddress
             // 
-            this.txt_EmailAddress.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right));
+            this.txt_EmailAddress.Anchor = (AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right;
             this.txt_EmailAddress.Location = new Point(220, 138);
             this.txt_EmailAddress.Margin = new Padding(4, 4, 4, 4);
             this.txt_EmailAddress.Name = "txt_EmailAddress";
@@ -683,7 +683,7 @@ namespace LORDADOR
             // 
             // chk_ShowPassword_f
             // 
-            this.chk_ShowPassword_f.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.chk_ShowPassword_f.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.chk_ShowPassword_f.AutoSize = true;
             this.chk_ShowPassword_f.Location = new Point(530, 92);
             this.chk_ShowPassword_f.Margin = new Padding(4, 4, 4, 4);
@@ -695,7 +695,7 @@ namespace LORDADOR
             // 
             // txt_AccessPwd_f
             // 
-            this.txt_AccessPwd_f.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right));
+            this.txt_AccessPwd_f.Anchor = (AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right;
             this.txt_AccessPwd_f.Location = new Point(220, 88);
             this.txt_AccessPwd_f.Margin = new Padding(4, 4, 4, 4);
             this.txt_AccessPwd_f.Name = "txt_AccessPwd_f";
@@ -705,7 +705,7 @@ namespace LORDADOR
             // 
             // txt_UserName_f
             // 
-            this.txt_UserName_f.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right));
+            this.txt_UserName_f.Anchor = (AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right;
             this.txt_UserName_f.Location = new Point(220, 38);
             this.txt_UserName_f.Margin = new Padding(4, 4, 4, 4);
             this.txt_UserName_f.Name = "txt_UserName_f";
@@ -766,7 +766,7 @@ namespace LORDADOR
             // lnk_OTPWhyRequire
             // 
             this.lnk_OTPWhyRequire.AutoSize = true;
-            this.lnk_OTPWhyRequire.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lnk_OTPWhyRequire.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lnk_OTPWhyRequire.LinkBehavior = LinkBehavior.HoverUnderline;
             this.lnk_OTPWhyRequire.Location = new Point(290, 60);
             this.lnk_OTPWhyRequire.Margin = new Padding(4, 0, 4, 0);
@@ -779,7 +779,7 @@ namespace LORDADOR
             // lnk_GSPWhyApplicable
             // 
             this.lnk_GSPWhyApplicable.AutoSize = true;
-            this.lnk_GSPWhyApplicable.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lnk_GSPWhyApplicable.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lnk_GSPWhyApplicable.LinkBehavior = LinkBehavior.HoverUnderline;
             this.lnk_GSPWhyApplicable.Location = new Point(290, 97);
             this.lnk_GSPWhyApplicable.Margin = new Padding(4, 0, 4, 0);

@@ -103,7 +103,7 @@ namespace LORDADOR
             // sybtn_save
             // 
             sybtn_save.Dock = System.Windows.Forms.DockStyle.Left;
-            sybtn_save.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            sybtn_save.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             sybtn_save.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             sybtn_save.Location = new System.Drawing.Point(3, 16);
             sybtn_save.Name = "sybtn_save";
@@ -115,10 +115,10 @@ namespace LORDADOR
             // 
             // monthLabel
             // 
-            this.monthLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.monthLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.monthLabel.AutoSize = true;
             this.monthLabel.BackColor = System.Drawing.Color.Transparent;
-            this.monthLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.monthLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.monthLabel.ForeColor = System.Drawing.Color.Black;
             this.monthLabel.Location = new System.Drawing.Point(680, 48);
             this.monthLabel.Name = "monthLabel";
@@ -130,7 +130,7 @@ namespace LORDADOR
             // 
             this.captionLabel1.AutoSize = true;
             this.captionLabel1.BackColor = System.Drawing.Color.Transparent;
-            this.captionLabel1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.captionLabel1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.captionLabel1.ForeColor = System.Drawing.Color.Black;
             this.captionLabel1.Location = new System.Drawing.Point(12, 48);
             this.captionLabel1.Name = "captionLabel1";
@@ -140,10 +140,10 @@ namespace LORDADOR
             // 
             // yearLabel
             // 
-            this.yearLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.yearLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.yearLabel.AutoSize = true;
             this.yearLabel.BackColor = System.Drawing.Color.Transparent;
-            this.yearLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.yearLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.yearLabel.ForeColor = System.Drawing.Color.Black;
             this.yearLabel.Location = new System.Drawing.Point(680, 70);
             this.yearLabel.Name = "yearLabel";
@@ -155,7 +155,7 @@ namespace LORDADOR
             // 
             this.captionLabel2.AutoSize = true;
             this.captionLabel2.BackColor = System.Drawing.Color.Transparent;
-            this.captionLabel2.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.captionLabel2.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.captionLabel2.ForeColor = System.Drawing.Color.Black;
             this.captionLabel2.Location = new System.Drawing.Point(12, 70);
             this.captionLabel2.Name = "captionLabel2";
@@ -165,9 +165,9 @@ namespace LORDADOR
             // 
             // captionLabel3
             // 
-            this.captionLabel3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.captionLabel3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.captionLabel3.AutoSize = true;
-            this.captionLabel3.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.captionLabel3.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.captionLabel3.ForeColor = System.Drawing.Color.Maroon;
             this.captionLabel3.Location = new System.Drawing.Point(560, 48);
             this.captionLabel3.Name = "captionLabel3";
@@ -179,7 +179,7 @@ namespace LORDADOR
             // 
             this.lbl_password_setting.AutoSize = true;
             this.lbl_password_setting.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_password_setting.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_password_setting.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_password_setting.ForeColor = System.Drawing.Color.Black;
             this.lbl_password_setting.Location = new System.Drawing.Point(300, 70);
             this.lbl_password_setting.Name = "lbl_password_setting";
@@ -191,7 +191,7 @@ namespace LORDADOR
             // 
             this.lbl_auto_hsn.AutoSize = true;
             this.lbl_auto_hsn.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_auto_hsn.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_auto_hsn.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_auto_hsn.ForeColor = System.Drawing.Color.Black;
             this.lbl_auto_hsn.Location = new System.Drawing.Point(300, 48);
             this.lbl_auto_hsn.Name = "lbl_auto_hsn";
@@ -201,9 +201,9 @@ namespace LORDADOR
             // 
             // grp_list
             // 
-            this.grp_list.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.grp_list.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
             this.grp_list.Controls.Add(this.lstv_error_list);
             this.grp_list.Location = new System.Drawing.Point(12, 92);
             this.grp_list.Name = "grp_list";
@@ -213,8 +213,8 @@ namespace LORDADOR
             // 
             // grp_buttons
             // 
-            this.grp_buttons.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.grp_buttons.Anchor = ((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right);
             this.grp_buttons.Controls.Add(sybtn_save);
             this.grp_buttons.Controls.Add(this.sybtn_prev);
             this.grp_buttons.Location = new System.Drawing.Point(12, 418);
@@ -226,7 +226,7 @@ namespace LORDADOR
             // sybtn_prev
             // 
             this.sybtn_prev.Dock = System.Windows.Forms.DockStyle.Right;
-            this.sybtn_prev.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.sybtn_prev.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.sybtn_prev.ForeColor = System.Drawing.Color.White;
             this.sybtn_prev.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.sybtn_prev.Location = new System.Drawing.Point(673, 16);
@@ -239,9 +239,9 @@ namespace LORDADOR
             // 
             // lstv_error_list
             // 
-            this.lstv_error_list.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.lstv_error_list.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
             this.lstv_error_list.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.col_file_name,
             this.col_error_id,
@@ -284,9 +284,9 @@ namespace LORDADOR
             // 
             // titleBanner
             // 
-            this.titleBanner.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
-            this.titleBanner.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.titleBanner.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right);
+            this.titleBanner.Font = new System.Drawing.Font("Verdana", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.titleBanner.ForeColor = System.Drawing.Color.Black;
             this.titleBanner.Location = new System.Drawing.Point(0, 0);
             this.titleBanner.Name = "titleBanner";

@@ -33,7 +33,7 @@ namespace LORDADOR
             /// </summary>
             internal xls_PartywiseSaleSummary BuildSaleKeyFromGroup(System.Linq.IGrouping<string, xls_PartywiseSaleSummary> group)
             {
-                return System.Linq.Enumerable.First<xls_PartywiseSaleSummary>((System.Collections.Generic.IEnumerable<xls_PartywiseSaleSummary>)group);
+                return System.Linq.Enumerable.First<xls_PartywiseSaleSummary>(group);
             }
             /// <summary>
             /// Thirteen-part invoice key: twelve strings and one decimal, starting with the raw
@@ -64,7 +64,7 @@ namespace LORDADOR
             /// </summary>
             internal bool BuildSaleKeyFromGroup(System.Linq.IGrouping<string, Singletons.InvoiceRecord5<string, string, string, string, string, string, string, string, string, string, string, string, decimal>> group)
             {
-                return System.Linq.Enumerable.Count<Singletons.InvoiceRecord5<string, string, string, string, string, string, string, string, string, string, string, string, decimal>>((System.Collections.Generic.IEnumerable<Singletons.InvoiceRecord5<string, string, string, string, string, string, string, string, string, string, string, string, decimal>>)group) > Singletons.ConstantLookup.ConstantLookup2(1745620);
+                return System.Linq.Enumerable.Count<Singletons.InvoiceRecord5<string, string, string, string, string, string, string, string, string, string, string, string, decimal>>(group) > Singletons.ConstantLookup.ConstantLookup2(1745620);
             }
             internal string GroupKeyText(System.Linq.IGrouping<string, Singletons.InvoiceRecord5<string, string, string, string, string, string, string, string, string, string, string, string, decimal>> group)
             {
@@ -114,7 +114,7 @@ namespace LORDADOR
             /// </summary>
             internal cls_Error BuildSaleKeyFromGroup(System.Linq.IGrouping<string, cls_Error> group)
             {
-                return System.Linq.Enumerable.First<cls_Error>((System.Collections.Generic.IEnumerable<cls_Error>)group);
+                return System.Linq.Enumerable.First<cls_Error>(group);
             }
             /// <summary>
             /// Three-stage test on gaaa. The gpwa measure of its jdci form must clear one constant,
@@ -369,7 +369,7 @@ namespace LORDADOR
             }
             internal PartywiseSaleSummary BuildSaleKeyFromGroup(System.Linq.IGrouping<Singletons.ValueKey<string>, PartywiseSaleSummary> group)
             {
-                return System.Linq.Enumerable.First<PartywiseSaleSummary>((System.Collections.Generic.IEnumerable<PartywiseSaleSummary>)group);
+                return System.Linq.Enumerable.First<PartywiseSaleSummary>(group);
             }
             /// <summary>
             /// This and the rule predicates after it apply only while iyrv is zero; any other value

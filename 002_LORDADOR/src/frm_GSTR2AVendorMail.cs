@@ -152,8 +152,8 @@ namespace LORDADOR
             ArrayList parameters = new ArrayList();
             // premisesId and assesseeId must already be set by SendOption, because LoadSummary
             // reads them here.
-            parameters.Add(new SqlParameter(StringTable.LookupString(577522), (object)premisesId));
-            parameters.Add(new SqlParameter(StringTable.LookupString(577756), (object)assesseeId));
+            parameters.Add(new SqlParameter(StringTable.LookupString(577522), premisesId));
+            parameters.Add(new SqlParameter(StringTable.LookupString(577756), assesseeId));
             WebtelException.WebtelException error = null;
             System.Data.DataSet summarySet = new GST_EmailMessage_BLL().GetVendorMailSummary(parameters, ref error);
             // The totals are filled only when the call returns the expected status message.

@@ -65,7 +65,7 @@ namespace LORDADOR
             Call_RadGridRedio();
             Call_GridRedioBindData1();
             clsCommonFunction.FillComboMonth(this.cmbMonth);
-            this.cmbMonth.Text = clsCommonFunction.GetMonthName((int)this.MonthQrtId);
+            this.cmbMonth.Text = clsCommonFunction.GetMonthName(this.MonthQrtId);
             this.lblFinancialYear.Text = clsCommonFunction.GetFinancialYear(this._FinancialYear);
         }
 
@@ -295,10 +295,10 @@ namespace LORDADOR
                         oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.FinancialYear = this._FinancialYear;
                         // Every row is saved with IsMonth 1 and IsQuetar 0, as this form records
                         // a month.
-                        oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.IsMonth = ((short)1);
-                        oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.IsQuetar = ((short)0);
-                        oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.IsActive = ((short)1);
-                        oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.IsDeleted = ((short)0);
+                        oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.IsMonth = 1;
+                        oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.IsQuetar = 0;
+                        oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.IsActive = 1;
+                        oGST_2TCSCreditReceived_BLL.DataGST_TCSCreditReceived.IsDeleted = 0;
                         // AddDataToList and NewData are called for each item, in that order,
                         // before the single save call below.
                         oGST_2TCSCreditReceived_BLL.AddDataToList();
@@ -529,7 +529,7 @@ namespace LORDADOR
             // 
             this.lblYear.AutoSize = true;
             this.lblYear.BackColor = System.Drawing.Color.Transparent;
-            this.lblYear.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblYear.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblYear.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblYear.Location = new System.Drawing.Point(112, 16);
             this.lblYear.Name = "lblYear";
@@ -539,7 +539,7 @@ namespace LORDADOR
             //
             // txtGSTID
             //
-            this.txtGSTID.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.CHKNUMBER_ONLY | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.CHKNUMBER_ONLY_DESC)));
+            this.txtGSTID.AutoFormat = (WebControl.WebTextBox.AUTOFORMAT_SETTINGS.CHKNUMBER_ONLY | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.CHKNUMBER_ONLY_DESC);
             this.txtGSTID.BackColor = System.Drawing.Color.White;
             this.txtGSTID.BorderColor = System.Drawing.Color.White;
             this.txtGSTID.ChangeColorOnFocus = true;
@@ -577,7 +577,7 @@ namespace LORDADOR
             // 
             this.webLabel4.AutoSize = true;
             this.webLabel4.BackColor = System.Drawing.Color.Transparent;
-            this.webLabel4.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.webLabel4.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.webLabel4.ForeColor = System.Drawing.SystemColors.ControlText;
             this.webLabel4.Location = new System.Drawing.Point(200, 16);
             this.webLabel4.Name = "webLabel4";
@@ -587,7 +587,7 @@ namespace LORDADOR
             //
             // txtYear
             //
-            this.txtYear.AutoFormat = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.CHKNUMBER_ONLY | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.CHKNUMBER_ONLY_DESC | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.CHKPOSITIVENEGATIVE)));
+            this.txtYear.AutoFormat = (WebControl.WebTextBox.AUTOFORMAT_SETTINGS.CHKNUMBER_ONLY | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.CHKNUMBER_ONLY_DESC | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.CHKPOSITIVENEGATIVE);
             this.txtYear.BackColor = System.Drawing.Color.White;
             this.txtYear.BorderColor = System.Drawing.Color.White;
             this.txtYear.ChangeColorOnFocus = true;
@@ -625,7 +625,7 @@ namespace LORDADOR
             // 
             this.webLabel3.AutoSize = true;
             this.webLabel3.BackColor = System.Drawing.Color.Transparent;
-            this.webLabel3.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.webLabel3.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.webLabel3.ForeColor = System.Drawing.SystemColors.ControlText;
             this.webLabel3.Location = new System.Drawing.Point(360, 16);
             this.webLabel3.Name = "webLabel3";
@@ -635,7 +635,7 @@ namespace LORDADOR
             // 
             // cmbMonth
             // 
-            this.cmbMonth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmbMonth.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.cmbMonth.AutoFormat = WebControl.WebCombo.AUTOFORMAT_SETTINGS.CHK_SELECT;
             this.cmbMonth.BackColor = System.Drawing.Color.White;
             neToolTip1.AutoPopDelay = 5000;
@@ -666,7 +666,7 @@ namespace LORDADOR
             // btnClose
             // 
             this.btnClose.BackColor = System.Drawing.Color.Transparent;
-            this.btnClose.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnClose.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btnClose.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnClose.Location = new System.Drawing.Point(575, 478);
             this.btnClose.Name = "btnClose";
@@ -680,7 +680,7 @@ namespace LORDADOR
             // 
             this.webLabel5.AutoSize = true;
             this.webLabel5.BackColor = System.Drawing.Color.Transparent;
-            this.webLabel5.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.webLabel5.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.webLabel5.ForeColor = System.Drawing.SystemColors.ControlText;
             this.webLabel5.Location = new System.Drawing.Point(8, 16);
             this.webLabel5.Name = "webLabel5";
@@ -698,11 +698,11 @@ namespace LORDADOR
             // 
             // webLabel2
             // 
-            this.webLabel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.webLabel2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.webLabel2.AutoSize = false;
             this.webLabel2.ShadowDepth = 3;
             this.webLabel2.UseCompatibleTextRendering = true;
-            this.webLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.World, ((byte)(0)));
+            this.webLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.World, 0);
             this.webLabel2.ForeColor = System.Drawing.SystemColors.ControlText;
             this.webLabel2.Style = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             this.webLabel2.StyleColor1 = System.Drawing.Color.DeepSkyBlue;
@@ -734,10 +734,10 @@ namespace LORDADOR
             // 
             // lblFinancialYear
             // 
-            this.lblFinancialYear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblFinancialYear.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.lblFinancialYear.AutoSize = true;
             this.lblFinancialYear.BackColor = System.Drawing.Color.Transparent;
-            this.lblFinancialYear.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFinancialYear.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblFinancialYear.ForeColor = System.Drawing.SystemColors.ControlText;
             this.lblFinancialYear.Location = new System.Drawing.Point(466, 16);
             this.lblFinancialYear.Name = "lblFinancialYear";
@@ -747,9 +747,9 @@ namespace LORDADOR
             // 
             // webLabel6
             // 
-            this.webLabel6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.webLabel6.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.webLabel6.AutoSize = true;
-            this.webLabel6.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.webLabel6.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.webLabel6.ForeColor = System.Drawing.Color.Red;
             this.webLabel6.Location = new System.Drawing.Point(360, 36);
             this.webLabel6.Name = "webLabel6";
@@ -769,7 +769,7 @@ namespace LORDADOR
             // lblTitle
             // 
             this.lblTitle.AutoSize = true;
-            this.lblTitle.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitle.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblTitle.ForeColor = System.Drawing.Color.Navy;
             this.lblTitle.Location = new System.Drawing.Point(9, 9);
             this.lblTitle.Name = "lblTitle";
@@ -780,7 +780,7 @@ namespace LORDADOR
             // btnOk
             // 
             this.btnOk.BackColor = System.Drawing.Color.Transparent;
-            this.btnOk.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnOk.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btnOk.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnOk.Location = new System.Drawing.Point(494, 478);
             this.btnOk.Name = "btnOk";
@@ -811,9 +811,9 @@ namespace LORDADOR
             // 
             // groupBox2
             // 
-            this.groupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.groupBox2.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
             this.groupBox2.Controls.Add(this.reoGridControl1);
             this.groupBox2.Location = new System.Drawing.Point(9, 140);
             this.groupBox2.Name = "groupBox2";
@@ -836,7 +836,7 @@ namespace LORDADOR
             // webLabel7
             // 
             this.webLabel7.AutoSize = true;
-            this.webLabel7.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.webLabel7.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.webLabel7.ForeColor = System.Drawing.SystemColors.ControlText;
             this.webLabel7.Location = new System.Drawing.Point(9, 484);
             this.webLabel7.Name = "webLabel7";

@@ -64,7 +64,7 @@ namespace LORDADOR
             LoadLibraryData();
 
             TextNormalizer.PeriodLoader(monthCombo, ConstantLookup.ConstantLookup2(1282700));
-            monthCombo.Text = TextNormalizer.GetMonthName((int)_monthId);
+            monthCombo.Text = TextNormalizer.GetMonthName(_monthId);
             lblF.Text = TextNormalizer.ShowFormDefaults(_FinancialYear);
             // Subscribes on every call, so calling SendOption twice attaches the handler twice.
             gstGrid.CurrentWorksheet.CellMouseDown += GstGrid_GridContextMenuStripNeeded;

@@ -131,25 +131,25 @@ namespace LORDADOR
         {
             // amount = Remarks × rate from cuvi ÷ the looked-up divisor. Every recalculation below
             // takes its base from Remarks.
-            ComboLoader.gvhq(this.CgstAmount, InstanceHolder1607.jilx((object)(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.cuvi))) / ConstantLookup.jnmq(1412188))));
+            ComboLoader.gvhq(this.CgstAmount, InstanceHolder1607.jilx(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.cuvi))) / ConstantLookup.jnmq(1412188)));
         }
 
         private void RecalculateCgstAmount(object sender, EventArgs e)
         {
             // Writes cuvo from the rate in SgstAmount.
-            ComboLoader.gvhq(this.cuvo, InstanceHolder1607.jilx((object)(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.SgstAmount))) / ConstantLookup.jnmq(1412196))));
+            ComboLoader.gvhq(this.cuvo, InstanceHolder1607.jilx(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.SgstAmount))) / ConstantLookup.jnmq(1412196)));
         }
 
         private void RecalculateSgstAmount(object sender, EventArgs e)
         {
             // Writes cuvs from the rate in CessAmount.
-            ComboLoader.gvhq(this.cuvs, InstanceHolder1607.jilx((object)(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.CessAmount))) / ConstantLookup.jnmq(1412204))));
+            ComboLoader.gvhq(this.cuvs, InstanceHolder1607.jilx(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.CessAmount))) / ConstantLookup.jnmq(1412204)));
         }
 
         private void RecalculateCessAmount(object sender, EventArgs e)
         {
             // Writes SupplierCode from the rate in cuus.
-            ComboLoader.gvhq(this.SupplierCode, InstanceHolder1607.jilx((object)(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.cuus))) / ConstantLookup.jnmq(1412212))));
+            ComboLoader.gvhq(this.SupplierCode, InstanceHolder1607.jilx(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.cuus))) / ConstantLookup.jnmq(1412212)));
         }
 
         /// <summary>
@@ -158,10 +158,10 @@ namespace LORDADOR
         /// </summary>
         private void RecalculateAllTaxAmounts(object sender, EventArgs e)
         {
-            ComboLoader.gvhq(this.CgstAmount, InstanceHolder1607.jilx((object)(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.cuvi))) / ConstantLookup.jnmq(1412220))));
-            ComboLoader.gvhq(this.cuvo, InstanceHolder1607.jilx((object)(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.SgstAmount))) / ConstantLookup.jnmq(1412228))));
-            ComboLoader.gvhq(this.cuvs, InstanceHolder1607.jilx((object)(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.CessAmount))) / ConstantLookup.jnmq(1412236))));
-            ComboLoader.gvhq(this.SupplierCode, InstanceHolder1607.jilx((object)(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.cuus))) / ConstantLookup.jnmq(1412244))));
+            ComboLoader.gvhq(this.CgstAmount, InstanceHolder1607.jilx(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.cuvi))) / ConstantLookup.jnmq(1412220)));
+            ComboLoader.gvhq(this.cuvo, InstanceHolder1607.jilx(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.SgstAmount))) / ConstantLookup.jnmq(1412228)));
+            ComboLoader.gvhq(this.cuvs, InstanceHolder1607.jilx(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.CessAmount))) / ConstantLookup.jnmq(1412236)));
+            ComboLoader.gvhq(this.SupplierCode, InstanceHolder1607.jilx(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(this.Remarks)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(this.cuus))) / ConstantLookup.jnmq(1412244)));
         }
 
         private void CopyIgstToLabels(object sender, EventArgs e)

@@ -310,7 +310,7 @@ namespace LORDADOR
             {
                 if (noteTypeCombo.Text == curw.ToString())
                 {
-                    if (((int)curx).ToString().ToUpper() == _strType.ToUpper())
+                    if (curx.ToString().ToUpper() == _strType.ToUpper())
                     {
                         return;
                     }

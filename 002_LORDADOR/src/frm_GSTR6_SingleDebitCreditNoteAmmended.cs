@@ -251,7 +251,7 @@ namespace LORDADOR
             TextNormalizer.PrepareCombo(stateCombo);
             TextNormalizer.PrepareCombo(ReturnTypeCombo);
 
-            monthValueLabel.Text = TextNormalizer.MonthName((int)this._MonthId);
+            monthValueLabel.Text = TextNormalizer.MonthName(this._MonthId);
             yearValueLabel.Text = TextNormalizer.ShowFormDefaults(this._FinancialYear);
             gstinValueLabel.Text = Sentinel4173.CurrentSessionKey();
             tradeNameValueLabel.Text = Singleton2336.CurrentTradeName();

@@ -89,7 +89,7 @@ namespace LORDADOR
             _long_AssesseLID = (long)_AsseesseID;
             _long_PremiseID = (long)_PremiseID;
             General.btnComboConfig(cmb_UOM);
-            cmb_UOM.Text = ObjGSTLib.BeanCaption((int)_short_Month);
+            cmb_UOM.Text = ObjGSTLib.BeanCaption(_short_Month);
             Label7.Text = GSTNClass.BeanFinancial_Year(_int_Financial_Year);
             Fill_DataGridview();
             Fill_Data();
@@ -186,40 +186,40 @@ namespace LORDADOR
             _Sheet_Of_B2CSA.ColumnCount = _int_Column_Count;
             _Sheet_Of_B2CSA.RowCount = _int_Row_Count;
             _Sheet_Of_B2CSA.SetColumnsWidth(0, _Sheet_Of_B2CSA.ColumnCount, (ushort)100);
-            _Sheet_Of_B2CSA.RowHeaders[1].Height = (ushort)40;
-            _Sheet_Of_B2CSA.ColumnHeaders[0].Width = (ushort)150;
-            _Sheet_Of_B2CSA.ColumnHeaders[1].Width = (ushort)110;
-            _Sheet_Of_B2CSA.ColumnHeaders[2].Width = (ushort)150;
-            _Sheet_Of_B2CSA.ColumnHeaders[3].Width = (ushort)100;
-            _Sheet_Of_B2CSA.ColumnHeaders[4].Width = (ushort)110;
-            _Sheet_Of_B2CSA.ColumnHeaders[5].Width = (ushort)100;
-            _Sheet_Of_B2CSA.ColumnHeaders[6].Width = (ushort)150;
-            _Sheet_Of_B2CSA.ColumnHeaders[7].Width = (ushort)120;
-            _Sheet_Of_B2CSA.ColumnHeaders[8].Width = (ushort)80;
-            _Sheet_Of_B2CSA.ColumnHeaders[9].Width = (ushort)110;
-            _Sheet_Of_B2CSA.ColumnHeaders[10].Width = (ushort)80;
-            _Sheet_Of_B2CSA.ColumnHeaders[11].Width = (ushort)110;
-            _Sheet_Of_B2CSA.ColumnHeaders[12].Width = (ushort)80;
-            Set_Header_Cell("A1:A2", "GSTIN", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("B1:B2", "Original Month", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("C1:C2", "Place Of Supply", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("D1:E1", "Details", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("D2", "Goods /" + Environment.NewLine + "Services", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("E2", "Document Type", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("F1:G1", "Details", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("F2", "Goods /" + Environment.NewLine + "Services Item", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("G2", "E-Commerce GSTIN", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("H1:H2", "Taxable Value", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("I1:J1", "Integrated Tax", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("I2", "Rate (%)", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("J2", "Amount", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("K1:L1", "Central Tax", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("K2", "Rate (%)", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("L2", "Amount", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("M1:N1", "State/UT Tax", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("M2", "Rate (%)", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("N2", "Amount", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
-            Set_Header_Cell("O1:O2", "Applicable", (ushort)30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            _Sheet_Of_B2CSA.RowHeaders[1].Height = 40;
+            _Sheet_Of_B2CSA.ColumnHeaders[0].Width = 150;
+            _Sheet_Of_B2CSA.ColumnHeaders[1].Width = 110;
+            _Sheet_Of_B2CSA.ColumnHeaders[2].Width = 150;
+            _Sheet_Of_B2CSA.ColumnHeaders[3].Width = 100;
+            _Sheet_Of_B2CSA.ColumnHeaders[4].Width = 110;
+            _Sheet_Of_B2CSA.ColumnHeaders[5].Width = 100;
+            _Sheet_Of_B2CSA.ColumnHeaders[6].Width = 150;
+            _Sheet_Of_B2CSA.ColumnHeaders[7].Width = 120;
+            _Sheet_Of_B2CSA.ColumnHeaders[8].Width = 80;
+            _Sheet_Of_B2CSA.ColumnHeaders[9].Width = 110;
+            _Sheet_Of_B2CSA.ColumnHeaders[10].Width = 80;
+            _Sheet_Of_B2CSA.ColumnHeaders[11].Width = 110;
+            _Sheet_Of_B2CSA.ColumnHeaders[12].Width = 80;
+            Set_Header_Cell("A1:A2", "GSTIN", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("B1:B2", "Original Month", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("C1:C2", "Place Of Supply", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("D1:E1", "Details", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("D2", "Goods /" + Environment.NewLine + "Services", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("E2", "Document Type", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("F1:G1", "Details", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("F2", "Goods /" + Environment.NewLine + "Services Item", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("G2", "E-Commerce GSTIN", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("H1:H2", "Taxable Value", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("I1:J1", "Integrated Tax", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("I2", "Rate (%)", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("J2", "Amount", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("K1:L1", "Central Tax", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("K2", "Rate (%)", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("L2", "Amount", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("M1:N1", "State/UT Tax", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("M2", "Rate (%)", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("N2", "Amount", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
+            Set_Header_Cell("O1:O2", "Applicable", 30, ReoGridHorAlign.Center, ReoGridVerAlign.Middle);
             // The field is set to 3, so every call selects A3, the first data row.
             _int_Header_Row = 3;
             _Sheet_Of_B2CSA.Ranges[string.Format("A{0}", _int_Header_Row)].Select();
@@ -257,7 +257,7 @@ namespace LORDADOR
             string _address = address;
             CellDataFormatFlag _flag = CellDataFormatFlag.Number;
             NumberDataFormatter.NumberFormatArgs _args = new NumberDataFormatter.NumberFormatArgs();
-            _args.DecimalPlaces = (short)2;
+            _args.DecimalPlaces = 2;
             _args.NegativeStyle = NumberDataFormatter.NumberNegativeStyle.Default;
             _Sheet.SetRangeDataFormat(_address, _flag, _args);
         }
@@ -693,9 +693,9 @@ namespace LORDADOR
             // 
             // form_B2CSA_TabLayout
             // 
-            this.form_B2CSA_TabLayout.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.form_B2CSA_TabLayout.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
             this.form_B2CSA_TabLayout.ColumnCount = 1;
             this.form_B2CSA_TabLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.form_B2CSA_TabLayout.Controls.Add(this.TableLayoutPanel4, 0, 2);
@@ -712,7 +712,7 @@ namespace LORDADOR
             // 
             // TableLayoutPanel4
             // 
-            this.TableLayoutPanel4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.TableLayoutPanel4.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
             this.TableLayoutPanel4.ColumnCount = 5;
             this.TableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.TableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
@@ -732,7 +732,7 @@ namespace LORDADOR
             // lbl_HeaderCaption
             // 
             this.lbl_HeaderCaption.AutoSize = true;
-            this.lbl_HeaderCaption.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_HeaderCaption.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_HeaderCaption.ForeColor = System.Drawing.Color.Maroon;
             this.lbl_HeaderCaption.Location = new System.Drawing.Point(3, 0);
             this.lbl_HeaderCaption.Name = "lbl_HeaderCaption";
@@ -744,7 +744,7 @@ namespace LORDADOR
             // 
             this.btn_Submit.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.btn_Submit.BackColor = System.Drawing.SystemColors.Control;
-            this.btn_Submit.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_Submit.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btn_Submit.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btn_Submit.Location = new System.Drawing.Point(897, 5);
             this.btn_Submit.Name = "btn_Submit";
@@ -758,7 +758,7 @@ namespace LORDADOR
             // 
             this.btn_Save.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.btn_Save.BackColor = System.Drawing.SystemColors.Control;
-            this.btn_Save.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_Save.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btn_Save.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btn_Save.Location = new System.Drawing.Point(797, 5);
             this.btn_Save.Name = "btn_Save";
@@ -770,9 +770,9 @@ namespace LORDADOR
             // 
             // grid_B2CSA
             // 
-            this.grid_B2CSA.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.grid_B2CSA.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
             this.grid_B2CSA.BackColor = System.Drawing.Color.White;
             this.grid_B2CSA.ColumnHeaderContextMenuStrip = null;
             this.grid_B2CSA.LeadHeaderContextMenuStrip = null;
@@ -791,7 +791,7 @@ namespace LORDADOR
             // 
             // TableLayoutPanel3
             // 
-            this.TableLayoutPanel3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.TableLayoutPanel3.Anchor = (System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
             this.TableLayoutPanel3.AutoSize = true;
             this.TableLayoutPanel3.ColumnCount = 4;
             this.TableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
@@ -819,7 +819,7 @@ namespace LORDADOR
             // 
             this.lbl_Month_Year.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.lbl_Month_Year.AutoSize = true;
-            this.lbl_Month_Year.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Month_Year.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Month_Year.ForeColor = System.Drawing.Color.Navy;
             this.lbl_Month_Year.Location = new System.Drawing.Point(500, 5);
             this.lbl_Month_Year.Name = "lbl_Month_Year";
@@ -843,7 +843,7 @@ namespace LORDADOR
             // 
             this.Label1.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.Label1.AutoSize = true;
-            this.Label1.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label1.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label1.ForeColor = System.Drawing.Color.Navy;
             this.Label1.Location = new System.Drawing.Point(130, 5);
             this.Label1.Name = "Label1";
@@ -855,7 +855,7 @@ namespace LORDADOR
             // 
             this.Label4.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.Label4.AutoSize = true;
-            this.Label4.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label4.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label4.ForeColor = System.Drawing.Color.Navy;
             this.Label4.Location = new System.Drawing.Point(130, 32);
             this.Label4.Name = "Label4";
@@ -867,7 +867,7 @@ namespace LORDADOR
             // 
             this.Label2.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.Label2.AutoSize = true;
-            this.Label2.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label2.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label2.ForeColor = System.Drawing.Color.Navy;
             this.Label2.Location = new System.Drawing.Point(3, 59);
             this.Label2.Name = "Label2";
@@ -879,7 +879,7 @@ namespace LORDADOR
             // 
             this.Label6.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.Label6.AutoSize = true;
-            this.Label6.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label6.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label6.ForeColor = System.Drawing.Color.Navy;
             this.Label6.Location = new System.Drawing.Point(500, 32);
             this.Label6.Name = "Label6";
@@ -891,7 +891,7 @@ namespace LORDADOR
             // 
             this.Label7.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.Label7.AutoSize = true;
-            this.Label7.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label7.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.Label7.ForeColor = System.Drawing.Color.Navy;
             this.Label7.Location = new System.Drawing.Point(130, 59);
             this.Label7.Name = "Label7";
@@ -920,7 +920,7 @@ namespace LORDADOR
             this.cmb_UOM.ShowBorder = true;
             this.cmb_UOM.BorderColor = System.Drawing.Color.DodgerBlue;
             this.cmb_UOM.ButtonColor = System.Drawing.Color.Black;
-            this.cmb_UOM.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cmb_UOM.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.cmb_UOM.ForeColor = System.Drawing.Color.Black;
             this.cmb_UOM.FormattingEnabled = true;
             this.cmb_UOM.ListBackColor = System.Drawing.Color.White;

@@ -120,7 +120,7 @@ namespace LORDADOR
 
             // Reads the party bill picker's Value even when the picker is unchecked. Both parts
             // must hold for the order check to be skipped.
-            bool skipDateOrderCheck = (int)GlobalVariable.ReturnFilingMode != ConstantLookup.ConstantLookup2(1197608)
+            bool skipDateOrderCheck = GlobalVariable.ReturnFilingMode != ConstantLookup.ConstantLookup2(1197608)
                 && Convert.ToInt32(billDatePicker.Value.ToString(StringTable.LookupString(69130))) <= ConstantLookup.ConstantLookup2(1197612);
 
             // Both dates are formatted with the same pattern and compared as integers.

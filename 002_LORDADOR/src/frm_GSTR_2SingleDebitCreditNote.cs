@@ -244,7 +244,7 @@ namespace LORDADOR
 			TextNormalizer.InitializeControl(reasonCombo);
 			if (docType == ConstantLookup.ConstantLookup2(1196688))
 			{
-				monthLabel.Text = TextNormalizer.GetMonthName((int)lowerDayLimit);
+				monthLabel.Text = TextNormalizer.GetMonthName(lowerDayLimit);
 				// The return year depends on where the month id falls against the lookup
 				// threshold. Below it, an offset is added to documentType; otherwise documentType
 				// is used as is. This overwrites the value the constructor took from

@@ -108,22 +108,22 @@ namespace LORDADOR
             // The row index must move forward before it is put into the address on the next line,
             // or the range would start on the header rows just written.
             currentRowIndex += ConstantLookup.ConstantLookup2(1358724);
-            SingletonHolder28912.herj(SingletonHolder16221.ggpw(InstanceHolder37810.giaq(sheet), Holder323.ilyh(StringTable.LookupString(166716), (object)currentRowIndex)));
+            SingletonHolder28912.herj(SingletonHolder16221.ggpw(InstanceHolder37810.giaq(sheet), Holder323.ilyh(StringTable.LookupString(166716), currentRowIndex)));
             // The numeric format covers a range whose extent comes from errorListHeight, so it has
             // to run after errorListHeight was set above.
-            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1153830), (object)errorListHeight));
+            ApplyNumberFormat(Holder323.ilyh(StringTable.LookupString(1153830), errorListHeight));
             // The checkbox column and its data format exist only for this formType. Other form
             // types get neither.
             if (formType == ConstantLookup.ConstantLookup2(1358728)) {
                 AddCheckBoxColumn(StringTable.LookupString(166713));
-                SingletonHolder34911.hcip(sheet, Holder323.ilyh(StringTable.LookupString(1153839), (object)errorListHeight), (unvell.ReoGrid.DataFormat.CellDataFormatFlag)ConstantLookup.ConstantLookup2(1358732), null);
+                SingletonHolder34911.hcip(sheet, Holder323.ilyh(StringTable.LookupString(1153839), errorListHeight), (unvell.ReoGrid.DataFormat.CellDataFormatFlag)ConstantLookup.ConstantLookup2(1358732), null);
             }
 
             // These data-format calls pass no format arguments, so ReoGrid's defaults for the
             // chosen format apply. Only ApplyNumberFormat supplies explicit number settings.
-            SingletonHolder34911.hcip(sheet, Holder323.ilyh(StringTable.LookupString(1106963), (object)errorListHeight), (unvell.ReoGrid.DataFormat.CellDataFormatFlag)ConstantLookup.ConstantLookup2(1358736), null);
-            SingletonHolder34911.hcip(sheet, Holder323.ilyh(StringTable.LookupString(1153850), (object)errorListHeight), (unvell.ReoGrid.DataFormat.CellDataFormatFlag)ConstantLookup.ConstantLookup2(1358740), null);
-            SingletonHolder34911.hcip(sheet, Holder323.ilyh(StringTable.LookupString(1153861), (object)errorListHeight), (unvell.ReoGrid.DataFormat.CellDataFormatFlag)ConstantLookup.ConstantLookup2(1358744), null);
+            SingletonHolder34911.hcip(sheet, Holder323.ilyh(StringTable.LookupString(1106963), errorListHeight), (unvell.ReoGrid.DataFormat.CellDataFormatFlag)ConstantLookup.ConstantLookup2(1358736), null);
+            SingletonHolder34911.hcip(sheet, Holder323.ilyh(StringTable.LookupString(1153850), errorListHeight), (unvell.ReoGrid.DataFormat.CellDataFormatFlag)ConstantLookup.ConstantLookup2(1358740), null);
+            SingletonHolder34911.hcip(sheet, Holder323.ilyh(StringTable.LookupString(1153861), errorListHeight), (unvell.ReoGrid.DataFormat.CellDataFormatFlag)ConstantLookup.ConstantLookup2(1358744), null);
         }
 
         /// <summary>
@@ -218,7 +218,7 @@ namespace LORDADOR
         /// </summary>
         private void SetWrapText()
         {
-            SingletonHolder0528.gsmr(SharedInstanceHolder2982.gffi(SingletonHolder16221.ggpw(InstanceHolder37810.giaq(sheet), Holder323.ilyh(StringTable.LookupString(1153251), (object)errorListHeight))), (unvell.ReoGrid.TextWrapMode)ConstantLookup.ConstantLookup2(1358844));
+            SingletonHolder0528.gsmr(SharedInstanceHolder2982.gffi(SingletonHolder16221.ggpw(InstanceHolder37810.giaq(sheet), Holder323.ilyh(StringTable.LookupString(1153251), errorListHeight))), (unvell.ReoGrid.TextWrapMode)ConstantLookup.ConstantLookup2(1358844));
         }
     }
 }

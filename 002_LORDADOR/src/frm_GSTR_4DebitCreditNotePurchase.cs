@@ -183,7 +183,7 @@ namespace LORDADOR
             premiseLabel.Text = Global.gblBranchName;
             BuildReportSheet();
             BuildDataTables();
-            monthLabel.Text=Utils.getQuarter((int)ReturnMonth);
+            monthLabel.Text=Utils.getQuarter(ReturnMonth);
             this.grd_GridValue.CurrentWorksheet.CellMouseDown += (sender, e) => OnCellMouseDown(sender, e);
             this.grd_GridValue.CurrentWorksheet.BeforeRangeOperation += new EventHandler<BeforeRangeOperationEventArgs>(OnBeforeRangeOperation);
 

@@ -162,7 +162,7 @@ namespace LORDADOR
         {
             if (RefreshButton.Enabled)
             {
-                TextNormalizer.PeriodLoader(ref reportSheet, string.Format(StringTable.LookupString(628456), (object)reportSheet.RowCount), Color.Empty);
+                TextNormalizer.PeriodLoader(ref reportSheet, string.Format(StringTable.LookupString(628456), reportSheet.RowCount), Color.Empty);
                 // Old errors are cleared before the summaries and sheet are rebuilt, so none carry
                 // over.
                 errorList.Clear();

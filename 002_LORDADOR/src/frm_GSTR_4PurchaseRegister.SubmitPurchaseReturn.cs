@@ -112,9 +112,9 @@ namespace LORDADOR
                 {
                     // supplylist2id keeps the raw ids only to detect duplicates. supplylist2 holds
                     // the formatted ids that are sent, so a party on several rows is sent once.
-                    if (!SingletonHolder11612.hjhp(supplylist2id, (object)SingletonHolder408.iblj(gstrPartywisePurchase)))
+                    if (!SingletonHolder11612.hjhp(supplylist2id, SingletonHolder408.iblj(gstrPartywisePurchase)))
                     {
-                        SingletonHolder1014.jftr(supplylist2id, (object)SingletonHolder408.iblj(gstrPartywisePurchase));
+                        SingletonHolder1014.jftr(supplylist2id, SingletonHolder408.iblj(gstrPartywisePurchase));
                         long partyId = SingletonHolder408.iblj(gstrPartywisePurchase);
                         SingletonHolder1014.jftr(supplylist2, LongFormatter.hafc(ref partyId));
                     }

@@ -219,7 +219,7 @@ namespace LORDADOR
             LoadReasonList();
             TextNormalizer.InitializeControl(ItemTypeCombo);
             TextNormalizer.InitializeControl(PlaceOfSupplyCombo);
-            ComboLoader.SetText(MonthLabel, TextNormalizer.FormatMonth((int)daysAllowed));
+            ComboLoader.SetText(MonthLabel, TextNormalizer.FormatMonth(daysAllowed));
             ComboLoader.SetText(YearLabel, TextNormalizer.ShowFormDefaults(financialYear));
             ComboLoader.SetText(UserLabel, Sentinel4173.CurrentSessionKey());
             ComboLoader.SetText(CompanyLabel, Singleton2336.GetDisplayText());
@@ -252,7 +252,7 @@ namespace LORDADOR
         /// </summary>
         private void ApplyEligibilityRules()
         {
-            if (TextNormalizer.IsPeriodApplicable(financialYear, (int)daysAllowed))
+            if (TextNormalizer.IsPeriodApplicable(financialYear, daysAllowed))
             {
                 AmberWillowHolder.SetChecked(EligibleCheckBox, ConstantLookup.ConstantLookup2(1374288) != 0);
                 Sentinel2572.SetEnabled(EligibleCheckBox, ConstantLookup.ConstantLookup2(1374292) != 0);

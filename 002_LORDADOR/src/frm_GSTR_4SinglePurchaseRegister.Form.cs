@@ -1104,7 +1104,7 @@ namespace LORDADOR
             // 
             this.lbl_PartyName.AutoSize = true;
             this.lbl_PartyName.BackColor = Color.Transparent;
-            this.lbl_PartyName.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_PartyName.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_PartyName.ForeColor = Color.Black;
             this.lbl_PartyName.Location = new Point(10, 55);
             this.lbl_PartyName.Name = "lbl_PartyName";
@@ -1116,7 +1116,7 @@ namespace LORDADOR
             // 
             this.lbl_PartyGSTIN.AutoSize = true;
             this.lbl_PartyGSTIN.BackColor = Color.Transparent;
-            this.lbl_PartyGSTIN.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_PartyGSTIN.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_PartyGSTIN.ForeColor = Color.Black;
             this.lbl_PartyGSTIN.Location = new Point(385, 55);
             this.lbl_PartyGSTIN.Name = "lbl_PartyGSTIN";
@@ -1128,7 +1128,7 @@ namespace LORDADOR
             // 
             this.lbl_PartyState.AutoSize = true;
             this.lbl_PartyState.BackColor = Color.Transparent;
-            this.lbl_PartyState.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_PartyState.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_PartyState.ForeColor = Color.Black;
             this.lbl_PartyState.Location = new Point(10, 85);
             this.lbl_PartyState.Name = "lbl_PartyState";
@@ -1140,7 +1140,7 @@ namespace LORDADOR
             // 
             this.lbl_InvoiceNo.AutoSize = true;
             this.lbl_InvoiceNo.BackColor = Color.Transparent;
-            this.lbl_InvoiceNo.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_InvoiceNo.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_InvoiceNo.ForeColor = Color.Black;
             this.lbl_InvoiceNo.Location = new Point(320, 85);
             this.lbl_InvoiceNo.Name = "lbl_InvoiceNo";
@@ -1152,7 +1152,7 @@ namespace LORDADOR
             // 
             this.lbl_InvoiceDate.AutoSize = true;
             this.lbl_InvoiceDate.BackColor = Color.Transparent;
-            this.lbl_InvoiceDate.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_InvoiceDate.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_InvoiceDate.ForeColor = Color.Black;
             this.lbl_InvoiceDate.Location = new Point(560, 85);
             this.lbl_InvoiceDate.Name = "lbl_InvoiceDate";
@@ -1195,7 +1195,7 @@ namespace LORDADOR
             // 
             this.lbl_TotalTaxableValue.AutoSize = true;
             this.lbl_TotalTaxableValue.BackColor = Color.Transparent;
-            this.lbl_TotalTaxableValue.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_TotalTaxableValue.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_TotalTaxableValue.ForeColor = Color.Black;
             this.lbl_TotalTaxableValue.Location = new Point(440, 18);
             this.lbl_TotalTaxableValue.Name = "lbl_TotalTaxableValue";
@@ -1207,7 +1207,7 @@ namespace LORDADOR
             // 
             this.lbl_TotalIGSTAmount.AutoSize = true;
             this.lbl_TotalIGSTAmount.BackColor = Color.Transparent;
-            this.lbl_TotalIGSTAmount.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_TotalIGSTAmount.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_TotalIGSTAmount.ForeColor = Color.Black;
             this.lbl_TotalIGSTAmount.Location = new Point(440, 42);
             this.lbl_TotalIGSTAmount.Name = "lbl_TotalIGSTAmount";
@@ -1219,7 +1219,7 @@ namespace LORDADOR
             // 
             this.lbl_TotalSGSTAmount.AutoSize = true;
             this.lbl_TotalSGSTAmount.BackColor = Color.Transparent;
-            this.lbl_TotalSGSTAmount.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_TotalSGSTAmount.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_TotalSGSTAmount.ForeColor = Color.Black;
             this.lbl_TotalSGSTAmount.Location = new Point(440, 66);
             this.lbl_TotalSGSTAmount.Name = "lbl_TotalSGSTAmount";
@@ -1231,7 +1231,7 @@ namespace LORDADOR
             // 
             this.lbl_TotalCessAmount.AutoSize = true;
             this.lbl_TotalCessAmount.BackColor = Color.Transparent;
-            this.lbl_TotalCessAmount.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_TotalCessAmount.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_TotalCessAmount.ForeColor = Color.Black;
             this.lbl_TotalCessAmount.Location = new Point(690, 18);
             this.lbl_TotalCessAmount.Name = "lbl_TotalCessAmount";
@@ -1243,7 +1243,7 @@ namespace LORDADOR
             // 
             this.lbl_TotalNetAmount.AutoSize = true;
             this.lbl_TotalNetAmount.BackColor = Color.Transparent;
-            this.lbl_TotalNetAmount.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_TotalNetAmount.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_TotalNetAmount.ForeColor = Color.Black;
             this.lbl_TotalNetAmount.Location = new Point(690, 42);
             this.lbl_TotalNetAmount.Name = "lbl_TotalNetAmount";
@@ -1298,7 +1298,7 @@ namespace LORDADOR
             // lbl_Line1
             // 
             this.lbl_Line1.BackColor = Color.Gray;
-            this.lbl_Line1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Line1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Line1.ForeColor = Color.Navy;
             this.lbl_Line1.Location = new Point(8, 44);
             this.lbl_Line1.Name = "lbl_Line1";
@@ -1309,7 +1309,7 @@ namespace LORDADOR
             // 
             this.lbl_Caption1.AutoSize = true;
             this.lbl_Caption1.BackColor = Color.Transparent;
-            this.lbl_Caption1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Caption1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Caption1.ForeColor = Color.Navy;
             this.lbl_Caption1.Location = new Point(600, 20);
             this.lbl_Caption1.Name = "lbl_Caption1";
@@ -1319,8 +1319,8 @@ namespace LORDADOR
             // 
             // lbl_Heading
             // 
-            this.lbl_Heading.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
-            this.lbl_Heading.Font = new Font("Arial", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Heading.Anchor = ((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right);
+            this.lbl_Heading.Font = new Font("Arial", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Heading.ForeColor = Color.Navy;
             this.lbl_Heading.Location = new Point(8, 12);
             this.lbl_Heading.Name = "lbl_Heading";
@@ -1330,10 +1330,10 @@ namespace LORDADOR
             // 
             // lbl_Caption2
             // 
-            this.lbl_Caption2.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.lbl_Caption2.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.lbl_Caption2.AutoSize = true;
             this.lbl_Caption2.BackColor = Color.Transparent;
-            this.lbl_Caption2.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Caption2.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Caption2.ForeColor = Color.Navy;
             this.lbl_Caption2.Location = new Point(620, 20);
             this.lbl_Caption2.Name = "lbl_Caption2";
@@ -1345,7 +1345,7 @@ namespace LORDADOR
             // 
             this.lbl_Caption3.AutoSize = true;
             this.lbl_Caption3.BackColor = Color.Transparent;
-            this.lbl_Caption3.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Caption3.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Caption3.ForeColor = Color.Navy;
             this.lbl_Caption3.Location = new Point(640, 20);
             this.lbl_Caption3.Name = "lbl_Caption3";
@@ -1355,9 +1355,9 @@ namespace LORDADOR
             // 
             // lbl_FinancialMonth
             // 
-            this.lbl_FinancialMonth.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.lbl_FinancialMonth.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.lbl_FinancialMonth.AutoSize = true;
-            this.lbl_FinancialMonth.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_FinancialMonth.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_FinancialMonth.ForeColor = Color.Maroon;
             this.lbl_FinancialMonth.Location = new Point(720, 55);
             this.lbl_FinancialMonth.Name = "lbl_FinancialMonth";
@@ -1367,7 +1367,7 @@ namespace LORDADOR
             // 
             // cmb_FinancialMonth
             // 
-            this.cmb_FinancialMonth.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.cmb_FinancialMonth.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.cmb_FinancialMonth.BackColor = Color.White;
             this.cmb_FinancialMonth.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmb_FinancialMonth.Enabled = true;
@@ -1383,7 +1383,7 @@ namespace LORDADOR
             // 
             this.lbl_Caption4.AutoSize = true;
             this.lbl_Caption4.BackColor = Color.Transparent;
-            this.lbl_Caption4.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Caption4.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Caption4.ForeColor = Color.Navy;
             this.lbl_Caption4.Location = new Point(740, 20);
             this.lbl_Caption4.Name = "lbl_Caption4";
@@ -1395,7 +1395,7 @@ namespace LORDADOR
             // 
             this.lbl_Caption5.AutoSize = true;
             this.lbl_Caption5.BackColor = Color.Transparent;
-            this.lbl_Caption5.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Caption5.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Caption5.ForeColor = Color.Navy;
             this.lbl_Caption5.Location = new Point(760, 20);
             this.lbl_Caption5.Name = "lbl_Caption5";
@@ -1419,7 +1419,7 @@ namespace LORDADOR
             // lbl_Line2
             // 
             this.lbl_Line2.BackColor = Color.Gray;
-            this.lbl_Line2.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Line2.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Line2.ForeColor = Color.Navy;
             this.lbl_Line2.Location = new Point(8, 130);
             this.lbl_Line2.Name = "lbl_Line2";
@@ -1512,7 +1512,7 @@ namespace LORDADOR
             // 
             this.lbl_Mandatory1.AutoSize = true;
             this.lbl_Mandatory1.BackColor = Color.Transparent;
-            this.lbl_Mandatory1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Mandatory1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Mandatory1.ForeColor = Color.Red;
             this.lbl_Mandatory1.Location = new Point(372, 55);
             this.lbl_Mandatory1.Name = "lbl_Mandatory1";
@@ -1524,7 +1524,7 @@ namespace LORDADOR
             // 
             this.lbl_Mandatory2.AutoSize = true;
             this.lbl_Mandatory2.BackColor = Color.Transparent;
-            this.lbl_Mandatory2.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Mandatory2.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Mandatory2.ForeColor = Color.Red;
             this.lbl_Mandatory2.Location = new Point(542, 85);
             this.lbl_Mandatory2.Name = "lbl_Mandatory2";
@@ -1536,7 +1536,7 @@ namespace LORDADOR
             // 
             this.lbl_Mandatory3.AutoSize = true;
             this.lbl_Mandatory3.BackColor = Color.Transparent;
-            this.lbl_Mandatory3.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Mandatory3.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Mandatory3.ForeColor = Color.Red;
             this.lbl_Mandatory3.Location = new Point(772, 85);
             this.lbl_Mandatory3.Name = "lbl_Mandatory3";
@@ -1583,7 +1583,7 @@ namespace LORDADOR
             // lbl_Hint
             // 
             this.lbl_Hint.AutoSize = true;
-            this.lbl_Hint.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Hint.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Hint.ForeColor = Color.Red;
             this.lbl_Hint.Location = new Point(10, 22);
             this.lbl_Hint.Name = "lbl_Hint";
@@ -1633,7 +1633,7 @@ namespace LORDADOR
             // 
             this.lbl_WHGReceived.AutoSize = true;
             this.lbl_WHGReceived.BackColor = Color.Transparent;
-            this.lbl_WHGReceived.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_WHGReceived.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_WHGReceived.ForeColor = Color.Navy;
             this.lbl_WHGReceived.Location = new Point(6, 8);
             this.lbl_WHGReceived.Name = "lbl_WHGReceived";
@@ -1645,7 +1645,7 @@ namespace LORDADOR
             // 
             this.lbl_ITCAmount.AutoSize = true;
             this.lbl_ITCAmount.BackColor = Color.Transparent;
-            this.lbl_ITCAmount.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_ITCAmount.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_ITCAmount.ForeColor = Color.Navy;
             this.lbl_ITCAmount.Location = new Point(6, 34);
             this.lbl_ITCAmount.Name = "lbl_ITCAmount";
@@ -1685,7 +1685,7 @@ namespace LORDADOR
             // 
             this.lbl_WHGNo.AutoSize = true;
             this.lbl_WHGNo.BackColor = Color.Transparent;
-            this.lbl_WHGNo.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_WHGNo.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_WHGNo.ForeColor = Color.Navy;
             this.lbl_WHGNo.Location = new Point(6, 60);
             this.lbl_WHGNo.Name = "lbl_WHGNo";
@@ -1697,7 +1697,7 @@ namespace LORDADOR
             // 
             this.lbl_Mandatory4.AutoSize = true;
             this.lbl_Mandatory4.BackColor = Color.Transparent;
-            this.lbl_Mandatory4.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Mandatory4.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Mandatory4.ForeColor = Color.Red;
             this.lbl_Mandatory4.Location = new Point(272, 60);
             this.lbl_Mandatory4.Name = "lbl_Mandatory4";
@@ -1709,7 +1709,7 @@ namespace LORDADOR
             // 
             this.lbl_Mandatory5.AutoSize = true;
             this.lbl_Mandatory5.BackColor = Color.Transparent;
-            this.lbl_Mandatory5.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Mandatory5.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lbl_Mandatory5.ForeColor = Color.Red;
             this.lbl_Mandatory5.Location = new Point(402, 60);
             this.lbl_Mandatory5.Name = "lbl_Mandatory5";
@@ -1720,7 +1720,7 @@ namespace LORDADOR
             // txt_TotalTaxableValue
             // 
             this.txt_TotalTaxableValue.BackColor = Color.WhiteSmoke;
-            this.txt_TotalTaxableValue.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.txt_TotalTaxableValue.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.txt_TotalTaxableValue.ForeColor = Color.Black;
             this.txt_TotalTaxableValue.Location = new Point(560, 15);
             this.txt_TotalTaxableValue.Name = "txt_TotalTaxableValue";
@@ -1732,7 +1732,7 @@ namespace LORDADOR
             // txt_TotalNetAmount
             // 
             this.txt_TotalNetAmount.BackColor = Color.WhiteSmoke;
-            this.txt_TotalNetAmount.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.txt_TotalNetAmount.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.txt_TotalNetAmount.ForeColor = Color.Black;
             this.txt_TotalNetAmount.Location = new Point(780, 39);
             this.txt_TotalNetAmount.Name = "txt_TotalNetAmount";
@@ -1744,7 +1744,7 @@ namespace LORDADOR
             // txt_TotalIGSTAmount
             // 
             this.txt_TotalIGSTAmount.BackColor = Color.WhiteSmoke;
-            this.txt_TotalIGSTAmount.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.txt_TotalIGSTAmount.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.txt_TotalIGSTAmount.ForeColor = Color.Black;
             this.txt_TotalIGSTAmount.Location = new Point(560, 39);
             this.txt_TotalIGSTAmount.Name = "txt_TotalIGSTAmount";
@@ -1756,7 +1756,7 @@ namespace LORDADOR
             // txt_TotalSGSTAmount
             // 
             this.txt_TotalSGSTAmount.BackColor = Color.WhiteSmoke;
-            this.txt_TotalSGSTAmount.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.txt_TotalSGSTAmount.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.txt_TotalSGSTAmount.ForeColor = Color.Black;
             this.txt_TotalSGSTAmount.Location = new Point(560, 63);
             this.txt_TotalSGSTAmount.Name = "txt_TotalSGSTAmount";
@@ -1768,7 +1768,7 @@ namespace LORDADOR
             // txt_TotalCessAmount
             // 
             this.txt_TotalCessAmount.BackColor = Color.WhiteSmoke;
-            this.txt_TotalCessAmount.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.txt_TotalCessAmount.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.txt_TotalCessAmount.ForeColor = Color.Black;
             this.txt_TotalCessAmount.Location = new Point(780, 15);
             this.txt_TotalCessAmount.Name = "txt_TotalCessAmount";
@@ -1973,7 +1973,7 @@ namespace LORDADOR
             // mnu_Edit
             // 
             this.mnu_Edit.Name = "mnu_Edit";
-            this.mnu_Edit.ShortcutKeys = ((Keys)((Keys.Control | Keys.E)));
+            this.mnu_Edit.ShortcutKeys = (Keys.Control | Keys.E);
             this.mnu_Edit.Size = new Size(119, 22);
             this.mnu_Edit.Text = "Edit";
             this.mnu_Edit.TextAlign = ContentAlignment.MiddleLeft;

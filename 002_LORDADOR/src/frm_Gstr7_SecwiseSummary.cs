@@ -552,7 +552,7 @@ namespace LORDADOR
                     else
                     {
                         UTLoad.UploadGstr11(SecID, InstanceHolder19710.Normalize(InstanceHolder14811.Status(Holder306.StatusInfo(ResOBJ))), ConstantLookup.ConstantLookup2(1433636));
-                        UTLoad.UploadGstr11(TableNameSection, TableName, (double)SecID, statusInfo, "", "");
+                        UTLoad.UploadGstr11(TableNameSection, TableName, SecID, statusInfo, "", "");
                         GetGSTRStatusReturn();
                         Singletons.StatusBar.Hide();
                     }

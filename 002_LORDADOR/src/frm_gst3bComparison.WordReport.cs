@@ -90,7 +90,7 @@ namespace LORDADOR
         Microsoft.Office.Interop.Word.Documents documents = InstanceHolder07214.hasa(application);
         // The open call takes every optional argument by reference. Each slot therefore needs its
         // own variable holding Type.Missing to leave that option at Word's default.
-        object fileName = (object) str;
+        object fileName = str;
         object missing1 = Type.Missing;
         object missing2 = Type.Missing;
         object missing3 = Type.Missing;
@@ -230,8 +230,8 @@ namespace LORDADOR
         // been filled.
         Sentinel2102.gpdt(InstanceHolder15313.gxwo(doc), ConstantLookup.ConstantLookup2(799152) != 0);
         Word.Document doc1 = Singleton3625.gede(application);
-        object missing13 = (object) ConstantLookup.ConstantLookup2(799156);
-        object missing14 = (object) ConstantLookup.ConstantLookup2(799160);
+        object missing13 = ConstantLookup.ConstantLookup2(799156);
+        object missing14 = ConstantLookup.ConstantLookup2(799160);
         SharedInstanceHolder4082.gfnw(InstanceHolder0259.ggyk(doc1, ref missing13, ref missing14));
         // The folder check from before the copy is repeated before the save, using the same base
         // from gvoq and lookup 164969.
@@ -244,7 +244,7 @@ namespace LORDADOR
         Word.Document doc2 = Singleton3625.gede(application);
         // The save call follows the same by-reference rule. Only the file name is given; every
         // other slot is Type.Missing.
-        object missing15 = (object) SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(862097));
+        object missing15 = SingletonHolder36011.hcjl(SingletonHolder05919.gvoq(), StringTable.LookupString(862097));
         object missing16 = Type.Missing;
         object missing17 = Type.Missing;
         object missing18 = Type.Missing;

@@ -824,7 +824,7 @@ namespace LORDADOR
             // labelTitle
             // 
             this.labelTitle.AutoSize = true;
-            this.labelTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.labelTitle.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.labelTitle.ForeColor = Color.Maroon;
             this.labelTitle.Location = new Point(520, 30);
             this.labelTitle.Name = "labelTitle";
@@ -835,10 +835,10 @@ namespace LORDADOR
             // 
             // labelPeriodFrom
             // 
-            this.labelPeriodFrom.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.labelPeriodFrom.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.labelPeriodFrom.AutoSize = true;
             this.labelPeriodFrom.BackColor = Color.Transparent;
-            this.labelPeriodFrom.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.labelPeriodFrom.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.labelPeriodFrom.ForeColor = Color.Navy;
             this.labelPeriodFrom.Location = new Point(930, 40);
             this.labelPeriodFrom.Name = "labelPeriodFrom";
@@ -851,7 +851,7 @@ namespace LORDADOR
             this.labelPeriodTo.Anchor = AnchorStyles.Top;
             this.labelPeriodTo.AutoSize = true;
             this.labelPeriodTo.BackColor = Color.Transparent;
-            this.labelPeriodTo.Font = new Font("Tahoma", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.labelPeriodTo.Font = new Font("Tahoma", 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.labelPeriodTo.ForeColor = Color.Navy;
             this.labelPeriodTo.Location = new Point(500, 12);
             this.labelPeriodTo.Name = "labelPeriodTo";
@@ -863,7 +863,7 @@ namespace LORDADOR
             // 
             this.labelTaxpayerName.AutoSize = true;
             this.labelTaxpayerName.BackColor = Color.Transparent;
-            this.labelTaxpayerName.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.labelTaxpayerName.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.labelTaxpayerName.ForeColor = Color.Navy;
             this.labelTaxpayerName.Location = new Point(10, 16);
             this.labelTaxpayerName.Name = "labelTaxpayerName";
@@ -875,7 +875,7 @@ namespace LORDADOR
             // 
             this.labelGstin.AutoSize = true;
             this.labelGstin.BackColor = Color.Transparent;
-            this.labelGstin.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.labelGstin.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.labelGstin.ForeColor = Color.Navy;
             this.labelGstin.Location = new Point(10, 40);
             this.labelGstin.Name = "labelGstin";
@@ -887,7 +887,7 @@ namespace LORDADOR
             // 
             this.labelCompanyName.AutoSize = true;
             this.labelCompanyName.BackColor = Color.Transparent;
-            this.labelCompanyName.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.labelCompanyName.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.labelCompanyName.ForeColor = Color.Navy;
             this.labelCompanyName.Location = new Point(120, 16);
             this.labelCompanyName.Name = "labelCompanyName";
@@ -899,7 +899,7 @@ namespace LORDADOR
             // 
             this.labelAddress.AutoSize = true;
             this.labelAddress.BackColor = Color.Transparent;
-            this.labelAddress.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.labelAddress.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.labelAddress.ForeColor = Color.Navy;
             this.labelAddress.Location = new Point(120, 40);
             this.labelAddress.Name = "labelAddress";
@@ -909,10 +909,10 @@ namespace LORDADOR
             // 
             // labelFinancialYear
             // 
-            this.labelFinancialYear.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.labelFinancialYear.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.labelFinancialYear.AutoSize = true;
             this.labelFinancialYear.BackColor = Color.Transparent;
-            this.labelFinancialYear.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.labelFinancialYear.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.labelFinancialYear.ForeColor = Color.Navy;
             this.labelFinancialYear.Location = new Point(990, 16);
             this.labelFinancialYear.Name = "labelFinancialYear";
@@ -936,7 +936,7 @@ namespace LORDADOR
             // 
             // backButton
             // 
-            this.backButton.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.backButton.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.backButton.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
             this.backButton.Image = Properties.Resources.Back;
             this.backButton.ImageAlign = ContentAlignment.MiddleLeft;
@@ -952,9 +952,9 @@ namespace LORDADOR
             // 
             // saveButton
             // 
-            this.saveButton.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.saveButton.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.saveButton.BackColor = Color.Transparent;
-            this.saveButton.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.saveButton.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.saveButton.Image = Properties.Resources.Excel;
             this.saveButton.ImageAlign = ContentAlignment.MiddleLeft;
             this.saveButton.Location = new Point(986, 14);
@@ -969,7 +969,7 @@ namespace LORDADOR
             // labelShortcut
             // 
             this.labelShortcut.AutoSize = true;
-            this.labelShortcut.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.labelShortcut.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.labelShortcut.ForeColor = Color.Maroon;
             this.labelShortcut.ImageAlign = ContentAlignment.MiddleLeft;
             this.labelShortcut.Location = new Point(10, 22);
@@ -981,9 +981,9 @@ namespace LORDADOR
             // 
             // helpButton
             // 
-            this.helpButton.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.helpButton.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.helpButton.BackColor = Color.Transparent;
-            this.helpButton.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.helpButton.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.helpButton.Image = ((Image)(resources.GetObject("helpButton.Image")));
             this.helpButton.ImageAlign = ContentAlignment.MiddleLeft;
             this.helpButton.Location = new Point(1082, 14);
@@ -1268,10 +1268,10 @@ namespace LORDADOR
             // 
             // labelMonth
             // 
-            this.labelMonth.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.labelMonth.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.labelMonth.AutoSize = true;
             this.labelMonth.BackColor = Color.Transparent;
-            this.labelMonth.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.labelMonth.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.labelMonth.ForeColor = Color.Navy;
             this.labelMonth.Location = new Point(990, 40);
             this.labelMonth.Name = "labelMonth";
@@ -1281,9 +1281,9 @@ namespace LORDADOR
             // 
             // labelNote
             // 
-            this.labelNote.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+            this.labelNote.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
             this.labelNote.AutoSize = true;
-            this.labelNote.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.labelNote.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.labelNote.ForeColor = Color.Red;
             this.labelNote.Location = new Point(10, 66);
             this.labelNote.Name = "labelNote";

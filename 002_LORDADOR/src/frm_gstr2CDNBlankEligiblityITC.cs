@@ -652,7 +652,7 @@ namespace LORDADOR
             // 
             // gbDetails
             // 
-            this.gbDetails.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.gbDetails.Anchor = ((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right);
             this.gbDetails.Controls.Add(this.monthLabel);
             this.gbDetails.Controls.Add(this.headerLabel);
             this.gbDetails.Controls.Add(this.shadowLabel);
@@ -669,9 +669,9 @@ namespace LORDADOR
             // 
             // monthLabel
             // 
-            this.monthLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.monthLabel.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.monthLabel.AutoSize = true;
-            this.monthLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.monthLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.monthLabel.ForeColor = Color.Maroon;
             this.monthLabel.Location = new Point(860, 54);
             this.monthLabel.Name = "monthLabel";
@@ -683,7 +683,7 @@ namespace LORDADOR
             // 
             this.headerLabel.AutoSize = true;
             this.headerLabel.BackColor = Color.Transparent;
-            this.headerLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.headerLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.headerLabel.ForeColor = Color.Navy;
             this.headerLabel.Location = new Point(8, 54);
             this.headerLabel.Name = "headerLabel";
@@ -693,10 +693,10 @@ namespace LORDADOR
             // 
             // shadowLabel
             // 
-            this.shadowLabel.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.shadowLabel.Anchor = ((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right);
             this.shadowLabel.ShadowDepth = 2;
             this.shadowLabel.ShowShadow = true;
-            this.shadowLabel.Font = new Font("Arial", 14.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.shadowLabel.Font = new Font("Arial", 14.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.shadowLabel.ForeColor = Color.Navy;
             this.shadowLabel.GradientMode = LinearGradientMode.Horizontal;
             this.shadowLabel.StartColor = Color.SteelBlue;
@@ -712,10 +712,10 @@ namespace LORDADOR
             // 
             // yearLabel
             // 
-            this.yearLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.yearLabel.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.yearLabel.AutoSize = true;
             this.yearLabel.BackColor = Color.Transparent;
-            this.yearLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.yearLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.yearLabel.ForeColor = Color.Navy;
             this.yearLabel.Location = new Point(700, 54);
             this.yearLabel.Name = "yearLabel";
@@ -727,7 +727,7 @@ namespace LORDADOR
             // 
             this.infoLabel.AutoSize = true;
             this.infoLabel.BackColor = Color.Transparent;
-            this.infoLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.infoLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.infoLabel.ForeColor = Color.Navy;
             this.infoLabel.Location = new Point(300, 54);
             this.infoLabel.Name = "infoLabel";
@@ -737,9 +737,9 @@ namespace LORDADOR
             // 
             // eligibilityLabel
             // 
-            this.eligibilityLabel.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.eligibilityLabel.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
             this.eligibilityLabel.AutoSize = true;
-            this.eligibilityLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.eligibilityLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.eligibilityLabel.ForeColor = Color.Maroon;
             this.eligibilityLabel.Location = new Point(800, 54);
             this.eligibilityLabel.Name = "eligibilityLabel";
@@ -751,7 +751,7 @@ namespace LORDADOR
             // 
             this.assesseeLabel.AutoSize = true;
             this.assesseeLabel.BackColor = Color.Transparent;
-            this.assesseeLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.assesseeLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.assesseeLabel.ForeColor = Color.Navy;
             this.assesseeLabel.Location = new Point(370, 54);
             this.assesseeLabel.Name = "assesseeLabel";
@@ -763,7 +763,7 @@ namespace LORDADOR
             // 
             this.premiseLabel.AutoSize = true;
             this.premiseLabel.BackColor = Color.Transparent;
-            this.premiseLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.premiseLabel.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.premiseLabel.ForeColor = Color.Navy;
             this.premiseLabel.Location = new Point(105, 54);
             this.premiseLabel.Name = "premiseLabel";
@@ -775,7 +775,7 @@ namespace LORDADOR
             // 
             this.dgv_JobBill.AllowUserToAddRows = false;
             this.dgv_JobBill.AllowUserToDeleteRows = false;
-            this.dgv_JobBill.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.dgv_JobBill.Anchor = (((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right);
             this.dgv_JobBill.AllowUserToResizeRows = false;
             this.dgv_JobBill.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_JobBill.Columns.AddRange(new DataGridViewColumn[] {
@@ -814,8 +814,8 @@ namespace LORDADOR
             // 
             // btn_Print
             // 
-            this.btn_Print.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-            this.btn_Print.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.btn_Print.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
+            this.btn_Print.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.btn_Print.Image = global::LORDADOR.Properties.Resources.Save;
             this.btn_Print.ImageAlign = ContentAlignment.MiddleLeft;
             this.btn_Print.Location = new Point(839, 558);
@@ -828,9 +828,9 @@ namespace LORDADOR
             // 
             // closeButton
             // 
-            this.closeButton.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
+            this.closeButton.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
             this.closeButton.BackColor = Color.Transparent;
-            this.closeButton.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.closeButton.Font = new Font("Verdana", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.closeButton.Image = global::LORDADOR.Properties.Resources.Exit;
             this.closeButton.ImageAlign = ContentAlignment.MiddleLeft;
             this.closeButton.Location = new Point(927, 558);

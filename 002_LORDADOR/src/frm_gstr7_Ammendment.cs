@@ -1226,7 +1226,7 @@ namespace LORDADOR
             // 
             this.lnkErrorTitle.AutoSize = true;
             this.lnkErrorTitle.Dock = System.Windows.Forms.DockStyle.Left;
-            this.lnkErrorTitle.Font = new System.Drawing.Font(Str(52406), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lnkErrorTitle.Font = new System.Drawing.Font(Str(52406), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lnkErrorTitle.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
             this.lnkErrorTitle.Location = new System.Drawing.Point(0, 0);
             this.lnkErrorTitle.Name = Str(294614);
@@ -1240,7 +1240,7 @@ namespace LORDADOR
             // 
             this.lnkToggleErrors.AutoSize = true;
             this.lnkToggleErrors.Dock = System.Windows.Forms.DockStyle.Right;
-            this.lnkToggleErrors.Font = new System.Drawing.Font(Str(52406), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lnkToggleErrors.Font = new System.Drawing.Font(Str(52406), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lnkToggleErrors.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
             this.lnkToggleErrors.Location = new System.Drawing.Point(1060, 0);
             this.lnkToggleErrors.Name = Str(294635);
@@ -1255,7 +1255,7 @@ namespace LORDADOR
             this.lblErrorInfo.AutoSize = true;
             this.lblErrorInfo.BackColor = System.Drawing.Color.Transparent;
             this.lblErrorInfo.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblErrorInfo.Font = new System.Drawing.Font(Str(52406), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblErrorInfo.Font = new System.Drawing.Font(Str(52406), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblErrorInfo.ForeColor = System.Drawing.Color.Red;
             this.lblErrorInfo.Location = new System.Drawing.Point(300, 4);
             this.lblErrorInfo.Name = Str(294668);
@@ -1268,7 +1268,7 @@ namespace LORDADOR
             // 
             this.lnkErrorHelp.AutoSize = true;
             this.lnkErrorHelp.Dock = System.Windows.Forms.DockStyle.Right;
-            this.lnkErrorHelp.Font = new System.Drawing.Font(Str(52406), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lnkErrorHelp.Font = new System.Drawing.Font(Str(52406), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lnkErrorHelp.LinkBehavior = System.Windows.Forms.LinkBehavior.NeverUnderline;
             this.lnkErrorHelp.LinkColor = System.Drawing.Color.Red;
             this.lnkErrorHelp.Location = new System.Drawing.Point(1142, 0);
@@ -1281,7 +1281,7 @@ namespace LORDADOR
             // FetchButton
             // 
             this.FetchButton.BackColor = System.Drawing.Color.Transparent;
-            this.FetchButton.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.FetchButton.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.FetchButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FetchButton.Location = new System.Drawing.Point(6, 14);
             this.FetchButton.Name = Str(399019);
@@ -1294,7 +1294,7 @@ namespace LORDADOR
             // ClearButton
             // 
             this.ClearButton.BackColor = System.Drawing.Color.Transparent;
-            this.ClearButton.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ClearButton.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.ClearButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ClearButton.Location = new System.Drawing.Point(112, 14);
             this.ClearButton.Name = Str(398943);
@@ -1308,7 +1308,7 @@ namespace LORDADOR
             // 
             this.CloseButton.BackColor = System.Drawing.Color.Transparent;
             this.CloseButton.Dock = System.Windows.Forms.DockStyle.Right;
-            this.CloseButton.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.CloseButton.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.CloseButton.Image = ((System.Drawing.Image)(resources.GetObject(Str(398912))));
             this.CloseButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.CloseButton.Location = new System.Drawing.Point(1081, 16);
@@ -1324,7 +1324,7 @@ namespace LORDADOR
             // 
             this.SubmitButton.BackColor = System.Drawing.Color.Transparent;
             this.SubmitButton.Dock = System.Windows.Forms.DockStyle.Right;
-            this.SubmitButton.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SubmitButton.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.SubmitButton.Image = ((System.Drawing.Image)(resources.GetObject(Str(384398))));
             this.SubmitButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.SubmitButton.Location = new System.Drawing.Point(981, 16);
@@ -1338,7 +1338,7 @@ namespace LORDADOR
             // lblNote
             // 
             this.lblNote.AutoSize = true;
-            this.lblNote.Font = new System.Drawing.Font(Str(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblNote.Font = new System.Drawing.Font(Str(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblNote.ForeColor = System.Drawing.Color.Red;
             this.lblNote.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblNote.Location = new System.Drawing.Point(220, 22);
@@ -1369,7 +1369,7 @@ namespace LORDADOR
             // btnHelp
             // 
             this.btnHelp.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnHelp.Font = new System.Drawing.Font(Str(52406), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnHelp.Font = new System.Drawing.Font(Str(52406), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnHelp.Location = new System.Drawing.Point(681, 16);
             this.btnHelp.Name = Str(1184230);
             this.btnHelp.Size = new System.Drawing.Size(100, 33);
@@ -1382,7 +1382,7 @@ namespace LORDADOR
             // 
             this.SummaryButton.BackColor = System.Drawing.Color.Transparent;
             this.SummaryButton.Dock = System.Windows.Forms.DockStyle.Right;
-            this.SummaryButton.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SummaryButton.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.SummaryButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.SummaryButton.Location = new System.Drawing.Point(781, 16);
             this.SummaryButton.Name = Str(786842);
@@ -1397,7 +1397,7 @@ namespace LORDADOR
             // 
             this.ExportButton.BackColor = System.Drawing.Color.Transparent;
             this.ExportButton.Dock = System.Windows.Forms.DockStyle.Right;
-            this.ExportButton.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ExportButton.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.ExportButton.Image = global::LORDADOR.Properties.Resources.excel;
             this.ExportButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ExportButton.Location = new System.Drawing.Point(881, 16);
@@ -1411,9 +1411,9 @@ namespace LORDADOR
             // 
             // ReturnPeriodCaption
             // 
-            this.ReturnPeriodCaption.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ReturnPeriodCaption.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.ReturnPeriodCaption.AutoSize = true;
-            this.ReturnPeriodCaption.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ReturnPeriodCaption.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.ReturnPeriodCaption.ForeColor = System.Drawing.Color.Black;
             this.ReturnPeriodCaption.Location = new System.Drawing.Point(900, 16);
             this.ReturnPeriodCaption.Name = Str(287699);
@@ -1423,9 +1423,9 @@ namespace LORDADOR
             // 
             // MonthValue
             // 
-            this.MonthValue.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.MonthValue.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.MonthValue.AutoSize = true;
-            this.MonthValue.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.MonthValue.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.MonthValue.ForeColor = System.Drawing.Color.Black;
             this.MonthValue.Location = new System.Drawing.Point(1000, 16);
             this.MonthValue.Name = Str(290908);
@@ -1435,10 +1435,10 @@ namespace LORDADOR
             // 
             // YearValue
             // 
-            this.YearValue.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.YearValue.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.YearValue.AutoSize = true;
             this.YearValue.BackColor = System.Drawing.Color.Transparent;
-            this.YearValue.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.YearValue.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.YearValue.ForeColor = System.Drawing.Color.DarkBlue;
             this.YearValue.Location = new System.Drawing.Point(1070, 16);
             this.YearValue.Name = Str(287658);
@@ -1450,7 +1450,7 @@ namespace LORDADOR
             // 
             this.TaxableCaption.AutoSize = true;
             this.TaxableCaption.BackColor = System.Drawing.Color.Transparent;
-            this.TaxableCaption.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TaxableCaption.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.TaxableCaption.ForeColor = System.Drawing.Color.DarkBlue;
             this.TaxableCaption.Location = new System.Drawing.Point(12, 16);
             this.TaxableCaption.Name = Str(57972);
@@ -1462,7 +1462,7 @@ namespace LORDADOR
             // 
             this.GstinValue.AutoSize = true;
             this.GstinValue.BackColor = System.Drawing.Color.Transparent;
-            this.GstinValue.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.GstinValue.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.GstinValue.ForeColor = System.Drawing.Color.DarkBlue;
             this.GstinValue.Location = new System.Drawing.Point(80, 16);
             this.GstinValue.Name = Str(294560);
@@ -1474,7 +1474,7 @@ namespace LORDADOR
             // 
             this.TradeNameValue.AutoSize = true;
             this.TradeNameValue.BackColor = System.Drawing.Color.Transparent;
-            this.TradeNameValue.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TradeNameValue.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.TradeNameValue.ForeColor = System.Drawing.Color.DarkBlue;
             this.TradeNameValue.Location = new System.Drawing.Point(80, 38);
             this.TradeNameValue.Name = Str(294543);
@@ -1486,7 +1486,7 @@ namespace LORDADOR
             // 
             this.TaxTotalCaption.AutoSize = true;
             this.TaxTotalCaption.BackColor = System.Drawing.Color.Transparent;
-            this.TaxTotalCaption.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TaxTotalCaption.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.TaxTotalCaption.ForeColor = System.Drawing.Color.DarkBlue;
             this.TaxTotalCaption.Location = new System.Drawing.Point(12, 38);
             this.TaxTotalCaption.Name = Str(227765);
@@ -1496,10 +1496,10 @@ namespace LORDADOR
             // 
             // InvoiceCaption
             // 
-            this.InvoiceCaption.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.InvoiceCaption.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.InvoiceCaption.AutoSize = true;
             this.InvoiceCaption.BackColor = System.Drawing.Color.Transparent;
-            this.InvoiceCaption.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.InvoiceCaption.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.InvoiceCaption.ForeColor = System.Drawing.Color.DarkBlue;
             this.InvoiceCaption.Location = new System.Drawing.Point(500, 16);
             this.InvoiceCaption.Name = Str(275613);
@@ -1509,10 +1509,10 @@ namespace LORDADOR
             // 
             // ReferenceCaption
             // 
-            this.ReferenceCaption.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.ReferenceCaption.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.ReferenceCaption.AutoSize = true;
             this.ReferenceCaption.BackColor = System.Drawing.Color.Transparent;
-            this.ReferenceCaption.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ReferenceCaption.Font = new System.Drawing.Font(Str(227289), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.ReferenceCaption.ForeColor = System.Drawing.Color.DarkBlue;
             this.ReferenceCaption.Location = new System.Drawing.Point(500, 38);
             this.ReferenceCaption.Name = Str(57870);
@@ -1565,7 +1565,7 @@ namespace LORDADOR
             // btnSummaryView
             // 
             this.btnSummaryView.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnSummaryView.Font = new System.Drawing.Font(Str(52406), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnSummaryView.Font = new System.Drawing.Font(Str(52406), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnSummaryView.Location = new System.Drawing.Point(581, 16);
             this.btnSummaryView.Name = Str(662545);
             this.btnSummaryView.Size = new System.Drawing.Size(100, 33);
