@@ -442,7 +442,7 @@ namespace LORDADOR
             this.monthValueLabel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.monthValueLabel.AutoSize = true;
             this.monthValueLabel.BackColor = Color.Transparent;
-            this.monthValueLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.monthValueLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.monthValueLabel.ForeColor = Color.Navy;
             this.monthValueLabel.Location = new Point(420, 46);
             this.monthValueLabel.Name = "monthValueLabel";
@@ -455,7 +455,7 @@ namespace LORDADOR
             // 
             this.financialYearLabel.AutoSize = true;
             this.financialYearLabel.BackColor = Color.Transparent;
-            this.financialYearLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.financialYearLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.financialYearLabel.ForeColor = Color.Navy;
             this.financialYearLabel.Location = new Point(320, 66);
             this.financialYearLabel.Name = "financialYearLabel";
@@ -468,7 +468,7 @@ namespace LORDADOR
             // 
             this.assesseeLabel.AutoSize = true;
             this.assesseeLabel.BackColor = Color.Transparent;
-            this.assesseeLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.assesseeLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.assesseeLabel.ForeColor = Color.Maroon;
             this.assesseeLabel.Location = new Point(8, 46);
             this.assesseeLabel.Name = "assesseeLabel";
@@ -481,7 +481,7 @@ namespace LORDADOR
             // 
             this.premiseLabel.AutoSize = true;
             this.premiseLabel.BackColor = Color.Transparent;
-            this.premiseLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.premiseLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.premiseLabel.ForeColor = Color.Navy;
             this.premiseLabel.Location = new Point(8, 66);
             this.premiseLabel.Name = "premiseLabel";
@@ -494,7 +494,7 @@ namespace LORDADOR
             // 
             this.dealerTypeLabel.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.dealerTypeLabel.AutoSize = false;
-            this.dealerTypeLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.dealerTypeLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.dealerTypeLabel.ForeColor = Color.Navy;
             this.dealerTypeLabel.Location = new Point(8, 80);
             this.dealerTypeLabel.Name = "dealerTypeLabel";
@@ -507,7 +507,7 @@ namespace LORDADOR
             // 
             this.periodLabel.AutoSize = true;
             this.periodLabel.BackColor = Color.Transparent;
-            this.periodLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.periodLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.periodLabel.ForeColor = Color.Navy;
             this.periodLabel.Location = new Point(320, 46);
             this.periodLabel.Name = "periodLabel";
@@ -521,7 +521,7 @@ namespace LORDADOR
             this.WebLabel3D1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.WebLabel3D1.Angle = 0;
             this.WebLabel3D1.AutoSize = false;
-            this.WebLabel3D1.Font = new Font("Arial", 11.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.WebLabel3D1.Font = new Font("Arial", 11.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.WebLabel3D1.ForeColor = Color.Navy;
             this.WebLabel3D1.GradientMode = LinearGradientMode.Vertical;
             this.WebLabel3D1.GradientStartColor = Color.White;
@@ -541,7 +541,7 @@ namespace LORDADOR
             this.yearValueLabel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.yearValueLabel.AutoSize = true;
             this.yearValueLabel.BackColor = Color.Transparent;
-            this.yearValueLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.yearValueLabel.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.yearValueLabel.ForeColor = Color.Navy;
             this.yearValueLabel.Location = new Point(420, 66);
             this.yearValueLabel.Name = "yearValueLabel";

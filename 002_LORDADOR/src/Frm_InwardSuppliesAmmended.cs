@@ -974,7 +974,7 @@ namespace LORDADOR
             //
             //LabelTitle
             //
-            this.LabelTitle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.LabelTitle.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
             this.LabelTitle.AutoSize = false;
             this.LabelTitle.BackColor = System.Drawing.Color.Transparent;
             this.LabelTitle.Font = new System.Drawing.Font(StringTable.LookupString(227289), 12F, System.Drawing.FontStyle.Bold);
@@ -989,7 +989,7 @@ namespace LORDADOR
             //
             this.LabelFrom.AutoSize = false;
             this.LabelFrom.BackColor = System.Drawing.Color.Transparent;
-            this.LabelFrom.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelFrom.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.LabelFrom.ForeColor = System.Drawing.Color.White;
             this.LabelFrom.Location = new System.Drawing.Point(8, 44);
             this.LabelFrom.Name = "LabelFrom";
@@ -1001,7 +1001,7 @@ namespace LORDADOR
             //
             this.LabelFinancialYear.AutoSize = false;
             this.LabelFinancialYear.BackColor = System.Drawing.Color.Transparent;
-            this.LabelFinancialYear.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelFinancialYear.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.LabelFinancialYear.ForeColor = System.Drawing.Color.White;
             this.LabelFinancialYear.Location = new System.Drawing.Point(68, 44);
             this.LabelFinancialYear.Name = "LabelFinancialYear";
@@ -1013,7 +1013,7 @@ namespace LORDADOR
             //
             this.lblAssessee.AutoSize = false;
             this.lblAssessee.BackColor = System.Drawing.Color.Transparent;
-            this.lblAssessee.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAssessee.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblAssessee.ForeColor = System.Drawing.Color.White;
             this.lblAssessee.Location = new System.Drawing.Point(376, 44);
             this.lblAssessee.Name = "lblAssessee";
@@ -1025,7 +1025,7 @@ namespace LORDADOR
             //
             this.lblPremise.AutoSize = false;
             this.lblPremise.BackColor = System.Drawing.Color.Transparent;
-            this.lblPremise.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPremise.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblPremise.ForeColor = System.Drawing.Color.White;
             this.lblPremise.Location = new System.Drawing.Point(436, 44);
             this.lblPremise.Name = "lblPremise";
@@ -1035,11 +1035,11 @@ namespace LORDADOR
             //
             //HeaderShadow
             //
-            this.HeaderShadow.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.HeaderShadow.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             this.HeaderShadow.AutoSize = false;
             this.HeaderShadow.BorderWidth = 1;
             this.HeaderShadow.DrawBorder = false;
-            this.HeaderShadow.Font = new System.Drawing.Font(StringTable.LookupString(53298), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.HeaderShadow.Font = new System.Drawing.Font(StringTable.LookupString(53298), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.HeaderShadow.ForeColor = System.Drawing.Color.White;
             this.HeaderShadow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             this.HeaderShadow.GradientStartColor = System.Drawing.Color.SteelBlue;
@@ -1055,10 +1055,10 @@ namespace LORDADOR
             //
             //LabelMonth
             //
-            this.LabelMonth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.LabelMonth.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.LabelMonth.AutoSize = false;
             this.LabelMonth.BackColor = System.Drawing.Color.Transparent;
-            this.LabelMonth.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelMonth.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.LabelMonth.ForeColor = System.Drawing.Color.White;
             this.LabelMonth.Location = new System.Drawing.Point(780, 14);
             this.LabelMonth.Name = "LabelMonth";
@@ -1068,9 +1068,9 @@ namespace LORDADOR
             //
             //LabelLocation
             //
-            this.LabelLocation.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.LabelLocation.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.LabelLocation.AutoSize = false;
-            this.LabelLocation.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelLocation.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.LabelLocation.ForeColor = System.Drawing.Color.Red;
             this.LabelLocation.Location = new System.Drawing.Point(780, 44);
             this.LabelLocation.Name = "LabelLocation";
@@ -1080,9 +1080,9 @@ namespace LORDADOR
             //
             //LabelWarning
             //
-            this.LabelWarning.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.LabelWarning.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.LabelWarning.AutoSize = false;
-            this.LabelWarning.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelWarning.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.LabelWarning.ForeColor = System.Drawing.Color.Red;
             this.LabelWarning.Location = new System.Drawing.Point(560, 14);
             this.LabelWarning.Name = "LabelWarning";
@@ -1117,7 +1117,7 @@ namespace LORDADOR
             //rdBtnAll
             //
             this.rdBtnAll.AutoSize = true;
-            this.rdBtnAll.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rdBtnAll.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.rdBtnAll.Location = new System.Drawing.Point(8, 14);
             this.rdBtnAll.Name = "rdBtnAll";
             this.rdBtnAll.Size = new System.Drawing.Size(88, 17);
@@ -1130,7 +1130,7 @@ namespace LORDADOR
             //optB2BReturn
             //
             this.optB2BReturn.AutoSize = true;
-            this.optB2BReturn.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.optB2BReturn.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.optB2BReturn.Location = new System.Drawing.Point(208, 14);
             this.optB2BReturn.Name = "optB2BReturn";
             this.optB2BReturn.Size = new System.Drawing.Size(100, 17);
@@ -1143,7 +1143,7 @@ namespace LORDADOR
             //optB2BInvoice
             //
             this.optB2BInvoice.AutoSize = true;
-            this.optB2BInvoice.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.optB2BInvoice.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.optB2BInvoice.Location = new System.Drawing.Point(104, 14);
             this.optB2BInvoice.Name = "optB2BInvoice";
             this.optB2BInvoice.Size = new System.Drawing.Size(100, 17);
@@ -1166,7 +1166,7 @@ namespace LORDADOR
             //
             //LabelSortTitle
             //
-            this.LabelSortTitle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.LabelSortTitle.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
             this.LabelSortTitle.AutoSize = true;
             this.LabelSortTitle.BackColor = System.Drawing.Color.Transparent;
             this.LabelSortTitle.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold);
@@ -1180,7 +1180,7 @@ namespace LORDADOR
             //rdBtnInvoiceWise
             //
             this.rdBtnInvoiceWise.AutoSize = true;
-            this.rdBtnInvoiceWise.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rdBtnInvoiceWise.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.rdBtnInvoiceWise.Location = new System.Drawing.Point(160, 14);
             this.rdBtnInvoiceWise.Name = "rdBtnInvoiceWise";
             this.rdBtnInvoiceWise.Size = new System.Drawing.Size(90, 17);
@@ -1193,7 +1193,7 @@ namespace LORDADOR
             //rdBtnPartyWise
             //
             this.rdBtnPartyWise.AutoSize = true;
-            this.rdBtnPartyWise.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rdBtnPartyWise.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.rdBtnPartyWise.Location = new System.Drawing.Point(64, 14);
             this.rdBtnPartyWise.Name = "rdBtnPartyWise";
             this.rdBtnPartyWise.Size = new System.Drawing.Size(90, 17);
@@ -1221,7 +1221,7 @@ namespace LORDADOR
             this.txt_Search.AutoFormat = WebControl.WebTextBox.AUTOFORMAT_SETTINGS.None;
             this.txt_Search.BackColor = System.Drawing.Color.White;
             this.txt_Search.BackColorFocus = System.Drawing.Color.White;
-            this.txt_Search.DecimalPlaces = ((short)(0));
+            this.txt_Search.DecimalPlaces = 0;
             this.txt_Search.DisableCopyPaste = false;
             this.txt_Search.ErrorProvider = null;
             this.txt_Search.FocusBackColor = System.Drawing.Color.White;
@@ -1254,7 +1254,7 @@ namespace LORDADOR
             //
             //ListView1
             //
-            this.ListView1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.ListView1.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             this.ListView1.CheckBoxes = true;
             this.ListView1.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.colSNo, this.colGSTIN, this.colTradeName, this.colPartyName, this.colState, this.colInvoiceType, this.colInvoiceNo, this.colInvoiceDate, this.colPlaceOfSupply, this.colReverseCharge, this.colInvoiceValue, this.colTaxable, this.colIGST, this.colCGST, this.colSGST, this.colCess, this.colITCIGST, this.colITCCGST, this.colITCSGST, this.colITCCess, this.colPurchaseRegisterMasterId, this.colITCEligibility, this.colAmendStatus, this.colSupplyType, this.colMonth, this.colAmendmentId });
             this.ListView1.FullRowSelect = true;
@@ -1403,7 +1403,7 @@ namespace LORDADOR
             //rdSearchInvoice
             //
             this.rdSearchInvoice.AutoSize = true;
-            this.rdSearchInvoice.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rdSearchInvoice.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.rdSearchInvoice.Location = new System.Drawing.Point(176, 14);
             this.rdSearchInvoice.Name = "rdSearchInvoice";
             this.rdSearchInvoice.Size = new System.Drawing.Size(60, 17);
@@ -1414,7 +1414,7 @@ namespace LORDADOR
             //
             //lblSearch
             //
-            this.lblSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.lblSearch.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
             this.lblSearch.AutoSize = true;
             this.lblSearch.BackColor = System.Drawing.Color.Transparent;
             this.lblSearch.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold);
@@ -1428,7 +1428,7 @@ namespace LORDADOR
             //rdSearchName
             //
             this.rdSearchName.AutoSize = true;
-            this.rdSearchName.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rdSearchName.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.rdSearchName.Location = new System.Drawing.Point(112, 14);
             this.rdSearchName.Name = "rdSearchName";
             this.rdSearchName.Size = new System.Drawing.Size(60, 17);
@@ -1441,7 +1441,7 @@ namespace LORDADOR
             //
             this.rdSearchGSTIN.AutoSize = true;
             this.rdSearchGSTIN.Checked = true;
-            this.rdSearchGSTIN.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rdSearchGSTIN.Font = new System.Drawing.Font(StringTable.LookupString(52406), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.rdSearchGSTIN.Location = new System.Drawing.Point(48, 14);
             this.rdSearchGSTIN.Name = "rdSearchGSTIN";
             this.rdSearchGSTIN.Size = new System.Drawing.Size(60, 17);
@@ -1684,7 +1684,7 @@ namespace LORDADOR
             //
             //lblCaption1
             //
-            this.lblCaption1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.lblCaption1.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
             this.lblCaption1.AutoSize = true;
             this.lblCaption1.BackColor = System.Drawing.Color.Transparent;
             this.lblCaption1.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F);
@@ -1710,7 +1710,7 @@ namespace LORDADOR
             //
             //lblCaption2
             //
-            this.lblCaption2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.lblCaption2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
             this.lblCaption2.AutoSize = true;
             this.lblCaption2.BackColor = System.Drawing.Color.Transparent;
             this.lblCaption2.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F);
@@ -1736,7 +1736,7 @@ namespace LORDADOR
             //
             //lblCaption3
             //
-            this.lblCaption3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.lblCaption3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
             this.lblCaption3.AutoSize = true;
             this.lblCaption3.BackColor = System.Drawing.Color.Transparent;
             this.lblCaption3.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F);
@@ -1762,7 +1762,7 @@ namespace LORDADOR
             //
             //lblCaption4
             //
-            this.lblCaption4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.lblCaption4.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
             this.lblCaption4.AutoSize = true;
             this.lblCaption4.BackColor = System.Drawing.Color.Transparent;
             this.lblCaption4.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F);
@@ -1788,7 +1788,7 @@ namespace LORDADOR
             //
             //lblCaption5
             //
-            this.lblCaption5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.lblCaption5.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
             this.lblCaption5.AutoSize = true;
             this.lblCaption5.BackColor = System.Drawing.Color.Transparent;
             this.lblCaption5.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F);
@@ -1814,7 +1814,7 @@ namespace LORDADOR
             //
             //lblCaption6
             //
-            this.lblCaption6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.lblCaption6.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
             this.lblCaption6.AutoSize = true;
             this.lblCaption6.BackColor = System.Drawing.Color.Transparent;
             this.lblCaption6.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F);

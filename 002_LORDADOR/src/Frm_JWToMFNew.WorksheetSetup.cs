@@ -257,8 +257,8 @@ namespace LORDADOR
             // rowOffset is a field and is added to on every call, so building a sheet twice moves
             // it twice. The range formatted next is built from its current value.
             rowOffset += ConstantLookup.ConstantLookup2(1448488);
-            SingletonHolder28912.herj(SingletonHolder16221.ggpw(InstanceHolder37810.giaq(worksheet), string.Format(StringTable.LookupString(166713), (object)rowOffset)));
-            worksheet.SetRangeDataFormat(string.Format(StringTable.LookupString(293681), (object)errorColumn), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1448492), null);
+            SingletonHolder28912.herj(SingletonHolder16221.ggpw(InstanceHolder37810.giaq(worksheet), string.Format(StringTable.LookupString(166713), rowOffset)));
+            worksheet.SetRangeDataFormat(string.Format(StringTable.LookupString(293681), errorColumn), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1448492), null);
             string errorRange = string.Concat(Singleton3976.hdtb(errorList), StringTable.LookupString(293701), Singleton3976.hdtb(errorList), errorColumn);
             worksheet.SetRangeDataFormat(errorRange, (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1448516), null);
             JuniperRidgeHolder.hgbz(worksheet, ConstantLookup.ConstantLookup2(1448520), ConstantLookup.ConstantLookup2(1448524));

@@ -279,14 +279,14 @@ namespace LORDADOR
 						Singleton1256.hcxt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(worksheet), SingletonHolder36011.hcjl(StringTable.LookupString(204855), SingletonHolder0998.gsqh(ref row))), InstanceHolder1607.jilx(InstanceHolder17914.htpe(c)));
 						Singleton1256.hcxt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(worksheet), SingletonHolder36011.hcjl(StringTable.LookupString(293787), SingletonHolder0998.gsqh(ref row))), InstanceHolder1607.jilx(SingletonHolder40016.hsze(c)));
 						Cell quantityCell = PebbleKettleHolder.hfsx(SharedHolder2672.hheb(worksheet), SingletonHolder36011.hcjl(StringTable.LookupString(112839), SingletonHolder0998.gsqh(ref row)));
-						decimal amount = Singleton3425.gebo((object)SingletonHolder41810.hqnd(c));
+						decimal amount = Singleton3425.gebo(SingletonHolder41810.hqnd(c));
 						Singleton1256.hcxt(quantityCell, AmountFormatter.haic(ref amount, NumberFormat));
 						Cell taxableCell = PebbleKettleHolder.hfsx(SharedHolder2672.hheb(worksheet), SingletonHolder36011.hcjl(StringTable.LookupString(293790), SingletonHolder0998.gsqh(ref row)));
-						amount = Singleton3425.gebo((object)SingletonHolder32.gmbc(c));
+						amount = Singleton3425.gebo(SingletonHolder32.gmbc(c));
 						Singleton1256.hcxt(taxableCell, AmountFormatter.haic(ref amount, NumberFormat));
 						Singleton1256.hcxt(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(worksheet), SingletonHolder36011.hcjl(StringTable.LookupString(293793), SingletonHolder0998.gsqh(ref row))), InstanceHolder1607.jilx(SingletonHolder21016.hpxd(c)));
 						Cell chargesCell = PebbleKettleHolder.hfsx(SharedHolder2672.hheb(worksheet), SingletonHolder36011.hcjl(StringTable.LookupString(72920), SingletonHolder0998.gsqh(ref row)));
-						amount = Singleton3425.gebo((object)SingletonHolder3416.jmaz(c));
+						amount = Singleton3425.gebo(SingletonHolder3416.jmaz(c));
 						Singleton1256.hcxt(chargesCell, AmountFormatter.haic(ref amount, NumberFormat));
 						Cell jobWorkChargesCell = PebbleKettleHolder.hfsx(SharedHolder2672.hheb(worksheet), SingletonHolder36011.hcjl(StringTable.LookupString(83972), SingletonHolder0998.gsqh(ref row)));
 						string jobWorkChargesText;
@@ -294,38 +294,38 @@ namespace LORDADOR
 						// NumberFormat in one, hhwr in the other. This mirrors the two-way
 						// formatting used for these fields when entries are built from the data
 						// set.
-						if (SharedHolder175.imsk((object)Token1362.jgvx(c)) != ConstantLookup.jnmq(1440752))
+						if (SharedHolder175.imsk(Token1362.jgvx(c)) != ConstantLookup.jnmq(1440752))
 						{
-							amount = Singleton3425.gebo((object)Token1362.jgvx(c));
+							amount = Singleton3425.gebo(Token1362.jgvx(c));
 							jobWorkChargesText = AmountFormatter.haic(ref amount, NumberFormat);
 						}
 						else
 						{
-							amount = Singleton3425.gebo((object)Token1362.jgvx(c));
+							amount = Singleton3425.gebo(Token1362.jgvx(c));
 							jobWorkChargesText = Sentinel0792.hhwr(ref amount);
 						}
 						Singleton1256.hcxt(jobWorkChargesCell, jobWorkChargesText);
 						Cell thisMonthCell = PebbleKettleHolder.hfsx(SharedHolder2672.hheb(worksheet), SingletonHolder36011.hcjl(StringTable.LookupString(74216), SingletonHolder0998.gsqh(ref row)));
 						string thisMonthText;
-						if (SharedHolder175.imsk((object)SingletonHolder3543.jbqt(c)) != ConstantLookup.jnmq(1440760))
+						if (SharedHolder175.imsk(SingletonHolder3543.jbqt(c)) != ConstantLookup.jnmq(1440760))
 						{
-							amount = Singleton3425.gebo((object)SingletonHolder3543.jbqt(c));
+							amount = Singleton3425.gebo(SingletonHolder3543.jbqt(c));
 							thisMonthText = AmountFormatter.haic(ref amount, NumberFormat);
 						}
 						else
 						{
-							amount = Singleton3425.gebo((object)SingletonHolder3543.jbqt(c));
+							amount = Singleton3425.gebo(SingletonHolder3543.jbqt(c));
 							thisMonthText = Sentinel0792.hhwr(ref amount);
 						}
 						Singleton1256.hcxt(thisMonthCell, thisMonthText);
 						Cell materialCell = PebbleKettleHolder.hfsx(SharedHolder2672.hheb(worksheet), SingletonHolder36011.hcjl(StringTable.LookupString(112836), SingletonHolder0998.gsqh(ref row)));
-						amount = Singleton3425.gebo((object)xlj.hrdd(c));
+						amount = Singleton3425.gebo(xlj.hrdd(c));
 						Singleton1256.hcxt(materialCell, AmountFormatter.haic(ref amount, NumberFormat));
 						Cell rowIdCell = PebbleKettleHolder.hfsx(SharedHolder2672.hheb(worksheet), SingletonHolder36011.hcjl(StringTable.LookupString(482736), SingletonHolder0998.gsqh(ref row)));
-						long id = SharedInstanceHolder330.iini((object)InstanceHolder3432.inoo(c));
+						long id = SharedInstanceHolder330.iini(InstanceHolder3432.inoo(c));
 						Singleton1256.hcxt(rowIdCell, LongFormatter.hafc(ref id));
 						Cell sheetIdCell = PebbleKettleHolder.hfsx(SharedHolder2672.hheb(worksheet), SingletonHolder36011.hcjl(StringTable.LookupString(287570), SingletonHolder0998.gsqh(ref row)));
-						id = SharedInstanceHolder330.iini((object)InstanceHolder2826.jatt(c));
+						id = SharedInstanceHolder330.iini(InstanceHolder2826.jatt(c));
 						Singleton1256.hcxt(sheetIdCell, LongFormatter.hafc(ref id));
 						// The entry object itself is handed over together with the first-column
 						// cell of its row.
@@ -435,7 +435,7 @@ namespace LORDADOR
 						Singleton2046.hdeb(SharedHolder001.imeh(PebbleKettleHolder.hfsx(cells, SingletonHolder36011.hcjl(column, SingletonHolder0998.gsqh(ref row)))), Singleton2525.gdum(SingletonHolder05217.gnws()));
 					}
 					// After styling, the focus moves to the looked-up cell.
-					Marker1502.hyny(worksheet, new CellPosition(Holder323.ilyh(StringTable.LookupString(166713), (object)(StartRowIndex + ConstantLookup.ConstantLookup2(1440828))) ?? ""));
+					Marker1502.hyny(worksheet, new CellPosition(Holder323.ilyh(StringTable.LookupString(166713), StartRowIndex + ConstantLookup.ConstantLookup2(1440828)) ?? ""));
 					InstanceHolder4127.jjfr();
 					StatusBar.bbnj();
 				}
@@ -483,7 +483,7 @@ namespace LORDADOR
 							{
 								Singleton2046.hdeb(SharedHolder001.imeh(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(worksheet), SingletonHolder36011.hcjl(StringTable.LookupString(166713), SingletonHolder0998.gsqh(ref row)))), Singleton2525.gdum(SingletonHolder05217.gnws()));
 							}
-							Marker1502.hyny(worksheet, new CellPosition(Holder323.ilyh(StringTable.LookupString(166713), (object)row) ?? ""));
+							Marker1502.hyny(worksheet, new CellPosition(Holder323.ilyh(StringTable.LookupString(166713), row) ?? ""));
 							InstanceHolder4127.jjfr();
 						}
 						else
@@ -491,7 +491,7 @@ namespace LORDADOR
 							// Rows whose tax number fails the check are styled as failed and
 							// focused, without an online call.
 							Singleton2046.hdeb(SharedHolder001.imeh(PebbleKettleHolder.hfsx(SharedHolder2672.hheb(worksheet), SingletonHolder36011.hcjl(StringTable.LookupString(166713), SingletonHolder0998.gsqh(ref row)))), Singleton2525.gdum(SingletonHolder05217.gnws()));
-							Marker1502.hyny(worksheet, new CellPosition(Holder323.ilyh(StringTable.LookupString(166713), (object)row) ?? ""));
+							Marker1502.hyny(worksheet, new CellPosition(Holder323.ilyh(StringTable.LookupString(166713), row) ?? ""));
 						}
 					}
 				}

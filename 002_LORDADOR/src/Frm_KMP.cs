@@ -564,7 +564,7 @@ namespace LORDADOR
             // This check runs even after an earlier failure and may show a second message. A
             // stored primary signatory cannot be unticked here; the box is ticked again and the
             // save is stopped.
-            if (kmpId > 0 && IsPrimarySignatory((double)kmpId))
+            if (kmpId > 0 && IsPrimarySignatory(kmpId))
             {
                 if (!chkPrimary.Checked)
                 {

@@ -314,7 +314,7 @@ namespace LORDADOR
             // lblName
             // 
             this.lblName.AutoSize = true;
-            this.lblName.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblName.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblName.Location = new Point(20, 48);
             this.lblName.Name = "lblName";
             this.lblName.Size = new Size(41, 15);
@@ -324,7 +324,7 @@ namespace LORDADOR
             // lblGstNo
             // 
             this.lblGstNo.AutoSize = true;
-            this.lblGstNo.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblGstNo.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblGstNo.Location = new Point(20, 18);
             this.lblGstNo.Name = "lblGstNo";
             this.lblGstNo.Size = new Size(50, 15);
@@ -334,7 +334,7 @@ namespace LORDADOR
             // lblLedgerName
             // 
             this.lblLedgerName.AutoSize = true;
-            this.lblLedgerName.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblLedgerName.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblLedgerName.Location = new Point(20, 108);
             this.lblLedgerName.Name = "lblLedgerName";
             this.lblLedgerName.Size = new Size(82, 15);
@@ -344,7 +344,7 @@ namespace LORDADOR
             // lblTitle
             // 
             this.lblTitle.Dock = DockStyle.Top;
-            this.lblTitle.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitle.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblTitle.ForeColor = Color.Navy;
             this.lblTitle.Location = new Point(0, 0);
             this.lblTitle.Name = "lblTitle";
@@ -361,7 +361,7 @@ namespace LORDADOR
             this.grpTaxpayer.Controls.Add(this.lblState);
             this.grpTaxpayer.Controls.Add(this.lblTaxpayerType);
             this.grpTaxpayer.Controls.Add(this.lblRegisterDate);
-            this.grpTaxpayer.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.grpTaxpayer.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.grpTaxpayer.Location = new Point(470, 10);
             this.grpTaxpayer.Name = "grpTaxpayer";
             this.grpTaxpayer.Size = new Size(400, 120);
@@ -370,7 +370,7 @@ namespace LORDADOR
             // 
             // txtState
             // 
-            this.txtState.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.txtState.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.txtState.Location = new Point(130, 22);
             this.txtState.Name = "txtState";
             this.txtState.Size = new Size(250, 21);
@@ -378,7 +378,7 @@ namespace LORDADOR
             // 
             // txtTaxpayerType
             // 
-            this.txtTaxpayerType.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.txtTaxpayerType.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.txtTaxpayerType.Location = new Point(130, 53);
             this.txtTaxpayerType.Name = "txtTaxpayerType";
             this.txtTaxpayerType.Size = new Size(250, 21);
@@ -386,7 +386,7 @@ namespace LORDADOR
             // 
             // txtRegisterDate
             // 
-            this.txtRegisterDate.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.txtRegisterDate.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.txtRegisterDate.Location = new Point(130, 84);
             this.txtRegisterDate.Name = "txtRegisterDate";
             this.txtRegisterDate.Size = new Size(250, 21);
@@ -394,7 +394,7 @@ namespace LORDADOR
             // 
             // lblState
             // 
-            this.lblState.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblState.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblState.Location = new Point(10, 22);
             this.lblState.Name = "lblState";
             this.lblState.Size = new Size(110, 21);
@@ -404,7 +404,7 @@ namespace LORDADOR
             // 
             // lblTaxpayerType
             // 
-            this.lblTaxpayerType.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblTaxpayerType.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblTaxpayerType.Location = new Point(10, 53);
             this.lblTaxpayerType.Name = "lblTaxpayerType";
             this.lblTaxpayerType.Size = new Size(110, 21);
@@ -414,7 +414,7 @@ namespace LORDADOR
             // 
             // lblRegisterDate
             // 
-            this.lblRegisterDate.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblRegisterDate.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblRegisterDate.Location = new Point(10, 84);
             this.lblRegisterDate.Name = "lblRegisterDate";
             this.lblRegisterDate.Size = new Size(110, 21);
@@ -499,7 +499,7 @@ namespace LORDADOR
             // lblMandatory1
             // 
             this.lblMandatory1.AutoSize = true;
-            this.lblMandatory1.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblMandatory1.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblMandatory1.Location = new Point(436, 18);
             this.lblMandatory1.Name = "lblMandatory1";
             this.lblMandatory1.Size = new Size(12, 15);
@@ -509,7 +509,7 @@ namespace LORDADOR
             // lblMandatory2
             // 
             this.lblMandatory2.AutoSize = true;
-            this.lblMandatory2.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblMandatory2.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblMandatory2.Location = new Point(436, 48);
             this.lblMandatory2.Name = "lblMandatory2";
             this.lblMandatory2.Size = new Size(12, 15);
@@ -519,7 +519,7 @@ namespace LORDADOR
             // lblMandatory3
             // 
             this.lblMandatory3.AutoSize = true;
-            this.lblMandatory3.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblMandatory3.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblMandatory3.Location = new Point(436, 78);
             this.lblMandatory3.Name = "lblMandatory3";
             this.lblMandatory3.Size = new Size(12, 15);
@@ -529,7 +529,7 @@ namespace LORDADOR
             // lblMandatory4
             // 
             this.lblMandatory4.AutoSize = true;
-            this.lblMandatory4.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblMandatory4.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblMandatory4.Location = new Point(436, 108);
             this.lblMandatory4.Name = "lblMandatory4";
             this.lblMandatory4.Size = new Size(12, 15);
@@ -538,7 +538,7 @@ namespace LORDADOR
             // 
             // txtName
             // 
-            this.txtName.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.txtName.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.txtName.Location = new Point(130, 45);
             this.txtName.Name = "txtName";
             this.txtName.Size = new Size(300, 21);
@@ -546,7 +546,7 @@ namespace LORDADOR
             // 
             // txtLedgerName
             // 
-            this.txtLedgerName.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.txtLedgerName.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.txtLedgerName.Location = new Point(130, 105);
             this.txtLedgerName.Name = "txtLedgerName";
             this.txtLedgerName.Size = new Size(300, 21);
@@ -554,7 +554,7 @@ namespace LORDADOR
             // 
             // txtGstNo
             // 
-            this.txtGstNo.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.txtGstNo.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.txtGstNo.Location = new Point(130, 15);
             this.txtGstNo.Name = "txtGstNo";
             this.txtGstNo.Size = new Size(300, 21);
@@ -563,7 +563,7 @@ namespace LORDADOR
             // lblNote
             // 
             this.lblNote.AutoSize = true;
-            this.lblNote.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblNote.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblNote.ForeColor = Color.Red;
             this.lblNote.Location = new Point(20, 140);
             this.lblNote.Name = "lblNote";
@@ -574,7 +574,7 @@ namespace LORDADOR
             // lblGroup
             // 
             this.lblGroup.AutoSize = true;
-            this.lblGroup.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblGroup.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblGroup.Location = new Point(20, 78);
             this.lblGroup.Name = "lblGroup";
             this.lblGroup.Size = new Size(41, 15);

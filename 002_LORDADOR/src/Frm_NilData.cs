@@ -222,7 +222,7 @@ namespace LORDADOR
             }
             else
             {
-                DialogResult dialogResult = MessageBox.Show(GSTAPIUtility.WebtelExceptionExtension.GetExceptionMessage(webtelExceptionObject), GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
+                DialogResult dialogResult = MessageBox.Show(GSTAPIUtility.WebtelExceptionExtension.GetExceptionMessage(webtelExceptionObject), GlobalVariable.ApplicationName, (int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
             }
         }
 
@@ -236,7 +236,7 @@ namespace LORDADOR
             }
             else
             {
-                DialogResult dialogResult = MessageBox.Show("Sheet EF is not blank", GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
+                DialogResult dialogResult = MessageBox.Show("Sheet EF is not blank", GlobalVariable.ApplicationName, (int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
             }
         }
 
@@ -261,12 +261,12 @@ namespace LORDADOR
                         // Set so that closing this form refreshes the parent screen, which would
                         // otherwise still show the deleted figures.
                         IsRefresh = true;
-                        DialogResult dialogResult = MessageBox.Show("Form is cleared Successfully.", GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
+                        DialogResult dialogResult = MessageBox.Show("Form is cleared Successfully.", GlobalVariable.ApplicationName, (int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
                         SheetRefresh();
                     }
                     else
                     {
-                        DialogResult dialogResult = MessageBox.Show(GSTAPIUtility.WebtelExceptionExtension.GetExceptionMessage(webtelExceptionObject), GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
+                        DialogResult dialogResult = MessageBox.Show(GSTAPIUtility.WebtelExceptionExtension.GetExceptionMessage(webtelExceptionObject), GlobalVariable.ApplicationName, (int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
                     }
                     bLLObject = null;
                 }
@@ -332,14 +332,14 @@ namespace LORDADOR
             if (GST_NilData_BLL.GetFlag(bLLObject, ref webtelExceptionObject))
             {
                 IsRefresh = true;
-                DialogResult dialogResult = MessageBox.Show("File Saved Successfully", GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
+                DialogResult dialogResult = MessageBox.Show("File Saved Successfully", GlobalVariable.ApplicationName, (int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
                 // Reloading after a successful save picks up the stored row, including its Id, so
                 // a following Clear deletes that row.
                 DataLoad();
             }
             else
             {
-                DialogResult dialogResult = MessageBox.Show(GSTAPIUtility.WebtelExceptionExtension.GetExceptionMessage(webtelExceptionObject), GlobalVariable.ApplicationName, (MessageBoxButtons)(int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
+                DialogResult dialogResult = MessageBox.Show(GSTAPIUtility.WebtelExceptionExtension.GetExceptionMessage(webtelExceptionObject), GlobalVariable.ApplicationName, (int)MessageBoxButtonsGstEnum.OK, (MessageBoxIcon)(int)MessageBoxIconGstEnum.Information);
             }
 
 

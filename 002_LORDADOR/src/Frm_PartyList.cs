@@ -416,7 +416,7 @@ namespace LORDADOR
             // 
             this.lblHeader.AutoSize = true;
             this.lblHeader.BackColor = Color.Transparent;
-            this.lblHeader.Font = new Font("Tahoma", 9.75F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.lblHeader.Font = new Font("Tahoma", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblHeader.ForeColor = Color.Navy;
             this.lblHeader.Location = new Point(12, 7);
             this.lblHeader.Name = "lblHeader";
@@ -520,7 +520,7 @@ namespace LORDADOR
             // rbPartyCode
             // 
             this.rbPartyCode.AutoSize = true;
-            this.rbPartyCode.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.rbPartyCode.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.rbPartyCode.Location = new Point(400, 9);
             this.rbPartyCode.Name = "rbPartyCode";
             this.rbPartyCode.Size = new Size(100, 17);
@@ -532,7 +532,7 @@ namespace LORDADOR
             // rbPartyName
             // 
             this.rbPartyName.AutoSize = true;
-            this.rbPartyName.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.rbPartyName.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.rbPartyName.Location = new Point(520, 9);
             this.rbPartyName.Name = "rbPartyName";
             this.rbPartyName.Size = new Size(100, 17);
@@ -544,7 +544,7 @@ namespace LORDADOR
             // 
             this.rbGSTNo.AutoSize = true;
             this.rbGSTNo.Checked = true;
-            this.rbGSTNo.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.rbGSTNo.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.rbGSTNo.Location = new Point(640, 9);
             this.rbGSTNo.Name = "rbGSTNo";
             this.rbGSTNo.Size = new Size(100, 17);

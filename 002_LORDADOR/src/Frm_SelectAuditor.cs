@@ -277,9 +277,9 @@ namespace LORDADOR
             // 
             // OkButton
             // 
-            this.OkButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.OkButton.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.OkButton.BackColor = System.Drawing.Color.Transparent;
-            this.OkButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.OkButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.OkButton.Image = ((System.Drawing.Image)(resources.GetObject("btnSave.Image")));
             this.OkButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.OkButton.Location = new System.Drawing.Point(224, 105);
@@ -293,9 +293,9 @@ namespace LORDADOR
             // 
             // CancelButton
             // 
-            this.CancelButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.CancelButton.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.CancelButton.BackColor = System.Drawing.Color.Transparent;
-            this.CancelButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.CancelButton.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.CancelButton.Image = ((System.Drawing.Image)(resources.GetObject("btnCancel.Image")));
             this.CancelButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.CancelButton.Location = new System.Drawing.Point(315, 105);

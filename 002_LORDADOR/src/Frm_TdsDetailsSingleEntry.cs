@@ -400,11 +400,11 @@ namespace LORDADOR
                 obj_Tds_Bll.DataEntgst_TDSDetails.Party_Gstin = Convert.ToString(txt_Gstin.Text);
                 if (obj_Tds_Bll.DataEntgst_TDSDetails.Party_Gstin != "")
                 {
-                    obj_Tds_Bll.DataEntgst_TDSDetails.Is_Registered = (short)1;
+                    obj_Tds_Bll.DataEntgst_TDSDetails.Is_Registered = 1;
                 }
                 else
                 {
-                    obj_Tds_Bll.DataEntgst_TDSDetails.Is_Registered = (short)0;
+                    obj_Tds_Bll.DataEntgst_TDSDetails.Is_Registered = 0;
                 }
                 obj_Tds_Bll.DataEntgst_TDSDetails.Tds_CertificateNo = Convert.ToString(txt_CertificateNo.Text);
                 obj_Tds_Bll.DataEntgst_TDSDetails.Tds_TotalAmt = special.set_decimal(txt_TdsAmount.Text);
@@ -830,7 +830,7 @@ namespace LORDADOR
             // lbl_Line1
             // 
             this.lbl_Line1.BackColor = System.Drawing.Color.DarkGray;
-            this.lbl_Line1.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Line1.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Line1.ForeColor = System.Drawing.Color.Navy;
             this.lbl_Line1.Location = new System.Drawing.Point(6, 48);
             this.lbl_Line1.Name = "lbl_Line1";
@@ -841,7 +841,7 @@ namespace LORDADOR
             // 
             this.lbl_CompanyCaption.AutoSize = true;
             this.lbl_CompanyCaption.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_CompanyCaption.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_CompanyCaption.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_CompanyCaption.ForeColor = System.Drawing.Color.Navy;
             this.lbl_CompanyCaption.Location = new System.Drawing.Point(12, 56);
             this.lbl_CompanyCaption.Name = "lbl_CompanyCaption";
@@ -851,11 +851,11 @@ namespace LORDADOR
             // 
             // lbl_Title
             // 
-            this.lbl_Title.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.lbl_Title.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right);
             this.lbl_Title.BorderWidth = 1;
             this.lbl_Title.DrawGradient = true;
-            this.lbl_Title.Font = new System.Drawing.Font("", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Title.Font = new System.Drawing.Font("", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Title.ForeColor = System.Drawing.Color.Navy;
             this.lbl_Title.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Horizontal;
             this.lbl_Title.GradientStartColor = System.Drawing.Color.LightSteelBlue;
@@ -871,10 +871,10 @@ namespace LORDADOR
             // 
             // lbl_Year
             // 
-            this.lbl_Year.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lbl_Year.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.lbl_Year.AutoSize = true;
             this.lbl_Year.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_Year.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Year.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Year.ForeColor = System.Drawing.Color.Navy;
             this.lbl_Year.Location = new System.Drawing.Point(870, 56);
             this.lbl_Year.Name = "lbl_Year";
@@ -886,7 +886,7 @@ namespace LORDADOR
             // 
             this.lbl_YearCaption.AutoSize = true;
             this.lbl_YearCaption.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_YearCaption.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_YearCaption.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_YearCaption.ForeColor = System.Drawing.Color.Navy;
             this.lbl_YearCaption.Location = new System.Drawing.Point(800, 56);
             this.lbl_YearCaption.Name = "lbl_YearCaption";
@@ -896,9 +896,9 @@ namespace LORDADOR
             // 
             // lbl_MonthCaption
             // 
-            this.lbl_MonthCaption.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lbl_MonthCaption.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.lbl_MonthCaption.AutoSize = true;
-            this.lbl_MonthCaption.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_MonthCaption.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_MonthCaption.ForeColor = System.Drawing.Color.Maroon;
             this.lbl_MonthCaption.Location = new System.Drawing.Point(800, 80);
             this.lbl_MonthCaption.Name = "lbl_MonthCaption";
@@ -908,7 +908,7 @@ namespace LORDADOR
             // 
             // cmb_Month
             // 
-            this.cmb_Month.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmb_Month.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.cmb_Month.AutoFormat = WebControl.WebCombo.AUTOFORMAT_SETTINGS.None;
             this.cmb_Month.BackColor = System.Drawing.Color.White;
             newCBToolTip1.AutoPopDelay = 5000;
@@ -940,7 +940,7 @@ namespace LORDADOR
             // 
             this.lbl_CompanyGstin.AutoSize = true;
             this.lbl_CompanyGstin.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_CompanyGstin.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_CompanyGstin.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_CompanyGstin.ForeColor = System.Drawing.Color.Navy;
             this.lbl_CompanyGstin.Location = new System.Drawing.Point(90, 80);
             this.lbl_CompanyGstin.Name = "lbl_CompanyGstin";
@@ -952,7 +952,7 @@ namespace LORDADOR
             // 
             this.lbl_CompanyName.AutoSize = true;
             this.lbl_CompanyName.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_CompanyName.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_CompanyName.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_CompanyName.ForeColor = System.Drawing.Color.Navy;
             this.lbl_CompanyName.Location = new System.Drawing.Point(90, 56);
             this.lbl_CompanyName.Name = "lbl_CompanyName";
@@ -963,7 +963,7 @@ namespace LORDADOR
             // lbl_Line2
             // 
             this.lbl_Line2.BackColor = System.Drawing.Color.DarkGray;
-            this.lbl_Line2.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Line2.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Line2.ForeColor = System.Drawing.Color.Navy;
             this.lbl_Line2.Location = new System.Drawing.Point(6, 100);
             this.lbl_Line2.Name = "lbl_Line2";
@@ -974,7 +974,7 @@ namespace LORDADOR
             // 
             this.lbl_PartyName.AutoSize = true;
             this.lbl_PartyName.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_PartyName.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_PartyName.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_PartyName.ForeColor = System.Drawing.Color.Black;
             this.lbl_PartyName.Location = new System.Drawing.Point(12, 112);
             this.lbl_PartyName.Name = "lbl_PartyName";
@@ -986,7 +986,7 @@ namespace LORDADOR
             // 
             this.lbl_Gstin.AutoSize = true;
             this.lbl_Gstin.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_Gstin.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Gstin.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Gstin.ForeColor = System.Drawing.Color.Black;
             this.lbl_Gstin.Location = new System.Drawing.Point(545, 112);
             this.lbl_Gstin.Name = "lbl_Gstin";
@@ -998,7 +998,7 @@ namespace LORDADOR
             // 
             this.lbl_State.AutoSize = true;
             this.lbl_State.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_State.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_State.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_State.ForeColor = System.Drawing.Color.Black;
             this.lbl_State.Location = new System.Drawing.Point(780, 112);
             this.lbl_State.Name = "lbl_State";
@@ -1010,7 +1010,7 @@ namespace LORDADOR
             // 
             this.lbl_CertificateNo.AutoSize = true;
             this.lbl_CertificateNo.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_CertificateNo.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_CertificateNo.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_CertificateNo.ForeColor = System.Drawing.Color.Black;
             this.lbl_CertificateNo.Location = new System.Drawing.Point(12, 142);
             this.lbl_CertificateNo.Name = "lbl_CertificateNo";
@@ -1022,7 +1022,7 @@ namespace LORDADOR
             // 
             this.lbl_TdsAmount.AutoSize = true;
             this.lbl_TdsAmount.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_TdsAmount.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_TdsAmount.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_TdsAmount.ForeColor = System.Drawing.Color.Black;
             this.lbl_TdsAmount.Location = new System.Drawing.Point(345, 142);
             this.lbl_TdsAmount.Name = "lbl_TdsAmount";
@@ -1034,7 +1034,7 @@ namespace LORDADOR
             // 
             this.lbl_Date.AutoSize = true;
             this.lbl_Date.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_Date.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Date.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Date.ForeColor = System.Drawing.Color.Black;
             this.lbl_Date.Location = new System.Drawing.Point(575, 142);
             this.lbl_Date.Name = "lbl_Date";
@@ -1259,7 +1259,7 @@ namespace LORDADOR
             // 
             this.lbl_Mandatory1.AutoSize = true;
             this.lbl_Mandatory1.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_Mandatory1.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Mandatory1.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Mandatory1.ForeColor = System.Drawing.Color.Red;
             this.lbl_Mandatory1.Location = new System.Drawing.Point(522, 112);
             this.lbl_Mandatory1.Name = "lbl_Mandatory1";
@@ -1271,7 +1271,7 @@ namespace LORDADOR
             // 
             this.lbl_Mandatory2.AutoSize = true;
             this.lbl_Mandatory2.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_Mandatory2.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Mandatory2.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Mandatory2.ForeColor = System.Drawing.Color.Red;
             this.lbl_Mandatory2.Location = new System.Drawing.Point(322, 142);
             this.lbl_Mandatory2.Name = "lbl_Mandatory2";
@@ -1283,7 +1283,7 @@ namespace LORDADOR
             // 
             this.lbl_Mandatory3.AutoSize = true;
             this.lbl_Mandatory3.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_Mandatory3.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Mandatory3.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Mandatory3.ForeColor = System.Drawing.Color.Red;
             this.lbl_Mandatory3.Location = new System.Drawing.Point(552, 142);
             this.lbl_Mandatory3.Name = "lbl_Mandatory3";
@@ -1403,7 +1403,7 @@ namespace LORDADOR
             // 
             this.lbl_TotalTdsAmt.AutoSize = true;
             this.lbl_TotalTdsAmt.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_TotalTdsAmt.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_TotalTdsAmt.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_TotalTdsAmt.ForeColor = System.Drawing.Color.Black;
             this.lbl_TotalTdsAmt.Location = new System.Drawing.Point(810, 139);
             this.lbl_TotalTdsAmt.Name = "lbl_TotalTdsAmt";
@@ -1564,7 +1564,7 @@ namespace LORDADOR
             // 
             this.lbl_TotalTaxable.AutoSize = true;
             this.lbl_TotalTaxable.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_TotalTaxable.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_TotalTaxable.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_TotalTaxable.ForeColor = System.Drawing.Color.Black;
             this.lbl_TotalTaxable.Location = new System.Drawing.Point(10, 139);
             this.lbl_TotalTaxable.Name = "lbl_TotalTaxable";
@@ -1576,7 +1576,7 @@ namespace LORDADOR
             // 
             this.lbl_TotalIgst.AutoSize = true;
             this.lbl_TotalIgst.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_TotalIgst.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_TotalIgst.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_TotalIgst.ForeColor = System.Drawing.Color.Black;
             this.lbl_TotalIgst.Location = new System.Drawing.Point(240, 139);
             this.lbl_TotalIgst.Name = "lbl_TotalIgst";
@@ -1588,7 +1588,7 @@ namespace LORDADOR
             // 
             this.lbl_TotalCgst.AutoSize = true;
             this.lbl_TotalCgst.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_TotalCgst.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_TotalCgst.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_TotalCgst.ForeColor = System.Drawing.Color.Black;
             this.lbl_TotalCgst.Location = new System.Drawing.Point(450, 139);
             this.lbl_TotalCgst.Name = "lbl_TotalCgst";
@@ -1600,7 +1600,7 @@ namespace LORDADOR
             // 
             this.lbl_TotalSgst.AutoSize = true;
             this.lbl_TotalSgst.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_TotalSgst.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_TotalSgst.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_TotalSgst.ForeColor = System.Drawing.Color.Black;
             this.lbl_TotalSgst.Location = new System.Drawing.Point(630, 139);
             this.lbl_TotalSgst.Name = "lbl_TotalSgst";

@@ -684,7 +684,7 @@ namespace LORDADOR
                                         APIAuthToken = GSTAPILib.GSTAPI.LoginToAPI(Security_Class.SecurityClass.GSTIN);
                                         // ReturnId is used as the filing-status id for the updates
                                         // below.
-                                        FilingStatusId = (long)WebtelException.ReturnId;
+                                        FilingStatusId = WebtelException.ReturnId;
                                         GSTNResultOfStatusInfo statusInfo = GSTAPILib.GSTAPI.GetReturnStatus(GlobalVariable.APIUserData, Security_Class.SecurityClass.GSTIN, MonthId, GeneralCS.GetReturnYear(), MonthId.ToString().PadLeft(2, '0') + GeneralCS.GetReturnYear(), RefId, "", APIAuthToken, out StatusCode);
                                         StatusInfoGSTR6 statusInfoGSTR6 = JsonConvert.DeserializeObject<StatusInfoGSTR6>(statusInfo.ResponseJson);
                                         string Status = statusInfo.data.status_cd.ToUpper();
@@ -721,7 +721,7 @@ namespace LORDADOR
                                             {
                                                 // ShowErrorReport takes the id as a double, which is
                                                 // exact for ids up to 2^53.
-                                                filingStatusHelper.ShowErrorReport((double)FilingStatusId);
+                                                filingStatusHelper.ShowErrorReport(FilingStatusId);
                                             }
                                         }
                                     }
@@ -826,7 +826,7 @@ namespace LORDADOR
                                 TdsTcsRow.GST_InvoiceNo = tcsaItem.chksum;
                                 // Amendments are always locked, so the grid never lets them be
                                 // changed.
-                                TdsTcsRow.IsLoadType = (short)1;
+                                TdsTcsRow.IsLoadType = 1;
                                 TdsTcsRow.FormType = "TCSA";
                                 TdsTcsRow.Source = "API";
                                 GST_TdsTcs2x.Add(TdsTcsRow);
@@ -881,7 +881,7 @@ namespace LORDADOR
                                 TdsTcsRow.Month = tdsaItem.month;
                                 TdsTcsRow.OMonth = tdsaItem.omonth;
                                 TdsTcsRow.GST_InvoiceNo = tdsaItem.chksum;
-                                TdsTcsRow.IsLoadType = (short)1;
+                                TdsTcsRow.IsLoadType = 1;
                                 TdsTcsRow.FormType = "TDSA";
                                 TdsTcsRow.Source = "API";
                                 GST_TdsTcs2x.Add(TdsTcsRow);

@@ -375,9 +375,9 @@ namespace LORDADOR
                 }
                 else if ((updaterunstatus == 3))
                 {
-                    if ((FunUpdateVehicle_InsertLog((LORDADOR.webtelewayapi.ApiResultOfEWAY_VehicleResponseData)null, updaterunstatus) == true))
+                    if ((FunUpdateVehicle_InsertLog(null, updaterunstatus) == true))
                     {
-                        if ((FunUpdateVehicle_InvoiceStatusUpdate((LORDADOR.webtelewayapi.ApiResultOfEWAY_VehicleResponseData)null, updaterunstatus) == true))
+                        if ((FunUpdateVehicle_InvoiceStatusUpdate(null, updaterunstatus) == true))
                         {
                             GenerateBulkVehicleUpdate();
                         }
@@ -943,7 +943,7 @@ namespace LORDADOR
             // btnOk
             // 
             this.btnOk.BackColor = InstanceHolder36011.gkms();
-            this.btnOk.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnOk.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnOk.Image = SharedHolder144.impu();
             this.btnOk.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnOk.Location = new System.Drawing.Point(460, 292);
@@ -957,7 +957,7 @@ namespace LORDADOR
             // btn_update
             // 
             this.btn_update.BackColor = InstanceHolder36011.gkms();
-            this.btn_update.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_update.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btn_update.Image = SingletonHolder1739.gmmc();
             this.btn_update.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btn_update.Location = new System.Drawing.Point(370, 292);
@@ -971,7 +971,7 @@ namespace LORDADOR
             // lbl_title
             // 
             this.lbl_title.AutoSize = true;
-            this.lbl_title.Font = new System.Drawing.Font(StringTable.LookupString(52406), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_title.Font = new System.Drawing.Font(StringTable.LookupString(52406), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_title.ForeColor = InstanceHolder3284.ivyv();
             this.lbl_title.Location = new System.Drawing.Point(190, 14);
             this.lbl_title.Name = "lbl_title";
@@ -1128,7 +1128,7 @@ namespace LORDADOR
             // 
             this.lbl_remarkstar.AutoSize = true;
             this.lbl_remarkstar.BackColor = InstanceHolder36011.gkms();
-            this.lbl_remarkstar.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_remarkstar.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_remarkstar.ForeColor = SingletonHolder05217.gnws();
             this.lbl_remarkstar.Location = new System.Drawing.Point(512, 140);
             this.lbl_remarkstar.Name = "lbl_remarkstar";
@@ -1198,7 +1198,7 @@ namespace LORDADOR
             // 
             this.lbl_reasonstar.AutoSize = true;
             this.lbl_reasonstar.BackColor = InstanceHolder36011.gkms();
-            this.lbl_reasonstar.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_reasonstar.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_reasonstar.ForeColor = SingletonHolder05217.gnws();
             this.lbl_reasonstar.Location = new System.Drawing.Point(272, 113);
             this.lbl_reasonstar.Name = "lbl_reasonstar";
@@ -1248,7 +1248,7 @@ namespace LORDADOR
             // 
             this.lbl_vehiclestar.AutoSize = true;
             this.lbl_vehiclestar.BackColor = InstanceHolder36011.gkms();
-            this.lbl_vehiclestar.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_vehiclestar.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_vehiclestar.ForeColor = SingletonHolder05217.gnws();
             this.lbl_vehiclestar.Location = new System.Drawing.Point(272, 23);
             this.lbl_vehiclestar.Name = "lbl_vehiclestar";
@@ -1317,7 +1317,7 @@ namespace LORDADOR
             // 
             this.lbl_star.AutoSize = true;
             this.lbl_star.BackColor = InstanceHolder36011.gkms();
-            this.lbl_star.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_star.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_star.ForeColor = SingletonHolder05217.gnws();
             this.lbl_star.Location = new System.Drawing.Point(512, 53);
             this.lbl_star.Name = "lbl_star";
@@ -1330,7 +1330,7 @@ namespace LORDADOR
             // 
             this.lbl_valid.AutoSize = true;
             this.lbl_valid.BackColor = InstanceHolder36011.gkms();
-            this.lbl_valid.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_valid.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_valid.ForeColor = SingletonHolder05217.gnws();
             this.lbl_valid.Location = new System.Drawing.Point(272, 53);
             this.lbl_valid.Name = "lbl_valid";

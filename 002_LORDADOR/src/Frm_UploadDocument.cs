@@ -780,7 +780,7 @@ namespace LORDADOR
                         // Each section is a separate filter on table 1001477, on the column named
                         // by StringTable 963407. The section value decides which pair of slots the
                         // rows fill.
-                        DataRow[] rowArray = SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(this.uploadDocumentsData), StringTable.LookupString(1001477)), Holder323.ilyh(StringTable.LookupString(963407), (object)ConstantLookup.ConstantLookup2(951660)));
+                        DataRow[] rowArray = SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(this.uploadDocumentsData), StringTable.LookupString(1001477)), Holder323.ilyh(StringTable.LookupString(963407), ConstantLookup.ConstantLookup2(951660)));
                         if (rowArray.Length != 0)
                         {
                             // When more rows match than the threshold, both slots of the pair are
@@ -789,7 +789,7 @@ namespace LORDADOR
                             {
                                 ComboLoader.gvhq(this.labelFileNameFirst, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951668)], StringTable.LookupString(402662))));
                                 InstanceHolder0109.ggxf(this.labelFileNameFirst, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951672)], StringTable.LookupString(1001516))));
-                                InstanceHolder0109.ggxf(this.buttonDeleteFirst, (object)SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951676)], StringTable.LookupString(52876))));
+                                InstanceHolder0109.ggxf(this.buttonDeleteFirst, SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951676)], StringTable.LookupString(52876))));
                                 Sentinel0312.hhsx(this.panelFileFirst, ConstantLookup.ConstantLookup2(951680));
                                 Sentinel0312.hhsw(this, Singleton1634.isjx(this) + ConstantLookup.ConstantLookup2(951684));
                                 // Every loaded file name is added to fileTypes. The list is
@@ -797,7 +797,7 @@ namespace LORDADOR
                                 SingletonHolder1014.jftr(this.fileTypes, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951688)], StringTable.LookupString(402662))));
                                 ComboLoader.gvhq(this.labelFileNameSecond, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951692)], StringTable.LookupString(402662))));
                                 InstanceHolder0109.ggxf(this.labelFileNameSecond, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951696)], StringTable.LookupString(1001516))));
-                                InstanceHolder0109.ggxf(this.buttonDeleteSecond, (object)SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951700)], StringTable.LookupString(52876))));
+                                InstanceHolder0109.ggxf(this.buttonDeleteSecond, SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951700)], StringTable.LookupString(52876))));
                                 Sentinel0312.hhsx(this.panelFileSecond, ConstantLookup.ConstantLookup2(951704));
                                 Sentinel0312.hhsw(this, Singleton1634.isjx(this) + ConstantLookup.ConstantLookup2(951708));
                                 SingletonHolder682.hjdv(this, SingletonHolder11913.hkot(this) - ConstantLookup.ConstantLookup2(951712));
@@ -834,7 +834,7 @@ namespace LORDADOR
                             {
                                 ComboLoader.gvhq(this.labelFileNameFirst, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951744)], StringTable.LookupString(402662))));
                                 InstanceHolder0109.ggxf(this.labelFileNameFirst, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951748)], StringTable.LookupString(1001516))));
-                                InstanceHolder0109.ggxf(this.buttonDeleteFirst, (object)SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951752)], StringTable.LookupString(52876))));
+                                InstanceHolder0109.ggxf(this.buttonDeleteFirst, SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951752)], StringTable.LookupString(52876))));
                                 Sentinel0312.hhsx(this.panelFileFirst, ConstantLookup.ConstantLookup2(951756));
                                 Sentinel0312.hhsw(this, Singleton1634.isjx(this) + ConstantLookup.ConstantLookup2(951760));
                                 SingletonHolder682.hjdv(this, SingletonHolder11913.hkot(this) - ConstantLookup.ConstantLookup2(951764));
@@ -851,20 +851,20 @@ namespace LORDADOR
                                 }
                             }
                         }
-                        rowArray = SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(this.uploadDocumentsData), StringTable.LookupString(1001477)), Holder323.ilyh(StringTable.LookupString(963407), (object)ConstantLookup.ConstantLookup2(951784)));
+                        rowArray = SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(this.uploadDocumentsData), StringTable.LookupString(1001477)), Holder323.ilyh(StringTable.LookupString(963407), ConstantLookup.ConstantLookup2(951784)));
                         if (rowArray.Length != 0)
                         {
                             if (rowArray.Length > ConstantLookup.ConstantLookup2(951788))
                             {
                                 ComboLoader.gvhq(this.labelFileNameFourth, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951792)], StringTable.LookupString(402662))));
                                 InstanceHolder0109.ggxf(this.labelFileNameFourth, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951796)], StringTable.LookupString(1001516))));
-                                InstanceHolder0109.ggxf(this.buttonDeleteFourth, (object)SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951800)], StringTable.LookupString(52876))));
+                                InstanceHolder0109.ggxf(this.buttonDeleteFourth, SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951800)], StringTable.LookupString(52876))));
                                 Sentinel0312.hhsx(this.panelFileFourth, ConstantLookup.ConstantLookup2(951804));
                                 Sentinel0312.hhsw(this, Singleton1634.isjx(this) + ConstantLookup.ConstantLookup2(951808));
                                 SingletonHolder1014.jftr(this.fileTypes, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951812)], StringTable.LookupString(402662))));
                                 ComboLoader.gvhq(this.labelFileNameThird, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951816)], StringTable.LookupString(402662))));
                                 InstanceHolder0109.ggxf(this.labelFileNameThird, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951820)], StringTable.LookupString(1001516))));
-                                InstanceHolder0109.ggxf(this.buttonDeleteThird, (object)SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951824)], StringTable.LookupString(52876))));
+                                InstanceHolder0109.ggxf(this.buttonDeleteThird, SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951824)], StringTable.LookupString(52876))));
                                 Sentinel0312.hhsx(this.panelFileThird, ConstantLookup.ConstantLookup2(951828));
                                 Sentinel0312.hhsw(this, Singleton1634.isjx(this) + ConstantLookup.ConstantLookup2(951832));
                                 SingletonHolder682.hjdv(this, SingletonHolder11913.hkot(this) - ConstantLookup.ConstantLookup2(951836));
@@ -895,7 +895,7 @@ namespace LORDADOR
                             {
                                 ComboLoader.gvhq(this.labelFileNameFourth, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951868)], StringTable.LookupString(402662))));
                                 InstanceHolder0109.ggxf(this.labelFileNameFourth, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951872)], StringTable.LookupString(1001516))));
-                                InstanceHolder0109.ggxf(this.buttonDeleteFourth, (object)SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951876)], StringTable.LookupString(52876))));
+                                InstanceHolder0109.ggxf(this.buttonDeleteFourth, SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951876)], StringTable.LookupString(52876))));
                                 Sentinel0312.hhsx(this.panelFileFourth, ConstantLookup.ConstantLookup2(951880));
                                 Sentinel0312.hhsw(this, Singleton1634.isjx(this) + ConstantLookup.ConstantLookup2(951884));
                                 SingletonHolder682.hjdv(this, SingletonHolder11913.hkot(this) - ConstantLookup.ConstantLookup2(951888));
@@ -912,20 +912,20 @@ namespace LORDADOR
                                 }
                             }
                         }
-                        rowArray = SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(this.uploadDocumentsData), StringTable.LookupString(1001477)), Holder323.ilyh(StringTable.LookupString(963407), (object)ConstantLookup.ConstantLookup2(951908)));
+                        rowArray = SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(this.uploadDocumentsData), StringTable.LookupString(1001477)), Holder323.ilyh(StringTable.LookupString(963407), ConstantLookup.ConstantLookup2(951908)));
                         if (rowArray.Length != 0)
                         {
                             if (rowArray.Length > ConstantLookup.ConstantLookup2(951912))
                             {
                                 ComboLoader.gvhq(this.labelFileNameSixth, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951916)], StringTable.LookupString(402662))));
                                 InstanceHolder0109.ggxf(this.labelFileNameSixth, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951920)], StringTable.LookupString(1001516))));
-                                InstanceHolder0109.ggxf(this.buttonDeleteSixth, (object)SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951924)], StringTable.LookupString(52876))));
+                                InstanceHolder0109.ggxf(this.buttonDeleteSixth, SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951924)], StringTable.LookupString(52876))));
                                 Sentinel0312.hhsx(this.panelFileSixth, ConstantLookup.ConstantLookup2(951928));
                                 Sentinel0312.hhsw(this, Singleton1634.isjx(this) + ConstantLookup.ConstantLookup2(951932));
                                 SingletonHolder1014.jftr(this.fileTypes, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951936)], StringTable.LookupString(402662))));
                                 ComboLoader.gvhq(this.labelFileNameFifth, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951940)], StringTable.LookupString(402662))));
                                 InstanceHolder0109.ggxf(this.labelFileNameFifth, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951944)], StringTable.LookupString(1001516))));
-                                InstanceHolder0109.ggxf(this.buttonDeleteFifth, (object)SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951948)], StringTable.LookupString(52876))));
+                                InstanceHolder0109.ggxf(this.buttonDeleteFifth, SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951948)], StringTable.LookupString(52876))));
                                 Sentinel0312.hhsx(this.panelFileFifth, ConstantLookup.ConstantLookup2(951952));
                                 Sentinel0312.hhsw(this, Singleton1634.isjx(this) + ConstantLookup.ConstantLookup2(951956));
                                 SingletonHolder682.hjdv(this, SingletonHolder11913.hkot(this) - ConstantLookup.ConstantLookup2(951960));
@@ -954,7 +954,7 @@ namespace LORDADOR
                             {
                                 ComboLoader.gvhq(this.labelFileNameSixth, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951984)], StringTable.LookupString(402662))));
                                 InstanceHolder0109.ggxf(this.labelFileNameSixth, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951988)], StringTable.LookupString(1001516))));
-                                InstanceHolder0109.ggxf(this.buttonDeleteSixth, (object)SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951992)], StringTable.LookupString(52876))));
+                                InstanceHolder0109.ggxf(this.buttonDeleteSixth, SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(951992)], StringTable.LookupString(52876))));
                                 Sentinel0312.hhsx(this.panelFileSixth, ConstantLookup.ConstantLookup2(951996));
                                 Sentinel0312.hhsw(this, Singleton1634.isjx(this) + ConstantLookup.ConstantLookup2(952000));
                                 SingletonHolder682.hjdv(this, SingletonHolder11913.hkot(this) - ConstantLookup.ConstantLookup2(952004));
@@ -970,20 +970,20 @@ namespace LORDADOR
                                 }
                             }
                         }
-                        rowArray = SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(this.uploadDocumentsData), StringTable.LookupString(1001477)), Holder323.ilyh(StringTable.LookupString(963407), (object)ConstantLookup.ConstantLookup2(952020)));
+                        rowArray = SharedHolder2852.hhfp(TableLookup.grxb(Singleton2974.itkp(this.uploadDocumentsData), StringTable.LookupString(1001477)), Holder323.ilyh(StringTable.LookupString(963407), ConstantLookup.ConstantLookup2(952020)));
                         if (rowArray.Length != 0)
                         {
                             if (rowArray.Length > ConstantLookup.ConstantLookup2(952024))
                             {
                                 ComboLoader.gvhq(this.labelFileNameSeventh, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(952028)], StringTable.LookupString(402662))));
                                 InstanceHolder0109.ggxf(this.labelFileNameSeventh, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(952032)], StringTable.LookupString(1001516))));
-                                InstanceHolder0109.ggxf(this.buttonDeleteSeventh, (object)SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(952036)], StringTable.LookupString(52876))));
+                                InstanceHolder0109.ggxf(this.buttonDeleteSeventh, SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(952036)], StringTable.LookupString(52876))));
                                 Sentinel0312.hhsx(this.panelFileSeventh, ConstantLookup.ConstantLookup2(952040));
                                 Sentinel0312.hhsw(this, Singleton1634.isjx(this) + ConstantLookup.ConstantLookup2(952044));
                                 SingletonHolder1014.jftr(this.fileTypes, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(952048)], StringTable.LookupString(402662))));
                                 ComboLoader.gvhq(this.labelFileNameEighth, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(952052)], StringTable.LookupString(402662))));
                                 InstanceHolder0109.ggxf(this.labelFileNameEighth, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(952056)], StringTable.LookupString(1001516))));
-                                InstanceHolder0109.ggxf(this.buttonDeleteEighth, (object)SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(952060)], StringTable.LookupString(52876))));
+                                InstanceHolder0109.ggxf(this.buttonDeleteEighth, SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(952060)], StringTable.LookupString(52876))));
                                 Sentinel0312.hhsx(this.panelFileEighth, ConstantLookup.ConstantLookup2(952064));
                                 Sentinel0312.hhsw(this, Singleton1634.isjx(this) + ConstantLookup.ConstantLookup2(952068));
                                 SingletonHolder682.hjdv(this, SingletonHolder11913.hkot(this) - ConstantLookup.ConstantLookup2(952072));
@@ -1013,7 +1013,7 @@ namespace LORDADOR
                             {
                                 ComboLoader.gvhq(this.labelFileNameSeventh, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(952096)], StringTable.LookupString(402662))));
                                 InstanceHolder0109.ggxf(this.labelFileNameSeventh, InstanceHolder1607.jilx(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(952100)], StringTable.LookupString(1001516))));
-                                InstanceHolder0109.ggxf(this.buttonDeleteSeventh, (object)SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(952104)], StringTable.LookupString(52876))));
+                                InstanceHolder0109.ggxf(this.buttonDeleteSeventh, SharedInstanceHolder330.iini(Sentinel1792.gpbj(rowArray[ConstantLookup.ConstantLookup2(952104)], StringTable.LookupString(52876))));
                                 Sentinel0312.hhsx(this.panelFileSeventh, ConstantLookup.ConstantLookup2(952108));
                                 Sentinel0312.hhsw(this, Singleton1634.isjx(this) + ConstantLookup.ConstantLookup2(952112));
                                 SingletonHolder682.hjdv(this, SingletonHolder11913.hkot(this) - ConstantLookup.ConstantLookup2(952116));

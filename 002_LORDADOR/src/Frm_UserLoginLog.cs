@@ -154,7 +154,7 @@ namespace LORDADOR
             // titleLabel
             // 
             this.titleLabel.AutoSize = true;
-            this.titleLabel.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.titleLabel.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.titleLabel.ForeColor = Color.Navy;
             this.titleLabel.Location = new Point(250, 9);
             this.titleLabel.Name = "titleLabel";
@@ -244,7 +244,7 @@ namespace LORDADOR
             // closeButton
             // 
             this.closeButton.BackColor = SystemColors.Control;
-            this.closeButton.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
+            this.closeButton.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.closeButton.Image = global::LORDADOR.Properties.Resources.exit;
             this.closeButton.ImageAlign = ContentAlignment.MiddleLeft;
             this.closeButton.Location = new Point(592, 9);

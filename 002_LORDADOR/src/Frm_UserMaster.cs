@@ -20,7 +20,7 @@ namespace LORDADOR
 
         public void SendOption(UserType userType, int LoginOpentype = 0)
         {
-            GSTFormResizer.FormResizer.ResizeForm((Form)this);
+            GSTFormResizer.FormResizer.ResizeForm(this);
             UserTaype = (int)userType;
             FormOpenType = LoginOpentype;
         }
@@ -217,7 +217,7 @@ namespace LORDADOR
             this.Txt_Confirmpassword.AllowDrop = true;
             this.Txt_Confirmpassword.AutoFormat = WebControl.WebTextBox.AUTOFORMAT_SETTINGS.NONE;
             this.Txt_Confirmpassword.ContentAlignment = System.Drawing.ContentAlignment.BottomLeft;
-            this.Txt_Confirmpassword.Decimals = ((short)(2));
+            this.Txt_Confirmpassword.Decimals = 2;
             this.Txt_Confirmpassword.HasLostFocus = false;
             this.Txt_Confirmpassword.InputType = WebControl.WebTextBox.INPUTTYPES_SETTINGS.PassWord;
             this.Txt_Confirmpassword.IsCommaAppendActive = false;
@@ -241,7 +241,7 @@ namespace LORDADOR
             this.Txt_Password.AllowDrop = true;
             this.Txt_Password.AutoFormat = WebControl.WebTextBox.AUTOFORMAT_SETTINGS.NONE;
             this.Txt_Password.ContentAlignment = System.Drawing.ContentAlignment.BottomLeft;
-            this.Txt_Password.Decimals = ((short)(2));
+            this.Txt_Password.Decimals = 2;
             this.Txt_Password.HasLostFocus = false;
             this.Txt_Password.InputType = WebControl.WebTextBox.INPUTTYPES_SETTINGS.PassWord;
             this.Txt_Password.IsCommaAppendActive = false;
@@ -264,7 +264,7 @@ namespace LORDADOR
             // 
             this.Txt_Username.AutoFormat = WebControl.WebTextBox.AUTOFORMAT_SETTINGS.NONE;
             this.Txt_Username.ContentAlignment = System.Drawing.ContentAlignment.BottomLeft;
-            this.Txt_Username.Decimals = ((short)(2));
+            this.Txt_Username.Decimals = 2;
             this.Txt_Username.HasLostFocus = false;
             this.Txt_Username.InputType = WebControl.WebTextBox.INPUTTYPES_SETTINGS.Text;
             this.Txt_Username.IsCommaAppendActive = false;

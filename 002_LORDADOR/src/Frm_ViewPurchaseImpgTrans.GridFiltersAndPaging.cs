@@ -144,7 +144,7 @@ namespace LORDADOR
                 {
                     // In this mode matches are ordered by column, so stepping moves across
                     // columns. The other mode orders by row.
-                    matchedCells = ((IEnumerable<Cell>)GridSheet.Ranges[string.Format(StringTable.LookupString(769765), LastRow)].Cells)
+                    matchedCells = GridSheet.Ranges[string.Format(StringTable.LookupString(769765), LastRow)].Cells
                         .Where(crus)
                         .Select(cell => cell)
                         .OrderBy(cell => cell.Column)
@@ -163,7 +163,7 @@ namespace LORDADOR
                 {
                     // Ordering by row makes NavigateForward and NavigateBack step down and up the
                     // sheet in row order.
-                    matchedCells = ((IEnumerable<Cell>)GridSheet.Ranges[string.Format(StringTable.LookupString(537601), LastRow)].Cells)
+                    matchedCells = GridSheet.Ranges[string.Format(StringTable.LookupString(537601), LastRow)].Cells
                         .Where(crut)
                         .OrderBy(cell => cell.Row)
                         .Select(cell => cell)

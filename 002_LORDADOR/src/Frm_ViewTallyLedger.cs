@@ -664,7 +664,7 @@ namespace LORDADOR
             // lstitle
             // 
             this.lstitle.Dock = System.Windows.Forms.DockStyle.Top;
-            this.lstitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lstitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lstitle.ForeColor = System.Drawing.Color.Navy;
             this.lstitle.Location = new System.Drawing.Point(0, 0);
             this.lstitle.Name = "lstitle";
@@ -752,7 +752,7 @@ namespace LORDADOR
             this.rdGrid.AllowUserToAddRows = false;
             dataGridViewCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle.BackColor = System.Drawing.SystemColors.Control;
-            dataGridViewCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(3)));
+            dataGridViewCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 3);
             dataGridViewCellStyle.ForeColor = System.Drawing.SystemColors.WindowText;
             dataGridViewCellStyle.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
@@ -770,7 +770,7 @@ namespace LORDADOR
             this.rdGrid.DecimalColumnList = null;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
-            dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(3)));
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 3);
             dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
@@ -781,7 +781,7 @@ namespace LORDADOR
             this.rdGrid.Name = "rdGrid";
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
-            dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(3)));
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 3);
             dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.WindowText;
             dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
@@ -886,11 +886,11 @@ namespace LORDADOR
             // 
             // txtsearch
             // 
-            this.txtsearch.AutoFormatType = ((WebControl.WebTextBox.AUTOFORMAT_SETTINGS)((((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.AUTOFORMAT_STRING_UCASE | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.AUTOFORMAT_STRING_LTRIM) 
+            this.txtsearch.AutoFormatType = (((((WebControl.WebTextBox.AUTOFORMAT_SETTINGS.AUTOFORMAT_STRING_UCASE | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.AUTOFORMAT_STRING_LTRIM) 
             | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.AUTOFORMAT_STRING_RTRIM) 
             | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.AUTOFORMAT_STRING_REMOVE_UNDERSCORE) 
             | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.AUTOFORMAT_STRING_REMOVE_TILDA) 
-            | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.AUTOFORMAT_STRING_REMOVE_MINUS)));
+            | WebControl.WebTextBox.AUTOFORMAT_SETTINGS.AUTOFORMAT_STRING_REMOVE_MINUS);
             this.txtsearch.BackColor = System.Drawing.Color.Empty;
             this.txtsearch.BorderColor = System.Drawing.Color.Empty;
             this.txtsearch.CalculatorShow = false;
@@ -900,11 +900,11 @@ namespace LORDADOR
             this.txtsearch.FocusForeColor = System.Drawing.SystemColors.WindowText;
             this.txtsearch.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txtsearch.ErrorMsg = "";
-            this.txtsearch.InputType = ((WebControl.WebTextBox.INPUTTYPES_SETTINGS)((((((WebControl.WebTextBox.INPUTTYPES_SETTINGS.INPUTTYPE_STRING | WebControl.WebTextBox.INPUTTYPES_SETTINGS.INPUTTYPE_ALPHABET) 
+            this.txtsearch.InputType = (((((WebControl.WebTextBox.INPUTTYPES_SETTINGS.INPUTTYPE_STRING | WebControl.WebTextBox.INPUTTYPES_SETTINGS.INPUTTYPE_ALPHABET) 
             | WebControl.WebTextBox.INPUTTYPES_SETTINGS.INPUTTYPE_ALPHABET_UCASE) 
             | WebControl.WebTextBox.INPUTTYPES_SETTINGS.INPUTTYPE_ALPHABET_LCASE) 
             | WebControl.WebTextBox.INPUTTYPES_SETTINGS.INPUTTYPE_ALPHANUMERIC) 
-            | WebControl.WebTextBox.INPUTTYPES_SETTINGS.INPUTTYPE_CURRENCY_INPUT)));
+            | WebControl.WebTextBox.INPUTTYPES_SETTINGS.INPUTTYPE_CURRENCY_INPUT);
             this.txtsearch.IsMandatory = false;
             this.txtsearch.HoverColor = System.Drawing.Color.Empty;
             this.txtsearch.LeaveBackColor = System.Drawing.Color.Empty;
@@ -932,7 +932,7 @@ namespace LORDADOR
             // btnResultHide
             // 
             this.btnResultHide.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnResultHide.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnResultHide.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnResultHide.ForeColor = System.Drawing.Color.Red;
             this.btnResultHide.Location = new System.Drawing.Point(275, 0);
             this.btnResultHide.Margin = new System.Windows.Forms.Padding(0);
@@ -949,7 +949,7 @@ namespace LORDADOR
             this.grdlist.AllowUserToAddRows = false;
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle5.BackColor = System.Drawing.SystemColors.Control;
-            dataGridViewCellStyle5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(3)));
+            dataGridViewCellStyle5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 3);
             dataGridViewCellStyle5.ForeColor = System.Drawing.SystemColors.WindowText;
             dataGridViewCellStyle5.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle5.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
@@ -968,7 +968,7 @@ namespace LORDADOR
             this.grdlist.DecimalColumnList = null;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle6.BackColor = System.Drawing.SystemColors.Window;
-            dataGridViewCellStyle6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(3)));
+            dataGridViewCellStyle6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 3);
             dataGridViewCellStyle6.ForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle6.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle6.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
@@ -979,7 +979,7 @@ namespace LORDADOR
             this.grdlist.Name = "grdlist";
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle7.BackColor = System.Drawing.SystemColors.Control;
-            dataGridViewCellStyle7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(3)));
+            dataGridViewCellStyle7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 3);
             dataGridViewCellStyle7.ForeColor = System.Drawing.SystemColors.WindowText;
             dataGridViewCellStyle7.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle7.SelectionForeColor = System.Drawing.SystemColors.HighlightText;

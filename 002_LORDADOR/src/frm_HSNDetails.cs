@@ -184,7 +184,7 @@ namespace LORDADOR {
 				LoadGSTINInfo();
 			} else
 				pnlComboBox.Visible = false;
-			Functions.GetForm_Rights((Form)this);
+			Functions.GetForm_Rights(this);
 			lblMessage.ForeColor = Color.Red;
 			LoadData();
 		}
@@ -291,7 +291,7 @@ namespace LORDADOR {
 					// to IEnumerable<DataRow> holds.
 					if (ds.Tables[StringTable.LookupString(116284)] != null && masterTable != null) {
 						if (ds.Tables[StringTable.LookupString(116284)].Rows.Count > ConstantLookup.ConstantLookup2(517696)) {
-							myPartywise18 = masterTable.AsEnumerable().Join((IEnumerable<DataRow>)ds.Tables[StringTable.LookupString(116284)].Select(StringTable.LookupString(124919)),
+							myPartywise18 = masterTable.AsEnumerable().Join(ds.Tables[StringTable.LookupString(116284)].Select(StringTable.LookupString(124919)),
 								m => new { MasterId = m.Field<long>(StringTable.LookupString(52876)), PremiseId = m.Field<long>(StringTable.LookupString(100151)) },
 								d => new { MasterId = d.Field<long>(StringTable.LookupString(213449)), PremiseId = d.Field<long>(StringTable.LookupString(123091)) },
 								(m, d) => ToSummary(m, d)).ToList();

@@ -272,12 +272,12 @@ this.SuspendLayout();
 //
 // HeaderLabel
 //
-this.HeaderLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+this.HeaderLabel.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
 | System.Windows.Forms.AnchorStyles.Left)
-| System.Windows.Forms.AnchorStyles.Right)));
+| System.Windows.Forms.AnchorStyles.Right);
 this.HeaderLabel.AutoSize = false;
 this.HeaderLabel.BackColor = System.Drawing.SystemColors.Highlight;
-this.HeaderLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+this.HeaderLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 15F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic), System.Drawing.GraphicsUnit.Point, 0);
 this.HeaderLabel.ForeColor = System.Drawing.Color.White;
 this.HeaderLabel.Location = new System.Drawing.Point(0, -1);
 this.HeaderLabel.Name = "labHeader";
@@ -291,9 +291,9 @@ this.dataGridView1.AllowUserToAddRows = false;
 // With user add and delete disabled, the grid holds only the seven rows SetGridRows adds, so the
 // fixed indices stay valid.
 this.dataGridView1.AllowUserToDeleteRows = false;
-this.dataGridView1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+this.dataGridView1.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
 | System.Windows.Forms.AnchorStyles.Left)
-| System.Windows.Forms.AnchorStyles.Right)));
+| System.Windows.Forms.AnchorStyles.Right);
 this.dataGridView1.BackgroundColor = System.Drawing.SystemColors.Window;
 this.dataGridView1.AllowUserToResizeRows = false;
 this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -308,7 +308,7 @@ this.gridTaxCN,
 this.gridTotal});
 dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Window;
-dataGridViewCellStyle1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+dataGridViewCellStyle1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.ControlText;
 dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
 dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
@@ -324,7 +324,7 @@ this.dataGridView1.TabIndex = 2;
 //
 // gridItcType
 //
-dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 this.gridItcType.DefaultCellStyle = dataGridViewCellStyle2;
 this.gridItcType.HeaderText = "ITC Type";
 this.gridItcType.Name = "ITC Type";
@@ -334,7 +334,7 @@ this.gridItcType.Width = 220;
 // gridAmt
 //
 dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 this.gridAmt.DefaultCellStyle = dataGridViewCellStyle3;
 this.gridAmt.HeaderText = "Amount";
 // Columns are only addressed by index in this class. gridAmtCN also uses the Name "Amount" and
@@ -346,7 +346,7 @@ this.gridAmt.Width = 90;
 // gridTax
 //
 dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+dataGridViewCellStyle4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 this.gridTax.DefaultCellStyle = dataGridViewCellStyle4;
 this.gridTax.HeaderText = "Tax";
 this.gridTax.Name = "Tax";
@@ -356,7 +356,7 @@ this.gridTax.Width = 90;
 // gridAmtCN
 //
 dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-dataGridViewCellStyle5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+dataGridViewCellStyle5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 this.gridAmtCN.DefaultCellStyle = dataGridViewCellStyle5;
 this.gridAmtCN.HeaderText = "Amount";
 this.gridAmtCN.Name = "Amount";
@@ -366,7 +366,7 @@ this.gridAmtCN.Width = 90;
 // gridTaxCN
 //
 dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-dataGridViewCellStyle6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+dataGridViewCellStyle6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 this.gridTaxCN.DefaultCellStyle = dataGridViewCellStyle6;
 this.gridTaxCN.HeaderText = "Tax";
 this.gridTaxCN.Name = "Tax";
@@ -385,7 +385,7 @@ this.gridTotal.Width = 90;
 //
 this.CaptionLabel.AutoSize = true;
 this.CaptionLabel.BackColor = System.Drawing.SystemColors.Highlight;
-this.CaptionLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+this.CaptionLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline), System.Drawing.GraphicsUnit.Point, 0);
 this.CaptionLabel.ForeColor = System.Drawing.Color.White;
 this.CaptionLabel.Location = new System.Drawing.Point(5, 25);
 this.CaptionLabel.Name = "labAsseeseenameshow";
@@ -397,7 +397,7 @@ this.CaptionLabel.Text = "Assessee Name :";
 //
 this.CompanyLabel.AutoSize = true;
 this.CompanyLabel.BackColor = System.Drawing.SystemColors.Highlight;
-this.CompanyLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+this.CompanyLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 this.CompanyLabel.ForeColor = System.Drawing.Color.White;
 this.CompanyLabel.Location = new System.Drawing.Point(140, 25);
 this.CompanyLabel.Name = "labAsseeseeName";
@@ -409,7 +409,7 @@ this.CompanyLabel.Text = "Assessee Name :";
 //
 this.GstinLabel.AutoSize = true;
 this.GstinLabel.BackColor = System.Drawing.SystemColors.Highlight;
-this.GstinLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+this.GstinLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 this.GstinLabel.ForeColor = System.Drawing.Color.White;
 this.GstinLabel.Location = new System.Drawing.Point(259, 25);
 this.GstinLabel.Name = "labInstallationId";
@@ -421,7 +421,7 @@ this.GstinLabel.Text = "Installation Id :";
 //
 this.MonthCaptionLabel.AutoSize = true;
 this.MonthCaptionLabel.BackColor = System.Drawing.SystemColors.Highlight;
-this.MonthCaptionLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+this.MonthCaptionLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline), System.Drawing.GraphicsUnit.Point, 0);
 this.MonthCaptionLabel.ForeColor = System.Drawing.Color.White;
 this.MonthCaptionLabel.Location = new System.Drawing.Point(266, 25);
 this.MonthCaptionLabel.Name = "labInstallationIdShow";
@@ -431,9 +431,9 @@ this.MonthCaptionLabel.Text = "Installation Id :";
 //
 // MonthLabel
 //
-this.MonthLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+this.MonthLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 this.MonthLabel.AutoSize = true;
-this.MonthLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+this.MonthLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 this.MonthLabel.ForeColor = System.Drawing.Color.Red;
 this.MonthLabel.Location = new System.Drawing.Point(501, 25);
 this.MonthLabel.Name = "labmonth";
@@ -443,9 +443,9 @@ this.MonthLabel.Text = "Month :";
 //
 // MonthTitleLabel
 //
-this.MonthTitleLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+this.MonthTitleLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 this.MonthTitleLabel.AutoSize = true;
-this.MonthTitleLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+this.MonthTitleLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline), System.Drawing.GraphicsUnit.Point, 0);
 this.MonthTitleLabel.ForeColor = System.Drawing.Color.Red;
 this.MonthTitleLabel.Location = new System.Drawing.Point(503, 25);
 this.MonthTitleLabel.Name = "lab_MonthShow";
@@ -455,10 +455,10 @@ this.MonthTitleLabel.Text = "Month :";
 //
 // YearLabel
 //
-this.YearLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+this.YearLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 this.YearLabel.AutoSize = true;
 this.YearLabel.BackColor = System.Drawing.SystemColors.Highlight;
-this.YearLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+this.YearLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 this.YearLabel.ForeColor = System.Drawing.Color.White;
 this.YearLabel.Location = new System.Drawing.Point(375, 25);
 this.YearLabel.Name = "labYear";
@@ -468,9 +468,9 @@ this.YearLabel.Text = "Year :";
 //
 // PeriodLabel
 //
-this.PeriodLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+this.PeriodLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
 this.PeriodLabel.AutoSize = true;
-this.PeriodLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+this.PeriodLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline), System.Drawing.GraphicsUnit.Point, 0);
 this.PeriodLabel.ForeColor = System.Drawing.Color.Red;
 this.PeriodLabel.Location = new System.Drawing.Point(383, 25);
 this.PeriodLabel.Name = "labYearShow";
@@ -481,7 +481,7 @@ this.PeriodLabel.Text = "Year :";
 // btnClose
 //
 this.btnClose.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-this.btnClose.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.2F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+this.btnClose.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.2F, (System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic), System.Drawing.GraphicsUnit.Point, 0);
 this.btnClose.ForeColor = System.Drawing.SystemColors.ControlText;
 this.btnClose.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
 this.btnClose.Location = new System.Drawing.Point(612, 475);

@@ -111,7 +111,7 @@ namespace LORDADOR
                 // Type 0 writes to the vendor GSTIN master under the "ctin" key. Any other type
                 // writes to the party master under "Gstnno". Every write path on this form makes
                 // the same split.
-                if ((int)GlobalVariable.Global_PartyMasterType == 0)
+                if (GlobalVariable.Global_PartyMasterType == 0)
                 {
                     foreach (int itr in hTab.Keys)
                     {
@@ -241,7 +241,7 @@ namespace LORDADOR
                 return;
             }
             objparty_BLL = new GSTBLL.PartyMaster_BLL();
-            if ((int)GlobalVariable.Global_PartyMasterType == 0)
+            if (GlobalVariable.Global_PartyMasterType == 0)
             {
                 // A true result from this call means the number cannot be changed here: the user
                 // is warned and no master write is made. A false result lets the vendor master
@@ -356,7 +356,7 @@ namespace LORDADOR
                     {
                         lvmismatchgstin.Enabled = false;
                         objparty_BLL = new GSTBLL.PartyMaster_BLL();
-                        if ((int)GlobalVariable.Global_PartyMasterType == 0)
+                        if (GlobalVariable.Global_PartyMasterType == 0)
                         {
                             objparty_BLL.DataGST_VendorGSTINMaster["PartyCode"] = Convert.ToInt64(lvmismatchgstin.SelectedItems[0].SubItems[3].Text);
                             objparty_BLL.DataGST_VendorGSTINMaster["ctin"] = "";
@@ -423,7 +423,7 @@ namespace LORDADOR
             lvmismatchgstin.Enabled = false;
             objparty_BLL = new GSTBLL.PartyMaster_BLL();
             ArrayList ids = new ArrayList();
-            if ((int)GlobalVariable.Global_PartyMasterType == 0)
+            if (GlobalVariable.Global_PartyMasterType == 0)
             {
                 foreach (ListViewItem candidateitr in lvmismatchgstin.CheckedItems)
                 {
@@ -577,7 +577,7 @@ namespace LORDADOR
             // btnok
             // 
             this.btnok.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnok.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnok.Location = new System.Drawing.Point(3, 16);
             this.btnok.Name = "btnok";
             this.btnok.Size = new System.Drawing.Size(75, 25);
@@ -588,7 +588,7 @@ namespace LORDADOR
             // btnexit
             // 
             this.btnexit.Dock = System.Windows.Forms.DockStyle.Right;
-            this.btnexit.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnexit.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnexit.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnexit.Location = new System.Drawing.Point(222, 16);
             this.btnexit.Name = "btnexit";
@@ -600,7 +600,7 @@ namespace LORDADOR
             // 
             // grpTop
             // 
-            this.grpTop.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.grpTop.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.grpTop.Controls.Add(this.btnok);
             this.grpTop.Controls.Add(this.btnreset);
             this.grpTop.Controls.Add(this.btnexit);
@@ -613,7 +613,7 @@ namespace LORDADOR
             // btnreset
             // 
             this.btnreset.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.btnreset.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnreset.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnreset.Location = new System.Drawing.Point(78, 16);
             this.btnreset.Name = "btnreset";
             this.btnreset.Size = new System.Drawing.Size(144, 25);
@@ -623,9 +623,9 @@ namespace LORDADOR
             // 
             // grpList
             // 
-            this.grpList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.grpList.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
             this.grpList.Controls.Add(this.grppanelgstinotherinformation);
             this.grpList.Controls.Add(this.lvmismatchgstin);
             this.grpList.Location = new System.Drawing.Point(12, 30);
@@ -681,9 +681,9 @@ namespace LORDADOR
             // 
             // gstinLabel
             // 
-            this.gstinLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.gstinLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
             this.gstinLabel.AutoSize = true;
-            this.gstinLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gstinLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.gstinLabel.ForeColor = System.Drawing.SystemColors.ControlText;
             this.gstinLabel.Location = new System.Drawing.Point(320, 33);
             this.gstinLabel.Name = "gstinLabel";
@@ -693,9 +693,9 @@ namespace LORDADOR
             // 
             // partyNameLabel
             // 
-            this.partyNameLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
+            this.partyNameLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
             this.partyNameLabel.AutoSize = true;
-            this.partyNameLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.partyNameLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.partyNameLabel.ForeColor = System.Drawing.SystemColors.ControlText;
             this.partyNameLabel.Location = new System.Drawing.Point(6, 33);
             this.partyNameLabel.Name = "partyNameLabel";
@@ -758,10 +758,10 @@ namespace LORDADOR
             // 
             // lblMonth
             // 
-            this.lblMonth.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblMonth.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.lblMonth.AutoSize = true;
             this.lblMonth.BackColor = System.Drawing.Color.Transparent;
-            this.lblMonth.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMonth.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblMonth.ForeColor = System.Drawing.Color.Maroon;
             this.lblMonth.Location = new System.Drawing.Point(640, 9);
             this.lblMonth.Name = "lblMonth";
@@ -773,7 +773,7 @@ namespace LORDADOR
             // 
             this.lblGSTINCaption.AutoSize = true;
             this.lblGSTINCaption.BackColor = System.Drawing.Color.Transparent;
-            this.lblGSTINCaption.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGSTINCaption.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblGSTINCaption.ForeColor = System.Drawing.Color.Maroon;
             this.lblGSTINCaption.Location = new System.Drawing.Point(12, 9);
             this.lblGSTINCaption.Name = "lblGSTINCaption";
@@ -783,10 +783,10 @@ namespace LORDADOR
             // 
             // lblYear
             // 
-            this.lblYear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblYear.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.lblYear.AutoSize = true;
             this.lblYear.BackColor = System.Drawing.Color.Transparent;
-            this.lblYear.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblYear.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblYear.ForeColor = System.Drawing.Color.Maroon;
             this.lblYear.Location = new System.Drawing.Point(700, 9);
             this.lblYear.Name = "lblYear";
@@ -798,7 +798,7 @@ namespace LORDADOR
             // 
             this.lblGSTCaption.AutoSize = true;
             this.lblGSTCaption.BackColor = System.Drawing.Color.Transparent;
-            this.lblGSTCaption.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGSTCaption.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblGSTCaption.ForeColor = System.Drawing.Color.Maroon;
             this.lblGSTCaption.Location = new System.Drawing.Point(250, 9);
             this.lblGSTCaption.Name = "lblGSTCaption";
@@ -808,9 +808,9 @@ namespace LORDADOR
             // 
             // lblNote
             // 
-            this.lblNote.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblNote.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.lblNote.AutoSize = true;
-            this.lblNote.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblNote.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblNote.ForeColor = System.Drawing.Color.Red;
             this.lblNote.Location = new System.Drawing.Point(580, 9);
             this.lblNote.Name = "lblNote";
@@ -822,7 +822,7 @@ namespace LORDADOR
             // 
             this.lblGSTN.AutoSize = true;
             this.lblGSTN.BackColor = System.Drawing.Color.Transparent;
-            this.lblGSTN.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblGSTN.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblGSTN.ForeColor = System.Drawing.Color.Maroon;
             this.lblGSTN.Location = new System.Drawing.Point(300, 9);
             this.lblGSTN.Name = "lblGSTN";
@@ -834,7 +834,7 @@ namespace LORDADOR
             // 
             this.lblFinancialyear.AutoSize = true;
             this.lblFinancialyear.BackColor = System.Drawing.Color.Transparent;
-            this.lblFinancialyear.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFinancialyear.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblFinancialyear.ForeColor = System.Drawing.Color.Maroon;
             this.lblFinancialyear.Location = new System.Drawing.Point(68, 9);
             this.lblFinancialyear.Name = "lblFinancialyear";
@@ -844,8 +844,8 @@ namespace LORDADOR
             // 
             // grpButtons
             // 
-            this.grpButtons.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.grpButtons.Anchor = ((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right);
             this.grpButtons.Controls.Add(this.chkselectall);
             this.grpButtons.Controls.Add(this.btnupdateselectedgstin);
             this.grpButtons.Controls.Add(this.btnexportmismatch);
@@ -870,7 +870,7 @@ namespace LORDADOR
             // 
             // btnupdateselectedgstin
             // 
-            this.btnupdateselectedgstin.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnupdateselectedgstin.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnupdateselectedgstin.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnupdateselectedgstin.Location = new System.Drawing.Point(300, 14);
             this.btnupdateselectedgstin.Name = "btnupdateselectedgstin";
@@ -883,7 +883,7 @@ namespace LORDADOR
             // 
             // btnexportmismatch
             // 
-            this.btnexportmismatch.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnexportmismatch.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnexportmismatch.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnexportmismatch.Location = new System.Drawing.Point(436, 14);
             this.btnexportmismatch.Name = "btnexportmismatch";
@@ -896,7 +896,7 @@ namespace LORDADOR
             // 
             // btnedit
             // 
-            this.btnedit.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnedit.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnedit.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnedit.Location = new System.Drawing.Point(542, 14);
             this.btnedit.Name = "btnedit";
@@ -909,7 +909,7 @@ namespace LORDADOR
             // 
             // btnclose
             // 
-            this.btnclose.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnclose.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnclose.ForeColor = System.Drawing.SystemColors.ControlText;
             this.btnclose.Location = new System.Drawing.Point(648, 14);
             this.btnclose.Name = "btnclose";
@@ -944,9 +944,9 @@ namespace LORDADOR
             // 
             // noteHeaderLabel
             // 
-            this.noteHeaderLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.noteHeaderLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.noteHeaderLabel.AutoSize = true;
-            this.noteHeaderLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.noteHeaderLabel.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.noteHeaderLabel.ForeColor = System.Drawing.Color.Red;
             this.noteHeaderLabel.Location = new System.Drawing.Point(12, 540);
             this.noteHeaderLabel.Name = "noteHeaderLabel";

@@ -1498,7 +1498,7 @@ namespace LORDADOR
             //
             // grpMain
             //
-            this.grpMain.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.grpMain.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             this.grpMain.Controls.Add(this.grpCheckParty);
             this.grpMain.Controls.Add(this.grpEditGSTIN);
             this.grpMain.Controls.Add(this.lvDetailSuunary);
@@ -1540,7 +1540,7 @@ namespace LORDADOR
             this.partyCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             SingletonHolder2155.SetBorderColor(this.partyCombo, SingletonHolder2868.GetColor());
             InstanceHolder3336.SetFocusColor(this.partyCombo, Sentinel2373.GetColor());
-            this.partyCombo.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(530052), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.partyCombo.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(530052), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.partyCombo.ForeColor = Sentinel2373.GetColor();
             this.partyCombo.FormattingEnabled = true;
             InstanceHolder0754.SetFocusBackColor(this.partyCombo, InstanceHolder3794.GetColor());
@@ -1572,9 +1572,9 @@ namespace LORDADOR
             //
             // partyLabel
             //
-            this.partyLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.partyLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.partyLabel.AutoSize = true;
-            this.partyLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530148), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.partyLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530148), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.partyLabel.ForeColor = Sentinel2373.GetColor();
             this.partyLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(530164), ConstantLookup.ConstantLookup2(530168));
             this.partyLabel.Name = StringTable.LookupString(287302);
@@ -1657,9 +1657,9 @@ namespace LORDADOR
             //
             // resultLabel
             //
-            this.resultLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.resultLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.resultLabel.AutoSize = true;
-            this.resultLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530360), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.resultLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530360), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.resultLabel.ForeColor = Sentinel2373.GetColor();
             this.resultLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(530376), ConstantLookup.ConstantLookup2(530380));
             this.resultLabel.Name = StringTable.LookupString(275613);
@@ -1669,9 +1669,9 @@ namespace LORDADOR
             //
             // gstinCaptionLabel
             //
-            this.gstinCaptionLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.gstinCaptionLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.gstinCaptionLabel.AutoSize = true;
-            this.gstinCaptionLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530404), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gstinCaptionLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530404), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.gstinCaptionLabel.ForeColor = Sentinel2373.GetColor();
             this.gstinCaptionLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(530420), ConstantLookup.ConstantLookup2(530424));
             this.gstinCaptionLabel.Name = StringTable.LookupString(57870);
@@ -1833,10 +1833,10 @@ namespace LORDADOR
             //
             // fiscalYearLabel
             //
-            this.fiscalYearLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.fiscalYearLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.fiscalYearLabel.AutoSize = true;
             this.fiscalYearLabel.BackColor = InstanceHolder36011.GetColor();
-            this.fiscalYearLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530712), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.fiscalYearLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530712), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.fiscalYearLabel.ForeColor = InstanceHolder3284.GetColor();
             this.fiscalYearLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(530728), ConstantLookup.ConstantLookup2(530732));
             this.fiscalYearLabel.Name = StringTable.LookupString(401241);
@@ -1848,7 +1848,7 @@ namespace LORDADOR
             //
             this.titleLabel.AutoSize = true;
             this.titleLabel.BackColor = InstanceHolder36011.GetColor();
-            this.titleLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530752), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.titleLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530752), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.titleLabel.ForeColor = InstanceHolder3284.GetColor();
             this.titleLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(530768), ConstantLookup.ConstantLookup2(530772));
             this.titleLabel.Name = StringTable.LookupString(227765);
@@ -1858,10 +1858,10 @@ namespace LORDADOR
             //
             // gstinLabel
             //
-            this.gstinLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.gstinLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.gstinLabel.AutoSize = true;
             this.gstinLabel.BackColor = InstanceHolder36011.GetColor();
-            this.gstinLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530796), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gstinLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530796), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.gstinLabel.ForeColor = InstanceHolder3284.GetColor();
             this.gstinLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(530812), ConstantLookup.ConstantLookup2(530816));
             this.gstinLabel.Name = StringTable.LookupString(287658);
@@ -1873,7 +1873,7 @@ namespace LORDADOR
             //
             this.assesseeLabel.AutoSize = true;
             this.assesseeLabel.BackColor = InstanceHolder36011.GetColor();
-            this.assesseeLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530836), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.assesseeLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530836), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.assesseeLabel.ForeColor = InstanceHolder3284.GetColor();
             this.assesseeLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(530852), ConstantLookup.ConstantLookup2(530856));
             this.assesseeLabel.Name = StringTable.LookupString(57972);
@@ -1883,9 +1883,9 @@ namespace LORDADOR
             //
             // totalLabel
             //
-            this.totalLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.totalLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.totalLabel.AutoSize = true;
-            this.totalLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530880), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.totalLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530880), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.totalLabel.ForeColor = SingletonHolder4119.GetColor();
             this.totalLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(530896), ConstantLookup.ConstantLookup2(530900));
             this.totalLabel.Name = StringTable.LookupString(497217);
@@ -1897,7 +1897,7 @@ namespace LORDADOR
             //
             this.premiseLabel.AutoSize = true;
             this.premiseLabel.BackColor = InstanceHolder36011.GetColor();
-            this.premiseLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530920), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.premiseLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530920), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.premiseLabel.ForeColor = InstanceHolder3284.GetColor();
             this.premiseLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(530936), ConstantLookup.ConstantLookup2(530940));
             this.premiseLabel.Name = StringTable.LookupString(287714);
@@ -1909,7 +1909,7 @@ namespace LORDADOR
             //
             this.returnTypeLabel.AutoSize = true;
             this.returnTypeLabel.BackColor = InstanceHolder36011.GetColor();
-            this.returnTypeLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530960), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.returnTypeLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(530960), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.returnTypeLabel.ForeColor = InstanceHolder3284.GetColor();
             this.returnTypeLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(530976), ConstantLookup.ConstantLookup2(530980));
             this.returnTypeLabel.Name = StringTable.LookupString(287680);
@@ -1919,7 +1919,7 @@ namespace LORDADOR
             //
             // grpStatus
             //
-            this.grpStatus.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.grpStatus.Anchor = ((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
             this.grpStatus.Controls.Add(this.totalCountLabel);
             this.grpStatus.Controls.Add(this.extraLabel);
             this.grpStatus.Controls.Add(this.errorCountLabel);
@@ -1941,9 +1941,9 @@ namespace LORDADOR
             //
             // totalCountLabel
             //
-            this.totalCountLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.totalCountLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.totalCountLabel.AutoSize = true;
-            this.totalCountLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531032), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.totalCountLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531032), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.totalCountLabel.ForeColor = Sentinel2373.GetColor();
             this.totalCountLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(531048), ConstantLookup.ConstantLookup2(531052));
             this.totalCountLabel.Name = StringTable.LookupString(633610);
@@ -1953,9 +1953,9 @@ namespace LORDADOR
             //
             // extraLabel
             //
-            this.extraLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.extraLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.extraLabel.AutoSize = true;
-            this.extraLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531076), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.extraLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531076), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.extraLabel.ForeColor = Sentinel2373.GetColor();
             this.extraLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(531092), ConstantLookup.ConstantLookup2(531096));
             this.extraLabel.Name = StringTable.LookupString(292955);
@@ -1965,9 +1965,9 @@ namespace LORDADOR
             //
             // errorCountLabel
             //
-            this.errorCountLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.errorCountLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.errorCountLabel.AutoSize = true;
-            this.errorCountLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531120), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.errorCountLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531120), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.errorCountLabel.ForeColor = Sentinel2373.GetColor();
             this.errorCountLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(531136), ConstantLookup.ConstantLookup2(531140));
             this.errorCountLabel.Name = StringTable.LookupString(633644);
@@ -1977,9 +1977,9 @@ namespace LORDADOR
             //
             // failureCountLabel
             //
-            this.failureCountLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.failureCountLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.failureCountLabel.AutoSize = true;
-            this.failureCountLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531164), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.failureCountLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531164), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.failureCountLabel.ForeColor = Sentinel2373.GetColor();
             this.failureCountLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(531180), ConstantLookup.ConstantLookup2(531184));
             this.failureCountLabel.Name = StringTable.LookupString(633677);
@@ -1989,9 +1989,9 @@ namespace LORDADOR
             //
             // successCountLabel
             //
-            this.successCountLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.successCountLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.successCountLabel.AutoSize = true;
-            this.successCountLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531208), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.successCountLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531208), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.successCountLabel.ForeColor = Sentinel2373.GetColor();
             this.successCountLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(531224), ConstantLookup.ConstantLookup2(531228));
             this.successCountLabel.Name = StringTable.LookupString(633706);
@@ -2001,9 +2001,9 @@ namespace LORDADOR
             //
             // matchCountLabel
             //
-            this.matchCountLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.matchCountLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.matchCountLabel.AutoSize = true;
-            this.matchCountLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531252), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.matchCountLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531252), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.matchCountLabel.ForeColor = Sentinel2373.GetColor();
             this.matchCountLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(531268), ConstantLookup.ConstantLookup2(531272));
             this.matchCountLabel.Name = StringTable.LookupString(633729);
@@ -2013,9 +2013,9 @@ namespace LORDADOR
             //
             // panLabel
             //
-            this.panLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.panLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.panLabel.AutoSize = true;
-            this.panLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531296), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.panLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531296), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.panLabel.ForeColor = Sentinel2373.GetColor();
             this.panLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(531312), ConstantLookup.ConstantLookup2(531316));
             this.panLabel.Name = StringTable.LookupString(280997);
@@ -2025,9 +2025,9 @@ namespace LORDADOR
             //
             // stateLabel
             //
-            this.stateLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.stateLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.stateLabel.AutoSize = true;
-            this.stateLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531340), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.stateLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531340), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.stateLabel.ForeColor = Sentinel2373.GetColor();
             this.stateLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(531356), ConstantLookup.ConstantLookup2(531360));
             this.stateLabel.Name = StringTable.LookupString(279861);
@@ -2037,9 +2037,9 @@ namespace LORDADOR
             //
             // infoLabel
             //
-            this.infoLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.infoLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.infoLabel.AutoSize = true;
-            this.infoLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531384), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.infoLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531384), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.infoLabel.ForeColor = Sentinel2373.GetColor();
             this.infoLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(531400), ConstantLookup.ConstantLookup2(531404));
             this.infoLabel.Name = StringTable.LookupString(279690);
@@ -2049,9 +2049,9 @@ namespace LORDADOR
             //
             // tooltipTargetLabel
             //
-            this.tooltipTargetLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.tooltipTargetLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.tooltipTargetLabel.AutoSize = true;
-            this.tooltipTargetLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531428), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tooltipTargetLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531428), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.tooltipTargetLabel.ForeColor = Sentinel2373.GetColor();
             this.tooltipTargetLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(531444), ConstantLookup.ConstantLookup2(531448));
             this.tooltipTargetLabel.Name = StringTable.LookupString(279703);
@@ -2061,7 +2061,7 @@ namespace LORDADOR
             //
             // btnExport
             //
-            this.btnExport.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(531464), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnExport.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(531464), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btnExport.ForeColor = Sentinel2373.GetColor();
             this.btnExport.Image = SingletonHolder3468.GetImage();
             this.btnExport.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -2076,7 +2076,7 @@ namespace LORDADOR
             //
             // btnValidate
             //
-            this.btnValidate.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(531512), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnValidate.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(531512), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btnValidate.ForeColor = Sentinel2373.GetColor();
             this.btnValidate.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnValidate.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(531532), ConstantLookup.ConstantLookup2(531536));
@@ -2090,7 +2090,7 @@ namespace LORDADOR
             //
             // btnClose
             //
-            this.btnClose.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(531560), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnClose.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(531560), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btnClose.ForeColor = Sentinel2373.GetColor();
             this.btnClose.Image = SharedHolder144.GetImage();
             this.btnClose.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -2148,9 +2148,9 @@ namespace LORDADOR
             //
             // progressLabel
             //
-            this.progressLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.progressLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.progressLabel.AutoSize = true;
-            this.progressLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531684), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.progressLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531684), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.progressLabel.ForeColor = SingletonHolder4119.GetColor();
             this.progressLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(531700), ConstantLookup.ConstantLookup2(531704));
             this.progressLabel.Name = StringTable.LookupString(275600);
@@ -2164,9 +2164,9 @@ namespace LORDADOR
             //
             // noteLabel
             //
-            this.noteLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.noteLabel.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             this.noteLabel.AutoSize = true;
-            this.noteLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531728), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.noteLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(531728), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.noteLabel.ForeColor = SingletonHolder05217.GetColor();
             this.noteLabel.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(531744), ConstantLookup.ConstantLookup2(531748));
             this.noteLabel.Name = StringTable.LookupString(280982);
@@ -2177,7 +2177,7 @@ namespace LORDADOR
             //
             // btnCheckParty
             //
-            this.btnCheckParty.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(531764), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnCheckParty.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(531764), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btnCheckParty.ForeColor = Sentinel2373.GetColor();
             this.btnCheckParty.Image = Sentinel2973.GetImage();
             this.btnCheckParty.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -2192,7 +2192,7 @@ namespace LORDADOR
             //
             // btnReport
             //
-            this.btnReport.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(531812), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnReport.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(531812), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btnReport.ForeColor = Sentinel2373.GetColor();
             this.btnReport.Image = SharedHolder2542.GetImage();
             this.btnReport.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -2266,7 +2266,7 @@ namespace LORDADOR
             //
             // searchLabel
             //
-            this.searchLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.searchLabel.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.searchLabel.AutoSize = true;
             this.searchLabel.BackColor = InstanceHolder36011.GetColor();
             this.searchLabel.Font = new System.Drawing.Font(StringTable.LookupString(227289), ConstantLookup.LookupSingle(532004), System.Drawing.FontStyle.Bold);
@@ -2280,7 +2280,7 @@ namespace LORDADOR
             // rbName
             //
             this.rbName.AutoSize = true;
-            this.rbName.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(532036), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rbName.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(532036), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.rbName.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(532052), ConstantLookup.ConstantLookup2(532056));
             this.rbName.Name = StringTable.LookupString(279098);
             this.rbName.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(532060), ConstantLookup.ConstantLookup2(532064));
@@ -2293,7 +2293,7 @@ namespace LORDADOR
             //
             this.rbGSTIN.AutoSize = true;
             this.rbGSTIN.Checked = true;
-            this.rbGSTIN.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(532084), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.rbGSTIN.Font = new System.Drawing.Font(StringTable.LookupString(52406), ConstantLookup.LookupSingle(532084), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.rbGSTIN.Location = new System.Drawing.Point(ConstantLookup.ConstantLookup2(532100), ConstantLookup.ConstantLookup2(532104));
             this.rbGSTIN.Name = StringTable.LookupString(279134);
             this.rbGSTIN.Size = new System.Drawing.Size(ConstantLookup.ConstantLookup2(532108), ConstantLookup.ConstantLookup2(532112));

@@ -30,7 +30,7 @@ namespace LORDADOR
                 rekey = SelfHolder284.ifmz(new string[] { InstanceHolder1607.jilx(Sentinel1792.gpbj(dr, StringTable.LookupString(237197))), StringTable.LookupString(83423), InstanceHolder1607.jilx(Sentinel1792.gpbj(dr, StringTable.LookupString(617988))), StringTable.LookupString(83423), InstanceHolder1607.jilx(Sentinel1792.gpbj(dr, StringTable.LookupString(658436))) });
                 // The containment check makes a repeated key keep the value from the first row
                 // that produced it, not the last.
-                if (!Sentinel89.ixdh(bugl, Sentinel409.izgm(rekey))) Sentinel2923.hinp(bugl, Sentinel409.izgm(rekey), (object)ConstantLookup.ConstantLookup2(566452));
+                if (!Sentinel89.ixdh(bugl, Sentinel409.izgm(rekey))) Sentinel2923.hinp(bugl, Sentinel409.izgm(rekey), ConstantLookup.ConstantLookup2(566452));
             }
             dt = TableLookup.grxb(Singleton2974.itkp(bufr), StringTable.LookupString(651142));
             object[] RowKey1 = { StringTable.LookupString(658411), ConstantLookup.ConstantLookup2(566472), StringTable.LookupString(103359), ConstantLookup.ConstantLookup2(566484), StringTable.LookupString(103359), ConstantLookup.ConstantLookup2(566496), StringTable.LookupString(103359), ConstantLookup.ConstantLookup2(566508), StringTable.LookupString(83420) };
@@ -41,7 +41,7 @@ namespace LORDADOR
             {
                 DataRow dr = drss[l];
                 rekey = SelfHolder284.ifmz(new string[] { InstanceHolder1607.jilx(Sentinel1792.gpbj(dr, StringTable.LookupString(237197))), StringTable.LookupString(83423), InstanceHolder1607.jilx(Sentinel1792.gpbj(dr, StringTable.LookupString(617988))), StringTable.LookupString(83423), InstanceHolder1607.jilx(Sentinel1792.gpbj(dr, StringTable.LookupString(658436))) });
-                if (!Sentinel89.ixdh(bugl, Sentinel409.izgm(rekey))) Sentinel2923.hinp(bugl, Sentinel409.izgm(rekey), (object)ConstantLookup.ConstantLookup2(566544));
+                if (!Sentinel89.ixdh(bugl, Sentinel409.izgm(rekey))) Sentinel2923.hinp(bugl, Sentinel409.izgm(rekey), ConstantLookup.ConstantLookup2(566544));
             }
             // Every row is enumerated, with no filter.
             IEnumerator enu = Singleton1423.ipje(RowAccessor.gvxo(TableLookup.grxb(Singleton2974.itkp(bufr), StringTable.LookupString(650931))));
@@ -53,7 +53,7 @@ namespace LORDADOR
                     // The first key column differs from the first two passes, and one more piece
                     // is appended after the third value.
                     rekey = SelfHolder284.ifmz(new string[] { InstanceHolder1607.jilx(Sentinel1792.gpbj(dr, StringTable.LookupString(654481))), StringTable.LookupString(83423), InstanceHolder1607.jilx(Sentinel1792.gpbj(dr, StringTable.LookupString(617988))), StringTable.LookupString(83423), InstanceHolder1607.jilx(Sentinel1792.gpbj(dr, StringTable.LookupString(163150))), StringTable.LookupString(658447) });
-                    if (!Sentinel89.ixdh(bugl, Sentinel409.izgm(rekey))) Sentinel2923.hinp(bugl, Sentinel409.izgm(rekey), (object)ConstantLookup.ConstantLookup2(566580));
+                    if (!Sentinel89.ixdh(bugl, Sentinel409.izgm(rekey))) Sentinel2923.hinp(bugl, Sentinel409.izgm(rekey), ConstantLookup.ConstantLookup2(566580));
                 }
             }
             finally
@@ -69,7 +69,7 @@ namespace LORDADOR
                 {
                     DataRow dr = (DataRow)SharedInstanceHolder0992.gepc(enu);
                     rekey = SelfHolder284.ifmz(new string[] { InstanceHolder1607.jilx(Sentinel1792.gpbj(dr, StringTable.LookupString(654481))), StringTable.LookupString(83423), InstanceHolder1607.jilx(Sentinel1792.gpbj(dr, StringTable.LookupString(617988))), StringTable.LookupString(83423), InstanceHolder1607.jilx(Sentinel1792.gpbj(dr, StringTable.LookupString(163150))), StringTable.LookupString(658447) });
-                    if (!Sentinel89.ixdh(bugl, Sentinel409.izgm(rekey))) Sentinel2923.hinp(bugl, Sentinel409.izgm(rekey), (object)ConstantLookup.ConstantLookup2(566612));
+                    if (!Sentinel89.ixdh(bugl, Sentinel409.izgm(rekey))) Sentinel2923.hinp(bugl, Sentinel409.izgm(rekey), ConstantLookup.ConstantLookup2(566612));
                 }
             }
             finally

@@ -222,7 +222,7 @@ namespace LORDADOR
             // and 657588, not the object array used by the first pass. As before, the existence
             // query and the detail query must select the same rows.
             System.Data.DataTable registeredTable2 = TableLookup.OpenTable(Singleton2974.GetPath(dataPath), StringTable.LookupString(650065));
-            string registeredFilter2 = SingletonHolder2597.Concat(StringTable.LookupString(430740), (object)ConstantLookup.ConstantLookup2(564952), StringTable.LookupString(657588));
+            string registeredFilter2 = SingletonHolder2597.Concat(StringTable.LookupString(430740), ConstantLookup.ConstantLookup2(564952), StringTable.LookupString(657588));
             if (SharedHolder2852.SelectRows(registeredTable2, registeredFilter2).Length != 0)
             {
                 System.Windows.Forms.ListViewItem lstitem = SingletonHolder40112.AddItem(SelfHolder321.GetItems(summaryListView), "");
@@ -234,7 +234,7 @@ namespace LORDADOR
                 SingletonHolder0997.SetBackColor(lstitem, Singleton1214.FromRgb(ConstantLookup.ConstantLookup2(564956), ConstantLookup.ConstantLookup2(564960), ConstantLookup.ConstantLookup2(564964)));
                 SingletonHolder19812.SetFont(lstitem, SingletonHolder4185.CreateFont(StringTable.LookupString(52406), ConstantLookup.LookupFloat(564968), (FontStyle)ConstantLookup.ConstantLookup2(564972)));
                 System.Data.DataTable detailTable = TableLookup.OpenTable(Singleton2974.GetPath(dataPath), StringTable.LookupString(650065));
-                string detailFilter = SingletonHolder2597.Concat(StringTable.LookupString(430740), (object)ConstantLookup.ConstantLookup2(564976), StringTable.LookupString(657588));
+                string detailFilter = SingletonHolder2597.Concat(StringTable.LookupString(430740), ConstantLookup.ConstantLookup2(564976), StringTable.LookupString(657588));
                 rows = SingletonHolder00611.SelectSorted(detailTable, detailFilter, StringTable.LookupString(653623));
                 for (idx = ConstantLookup.ConstantLookup2(564980); idx < rows.Length; idx += ConstantLookup.ConstantLookup2(565124))
                 {
@@ -461,7 +461,7 @@ namespace LORDADOR
 
             // Second unregistered pass. It mirrors the second registered pass, on table 651142.
             System.Data.DataTable unregisteredTable2 = TableLookup.OpenTable(Singleton2974.GetPath(dataPath), StringTable.LookupString(651142));
-            string unregisteredFilter2 = SingletonHolder2597.Concat(StringTable.LookupString(430740), (object)ConstantLookup.ConstantLookup2(565344), StringTable.LookupString(657588));
+            string unregisteredFilter2 = SingletonHolder2597.Concat(StringTable.LookupString(430740), ConstantLookup.ConstantLookup2(565344), StringTable.LookupString(657588));
             if (SharedHolder2852.SelectRows(unregisteredTable2, unregisteredFilter2).Length != 0)
             {
                 System.Windows.Forms.ListViewItem lstitem = SingletonHolder40112.AddItem(SelfHolder321.GetItems(summaryListView), "");
@@ -473,7 +473,7 @@ namespace LORDADOR
                 SingletonHolder0997.SetBackColor(lstitem, Singleton1214.FromRgb(ConstantLookup.ConstantLookup2(565348), ConstantLookup.ConstantLookup2(565352), ConstantLookup.ConstantLookup2(565356)));
                 SingletonHolder19812.SetFont(lstitem, SingletonHolder4185.CreateFont(StringTable.LookupString(52406), ConstantLookup.LookupFloat(565360), (FontStyle)ConstantLookup.ConstantLookup2(565364)));
                 System.Data.DataTable detailTable = TableLookup.OpenTable(Singleton2974.GetPath(dataPath), StringTable.LookupString(651142));
-                string detailFilter = SingletonHolder2597.Concat(StringTable.LookupString(430740), (object)ConstantLookup.ConstantLookup2(565368), StringTable.LookupString(657588));
+                string detailFilter = SingletonHolder2597.Concat(StringTable.LookupString(430740), ConstantLookup.ConstantLookup2(565368), StringTable.LookupString(657588));
                 rows = SingletonHolder00611.SelectSorted(detailTable, detailFilter, StringTable.LookupString(653623));
                 for (idx = ConstantLookup.ConstantLookup2(565372); idx < rows.Length; idx += ConstantLookup.ConstantLookup2(565516))
                 {

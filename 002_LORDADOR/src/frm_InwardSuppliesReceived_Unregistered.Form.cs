@@ -423,7 +423,7 @@ namespace LORDADOR
             {
                 WkSheet = rgd_Details.CurrentWorksheet;
                 _selectedRow = e.CellPosition.Row;
-                contextMenuStrip_Excel.Show(rgd_Details, (int)e.AbsolutePosition.X + ConstantLookup.ConstantLookup2(1048400), (int)e.AbsolutePosition.Y + ConstantLookup.ConstantLookup2(1048404));
+                contextMenuStrip_Excel.Show(rgd_Details, e.AbsolutePosition.X + ConstantLookup.ConstantLookup2(1048400), e.AbsolutePosition.Y + ConstantLookup.ConstantLookup2(1048404));
                 return;
             }
             if ((int)e.Buttons == ConstantLookup.ConstantLookup2(1048408))

@@ -136,7 +136,7 @@ namespace LORDADOR
 		/// </summary>
 		public void SendOption(double AsseesseID, double PremiseID)
 		{
-			A.ee.ndl((Form)this);
+			A.ee.ndl(this);
 			this.assesseeId = (long)AsseesseID;
 			this.premiseId = (long)PremiseID;
 			if (A.ey.nxg != null)

@@ -222,7 +222,7 @@ namespace LORDADOR
             register.ExportDataSet = this._DSComputation;
             // The remove menu item is shown or hidden only in these two return-type cases. In
             // every other case it keeps whatever state it already had.
-            if (((int)Marker0572.GetReturnType(SummaryLineITem) == 0) && ((int)GlobalVariable.GSTR1 == ConstantLookup.ConstantLookup2(1569724)))
+            if ((Marker0572.GetReturnType(SummaryLineITem) == 0) && ((int)GlobalVariable.GSTR1 == ConstantLookup.ConstantLookup2(1569724)))
             {
                 SharedHolder2202.SetVisible(this.tsmRemoveReturnInformation, ConstantLookup.ConstantLookup2(1569728) != 0);
             }
@@ -235,14 +235,14 @@ namespace LORDADOR
             // value. On a new form that value is null and no rows are drawn.
             if ((int)this._SaleSummaryType == ConstantLookup.ConstantLookup2(1569744))
             {
-                if ((int)Marker0572.GetReturnType(SummaryLineITem) == 0)
+                if (Marker0572.GetReturnType(SummaryLineITem) == 0)
                 {
                     this._InvoicewisePartySaleDetail = register.GetInvoiceDetail(Token0603.GetTaxType(SummaryLineITem), SingletonHolder28217.GetUploadedQuarter(SummaryLineITem), Token268.GetSupplyTypeCode(SummaryLineITem));
                 }
             }
             else if ((int)this._SaleSummaryType == ConstantLookup.ConstantLookup2(1569748) || (int)this._SaleSummaryType == ConstantLookup.ConstantLookup2(1569752))
             {
-                if ((int)Marker0572.GetReturnType(SummaryLineITem) == 0)
+                if (Marker0572.GetReturnType(SummaryLineITem) == 0)
                 {
                     // Return mode 0 takes the tax-type test below. Every other return mode fetches
                     // with the cached supply type code directly.
@@ -653,9 +653,9 @@ namespace LORDADOR
                             {
                                 this.lvwPartywise_CheckedChange(detail);
                             }
-                            else if (!SingletonHolder11612.Contains(lstAdded, (object)Holder1772.GetSerialNo(detail)))
+                            else if (!SingletonHolder11612.Contains(lstAdded, Holder1772.GetSerialNo(detail)))
                             {
-                                SingletonHolder1014.Add(lstAdded, (object)Holder1772.GetSerialNo(detail));
+                                SingletonHolder1014.Add(lstAdded, Holder1772.GetSerialNo(detail));
                                 this.ShowPartywiseDetail_CheckedChange(detail);
                             }
                         }
@@ -705,9 +705,9 @@ namespace LORDADOR
                             {
                                 this.lvwPartywise_CheckedChange(detail);
                             }
-                            else if (!SingletonHolder11612.Contains(lstAdded, (object)Holder1772.GetSerialNo(detail)))
+                            else if (!SingletonHolder11612.Contains(lstAdded, Holder1772.GetSerialNo(detail)))
                             {
-                                SingletonHolder1014.Add(lstAdded, (object)Holder1772.GetSerialNo(detail));
+                                SingletonHolder1014.Add(lstAdded, Holder1772.GetSerialNo(detail));
                                 this.ShowPartywiseDetail_CheckedChange(detail);
                             }
                         }
@@ -766,9 +766,9 @@ namespace LORDADOR
                             {
                                 this.lvwPartywise_CheckedChange(detail);
                             }
-                            else if (!SingletonHolder11612.Contains(lstAdded, (object)Holder1772.GetSerialNo(detail)))
+                            else if (!SingletonHolder11612.Contains(lstAdded, Holder1772.GetSerialNo(detail)))
                             {
-                                SingletonHolder1014.Add(lstAdded, (object)Holder1772.GetSerialNo(detail));
+                                SingletonHolder1014.Add(lstAdded, Holder1772.GetSerialNo(detail));
                                 this.ShowPartywiseDetail_CheckedChange(detail);
                             }
                         }
@@ -1079,7 +1079,7 @@ namespace LORDADOR
                                     int intYear = InstanceHolder2662.GetInvoiceYear(objInvoicewisePartySaleDetail);
                                     arrPeriod[ConstantLookup.ConstantLookup2(1570736)] = SingletonHolder0998.Format(ref intYear);
                                     arrPeriod[ConstantLookup.ConstantLookup2(1570740)] = StringTable.LookupString(72934);
-                                    intYear = IntConverter.ToInt32((object)InstanceHolder2662.GetInvoiceYear(objInvoicewisePartySaleDetail)) + ConstantLookup.ConstantLookup2(1570748);
+                                    intYear = IntConverter.ToInt32(InstanceHolder2662.GetInvoiceYear(objInvoicewisePartySaleDetail)) + ConstantLookup.ConstantLookup2(1570748);
                                     arrPeriod[ConstantLookup.ConstantLookup2(1570744)] = LinkPolicy.Right(SingletonHolder0998.Format(ref intYear), ConstantLookup.ConstantLookup2(1570752));
                                     arrPeriod[ConstantLookup.ConstantLookup2(1570756)] = StringTable.LookupString(83417);
                                     arrPeriod[ConstantLookup.ConstantLookup2(1570760)] = TextNormalizer.MonthName(SingletonHolder36114.GetInvoiceMonth(objInvoicewisePartySaleDetail));
@@ -1127,7 +1127,7 @@ namespace LORDADOR
             closure.SelectedRow = obj;
             if (closure.SelectedRow != null)
             {
-                List<InvoicewisePartySaleDetail> lstSameRows = Enumerable.ToList<InvoicewisePartySaleDetail>(Enumerable.Where<InvoicewisePartySaleDetail>((IEnumerable<InvoicewisePartySaleDetail>)this._InvoicewisePartySaleDetail, new Func<InvoicewisePartySaleDetail, bool>(closure.MatchesSelectedRow)));
+                List<InvoicewisePartySaleDetail> lstSameRows = Enumerable.ToList<InvoicewisePartySaleDetail>(Enumerable.Where<InvoicewisePartySaleDetail>(_InvoicewisePartySaleDetail, new Func<InvoicewisePartySaleDetail, bool>(closure.MatchesSelectedRow)));
                 if (lstSameRows != null)
                 {
                     // No row is added when nothing matches.
@@ -1273,7 +1273,7 @@ namespace LORDADOR
                                             int intYear = InstanceHolder2662.GetInvoiceYear(closure.SelectedRow);
                                             arrPeriod[ConstantLookup.ConstantLookup2(1570928)] = SingletonHolder0998.Format(ref intYear);
                                             arrPeriod[ConstantLookup.ConstantLookup2(1570932)] = StringTable.LookupString(72934);
-                                            intYear = IntConverter.ToInt32((object)InstanceHolder2662.GetInvoiceYear(closure.SelectedRow)) + ConstantLookup.ConstantLookup2(1570940);
+                                            intYear = IntConverter.ToInt32(InstanceHolder2662.GetInvoiceYear(closure.SelectedRow)) + ConstantLookup.ConstantLookup2(1570940);
                                             arrPeriod[ConstantLookup.ConstantLookup2(1570936)] = LinkPolicy.Right(SingletonHolder0998.Format(ref intYear), ConstantLookup.ConstantLookup2(1570944));
                                             arrPeriod[ConstantLookup.ConstantLookup2(1570948)] = StringTable.LookupString(83417);
                                             arrPeriod[ConstantLookup.ConstantLookup2(1570952)] = TextNormalizer.MonthName(SingletonHolder36114.GetInvoiceMonth(closure.SelectedRow));
@@ -1501,7 +1501,7 @@ namespace LORDADOR
                         // opens nothing.
                         if (dblNumber > ConstantLookup.GetDouble(1571224))
                         {
-                            StatusBar.OpenSaleInvoice(this.intFinancialYear, this.dblAssesseeID, this.dblPremiseID, ConstantLookup.ConstantLookup2(1571232), (long)dblNumber, this.intMonthID, ConstantLookup.ConstantLookup2(1571236) != 0, (long)ConstantLookup.ConstantLookup2(1571240));
+                            StatusBar.OpenSaleInvoice(this.intFinancialYear, this.dblAssesseeID, this.dblPremiseID, ConstantLookup.ConstantLookup2(1571232), (long)dblNumber, this.intMonthID, ConstantLookup.ConstantLookup2(1571236) != 0, ConstantLookup.ConstantLookup2(1571240));
                             return;
                         }
                     }
@@ -1544,7 +1544,7 @@ namespace LORDADOR
                         {
                             if (dblNumber > ConstantLookup.GetDouble(1571288))
                             {
-                                StatusBar.OpenSaleInvoice(this.intFinancialYear, this.dblAssesseeID, this.dblPremiseID, ConstantLookup.ConstantLookup2(1571296), (long)dblNumber, this.intMonthID, ConstantLookup.ConstantLookup2(1571300) != 0, (long)ConstantLookup.ConstantLookup2(1571304));
+                                StatusBar.OpenSaleInvoice(this.intFinancialYear, this.dblAssesseeID, this.dblPremiseID, ConstantLookup.ConstantLookup2(1571296), (long)dblNumber, this.intMonthID, ConstantLookup.ConstantLookup2(1571300) != 0, ConstantLookup.ConstantLookup2(1571304));
                                 return;
                             }
                         }
@@ -1585,7 +1585,7 @@ namespace LORDADOR
                                 SelfHolder140.ShowDialog(frmPurchaseRegister);
                                 return;
                             }
-                            StatusBar.OpenSaleInvoice(this.intFinancialYear, this.dblAssesseeID, this.dblPremiseID, ConstantLookup.ConstantLookup2(1571340), (long)dblNumber, SingletonHolder36114.GetInvoiceMonth(detail), ConstantLookup.ConstantLookup2(1571344) != 0, (long)ConstantLookup.ConstantLookup2(1571348));
+                            StatusBar.OpenSaleInvoice(this.intFinancialYear, this.dblAssesseeID, this.dblPremiseID, ConstantLookup.ConstantLookup2(1571340), (long)dblNumber, SingletonHolder36114.GetInvoiceMonth(detail), ConstantLookup.ConstantLookup2(1571344) != 0, ConstantLookup.ConstantLookup2(1571348));
                             return;
                         }
                     }
@@ -1630,7 +1630,7 @@ namespace LORDADOR
                         {
                             // The number is truncated to a whole value before being passed on as a
                             // double.
-                            StatusBar.OpenAdvance(this.intFinancialYear, this.dblAssesseeID, this.dblPremiseID, (double)(long)dblNumber, this.intMonthID);
+                            StatusBar.OpenAdvance(this.intFinancialYear, this.dblAssesseeID, this.dblPremiseID, (long)dblNumber, this.intMonthID);
                             return;
                         }
                     }
@@ -1680,7 +1680,7 @@ namespace LORDADOR
                         {
                             if (dblNumber > ConstantLookup.GetDouble(1571468))
                             {
-                                StatusBar.OpenSaleInvoice(this.intFinancialYear, this.dblAssesseeID, this.dblPremiseID, ConstantLookup.ConstantLookup2(1571476), (long)dblNumber, this.intMonthID, ConstantLookup.ConstantLookup2(1571480) != 0, (long)ConstantLookup.ConstantLookup2(1571484));
+                                StatusBar.OpenSaleInvoice(this.intFinancialYear, this.dblAssesseeID, this.dblPremiseID, ConstantLookup.ConstantLookup2(1571476), (long)dblNumber, this.intMonthID, ConstantLookup.ConstantLookup2(1571480) != 0, ConstantLookup.ConstantLookup2(1571484));
                                 return;
                             }
                         }
@@ -1705,7 +1705,7 @@ namespace LORDADOR
                     {
                         if (dblNumber > ConstantLookup.GetDouble(1571520))
                         {
-                            StatusBar.OpenSaleInvoice(this.intFinancialYear, this.dblAssesseeID, this.dblPremiseID, ConstantLookup.ConstantLookup2(1571528), (long)dblNumber, this.intMonthID, ConstantLookup.ConstantLookup2(1571532) != 0, (long)ConstantLookup.ConstantLookup2(1571536));
+                            StatusBar.OpenSaleInvoice(this.intFinancialYear, this.dblAssesseeID, this.dblPremiseID, ConstantLookup.ConstantLookup2(1571528), (long)dblNumber, this.intMonthID, ConstantLookup.ConstantLookup2(1571532) != 0, ConstantLookup.ConstantLookup2(1571536));
                             return;
                         }
                     }
@@ -1729,7 +1729,7 @@ namespace LORDADOR
                     {
                         if (dblNumber > ConstantLookup.GetDouble(1571572))
                         {
-                            StatusBar.OpenAdvance(this.intFinancialYear, this.dblAssesseeID, this.dblPremiseID, (double)(long)dblNumber, this.intMonthID);
+                            StatusBar.OpenAdvance(this.intFinancialYear, this.dblAssesseeID, this.dblPremiseID, (long)dblNumber, this.intMonthID);
                             return;
                         }
                     }
@@ -2068,60 +2068,60 @@ namespace LORDADOR
             {
                 object[] arrFirst = new object[ConstantLookup.ConstantLookup2(1571892)];
                 arrFirst[ConstantLookup.ConstantLookup2(1571896)] = StringTable.LookupString(428822);
-                arrFirst[ConstantLookup.ConstantLookup2(1571900)] = (object)this.dblAssesseeID;
+                arrFirst[ConstantLookup.ConstantLookup2(1571900)] = dblAssesseeID;
                 arrFirst[ConstantLookup.ConstantLookup2(1571904)] = StringTable.LookupString(102322);
-                arrFirst[ConstantLookup.ConstantLookup2(1571908)] = (object)this.dblPremiseID;
+                arrFirst[ConstantLookup.ConstantLookup2(1571908)] = dblPremiseID;
                 arrFirst[ConstantLookup.ConstantLookup2(1571912)] = StringTable.LookupString(102882);
-                arrFirst[ConstantLookup.ConstantLookup2(1571916)] = (object)this.intFinancialYear;
+                arrFirst[ConstantLookup.ConstantLookup2(1571916)] = intFinancialYear;
                 arrFirst[ConstantLookup.ConstantLookup2(1571920)] = StringTable.LookupString(103808);
-                arrFirst[ConstantLookup.ConstantLookup2(1571924)] = (object)this.intMonthID;
+                arrFirst[ConstantLookup.ConstantLookup2(1571924)] = intMonthID;
                 arrFirst[ConstantLookup.ConstantLookup2(1571928)] = StringTable.LookupString(428919);
-                arrFirst[ConstantLookup.ConstantLookup2(1571932)] = (object)lngNumber;
+                arrFirst[ConstantLookup.ConstantLookup2(1571932)] = lngNumber;
                 arrFirst[ConstantLookup.ConstantLookup2(1571936)] = StringTable.LookupString(437214);
-                arrFirst[ConstantLookup.ConstantLookup2(1571940)] = (object)ConstantLookup.ConstantLookup2(1571944);
+                arrFirst[ConstantLookup.ConstantLookup2(1571940)] = ConstantLookup.ConstantLookup2(1571944);
                 // The parts are joined into one condition string, and each value is turned into
                 // text with its default formatting.
                 SingletonHolder1014.Add(lstConditions, InstanceHolder30510.Concat(arrFirst));
                 object[] arrSecond = new object[ConstantLookup.ConstantLookup2(1571948)];
                 arrSecond[ConstantLookup.ConstantLookup2(1571952)] = StringTable.LookupString(1299736);
-                arrSecond[ConstantLookup.ConstantLookup2(1571956)] = (object)this.dblAssesseeID;
+                arrSecond[ConstantLookup.ConstantLookup2(1571956)] = dblAssesseeID;
                 arrSecond[ConstantLookup.ConstantLookup2(1571960)] = StringTable.LookupString(102322);
-                arrSecond[ConstantLookup.ConstantLookup2(1571964)] = (object)this.dblPremiseID;
+                arrSecond[ConstantLookup.ConstantLookup2(1571964)] = dblPremiseID;
                 arrSecond[ConstantLookup.ConstantLookup2(1571968)] = StringTable.LookupString(102882);
-                arrSecond[ConstantLookup.ConstantLookup2(1571972)] = (object)this.intFinancialYear;
+                arrSecond[ConstantLookup.ConstantLookup2(1571972)] = intFinancialYear;
                 arrSecond[ConstantLookup.ConstantLookup2(1571976)] = StringTable.LookupString(103808);
-                arrSecond[ConstantLookup.ConstantLookup2(1571980)] = (object)this.intMonthID;
+                arrSecond[ConstantLookup.ConstantLookup2(1571980)] = intMonthID;
                 arrSecond[ConstantLookup.ConstantLookup2(1571984)] = StringTable.LookupString(1299853);
-                arrSecond[ConstantLookup.ConstantLookup2(1571988)] = (object)ConstantLookup.ConstantLookup2(1571992);
+                arrSecond[ConstantLookup.ConstantLookup2(1571988)] = ConstantLookup.ConstantLookup2(1571992);
                 SingletonHolder1014.Add(lstConditions, InstanceHolder30510.Concat(arrSecond));
             }
             else
             {
                 object[] arrFirst = new object[ConstantLookup.ConstantLookup2(1571996)];
                 arrFirst[ConstantLookup.ConstantLookup2(1572000)] = StringTable.LookupString(428822);
-                arrFirst[ConstantLookup.ConstantLookup2(1572004)] = (object)this.dblAssesseeID;
+                arrFirst[ConstantLookup.ConstantLookup2(1572004)] = dblAssesseeID;
                 arrFirst[ConstantLookup.ConstantLookup2(1572008)] = StringTable.LookupString(102322);
-                arrFirst[ConstantLookup.ConstantLookup2(1572012)] = (object)this.dblPremiseID;
+                arrFirst[ConstantLookup.ConstantLookup2(1572012)] = dblPremiseID;
                 arrFirst[ConstantLookup.ConstantLookup2(1572016)] = StringTable.LookupString(102882);
-                arrFirst[ConstantLookup.ConstantLookup2(1572020)] = (object)this.intFinancialYear;
+                arrFirst[ConstantLookup.ConstantLookup2(1572020)] = intFinancialYear;
                 arrFirst[ConstantLookup.ConstantLookup2(1572024)] = StringTable.LookupString(103808);
-                arrFirst[ConstantLookup.ConstantLookup2(1572028)] = (object)this.intMonthID;
+                arrFirst[ConstantLookup.ConstantLookup2(1572028)] = intMonthID;
                 arrFirst[ConstantLookup.ConstantLookup2(1572032)] = StringTable.LookupString(428919);
-                arrFirst[ConstantLookup.ConstantLookup2(1572036)] = (object)lngNumber;
+                arrFirst[ConstantLookup.ConstantLookup2(1572036)] = lngNumber;
                 arrFirst[ConstantLookup.ConstantLookup2(1572040)] = StringTable.LookupString(602671);
-                arrFirst[ConstantLookup.ConstantLookup2(1572044)] = (object)ConstantLookup.ConstantLookup2(1572048);
+                arrFirst[ConstantLookup.ConstantLookup2(1572044)] = ConstantLookup.ConstantLookup2(1572048);
                 SingletonHolder1014.Add(lstConditions, InstanceHolder30510.Concat(arrFirst));
                 object[] arrSecond = new object[ConstantLookup.ConstantLookup2(1572052)];
                 arrSecond[ConstantLookup.ConstantLookup2(1572056)] = StringTable.LookupString(1299736);
-                arrSecond[ConstantLookup.ConstantLookup2(1572060)] = (object)this.dblAssesseeID;
+                arrSecond[ConstantLookup.ConstantLookup2(1572060)] = dblAssesseeID;
                 arrSecond[ConstantLookup.ConstantLookup2(1572064)] = StringTable.LookupString(102322);
-                arrSecond[ConstantLookup.ConstantLookup2(1572068)] = (object)this.dblPremiseID;
+                arrSecond[ConstantLookup.ConstantLookup2(1572068)] = dblPremiseID;
                 arrSecond[ConstantLookup.ConstantLookup2(1572072)] = StringTable.LookupString(102882);
-                arrSecond[ConstantLookup.ConstantLookup2(1572076)] = (object)this.intFinancialYear;
+                arrSecond[ConstantLookup.ConstantLookup2(1572076)] = intFinancialYear;
                 arrSecond[ConstantLookup.ConstantLookup2(1572080)] = StringTable.LookupString(103808);
-                arrSecond[ConstantLookup.ConstantLookup2(1572084)] = (object)this.intMonthID;
+                arrSecond[ConstantLookup.ConstantLookup2(1572084)] = intMonthID;
                 arrSecond[ConstantLookup.ConstantLookup2(1572088)] = StringTable.LookupString(1299882);
-                arrSecond[ConstantLookup.ConstantLookup2(1572092)] = (object)ConstantLookup.ConstantLookup2(1572096);
+                arrSecond[ConstantLookup.ConstantLookup2(1572092)] = ConstantLookup.ConstantLookup2(1572096);
                 SingletonHolder1014.Add(lstConditions, InstanceHolder30510.Concat(arrSecond));
             }
             DataSet dsSettings = Singleton1625.GetSettings(objSettingBll, lstConditions, ref this._objException);

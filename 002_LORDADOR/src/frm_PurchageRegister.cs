@@ -392,7 +392,7 @@ namespace LORDADOR
             // One register master is built per distinct key from icyt. Rows that share that key
             // become item lines under the same master.
             List<PartywisePurchageSummary> list = GetSalesData.Distinct(
-                (IEqualityComparer<PartywisePurchageSummary>)SingletonHolder2214.jdbz(new Func<PartywisePurchageSummary, object>(item => InstanceHolder071.icyt(item)))).ToList();
+                SingletonHolder2214.jdbz(new Func<PartywisePurchageSummary, object>(item => InstanceHolder071.icyt(item)))).ToList();
             if (list != null)
             {
                 if (list.Count > ConstantLookup.ConstantLookup2(1591084))

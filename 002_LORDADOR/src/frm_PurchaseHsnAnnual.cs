@@ -368,7 +368,7 @@ namespace LORDADOR
             // 
             // PrintButton
             // 
-            this.PrintButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.PrintButton.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.PrintButton.BackColor = System.Drawing.Color.Transparent;
             this.PrintButton.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold);
             this.PrintButton.Image = global::LORDADOR.Properties.Resources.Print;
@@ -385,7 +385,7 @@ namespace LORDADOR
             // 
             // CloseButton
             // 
-            this.CloseButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.CloseButton.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.CloseButton.BackColor = System.Drawing.Color.Transparent;
             this.CloseButton.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold);
             this.CloseButton.Image = ((System.Drawing.Image)(resources.GetObject(StringTable.LookupString(398912))));
@@ -431,8 +431,8 @@ namespace LORDADOR
             // 
             // titleLabel
             // 
-            this.titleLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.titleLabel.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right);
             this.titleLabel.Angle = 0;
             this.titleLabel.AutoSize = false;
             this.titleLabel.Font = new System.Drawing.Font(StringTable.LookupString(53298), 12F, System.Drawing.FontStyle.Bold);
@@ -452,7 +452,7 @@ namespace LORDADOR
             // 
             // LabelAssYear
             // 
-            this.LabelAssYear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.LabelAssYear.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.LabelAssYear.AutoSize = true;
             this.LabelAssYear.BackColor = System.Drawing.Color.Transparent;
             this.LabelAssYear.Font = new System.Drawing.Font(StringTable.LookupString(227289), 8.25F, System.Drawing.FontStyle.Bold);

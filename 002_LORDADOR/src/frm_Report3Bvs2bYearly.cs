@@ -131,12 +131,12 @@ namespace LORDADOR
 						if (Singletons.SharedHolder1042.AreEqual(Singletons.InstanceHolder1607.ToText(gstinCodes[monthIndex]), Singletons.StringTable.Get(118154)) || Singletons.SharedHolder1042.AreEqual(Singletons.InstanceHolder1607.ToText(gstinCodes[monthIndex]), Singletons.StringTable.Get(118159)) || Singletons.SharedHolder1042.AreEqual(Singletons.InstanceHolder1607.ToText(gstinCodes[monthIndex]), Singletons.StringTable.Get(118164)))
 						{
 							monthValue = Singletons.SharedHolder175.ToDouble(gstinCodes[monthIndex]);
-							returnPeriod = Singletons.SingletonHolder2597.Concat(Singletons.InstanceHolder019.Format(ref monthValue, Singletons.StringTable.Get(73135)), (object) (_FromYear + Singletons.ConstantLookup.Get(584208)), Singletons.StringTable.Get(150508));
+							returnPeriod = Singletons.SingletonHolder2597.Concat(Singletons.InstanceHolder019.Format(ref monthValue, Singletons.StringTable.Get(73135)), _FromYear + Singletons.ConstantLookup.Get(584208), Singletons.StringTable.Get(150508));
 						}
 						else
 						{
 							monthValue = Singletons.SharedHolder175.ToDouble(gstinCodes[monthIndex]);
-							returnPeriod = Singletons.SingletonHolder2597.Concat(Singletons.InstanceHolder019.Format(ref monthValue, Singletons.StringTable.Get(73135)), (object) _FromYear, Singletons.StringTable.Get(150508));
+							returnPeriod = Singletons.SingletonHolder2597.Concat(Singletons.InstanceHolder019.Format(ref monthValue, Singletons.StringTable.Get(73135)), _FromYear, Singletons.StringTable.Get(150508));
 						}
 						
 						gstnResult = Singletons.SingletonHolder30812.Create();
@@ -207,26 +207,26 @@ namespace LORDADOR
 				{
 					IEnumerable<LORDADOR.selvinex.GSTR3B_GET_ItcAvl> itcAvl = Singletons.Sentinel259.GetItcAvl(Singletons.ItcAccessor.GetEligibleItc(summary));
 					//ITC available
-					Singletons.Singleton0793.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "IMPG" select item.Igst).Sum()));
-					Singletons.SingletonHolder3604.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "IMPG" select item.Cess).Sum()));
-					Singletons.SingletonHolder3424.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "IMPG" select item.Cgst).Sum()));
-					Singletons.SingletonHolder3244.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "IMPG" select item.Sgst).Sum()));
-					Singletons.SingletonHolder3064.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "IMPS" select item.Igst).Sum()));
-					Singletons.SingletonHolder2884.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "IMPS" select item.Cess).Sum()));
-					Singletons.SingletonHolder2704.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "IMPS" select item.Cgst).Sum()));
-					Singletons.SingletonHolder2524.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "IMPS" select item.Sgst).Sum()));
-					Singletons.SingletonHolder2344.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "ISRC" select item.Igst).Sum()));
-					Singletons.SharedInstanceHolder195.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "ISRC" select item.Cess).Sum()));
-					Singletons.InstanceHolder1.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "ISRC" select item.Cgst).Sum()));
-					Singletons.Sentinel403.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "ISRC" select item.Sgst).Sum()));
-					Singletons.Sentinel385.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "ISD" select item.Igst).Sum()));
-					Singletons.Sentinel367.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "ISD" select item.Cess).Sum()));
-					Singletons.Sentinel349.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "ISD" select item.Cgst).Sum()));
-					Singletons.Sentinel331.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "ISD" select item.Sgst).Sum()));
-					Singletons.Sentinel313.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "OTHER" select item.Igst).Sum()));
-					Singletons.Sentinel295.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "OTHER" select item.Cess).Sum()));
-					Singletons.Sentinel277.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "OTHER" select item.Cgst).Sum()));
-					Singletons.Sentinel241.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcAvl where item.Ty.ToString() == "OTHER" select item.Sgst).Sum()));
+					Singletons.Singleton0793.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "IMPG" select item.Igst).Sum()));
+					Singletons.SingletonHolder3604.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "IMPG" select item.Cess).Sum()));
+					Singletons.SingletonHolder3424.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "IMPG" select item.Cgst).Sum()));
+					Singletons.SingletonHolder3244.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "IMPG" select item.Sgst).Sum()));
+					Singletons.SingletonHolder3064.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "IMPS" select item.Igst).Sum()));
+					Singletons.SingletonHolder2884.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "IMPS" select item.Cess).Sum()));
+					Singletons.SingletonHolder2704.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "IMPS" select item.Cgst).Sum()));
+					Singletons.SingletonHolder2524.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "IMPS" select item.Sgst).Sum()));
+					Singletons.SingletonHolder2344.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "ISRC" select item.Igst).Sum()));
+					Singletons.SharedInstanceHolder195.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "ISRC" select item.Cess).Sum()));
+					Singletons.InstanceHolder1.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "ISRC" select item.Cgst).Sum()));
+					Singletons.Sentinel403.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "ISRC" select item.Sgst).Sum()));
+					Singletons.Sentinel385.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "ISD" select item.Igst).Sum()));
+					Singletons.Sentinel367.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "ISD" select item.Cess).Sum()));
+					Singletons.Sentinel349.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "ISD" select item.Cgst).Sum()));
+					Singletons.Sentinel331.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "ISD" select item.Sgst).Sum()));
+					Singletons.Sentinel313.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "OTHER" select item.Igst).Sum()));
+					Singletons.Sentinel295.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "OTHER" select item.Cess).Sum()));
+					Singletons.Sentinel277.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "OTHER" select item.Cgst).Sum()));
+					Singletons.Sentinel241.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcAvl where item.Ty.ToString() == "OTHER" select item.Sgst).Sum()));
 				}
 			}
 			if (Singletons.ItcAccessor.GetEligibleItc(summary) != null)
@@ -236,14 +236,14 @@ namespace LORDADOR
 					// Only IMPG and IMPS are totalled for reversed ITC.
 					IEnumerable<LORDADOR.selvinex.GSTR3B_GET_ItcRev> itcRev = Singletons.SelfInstanceHolder320.GetItcRev(Singletons.ItcAccessor.GetEligibleItc(summary));
 					//ITC reversed
-					Singletons.Sentinel223.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcRev where item.Ty.ToString() == "IMPG" select item.Igst).Sum()));
-					Singletons.Sentinel205.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcRev where item.Ty.ToString() == "IMPG" select item.Cess).Sum()));
-					Singletons.Sentinel187.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcRev where item.Ty.ToString() == "IMPG" select item.Cgst).Sum()));
-					Singletons.Sentinel169.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcRev where item.Ty.ToString() == "IMPG" select item.Sgst).Sum()));
-					Singletons.Sentinel151.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcRev where item.Ty.ToString() == "IMPS" select item.Igst).Sum()));
-					Singletons.Sentinel133.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcRev where item.Ty.ToString() == "IMPS" select item.Cess).Sum()));
-					Singletons.Sentinel115.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcRev where item.Ty.ToString() == "IMPS" select item.Cgst).Sum()));
-					Singletons.InstanceHolder0616.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcRev where item.Ty.ToString() == "IMPS" select item.Sgst).Sum()));
+					Singletons.Sentinel223.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcRev where item.Ty.ToString() == "IMPG" select item.Igst).Sum()));
+					Singletons.Sentinel205.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcRev where item.Ty.ToString() == "IMPG" select item.Cess).Sum()));
+					Singletons.Sentinel187.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcRev where item.Ty.ToString() == "IMPG" select item.Cgst).Sum()));
+					Singletons.Sentinel169.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcRev where item.Ty.ToString() == "IMPG" select item.Sgst).Sum()));
+					Singletons.Sentinel151.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcRev where item.Ty.ToString() == "IMPS" select item.Igst).Sum()));
+					Singletons.Sentinel133.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcRev where item.Ty.ToString() == "IMPS" select item.Cess).Sum()));
+					Singletons.Sentinel115.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcRev where item.Ty.ToString() == "IMPS" select item.Cgst).Sum()));
+					Singletons.InstanceHolder0616.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcRev where item.Ty.ToString() == "IMPS" select item.Sgst).Sum()));
 				}
 			}
 			if (Singletons.ItcAccessor.GetEligibleItc(summary) != null)
@@ -253,14 +253,14 @@ namespace LORDADOR
 					// Only IMPG and IMPS are totalled for ineligible ITC.
 					IEnumerable<LORDADOR.selvinex.GSTR3B_GET_ItcInelg> itcInelg = Singletons.Sentinel25.GetItcInelg(Singletons.ItcAccessor.GetEligibleItc(summary));
 					//Ineligible ITC
-					Singletons.SingletonHolder1774.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcInelg where item.Ty.ToString() == "IMPG" select item.Igst).Sum()));
-					Singletons.InstanceHolder3344.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcInelg where item.Ty.ToString() == "IMPG" select item.Cess).Sum()));
-					Singletons.Singleton0603.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcInelg where item.Ty.ToString() == "IMPG" select item.Cgst).Sum()));
-					Singletons.Sentinel97.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcInelg where item.Ty.ToString() == "IMPG" select item.Sgst).Sum()));
-					Singletons.Sentinel79.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcInelg where item.Ty.ToString() == "IMPS" select item.Igst).Sum()));
-					Singletons.Sentinel61.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcInelg where item.Ty.ToString() == "IMPS" select item.Cess).Sum()));
-					Singletons.Sentinel43.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcInelg where item.Ty.ToString() == "IMPS" select item.Cgst).Sum()));
-					Singletons.Sentinel7.Set(reportRow, Singletons.SharedHolder175.ToDouble((object) (from item in itcInelg where item.Ty.ToString() == "IMPS" select item.Sgst).Sum()));
+					Singletons.SingletonHolder1774.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcInelg where item.Ty.ToString() == "IMPG" select item.Igst).Sum()));
+					Singletons.InstanceHolder3344.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcInelg where item.Ty.ToString() == "IMPG" select item.Cess).Sum()));
+					Singletons.Singleton0603.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcInelg where item.Ty.ToString() == "IMPG" select item.Cgst).Sum()));
+					Singletons.Sentinel97.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcInelg where item.Ty.ToString() == "IMPG" select item.Sgst).Sum()));
+					Singletons.Sentinel79.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcInelg where item.Ty.ToString() == "IMPS" select item.Igst).Sum()));
+					Singletons.Sentinel61.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcInelg where item.Ty.ToString() == "IMPS" select item.Cess).Sum()));
+					Singletons.Sentinel43.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcInelg where item.Ty.ToString() == "IMPS" select item.Cgst).Sum()));
+					Singletons.Sentinel7.Set(reportRow, Singletons.SharedHolder175.ToDouble((from item in itcInelg where item.Ty.ToString() == "IMPS" select item.Sgst).Sum()));
 				}
 			}
 		}

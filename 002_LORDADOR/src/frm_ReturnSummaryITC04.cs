@@ -247,7 +247,7 @@ namespace LORDADOR
             // 
             this.lblPeriodTitle.AutoSize = true;
             this.lblPeriodTitle.BackColor = System.Drawing.Color.Transparent;
-            this.lblPeriodTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPeriodTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblPeriodTitle.ForeColor = System.Drawing.Color.Navy;
             this.lblPeriodTitle.Location = new System.Drawing.Point(365, 27);
             this.lblPeriodTitle.Name = "lblPeriodTitle";
@@ -259,7 +259,7 @@ namespace LORDADOR
             // 
             this.lblAssesseeValue.AutoSize = true;
             this.lblAssesseeValue.BackColor = System.Drawing.Color.Transparent;
-            this.lblAssesseeValue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAssesseeValue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblAssesseeValue.ForeColor = System.Drawing.Color.Navy;
             this.lblAssesseeValue.Location = new System.Drawing.Point(121, 12);
             this.lblAssesseeValue.Name = "lblAssesseeValue";
@@ -271,7 +271,7 @@ namespace LORDADOR
             // 
             this.lblPremiseValue.AutoSize = true;
             this.lblPremiseValue.BackColor = System.Drawing.Color.Transparent;
-            this.lblPremiseValue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPremiseValue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblPremiseValue.ForeColor = System.Drawing.Color.Navy;
             this.lblPremiseValue.Location = new System.Drawing.Point(121, 31);
             this.lblPremiseValue.Name = "lblPremiseValue";
@@ -283,7 +283,7 @@ namespace LORDADOR
             // 
             this.lblAssesseeTitle.AutoSize = true;
             this.lblAssesseeTitle.BackColor = System.Drawing.Color.Transparent;
-            this.lblAssesseeTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAssesseeTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblAssesseeTitle.ForeColor = System.Drawing.Color.Navy;
             this.lblAssesseeTitle.Location = new System.Drawing.Point(4, 12);
             this.lblAssesseeTitle.Name = "lblAssesseeTitle";
@@ -293,10 +293,10 @@ namespace LORDADOR
             // 
             // lblPremiseTitle
             // 
-            this.lblPremiseTitle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblPremiseTitle.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.lblPremiseTitle.AutoSize = true;
             this.lblPremiseTitle.BackColor = System.Drawing.Color.Transparent;
-            this.lblPremiseTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPremiseTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblPremiseTitle.ForeColor = System.Drawing.Color.Navy;
             this.lblPremiseTitle.Location = new System.Drawing.Point(4, 31);
             this.lblPremiseTitle.Name = "lblPremiseTitle";
@@ -306,10 +306,10 @@ namespace LORDADOR
             // 
             // lblFyValue
             // 
-            this.lblFyValue.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblFyValue.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.lblFyValue.AutoSize = true;
             this.lblFyValue.BackColor = System.Drawing.Color.Transparent;
-            this.lblFyValue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFyValue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblFyValue.ForeColor = System.Drawing.Color.Navy;
             this.lblFyValue.Location = new System.Drawing.Point(478, 8);
             this.lblFyValue.Name = "lblFyValue";
@@ -319,9 +319,9 @@ namespace LORDADOR
             // 
             // lblMonthValue
             // 
-            this.lblMonthValue.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblMonthValue.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.lblMonthValue.AutoSize = true;
-            this.lblMonthValue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMonthValue.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblMonthValue.ForeColor = System.Drawing.Color.DarkRed;
             this.lblMonthValue.Location = new System.Drawing.Point(478, 27);
             this.lblMonthValue.Name = "lblMonthValue";
@@ -331,9 +331,9 @@ namespace LORDADOR
             // 
             // lblIFrm
             // 
-            this.lblIFrm.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblIFrm.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
             this.lblIFrm.AutoSize = true;
-            this.lblIFrm.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblIFrm.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblIFrm.ForeColor = System.Drawing.Color.DarkRed;
             this.lblIFrm.Location = new System.Drawing.Point(365, 45);
             this.lblIFrm.Name = "lblIFrm";
@@ -345,7 +345,7 @@ namespace LORDADOR
             // 
             this.lblFyTitle.AutoSize = true;
             this.lblFyTitle.BackColor = System.Drawing.Color.Transparent;
-            this.lblFyTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFyTitle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.lblFyTitle.ForeColor = System.Drawing.Color.Navy;
             this.lblFyTitle.Location = new System.Drawing.Point(365, 8);
             this.lblFyTitle.Name = "lblFyTitle";
@@ -378,7 +378,7 @@ namespace LORDADOR
             this.IntDataGridViewData.DataSource = null;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
-            dataGridViewCellStyle2.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
@@ -390,7 +390,7 @@ namespace LORDADOR
             this.IntDataGridViewData.ReadOnly = true;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
-            dataGridViewCellStyle3.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             dataGridViewCellStyle3.ForeColor = System.Drawing.Color.SteelBlue;
             dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
@@ -398,7 +398,7 @@ namespace LORDADOR
             this.IntDataGridViewData.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
             this.IntDataGridViewData.RowHeadersVisible = false;
             this.IntDataGridViewData.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            dataGridViewCellStyle4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
+            dataGridViewCellStyle4.BackColor = System.Drawing.Color.FromArgb(245, 245, 245);
             this.IntDataGridViewData.RowsDefaultCellStyle = dataGridViewCellStyle4;
             this.IntDataGridViewData.Size = new System.Drawing.Size(944, 230);
             this.IntDataGridViewData.TabIndex = 9;
@@ -479,7 +479,7 @@ namespace LORDADOR
             // 
             // btnDownload
             // 
-            this.btnDownload.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnDownload.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnDownload.Location = new System.Drawing.Point(778, 450);
             this.btnDownload.Name = "btnDownload";
             this.btnDownload.Size = new System.Drawing.Size(107, 24);
@@ -490,7 +490,7 @@ namespace LORDADOR
             // 
             // btnClose
             // 
-            this.btnClose.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnClose.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnClose.ForeColor = System.Drawing.Color.White;
             this.btnClose.Location = new System.Drawing.Point(891, 450);
             this.btnClose.Name = "btnClose";
@@ -502,7 +502,7 @@ namespace LORDADOR
             // 
             // btnGo
             // 
-            this.btnGo.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnGo.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnGo.Location = new System.Drawing.Point(703, 450);
             this.btnGo.Name = "btnGo";
             this.btnGo.Size = new System.Drawing.Size(75, 24);
@@ -529,7 +529,7 @@ namespace LORDADOR
             this.GetGridViewSheet.DataSource = null;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle6.BackColor = System.Drawing.SystemColors.Control;
-            dataGridViewCellStyle6.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle6.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             dataGridViewCellStyle6.ForeColor = System.Drawing.SystemColors.WindowText;
             dataGridViewCellStyle6.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle6.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
@@ -541,7 +541,7 @@ namespace LORDADOR
             this.GetGridViewSheet.ReadOnly = true;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle7.BackColor = System.Drawing.SystemColors.Control;
-            dataGridViewCellStyle7.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle7.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             dataGridViewCellStyle7.ForeColor = System.Drawing.Color.SteelBlue;
             dataGridViewCellStyle7.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle7.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
@@ -549,7 +549,7 @@ namespace LORDADOR
             this.GetGridViewSheet.RowHeadersDefaultCellStyle = dataGridViewCellStyle7;
             this.GetGridViewSheet.RowHeadersVisible = false;
             this.GetGridViewSheet.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            dataGridViewCellStyle8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
+            dataGridViewCellStyle8.BackColor = System.Drawing.Color.FromArgb(245, 245, 245);
             this.GetGridViewSheet.RowsDefaultCellStyle = dataGridViewCellStyle8;
             this.GetGridViewSheet.Size = new System.Drawing.Size(944, 140);
             this.GetGridViewSheet.TabIndex = 13;

@@ -27,7 +27,7 @@ namespace LORDADOR
                     // is stored.
                     SharedHolder109.immv(IntConverter.ggbc(GraphFilter.gucm(DataRowGetter.gvlw(Singleton0154.irii(SharedHolder102.immf(yearCombo), Sentinel053.goqw(yearCombo))), ConstantLookup.ConstantLookup2(1655668), ConstantLookup.ConstantLookup2(1655672))));
                 }
-                TextNormalizer.ayxm(SharedInstanceHolder276.iida(), (double)SharedInstanceHolder258.ihzq(), ConstantLookup.ConstantLookup2(1655676));
+                TextNormalizer.ayxm(SharedInstanceHolder276.iida(), SharedInstanceHolder258.ihzq(), ConstantLookup.ConstantLookup2(1655676));
                 // The form closes only when both values pass their thresholds. If either fails, it
                 // stays open and shows no message.
                 if (SharedInstanceHolder276.iida() > ConstantLookup.ConstantLookup2(1655680))

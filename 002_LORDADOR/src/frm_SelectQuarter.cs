@@ -41,7 +41,7 @@ namespace LORDADOR
         /// </summary>
         public void SendOption(string Month = "")
         {
-            TextNormalizer.ShowFormDefaults((Form)this);
+            TextNormalizer.ShowFormDefaults(this);
             ComboLoader.SetText(backLabel, TextNormalizer.ShowFormDefaults(SharedInstanceHolder294.GetCaption()));
             // Seeds the result with a default, so a caller reading it after any other close path
             // does not see a stale pick.

@@ -604,7 +604,7 @@ namespace LORDADOR
             // 
             // btb_Buttonstrip
             // 
-            this.btb_Buttonstrip.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btb_Buttonstrip.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.btb_Buttonstrip.Location = new System.Drawing.Point(285, 14);
             this.btb_Buttonstrip.Name = "btb_Buttonstrip";
             this.btb_Buttonstrip.Size = new System.Drawing.Size(95, 24);
@@ -615,7 +615,7 @@ namespace LORDADOR
             // lbl_Status
             // 
             this.lbl_Status.AutoSize = true;
-            this.lbl_Status.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Status.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Status.Location = new System.Drawing.Point(183, 19);
             this.lbl_Status.Name = "lbl_Status";
             this.lbl_Status.Size = new System.Drawing.Size(0, 13);
@@ -624,7 +624,7 @@ namespace LORDADOR
             // lbl_ServiceName
             // 
             this.lbl_ServiceName.AutoSize = true;
-            this.lbl_ServiceName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_ServiceName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_ServiceName.Location = new System.Drawing.Point(18, 19);
             this.lbl_ServiceName.Name = "lbl_ServiceName";
             this.lbl_ServiceName.Size = new System.Drawing.Size(97, 13);
@@ -634,7 +634,7 @@ namespace LORDADOR
             // lblService
             // 
             this.lblService.AutoSize = true;
-            this.lblService.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblService.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblService.ForeColor = System.Drawing.Color.Green;
             this.lblService.Location = new System.Drawing.Point(133, 21);
             this.lblService.Name = "lblService";
@@ -736,7 +736,7 @@ namespace LORDADOR
             // lbl_PassWord
             // 
             this.lbl_PassWord.AutoSize = true;
-            this.lbl_PassWord.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_PassWord.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_PassWord.Location = new System.Drawing.Point(6, 74);
             this.lbl_PassWord.Name = "lbl_PassWord";
             this.lbl_PassWord.Size = new System.Drawing.Size(71, 13);
@@ -746,7 +746,7 @@ namespace LORDADOR
             // lbl_UserName
             // 
             this.lbl_UserName.AutoSize = true;
-            this.lbl_UserName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_UserName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_UserName.Location = new System.Drawing.Point(6, 50);
             this.lbl_UserName.Name = "lbl_UserName";
             this.lbl_UserName.Size = new System.Drawing.Size(67, 13);
@@ -756,7 +756,7 @@ namespace LORDADOR
             // lbl_DBType
             // 
             this.lbl_DBType.AutoSize = true;
-            this.lbl_DBType.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_DBType.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_DBType.Location = new System.Drawing.Point(6, 23);
             this.lbl_DBType.Name = "lbl_DBType";
             this.lbl_DBType.Size = new System.Drawing.Size(53, 13);
@@ -775,7 +775,7 @@ namespace LORDADOR
             this.gb_File.Controls.Add(this.lbl_Server);
             this.gb_File.Controls.Add(this.lbl_Pass);
             this.gb_File.Controls.Add(this.lbl_Instance);
-            this.gb_File.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gb_File.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.gb_File.Location = new System.Drawing.Point(6, 120);
             this.gb_File.Name = "gb_File";
             this.gb_File.Size = new System.Drawing.Size(374, 145);
@@ -790,7 +790,7 @@ namespace LORDADOR
             this.txt_Instance.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txt_Instance.DisabledBackColor = System.Drawing.Color.White;
             this.txt_Instance.ExistsValue = false;
-            this.txt_Instance.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_Instance.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txt_Instance.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txt_Instance.Format = "";
             this.txt_Instance.InputType = WebControl.WebTextBox.INPUTTYPES_SETTINGS.Standard;
@@ -811,7 +811,7 @@ namespace LORDADOR
             this.txt_Pass.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txt_Pass.DisabledBackColor = System.Drawing.Color.White;
             this.txt_Pass.ExistsValue = false;
-            this.txt_Pass.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_Pass.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txt_Pass.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txt_Pass.Format = "";
             this.txt_Pass.InputType = WebControl.WebTextBox.INPUTTYPES_SETTINGS.Standard;
@@ -831,7 +831,7 @@ namespace LORDADOR
             this.txt_User.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txt_User.DisabledBackColor = System.Drawing.Color.White;
             this.txt_User.ExistsValue = false;
-            this.txt_User.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_User.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txt_User.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txt_User.Format = "";
             this.txt_User.InputType = WebControl.WebTextBox.INPUTTYPES_SETTINGS.Standard;
@@ -851,7 +851,7 @@ namespace LORDADOR
             this.txt_DatabaseName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txt_DatabaseName.DisabledBackColor = System.Drawing.Color.White;
             this.txt_DatabaseName.ExistsValue = false;
-            this.txt_DatabaseName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_DatabaseName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txt_DatabaseName.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txt_DatabaseName.Format = "";
             this.txt_DatabaseName.InputType = WebControl.WebTextBox.INPUTTYPES_SETTINGS.Standard;
@@ -871,7 +871,7 @@ namespace LORDADOR
             this.txt_ServerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txt_ServerName.DisabledBackColor = System.Drawing.Color.White;
             this.txt_ServerName.ExistsValue = false;
-            this.txt_ServerName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_ServerName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txt_ServerName.ForeColor = System.Drawing.SystemColors.WindowText;
             this.txt_ServerName.Format = "";
             this.txt_ServerName.InputType = WebControl.WebTextBox.INPUTTYPES_SETTINGS.Standard;
@@ -887,7 +887,7 @@ namespace LORDADOR
             // lbl_User
             // 
             this.lbl_User.AutoSize = true;
-            this.lbl_User.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_User.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_User.Location = new System.Drawing.Point(6, 94);
             this.lbl_User.Name = "lbl_User";
             this.lbl_User.Size = new System.Drawing.Size(29, 13);
@@ -897,7 +897,7 @@ namespace LORDADOR
             // lbl_DBName
             // 
             this.lbl_DBName.AutoSize = true;
-            this.lbl_DBName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_DBName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_DBName.Location = new System.Drawing.Point(6, 70);
             this.lbl_DBName.Name = "lbl_DBName";
             this.lbl_DBName.Size = new System.Drawing.Size(124, 13);
@@ -907,7 +907,7 @@ namespace LORDADOR
             // lbl_Server
             // 
             this.lbl_Server.AutoSize = true;
-            this.lbl_Server.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Server.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Server.Location = new System.Drawing.Point(6, 22);
             this.lbl_Server.Name = "lbl_Server";
             this.lbl_Server.Size = new System.Drawing.Size(40, 13);
@@ -917,7 +917,7 @@ namespace LORDADOR
             // lbl_Pass
             // 
             this.lbl_Pass.AutoSize = true;
-            this.lbl_Pass.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Pass.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Pass.Location = new System.Drawing.Point(6, 118);
             this.lbl_Pass.Name = "lbl_Pass";
             this.lbl_Pass.Size = new System.Drawing.Size(30, 13);
@@ -927,7 +927,7 @@ namespace LORDADOR
             // lbl_Instance
             // 
             this.lbl_Instance.AutoSize = true;
-            this.lbl_Instance.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_Instance.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_Instance.Location = new System.Drawing.Point(6, 46);
             this.lbl_Instance.Name = "lbl_Instance";
             this.lbl_Instance.Size = new System.Drawing.Size(98, 13);
@@ -937,7 +937,7 @@ namespace LORDADOR
             // lbl_BackUpPath
             // 
             this.lbl_BackUpPath.AutoSize = true;
-            this.lbl_BackUpPath.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_BackUpPath.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lbl_BackUpPath.Location = new System.Drawing.Point(6, 98);
             this.lbl_BackUpPath.Name = "lbl_BackUpPath";
             this.lbl_BackUpPath.Size = new System.Drawing.Size(101, 13);
@@ -946,7 +946,7 @@ namespace LORDADOR
             // 
             // btn_Close
             // 
-            this.btn_Close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_Close.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             this.btn_Close.Image = global::LORDADOR.Properties.Resources.Close;
             this.btn_Close.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btn_Close.Location = new System.Drawing.Point(292, 14);
@@ -961,7 +961,7 @@ namespace LORDADOR
             // SaveButton
             // 
             this.SaveButton.BackColor = System.Drawing.Color.White;
-            this.SaveButton.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SaveButton.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.SaveButton.Image = global::LORDADOR.Properties.Resources.Save;
             this.SaveButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.SaveButton.Location = new System.Drawing.Point(194, 14);
@@ -991,7 +991,7 @@ namespace LORDADOR
             this.Controls.Add(this.gb_Set);
             this.Controls.Add(this.lblService);
             this.Controls.Add(this.gb_Manage);
-            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;

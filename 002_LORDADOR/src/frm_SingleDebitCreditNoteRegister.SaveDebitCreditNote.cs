@@ -356,7 +356,7 @@ namespace LORDADOR
 
                     GST_DebitCreditNoteDetails target = registerBll.DataGST_DebitCreditNoteRegisterDetails;
                     pickedDate = InstanceHost096.gaty(noteDatePicker);
-                    SingletonHolder11622.gvtg(target, (int)Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref pickedDate, StringTable.LookupString(69130)))));
+                    SingletonHolder11622.gvtg(target, Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref pickedDate, StringTable.LookupString(69130)))));
                     DataContext.guim(registerBll.DataGST_DebitCreditNoteRegisterDetails, InstanceHolder1607.jilx(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(accountCombo))));
                     // Detail rows use their own code for the first radio. If neither radio is
                     // selected, no code is written.
@@ -373,22 +373,22 @@ namespace LORDADOR
                     target = registerBll.DataGST_DebitCreditNoteRegisterDetails;
                     pickedDate = InstanceHost096.gaty(dueDatePicker);
                     Sentinel056.gore(target, dueDate);
-                    Holder2673.gngs(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo((object)Marker106.hxem(detail)));
-                    Marker3963.glwc(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo((object)InstanceHolder14214.htmi(detail)));
-                    InstanceHolder3668.jkzd(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo((object)Token316.hwok(detail)));
-                    SingletonHolder1044.jftz(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo((object)SingletonHolder36316.hswi(detail)));
-                    InstanceHolder2226.jaov(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo((object)Token1084.hvyi(detail)));
-                    Singleton3904.itry(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo((object)SingletonHolder15517.hsgi(detail)));
-                    SharedHolder105.immn(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo((object)SingletonHolder33017.hvii(detail)));
-                    Sentinel2962.gpkl(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo((object)SingletonHolder12218.husi(detail)));
-                    SingletonHolder09118.gnzs(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo((object)InstanceHolder35014.huci(detail)));
-                    Marker2953.gloc(registerBll.DataGST_DebitCreditNoteRegisterDetails, SingletonHolder1199.gsrv(SingletonHolder1199.gsrv(Singleton3425.gebo((object)InstanceHolder14214.htmi(detail)), Singleton3425.gebo((object)SingletonHolder36316.hswi(detail))), Singleton3425.gebo((object)SingletonHolder15517.hsgi(detail))));
+                    Holder2673.gngs(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo(Marker106.hxem(detail)));
+                    Marker3963.glwc(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo(InstanceHolder14214.htmi(detail)));
+                    InstanceHolder3668.jkzd(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo(Token316.hwok(detail)));
+                    SingletonHolder1044.jftz(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo(SingletonHolder36316.hswi(detail)));
+                    InstanceHolder2226.jaov(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo(Token1084.hvyi(detail)));
+                    Singleton3904.itry(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo(SingletonHolder15517.hsgi(detail)));
+                    SharedHolder105.immn(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo(SingletonHolder33017.hvii(detail)));
+                    Sentinel2962.gpkl(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo(SingletonHolder12218.husi(detail)));
+                    SingletonHolder09118.gnzs(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo(InstanceHolder35014.huci(detail)));
+                    Marker2953.gloc(registerBll.DataGST_DebitCreditNoteRegisterDetails, SingletonHolder1199.gsrv(SingletonHolder1199.gsrv(Singleton3425.gebo(InstanceHolder14214.htmi(detail)), Singleton3425.gebo(SingletonHolder36316.hswi(detail))), Singleton3425.gebo(SingletonHolder15517.hsgi(detail))));
                     Token0443.hvtk(registerBll.DataGST_DebitCreditNoteRegisterDetails, InstanceHolder1607.jilx(xry.hrqi(detail)));
                     SingletonHolder26618.hvdk(registerBll.DataGST_DebitCreditNoteRegisterDetails, InstanceHolder1607.jilx(xjy.hrah(detail)));
-                    SingletonHolder05815.hunk(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo((object)SingletonHolder38115.hqkh(detail)));
+                    SingletonHolder05815.hunk(registerBll.DataGST_DebitCreditNoteRegisterDetails, Singleton3425.gebo(SingletonHolder38115.hqkh(detail)));
                     InstanceHolder28614.htxk(registerBll.DataGST_DebitCreditNoteRegisterDetails, InstanceHolder1607.jilx(SingletonHolder17316.hpuh(detail)));
-                    xpm.hrlk(registerBll.DataGST_DebitCreditNoteRegisterDetails, SharedInstanceHolder3702.gfky(IntConverter.ggbc((object)SingletonHolder3046.jlyd(detail))));
-                    SingletonHolder29916.hsrk(registerBll.DataGST_DebitCreditNoteRegisterDetails, SharedInstanceHolder3702.gfky(IntConverter.ggbc((object)Token99.jgtb(detail))));
+                    xpm.hrlk(registerBll.DataGST_DebitCreditNoteRegisterDetails, SharedInstanceHolder3702.gfky(IntConverter.ggbc(SingletonHolder3046.jlyd(detail))));
+                    SingletonHolder29916.hsrk(registerBll.DataGST_DebitCreditNoteRegisterDetails, SharedInstanceHolder3702.gfky(IntConverter.ggbc(Token99.jgtb(detail))));
                     if (invoiceId > ConstantLookup.ConstantLookup2(1627476))
                     {
                         SharedHolder004.imen(registerBll.DataGST_DebitCreditNoteRegisterDetails, (short)ConstantLookup.ConstantLookup2(1627480));

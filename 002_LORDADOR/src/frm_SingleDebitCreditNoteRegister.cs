@@ -246,7 +246,7 @@ namespace LORDADOR
             closingState = formopentype;
             TextNormalizer.ayxm(placeCombo);
             TextNormalizer.PeriodLoader(partyCombo);
-            ComboLoader.gvhq(stateNameLabel, TextNormalizer.jnnp((int)_MonthId));
+            ComboLoader.gvhq(stateNameLabel, TextNormalizer.jnnp(_MonthId));
             if (SelfHolder339.ifrj() == ConstantLookup.ConstantLookup2(1625816))
             {
                 ComboLoader.gvhq(companyLabel, StringTable.LookupString(237208));

@@ -611,7 +611,7 @@ namespace LORDADOR
             DateTime noteDate = InstanceHost096.gaty(DTPNoteDate);
             // Dates are stored as integers from the same format used in ValidateEntry. A change to
             // that format changes both the stored values and the range check.
-            SingletonHolder0799.hbnj(noteDetails, (int)Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref noteDate, StringTable.LookupString(69130)))));
+            SingletonHolder0799.hbnj(noteDetails, Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref noteDate, StringTable.LookupString(69130)))));
             // Exactly one type string is written, and ValidateEntry ensures one of the two is
             // checked. The credit string is the value PrintEditOption tests when reloading.
             if (Marker3933.glvu(rbDebitNote))
@@ -626,7 +626,7 @@ namespace LORDADOR
             InstanceHolder36912.gxhc(obj_GST_DbCrPurchaseRegister_BLL.DataGST_DbCrPurchaseDetails, InstanceHolder1607.jilx(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(txtNoteNo))));
             GST_DbCrPurchaseDetails invoiceDetails = obj_GST_DbCrPurchaseRegister_BLL.DataGST_DbCrPurchaseDetails;
             DateTime invoiceDate = InstanceHost096.gaty(DTPInvoiceDate);
-            SingletonHolder15223.gvwi(invoiceDetails, (int)Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref invoiceDate, StringTable.LookupString(69130)))));
+            SingletonHolder15223.gvwi(invoiceDetails, Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref invoiceDate, StringTable.LookupString(69130)))));
             NodePolicy.gulo(obj_GST_DbCrPurchaseRegister_BLL.DataGST_DbCrPurchaseDetails, SharedHolder0782.hgor(SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(txtTaxableValue)))));
             SingletonHolder22810.gtau(obj_GST_DbCrPurchaseRegister_BLL.DataGST_DbCrPurchaseDetails, SharedHolder0782.hgor(SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(txtIGSTRate)))));
             InstanceHolder01613.grpz(obj_GST_DbCrPurchaseRegister_BLL.DataGST_DbCrPurchaseDetails, SharedHolder0782.hgor(SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(txtIGSTAmount)))));
@@ -691,17 +691,17 @@ namespace LORDADOR
         /// </summary>
         void txtIGSTRate_TextChanged(object sender, EventArgs e)
         {
-            ComboLoader.gvhq(txtIGSTAmount, InstanceHolder1607.jilx((object)(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(txtTaxableValue)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(txtIGSTRate))) / ConstantLookup.jnmq(1053644))));
+            ComboLoader.gvhq(txtIGSTAmount, InstanceHolder1607.jilx(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(txtTaxableValue)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(txtIGSTRate))) / ConstantLookup.jnmq(1053644)));
         }
 
         void txtCGSTRate_TextChanged(object sender, EventArgs e)
         {
-            ComboLoader.gvhq(txtCGSTAmount, InstanceHolder1607.jilx((object)(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(txtTaxableValue)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(txtCGSTRate))) / ConstantLookup.jnmq(1053652))));
+            ComboLoader.gvhq(txtCGSTAmount, InstanceHolder1607.jilx(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(txtTaxableValue)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(txtCGSTRate))) / ConstantLookup.jnmq(1053652)));
         }
 
         void txtSGSTRate_TextChanged(object sender, EventArgs e)
         {
-            ComboLoader.gvhq(txtSGSTAmount, InstanceHolder1607.jilx((object)(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(txtTaxableValue)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(txtSGSTRate))) / ConstantLookup.jnmq(1053660))));
+            ComboLoader.gvhq(txtSGSTAmount, InstanceHolder1607.jilx(SharedHolder175.imsk(SharedInstanceHolder1352.gerw(txtTaxableValue)) * SharedHolder175.imsk(SingletonHolder2224.jdci(SharedInstanceHolder1352.gerw(txtSGSTRate))) / ConstantLookup.jnmq(1053660)));
         }
 
         /// <summary>

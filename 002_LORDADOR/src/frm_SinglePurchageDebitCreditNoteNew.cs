@@ -168,7 +168,7 @@ namespace LORDADOR
 			// regular one.
 			cnsItemsAdd = IsFrom2A2B;
 			TextNormalizer.ayxm(cmbPlaceOfSupply);
-			ComboLoader.gvhq(MonthLabel, TextNormalizer.jnnp((int)moduleId));
+			ComboLoader.gvhq(MonthLabel, TextNormalizer.jnnp(moduleId));
 			// The party pick list (listViewItems) is loaded here, as the twin form's SendOption
 			// (frm_SinglePurchageDebitCreditNote) loads its own with FillParty and Fill_Item.
 			FillParties();
@@ -209,7 +209,7 @@ namespace LORDADOR
 			poNo = SharedInstanceHolder258.ihzq();
 			gstinId = SharedInstanceHolder276.iida();
 			ComboLoader.gvhq(FinancialYearLabel, TextNormalizer.ShowFormDefaults(branchId));
-			TextNormalizer.ShowFormDefaults((System.Windows.Forms.Form)this);
+			TextNormalizer.ShowFormDefaults(this);
 			ComboLoader.gvhq(UserNameLabel, Singleton2336.hdgh());
 			ComboLoader.gvhq(LocationLabel, Sentinel4173.CurrentSessionKey());
 		}
@@ -590,37 +590,37 @@ namespace LORDADOR
 			try
 			{
 				GSTEntity.GST_DbCrPurchaseDetails objp_Item = obj_GST_DbCrPurchaseDetails;
-				if ((object)objp_Item != null)
+				if (objp_Item != null)
 				{
 					if (itrcounts == ConstantLookup.ConstantLookup2(1056772))
 					{
-						System.Windows.Forms.ListViewItem sr = SingletonHolder40112.hken(SelfHolder321.ifpz(listviewInvNo), Tag321.gzqs((object)(InstanceHolder13711.gjve(SelfHolder321.ifpz(listviewInvNo)) + ConstantLookup.ConstantLookup2(1056776))));
+						System.Windows.Forms.ListViewItem sr = SingletonHolder40112.hken(SelfHolder321.ifpz(listviewInvNo), Tag321.gzqs(InstanceHolder13711.gjve(SelfHolder321.ifpz(listviewInvNo)) + ConstantLookup.ConstantLookup2(1056776)));
 						// The item object is kept on the row itself, so later code can reach the
 						// source item from the list.
 						InstanceHolder184.idhn(sr, objp_Item);
-						System.Windows.Forms.ListViewItem.ListViewSubItem sn = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx((object)UnitMonitor.gusk(objp_Item)));
-						System.Windows.Forms.ListViewItem.ListViewSubItem pr = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx((object)SingletonHolder31310.gtho(objp_Item)));
-						System.Windows.Forms.ListViewItem.ListViewSubItem dt = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx((object)InstanceHolder31213.gyiw(objp_Item)));
-						System.Windows.Forms.ListViewItem.ListViewSubItem qty = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx((object)InstanceHolder10116.grwx(objp_Item)));
-						System.Windows.Forms.ListViewItem.ListViewSubItem amt = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx((object)Token2234.gqmd(objp_Item)));
-						System.Windows.Forms.ListViewItem.ListViewSubItem cgs = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx((object)KeyFilter.gucu(objp_Item)));
-						System.Windows.Forms.ListViewItem.ListViewSubItem sgs = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx((object)InstanceHolder26212.gwyc(objp_Item)));
-						System.Windows.Forms.ListViewItem.ListViewSubItem ts = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx((object)Sentinel1772.gpbf(objp_Item)));
-						System.Windows.Forms.ListViewItem.ListViewSubItem df = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx((object)Holder3883.gnqo(objp_Item)));
+						System.Windows.Forms.ListViewItem.ListViewSubItem sn = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx(UnitMonitor.gusk(objp_Item)));
+						System.Windows.Forms.ListViewItem.ListViewSubItem pr = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx(SingletonHolder31310.gtho(objp_Item)));
+						System.Windows.Forms.ListViewItem.ListViewSubItem dt = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx(InstanceHolder31213.gyiw(objp_Item)));
+						System.Windows.Forms.ListViewItem.ListViewSubItem qty = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx(InstanceHolder10116.grwx(objp_Item)));
+						System.Windows.Forms.ListViewItem.ListViewSubItem amt = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx(Token2234.gqmd(objp_Item)));
+						System.Windows.Forms.ListViewItem.ListViewSubItem cgs = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx(KeyFilter.gucu(objp_Item)));
+						System.Windows.Forms.ListViewItem.ListViewSubItem sgs = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx(InstanceHolder26212.gwyc(objp_Item)));
+						System.Windows.Forms.ListViewItem.ListViewSubItem ts = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx(Sentinel1772.gpbf(objp_Item)));
+						System.Windows.Forms.ListViewItem.ListViewSubItem df = SharedHolder3212.hhip(Sentinel3643.hitp(sr), InstanceHolder1607.jilx(Holder3883.gnqo(objp_Item)));
 					}
 					else
 					{
 						System.Windows.Forms.ListViewItem sr = InstanceHolder0979.ghdy(SelfHolder321.ifpz(listviewInvNo), itrcounts);
 						InstanceHolder184.idhn(sr, objp_Item);
-						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056780)), InstanceHolder1607.jilx((object)UnitMonitor.gusk(objp_Item)));
-						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056784)), InstanceHolder1607.jilx((object)SingletonHolder31310.gtho(objp_Item)));
-						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056788)), InstanceHolder1607.jilx((object)InstanceHolder31213.gyiw(objp_Item)));
-						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056792)), InstanceHolder1607.jilx((object)InstanceHolder10116.grwx(objp_Item)));
-						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056796)), InstanceHolder1607.jilx((object)Token2234.gqmd(objp_Item)));
-						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056800)), InstanceHolder1607.jilx((object)KeyFilter.gucu(objp_Item)));
-						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056804)), InstanceHolder1607.jilx((object)InstanceHolder26212.gwyc(objp_Item)));
-						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056808)), InstanceHolder1607.jilx((object)Sentinel1772.gpbf(objp_Item)));
-						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056812)), InstanceHolder1607.jilx((object)Holder3883.gnqo(objp_Item)));
+						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056780)), InstanceHolder1607.jilx(UnitMonitor.gusk(objp_Item)));
+						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056784)), InstanceHolder1607.jilx(SingletonHolder31310.gtho(objp_Item)));
+						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056788)), InstanceHolder1607.jilx(InstanceHolder31213.gyiw(objp_Item)));
+						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056792)), InstanceHolder1607.jilx(InstanceHolder10116.grwx(objp_Item)));
+						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056796)), InstanceHolder1607.jilx(Token2234.gqmd(objp_Item)));
+						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056800)), InstanceHolder1607.jilx(KeyFilter.gucu(objp_Item)));
+						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056804)), InstanceHolder1607.jilx(InstanceHolder26212.gwyc(objp_Item)));
+						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056808)), InstanceHolder1607.jilx(Sentinel1772.gpbf(objp_Item)));
+						Singleton3466.hdpb(Singleton1414.isge(Sentinel3643.hitp(sr), ConstantLookup.ConstantLookup2(1056812)), InstanceHolder1607.jilx(Holder3883.gnqo(objp_Item)));
 						// Taken after an overwrite and again after the try block, so a failed row
 						// still leaves the default mode for the next call.
 						itrcounts = ConstantLookup.ConstantLookup2(1056816);
@@ -673,11 +673,11 @@ namespace LORDADOR
 			catch
 			{
 			}
-			ComboLoader.gvhq(this.txtGrossBillAmt, InstanceHolder1607.jilx((object)sAmount));
-			ComboLoader.gvhq(this.txtCgstAmt, InstanceHolder1607.jilx((object)cAmount));
-			ComboLoader.gvhq(this.txtIgstAmt, InstanceHolder1607.jilx((object)sHAmount));
-			ComboLoader.gvhq(this.txtTaxableAmt, InstanceHolder1607.jilx((object)tAmount));
-			ComboLoader.gvhq(this.txtRoundoffAmount, InstanceHolder1607.jilx((object)DAmount));
+			ComboLoader.gvhq(this.txtGrossBillAmt, InstanceHolder1607.jilx(sAmount));
+			ComboLoader.gvhq(this.txtCgstAmt, InstanceHolder1607.jilx(cAmount));
+			ComboLoader.gvhq(this.txtIgstAmt, InstanceHolder1607.jilx(sHAmount));
+			ComboLoader.gvhq(this.txtTaxableAmt, InstanceHolder1607.jilx(tAmount));
+			ComboLoader.gvhq(this.txtRoundoffAmount, InstanceHolder1607.jilx(DAmount));
 			InstanceHolder2749.gabo(listviewInvNo);
 		}
 
@@ -847,7 +847,7 @@ namespace LORDADOR
 			DateTime invoiceDate = InstanceHost096.gaty(dtpInvoiceDt);
 			// The invoice date is stored as an int made from the same format pattern the
 			// validation uses.
-			SingletonHolder0799.hbnj(details, (int)Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref invoiceDate, StringTable.LookupString(69130)))));
+			SingletonHolder0799.hbnj(details, Token1023.gqcd(InstanceHolder1607.jilx(Tag053.gyvu(ref invoiceDate, StringTable.LookupString(69130)))));
 			// CheckForValidations has already required one of the two buttons, so one of these
 			// codes is always set when SaveData is called from Save.
 			if (Marker3933.glvu(optCredit))

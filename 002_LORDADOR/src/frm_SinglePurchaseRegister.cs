@@ -416,7 +416,7 @@ namespace LORDADOR
                         // The second part is left-padded to a fixed width so that the fixed
                         // Substring positions in GetTaxableAmount land on the same characters for
                         // every invoice.
-                        txtValue6.Text = GetTaxableAmount((object)(Convert.ToString(drInvoice[Str.LookupString(212988)]) + Convert.ToString(drInvoice[Str.LookupString(116696)]).PadLeft(Num.ConstantLookup2(1610496), (char)Num.ConstantLookup2(1610500))));
+                        txtValue6.Text = GetTaxableAmount(Convert.ToString(drInvoice[Str.LookupString(212988)]) + Convert.ToString(drInvoice[Str.LookupString(116696)]).PadLeft(Num.ConstantLookup2(1610496), (char)Num.ConstantLookup2(1610500)));
                         txtValue4.Text = Convert.ToString(drInvoice[Str.LookupString(212945)]);
                     }
                     foreach (GSTEntity.GST_ItemwisePurchageRegister obj_GST_ItemwisePurchaseRegister in dsData.Tables[Str.LookupString(212821)].AsEnumerable().Select(new Func<DataRow, GSTEntity.GST_ItemwisePurchageRegister>(CreateImportRegister)).ToList())

@@ -552,32 +552,32 @@ namespace LORDADOR
 
             // Any one of the three pairs passing its threshold is enough to fill the ITC record.
             // If none passes, no ITC field is set in this method.
-            if (SharedHolder175.imsk((object)SharedHolder0012.ToDecimal(IGST, supIGST)) > ConstantLookup.jnmq(1303084)
-                || (SharedHolder175.imsk((object)SharedHolder0012.ToDecimal(CGST, supCGST)) > ConstantLookup.jnmq(1303092)
-                || SharedHolder175.imsk((object)SharedHolder0012.ToDecimal(SGST, supSGST)) > ConstantLookup.jnmq(1303100)))
+            if (SharedHolder175.imsk(SharedHolder0012.ToDecimal(IGST, supIGST)) > ConstantLookup.jnmq(1303084)
+                || (SharedHolder175.imsk(SharedHolder0012.ToDecimal(CGST, supCGST)) > ConstantLookup.jnmq(1303092)
+                || SharedHolder175.imsk(SharedHolder0012.ToDecimal(SGST, supSGST)) > ConstantLookup.jnmq(1303100)))
             {
                 SingletonHolder0783.jcal(intermediateItcBll.DataGST_2Intermediate4ITCReceived, itcRecordId);
-                SingletonHolder0773.jcaj(intermediateItcBll.DataGST_2Intermediate4ITCReceived, Singleton3425.gebo((object)IGST));
-                SingletonHolder0763.jcah(intermediateItcBll.DataGST_2Intermediate4ITCReceived, Singleton3425.gebo((object)CGST));
-                SingletonHolder0753.jcaf(intermediateItcBll.DataGST_2Intermediate4ITCReceived, Singleton3425.gebo((object)SGST));
-                SingletonHolder0743.jcad(intermediateItcBll.DataGST_2Intermediate4ITCReceived, Singleton3425.gebo((object)supIGST));
-                SingletonHolder0733.jcab(intermediateItcBll.DataGST_2Intermediate4ITCReceived, Singleton3425.gebo((object)supCGST));
-                SingletonHolder0723.jbzz(intermediateItcBll.DataGST_2Intermediate4ITCReceived, Singleton3425.gebo((object)supSGST));
+                SingletonHolder0773.jcaj(intermediateItcBll.DataGST_2Intermediate4ITCReceived, Singleton3425.gebo(IGST));
+                SingletonHolder0763.jcah(intermediateItcBll.DataGST_2Intermediate4ITCReceived, Singleton3425.gebo(CGST));
+                SingletonHolder0753.jcaf(intermediateItcBll.DataGST_2Intermediate4ITCReceived, Singleton3425.gebo(SGST));
+                SingletonHolder0743.jcad(intermediateItcBll.DataGST_2Intermediate4ITCReceived, Singleton3425.gebo(supIGST));
+                SingletonHolder0733.jcab(intermediateItcBll.DataGST_2Intermediate4ITCReceived, Singleton3425.gebo(supCGST));
+                SingletonHolder0723.jbzz(intermediateItcBll.DataGST_2Intermediate4ITCReceived, Singleton3425.gebo(supSGST));
 
                 GST_2Intermediate4ITCReceived igstRecord = intermediateItcBll.DataGST_2Intermediate4ITCReceived;
                 // Each tax difference is written to two fields: once through the bll property and
                 // once through the local reference taken just above.
-                decimal difference = Singleton3425.gebo((object)SharedHolder0012.ToDecimal(IGST, supIGST));
+                decimal difference = Singleton3425.gebo(SharedHolder0012.ToDecimal(IGST, supIGST));
                 SingletonHolder0713.jbzx(intermediateItcBll.DataGST_2Intermediate4ITCReceived, difference);
                 SingletonHolder0703.jbzv(igstRecord, difference);
 
                 GST_2Intermediate4ITCReceived cgstRecord = intermediateItcBll.DataGST_2Intermediate4ITCReceived;
-                difference = Singleton3425.gebo((object)SharedHolder0012.ToDecimal(CGST, supCGST));
+                difference = Singleton3425.gebo(SharedHolder0012.ToDecimal(CGST, supCGST));
                 SingletonHolder0693.jbzt(intermediateItcBll.DataGST_2Intermediate4ITCReceived, difference);
                 SingletonHolder0683.jbzr(cgstRecord, difference);
 
                 GST_2Intermediate4ITCReceived sgstRecord = intermediateItcBll.DataGST_2Intermediate4ITCReceived;
-                difference = Singleton3425.gebo((object)SharedHolder0012.ToDecimal(SGST, supSGST));
+                difference = Singleton3425.gebo(SharedHolder0012.ToDecimal(SGST, supSGST));
                 SingletonHolder0673.jbzp(intermediateItcBll.DataGST_2Intermediate4ITCReceived, difference);
                 SingletonHolder0663.jbzn(sgstRecord, difference);
 

@@ -306,7 +306,7 @@ namespace LORDADOR
         /// </summary>
         private void RecalculateTaxes(object _sender, System.EventArgs e)
         {
-            if (UtilityFunction.ConvertDecimalType(this.crao.Text) == (Decimal)0)
+            if (UtilityFunction.ConvertDecimalType(this.crao.Text) == 0)
             {
                 
                 DialogResult key_ErrorInfo = ErrorFrm.Show(StringTable.LookupString(763227));
@@ -497,7 +497,7 @@ namespace LORDADOR
         private void ValidateIgstAmount(object _sender, System.EventArgs e)
         {
             // A zero value in crap brings up the error and is replaced with the lookup text.
-            if (UtilityFunction.ConvertDecimalType(this.crap.Text) == (Decimal)0)
+            if (UtilityFunction.ConvertDecimalType(this.crap.Text) == 0)
             {
                 
                 DialogResult key_ErrorInfo = ErrorFrm.Show(StringTable.LookupString(1143776));
@@ -517,7 +517,7 @@ namespace LORDADOR
             // Empty or non-numeric text in crao is left as typed. A zero value is replaced with
             // crap's text.
             Decimal taxableValue;
-            if (Decimal.TryParse(this.crao.Text, out taxableValue) && taxableValue == (Decimal)0)
+            if (Decimal.TryParse(this.crao.Text, out taxableValue) && taxableValue == 0)
             {
                 this.crao.Text = this.crap.Text;
             }
@@ -534,7 +534,7 @@ namespace LORDADOR
         {
             crar.Text = "";
 
-            if (UtilityFunction.ConvertDecimalType(this.crao.Text) == (Decimal)0)
+            if (UtilityFunction.ConvertDecimalType(this.crao.Text) == 0)
             {
                 DialogResult key_ErrorInfo = ErrorFrm.Show(StringTable.LookupString(763227));
                 this.crao.Text = StringTable.LookupString(65568);
@@ -560,7 +560,7 @@ namespace LORDADOR
                 return;
             }
 
-            if (UtilityFunction.ConvertDecimalType(rateBox.Text) == (Decimal)0)
+            if (UtilityFunction.ConvertDecimalType(rateBox.Text) == 0)
             {
                 rateBox.Text = StringTable.LookupString(65568);
             }
@@ -672,7 +672,7 @@ namespace LORDADOR
         private void OnCessRateChanged(object _sender, System.EventArgs e)
         {
             // A zero cess rate is replaced with the lookup text before the amount is recalculated.
-            if (UtilityFunction.ConvertDecimalType(this.cessRateBox.Text) == (Decimal)0)
+            if (UtilityFunction.ConvertDecimalType(this.cessRateBox.Text) == 0)
             {
                 
                 this.cessRateBox.Text = StringTable.LookupString(65568);

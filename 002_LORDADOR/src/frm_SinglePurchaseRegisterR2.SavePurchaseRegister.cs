@@ -293,7 +293,7 @@ namespace LORDADOR
                                     // with CGST -10 still writes the record.
                                     if (itc.IGSTDifference != decimal.Zero || itc.CGSTDifference != decimal.Zero || itc.SGSTDifference != decimal.Zero)
                                     {
-                                        itc.PurchaseRegisterId = (long)saveStatus.RecordId;
+                                        itc.PurchaseRegisterId = saveStatus.RecordId;
                                         itcReceivedBll.AddMasterRow();
                                         itcReceivedBll.PrepareSave();
                                         itcReceivedBll.Save(ref saveStatus);

@@ -247,7 +247,7 @@ namespace LORDADOR
         {
             this.ApplyANX1Validation = InstanceHolder3647.jjbx() != ConstantLookup.ConstantLookup2(1312356) ? ConstantLookup.ConstantLookup2(1312360) != 0 : ConstantLookup.ConstantLookup2(1312364) != 0;
             this.ignoreInvoiceNoForNilExempt = GlobalVariable.IgnoreInvoiceNoInPurchaseRegister_NilExemptNongst;
-            TextNormalizer.ShowFormDefaults((Form)this);
+            TextNormalizer.ShowFormDefaults(this);
             // monthId and financialYear must be set before ResetForm, because ResetForm calls
             // SetInvoiceDate, which reads both fields to set the invoice date picker.
             monthId = MonthId;
@@ -368,9 +368,9 @@ namespace LORDADOR
             // stay inside the size set here.
             object[] values = new object[ConstantLookup.ConstantLookup2(1312544)];
             values[ConstantLookup.ConstantLookup2(1312548)] = StringTable.LookupString(1112131);
-            values[ConstantLookup.ConstantLookup2(1312552)] = (object)id;
+            values[ConstantLookup.ConstantLookup2(1312552)] = id;
             values[ConstantLookup.ConstantLookup2(1312556)] = StringTable.LookupString(437214);
-            values[ConstantLookup.ConstantLookup2(1312560)] = (object)ConstantLookup.ConstantLookup2(1312564);
+            values[ConstantLookup.ConstantLookup2(1312560)] = ConstantLookup.ConstantLookup2(1312564);
             SingletonHolder1014.jftr(parameters, InstanceHolder30510.ghus(values));
             DataSet result = Singleton1625.gdnc(settingBll, parameters, ref webtelException);
             

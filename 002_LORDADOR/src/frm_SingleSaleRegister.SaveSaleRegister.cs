@@ -656,7 +656,7 @@ namespace LORDADOR
             // company state code and TaxpayerType is not 2. Every other case is interstate.
             if (Common.NVL(txtContryCode.Text) == GlobalVariable.CompanyStateCode)
             {
-                if ((int)GlobalVariable.TaxpayerType != 2)
+                if (GlobalVariable.TaxpayerType != 2)
                 {
                     gstTypeSelector.IsInterState = false;
                     return;

@@ -1941,8 +1941,8 @@ namespace LORDADOR
                 decimal server_dblLORDADORVersion = Singletons.Singleton1443.ipji(res);
 
 
-                Singletons.TextNormalizer.ayxq(Singletons.Holder323.ilyh(Singletons.StringTable.LookupString(1303966), (object)dblLORDADORVersion), Singletons.StringTable.LookupString(54827));
-                Singletons.TextNormalizer.ayxq(Singletons.Holder323.ilyh(Singletons.StringTable.LookupString(1304017), (object)server_dblLORDADORVersion), Singletons.StringTable.LookupString(54827));
+                Singletons.TextNormalizer.ayxq(Singletons.Holder323.ilyh(Singletons.StringTable.LookupString(1303966), dblLORDADORVersion), Singletons.StringTable.LookupString(54827));
+                Singletons.TextNormalizer.ayxq(Singletons.Holder323.ilyh(Singletons.StringTable.LookupString(1304017), server_dblLORDADORVersion), Singletons.StringTable.LookupString(54827));
 
                 // An update from the server version goes through ayyj, then starts the 88280 file
                 // with the 72920 argument, then calls ihdc. The process is started before ihdc.

@@ -187,11 +187,11 @@ namespace LORDADOR
                 if (Shared_BLL.InsertUpdateGSTUserLockMaster(objUserLockMasterBLL, ref webHTelExp))
                 {
                     this.DialogResult = (DialogResult)ConstantLookup.ConstantLookup2(1517612);
-                    if ((long)webHTelExp.ReturnValue > ConstantLookup.ConstantLookup2(1517616))
+                    if (webHTelExp.ReturnValue > ConstantLookup.ConstantLookup2(1517616))
                     {
                         DialogResult result = MessageBox.Show(StringTable.LookupString(1220372), GlobalVariable.ApplicationName, (MessageBoxButtons)ConstantLookup.ConstantLookup2(1517620), (MessageBoxIcon)ConstantLookup.ConstantLookup2(1517624));
                     }
-                    returnResult = (long)webHTelExp.ReturnValue;
+                    returnResult = webHTelExp.ReturnValue;
                 }
                 else
                 {

@@ -33,7 +33,7 @@ namespace LORDADOR
         {
 
             // Set Assessee Id
-            AppContext.CurrentForm = (Form)this;
+            AppContext.CurrentForm = this;
             // openType is kept only for the checks below. AppConstant.OpenTForBusinesVerticalList
             // and AppConstant.OpenTForUpdateRegistration select which initial panel is prepared.
             this.openType = openType;

@@ -331,43 +331,43 @@ namespace LORDADOR
 					// fields. Both branches read index 1, so they need at least two entries.
 					if (new List<GSTR3B_GET_TxPy>(gSTR3B_GET_SUM_RESPO.txpy).Count > 1)
 					{
-						if (Convert.ToInt32(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[1]).ty) == 2)
+						if (Convert.ToInt32(gSTR3B_GET_SUM_RESPO.txpy[1].ty) == 2)
 						{
-							this.documentCount = Convert.ToInt32(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[0]).camt);
-							this.batchNumber = Convert.ToInt32(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[0]).ty);
-							this.OutwardTaxableValue.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[1]).samt);
-							this.TaxableSupplyValue.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[1]).csamt);
-							this.ReverseChargeValue.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[1]).iamt);
-							this.ExemptSupplyValue.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[1]).cess);
-							this.ZeroRatedValue.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[0]).samt);
-							this.cbse.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[0]).csamt);
-							this.cbry.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[0]).iamt);
-							this.ImportServicesCess.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[0]).cess);
-							this.ImportsTaxValue.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[0]).csamt);
-							this.NilRatedValue.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[0]).iamt);
+							this.documentCount = Convert.ToInt32(gSTR3B_GET_SUM_RESPO.txpy[0].camt);
+							this.batchNumber = Convert.ToInt32(gSTR3B_GET_SUM_RESPO.txpy[0].ty);
+							this.OutwardTaxableValue.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[1].samt);
+							this.TaxableSupplyValue.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[1].csamt);
+							this.ReverseChargeValue.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[1].iamt);
+							this.ExemptSupplyValue.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[1].cess);
+							this.ZeroRatedValue.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[0].samt);
+							this.cbse.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[0].csamt);
+							this.cbry.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[0].iamt);
+							this.ImportServicesCess.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[0].cess);
+							this.ImportsTaxValue.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[0].csamt);
+							this.NilRatedValue.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[0].iamt);
 						}
-						else if (Convert.ToInt32(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[0]).ty) == 3)
+						else if (Convert.ToInt32(gSTR3B_GET_SUM_RESPO.txpy[0].ty) == 3)
 						{
-							this.recordCount = Convert.ToInt32(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[0]).camt);
-							this.batchCount = Convert.ToInt32(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[0]).ty);
-							this.InterestIntegratedTax.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[1]).samt);
-							this.InterestStateTax.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[1]).csamt);
-							this.InterestStatePaid.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[1]).iamt);
-							this.InterestCessDue.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[1]).cess);
+							this.recordCount = Convert.ToInt32(gSTR3B_GET_SUM_RESPO.txpy[0].camt);
+							this.batchCount = Convert.ToInt32(gSTR3B_GET_SUM_RESPO.txpy[0].ty);
+							this.InterestIntegratedTax.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[1].samt);
+							this.InterestStateTax.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[1].csamt);
+							this.InterestStatePaid.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[1].iamt);
+							this.InterestCessDue.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[1].cess);
 						}
 					}
 					// Runs whether or not the block above did, so recordCount and batchCount
 					// always end up taken from txpy[0] when txpy is non-empty.
 					if (new List<GSTR3B_GET_TxPy>(gSTR3B_GET_SUM_RESPO.txpy).Count > 0)
 					{
-						this.recordCount = Convert.ToInt32(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[0]).camt);
-						this.batchCount = Convert.ToInt32(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[0]).ty);
+						this.recordCount = Convert.ToInt32(gSTR3B_GET_SUM_RESPO.txpy[0].camt);
+						this.batchCount = Convert.ToInt32(gSTR3B_GET_SUM_RESPO.txpy[0].ty);
 						if (this.batchCount == 0 && new List<GSTR3B_GET_TxPy>(gSTR3B_GET_SUM_RESPO.txpy).Count > 1)
 						{
-							this.InterestIntegratedTax.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[1]).samt);
-							this.InterestStateTax.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[1]).csamt);
-							this.InterestStatePaid.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[1]).iamt);
-							this.InterestCessDue.Text = Convert.ToString(((GSTR3B_GET_TxPy)gSTR3B_GET_SUM_RESPO.txpy[1]).cess);
+							this.InterestIntegratedTax.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[1].samt);
+							this.InterestStateTax.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[1].csamt);
+							this.InterestStatePaid.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[1].iamt);
+							this.InterestCessDue.Text = Convert.ToString(gSTR3B_GET_SUM_RESPO.txpy[1].cess);
 						}
 					}
 					if (gSTR3B_GET_SUM_RESPO.prdlist != null && gSTR3B_GET_SUM_RESPO.prdlist.itcsum != null)

@@ -504,7 +504,7 @@ namespace LORDADOR
         /// </summary>
         private void FillRateRow(DataRow row, bool blankFirstColumn, int firstRow, int secondRow, int thirdRow, int fourthRow, int fifthRow)
         {
-            this.worksheet.Cells[string.Concat(StringTable.LookupString(96867), firstRow)].Data = blankFirstColumn ? (object)"" : Convert.ToDecimal(row[StringTable.LookupString(164751)]);
+            this.worksheet.Cells[string.Concat(StringTable.LookupString(96867), firstRow)].Data = blankFirstColumn ? "" : Convert.ToDecimal(row[StringTable.LookupString(164751)]);
             this.worksheet.Cells[string.Concat(StringTable.LookupString(163497), secondRow)].Data = Convert.ToDecimal(row[StringTable.LookupString(213332)]);
             this.worksheet.Cells[string.Concat(StringTable.LookupString(166719), thirdRow)].Data = Convert.ToDecimal(row[StringTable.LookupString(213351)]);
             this.worksheet.Cells[string.Concat(StringTable.LookupString(122602), fourthRow)].Data = Convert.ToDecimal(row[StringTable.LookupString(213592)]);

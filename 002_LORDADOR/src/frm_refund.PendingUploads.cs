@@ -44,15 +44,15 @@ namespace LORDADOR
                     // Lst that passes at that moment. Because the filter runs again for each row,
                     // any change made to Lst during the loop shows up for later rows. Every entry
                     // with a null R1Summary or no errors is left out.
-                    List<webtelgstnapi.GSTNResultOfGSTR1Total> list = Enumerable.Where<webtelgstnapi.GSTNResultOfGSTR1Total>((IEnumerable<webtelgstnapi.GSTNResultOfGSTR1Total>)Lst, (Func<webtelgstnapi.GSTNResultOfGSTR1Total, bool>)(p =>
+                    List<webtelgstnapi.GSTNResultOfGSTR1Total> list = Enumerable.Where<webtelgstnapi.GSTNResultOfGSTR1Total>(Lst, p =>
                     {
                         if (p.R1Summary == null || p.R1Summary.error == null || !p.R1Summary.error.Any())
                             return false;
                         if (!p.R1Summary.error[0].error_cd.Equals("RET11307"))
                             return p.R1Summary != null;
                         return false;
-                    })).ToList<webtelgstnapi.GSTNResultOfGSTR1Total>();
-                    if (list != null && Enumerable.Count<webtelgstnapi.GSTNResultOfGSTR1Total>((IEnumerable<webtelgstnapi.GSTNResultOfGSTR1Total>)list) > 0)
+                    }).ToList<webtelgstnapi.GSTNResultOfGSTR1Total>();
+                    if (list != null && Enumerable.Count<webtelgstnapi.GSTNResultOfGSTR1Total>(list) > 0)
                     {
                         // The row is skipped unless the status is URD996 and none of the listed U
                         // codes is present. A 561 status, or any status other than URD996, always
@@ -92,15 +92,15 @@ namespace LORDADOR
                 string strValue = Convert.ToInt32(arrayList[index]) >= ConstantLookup.ConstantLookup2(832620) ? this.returnTypeIndex.ToString() : (this.returnTypeIndex + ConstantLookup.ConstantLookup2(832624)).ToString();
                 if (Convert.ToInt32(strValue + Convert.ToInt32(arrayList[index]).ToString(StringTable.LookupString(73135))) <= Convert.ToInt32(this.cutoffPeriod))
                 {
-                    List<webtelgstnapi.GSTNResultOfGSTR1Total> list = Enumerable.Where<webtelgstnapi.GSTNResultOfGSTR1Total>((IEnumerable<webtelgstnapi.GSTNResultOfGSTR1Total>)Lst, (Func<webtelgstnapi.GSTNResultOfGSTR1Total, bool>)(p =>
+                    List<webtelgstnapi.GSTNResultOfGSTR1Total> list = Enumerable.Where<webtelgstnapi.GSTNResultOfGSTR1Total>(Lst, p =>
                     {
                         if (p.R1Summary == null || p.R1Summary.error == null || !p.R1Summary.error.Any())
                             return false;
                         if (!p.R1Summary.error[0].error_cd.Equals("RET11307"))
                             return p.R1Summary != null;
                         return false;
-                    })).ToList<webtelgstnapi.GSTNResultOfGSTR1Total>();
-                    if (list != null && Enumerable.Count<webtelgstnapi.GSTNResultOfGSTR1Total>((IEnumerable<webtelgstnapi.GSTNResultOfGSTR1Total>)list) > 0)
+                    }).ToList<webtelgstnapi.GSTNResultOfGSTR1Total>();
+                    if (list != null && Enumerable.Count<webtelgstnapi.GSTNResultOfGSTR1Total>(list) > 0)
                     {
                         if (Sentinel87.ixdd(list[0]) == "561" || Sentinel87.ixdd(list[0]) != "URD996" || Sentinel4073.hiwx(list[0]) != null && (InstanceHolder19710.ghlr(InstanceHolder783.gxqu(Sentinel4073.hiwx(list[0]))).Contains("U9001") || InstanceHolder19710.ghlr(InstanceHolder783.gxqu(Sentinel4073.hiwx(list[0]))).Contains("U9422") || InstanceHolder19710.ghlr(InstanceHolder783.gxqu(Sentinel4073.hiwx(list[0]))).Contains("U9414") || InstanceHolder19710.ghlr(InstanceHolder783.gxqu(Sentinel4073.hiwx(list[0]))).Contains("U9413") || InstanceHolder19710.ghlr(InstanceHolder783.gxqu(Sentinel4073.hiwx(list[0]))).Contains("U9415") || InstanceHolder19710.ghlr(InstanceHolder783.gxqu(Sentinel4073.hiwx(list[0]))).Contains("U9192") || InstanceHolder19710.ghlr(InstanceHolder783.gxqu(Sentinel4073.hiwx(list[0]))).Contains("U9022")))
                             continue;
@@ -158,14 +158,14 @@ namespace LORDADOR
         {
             DataTable dataTable = this.refundData.Tables[StringTable.LookupString(116339)];
             object[] objArray = new object[8];
-            objArray[0] = (object)StringTable.LookupString(452538);
-            objArray[1] = (object)returnType;
-            objArray[2] = (object)StringTable.LookupString(452559);
-            objArray[3] = (object)typeIndex;
-            objArray[4] = (object)StringTable.LookupString(452584);
-            objArray[5] = (object)returnModule;
-            objArray[6] = (object)StringTable.LookupString(452613);
-            objArray[7] = (object)month;
+            objArray[0] = StringTable.LookupString(452538);
+            objArray[1] = returnType;
+            objArray[2] = StringTable.LookupString(452559);
+            objArray[3] = typeIndex;
+            objArray[4] = StringTable.LookupString(452584);
+            objArray[5] = returnModule;
+            objArray[6] = StringTable.LookupString(452613);
+            objArray[7] = month;
             string str = string.Concat(objArray);
             // Only the refund table is searched, not ccge. Repeated calls with the same key each
             // add a line until that table holds a matching row.
@@ -173,30 +173,30 @@ namespace LORDADOR
             {
                 ArrayList list = this.ccge;
                 object[] objArray1 = new object[21];
-                objArray1[0] = (object)StringTable.LookupString(452644);
-                objArray1[1] = (object)this.ReturnPeriodId;
-                objArray1[2] = (object)StringTable.LookupString(103359);
-                objArray1[3] = (object)this.TaxpayerId;
-                objArray1[4] = (object)StringTable.LookupString(103359);
-                objArray1[5] = (object)typeIndex;
-                objArray1[6] = (object)StringTable.LookupString(115043);
-                objArray1[7] = (object)month;
-                objArray1[8] = (object)StringTable.LookupString(116622);
-                objArray1[9] = (object)referenceId;
-                objArray1[10] = (object)StringTable.LookupString(115038);
+                objArray1[0] = StringTable.LookupString(452644);
+                objArray1[1] = ReturnPeriodId;
+                objArray1[2] = StringTable.LookupString(103359);
+                objArray1[3] = TaxpayerId;
+                objArray1[4] = StringTable.LookupString(103359);
+                objArray1[5] = typeIndex;
+                objArray1[6] = StringTable.LookupString(115043);
+                objArray1[7] = month;
+                objArray1[8] = StringTable.LookupString(116622);
+                objArray1[9] = referenceId;
+                objArray1[10] = StringTable.LookupString(115038);
                 // The time format must give an all-digit string within Int32 range, or
                 // Convert.ToInt32 throws.
-                objArray1[11] = (object)Convert.ToInt32(DateTime.Now.ToString(StringTable.LookupString(115048)));
-                objArray1[12] = (object)StringTable.LookupString(115043);
-                objArray1[13] = (object)DateTime.Now.ToString(StringTable.LookupString(116631));
-                objArray1[14] = (object)StringTable.LookupString(115038);
-                objArray1[15] = (object)returnType;
-                objArray1[16] = (object)StringTable.LookupString(103359);
-                objArray1[17] = (object)returnModule;
-                objArray1[18] = (object)StringTable.LookupString(103359);
-                objArray1[19] = (object)state;
-                objArray1[20] = (object)StringTable.LookupString(83420);
-                int num = list.Add((object)string.Concat(objArray1));
+                objArray1[11] = Convert.ToInt32(DateTime.Now.ToString(StringTable.LookupString(115048)));
+                objArray1[12] = StringTable.LookupString(115043);
+                objArray1[13] = DateTime.Now.ToString(StringTable.LookupString(116631));
+                objArray1[14] = StringTable.LookupString(115038);
+                objArray1[15] = returnType;
+                objArray1[16] = StringTable.LookupString(103359);
+                objArray1[17] = returnModule;
+                objArray1[18] = StringTable.LookupString(103359);
+                objArray1[19] = state;
+                objArray1[20] = StringTable.LookupString(83420);
+                int num = list.Add(string.Concat(objArray1));
             }
         }
 
@@ -225,15 +225,15 @@ namespace LORDADOR
                 string strValue = Convert.ToInt32(arrayList[index]) >= ConstantLookup.ConstantLookup2(832860) ? this.returnTypeIndex.ToString() : (this.returnTypeIndex + ConstantLookup.ConstantLookup2(832864)).ToString();
                 if (Convert.ToInt32(strValue + Convert.ToInt32(arrayList[index]).ToString(StringTable.LookupString(73135))) <= Convert.ToInt32(this.cutoffPeriod))
                 {
-                    List<webtelgstnapi.GSTNResultOfGSTR1Total> list = Enumerable.Where<webtelgstnapi.GSTNResultOfGSTR1Total>((IEnumerable<webtelgstnapi.GSTNResultOfGSTR1Total>)Lst, (Func<webtelgstnapi.GSTNResultOfGSTR1Total, bool>)(p =>
+                    List<webtelgstnapi.GSTNResultOfGSTR1Total> list = Enumerable.Where<webtelgstnapi.GSTNResultOfGSTR1Total>(Lst, p =>
                     {
                         if (p.R1Summary == null || p.R1Summary.error == null || !p.R1Summary.error.Any())
                             return false;
                         if (!p.R1Summary.error[0].error_cd.Equals("RET11307"))
                             return p.R1Summary != null;
                         return false;
-                    })).ToList<webtelgstnapi.GSTNResultOfGSTR1Total>();
-                    if (list != null && Enumerable.Count<webtelgstnapi.GSTNResultOfGSTR1Total>((IEnumerable<webtelgstnapi.GSTNResultOfGSTR1Total>)list) > 0)
+                    }).ToList<webtelgstnapi.GSTNResultOfGSTR1Total>();
+                    if (list != null && Enumerable.Count<webtelgstnapi.GSTNResultOfGSTR1Total>(list) > 0)
                     {
                         // The 561 path and the URD996-with-code path take the month from a
                         // substring of the result's own period text, which must be digits. The

@@ -83,7 +83,7 @@ namespace LORDADOR
                                 tmpstrpaydt = CommonFunc.SoftDate(dt, "dd-MMM-yyyy", "dd-MMM-yyyy");
                                 // The proper-cased date is followed by a space and the first two
                                 // characters of pd.
-                                tmpstrpaydt = Strings.StrConv(tmpstrpaydt, (VbStrConv)Constants.vbProperCase) + " " + Strings.Mid(MyGSTAPIUtility.Validate.EvalueString(cl.pd, typeof(string)), 1, 2);
+                                tmpstrpaydt = Strings.StrConv(tmpstrpaydt, Constants.vbProperCase) + " " + Strings.Mid(MyGSTAPIUtility.Validate.EvalueString(cl.pd, typeof(string)), 1, 2);
                             }
                             else
                             {

@@ -183,7 +183,7 @@ namespace LORDADOR
 
 		public void SendOption(long _AssesseeId, long _PremiseId, int _Fyear, int _Monthid, int _FormOpenType)
 		{
-            TextNormalizer.InitializeForm((Form)this);
+            TextNormalizer.InitializeForm(this);
             RangeStart = _AssesseeId;
             RangeEnd = _PremiseId;
             financialYear = _Fyear;
@@ -291,14 +291,14 @@ namespace LORDADOR
             ApplyCellFormat(StringTable.LookupString(581160), StringTable.LookupString(581171), (ushort)ConstantLookup.ConstantLookup2(1333660), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1333664), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1333668));
             ApplyCellFormat(StringTable.LookupString(484007), StringTable.LookupString(1151271), (ushort)ConstantLookup.ConstantLookup2(1333672), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1333676), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1333680));
             ApplyCellFormat(StringTable.LookupString(525249), StringTable.LookupString(1022454), (ushort)ConstantLookup.ConstantLookup2(1333684), (ReoGridHorAlign)ConstantLookup.ConstantLookup2(1333688), (ReoGridVerAlign)ConstantLookup.ConstantLookup2(1333692));
-            SingletonHolder15513.SetFontSize(SharedInstanceHolder2982.Style(SingletonHolder16221.Item(InstanceHolder37810.Ranges(GridSheet), Holder323.Format(StringTable.LookupString(1151302), (object)amountFormat))), ConstantLookup.SingleValue(1333696));
-            Sentinel1183.SetFontName(SharedInstanceHolder2982.Style(SingletonHolder16221.Item(InstanceHolder37810.Ranges(GridSheet), Holder323.Format(StringTable.LookupString(1151302), (object)amountFormat))), StringTable.LookupString(227289));
+            SingletonHolder15513.SetFontSize(SharedInstanceHolder2982.Style(SingletonHolder16221.Item(InstanceHolder37810.Ranges(GridSheet), Holder323.Format(StringTable.LookupString(1151302), amountFormat))), ConstantLookup.SingleValue(1333696));
+            Sentinel1183.SetFontName(SharedInstanceHolder2982.Style(SingletonHolder16221.Item(InstanceHolder37810.Ranges(GridSheet), Holder323.Format(StringTable.LookupString(1151302), amountFormat))), StringTable.LookupString(227289));
             SharedHolder0752.SetOption(SingletonHolder16221.Item(InstanceHolder37810.Ranges(GridSheet), StringTable.LookupString(1060998)), ConstantLookup.ConstantLookup2(1333700) != 0);
             SingletonHolder2067.SetBackColor(SharedInstanceHolder2982.Style(SingletonHolder16221.Item(InstanceHolder37810.Ranges(GridSheet), StringTable.LookupString(1151311))), Singleton2525.FromName(GlobalVariable.ReoGridHeaderBackColor));
             DuneBeaconHolder.SetTextColor(SharedInstanceHolder2982.Style(SingletonHolder16221.Item(InstanceHolder37810.Ranges(GridSheet), StringTable.LookupString(1151311))), Singleton2525.FromName(GlobalVariable.ReoGridHeaderForColor));
             SingletonHolder0528.SetTextWrap(SharedInstanceHolder2982.Style(SingletonHolder16221.Item(InstanceHolder37810.Ranges(GridSheet), StringTable.LookupString(484007))), (TextWrapMode)ConstantLookup.ConstantLookup2(1333704));
             SetColumnAsCheckBox(StringTable.LookupString(485338));
-            SingletonHolder34911.SetRangeDataFormat(GridSheet, Holder323.Format(StringTable.LookupString(735861), (object)amountFormat), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1333708), null);
+            SingletonHolder34911.SetRangeDataFormat(GridSheet, Holder323.Format(StringTable.LookupString(735861), amountFormat), (CellDataFormatFlag)ConstantLookup.ConstantLookup2(1333708), null);
         }
 
         private void OnCellPositionChanged(object sender, System.EventArgs e)
