@@ -10,8 +10,7 @@ namespace GSTBLL
     {
         public System.Data.DataSet select(object nonPartyWise)
         {
-            DataSet data = EntityStore.Select("ClsBackupRestoreBLL", EntityStore.Named("nonPartyWise", nonPartyWise));
-            return data;
+            return EntityStore.Select("ClsBackupRestoreBLL", EntityStore.Named("nonPartyWise", nonPartyWise));
         }
     }
 }

@@ -85,8 +85,7 @@ namespace GSTBLL
 
         public System.Data.DataSet Get_3B(object p0, object p1, object p2, object p3, object p4, ref global::WebtelException.WebtelException error)
         {
-            DataSet data = EntityStore.Select("GST_3b", EntityStore.Named("p0", p0, "p1", p1, "p2", p2, "p3", p3, "p4", p4));
-            return data;
+            return EntityStore.Select("GST_3b", EntityStore.Named("p0", p0, "p1", p1, "p2", p2, "p3", p3, "p4", p4));
         }
 
         public bool InsertGst3bDataMay(object clientID, object moduleID, object userID, object processID, object financialYearID, object periodID, ref global::WebtelException.WebtelException error, decimal p7, decimal p8, decimal p9, decimal p10, decimal p11, decimal p12, decimal p13, decimal p14, decimal p15, decimal p16, decimal p17, decimal p18, decimal p19, decimal p20, decimal p21, decimal p22, decimal p23, decimal p24, decimal p25, decimal p26, decimal p27, decimal p28, decimal p29, decimal p30, decimal p31, decimal p32, string p33, string p34, string p35, string p36, string p37, int p38, int p39, int p40, int p41, int p42)

@@ -33,64 +33,52 @@ namespace GSTBLL
         {
             if (DALC.IsSql(tableName))
             {
-                DataSet given = BLLResult.Run(tableName);
-                return given;
+                return BLLResult.Run(tableName);
             }
             if (DALC.IsSql(statement))
             {
-                DataSet given = BLLResult.Run(statement);
-                return given;
+                return BLLResult.Run(statement);
             }
-            DataSet data = EntityStore.Select("GST_BackupRestoreBLL", EntityStore.Named("tableName", tableName, "statement", statement));
-            return data;
+            return EntityStore.Select("GST_BackupRestoreBLL", EntityStore.Named("tableName", tableName, "statement", statement));
         }
 
         public System.Data.DataSet GetBackupRestoreData(string operationType, string p1)
         {
             if (DALC.IsSql(operationType))
             {
-                DataSet given = BLLResult.Run(operationType);
-                return given;
+                return BLLResult.Run(operationType);
             }
             if (DALC.IsSql(p1))
             {
-                DataSet given = BLLResult.Run(p1);
-                return given;
+                return BLLResult.Run(p1);
             }
-            DataSet data = EntityStore.Select("GST_BackupRestoreBLL", EntityStore.Named("operationType", operationType, "p1", p1));
-            return data;
+            return EntityStore.Select("GST_BackupRestoreBLL", EntityStore.Named("operationType", operationType, "p1", p1));
         }
 
         public System.Data.DataSet GetRestoreData(string fldrPath, string query)
         {
             if (DALC.IsSql(fldrPath))
             {
-                DataSet given = BLLResult.Run(fldrPath);
-                return given;
+                return BLLResult.Run(fldrPath);
             }
             if (DALC.IsSql(query))
             {
-                DataSet given = BLLResult.Run(query);
-                return given;
+                return BLLResult.Run(query);
             }
-            DataSet data = EntityStore.Select("GST_BackupRestoreBLL", EntityStore.Named("fldrPath", fldrPath, "query", query));
-            return data;
+            return EntityStore.Select("GST_BackupRestoreBLL", EntityStore.Named("fldrPath", fldrPath, "query", query));
         }
 
         public System.Data.DataSet bgka_Get_AllMasters(string applicationRegistration_TBL, string p1)
         {
             if (DALC.IsSql(applicationRegistration_TBL))
             {
-                DataSet given = BLLResult.Run(applicationRegistration_TBL);
-                return given;
+                return BLLResult.Run(applicationRegistration_TBL);
             }
             if (DALC.IsSql(p1))
             {
-                DataSet given = BLLResult.Run(p1);
-                return given;
+                return BLLResult.Run(p1);
             }
-            DataSet data = EntityStore.Select("GST_BackupRestoreBLL", EntityStore.Named("applicationRegistration_TBL", applicationRegistration_TBL, "p1", p1));
-            return data;
+            return EntityStore.Select("GST_BackupRestoreBLL", EntityStore.Named("applicationRegistration_TBL", applicationRegistration_TBL, "p1", p1));
         }
     }
 }

@@ -210,8 +210,7 @@ namespace GSTBLL
 
         public DataSet GetCheckAnualDataExists()
         {
-            DataSet data = EntityStore.Select("GST_PurchageRegisterMaster", null);
-            return data;
+            return EntityStore.Select("GST_PurchageRegisterMaster", null);
         }
 
         public System.Data.DataSet GetData_For_Invoice(long invoiceId, ref global::DordaviaException.DordaviaException error)

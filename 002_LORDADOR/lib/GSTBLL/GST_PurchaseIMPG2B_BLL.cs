@@ -11,8 +11,7 @@ namespace GSTBLL
         public System.Data.DataSet Get(long _AssesseeId, long _Premiseid, int _fyear, int _mid, out global::WebtelException.WebtelException lastError)
         {
             lastError = null;
-            DataSet data = EntityStore.Select("GST_PurchaseIMPG2B", EntityStore.Named("_AssesseeId", _AssesseeId, "_Premiseid", _Premiseid, "_fyear", _fyear, "_mid", _mid));
-            return data;
+            return EntityStore.Select("GST_PurchaseIMPG2B", EntityStore.Named("_AssesseeId", _AssesseeId, "_Premiseid", _Premiseid, "_fyear", _fyear, "_mid", _mid));
         }
     }
 }

@@ -432,8 +432,7 @@ namespace GSTBLL
 
         public System.Data.DataSet SP_GST_PublicViewandTrack_GSTINDETAILS(object buge, ref object bufy)
         {
-            DataSet data = EntityStore.Select("GST_SettingMaster", EntityStore.Named("buge", buge));
-            return data;
+            return EntityStore.Select("GST_SettingMaster", EntityStore.Named("buge", buge));
         }
 
         public void SaveData(System.Collections.ArrayList a_param, ref global::WebtelException.WebtelException error)

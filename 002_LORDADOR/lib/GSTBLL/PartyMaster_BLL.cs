@@ -1068,8 +1068,7 @@ namespace GSTBLL
 
         public System.Data.DataSet GetPartyReportData(object partyId, object companyId, ref object bindInfo)
         {
-            DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("partyId", partyId, "companyId", companyId));
-            return data;
+            return EntityStore.Select("GST_PartyMaster", EntityStore.Named("partyId", partyId, "companyId", companyId));
         }
 
         public System.Data.DataSet GetPartywisewiseSale(long startTicks, long endTicks, ref global::WebtelException.WebtelException error)
@@ -2490,8 +2489,7 @@ namespace GSTBLL
 
         public System.Data.DataSet getRegisteredPartyList(object companyId, long lastSavedId, ref object _globalGenericReturn)
         {
-            DataSet data = EntityStore.Select("GST_PartyMaster", EntityStore.Named("companyId", companyId, "lastSavedId", lastSavedId));
-            return data;
+            return EntityStore.Select("GST_PartyMaster", EntityStore.Named("companyId", companyId, "lastSavedId", lastSavedId));
         }
 
         public void mUpdate(System.Collections.Generic.List<string> list, out global::WebtelException.WebtelException btup)

@@ -14,8 +14,7 @@ namespace GSTBLL
 
         public System.Data.DataSet GetValidations()
         {
-            DataSet data = EntityStore.Select("ValidationBLL", null);
-            return data;
+            return EntityStore.Select("ValidationBLL", null);
         }
 
         /// <summary>
