@@ -74,8 +74,7 @@ namespace LORDADOR
                 DataRow[] array = ds.Tables[0].Select(string.Concat(new object[] { "AssignUserId = '", userId, "' and StateGSTCode='", statehsncode, "'" }));
                 if (array.Length != 0)
                 {
-                    string text = Convert.ToString(array[0]["ConsumeunitCount"]);
-                    return text;
+                    return Convert.ToString(array[0]["ConsumeunitCount"]);
                 }
             }
             return "0";

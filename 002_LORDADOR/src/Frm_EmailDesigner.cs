@@ -143,8 +143,7 @@ namespace LORDADOR
         }
         public ArrayList GetReportFields()
         {
-            ArrayList arr = Enum_Const.ReportTypeOptionsWithEmailDesign();
-            return arr;
+            return Enum_Const.ReportTypeOptionsWithEmailDesign();
         }
         #region-Showing Tree
         private void PopulateTreeView()

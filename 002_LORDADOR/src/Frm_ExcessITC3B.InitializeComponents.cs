@@ -31,8 +31,7 @@ namespace LORDADOR
             ms.Write(imageBytes, ConstantLookup.GetInt(798028), imageBytes.Length);
             // GDI+ may read from the stream for as long as the Image lives. The stream is
             // therefore left open here rather than disposed.
-            Image image = Image.FromStream(ms);
-            return image;
+            return Image.FromStream(ms);
         }
 
         /// <summary>

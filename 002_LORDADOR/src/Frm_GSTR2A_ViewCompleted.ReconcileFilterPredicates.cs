@@ -301,8 +301,7 @@ namespace LORDADOR
             /// </summary>
             internal GSTR2AReconcile FirstReconcileOfGroup(IGrouping<Singletons.Pair<string, string>, GSTR2AReconcile> group)
             {
-                GSTR2AReconcile first = Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
-                return first;
+                return Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
             }
 
             internal Singletons.Pair<string, string> CompositeKeyOfAlt(GSTR2AReconcile reconcile)
@@ -312,8 +311,7 @@ namespace LORDADOR
 
             internal GSTR2AReconcile FirstReconcileOfGroupAlt(IGrouping<Singletons.Pair<string, string>, GSTR2AReconcile> group)
             {
-                GSTR2AReconcile first = Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
-                return first;
+                return Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
             }
 
             internal Singletons.Pair<string, string> CompositeKeyOfB(GSTR2AReconcile reconcile)
@@ -323,8 +321,7 @@ namespace LORDADOR
 
             internal GSTR2AReconcile FirstReconcileOfGroupB(IGrouping<Singletons.Pair<string, string>, GSTR2AReconcile> group)
             {
-                GSTR2AReconcile first = Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
-                return first;
+                return Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
             }
 
             internal string ReconcileKeyTextB(GSTR2AReconcile reconcile)
@@ -459,8 +456,7 @@ namespace LORDADOR
             /// </summary>
             internal GSTR2AReconcile FirstReconcileOfGroup(IGrouping<Singletons.SingleKey<string>, GSTR2AReconcile> group)
             {
-                GSTR2AReconcile first = Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
-                return first;
+                return Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
             }
 
             /// <summary>
@@ -518,8 +514,7 @@ namespace LORDADOR
 
             internal GSTR2AReconcile FirstReconcileOfGroupAlt(IGrouping<Singletons.SingleKey<string>, GSTR2AReconcile> group)
             {
-                GSTR2AReconcile first = Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
-                return first;
+                return Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
             }
 
             /// <summary>
@@ -573,8 +568,7 @@ namespace LORDADOR
 
             internal GSTR2AReconcile FirstReconcileOfGroupB(IGrouping<Singletons.SingleKey<string>, GSTR2AReconcile> group)
             {
-                GSTR2AReconcile first = System.Linq.Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
-                return first;
+                return System.Linq.Enumerable.First<GSTR2AReconcile>(System.Linq.Enumerable.AsEnumerable<GSTR2AReconcile>(group));
             }
 
             /// <summary>

@@ -51,8 +51,7 @@ namespace LORDADOR
             this.request.KeepAlive = false;
             this.request.CookieContainer = cookies;
             this.response = (HttpWebResponse)request.GetResponse();
-            Image image = Image.FromStream(this.response.GetResponseStream());
-            return image;
+            return Image.FromStream(this.response.GetResponseStream());
 
 		}
 

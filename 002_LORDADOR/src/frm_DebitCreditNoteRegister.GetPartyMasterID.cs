@@ -18,8 +18,7 @@ namespace LORDADOR
 			x[Singletons.ConstantLookup.ConstantLookup2(1566860)] = Singletons.StringTable.LookupString(83399);
 			System.Data.DataRow[] c = Singletons.SharedHolder2852.hhfp(p, Singletons.SelfHolder284.ifmz(x));
 			if (c.Length == 0) return Singletons.ConstantLookup.ConstantLookup2(1566864);
-			long str = Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(c[Singletons.ConstantLookup.ConstantLookup2(1566868)], Singletons.StringTable.LookupString(69729)));
-			return str;
+			return Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(c[Singletons.ConstantLookup.ConstantLookup2(1566868)], Singletons.StringTable.LookupString(69729)));
 		}
 
 		// Gets the Unreg Party ID for the combination of Party Name and State
@@ -29,8 +28,7 @@ namespace LORDADOR
 			if (Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(dabs), Singletons.StringTable.LookupString(1028817)) == (object)null) return Singletons.ConstantLookup.ConstantLookup2(1566884);
 			System.Data.DataRow[] chars = Singletons.SharedHolder2852.hhfp(Singletons.TableLookup.grxb(Singletons.Singleton2974.itkp(dabs), Singletons.StringTable.LookupString(1028817)), Singletons.Singleton2515.gduk(Singletons.StringTable.LookupString(1028806), Singletons.YieldFilter.gudw(PartyName, Singletons.StringTable.LookupString(83399), Singletons.StringTable.LookupString(84541)), StateCode, Singletons.StringTable.LookupString(83399)));
 			if (chars.Length == 0) return Singletons.ConstantLookup.ConstantLookup2(1566876);
-			long x = Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(chars[Singletons.ConstantLookup.ConstantLookup2(1566880)], Singletons.StringTable.LookupString(69729)));
-			return x;
+			return Singletons.SharedInstanceHolder330.iini(Singletons.Sentinel1792.gpbj(chars[Singletons.ConstantLookup.ConstantLookup2(1566880)], Singletons.StringTable.LookupString(69729)));
 		}
 	}
 }

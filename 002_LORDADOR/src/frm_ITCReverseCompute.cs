@@ -380,8 +380,7 @@ namespace LORDADOR
             var refSaleRegBLL = InstanceHolder02911.gwgc();
             var refTable = SingletonHolder22510.gtam();
             SingletonHolder1014.jftr(refTable, InstanceHolder30510.ghus(new object[] { "@AssesseeId", mAssesseeId, "@PremiseId", mPremiseId, "@Fyear", mFyear, "@MonthId", mMonthId }));
-            bool result = Singleton2516.hdht(refSaleRegBLL, refTable, ref mException);
-            return result;
+            return Singleton2516.hdht(refSaleRegBLL, refTable, ref mException);
         }
 
         #endregion
