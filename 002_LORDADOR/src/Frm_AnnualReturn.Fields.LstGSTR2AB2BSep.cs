@@ -1,4 +1,4 @@
-// The month-by-month GSTR-2A lists of the annual return form that its parts (.CheckPendingData, .aspx) read and
+// The month-by-month GSTR-2A lists of the annual return form that its parts (.CheckPendingData, .SetMonthStatusNew) read and
 // APIUtility.SummaryAsyncAndCallbacks's answer handlers fill, and that no part declares; typed as the answers they hold.
 namespace LORDADOR
 {

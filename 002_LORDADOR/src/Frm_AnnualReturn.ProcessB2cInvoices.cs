@@ -1,5 +1,5 @@
 // The steps of Frm_AnnualReturn.PrepareAnnualReturn that read what no built file holds.
-// ProcessB2cInvoices asks InstanceHost176.CheckStatus (declared by no file; the main part's .cs.cs waits for the same
+// ProcessB2cInvoices asks InstanceHost176.CheckStatus (declared by no file; .ProcessGstr1Sections waits for the same
 // class), LoadAutoCalDetails2 fills PendingError with the auto-calculated details in a result that
 // AmberQuarryHolder.CreateAutoCalDetails (in no file) creates. PrepareAnnualReturn, the two amended GSTR-2A walks
 // and the GSTR-2A B2B and

@@ -1,5 +1,5 @@
 // The layout of frm_SingleAdvanceTax: the first commit holds no builder for the controls that this version of the
-// form declares (frm_SingleAdvanceTax.cs) and reads (.EntryNavigation.cs, .AdvanceTaxRows.cs); frm_SingleAdvanceTax._Initialize.cs builds another
+// form declares (frm_SingleAdvanceTax.cs) and reads (.EntryNavigation.cs, .AdvanceTaxRows.cs); frm_SingleAdvanceTax.InitializeComponentOtherVersion.cs builds another
 // version (an upload grid). InitializeComponent, which the constructor calls, creates each declared control in a
 // plain arrangement and sets no caption (the captions are hidden strings).
 namespace LORDADOR

@@ -4,7 +4,7 @@ namespace LORDADOR
 {
     // The designer's wiring of the compute button; InitializeComponent (frm_eligibleitc.Designer.cs)
     // calls JoinSaveHandlers. The handlers are in
-    // frm_eligibleitc.aspx.Save.cs; while that part waits, this part waits with it and the controls have no handler.
+    // frm_eligibleitc.EntryRecords.cs; while that part waits, this part waits with it and the controls have no handler.
     public partial class frm_eligibleitc
     {
         partial void JoinSaveHandlers()

@@ -1,4 +1,4 @@
-// OnSaveRequested of frm_eligibleitc.aspx.Save.cs: it writes the entry through eleven setters of
+// OnSaveRequested of frm_eligibleitc.EntryRecords.cs: it writes the entry through eleven setters of
 // GST_InwsupfromISD under hidden names (InstanceHolder22415 ... SharedHolder349), two steps on the entity (Marker1763,
 // InstanceHolder12611) and the save call (SingletonHolder0887), which no other caller shows. This part waits for them.
 using System;
