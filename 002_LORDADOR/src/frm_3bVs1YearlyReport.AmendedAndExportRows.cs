@@ -13,7 +13,7 @@ using Singletons;
 namespace LORDADOR
 {
     // BuildAmendedRows and BuildExportRows of .ExportFetches, with .ExportFetches's usings: they wait for
-    // the item selectors of DelegateCache (the waiting .ValidityTests holds them under other names), the amended export's
+    // the item selectors of DelegateCache (the waiting .ValidityChecks holds them under other names), the amended export's
     // filter and names, and IsExportInvoiceIncluded, the rule that no file states.
     public partial class frm_3bVs1YearlyReport : Form
     {

@@ -13,7 +13,7 @@ using unvell.ReoGrid;
 using unvell.ReoGrid.Events;
 
 
-// The row tests of frm_DetailsSuppliesPurchasesReceived.RowTests that wait:
+// The row tests of frm_DetailsSuppliesPurchasesReceived.RowChecks that wait:
 // IsSupplierMatch and HasValidQuantity (Holder1442, Holder3522), IsZeroAmount (HandlerPolicy), BuildPartyMaster
 // (BLLGSTDT, EnumStateFlag) and ApplyRangeToGrid (SharedHolder389). It waits in NotBuilt.props.
 namespace LORDADOR

@@ -78,7 +78,7 @@ namespace LORDADOR.Tests
 
         // AddB2BRows (part .B2bAndB2cRows, the GSTR-1 B2B invoices of the annual return): the period of each download gives the
         // row's month and financial year (February 2019 belongs to 2018), only the invoices that the row filter
-        // IsB2bValueAboveUpperG (part .EligibilityTests) lets through become rows (dated after ccoi; the filter reads the invoice
+        // IsB2bValueAboveUpperG (part .EligibilityChecks) lets through become rows (dated after ccoi; the filter reads the invoice
         // date, which Singleton2146 turns into a number by Convert.ToInt32, so the dates here are digit keys), and the
         // row carries the invoice's number, date, value and the sums of its items.
         [Fact]
@@ -383,7 +383,7 @@ namespace LORDADOR.Tests
         // The annual return's B2B amendment check (Frm_AnnualReturn.AmendedB2bMatching ReconcileInvoices, run by .LoadGstr8A and .RunSectionChecks after the GSTR-1
         // downloads) on the form's object: an amended invoice is matched to the original of its original number, and each of
         // its five sums that differs adds the size of the change to its running total. The row that follows reads the amended
-        // invoice's date as a date, while the row filter before it (.EligibilityTests) reads the same date as a number, so no date passes
+        // invoice's date as a date, while the row filter before it (.EligibilityChecks) reads the same date as a number, so no date passes
         // both and the step stops at the row; the totals are set by then. Fails if the amended items' IGST is read from their
         // cess.
         [Fact]

@@ -1301,7 +1301,7 @@ namespace Singletons
         }
     }
 
-    // Three named one-call classes that frm_3bVs1YearlyReport.ValidityTests calls under GetValue: the same call as their
+    // Three named one-call classes that frm_3bVs1YearlyReport.ValidityChecks calls under GetValue: the same call as their
     // other members.
     public static partial class GraphFactory
     {

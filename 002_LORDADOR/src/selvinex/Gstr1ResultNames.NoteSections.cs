@@ -1,7 +1,7 @@
 // The names under which Frm_AnnualReturn.NoteItemTotals (AccumulateTotals, called by .LoadGstr8A and .RunSectionChecks with
 // the year's GSTR-1 CDNR and CDNUR results) reads the notes. t30 groups the result's note sections: Cdnr = the
 // registered notes (GSTR1_Cdnr[]) and b2cl = the unregistered notes (Gstr1CdnurRecord[], the one section of that
-// type; .NoteItemTotals filters it through .EligibilityTests's CDNUR filters). An item's rate and cess are those of its detail. And the B2CS
+// type; .NoteItemTotals filters it through .EligibilityChecks's CDNUR filters). An item's rate and cess are those of its detail. And the B2CS
 // section under the names of .AccumulateInvoiceTotals's AccumulateInvoiceTotals (called by .RunSectionChecks with the year's B2CS results): GSTR1B2CSData =
 // b2cs (the one section of type GSTR1B2CSInvoiceData[]) and an entry's PCode = its place of supply (guess: "place
 // code"; a B2CS entry stands for a period, place of supply and rate, and .AccumulateInvoiceTotals skips the entries whose period and
