@@ -194,7 +194,7 @@ namespace LORDADOR.CDBlock
 				// CompareExchange returns what it found in the field. If that is not previous,
 				// another thread changed the list and the loop rebuilds from the newer value.
 				current = System.Threading.Interlocked.CompareExchange<T>(ref handler, combined, previous);
-			} while (current != previous);
+			} while ((object)current != (object)previous);
 		}
 		
 		/// <summary>
@@ -210,7 +210,7 @@ namespace LORDADOR.CDBlock
 				previous = current;
 				T reduced = (T)(object)Delegate.Remove((Delegate)(object)previous, (Delegate)(object)value);
 				current = System.Threading.Interlocked.CompareExchange<T>(ref handler, reduced, previous);
-			} while (current != previous);
+			} while ((object)current != (object)previous);
 		}
 	}
 }
