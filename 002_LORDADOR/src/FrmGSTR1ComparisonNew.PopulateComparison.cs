@@ -1,7 +1,7 @@
 // The filling of both grids of FrmGSTR1ComparisonNew from the comparison's
 // summaries. It reads a second set of amounts (TaxableValue2, InvoiceValue2, IntegratedTaxAmount2 ...) that no
 // PartywisePurchageSummary member holds and no setter of part .IsWithinTolerance writes, and compares SupplyType (text) with numbers.
-// Only LoadComparison (.IsWithinTolerance, waiting) calls it.
+// Only LoadComparison (.LoadComparison, waiting) calls it.
 using System;
 using System.Collections;
 using System.Drawing;

@@ -3,7 +3,7 @@
 //   hidden strings, so each row fills the record's members of the same names as its columns (GSTUtility's
 //   DataAccess.DataTableToList), as Frm_GSTR2CompletedMonthlyNew2B's RowMapper does for the same records.
 // - ReconciliationMappers' summary readers and PageLoopContext: the heading row of a supplier in RefreshComparisonGrids
-//   (.RefreshComparisonGrids) and RefreshComparison (PRIVAVAN .DeclarationsAndSendOption) is the one LoadCurrentPage (.LoadCurrentPage) writes, which groups by
+//   (.RefreshComparisonGrids) and RefreshComparison (.RefreshComparison) is the one LoadCurrentPage (.LoadCurrentPage) writes, which groups by
 //   InstanceHolder17111.gjxu and sums SingletonHolder0849.hbnt into the detail grid and Singleton3236.hdnh into the
 //   main grid; the readers are those calls. The sort after the GSTIN goes by the party's code, then its name.
 using System.Data;

@@ -11,7 +11,7 @@ namespace LORDADOR
         partial void BuildComparisonRows();
 
         // The grid filler that GetFinalData calls once it has rows. No part holds it; the class's one filler,
-        // PopulateComparisonGrids (.GridEvents.Wait, waiting), reads other members of the rows (Party_GSTIN, InvValue, NoteNo,
+        // PopulateComparisonGrids (.PopulateComparisonGrids, waiting), reads other members of the rows (Party_GSTIN, InvValue, NoteNo,
         // ReturnInvValue) than GetFinalData sets, so the two were not joined.
         partial void FillComparisonGrid();
 

@@ -227,7 +227,7 @@ namespace LORDADOR
                         }
                     }
 
-        // The HSN summary saved row by row through AddHsnSummaryRow and SaveHsnSummaries of .SaveAdvanceAdjustments, which waits.
+        // The HSN summary saved row by row through AddHsnSummaryRow and SaveHsnSummaries of .SaveCreditDebitNoteReport, which waits.
         partial void SaveHsnSummaryRows(ArrayList ctinnolist, string strtitle, ref bool isinvoking)
                     {
                         if (Totals.Hsn == null)

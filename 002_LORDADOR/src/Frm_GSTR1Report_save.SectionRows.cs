@@ -17,7 +17,7 @@ using GSTR1_EXPAItm = LORDADOR.selvinex.ExportAmendmentItem;
 
 // The section names, three small helpers and populateDataGrid_FillItemsIntolist of another version of this
 // form's main part (PRIVAVAN/Frm_GSTR1Report_save.cs, not built); the last fills one summary row of the return
-// list per section. FillDataJsn_GSP (.ValidateAndSaveSummary) hands it the same fourteen section ids,
+// list per section. FillDataJsn_GSP (.FillDataJsn_GSP) hands it the same fourteen section ids,
 // a row and "" as the third value.
 namespace LORDADOR
 {

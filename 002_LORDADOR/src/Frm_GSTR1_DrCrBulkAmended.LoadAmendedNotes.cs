@@ -1,6 +1,6 @@
 // .ReadNoteDetails's LoadAmendedNotes: it joins the register's tables through six
 // DelegateCache rules (OuterRowKey, InnerRowKey, PairRows, PairKey, DetailRowKey, BuildRegister) whose
-// bodies no file holds, and fills the rows through .GridAndButtonHandlers's FillNoteRow, which waits. Only the waiting
+// bodies no file holds, and fills the rows through .FillNoteRow's FillNoteRow, which waits. Only the waiting
 // save steps call it. The rest of .ReadNoteDetails builds.
 using System;
 using System.Collections.Generic;

@@ -3,9 +3,9 @@
 //   They are the steps of the twin Frm_GSTR2CompletedMonthlyNew2B.DeclarationsAndSendOption, here on this layout's grids:
 //   registerGrid holds the first 12 columns, as the twin's masterGrid, and mainGrid the other 17, as its
 //   itemGrid.
-// - ProcessPurchaseRows, the save step that OnSubmitClick (.ReconcileMonthlyPurchases) runs after marking the ready rows:
+// - ProcessPurchaseRows, the save step that OnSubmitClick (.RowFilters) runs after marking the ready rows:
 //   no file holds it, so the call does nothing.
-// - CopyRowValues, whose body is .BuildPurchaseRegisters.CopyRows (its row filters' context, RowCopyContext, in .RowCopy.cs).
+// - CopyRowValues, whose body is .CopyRowValues (its row filters' context, RowCopyContext, in .RowCopy.cs).
 using System;
 using System.Windows.Forms;
 using Singletons;

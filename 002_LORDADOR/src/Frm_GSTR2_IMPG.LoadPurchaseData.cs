@@ -1,6 +1,6 @@
 // The two loads of Frm_GSTR2_IMPG and the option handler (partial voids, declared in
 // Frm_GSTR2_IMPG.Declarations.ShowOptionsDialog.cs). They wait for the data reads
-// SingletonHolder2252, 1992, 2772 and 2512 and for ShowPurchaseDetails, LoadPurchaseSummaries (.BookOnlySummary), ImportPurchaseRegister
+// SingletonHolder2252, 1992, 2772 and 2512 and for ShowPurchaseDetails, LoadPurchaseSummaries (.LoadPurchaseSummaries), ImportPurchaseRegister
 // and ImportImpgRows, which no built part holds.
 
 namespace LORDADOR

@@ -1,6 +1,6 @@
 // The reload of the register data of Frm_GSTR2_IMPG_Annually, through the three data reads
 // SingletonHolder311, 285 and 259 (GST_PurchaseIMPG_BLL); it ends with the report step
-// BuildPartywiseReport (.BillMatching), which waits and is declared as a partial method.
+// BuildPartywiseReport (.BuildPartywiseReport), which waits and is declared as a partial method.
 using System;
 using System.Data;
 using System.Windows.Forms;

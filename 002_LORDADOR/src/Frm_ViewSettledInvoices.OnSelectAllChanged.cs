@@ -1,4 +1,4 @@
-// The select-all box's handler of Frm_ViewSettledInvoices, which BuildSettledInvoicesView (.RebuildRegister) hooks; it builds
+// The select-all box's handler of Frm_ViewSettledInvoices, which BuildSettledInvoicesView (.BuildSettledInvoicesView) hooks; it builds
 // while the rest of that part waits.
 using System;
 using Singletons;

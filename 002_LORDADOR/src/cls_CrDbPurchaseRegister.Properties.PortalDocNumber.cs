@@ -3,7 +3,7 @@ namespace LORDADOR
     /// <summary>
     /// The values of a purchase note line that Frm_GSTR2CompletedMonthlyNew.PopulateGrids shows: the portal side's
     /// document number and date, the difference, and the filing date in the status cell's tip. No file
-    /// sets them under these or other names; the row mappers that fill the lines (.cs, .PropertiesOtherVersion) still wait.
+    /// sets them under these or other names; the row mappers that fill the lines (.cs, .BuildReconciliation) still wait.
     /// </summary>
     public partial class cls_CrDbPurchaseRegister
     {

@@ -18,7 +18,7 @@ namespace LORDADOR
     // with .RowSetValidation's usings: they wait for frmGstnLogin, the report views and the step list's loaders that no part
     // holds (ProcessGstr1Rows, LoadB2clTotals, LoadReportData3 ...). Three lines point at the names
     // that the form holds: the invoice-wise report's opener is its SendOption (assessee, premise, year, month, the two
-    // invoice lists), with the premise in blwi as SendOptionNew (.LoadGstDataSet) stores it, and the option handlers read the
+    // invoice lists), with the premise in blwi as SendOptionNew (.SendOptionNewLoads) stores it, and the option handlers read the
     // layout's FirstOptionRadioButton / SecondOptionRadioButton, whose CheckedChanged the layout wires to them.
     public partial class frm_3bVs1YearlyReport : Form
     {

@@ -12,7 +12,7 @@ namespace LORDADOR
 {
     // ProcessPeriods of .BuildYearlyRows, with .BuildYearlyRows's usings: it fetches a failed month through
     // FetchReturnStatus (.PortalImportAndStatus, waiting for the portal reads that no file holds), which returns bool. Its
-    // only caller, ProcessPendingReturns (.QueueGstr3bItems.Wait), waits too.
+    // only caller, ProcessPendingReturns (.SubmitPendingData), waits too.
     public partial class frm_3bVs1YearlyReport : Form
     {
         /// <summary>

@@ -34,8 +34,8 @@ namespace LORDADOR
 
         /// <summary>
         /// The input panel's second text box (the designer's codeTextBox, which no part reads under
-        /// that name). RefreshPurchaseList (.ExcelImport) puts the party's GSTIN into it and into findTextBox;
-        /// SaveRegisters2 (.SelectionAndSheetEvents) goes on only while the two agree (cmiz).
+        /// that name). RefreshPurchaseList (.PurchaseList) puts the party's GSTIN into it and into findTextBox;
+        /// SaveRegisters2 (.ListSave) goes on only while the two agree (cmiz).
         /// </summary>
         private WebControl.WebTextBox gstinTextBox
         {

@@ -5,7 +5,7 @@ namespace LORDADOR
     /// <summary>
     /// btnSave, the button that OnAddRow (.AddRow) checks and then disables, is the form's addRowButton, whose click runs
     /// OnAddRow: the GSTR-4 twin's add-row handler (AddNewRow, frm_GSTR_4DebitCreditNotePurchase.RowEditAndDelete) checks and disables
-    /// the button that runs it (ExportButton) in the same way. LoadRegistersFromGrid waits in .RegisterCellReaders; until it builds, the
+    /// the button that runs it (ExportButton) in the same way. LoadRegistersFromGrid waits in .LoadRegistersFromGrid; until it builds, the
     /// add-row step reads no sheet rows.
     /// The summary labels and the check box that RefreshPurchaseList and ResetFilter (.PurchaseList) name are the
     /// designer's summary panel controls in the places where the twin's designer holds the labels that its grouped list

@@ -1,6 +1,6 @@
 // AmendBulkSales, the Excel import of frm_GSTR1Sale_AmmendBulk.FillSheet.cs.
 // It picks the sheet through AmendSession.MatchesTableName, a closure whose lambda body no file holds.
-// Its callers (BrowseFileClick in .RowParsing, OnBrowseFileClick in .ProcessAmendments) wait too.
+// Its callers (BrowseFileClick in .LoadSaleDataAndParties, OnBrowseFileClick in .ProcessAmendments) wait too.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -21,8 +21,8 @@ namespace LORDADOR
         // Frm_GSTR1_DrCrBulkAmended's SetDetailsVisible sets its sheet/error-list splitter; chdo is footerPanel,
         // the lower panel's strip with the two details links, whose height (plus a margin) ApplyPanelLayout
         // leaves open, as the twin leaves bottomPanel's; chce is summaryListView, the form's one list, whose
-        // items .NoteScopeRules's select-all box ticks (frm_SaleRegister's select-all box, of the same Name id, ticks its
-        // list's items the same way) and .NoteScopeRules.Summary fills.
+        // items .SelectAll's select-all box ticks (frm_SaleRegister's select-all box, of the same Name id, ticks its
+        // list's items the same way) and .LoadSalesSummary fills.
         private ref System.Windows.Forms.SplitContainer chbi => ref mainSplitContainer;
         private System.Windows.Forms.Control chdo => footerPanel;
         private ref System.Windows.Forms.ListView chce => ref summaryListView;

@@ -44,7 +44,7 @@ namespace LORDADOR
 
         /// <summary>
         /// Alternates the row highlight between light yellow and light green; any other colour becomes light
-        /// yellow. .PanelLayout's WriteSaleRow calls it when the row's invoice number passes its test against the previous
+        /// yellow. .WriteSaleRow's WriteSaleRow calls it when the row's invoice number passes its test against the previous
         /// row's (chax), before it colours the row with chaw, as frm_SaleRegister's ToggleHighlightColor does with
         /// its own colour field.
         /// </summary>

@@ -7,8 +7,8 @@ namespace LORDADOR
     /// The layout of the yearly GSTR-3B vs GSTR-2A report, which no part holds (written from the
     /// controls that the parts declare and read, in the arrangement of the twin frm_Report3Bvs2bYearly: the
     /// heading group on top, the sheet below it, the buttons at the bottom). The sheet is reoGridControl, which
-    /// .GridAndLog styles and .LoadAndExport exports; gstinLabel, cgstLabel and sgstLabel are the heading labels that Sendoption
-    /// fills. The close button runs OnCloseClick (.GridAndLog) and the export button ExportToExcel (.LoadAndExport).
+    /// .SheetStyles styles and .LoadAndExport exports; gstinLabel, cgstLabel and sgstLabel are the heading labels that Sendoption
+    /// fills. The close button runs OnCloseClick (.SheetStyles) and the export button ExportToExcel (.LoadAndExport).
     /// </summary>
     public partial class frm_Report3Bvs2aYearly
     {

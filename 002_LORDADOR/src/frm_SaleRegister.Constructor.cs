@@ -13,7 +13,7 @@ namespace LORDADOR
         internal ErrorList errorList;
 
         /// <summary>
-        /// The register sheet that WriteSaleRow (frm_SaleRegister.PanelLayoutAndLinks.cs) writes: each caller
+        /// The register sheet that WriteSaleRow (frm_SaleRegister.SaleRows.cs) writes: each caller
         /// (frm_SaleRegister.KeyAndCloseHandlers.cs, .CountRegisterRows.cs, .FillSaleRegisterGrid.cs) first grows dayr to the row count, so both
         /// names stand for the one sheet.
         /// </summary>
@@ -22,7 +22,7 @@ namespace LORDADOR
         /// <summary>
         /// The party summaries that the register was opened with; each opener hands its list in
         /// (Frm_InvalidDataSummary, Frm_GSTR1Report_save, Frm_ImportFromTally), the save and delete
-        /// paths clear it (frm_SaleRegister.ApplyColumnFormat.cs, .CreditDebitAndAdvanceRows.cs).
+        /// paths clear it (frm_SaleRegister.SaveSaleRegister.cs, .RegisterSaveAndDelete.cs).
         /// </summary>
         private System.Collections.Generic.List<PartywiseSaleSummary> SelectedSummaries;
 

@@ -58,7 +58,7 @@ namespace LORDADOR.Tests
         }
 
         // The bulk amended note form's IGST check of a note is split by the note's reduced-rate flag: a note at
-        // the full rate is checked by .NoteScopeRules's HasMismatchedIgstTax (taxable value x rate), a note at the reduced rate
+        // the full rate is checked by .TaxMismatchRules's HasMismatchedIgstTax (taxable value x rate), a note at the reduced rate
         // by .AmendedTaxChecks's ValidateIntegratedTaxAmended (the same product scaled by the form's applicable percentage,
         // totalAmount); for the other kind each check returns its looked-up fallback. Their callers
         // (ApplyBulkAmendments in .ApplyBulkAmendments, the note checks of .ExportCreditDebitNotes) wait, so both run on the form as those hand them to

@@ -107,7 +107,7 @@ namespace LORDADOR.Tests
         // through HandleStateChanged): the notes of the GSTIN in column C of the chosen sheet row are listed once per
         // note, invoice and note type, each with its lines summed, and the summary labels get the totals. The form's
         // constructor can't run under the ConstantLookup stand-in (its layout, expected), so the step runs on the form's
-        // object with plain controls in its control fields; the sheet read (LoadRegistersFromGrid, .RegisterCellReaders) still waits, so
+        // object with plain controls in its control fields; the sheet read (LoadRegistersFromGrid, .LoadRegistersFromGrid) still waits, so
         // the notes are handed in as that step would leave them.
         [Fact]
         public void PartyListShowsEachNoteOfTheChosenGstinOnceWithItsSums()

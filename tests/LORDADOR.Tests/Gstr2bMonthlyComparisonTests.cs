@@ -18,7 +18,7 @@ namespace LORDADOR.Tests
 
         // The GSTR-2B monthly comparison (FrmGSTR2MonthlyComparisonNew2B) keeps each laid-out page in ckym as
         // a PageSet: its start row, the next page's start, the supplier heading rows, the line rows and the
-        // first serial. The undo button (.Designer) runs RefreshComparisonGrids (.FilterColumnsAndPartyList), which, for a page already
+        // first serial. The undo button (.Designer) runs RefreshComparisonGrids (.RefreshComparisonGrids), which, for a page already
         // stored under the next key, restores those bounds, sizes the grid to lines plus headings, stores the
         // page again and moves ckyl on to the next page's start. The form can't be constructed under the
         // ConstantLookup stand-in, so the test lays the two grids and the buttons on the form's object; the

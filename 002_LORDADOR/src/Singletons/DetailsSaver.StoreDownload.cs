@@ -63,7 +63,7 @@ namespace Singletons
         }
 
         /// <summary>
-        /// The period's GSTR-2B statement: frm_Computation.ReturnSubmission's FileReturnWithConfirmation is the twin of part 15's
+        /// The period's GSTR-2B statement: frm_Computation.ReturnFiling's FileReturnWithConfirmation is the twin of part 15's
         /// ApplyReturnRules (the same steps, prompts and texts), which calls this step SaveGstr2bDetails.
         /// </summary>
         public bool bcxx(long assesseeId, long premiseId, int finYear, int monthId, string token, long tokenId, bool isAnnounced)

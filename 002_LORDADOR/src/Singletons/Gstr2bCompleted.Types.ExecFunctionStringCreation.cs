@@ -23,7 +23,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads LORDADOR.cls_CrDbPurchaseRegister.Status (text) as a number: the note's status that
-    /// Frm_GSTR2CompletedMonthlyNew2B counts (.PropertiesOtherVersion) and that .PopulateGstr2Grids hands to ApplyRowStyle through
+    /// Frm_GSTR2CompletedMonthlyNew2B counts (.DeclarationsAndSendOption) and that .PopulateGstr2Grids hands to ApplyRowStyle through
     /// Convert.ToInt32.
     /// </summary>
     public static partial class SingletonHolder35010

@@ -3,7 +3,7 @@
 // downloads in APIUtility.AnnualReturnAsyncReads, so this file waits with that part.
 namespace Singletons
 {
-    // The report's SubmitPendingData (frm_3bVs1YearlyReport.QueueGstr3bItems) sends each section's pending periods, joined into one
+    // The report's SubmitPendingData (frm_3bVs1YearlyReport.SubmitPendingData) sends each section's pending periods, joined into one
     // string, through one helper with the seven arguments of APIUtility's yearly downloads (user, session key, two
     // numbers, the periods, the transaction id, the login flag), after setting that section's API count on the form.
     // The form's first five sections are GSTR-3B, B2B, B2CL, B2CS and EXP, in that order. APIUtility.AnnualReturnAsyncReads holds

@@ -2,7 +2,7 @@ namespace Singletons
 {
     // The names under which the purchase side's waiting parts (the GSTR-2 note register's vendor save
     // frm_DebitCreditNoteRegister.ButtonHandlers, the purchase register's saves frm_DetailsSuppliesPurchasesReceived.PartywisePurchaseImportGRN and
-    // its ANX-1 twin's .LookupAmount, the GSTR-2 settled note view Frm_GSTR2SettledCDN.BuildSettledRegisters/.ExportPurchaseGroups) make the calls that these
+    // its ANX-1 twin frm_DetailsSuppliesPurchasesReceivedANX1.ProcessPurchaseRegister, the GSTR-2 settled note view Frm_GSTR2SettledCDN.BuildSettledRegisters/.ProcessSettledPurchases) make the calls that these
     // classes already stand for: each member below is the class's one call (its own comment names it), with
     // the argument and result types that the other members have.
 

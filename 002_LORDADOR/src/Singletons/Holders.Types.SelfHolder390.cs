@@ -221,7 +221,7 @@ namespace Singletons
         }
     }
 
-    // The GSTR-1 comparison's insert path (FrmGSTR1ComparisonNew.ReadComparisonCell, ProcessComparisonRows) copies a portal master into
+    // The GSTR-1 comparison's insert path (FrmGSTR1ComparisonNew.ProcessComparisonRows, ProcessComparisonRows) copies a portal master into
     // the book master field by field: each book setter is fed the portal field of the same name (InvoiceNo, InvoiceValue,
     // PlaceOfSupply, PartyGstin, PartyName and ReverseCharge through their readers). The two readers
     // below stand before the book's LedgerId setter (SingletonHolder0669, column 123126) and PartyId setter

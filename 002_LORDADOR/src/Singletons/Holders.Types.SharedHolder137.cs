@@ -59,7 +59,7 @@ namespace Singletons
         }
     }
 
-    // The note register's save (frm_DebitCreditNoteRegister.ButtonHandlers, SaveDebitCreditNotes), written from its other version
+    // The note register's save (frm_DebitCreditNoteRegister.SaveDebitCreditNotes, SaveDebitCreditNotes), written from its other version
     // (frm_DebitCreditNoteRegister.SaveDeleteHandlersOtherVersion, Create_Update_GST_DebitCreditNoteRegister_Table, left out), which makes the
     // same steps in the same order on the same BLL with plain names: each setter below writes the field that the
     // other version writes at that step. The master's original document number is kept when the note has none

@@ -6,7 +6,7 @@ namespace Singletons
     // Members that waiting parts call and no file holds. Each is written from its call sites: the
     // argument and result types as the callers use them, and the plain call that the caller's name and its twin show.
 
-    // The GST audit report's GSTR-3B totals (Frm_GSTAuditReport.RowTotals, LoadGstr3bTotals) read the return's payment of tax
+    // The GST audit report's GSTR-3B totals (Frm_GSTAuditReport.Gstr3bTotalsAndAnnexure, LoadGstr3bTotals) read the return's payment of tax
     // twice: the cash list, summed head by head, and the tax paid through ITC. The ITC heads are added up as the
     // annual return's twin (Frm_AnnualReturn.Static) adds them: integrated three (i_pdi, i_pdc, i_pds), central two
     // (c_pdi, c_pdc), state two (s_pds, s_pdi) and cess one (cs_pdcs), in that order.
@@ -143,7 +143,7 @@ namespace Singletons
         }
     }
 
-    // The audit report's verification part (Frm_GSTAuditReport.ToggleDetailsPanel, AppendVerificationSection) prints the B2 certificate
+    // The audit report's verification part (Frm_GSTAuditReport.BuildReportBody, AppendVerificationSection) prints the B2 certificate
     // text (CertTextPartb2) block by block in the order of its members: the signature (six readers), section 1 (five
     // lines), section 2 (two), section 3 and section 4 (one each), then the qualification list. Inside a section the
     // lines are printed line0 first. Of the signature's readers only the membership number is fixed by its caller: the

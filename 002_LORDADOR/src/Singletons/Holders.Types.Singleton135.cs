@@ -159,7 +159,7 @@ namespace Singletons
     }
 
     // The HSN summary record that the two saves write (GST_1RHSNSummary_OutSup): the waiting SaveSummary2 of
-    // frm_HSN_summary_outwardsupplies and SaveHsnSummaries of Frm_GSTR1Report_save.SaveAdvanceAdjustments make the same calls in the same
+    // frm_HSN_summary_outwardsupplies and SaveHsnSummaries of Frm_GSTR1Report_save.SaveCreditDebitNoteReport make the same calls in the same
     // order, and the form's plain save UpdateData (frm_HSN_summary_outwardsupplies.SendOptionAndGridData) sets the record's fields in that
     // order: assessee, premise, month, year, HSN code, description, UQC, ... and the return type. The form's
     // LoadSummaryData hands the same form fields to the summary read in the order in which the plain GetGridData hands

@@ -21,7 +21,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads LORDADOR.GSTR2B_Docdata.AmendedCreditDebitNotes: the amended credit/debit note suppliers of the GSTR-2B
-    /// report window (GetCdnraList in Frm_Gstr2BReportShow.PopulateReport and Gstr9ItcTableTypes.Checks, GetCdnra in Frm_Gstr2BReportShow.FillReport; tested for null, counted through
+    /// report window (GetCdnraList in Frm_Gstr2BReportShow.PopulateReport and Frm_Gstr2BReportShow.ProcessGstr2bData, GetCdnra in Frm_Gstr2BReportShow.FillReport; tested for null, counted through
     /// InstanceHolder20912, filtered and walked as GSTR2B_Cdnra), beside the B2BA, CDNR, ISD and ISDA lists that
     /// InstanceHolder380, InstanceHolder2899 and their neighbours read from the same document data.
     /// </summary>

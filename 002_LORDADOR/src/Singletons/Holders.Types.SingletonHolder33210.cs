@@ -45,7 +45,7 @@ namespace Singletons
 
     /// <summary>
     /// Reads GSTEntity.GST_ItemwiseSaleRegister_GSTN.TotalTaxPercentage. The GSTR-1 comparison's portal item copy
-    /// (FrmGSTR1ComparisonNew.ReadComparisonCell, CopyGstnItemToItemwise) hands it to SharedInstanceHolder1082, the TotalTaxPercentage
+    /// (FrmGSTR1ComparisonNew.ProcessComparisonRows, CopyGstnItemToItemwise) hands it to SharedInstanceHolder1082, the TotalTaxPercentage
     /// setter of the itemwise sale register; the copy is field for field (TotalValue through Tag281, IGSTAmount
     /// through InstanceHolder18412, CessRate through Sentinel3712 go to the setters of the same fields).
     /// </summary>

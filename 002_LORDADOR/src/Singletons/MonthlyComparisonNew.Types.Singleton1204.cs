@@ -28,7 +28,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// The same GSTIN-wise comparison for FrmGSTR2MonthlyComparisonNew.ToolbarHandlers's LoadComparisonData2, which
+    /// The same GSTIN-wise comparison for FrmGSTR2MonthlyComparisonNew.SecondaryComparisonLoads's LoadComparisonData2, which
     /// hands the error last (GSTBLL.GST_PurchageMonthlyComparisonNew_BLL.GetGstinComparison).
     /// </summary>
     public static class Sentinel30
@@ -65,7 +65,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls GSTBLL.GST_PurchageMonthlyComparisonNew_BLL.GetItemwiseComparison, the summary that
-    /// FrmGSTR2MonthlyComparisonNew.ToolbarHandlers's LoadSecondaryComparison loads into summaryDataSet.
+    /// FrmGSTR2MonthlyComparisonNew.SecondaryComparisonLoads's LoadSecondaryComparison loads into summaryDataSet.
     /// </summary>
     public static class Sentinel66
     {

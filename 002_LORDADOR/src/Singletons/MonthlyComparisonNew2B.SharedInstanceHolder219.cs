@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls GSTBLL.GST_PurchageRegisterMaster2B_BLL.GetPurchageMonthlyComparisonNew, the GSTIN-wise 2B comparison
-    /// that FrmGSTR2MonthlyComparisonNew2B.StatusFilters's LoadReconciliationData loads into ckwo (assessee, premise, year, month,
+    /// that FrmGSTR2MonthlyComparisonNew2B.ReconciliationLoads's LoadReconciliationData loads into ckwo (assessee, premise, year, month,
     /// register mode, the GSTIN carry-forward settings, then the error: the arguments that .ViewFiltersAndScroll hands to the same call).
     /// </summary>
     public static class SharedInstanceHolder219

@@ -7,7 +7,7 @@ namespace Singletons
     {
         /// <summary>
         /// The business vertical details of a premise, asked for while the period before a return has none
-        /// (FrmReturnSummaryNew.FormLoadAndIff's FetchReturnData asks again while this returns true; part .SalesAndPurchaseSummaries's plain twin loops
+        /// (FrmReturnSummaryNew.GenerateGstr1Files's FetchReturnData asks again while this returns true; part .SalesAndPurchaseSummaries's plain twin loops
         /// on GSTLib.ShowBusinessVertical with the same values): Frm_BusinessVerticalDetails, whose SendOption takes
         /// exactly these (assessee, premise, year, GSTIN, assessee name, dealer type) and which closes with OK once
         /// the details are saved.

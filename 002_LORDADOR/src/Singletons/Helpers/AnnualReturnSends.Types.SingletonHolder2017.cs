@@ -415,7 +415,7 @@ namespace Singletons
 
     /// <summary>
     /// Calls LORDADOR.APIUtility.GSTR9_GetGSTR9AutoCalAsync (the year's downloads of the form's months and of its
-    /// separate months, the two period lists that Frm_AnnualReturn.BuildSeparateReturnLists's FetchAnnualReturn builds from PeriodList and
+    /// separate months, the two period lists that Frm_AnnualReturn.FetchAnnualReturn's FetchAnnualReturn builds from PeriodList and
     /// the separate period list and hands here, with the user, GSTIN, month, year and transaction id); every member
     /// below is that one call under the name a caller uses.
     /// </summary>

@@ -3,7 +3,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Writes LORDADOR.cls_CreditDebitNoteRegister.OrgPartyGstin: the bulk amended note form's sheet read (Enums) copies
+    /// Writes LORDADOR.cls_CreditDebitNoteRegister.OrgPartyGstin: the bulk amended note form's sheet read (Frm_GSTR1_DrCrBulkAmended.BuildBulkAmendedSheet) copies
     /// the filed note's details (ReadNoteDetails) onto the note, the id to OrgNoteId, the two numbers to OrgState and
     /// OrgPos, and one of the two texts through this setter. Of the note's original-note members, OrgNoteDate and
     /// OrgNoteNo are set from the sheet, and OrgPartyGstin is the one text member that no step writes, while the

@@ -364,7 +364,7 @@ namespace Singletons
     /// <summary>
     /// Reads LORDADOR.cls_CreditDebitNoteRegister.OrgNoteId, the note's original note id: the bulk amended note form's
     /// save (.Save) writes it into the master's Original_Id and collects it among the original ids, and its sheet read
-    /// (Enums) counts a note whose id is 0 as unmatched.
+    /// (Frm_GSTR1_DrCrBulkAmended.BuildBulkAmendedSheet) counts a note whose id is 0 as unmatched.
     /// </summary>
     public static class InstanceHost010
     {

@@ -3,7 +3,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Writes LORDADOR.cls_CreditDebitNoteRegister.OriginalNoteNumber: the bulk amended note form's sheet read (Enums)
+    /// Writes LORDADOR.cls_CreditDebitNoteRegister.OriginalNoteNumber: the bulk amended note form's sheet read (Frm_GSTR1_DrCrBulkAmended.BuildBulkAmendedSheet)
     /// stores the row's key cell through it, matches the filed notes on it, and its save hands the value read back
     /// (InstanceHolder22510) to the master's ORIGINALDOCNO, where the single-note twin Frm_GSTR1DrCr_Ammend.SaveAmendment stores
     /// the original note's number. The form's own row writer (Frm_GSTR1_DrCrBulkAmended.FillNoteRow) shows OriginalNoteNumber in its "Original Note
@@ -30,7 +30,7 @@ namespace Singletons
     }
 
     /// <summary>
-    /// Writes LORDADOR.cls_CreditDebitNoteRegister.OriginalNoteDate: the sheet read (Enums) stores cell 483085 through
+    /// Writes LORDADOR.cls_CreditDebitNoteRegister.OriginalNoteDate: the sheet read (Frm_GSTR1_DrCrBulkAmended.BuildBulkAmendedSheet) stores cell 483085 through
     /// it, the cell that the form's register fill writes as a converted document date; the save hands the value read
     /// back (SharedInstanceHolder1452), as a number, to the master slot (Singleton0995) where the single-note twin
     /// Frm_GSTR1DrCr_Ammend.SaveAmendment stores the original note's date. The form's own row writer (Frm_GSTR1_DrCrBulkAmended.FillNoteRow) shows
@@ -115,7 +115,7 @@ namespace Singletons
 
     /// <summary>
     /// Writes LORDADOR.cls_CreditDebitNoteRegister.OrgNoteId from Singleton0626 (the filed note's id). The sheet read
-    /// (Enums) counts a note whose OrgNoteId stays 0 as an unmatched key, the save hands it to the master's original id as
+    /// (Frm_GSTR1_DrCrBulkAmended.BuildBulkAmendedSheet) counts a note whose OrgNoteId stays 0 as an unmatched key, the save hands it to the master's original id as
     /// the single-note amendment's save does, and no other step of the read sets it; every member below is that one
     /// call under the name a caller uses.
     /// </summary>

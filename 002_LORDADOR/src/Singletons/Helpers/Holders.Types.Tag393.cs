@@ -43,7 +43,7 @@ namespace Singletons
     /// frm_SaleRegister.BuildSaleRegisterSheet) store the text of cell 112839 through it. In the same read, the HSN check (a code over the
     /// length limit or of value zero) reads the row's HSNCode (SingletonHolder1257) and marks its errors on that same
     /// cell 112839; the form's row writer (.WriteSaleRow) puts the line's HSN code (Sentinel0812) in that column, and the
-    /// amendment save (.ResetWorksheetHeaders) stores the row's HSNCode on the item line. No other helper writes it; every member below is
+    /// amendment save (.ApplyAmendments) stores the row's HSNCode on the item line. No other helper writes it; every member below is
     /// that one call under the name a caller uses.
     /// </summary>
     public static class InstanceHolder36413

@@ -3,7 +3,7 @@ namespace Singletons
     /// <summary>
     /// Calls GSTBLL.GST_PurchageRegisterMaster2B_BLL.GetPurchageMonthlyComparisonNew (assessee, premise, year, month,
     /// register mode, the error, then the GSTIN carry-forward settings), the 2B business layer's one comparison read:
-    /// FrmGSTR2MonthlyComparisonNew2B.StatusFilters's LoadSummaryData hands it the same arguments, in the same order, that
+    /// FrmGSTR2MonthlyComparisonNew2B.ReconciliationLoads's LoadSummaryData hands it the same arguments, in the same order, that
     /// LoadReconciliationData hands SharedInstanceHolder219.ihqw. Every member below is that one call under the name a
     /// caller uses.
     /// </summary>

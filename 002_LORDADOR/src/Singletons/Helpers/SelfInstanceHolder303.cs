@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls LORDADOR.APIUtility.GSTR1_GetGSTR1HSN_Bytes (user, GSTIN, month, year, period, transaction id, out status):
-    /// Frm_AnnualReturn.Gstr2aInvoicesAndNotes's GetGstr1Amendments asks one period of Singleton2633's yearly HSN read again with exactly its
+    /// Frm_AnnualReturn.Gstr1DetailsAndAmendments's GetGstr1Amendments asks one period of Singleton2633's yearly HSN read again with exactly its
     /// arguments; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class SelfInstanceHolder303

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls LORDADOR.APIUtility.GSTR1_GetGSTR1CDNRAYearly (user, GSTIN, month, year, period, transaction id, periods, out status):
-    /// Frm_AnnualReturn.BuildAnnualReturnList and .Gstr2aInvoicesAndNotes's GetGstr1Details2 pass exactly its arguments and take its result. Their stage is one of
+    /// Frm_AnnualReturn.BuildAnnualReturnList and .Gstr1DetailsAndAmendments's GetGstr1Details2 pass exactly its arguments and take its result. Their stage is one of
     /// the two GSTR-1 stages that ask no period again, and CDNRA is the one yearly GSTR-1 read that has no per-period read;
     /// every member below is that one call under the name a caller uses.
     /// </summary>

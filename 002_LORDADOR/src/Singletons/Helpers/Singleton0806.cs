@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Reads Item2 of the party group key (Frm_GSTR1_DrCrBulkAmended's BuildPartyMasterFromNotes): the value that the built party master gets in its third field and, normalised, as its State. The
-    /// sale amendment form's CreatePartyMaster (frm_GSTR1Sale_AmmendBulk.TaxRateValidationXls) builds the party master from the same
+    /// sale amendment form's CreatePartyMaster (frm_GSTR1Sale_AmmendBulk.TaxRateValidation) builds the party master from the same
     /// key in the same order and reads this place by name; every member below is that one call under the name a
     /// caller uses.
     /// </summary>

@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// Calls LORDADOR.APIUtility.GSTR1_GetGSTR1HSNYearly (user, GSTIN, month, year, period, transaction id, out status):
-    /// Frm_AnnualReturn.Gstr2aInvoicesAndNotes's GetGstr1Amendments passes exactly its seven arguments, the one yearly GSTR-1 read that takes
+    /// Frm_AnnualReturn.Gstr1DetailsAndAmendments's GetGstr1Amendments passes exactly its seven arguments, the one yearly GSTR-1 read that takes
     /// no list of periods; every member below is that one call under the name a caller uses.
     /// </summary>
     public static class Singleton2633

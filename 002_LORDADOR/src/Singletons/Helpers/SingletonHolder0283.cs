@@ -1,7 +1,7 @@
 namespace Singletons
 {
     /// <summary>
-    /// Calls LORDADOR.frm_3bVs1YearlyReport.Close(): frm_3bVs1YearlyReport.QueueGstr3bItems's CheckPendingData calls it where its
+    /// Calls LORDADOR.frm_3bVs1YearlyReport.Close(): frm_3bVs1YearlyReport.SubmitPendingData's CheckPendingData calls it where its
     /// other version, frm_3bVs1YearlyReportnew's CheckPendingData, calls this.Close() (retries used up, or nothing
     /// pending); every member below is that one call under the name a caller uses.
     /// </summary>
