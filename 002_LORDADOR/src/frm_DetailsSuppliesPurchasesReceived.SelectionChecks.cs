@@ -1,7 +1,7 @@
 // Two row checks of .PanelLayout's validation (.RegisterChecks), ReportFilteredRows and ReportRows, partial methods of
 // frm_DetailsSuppliesPurchasesReceived. Their predicates
 // HasBlankItemAndStock and HasEmptyCodeCheck are in frm_DetailsSuppliesPurchasesReceived.Methods.HasBlankItemAndStock.cs; the
-// selection step ProcessSelection is in .SelectionChecks.Wait.cs, which waits (see the README).
+// selection step ProcessSelection is in .ProcessSelection.cs, which waits (see the README).
 using System;
 using System.Collections.Generic;
 using System.Data;

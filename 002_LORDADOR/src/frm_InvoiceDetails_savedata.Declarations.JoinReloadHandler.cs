@@ -5,7 +5,7 @@ namespace LORDADOR
         // The check box's wiring (frm_InvoiceDetails_savedata.DateBoxWiring.cs); it waits with its handler.
         partial void JoinReloadHandler();
 
-        // quantityBox's wiring (frm_InvoiceDetails_savedata.Designer.Waiting.Join.cs); it waits with its handler.
+        // quantityBox's wiring (frm_InvoiceDetails_savedata.SaveHandlerWiring.cs); it waits with its handler.
         partial void JoinSaveHandler();
     }
 }

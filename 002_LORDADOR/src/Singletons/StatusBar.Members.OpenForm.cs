@@ -2,7 +2,7 @@ namespace Singletons
 {
     /// <summary>
     /// More names under which the forms open the wait screen, give it its heading and status
-    /// line, and close it (see StatusBar.Wait.cs).
+    /// line, and close it (see StatusBar.WaitScreen.cs).
     /// </summary>
     internal sealed partial class StatusBar
     {

@@ -1,6 +1,6 @@
 namespace Singletons
 {
-    /// <summary>The wait screen's status line under the name the eligible ITC form's process step uses (see StatusBar.Wait.cs), and the GSTR-3B form's slot.</summary>
+    /// <summary>The wait screen's status line under the name the eligible ITC form's process step uses (see StatusBar.WaitScreen.cs), and the GSTR-3B form's slot.</summary>
     internal sealed partial class StatusBar
     {
         public static void SetProgressStyle(string text) { SetLine(text); }
