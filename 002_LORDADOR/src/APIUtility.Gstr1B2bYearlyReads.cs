@@ -290,6 +290,7 @@ namespace LORDADOR
                                 {
                                     byte[] zipinstring = APIClient.GSTR1_GetGSTR1B2BAYearlyV7(GlobalVariable.APIUserData, Fyear, TxnID, ret_period, RetMultiple,"");
                                     BinaryFormatter bin = new BinaryFormatter();
+                                    bin.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTR1Total>>));
                                     WebBinaryZipInStream stream = new WebBinaryZipInStream(new MemoryStream(zipinstring));
                                     output = (List<GSTNResult<GSTR1Total>>)bin.Deserialize(stream); 
                                     bin = null;
@@ -303,6 +304,7 @@ namespace LORDADOR
                                         {
                                             byte[] zipinstring = APIClient.GSTR1_GetGSTR1B2BAYearlyV7(GlobalVariable.APIUserData, Fyear, TxnID, ret_period, RetMultiple,"");
                                             BinaryFormatter bin = new BinaryFormatter();
+                                            bin.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTR1Total>>));
                                             WebBinaryZipInStream stream = new WebBinaryZipInStream(new MemoryStream(zipinstring));
                                             output = (List<GSTNResult<GSTR1Total>>)bin.Deserialize(stream); 
                                             bin = null;
@@ -362,6 +364,7 @@ namespace LORDADOR
                                 {
                                     byte[] zipinstring = APIClient.GSTR1_GetGSTR1B2BABytes(GlobalVariable.APIUserData, Fyear, TxnID, ret_period, "");
                                     BinaryFormatter bin = new BinaryFormatter();
+                                    bin.Binder = new WebBinaryResultBinder(typeof(GSTNResult<GSTR1Total>));
                                     WebBinaryZipInStream stream = new WebBinaryZipInStream(new MemoryStream(zipinstring));
                                     output = (GSTNResult<GSTR1Total>)bin.Deserialize(stream);
                                     bin = null;
@@ -375,6 +378,7 @@ namespace LORDADOR
                                         {
                                             byte[] zipinstring = APIClient.GSTR1_GetGSTR1B2BABytes(GlobalVariable.APIUserData, Fyear, TxnID, ret_period, "");
                                             BinaryFormatter bin = new BinaryFormatter();
+                                            bin.Binder = new WebBinaryResultBinder(typeof(GSTNResult<GSTR1Total>));
                                             WebBinaryZipInStream stream = new WebBinaryZipInStream(new MemoryStream(zipinstring));
                                             output = (GSTNResult<GSTR1Total>)bin.Deserialize(stream);
                                             bin = null;
@@ -435,6 +439,7 @@ namespace LORDADOR
  
                                     byte[] zipinstring = APIClient.GSTR1_GetGSTR1CDNRAYearlyV7(GlobalVariable.APIUserData, Fyear, TxnID, ret_period, RetMultiple,"");
                                     BinaryFormatter bin = new BinaryFormatter();
+                                    bin.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTR1Total>>));
                                     WebBinaryZipInStream stream = new WebBinaryZipInStream(new MemoryStream(zipinstring));
                                     output = (List<GSTNResult<GSTR1Total>>)bin.Deserialize(stream);
                                     bin = null;
@@ -448,6 +453,7 @@ namespace LORDADOR
                                         {
                                             byte[] zipinstring = APIClient.GSTR1_GetGSTR1CDNRAYearlyV7(GlobalVariable.APIUserData, Fyear, TxnID, ret_period, RetMultiple, "");
                                             BinaryFormatter bin = new BinaryFormatter();
+                                            bin.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTR1Total>>));
                                             WebBinaryZipInStream stream = new WebBinaryZipInStream(new MemoryStream(zipinstring));
                                             output = (List<GSTNResult<GSTR1Total>>)bin.Deserialize(stream);
                                             bin = null;

@@ -48,6 +48,7 @@ namespace LORDADOR
 
 
                                 var bFormatter = new BinaryFormatter();
+                                bFormatter.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTN.API.GSTR1.GSTR1Total>>));
 
                                 WebBinaryZipInStream zipInStream = new WebBinaryZipInStream(GSTR1Data.to_MemoryStream());
                                 result = (List<GSTNResult<GSTN.API.GSTR1.GSTR1Total>>)bFormatter.Deserialize(zipInStream);
@@ -64,6 +65,7 @@ namespace LORDADOR
 
 
                                     var bFormatter = new BinaryFormatter();
+                                    bFormatter.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTN.API.GSTR1.GSTR1Total>>));
 
                                     WebBinaryZipInStream zipInStream = new WebBinaryZipInStream(GSTR1Data.to_MemoryStream());
 
@@ -121,6 +123,7 @@ namespace LORDADOR
 
 
                                 var bFormatter = new BinaryFormatter();
+                                bFormatter.Binder = new WebBinaryResultBinder(typeof(GSTNResult<GSTN.API.GSTR1.GSTR1Total>));
 
                                 WebBinaryZipInStream zipInStream = new WebBinaryZipInStream(GSTR1Data.to_MemoryStream());
                                 result = (GSTNResult<GSTN.API.GSTR1.GSTR1Total>)bFormatter.Deserialize(zipInStream);
@@ -137,6 +140,7 @@ namespace LORDADOR
 
 
                                     var bFormatter = new BinaryFormatter();
+                                    bFormatter.Binder = new WebBinaryResultBinder(typeof(GSTNResult<GSTN.API.GSTR1.GSTR1Total>));
 
                                     WebBinaryZipInStream zipInStream = new WebBinaryZipInStream(GSTR1Data.to_MemoryStream());
 

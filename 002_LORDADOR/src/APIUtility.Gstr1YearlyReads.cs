@@ -82,6 +82,7 @@ namespace LORDADOR
 
                         byte[] result = apiobj.GSTR1_GetGSTR1SummaryYearlyBytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period, RetMultiple);
                         BinaryFormatter bf = new BinaryFormatter();
+                        bf.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTR1SummaryOutward>>));
                         WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                         data = (List<GSTNResult<GSTR1SummaryOutward>>)bf.Deserialize(mem);
                         bf = null;
@@ -96,6 +97,7 @@ namespace LORDADOR
                             {
                                 byte[] result = apiobj.GSTR1_GetGSTR1SummaryYearlyBytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period, RetMultiple);
                                 BinaryFormatter bf = new BinaryFormatter();
+                                bf.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTR1SummaryOutward>>));
                                 WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                                 data = (List<GSTNResult<GSTR1SummaryOutward>>)bf.Deserialize(mem);
                                 bf = null;                                
@@ -147,6 +149,7 @@ namespace LORDADOR
                         byte[] result = apiobj.GSTR1_GetGSTR1Summary_Bytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period);
 
                         BinaryFormatter bf = new BinaryFormatter();
+                        bf.Binder = new WebBinaryResultBinder(typeof(GSTNResult<GSTR1SummaryOutward>));
                         WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                         data = (GSTNResult<GSTR1SummaryOutward>)bf.Deserialize(mem);
                         bf = null;
@@ -162,6 +165,7 @@ namespace LORDADOR
                                 byte[] result = apiobj.GSTR1_GetGSTR1Summary_Bytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period);
 
                                 BinaryFormatter bf = new BinaryFormatter();
+                                bf.Binder = new WebBinaryResultBinder(typeof(GSTNResult<GSTR1SummaryOutward>));
                                 WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                                 data = (GSTNResult<GSTR1SummaryOutward>)bf.Deserialize(mem);
                                 bf = null;
@@ -217,6 +221,7 @@ namespace LORDADOR
                         byte[] result = apiobj.GSTR1_GetGSTR1B2BYearlyBytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period, "","", RetMultiple,"");
 
                         BinaryFormatter bf = new BinaryFormatter();
+                        bf.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTR1Total>>));
                         WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                         data = (List<GSTNResult<GSTR1Total>>)bf.Deserialize(mem);
                         bf = null;
@@ -232,6 +237,7 @@ namespace LORDADOR
                                 byte[] result = apiobj.GSTR1_GetGSTR1B2BYearlyBytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period, "", "", RetMultiple, "");
 
                                 BinaryFormatter bf = new BinaryFormatter();
+                                bf.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTR1Total>>));
                                 WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                                 data = (List<GSTNResult<GSTR1Total>>)bf.Deserialize(mem);
                                 bf = null;
@@ -284,6 +290,7 @@ namespace LORDADOR
                         byte[] result = apiobj.GSTR1_GetGSTR1B2B_Bytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period,"","","");
 
                         BinaryFormatter bf = new BinaryFormatter();
+                        bf.Binder = new WebBinaryResultBinder(typeof(GSTNResult<GSTR1Total>));
                         WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                         data = (GSTNResult<GSTR1Total>)bf.Deserialize(mem);
                         bf = null;
@@ -300,6 +307,7 @@ namespace LORDADOR
                                 byte[] result = apiobj.GSTR1_GetGSTR1B2B_Bytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period, "", "", "");
 
                                 BinaryFormatter bf = new BinaryFormatter();
+                                bf.Binder = new WebBinaryResultBinder(typeof(GSTNResult<GSTR1Total>));
                                 WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                                 data = (GSTNResult<GSTR1Total>)bf.Deserialize(mem);
                                 bf = null;
@@ -355,6 +363,7 @@ namespace LORDADOR
                         byte[] result = apiobj.GSTR1_GetGSTR1EXPYearlyBytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period, RetMultiple);
 
                         BinaryFormatter bf = new BinaryFormatter();
+                        bf.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTR1Total>>));
                         WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                         data = (List<GSTNResult<GSTR1Total>>)bf.Deserialize(mem);
                         bf = null;
@@ -370,6 +379,7 @@ namespace LORDADOR
                                 byte[] result = apiobj.GSTR1_GetGSTR1EXPYearlyBytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period, RetMultiple);
 
                                 BinaryFormatter bf = new BinaryFormatter();
+                                bf.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTR1Total>>));
                                 WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                                 data = (List<GSTNResult<GSTR1Total>>)bf.Deserialize(mem);
                                 bf = null;
@@ -421,6 +431,7 @@ namespace LORDADOR
                         byte[] result = apiobj.GSTR1_GetGSTR1EXP_Bytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period);
 
                         BinaryFormatter bf = new BinaryFormatter();
+                        bf.Binder = new WebBinaryResultBinder(typeof(GSTNResult<GSTR1Total>));
                         WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                         data = (GSTNResult<GSTR1Total>)bf.Deserialize(mem);
                         bf = null;
@@ -436,6 +447,7 @@ namespace LORDADOR
                                 byte[] result = apiobj.GSTR1_GetGSTR1EXP_Bytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period);
 
                                 BinaryFormatter bf = new BinaryFormatter();
+                                bf.Binder = new WebBinaryResultBinder(typeof(GSTNResult<GSTR1Total>));
                                 WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                                 data = (GSTNResult<GSTR1Total>)bf.Deserialize(mem);
                                 bf = null;
@@ -492,6 +504,7 @@ namespace LORDADOR
                         byte[] result = apiobj.GSTR1_GetGSTR1CDNRYearlyBytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period,"", RetMultiple,"");
 
                         BinaryFormatter bf = new BinaryFormatter();
+                        bf.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTR1Total>>));
                         WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                         data = (List<GSTNResult<GSTR1Total>>)bf.Deserialize(mem);
                         bf = null;
@@ -507,6 +520,7 @@ namespace LORDADOR
                                 byte[] result = apiobj.GSTR1_GetGSTR1CDNRYearlyBytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period,"", RetMultiple,"");
 
                                 BinaryFormatter bf = new BinaryFormatter();
+                                bf.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTR1Total>>));
                                 WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                                 data = (List<GSTNResult<GSTR1Total>>)bf.Deserialize(mem);
                                 bf = null;
@@ -560,6 +574,7 @@ namespace LORDADOR
                         byte[] result = apiobj.GSTR1_GetGSTR1CDNR_Bytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period, "", "");
 
                         BinaryFormatter bf = new BinaryFormatter();
+                        bf.Binder = new WebBinaryResultBinder(typeof(GSTNResult<GSTR1Total>));
                         WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                         data = (GSTNResult<GSTR1Total>)bf.Deserialize(mem);
                         bf = null;
@@ -575,6 +590,7 @@ namespace LORDADOR
                                 byte[] result = apiobj.GSTR1_GetGSTR1CDNR_Bytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period, "", "");
 
                                 BinaryFormatter bf = new BinaryFormatter();
+                                bf.Binder = new WebBinaryResultBinder(typeof(GSTNResult<GSTR1Total>));
                                 WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                                 data = (GSTNResult<GSTR1Total>)bf.Deserialize(mem);
                                 bf = null;
@@ -632,6 +648,7 @@ namespace LORDADOR
                         byte[] result = apiobj.GSTR1_GetGSTR1CDNURYearlyBytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period, RetMultiple);
 
                         BinaryFormatter bf = new BinaryFormatter();
+                        bf.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTR1Total>>));
                         WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                         data = (List<GSTNResult<GSTR1Total>>)bf.Deserialize(mem);
                         bf = null;
@@ -647,6 +664,7 @@ namespace LORDADOR
                                 byte[] result = apiobj.GSTR1_GetGSTR1CDNURYearlyBytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period, RetMultiple);
 
                                 BinaryFormatter bf = new BinaryFormatter();
+                                bf.Binder = new WebBinaryResultBinder(typeof(List<GSTNResult<GSTR1Total>>));
                                 WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                                 data = (List<GSTNResult<GSTR1Total>>)bf.Deserialize(mem);
                                 bf = null;
@@ -701,6 +719,7 @@ namespace LORDADOR
                         byte[] result = apiobj.GSTR1_GetGSTR1CDNUR_Bytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period);
 
                         BinaryFormatter bf = new BinaryFormatter();
+                        bf.Binder = new WebBinaryResultBinder(typeof(GSTNResult<GSTR1Total>));
                         WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                         data = (GSTNResult<GSTR1Total>)bf.Deserialize(mem);
                         bf = null;
@@ -716,6 +735,7 @@ namespace LORDADOR
                                 byte[] result = apiobj.GSTR1_GetGSTR1CDNUR_Bytes(GlobalVariable.APIUserData, GlobalVariable.GSPGSTIN, month, Fyear, TxnID, ret_period);
 
                                 BinaryFormatter bf = new BinaryFormatter();
+                                bf.Binder = new WebBinaryResultBinder(typeof(GSTNResult<GSTR1Total>));
                                 WebBinaryZipInStream mem = new WebBinaryZipInStream(new System.IO.MemoryStream(result));
                                 data = (GSTNResult<GSTR1Total>)bf.Deserialize(mem);
                                 bf = null;

@@ -85,6 +85,7 @@ namespace LORDADOR
                         byte[] compress_data = GSTClient.GSTR2A_GetB2BY(GlobalVariable.APIUserData, 0, Fyear, TxnID, ret_period, "", "", RetMultiple, "");
 
                         BinaryFormatter formatter = new BinaryFormatter();
+                        formatter.Binder = new WebBinaryResultBinder(typeof(List<GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2AB2b>>>));
                         WebBinaryZipInStream st = new WebBinaryZipInStream(new MemoryStream(compress_data));
                         b2b_data = (List<GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2AB2b>>>)formatter.Deserialize(st);
                         formatter = null;
@@ -97,6 +98,7 @@ namespace LORDADOR
                             byte[] compress_data = GSTClient.GSTR2A_GetB2BY(GlobalVariable.APIUserData, 0, Fyear, TxnID, ret_period, "", "", RetMultiple, "");
 
                             BinaryFormatter formatter = new BinaryFormatter();
+                            formatter.Binder = new WebBinaryResultBinder(typeof(List<GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2AB2b>>>));
                             WebBinaryZipInStream st = new WebBinaryZipInStream(new MemoryStream(compress_data));
                             b2b_data = (List<GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2AB2b>>>)formatter.Deserialize(st);
                             formatter = null;
@@ -143,6 +145,7 @@ namespace LORDADOR
                         byte[] compress_data = GSTClient.GSTR2A_GetB2B(GlobalVariable.APIUserData, month, Fyear, TxnID, "", ret_period);
 
                         BinaryFormatter formatter = new BinaryFormatter();
+                        formatter.Binder = new WebBinaryResultBinder(typeof(GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2AB2b>>));
                         WebBinaryZipInStream st = new WebBinaryZipInStream(new MemoryStream(compress_data));
                         b2b_data = (GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2AB2b>>)formatter.Deserialize(st);
                         formatter = null;
@@ -155,6 +158,7 @@ namespace LORDADOR
                             byte[] compress_data = GSTClient.GSTR2A_GetB2B(GlobalVariable.APIUserData, month, Fyear, TxnID, "", ret_period);
 
                             BinaryFormatter formatter = new BinaryFormatter();
+                            formatter.Binder = new WebBinaryResultBinder(typeof(GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2AB2b>>));
                             WebBinaryZipInStream st = new WebBinaryZipInStream(new MemoryStream(compress_data));
                             b2b_data = (GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2AB2b>>)formatter.Deserialize(st);
                             formatter = null;
@@ -199,6 +203,7 @@ namespace LORDADOR
                         byte[] compress_data = GSTClient.GSTR2A_GetCDNRY(GlobalVariable.APIUserData, 0, Fyear, TxnID, ret_period, "", "", RetMultiple, "");
 
                         BinaryFormatter formatter = new BinaryFormatter();
+                        formatter.Binder = new WebBinaryResultBinder(typeof(List<GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2ACdn>>>));
                         WebBinaryZipInStream st = new WebBinaryZipInStream(new MemoryStream(compress_data));
                         cdnr_data = (List<GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2ACdn>>>)formatter.Deserialize(st);
                         formatter = null;
@@ -211,6 +216,7 @@ namespace LORDADOR
                             byte[] compress_data = GSTClient.GSTR2A_GetCDNRY(GlobalVariable.APIUserData, 0, Fyear, TxnID, ret_period, "", "", RetMultiple, "");
 
                             BinaryFormatter formatter = new BinaryFormatter();
+                            formatter.Binder = new WebBinaryResultBinder(typeof(List<GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2ACdn>>>));
                             WebBinaryZipInStream st = new WebBinaryZipInStream(new MemoryStream(compress_data));
                             cdnr_data = (List<GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2ACdn>>>)formatter.Deserialize(st);
                             formatter = null;
@@ -262,6 +268,7 @@ namespace LORDADOR
                         byte[] compress_data = GSTClient.GSTR2A_GetCDNR(GlobalVariable.APIUserData, month, Fyear, TxnID, "", ret_period);
 
                         BinaryFormatter formatter = new BinaryFormatter();
+                        formatter.Binder = new WebBinaryResultBinder(typeof(GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2ACdn>>));
                         WebBinaryZipInStream st = new WebBinaryZipInStream(new MemoryStream(compress_data));
                         cdnr_data = (GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2ACdn>>)formatter.Deserialize(st);
                         formatter = null;
@@ -274,6 +281,7 @@ namespace LORDADOR
                             byte[] compress_data = GSTClient.GSTR2A_GetCDNR(GlobalVariable.APIUserData, month, Fyear, TxnID, "", ret_period);
 
                             BinaryFormatter formatter = new BinaryFormatter();
+                            formatter.Binder = new WebBinaryResultBinder(typeof(GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2ACdn>>));
                             WebBinaryZipInStream st = new WebBinaryZipInStream(new MemoryStream(compress_data));
                             cdnr_data = (GSTN.API.GSTNResult<List<GSTN.API.GSTR2A.GSTR2ACdn>>)formatter.Deserialize(st);
                             formatter = null;

@@ -33,6 +33,7 @@ namespace LORDADOR
                     {
                         byte[] buf = wcf.GSTR3B_GetGSTR3BYearly(GlobalVariable.APIUserData, 0, Fyear, TxnID, ret_period, retmultiple);
                         BinaryFormatter bf = new BinaryFormatter();
+                        bf.Binder = new WebBinaryResultBinder(typeof(List<GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>>));
                         WebBinaryZipInStream ss = new WebBinaryZipInStream(new MemoryStream(buf));
                         result = (List<GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>>)bf.Deserialize(ss);
                     }
@@ -43,6 +44,7 @@ namespace LORDADOR
                         {
                             byte[] buf = wcf.GSTR3B_GetGSTR3BYearly(GlobalVariable.APIUserData, 0, Fyear, TxnID, ret_period, retmultiple);
                             BinaryFormatter bf = new BinaryFormatter();
+                            bf.Binder = new WebBinaryResultBinder(typeof(List<GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>>));
                             WebBinaryZipInStream ss = new WebBinaryZipInStream(new MemoryStream(buf));
                             result = (List<GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>>)bf.Deserialize(ss);
                         }
@@ -88,6 +90,7 @@ namespace LORDADOR
                     {
                         byte[] buf = wcf.GSTR3B_GetGSTR3B_Bytes(GlobalVariable.APIUserData, month, Fyear, TxnID, ret_period);
                         BinaryFormatter bf = new BinaryFormatter();
+                        bf.Binder = new WebBinaryResultBinder(typeof(GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>));
                         WebBinaryZipInStream ss = new WebBinaryZipInStream(new MemoryStream(buf));
                         result = (GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>)bf.Deserialize(ss);                        
                     }
@@ -98,6 +101,7 @@ namespace LORDADOR
                         {
                             byte[] buf = wcf.GSTR3B_GetGSTR3B_Bytes(GlobalVariable.APIUserData, month, Fyear, TxnID, ret_period);
                             BinaryFormatter bf = new BinaryFormatter();
+                            bf.Binder = new WebBinaryResultBinder(typeof(GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>));
                             WebBinaryZipInStream ss = new WebBinaryZipInStream(new MemoryStream(buf));
                             result = (GSTN.API.GSTNResult<GSTN.API.GSTR3B.GSTR3B_GETTOTAL>)bf.Deserialize(ss);
                         }
