@@ -34,12 +34,12 @@ namespace LORDADOR
                     month = Conversions.ToInteger(Strings.Mid(Conversions.ToString(dateText), 5, 2));
                     day = Conversions.ToInteger(Strings.Mid(Conversions.ToString(dateText), 7, 2));
                     PostDate = System.DateTime.FromOADate((double)new System.DateTime(year, month, day).ToOADate());
-                    BeginGSTDate = System.DateTime.FromOADate((double)new System.DateTime(year, 7, 1).ToOADate());
+                    BeginGSTDate = System.DateTime.FromOADate((double)new System.DateTime(year, 4, 1).ToOADate());
                     EndGSTDate = System.DateTime.FromOADate((double)new System.DateTime(checked(year + 1), 4, 1).ToOADate());
-                    // The comparison is inclusive, so the first of July still belongs to the
-                    // previous tax year. For example, "20190815" gives 2019, while "20190701" and
-                    // "20190301" both give 2018.
-                    if (System.DateTime.Compare(PostDate, BeginGSTDate) <= 0)
+                    // The tax year runs from April to March, so the first of April starts a new
+                    // one. For example, "20190401" and "20190815" give 2019, while "20190301"
+                    // gives 2018.
+                    if (System.DateTime.Compare(PostDate, BeginGSTDate) < 0)
                     {
                         return checked(year - 1);
                     }
@@ -60,9 +60,9 @@ namespace LORDADOR
                     month = ((System.DateTime)m_aryvalue).Month;
                     day = ((System.DateTime)m_aryvalue).Day;
                     PostDate = System.DateTime.FromOADate((double)new System.DateTime(year, month, day).ToOADate());
-                    BeginGSTDate = System.DateTime.FromOADate((double)new System.DateTime(year, 7, 1).ToOADate());
+                    BeginGSTDate = System.DateTime.FromOADate((double)new System.DateTime(year, 4, 1).ToOADate());
                     EndGSTDate = System.DateTime.FromOADate((double)new System.DateTime(checked(year + 1), 4, 1).ToOADate());
-                    if (System.DateTime.Compare(PostDate, BeginGSTDate) <= 0)
+                    if (System.DateTime.Compare(PostDate, BeginGSTDate) < 0)
                     {
                         return checked(year - 1);
                     }
@@ -79,9 +79,9 @@ namespace LORDADOR
                 }
                 System.DateTime date = (System.DateTime)m_aryvalue;
                 PostDate = System.DateTime.FromOADate((double)new System.DateTime(DateAndTime.Year(date), DateAndTime.Month(date), DateAndTime.Day(date)).ToOADate());
-                BeginGSTDate = System.DateTime.FromOADate((double)new System.DateTime(DateAndTime.Year(date), 7, 1).ToOADate());
+                BeginGSTDate = System.DateTime.FromOADate((double)new System.DateTime(DateAndTime.Year(date), 4, 1).ToOADate());
                 EndGSTDate = System.DateTime.FromOADate((double)new System.DateTime(checked(DateAndTime.Year(date) + 1), 4, 1).ToOADate());
-                if (System.DateTime.Compare(PostDate, BeginGSTDate) <= 0)
+                if (System.DateTime.Compare(PostDate, BeginGSTDate) < 0)
                 {
                     return checked(DateAndTime.Year(date) - 1);
                 }
