@@ -90,7 +90,7 @@ namespace LORDADOR
                         client.GSTR1_GetCDNURAsync(userData, Convert.ToInt32(arrayRetPeriod[j].Substring(0, 2)), Fyear + 0, GlobalHelper.lastDatasubstring5(System.DateTime.Now.ToString()) + "" + ProductConfigData.ProductArea, arrayRetPeriod[j]);
                         Thread.Sleep(100);
                         //8. GSTR1_SummarySep
-                        client.GSTR7_GetTDSAsync(userData, Convert.ToInt32(arrayRetPeriod[j].Substring(0, 2)), Fyear + 0, GlobalHelper.lastDatasubstring5(System.DateTime.Now.ToString()) + "" + ProductConfigData.ProductArea,"", arrayRetPeriod[j], "");
+                        client.GSTR1_GetSummaryAsync(userData, Convert.ToInt32(arrayRetPeriod[j].Substring(0, 2)), Fyear + 0, GlobalHelper.lastDatasubstring5(System.DateTime.Now.ToString()) + "" + ProductConfigData.ProductArea, arrayRetPeriod[j]);
                         Thread.Sleep(100);
                         //9. GSTR2A_B2BSep
                         client.GSTR2A_GetB2BInvoicesAsync(userData, Convert.ToInt32(arrayRetPeriod[j].Substring(0, 2)), Fyear + 0, GlobalHelper.lastDatasubstring5(System.DateTime.Now.ToString()) + "" + ProductConfigData.ProductArea, "", arrayRetPeriod[j], "");
