@@ -314,7 +314,7 @@ namespace LORDADOR
         {
             bool Access = false;
             GSTReturnFileSoapClient gobjsoap = APIUtility.GetApiClient(GlobalVariable.GSTServiceType);
-            gobjsoap.Endpoint.Binding.SendTimeout = new TimeSpan(0, 0, 0);
+            gobjsoap.Endpoint.Binding.SendTimeout = new TimeSpan(0, TimeOutAsync, 0);
             AnnualReturn lstRes = gobjsoap.GetDataVersionDetails();
             if (lstRes != null)
             {
