@@ -175,8 +175,8 @@ namespace LORDADOR
                     else if (optype == GlobalVariable.AutoOTPType.AutoServiceCall)
                     {
                         LORDADOR.CDBlock.AuthHeader myAuth = GSTMaster.GetHeaderAuth();
-                        myAuth.UserName = "iewootp";
-                        myAuth.Password = "worldt@x2020";
+                        myAuth.UserName = System.Configuration.ConfigurationManager.AppSettings["OTPServiceUserName"];
+                        myAuth.Password = System.Configuration.ConfigurationManager.AppSettings["OTPServicePassword"];
                         var OServiceObj = new LORDADOR.CDBlock.Service1();
                         OServiceObj.AuthHeaderValue = myAuth;
                         string r = OServiceObj.GetOTP(GetUser(UserData));
