@@ -171,18 +171,18 @@ namespace LORDADOR
 										list.Add(string.Concat(new object[]
 										{
 											StringTable.LookupString(539586),
-											text,
+											text.Replace("'", "''"),
 											StringTable.LookupString(539667),
-											gSTNResultOfSearchTaxpayer.data.lgnm,
+											(gSTNResultOfSearchTaxpayer.data.lgnm ?? string.Empty).Replace("'", "''"),
 											StringTable.LookupString(282342),
 											Convert.ToInt64(this.PrimaryGrid.Rows[num].Cells[ConstantLookup.ConstantLookup2(1096484)].Value)
 										}));
 										list.Add(string.Concat(new object[]
 										{
 											StringTable.LookupString(539698),
-											text,
+											text.Replace("'", "''"),
 											StringTable.LookupString(539797),
-											Convert.ToString(this.SecondaryGrid.Rows[num].Cells[ConstantLookup.ConstantLookup2(1096508)].Value),
+											Convert.ToString(this.SecondaryGrid.Rows[num].Cells[ConstantLookup.ConstantLookup2(1096508)].Value).Replace("'", "''"),
 											StringTable.LookupString(539838),
 											this.PeriodStart,
 											StringTable.LookupString(508345),
@@ -198,9 +198,9 @@ namespace LORDADOR
 										list.Add(string.Concat(new object[]
 										{
 											StringTable.LookupString(539698),
-											text,
+											text.Replace("'", "''"),
 											StringTable.LookupString(539797),
-											Convert.ToString(this.SecondaryGrid.Rows[num].Cells[ConstantLookup.ConstantLookup2(1096564)].Value),
+											Convert.ToString(this.SecondaryGrid.Rows[num].Cells[ConstantLookup.ConstantLookup2(1096564)].Value).Replace("'", "''"),
 											StringTable.LookupString(539838),
 											this.PeriodStart,
 											StringTable.LookupString(508345),
