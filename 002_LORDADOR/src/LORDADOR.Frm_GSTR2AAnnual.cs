@@ -33,7 +33,7 @@ namespace LORDADOR
                         firstParts[ConstantLookup.ConstantLookup2(406648)] = StringTable.LookupString(214645);
                         firstParts[ConstantLookup.ConstantLookup2(406652)] = pageIndex;
                         firstParts[ConstantLookup.ConstantLookup2(406656)] = StringTable.LookupString(214724);
-                        firstParts[ConstantLookup.ConstantLookup2(406660)] = value;
+                        firstParts[ConstantLookup.ConstantLookup2(406660)] = value.Replace("'", "''");
                         firstParts[ConstantLookup.ConstantLookup2(406664)] = StringTable.LookupString(214759);
                         firstParts[ConstantLookup.ConstantLookup2(406668)] = startTicks;
                         firstParts[ConstantLookup.ConstantLookup2(406672)] = StringTable.LookupString(214798);
@@ -41,7 +41,7 @@ namespace LORDADOR
                         firstParts[ConstantLookup.ConstantLookup2(406680)] = StringTable.LookupString(214645);
                         firstParts[ConstantLookup.ConstantLookup2(406684)] = pageIndex;
                         firstParts[ConstantLookup.ConstantLookup2(406688)] = StringTable.LookupString(214724);
-                        firstParts[ConstantLookup.ConstantLookup2(406692)] = value;
+                        firstParts[ConstantLookup.ConstantLookup2(406692)] = value.Replace("'", "''");
                         firstParts[ConstantLookup.ConstantLookup2(406696)] = StringTable.LookupString(214759);
                         firstParts[ConstantLookup.ConstantLookup2(406700)] = startTicks;
                         firstParts[ConstantLookup.ConstantLookup2(406704)] = StringTable.LookupString(215416);
@@ -54,7 +54,7 @@ namespace LORDADOR
                         secondParts[ConstantLookup.ConstantLookup2(406728)] = StringTable.LookupString(215816);
                         secondParts[ConstantLookup.ConstantLookup2(406732)] = pageIndex;
                         secondParts[ConstantLookup.ConstantLookup2(406736)] = StringTable.LookupString(215847);
-                        secondParts[ConstantLookup.ConstantLookup2(406740)] = value;
+                        secondParts[ConstantLookup.ConstantLookup2(406740)] = value.Replace("'", "''");
                         secondParts[ConstantLookup.ConstantLookup2(406744)] = StringTable.LookupString(215886);
                         secondParts[ConstantLookup.ConstantLookup2(406748)] = endTicks;
                         secondParts[ConstantLookup.ConstantLookup2(406752)] = StringTable.LookupString(216058);
@@ -71,7 +71,7 @@ namespace LORDADOR
                         thirdParts[ConstantLookup.ConstantLookup2(406792)] = StringTable.LookupString(215816);
                         thirdParts[ConstantLookup.ConstantLookup2(406796)] = pageIndex;
                         thirdParts[ConstantLookup.ConstantLookup2(406800)] = StringTable.LookupString(215847);
-                        thirdParts[ConstantLookup.ConstantLookup2(406804)] = value;
+                        thirdParts[ConstantLookup.ConstantLookup2(406804)] = value.Replace("'", "''");
                         thirdParts[ConstantLookup.ConstantLookup2(406808)] = StringTable.LookupString(215886);
                         thirdParts[ConstantLookup.ConstantLookup2(406812)] = endTicks;
                         thirdParts[ConstantLookup.ConstantLookup2(406816)] = StringTable.LookupString(216058);
