@@ -47,6 +47,14 @@ namespace LORDADOR
             {
                 grpBrowser.Text = "Which Browser Do You Want To Use?";
                 btnBGo.Text = "SELECT";
+
+                btnBGo.Focus();
+                txtOTP.Focus();
+            }
+            else
+            {
+                grpBrowser.Text = "Which Browser Do You Want To Use For Payment?";
+                btnBGo.Text = "LOGIN";
                 if (DefaultBrowserName == "IE")
                 {
                     rdoIE.Checked = true; rdoCH.Checked = false; rdoFF.Checked = false;
@@ -59,14 +67,6 @@ namespace LORDADOR
                 {
                     rdoIE.Checked = false; rdoCH.Checked =false; rdoFF.Checked = true;
                 }
-
-                btnBGo.Focus();
-                txtOTP.Focus();
-            }
-            else
-            {
-                grpBrowser.Text = "Which Browser Do You Want To Use For Payment?";
-                btnBGo.Text = "LOGIN";
             }
 
             txtOTP.Focus();

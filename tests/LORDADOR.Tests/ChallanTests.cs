@@ -96,6 +96,28 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The challan payment screen opens with the browser kept in the settings file already chosen.
+        [Fact]
+        public void ChallanScreenChoosesTheKeptBrowser()
+        {
+            string settings = Path.Combine(Application.StartupPath, "UserAcceptedSetting.xml");
+            File.WriteAllText(settings, "<Settings><DefaultBrowser>FIREFOX</DefaultBrowser></Settings>");
+            try
+            {
+                using (Form1 form = new Form1(1, "CPIN01", 250m, "27AAAPL1234C1ZV", C.STR_DownloadChallan, ""))
+                {
+                    form.Show();
+                    Assert.Equal("LOGIN", Field<Button>(form, "btnBGo").Text);
+                    Assert.True(Field<RadioButton>(form, "rdoFF").Checked);
+                    Assert.False(Field<RadioButton>(form, "rdoCH").Checked);
+                }
+            }
+            finally
+            {
+                File.Delete(settings);
+            }
+        }
+
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
 
         // Runs `work` while the message boxes that it shows are closed as they open.
