@@ -9,8 +9,8 @@ namespace LORDADOR.Class.AutoReq
     {
         /// <summary>
         /// Builds one object per row of tbl_Registration_Case_Party_1, in row order, and wraps them
-        /// under "FORM". Each partner with a matching GST_Dump row causes one PostRegistration
-        /// call, so the calls are made while the text is being built.
+        /// under "FORM", each under its SEQ number. Each partner with a matching GST_Dump row causes
+        /// one PostRegistration call, so the calls are made while the text is being built.
         /// </summary>
         public string RegisterDetails_Proprietor_All_Partners(DataSet ds)
         {
@@ -82,7 +82,7 @@ namespace LORDADOR.Class.AutoReq
                 }
 
                 jnn = jnn
-                    + "{\"NAME_PARTNER\":\"" + row["NAME_PARTNER"].ToString()
+                    + "\"" + dkag + "\":{\"NAME_PARTNER\":\"" + row["NAME_PARTNER"].ToString()
                     + "\",\"IS_SUSPENDED\":\"" + (Convert.ToInt32(row["IS_SUSPENDED"]) == 1 ? "120744.9" : "120744.8")
                     + "\",\"PARTNER_AADHAR_NUMBER\":\"" + row["PARTNER_AADHAR_NUMBER"].ToString()
                     + "\",\"PARTNER_PAN\":\"" + row["PARTNER_PAN"].ToString()
@@ -121,7 +121,7 @@ namespace LORDADOR.Class.AutoReq
 
             // With no rows the result is exactly 30 characters, so the check below returns it
             // unchanged. Any row makes it longer and appends ", ".
-            jnn1 = "{ \"FORM\" : {" + jnn + "\"status\": \"true\"}}";
+            jnn1 = "{ \"FORM\" : {" + jnn + (jnn.Length > 0 ? ", " : "") + "\"status\": \"true\"}}";
 
             if (jnn1.Length <= 31)
             { return jnn1; }
@@ -220,7 +220,7 @@ namespace LORDADOR.Class.AutoReq
                 }
 
                 jnn = jnn
-                    + "{\"NAME_PARTNER\":\"" + row["NAME_PARTNER"].ToString()
+                    + "\"" + dkag + "\":{\"NAME_PARTNER\":\"" + row["NAME_PARTNER"].ToString()
                     + "\",\"AuthPANType\":\"" + row["AuthPANType"].ToString()
                     + "\",\"DIN_NUMBER\":\"" + row["DIN_NUMBER"].ToString()
                     + "\",\"REAUXINY\":\"" + row["REAUXINY"].ToString()
@@ -261,7 +261,7 @@ namespace LORDADOR.Class.AutoReq
                 Trace.WriteLine("Signatory item: " + jnn, "GstUtilitysite");
             }
 
-            jnn1 = "{ \"FORM\" : {" + jnn + "\"status\": \"true\"}}";
+            jnn1 = "{ \"FORM\" : {" + jnn + (jnn.Length > 0 ? ", " : "") + "\"status\": \"true\"}}";
 
             // 30 characters means no signatory rows. Only a non-empty result gets ", " appended.
             if (jnn1.Length <= 31)
