@@ -120,19 +120,19 @@ namespace LORDADOR.Class.AutoReq
 
         public string RegisterDetails_StateSpecificInformation(DataSet ds)
         {
-            // Reads only the first row of DataTable2. Its values are inserted raw, with no quoting
-            // or escaping.
+            // Reads only the first row of DataTable2. Each value goes under its column's name, as
+            // an escaped string.
             string[] array = new string[]
             {
-                "{\"data\":{\"state\":7,\n",
-                ds.Tables["DataTable2"].Rows[0]["HouseNo"].ToString(),
-                ",\"stcd\":29,\n",
-                ds.Tables["DataTable2"].Rows[0]["StreetAddress"].ToString(),
-                ",\"dst\":42,\n",
-                ds.Tables["DataTable2"].Rows[0]["Location"].ToString(),
-                ",\"pncd\":65,\n",
-                ds.Tables["DataTable2"].Rows[0]["Pincode"].ToString(),
-                "}\n}"
+                "{\"data\":{\"state\":7,\n\"HouseNo\":\"",
+                JsonEscape(ds.Tables["DataTable2"].Rows[0]["HouseNo"].ToString()),
+                "\",\"stcd\":29,\n\"StreetAddress\":\"",
+                JsonEscape(ds.Tables["DataTable2"].Rows[0]["StreetAddress"].ToString()),
+                "\",\"dst\":42,\n\"Location\":\"",
+                JsonEscape(ds.Tables["DataTable2"].Rows[0]["Location"].ToString()),
+                "\",\"pncd\":65,\n\"Pincode\":\"",
+                JsonEscape(ds.Tables["DataTable2"].Rows[0]["Pincode"].ToString()),
+                "\"}\n}"
             };
             return string.Concat(array);
         }
