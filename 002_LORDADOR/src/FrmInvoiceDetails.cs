@@ -693,7 +693,7 @@ namespace LORDADOR
                         basicVal += Convert.ToDouble(dr[("ExBasicValue")]);
                         grossVal += Convert.ToDouble(dr[("GrossValue")]);
                         otherVal += Convert.ToDouble(dr[("OtherValue")]);
-                        exRate += Convert.ToDouble(dr[("Rate")]);
+                        exRate = Convert.ToDouble(dr[("Rate")]);
                         i+=(1);
                     }
                 }
