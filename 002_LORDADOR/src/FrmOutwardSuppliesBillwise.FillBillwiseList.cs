@@ -370,10 +370,6 @@ namespace LORDADOR
                                         {
                                             continue;
                                         }
-                                        // The same amount counts as both value and taxable,
-                                        // because a summary row has no separate tax figures.
-                                        Total = Total + Convert.ToDecimal(drSummary[column]);
-                                        TotalTaxable = TotalTaxable + Convert.ToDecimal(drSummary[column]);
                                         // The same label text is the selector key and the row
                                         // text, so choosing it in the selector matches these rows.
                                         string columnLabel = columnName.Replace(StringTable.LookupString(152444), StringTable.LookupString(63417));
@@ -394,6 +390,10 @@ namespace LORDADOR
                                                 }
                                             }
                                         }
+                                        // The same amount counts as both value and taxable,
+                                        // because a summary row has no separate tax figures.
+                                        Total = Total + Convert.ToDecimal(drSummary[column]);
+                                        TotalTaxable = TotalTaxable + Convert.ToDecimal(drSummary[column]);
                                         ListViewItem summaryItem = InvoiceListView.Items.Add(RowCount.ToString());
                                         summaryItem.SubItems.Add(columnLabel);
                                         // 7 blanks put the amount at positions 9 and 10, the value
