@@ -34,7 +34,7 @@ namespace LORDADOR
 
         int IntMid;
 
-        string __StrRowSelectionDeMarkStart = "(";
+        string __StrRowSelectionDeMarkStart = "0.00";
 
         #endregion
 
