@@ -10,6 +10,11 @@ namespace Singletons
             return exportRecord.totalval;
         }
 
+        internal static decimal GetTotal(Singletons.ExportRecord exportRecord)
+        {
+            return exportRecord.totalval;
+        }
+
         internal static decimal ikux(Singletons.ExportRecord exportRecord)
         {
             return exportRecord.totalval;
