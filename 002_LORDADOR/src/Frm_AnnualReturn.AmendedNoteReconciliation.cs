@@ -68,9 +68,12 @@ namespace LORDADOR
                         double tax23 = 0;
                         double tax24 = 0;
                         double tax25 = 0;
-                        // The original amounts and lr are reset for each amended note. Without a
-                        // match, every original amount stays 0.
+                        // The original amounts, counterparty status, identifier and lr are reset
+                        // for each amended note. Without a match, every original amount stays 0
+                        // and the status and identifier stay blank.
                         lr = false;
+                        ct = "";
+                        tcid = "";
                         // The cddns set is searched first. No break is taken, so the last matching
                         // note wins.
                         foreach (GSTNResultOfListOfGSTR2ACdn r8 in cddns)
