@@ -67,9 +67,9 @@ namespace LORDADOR
                     {
                         foreach (var _obj_cdn in _xJsnResultOfListOfGSTR2b_cdn_[0].Data.Where(par => par.nt_typ == "R"))
                         {
-                            // Notes of type "C" are added to the totals, and notes of type "D"
-                            // below are subtracted.
-                            foreach (var _obj_cdn_nt in _obj_cdn.ntInfo.Where(par => par.nt_ty == "C"))
+                            // Debit notes (type "D") are added to the totals, and credit notes
+                            // (type "C") below are subtracted.
+                            foreach (var _obj_cdn_nt in _obj_cdn.ntInfo.Where(par => par.nt_ty == "D"))
                             {
                                 _val_Total_Tax_ += Convert.ToDecimal(_obj_cdn_nt.ItmDetails.Sum(par => par.txval));
                                 _val_Total_IGST_ += Convert.ToDecimal(_obj_cdn_nt.ItmDetails.Sum(par => par.iamt));
@@ -77,7 +77,7 @@ namespace LORDADOR
                                 _val_Total_SGST_ += Convert.ToDecimal(_obj_cdn_nt.ItmDetails.Sum(par => par.samt));
                                 _val_Total_Cess_ += Convert.ToDecimal(_obj_cdn_nt.ItmDetails.Sum(par => par.csamt));
                             }
-                            foreach (var _obj_cdn_nt in _obj_cdn.ntInfo.Where(par => par.nt_ty == "D"))
+                            foreach (var _obj_cdn_nt in _obj_cdn.ntInfo.Where(par => par.nt_ty == "C"))
                             {
                                 _val_Total_Tax_ -= Convert.ToDecimal(_obj_cdn_nt.ItmDetails.Sum(par => par.txval));
                                 _val_Total_IGST_ -= Convert.ToDecimal(_obj_cdn_nt.ItmDetails.Sum(par => par.iamt));
