@@ -79,9 +79,9 @@ namespace LORDADOR
                             Gstr2aCdnReturn[] _lsA_GSTR2ACdna = _li_GSTNResultOfListOfGSTR2ACdna[0].Data;
                             for (int i = 0; i < _lsA_GSTR2ACdna.Length; i++)
                             {
-                                // Notes of type 'C' or 'D' are added here. Notes of type 'D' are
-                                // also handled by the loop below.
-                                foreach (var _GSTR2ACdnaInv in _lsA_GSTR2ACdna[i].nt.Where(x => (x.ntty == 'C' || x.ntty == 'D')))
+                                // Debit notes (type 'D') are added here, and credit notes (type
+                                // 'C') are subtracted by the loop below.
+                                foreach (var _GSTR2ACdnaInv in _lsA_GSTR2ACdna[i].nt.Where(x => x.ntty == 'D'))
                                 {
                                     _decTotalAmt = _decTotalAmt + Convert.ToDecimal(_GSTR2ACdnaInv.itms.Sum(x => x.itm_det.txval_Amt));
                                     _decTotalIGST = _decTotalIGST + Convert.ToDecimal(_GSTR2ACdnaInv.itms.Sum(x => x.itm_det.iamt_Amt));
@@ -90,7 +90,7 @@ namespace LORDADOR
                                     _decTotalCess = _decTotalCess + Convert.ToDecimal(_GSTR2ACdnaInv.itms.Sum(x => x.itm_det.csamt_Amt));
                                 }
 
-                                foreach (var _GSTR2ACdnaInv in _lsA_GSTR2ACdna[i].nt.Where(x => x.ntty == 'D'))
+                                foreach (var _GSTR2ACdnaInv in _lsA_GSTR2ACdna[i].nt.Where(x => x.ntty == 'C'))
                                 {
                                     _decTotalAmt = _decTotalAmt - Convert.ToDecimal(_GSTR2ACdnaInv.itms.Sum(x => x.itm_det.txval_Amt));
                                     _decTotalIGST = _decTotalIGST - Convert.ToDecimal(_GSTR2ACdnaInv.itms.Sum(x => x.itm_det.iamt_Amt));
