@@ -65,9 +65,9 @@ namespace LORDADOR
                         // gstnresults[0]. The status is recorded before the period is queued.
                         var status = area13_old_api_adtlp(results,
                             (from o in results where o.ctin == clientGstInAllGstnResults select o).ToList()[0]);
-                        // A processed period queues under ANNUALRETURNAMMENDMENT. A period with no
-                        // matching result queues under ANNUALRETURNADTNS instead.
-                        QueuePendingJson(retryCount, Convert.ToInt32(PeriodList[i]), clientGstInAllGstnResults, ReturnType.ANNUALRETURN, ReturnModule.ANNUALRETURNAMMENDMENT);
+                        // A processed period queues under ANNUALRETURNADTNS, as does a period with no
+                        // matching result.
+                        QueuePendingJson(retryCount, Convert.ToInt32(PeriodList[i]), clientGstInAllGstnResults, ReturnType.ANNUALRETURN, ReturnModule.ANNUALRETURNADTNS);
                     }
                     else
                     {
