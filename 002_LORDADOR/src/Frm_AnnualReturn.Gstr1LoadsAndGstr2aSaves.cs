@@ -518,8 +518,8 @@ namespace LORDADOR
 
          annexureBll = null;
 
-         // If the fetch fails, a message is shown but isSuccess stays true. The second fetch and
-         // the steps after it still run.
+         // If the fetch fails, a message is shown and isSuccess turns false, so the second fetch
+         // and the steps after it do not run.
          if (GSTUtility.Common.ToBoolean(GSTUtility.Common.ProcessException(lastException), 83806))
          {
             isSuccess = LoadGstr1B2bReturns();
@@ -530,6 +530,7 @@ namespace LORDADOR
          }
          else
          {
+            isSuccess = false;
             DialogResult dialogResult = Common.MsgBoxShow(GSTUtility.Common.ExceptionNoToMessage(lastException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
          }
 
@@ -559,6 +560,7 @@ namespace LORDADOR
             }
             else
             {
+               isSuccess = false;
                DialogResult dialogResult = Common.MsgBoxShow(GSTUtility.Common.ExceptionNoToMessage(lastException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
          }
@@ -620,7 +622,7 @@ namespace LORDADOR
 
          annexureBll = null;
 
-         // If the fetch fails, a message is shown and isSuccess stays true, although nothing was
+         // If the fetch fails, a message is shown and isSuccess turns false, as nothing was
          // loaded.
          if (GSTUtility.Common.ToBoolean(GSTUtility.Common.ProcessException(lastException), 83806))
          {
@@ -666,6 +668,7 @@ namespace LORDADOR
          }
          else
          {
+            isSuccess = false;
             DialogResult dialogResult = Common.MsgBoxShow(GSTUtility.Common.ExceptionNoToMessage(lastException), GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
          }
 
