@@ -76,12 +76,12 @@ namespace LORDADOR
 
                                                 gstPayload.Rate = decimal.Parse(_comitems.hsn_sc);
 
-                                                gstPayload.Integratedtaxamount = decimal.Parse(_comitems.iamt);
-                                                gstPayload.Centraltaxamount = decimal.Parse(_comitems.camt);
+                                                gstPayload.Integratedtaxamount = Convert.ToDecimal(_comitems.iamt);
+                                                gstPayload.Centraltaxamount = Convert.ToDecimal(_comitems.camt);
 
                                                 // In a new group this is just IGST plus CGST, e.g.
                                                 // 10 + 5 = 15.
-                                                gstPayload.Cessamount = decimal.Parse(_comitems.iamt) + decimal.Parse(_comitems.camt);
+                                                gstPayload.Cessamount = Convert.ToDecimal(_comitems.iamt) + Convert.ToDecimal(_comitems.camt);
 
                                                 summaryCache.Add(decimal.Parse(_comitems.hsn_sc).ToString("0.00") + gstnresulttotal.gstin, gstPayload);
                                             }
@@ -97,8 +97,8 @@ namespace LORDADOR
 
                                                 // Repeated keys accumulate. For example, items (10,
                                                 // 5) and (4, 2) give IGST 14 and CGST 7.
-                                                gstPayload.Integratedtaxamount = gstPayload.Integratedtaxamount + decimal.Parse(_comitems.iamt);
-                                                gstPayload.Centraltaxamount = gstPayload.Centraltaxamount + decimal.Parse(_comitems.camt);
+                                                gstPayload.Integratedtaxamount = gstPayload.Integratedtaxamount + Convert.ToDecimal(_comitems.iamt);
+                                                gstPayload.Centraltaxamount = gstPayload.Centraltaxamount + Convert.ToDecimal(_comitems.camt);
 
                                                 gstPayload.Cessamount = Convert.ToDecimal(gstPayload.Integratedtaxamount) + Convert.ToDecimal(gstPayload.Centraltaxamount) + Convert.ToDecimal(gstPayload.Statetaxamount) + Convert.ToDecimal(gstPayload.Taxablevalue) + Convert.ToDecimal(gstPayload.Quantity);
 
