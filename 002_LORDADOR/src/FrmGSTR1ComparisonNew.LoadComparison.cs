@@ -143,8 +143,10 @@ namespace LORDADOR
                             }
 
                             // The fallback compares only the tails of the two normalized bill
-                            // numbers. Both numbers must exceed the length thresholds first.
-                            if (Token0272.LengthOf(InstanceHolder1607.Normalize(InstanceHolder071.GetBillNo(ct))) > ConstantLookup.ConstantLookup2(1008124)
+                            // numbers, again only against unclaimed GSTN rows. Both numbers must
+                            // exceed the length thresholds first.
+                            if (!checkList.Contains(InstanceHolder071.GetBillNo(ct) + StringTable.LookupString(72923))
+                                && Token0272.LengthOf(InstanceHolder1607.Normalize(InstanceHolder071.GetBillNo(ct))) > ConstantLookup.ConstantLookup2(1008124)
                                 && Token0272.LengthOf(InstanceHolder1607.Normalize(InstanceHolder071.GetBillNo(candidate.Context.Party))) > ConstantLookup.ConstantLookup2(1008128)
                                 && SharedHolder1042.IsSecondarySource(SelfInstanceHolder047.Tail(InstanceHolder071.GetBillNo(candidate.Context.Party), ConstantLookup.ConstantLookup2(1008132)), SelfInstanceHolder047.Tail(InstanceHolder071.GetBillNo(ct), ConstantLookup.ConstantLookup2(1008136))))
                             {
