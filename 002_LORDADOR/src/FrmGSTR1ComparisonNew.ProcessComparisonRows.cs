@@ -18,10 +18,12 @@ namespace LORDADOR
 		/// <summary>
 		/// Fills the BLL's itemwise record from one portal item and executes it. Assessee and
 		/// period come from the form's current filter, not from the item. Used by both the insert
-		/// path and the replace path.
+		/// path and the replace path. Each item starts from a fresh record, so no item id or delete
+		/// mark left by an earlier item or row reaches it, and it is inserted.
 		/// </summary>
 		private void CopyGstnItemToItemwise(GST_ItemwiseSaleRegister_GSTN gstnItem)
 		{
+			this.saleRegisterBll.DataGST_ItemwiseSaleRegister = new GST_ItemwiseSaleRegister();
 			SingletonHolder0864.Set(this.saleRegisterBll.DataGST_ItemwiseSaleRegister, this.assesseeId);
 			InstanceHolder2046.Set(this.saleRegisterBll.DataGST_ItemwiseSaleRegister, this.assesseeName);
 			SharedHolder087.Set(this.saleRegisterBll.DataGST_ItemwiseSaleRegister, this.filterFrom);
