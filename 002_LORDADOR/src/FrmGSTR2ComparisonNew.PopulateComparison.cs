@@ -81,8 +81,8 @@ namespace LORDADOR
                     }
                     Util.WebDataGridViewUtil.setAutoTxAddataGridRow(detailGrid.Rows[currrow], false);
                     Util.WebDataGridViewUtil.setAutoTxAddataGridRow(leftGrid.Rows[currrow], false);
-                    // Every header and every invoice takes two row indexes.
-                    currrow = currrow + 2;
+                    // Every header and every invoice takes one row index.
+                    currrow = currrow + 1;
                     // A supplier's invoices are listed by invoice date, then by the reverse-charge
                     // field.
                     foreach (PartywisePurchageSummary objdot in partySummaries.Where(m => m.GSTN == objRecivedFile.GSTN).ToList().OrderBy(x => x.InvoiceDate).ThenBy(x => x.Reverecharge))
@@ -244,7 +244,7 @@ namespace LORDADOR
                                 }
                             }
                         }
-                        currrow = currrow + 2;
+                        currrow = currrow + 1;
                     }
                 }
             }
