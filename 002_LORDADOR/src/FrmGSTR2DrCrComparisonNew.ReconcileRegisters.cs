@@ -363,8 +363,9 @@ namespace LORDADOR {
                                                             // 0.25, which then goes through both constants and
                                                             // both roundings. Every line rounds on its own, so
                                                             // the shares alone need not add up to the own-book
-                                                            // totals.
-                                                            decimal sharePercent = SharedHolder304.Round(InstanceHolder1634.Multiply(DecimalDivider.Divide(InstanceHolder374.Get(details), itemAmount), new decimal(ConstantLookup.ConstantLookup2(1080640))), ConstantLookup.ConstantLookup2(1080644));
+                                                            // totals. When the register lines sum to zero, each
+                                                            // line's share is zero.
+                                                            decimal sharePercent = itemAmount == decimal.Zero ? decimal.Zero : SharedHolder304.Round(InstanceHolder1634.Multiply(DecimalDivider.Divide(InstanceHolder374.Get(details), itemAmount), new decimal(ConstantLookup.ConstantLookup2(1080640))), ConstantLookup.ConstantLookup2(1080644));
                                                             InstanceHolder0544.Set(this.debitCreditNoteBll.DataGST2_DbCrPurchaseDetails, SharedHolder304.Round(DecimalDivider.Divide(InstanceHolder1634.Multiply(UnitMonitor.Get(detail.Detail), sharePercent), new decimal(ConstantLookup.ConstantLookup2(1080648))), ConstantLookup.ConstantLookup2(1080652)));
                                                             Marker0223.Set(this.debitCreditNoteBll.DataGST2_DbCrPurchaseDetails, SharedHolder304.Round(DecimalDivider.Divide(InstanceHolder1634.Multiply(InstanceHolder31213.Get(detail.Detail), sharePercent), new decimal(ConstantLookup.ConstantLookup2(1080656))), ConstantLookup.ConstantLookup2(1080660)));
                                                             InstanceHolder34410.Set(this.debitCreditNoteBll.DataGST2_DbCrPurchaseDetails, SharedHolder304.Round(DecimalDivider.Divide(InstanceHolder1634.Multiply(Token2234.Get(detail.Detail), sharePercent), new decimal(ConstantLookup.ConstantLookup2(1080664))), ConstantLookup.ConstantLookup2(1080668)));
