@@ -187,13 +187,13 @@ namespace LORDADOR
 
                             DataGridViewCell leftCell6 = Singleton3246.hdnj(InstanceHolder054.icxj(Sentinel2392.gpfz(SharedHolder408.ioay(LeftGrid), rowIndex)), ConstantLookup.ConstantLookup2(1077276));
                             string leftText6;
-                            if (!InstanceHolder10113.gwlq(InstanceHolder20610.ghmk(item1), decimal.Zero))
+                            if (!InstanceHolder10113.gwlq(SelfHolder051.ieuj(item1), decimal.Zero))
                             {
                                 leftText6 = "";
                             }
                             else
                             {
-                                amount = InstanceHolder20610.ghmk(item1);
+                                amount = SelfHolder051.ieuj(item1);
                                 leftText6 = AmountFormatter.haic(ref amount, decimalFormat);
                             }
                             SingletonHolder19610.gsya(leftCell6, leftText6);
