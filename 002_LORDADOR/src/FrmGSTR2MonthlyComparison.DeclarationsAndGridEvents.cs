@@ -421,12 +421,12 @@ namespace LORDADOR
             if (Singleton4123.GetColumnIndex(e) == ConstantLookup.ConstantLookup2(1085624))
             {
                 DataGridViewRow clickedRow = Sentinel2392.GetRow(SharedHolder408.GetRows(PrimaryGrid), InstanceHolder2446.GetRowIndex(e));
-                if (!SingletonHolder0774.IsNewRow(clickedRow))
+                if (!clickedRow.ReadOnly)
                 {
                     bool editing = SingletonHolder15820.BeginEdit(PrimaryGrid, ConstantLookup.ConstantLookup2(1085628) != 0);
                     // The cast requires this column's editing control to be a ComboBox; any other
-                    // editor throws InvalidCastException. The method returns here, so only the new
-                    // row reaches the checks below.
+                    // editor throws InvalidCastException. The method returns here, so only a
+                    // read-only row, which gets no editor, reaches the checks below.
                     Singleton1994.SetDroppedDown((ComboBox)InstanceHolder31.GetEditingControl(PrimaryGrid), ConstantLookup.ConstantLookup2(1085632) != 0);
                     return;
                 }

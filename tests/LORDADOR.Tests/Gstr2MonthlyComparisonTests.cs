@@ -117,6 +117,30 @@ namespace LORDADOR.Tests
             }
         }
 
+        // The older GSTR-2 monthly comparison: a click in the book grid's action column (2, under the number
+        // stand-in) drops the column's list open only on an editable row (part .DeclarationsAndGridEvents). On a row
+        // that the grid rebuild made read-only it opens no editor and goes on to the row-state checks (here a state
+        // that asks for no message).
+        [Fact]
+        public void AClickInTheActionColumnOfAReadOnlyBookRowOpensNoEditor()
+        {
+            using (var form = new FrmGSTR2MonthlyComparison())
+            {
+                form.Show();
+                DataGridView book = Field<DataGridView>(form, "PrimaryGrid");
+                book.AllowUserToAddRows = false;
+                for (int c = 0; c < 3; c++) book.Columns.Add("c" + c, "c" + c);
+                book.Rows.Add("1", "ALPHA TRADERS", "1");
+                book.Rows[0].ReadOnly = true;
+                book.CurrentCell = book.Rows[0].Cells[2];
+
+                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(book, new object[] { new DataGridViewCellEventArgs(2, 0) });
+
+                Assert.False(book.IsCurrentCellInEditMode);
+            }
+        }
+
         private static FieldInfo FieldOf(string name)
         {
             return typeof(FrmGSTR2MonthlyComparison).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
