@@ -107,7 +107,7 @@ namespace LORDADOR
                         AddKeyIfMissing(bankKeyTable, key);
                     }
 
-                    DataRow firstPending = pendingRows[0];
+                    DataRow firstPending = pendingRows[i];
                     if (CellNumber(firstPending, 207531) > ConstantLookup.ConstantLookup2(1108192)
                         && CellNumber(firstPending, 207554) > ConstantLookup.ConstantLookup2(1108200)
                         && InstanceHolder27612.IsPrimarySource(CellText(firstPending, 610880), ""))
