@@ -92,6 +92,7 @@ namespace LORDADOR
             GraniteGlacierHolder.hflp(this);
 
             string strGstin = "";
+            PgDocId = "";
             // The loop index lives on pageContext, so the eyys and eyyt filters used for the
             // totals read the current row.
             PageLoopContext pageContext = new PageLoopContext();
