@@ -29,7 +29,7 @@ namespace LORDADOR
                     SGST = RowPR.Field<decimal>("DbCrNoteSGST"),
                     IGST = RowPR.Field<decimal>("DbCrNoteIGST"),
                     phone = RowPR.Field<string>("GSTNO"),
-                    Payss = RowPR.Field<long>("Pay_SS", 0),
+                    Payss = RowPR.Field<long>("Pay_SS"),
                     Action = RowPR.Field<string>("Action"),
                     Tin=RowPR.Field<long>("TIN")
                 }).ToList();
