@@ -58,7 +58,7 @@ namespace LORDADOR
         }
         /// <summary>
         /// Fills the grid from the amended imported-goods list. Each entry gets a heading row with
-        /// the bill of entry fields, then one more row for its items.
+        /// the bill of entry fields, then one row for each of its items.
         /// </summary>
         public void BindIMPGAInvoices(System.Collections.Generic.List<LORDADOR.selvinex.GSTR2_ImpGa> _impgalist)
         {
@@ -123,13 +123,8 @@ namespace LORDADOR
                     for (int loopIndex1 = 0; loopIndex1 < gSTR2_ImpGaItmArray1.Length; ++loopIndex1)
                     {
                         webtelgstnapi.GSTR2_ImpGaItm gSTR2_ImpGaItmL1 = gSTR2_ImpGaItmArray1[loopIndex1];
-                        // Only the first item adds a row. Every later item of the same entry
-                        // writes into that same row, so its cells end up holding the last item's
-                        // values.
-                        if (!v4)
-                        {
-                            v3 = this.invoiceGrid.Rows.Add();
-                        }
+                        // Each item adds its own row below the entry's heading row.
+                        v3 = this.invoiceGrid.Rows.Add();
                         v4 = true;
                         // From here on, column names do not match what they hold. For example,
                         // colIgst2 receives the HSN code and cessColumn receives the IGST amount.
@@ -214,10 +209,7 @@ namespace LORDADOR
                     for (int loopIndex1 = 0; loopIndex1 < impGItmArray1.Length; ++loopIndex1)
                     {
                         webtelgstnapi.ImpGItm impGItmL1 = impGItmArray1[loopIndex1];
-                        if (!v4)
-                        {
-                            v3 = this.invoiceGrid.Rows.Add();
-                        }
+                        v3 = this.invoiceGrid.Rows.Add();
                         v4 = true;
                         this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colIgst2.Name].Value = impGItmL1.hsn_code;
                         this.invoiceGrid.Rows[this.invoiceGrid.RowCount - 1].Cells[this.colCgstAmount.Name].Value = impGItmL1.taxable_val.ToString();
@@ -295,10 +287,7 @@ namespace LORDADOR
                     for (int loopIndex1 = 0; loopIndex1 < impSItmArray1.Length; ++loopIndex1)
                     {
                         webtelgstnapi.ImpSItm impSItmL1 = impSItmArray1[loopIndex1];
-                        if (!v4)
-                        {
-                            v3 = this.invoiceGrid.Rows.Add();
-                        }
+                        v3 = this.invoiceGrid.Rows.Add();
                         v4 = true;
                         // The item columns are filled in a different order from the goods binds.
                         // colIgst2 holds itc_elg, colTaxableValue holds the HSN code, cessColumn

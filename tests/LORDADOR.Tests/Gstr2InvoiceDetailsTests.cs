@@ -132,5 +132,35 @@ namespace LORDADOR.Tests
                 form.Dispose();
             }
         }
+
+        // The import lists (amended goods, goods, services) give each item of an entry its own row below the entry's row.
+        [Fact]
+        public void EachItemOfAnImportEntryHasItsOwnRow()
+        {
+            var form = new Frm_GSTR2InvoiceDetails("GSTR-2 IMPG", new GSTR2Total());
+            try
+            {
+                DataGridView grid = Grid(form);
+                var amended = new GSTR2_ImpGa { boe_num = 101, itmdtls = new[] { new GSTR2_ImpGaItm { hsn_code = "8471", taxable_val = 1000 }, new GSTR2_ImpGaItm { hsn_code = "8517", taxable_val = 400 } } };
+                WithMessagesClosed(() => form.BindIMPGAInvoices(new List<GSTR2_ImpGa> { amended }));
+                Assert.Equal(3, grid.Rows.Count);
+                Assert.Equal("8471", grid.Rows[1].Cells["TotalTaxVal"].Value);
+                Assert.Equal("400", grid.Rows[2].Cells["Totaligst"].Value);
+
+                var goods = new ImpG { boe_num = "102", ItemDetails = new[] { new ImpGItm { hsn_code = "8471" }, new ImpGItm { hsn_code = "8517" } } };
+                WithMessagesClosed(() => form.BindIMPGInvoices(new List<ImpG> { goods }));
+                Assert.Equal(3, grid.Rows.Count);
+                Assert.Equal("8471", grid.Rows[1].Cells["TotalTaxVal"].Value);
+
+                var services = new ImpS { inum = "S/1", items = new[] { new ImpSItm { hsn_code = "9983" }, new ImpSItm { hsn_code = "9985" } } };
+                WithMessagesClosed(() => form.BindIMPSInvoices(new List<ImpS> { services }));
+                Assert.Equal(3, grid.Rows.Count);
+                Assert.Equal("9983", grid.Rows[1].Cells["Totalinval"].Value);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
     }
 }
