@@ -199,6 +199,7 @@ namespace LORDADOR
             int invoiceRows = SharedInstanceHolder063.igbr(SharedHolder408.ioay(invoiceGrid), pageRowCount + groupCount);
             int summaryRows = SharedInstanceHolder063.igbr(SharedHolder408.ioay(summaryGrid), InstanceHolder02114.haoa(SharedHolder408.ioay(invoiceGrid)));
             partyLabel = "";
+            lastGstin = "";
             int position;
             for (position = mismatchRowCount; position < mismatchRowCount + pageRowCount; position += ConstantLookup.ConstantLookup2(419080))
             {

@@ -361,6 +361,27 @@ namespace LORDADOR.Tests
             Assert.Equal(1, typeof(Frm_GSTR2AAnnual).GetField("mismatchRowCount", Members).GetValue(form));
         }
 
+        // Going on to a last page that no earlier visit kept (ShowNextPage) with one supplier on it: the page starts
+        // with that supplier's heading row. Under the stand-in the page's row count starts at 2 and steps by 2, so
+        // the write then runs one record past the list and stops there.
+        [Fact]
+        public void ALastPageOfOneSupplierStartsWithItsHeading()
+        {
+            var form = (Frm_GSTR2AAnnual)FormatterServices.GetUninitializedObject(typeof(Frm_GSTR2AAnnual));
+            GC.SuppressFinalize(form);
+            WebControlCS.WebDataGridView.WebDataGridView invoices = Grid(), summary = Grid();
+            Set(form, "invoiceGrid", invoices);
+            Set(form, "summaryGrid", summary);
+            Set(form, "pendingReconciles", new List<GSTR2AReconcile> { new GSTR2AReconcile { PartyGSTIN = "29BBBPB2222B1Z2", PartyName = "Party 29BBBPB2222B1Z2" } });
+            Set(form, "rowKeyIndex", new Hashtable());
+            Set(form, "matchedRowCount", 100);
+
+            Exception stop = Record.Exception(() => typeof(Frm_GSTR2AAnnual).GetMethod("ShowNextPage", Members).Invoke(form, new object[] { null, EventArgs.Empty }));
+
+            Assert.IsType<ArgumentOutOfRangeException>(stop?.InnerException);
+            Assert.Contains("29BBBPB2222B1Z2", Convert.ToString(invoices.Rows[2].Cells[2].Value));
+        }
+
         // The party look-up of all rows (PushPartyDetails, .PartyDetailsAndPaging, which the layout joins to the delete menu item through
         // OnRefreshClick), run in a domain with the program's configuration (the access check asks the portal
         // stand-in). It opens the wait screen; when no party is looked up (the connection status, 0 or 1, is not above
