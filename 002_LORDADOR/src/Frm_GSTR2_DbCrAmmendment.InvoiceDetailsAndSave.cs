@@ -119,7 +119,7 @@ namespace LORDADOR
 		}
 		private void ApplySelection(object sender, EventArgs e)
 		{
-			if (summaryList.Items.Count > 0)
+			if (summaryList.SelectedItems.Count > 0)
 			{
 				if (summaryList.SelectedItems[0].Index > ConstantLookup.ConstantLookup2(1247504))
 				{

@@ -70,6 +70,21 @@ namespace LORDADOR.Tests
             }
         }
 
+        // With register notes listed but none chosen (the user cleared the selection), the choice does nothing.
+        [Fact]
+        public void NoRegisterNoteChosenBuildsNoAmendmentRow()
+        {
+            using (Frm_GSTR2_DbCrAmmendment form = new Frm_GSTR2_DbCrAmmendment())
+            {
+                form.Show();
+                Field<ListView>(form, "summaryList").Items.Add(new ListViewItem(new[] { "CN-0", "01/06/2018", "850" }));
+
+                Call(form, "ApplySelection", null, EventArgs.Empty);
+
+                Assert.Empty(Field<ListView>(form, "lvSelectedNote").Items);
+            }
+        }
+
         // Pairing a note with the stored note it amends (.RegisterMatching MatchRegisterToPurchase, as DropOnPurchaseList calls
         // it when a note of the selection list is dropped on the period's notes): one amendment row with the
         // party, the two notes' cells and their differences; the stored note's key is kept so that a reload
