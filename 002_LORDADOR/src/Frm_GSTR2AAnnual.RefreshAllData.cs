@@ -365,7 +365,7 @@ namespace LORDADOR
                 string nextName = "";
                 int currentPart = part;
                 part = currentPart + ConstantLookup.ConstantLookup2(405156);
-                ExportReport(nextRow, nextName, currentPart);
+                ExportReport(nextRow, nextName, part);
             }
         }
 
