@@ -2504,7 +2504,7 @@ namespace LORDADOR
             if (blnNextPart)
             {
                 // The next part starts from the marker row that stopped this loop.
-                ExportReport(intNextRow, "", intPart++);
+                ExportReport(intNextRow, "", ++intPart);
             }
         }
         private void FillReconcileRow(GSTR4AReconcile row, int intRow)
