@@ -38,9 +38,9 @@ namespace LORDADOR
                             psp.partyGstin = v.partyGstin;
                             psp.partyName = v.partyName;
                             psp.invoiceType = v.invoiceType;
-                            // The total sums every record in cijo with this GSTIN, and this
+                            // The total sums this section's records with this GSTIN, and this
                             // section uses GSTIN alone as the grouping key.
-                            psp.invoiceValue = cijo.Where(p => p.partyGstin == v.partyGstin).Sum(c => c.invoiceValue);
+                            psp.invoiceValue = B2BList.Where(p => p.partyGstin == v.partyGstin).Sum(c => c.invoiceValue);
                             AddSummaryItem(psp);
                         }
                     }
@@ -62,7 +62,7 @@ namespace LORDADOR
                             psp.partyGstin = v.partyGstin;
                             psp.partyName = v.partyName;
                             psp.invoiceType = v.invoiceType;
-                            psp.invoiceValue = cijo.Where(p => p.partyName == v.partyName && p.invoiceType == v.invoiceType).Sum(c => c.invoiceValue);
+                            psp.invoiceValue = B2CLList.Where(p => p.partyName == v.partyName && p.invoiceType == v.invoiceType).Sum(c => c.invoiceValue);
                             AddSummaryItem(psp);
                         }
                     }
@@ -81,7 +81,7 @@ namespace LORDADOR
                             psp.partyGstin = v.partyGstin;
                             psp.partyName = v.partyName;
                             psp.invoiceType = v.invoiceType;
-                            psp.invoiceValue = cijo.Where(p => p.partyName == v.partyName && p.invoiceType == v.invoiceType).Sum(c => c.invoiceValue);
+                            psp.invoiceValue = B2CSIntraList.Where(p => p.partyName == v.partyName && p.invoiceType == v.invoiceType).Sum(c => c.invoiceValue);
                             AddSummaryItem(psp);
                         }
                     }
@@ -100,7 +100,7 @@ namespace LORDADOR
                             psp.partyGstin = v.partyGstin;
                             psp.partyName = v.partyName;
                             psp.invoiceType = v.invoiceType;
-                            psp.invoiceValue = cijo.Where(p => p.partyGstin == v.partyGstin && p.partyName == v.partyName && p.invoiceType == v.invoiceType).Sum(c => c.invoiceValue);
+                            psp.invoiceValue = B2CSInterList.Where(p => p.partyGstin == v.partyGstin && p.partyName == v.partyName && p.invoiceType == v.invoiceType).Sum(c => c.invoiceValue);
                             AddSummaryItem(psp);
                         }
                     }
@@ -120,7 +120,7 @@ namespace LORDADOR
                             psp.partyGstin = v.partyGstin;
                             psp.partyName = v.partyName;
                             psp.invoiceType = v.invoiceType;
-                            psp.invoiceValue = cijo.Where(p => p.partyGstin == v.partyGstin && p.partyName == v.partyName && p.invoiceType == v.invoiceType).Sum(c => c.invoiceValue);
+                            psp.invoiceValue = CredtiDebitList.Where(p => p.partyGstin == v.partyGstin && p.partyName == v.partyName && p.invoiceType == v.invoiceType).Sum(c => c.invoiceValue);
                             AddSummaryItem(psp);
                         }
                     }
@@ -139,7 +139,7 @@ namespace LORDADOR
                             psp.partyGstin = v.partyGstin;
                             psp.partyName = v.partyName;
                             psp.invoiceType = v.invoiceType;
-                            psp.invoiceValue = cijo.Where(p => p.partyGstin == v.partyGstin && p.partyName == v.partyName && p.invoiceType == v.invoiceType).Sum(c => c.invoiceValue);
+                            psp.invoiceValue = ExportList.Where(p => p.partyGstin == v.partyGstin && p.partyName == v.partyName && p.invoiceType == v.invoiceType).Sum(c => c.invoiceValue);
                             AddSummaryItem(psp);
                         }
                     }
@@ -158,7 +158,7 @@ namespace LORDADOR
                             psp.partyGstin = v.partyGstin;
                             psp.partyName = v.partyName;
                             psp.invoiceType = v.invoiceType;
-                            psp.invoiceValue = cijo.Where(p => p.partyGstin == v.partyGstin && p.partyName == v.partyName && p.invoiceType == v.invoiceType).Sum(c => c.invoiceValue);
+                            psp.invoiceValue = NilExemptList.Where(p => p.partyGstin == v.partyGstin && p.partyName == v.partyName && p.invoiceType == v.invoiceType).Sum(c => c.invoiceValue);
                             AddSummaryItem(psp);
                         }
                     }
@@ -177,7 +177,7 @@ namespace LORDADOR
                             psp.partyGstin = v.partyGstin;
                             psp.partyName = v.partyName;
                             psp.invoiceType = v.invoiceType;
-                            psp.invoiceValue = cijo.Where(p => p.partyGstin == v.partyGstin && p.partyName == v.partyName && p.invoiceType == v.invoiceType).Sum(c => c.invoiceValue);
+                            psp.invoiceValue = B2EList.Where(p => p.partyGstin == v.partyGstin && p.partyName == v.partyName && p.invoiceType == v.invoiceType).Sum(c => c.invoiceValue);
                             AddSummaryItem(psp);
                         }
                     }

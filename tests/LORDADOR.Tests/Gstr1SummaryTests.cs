@@ -34,8 +34,8 @@ namespace LORDADOR.Tests
         }
 
         // The party-wise B2B view (BuildPartywiseRows, case 0): one row per supplier GSTIN of the B2B lines,
-        // named after the supplier, its invoice value the sum over that GSTIN's lines; a supplier with
-        // lines of another supply type only gets no row.
+        // named after the supplier, its invoice value the sum over that GSTIN's B2B lines (its credit note
+        // stays out); a supplier with lines of another supply type only gets no row.
         [Fact]
         public void B2BViewListsOneRowPerSupplierWithItsSummedValue()
         {
@@ -47,6 +47,7 @@ namespace LORDADOR.Tests
                     Purchase("27AAAPA1234A1Z5", "Asha Traders", "B2B", 100m),
                     Purchase("29BBBPB5678B1Z2", "Bala Stores", "B2B", 40m),
                     Purchase("27AAAPA1234A1Z5", "Asha Traders", "B2B", 250.5m),
+                    Purchase("27AAAPA1234A1Z5", "Asha Traders", "Credit/Debit Notes", 30m),
                     Purchase("07CCCPC9012C1Z9", "Chand Co", "B2CL", 9m),
                 });
                 // The totals row after the party rows (AddTotalRow) reads its columns at hidden indexes
