@@ -212,7 +212,7 @@ namespace LORDADOR
 				// before that the user is asked and the fetch is made only on OK.
 				if (DateTime.Now.Ticks > metreReader)
 				{
-					bpag = WebGSTWrappers.GetGSTR1_B2B(GlobalVariable.APIUserData, GlobalVariable.ApplicationName, "", "", "", GlobalVariable.CompanyId, GlobalVariable.Global_UserId, financialYear, gstinNumber, empty, iReturnPeriod, out num, false);
+					bpag = WebGSTWrappers.GetGSTR1_B2B(GlobalVariable.APIUserData, LblGstin.Text, "", "", "", monthId, fiscalYear, financialYear, gstinNumber, empty, iReturnPeriod, out num, false);
 				}
 				else
 				{
