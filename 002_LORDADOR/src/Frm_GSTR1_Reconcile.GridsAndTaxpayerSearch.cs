@@ -112,8 +112,8 @@ namespace LORDADOR
             // added one at a time as they are written.
             int firstRowA = GridSummaryA.Rows.Add(reconciledRows.Count);
             int firstRowB = bpce.Rows.Add(reconciledRows.Count);
-            // Writing begins at row 2 of each grid.
-            int rowIndex = 2;
+            // Writing begins at the first row of each grid.
+            int rowIndex = 0;
             int serialNumber = 1;
 
             ArrayList partyList = new ArrayList();
