@@ -177,7 +177,7 @@ namespace LORDADOR
         /// </summary>
         private void LoadItemDetails(ListViewItem lstvwItem)
         {
-            CachedPremiseIdOld = SharedInstanceHolder330.ToInt64(SingletonHolder0544.GetTag(lstvwItem));
+            CachedPremiseIdOld = SharedInstanceHolder330.ToInt64(Sentinel1792.GetValue((DataRow)SingletonHolder0544.GetTag(lstvwItem), StringTable.LookupString(69729)));
             ComboLoader.SetText(NumberTextBox, Singleton1234.GetText(Singleton1414.GetItem(Sentinel3643.GetSubItems(lstvwItem), ConstantLookup.ConstantLookup2(971048))));
             ComboLoader.SetText(RateTextBox, Singleton1234.GetText(Singleton1414.GetItem(Sentinel3643.GetSubItems(lstvwItem), ConstantLookup.ConstantLookup2(971052))));
             ComboLoader.SetText(StatusCombo, TextNormalizer.ExtractName(Singleton1234.GetText(Singleton1414.GetItem(Sentinel3643.GetSubItems(lstvwItem), ConstantLookup.ConstantLookup2(971056)))));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -7,7 +8,8 @@ using Xunit;
 
 namespace LORDADOR.Tests
 {
-    // The sale invoice amendment screen (Frm_GSTR1Sale_Ammend).
+    // The sale invoice amendment screen (Frm_GSTR1Sale_Ammend) and its twin for a credit/debit note
+    // (Frm_GSTR1DrCr_Ammend).
     public class SaleAmendmentTests
     {
         private static T Field<T>(object form, string name)
@@ -107,6 +109,41 @@ namespace LORDADOR.Tests
             }
             finally
             {
+                form.Close();
+            }
+        }
+
+        // On the note amendment screen, activating a note of the search list takes the note's id
+        // from the row that the list item keeps. Under the number stand-in the handler reads the
+        // third selected entry.
+        [Fact]
+        public void NoteAmendmentTakesTheActivatedNotesIdFromItsRow()
+        {
+            Frm_GSTR1DrCr_Ammend form = new Frm_GSTR1DrCr_Ammend();
+            string oldGstin = GlobalVariable.Global_GSTN;
+            try
+            {
+                form.Show();
+                GlobalVariable.Global_GSTN = "29ABCDE1234F1Z5";
+                Field<WebControl.WebCombo>(form, "ItemCombo").Text = "29ABCDE1234F1Z5";
+                DataTable notes = new DataTable();
+                notes.Columns.Add(Singletons.StringTable.LookupString(69729), typeof(long));
+                Field<GroupBox>(form, "GroupNoteList").Visible = true;
+                ListView list = Field<ListView>(form, "NotesListView");
+                for (int i = 1; i <= 3; i++)
+                {
+                    ListViewItem item = list.Items.Add("CN-" + i);
+                    for (int s = 1; s <= 8; s++)
+                        item.SubItems.Add(s.ToString());
+                    item.Tag = notes.Rows.Add(40 + i);
+                    item.Selected = true;
+                }
+                typeof(ListView).GetMethod("OnItemActivate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+                Assert.Equal(43L, Field<long>(form, "CachedPremiseIdOld"));
+            }
+            finally
+            {
+                GlobalVariable.Global_GSTN = oldGstin;
                 form.Close();
             }
         }
