@@ -475,9 +475,9 @@ namespace LORDADOR
             this.ClientSize = new System.Drawing.Size(960, 524);
             // Three docked children share the form: Left, Fill and Top. Their Add order decides
             // which edge strip each one gets, and the Fill group gets whatever space is left.
-            this.Controls.Add(this.ButtonPanel);
             this.Controls.Add(this.bopa);
             this.Controls.Add(this.bops);
+            this.Controls.Add(this.ButtonPanel);
             // Fixed border with no maximize or minimize, so the user cannot resize. Layout only
             // changes through autoscaling or code.
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

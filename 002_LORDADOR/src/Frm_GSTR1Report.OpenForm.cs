@@ -367,7 +367,7 @@ namespace LORDADOR
 
                                 foreach (LORDADOR.selvinex.GSTR1B2BAInvoiceData gstr1b2ba in gstr1b2balist)
                                 {
-                                    gstr1b2ba.inv.ToList().ForEach(s => s.chksum = s.chksum);
+                                    gstr1b2ba.inv?.ToList().ForEach(s => s.chksum = s.chksum);
                                     if (gstr1b2ba.inv != null)
                                     {
                                         clsUtility.AddItemInList(gstr1b2bafinallist, gstr1b2ba.inv.ToList());

@@ -1,3 +1,6 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -70,6 +73,60 @@ namespace LORDADOR.Tests
             {
                 form.Dispose();
             }
+        }
+
+        // Shown, the GSTR-1 report window keeps its button panel on the left edge over the full
+        // height; the summary group and the list's group sit to its right, the list below the summary.
+        [Fact]
+        public void ReportWindowDocksTheButtonsLeftAndTheListBelowTheSummary()
+        {
+            Frm_GSTR1Report form = new Frm_GSTR1Report();
+            try
+            {
+                form.Show();
+                const BindingFlags inst = BindingFlags.NonPublic | BindingFlags.Instance;
+                Control buttons = (Control)typeof(Frm_GSTR1Report).GetField("ButtonPanel", inst).GetValue(form);
+                Control summary = (Control)typeof(Frm_GSTR1Report).GetField("bops", inst).GetValue(form);
+                Control list = (Control)typeof(Frm_GSTR1Report).GetField("bopa", inst).GetValue(form);
+                Assert.Equal(new Rectangle(0, 0, buttons.Width, form.ClientSize.Height), buttons.Bounds);
+                Assert.Equal(buttons.Right, summary.Left);
+                Assert.Equal(new Rectangle(buttons.Right, summary.Bottom, form.ClientSize.Width - buttons.Right, form.ClientSize.Height - summary.Bottom), list.Bounds);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        // The b2ba review of a downloaded return whose amended record carries no invoice list has
+        // nothing to show: it opens no window and shows no error.
+        [Fact]
+        public void B2baReviewOfARecordWithoutInvoicesShowsNothing()
+        {
+            Frm_GSTR1Report form = new Frm_GSTR1Report();
+            List<string> shown = new List<string>();
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    shown.Add(open.Text);
+                    open.Close();
+                }
+            };
+            try
+            {
+                GSTR1Total total = new GSTR1Total { b2ba = new[] { new GSTR1B2BAInvoiceData { ctin = "29ABCDE1234F1Z5" } } };
+                typeof(Frm_GSTR1Report).GetField("boos", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, total);
+                closer.Start();
+                Assert.False(form.OpenForm("b2ba", new ArrayList(), "B2BA"));
+            }
+            finally
+            {
+                closer.Stop();
+                form.Dispose();
+            }
+            Assert.Empty(shown);
         }
     }
 }
