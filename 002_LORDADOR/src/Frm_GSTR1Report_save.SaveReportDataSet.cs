@@ -774,7 +774,7 @@ namespace LORDADOR
                                     StatusBar.Reset();
                                     StatusBar.SetStatus(StringTable.LookupString(514557), StringTable.LookupString(53112));
                                     GSTR1_cdnur_List2 = Totals.cdnur.ToList();
-                                    if (PartyDataSet.Tables[StringTable.LookupString(99994)].AsEnumerable().Where(r => r.Field<string>("CustGST") == StringTable.LookupString(122969)).Count() <= 0)
+                                    if (PartyDataSet.Tables[StringTable.LookupString(99994)].AsEnumerable().Where(r => r.Field<string>("CustGST") == StringTable.LookupString(122969)).Count() > 0)
                                     {
                                         break;
                                     }
@@ -796,7 +796,7 @@ namespace LORDADOR
                                 StatusBar.Reset();
                                 StatusBar.SetStatus(StringTable.LookupString(514557), StringTable.LookupString(53112));
                                 GSTR1_cdnur_List2 = Totals.cdnur.ToList();
-                                if (PartyDataSet.Tables[StringTable.LookupString(99994)].AsEnumerable().Where(r => r.Field<string>("CustGST") == StringTable.LookupString(122969)).Count() > 0)
+                                if (PartyDataSet.Tables[StringTable.LookupString(99994)].AsEnumerable().Where(r => r.Field<string>("CustGST") == StringTable.LookupString(122969)).Count() <= 0)
                                 {
                                     List<string> PartySettingList = new List<string>();
                                     PartySettingList.Add(StringTable.LookupString(122969));

@@ -253,7 +253,10 @@ namespace LORDADOR
                 }
 
                 PlaceBox.Text = Utility.ToString(invoiceRow[StringTable.LookupString(175161)]);
-                CurrentRate = Utility.CastObjectToLong(originalTable.Rows[0][StringTable.LookupString(69729)]);
+                if (originalTable.Rows.Count > 0)
+                {
+                    CurrentRate = Utility.CastObjectToLong(originalTable.Rows[0][StringTable.LookupString(69729)]);
+                }
                 DiscountAmount = Utility.CastObjectToLong(invoiceRow[StringTable.LookupString(123091)]);
                 LastInvoiceNo = Utility.CastObjectToLong(invoiceRow[StringTable.LookupString(123126)]);
                 cgge = Utility.ToString(invoiceRow[StringTable.LookupString(1014955)]);
