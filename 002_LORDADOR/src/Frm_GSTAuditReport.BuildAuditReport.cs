@@ -47,58 +47,58 @@ namespace LORDADOR
                 hdoc.Load(vbGSTfolderpath1);
                 HtmlAgilityPack.HtmlNode resNode = hdoc.DocumentNode;
                 HtmlAgilityPack.HtmlNodeCollection divcont = resNode.ChildNodes;
-                // The string indexer finds a child by node name and gives null when none matches,
-                // so each level is null-checked before going deeper.
-                HtmlAgilityPack.HtmlNode div = divcont["Unclaimed Refund Remark"];
+                // LabelledChild finds a child by node name or aria-label and gives null when none
+                // matches, so each level is null-checked before going deeper.
+                HtmlAgilityPack.HtmlNode div = LabelledChild(divcont, "Unclaimed Refund Remark");
                 // ChildNodes counts text and whitespace nodes as well as elements. Rows are
                 // removed only when every nested level passes its check; if any deeper check
                 // fails, the document is left unchanged.
                 if (div != null && div.ChildNodes.Count() > 7)
                 {
                     HtmlAgilityPack.HtmlNodeCollection divcont2 = div.ChildNodes;
-                    HtmlAgilityPack.HtmlNode div1 = divcont2["ReturnSave"];
+                    HtmlAgilityPack.HtmlNode div1 = LabelledChild(divcont2, "ReturnSave");
                     if (div1 != null)
                     {
                         HtmlAgilityPack.HtmlNodeCollection divcont3 = div1.ChildNodes;
                         if (divcont3.Count() > 7)
                         {
                             HtmlAgilityPack.HtmlNodeCollection divcont4 = div1.ChildNodes;
-                            HtmlAgilityPack.HtmlNode div3 = divcont4["[3.1] Outward taxable supplies (other than zero rated, nil rated and exempted)"];
+                            HtmlAgilityPack.HtmlNode div3 = LabelledChild(divcont4, "[3.1] Outward taxable supplies (other than zero rated, nil rated and exempted)");
                             if (div3 != null)
                             {
                                 HtmlAgilityPack.HtmlNodeCollection divcont5 = div3.ChildNodes;
                                 if (divcont5.Count() > 7)
                                 {
                                     HtmlAgilityPack.HtmlNodeCollection divcont6 = div3.ChildNodes;
-                                    HtmlAgilityPack.HtmlNode div4 = divcont6["Description"];
+                                    HtmlAgilityPack.HtmlNode div4 = LabelledChild(divcont6, "Description");
                                     if (div4 != null)
                                     {
                                         HtmlAgilityPack.HtmlNodeCollection divcont7 = div4.ChildNodes;
                                         if (divcont7.Count() > 7)
                                         {
                                             HtmlAgilityPack.HtmlNodeCollection divcont8 = div1.ChildNodes;
-                                            HtmlAgilityPack.HtmlNode div5 = divcont8["[3.1] Outward taxable supplies (other than zero rated, nil rated and exempted)"];
+                                            HtmlAgilityPack.HtmlNode div5 = LabelledChild(divcont8, "[3.1] Outward taxable supplies (other than zero rated, nil rated and exempted)");
                                             if (div5 != null)
                                             {
                                                 HtmlAgilityPack.HtmlNodeCollection divcont9 = div5.ChildNodes;
                                                 if (divcont9.Count() > 7)
                                                 {
                                                     HtmlAgilityPack.HtmlNodeCollection divcont10 = div3.ChildNodes;
-                                                    HtmlAgilityPack.HtmlNode div6 = divcont10["Description"];
+                                                    HtmlAgilityPack.HtmlNode div6 = LabelledChild(divcont10, "Description");
                                                     if (div6 != null)
                                                     {
                                                         HtmlAgilityPack.HtmlNodeCollection divcont11 = div6.ChildNodes;
                                                         if (divcont11.Count() > 7)
                                                         {
                                                             HtmlAgilityPack.HtmlNodeCollection divcont12 = div6.ChildNodes;
-                                                            HtmlAgilityPack.HtmlNode div7 = divcont12["details"];
+                                                            HtmlAgilityPack.HtmlNode div7 = LabelledChild(divcont12, "details");
                                                             if (div7 != null)
                                                             {
                                                                 HtmlAgilityPack.HtmlNodeCollection divcont13 = div7.ChildNodes;
                                                                 if (divcont13.Count() > 7)
                                                                 {
                                                                     HtmlAgilityPack.HtmlNodeCollection divcont14 = div7.ChildNodes;
-                                                                    HtmlAgilityPack.HtmlNode div8 = divcont14["app-table"];
+                                                                    HtmlAgilityPack.HtmlNode div8 = LabelledChild(divcont14, "app-table");
                                                                     if (div8 != null)
                                                                     {
                                                                         HtmlAgilityPack.HtmlNodeCollection divcont15 = div8.ChildNodes;
@@ -107,14 +107,14 @@ namespace LORDADOR
                                                                         if (divcont15.Count() > 3)
                                                                         {
                                                                             HtmlAgilityPack.HtmlNodeCollection divcont16 = div8.ChildNodes;
-                                                                            HtmlAgilityPack.HtmlNode div9 = divcont16["[3.1] Outward taxable supplies (other than zero rated, nil rated and exempted)"];
+                                                                            HtmlAgilityPack.HtmlNode div9 = LabelledChild(divcont16, "[3.1] Outward taxable supplies (other than zero rated, nil rated and exempted)");
                                                                             if (div9 != null)
                                                                             {
                                                                                 HtmlAgilityPack.HtmlNodeCollection divcont17 = div9.ChildNodes;
                                                                                 if (divcont17.Count() > 7)
                                                                                 {
                                                                                     HtmlAgilityPack.HtmlNodeCollection divcont18 = div9.ChildNodes;
-                                                                                    HtmlAgilityPack.HtmlNode div10 = divcont18["Description"];
+                                                                                    HtmlAgilityPack.HtmlNode div10 = LabelledChild(divcont18, "Description");
                                                                                     if (div10 != null)
                                                                                     {
                                                                                         HtmlAgilityPack.HtmlNodeCollection divcont19 = div10.ChildNodes;
@@ -203,6 +203,12 @@ namespace LORDADOR
                 string vbMessage = clsmessage.LineNumber(ex);
                 DialogResult res = MessageBox.Show(vbMessage, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+        }
+
+        // The child that a section label names: the one of that node name, else the one whose aria-label it is.
+        private static HtmlAgilityPack.HtmlNode LabelledChild(HtmlAgilityPack.HtmlNodeCollection nodes, string label)
+        {
+            return nodes[label] ?? nodes.FirstOrDefault(x => x.GetAttributeValue("aria-label", "") == label);
         }
     }
 }

@@ -68,6 +68,36 @@ namespace LORDADOR.Tests
 
         private const BindingFlags Flags = BindingFlags.Instance | BindingFlags.NonPublic;
 
+        // The page rebuild for a clicked button (Frm_GSTAuditReport.BuildAuditReport) walks the saved page down its
+        // labelled sections and drops, from the innermost one, the children whose aria-label is the button's id
+        // without its underscores.
+        [Fact]
+        public void PageRebuildDropsTheFieldLabelledWithTheButton()
+        {
+            string page = "<span aria-label=\"A\">keep</span><span aria-label=\"C\">keep</span><span aria-label=\"D\">keep</span><span aria-label=\"AB\">drop</span>";
+            string outward = "[3.1] Outward taxable supplies (other than zero rated, nil rated and exempted)";
+            foreach (string label in new[] { "Description", outward, "app-table", "details", "Description", outward, "ReturnSave", "Unclaimed Refund Remark" })
+                page = "<div aria-label=\"" + label + "\"><i></i> <i></i> <i></i> <i></i> " + page + "</div>";
+
+            Frm_GSTAuditReport form = (Frm_GSTAuditReport)FormatterServices.GetUninitializedObject(typeof(Frm_GSTAuditReport));
+            string key = "rebuild" + DateTime.Now.Ticks;
+            typeof(Frm_GSTAuditReport).GetField("ReportKey", Flags).SetValue(form, key);
+            typeof(Frm_GSTAuditReport).GetField("cdat", Flags).SetValue(form, page);
+            System.IO.Directory.CreateDirectory(clsbson.gsingsetingpath() + "GSTR3Bjson");
+            try
+            {
+                WithMessagesClosed(() => typeof(Frm_GSTAuditReport).GetMethod("BuildAuditReport", Flags).Invoke(form, new object[] { "A_B" }));
+            }
+            finally
+            {
+                System.IO.File.Delete(clsbson.gsingsetingpath() + @"GSTR3Bjson\" + key + ".json.html");
+            }
+
+            string text = (string)typeof(Frm_GSTAuditReport).GetField("cdat", Flags).GetValue(form);
+            Assert.Contains("keep", text);
+            Assert.DoesNotContain("drop", text);
+        }
+
         private static int Count(string text, string part)
         {
             int count = 0;
