@@ -51,22 +51,22 @@ namespace LORDADOR
                 var htmlNode = document.DocumentNode.ChildNodes["table"];
                 if (!(htmlNode is null) && htmlNode.ChildNodes.Count > 0)
                 {
-                    var node1 = htmlNode.ChildNodes["div[@id='TBRespID']"];
+                    var node1 = htmlNode.SelectSingleNode("div[@id='TBRespID']");
                     if (!(node1 is null) && node1.ChildNodes.Count > 13)
                     {
-                        var node11 = node1.ChildNodes["table[4]/tr[3]"];
+                        var node11 = node1.SelectSingleNode("table[4]/tr[3]");
                         if (!(node11 is null) && node11.ChildNodes.Count > 1)
                         {
-                            var nodeTip = node11.ChildNodes["td[1]"];
+                            var nodeTip = node11.SelectSingleNode("td[1]");
                             if (!(nodeTip is null) && nodeTip.ChildNodes.Count > 0)
                             {
-                                var node12 = node1.ChildNodes["table[4]/tr[3]"];
+                                var node12 = node1.SelectSingleNode("table[4]/tr[3]");
                                 if (!(node12 is null) && node12.ChildNodes.Count > 0)
                                 {
-                                    var node13 = node11.ChildNodes["td[1]"];
+                                    var node13 = node11.SelectSingleNode("td[1]");
                                     if (!(node13 is null) && node13.ChildNodes.Count > 0)
                                     {
-                                        var nodeTable = node13.ChildNodes["table/tbody"];
+                                        var nodeTable = node13.SelectSingleNode("table/tbody");
                                         if (!(nodeTable is null) && nodeTable.ChildNodes.Count > 0)
                                         {
                                             var nodeTbody = nodeTable.ChildNodes["tr"];
@@ -83,17 +83,17 @@ namespace LORDADOR
                                                     if (rsn.Contains("1"))
                                                     {
                                                         var tableName = dr["SAC"].ToString();
-                                                        var node14 = nodeTbody.ChildNodes["table[4]/tr[3]"];
+                                                        var node14 = nodeTbody.SelectSingleNode("table[4]/tr[3]");
                                                         if (!(node14 is null) && node14.ChildNodes.Count > 1)
                                                         {
-                                                            var node15 = node14.ChildNodes["td[1]"];
+                                                            var node15 = node14.SelectSingleNode("td[1]");
                                                             if (!(node15 is null) && node15.ChildNodes.Count > 1)
                                                             {
                                                                 var cells = node15.ChildNodes;
                                                                 if (cells.Count > 2)
                                                                 {
                                                                     var nodes = cells
-                                                                        .Where(x => x.SelectNodes("a").Count > 0).ToList();
+                                                                        .Where(x => x.SelectNodes("a") != null).ToList();
                                                                     if (nodes.Count > 0)
                                                                     {
                                                                         // A cell matches when the inner text of the last
