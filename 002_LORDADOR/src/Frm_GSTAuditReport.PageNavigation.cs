@@ -177,7 +177,7 @@ namespace LORDADOR
                 // optional message is shown.
                 if (calculatedDataSet.Tables[StringTable.LookupString(946194)] != null || calculatedDataSet.Tables[StringTable.LookupString(946227)] != null)
                 {
-                    if (calculatedDataSet.Tables[StringTable.LookupString(946194)].Rows.Count > ConstantLookup.ConstantLookup2(908652) || calculatedDataSet.Tables[StringTable.LookupString(946194)].Rows.Count > ConstantLookup.ConstantLookup2(908656))
+                    if (calculatedDataSet.Tables[StringTable.LookupString(946194)]?.Rows.Count > ConstantLookup.ConstantLookup2(908652) || calculatedDataSet.Tables[StringTable.LookupString(946227)]?.Rows.Count > ConstantLookup.ConstantLookup2(908656))
                     {
                         // Both fill passes write to the page before the detail lines are written
                         // and the rows are saved, so those later steps see the filled page.
