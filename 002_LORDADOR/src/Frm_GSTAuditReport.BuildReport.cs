@@ -104,7 +104,10 @@ namespace LORDADOR
                             StringTable.LookupString(956960), ExUt.ObjectToString(cdag.applicantDetails.educationDetails.academicYear),
                             StringTable.LookupString(956987), ExUt.ObjectToString(cdag.applicantDetails.educationDetails.finalDecisionApplication),
                             StringTable.LookupString(957018)};
-            sbEWayBill1.Append(string.Concat(strArray));
+            if (type == 1)
+            {
+                sbEWayBill1.Append(string.Concat(strArray));
+            }
 
             StringBuilder sbEWayBill2 = sbEWayBillpath;
             String[] strArray2 = {
@@ -159,7 +162,10 @@ namespace LORDADOR
                             StringTable.LookupString(202199), ExUt.ObjectToString(cdag.applicantDetails.presentAddress.state),
                             StringTable.LookupString(202199), ExUt.ObjectToString(cdag.applicantDetails.presentAddress.pincode),
                             StringTable.LookupString(960687)};
-            sbEWayBill2.Append(string.Concat(strArray2));
+            if (type != 1)
+            {
+                sbEWayBill2.Append(string.Concat(strArray2));
+            }
             return sbEWayBill;
 
         }
