@@ -304,7 +304,8 @@ namespace LORDADOR
 
         /// <summary>
         /// Returns true when at least one row with Child_Count&gt;0 has this Cat_Id. Each such row
-        /// becomes a drop-down item and is expanded in turn the same way.
+        /// becomes a drop-down item; a row of this same Cat_Id is not expanded again, as it would
+        /// only list these rows once more.
         /// </summary>
         private bool setMenuStrip(int templateId, ToolStripMenuItem toolStripMenuItem)
         {
@@ -320,7 +321,7 @@ namespace LORDADOR
                     contextToolStripMenuItem.Tag = Convert.ToString(dr["Cat_Id"]);
                     contextToolStripMenuItem.AccessibleName = Convert.ToString(dr["Description"]);
                     toolStripMenuItem.DropDownItems.Add(contextToolStripMenuItem);
-                    if (setMenuStrip(Convert.ToInt32(dr["Cat_Id"]), contextToolStripMenuItem))
+                    if (Convert.ToInt32(dr["Cat_Id"]) == templateId || setMenuStrip(Convert.ToInt32(dr["Cat_Id"]), contextToolStripMenuItem))
                     {
                         contextToolStripMenuItem.Click += new EventHandler(contextToolStripMenuItem_Click);
                     }

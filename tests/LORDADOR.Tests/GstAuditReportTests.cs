@@ -109,5 +109,28 @@ namespace LORDADOR.Tests
             Assert.Equal(2, Count(text, "<pre>"));
             Assert.True(text.LastIndexOf("<pre>", StringComparison.Ordinal) < exp);
         }
+
+        // The audit report's category menu (Frm_AuditReport.setMenuStrip, which showContextMenu runs for each row
+        // of an anchor's category with children): the item lists the category's rows once each, where it expanded
+        // the same category again without end.
+        [Fact]
+        public void AuditReportCategoryMenuListsItsRowsOnce()
+        {
+            DataTable templates = new DataTable();
+            templates.Columns.Add("Cat_Id", typeof(int));
+            templates.Columns.Add("Cat_Eng", typeof(string));
+            templates.Columns.Add("Description", typeof(string));
+            templates.Columns.Add("Child_Count", typeof(int));
+            templates.Rows.Add(7, "Turnover", "Turnover details", 2);
+            templates.Rows.Add(7, "Tax paid", "Tax paid details", 1);
+            DataSet setting = new DataSet();
+            setting.Tables.Add(templates);
+
+            Frm_AuditReport form = (Frm_AuditReport)FormatterServices.GetUninitializedObject(typeof(Frm_AuditReport));
+            typeof(Frm_AuditReport).GetField("dsSetting", Flags).SetValue(form, setting);
+            ToolStripMenuItem item = new ToolStripMenuItem();
+            Assert.True((bool)typeof(Frm_AuditReport).GetMethod("setMenuStrip", Flags).Invoke(form, new object[] { 7, item }));
+            Assert.Equal(new[] { "Tax paid", "Turnover" }, item.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text).OrderBy(t => t).ToArray());
+        }
     }
 }
