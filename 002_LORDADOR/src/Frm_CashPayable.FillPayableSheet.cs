@@ -133,8 +133,8 @@ namespace LORDADOR
         private decimal ComputeTotal(string tableName, string expression, string filter)
         {
             // tableName must name a table in objDs, and expression must be an aggregate that
-            // DataTable.Compute accepts.
-            return Convert.ToDecimal(objDs.Tables[tableName].Compute(expression, filter));
+            // DataTable.Compute accepts. A sum over no matching rows (DBNull) counts as 0.
+            return Utility.ReturnDecimal(objDs.Tables[tableName].Compute(expression, filter));
         }
         #endregion
     }

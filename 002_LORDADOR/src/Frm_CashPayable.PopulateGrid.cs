@@ -77,20 +77,20 @@ namespace LORDADOR
                 }
 
                 // Each head's figure adds two columns of the same record to the matched value,
-                // read back from the cell filled above. The cell writes above must therefore come
-                // first. Example: 100 + 20 + 5 gives 125.
+                // read back from the cell filled above (an empty cell counts as 0). The cell writes
+                // above must therefore come first. Example: 100 + 20 + 5 gives 125.
                 sheet.Cells[StringTable.LookupString(482736) + row].Data = (Convert.ToDecimal(line.Row[StringTable.LookupString(481532)])
                     + Convert.ToDecimal(line.Row[StringTable.LookupString(481304)])
-                    + Convert.ToDecimal(sheet.Cells[StringTable.LookupString(83972) + row].Data)).ToString(numberFormat);
+                    + Utility.ReturnDecimal(sheet.Cells[StringTable.LookupString(83972) + row].Data)).ToString(numberFormat);
                 sheet.Cells[StringTable.LookupString(287570) + row].Data = (Convert.ToDecimal(line.Row[StringTable.LookupString(481549)])
                     + Convert.ToDecimal(line.Row[StringTable.LookupString(481321)])
-                    + Convert.ToDecimal(sheet.Cells[StringTable.LookupString(74216) + row].Data)).ToString(numberFormat);
+                    + Utility.ReturnDecimal(sheet.Cells[StringTable.LookupString(74216) + row].Data)).ToString(numberFormat);
                 sheet.Cells[StringTable.LookupString(204875) + row].Data = (Convert.ToDecimal(line.Row[StringTable.LookupString(481566)])
                     + Convert.ToDecimal(line.Row[StringTable.LookupString(481338)])
-                    + Convert.ToDecimal(sheet.Cells[StringTable.LookupString(112836) + row].Data)).ToString(numberFormat);
+                    + Utility.ReturnDecimal(sheet.Cells[StringTable.LookupString(112836) + row].Data)).ToString(numberFormat);
                 sheet.Cells[StringTable.LookupString(482739) + row].Data = (Convert.ToDecimal(line.Row[StringTable.LookupString(481583)])
                     + Convert.ToDecimal(line.Row[StringTable.LookupString(481355)])
-                    + Convert.ToDecimal(sheet.Cells[StringTable.LookupString(73142) + row].Data)).ToString(numberFormat);
+                    + Utility.ReturnDecimal(sheet.Cells[StringTable.LookupString(73142) + row].Data)).ToString(numberFormat);
 
                 // The sheet row moves on its own step, apart from the loop index. Changing one
                 // step alone moves lines away from their records.

@@ -80,10 +80,10 @@ namespace LORDADOR
                 Singletons.StatusBar.bbnh();
                 Singletons.StatusBar.bbik("Saving File...");
                 Singletons.StatusBar.bbil("Saving");
-                // The whole workbook is written in Excel 2007 format to the chosen path.
-                gridControl.Save(_sfdSaveGSTR1FileExcel.FileName, unvell.ReoGrid.IO.FileFormat.Excel2007);
                 try
                 {
+                    // The whole workbook is written in Excel 2007 format to the chosen path.
+                    gridControl.Save(_sfdSaveGSTR1FileExcel.FileName, unvell.ReoGrid.IO.FileFormat.Excel2007);
                     Singletons.StatusBar.bbnj();
                     DialogResult _argRetVal = MessageBox.Show("GSTR3B Data Successfully Saved in Excel Format", GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // The saved file is opened with its default program only if it exists.

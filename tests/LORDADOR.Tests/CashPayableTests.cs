@@ -92,6 +92,35 @@ namespace LORDADOR.Tests
             Assert.Equal(new[] { "27CASHD2222A1Z5" }, DALC.Fill("SELECT gstin FROM cashpayable WHERE modifiedby = @p0", "Table", DALC.Params(assessee))
                 .Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["gstin"])).ToArray());
         }
+
+        // The cash payable screen's Export (ExportButtonClick) to a folder where no file can be written: the failed
+        // save ends the wait screen within the handler, instead of escaping it and leaving the wait screen up.
+        [Fact]
+        public void CashPayableExportThatCannotWriteEndsTheWaitScreen()
+        {
+            Frm_CashPayable form = (Frm_CashPayable)FormatterServices.GetUninitializedObject(typeof(Frm_CashPayable));
+            typeof(Frm_CashPayable).GetField("gridControl", Private).SetValue(form, new unvell.ReoGrid.ReoGridControl());
+            FileDialogs.WithFileChosen("/proc/CashPayable.xlsx", () => typeof(Frm_CashPayable).GetMethod("ExportButtonClick", Private).Invoke(form, new object[] { form, EventArgs.Empty }));
+            Assert.DoesNotContain(Application.OpenForms.OfType<frm_wait>(), f => f.Visible);
+        }
+
+        // The payable report's sums (ComputeTotal, which FillPayableSheet adds up per head and table): a table with
+        // no row for the account adds nothing, where the empty sum (DBNull) stopped the fill.
+        [Fact]
+        public void CashPayableSumOfATableWithoutTheAccountsRowsIsZero()
+        {
+            DataTable ledger = new DataTable("Ledger");
+            ledger.Columns.Add("Code", typeof(int));
+            ledger.Columns.Add("IGST", typeof(decimal));
+            ledger.Rows.Add(1, 250m);
+            DataSet data = new DataSet();
+            data.Tables.Add(ledger);
+            Frm_CashPayable form = (Frm_CashPayable)FormatterServices.GetUninitializedObject(typeof(Frm_CashPayable));
+            typeof(Frm_CashPayable).GetField("objDs", Private).SetValue(form, data);
+            Func<string, object> sum = filter => typeof(Frm_CashPayable).GetMethod("ComputeTotal", Private).Invoke(form, new object[] { "Ledger", "SUM(IGST)", filter });
+            Assert.Equal(250m, sum("Code = 1"));
+            Assert.Equal(0m, sum("Code = 2"));
+        }
     }
 
     public class CashPayableJob : MarshalByRefObject
