@@ -233,6 +233,8 @@ namespace LORDADOR
                 TextBox editControl = (TextBox)e.Control;
                 editControl.KeyPress -= new KeyPressEventHandler(tbxAmount_KeyPress);
                 editControl.KeyPress += new KeyPressEventHandler(tbxAmount_KeyPress);
+                // An edit starts from the cell's own amount, which an overflow falls back to.
+                if (dgvGSTCDMaster.CurrentCell.ColumnIndex == colAmount.Index) lastAmount = Convert.ToDouble(dgvGSTCDMaster.CurrentCell.Value);
             }
             catch { }
         }

@@ -73,6 +73,42 @@ namespace LORDADOR.Tests
             finally { GlobalVariable.PremiseName = oldPremise; }
         }
 
+        // A share typed in another row that takes the shares past 100 (95 in the first of three rows, then 9 over
+        // the second row's balance of 5) is refused: that row goes back to its own 5, not to the first row's 95.
+        [Fact]
+        public void CreditDistributionShareOverTheBalanceKeepsItsRowsAmount()
+        {
+            long assessee = 393000 + new Random().Next(9999);
+            DALC.Execute("INSERT INTO gst_premisemaster (premisename, gstin, col_ref_assessee_master_col_rec_id) VALUES ('Head office', '07AAACI3930A1Z5', @p0), ('Branch', '27AAACI3930A1Z1', @p0), ('Depot', '29AAACI3930A1Z1', @p0), ('Store', '33AAACI3930A1Z1', @p0)", DALC.Params(assessee));
+            string oldPremise = GlobalVariable.PremiseName;
+            GlobalVariable.PremiseName = "Head office";
+            try
+            {
+                using (Frm_CreditDistribution form = new Frm_CreditDistribution())
+                {
+                    form.CreateControl();
+                    form.SendOption(2024, assessee, 1);
+                    DataGridView grid = Field<DataGridView>(form, "dgvGSTCDMaster");
+                    int amount = Field<DataGridViewColumn>(form, "colAmount").Index;
+                    // As the grid reports an edit begun (EditingControlShowing) and a typed cell (CurrentCellDirtyStateChanged).
+                    Action<string> type = text =>
+                    {
+                        form.GetType().GetMethod("dgvGSTCDMaster_EditingControlShowing", Private).Invoke(form, new object[] { grid, new DataGridViewEditingControlShowingEventArgs(new TextBox(), grid.DefaultCellStyle) });
+                        grid.CurrentCell.Value = text;
+                        form.GetType().GetMethod("dgvGSTCDMaster_CurrentCellDirtyStateChanged", Private).Invoke(form, new object[] { grid, EventArgs.Empty });
+                    };
+
+                    grid.CurrentCell = grid.Rows[0].Cells[amount];
+                    type("95");
+                    grid.CurrentCell = grid.Rows[1].Cells[amount];
+                    type("9");
+                    Assert.Equal(5.0, Convert.ToDouble(grid.Rows[1].Cells[amount].Value));
+                    Assert.Equal("100", Field<Control>(form, "txtTotal").Text);
+                }
+            }
+            finally { GlobalVariable.PremiseName = oldPremise; }
+        }
+
         private const BindingFlags InstanceAll = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
         private static void Trigger(object form, string handler, params object[] args)
