@@ -101,7 +101,8 @@ namespace LORDADOR.Tests
             Frm_CashPayable form = (Frm_CashPayable)FormatterServices.GetUninitializedObject(typeof(Frm_CashPayable));
             typeof(Frm_CashPayable).GetField("gridControl", Private).SetValue(form, new unvell.ReoGrid.ReoGridControl());
             FileDialogs.WithFileChosen("/proc/CashPayable.xlsx", () => typeof(Frm_CashPayable).GetMethod("ExportButtonClick", Private).Invoke(form, new object[] { form, EventArgs.Empty }));
-            Assert.DoesNotContain(Application.OpenForms.OfType<frm_wait>(), f => f.Visible);
+            frm_wait wait = (frm_wait)typeof(frm_wait).Assembly.GetType("Singletons.StatusBar").GetField("WaitForm").GetValue(null);
+            Assert.False(wait.Visible);
         }
 
         // The payable report's sums (ComputeTotal, which FillPayableSheet adds up per head and table): a table with
