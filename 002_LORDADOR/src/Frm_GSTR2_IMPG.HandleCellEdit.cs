@@ -166,9 +166,9 @@ namespace LORDADOR
                             gridPurchases.Rows[e.RowIndex].Cells[ConstantLookup.ConstantLookup2(1258092)].Value = gridPurchases.Rows[cpde].Cells[ConstantLookup.ConstantLookup2(1258096)].Value;
                             gridPurchases.Rows[e.RowIndex].Cells[ConstantLookup.ConstantLookup2(1258100)].Tag = gridPurchases.Rows[cpde].Cells[ConstantLookup.ConstantLookup2(1258104)].Tag;
 
-                            // The combo's Items are filled before its Value is set in either
-                            // branch below, for the same DataError reason as above.
-                            DataGridViewComboBoxCell AA = (DataGridViewComboBoxCell)gridItems.Rows[ClickedRowIndex].Cells[StringTable.LookupString(1127784)];
+                            // The edited row's combo Items are filled before its Value is set in
+                            // either branch below, for the same DataError reason as above.
+                            DataGridViewComboBoxCell AA = (DataGridViewComboBoxCell)gridItems.Rows[e.RowIndex].Cells[StringTable.LookupString(1127784)];
                             GlobalVariable.ComboList(AA.Items);
 
                             // The row gets the highlight colour if either the edited row or the

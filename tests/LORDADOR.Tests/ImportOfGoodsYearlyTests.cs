@@ -273,5 +273,43 @@ namespace LORDADOR.Tests
                 Assert.True(detail.Rows.Cast<DataGridViewRow>().All(r => r.Visible));
             }
         }
+
+        // The import of goods view (Frm_GSTR2_IMPG): an edit in a register row (HandleCellEdit) while a portal row is
+        // pending folds the pending row into the edited row and sets the edited row's action. The action's choices are
+        // filled on that row's own action cell, not on the row clicked last, so the edited row's drop-down opens with
+        // its choices and the action chosen. The view's layout stops at a ConstantLookup value, so the edit runs on the
+        // form's object with the two grids that it reads (hidden column names as the string stand-in gives them).
+        [Fact]
+        public void EditThatMergesAPendingRowOpensTheEditedRowsActionAmongItsChoices()
+        {
+            var form = (Frm_GSTR2_IMPG)FormatterServices.GetUninitializedObject(typeof(Frm_GSTR2_IMPG));
+            GC.SuppressFinalize(form);
+            DataGridView items = Grid(new WebControlCS.WebDataGridView.WebDataGridView(),
+                "S1127901", "S1127761", "S1127978", "S1072046", "S1127601", "S1127628", "S492492");
+            items.Columns.Add(new DataGridViewComboBoxColumn { Name = "S1127784" });
+            DataGridView purchases = Grid(new WebControlCS.WebDataGridView.WebDataGridView(), "S393002", "S1072021", "S1127553", "S462139", "S593026");
+            for (int i = 0; i < 5; i++)
+            {
+                items.Rows.Add(i == 4 ? 5 : 0, "", 1, 0, 100, 9, 9);
+                purchases.Rows.Add(i == 3 ? 7 : 0, "", 100, 9, 9);
+            }
+            using (Form host = new Form())
+            {
+                host.Controls.Add(items);
+                host.Controls.Add(purchases);
+                host.Show();
+                Set(form, "gridItems", items);
+                Set(form, "gridPurchases", purchases);
+                Set(form, "cpde", 3);
+                Set(form, "ClickedRowIndex", 1);
+
+                typeof(Frm_GSTR2_IMPG).GetMethod("HandleCellEdit", Private).Invoke(form, new object[] { items, new DataGridViewCellEventArgs(0, 4) });
+                items.CurrentCell = items.Rows[3].Cells["S1127784"];
+                items.BeginEdit(true);
+
+                Assert.Equal(4, items.Rows.Count);
+                Assert.Equal("S108479", ((ComboBox)items.EditingControl).SelectedItem);
+            }
+        }
     }
 }
