@@ -203,8 +203,8 @@ namespace LORDADOR
 
 		/// <summary>
 		/// Each row holds, in order: party name, GSTIN, state name, and a state name looked up from
-		/// State_Code. SuperSpecializedMethod reads sub-items 0 to 2 by position, so this order
-		/// matters.
+		/// State_Code, with the party id in its Tag. SuperSpecializedMethod reads sub-items 0 to 2
+		/// by position, so this order matters.
 		/// </summary>
 		private void FillPartyList()
 		{
@@ -216,6 +216,7 @@ namespace LORDADOR
 					foreach (DataRow row in this.dsPartyDetail.Tables["PartyMaster"].Rows)
 					{
 						ListViewItem item = this.lstDBCRNote_NewSearch.Items.Add(Convert.ToString(row["Party_Name"]));
+						item.Tag = row["Party_Id"];
 						ListViewItem.ListViewSubItem gstinItem = item.SubItems.Add(Convert.ToString(row["GSTIN"]));
 						ListViewItem.ListViewSubItem stateItem = item.SubItems.Add(Convert.ToString(row["State_Name"]));
 						item.SubItems.Add(GlobalVariable.GetStateName(Convert.ToString(row["State_Code"])));
