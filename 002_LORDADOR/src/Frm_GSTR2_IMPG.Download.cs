@@ -317,7 +317,7 @@ namespace LORDADOR
                                 // An empty import result returns false at once. The SEZ data for
                                 // this period and any later periods in the list are then not
                                 // fetched.
-                                if (objGSTNResultOfListOfGSTR2AIMPG.Data == null || objGSTNResultOfListOfGSTR2AIMPG == null)
+                                if (objGSTNResultOfListOfGSTR2AIMPG == null || objGSTNResultOfListOfGSTR2AIMPG.Data == null)
                                 {
                                     _success = false;
                                     return _success;
@@ -409,7 +409,7 @@ namespace LORDADOR
                             string Return_Data = UIUtitlies.GetMonthId().ToString().PadLeft(2, '0') + UIUtitlies.GetCalenderYear();
                             objGSTNResultOfListOfGSTR2AIMPG = Webtelgstr2.GetGSTR2ABB(GlobalVariable.APIUserData, UIUtitlies.GetGSTINNo(), UIUtitlies.GetMonthId(), UIUtitlies.GetCalenderYear(), Return_Data, WebTelDownload.GetStateGST(UIUtitlies.GetGSTINNo()), "", ConstantLookup.ConstantLookup2(1251880), out aPIFileCount, ConstantLookup.ConstantLookup2(1251884) != 0);
 
-                            if (objGSTNResultOfListOfGSTR2AIMPG.Data == null || objGSTNResultOfListOfGSTR2AIMPG == null)
+                            if (objGSTNResultOfListOfGSTR2AIMPG == null || objGSTNResultOfListOfGSTR2AIMPG.Data == null)
                             {
                                 _success = false;
                                 return _success;
@@ -497,7 +497,7 @@ namespace LORDADOR
                         string Return_Data = UIUtitlies.GetMonthId().ToString().PadLeft(2, '0') + UIUtitlies.GetCalenderYear();
                         objGSTNResultOfListOfGSTR2AIMPG = Webtelgstr2.GetGSTR2ABB(GlobalVariable.APIUserData, UIUtitlies.GetGSTINNo(), UIUtitlies.GetMonthId(), UIUtitlies.GetCalenderYear(), Return_Data, WebTelDownload.GetStateGST(UIUtitlies.GetGSTINNo()), "", ConstantLookup.ConstantLookup2(1251880), out aPIFileCount, ConstantLookup.ConstantLookup2(1251884) != 0);
 
-                        if (objGSTNResultOfListOfGSTR2AIMPG.Data == null || objGSTNResultOfListOfGSTR2AIMPG == null)
+                        if (objGSTNResultOfListOfGSTR2AIMPG == null || objGSTNResultOfListOfGSTR2AIMPG.Data == null)
                         {
                             _success = false;
                             return _success;
