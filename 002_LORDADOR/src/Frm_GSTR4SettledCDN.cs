@@ -526,11 +526,11 @@ namespace LORDADOR
 			}
 
 			/// <summary>
-			/// Uses the same converter as GetNoteType.
+			/// Uses the same converter as GetNoteType, on the register's place-of-supply code.
 			/// </summary>
 			internal int GetPlaceOfSupply(cls_CrDbPurchaseRegister register)
 			{
-				return Singletons.Singleton2146.hdev(Singletons.SingletonHolder1449.gstu(register));
+				return Singletons.Singleton2146.hdev(Singletons.HashFactory.gueo(register));
 			}
 
 			internal string GetNoteDate(cls_CrDbPurchaseRegister register)
