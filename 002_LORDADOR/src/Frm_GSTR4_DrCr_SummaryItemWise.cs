@@ -354,13 +354,13 @@ namespace LORDADOR
 					{
 						if (oDataset.Tables.Count > 0)
 						{
-							// Inner joins: a note's "StateCode" column is matched to the party
-							// row's MasterID, and its items by "masterid". A note with no matching
+							// Inner joins: a note's "StateCode" text is matched to the party row's
+							// MasterID as text, and its items by "masterid". A note with no matching
 							// party or no items yields no row. Field<T> throws when a column's
 							// type differs, so "monthid" must come back as Int16 and the dates as
 							// Int32.
 							oDataList = (from p in oDataset.Tables["tbl_b2BItem_GSTR4"].AsEnumerable()
-							join pp in oDataset.Tables["tbl_dcNote_GSTR4"].AsEnumerable() on p.Field<long>("MasterID") equals pp.Field<long>("StateCode")
+							join pp in oDataset.Tables["tbl_dcNote_GSTR4"].AsEnumerable() on p.Field<long>("MasterID").ToString() equals pp.Field<string>("StateCode")
 							join pi in oDataset.Tables["tbl_DisHsng_GSTR4"].AsEnumerable() on pp.Field<long>("MasterID") equals pi.Field<long>("masterid")
 							select new SummaryRow { PartyId = p.Field<long>("MasterID"), DealerName = p.Field<string>("StateName"), GSTIN = p.Field<string>("GSTIN"), PAN = p.Field<string>("PAN"), MasterId = pp.Field<long>("MasterID"), MonthID = pp.Field<System.Int16>("monthid"), StateCode = pp.Field<string>("stateCode"), POS = pp.Field<string>("POS"), NoteNum = pp.Field<string>("NoteNum"), NoteDate = pp.Field<int>("NoteDate"), InvoiceNo = pp.Field<string>("invoiceno"), InvoiceDate = pp.Field<int>("invoicedate"), VoucherNo = pp.Field<string>("voucherno"), VoucherDate = pp.Field<int>("voucherdate"), NoteType = pp.Field<string>("notetype"), ReverseCharge = pp.Field<string>("reversecharge"), PreGSTRegime = pp.Field<string>("pregstregime"), itemid = pi.Field<long>("MasterID"), DifferVal = pi.Field<decimal>("DifferVal"), IGSTRate = pi.Field<decimal>("igstRate"), IGSTValue = pi.Field<decimal>("TaxableVal"), CGSTRate = pi.Field<decimal>("CgstRate"), CGSTValue = pi.Field<decimal>("CgstVal"), SGSTRate = pi.Field<decimal>("StateGstRate"), SGSTValue = pi.Field<decimal>("StateGstVal"), CessRate = pi.Field<decimal>("CessRate"), CessValue = pi.Field<decimal>("CessVal"), ActionFlag = pi.Field<string>("actionflag"), Reasoncode = pi.Field<string>("Reasoncode"), })
 							.ToList<SummaryRow>();
