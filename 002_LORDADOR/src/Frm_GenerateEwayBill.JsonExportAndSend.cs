@@ -177,7 +177,7 @@ namespace LORDADOR
                 System.Windows.Forms.DialogResult dia1 = FrmPortalRedirect.ShowPopUp("Please Register E-WayBill to Generate EWayBill Zip");
                 return false;
             }
-            if (GlobalFunctions.Convert_StringToInt(filePath) == 0)
+            if (GlobalFunctions.Convert_StringToString(filePath) == "")
             {
                 System.Windows.Forms.DialogResult dia1 = FrmPortalRedirect.ShowPopUp("Please Provide a Valid File Path ");
                 return false;
@@ -204,11 +204,11 @@ namespace LORDADOR
                 content = string.Concat(pathLine);
                 content = string.Concat(content, "[End]");
 
-                bool written = WriteBillFile(content, string.Concat(@"c:\temp\", nseqno));
+                result = WriteBillFile(content, nseqno);
             }
             catch (Exception ex)
             {
-                // Result becomes false only when an exception reaches this catch.
+                // Result is also false when WriteBillFile could not write the request.
                 result = false;
                 LogFiles.LogException();
                 System.Windows.Forms.DialogResult dia1 = MessageBox.Show(ex.Message, GlobalVariable.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -242,7 +242,11 @@ namespace LORDADOR
                     DirectoryInfo periodDir = Directory.CreateDirectory(Convert.ToString(path));
                 }
                 // The request is written to Data.json under \GSTN plus the folder and \EwayBill
-                // beneath the period directory.
+                // beneath the period directory, which is created first.
+                if (!Directory.Exists(string.Concat(Convert.ToString(path), @"\GSTN", folder, @"\EwayBill")))
+                {
+                    DirectoryInfo requestDir = Directory.CreateDirectory(string.Concat(Convert.ToString(path), @"\GSTN", folder, @"\EwayBill"));
+                }
                 object[] existingParts = new object[] { path, @"\GSTN", folder, @"\EwayBill\Data.json" };
                 if (File.Exists(string.Concat(existingParts)))
                 {

@@ -339,6 +339,60 @@ namespace LORDADOR.Tests
             return shown;
         }
 
+        // The e-way bill generation screen (MDIMain.GenerateEwayBill1) with one listed bill ticked: its help menu
+        // item (ValidateSelectedItems, SendBillRequest) writes the bill's request, with its sequence number and the
+        // C:\temp path, to Data.json under the user's folder for the open period and says that it was generated.
+        [Fact]
+        public void GeneratingATickedBillWritesItsRequestFileAndSaysItWasGenerated()
+        {
+            long assessee = new Random().Next(100000, 999999), premise = 7;
+            DALC.Execute("INSERT INTO gst_ewaybillbulkmaster (asses_id, business_place_id, fy_id, month_id, supplytype, subsupplytype, doctype, docdate, docno, to_gstin, to_tradename, to_statecode, totalvalue, deleterow) " +
+                "VALUES (@p0, @p1, 2025, 5, 1, 1, 1, '2025-08-14', 'Q87/1', '07AAACH1234Q1Z5', 'Delhi Traders', 7, 1000, 0)", DALC.Params(assessee, premise));
+            string folder = Path.Combine(Path.GetTempPath(), "ewayrequest-" + assessee);
+            PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
+            object before = mainWindow.GetValue(null);
+            long oldPremise = GlobalVariable.Global_PremiseID, oldAssessee = GlobalVariable.Global_AsseesseID;
+            int oldYear = GlobalVariable.Global_Fyear, oldMonth = GlobalVariable.Global_MonthId;
+            string oldService = GlobalVariable.EWayServiceType, oldFolder = GlobalVariable.CurrentUserFilePath;
+            string seqNo = null, request = null;
+            List<string> shown;
+            try
+            {
+                GlobalVariable.Global_AsseesseID = assessee;
+                GlobalVariable.Global_PremiseID = premise;
+                GlobalVariable.Global_Fyear = 2025;
+                GlobalVariable.Global_MonthId = 5;
+                GlobalVariable.CurrentUserFilePath = folder;
+                using (MDIMain main = new MDIMain())
+                {
+                    mainWindow.SetValue(null, main);
+                    main.Show();
+                    shown = OpenOnWindowKeepingMessages<Frm_GenerateEwayBill>(main, "GenerateEwayBill1", null, form =>
+                    {
+                        ListViewItem bill = Assert.Single(Field<ListView>(form, "ListViewBills").Items.Cast<ListViewItem>());
+                        bill.Checked = true;
+                        seqNo = bill.SubItems[0].Text;
+                        Click(form, "ValidateSelectedItems");
+                    });
+                }
+                string file = Path.Combine(folder, "EwayBill", "GSTN" + Environment.MachineName, "GSTN2025$5", "GSTN" + seqNo, "EwayBill", "Data.json");
+                if (File.Exists(file)) request = File.ReadAllText(file);
+            }
+            finally
+            {
+                mainWindow.SetValue(null, before);
+                GlobalVariable.Global_AsseesseID = oldAssessee;
+                GlobalVariable.Global_PremiseID = oldPremise;
+                GlobalVariable.Global_Fyear = oldYear;
+                GlobalVariable.Global_MonthId = oldMonth;
+                GlobalVariable.EWayServiceType = oldService;
+                GlobalVariable.CurrentUserFilePath = oldFolder;
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            }
+            Assert.Equal("[EwayBill]" + Environment.NewLine + "SeqNo=" + seqNo + ";" + Environment.NewLine + "Path=C:\\temp;" + Environment.NewLine + "[End]", request);
+            Assert.Contains("Ewaybill GenerateSuccessfully \n\n Do you want to view  the Zip File.?", shown);
+        }
+
         // The e-way bill generation list (MDIMain.GenerateEwayBill1) in its vehicle view: a from date 30 days before
         // the to date is refused when the list is asked again (Frm_GenerateEwayBill.LoadBills), so the list is not
         // read again and a bill of the last 30 days stored since stays off it.
