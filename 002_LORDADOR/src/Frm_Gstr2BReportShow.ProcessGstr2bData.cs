@@ -126,9 +126,10 @@ namespace LORDADOR
                             int GstStartYear = Singletons.SingletonHolder2328.ToInt32(Singletons.GraphFilter.Substring(Singletons.DataRowGetter.ToText(Singletons.ArrayAccessor.GetAt(GstListPeriods, Singletons.ConstantLookup.ConstantLookup2(438700))), Singletons.ConstantLookup.ConstantLookup2(438704), Singletons.ConstantLookup.ConstantLookup2(438708)));
                             int GstStartMonth = Singletons.SingletonHolder2328.ToInt32(Singletons.GraphFilter.Substring(Singletons.DataRowGetter.ToText(Singletons.ArrayAccessor.GetAt(GstListPeriods, Singletons.ConstantLookup.ConstantLookup2(438712))), Singletons.ConstantLookup.ConstantLookup2(438716), Singletons.ConstantLookup.ConstantLookup2(438720)));
                             // This is the number of months from the first document month to the
-                            // selected month, where pageIndex supplies the year and pageSize the
-                            // month.
-                            int GstTotalMonths = Singletons.InstanceHolder278.MonthsBetween(this, new DateTime(GstStartYear, GstStartMonth, Singletons.ConstantLookup.ConstantLookup2(438724)), new DateTime(pageIndex, pageSize, Singletons.ConstantLookup.ConstantLookup2(438728)));
+                            // selected month, where pageSize supplies the month and pageIndex the
+                            // financial year, raised like the saved rows' year below for months
+                            // below the cutoff.
+                            int GstTotalMonths = Singletons.InstanceHolder278.MonthsBetween(this, new DateTime(GstStartYear, GstStartMonth, Singletons.ConstantLookup.ConstantLookup2(438724)), new DateTime(pageSize < Singletons.ConstantLookup.ConstantLookup2(438784) ? pageIndex + Singletons.ConstantLookup.ConstantLookup2(438788) : pageIndex, pageSize, Singletons.ConstantLookup.ConstantLookup2(438728)));
                             // The list is emptied and refilled with every month in that span. A
                             // gap month with no amended documents therefore still counts as a
                             // period that may be missing from the register.
@@ -292,9 +293,10 @@ namespace LORDADOR
                         {
                             int GstStartYear = Singletons.SingletonHolder2328.ToInt32(Singletons.GraphFilter.Substring(Singletons.DataRowGetter.ToText(Singletons.ArrayAccessor.GetAt(GstListNotePeriods, Singletons.ConstantLookup.ConstantLookup2(438920))), Singletons.ConstantLookup.ConstantLookup2(438924), Singletons.ConstantLookup.ConstantLookup2(438928)));
                             int GstStartMonth = Singletons.SingletonHolder2328.ToInt32(Singletons.GraphFilter.Substring(Singletons.DataRowGetter.ToText(Singletons.ArrayAccessor.GetAt(GstListNotePeriods, Singletons.ConstantLookup.ConstantLookup2(438932))), Singletons.ConstantLookup.ConstantLookup2(438936), Singletons.ConstantLookup.ConstantLookup2(438940)));
-                            int GstTotalMonths = Singletons.InstanceHolder278.MonthsBetween(this, new DateTime(GstStartYear, GstStartMonth, Singletons.ConstantLookup.ConstantLookup2(438944)), new DateTime(pageIndex, pageSize, Singletons.ConstantLookup.ConstantLookup2(438948)));
+                            int GstTotalMonths = Singletons.InstanceHolder278.MonthsBetween(this, new DateTime(GstStartYear, GstStartMonth, Singletons.ConstantLookup.ConstantLookup2(438944)), new DateTime(pageSize < Singletons.ConstantLookup.ConstantLookup2(439004) ? pageIndex + Singletons.ConstantLookup.ConstantLookup2(439008) : pageIndex, pageSize, Singletons.ConstantLookup.ConstantLookup2(438948)));
                             // The list is refilled with every month from the first note month to
-                            // the selected month, so gap months are checked too.
+                            // the selected month, whose year is raised like the saved rows' year
+                            // below for months below the cutoff, so gap months are checked too.
                             Singletons.JuniperOrchardHolder.Clear(GstListNotePeriods);
                             DateTime GstSupportDate = default(DateTime);
                             Singletons.Marker1653.Init(ref GstSupportDate, GstStartYear, GstStartMonth, Singletons.ConstantLookup.ConstantLookup2(438952));
