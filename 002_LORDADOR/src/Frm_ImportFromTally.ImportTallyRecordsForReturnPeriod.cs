@@ -332,9 +332,9 @@ namespace LORDADOR
 								return;
 							}
 							// keepExisting is still true unless the user answered Yes to the file
-							// question above. It decides whether this fifth request is queued and
-							// is later passed to OpenSaleRegister.
-							if (keepExisting)
+							// question above. This fifth request is queued only on that Yes, as in
+							// the fallback below, and the flag is later passed to OpenSaleRegister.
+							if (!keepExisting)
 							{
 								ArrayList saleList5 = requests;
 								object[] saleParts5 = {
@@ -729,9 +729,8 @@ namespace LORDADOR
 					ArrayList aliasRequests = SingletonHolder22510.NewList();
 					if (Sentinel355.Exists(PathCombiner.Combine(SingletonHolder05919.GetBaseDirectory(), StringTable.LookupString(698962))))
 					{
-						// Here Yes both clears keepExisting and queues the single request. In the
-						// confirmed path, that same request is queued only while keepExisting is
-						// still true.
+						// Here Yes both clears keepExisting and queues the single request, as the
+						// confirmed path queues that same request once keepExisting is cleared.
 						if (SingletonHolder0436.ShowMessage(StringTable.LookupString(698985), GlobalVariable.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 						{
 							keepExisting = false;
