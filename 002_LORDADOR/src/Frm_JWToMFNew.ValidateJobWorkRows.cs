@@ -46,13 +46,14 @@ namespace LORDADOR
                         {
                             if (data1.Supplier_Gstin != item.Supplier_Gstin)
                             {
-                                if (data1.Invoice_Date.Length > ConstantLookup.ConstantLookup2(1448672))
+                                if (data1.Invoice_Date.Length > ConstantLookup.ConstantLookup2(1448672) && item.Invoice_Date.Length > ConstantLookup.ConstantLookup2(1448672))
                                 {
                                     // Each side reduces an invoice date to a year key: when the
                                     // first part read is below the threshold, the year part minus
                                     // an offset is used, else the year part as is. Rows are
-                                    // therefore compared by financial year, not calendar year. A
-                                    // non-numeric part makes Convert.ToInt32 throw.
+                                    // therefore compared by financial year, not calendar year, and
+                                    // only when both dates are long enough to read. A non-numeric
+                                    // part makes Convert.ToInt32 throw.
                                     if ((Convert.ToInt32(data1.Invoice_Date.Substring(ConstantLookup.ConstantLookup2(1448676), ConstantLookup.ConstantLookup2(1448680))) < ConstantLookup.ConstantLookup2(1448684)
                                             ? Convert.ToInt32(data1.Invoice_Date.Substring(ConstantLookup.ConstantLookup2(1448692))) - ConstantLookup.ConstantLookup2(1448696)
                                             : Convert.ToInt32(data1.Invoice_Date.Substring(ConstantLookup.ConstantLookup2(1448688))))
@@ -85,7 +86,7 @@ namespace LORDADOR
 
                             if (data1.Ior_Trade_Gstin.ToUpper() != item.Ior_Trade_Gstin.ToUpper())
                             {
-                                if (data1.Invoice_Date.Length > ConstantLookup.ConstantLookup2(1448736))
+                                if (data1.Invoice_Date.Length > ConstantLookup.ConstantLookup2(1448736) && item.Invoice_Date.Length > ConstantLookup.ConstantLookup2(1448736))
                                 {
                                     if ((Convert.ToInt32(data1.Invoice_Date.Substring(ConstantLookup.ConstantLookup2(1448740), ConstantLookup.ConstantLookup2(1448744))) < ConstantLookup.ConstantLookup2(1448748)
                                             ? Convert.ToInt32(data1.Invoice_Date.Substring(ConstantLookup.ConstantLookup2(1448756))) - ConstantLookup.ConstantLookup2(1448760)
@@ -109,7 +110,7 @@ namespace LORDADOR
 
                             if (data1.Exporter_Gstin.ToUpper() != item.Exporter_Gstin.ToUpper())
                             {
-                                if (data1.Invoice_Date.Length > ConstantLookup.ConstantLookup2(1448800))
+                                if (data1.Invoice_Date.Length > ConstantLookup.ConstantLookup2(1448800) && item.Invoice_Date.Length > ConstantLookup.ConstantLookup2(1448800))
                                 {
                                     if ((Convert.ToInt32(data1.Invoice_Date.Substring(ConstantLookup.ConstantLookup2(1448804), ConstantLookup.ConstantLookup2(1448808))) < ConstantLookup.ConstantLookup2(1448812)
                                             ? Convert.ToInt32(data1.Invoice_Date.Substring(ConstantLookup.ConstantLookup2(1448820))) - ConstantLookup.ConstantLookup2(1448824)
@@ -133,7 +134,7 @@ namespace LORDADOR
 
                             if (data1.Iec_No.ToUpper() != item.Iec_No.ToUpper())
                             {
-                                if (data1.Invoice_Date.Length > ConstantLookup.ConstantLookup2(1448864))
+                                if (data1.Invoice_Date.Length > ConstantLookup.ConstantLookup2(1448864) && item.Invoice_Date.Length > ConstantLookup.ConstantLookup2(1448864))
                                 {
                                     if ((Convert.ToInt32(data1.Invoice_Date.Substring(ConstantLookup.ConstantLookup2(1448868), ConstantLookup.ConstantLookup2(1448872))) < ConstantLookup.ConstantLookup2(1448876)
                                             ? Convert.ToInt32(data1.Invoice_Date.Substring(ConstantLookup.ConstantLookup2(1448884))) - ConstantLookup.ConstantLookup2(1448888)

@@ -173,6 +173,32 @@ namespace LORDADOR.Tests
             }
         }
 
+        private static cls_JobWork_To_Mfg JobWorkRow(string supplier, string invoiceDate, int sequence)
+        {
+            return new cls_JobWork_To_Mfg { Ior_Trade_Gstin = "27AAACJ1111A1Z1", Supplier_Gstin = supplier, Exporter_Gstin = "", Iec_No = "", Invoice_Date = invoiceDate, Sequence = sequence };
+        }
+
+        // The import screen's check before a save (Frm_JWToMFNew.OnSubmitClick -> ValidateJobWorkRows) compares the
+        // rows of a GSTIN by the year of their invoice dates with the GSTIN's first row. When that first row has no
+        // invoice date, a row of another supplier is not compared with it and the check ends without a clash. The
+        // year key's positions are ConstantLookup values, so the dated row's date is written in digits alone.
+        [Fact]
+        public void ValidationWithoutAnInvoiceDateOnTheGstinsFirstRowEndsWithoutAClash()
+        {
+            Frm_JWToMFNew form = new Frm_JWToMFNew();
+            try
+            {
+                typeof(Frm_JWToMFNew).GetField("lList_GST_JobWork_To_Mfg", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new List<cls_JobWork_To_Mfg>
+                {
+                    JobWorkRow("27AAACS1111A1Z1", "", 1),
+                    JobWorkRow("27AAACS1111A1Z1", "", 2),
+                    JobWorkRow("27AAACT2222B1Z2", "05042024", 3),
+                });
+                Assert.True((bool)typeof(Frm_JWToMFNew).GetMethod("ValidateJobWorkRows", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+            }
+            finally { form.Dispose(); }
+        }
+
         private static Itc04MainToJobWork Challan(string ctin, string number, double taxable)
         {
             return new Itc04MainToJobWork
