@@ -278,9 +278,10 @@ namespace LORDADOR
                     ListViewItem item = (ListViewItem)enumerator.Current;
                     ArrayList list2 = list;
                     // Each row becomes "Channel1;<line>;<value>;<key>;". For example, line "gstin"
-                    // with value "Skip" and key "3" gives "Channel1;gstin;Skip;3;". The Key column
-                    // must hold an integer or Convert.ToInt32 throws.
-                    object[] values = new object[] { "Channel", 1, ";", Convert.ToString(item.SubItems[0].Text), ";", Convert.ToString(item.SubItems[2].Text), ";", Convert.ToInt32(item.SubItems[1].Text), ";" };
+                    // with value "Skip" and key "3" gives "Channel1;gstin;Skip;3;". LoadFile leaves
+                    // the Key column empty, and an empty key is the row's serial number; a key that
+                    // is given must hold an integer or Convert.ToInt32 throws.
+                    object[] values = new object[] { "Channel", 1, ";", Convert.ToString(item.SubItems[0].Text), ";", Convert.ToString(item.SubItems[2].Text), ";", item.SubItems[1].Text == "" ? item.Index + 1 : Convert.ToInt32(item.SubItems[1].Text), ";" };
                     list2.Add(string.Concat(values));
                 }
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -81,6 +82,48 @@ namespace LORDADOR.Tests
                     Call(form, "unmarkValueMenuItem_Click", form, EventArgs.Empty);
                     Assert.Equal("Skip", list.Items[1].SubItems[2].Text);
                     Assert.Equal("", list.Items[2].SubItems[2].Text);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                mainWindow.SetValue(null, before);
+                File.Delete(path);
+            }
+        }
+
+        // The mapping's export button (exportButton_Click) after a file was loaded, whose rows LoadFile leaves
+        // with an empty Key column: the rows are handed to the save and its answer is shown as one message.
+        [Fact]
+        public void ExportingTheRowsOfALoadedFileShowsTheSavesAnswer()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "jm" + Guid.NewGuid().ToString("N") + ".json");
+            File.WriteAllLines(path, new[] { "{", "\"gstin\": \"27AAACW1234A1Z5\",", "\"fp\": \"042026\"", "}" });
+            PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
+            object before = mainWindow.GetValue(null);
+            try
+            {
+                using (MDIMain main = new MDIMain())
+                {
+                    mainWindow.SetValue(null, main);
+                    main.Show();
+                    Call(main, "OpenJsonMapping", main, EventArgs.Empty);
+                    Frm_JsonMapping form = main.MdiChildren.OfType<Frm_JsonMapping>().Single();
+                    Call(form, "LoadFile", path);
+                    List<string> shown = new List<string>();
+                    Timer timer = new Timer { Interval = 200 };
+                    timer.Tick += delegate
+                    {
+                        foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                        {
+                            FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                            if (text != null) { shown.Add((string)text.GetValue(open)); open.Close(); }
+                        }
+                    };
+                    timer.Start();
+                    try { ((Button)typeof(Frm_JsonMapping).GetField("exportButton", Any).GetValue(form)).PerformClick(); }
+                    finally { timer.Stop(); }
+                    Assert.Single(shown);
                     form.Close();
                 }
             }
