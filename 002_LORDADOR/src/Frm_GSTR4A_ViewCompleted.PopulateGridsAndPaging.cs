@@ -260,11 +260,11 @@ namespace LORDADOR
                     this.GridPrimary.Rows[index3].Cells[StringTable.LookupString(533849)].Value = TextNormalizer.Normalize(SharedHolder3302.GetInvoiceKey(this.filteredRecords[index4]));
                     this.GridPrimary.Rows[index3].Cells[StringTable.LookupString(534067)].Value = StringTable.LookupString(293803);
                     this.GridPrimary.Rows[index3].Cells[StringTable.LookupString(534050)].Value = InstanceHolder0794.GetFileId(this.filteredRecords[index4]);
-                    index3 += ConstantLookup.ConstantLookup2(491624);
                     num3 = SharedHolder3302.GetInvoiceKey(this.filteredRecords[index4]);
                     str = SingletonHolder36011.Combine(SingletonHolder2224.Prepare(InstanceHost118.GetPartyName(this.filteredRecords[index4])), SharedHolder3302.GetInvoiceKey(this.filteredRecords[index4]));
                     this.GridSecondary.Rows[index3].Cells[StringTable.LookupString(581534)].Value = str;
                     this.GridPrimary.Rows[index3].Cells[StringTable.LookupString(581561)].Value = str;
+                    index3 += ConstantLookup.ConstantLookup2(491624);
                 }
                 this.fillgrid(this.filteredRecords[index4], ref index3, str);
             }
@@ -338,11 +338,11 @@ namespace LORDADOR
                         this.GridPrimary.Rows[index1].Cells[StringTable.LookupString(533849)].Value = TextNormalizer.Normalize(SharedHolder3302.GetInvoiceKey(this.filteredRecords[index2]));
                         this.GridPrimary.Rows[index1].Cells[StringTable.LookupString(534067)].Value = StringTable.LookupString(293803);
                         this.GridPrimary.Rows[index1].Cells[StringTable.LookupString(534050)].Value = InstanceHolder0794.GetFileId(this.filteredRecords[index2]);
-                        index1 += ConstantLookup.ConstantLookup2(491712);
                         num1 = SharedHolder3302.GetInvoiceKey(this.filteredRecords[index2]);
                         num2 = SingletonHolder36011.Combine(SingletonHolder2224.Prepare(InstanceHost118.GetPartyName(this.filteredRecords[index2])), SharedHolder3302.GetInvoiceKey(this.filteredRecords[index2]));
                         this.GridSecondary.Rows[index1].Cells[StringTable.LookupString(581534)].Value = num2;
                         this.GridPrimary.Rows[index1].Cells[StringTable.LookupString(581561)].Value = num2;
+                        index1 += ConstantLookup.ConstantLookup2(491712);
                     }
                     this.fillgrid(this.filteredRecords[index2], ref index1, num2);
                 }
