@@ -451,7 +451,8 @@ namespace LORDADOR
             summary.PortalCategoryName = portalData.PortalCategoryName;
             summary.Place = portalData.Place;
             summary.CountryCode = portalData.CountryCode;
-            summary.PortalGSTIN = portalData.PortalGSTIN;
+            summary.BookGSTIN = bookData.GSTIN;
+            summary.PortalGSTIN = portalData.GSTIN;
             summary.PortalRemarks = portalData.Remarks;
             summary.PortalId = portalData.Id;
             summary.FilingPeriod = portalData.FilingPeriod;
