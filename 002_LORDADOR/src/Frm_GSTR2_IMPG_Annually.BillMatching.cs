@@ -21,11 +21,12 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// The key has no bill number, so all rows of one party share a key.
+        /// The key ends with the bill number, so each register bill has its own key. Import rows
+        /// carry no bill number, so all import rows of one party share a key.
         /// </summary>
         private static string PartyKey(PartywisePurchageSummary summary)
         {
-            return string.Concat(summary.GST_PartyCode.ToString(), StringTable.LookupString(103359), summary.GST_PartyName);
+            return string.Concat(summary.GST_PartyCode.ToString(), StringTable.LookupString(103359), summary.GST_PartyName, StringTable.LookupString(103359), summary.GST_BillNo);
         }
 
         /// <summary>
@@ -37,7 +38,7 @@ namespace LORDADOR
         }
 
         /// <summary>
-        /// Both sides are logged, so every later pass treats the register party and the import
+        /// Both sides are logged, so every later pass treats the register bill and the import
         /// party as taken.
         /// </summary>
         private void LogMatch(PartywisePurchageSummary register, PartywisePurchageSummary impg)

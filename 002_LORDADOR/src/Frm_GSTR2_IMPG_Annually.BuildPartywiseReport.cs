@@ -24,7 +24,7 @@ namespace LORDADOR
         partial void BuildPartywiseReport()
         {
             // All three logs are reset on every run, because later passes skip any key found in
-            // them. ValueLog holds register party keys already placed, AmountLog holds import
+            // them. ValueLog holds register bill keys already placed, AmountLog holds import
             // party keys already used, and ValidationMessages holds the suffixed keys written by
             // LogMatch.
             ValidationMessages = new ArrayList();
@@ -213,9 +213,9 @@ namespace LORDADOR
                 }
             }
 
-            // This optional pass looks at register rows whose party key was not logged by the
-            // first pass. Because the key is party code plus name, one matched row of a party
-            // hides all of that party's other rows.
+            // This optional pass looks at register rows whose key was not logged by the first
+            // pass. The key holds the bill number, so each bill of a party is looked at on its
+            // own.
             if (GlobalVariable.AutoIntelligence)
             {
                 foreach (PartywisePurchageSummary register in registerSummaries)
