@@ -1664,7 +1664,7 @@ namespace LORDADOR
                     detailGridView.Rows.Add(briv.Rows.Count);
                     strCompanyName = "";
                     strGstin = "";
-                    for (int i = sortIndex; i < iRowHeaderCount; i += ConstantLookup.ConstantLookup2(468868))
+                    for (int i = sortIndex; i < sortIndex + iRowHeaderCount; i += ConstantLookup.ConstantLookup2(468868))
                     {
                         // A new GSTIN starts a group. Its header row is written first: merged
                         // cells, GSTIN, trade name, and the marker text that the numbering loop
@@ -2341,8 +2341,9 @@ namespace LORDADOR
             for (int i1 = intFromRow; i1 < brfcount; i1++)
             {
 
-                // Only rows visible in briw are exported and counted toward the part limit.
-                if (briw.Rows[i1].Visible)
+                // Only rows visible in briw, or past its last row, are exported and counted toward
+                // the part limit.
+                if (i1 >= briw.RowCount || briw.Rows[i1].Visible)
                 {
                     intrcount = intrcount + 1;
                     // Once more than 60000 rows are counted, the split waits for the next row
@@ -2350,7 +2351,7 @@ namespace LORDADOR
                     // marker row.
                     if (intrcount > 60000)
                     {
-                        if (briw.Rows[i1].Cells[0].Value.ToStringNullable() == StringTable.LookupString(293803))
+                        if (i1 < briw.RowCount && briw.Rows[i1].Cells[0].Value.ToStringNullable() == StringTable.LookupString(293803))
                         {
                             blnNextPart = true;
                             intNextRow = i1;
@@ -2368,7 +2369,7 @@ namespace LORDADOR
                         r = briw.Rows[i1];
                     }
 
-                    string strCodeInfo = r.Cells[0].Value.ToStringNullable();
+                    string strCodeInfo = r == null ? "" : r.Cells[0].Value.ToStringNullable();
                     System.Windows.Forms.DataGridViewCell de;
 
                     if (w != null)
