@@ -347,7 +347,7 @@ namespace LORDADOR.Tests
         {
             long assessee = new Random().Next(100000, 999999), premise = 7;
             DALC.Execute("INSERT INTO gst_ewaybillbulkmaster (asses_id, business_place_id, fy_id, month_id, supplytype, subsupplytype, doctype, docdate, docno, to_gstin, to_tradename, to_statecode, totalvalue, deleterow) " +
-                "VALUES (@p0, @p1, 2025, 5, 1, 1, 1, '2025-08-14', 'Q87/1', '07AAACH1234Q1Z5', 'Delhi Traders', 7, 1000, 0)", DALC.Params(assessee, premise));
+                "VALUES (@p0, @p1, 2025, 5, 1, 1, 1, '2025-08-14', 'EW/1', '07AAACH1234Q1Z5', 'Delhi Traders', 7, 1000, 0)", DALC.Params(assessee, premise));
             string folder = Path.Combine(Path.GetTempPath(), "ewayrequest-" + assessee);
             PropertyInfo mainWindow = typeof(MDIMain).Assembly.GetType("Singletons.StatusBar").GetProperty("objMDIMain");
             object before = mainWindow.GetValue(null);
